@@ -1,0 +1,106 @@
+#region
+
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.DockPanel;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+
+#endregion
+
+namespace Brisalin.LANLEVO.View.BusinessAnalysis
+{
+    public partial class FrmBestsellersAnalysisByMonths : DockPanelBase
+    {
+        #region 格式调整
+        /// <summary>
+        /// 格式调整
+        /// </summary>
+        /// <param name="dataTable"></param>
+        private void FormatDataTableColumnQuantityData(ref System.Data.DataTable dataTable)
+        {
+            try
+            {
+                // An empty table is returned unchanged.
+                if (dataTable.Rows.Count > 0)
+                {
+                    // Holds the largest format string seen so far in the loop, and is later
+                    // applied to the row with an empty Code.
+                    string _format = string.Empty;
+                    string _decimaiplaces;
+                    foreach (DataRow dr in dataTable.Rows)
+                    {
+                        // The row's DecimalPlaces becomes a standard numeric format, so 2 gives
+                        // "F2" and 1.5 formats as "1.50".
+                        _decimaiplaces = "F" + dr["DecimalPlaces"];
+                        if (string.IsNullOrEmpty(dr["DecimalPlaces"] + ""))
+                        {
+                            // A row with no DecimalPlaces value is formatted to six decimals.
+                            _decimaiplaces = "F6";
+                        }
+                        if (_decimaiplaces != "F0" || _decimaiplaces != "F")
+                        {
+                            if (string.IsNullOrEmpty(_format))
+                            {
+                                _format = _decimaiplaces;
+                            }
+                            else if (string.Compare(_decimaiplaces, _format) > 0)
+                            {
+                                _format = _decimaiplaces;
+                            }
+                        }
+                        // A row with no Code gets the largest format from the rows before it and
+                        // from itself. With product rows at "F2" and "F3" before it, that row uses
+                        // "F3", so it must come after the product rows.
+                        if (string.IsNullOrEmpty(dr["Code"] + ""))
+                        {
+                            if (!string.IsNullOrEmpty(_format))
+                            {
+                                _decimaiplaces = _format;
+                            }
+                            else
+                            {
+                                _decimaiplaces = "F0";
+                            }
+                        }
+
+                        // Each cell is replaced by its formatted text, so the column must accept
+                        // strings. A value that is not numeric makes Convert.ToDecimal throw.
+                        if (!string.IsNullOrEmpty(dr["SalesNumberTwo"] + ""))
+                            dr["SalesNumberTwo"] = Convert.ToDecimal(dr["SalesNumberTwo"]).ToString(_decimaiplaces);
+                        if (!string.IsNullOrEmpty(dr["SalesNumberThree"] + ""))
+                            dr["SalesNumberThree"] = Convert.ToDecimal(dr["SalesNumberThree"]).ToString(_decimaiplaces);
+                        if (!string.IsNullOrEmpty(dr["SalesNumberFour"] + ""))
+                            dr["SalesNumberFour"] = Convert.ToDecimal(dr["SalesNumberFour"]).ToString(_decimaiplaces);
+                        if (!string.IsNullOrEmpty(dr["SalesNumberFive"] + ""))
+                            dr["SalesNumberFive"] = Convert.ToDecimal(dr["SalesNumberFive"]).ToString(_decimaiplaces);
+                        if (!string.IsNullOrEmpty(dr["SalesNumberOther"] + ""))
+                            dr["SalesNumberOther"] = Convert.ToDecimal(dr["SalesNumberOther"]).ToString(_decimaiplaces);
+                        if (!string.IsNullOrEmpty(dr["SalesNumberTotal"] + ""))
+                            dr["SalesNumberTotal"] = Convert.ToDecimal(dr["SalesNumberTotal"]).ToString(_decimaiplaces);                      
+                    }
+
+                }
+            }
+            catch (Exception ex)
+            {
+                throw ex;
+            }
+        }
+        #endregion
+
+        #region [ SetButtonVisble ]
+        /// <summary>
+        /// 设置按钮显隐藏状态
+        /// </summary>
+        private void SetButtonVisble()
+        {
+            //设置导出按钮是否显示状态
+            dgvVolumeRanking.IsExportFlag = CommonLogic.Instance.IsHaveButtonRight("2104020702");
+            // The search button is shown only to users who have this button right.
+            tsbtnSearch.Visible = CommonLogic.Instance.IsHaveButtonRight("2104020701");
+        } 
+        #endregion
+    }
+}

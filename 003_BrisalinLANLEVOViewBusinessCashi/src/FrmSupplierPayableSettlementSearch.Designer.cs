@@ -1,0 +1,813 @@
+namespace Brisalin.LANLEVO.View.BusinessCashier
+{
+    partial class FrmSupplierPayableSettlementSearch
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSupplierPayableSettlementSearch));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.tsrOperate = new System.Windows.Forms.ToolStrip();
+            this.tsbtnAdaptive = new System.Windows.Forms.ToolStripButton();
+            this.btnClear = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.btnSearch = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.dgvFeeSettlementDetail = new Brisalin.LANLEVO.Framework.Controls.dkDataGridView();
+            this.dgvFeeSettlement = new Brisalin.LANLEVO.Framework.Controls.dkDataGridView();
+            this.txtSettlementNo = new System.Windows.Forms.TextBox();
+            this.lblSettlementNo = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.txtRemarks = new System.Windows.Forms.TextBox();
+            this.lblRemarks = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.gbxCondition = new Brisalin.LANLEVO.Framework.Controls.dkGroupBox();
+            this.sbxSupplier = new Brisalin.LANLEVO.Framework.Controls.dkSuppliersSearchBox();
+            this.cboAccountPayablePayFlag = new Brisalin.LANLEVO.Framework.Controls.dkCommonComboBox();
+            this.splSplit = new System.Windows.Forms.SplitContainer();
+            this.btnOK = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.btnClose = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.Sel = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.SettlementNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.OrganizationName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SupplierName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.AccountPayable = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PayAccountPayable = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.VerificationSum = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.AccountPayablePayFlagName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Remarks = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SettlementID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.AccountOrganization = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SupplierID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.AccountPayablePayFlag = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.AccountDetailTypeName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.InvoiceNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DetailAccountPayable = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DetailPayAccountPayable = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DetailAccountPayablePayFlagName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DetailRemarks = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DetailID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SettlementIDDetail = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.AccountDetailID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.AccountDetailType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.InvoiceID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DetailAccountPayablePayFlag = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tsrOperate.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFeeSettlementDetail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFeeSettlement)).BeginInit();
+            this.gbxCondition.SuspendLayout();
+            this.splSplit.Panel1.SuspendLayout();
+            this.splSplit.Panel2.SuspendLayout();
+            this.splSplit.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // tsrOperate
+            // 
+            this.tsrOperate.AutoSize = false;
+            this.tsrOperate.BackColor = System.Drawing.SystemColors.Control;
+            this.tsrOperate.BackgroundImage = global::Brisalin.LANLEVO.View.BusinessCashier.Properties.Resources.toolbarbackground;
+            this.tsrOperate.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsrOperate.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbtnAdaptive});
+            this.tsrOperate.Location = new System.Drawing.Point(0, 0);
+            this.tsrOperate.Name = "tsrOperate";
+            this.tsrOperate.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.tsrOperate.ShowItemToolTips = false;
+            this.tsrOperate.Size = new System.Drawing.Size(892, 33);
+            this.tsrOperate.TabIndex = 0;
+            // 
+            // tsbtnAdaptive
+            // 
+            this.tsbtnAdaptive.AutoSize = false;
+            this.tsbtnAdaptive.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsbtnAdaptive.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnAdaptive.Name = "tsbtnAdaptive";
+            this.tsbtnAdaptive.Size = new System.Drawing.Size(90, 25);
+            this.tsbtnAdaptive.Text = "自适应列宽(&A)";
+            this.tsbtnAdaptive.Click += new System.EventHandler(this.tsbtnAdaptive_Click);
+            // 
+            // btnClear
+            // 
+            this.btnClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnClear.BackColor = System.Drawing.Color.Transparent;
+            this.btnClear.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnClear.BackgroundImage")));
+            this.btnClear.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnClear.ForeColor = System.Drawing.Color.White;
+            this.btnClear.Location = new System.Drawing.Point(777, 34);
+            this.btnClear.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Obj = null;
+            this.btnClear.Size = new System.Drawing.Size(85, 30);
+            this.btnClear.TabIndex = 7;
+            this.btnClear.Text = "清除条件(&C)";
+            this.btnClear.UseVisualStyleBackColor = true;
+            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
+            // 
+            // btnSearch
+            // 
+            this.btnSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSearch.BackColor = System.Drawing.Color.Transparent;
+            this.btnSearch.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnSearch.BackgroundImage")));
+            this.btnSearch.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnSearch.ForeColor = System.Drawing.Color.White;
+            this.btnSearch.Location = new System.Drawing.Point(686, 34);
+            this.btnSearch.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Obj = null;
+            this.btnSearch.Size = new System.Drawing.Size(85, 30);
+            this.btnSearch.TabIndex = 6;
+            this.btnSearch.Text = "查询(&Q)";
+            this.btnSearch.UseVisualStyleBackColor = true;
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
+            // 
+            // dgvFeeSettlementDetail
+            // 
+            this.dgvFeeSettlementDetail.AllowUserToAddRows = false;
+            this.dgvFeeSettlementDetail.AllowUserToDeleteRows = false;
+            this.dgvFeeSettlementDetail.AllowUserToModifyRows = true;
+            this.dgvFeeSettlementDetail.AllowUserToOrderColumns = true;
+            this.dgvFeeSettlementDetail.AllowUserToResizeRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
+            this.dgvFeeSettlementDetail.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvFeeSettlementDetail.CellBackColorNochanged = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.dgvFeeSettlementDetail.CellBackColorReadOnly = System.Drawing.SystemColors.Control;
+            this.dgvFeeSettlementDetail.CellHeight = 23;
+            this.dgvFeeSettlementDetail.ChildNodeColumnName = null;
+            this.dgvFeeSettlementDetail.ChildNodeColumnText = null;
+            this.dgvFeeSettlementDetail.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            this.dgvFeeSettlementDetail.ColumnDeep = 1;
+            this.dgvFeeSettlementDetail.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(58)))), ((int)(((byte)(70)))));
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvFeeSettlementDetail.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvFeeSettlementDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvFeeSettlementDetail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.AccountDetailTypeName,
+            this.InvoiceNo,
+            this.DetailAccountPayable,
+            this.DetailPayAccountPayable,
+            this.DetailAccountPayablePayFlagName,
+            this.DetailRemarks,
+            this.DetailID,
+            this.SettlementIDDetail,
+            this.AccountDetailID,
+            this.AccountDetailType,
+            this.InvoiceID,
+            this.DetailAccountPayablePayFlag});
+            this.dgvFeeSettlementDetail.ColumnTreeView = new System.Windows.Forms.TreeView[0];
+            this.dgvFeeSettlementDetail.ContextMenuVisible = Brisalin.LANLEVO.Framework.Controls.dkDataGridView.ContextMenuVisibleFlags.Export;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvFeeSettlementDetail.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvFeeSettlementDetail.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvFeeSettlementDetail.DynamicColumnName = "";
+            this.dgvFeeSettlementDetail.EnableHeadersVisualStyles = false;
+            this.dgvFeeSettlementDetail.HasNode = false;
+            this.dgvFeeSettlementDetail.ImageList = null;
+            this.dgvFeeSettlementDetail.IsAutoCountSum = true;
+            this.dgvFeeSettlementDetail.IsAutoResizeColumns = false;
+            this.dgvFeeSettlementDetail.IsClickF12 = false;
+            this.dgvFeeSettlementDetail.IsSubTotalFlag = false;
+            this.dgvFeeSettlementDetail.Location = new System.Drawing.Point(0, 0);
+            this.dgvFeeSettlementDetail.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.dgvFeeSettlementDetail.MultiSelect = false;
+            this.dgvFeeSettlementDetail.Name = "dgvFeeSettlementDetail";
+            this.dgvFeeSettlementDetail.NodeColumnName = "";
+            this.dgvFeeSettlementDetail.ReadOnly = true;
+            this.dgvFeeSettlementDetail.RefreshAtHscroll = false;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvFeeSettlementDetail.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.dgvFeeSettlementDetail.RowHeadersWidth = 50;
+            this.dgvFeeSettlementDetail.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle5.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(159)))), ((int)(((byte)(39)))), ((int)(((byte)(39)))));
+            this.dgvFeeSettlementDetail.RowsDefaultCellStyle = dataGridViewCellStyle5;
+            this.dgvFeeSettlementDetail.RowTemplate.Height = 21;
+            this.dgvFeeSettlementDetail.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvFeeSettlementDetail.Size = new System.Drawing.Size(868, 220);
+            this.dgvFeeSettlementDetail.SortOrderColumnName = null;
+            this.dgvFeeSettlementDetail.TabIndex = 0;
+            this.dgvFeeSettlementDetail.Tag = true;
+            this.dgvFeeSettlementDetail.TotalCountFormula = null;
+            this.dgvFeeSettlementDetail.TotalCountName = null;
+            this.dgvFeeSettlementDetail.TotalSumColumns = null;
+            this.dgvFeeSettlementDetail.ViewRowFilter = "";
+            this.dgvFeeSettlementDetail.VirtualNodes = false;
+            this.dgvFeeSettlementDetail.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvFeeSettlementDetail_KeyDown);
+            // 
+            // dgvFeeSettlement
+            // 
+            this.dgvFeeSettlement.AllowUserToAddRows = false;
+            this.dgvFeeSettlement.AllowUserToDeleteRows = false;
+            this.dgvFeeSettlement.AllowUserToModifyRows = true;
+            this.dgvFeeSettlement.AllowUserToOrderColumns = true;
+            this.dgvFeeSettlement.AllowUserToResizeRows = false;
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
+            this.dgvFeeSettlement.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle6;
+            this.dgvFeeSettlement.CellBackColorNochanged = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.dgvFeeSettlement.CellBackColorReadOnly = System.Drawing.SystemColors.Control;
+            this.dgvFeeSettlement.CellHeight = 23;
+            this.dgvFeeSettlement.ChildNodeColumnName = null;
+            this.dgvFeeSettlement.ChildNodeColumnText = null;
+            this.dgvFeeSettlement.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            this.dgvFeeSettlement.ColumnDeep = 1;
+            this.dgvFeeSettlement.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(58)))), ((int)(((byte)(70)))));
+            dataGridViewCellStyle7.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle7.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle7.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle7.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle7.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvFeeSettlement.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle7;
+            this.dgvFeeSettlement.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvFeeSettlement.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.Sel,
+            this.SettlementNo,
+            this.OrganizationName,
+            this.SupplierName,
+            this.AccountPayable,
+            this.PayAccountPayable,
+            this.VerificationSum,
+            this.AccountPayablePayFlagName,
+            this.Remarks,
+            this.SettlementID,
+            this.AccountOrganization,
+            this.SupplierID,
+            this.AccountPayablePayFlag});
+            this.dgvFeeSettlement.ColumnTreeView = new System.Windows.Forms.TreeView[0];
+            this.dgvFeeSettlement.ContextMenuVisible = Brisalin.LANLEVO.Framework.Controls.dkDataGridView.ContextMenuVisibleFlags.Export;
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle8.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle8.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle8.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle8.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle8.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvFeeSettlement.DefaultCellStyle = dataGridViewCellStyle8;
+            this.dgvFeeSettlement.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvFeeSettlement.DynamicColumnName = "";
+            this.dgvFeeSettlement.EnableHeadersVisualStyles = false;
+            this.dgvFeeSettlement.HasNode = false;
+            this.dgvFeeSettlement.ImageList = null;
+            this.dgvFeeSettlement.IsAutoCountSum = true;
+            this.dgvFeeSettlement.IsAutoResizeColumns = false;
+            this.dgvFeeSettlement.IsClickF12 = false;
+            this.dgvFeeSettlement.IsSubTotalFlag = false;
+            this.dgvFeeSettlement.Location = new System.Drawing.Point(0, 0);
+            this.dgvFeeSettlement.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.dgvFeeSettlement.MultiSelect = false;
+            this.dgvFeeSettlement.Name = "dgvFeeSettlement";
+            this.dgvFeeSettlement.NodeColumnName = "";
+            this.dgvFeeSettlement.RefreshAtHscroll = false;
+            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle9.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle9.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle9.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle9.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle9.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle9.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvFeeSettlement.RowHeadersDefaultCellStyle = dataGridViewCellStyle9;
+            this.dgvFeeSettlement.RowHeadersWidth = 50;
+            this.dgvFeeSettlement.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle10.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(159)))), ((int)(((byte)(39)))), ((int)(((byte)(39)))));
+            this.dgvFeeSettlement.RowsDefaultCellStyle = dataGridViewCellStyle10;
+            this.dgvFeeSettlement.RowTemplate.Height = 21;
+            this.dgvFeeSettlement.Size = new System.Drawing.Size(868, 221);
+            this.dgvFeeSettlement.SortOrderColumnName = null;
+            this.dgvFeeSettlement.TabIndex = 0;
+            this.dgvFeeSettlement.Tag = true;
+            this.dgvFeeSettlement.TotalCountFormula = null;
+            this.dgvFeeSettlement.TotalCountName = null;
+            this.dgvFeeSettlement.TotalSumColumns = null;
+            this.dgvFeeSettlement.ViewRowFilter = "";
+            this.dgvFeeSettlement.VirtualNodes = false;
+            this.dgvFeeSettlement.Sorted += new System.EventHandler(this.dgvFeeSettlement_Sorted);
+            this.dgvFeeSettlement.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvFeeSettlement_CellMouseDown);
+            this.dgvFeeSettlement.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvFeeSettlement_KeyDown);
+            this.dgvFeeSettlement.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvFeeSettlement_CellEnter);
+            this.dgvFeeSettlement.SelectionChanged += new System.EventHandler(this.dgvFeeSettlement_SelectionChanged);
+            // 
+            // txtSettlementNo
+            // 
+            this.txtSettlementNo.Font = new System.Drawing.Font("宋体", 9F);
+            this.txtSettlementNo.Location = new System.Drawing.Point(65, 20);
+            this.txtSettlementNo.MaxLength = 20;
+            this.txtSettlementNo.Name = "txtSettlementNo";
+            this.txtSettlementNo.Size = new System.Drawing.Size(97, 21);
+            this.txtSettlementNo.TabIndex = 1;
+            // 
+            // lblSettlementNo
+            // 
+            this.lblSettlementNo.AutoSize = true;
+            this.lblSettlementNo.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblSettlementNo.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblSettlementNo.Image = ((System.Drawing.Image)(resources.GetObject("lblSettlementNo.Image")));
+            this.lblSettlementNo.IsMustInput = false;
+            this.lblSettlementNo.Location = new System.Drawing.Point(6, 23);
+            this.lblSettlementNo.Name = "lblSettlementNo";
+            this.lblSettlementNo.Size = new System.Drawing.Size(53, 12);
+            this.lblSettlementNo.TabIndex = 0;
+            this.lblSettlementNo.Text = "结算单号";
+            // 
+            // txtRemarks
+            // 
+            this.txtRemarks.Font = new System.Drawing.Font("宋体", 9F);
+            this.txtRemarks.Location = new System.Drawing.Point(65, 46);
+            this.txtRemarks.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtRemarks.MaxLength = 200;
+            this.txtRemarks.Multiline = true;
+            this.txtRemarks.Name = "txtRemarks";
+            this.txtRemarks.Size = new System.Drawing.Size(97, 21);
+            this.txtRemarks.TabIndex = 5;
+            // 
+            // lblRemarks
+            // 
+            this.lblRemarks.AutoSize = true;
+            this.lblRemarks.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblRemarks.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblRemarks.Image = ((System.Drawing.Image)(resources.GetObject("lblRemarks.Image")));
+            this.lblRemarks.IsMustInput = false;
+            this.lblRemarks.Location = new System.Drawing.Point(30, 49);
+            this.lblRemarks.Name = "lblRemarks";
+            this.lblRemarks.Size = new System.Drawing.Size(29, 12);
+            this.lblRemarks.TabIndex = 4;
+            this.lblRemarks.Text = "备注";
+            // 
+            // gbxCondition
+            // 
+            this.gbxCondition.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.gbxCondition.BackColor = System.Drawing.Color.Transparent;
+            this.gbxCondition.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("gbxCondition.BackgroundImage")));
+            this.gbxCondition.Controls.Add(this.sbxSupplier);
+            this.gbxCondition.Controls.Add(this.cboAccountPayablePayFlag);
+            this.gbxCondition.Controls.Add(this.lblSettlementNo);
+            this.gbxCondition.Controls.Add(this.txtRemarks);
+            this.gbxCondition.Controls.Add(this.lblRemarks);
+            this.gbxCondition.Controls.Add(this.btnClear);
+            this.gbxCondition.Controls.Add(this.btnSearch);
+            this.gbxCondition.Controls.Add(this.txtSettlementNo);
+            this.gbxCondition.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.gbxCondition.Location = new System.Drawing.Point(12, 36);
+            this.gbxCondition.Name = "gbxCondition";
+            this.gbxCondition.OriginalHeight = -1;
+            this.gbxCondition.Size = new System.Drawing.Size(868, 69);
+            this.gbxCondition.TabIndex = 1;
+            this.gbxCondition.TabStop = false;
+            this.gbxCondition.Text = "查询条件 ▼";
+            // 
+            // sbxSupplier
+            // 
+            this.sbxSupplier.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("sbxSupplier.BackgroundImage")));
+            this.sbxSupplier.CreditLine = 0;
+            this.sbxSupplier.DataSource = null;
+            this.sbxSupplier.DistributorSettingID = 0;
+            this.sbxSupplier.Enabled = true;
+            this.sbxSupplier.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.sbxSupplier.IsMustInput = false;
+            this.sbxSupplier.Location = new System.Drawing.Point(168, 20);
+            this.sbxSupplier.Name = "sbxSupplier";
+            this.sbxSupplier.PurviewType = ((byte)(0));
+            this.sbxSupplier.SettlemenPoint = ((byte)(0));
+            this.sbxSupplier.Size = new System.Drawing.Size(144, 21);
+            this.sbxSupplier.SuppliersCode = null;
+            this.sbxSupplier.SuppliersID = null;
+            this.sbxSupplier.SuppliersLevelCode = null;
+            this.sbxSupplier.SuppliersName = null;
+            this.sbxSupplier.TabIndex = 2;
+            this.sbxSupplier.TaxRate = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.sbxSupplier.txtSuppliersBackColor = System.Drawing.SystemColors.Control;
+            // 
+            // cboAccountPayablePayFlag
+            // 
+            this.cboAccountPayablePayFlag.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cboAccountPayablePayFlag.BackgroundImage")));
+            this.cboAccountPayablePayFlag.CodeName = "";
+            this.cboAccountPayablePayFlag.ColorList = ((System.Collections.Generic.List<System.Drawing.Color>)(resources.GetObject("cboAccountPayablePayFlag.ColorList")));
+            this.cboAccountPayablePayFlag.ColorMember = "";
+            this.cboAccountPayablePayFlag.ColorValue = new string[0];
+            this.cboAccountPayablePayFlag.ComboBoxBackColor = System.Drawing.SystemColors.Window;
+            this.cboAccountPayablePayFlag.ComboBoxDrawMode = System.Windows.Forms.DrawMode.Normal;
+            this.cboAccountPayablePayFlag.DataSource = null;
+            this.cboAccountPayablePayFlag.DataTable = null;
+            this.cboAccountPayablePayFlag.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboAccountPayablePayFlag.DropDownWidth = 110;
+            this.cboAccountPayablePayFlag.EditingControlFormattedValue = resources.GetObject("cboAccountPayablePayFlag.EditingControlFormattedValue");
+            this.cboAccountPayablePayFlag.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cboAccountPayablePayFlag.HasError = false;
+            this.cboAccountPayablePayFlag.IsBlankable = false;
+            this.cboAccountPayablePayFlag.IsError = false;
+            this.cboAccountPayablePayFlag.IsFocus = false;
+            this.cboAccountPayablePayFlag.IsMustInput = false;
+            this.cboAccountPayablePayFlag.Location = new System.Drawing.Point(318, 20);
+            this.cboAccountPayablePayFlag.Name = "cboAccountPayablePayFlag";
+            this.cboAccountPayablePayFlag.Separator = "";
+            this.cboAccountPayablePayFlag.Size = new System.Drawing.Size(162, 20);
+            this.cboAccountPayablePayFlag.TabIndex = 3;
+            this.cboAccountPayablePayFlag.Title = "支付标识";
+            this.cboAccountPayablePayFlag.TitleVisible = true;
+            this.cboAccountPayablePayFlag.ToolTipMessage = null;
+            // 
+            // splSplit
+            // 
+            this.splSplit.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.splSplit.BackColor = System.Drawing.Color.Transparent;
+            this.splSplit.Location = new System.Drawing.Point(12, 111);
+            this.splSplit.Name = "splSplit";
+            this.splSplit.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // splSplit.Panel1
+            // 
+            this.splSplit.Panel1.Controls.Add(this.dgvFeeSettlement);
+            // 
+            // splSplit.Panel2
+            // 
+            this.splSplit.Panel2.Controls.Add(this.dgvFeeSettlementDetail);
+            this.splSplit.Size = new System.Drawing.Size(868, 445);
+            this.splSplit.SplitterDistance = 221;
+            this.splSplit.TabIndex = 2;
+            // 
+            // btnOK
+            // 
+            this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnOK.BackColor = System.Drawing.Color.Transparent;
+            this.btnOK.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnOK.BackgroundImage")));
+            this.btnOK.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnOK.ForeColor = System.Drawing.Color.White;
+            this.btnOK.Location = new System.Drawing.Point(704, 562);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Obj = null;
+            this.btnOK.Size = new System.Drawing.Size(85, 30);
+            this.btnOK.TabIndex = 11;
+            this.btnOK.Text = "确定";
+            this.btnOK.UseVisualStyleBackColor = true;
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            // 
+            // btnClose
+            // 
+            this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnClose.BackColor = System.Drawing.Color.Transparent;
+            this.btnClose.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnClose.BackgroundImage")));
+            this.btnClose.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnClose.ForeColor = System.Drawing.Color.White;
+            this.btnClose.Location = new System.Drawing.Point(795, 562);
+            this.btnClose.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Obj = null;
+            this.btnClose.Size = new System.Drawing.Size(85, 30);
+            this.btnClose.TabIndex = 12;
+            this.btnClose.Text = "关闭";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // Sel
+            // 
+            this.Sel.DataPropertyName = "Sel";
+            this.Sel.FalseValue = "0";
+            this.Sel.FillWeight = 60F;
+            this.Sel.HeaderText = "选择";
+            this.Sel.IndeterminateValue = "0";
+            this.Sel.Name = "Sel";
+            this.Sel.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Sel.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.Sel.TrueValue = "1";
+            this.Sel.Width = 65;
+            // 
+            // SettlementNo
+            // 
+            this.SettlementNo.DataPropertyName = "SettlementNo";
+            this.SettlementNo.HeaderText = "结算单号";
+            this.SettlementNo.Name = "SettlementNo";
+            this.SettlementNo.Width = 120;
+            // 
+            // OrganizationName
+            // 
+            this.OrganizationName.DataPropertyName = "OrganizationName";
+            this.OrganizationName.HeaderText = "核算机构";
+            this.OrganizationName.Name = "OrganizationName";
+            // 
+            // SupplierName
+            // 
+            this.SupplierName.DataPropertyName = "SupplierName";
+            this.SupplierName.HeaderText = "供应商";
+            this.SupplierName.Name = "SupplierName";
+            // 
+            // AccountPayable
+            // 
+            this.AccountPayable.DataPropertyName = "AccountPayable";
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.AccountPayable.DefaultCellStyle = dataGridViewCellStyle11;
+            this.AccountPayable.HeaderText = "应付金额";
+            this.AccountPayable.Name = "AccountPayable";
+            this.AccountPayable.Width = 80;
+            // 
+            // PayAccountPayable
+            // 
+            this.PayAccountPayable.DataPropertyName = "PayAccountPayable";
+            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.PayAccountPayable.DefaultCellStyle = dataGridViewCellStyle12;
+            this.PayAccountPayable.HeaderText = "支付金额";
+            this.PayAccountPayable.MaxInputLength = 255;
+            this.PayAccountPayable.Name = "PayAccountPayable";
+            this.PayAccountPayable.Width = 80;
+            // 
+            // VerificationSum
+            // 
+            this.VerificationSum.DataPropertyName = "VerificationSum";
+            dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.VerificationSum.DefaultCellStyle = dataGridViewCellStyle13;
+            this.VerificationSum.HeaderText = "核销金额";
+            this.VerificationSum.Name = "VerificationSum";
+            this.VerificationSum.Width = 80;
+            // 
+            // AccountPayablePayFlagName
+            // 
+            this.AccountPayablePayFlagName.DataPropertyName = "AccountPayablePayFlagName";
+            this.AccountPayablePayFlagName.HeaderText = "支付标识";
+            this.AccountPayablePayFlagName.Name = "AccountPayablePayFlagName";
+            // 
+            // Remarks
+            // 
+            this.Remarks.DataPropertyName = "Remarks";
+            this.Remarks.FillWeight = 200F;
+            this.Remarks.HeaderText = "备注";
+            this.Remarks.Name = "Remarks";
+            this.Remarks.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Remarks.Width = 250;
+            // 
+            // SettlementID
+            // 
+            this.SettlementID.DataPropertyName = "SettlementID";
+            this.SettlementID.FillWeight = 70F;
+            this.SettlementID.HeaderText = "SettlementID";
+            this.SettlementID.Name = "SettlementID";
+            this.SettlementID.Visible = false;
+            this.SettlementID.Width = 70;
+            // 
+            // AccountOrganization
+            // 
+            this.AccountOrganization.DataPropertyName = "AccountOrganization";
+            this.AccountOrganization.HeaderText = "核算结构ID";
+            this.AccountOrganization.Name = "AccountOrganization";
+            this.AccountOrganization.Visible = false;
+            // 
+            // SupplierID
+            // 
+            this.SupplierID.DataPropertyName = "SupplierID";
+            this.SupplierID.HeaderText = "供应商ID";
+            this.SupplierID.Name = "SupplierID";
+            this.SupplierID.Visible = false;
+            // 
+            // AccountPayablePayFlag
+            // 
+            this.AccountPayablePayFlag.DataPropertyName = "AccountPayablePayFlag";
+            this.AccountPayablePayFlag.FillWeight = 80F;
+            this.AccountPayablePayFlag.HeaderText = "支付标志ID";
+            this.AccountPayablePayFlag.Name = "AccountPayablePayFlag";
+            this.AccountPayablePayFlag.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.AccountPayablePayFlag.Visible = false;
+            this.AccountPayablePayFlag.Width = 80;
+            // 
+            // AccountDetailTypeName
+            // 
+            this.AccountDetailTypeName.DataPropertyName = "AccountDetailTypeName";
+            this.AccountDetailTypeName.HeaderText = "账款单据类型";
+            this.AccountDetailTypeName.Name = "AccountDetailTypeName";
+            this.AccountDetailTypeName.ReadOnly = true;
+            // 
+            // InvoiceNo
+            // 
+            this.InvoiceNo.DataPropertyName = "InvoiceNo";
+            this.InvoiceNo.FillWeight = 120F;
+            this.InvoiceNo.HeaderText = "来源单号";
+            this.InvoiceNo.Name = "InvoiceNo";
+            this.InvoiceNo.ReadOnly = true;
+            this.InvoiceNo.Width = 120;
+            // 
+            // DetailAccountPayable
+            // 
+            this.DetailAccountPayable.DataPropertyName = "AccountPayable";
+            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.DetailAccountPayable.DefaultCellStyle = dataGridViewCellStyle14;
+            this.DetailAccountPayable.HeaderText = "应付金额";
+            this.DetailAccountPayable.Name = "DetailAccountPayable";
+            this.DetailAccountPayable.ReadOnly = true;
+            this.DetailAccountPayable.Width = 80;
+            // 
+            // DetailPayAccountPayable
+            // 
+            this.DetailPayAccountPayable.DataPropertyName = "PayAccountPayable";
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.DetailPayAccountPayable.DefaultCellStyle = dataGridViewCellStyle15;
+            this.DetailPayAccountPayable.HeaderText = "支付金额";
+            this.DetailPayAccountPayable.MaxInputLength = 255;
+            this.DetailPayAccountPayable.Name = "DetailPayAccountPayable";
+            this.DetailPayAccountPayable.ReadOnly = true;
+            this.DetailPayAccountPayable.Width = 80;
+            // 
+            // DetailAccountPayablePayFlagName
+            // 
+            this.DetailAccountPayablePayFlagName.DataPropertyName = "AccountPayablePayFlagName";
+            this.DetailAccountPayablePayFlagName.HeaderText = "支付标识";
+            this.DetailAccountPayablePayFlagName.Name = "DetailAccountPayablePayFlagName";
+            this.DetailAccountPayablePayFlagName.ReadOnly = true;
+            // 
+            // DetailRemarks
+            // 
+            this.DetailRemarks.DataPropertyName = "Remarks";
+            this.DetailRemarks.FillWeight = 250F;
+            this.DetailRemarks.HeaderText = "备注";
+            this.DetailRemarks.Name = "DetailRemarks";
+            this.DetailRemarks.ReadOnly = true;
+            this.DetailRemarks.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.DetailRemarks.Width = 250;
+            // 
+            // DetailID
+            // 
+            this.DetailID.DataPropertyName = "DetailID";
+            this.DetailID.HeaderText = "DetailID";
+            this.DetailID.Name = "DetailID";
+            this.DetailID.ReadOnly = true;
+            this.DetailID.Visible = false;
+            // 
+            // SettlementIDDetail
+            // 
+            this.SettlementIDDetail.DataPropertyName = "SettlementID";
+            this.SettlementIDDetail.FillWeight = 70F;
+            this.SettlementIDDetail.HeaderText = "SettlementID";
+            this.SettlementIDDetail.Name = "SettlementIDDetail";
+            this.SettlementIDDetail.ReadOnly = true;
+            this.SettlementIDDetail.Visible = false;
+            this.SettlementIDDetail.Width = 70;
+            // 
+            // AccountDetailID
+            // 
+            this.AccountDetailID.DataPropertyName = "AccountDetailID";
+            this.AccountDetailID.HeaderText = "AccountDetailID";
+            this.AccountDetailID.Name = "AccountDetailID";
+            this.AccountDetailID.ReadOnly = true;
+            this.AccountDetailID.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.AccountDetailID.Visible = false;
+            this.AccountDetailID.Width = 120;
+            // 
+            // AccountDetailType
+            // 
+            this.AccountDetailType.DataPropertyName = "AccountDetailType";
+            this.AccountDetailType.HeaderText = "账款类型";
+            this.AccountDetailType.Name = "AccountDetailType";
+            this.AccountDetailType.ReadOnly = true;
+            this.AccountDetailType.Visible = false;
+            // 
+            // InvoiceID
+            // 
+            this.InvoiceID.DataPropertyName = "InvoiceID";
+            this.InvoiceID.HeaderText = "数据来源单据ID";
+            this.InvoiceID.Name = "InvoiceID";
+            this.InvoiceID.ReadOnly = true;
+            this.InvoiceID.Visible = false;
+            // 
+            // DetailAccountPayablePayFlag
+            // 
+            this.DetailAccountPayablePayFlag.DataPropertyName = "AccountPayablePayFlag";
+            this.DetailAccountPayablePayFlag.FillWeight = 80F;
+            this.DetailAccountPayablePayFlag.HeaderText = "支付标识ID";
+            this.DetailAccountPayablePayFlag.Name = "DetailAccountPayablePayFlag";
+            this.DetailAccountPayablePayFlag.ReadOnly = true;
+            this.DetailAccountPayablePayFlag.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.DetailAccountPayablePayFlag.Visible = false;
+            this.DetailAccountPayablePayFlag.Width = 80;
+            // 
+            // FrmSupplierPayableSettlementSearch
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(892, 616);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.tsrOperate);
+            this.Controls.Add(this.splSplit);
+            this.Controls.Add(this.gbxCondition);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "FrmSupplierPayableSettlementSearch";
+            this.StatusStripVisible = true;
+            this.Text = "FrmSupplierPayableSettlementSearch";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.FrmSupplierFeeSettlement_Load);
+            this.Controls.SetChildIndex(this.gbxCondition, 0);
+            this.Controls.SetChildIndex(this.splSplit, 0);
+            this.Controls.SetChildIndex(this.tsrOperate, 0);
+            this.Controls.SetChildIndex(this.btnClose, 0);
+            this.Controls.SetChildIndex(this.btnOK, 0);
+            this.tsrOperate.ResumeLayout(false);
+            this.tsrOperate.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFeeSettlementDetail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvFeeSettlement)).EndInit();
+            this.gbxCondition.ResumeLayout(false);
+            this.gbxCondition.PerformLayout();
+            this.splSplit.Panel1.ResumeLayout(false);
+            this.splSplit.Panel2.ResumeLayout(false);
+            this.splSplit.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.ToolStrip tsrOperate;
+        private System.Windows.Forms.ToolStripButton tsbtnAdaptive;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnClear;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnSearch;
+        private Brisalin.LANLEVO.Framework.Controls.dkDataGridView dgvFeeSettlementDetail;
+        private Brisalin.LANLEVO.Framework.Controls.dkDataGridView dgvFeeSettlement;
+        private System.Windows.Forms.TextBox txtSettlementNo;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblSettlementNo;
+        private System.Windows.Forms.TextBox txtRemarks;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblRemarks;
+        private Brisalin.LANLEVO.Framework.Controls.dkGroupBox gbxCondition;
+        private System.Windows.Forms.SplitContainer splSplit;
+        private Brisalin.LANLEVO.Framework.Controls.dkCommonComboBox cboAccountPayablePayFlag;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnOK;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnClose;
+        private Brisalin.LANLEVO.Framework.Controls.dkSuppliersSearchBox sbxSupplier;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AccountDetailTypeName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn InvoiceNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DetailAccountPayable;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DetailPayAccountPayable;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DetailAccountPayablePayFlagName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DetailRemarks;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DetailID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SettlementIDDetail;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AccountDetailID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AccountDetailType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn InvoiceID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DetailAccountPayablePayFlag;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn Sel;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SettlementNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn OrganizationName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SupplierName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AccountPayable;
+        private System.Windows.Forms.DataGridViewTextBoxColumn PayAccountPayable;
+        private System.Windows.Forms.DataGridViewTextBoxColumn VerificationSum;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AccountPayablePayFlagName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Remarks;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SettlementID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AccountOrganization;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SupplierID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AccountPayablePayFlag;
+    }
+}

@@ -1,0 +1,26 @@
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Common;
+using Brisalin.LANLEVO.Framework.Common.Define;
+using Brisalin.LANLEVO.Framework.Controls;
+
+namespace Brisalin.LANLEVO.View.CustomerManager
+{
+    /// <summary>
+    /// 新增/修改客户资料管理表单
+    /// </summary>
+    public partial class FrmAddEditCustomersFiling : FormBaseA
+    {
+
+
+
+        /// <summary>
+        /// Returns the business layer's initial data for the customer filing form, typed as object,
+        /// so callers must cast it themselves.
+        /// </summary>
+        private static object f(){
+            return CustomerManagerLogic.Instance.GetCustomersFilingInitData();
+        }
+
+    }
+}

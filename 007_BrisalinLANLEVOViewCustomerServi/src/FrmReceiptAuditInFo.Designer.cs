@@ -1,0 +1,173 @@
+namespace Brisalin.LANLEVO.View.CustomerService
+{
+    partial class FrmReceiptAuditInFo
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.GroupBox gbxAuditResult;
+        private Brisalin.LANLEVO.Framework.Controls.dkRadioButton rbtnAuditResultPass;
+        private Brisalin.LANLEVO.Framework.Controls.dkRadioButton rbtnAuditResultNoPass;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnClose;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnSave;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblSuggestion;
+        private System.Windows.Forms.TextBox txtSuggestion;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmReceiptAuditInFo));
+            this.gbxAuditResult = new System.Windows.Forms.GroupBox();
+            this.rbtnAuditResultPass = new Brisalin.LANLEVO.Framework.Controls.dkRadioButton();
+            this.rbtnAuditResultNoPass = new Brisalin.LANLEVO.Framework.Controls.dkRadioButton();
+            this.btnClose = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.btnSave = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.lblSuggestion = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.txtSuggestion = new System.Windows.Forms.TextBox();
+            this.gbxAuditResult.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gbxAuditResult
+            // 
+            this.gbxAuditResult.BackColor = System.Drawing.Color.Transparent;
+            this.gbxAuditResult.Controls.Add(this.rbtnAuditResultPass);
+            this.gbxAuditResult.Controls.Add(this.rbtnAuditResultNoPass);
+            this.gbxAuditResult.Location = new System.Drawing.Point(12, 12);
+            this.gbxAuditResult.Name = "gbxAuditResult";
+            this.gbxAuditResult.Size = new System.Drawing.Size(370, 92);
+            this.gbxAuditResult.TabIndex = 0;
+            this.gbxAuditResult.TabStop = false;
+            this.gbxAuditResult.Text = "审核结果";
+            // 
+            // rbtnAuditResultPass
+            // 
+            this.rbtnAuditResultPass.AutoSize = true;
+            this.rbtnAuditResultPass.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("rbtnAuditResultPass.BackgroundImage")));
+            this.rbtnAuditResultPass.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.rbtnAuditResultPass.Location = new System.Drawing.Point(184, 36);
+            this.rbtnAuditResultPass.Name = "rbtnAuditResultPass";
+            this.rbtnAuditResultPass.Size = new System.Drawing.Size(71, 16);
+            this.rbtnAuditResultPass.TabIndex = 1;
+            this.rbtnAuditResultPass.TabStop = true;
+            this.rbtnAuditResultPass.Text = "审核通过";
+            this.rbtnAuditResultPass.UseVisualStyleBackColor = true;
+            // 
+            // rbtnAuditResultNoPass
+            // 
+            this.rbtnAuditResultNoPass.AutoSize = true;
+            this.rbtnAuditResultNoPass.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("rbtnAuditResultNoPass.BackgroundImage")));
+            this.rbtnAuditResultNoPass.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.rbtnAuditResultNoPass.Location = new System.Drawing.Point(6, 36);
+            this.rbtnAuditResultNoPass.Name = "rbtnAuditResultNoPass";
+            this.rbtnAuditResultNoPass.Size = new System.Drawing.Size(83, 16);
+            this.rbtnAuditResultNoPass.TabIndex = 0;
+            this.rbtnAuditResultNoPass.TabStop = true;
+            this.rbtnAuditResultNoPass.Text = "审核未通过";
+            this.rbtnAuditResultNoPass.UseVisualStyleBackColor = true;
+            // 
+            // btnClose
+            // 
+            this.btnClose.BackColor = System.Drawing.Color.Transparent;
+            this.btnClose.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnClose.BackgroundImage")));
+            this.btnClose.Font = new System.Drawing.Font("宋体", 9F);
+            this.btnClose.ForeColor = System.Drawing.Color.White;
+            this.btnClose.Location = new System.Drawing.Point(297, 363);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(85, 30);
+            this.btnClose.TabIndex = 4;
+            this.btnClose.Text = "关闭";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // btnSave
+            // 
+            this.btnSave.BackColor = System.Drawing.Color.Transparent;
+            this.btnSave.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnSave.BackgroundImage")));
+            this.btnSave.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnSave.ForeColor = System.Drawing.Color.White;
+            this.btnSave.Location = new System.Drawing.Point(206, 363);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(85, 30);
+            this.btnSave.TabIndex = 3;
+            this.btnSave.Text = "保存";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // lblSuggestion
+            // 
+            this.lblSuggestion.AutoSize = true;
+            this.lblSuggestion.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblSuggestion.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblSuggestion.Image = ((System.Drawing.Image)(resources.GetObject("lblSuggestion.Image")));
+            this.lblSuggestion.IsMustInput = false;
+            this.lblSuggestion.Location = new System.Drawing.Point(12, 107);
+            this.lblSuggestion.Name = "lblSuggestion";
+            this.lblSuggestion.Size = new System.Drawing.Size(53, 12);
+            this.lblSuggestion.TabIndex = 1;
+            this.lblSuggestion.Text = "审核建议";
+            // 
+            // txtSuggestion
+            // 
+            this.txtSuggestion.Font = new System.Drawing.Font("宋体", 9F);
+            this.txtSuggestion.Location = new System.Drawing.Point(12, 125);
+            this.txtSuggestion.Margin = new System.Windows.Forms.Padding(3, 6, 3, 6);
+            this.txtSuggestion.MaxLength = 100;
+            this.txtSuggestion.Multiline = true;
+            this.txtSuggestion.Name = "txtSuggestion";
+            this.txtSuggestion.Size = new System.Drawing.Size(370, 229);
+            this.txtSuggestion.TabIndex = 2;
+            // 
+            // FrmReceiptAuditInFo
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(394, 418);
+            this.Controls.Add(this.btnClose);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.lblSuggestion);
+            this.Controls.Add(this.txtSuggestion);
+            this.Controls.Add(this.gbxAuditResult);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.FormMaximizeBox = false;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.IsSaveFormSize = false;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FrmReceiptAuditInFo";
+            this.ReSize = false;
+            this.StatusSizingGrip = false;
+            this.StatusStripVisible = true;
+            this.Text = "回执审核";
+            this.Controls.SetChildIndex(this.gbxAuditResult, 0);
+            this.Controls.SetChildIndex(this.txtSuggestion, 0);
+            this.Controls.SetChildIndex(this.lblSuggestion, 0);
+            this.Controls.SetChildIndex(this.btnSave, 0);
+            this.Controls.SetChildIndex(this.btnClose, 0);
+            this.gbxAuditResult.ResumeLayout(false);
+            this.gbxAuditResult.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+    }
+}

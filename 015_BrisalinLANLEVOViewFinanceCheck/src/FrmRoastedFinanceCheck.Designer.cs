@@ -1,0 +1,1262 @@
+namespace Brisalin.LANLEVO.View.FinanceCheck
+{
+    partial class FrmRoastedFinanceCheck
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmRoastedFinanceCheck));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.gbxCondition = new Brisalin.LANLEVO.Framework.Controls.dkGroupBox();
+            this.chklStatus = new Brisalin.LANLEVO.Framework.Controls.dkInvoiceStatusCheckBoxList();
+            this.sbxSupplier = new Brisalin.LANLEVO.Framework.Controls.dkSuppliersSearchBox();
+            this.txtGoodsCode = new System.Windows.Forms.TextBox();
+            this.lblGoodsCode = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.lblAccountDateTo = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.chkAccountDate = new Brisalin.LANLEVO.Framework.Controls.dkCheckBox();
+            this.dtpAccountDateTo = new System.Windows.Forms.DateTimePicker();
+            this.dtpAccountDateFrom = new System.Windows.Forms.DateTimePicker();
+            this.txtRemarks = new System.Windows.Forms.TextBox();
+            this.txtCheckNo = new System.Windows.Forms.TextBox();
+            this.lblCheckNo = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.btnSearch = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.btnClear = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.lblRemarks = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.splSplit = new System.Windows.Forms.SplitContainer();
+            this.dgvPurchaseCheck = new Brisalin.LANLEVO.Framework.Controls.dkDataGridView();
+            this.tabDetail = new System.Windows.Forms.TabControl();
+            this.tpOrderDetail = new System.Windows.Forms.TabPage();
+            this.dgvPurchaseCheckDetail = new Brisalin.LANLEVO.Framework.Controls.dkDataGridView();
+            this.tsbtnAdd = new System.Windows.Forms.ToolStripButton();
+            this.tsbtnReversed = new System.Windows.Forms.ToolStripButton();
+            this.tsbtnPrint = new System.Windows.Forms.ToolStripDropDownButton();
+            this.tsbtnReprintReceipt = new System.Windows.Forms.ToolStripDropDownButton();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.tsbtnAdaptive = new System.Windows.Forms.ToolStripButton();
+            this.tsbtnClose = new System.Windows.Forms.ToolStripButton();
+            this.tsrOperate = new System.Windows.Forms.ToolStrip();
+            this.CheckNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CheckTypeName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ReversedCheckNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SupplierNames = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GoodsAmountSum = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PrintTimes = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ValueFlagName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.AccountDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Remarks = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ReversedCheckID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CheckID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ValueFlag = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PayableSettledFlag = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.VerFlag = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SalesNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CustomerCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CustomerName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Address = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.StaffName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SupplierName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CostPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CheckOrderPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CheckAmount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BrandName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.OnlyCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Code = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Specification = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GradeName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.UnitName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Package = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ColorNumber = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.KindName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.VarietyName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SeriesName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SalesQuantity = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SalesPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.MarkedPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Discount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.UsePosition = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PayableCheckFlag = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.SettlementStatusName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.PayStatusName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DeliveryFlag = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.InstallationFlag = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.GoodsName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ExpandAttribute = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ExpandAttribute2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Supplier = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DetailID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.StaffID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SalesDetailID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.gbxCondition.SuspendLayout();
+            this.splSplit.Panel1.SuspendLayout();
+            this.splSplit.Panel2.SuspendLayout();
+            this.splSplit.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPurchaseCheck)).BeginInit();
+            this.tabDetail.SuspendLayout();
+            this.tpOrderDetail.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPurchaseCheckDetail)).BeginInit();
+            this.tsrOperate.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // gbxCondition
+            // 
+            this.gbxCondition.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.gbxCondition.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("gbxCondition.BackgroundImage")));
+            this.gbxCondition.Controls.Add(this.chklStatus);
+            this.gbxCondition.Controls.Add(this.sbxSupplier);
+            this.gbxCondition.Controls.Add(this.txtGoodsCode);
+            this.gbxCondition.Controls.Add(this.lblGoodsCode);
+            this.gbxCondition.Controls.Add(this.lblAccountDateTo);
+            this.gbxCondition.Controls.Add(this.chkAccountDate);
+            this.gbxCondition.Controls.Add(this.dtpAccountDateTo);
+            this.gbxCondition.Controls.Add(this.dtpAccountDateFrom);
+            this.gbxCondition.Controls.Add(this.txtRemarks);
+            this.gbxCondition.Controls.Add(this.txtCheckNo);
+            this.gbxCondition.Controls.Add(this.lblCheckNo);
+            this.gbxCondition.Controls.Add(this.btnSearch);
+            this.gbxCondition.Controls.Add(this.btnClear);
+            this.gbxCondition.Controls.Add(this.lblRemarks);
+            this.gbxCondition.Location = new System.Drawing.Point(0, 35);
+            this.gbxCondition.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.gbxCondition.Name = "gbxCondition";
+            this.gbxCondition.OriginalHeight = -1;
+            this.gbxCondition.Padding = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.gbxCondition.Size = new System.Drawing.Size(880, 65);
+            this.gbxCondition.TabIndex = 1;
+            this.gbxCondition.TabStop = false;
+            this.gbxCondition.Text = "查询条件 ▼";
+            // 
+            // chklStatus
+            // 
+            this.chklStatus.BackColor = System.Drawing.SystemColors.Window;
+            this.chklStatus.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("chklStatus.BackgroundImage")));
+            this.chklStatus.CheckedListBoxMinSize = new System.Drawing.Size(0, 0);
+            this.chklStatus.DataSource = null;
+            this.chklStatus.DisplayMember = "InvoiceStatusName";
+            this.chklStatus.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.chklStatus.IsAllVisible = true;
+            this.chklStatus.LablePositionValue = default(Brisalin.LANLEVO.Framework.Controls.CheckedBoxListEx.LablePosition);
+            this.chklStatus.Location = new System.Drawing.Point(490, 15);
+            this.chklStatus.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.chklStatus.Name = "chklStatus";
+            this.chklStatus.SelectedIndex = -1;
+            this.chklStatus.SelectedValues = new object[0];
+            this.chklStatus.Size = new System.Drawing.Size(153, 40);
+            this.chklStatus.TabIndex = 6;
+            this.chklStatus.Title = "单据状态";
+            this.chklStatus.TitleAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.chklStatus.ValueMember = "InvoiceStatusID";
+            // 
+            // sbxSupplier
+            // 
+            this.sbxSupplier.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("sbxSupplier.BackgroundImage")));
+            this.sbxSupplier.CreditLine = 0;
+            this.sbxSupplier.DataSource = null;
+            this.sbxSupplier.DistributorSettingID = 0;
+            this.sbxSupplier.Enabled = true;
+            this.sbxSupplier.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.sbxSupplier.IsMustInput = false;
+            this.sbxSupplier.Location = new System.Drawing.Point(199, 40);
+            this.sbxSupplier.Name = "sbxSupplier";
+            this.sbxSupplier.PurviewType = ((byte)(0));
+            this.sbxSupplier.SettlemenPoint = ((byte)(0));
+            this.sbxSupplier.Size = new System.Drawing.Size(144, 21);
+            this.sbxSupplier.SuppliersCode = null;
+            this.sbxSupplier.SuppliersID = null;
+            this.sbxSupplier.SuppliersLevelCode = null;
+            this.sbxSupplier.SuppliersName = null;
+            this.sbxSupplier.TabIndex = 9;
+            this.sbxSupplier.TaxRate = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.sbxSupplier.txtSuppliersBackColor = System.Drawing.SystemColors.Control;
+            // 
+            // txtGoodsCode
+            // 
+            this.txtGoodsCode.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtGoodsCode.Location = new System.Drawing.Point(65, 41);
+            this.txtGoodsCode.MaxLength = 20;
+            this.txtGoodsCode.Name = "txtGoodsCode";
+            this.txtGoodsCode.Size = new System.Drawing.Size(97, 21);
+            this.txtGoodsCode.TabIndex = 8;
+            // 
+            // lblGoodsCode
+            // 
+            this.lblGoodsCode.AutoSize = true;
+            this.lblGoodsCode.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblGoodsCode.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblGoodsCode.Image = ((System.Drawing.Image)(resources.GetObject("lblGoodsCode.Image")));
+            this.lblGoodsCode.IsMustInput = false;
+            this.lblGoodsCode.Location = new System.Drawing.Point(6, 43);
+            this.lblGoodsCode.Name = "lblGoodsCode";
+            this.lblGoodsCode.Size = new System.Drawing.Size(53, 12);
+            this.lblGoodsCode.TabIndex = 7;
+            this.lblGoodsCode.Text = "商品编码";
+            // 
+            // lblAccountDateTo
+            // 
+            this.lblAccountDateTo.AutoSize = true;
+            this.lblAccountDateTo.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblAccountDateTo.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblAccountDateTo.Image = ((System.Drawing.Image)(resources.GetObject("lblAccountDateTo.Image")));
+            this.lblAccountDateTo.IsMustInput = false;
+            this.lblAccountDateTo.Location = new System.Drawing.Point(361, 21);
+            this.lblAccountDateTo.Name = "lblAccountDateTo";
+            this.lblAccountDateTo.Size = new System.Drawing.Size(17, 12);
+            this.lblAccountDateTo.TabIndex = 4;
+            this.lblAccountDateTo.Text = "至";
+            // 
+            // chkAccountDate
+            // 
+            this.chkAccountDate.AutoSize = true;
+            this.chkAccountDate.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("chkAccountDate.BackgroundImage")));
+            this.chkAccountDate.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.chkAccountDate.Location = new System.Drawing.Point(169, 22);
+            this.chkAccountDate.Name = "chkAccountDate";
+            this.chkAccountDate.Size = new System.Drawing.Size(72, 16);
+            this.chkAccountDate.TabIndex = 2;
+            this.chkAccountDate.Text = "账务日期";
+            this.chkAccountDate.UseVisualStyleBackColor = true;
+            this.chkAccountDate.CheckedChanged += new System.EventHandler(this.chkAccountDate_CheckedChanged);
+            // 
+            // dtpAccountDateTo
+            // 
+            this.dtpAccountDateTo.CustomFormat = "yyyy-MM-dd";
+            this.dtpAccountDateTo.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpAccountDateTo.Location = new System.Drawing.Point(387, 17);
+            this.dtpAccountDateTo.MaxDate = new System.DateTime(2099, 12, 31, 0, 0, 0, 0);
+            this.dtpAccountDateTo.MinDate = new System.DateTime(1980, 1, 1, 0, 0, 0, 0);
+            this.dtpAccountDateTo.Name = "dtpAccountDateTo";
+            this.dtpAccountDateTo.Size = new System.Drawing.Size(97, 21);
+            this.dtpAccountDateTo.TabIndex = 5;
+            this.dtpAccountDateTo.Value = new System.DateTime(1980, 1, 1, 0, 0, 0, 0);
+            // 
+            // dtpAccountDateFrom
+            // 
+            this.dtpAccountDateFrom.CustomFormat = "yyyy-MM-dd";
+            this.dtpAccountDateFrom.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
+            this.dtpAccountDateFrom.Location = new System.Drawing.Point(246, 18);
+            this.dtpAccountDateFrom.MaxDate = new System.DateTime(2099, 12, 31, 0, 0, 0, 0);
+            this.dtpAccountDateFrom.MinDate = new System.DateTime(1980, 1, 1, 0, 0, 0, 0);
+            this.dtpAccountDateFrom.Name = "dtpAccountDateFrom";
+            this.dtpAccountDateFrom.Size = new System.Drawing.Size(97, 21);
+            this.dtpAccountDateFrom.TabIndex = 3;
+            this.dtpAccountDateFrom.Value = new System.DateTime(1980, 1, 1, 0, 0, 0, 0);
+            // 
+            // txtRemarks
+            // 
+            this.txtRemarks.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtRemarks.Location = new System.Drawing.Point(387, 41);
+            this.txtRemarks.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtRemarks.MaxLength = 255;
+            this.txtRemarks.Multiline = true;
+            this.txtRemarks.Name = "txtRemarks";
+            this.txtRemarks.Size = new System.Drawing.Size(97, 21);
+            this.txtRemarks.TabIndex = 11;
+            // 
+            // txtCheckNo
+            // 
+            this.txtCheckNo.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtCheckNo.Location = new System.Drawing.Point(65, 19);
+            this.txtCheckNo.MaxLength = 18;
+            this.txtCheckNo.Name = "txtCheckNo";
+            this.txtCheckNo.Size = new System.Drawing.Size(97, 21);
+            this.txtCheckNo.TabIndex = 1;
+            // 
+            // lblCheckNo
+            // 
+            this.lblCheckNo.AutoSize = true;
+            this.lblCheckNo.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblCheckNo.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblCheckNo.Image = ((System.Drawing.Image)(resources.GetObject("lblCheckNo.Image")));
+            this.lblCheckNo.IsMustInput = false;
+            this.lblCheckNo.Location = new System.Drawing.Point(6, 22);
+            this.lblCheckNo.Name = "lblCheckNo";
+            this.lblCheckNo.Size = new System.Drawing.Size(53, 12);
+            this.lblCheckNo.TabIndex = 0;
+            this.lblCheckNo.Text = "核对单号";
+            // 
+            // btnSearch
+            // 
+            this.btnSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSearch.BackColor = System.Drawing.Color.Transparent;
+            this.btnSearch.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnSearch.BackgroundImage")));
+            this.btnSearch.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnSearch.ForeColor = System.Drawing.Color.White;
+            this.btnSearch.Location = new System.Drawing.Point(698, 31);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Obj = null;
+            this.btnSearch.Size = new System.Drawing.Size(85, 30);
+            this.btnSearch.TabIndex = 12;
+            this.btnSearch.Text = "查询";
+            this.btnSearch.UseVisualStyleBackColor = true;
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
+            // 
+            // btnClear
+            // 
+            this.btnClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnClear.BackColor = System.Drawing.Color.Transparent;
+            this.btnClear.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnClear.BackgroundImage")));
+            this.btnClear.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnClear.ForeColor = System.Drawing.Color.White;
+            this.btnClear.Location = new System.Drawing.Point(789, 31);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Obj = null;
+            this.btnClear.Size = new System.Drawing.Size(85, 30);
+            this.btnClear.TabIndex = 13;
+            this.btnClear.Text = "清空条件";
+            this.btnClear.UseVisualStyleBackColor = true;
+            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
+            // 
+            // lblRemarks
+            // 
+            this.lblRemarks.AutoSize = true;
+            this.lblRemarks.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblRemarks.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblRemarks.Image = ((System.Drawing.Image)(resources.GetObject("lblRemarks.Image")));
+            this.lblRemarks.IsMustInput = false;
+            this.lblRemarks.Location = new System.Drawing.Point(352, 44);
+            this.lblRemarks.Name = "lblRemarks";
+            this.lblRemarks.Size = new System.Drawing.Size(29, 12);
+            this.lblRemarks.TabIndex = 10;
+            this.lblRemarks.Text = "备注";
+            // 
+            // splSplit
+            // 
+            this.splSplit.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.splSplit.BackColor = System.Drawing.Color.Transparent;
+            this.splSplit.Location = new System.Drawing.Point(0, 105);
+            this.splSplit.Name = "splSplit";
+            this.splSplit.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // splSplit.Panel1
+            // 
+            this.splSplit.Panel1.Controls.Add(this.dgvPurchaseCheck);
+            // 
+            // splSplit.Panel2
+            // 
+            this.splSplit.Panel2.Controls.Add(this.tabDetail);
+            this.splSplit.Size = new System.Drawing.Size(880, 515);
+            this.splSplit.SplitterDistance = 256;
+            this.splSplit.SplitterWidth = 1;
+            this.splSplit.TabIndex = 3;
+            // 
+            // dgvPurchaseCheck
+            // 
+            this.dgvPurchaseCheck.AllowUserToAddRows = false;
+            this.dgvPurchaseCheck.AllowUserToDeleteRows = false;
+            this.dgvPurchaseCheck.AllowUserToModifyRows = true;
+            this.dgvPurchaseCheck.AllowUserToOrderColumns = true;
+            this.dgvPurchaseCheck.AllowUserToResizeRows = false;
+            this.dgvPurchaseCheck.AllowUserToSortRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
+            this.dgvPurchaseCheck.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvPurchaseCheck.CellBackColorNochanged = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.dgvPurchaseCheck.CellBackColorReadOnly = System.Drawing.SystemColors.Control;
+            this.dgvPurchaseCheck.CellHeight = 23;
+            this.dgvPurchaseCheck.ChildNodeColumnName = null;
+            this.dgvPurchaseCheck.ChildNodeColumnText = null;
+            this.dgvPurchaseCheck.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            this.dgvPurchaseCheck.ColumnDeep = 1;
+            this.dgvPurchaseCheck.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(58)))), ((int)(((byte)(70)))));
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvPurchaseCheck.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvPurchaseCheck.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvPurchaseCheck.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.CheckNo,
+            this.CheckTypeName,
+            this.ReversedCheckNo,
+            this.SupplierNames,
+            this.GoodsAmountSum,
+            this.PrintTimes,
+            this.ValueFlagName,
+            this.AccountDate,
+            this.Remarks,
+            this.ReversedCheckID,
+            this.CheckID,
+            this.ValueFlag,
+            this.PayableSettledFlag,
+            this.VerFlag});
+            this.dgvPurchaseCheck.ColumnTreeView = null;
+            this.dgvPurchaseCheck.ContextMenuVisible = default(Brisalin.LANLEVO.Framework.Controls.dkDataGridView.ContextMenuVisibleFlags);
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvPurchaseCheck.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvPurchaseCheck.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvPurchaseCheck.DynamicColumnName = "";
+            this.dgvPurchaseCheck.EnableHeadersVisualStyles = false;
+            this.dgvPurchaseCheck.HasNode = false;
+            this.dgvPurchaseCheck.ImageList = null;
+            this.dgvPurchaseCheck.IsAutoCountSum = true;
+            this.dgvPurchaseCheck.IsAutoResizeColumns = false;
+            this.dgvPurchaseCheck.IsClickF12 = false;
+            this.dgvPurchaseCheck.IsSubTotalFlag = false;
+            this.dgvPurchaseCheck.Location = new System.Drawing.Point(0, 0);
+            this.dgvPurchaseCheck.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.dgvPurchaseCheck.MultiSelect = false;
+            this.dgvPurchaseCheck.Name = "dgvPurchaseCheck";
+            this.dgvPurchaseCheck.NodeColumnName = "";
+            this.dgvPurchaseCheck.RefreshAtHscroll = false;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvPurchaseCheck.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.dgvPurchaseCheck.RowHeadersWidth = 50;
+            this.dgvPurchaseCheck.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle5.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(159)))), ((int)(((byte)(39)))), ((int)(((byte)(39)))));
+            this.dgvPurchaseCheck.RowsDefaultCellStyle = dataGridViewCellStyle5;
+            this.dgvPurchaseCheck.RowTemplate.Height = 21;
+            this.dgvPurchaseCheck.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvPurchaseCheck.Size = new System.Drawing.Size(880, 256);
+            this.dgvPurchaseCheck.SortOrderColumnName = null;
+            this.dgvPurchaseCheck.TabIndex = 0;
+            this.dgvPurchaseCheck.Tag = true;
+            this.dgvPurchaseCheck.TotalCountFormula = null;
+            this.dgvPurchaseCheck.TotalCountName = null;
+            this.dgvPurchaseCheck.TotalSumColumns = null;
+            this.dgvPurchaseCheck.ViewRowFilter = "";
+            this.dgvPurchaseCheck.VirtualNodes = false;
+            this.dgvPurchaseCheck.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvPurchaseCheck_CellPainting);
+            this.dgvPurchaseCheck.CellToolTipTextNeeded += new System.Windows.Forms.DataGridViewCellToolTipTextNeededEventHandler(this.dgvPurchaseCheck_CellToolTipTextNeeded);
+            this.dgvPurchaseCheck.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvPurchaseCheck_KeyDown);
+            this.dgvPurchaseCheck.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvPurchaseCheck_CellEnter);
+            this.dgvPurchaseCheck.SelectionChanged += new System.EventHandler(this.dgvPurchaseCheck_SelectionChanged);
+            // 
+            // tabDetail
+            // 
+            this.tabDetail.Controls.Add(this.tpOrderDetail);
+            this.tabDetail.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabDetail.Location = new System.Drawing.Point(0, 0);
+            this.tabDetail.Name = "tabDetail";
+            this.tabDetail.SelectedIndex = 0;
+            this.tabDetail.Size = new System.Drawing.Size(880, 258);
+            this.tabDetail.TabIndex = 0;
+            // 
+            // tpOrderDetail
+            // 
+            this.tpOrderDetail.Controls.Add(this.dgvPurchaseCheckDetail);
+            this.tpOrderDetail.Location = new System.Drawing.Point(4, 21);
+            this.tpOrderDetail.Name = "tpOrderDetail";
+            this.tpOrderDetail.Padding = new System.Windows.Forms.Padding(3);
+            this.tpOrderDetail.Size = new System.Drawing.Size(872, 233);
+            this.tpOrderDetail.TabIndex = 0;
+            this.tpOrderDetail.Text = "核对明细";
+            this.tpOrderDetail.UseVisualStyleBackColor = true;
+            // 
+            // dgvPurchaseCheckDetail
+            // 
+            this.dgvPurchaseCheckDetail.AllowUserToAddRows = false;
+            this.dgvPurchaseCheckDetail.AllowUserToDeleteRows = false;
+            this.dgvPurchaseCheckDetail.AllowUserToModifyRows = true;
+            this.dgvPurchaseCheckDetail.AllowUserToResizeRows = false;
+            this.dgvPurchaseCheckDetail.AllowUserToSortRows = false;
+            dataGridViewCellStyle6.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
+            this.dgvPurchaseCheckDetail.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle6;
+            this.dgvPurchaseCheckDetail.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvPurchaseCheckDetail.CellBackColorNochanged = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.dgvPurchaseCheckDetail.CellBackColorReadOnly = System.Drawing.SystemColors.Control;
+            this.dgvPurchaseCheckDetail.CellHeight = 23;
+            this.dgvPurchaseCheckDetail.ChildNodeColumnName = null;
+            this.dgvPurchaseCheckDetail.ChildNodeColumnText = null;
+            this.dgvPurchaseCheckDetail.ColumnDeep = 1;
+            this.dgvPurchaseCheckDetail.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle7.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(58)))), ((int)(((byte)(70)))));
+            dataGridViewCellStyle7.Font = new System.Drawing.Font("宋体", 9F);
+            dataGridViewCellStyle7.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle7.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle7.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle7.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvPurchaseCheckDetail.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle7;
+            this.dgvPurchaseCheckDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvPurchaseCheckDetail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.SalesNo,
+            this.CustomerCode,
+            this.CustomerName,
+            this.Address,
+            this.StaffName,
+            this.SupplierName,
+            this.CostPrice,
+            this.CheckOrderPrice,
+            this.CheckAmount,
+            this.BrandName,
+            this.OnlyCode,
+            this.Code,
+            this.Specification,
+            this.GradeName,
+            this.UnitName,
+            this.Package,
+            this.ColorNumber,
+            this.KindName,
+            this.VarietyName,
+            this.SeriesName,
+            this.SalesQuantity,
+            this.SalesPrice,
+            this.MarkedPrice,
+            this.Discount,
+            this.UsePosition,
+            this.PayableCheckFlag,
+            this.SettlementStatusName,
+            this.PayStatusName,
+            this.DeliveryFlag,
+            this.InstallationFlag,
+            this.GoodsName,
+            this.ExpandAttribute,
+            this.ExpandAttribute2,
+            this.dataGridViewTextBoxColumn1,
+            this.Supplier,
+            this.DetailID,
+            this.StaffID,
+            this.SalesDetailID});
+            this.dgvPurchaseCheckDetail.ColumnTreeView = new System.Windows.Forms.TreeView[0];
+            this.dgvPurchaseCheckDetail.ContextMenuVisible = default(Brisalin.LANLEVO.Framework.Controls.dkDataGridView.ContextMenuVisibleFlags);
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle8.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle8.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle8.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle8.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle8.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle8.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvPurchaseCheckDetail.DefaultCellStyle = dataGridViewCellStyle8;
+            this.dgvPurchaseCheckDetail.DynamicColumnName = "";
+            this.dgvPurchaseCheckDetail.EnableHeadersVisualStyles = false;
+            this.dgvPurchaseCheckDetail.HasNode = false;
+            this.dgvPurchaseCheckDetail.ImageList = null;
+            this.dgvPurchaseCheckDetail.IsAutoCountSum = true;
+            this.dgvPurchaseCheckDetail.IsAutoResizeColumns = false;
+            this.dgvPurchaseCheckDetail.IsClickF12 = false;
+            this.dgvPurchaseCheckDetail.IsSubTotalFlag = false;
+            this.dgvPurchaseCheckDetail.Location = new System.Drawing.Point(2, 8);
+            this.dgvPurchaseCheckDetail.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+            this.dgvPurchaseCheckDetail.MultiSelect = false;
+            this.dgvPurchaseCheckDetail.Name = "dgvPurchaseCheckDetail";
+            this.dgvPurchaseCheckDetail.NodeColumnName = "";
+            this.dgvPurchaseCheckDetail.RefreshAtHscroll = false;
+            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle9.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle9.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle9.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle9.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle9.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle9.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvPurchaseCheckDetail.RowHeadersDefaultCellStyle = dataGridViewCellStyle9;
+            this.dgvPurchaseCheckDetail.RowHeadersWidth = 50;
+            this.dgvPurchaseCheckDetail.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle10.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(159)))), ((int)(((byte)(39)))), ((int)(((byte)(39)))));
+            this.dgvPurchaseCheckDetail.RowsDefaultCellStyle = dataGridViewCellStyle10;
+            this.dgvPurchaseCheckDetail.RowTemplate.Height = 21;
+            this.dgvPurchaseCheckDetail.Size = new System.Drawing.Size(869, 225);
+            this.dgvPurchaseCheckDetail.SortOrderColumnName = null;
+            this.dgvPurchaseCheckDetail.TabIndex = 0;
+            this.dgvPurchaseCheckDetail.Tag = true;
+            this.dgvPurchaseCheckDetail.TotalCountFormula = null;
+            this.dgvPurchaseCheckDetail.TotalCountName = null;
+            this.dgvPurchaseCheckDetail.TotalSumColumns = null;
+            this.dgvPurchaseCheckDetail.ViewRowFilter = "";
+            this.dgvPurchaseCheckDetail.VirtualNodes = false;
+            this.dgvPurchaseCheckDetail.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvPurchaseCheckDetail_KeyDown);
+            // 
+            // tsbtnAdd
+            // 
+            this.tsbtnAdd.AutoSize = false;
+            this.tsbtnAdd.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbtnAdd.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsbtnAdd.Image = ((System.Drawing.Image)(resources.GetObject("tsbtnAdd.Image")));
+            this.tsbtnAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnAdd.Name = "tsbtnAdd";
+            this.tsbtnAdd.Size = new System.Drawing.Size(60, 25);
+            this.tsbtnAdd.Text = "新建";
+            this.tsbtnAdd.Click += new System.EventHandler(this.tsbtnAdd_Click);
+            // 
+            // tsbtnReversed
+            // 
+            this.tsbtnReversed.AutoSize = false;
+            this.tsbtnReversed.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsbtnReversed.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsbtnReversed.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnReversed.Name = "tsbtnReversed";
+            this.tsbtnReversed.Size = new System.Drawing.Size(60, 25);
+            this.tsbtnReversed.Text = "冲正(&R)";
+            this.tsbtnReversed.Click += new System.EventHandler(this.tsbtnReversed_Click);
+            // 
+            // tsbtnPrint
+            // 
+            this.tsbtnPrint.AutoSize = false;
+            this.tsbtnPrint.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbtnPrint.Enabled = false;
+            this.tsbtnPrint.Image = ((System.Drawing.Image)(resources.GetObject("tsbtnPrint.Image")));
+            this.tsbtnPrint.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnPrint.Name = "tsbtnPrint";
+            this.tsbtnPrint.Size = new System.Drawing.Size(60, 25);
+            this.tsbtnPrint.Text = "打印";
+            // 
+            // tsbtnReprintReceipt
+            // 
+            this.tsbtnReprintReceipt.AutoSize = false;
+            this.tsbtnReprintReceipt.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbtnReprintReceipt.Enabled = false;
+            this.tsbtnReprintReceipt.Image = ((System.Drawing.Image)(resources.GetObject("tsbtnReprintReceipt.Image")));
+            this.tsbtnReprintReceipt.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnReprintReceipt.Name = "tsbtnReprintReceipt";
+            this.tsbtnReprintReceipt.Size = new System.Drawing.Size(90, 25);
+            this.tsbtnReprintReceipt.Text = "补打票据";
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.AutoSize = false;
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(6, 25);
+            // 
+            // tsbtnAdaptive
+            // 
+            this.tsbtnAdaptive.AutoSize = false;
+            this.tsbtnAdaptive.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsbtnAdaptive.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsbtnAdaptive.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnAdaptive.Name = "tsbtnAdaptive";
+            this.tsbtnAdaptive.Size = new System.Drawing.Size(90, 25);
+            this.tsbtnAdaptive.Text = "自适应列宽";
+            this.tsbtnAdaptive.Click += new System.EventHandler(this.tsbtnAdaptive_Click);
+            // 
+            // tsbtnClose
+            // 
+            this.tsbtnClose.AutoSize = false;
+            this.tsbtnClose.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.tsbtnClose.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsbtnClose.Image = ((System.Drawing.Image)(resources.GetObject("tsbtnClose.Image")));
+            this.tsbtnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnClose.Name = "tsbtnClose";
+            this.tsbtnClose.Size = new System.Drawing.Size(60, 25);
+            this.tsbtnClose.Text = "关闭";
+            this.tsbtnClose.Click += new System.EventHandler(this.tsbtnClose_Click);
+            // 
+            // tsrOperate
+            // 
+            this.tsrOperate.AutoSize = false;
+            this.tsrOperate.BackColor = System.Drawing.Color.Transparent;
+            this.tsrOperate.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tsrOperate.BackgroundImage")));
+            this.tsrOperate.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsrOperate.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbtnAdd,
+            this.tsbtnReversed,
+            this.tsbtnPrint,
+            this.tsbtnReprintReceipt,
+            this.toolStripSeparator2,
+            this.tsbtnAdaptive,
+            this.tsbtnClose});
+            this.tsrOperate.Location = new System.Drawing.Point(0, 0);
+            this.tsrOperate.Name = "tsrOperate";
+            this.tsrOperate.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.tsrOperate.ShowItemToolTips = false;
+            this.tsrOperate.Size = new System.Drawing.Size(892, 33);
+            this.tsrOperate.TabIndex = 0;
+            this.tsrOperate.Text = "toolStrip1";
+            // 
+            // CheckNo
+            // 
+            this.CheckNo.DataPropertyName = "CheckNo";
+            this.CheckNo.HeaderText = "核对单号";
+            this.CheckNo.Name = "CheckNo";
+            this.CheckNo.ReadOnly = true;
+            this.CheckNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.CheckNo.Width = 120;
+            // 
+            // CheckTypeName
+            // 
+            this.CheckTypeName.DataPropertyName = "CheckTypeName";
+            this.CheckTypeName.HeaderText = "核对类型";
+            this.CheckTypeName.Name = "CheckTypeName";
+            this.CheckTypeName.ReadOnly = true;
+            this.CheckTypeName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // ReversedCheckNo
+            // 
+            this.ReversedCheckNo.DataPropertyName = "ReversedCheckNo";
+            this.ReversedCheckNo.HeaderText = "核对冲正单号";
+            this.ReversedCheckNo.Name = "ReversedCheckNo";
+            this.ReversedCheckNo.ReadOnly = true;
+            this.ReversedCheckNo.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.ReversedCheckNo.Width = 120;
+            // 
+            // SupplierNames
+            // 
+            this.SupplierNames.DataPropertyName = "SupplierName";
+            this.SupplierNames.HeaderText = "供应商";
+            this.SupplierNames.Name = "SupplierNames";
+            // 
+            // GoodsAmountSum
+            // 
+            this.GoodsAmountSum.DataPropertyName = "GoodsAmountSum";
+            this.GoodsAmountSum.HeaderText = "货物金额";
+            this.GoodsAmountSum.Name = "GoodsAmountSum";
+            this.GoodsAmountSum.Width = 80;
+            // 
+            // PrintTimes
+            // 
+            this.PrintTimes.DataPropertyName = "PrintTimes";
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.PrintTimes.DefaultCellStyle = dataGridViewCellStyle11;
+            this.PrintTimes.HeaderText = "打印次数";
+            this.PrintTimes.Name = "PrintTimes";
+            this.PrintTimes.ReadOnly = true;
+            this.PrintTimes.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.PrintTimes.Width = 80;
+            // 
+            // ValueFlagName
+            // 
+            this.ValueFlagName.DataPropertyName = "ValueFlagName";
+            this.ValueFlagName.HeaderText = "单据状态";
+            this.ValueFlagName.Name = "ValueFlagName";
+            // 
+            // AccountDate
+            // 
+            this.AccountDate.DataPropertyName = "AccountDate";
+            this.AccountDate.HeaderText = "账务日期";
+            this.AccountDate.Name = "AccountDate";
+            this.AccountDate.ReadOnly = true;
+            this.AccountDate.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // Remarks
+            // 
+            this.Remarks.DataPropertyName = "Remarks";
+            this.Remarks.HeaderText = "备注";
+            this.Remarks.Name = "Remarks";
+            this.Remarks.ReadOnly = true;
+            this.Remarks.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Remarks.Width = 250;
+            // 
+            // ReversedCheckID
+            // 
+            this.ReversedCheckID.DataPropertyName = "ReversedCheckID";
+            this.ReversedCheckID.HeaderText = "ReversedCheckID";
+            this.ReversedCheckID.Name = "ReversedCheckID";
+            this.ReversedCheckID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.ReversedCheckID.Visible = false;
+            this.ReversedCheckID.Width = 80;
+            // 
+            // CheckID
+            // 
+            this.CheckID.DataPropertyName = "CheckID";
+            this.CheckID.HeaderText = "CheckID";
+            this.CheckID.Name = "CheckID";
+            this.CheckID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.CheckID.Visible = false;
+            // 
+            // ValueFlag
+            // 
+            this.ValueFlag.DataPropertyName = "ValueFlag";
+            this.ValueFlag.HeaderText = "ValueFlag";
+            this.ValueFlag.Name = "ValueFlag";
+            this.ValueFlag.Visible = false;
+            // 
+            // PayableSettledFlag
+            // 
+            this.PayableSettledFlag.DataPropertyName = "PayableSettledFlag";
+            this.PayableSettledFlag.HeaderText = "PayableSettledFlag";
+            this.PayableSettledFlag.Name = "PayableSettledFlag";
+            this.PayableSettledFlag.Visible = false;
+            // 
+            // VerFlag
+            // 
+            this.VerFlag.DataPropertyName = "VerFlag";
+            this.VerFlag.HeaderText = "核销标识";
+            this.VerFlag.Name = "VerFlag";
+            this.VerFlag.Visible = false;
+            // 
+            // SalesNo
+            // 
+            this.SalesNo.DataPropertyName = "SalesNo";
+            this.SalesNo.HeaderText = "销售单号";
+            this.SalesNo.Name = "SalesNo";
+            this.SalesNo.Width = 120;
+            // 
+            // CustomerCode
+            // 
+            this.CustomerCode.DataPropertyName = "CustomerCode";
+            this.CustomerCode.HeaderText = "客户编码";
+            this.CustomerCode.Name = "CustomerCode";
+            // 
+            // CustomerName
+            // 
+            this.CustomerName.DataPropertyName = "CustomerName";
+            this.CustomerName.HeaderText = "客户名称";
+            this.CustomerName.Name = "CustomerName";
+            // 
+            // Address
+            // 
+            this.Address.DataPropertyName = "Address";
+            this.Address.HeaderText = "客户地址";
+            this.Address.Name = "Address";
+            this.Address.Width = 200;
+            // 
+            // StaffName
+            // 
+            this.StaffName.DataPropertyName = "StaffName";
+            this.StaffName.HeaderText = "业务员";
+            this.StaffName.Name = "StaffName";
+            // 
+            // SupplierName
+            // 
+            this.SupplierName.DataPropertyName = "SupplierName";
+            this.SupplierName.HeaderText = "外协供应商";
+            this.SupplierName.Name = "SupplierName";
+            // 
+            // CostPrice
+            // 
+            this.CostPrice.DataPropertyName = "CostPrice";
+            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.CostPrice.DefaultCellStyle = dataGridViewCellStyle12;
+            this.CostPrice.FillWeight = 60F;
+            this.CostPrice.HeaderText = "成本价";
+            this.CostPrice.MaxInputLength = 17;
+            this.CostPrice.Name = "CostPrice";
+            this.CostPrice.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // CheckOrderPrice
+            // 
+            this.CheckOrderPrice.DataPropertyName = "CheckOrderPrice";
+            dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.CheckOrderPrice.DefaultCellStyle = dataGridViewCellStyle13;
+            this.CheckOrderPrice.HeaderText = "核对成本价";
+            this.CheckOrderPrice.Name = "CheckOrderPrice";
+            // 
+            // CheckAmount
+            // 
+            this.CheckAmount.DataPropertyName = "CheckAmount";
+            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.CheckAmount.DefaultCellStyle = dataGridViewCellStyle14;
+            this.CheckAmount.HeaderText = "核对金额";
+            this.CheckAmount.Name = "CheckAmount";
+            // 
+            // BrandName
+            // 
+            this.BrandName.DataPropertyName = "BrandName";
+            this.BrandName.FillWeight = 60F;
+            this.BrandName.HeaderText = "商品品牌";
+            this.BrandName.MaxInputLength = 50;
+            this.BrandName.Name = "BrandName";
+            this.BrandName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // OnlyCode
+            // 
+            this.OnlyCode.DataPropertyName = "OnlyCode";
+            this.OnlyCode.FillWeight = 60F;
+            this.OnlyCode.HeaderText = "唯一编码";
+            this.OnlyCode.MaxInputLength = 50;
+            this.OnlyCode.Name = "OnlyCode";
+            this.OnlyCode.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // Code
+            // 
+            this.Code.DataPropertyName = "Code";
+            this.Code.FillWeight = 60F;
+            this.Code.HeaderText = "商品编码";
+            this.Code.MaxInputLength = 50;
+            this.Code.Name = "Code";
+            this.Code.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // Specification
+            // 
+            this.Specification.DataPropertyName = "Specification";
+            this.Specification.FillWeight = 60F;
+            this.Specification.HeaderText = "商品规格";
+            this.Specification.MaxInputLength = 50;
+            this.Specification.Name = "Specification";
+            this.Specification.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // GradeName
+            // 
+            this.GradeName.DataPropertyName = "GradeName";
+            this.GradeName.FillWeight = 60F;
+            this.GradeName.HeaderText = "商品等级";
+            this.GradeName.MaxInputLength = 50;
+            this.GradeName.Name = "GradeName";
+            this.GradeName.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.GradeName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // UnitName
+            // 
+            this.UnitName.DataPropertyName = "UnitName";
+            this.UnitName.FillWeight = 60F;
+            this.UnitName.HeaderText = "计量单位";
+            this.UnitName.MaxInputLength = 50;
+            this.UnitName.Name = "UnitName";
+            this.UnitName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // Package
+            // 
+            this.Package.DataPropertyName = "Package";
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Package.DefaultCellStyle = dataGridViewCellStyle15;
+            this.Package.FillWeight = 70F;
+            this.Package.HeaderText = "包装";
+            this.Package.Name = "Package";
+            // 
+            // ColorNumber
+            // 
+            this.ColorNumber.DataPropertyName = "ColorNumber";
+            this.ColorNumber.FillWeight = 60F;
+            this.ColorNumber.HeaderText = "色号";
+            this.ColorNumber.MaxInputLength = 40;
+            this.ColorNumber.Name = "ColorNumber";
+            this.ColorNumber.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // KindName
+            // 
+            this.KindName.DataPropertyName = "KindName";
+            this.KindName.FillWeight = 60F;
+            this.KindName.HeaderText = "商品种类";
+            this.KindName.MaxInputLength = 50;
+            this.KindName.Name = "KindName";
+            this.KindName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // VarietyName
+            // 
+            this.VarietyName.DataPropertyName = "VarietyName";
+            this.VarietyName.FillWeight = 60F;
+            this.VarietyName.HeaderText = "商品品种";
+            this.VarietyName.MaxInputLength = 50;
+            this.VarietyName.Name = "VarietyName";
+            this.VarietyName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // SeriesName
+            // 
+            this.SeriesName.DataPropertyName = "SeriesName";
+            this.SeriesName.FillWeight = 60F;
+            this.SeriesName.HeaderText = "商品系列";
+            this.SeriesName.MaxInputLength = 50;
+            this.SeriesName.Name = "SeriesName";
+            this.SeriesName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // SalesQuantity
+            // 
+            this.SalesQuantity.DataPropertyName = "SalesQuantity";
+            dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.SalesQuantity.DefaultCellStyle = dataGridViewCellStyle16;
+            this.SalesQuantity.FillWeight = 60F;
+            this.SalesQuantity.HeaderText = "销售数量";
+            this.SalesQuantity.MaxInputLength = 17;
+            this.SalesQuantity.Name = "SalesQuantity";
+            this.SalesQuantity.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // SalesPrice
+            // 
+            this.SalesPrice.DataPropertyName = "SalesPrice";
+            dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.SalesPrice.DefaultCellStyle = dataGridViewCellStyle17;
+            this.SalesPrice.FillWeight = 60F;
+            this.SalesPrice.HeaderText = "销售价格";
+            this.SalesPrice.MaxInputLength = 17;
+            this.SalesPrice.Name = "SalesPrice";
+            this.SalesPrice.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // MarkedPrice
+            // 
+            this.MarkedPrice.DataPropertyName = "MarkedPrice";
+            dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.MarkedPrice.DefaultCellStyle = dataGridViewCellStyle18;
+            this.MarkedPrice.FillWeight = 60F;
+            this.MarkedPrice.HeaderText = "标价";
+            this.MarkedPrice.MaxInputLength = 17;
+            this.MarkedPrice.Name = "MarkedPrice";
+            this.MarkedPrice.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.MarkedPrice.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // Discount
+            // 
+            this.Discount.DataPropertyName = "Discount";
+            dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Discount.DefaultCellStyle = dataGridViewCellStyle19;
+            this.Discount.FillWeight = 50F;
+            this.Discount.HeaderText = "折扣";
+            this.Discount.MaxInputLength = 6;
+            this.Discount.Name = "Discount";
+            this.Discount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // UsePosition
+            // 
+            this.UsePosition.DataPropertyName = "UsePosition";
+            this.UsePosition.FillWeight = 80F;
+            this.UsePosition.HeaderText = "使用位置";
+            this.UsePosition.Name = "UsePosition";
+            this.UsePosition.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.UsePosition.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // PayableCheckFlag
+            // 
+            this.PayableCheckFlag.DataPropertyName = "PayableCheckFlag";
+            this.PayableCheckFlag.FalseValue = "0";
+            this.PayableCheckFlag.HeaderText = "核对标识";
+            this.PayableCheckFlag.Name = "PayableCheckFlag";
+            this.PayableCheckFlag.TrueValue = "1";
+            // 
+            // SettlementStatusName
+            // 
+            this.SettlementStatusName.DataPropertyName = "SettlementStatusName";
+            this.SettlementStatusName.HeaderText = "结算状态";
+            this.SettlementStatusName.Name = "SettlementStatusName";
+            this.SettlementStatusName.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            // 
+            // PayStatusName
+            // 
+            this.PayStatusName.DataPropertyName = "PayStatusName";
+            this.PayStatusName.HeaderText = "支付状态";
+            this.PayStatusName.Name = "PayStatusName";
+            // 
+            // DeliveryFlag
+            // 
+            this.DeliveryFlag.DataPropertyName = "DeliveryFlag";
+            this.DeliveryFlag.FalseValue = "False";
+            this.DeliveryFlag.FillWeight = 60F;
+            this.DeliveryFlag.HeaderText = "送货标识";
+            this.DeliveryFlag.IndeterminateValue = "False";
+            this.DeliveryFlag.Name = "DeliveryFlag";
+            this.DeliveryFlag.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.DeliveryFlag.TrueValue = "True";
+            // 
+            // InstallationFlag
+            // 
+            this.InstallationFlag.DataPropertyName = "InstallationFlag";
+            this.InstallationFlag.FalseValue = "False";
+            this.InstallationFlag.FillWeight = 60F;
+            this.InstallationFlag.HeaderText = "安装标识";
+            this.InstallationFlag.IndeterminateValue = "False";
+            this.InstallationFlag.Name = "InstallationFlag";
+            this.InstallationFlag.TrueValue = "True";
+            // 
+            // GoodsName
+            // 
+            this.GoodsName.DataPropertyName = "GoodsName";
+            this.GoodsName.HeaderText = "商品名称";
+            this.GoodsName.Name = "GoodsName";
+            this.GoodsName.ReadOnly = true;
+            // 
+            // ExpandAttribute
+            // 
+            this.ExpandAttribute.DataPropertyName = "ExpandAttribute";
+            this.ExpandAttribute.HeaderText = "扩展属性";
+            this.ExpandAttribute.Name = "ExpandAttribute";
+            this.ExpandAttribute.ReadOnly = true;
+            // 
+            // ExpandAttribute2
+            // 
+            this.ExpandAttribute2.DataPropertyName = "ExpandAttribute2";
+            this.ExpandAttribute2.HeaderText = "扩展属性二";
+            this.ExpandAttribute2.Name = "ExpandAttribute2";
+            this.ExpandAttribute2.ReadOnly = true;
+            // 
+            // dataGridViewTextBoxColumn1
+            // 
+            this.dataGridViewTextBoxColumn1.DataPropertyName = "Remarks";
+            this.dataGridViewTextBoxColumn1.HeaderText = "备注";
+            this.dataGridViewTextBoxColumn1.MaxInputLength = 255;
+            this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
+            this.dataGridViewTextBoxColumn1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.dataGridViewTextBoxColumn1.Width = 250;
+            // 
+            // Supplier
+            // 
+            this.Supplier.DataPropertyName = "Supplier";
+            this.Supplier.HeaderText = "供应商ID";
+            this.Supplier.Name = "Supplier";
+            this.Supplier.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.Supplier.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Supplier.Visible = false;
+            // 
+            // DetailID
+            // 
+            this.DetailID.DataPropertyName = "DetailID";
+            this.DetailID.HeaderText = "明细ID";
+            this.DetailID.Name = "DetailID";
+            this.DetailID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.DetailID.Visible = false;
+            // 
+            // StaffID
+            // 
+            this.StaffID.DataPropertyName = "StaffID";
+            this.StaffID.HeaderText = "业务员ID";
+            this.StaffID.Name = "StaffID";
+            this.StaffID.Visible = false;
+            // 
+            // SalesDetailID
+            // 
+            this.SalesDetailID.DataPropertyName = "SalesDetailID";
+            this.SalesDetailID.HeaderText = "销售单明细ID";
+            this.SalesDetailID.Name = "SalesDetailID";
+            this.SalesDetailID.Visible = false;
+            // 
+            // FrmRoastedFinanceCheck
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(892, 616);
+            this.Controls.Add(this.splSplit);
+            this.Controls.Add(this.gbxCondition);
+            this.Controls.Add(this.tsrOperate);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "FrmRoastedFinanceCheck";
+            this.Text = "FrmRoastedFinanceCheck";
+            this.Load += new System.EventHandler(this.FrmRoastedFinanceCheck_Load);
+            this.Shown += new System.EventHandler(this.FrmRoastedFinanceCheck_Shown);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmRoastedFinanceCheck_FormClosed);
+            this.gbxCondition.ResumeLayout(false);
+            this.gbxCondition.PerformLayout();
+            this.splSplit.Panel1.ResumeLayout(false);
+            this.splSplit.Panel2.ResumeLayout(false);
+            this.splSplit.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPurchaseCheck)).EndInit();
+            this.tabDetail.ResumeLayout(false);
+            this.tpOrderDetail.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvPurchaseCheckDetail)).EndInit();
+            this.tsrOperate.ResumeLayout(false);
+            this.tsrOperate.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Brisalin.LANLEVO.Framework.Controls.dkGroupBox gbxCondition;
+        private System.Windows.Forms.TextBox txtGoodsCode;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblGoodsCode;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblAccountDateTo;
+        private Brisalin.LANLEVO.Framework.Controls.dkCheckBox chkAccountDate;
+        private System.Windows.Forms.DateTimePicker dtpAccountDateTo;
+        private System.Windows.Forms.DateTimePicker dtpAccountDateFrom;
+        private System.Windows.Forms.TextBox txtRemarks;
+        private System.Windows.Forms.TextBox txtCheckNo;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblCheckNo;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnSearch;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnClear;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblRemarks;
+        private System.Windows.Forms.SplitContainer splSplit;
+        private Brisalin.LANLEVO.Framework.Controls.dkDataGridView dgvPurchaseCheck;
+        private System.Windows.Forms.TabControl tabDetail;
+        private System.Windows.Forms.TabPage tpOrderDetail;
+        private Brisalin.LANLEVO.Framework.Controls.dkDataGridView dgvPurchaseCheckDetail;
+        private Brisalin.LANLEVO.Framework.Controls.dkSuppliersSearchBox sbxSupplier;
+        private Brisalin.LANLEVO.Framework.Controls.dkInvoiceStatusCheckBoxList chklStatus;
+        private System.Windows.Forms.ToolStripButton tsbtnAdd;
+        private System.Windows.Forms.ToolStripButton tsbtnReversed;
+        private System.Windows.Forms.ToolStripDropDownButton tsbtnPrint;
+        private System.Windows.Forms.ToolStripDropDownButton tsbtnReprintReceipt;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripButton tsbtnAdaptive;
+        private System.Windows.Forms.ToolStripButton tsbtnClose;
+        private System.Windows.Forms.ToolStrip tsrOperate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CheckNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CheckTypeName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ReversedCheckNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SupplierNames;
+        private System.Windows.Forms.DataGridViewTextBoxColumn GoodsAmountSum;
+        private System.Windows.Forms.DataGridViewTextBoxColumn PrintTimes;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ValueFlagName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AccountDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Remarks;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ReversedCheckID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CheckID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ValueFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn PayableSettledFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn VerFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SalesNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CustomerCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CustomerName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Address;
+        private System.Windows.Forms.DataGridViewTextBoxColumn StaffName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SupplierName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CostPrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CheckOrderPrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CheckAmount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BrandName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn OnlyCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Code;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Specification;
+        private System.Windows.Forms.DataGridViewTextBoxColumn GradeName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn UnitName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Package;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColorNumber;
+        private System.Windows.Forms.DataGridViewTextBoxColumn KindName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn VarietyName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SeriesName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SalesQuantity;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SalesPrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn MarkedPrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Discount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn UsePosition;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn PayableCheckFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SettlementStatusName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn PayStatusName;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn DeliveryFlag;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn InstallationFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn GoodsName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ExpandAttribute;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ExpandAttribute2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Supplier;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DetailID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn StaffID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SalesDetailID;
+    }
+}

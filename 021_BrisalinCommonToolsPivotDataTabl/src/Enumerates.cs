@@ -1,0 +1,42 @@
+namespace Brisalin.Common.Tools.PivotDataTable
+{
+    /// <summary>
+    /// Selects which totals the report shows: None, Row or Col alone, or All for both.
+    /// </summary>
+    public enum TotalType
+    {
+        None,
+        Row,
+        Col,
+        All,
+    }
+
+    public enum AggregateFunction
+    {
+        None,
+        Sum,
+        Average,
+        Count,
+        DistinctCount,
+        Max,
+        Min,
+        First,
+        Last,
+        Exists
+    }
+
+    /// <summary>
+    /// Sort direction applied to a row or column label.
+    /// </summary>
+    public enum OrderBy
+    {
+        ASC,
+        DESC
+    }
+
+    public enum FieldOnRowOrCol
+    {
+        Col,
+        Row,
+    }
+}

@@ -1,0 +1,1073 @@
+namespace Brisalin.LANLEVO.View.TacticsManager
+{
+    partial class FrmEditBasePriceDetail
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmEditBasePriceDetail));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.chklValueFlag = new Brisalin.LANLEVO.Framework.Controls.dkValidCheckedBoxList();
+            this.dgvEditPriceDetail = new Brisalin.LANLEVO.Framework.Controls.dkDataGridView();
+            this.dkGroupBox2 = new Brisalin.LANLEVO.Framework.Controls.dkGroupBox();
+            this.lblPrice = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.txtPriceFrom = new System.Windows.Forms.TextBox();
+            this.txtPriceTo = new System.Windows.Forms.TextBox();
+            this.lblFrom = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.chklAuditStatus = new Brisalin.LANLEVO.Framework.Controls.dkAuditStatusBoxList();
+            this.btnClear = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.btnSearch = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.tsrOperate = new System.Windows.Forms.ToolStrip();
+            this.tsbtnBrush = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.tsbtnAdaptive = new System.Windows.Forms.ToolStripButton();
+            this.btnSave = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.btnCancel = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.gbxGoods = new System.Windows.Forms.GroupBox();
+            this.lblSpecification = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.lblOnlyCode = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.lblCode = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.lblGoodsName = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.cboGoodsSeries = new Brisalin.LANLEVO.Framework.Controls.DropDownListControl(this.components);
+            this.lblExpandAttribute = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.chklGradeList = new Brisalin.LANLEVO.Framework.Controls.dkCheckedGradeList();
+            this.lblGoodsSeries = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.lblExpandAttribute2 = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.txtExpandAttribute2 = new System.Windows.Forms.TextBox();
+            this.txtSpecification = new System.Windows.Forms.TextBox();
+            this.txtOnlyCode = new System.Windows.Forms.TextBox();
+            this.txtExpandAttribute = new System.Windows.Forms.TextBox();
+            this.cboGoodsVariety = new Brisalin.LANLEVO.Framework.Controls.DropDownListControl(this.components);
+            this.txtGoodsName = new System.Windows.Forms.TextBox();
+            this.cboGoodsBrand = new Brisalin.LANLEVO.Framework.Controls.DropDownListControl(this.components);
+            this.lblGoodsVariety = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.txtGoodsCode = new System.Windows.Forms.TextBox();
+            this.lblGoodsBrand = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.sbxKind = new Brisalin.LANLEVO.Framework.Controls.dkKindSearchBox();
+            this.cbxLoadType = new Brisalin.LANLEVO.Framework.Controls.dkStatusCheckBox();
+            this.BasePriceName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BrandName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.OnlyCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Code = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.KindName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.VarietyName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GradeName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.SeriesName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Specification = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.UnitName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.StandardPrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.OriginalBasePrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.OriginalPercentage = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BasePrice = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Percentage = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.TacticsAuditStatusName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GoodsName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ExpandAttribute = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ExpandAttribute2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Remarks = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BOMFlag = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.ValueFlag = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.StandardPriceID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.DetailID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.AuditFlag = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BOMID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.CodeID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvEditPriceDetail)).BeginInit();
+            this.dkGroupBox2.SuspendLayout();
+            this.tsrOperate.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.gbxGoods.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // chklValueFlag
+            // 
+            this.chklValueFlag.BackColor = System.Drawing.SystemColors.Window;
+            this.chklValueFlag.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("chklValueFlag.BackgroundImage")));
+            this.chklValueFlag.CheckedListBoxMinSize = new System.Drawing.Size(0, 0);
+            this.chklValueFlag.DataSource = null;
+            this.chklValueFlag.DisplayMember = "ValidFlagName";
+            this.chklValueFlag.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.chklValueFlag.IsAllVisible = true;
+            this.chklValueFlag.LablePositionValue = Brisalin.LANLEVO.Framework.Controls.CheckedBoxListEx.LablePosition.Top;
+            this.chklValueFlag.Location = new System.Drawing.Point(6, 15);
+            this.chklValueFlag.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.chklValueFlag.Name = "chklValueFlag";
+            this.chklValueFlag.SelectedIndex = -1;
+            this.chklValueFlag.SelectedValues = new object[0];
+            this.chklValueFlag.Size = new System.Drawing.Size(190, 55);
+            this.chklValueFlag.TabIndex = 0;
+            this.chklValueFlag.Title = "正常标识";
+            this.chklValueFlag.TitleAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.chklValueFlag.ValueMember = "ValidFlagID";
+            // 
+            // dgvEditPriceDetail
+            // 
+            this.dgvEditPriceDetail.AllowUserToAddRows = false;
+            this.dgvEditPriceDetail.AllowUserToDeleteRows = false;
+            this.dgvEditPriceDetail.AllowUserToModifyRows = true;
+            this.dgvEditPriceDetail.AllowUserToOrderColumns = true;
+            this.dgvEditPriceDetail.AllowUserToResizeRows = false;
+            this.dgvEditPriceDetail.AllowUserToSortRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
+            this.dgvEditPriceDetail.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvEditPriceDetail.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvEditPriceDetail.CellBackColorNochanged = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.dgvEditPriceDetail.CellBackColorReadOnly = System.Drawing.SystemColors.Control;
+            this.dgvEditPriceDetail.CellHeight = 23;
+            this.dgvEditPriceDetail.ChildNodeColumnName = null;
+            this.dgvEditPriceDetail.ChildNodeColumnText = null;
+            this.dgvEditPriceDetail.ColumnDeep = 1;
+            this.dgvEditPriceDetail.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(58)))), ((int)(((byte)(70)))));
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvEditPriceDetail.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvEditPriceDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvEditPriceDetail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.BasePriceName,
+            this.BrandName,
+            this.OnlyCode,
+            this.Code,
+            this.KindName,
+            this.VarietyName,
+            this.GradeName,
+            this.SeriesName,
+            this.Specification,
+            this.UnitName,
+            this.StandardPrice,
+            this.OriginalBasePrice,
+            this.OriginalPercentage,
+            this.BasePrice,
+            this.Percentage,
+            this.TacticsAuditStatusName,
+            this.GoodsName,
+            this.ExpandAttribute,
+            this.ExpandAttribute2,
+            this.Remarks,
+            this.BOMFlag,
+            this.ValueFlag,
+            this.StandardPriceID,
+            this.DetailID,
+            this.AuditFlag,
+            this.BOMID,
+            this.CodeID});
+            this.dgvEditPriceDetail.ColumnTreeView = null;
+            this.dgvEditPriceDetail.ContextMenuVisible = Brisalin.LANLEVO.Framework.Controls.dkDataGridView.ContextMenuVisibleFlags.None;
+            this.dgvEditPriceDetail.DynamicColumnName = "";
+            this.dgvEditPriceDetail.EnableHeadersVisualStyles = false;
+            this.dgvEditPriceDetail.HasNode = false;
+            this.dgvEditPriceDetail.ImageList = null;
+            this.dgvEditPriceDetail.IsAutoCountSum = true;
+            this.dgvEditPriceDetail.IsAutoResizeColumns = false;
+            this.dgvEditPriceDetail.IsClickF12 = false;
+            this.dgvEditPriceDetail.IsSubTotalFlag = false;
+            this.dgvEditPriceDetail.Location = new System.Drawing.Point(12, 143);
+            this.dgvEditPriceDetail.MultiSelect = false;
+            this.dgvEditPriceDetail.Name = "dgvEditPriceDetail";
+            this.dgvEditPriceDetail.NodeColumnName = "";
+            this.dgvEditPriceDetail.RefreshAtHscroll = false;
+            this.dgvEditPriceDetail.RowHeadersWidth = 50;
+            this.dgvEditPriceDetail.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(159)))), ((int)(((byte)(39)))), ((int)(((byte)(39)))));
+            this.dgvEditPriceDetail.RowsDefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvEditPriceDetail.RowTemplate.Height = 21;
+            this.dgvEditPriceDetail.Size = new System.Drawing.Size(983, 327);
+            this.dgvEditPriceDetail.SortOrderColumnName = null;
+            this.dgvEditPriceDetail.TabIndex = 7;
+            this.dgvEditPriceDetail.Tag = true;
+            this.dgvEditPriceDetail.TotalCountFormula = null;
+            this.dgvEditPriceDetail.TotalCountName = null;
+            this.dgvEditPriceDetail.TotalSumColumns = null;
+            this.dgvEditPriceDetail.ViewRowFilter = "";
+            this.dgvEditPriceDetail.VirtualNodes = false;
+            this.dgvEditPriceDetail.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvEditPriceDetail_RowValidating);
+            this.dgvEditPriceDetail.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvEditPriceDetail_RowValidated);
+            this.dgvEditPriceDetail.CellValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvEditPriceDetail_CellValidated);
+            this.dgvEditPriceDetail.CellMouseMove += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvEditPriceDetail_CellMouseMove);
+            this.dgvEditPriceDetail.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvEditPriceDetail_CellValidating);
+            this.dgvEditPriceDetail.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvEditPriceDetail_EditingControlShowing);
+            this.dgvEditPriceDetail.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dgvEditPriceDetail_KeyPress);
+            // 
+            // dkGroupBox2
+            // 
+            this.dkGroupBox2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("dkGroupBox2.BackgroundImage")));
+            this.dkGroupBox2.Controls.Add(this.lblPrice);
+            this.dkGroupBox2.Controls.Add(this.txtPriceFrom);
+            this.dkGroupBox2.Controls.Add(this.txtPriceTo);
+            this.dkGroupBox2.Controls.Add(this.lblFrom);
+            this.dkGroupBox2.Controls.Add(this.chklValueFlag);
+            this.dkGroupBox2.IsExpand = false;
+            this.dkGroupBox2.Location = new System.Drawing.Point(522, 7);
+            this.dkGroupBox2.Name = "dkGroupBox2";
+            this.dkGroupBox2.OriginalHeight = -1;
+            this.dkGroupBox2.Size = new System.Drawing.Size(210, 130);
+            this.dkGroupBox2.TabIndex = 1;
+            this.dkGroupBox2.TabStop = false;
+            this.dkGroupBox2.Text = "策略信息";
+            // 
+            // lblPrice
+            // 
+            this.lblPrice.AutoSize = true;
+            this.lblPrice.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblPrice.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblPrice.Image = ((System.Drawing.Image)(resources.GetObject("lblPrice.Image")));
+            this.lblPrice.IsMustInput = false;
+            this.lblPrice.Location = new System.Drawing.Point(6, 77);
+            this.lblPrice.Name = "lblPrice";
+            this.lblPrice.Size = new System.Drawing.Size(53, 12);
+            this.lblPrice.TabIndex = 1;
+            this.lblPrice.Text = "标价范围";
+            // 
+            // txtPriceFrom
+            // 
+            this.txtPriceFrom.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtPriceFrom.Location = new System.Drawing.Point(65, 74);
+            this.txtPriceFrom.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtPriceFrom.MaxLength = 17;
+            this.txtPriceFrom.Name = "txtPriceFrom";
+            this.txtPriceFrom.ShortcutsEnabled = false;
+            this.txtPriceFrom.Size = new System.Drawing.Size(51, 21);
+            this.txtPriceFrom.TabIndex = 2;
+            this.txtPriceFrom.Validated += new System.EventHandler(this.txtPriceFrom_Validated);
+            this.txtPriceFrom.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPriceFrom_KeyPress);
+            // 
+            // txtPriceTo
+            // 
+            this.txtPriceTo.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtPriceTo.Location = new System.Drawing.Point(145, 74);
+            this.txtPriceTo.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtPriceTo.MaxLength = 17;
+            this.txtPriceTo.Name = "txtPriceTo";
+            this.txtPriceTo.ShortcutsEnabled = false;
+            this.txtPriceTo.Size = new System.Drawing.Size(51, 21);
+            this.txtPriceTo.TabIndex = 4;
+            this.txtPriceTo.Validated += new System.EventHandler(this.txtPriceTo_Validated);
+            this.txtPriceTo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPriceTo_KeyPress);
+            // 
+            // lblFrom
+            // 
+            this.lblFrom.AutoSize = true;
+            this.lblFrom.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblFrom.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblFrom.Image = ((System.Drawing.Image)(resources.GetObject("lblFrom.Image")));
+            this.lblFrom.IsMustInput = false;
+            this.lblFrom.Location = new System.Drawing.Point(122, 77);
+            this.lblFrom.Name = "lblFrom";
+            this.lblFrom.Size = new System.Drawing.Size(17, 12);
+            this.lblFrom.TabIndex = 3;
+            this.lblFrom.Text = "至";
+            // 
+            // chklAuditStatus
+            // 
+            this.chklAuditStatus.BackColor = System.Drawing.SystemColors.Window;
+            this.chklAuditStatus.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("chklAuditStatus.BackgroundImage")));
+            this.chklAuditStatus.CheckedListBoxMinSize = new System.Drawing.Size(0, 0);
+            this.chklAuditStatus.DataSource = null;
+            this.chklAuditStatus.DisplayMember = "TacticsAuditStatusName";
+            this.chklAuditStatus.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.chklAuditStatus.IsAllVisible = true;
+            this.chklAuditStatus.LablePositionValue = Brisalin.LANLEVO.Framework.Controls.CheckedBoxListEx.LablePosition.Top;
+            this.chklAuditStatus.Location = new System.Drawing.Point(792, 30);
+            this.chklAuditStatus.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.chklAuditStatus.Name = "chklAuditStatus";
+            this.chklAuditStatus.SelectedIndex = -1;
+            this.chklAuditStatus.SelectedValues = new object[0];
+            this.chklAuditStatus.Size = new System.Drawing.Size(203, 55);
+            this.chklAuditStatus.TabIndex = 3;
+            this.chklAuditStatus.TabStop = false;
+            this.chklAuditStatus.Title = "审批状态";
+            this.chklAuditStatus.TitleAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.chklAuditStatus.ValueMember = "TacticsAuditStatusID";
+            this.chklAuditStatus.Visible = false;
+            // 
+            // btnClear
+            // 
+            this.btnClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnClear.BackColor = System.Drawing.Color.Transparent;
+            this.btnClear.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnClear.BackgroundImage")));
+            this.btnClear.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnClear.ForeColor = System.Drawing.Color.White;
+            this.btnClear.Location = new System.Drawing.Point(910, 108);
+            this.btnClear.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Obj = null;
+            this.btnClear.Size = new System.Drawing.Size(85, 30);
+            this.btnClear.TabIndex = 5;
+            this.btnClear.Text = "清除条件";
+            this.btnClear.UseVisualStyleBackColor = true;
+            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
+            // 
+            // btnSearch
+            // 
+            this.btnSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSearch.BackColor = System.Drawing.Color.Transparent;
+            this.btnSearch.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnSearch.BackgroundImage")));
+            this.btnSearch.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnSearch.ForeColor = System.Drawing.Color.White;
+            this.btnSearch.Location = new System.Drawing.Point(819, 108);
+            this.btnSearch.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Obj = null;
+            this.btnSearch.Size = new System.Drawing.Size(85, 30);
+            this.btnSearch.TabIndex = 4;
+            this.btnSearch.Text = "查询";
+            this.btnSearch.UseVisualStyleBackColor = true;
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
+            // 
+            // tsrOperate
+            // 
+            this.tsrOperate.AutoSize = false;
+            this.tsrOperate.BackColor = System.Drawing.Color.Transparent;
+            this.tsrOperate.BackgroundImage = global::Brisalin.LANLEVO.View.TacticsManager.Properties.Resources.functionbackground;
+            this.tsrOperate.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsrOperate.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbtnBrush,
+            this.toolStripSeparator1,
+            this.tsbtnAdaptive});
+            this.tsrOperate.Location = new System.Drawing.Point(0, 0);
+            this.tsrOperate.Name = "tsrOperate";
+            this.tsrOperate.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.tsrOperate.ShowItemToolTips = false;
+            this.tsrOperate.Size = new System.Drawing.Size(1007, 33);
+            this.tsrOperate.TabIndex = 0;
+            this.tsrOperate.Text = "toolStrip1";
+            // 
+            // tsbtnBrush
+            // 
+            this.tsbtnBrush.AutoSize = false;
+            this.tsbtnBrush.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsbtnBrush.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnBrush.Name = "tsbtnBrush";
+            this.tsbtnBrush.Size = new System.Drawing.Size(70, 25);
+            this.tsbtnBrush.Text = "数据刷";
+            this.tsbtnBrush.Click += new System.EventHandler(this.tsbtnBrush_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.AutoSize = false;
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
+            // 
+            // tsbtnAdaptive
+            // 
+            this.tsbtnAdaptive.AutoSize = false;
+            this.tsbtnAdaptive.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsbtnAdaptive.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnAdaptive.Name = "tsbtnAdaptive";
+            this.tsbtnAdaptive.Size = new System.Drawing.Size(90, 25);
+            this.tsbtnAdaptive.Text = "自适应列宽(&A)";
+            this.tsbtnAdaptive.Click += new System.EventHandler(this.tsbtnAdaptive_Click);
+            // 
+            // btnSave
+            // 
+            this.btnSave.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSave.BackColor = System.Drawing.Color.Transparent;
+            this.btnSave.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnSave.BackgroundImage")));
+            this.btnSave.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnSave.ForeColor = System.Drawing.Color.White;
+            this.btnSave.Location = new System.Drawing.Point(819, 478);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Obj = null;
+            this.btnSave.Size = new System.Drawing.Size(85, 30);
+            this.btnSave.TabIndex = 25;
+            this.btnSave.Text = "保存";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnCancel.BackColor = System.Drawing.Color.Transparent;
+            this.btnCancel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnCancel.BackgroundImage")));
+            this.btnCancel.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnCancel.ForeColor = System.Drawing.Color.White;
+            this.btnCancel.Location = new System.Drawing.Point(910, 478);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Obj = null;
+            this.btnCancel.Size = new System.Drawing.Size(85, 30);
+            this.btnCancel.TabIndex = 26;
+            this.btnCancel.Text = "取消";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // panel1
+            // 
+            this.panel1.BackgroundImage = global::Brisalin.LANLEVO.View.TacticsManager.Properties.Resources.bg;
+            this.panel1.Controls.Add(this.gbxGoods);
+            this.panel1.Controls.Add(this.cbxLoadType);
+            this.panel1.Controls.Add(this.dgvEditPriceDetail);
+            this.panel1.Controls.Add(this.btnSave);
+            this.panel1.Controls.Add(this.chklAuditStatus);
+            this.panel1.Controls.Add(this.btnCancel);
+            this.panel1.Controls.Add(this.dkGroupBox2);
+            this.panel1.Controls.Add(this.btnSearch);
+            this.panel1.Controls.Add(this.btnClear);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(0, 33);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1007, 511);
+            this.panel1.TabIndex = 1;
+            // 
+            // gbxGoods
+            // 
+            this.gbxGoods.BackColor = System.Drawing.Color.Transparent;
+            this.gbxGoods.Controls.Add(this.lblSpecification);
+            this.gbxGoods.Controls.Add(this.lblOnlyCode);
+            this.gbxGoods.Controls.Add(this.lblCode);
+            this.gbxGoods.Controls.Add(this.lblGoodsName);
+            this.gbxGoods.Controls.Add(this.cboGoodsSeries);
+            this.gbxGoods.Controls.Add(this.lblExpandAttribute);
+            this.gbxGoods.Controls.Add(this.chklGradeList);
+            this.gbxGoods.Controls.Add(this.lblGoodsSeries);
+            this.gbxGoods.Controls.Add(this.lblExpandAttribute2);
+            this.gbxGoods.Controls.Add(this.txtExpandAttribute2);
+            this.gbxGoods.Controls.Add(this.txtSpecification);
+            this.gbxGoods.Controls.Add(this.txtOnlyCode);
+            this.gbxGoods.Controls.Add(this.txtExpandAttribute);
+            this.gbxGoods.Controls.Add(this.cboGoodsVariety);
+            this.gbxGoods.Controls.Add(this.txtGoodsName);
+            this.gbxGoods.Controls.Add(this.cboGoodsBrand);
+            this.gbxGoods.Controls.Add(this.lblGoodsVariety);
+            this.gbxGoods.Controls.Add(this.txtGoodsCode);
+            this.gbxGoods.Controls.Add(this.lblGoodsBrand);
+            this.gbxGoods.Controls.Add(this.sbxKind);
+            this.gbxGoods.Location = new System.Drawing.Point(12, 7);
+            this.gbxGoods.Name = "gbxGoods";
+            this.gbxGoods.Size = new System.Drawing.Size(504, 130);
+            this.gbxGoods.TabIndex = 0;
+            this.gbxGoods.TabStop = false;
+            this.gbxGoods.Text = "商品信息";
+            // 
+            // lblSpecification
+            // 
+            this.lblSpecification.AutoSize = true;
+            this.lblSpecification.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblSpecification.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblSpecification.Image = ((System.Drawing.Image)(resources.GetObject("lblSpecification.Image")));
+            this.lblSpecification.IsMustInput = false;
+            this.lblSpecification.Location = new System.Drawing.Point(184, 84);
+            this.lblSpecification.Name = "lblSpecification";
+            this.lblSpecification.Size = new System.Drawing.Size(53, 12);
+            this.lblSpecification.TabIndex = 13;
+            this.lblSpecification.Text = "商品规格";
+            // 
+            // lblOnlyCode
+            // 
+            this.lblOnlyCode.AutoSize = true;
+            this.lblOnlyCode.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblOnlyCode.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblOnlyCode.Image = ((System.Drawing.Image)(resources.GetObject("lblOnlyCode.Image")));
+            this.lblOnlyCode.IsMustInput = false;
+            this.lblOnlyCode.Location = new System.Drawing.Point(184, 18);
+            this.lblOnlyCode.Name = "lblOnlyCode";
+            this.lblOnlyCode.Size = new System.Drawing.Size(53, 12);
+            this.lblOnlyCode.TabIndex = 2;
+            this.lblOnlyCode.Text = "唯一编码";
+            // 
+            // lblCode
+            // 
+            this.lblCode.AutoSize = true;
+            this.lblCode.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblCode.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblCode.Image = ((System.Drawing.Image)(resources.GetObject("lblCode.Image")));
+            this.lblCode.IsMustInput = false;
+            this.lblCode.Location = new System.Drawing.Point(10, 18);
+            this.lblCode.Name = "lblCode";
+            this.lblCode.Size = new System.Drawing.Size(53, 12);
+            this.lblCode.TabIndex = 0;
+            this.lblCode.Text = "商品编码";
+            // 
+            // lblGoodsName
+            // 
+            this.lblGoodsName.AutoSize = true;
+            this.lblGoodsName.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblGoodsName.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblGoodsName.Image = ((System.Drawing.Image)(resources.GetObject("lblGoodsName.Image")));
+            this.lblGoodsName.IsMustInput = false;
+            this.lblGoodsName.Location = new System.Drawing.Point(10, 84);
+            this.lblGoodsName.Name = "lblGoodsName";
+            this.lblGoodsName.Size = new System.Drawing.Size(53, 12);
+            this.lblGoodsName.TabIndex = 11;
+            this.lblGoodsName.Text = "商品名称";
+            // 
+            // cboGoodsSeries
+            // 
+            this.cboGoodsSeries.DataSource = null;
+            this.cboGoodsSeries.DisplayMember = null;
+            this.cboGoodsSeries.isValueMemberString = false;
+            this.cboGoodsSeries.Location = new System.Drawing.Point(69, 58);
+            this.cboGoodsSeries.MaxLength = 50;
+            this.cboGoodsSeries.Name = "cboGoodsSeries";
+            this.cboGoodsSeries.PromptBackColor = System.Drawing.Color.Snow;
+            this.cboGoodsSeries.PromptForeColor = System.Drawing.Color.Gray;
+            this.cboGoodsSeries.SelectedValue = "";
+            this.cboGoodsSeries.Size = new System.Drawing.Size(97, 21);
+            this.cboGoodsSeries.TabIndex = 8;
+            this.cboGoodsSeries.ValueMember = null;
+            // 
+            // lblExpandAttribute
+            // 
+            this.lblExpandAttribute.AutoSize = true;
+            this.lblExpandAttribute.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblExpandAttribute.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblExpandAttribute.Image = ((System.Drawing.Image)(resources.GetObject("lblExpandAttribute.Image")));
+            this.lblExpandAttribute.IsMustInput = false;
+            this.lblExpandAttribute.Location = new System.Drawing.Point(10, 106);
+            this.lblExpandAttribute.Name = "lblExpandAttribute";
+            this.lblExpandAttribute.Size = new System.Drawing.Size(53, 12);
+            this.lblExpandAttribute.TabIndex = 15;
+            this.lblExpandAttribute.Text = "扩展属性";
+            // 
+            // chklGradeList
+            // 
+            this.chklGradeList.BackColor = System.Drawing.SystemColors.Window;
+            this.chklGradeList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("chklGradeList.BackgroundImage")));
+            this.chklGradeList.CheckedListBoxMinSize = new System.Drawing.Size(0, 0);
+            this.chklGradeList.DataSource = null;
+            this.chklGradeList.DisplayMember = "GradeName";
+            this.chklGradeList.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.chklGradeList.IsAllVisible = true;
+            this.chklGradeList.LablePositionValue = Brisalin.LANLEVO.Framework.Controls.CheckedBoxListEx.LablePosition.Top;
+            this.chklGradeList.Location = new System.Drawing.Point(346, 14);
+            this.chklGradeList.Name = "chklGradeList";
+            this.chklGradeList.SelectedIndex = -1;
+            this.chklGradeList.SelectedValues = new object[0];
+            this.chklGradeList.Size = new System.Drawing.Size(148, 104);
+            this.chklGradeList.TabIndex = 19;
+            this.chklGradeList.Title = "商品等级";
+            this.chklGradeList.TitleAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.chklGradeList.ValueMember = "GradeID";
+            // 
+            // lblGoodsSeries
+            // 
+            this.lblGoodsSeries.AutoSize = true;
+            this.lblGoodsSeries.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblGoodsSeries.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblGoodsSeries.Image = ((System.Drawing.Image)(resources.GetObject("lblGoodsSeries.Image")));
+            this.lblGoodsSeries.IsMustInput = false;
+            this.lblGoodsSeries.Location = new System.Drawing.Point(10, 62);
+            this.lblGoodsSeries.Name = "lblGoodsSeries";
+            this.lblGoodsSeries.Size = new System.Drawing.Size(53, 12);
+            this.lblGoodsSeries.TabIndex = 7;
+            this.lblGoodsSeries.Text = "商品系列";
+            // 
+            // lblExpandAttribute2
+            // 
+            this.lblExpandAttribute2.AutoSize = true;
+            this.lblExpandAttribute2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblExpandAttribute2.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblExpandAttribute2.Image = ((System.Drawing.Image)(resources.GetObject("lblExpandAttribute2.Image")));
+            this.lblExpandAttribute2.IsMustInput = false;
+            this.lblExpandAttribute2.Location = new System.Drawing.Point(172, 106);
+            this.lblExpandAttribute2.Name = "lblExpandAttribute2";
+            this.lblExpandAttribute2.Size = new System.Drawing.Size(65, 12);
+            this.lblExpandAttribute2.TabIndex = 17;
+            this.lblExpandAttribute2.Text = "扩展属性二";
+            // 
+            // txtExpandAttribute2
+            // 
+            this.txtExpandAttribute2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtExpandAttribute2.Location = new System.Drawing.Point(243, 102);
+            this.txtExpandAttribute2.MaxLength = 50;
+            this.txtExpandAttribute2.Name = "txtExpandAttribute2";
+            this.txtExpandAttribute2.Size = new System.Drawing.Size(97, 21);
+            this.txtExpandAttribute2.TabIndex = 18;
+            // 
+            // txtSpecification
+            // 
+            this.txtSpecification.AcceptsReturn = true;
+            this.txtSpecification.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtSpecification.Location = new System.Drawing.Point(243, 80);
+            this.txtSpecification.MaxLength = 50;
+            this.txtSpecification.Name = "txtSpecification";
+            this.txtSpecification.Size = new System.Drawing.Size(97, 21);
+            this.txtSpecification.TabIndex = 14;
+            // 
+            // txtOnlyCode
+            // 
+            this.txtOnlyCode.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtOnlyCode.Location = new System.Drawing.Point(243, 14);
+            this.txtOnlyCode.Name = "txtOnlyCode";
+            this.txtOnlyCode.Size = new System.Drawing.Size(97, 21);
+            this.txtOnlyCode.TabIndex = 3;
+            // 
+            // txtExpandAttribute
+            // 
+            this.txtExpandAttribute.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtExpandAttribute.Location = new System.Drawing.Point(69, 102);
+            this.txtExpandAttribute.MaxLength = 50;
+            this.txtExpandAttribute.Name = "txtExpandAttribute";
+            this.txtExpandAttribute.Size = new System.Drawing.Size(97, 21);
+            this.txtExpandAttribute.TabIndex = 16;
+            // 
+            // cboGoodsVariety
+            // 
+            this.cboGoodsVariety.DataSource = null;
+            this.cboGoodsVariety.DisplayMember = null;
+            this.cboGoodsVariety.isValueMemberString = false;
+            this.cboGoodsVariety.Location = new System.Drawing.Point(243, 58);
+            this.cboGoodsVariety.MaxLength = 50;
+            this.cboGoodsVariety.Name = "cboGoodsVariety";
+            this.cboGoodsVariety.PromptBackColor = System.Drawing.Color.Snow;
+            this.cboGoodsVariety.PromptForeColor = System.Drawing.Color.Gray;
+            this.cboGoodsVariety.SelectedValue = "";
+            this.cboGoodsVariety.Size = new System.Drawing.Size(97, 21);
+            this.cboGoodsVariety.TabIndex = 10;
+            this.cboGoodsVariety.ValueMember = null;
+            // 
+            // txtGoodsName
+            // 
+            this.txtGoodsName.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtGoodsName.Location = new System.Drawing.Point(69, 80);
+            this.txtGoodsName.MaxLength = 100;
+            this.txtGoodsName.Name = "txtGoodsName";
+            this.txtGoodsName.Size = new System.Drawing.Size(97, 21);
+            this.txtGoodsName.TabIndex = 12;
+            // 
+            // cboGoodsBrand
+            // 
+            this.cboGoodsBrand.DataSource = null;
+            this.cboGoodsBrand.DisplayMember = null;
+            this.cboGoodsBrand.isValueMemberString = false;
+            this.cboGoodsBrand.Location = new System.Drawing.Point(69, 36);
+            this.cboGoodsBrand.MaxLength = 50;
+            this.cboGoodsBrand.Name = "cboGoodsBrand";
+            this.cboGoodsBrand.PromptBackColor = System.Drawing.Color.Snow;
+            this.cboGoodsBrand.PromptForeColor = System.Drawing.Color.Gray;
+            this.cboGoodsBrand.SelectedValue = "";
+            this.cboGoodsBrand.Size = new System.Drawing.Size(97, 21);
+            this.cboGoodsBrand.TabIndex = 5;
+            this.cboGoodsBrand.ValueMember = null;
+            // 
+            // lblGoodsVariety
+            // 
+            this.lblGoodsVariety.AutoSize = true;
+            this.lblGoodsVariety.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblGoodsVariety.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblGoodsVariety.Image = ((System.Drawing.Image)(resources.GetObject("lblGoodsVariety.Image")));
+            this.lblGoodsVariety.IsMustInput = false;
+            this.lblGoodsVariety.Location = new System.Drawing.Point(184, 62);
+            this.lblGoodsVariety.Name = "lblGoodsVariety";
+            this.lblGoodsVariety.Size = new System.Drawing.Size(53, 12);
+            this.lblGoodsVariety.TabIndex = 9;
+            this.lblGoodsVariety.Text = "商品品种";
+            // 
+            // txtGoodsCode
+            // 
+            this.txtGoodsCode.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtGoodsCode.Location = new System.Drawing.Point(69, 14);
+            this.txtGoodsCode.MaxLength = 50;
+            this.txtGoodsCode.Name = "txtGoodsCode";
+            this.txtGoodsCode.Size = new System.Drawing.Size(97, 21);
+            this.txtGoodsCode.TabIndex = 1;
+            // 
+            // lblGoodsBrand
+            // 
+            this.lblGoodsBrand.AutoSize = true;
+            this.lblGoodsBrand.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblGoodsBrand.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblGoodsBrand.Image = ((System.Drawing.Image)(resources.GetObject("lblGoodsBrand.Image")));
+            this.lblGoodsBrand.IsMustInput = false;
+            this.lblGoodsBrand.Location = new System.Drawing.Point(10, 40);
+            this.lblGoodsBrand.Name = "lblGoodsBrand";
+            this.lblGoodsBrand.Size = new System.Drawing.Size(53, 12);
+            this.lblGoodsBrand.TabIndex = 4;
+            this.lblGoodsBrand.Text = "商品品牌";
+            // 
+            // sbxKind
+            // 
+            this.sbxKind.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("sbxKind.BackgroundImage")));
+            this.sbxKind.DataSource = null;
+            this.sbxKind.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.sbxKind.IsMustInput = false;
+            this.sbxKind.KindCode = "";
+            this.sbxKind.KindID = null;
+            this.sbxKind.KindName = null;
+            this.sbxKind.Location = new System.Drawing.Point(184, 36);
+            this.sbxKind.Name = "sbxKind";
+            this.sbxKind.ReadOnly = true;
+            this.sbxKind.Size = new System.Drawing.Size(156, 21);
+            this.sbxKind.TabIndex = 6;
+            this.sbxKind.Title = "商品种类";
+            this.sbxKind.txtCustomerCodeBackColor = System.Drawing.SystemColors.Control;
+            // 
+            // cbxLoadType
+            // 
+            this.cbxLoadType.BackColor = System.Drawing.SystemColors.Window;
+            this.cbxLoadType.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cbxLoadType.BackgroundImage")));
+            this.cbxLoadType.FalseText = "加载BOM";
+            this.cbxLoadType.Location = new System.Drawing.Point(792, 7);
+            this.cbxLoadType.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.cbxLoadType.Name = "cbxLoadType";
+            this.cbxLoadType.Size = new System.Drawing.Size(203, 17);
+            this.cbxLoadType.TabIndex = 2;
+            this.cbxLoadType.TabStop = false;
+            this.cbxLoadType.Title = "加载类别";
+            this.cbxLoadType.TitleAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.cbxLoadType.TrueText = "加载商品";
+            this.cbxLoadType.Visible = false;
+            // 
+            // BasePriceName
+            // 
+            this.BasePriceName.DataPropertyName = "BasePriceName";
+            this.BasePriceName.HeaderText = "策略名称";
+            this.BasePriceName.Name = "BasePriceName";
+            this.BasePriceName.ReadOnly = true;
+            this.BasePriceName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // BrandName
+            // 
+            this.BrandName.DataPropertyName = "BrandName";
+            this.BrandName.HeaderText = "商品品牌";
+            this.BrandName.Name = "BrandName";
+            this.BrandName.ReadOnly = true;
+            this.BrandName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // OnlyCode
+            // 
+            this.OnlyCode.DataPropertyName = "OnlyCode";
+            this.OnlyCode.HeaderText = "唯一编码";
+            this.OnlyCode.Name = "OnlyCode";
+            this.OnlyCode.ReadOnly = true;
+            this.OnlyCode.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // Code
+            // 
+            this.Code.DataPropertyName = "Code";
+            this.Code.HeaderText = "商品编码";
+            this.Code.Name = "Code";
+            this.Code.ReadOnly = true;
+            this.Code.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // KindName
+            // 
+            this.KindName.DataPropertyName = "KindName";
+            this.KindName.HeaderText = "商品种类";
+            this.KindName.Name = "KindName";
+            this.KindName.ReadOnly = true;
+            this.KindName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // VarietyName
+            // 
+            this.VarietyName.DataPropertyName = "VarietyName";
+            this.VarietyName.HeaderText = "商品品种";
+            this.VarietyName.Name = "VarietyName";
+            this.VarietyName.ReadOnly = true;
+            this.VarietyName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // GradeName
+            // 
+            this.GradeName.DataPropertyName = "GradeName";
+            this.GradeName.HeaderText = "商品等级";
+            this.GradeName.Name = "GradeName";
+            this.GradeName.ReadOnly = true;
+            this.GradeName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // SeriesName
+            // 
+            this.SeriesName.DataPropertyName = "SeriesName";
+            this.SeriesName.HeaderText = "商品系列";
+            this.SeriesName.Name = "SeriesName";
+            this.SeriesName.ReadOnly = true;
+            this.SeriesName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // Specification
+            // 
+            this.Specification.DataPropertyName = "Specification";
+            this.Specification.HeaderText = "商品规格";
+            this.Specification.Name = "Specification";
+            this.Specification.ReadOnly = true;
+            this.Specification.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // UnitName
+            // 
+            this.UnitName.DataPropertyName = "UnitName";
+            this.UnitName.HeaderText = "计量单位";
+            this.UnitName.Name = "UnitName";
+            this.UnitName.ReadOnly = true;
+            this.UnitName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // StandardPrice
+            // 
+            this.StandardPrice.DataPropertyName = "StandardPrice";
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.StandardPrice.DefaultCellStyle = dataGridViewCellStyle4;
+            this.StandardPrice.HeaderText = "基准标价";
+            this.StandardPrice.MaxInputLength = 17;
+            this.StandardPrice.Name = "StandardPrice";
+            this.StandardPrice.ReadOnly = true;
+            this.StandardPrice.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.StandardPrice.Width = 80;
+            // 
+            // OriginalBasePrice
+            // 
+            this.OriginalBasePrice.DataPropertyName = "OriginalBasePrice";
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.OriginalBasePrice.DefaultCellStyle = dataGridViewCellStyle5;
+            this.OriginalBasePrice.HeaderText = "原商品价";
+            this.OriginalBasePrice.MaxInputLength = 17;
+            this.OriginalBasePrice.Name = "OriginalBasePrice";
+            this.OriginalBasePrice.ReadOnly = true;
+            this.OriginalBasePrice.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.OriginalBasePrice.Width = 80;
+            // 
+            // OriginalPercentage
+            // 
+            this.OriginalPercentage.DataPropertyName = "OriginalPercentage";
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.OriginalPercentage.DefaultCellStyle = dataGridViewCellStyle6;
+            this.OriginalPercentage.HeaderText = "原百分比";
+            this.OriginalPercentage.MaxInputLength = 6;
+            this.OriginalPercentage.Name = "OriginalPercentage";
+            this.OriginalPercentage.ReadOnly = true;
+            this.OriginalPercentage.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.OriginalPercentage.Width = 80;
+            // 
+            // BasePrice
+            // 
+            this.BasePrice.DataPropertyName = "BasePrice";
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.BasePrice.DefaultCellStyle = dataGridViewCellStyle7;
+            this.BasePrice.HeaderText = "商品标价";
+            this.BasePrice.MaxInputLength = 17;
+            this.BasePrice.Name = "BasePrice";
+            this.BasePrice.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.BasePrice.Width = 80;
+            // 
+            // Percentage
+            // 
+            this.Percentage.DataPropertyName = "Percentage";
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Percentage.DefaultCellStyle = dataGridViewCellStyle8;
+            this.Percentage.HeaderText = "百分比";
+            this.Percentage.MaxInputLength = 6;
+            this.Percentage.Name = "Percentage";
+            this.Percentage.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Percentage.Width = 80;
+            // 
+            // TacticsAuditStatusName
+            // 
+            this.TacticsAuditStatusName.DataPropertyName = "TacticsAuditStatusName";
+            this.TacticsAuditStatusName.HeaderText = "审批状态";
+            this.TacticsAuditStatusName.Name = "TacticsAuditStatusName";
+            this.TacticsAuditStatusName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.TacticsAuditStatusName.Visible = false;
+            // 
+            // GoodsName
+            // 
+            this.GoodsName.DataPropertyName = "GoodsName";
+            this.GoodsName.HeaderText = "商品名称";
+            this.GoodsName.Name = "GoodsName";
+            // 
+            // ExpandAttribute
+            // 
+            this.ExpandAttribute.DataPropertyName = "ExpandAttribute";
+            this.ExpandAttribute.HeaderText = "扩展属性";
+            this.ExpandAttribute.Name = "ExpandAttribute";
+            // 
+            // ExpandAttribute2
+            // 
+            this.ExpandAttribute2.DataPropertyName = "ExpandAttribute2";
+            this.ExpandAttribute2.HeaderText = "扩展属性二";
+            this.ExpandAttribute2.Name = "ExpandAttribute2";
+            // 
+            // Remarks
+            // 
+            this.Remarks.DataPropertyName = "Remarks";
+            this.Remarks.HeaderText = "备注";
+            this.Remarks.Name = "Remarks";
+            this.Remarks.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.Remarks.Width = 250;
+            // 
+            // BOMFlag
+            // 
+            this.BOMFlag.DataPropertyName = "BOMFlag";
+            this.BOMFlag.HeaderText = "BOM标识";
+            this.BOMFlag.Name = "BOMFlag";
+            this.BOMFlag.Visible = false;
+            this.BOMFlag.Width = 65;
+            // 
+            // ValueFlag
+            // 
+            this.ValueFlag.DataPropertyName = "ValueFlag";
+            this.ValueFlag.HeaderText = "正常";
+            this.ValueFlag.Name = "ValueFlag";
+            this.ValueFlag.Width = 65;
+            // 
+            // StandardPriceID
+            // 
+            this.StandardPriceID.DataPropertyName = "StandardPriceID";
+            this.StandardPriceID.HeaderText = "商品基准价ID";
+            this.StandardPriceID.Name = "StandardPriceID";
+            this.StandardPriceID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.StandardPriceID.Visible = false;
+            // 
+            // DetailID
+            // 
+            this.DetailID.DataPropertyName = "DetailID";
+            this.DetailID.HeaderText = "商品标价策略明细ID";
+            this.DetailID.Name = "DetailID";
+            this.DetailID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.DetailID.Visible = false;
+            // 
+            // AuditFlag
+            // 
+            this.AuditFlag.DataPropertyName = "AuditFlag";
+            this.AuditFlag.HeaderText = "审批状态ID";
+            this.AuditFlag.Name = "AuditFlag";
+            this.AuditFlag.ReadOnly = true;
+            this.AuditFlag.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.AuditFlag.Visible = false;
+            this.AuditFlag.Width = 80;
+            // 
+            // BOMID
+            // 
+            this.BOMID.DataPropertyName = "BOMID";
+            this.BOMID.HeaderText = "BOMID";
+            this.BOMID.Name = "BOMID";
+            this.BOMID.Visible = false;
+            // 
+            // CodeID
+            // 
+            this.CodeID.DataPropertyName = "CodeID";
+            this.CodeID.HeaderText = "CodeID";
+            this.CodeID.Name = "CodeID";
+            this.CodeID.Visible = false;
+            // 
+            // FrmEditBasePriceDetail
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1007, 566);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.tsrOperate);
+            this.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.IsSaveFormSize = false;
+            this.Name = "FrmEditBasePriceDetail";
+            this.StatusStripVisible = true;
+            this.Text = "修改商品标价策略明细";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.FrmEditBasePriceDetail_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmEditBasePriceDetail_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmEditBasePriceDetail_FormClosing);
+            this.Controls.SetChildIndex(this.tsrOperate, 0);
+            this.Controls.SetChildIndex(this.panel1, 0);
+            ((System.ComponentModel.ISupportInitialize)(this.dgvEditPriceDetail)).EndInit();
+            this.dkGroupBox2.ResumeLayout(false);
+            this.dkGroupBox2.PerformLayout();
+            this.tsrOperate.ResumeLayout(false);
+            this.tsrOperate.PerformLayout();
+            this.panel1.ResumeLayout(false);
+            this.gbxGoods.ResumeLayout(false);
+            this.gbxGoods.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private Brisalin.LANLEVO.Framework.Controls.dkDataGridView dgvEditPriceDetail;
+        private Brisalin.LANLEVO.Framework.Controls.dkValidCheckedBoxList chklValueFlag;
+        private System.Windows.Forms.TextBox txtPriceTo;
+        private System.Windows.Forms.TextBox txtPriceFrom;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblFrom;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblPrice;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnClear;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnSearch;
+        private System.Windows.Forms.ToolStrip tsrOperate;
+        private System.Windows.Forms.ToolStripButton tsbtnBrush;
+        private System.Windows.Forms.ToolStripButton tsbtnAdaptive;
+        private Brisalin.LANLEVO.Framework.Controls.dkAuditStatusBoxList chklAuditStatus;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnSave;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnCancel;
+        private Brisalin.LANLEVO.Framework.Controls.dkGroupBox dkGroupBox2;
+        private System.Windows.Forms.Panel panel1;
+        private Brisalin.LANLEVO.Framework.Controls.dkStatusCheckBox cbxLoadType;
+        private System.Windows.Forms.GroupBox gbxGoods;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblSpecification;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblOnlyCode;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblCode;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblGoodsName;
+        private Brisalin.LANLEVO.Framework.Controls.DropDownListControl cboGoodsSeries;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblExpandAttribute;
+        private Brisalin.LANLEVO.Framework.Controls.dkCheckedGradeList chklGradeList;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblGoodsSeries;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblExpandAttribute2;
+        private System.Windows.Forms.TextBox txtExpandAttribute2;
+        private System.Windows.Forms.TextBox txtSpecification;
+        private System.Windows.Forms.TextBox txtExpandAttribute;
+        private Brisalin.LANLEVO.Framework.Controls.DropDownListControl cboGoodsVariety;
+        private System.Windows.Forms.TextBox txtGoodsName;
+        private Brisalin.LANLEVO.Framework.Controls.DropDownListControl cboGoodsBrand;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblGoodsVariety;
+        private System.Windows.Forms.TextBox txtOnlyCode;
+        private System.Windows.Forms.TextBox txtGoodsCode;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblGoodsBrand;
+        private Brisalin.LANLEVO.Framework.Controls.dkKindSearchBox sbxKind;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BasePriceName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BrandName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn OnlyCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Code;
+        private System.Windows.Forms.DataGridViewTextBoxColumn KindName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn VarietyName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn GradeName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn SeriesName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Specification;
+        private System.Windows.Forms.DataGridViewTextBoxColumn UnitName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn StandardPrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn OriginalBasePrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn OriginalPercentage;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BasePrice;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Percentage;
+        private System.Windows.Forms.DataGridViewTextBoxColumn TacticsAuditStatusName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn GoodsName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ExpandAttribute;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ExpandAttribute2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Remarks;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn BOMFlag;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn ValueFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn StandardPriceID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn DetailID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AuditFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BOMID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn CodeID;
+    }
+}

@@ -1,0 +1,572 @@
+namespace Brisalin.LANLEVO.View.TacticsManager
+{
+    partial class FrmIntegralUpgrade
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmIntegralUpgrade));
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            this.tsrOperate = new System.Windows.Forms.ToolStrip();
+            this.tsbtnAdd = new System.Windows.Forms.ToolStripButton();
+            this.tsbtnEdit = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.tsbtnAdaptive = new System.Windows.Forms.ToolStripButton();
+            this.tsbtnClose = new System.Windows.Forms.ToolStripButton();
+            this.gbxCondition = new Brisalin.LANLEVO.Framework.Controls.dkGroupBox();
+            this.cbLevel = new Brisalin.LANLEVO.Framework.Controls.ComboBoxEx();
+            this.txtName = new System.Windows.Forms.TextBox();
+            this.lbName = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.txtRemarks = new System.Windows.Forms.TextBox();
+            this.lblRemarks = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.txtIntegralTo = new System.Windows.Forms.TextBox();
+            this.dkLabel1 = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.btnClear = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.txtIntegralFrom = new System.Windows.Forms.TextBox();
+            this.lblIntegral = new Brisalin.LANLEVO.Framework.Controls.dkLabel();
+            this.btnSearch = new Brisalin.LANLEVO.Framework.Controls.dkButton();
+            this.chklValueFlag = new Brisalin.LANLEVO.Framework.Controls.dkValidCheckedBoxList();
+            this.dgvIntegral = new Brisalin.LANLEVO.Framework.Controls.dkDataGridView();
+            this.IntegralUpgradeName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.MemberLevelName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.MemberLevelID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.OriginalIntegral = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Integral = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Remarks = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.TacticsAuditStatusName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ValueFlag = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.AuditFlag = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.IntegralUpgradeID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.tsrOperate.SuspendLayout();
+            this.gbxCondition.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvIntegral)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tsrOperate
+            // 
+            this.tsrOperate.AutoSize = false;
+            this.tsrOperate.BackColor = System.Drawing.Color.Transparent;
+            this.tsrOperate.BackgroundImage = global::Brisalin.LANLEVO.View.TacticsManager.Properties.Resources.functionbackground;
+            this.tsrOperate.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.tsrOperate.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.tsbtnAdd,
+            this.tsbtnEdit,
+            this.toolStripSeparator1,
+            this.tsbtnAdaptive,
+            this.tsbtnClose});
+            this.tsrOperate.Location = new System.Drawing.Point(0, 0);
+            this.tsrOperate.Name = "tsrOperate";
+            this.tsrOperate.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.tsrOperate.ShowItemToolTips = false;
+            this.tsrOperate.Size = new System.Drawing.Size(828, 33);
+            this.tsrOperate.TabIndex = 0;
+            this.tsrOperate.Text = "toolStrip1";
+            // 
+            // tsbtnAdd
+            // 
+            this.tsbtnAdd.AutoSize = false;
+            this.tsbtnAdd.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsbtnAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnAdd.Name = "tsbtnAdd";
+            this.tsbtnAdd.Size = new System.Drawing.Size(60, 25);
+            this.tsbtnAdd.Text = "新建(N)";
+            this.tsbtnAdd.Click += new System.EventHandler(this.tsbtnAdd_Click);
+            // 
+            // tsbtnEdit
+            // 
+            this.tsbtnEdit.AutoSize = false;
+            this.tsbtnEdit.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsbtnEdit.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnEdit.Name = "tsbtnEdit";
+            this.tsbtnEdit.Size = new System.Drawing.Size(60, 25);
+            this.tsbtnEdit.Text = "编辑(&E)";
+            this.tsbtnEdit.Click += new System.EventHandler(this.tsbtnEdit_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.AutoSize = false;
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(6, 25);
+            // 
+            // tsbtnAdaptive
+            // 
+            this.tsbtnAdaptive.AutoSize = false;
+            this.tsbtnAdaptive.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsbtnAdaptive.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnAdaptive.Name = "tsbtnAdaptive";
+            this.tsbtnAdaptive.Size = new System.Drawing.Size(90, 25);
+            this.tsbtnAdaptive.Text = "自适应列宽(&A)";
+            this.tsbtnAdaptive.Click += new System.EventHandler(this.tsbtnAdaptive_Click);
+            // 
+            // tsbtnClose
+            // 
+            this.tsbtnClose.AutoSize = false;
+            this.tsbtnClose.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.tsbtnClose.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.tsbtnClose.Name = "tsbtnClose";
+            this.tsbtnClose.Size = new System.Drawing.Size(60, 25);
+            this.tsbtnClose.Text = "关闭(&X)";
+            this.tsbtnClose.Click += new System.EventHandler(this.tsbtnClose_Click);
+            // 
+            // gbxCondition
+            // 
+            this.gbxCondition.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.gbxCondition.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("gbxCondition.BackgroundImage")));
+            this.gbxCondition.Controls.Add(this.cbLevel);
+            this.gbxCondition.Controls.Add(this.txtName);
+            this.gbxCondition.Controls.Add(this.lbName);
+            this.gbxCondition.Controls.Add(this.txtRemarks);
+            this.gbxCondition.Controls.Add(this.lblRemarks);
+            this.gbxCondition.Controls.Add(this.txtIntegralTo);
+            this.gbxCondition.Controls.Add(this.dkLabel1);
+            this.gbxCondition.Controls.Add(this.btnClear);
+            this.gbxCondition.Controls.Add(this.txtIntegralFrom);
+            this.gbxCondition.Controls.Add(this.lblIntegral);
+            this.gbxCondition.Controls.Add(this.btnSearch);
+            this.gbxCondition.Controls.Add(this.chklValueFlag);
+            this.gbxCondition.Location = new System.Drawing.Point(0, 35);
+            this.gbxCondition.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.gbxCondition.Name = "gbxCondition";
+            this.gbxCondition.OriginalHeight = -1;
+            this.gbxCondition.Padding = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.gbxCondition.Size = new System.Drawing.Size(828, 68);
+            this.gbxCondition.TabIndex = 1;
+            this.gbxCondition.TabStop = false;
+            this.gbxCondition.Text = "查询条件 ▼";
+            // 
+            // cbLevel
+            // 
+            this.cbLevel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cbLevel.BackgroundImage")));
+            this.cbLevel.ColorList = ((System.Collections.Generic.List<System.Drawing.Color>)(resources.GetObject("cbLevel.ColorList")));
+            this.cbLevel.ColorMember = "";
+            this.cbLevel.ColorValue = new string[0];
+            this.cbLevel.ComboBoxBackColor = System.Drawing.SystemColors.Window;
+            this.cbLevel.ComboBoxDrawMode = System.Windows.Forms.DrawMode.Normal;
+            this.cbLevel.DataSource = null;
+            this.cbLevel.DisplayMember = "MemberLevelName";
+            this.cbLevel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbLevel.DropDownWidth = 110;
+            this.cbLevel.EditingControlFormattedValue = resources.GetObject("cbLevel.EditingControlFormattedValue");
+            this.cbLevel.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.cbLevel.HasError = false;
+            this.cbLevel.IsBlankable = false;
+            this.cbLevel.IsMustInput = false;
+            this.cbLevel.Location = new System.Drawing.Point(10, 41);
+            this.cbLevel.Name = "cbLevel";
+            this.cbLevel.Size = new System.Drawing.Size(156, 20);
+            this.cbLevel.TabIndex = 7;
+            this.cbLevel.Title = "会员等级";
+            this.cbLevel.TitleVisible = true;
+            this.cbLevel.ToolTipMessage = null;
+            this.cbLevel.ValueMember = "MemberLevelID";
+            // 
+            // txtName
+            // 
+            this.txtName.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtName.Location = new System.Drawing.Point(69, 18);
+            this.txtName.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtName.MaxLength = 50;
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(97, 21);
+            this.txtName.TabIndex = 1;
+            // 
+            // lbName
+            // 
+            this.lbName.AutoSize = true;
+            this.lbName.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lbName.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lbName.Image = ((System.Drawing.Image)(resources.GetObject("lbName.Image")));
+            this.lbName.IsMustInput = false;
+            this.lbName.Location = new System.Drawing.Point(10, 21);
+            this.lbName.Name = "lbName";
+            this.lbName.Size = new System.Drawing.Size(53, 12);
+            this.lbName.TabIndex = 0;
+            this.lbName.Text = "策略名称";
+            // 
+            // txtRemarks
+            // 
+            this.txtRemarks.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtRemarks.Location = new System.Drawing.Point(213, 41);
+            this.txtRemarks.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtRemarks.MaxLength = 255;
+            this.txtRemarks.Name = "txtRemarks";
+            this.txtRemarks.Size = new System.Drawing.Size(250, 21);
+            this.txtRemarks.TabIndex = 9;
+            // 
+            // lblRemarks
+            // 
+            this.lblRemarks.AutoSize = true;
+            this.lblRemarks.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblRemarks.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblRemarks.Image = ((System.Drawing.Image)(resources.GetObject("lblRemarks.Image")));
+            this.lblRemarks.IsMustInput = false;
+            this.lblRemarks.Location = new System.Drawing.Point(178, 44);
+            this.lblRemarks.Name = "lblRemarks";
+            this.lblRemarks.Size = new System.Drawing.Size(29, 12);
+            this.lblRemarks.TabIndex = 8;
+            this.lblRemarks.Text = "备注";
+            // 
+            // txtIntegralTo
+            // 
+            this.txtIntegralTo.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtIntegralTo.Location = new System.Drawing.Point(365, 18);
+            this.txtIntegralTo.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtIntegralTo.MaxLength = 9;
+            this.txtIntegralTo.Name = "txtIntegralTo";
+            this.txtIntegralTo.Size = new System.Drawing.Size(97, 21);
+            this.txtIntegralTo.TabIndex = 5;
+            this.txtIntegralTo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtIntegralTo_KeyPress);
+            // 
+            // dkLabel1
+            // 
+            this.dkLabel1.AutoSize = true;
+            this.dkLabel1.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.dkLabel1.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.dkLabel1.Image = ((System.Drawing.Image)(resources.GetObject("dkLabel1.Image")));
+            this.dkLabel1.IsMustInput = false;
+            this.dkLabel1.Location = new System.Drawing.Point(328, 21);
+            this.dkLabel1.Name = "dkLabel1";
+            this.dkLabel1.Size = new System.Drawing.Size(17, 12);
+            this.dkLabel1.TabIndex = 4;
+            this.dkLabel1.Text = "至";
+            // 
+            // btnClear
+            // 
+            this.btnClear.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnClear.BackColor = System.Drawing.Color.Transparent;
+            this.btnClear.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnClear.BackgroundImage")));
+            this.btnClear.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnClear.ForeColor = System.Drawing.Color.White;
+            this.btnClear.Location = new System.Drawing.Point(737, 34);
+            this.btnClear.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Obj = null;
+            this.btnClear.Size = new System.Drawing.Size(85, 30);
+            this.btnClear.TabIndex = 11;
+            this.btnClear.Text = "清空条件(&C)";
+            this.btnClear.UseVisualStyleBackColor = true;
+            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
+            // 
+            // txtIntegralFrom
+            // 
+            this.txtIntegralFrom.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.txtIntegralFrom.Location = new System.Drawing.Point(213, 18);
+            this.txtIntegralFrom.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.txtIntegralFrom.MaxLength = 9;
+            this.txtIntegralFrom.Name = "txtIntegralFrom";
+            this.txtIntegralFrom.Size = new System.Drawing.Size(97, 21);
+            this.txtIntegralFrom.TabIndex = 3;
+            this.txtIntegralFrom.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtIntegralFrom_KeyPress);
+            // 
+            // lblIntegral
+            // 
+            this.lblIntegral.AutoSize = true;
+            this.lblIntegral.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.lblIntegral.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lblIntegral.Image = ((System.Drawing.Image)(resources.GetObject("lblIntegral.Image")));
+            this.lblIntegral.IsMustInput = false;
+            this.lblIntegral.Location = new System.Drawing.Point(178, 21);
+            this.lblIntegral.Name = "lblIntegral";
+            this.lblIntegral.Size = new System.Drawing.Size(29, 12);
+            this.lblIntegral.TabIndex = 2;
+            this.lblIntegral.Text = "积分";
+            // 
+            // btnSearch
+            // 
+            this.btnSearch.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnSearch.BackColor = System.Drawing.Color.Transparent;
+            this.btnSearch.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnSearch.BackgroundImage")));
+            this.btnSearch.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnSearch.ForeColor = System.Drawing.Color.White;
+            this.btnSearch.Location = new System.Drawing.Point(646, 34);
+            this.btnSearch.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.btnSearch.Name = "btnSearch";
+            this.btnSearch.Obj = null;
+            this.btnSearch.Size = new System.Drawing.Size(85, 30);
+            this.btnSearch.TabIndex = 10;
+            this.btnSearch.Text = "查询(&Q)";
+            this.btnSearch.UseVisualStyleBackColor = true;
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
+            // 
+            // chklValueFlag
+            // 
+            this.chklValueFlag.BackColor = System.Drawing.SystemColors.Window;
+            this.chklValueFlag.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("chklValueFlag.BackgroundImage")));
+            this.chklValueFlag.CheckedListBoxMinSize = new System.Drawing.Size(0, 0);
+            this.chklValueFlag.DataSource = null;
+            this.chklValueFlag.DisplayMember = "ValidFlagName";
+            this.chklValueFlag.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.chklValueFlag.IsAllVisible = true;
+            this.chklValueFlag.LablePositionValue = Brisalin.LANLEVO.Framework.Controls.CheckedBoxListEx.LablePosition.Top;
+            this.chklValueFlag.Location = new System.Drawing.Point(469, 18);
+            this.chklValueFlag.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.chklValueFlag.Name = "chklValueFlag";
+            this.chklValueFlag.SelectedIndex = -1;
+            this.chklValueFlag.SelectedValues = new object[0];
+            this.chklValueFlag.Size = new System.Drawing.Size(150, 46);
+            this.chklValueFlag.TabIndex = 6;
+            this.chklValueFlag.Title = "正常标识";
+            this.chklValueFlag.TitleAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.chklValueFlag.ValueMember = "ValidFlagID";
+            // 
+            // dgvIntegral
+            // 
+            this.dgvIntegral.AllowUserToAddRows = false;
+            this.dgvIntegral.AllowUserToDeleteRows = false;
+            this.dgvIntegral.AllowUserToModifyRows = true;
+            this.dgvIntegral.AllowUserToOrderColumns = true;
+            this.dgvIntegral.AllowUserToResizeRows = false;
+            dataGridViewCellStyle1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(235)))), ((int)(((byte)(235)))));
+            this.dgvIntegral.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgvIntegral.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+                        | System.Windows.Forms.AnchorStyles.Left)
+                        | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvIntegral.CellBackColorNochanged = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.dgvIntegral.CellBackColorReadOnly = System.Drawing.SystemColors.Control;
+            this.dgvIntegral.CellHeight = 23;
+            this.dgvIntegral.ChildNodeColumnName = null;
+            this.dgvIntegral.ChildNodeColumnText = null;
+            this.dgvIntegral.ClipboardCopyMode = System.Windows.Forms.DataGridViewClipboardCopyMode.Disable;
+            this.dgvIntegral.ColumnDeep = 1;
+            this.dgvIntegral.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(58)))), ((int)(((byte)(70)))));
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.Color.White;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvIntegral.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.dgvIntegral.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
+            this.dgvIntegral.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.IntegralUpgradeName,
+            this.MemberLevelName,
+            this.MemberLevelID,
+            this.OriginalIntegral,
+            this.Integral,
+            this.Remarks,
+            this.TacticsAuditStatusName,
+            this.ValueFlag,
+            this.AuditFlag,
+            this.IntegralUpgradeID});
+            this.dgvIntegral.ColumnTreeView = null;
+            this.dgvIntegral.ContextMenuVisible = ((Brisalin.LANLEVO.Framework.Controls.dkDataGridView.ContextMenuVisibleFlags)(((Brisalin.LANLEVO.Framework.Controls.dkDataGridView.ContextMenuVisibleFlags.Configuration | Brisalin.LANLEVO.Framework.Controls.dkDataGridView.ContextMenuVisibleFlags.ExportExcel)
+                        | Brisalin.LANLEVO.Framework.Controls.dkDataGridView.ContextMenuVisibleFlags.GetKey)));
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgvIntegral.DefaultCellStyle = dataGridViewCellStyle3;
+            this.dgvIntegral.DynamicColumnName = "";
+            this.dgvIntegral.EnableHeadersVisualStyles = false;
+            this.dgvIntegral.HasNode = false;
+            this.dgvIntegral.ImageList = null;
+            this.dgvIntegral.IsAutoCountSum = true;
+            this.dgvIntegral.IsAutoResizeColumns = false;
+            this.dgvIntegral.IsClickF12 = false;
+            this.dgvIntegral.IsSubTotalFlag = false;
+            this.dgvIntegral.Location = new System.Drawing.Point(0, 107);
+            this.dgvIntegral.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.dgvIntegral.MultiSelect = false;
+            this.dgvIntegral.Name = "dgvIntegral";
+            this.dgvIntegral.NodeColumnName = "";
+            this.dgvIntegral.ReadOnly = true;
+            this.dgvIntegral.RefreshAtHscroll = false;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            dataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgvIntegral.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.dgvIntegral.RowHeadersWidth = 50;
+            this.dgvIntegral.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            dataGridViewCellStyle5.SelectionBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(159)))), ((int)(((byte)(39)))), ((int)(((byte)(39)))));
+            this.dgvIntegral.RowsDefaultCellStyle = dataGridViewCellStyle5;
+            this.dgvIntegral.RowTemplate.Height = 21;
+            this.dgvIntegral.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgvIntegral.Size = new System.Drawing.Size(828, 416);
+            this.dgvIntegral.SortOrderColumnName = null;
+            this.dgvIntegral.TabIndex = 2;
+            this.dgvIntegral.Tag = true;
+            this.dgvIntegral.TotalCountFormula = null;
+            this.dgvIntegral.TotalCountName = null;
+            this.dgvIntegral.TotalSumColumns = null;
+            this.dgvIntegral.ViewRowFilter = "";
+            this.dgvIntegral.VirtualNodes = false;
+            this.dgvIntegral.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvIntegral_CellMouseDoubleClick);
+            this.dgvIntegral.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dgvIntegral_KeyDown);
+            this.dgvIntegral.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvIntegral_CellEnter);
+            this.dgvIntegral.SelectionChanged += new System.EventHandler(this.dgvIntegral_SelectionChanged);
+            // 
+            // IntegralUpgradeName
+            // 
+            this.IntegralUpgradeName.DataPropertyName = "IntegralUpgradeName";
+            this.IntegralUpgradeName.HeaderText = "策略名称";
+            this.IntegralUpgradeName.Name = "IntegralUpgradeName";
+            this.IntegralUpgradeName.ReadOnly = true;
+            // 
+            // MemberLevelName
+            // 
+            this.MemberLevelName.DataPropertyName = "MemberLevelName";
+            this.MemberLevelName.HeaderText = "会员等级";
+            this.MemberLevelName.MaxInputLength = 50;
+            this.MemberLevelName.Name = "MemberLevelName";
+            this.MemberLevelName.ReadOnly = true;
+            // 
+            // MemberLevelID
+            // 
+            this.MemberLevelID.DataPropertyName = "MemberLevelID";
+            this.MemberLevelID.HeaderText = "MemberLevelID";
+            this.MemberLevelID.Name = "MemberLevelID";
+            this.MemberLevelID.ReadOnly = true;
+            this.MemberLevelID.Visible = false;
+            // 
+            // OriginalIntegral
+            // 
+            this.OriginalIntegral.DataPropertyName = "OriginalIntegral";
+            this.OriginalIntegral.HeaderText = "原始积分";
+            this.OriginalIntegral.Name = "OriginalIntegral";
+            this.OriginalIntegral.ReadOnly = true;
+            // 
+            // Integral
+            // 
+            this.Integral.DataPropertyName = "Integral";
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            this.Integral.DefaultCellStyle = dataGridViewCellStyle6;
+            this.Integral.HeaderText = "积分";
+            this.Integral.Name = "Integral";
+            this.Integral.ReadOnly = true;
+            this.Integral.Width = 80;
+            // 
+            // Remarks
+            // 
+            this.Remarks.DataPropertyName = "Remarks";
+            this.Remarks.HeaderText = "备注";
+            this.Remarks.MaxInputLength = 255;
+            this.Remarks.Name = "Remarks";
+            this.Remarks.ReadOnly = true;
+            this.Remarks.Width = 250;
+            // 
+            // TacticsAuditStatusName
+            // 
+            this.TacticsAuditStatusName.DataPropertyName = "TacticsAuditStatusName";
+            this.TacticsAuditStatusName.HeaderText = "审核状态";
+            this.TacticsAuditStatusName.Name = "TacticsAuditStatusName";
+            this.TacticsAuditStatusName.ReadOnly = true;
+            // 
+            // ValueFlag
+            // 
+            this.ValueFlag.DataPropertyName = "ValueFlag";
+            this.ValueFlag.FalseValue = "0";
+            this.ValueFlag.HeaderText = "正常";
+            this.ValueFlag.Name = "ValueFlag";
+            this.ValueFlag.ReadOnly = true;
+            this.ValueFlag.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
+            this.ValueFlag.TrueValue = "1";
+            this.ValueFlag.Width = 65;
+            // 
+            // AuditFlag
+            // 
+            this.AuditFlag.DataPropertyName = "AuditFlag";
+            this.AuditFlag.HeaderText = "AuditFlag";
+            this.AuditFlag.Name = "AuditFlag";
+            this.AuditFlag.ReadOnly = true;
+            this.AuditFlag.Visible = false;
+            // 
+            // IntegralUpgradeID
+            // 
+            this.IntegralUpgradeID.DataPropertyName = "IntegralUpgradeID";
+            this.IntegralUpgradeID.HeaderText = "积分升级策略ID";
+            this.IntegralUpgradeID.Name = "IntegralUpgradeID";
+            this.IntegralUpgradeID.ReadOnly = true;
+            this.IntegralUpgradeID.Visible = false;
+            // 
+            // FrmIntegralUpgrade
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(828, 521);
+            this.Controls.Add(this.dgvIntegral);
+            this.Controls.Add(this.gbxCondition);
+            this.Controls.Add(this.tsrOperate);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "FrmIntegralUpgrade";
+            this.Text = "FrmIntegralUpgrade";
+            this.Load += new System.EventHandler(this.FrmIntegralUpgrade_Load);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmIntegralUpgrade_FormClosed);
+            this.tsrOperate.ResumeLayout(false);
+            this.tsrOperate.PerformLayout();
+            this.gbxCondition.ResumeLayout(false);
+            this.gbxCondition.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvIntegral)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+
+        private System.Windows.Forms.ToolStrip tsrOperate;
+        private System.Windows.Forms.ToolStripButton tsbtnAdd;
+        private System.Windows.Forms.ToolStripButton tsbtnEdit;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripButton tsbtnAdaptive;
+        private System.Windows.Forms.ToolStripButton tsbtnClose;
+        private Brisalin.LANLEVO.Framework.Controls.dkGroupBox gbxCondition;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnClear;
+        private System.Windows.Forms.TextBox txtIntegralFrom;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblIntegral;
+        private Brisalin.LANLEVO.Framework.Controls.dkButton btnSearch;
+        private Brisalin.LANLEVO.Framework.Controls.dkValidCheckedBoxList chklValueFlag;
+        private System.Windows.Forms.TextBox txtIntegralTo;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel dkLabel1;
+        private Brisalin.LANLEVO.Framework.Controls.dkDataGridView dgvIntegral;
+        private System.Windows.Forms.TextBox txtRemarks;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lblRemarks;
+        private System.Windows.Forms.TextBox txtName;
+        private Brisalin.LANLEVO.Framework.Controls.dkLabel lbName;
+        private Brisalin.LANLEVO.Framework.Controls.ComboBoxEx cbLevel;
+        private System.Windows.Forms.DataGridViewTextBoxColumn IntegralUpgradeName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn MemberLevelName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn MemberLevelID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn OriginalIntegral;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Integral;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Remarks;
+        private System.Windows.Forms.DataGridViewTextBoxColumn TacticsAuditStatusName;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn ValueFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn AuditFlag;
+        private System.Windows.Forms.DataGridViewTextBoxColumn IntegralUpgradeID;
+    }
+}
