@@ -510,6 +510,7 @@ namespace Brisalin.LANLEVO.Framework.Library {
 					if(!(0 <= endQuotePos && endQuotePos + 1 < len && csv.ToCharArray(endQuotePos + 1, 1)[0] == '"')) {
 						break;
 					}
+					endQuotePos++; // 二つ目の引用符も飛ばす
 				}
 				// An unclosed quote copies the rest unchanged; its CRLFs then still act as row
 				// ends.

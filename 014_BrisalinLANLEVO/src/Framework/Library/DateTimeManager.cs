@@ -234,25 +234,25 @@ namespace Brisalin.LANLEVO.Framework.Library
 			String mi = String.Format("{0:00}", source.Minute);
 			String ss = String.Format("{0:00}", source.Second);
 
-			buf.Replace("YYYY", yyyy);
-			buf.Replace("YY", yyyy.Substring(2, 2));
-			buf.Replace("MMM", EMONTH_LIST[Int32.Parse(TrimLeftZero(mm)) - 1].Substring(0, 3).ToUpper());
-			buf.Replace("MM", mm);
-			buf.Replace("M", TrimLeftZero(mm));
-			buf.Replace("DD", dd);
-			buf.Replace("D", TrimLeftZero(dd));
-			buf.Replace("hh", hh);
-			buf.Replace("h", TrimLeftZero(hh));
-			buf.Replace("mm", mi);
-			buf.Replace("m", TrimLeftZero(mi));
-			buf.Replace("ss", ss);
-			buf.Replace("s", TrimLeftZero(ss));
-			buf.Replace("ddd", EWDAY_LIST[( Int32 ) source.DayOfWeek].Substring(0, 3).ToUpper());
-			buf.Replace("dd", EWDAY_LIST[( Int32 ) source.DayOfWeek].Substring(0, 2).ToUpper());
+			buf = buf.Replace("YYYY", yyyy);
+			buf = buf.Replace("YY", yyyy.Substring(2, 2));
+			buf = buf.Replace("MMM", EMONTH_LIST[Int32.Parse(TrimLeftZero(mm)) - 1].Substring(0, 3).ToUpper());
+			buf = buf.Replace("MM", mm);
+			buf = buf.Replace("M", TrimLeftZero(mm));
+			buf = buf.Replace("DD", dd);
+			buf = buf.Replace("D", TrimLeftZero(dd));
+			buf = buf.Replace("hh", hh);
+			buf = buf.Replace("h", TrimLeftZero(hh));
+			buf = buf.Replace("mm", mi);
+			buf = buf.Replace("m", TrimLeftZero(mi));
+			buf = buf.Replace("ss", ss);
+			buf = buf.Replace("s", TrimLeftZero(ss));
+			buf = buf.Replace("ddd", EWDAY_LIST[( Int32 ) source.DayOfWeek].Substring(0, 3).ToUpper());
+			buf = buf.Replace("dd", EWDAY_LIST[( Int32 ) source.DayOfWeek].Substring(0, 2).ToUpper());
 			// CWDAY_LIST starts on Monday, so (DayOfWeek + 6) % 7 maps Sunday (0) to 6 and Monday
 			// to 0.
-			buf.Replace("jjj", CWDAY_LIST[( ( Int32 ) source.DayOfWeek + 6 ) % 7]);
-			buf.Replace("j", CWDAY_LIST[( ( Int32 ) source.DayOfWeek + 6 ) % 7].Substring(0, 1));
+			buf = buf.Replace("jjj", CWDAY_LIST[( ( Int32 ) source.DayOfWeek + 6 ) % 7]);
+			buf = buf.Replace("j", CWDAY_LIST[( ( Int32 ) source.DayOfWeek + 6 ) % 7].Substring(0, 1));
 			return buf;
 		}
 

@@ -1,13 +1,16 @@
 using System;
 using ICSharpCode.SharpZipLib.Zip;
 using System.IO;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 
-namespace Brisalin.LANLEVO.View.Library
+namespace Brisalin.LANLEVO.Framework.Library
 {
     //文件压缩与解压类
     public static class ZipFileClass
     {
+        //路径分隔符（Windows 为 \）
+        private static readonly string Separator = Path.DirectorySeparatorChar.ToString();
+
         //压缩文件
         public static void ZipFile(string strFile, string strZip)
         {
@@ -49,9 +52,9 @@ namespace Brisalin.LANLEVO.View.Library
                         // array, and a single Read is taken to fill it.
                         byte[] buffer = new byte[fs.Length];
                         fs.Read(buffer, 0, buffer.Length);
-                        // The entry name is the path after the last backslash of the root, giving
+                        // The entry name is the path after the last separator of the root, giving
                         // paths relative to the root such as sub\a.txt.
-                        string tempfile = file.Substring(staticFile.LastIndexOf("\\") + 1);
+                        string tempfile = file.Substring(staticFile.LastIndexOf(Separator) + 1);
                         ZipEntry entry = new ZipEntry(tempfile);
                         entry.DateTime = DateTime.Now;
                         entry.Size = fs.Length;
@@ -83,17 +86,17 @@ namespace Brisalin.LANLEVO.View.Library
                 while ((theEntry = s.GetNextEntry()) != null)
                 {
                     //跳过解压位置不在目标目录内的entry
-                    if (!IsInsideDirectory(fileDir, fileDir + "\\" + theEntry.Name))
+                    if (!IsInsideDirectory(fileDir, fileDir + Separator + theEntry.Name))
                     {
                         continue;
                     }
                     //得到entry的目录
                     DirectoryPath = Path.GetDirectoryName(theEntry.Name);
                     // DirectoryPath keeps only the first folder level of the entry plus a trailing
-                    // backslash.
-                    if (DirectoryPath.IndexOf("\\") >= 0)
+                    // separator.
+                    if (DirectoryPath.IndexOf(Separator) >= 0)
                     {
-                        DirectoryPath = DirectoryPath.Substring(0, DirectoryPath.IndexOf("\\") + 1);
+                        DirectoryPath = DirectoryPath.Substring(0, DirectoryPath.IndexOf(Separator) + 1);
                     }
                     //读取文件的目录
                     string directoryName = Path.GetDirectoryName(theEntry.Name);
@@ -101,38 +104,38 @@ namespace Brisalin.LANLEVO.View.Library
                     string fileName = Path.GetFileName(theEntry.Name);
 
                     //如果directoryName不为空则表示为文件夹
-                    if (directoryName != " ")
+                    if (directoryName != "")
                     {
                         //如果是文件夹则循环压缩文件中的文件是否在目标文件中含有，否则新建文件夹。
-                        if (!Directory.Exists(fileDir + "\\" + directoryName))
+                        if (!Directory.Exists(fileDir + Separator + directoryName))
                         {
-                            path = fileDir + "\\" + directoryName;
+                            path = fileDir + Separator + directoryName;
                             Directory.CreateDirectory(path);
                         }
                     }
-                    else if (directoryName == " " && fileName != "")
+                    else if (directoryName == "" && fileName != "")
                     {
                         //文件
                         path = fileDir;
                         strvalue = fileName;
                     }
-                    else if (directoryName != " " && fileName != "" && directoryName.IndexOf("\\") > 0)
+                    else if (directoryName != "" && fileName != "" && directoryName.IndexOf(Separator) > 0)
                     {
                         //下级的文件
-                        path = fileDir + "\\" + directoryName;
+                        path = fileDir + Separator + directoryName;
 
                     }
                     if (directoryName == DirectoryPath)
                     {
-                        path = fileDir + "\\" + DirectoryPath;
+                        path = fileDir + Separator + DirectoryPath;
                     }
 
 
                     //判断是文件还是文件夹
-                    if (fileName != String.Empty && IsInsideDirectory(fileDir, path + "\\" + fileName))
+                    if (fileName != String.Empty && IsInsideDirectory(fileDir, path + Separator + fileName))
                     {
                         //解压文件到指定的目录
-                        using (FileStream streamWriter = File.Create(path + "\\" + fileName))
+                        using (FileStream streamWriter = File.Create(path + Separator + fileName))
                         {
 
 
@@ -166,7 +169,7 @@ namespace Brisalin.LANLEVO.View.Library
         //判断路径是否位于目标目录内
         private static bool IsInsideDirectory(string baseDir, string candidate)
         {
-            string basePath = Path.GetFullPath(baseDir + "\\");
+            string basePath = Path.GetFullPath(baseDir + Separator);
             string fullPath = Path.GetFullPath(candidate);
             return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase);
         }

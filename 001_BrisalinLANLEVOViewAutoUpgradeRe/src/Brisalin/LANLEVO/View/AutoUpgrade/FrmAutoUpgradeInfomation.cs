@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Diagnostics;
 using Brisalin.LANLEVO.View.AutoUpgrade.RenroTra;
-using Brisalin.LANLEVO.Common;
+using Brisalin.LANLEVO.Framework.Library;
 
 namespace Brisalin.LANLEVO.View.AutoUpgrade
 {
@@ -311,12 +311,12 @@ namespace Brisalin.LANLEVO.View.AutoUpgrade
                 foreach (string filePath in downLoadFiles)
                 {
                     string fileName = Path.GetFileName(filePath);
-                    if (fileName.Equals("VALRILIN.exe") || fileName.Equals("-Upgrade.rar"))
+                    if (fileName.Equals("VALRILIN.exe"))
                     {
                         isAutoUpgrade = true;
                         applicationZipPath = filePath;
                     }
-                    else
+                    else if (!fileName.Equals("-Upgrade.rar"))
                     {
                         if (!fileName.Equals("SharpZipLib.dll"))
                         {
