@@ -12,10 +12,13 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
     /// <summary>
     /// 公用访问类
     /// </summary>
-    public sealed class CommonManage
+    public sealed partial class CommonManage
     {
+        #region - 属性 -
+
         /// <summary>
         /// license码
+        /// 许可证编码
         /// </summary>
         public static string LicenseCode
         {
@@ -24,6 +27,8 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
             set;
             get;
         }
+
+        #endregion
 
         /// <summary>
         /// 判断当前操作是否需要审核
@@ -760,19 +765,5 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                 return false;
             }
         }
-
-        /// <summary>
-        /// Native exports from sms.dll. The DLL must be found on the process's library search path
-        /// at run time.
-        /// </summary>
-        [DllImport("sms.dll", EntryPoint = "Sms_Connection")]
-        [STAThread]
-        public static extern uint Sms_Connection(string CopyRight, uint Com_Port, uint Com_BaudRate, out string Mobile_Type, out string CopyRightToCOM);   //联接短信猫
-        [DllImport("sms.dll", EntryPoint = "Sms_Disconnection")]
-        public static extern uint Sms_Disconnection();  //断开短信猫
-
-        [DllImport("sms.dll", EntryPoint = "Sms_Send")]
-        public static extern uint Sms_Send(string Sms_TelNum, string Sms_Text);  //发送短信
-       
     }
 }

@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.DataAccess;
 using Brisalin.LANLEVO.Framework.DataModel;
-using Brisalin.LANLEVO.Framework.LibraryV4;
 using DataTable = System.Data.DataTable;
 
 namespace Brisalin.LANLEVO.Framework.DataAccess

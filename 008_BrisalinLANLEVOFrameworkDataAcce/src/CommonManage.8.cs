@@ -4,7 +4,7 @@ using Brisalin.LANLEVO.Framework.DataModel;
 
 namespace Brisalin.LANLEVO.Framework.DataAccess
 {
-    public sealed class CommonManage
+    public sealed partial class CommonManage
     {
         #region 财务业务用的
         #region 获取费用的查询条件

@@ -14,13 +14,15 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
     /// <summary>
     /// 核心管理
     /// </summary>
-    public sealed class CommonManage
+    public sealed partial class CommonManage
     {
         #region - 短信方式 -
 
         #region SMS
         /// <summary>
         /// 连接
+        /// Native exports from sms.dll. The DLL must be found on the process's library search path
+        /// at run time.
         /// </summary>
         /// <param name="CopyRight"></param>
         /// <param name="Com_Port"></param>
@@ -28,23 +30,23 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
         /// <param name="Mobile_Type"></param>
         /// <param name="CopyRightToCOM"></param>
         /// <returns></returns>
-        [DllImport("sms.dll")]
+        [DllImport("sms.dll", EntryPoint = "Sms_Connection")]
         [STAThread]
-        public static extern uint Sms_Connection(string CopyRight, uint Com_Port, uint Com_BaudRate, out string Mobile_Type, out string CopyRightToCOM);
+        public static extern uint Sms_Connection(string CopyRight, uint Com_Port, uint Com_BaudRate, out string Mobile_Type, out string CopyRightToCOM);   //联接短信猫
         /// <summary>
         /// 断开连接
         /// </summary>
         /// <returns></returns>
-        [DllImport("sms.dll")]
-        public static extern uint Sms_Disconnection();
+        [DllImport("sms.dll", EntryPoint = "Sms_Disconnection")]
+        public static extern uint Sms_Disconnection();  //断开短信猫
         /// <summary>
         /// 发送
         /// </summary>
         /// <param name="Sms_TelNum"></param>
         /// <param name="Sms_Text"></param>
         /// <returns></returns>
-        [DllImport("sms.dll")]
-        public static extern uint Sms_Send(string Sms_TelNum, string Sms_Text);
+        [DllImport("sms.dll", EntryPoint = "Sms_Send")]
+        public static extern uint Sms_Send(string Sms_TelNum, string Sms_Text);  //发送短信
         /// <summary>
         /// 接收
         /// </summary>
@@ -73,16 +75,6 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
         [DllImport("sms.dll")]
         public static extern uint Sms_NewFlag();
         #endregion
-
-        #endregion
-
-        #region - 属性 -
-
-        /// <summary>
-        /// 许可证编码
-        /// </summary>
-        public static string LicenseCode
-        { get; set; }
 
         #endregion
 
@@ -202,11 +194,11 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                " INNER JOIN T_MST_WorkFlowDetail AS Detail " +
                                " ON WorkFlow.FlowID = Detail.FlowID AND WorkFlow.OrganizationCode = Detail.OrganizationCode " +
                                " WHERE Detail.AccountID = @accountID ";
-                        sqlCommand.Parameters.AddRange(
+                        sqlCommand.Parameters.AddRange(new SqlParameter[] {
                                                      new SqlParameter("@accountID", webUserInfo.AccountID),
                                                      new SqlParameter("@organizationID", businessOrganizationID),
                                                      new SqlParameter("@flowCode", flowCode)
-                                                     );
+                                                     });
 
                         sqlCommand.CommandText = sqlText;
                         sqlDataAdapter = new SqlDataAdapter(sqlCommand);
@@ -229,11 +221,11 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                " INNER JOIN T_MST_WorkFlowDetail AS Detail " +
                                " ON WorkFlow.FlowID = Detail.FlowID AND WorkFlow.OrganizationCode = Detail.OrganizationCode " +
                                " WHERE Detail.AccountID = @accountID ";
-                        sqlCommand.Parameters.AddRange(
+                        sqlCommand.Parameters.AddRange(new SqlParameter[] {
                                                       new SqlParameter("@accountID", webUserInfo.AccountID),
                                                       new SqlParameter("@userID", createUserID),
                                                       new SqlParameter("@flowCode", flowCode)
-                                                      );
+                                                      });
 
                         sqlCommand.CommandText = sqlText;
                         sqlDataAdapter = new SqlDataAdapter(sqlCommand);
@@ -251,11 +243,11 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                            " WHERE WF.AccountID = @accountID AND WF.EnabledFlag = 1 AND WF.FlowCode = @flowCode " +
                            " AND Detail.OrganizationCode = @organizationCode";
 
-                    sqlCommand.Parameters.AddRange(
+                    sqlCommand.Parameters.AddRange(new SqlParameter[] {
                                                    new SqlParameter("@accountID", webUserInfo.AccountID),
                                                    new SqlParameter("@organizationCode", reviewerOrganizationCode),
                                                    new SqlParameter("@flowCode", flowCode)
-                                                   );
+                                                   });
                     sqlCommand.CommandText = sqlText;
                     sqlDataAdapter = new SqlDataAdapter(sqlCommand);
                     dataSet = new DataSet();
@@ -301,9 +293,9 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                          " WHERE UserID = @userID " +
                                          " AND ValueFlag = 1 ";
 
-                                sqlCommand.Parameters.AddRange(
+                                sqlCommand.Parameters.AddRange(new SqlParameter[] {
                                                                new SqlParameter("@userID", reviewer)
-                                                               );
+                                                               });
                                 sqlCommand.CommandText = sqlText;
                                 sqlDataAdapter = new SqlDataAdapter(sqlCommand);
                                 userDataSet = new DataSet();
@@ -343,11 +335,11 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                                 + " AND A.AccountID = @accountID "
                                                 + " AND B.OrganizationCode LIKE @organizationCode + '%' "
                                                 + " AND A.Position = @reviewer ";
-                                sqlCommand.Parameters.AddRange(
+                                sqlCommand.Parameters.AddRange(new SqlParameter[] {
                                                                new SqlParameter("@accountID", webUserInfo.AccountID),
                                                                new SqlParameter("@organizationCode", nextReviewerOrganizationCode),
                                                                new SqlParameter("@reviewer", reviewer)
-                                                               );
+                                                               });
                                 sqlCommand.CommandText = sqlStr;
                                 sqlDataAdapter = new SqlDataAdapter(sqlCommand);
                                 userDataSet = new DataSet();

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using Brisalin.LANLEVO.Common.Definition;
 
 namespace Brisalin.LANLEVO.Framework.DataModel
 {

@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 using System.Data.Common;  //数据库无关的基本类
-using Brisalin.LANLEVO.Framework.DatabaseProvider;
 
 namespace Brisalin.LANLEVO.Framework.DataModel
 {

@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using Brisalin.LANLEVO.Framework.DatabaseProvider;
 
 namespace Brisalin.LANLEVO.Framework.DataModel
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using Brisalin.LANLEVO.Common.Definition;
-using Brisalin.LANLEVO.Framework.DDABase.TableType;
 
 namespace Brisalin.LANLEVO.Framework.DataModel
 {

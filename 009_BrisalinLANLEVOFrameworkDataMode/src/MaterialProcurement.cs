@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Brisalin.LANLEVO.Framework.DatabaseProvider;
 
 namespace Brisalin.LANLEVO.Framework.DataModel
 {

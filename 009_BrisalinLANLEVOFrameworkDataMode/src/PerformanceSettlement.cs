@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;  //数据库无关的基本类
-using Brisalin.LANLEVO.Framework.DatabaseProvider;
 using System.ComponentModel;
 
 namespace Brisalin.LANLEVO.Framework.DataModel

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Brisalin.LANLEVO.Framework.DatabaseProvider;
 using System.Data.Common;  //数据库无关的基本类
 
 namespace Brisalin.LANLEVO.Framework.DataModel

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Brisalin.LANLEVO.Common.Definition;
 
 namespace Brisalin.LANLEVO.Framework.DataModel
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Brisalin.LANLEVO.Common.Definition;
 
 namespace Brisalin.LANLEVO.Framework.DataModel
 {    
