@@ -6,7 +6,6 @@ using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.Library;
 
-using DK.Brisalin.HelperTools.Encryption;
 
 namespace Brisalin.LANLEVO.Framework.BusinessLogic
 {
@@ -646,7 +645,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         /// Copies the fields shared by every sheet kind into the web-service InitialData type. Any
         /// exception reaches the catch in SaveInitialDataByImport, which reports it and returns 0.
         /// </summary>
-        private Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.InitialData SetEntity(Library.InitialDataImport importEntity)
+        private Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.InitialData SetEntity(InitialDataImport importEntity)
         {
             try
             {

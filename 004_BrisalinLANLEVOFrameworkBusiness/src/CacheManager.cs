@@ -1,10 +1,8 @@
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Library;
-using DataModel;
 using System.Data;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using System.Collections.Generic;
-using DKResources;
 using System.IO;
 using System;
 using System.Text;

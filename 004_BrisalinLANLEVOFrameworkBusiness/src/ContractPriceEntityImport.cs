@@ -19,7 +19,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         /// </summary>
         [EnitityMapping(ColumnName = "等级", TableName = "合同价策略", ColumnNullable = false, ColumnLength = "ID", CacheEntityName = "MSTGoodsGrade")]
         public int GradeID { get; set; }
-        [EnitityMapping(ColumnName = "合同价", TableName = "合同价策略", ColumnNullable = false, ColumnType = FieldType.Decimal)]
+        [EnitityMapping(ColumnName = "合同价", TableName = "合同价策略", ColumnNullable = false, ColumnType = EnitityMappingAttribute.MaPingEntityType.Decimal)]
         public decimal ContractPrice { get; set; }
         [EnitityMapping(ColumnName = "备注", TableName = "合同价策略", ColumnNullable = true, ColumnLength = "255")]
         public string Remarks { get; set; }

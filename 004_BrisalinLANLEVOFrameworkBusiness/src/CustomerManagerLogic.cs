@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
-using Brisalin.LANLEVO.Framework.WebServiceClient.WebServices;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 namespace Brisalin.LANLEVO.Framework.BusinessLogic

@@ -57,5 +57,16 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         /// 实体成员为不包含未来日期字段
         /// </summary>
         public string Futuretime { get; set; }
+
+        /// <summary>
+        /// 映射数据库列类型（ColumnType 的取值，即 Utility.IsValidNumber 的数值种类）
+        /// </summary>
+        public static class MaPingEntityType
+        {
+            /// <summary>
+            /// 数值（小数最多 9 位），按 decimal 保存
+            /// </summary>
+            public const byte Decimal = 1;
+        }
     }
 }

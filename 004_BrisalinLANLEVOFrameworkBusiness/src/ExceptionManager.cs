@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Library;
+using DKResources = Brisalin.LANLEVO.Framework.VelnoMex;
 
 namespace Brisalin.LANLEVO.Framework.BusinessLogic
 {

@@ -36,7 +36,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                int ret = WebServiceManager.QUATEREXService.SaveProcurementOrderFinanceCheck(WebServiceManager.AuthenticationInfo, orders, out checkID);
+                int ret = WebServiceManager.QUATEREXService.SaveProcurementOrderFinanceCheck(WebServiceManager.AuthenticationInfo, orders, ref checkID);
                 return ret;
             }
             catch (Exception ex)
@@ -123,7 +123,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                int ret = WebServiceManager.QUATEREXService.SaveProcurementDeliveryFinanceCheck(WebServiceManager.AuthenticationInfo, deliverys, out checkID);
+                int ret = WebServiceManager.QUATEREXService.SaveProcurementDeliveryFinanceCheck(WebServiceManager.AuthenticationInfo, deliverys, ref checkID);
                 return ret;
             }
             catch (Exception ex)
@@ -142,7 +142,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                int ret = WebServiceManager.QUATEREXService.SaveProcurementReturnFinanceCheck(WebServiceManager.AuthenticationInfo, returnEntitys, out checkID);
+                int ret = WebServiceManager.QUATEREXService.SaveProcurementReturnFinanceCheck(WebServiceManager.AuthenticationInfo, returnEntitys, ref checkID);
                 return ret;
             }
             catch (Exception ex)
@@ -179,7 +179,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                int ret = WebServiceManager.QUATEREXService.SaveProcurementEnterFinanceCheck(WebServiceManager.AuthenticationInfo, enters, out checkID);
+                int ret = WebServiceManager.QUATEREXService.SaveProcurementEnterFinanceCheck(WebServiceManager.AuthenticationInfo, enters, ref checkID);
                 return ret;
             }
             catch (Exception ex)
@@ -215,7 +215,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                return WebServiceManager.QUATEREXService.SaveRoasteCheck(WebServiceManager.AuthenticationInfo, tempTable, out checkID);
+                return WebServiceManager.QUATEREXService.SaveRoasteCheck(WebServiceManager.AuthenticationInfo, tempTable, ref checkID);
             }
             catch (Exception ex)
             {

@@ -410,17 +410,17 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         /// 参    数 : 
         /// 返 回 值 : 
         /// </summary>
-        public DataSet CreateDetailPerformanceSettlement(DataModel.PerformanceSettlement performanceSettlement)
+        public DataSet CreateDetailPerformanceSettlement(Framework.DataModel.PerformanceSettlement performanceSettlement)
         {
             try
             {
                 // The supervisor-detail calls go through the generic DoMethodWithSoap entry. The
                 // operation is named by a string that must match the server's name exactly, and
                 // the entity travels as JSON inside the argument array.
-                // DataModel.PerformanceSettlement is the client model type, a different type from
+                // Framework.DataModel.PerformanceSettlement is the client model type, a different type from
                 // the PerformanceSettlement proxy used by the methods above, so the two cannot be
                 // swapped.
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "CreateDetailPerformanceSettlement", new object[] { JsonHelper.GetJsonFromEntity<DataModel.PerformanceSettlement>(performanceSettlement) });
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "CreateDetailPerformanceSettlement", new object[] { JsonHelper.GetJsonFromEntity<Framework.DataModel.PerformanceSettlement>(performanceSettlement) });
                 // The reply carries the DataSet as compressed bytes in ReturnBytes. An exception
                 // thrown while decompressing falls into the same catch, and the method returns
                 // null.
@@ -443,11 +443,11 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         /// 参    数 : 
         /// 返 回 值 : 
         /// </summary>
-        public int SaveDetailPerformanceSettlement(DataModel.PerformanceSettlement performanceSettlement)
+        public int SaveDetailPerformanceSettlement(Framework.DataModel.PerformanceSettlement performanceSettlement)
         {
             try
             {
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "SaveDetailPerformanceSettlement", new object[] { JsonHelper.GetJsonFromEntity<DataModel.PerformanceSettlement>(performanceSettlement) });
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "SaveDetailPerformanceSettlement", new object[] { JsonHelper.GetJsonFromEntity<Framework.DataModel.PerformanceSettlement>(performanceSettlement) });
                 // The outcome comes back in ReturnInt, not as a direct return value.
                 return result.ReturnInt;
             }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 
 using Brisalin.LANLEVO.Framework.WebServiceClient;
-using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.Library;
 

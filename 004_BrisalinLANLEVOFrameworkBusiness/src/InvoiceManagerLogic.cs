@@ -1,12 +1,7 @@
 using System;
 using System.Data;
 using BelmeVel;
-using SystemFunction;
-using Brisalin.LANLEVO.Framework.Resources;
 using Brisalin.LANLEVO.Framework.Library;
-using Library.DataAccess;
-using DataAccessLayer.BaseClassLibrary;
-using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 
-using QUATEREXService = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.QUATEREXService;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 namespace Brisalin.LANLEVO.Framework.BusinessLogic
@@ -137,7 +136,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             errMsg = string.Empty;
             try
             {
-                return WebServiceManager.QUATEREXService.AuditOA(WebServiceManager.AuthenticationInfo, auditDT, needUpdateDataSet, allowRed, ref errMsg);             
+                return WebServiceManager.QUATEREXService.AuditOA(WebServiceManager.AuthenticationInfo, auditDT, needUpdateDataSet, allowRed, out errMsg);             
             }
             catch (Exception e)
             {

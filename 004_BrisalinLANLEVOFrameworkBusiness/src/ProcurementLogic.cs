@@ -4,7 +4,6 @@ using System.Data;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.DataModel;
 using ProcurementOrder = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.ProcurementOrder;
 
 namespace Brisalin.LANLEVO.Framework.BusinessLogic
@@ -263,7 +262,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             DataSet dataSet = null;
             try
             {
-                resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetProcurementApplyInitData", organizationID, applyID);
+                resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetProcurementApplyInitData", new object[] { organizationID, applyID });
                 // The DataSet travels as compressed bytes in ReturnBytes and is expanded here. A
                 // null result or unreadable bytes throws inside the try, so a null return covers
                 // both a failed call and a failed decompression.
@@ -473,7 +472,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             {
                 // The method name string and the argument order (organizationID, deliveryID) must
                 // match the server method exactly.
-                _result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetProcurementDeliveryInitData", organizationID, deliveryID);
+                _result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetProcurementDeliveryInitData", new object[] { organizationID, deliveryID });
                 _ds = DataSetZip.Decompress(_result.ReturnBytes);
             }
             catch (Exception ex)
@@ -493,7 +492,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // as the error text and obj2 is never read.
                 object obj1 = new object();
                 object obj2 = new object();
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "SendOrderDataToDistributor", orderIDs, ref obj1, ref obj2);
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "SendOrderDataToDistributor", new object[] { orderIDs }, ref obj1, ref obj2);
                 // Concatenating with "" turns a null obj1 into an empty string and calls ToString
                 // on any other value, so this line cannot throw. If the call itself throws,
                 // errorMsg keeps the caller's value.
@@ -754,7 +753,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // Arguments follow the method name in the server's order: organizationID, order,
                 // IsLoadByAdd, IsLoadDetail. The proxy order object is passed directly, not as
                 // JSON, unlike the synchronization calls below.
-                _result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetProcurementOrderInitData", organizationID, order, IsLoadByAdd, IsLoadDetail);
+                _result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetProcurementOrderInitData", new object[] { organizationID, order, IsLoadByAdd, IsLoadDetail });
                 _ds = DataSetZip.Decompress(_result.ReturnBytes);
             }
             catch (Exception ex)
@@ -777,7 +776,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 object outObj1 = new object(), outObj2 = new object();
                 // The order is a DataModel entity, not the proxy type, so it is sent as a JSON
                 // string built by JsonHelper.
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "SynchronizationPurOrder", JsonHelper.GetJsonFromEntity(order), ref outObj1, ref outObj2);
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "SynchronizationPurOrder", new object[] { JsonHelper.GetJsonFromEntity(order) }, ref outObj1, ref outObj2);
                 // Unboxing cast: outObj1 must come back as a boxed bool. A null or any non-bool
                 // value throws here and lands in the catch. The method then returns 0 and
                 // isAddNewFlag keeps its previous value.
@@ -799,7 +798,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 object outObj1 = new object(), outObj2 = new object();
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "SynchronizationPurDelivery", JsonHelper.GetJsonFromEntity(order), ref outObj1, ref outObj2);
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "SynchronizationPurDelivery", new object[] { JsonHelper.GetJsonFromEntity(order) }, ref outObj1, ref outObj2);
                 // A null outObj1 passes through this cast, so errorMsg can end up null. Any
                 // non-string value throws, ends in the catch, returns 0 and leaves errorMsg
                 // unchanged.
@@ -820,7 +819,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             {
                 object outObj1 = new object(), outObj2 = new object();
                 // Only ReturnInt is used; nothing is read from the two ref outputs.
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "ResetPurOrderStatus", JsonHelper.GetJsonFromEntity(order), ref outObj1, ref outObj2);             
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "ResetPurOrderStatus", new object[] { JsonHelper.GetJsonFromEntity(order) }, ref outObj1, ref outObj2);             
                 return result.ReturnInt;
             }
             catch (Exception ex)
@@ -838,7 +837,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 object outObj1 = new object(), outObj2 = new object();
                 // Same shape as ResetPurOrderStatus but for a DeliveryOrder entity. The ref
                 // outputs are ignored.
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "ResetPurDeliveryStatus", JsonHelper.GetJsonFromEntity(order), ref outObj1, ref outObj2);
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "ResetPurDeliveryStatus", new object[] { JsonHelper.GetJsonFromEntity(order) }, ref outObj1, ref outObj2);
                 return result.ReturnInt;
             }
             catch (Exception ex)
@@ -1007,7 +1006,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             {
                 // Only organizationID follows the method name; the server method must take exactly
                 // that argument.
-                _result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetProcurementReturnInitData", organizationID);
+                _result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetProcurementReturnInitData", new object[] { organizationID });
                 _ds = DataSetZip.Decompress(_result.ReturnBytes);
             }
             catch (Exception ex)
@@ -1064,7 +1063,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // The result DataSet comes back compressed in ReturnBytes rather than as a typed
                 // value, and the ref outputs are ignored. A null result or undecodable bytes ends
                 // in the catch and returns null.
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "GetCP13SAASCustomerCode", JsonHelper.GetJsonFromEntity(order), ref outObj1, ref outObj2);
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "GetCP13SAASCustomerCode", new object[] { JsonHelper.GetJsonFromEntity(order) }, ref outObj1, ref outObj2);
                 DataSet dataSet = DataSetZip.Decompress(result.ReturnBytes);
                 return dataSet;
             }
@@ -1082,7 +1081,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 object outObj1 = new object(), outObj2 = new object();
                 // Same flow as GetCP13SAASCustomerCode, but the JSON is built from a
                 // DeliveryOrder.
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "GetCP14SAASCustomerCode", JsonHelper.GetJsonFromEntity(order), ref outObj1, ref outObj2);
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "GetCP14SAASCustomerCode", new object[] { JsonHelper.GetJsonFromEntity(order) }, ref outObj1, ref outObj2);
                 DataSet dataSet = DataSetZip.Decompress(result.ReturnBytes);
                 return dataSet;
             }
@@ -1103,7 +1102,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 object outObj1 = new object(), outObj2 = new object();
                 // The order is sent as JSON and the feedback DataSet is decompressed from
                 // ReturnBytes. Any failure, including decompression, returns null.
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "GetFactoryDataProcessingOrder", JsonHelper.GetJsonFromEntity(order), ref outObj1, ref outObj2);
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "GetFactoryDataProcessingOrder", new object[] { JsonHelper.GetJsonFromEntity(order) }, ref outObj1, ref outObj2);
                 DataSet dataSet = DataSetZip.Decompress(result.ReturnBytes);
                 return dataSet;
             }
@@ -1122,7 +1121,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 object outObj1 = new object(), outObj2 = new object();
                 // Same flow as GetFactoryDataProcessingOrder, with a DeliveryOrder serialized to
                 // JSON.
-                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "GetFactoryDataProcessingDelivery", JsonHelper.GetJsonFromEntity(order), ref outObj1, ref outObj2);
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "GetFactoryDataProcessingDelivery", new object[] { JsonHelper.GetJsonFromEntity(order) }, ref outObj1, ref outObj2);
                 DataSet dataSet = DataSetZip.Decompress(result.ReturnBytes);
                 return dataSet;
             }

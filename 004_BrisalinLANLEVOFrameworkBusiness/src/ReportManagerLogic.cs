@@ -2,10 +2,7 @@ using System;
 using System.Data;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using lib = Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using BusinessFunctionEntity = Brisalin.LANLEVO.Framework.DataModel.BusinessFunctionEntity;
-using ActivityTemplateEntity = Brisalin.LANLEVO.Framework.DataModel.ActivityTemplateEntity;
 
 
 namespace Brisalin.LANLEVO.Framework.BusinessLogic

@@ -33,13 +33,13 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         /// <summary>
         /// Nullable so a blank previous-price cell stays null rather than reading as zero.
         /// </summary>
-        [EnitityMapping(ColumnName = "原内部结算价", TableName = "内部结算策略", ColumnNullable = true, ColumnType = EntityMapping.MaPingEntityType.Decimal)]
+        [EnitityMapping(ColumnName = "原内部结算价", TableName = "内部结算策略", ColumnNullable = true, ColumnType = EnitityMappingAttribute.MaPingEntityType.Decimal)]
         public decimal? OriginalSettlementPrice { get; set; }//原内部结算价
 
         /// <summary>
         /// Required column; a non-nullable decimal has no empty state to fall back on.
         /// </summary>
-        [EnitityMapping(ColumnName = "内部结算价", TableName = "内部结算策略", ColumnNullable = false, ColumnType = EntityMapping.MaPingEntityType.Decimal)]
+        [EnitityMapping(ColumnName = "内部结算价", TableName = "内部结算策略", ColumnNullable = false, ColumnType = EnitityMappingAttribute.MaPingEntityType.Decimal)]
         public decimal SettlementPrice { get; set; }//内部结算价
         /// <summary>
         /// No mapping attribute, so the import never fills this from the sheet.

@@ -30,13 +30,13 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         /// <summary>
         /// Nullable column, so an empty cell stays null instead of becoming zero.
         /// </summary>
-        [EnitityMapping(ColumnName = "原商品基准采购价", TableName = "基准采购价", ColumnNullable = true, ColumnType = EntityMapping.MaPingEntityType.Decimal)]
+        [EnitityMapping(ColumnName = "原商品基准采购价", TableName = "基准采购价", ColumnNullable = true, ColumnType = EnitityMappingAttribute.MaPingEntityType.Decimal)]
         public decimal? OriginalStandardProcurementPrice { get; set; }//原商品基准采购价
 
         /// <summary>
         /// Required column with no nullable type, so an empty cell cannot be left unset.
         /// </summary>
-        [EnitityMapping(ColumnName = "商品基准采购价", TableName = "基准采购价", ColumnNullable = false, ColumnType = EntityMapping.MaPingEntityType.Decimal)]
+        [EnitityMapping(ColumnName = "商品基准采购价", TableName = "基准采购价", ColumnNullable = false, ColumnType = EnitityMappingAttribute.MaPingEntityType.Decimal)]
         public decimal StandardProcurementPrice { get; set; }//商品基准采购价
         public WebServiceClient.GalreDor.GoodsCode GoodsCode { get; set; }
         public int CodeID { get; set; }

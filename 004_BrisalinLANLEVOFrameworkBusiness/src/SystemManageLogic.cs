@@ -3,7 +3,7 @@ using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using System.Data;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.DataModel;
+using DistributorSet = Brisalin.LANLEVO.Framework.DataModel.DistributorSet;
 using UserEntity = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.UserEntity;
 
 namespace Brisalin.LANLEVO.Framework.BusinessLogic
@@ -853,7 +853,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // The operation is dispatched by name through DoMethodWithSoap. Arguments go by
                 // position, so typeFlag must stay before AccountID.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "GetSystemSettingDataByMaster", typeFlag, AccountID);
+                    "GetSystemSettingDataByMaster", new object[] { typeFlag, AccountID });
                 // The answer arrives as a DataSet in ReturnDataSet, not as compressed bytes.
                 return resultEntity.ReturnDataSet;
             }
@@ -879,7 +879,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // _settingValues, SettingType and AccountID must stay in this order to match the
                 // remote signature.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveSystemSettingDataByMaster", _settingValues, SettingType, AccountID);
+                    "SaveSystemSettingDataByMaster", new object[] { _settingValues, SettingType, AccountID });
                 // On success this is a boxed int, so callers compare the unboxed value against the
                 // codes listed above.
                 return resultEntity.ReturnInt;
@@ -1107,9 +1107,9 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 // The service takes the bytes before the name, the reverse of this method's
-                // parameters. This path sends FileKind.UserInfos, while UploadInvoiceFile makes
-                // the same call with FileKind.InvoiceInfos.
-                return WebServiceManager.QUATEREXService.UploadFile(WebServiceManager.AuthenticationInfo, fileBinary, FileKind.UserInfos, fileName, false);
+                // parameters. This path sends FileKind.StaffAttachment, while UploadInvoiceFile makes
+                // the same call with FileKind.InvoiceAttachment.
+                return WebServiceManager.QUATEREXService.UploadFile(WebServiceManager.AuthenticationInfo, fileBinary, FileKind.StaffAttachment, fileName, false);
             }
             catch (Exception ex)
             {
@@ -1247,7 +1247,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             {
                 // No ID is passed. The only inputs sent are AuthenticationInfo and the operation
                 // name, so the service has nothing else to pick the account from.
-                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetAccountByID");
+                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetAccountByID", new object[0]);
                 // This operation answers in ReturnBytes, which must be decompressed.
                 // GetSystemSettingDataByMaster, by contrast, answers in ReturnDataSet.
                 return DataSetZip.Decompress(resultEntity.ReturnBytes);
@@ -2255,9 +2255,9 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                // Identical to UploadFile except for FileKind.InvoiceInfos. Keep the argument
+                // Identical to UploadFile except for FileKind.InvoiceAttachment. Keep the argument
                 // order of the service call, bytes first and name after the kind.
-                return WebServiceManager.QUATEREXService.UploadFile(WebServiceManager.AuthenticationInfo, fileBinary, FileKind.InvoiceInfos, fileName, false);
+                return WebServiceManager.QUATEREXService.UploadFile(WebServiceManager.AuthenticationInfo, fileBinary, FileKind.InvoiceAttachment, fileName, false);
             }
             catch (Exception ex)
             {
@@ -2630,7 +2630,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "GetFacInventoryReport", JsonHelper.GetJsonFromEntity<InventoryReportEntity>(ivnentory));
+                    "GetFacInventoryReport", new object[] { JsonHelper.GetJsonFromEntity<InventoryReportEntity>(ivnentory) });
                 // This operation answers in ReturnBytes, which hold a compressed DataSet, not in
                 // ReturnDataSet.
                 DataSet resultData = DataSetZip.Decompress(resultEntity.ReturnBytes);
@@ -2755,7 +2755,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // ctrlName is forwarded as the only argument, and the result is read from
                 // ReturnDataSet.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(
-                    WebServiceManager.AuthenticationInfo, "GetControlsDataSource",ctrlName);
+                    WebServiceManager.AuthenticationInfo, "GetControlsDataSource",new object[] { ctrlName });
                 return resultEntity.ReturnDataSet;
             }
             catch (Exception ex)
@@ -2816,7 +2816,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // This makes the same JSON call as SaveDistributorSet but without ref slots, so no
                 // setting ID comes back to the caller.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "SaveDistributorSetBySuper",
-                    JsonHelper.GetJsonFromEntity<DistributorSet>(distributorSet));
+                    new object[] { JsonHelper.GetJsonFromEntity<DistributorSet>(distributorSet) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -2837,7 +2837,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             {
                 // The entity is sent as JSON, and the answer is read from ReturnDataSet, not from
                 // compressed bytes.
-                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetDistributorSet", JsonHelper.GetJsonFromEntity<DistributorSet>(distributorSet));
+                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetDistributorSet", new object[] { JsonHelper.GetJsonFromEntity<DistributorSet>(distributorSet) });
                 return resultEntity.ReturnDataSet;
             }
             catch (Exception ex)
@@ -2860,7 +2860,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // ipAddress and port are sent as strings in this order, and the answer is read
                 // from ReturnBool.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "OpenLink",
-                    ipAddress, port);
+                    new object[] { ipAddress, port });
                 return resultEntity.ReturnBool;
             }
             catch (Exception ex)
@@ -2916,7 +2916,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // goodsCode goes as JSON and distributorSettingID as a plain int after it. The
                 // codes come back compressed in ReturnBytes.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetDistributorCodeData",
-                    JsonHelper.GetJsonFromEntity<GoodsCode>(goodsCode), distributorSettingID);
+                    new object[] { JsonHelper.GetJsonFromEntity<GoodsCode>(goodsCode), distributorSettingID });
                 byte[] bytes = resultEntity.ReturnBytes;
                 DataSet dsreturn = DataSetZip.Decompress(bytes);
                 return dsreturn;
@@ -2942,7 +2942,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveImportOrganizationData", JsonHelper.GetJsonFromEntity<DataTable>(organizationTable));
+                    "SaveImportOrganizationData", new object[] { JsonHelper.GetJsonFromEntity<DataTable>(organizationTable) });
                 // The import outcome is read from ReturnInt. A failed call also yields 0.
                 return resultEntity.ReturnInt;
             }
@@ -2964,7 +2964,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveImportGoodsKindData", JsonHelper.GetJsonFromEntity<DataTable>(kindTable));
+                    "SaveImportGoodsKindData", new object[] { JsonHelper.GetJsonFromEntity<DataTable>(kindTable) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -2985,7 +2985,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveImportUnitData", JsonHelper.GetJsonFromEntity<DataTable>(unitTable));
+                    "SaveImportUnitData", new object[] { JsonHelper.GetJsonFromEntity<DataTable>(unitTable) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3007,7 +3007,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveImportWareHouseData", JsonHelper.GetJsonFromEntity<DataTable>(warehouseTable));
+                    "SaveImportWareHouseData", new object[] { JsonHelper.GetJsonFromEntity<DataTable>(warehouseTable) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3025,7 +3025,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetOrganziationCodes");
+                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetOrganziationCodes", new object[0]);
                 // The code list comes back compressed in ReturnBytes. Decompression errors are
                 // caught like service errors.
                 return DataSetZip.Decompress(resultEntity.ReturnBytes);
@@ -3045,7 +3045,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetCheckArrayList");
+                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetCheckArrayList", new object[0]);
                 // Compressed reply in ReturnBytes; null when either the call or the decompression
                 // fails.
                 return DataSetZip.Decompress(resultEntity.ReturnBytes);
@@ -3071,7 +3071,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveImportInitEnterData", JsonHelper.GetJsonFromEntity<DataTable>(inventoryTable));
+                    "SaveImportInitEnterData", new object[] { JsonHelper.GetJsonFromEntity<DataTable>(inventoryTable) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3093,7 +3093,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveImportInitEnterDataPopular", JsonHelper.GetJsonFromEntity<DataTable>(inventoryTable));
+                    "SaveImportInitEnterDataPopular", new object[] { JsonHelper.GetJsonFromEntity<DataTable>(inventoryTable) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3117,7 +3117,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveImportStaffData", JsonHelper.GetJsonFromEntity<DataTable>(staffTable));
+                    "SaveImportStaffData", new object[] { JsonHelper.GetJsonFromEntity<DataTable>(staffTable) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3137,7 +3137,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetCustomerCheckData");
+                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetCustomerCheckData", new object[0]);
                 // The customer check data is compressed. The catch returns null for any error on
                 // the way.
                 return DataSetZip.Decompress(resultEntity.ReturnBytes);
@@ -3160,7 +3160,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveImportCustomerData", JsonHelper.GetJsonFromEntity<DataTable>(customerTable));
+                    "SaveImportCustomerData", new object[] { JsonHelper.GetJsonFromEntity<DataTable>(customerTable) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3180,7 +3180,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetGoodsCodeCheckArrayList");
+                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetGoodsCodeCheckArrayList", new object[0]);
                 // ReturnBytes is decompressed into a DataSet, so callers receive a DataSet rather
                 // than a list.
                 return DataSetZip.Decompress(resultEntity.ReturnBytes);
@@ -3203,7 +3203,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveImportInitGoodsCodeData", JsonHelper.GetJsonFromEntity<DataTable>(goodsCodeTable));
+                    "SaveImportInitGoodsCodeData", new object[] { JsonHelper.GetJsonFromEntity<DataTable>(goodsCodeTable) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3223,7 +3223,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetGoodsInventoryCheckArrayList");
+                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetGoodsInventoryCheckArrayList", new object[0]);
                 // Same compressed-reply handling as GetGoodsCodeCheckArrayList, under a different
                 // operation name.
                 return DataSetZip.Decompress(resultEntity.ReturnBytes);
@@ -3247,7 +3247,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             try
             {
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "SaveImportGoodsInventoryData", JsonHelper.GetJsonFromEntity<DataTable>(goodsCodeTable));
+                    "SaveImportGoodsInventoryData", new object[] { JsonHelper.GetJsonFromEntity<DataTable>(goodsCodeTable) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3269,7 +3269,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // onlyCode is sent as the single argument. A count above 0 means circulation info
                 // exists, and a failed call reads as 0.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "GetGoodsCirculateType", onlyCode);
+                    "GetGoodsCirculateType", new object[] { onlyCode });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3289,7 +3289,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetUserPurview");
+                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetUserPurview", new object[0]);
                 // Permissions come back compressed in ReturnBytes and are decompressed here.
                 return DataSetZip.Decompress(resultEntity.ReturnBytes);
             }
@@ -3305,9 +3305,9 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         /// </summary>
         /// <param name="userEntity">userEntity</param>
         /// <returns>被锁定的用户信息</returns>
-        public DataSet GetLockedUser(DataModel.UserEntity userEntity)
+        public DataSet GetLockedUser(Framework.DataModel.UserEntity userEntity)
         {
-            // DataModel.UserEntity is the local model type. The using alias at the top makes the
+            // Framework.DataModel.UserEntity is the local model type. The using alias at the top makes the
             // bare name UserEntity mean the web service proxy type, so the qualifier is required
             // here.
             try
@@ -3315,7 +3315,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // The model is sent as JSON text, and the service answers in ReturnDataSet rather
                 // than compressed bytes.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "GetLockedUser", JsonHelper.GetJsonFromEntity<DataModel.UserEntity>(userEntity));
+                    "GetLockedUser", new object[] { JsonHelper.GetJsonFromEntity<Framework.DataModel.UserEntity>(userEntity) });
                 return resultEntity.ReturnDataSet;
             }
             catch (Exception ex)
@@ -3330,14 +3330,14 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         /// </summary>
         /// <param name="userEntity">userEntity</param>
         /// <returns>用户默认密码</returns>
-        public DataSet GetDefaultPasswordByAccountID(DataModel.UserEntity userEntity)
+        public DataSet GetDefaultPasswordByAccountID(Framework.DataModel.UserEntity userEntity)
         {
             try
             {
                 // Same JSON form as GetLockedUser. The result is read from ReturnDataSet, and null
                 // means the call failed.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "GetDefaultPasswordByAccountID", JsonHelper.GetJsonFromEntity<DataModel.UserEntity>(userEntity));
+                    "GetDefaultPasswordByAccountID", new object[] { JsonHelper.GetJsonFromEntity<Framework.DataModel.UserEntity>(userEntity) });
                 return resultEntity.ReturnDataSet;
             }
             catch (Exception ex)
@@ -3352,13 +3352,13 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         /// </summary>
         /// <param name="userEntity">UserEntity</param>
         /// <returns>解锁结果</returns>
-        public int UnlockUser(DataModel.UserEntity userEntity)
+        public int UnlockUser(Framework.DataModel.UserEntity userEntity)
         {
             try
             {
                 // The unlock outcome comes from ReturnInt. A failed call also yields 0.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo,
-                    "UnlockUser", JsonHelper.GetJsonFromEntity<DataModel.UserEntity>(userEntity));
+                    "UnlockUser", new object[] { JsonHelper.GetJsonFromEntity<Framework.DataModel.UserEntity>(userEntity) });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3381,7 +3381,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             {
                 // accountID selects the account set whose business data the service clears. The
                 // outcome comes from ReturnInt.
-                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "ClearBusinessData", accountID);
+                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "ClearBusinessData", new object[] { accountID });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3402,7 +3402,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             {
                 // This is the same call shape as ClearBusinessData. Only the operation name
                 // decides which data is cleared.
-                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "ClearStockData", accountID);
+                ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "ClearStockData", new object[] { accountID });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)
@@ -3424,7 +3424,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // The basic data clearing call is dispatched by name. The code comes back in
                 // ReturnInt.
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, 
-                    "ClearBasicsData", accountID);
+                    "ClearBasicsData", new object[] { accountID });
                 return resultEntity.ReturnInt;
             }
             catch (Exception ex)

@@ -49,7 +49,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 DataSet ds = new DataSet();
                 UserEntity user = new UserEntity();
                 int ret = WebServiceManager.QUATEREXService.DoLogin(accountCode, userCode, password, SystemAPI.MacAddress,
-                    sessionKey, SystemAPI.ComputerName, SystemAPI.IPAddress, out user, out ds);
+                    sessionKey, SystemAPI.ComputerName, SystemAPI.IPAddress, ref user, ref ds);
                 if (ret != (int)LoginErrorType.LOGIN_ERROR_NONE)
                 {
                     return ret;

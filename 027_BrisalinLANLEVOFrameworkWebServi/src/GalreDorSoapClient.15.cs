@@ -5,8 +5,6 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
     using System.Data;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class GalreDorSoapClient : System.ServiceModel.ClientBase<Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.GalreDorSoap>, Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.GalreDorSoap {
 
         public int SaveProcurementReturn(Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.QUATEREXSoapHeader QUATEREXSoapHeader, Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.ProcurementReturn returnData, System.Data.DataTable returnDetailData, System.Data.DataTable returnFee, bool auditFlag, ref string message) {

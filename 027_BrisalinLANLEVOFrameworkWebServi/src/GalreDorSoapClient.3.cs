@@ -6,8 +6,6 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     public partial class GalreDorSoapClient : System.ServiceModel.ClientBase<GalreDorSoap>, GalreDorSoap {
         
         public System.Data.DataSet GetWarehouseCategoryData(QUATEREXSoapHeader QUATEREXSoapHeader, InventorySummarysEntity entity) {

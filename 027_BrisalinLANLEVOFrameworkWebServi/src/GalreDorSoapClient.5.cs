@@ -26,7 +26,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// header is set on every call because each request message carries its own copy of the
         /// reference; nothing is kept on the client between calls.
         /// </summary>
-        public System.Data.DataSet GetProcurementAuditReport(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, ProcurementAudit procurement) {
+        public System.Data.DataSet GetProcurementAuditReport(QUATEREXSoapHeader QUATEREXSoapHeader, ProcurementAudit procurement) {
             GetProcurementAuditReportRequest inValue = new GetProcurementAuditReportRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.procurement = procurement;
@@ -44,7 +44,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetSalesMoMAnalysisReport(request);
         }
         
-        public System.Data.DataSet GetSalesMoMAnalysisReport(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, Sales sales) {
+        public System.Data.DataSet GetSalesMoMAnalysisReport(QUATEREXSoapHeader QUATEREXSoapHeader, Sales sales) {
             GetSalesMoMAnalysisReportRequest inValue = new GetSalesMoMAnalysisReportRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.sales = sales;
@@ -61,7 +61,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// The ProcurementOrder parameter is sent as the request's procurementOrder member. The
         /// member name on the request object must match, or it would not appear on the wire.
         /// </summary>
-        public System.Data.DataSet GetFactoryRebatesStatisticsData(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, ProcurementOrder procurementOrder) {
+        public System.Data.DataSet GetFactoryRebatesStatisticsData(QUATEREXSoapHeader QUATEREXSoapHeader, ProcurementOrder procurementOrder) {
             GetFactoryRebatesStatisticsDataRequest inValue = new GetFactoryRebatesStatisticsDataRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.procurementOrder = procurementOrder;
@@ -78,7 +78,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// index is a ref parameter, so the request carries its current value to the service. The
         /// response value then replaces it.
         /// </summary>
-        public System.Data.DataSet GetInventoryTurnoverReportData(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, InventoryReportEntity inventory, ref int index) {
+        public System.Data.DataSet GetInventoryTurnoverReportData(QUATEREXSoapHeader QUATEREXSoapHeader, InventoryReportEntity inventory, ref int index) {
             GetInventoryTurnoverReportDataRequest inValue = new GetInventoryTurnoverReportDataRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.inventory = inventory;
@@ -97,7 +97,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetAccountIncomeReport(request);
         }
         
-        public System.Data.DataSet GetAccountIncomeReport(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, SimpleAccountIncome simpleAccountIncome) {
+        public System.Data.DataSet GetAccountIncomeReport(QUATEREXSoapHeader QUATEREXSoapHeader, SimpleAccountIncome simpleAccountIncome) {
             GetAccountIncomeReportRequest inValue = new GetAccountIncomeReportRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.simpleAccountIncome = simpleAccountIncome;
@@ -110,7 +110,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetAccountExpenditureReport(request);
         }
         
-        public System.Data.DataSet GetAccountExpenditureReport(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, SimpleAccountExpenditure accountExpenditure) {
+        public System.Data.DataSet GetAccountExpenditureReport(QUATEREXSoapHeader QUATEREXSoapHeader, SimpleAccountExpenditure accountExpenditure) {
             GetAccountExpenditureReportRequest inValue = new GetAccountExpenditureReportRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.accountExpenditure = accountExpenditure;
@@ -128,7 +128,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// The request member uses the same name, so renaming one side alone would break the
         /// message.
         /// </summary>
-        public System.Data.DataSet GetAccountInExReport(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, SimpleAccountInEx accountExpenditure) {
+        public System.Data.DataSet GetAccountInExReport(QUATEREXSoapHeader QUATEREXSoapHeader, SimpleAccountInEx accountExpenditure) {
             GetAccountInExReportRequest inValue = new GetAccountInExReportRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.accountExpenditure = accountExpenditure;
@@ -145,7 +145,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// Sends accountMonth as a string and transferType as an int unchanged. No format or range
         /// is checked here, so the service alone decides what is accepted.
         /// </summary>
-        public bool ValidTransfer(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, string accountMonth, int transferType) {
+        public bool ValidTransfer(QUATEREXSoapHeader QUATEREXSoapHeader, string accountMonth, int transferType) {
             ValidTransferRequest inValue = new ValidTransferRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.accountMonth = accountMonth;
@@ -160,7 +160,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetAdvancedPaymentReport(request);
         }
         
-        public System.Data.DataSet GetAdvancedPaymentReport(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, NonBusinessAccount nonBusinessAccount) {
+        public System.Data.DataSet GetAdvancedPaymentReport(QUATEREXSoapHeader QUATEREXSoapHeader, NonBusinessAccount nonBusinessAccount) {
             GetAdvancedPaymentReportRequest inValue = new GetAdvancedPaymentReportRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.nonBusinessAccount = nonBusinessAccount;
@@ -176,7 +176,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// <summary>
         /// Passes customerCode through unchanged and returns the string the service produces.
         /// </summary>
-        public string AutoLevelCustomerCode(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, string customerCode) {
+        public string AutoLevelCustomerCode(QUATEREXSoapHeader QUATEREXSoapHeader, string customerCode) {
             AutoLevelCustomerCodeRequest inValue = new AutoLevelCustomerCodeRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.customerCode = customerCode;
@@ -193,7 +193,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// Returns the string the service sends for the given customerID. An unknown id is not
         /// handled here.
         /// </summary>
-        public string ChooseCustomer(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, int customerID) {
+        public string ChooseCustomer(QUATEREXSoapHeader QUATEREXSoapHeader, int customerID) {
             ChooseCustomerRequest inValue = new ChooseCustomerRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.customerID = customerID;
@@ -206,7 +206,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetObjectGetPrestore(request);
         }
         
-        public System.Data.DataSet GetObjectGetPrestore(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, NonBusinessAccount nonBusinessAccount) {
+        public System.Data.DataSet GetObjectGetPrestore(QUATEREXSoapHeader QUATEREXSoapHeader, NonBusinessAccount nonBusinessAccount) {
             GetObjectGetPrestoreRequest inValue = new GetObjectGetPrestoreRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.nonBusinessAccount = nonBusinessAccount;
@@ -223,7 +223,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// Both prestoreID and finacialID are in/out. Their current values go into the request, and
         /// the values in the response replace them after the call.
         /// </summary>
-        public int SaveGetPrestore(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, NonBusinessAccount nonBusinessAccount, NonBusinessAccount[] nonBusiness, ref int prestoreID, ref string finacialID) {
+        public int SaveGetPrestore(QUATEREXSoapHeader QUATEREXSoapHeader, NonBusinessAccount nonBusinessAccount, NonBusinessAccount[] nonBusiness, ref int prestoreID, ref string finacialID) {
             SaveGetPrestoreRequest inValue = new SaveGetPrestoreRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.nonBusinessAccount = nonBusinessAccount;
@@ -252,7 +252,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// timeStamp is typed object, so whatever the caller holds is serialized as it stands. The
         /// service is expected to compare it with the stored row.
         /// </summary>
-        public int DeletePrestoreData(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, int prestoreID, object timeStamp) {
+        public int DeletePrestoreData(QUATEREXSoapHeader QUATEREXSoapHeader, int prestoreID, object timeStamp) {
             DeletePrestoreDataRequest inValue = new DeletePrestoreDataRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.prestoreID = prestoreID;
@@ -270,7 +270,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// Sends the whole NonBusinessAccount for the audit step and returns the service's int
         /// result unchanged.
         /// </summary>
-        public int SavePrestoreAudit(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, NonBusinessAccount nonBusinessAccount) {
+        public int SavePrestoreAudit(QUATEREXSoapHeader QUATEREXSoapHeader, NonBusinessAccount nonBusinessAccount) {
             SavePrestoreAuditRequest inValue = new SavePrestoreAuditRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.nonBusinessAccount = nonBusinessAccount;
@@ -287,7 +287,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// All five ints go to the service unchanged. otherFlag and invoiceType are not
         /// range-checked here, so zero or negative values reach the service.
         /// </summary>
-        public System.Data.DataSet GetAccountPrestore(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, int customerID, int organizationID, int invoiceType, int invoiceID, int otherFlag) {
+        public System.Data.DataSet GetAccountPrestore(QUATEREXSoapHeader QUATEREXSoapHeader, int customerID, int organizationID, int invoiceType, int invoiceID, int otherFlag) {
             GetAccountPrestoreRequest inValue = new GetAccountPrestoreRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.customerID = customerID;
@@ -308,7 +308,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// businessFunction and invoiceID together select the audit steps. A null businessFunction
         /// is sent as null.
         /// </summary>
-        public System.Data.DataSet GetAuditSteps(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, string businessFunction, int invoiceID) {
+        public System.Data.DataSet GetAuditSteps(QUATEREXSoapHeader QUATEREXSoapHeader, string businessFunction, int invoiceID) {
             GetAuditStepsRequest inValue = new GetAuditStepsRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.businessFunction = businessFunction;
@@ -326,7 +326,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// This is the first of the tracking and current-account queries below. Each takes a single
         /// entity and returns the service's DataSet without change.
         /// </summary>
-        public System.Data.DataSet GetDocPurTracking(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, DocPurTrackingEntity entity) {
+        public System.Data.DataSet GetDocPurTracking(QUATEREXSoapHeader QUATEREXSoapHeader, DocPurTrackingEntity entity) {
             GetDocPurTrackingRequest inValue = new GetDocPurTrackingRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -339,7 +339,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetApplyQuantityTracking(request);
         }
         
-        public System.Data.DataSet GetApplyQuantityTracking(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, ApplyQuantityTrkEntity entity) {
+        public System.Data.DataSet GetApplyQuantityTracking(QUATEREXSoapHeader QUATEREXSoapHeader, ApplyQuantityTrkEntity entity) {
             GetApplyQuantityTrackingRequest inValue = new GetApplyQuantityTrackingRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -352,7 +352,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetProcurementQuantityTracking(request);
         }
         
-        public System.Data.DataSet GetProcurementQuantityTracking(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, ProcurementQuantityTrkEntity entity) {
+        public System.Data.DataSet GetProcurementQuantityTracking(QUATEREXSoapHeader QUATEREXSoapHeader, ProcurementQuantityTrkEntity entity) {
             GetProcurementQuantityTrackingRequest inValue = new GetProcurementQuantityTrackingRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -365,7 +365,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetSalesQuantityTracking(request);
         }
         
-        public System.Data.DataSet GetSalesQuantityTracking(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, SalesQuantityTrkEntity entity) {
+        public System.Data.DataSet GetSalesQuantityTracking(QUATEREXSoapHeader QUATEREXSoapHeader, SalesQuantityTrkEntity entity) {
             GetSalesQuantityTrackingRequest inValue = new GetSalesQuantityTrackingRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -378,7 +378,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetSalesAmountTracking(request);
         }
         
-        public System.Data.DataSet GetSalesAmountTracking(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, SalesAmountTrkEntity entity) {
+        public System.Data.DataSet GetSalesAmountTracking(QUATEREXSoapHeader QUATEREXSoapHeader, SalesAmountTrkEntity entity) {
             GetSalesAmountTrackingRequest inValue = new GetSalesAmountTrackingRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -391,7 +391,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetCustomerAmountTracking(request);
         }
         
-        public System.Data.DataSet GetCustomerAmountTracking(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, CustomerAmountTrackingEntity entity) {
+        public System.Data.DataSet GetCustomerAmountTracking(QUATEREXSoapHeader QUATEREXSoapHeader, CustomerAmountTrackingEntity entity) {
             GetCustomerAmountTrackingRequest inValue = new GetCustomerAmountTrackingRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -404,7 +404,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetDailyReconciliation(request);
         }
         
-        public System.Data.DataSet GetDailyReconciliation(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, DailyReconciliationEntity entity) {
+        public System.Data.DataSet GetDailyReconciliation(QUATEREXSoapHeader QUATEREXSoapHeader, DailyReconciliationEntity entity) {
             GetDailyReconciliationRequest inValue = new GetDailyReconciliationRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -421,7 +421,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// CurrentAccountDetailEntity is also the parameter type of GetContactsAgingDetail. The
         /// same entity type therefore serves both calls.
         /// </summary>
-        public System.Data.DataSet GetCurrentAccountDetail(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, CurrentAccountDetailEntity entity) {
+        public System.Data.DataSet GetCurrentAccountDetail(QUATEREXSoapHeader QUATEREXSoapHeader, CurrentAccountDetailEntity entity) {
             GetCurrentAccountDetailRequest inValue = new GetCurrentAccountDetailRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -434,7 +434,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetCompanyCurrent(request);
         }
         
-        public System.Data.DataSet GetCompanyCurrent(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, CompanyCurrentEntity entity) {
+        public System.Data.DataSet GetCompanyCurrent(QUATEREXSoapHeader QUATEREXSoapHeader, CompanyCurrentEntity entity) {
             GetCompanyCurrentRequest inValue = new GetCompanyCurrentRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -447,7 +447,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetCustomerCurrent(request);
         }
         
-        public System.Data.DataSet GetCustomerCurrent(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, CustomerCurrentEntity entity) {
+        public System.Data.DataSet GetCustomerCurrent(QUATEREXSoapHeader QUATEREXSoapHeader, CustomerCurrentEntity entity) {
             GetCustomerCurrentRequest inValue = new GetCustomerCurrentRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -460,7 +460,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetOrganizationCurrent(request);
         }
         
-        public System.Data.DataSet GetOrganizationCurrent(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, OrganizationCurrentEntity entity) {
+        public System.Data.DataSet GetOrganizationCurrent(QUATEREXSoapHeader QUATEREXSoapHeader, OrganizationCurrentEntity entity) {
             GetOrganizationCurrentRequest inValue = new GetOrganizationCurrentRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -473,7 +473,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetSupplierCurrent(request);
         }
         
-        public System.Data.DataSet GetSupplierCurrent(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, SupplierCurrentEntity entity) {
+        public System.Data.DataSet GetSupplierCurrent(QUATEREXSoapHeader QUATEREXSoapHeader, SupplierCurrentEntity entity) {
             GetSupplierCurrentRequest inValue = new GetSupplierCurrentRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -486,7 +486,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetOutsourcingCompanyCurrent(request);
         }
         
-        public System.Data.DataSet GetOutsourcingCompanyCurrent(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, OutsourcingCompanyCurrentEntity entity) {
+        public System.Data.DataSet GetOutsourcingCompanyCurrent(QUATEREXSoapHeader QUATEREXSoapHeader, OutsourcingCompanyCurrentEntity entity) {
             GetOutsourcingCompanyCurrentRequest inValue = new GetOutsourcingCompanyCurrentRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -499,7 +499,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetAmongCustomerCurrent(request);
         }
         
-        public System.Data.DataSet GetAmongCustomerCurrent(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, AmongCustomerCurrentEntity entity) {
+        public System.Data.DataSet GetAmongCustomerCurrent(QUATEREXSoapHeader QUATEREXSoapHeader, AmongCustomerCurrentEntity entity) {
             GetAmongCustomerCurrentRequest inValue = new GetAmongCustomerCurrentRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -512,7 +512,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             return base.Channel.GetStaffCurrent(request);
         }
         
-        public System.Data.DataSet GetStaffCurrent(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, StaffCurrentEntity entity) {
+        public System.Data.DataSet GetStaffCurrent(QUATEREXSoapHeader QUATEREXSoapHeader, StaffCurrentEntity entity) {
             GetStaffCurrentRequest inValue = new GetStaffCurrentRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -529,7 +529,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// This is the only call that sends nothing but the header. The service decides which aging
         /// periods come back.
         /// </summary>
-        public System.Data.DataSet GetAgingPeriod(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader) {
+        public System.Data.DataSet GetAgingPeriod(QUATEREXSoapHeader QUATEREXSoapHeader) {
             GetAgingPeriodRequest inValue = new GetAgingPeriodRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             GetAgingPeriodResponse retVal = ((GalreDorSoap)(this)).GetAgingPeriod(inValue);
@@ -546,7 +546,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// rows and schema, so a table without rows still produces a request. The int result is
         /// returned unchanged.
         /// </summary>
-        public int SaveAgingPeriod(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, bool isEdit, System.Data.DataTable valueTable) {
+        public int SaveAgingPeriod(QUATEREXSoapHeader QUATEREXSoapHeader, bool isEdit, System.Data.DataTable valueTable) {
             SaveAgingPeriodRequest inValue = new SaveAgingPeriodRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.isEdit = isEdit;
@@ -564,7 +564,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// ContactsAgingEntity filters the aging query. Detail rows are fetched separately through
         /// GetContactsAgingDetail.
         /// </summary>
-        public System.Data.DataSet GetContactsAging(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, ContactsAgingEntity entity) {
+        public System.Data.DataSet GetContactsAging(QUATEREXSoapHeader QUATEREXSoapHeader, ContactsAgingEntity entity) {
             GetContactsAgingRequest inValue = new GetContactsAgingRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -581,7 +581,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// The member is named _detailEntity with a leading underscore on both the parameter and
         /// the request. The two names must stay identical.
         /// </summary>
-        public System.Data.DataSet GetContactsAgingDetail(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, CurrentAccountDetailEntity _detailEntity) {
+        public System.Data.DataSet GetContactsAgingDetail(QUATEREXSoapHeader QUATEREXSoapHeader, CurrentAccountDetailEntity _detailEntity) {
             GetContactsAgingDetailRequest inValue = new GetContactsAgingDetailRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue._detailEntity = _detailEntity;
@@ -598,7 +598,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// Uses DailyReconciliationEntity, the same entity type as GetDailyReconciliation, but
         /// calls a different service operation.
         /// </summary>
-        public System.Data.DataSet GetCustomerReconciliation(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, DailyReconciliationEntity entity) {
+        public System.Data.DataSet GetCustomerReconciliation(QUATEREXSoapHeader QUATEREXSoapHeader, DailyReconciliationEntity entity) {
             GetCustomerReconciliationRequest inValue = new GetCustomerReconciliationRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -615,7 +615,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// Takes SupplierCurrentEntity, the same filter type as GetSupplierCurrent, but calls the
         /// payable report operation.
         /// </summary>
-        public System.Data.DataSet GetSuppliersAccountPayableReport(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, SupplierCurrentEntity entity) {
+        public System.Data.DataSet GetSuppliersAccountPayableReport(QUATEREXSoapHeader QUATEREXSoapHeader, SupplierCurrentEntity entity) {
             GetSuppliersAccountPayableReportRequest inValue = new GetSuppliersAccountPayableReportRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.entity = entity;
@@ -632,7 +632,7 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         /// The member is named _suppliersEntity with an underscore on both the parameter and the
         /// request. The service result is returned directly.
         /// </summary>
-        public System.Data.DataSet GetSuppliersCurrentAccountData(Brisalin.LANLEVO.Framework.WebServiceClient.QUATEREXSoapHeader QUATEREXSoapHeader, SuppliersEntity _suppliersEntity) {
+        public System.Data.DataSet GetSuppliersCurrentAccountData(QUATEREXSoapHeader QUATEREXSoapHeader, SuppliersEntity _suppliersEntity) {
             GetSuppliersCurrentAccountDataRequest inValue = new GetSuppliersCurrentAccountDataRequest();
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue._suppliersEntity = _suppliersEntity;

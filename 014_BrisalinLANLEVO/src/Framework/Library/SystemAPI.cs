@@ -3,6 +3,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 	using System;
 	using System.Management;
 	using System.Net;
+	using System.Net.NetworkInformation;
 	using System.Windows.Forms;
 
 	public class SystemAPI
@@ -48,7 +49,24 @@ namespace Brisalin.LANLEVO.Framework.Library
 			get
 			{
 				String address = "00:00:00:00:00:00";
-				ManagementObjectCollection objectCollection = ManagementObjectCollection;
+				ManagementObjectCollection objectCollection;
+				try
+				{
+					objectCollection = ManagementObjectCollection;
+				}
+				catch(NotImplementedException)
+				{
+					// Mono has no WMI: the first IP-enabled adapter comes from NetworkInterface.
+					foreach(NetworkInterface adapter in NetworkInterface.GetAllNetworkInterfaces())
+					{
+						byte[] mac = adapter.GetPhysicalAddress().GetAddressBytes();
+						if(mac.Length == 6 && adapter.GetIPProperties().UnicastAddresses.Count > 0)
+						{
+							return BitConverter.ToString(mac).Replace('-', ':');
+						}
+					}
+					return address;
+				}
 				if(objectCollection == null)
 				{
 					return null;
