@@ -1,0 +1,317 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// GalreDor.asmx: the operations that are not plain store work (login, heartbeat, the clock, the
+// upgrade folder, the client cache, DoMethodWithSoap) and, for all others, the generic store work.
+// DoLogin is the licence check of this system: this stand-in has no licence file and no server
+// dongle, so a right account, user and password always ends with code 21 (licence file not found).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// Answers GalreDorSoap operations.
+    /// </summary>
+    public sealed class GalreDorService
+    {
+        /// <summary>FrmLogin: the account code is wrong.</summary>
+        public const int LoginAccountWrong = 1;
+
+        /// <summary>FrmLogin: the user code is wrong.</summary>
+        public const int LoginUserWrong = 2;
+
+        /// <summary>FrmLogin: the password is wrong.</summary>
+        public const int LoginPasswordWrong = 3;
+
+        /// <summary>FrmLogin: the licence file was not found.</summary>
+        public const int LoginLicenseFileNotFound = 21;
+
+        private readonly DataStore _store;
+        private readonly GenericWork _work;
+        private readonly UpgradeFolder _upgrade;
+        private readonly DateTime _started = DateTime.Now;
+
+        /// <summary>
+        /// Creates the service over a store and an upgrade folder.
+        /// </summary>
+        public GalreDorService(DataStore store, UpgradeFolder upgrade)
+        {
+            _store = store;
+            _work = new GenericWork(store);
+            _upgrade = upgrade;
+        }
+
+        /// <summary>
+        /// Runs one operation (SoapInvoker).
+        /// </summary>
+        public object[] Invoke(SoapOperation op, IDictionary<string, string> header, object[] inputs)
+        {
+            List<KeyValuePair<string, object>> named = op.Inputs.Select((m, i) => new KeyValuePair<string, object>(m.Name, inputs[i])).ToList();
+            switch (op.Name)
+            {
+                case "DoLogin":
+                    return Answer(op, Login(Text(named, "accountCode"), Text(named, "userCode"), Text(named, "userPassword")));
+                case "Heartbeat":
+                    return Answer(op, "OK");
+                case "IsNeedUpgrade":
+                    return Answer(op, _upgrade.IsNeedUpgrade(Text(named, "version")));
+                case "GetUpgradeInfo":
+                    return new object[] { _upgrade.Latest != null, _upgrade.Latest == null ? null : _upgrade.Latest.ToString(), _upgrade.FileNames(_upgrade.Latest) };
+                case "LoadUpgradeInfo":
+                    return Answer(op, Zip(_upgrade.InfoTable(Text(named, "version"))));
+                case "DownloadUpgradeFile":
+                    return Answer(op, _upgrade.Download(Text(named, "fileName")));
+                case "DownloadSetUpFile":
+                    return Answer(op, _upgrade.SetupFile());
+                case "GetCacheLastUpdateDateTime":
+                    return Answer(op, CacheTimes(Text(named, "cacheKeyString")));
+                case "GetCacheDataFromDB":
+                    return Answer(op, CacheData((string[])named[0].Value, (int)named[1].Value));
+                case "DoMethodWithSoap":
+                case "DoMethodWithSoapAndRef":
+                    return DoMethod(op, header, named);
+            }
+            if (op.Name.Contains("ServerDate") || op.Name.Contains("AccountDate"))
+            {
+                return Answer(op, Clock(op.Outputs[op.ResultIndex].Type));
+            }
+            if (op.Name.Contains("UpgradeInfo"))
+            {
+                lock (_store.SyncRoot)
+                {
+                    _store.Put(_upgrade.InfoTable(null));
+                }
+            }
+
+            Type resultType = op.ResultIndex >= 0 ? op.Outputs[op.ResultIndex].Type : null;
+            WorkResult work = _work.Run(op.Name, named, resultType, CurrentUser(op.Name, header, named));
+            bool keyGoesOut = op.Outputs.Where((m, i) => i != op.ResultIndex).Any(m => m.Type == typeof(int) && m.Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase));
+            object[] outputs = new object[op.Outputs.Count];
+            for (int i = 0; i < outputs.Length; i++)
+            {
+                SoapMember member = op.Outputs[i];
+                object sent = named.Where(n => n.Key == member.Name).Select(n => n.Value).FirstOrDefault();
+                outputs[i] = GenericWork.Shape(member.Type, member.Name, i == op.ResultIndex, work, sent, keyGoesOut);
+            }
+            return outputs;
+        }
+
+        /// <summary>
+        /// Checks account code, user code and password (the MD5 text FrmLogin sends) against the
+        /// Account and User tables: 1, 2 or 3 for a wrong one. A right login ends with 21: there is
+        /// no licence file here, and nothing grants one.
+        /// </summary>
+        public int Login(string accountCode, string userCode, string passwordMd5)
+        {
+            lock (_store.SyncRoot)
+            {
+                DataTable accounts = _store.Find("Account");
+                DataRow account = accounts == null ? null : accounts.Rows.Cast<DataRow>()
+                    .FirstOrDefault(r => SameText(r["AccountCode"], accountCode));
+                if (account == null)
+                {
+                    return LoginAccountWrong;
+                }
+                DataTable users = _store.Find("User");
+                DataRow user = users == null ? null : users.Rows.Cast<DataRow>()
+                    .FirstOrDefault(r => SameText(r["UserCode"], userCode)
+                        && (!users.Columns.Contains("AccountID") || RequestValues.Normalize(r["AccountID"]) == RequestValues.Normalize(account["AccountID"])));
+                if (user == null)
+                {
+                    return LoginUserWrong;
+                }
+                if (!SameText(user["Password"], passwordMd5))
+                {
+                    return LoginPasswordWrong;
+                }
+                return LoginLicenseFileNotFound;
+            }
+        }
+
+        /// <summary>
+        /// For an operation about the user ("GetUserRightData") that names no user, the rows of the
+        /// user the SOAP header names.
+        /// </summary>
+        private IList<Condition> CurrentUser(string operationName, IDictionary<string, string> header, List<KeyValuePair<string, object>> named)
+        {
+            string accountCode;
+            string userCode;
+            if (!new OperationName(operationName).Words.Contains("User")
+                || RequestValues.Conditions(named).Any(c => string.Equals(c.Column, "UserID", StringComparison.OrdinalIgnoreCase) || string.Equals(c.Column, "UserCode", StringComparison.OrdinalIgnoreCase))
+                || !header.TryGetValue("AccountCode", out accountCode) || !header.TryGetValue("UserCode", out userCode))
+            {
+                return null;
+            }
+            lock (_store.SyncRoot)
+            {
+                DataTable accounts = _store.Find("Account");
+                DataTable users = _store.Find("User");
+                DataRow account = accounts == null ? null : accounts.Rows.Cast<DataRow>().FirstOrDefault(r => SameText(r["AccountCode"], accountCode));
+                DataRow user = users == null || account == null ? null : users.Rows.Cast<DataRow>()
+                    .FirstOrDefault(r => SameText(r["UserCode"], userCode) && RequestValues.Normalize(r["AccountID"]) == RequestValues.Normalize(account["AccountID"]));
+                return user == null ? null : new[] { new Condition("UserID", new[] { user["UserID"] }) };
+            }
+        }
+
+        private static object Clock(Type type)
+        {
+            DateTime now = DateTime.Now;
+            if (type == typeof(DateTime))
+            {
+                return now;
+            }
+            if (type == typeof(string))
+            {
+                return now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            }
+            DataTable table = new DataTable("AccountDate");
+            table.Columns.Add("AccountDate", typeof(DateTime));
+            table.Rows.Add(now);
+            DataSet ds = new DataSet("NewDataSet");
+            ds.Tables.Add(table);
+            if (type == typeof(byte[]))
+            {
+                return DataSetZip.Compress(ds);
+            }
+            return type == typeof(DataTable) ? (object)table.Copy() : ds;
+        }
+
+        /// <summary>
+        /// CacheManager: for each key of "'A','B'" the time its table was last written, and the
+        /// server's time as the "DBServerNow" row.
+        /// </summary>
+        private DataTable CacheTimes(string cacheKeyString)
+        {
+            DataTable table = new DataTable("CacheLastUpdateDateTime");
+            table.Columns.Add("CacheKey", typeof(string));
+            table.Columns.Add("LastUpdateDateTime", typeof(DateTime));
+            lock (_store.SyncRoot)
+            {
+                foreach (string part in (cacheKeyString ?? string.Empty).Split(','))
+                {
+                    string key = part.Trim().Trim('\'').Trim();
+                    if (key.Length == 0)
+                    {
+                        continue;
+                    }
+                    DataTable source = CacheTable(key);
+                    DateTime changed = source == null ? DateTime.MinValue : _store.LastChanged(source.TableName);
+                    table.Rows.Add(key, changed == DateTime.MinValue ? _started : changed);
+                }
+            }
+            table.Rows.Add("DBServerNow", DateTime.Now);
+            return table;
+        }
+
+        /// <summary>
+        /// CacheManager: one table per key, named after the key, with the account's rows.
+        /// </summary>
+        private DataSet CacheData(string[] cacheKeys, int accountID)
+        {
+            DataSet ds = new DataSet("NewDataSet");
+            Condition account = new Condition("AccountID", new object[] { accountID });
+            lock (_store.SyncRoot)
+            {
+                foreach (string key in (cacheKeys ?? new string[0]).Distinct())
+                {
+                    DataTable source = CacheTable(key);
+                    DataTable copy = source == null ? new DataTable() : source.Clone();
+                    if (source != null)
+                    {
+                        foreach (DataRow row in source.Rows)
+                        {
+                            if (accountID == 0 || RequestValues.Matches(row, new[] { account }))
+                            {
+                                copy.ImportRow(row);
+                            }
+                        }
+                    }
+                    copy.TableName = key;
+                    ds.Tables.Add(copy);
+                }
+            }
+            return ds;
+        }
+
+        private DataTable CacheTable(string key)
+        {
+            DataTable table = _store.Find(key);
+            string[] prefixes = { "SYS", "Current" };
+            foreach (string prefix in prefixes)
+            {
+                if (table == null && key.StartsWith(prefix, StringComparison.Ordinal) && key.Length > prefix.Length)
+                {
+                    table = _store.Find(key.Substring(prefix.Length));
+                }
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// DoMethodWithSoap(methodName, args): the named method's generic work, with JSON-object
+        /// arguments read as entities; the answer in a ResultEntity.
+        /// </summary>
+        private object[] DoMethod(SoapOperation op, IDictionary<string, string> header, List<KeyValuePair<string, object>> named)
+        {
+            string method = Text(named, "methodName");
+            object[] args = named.Where(n => n.Key == "args").Select(n => n.Value as object[]).FirstOrDefault() ?? new object[0];
+            List<KeyValuePair<string, object>> inputs = new List<KeyValuePair<string, object>>();
+            for (int i = 0; i < args.Length; i++)
+            {
+                string text = args[i] as string;
+                object value = args[i];
+                if (text != null && text.TrimStart().StartsWith("{", StringComparison.Ordinal))
+                {
+                    value = JsonHelper.FromJson<Dictionary<string, object>>(text);
+                }
+                inputs.Add(new KeyValuePair<string, object>("arg" + i, value));
+            }
+            WorkResult work = _work.Run(method, inputs, typeof(DataSet), CurrentUser(method, header, inputs));
+            ResultEntity result = new ResultEntity();
+            result.ReturnDataSet = work.ToDataSet();
+            result.ReturnTable = work.Answer.Count > 0 ? work.Answer[0].Copy() : null;
+            result.ReturnBytes = DataSetZip.Compress(work.ToDataSet());
+            result.ReturnInt = (int)GenericWork.Shape(typeof(int), "ReturnInt", true, work, null, false);
+            result.ReturnBool = (bool)GenericWork.Shape(typeof(bool), "ReturnBool", true, work, null, false);
+            result.ReturnDec = (decimal)GenericWork.Shape(typeof(decimal), "ReturnDec", true, work, null, false);
+            result.ReturnString = (string)GenericWork.Shape(typeof(string), "ReturnString", true, work, null, false);
+            object[] outputs = new object[op.Outputs.Count];
+            for (int i = 0; i < outputs.Length; i++)
+            {
+                outputs[i] = i == op.ResultIndex ? result : named.Where(n => n.Key == op.Outputs[i].Name).Select(n => n.Value).FirstOrDefault();
+            }
+            return outputs;
+        }
+
+        private static object[] Answer(SoapOperation op, object result)
+        {
+            object[] outputs = new object[op.Outputs.Count];
+            if (op.ResultIndex >= 0)
+            {
+                outputs[op.ResultIndex] = result;
+            }
+            return outputs;
+        }
+
+        private static byte[] Zip(DataTable table)
+        {
+            DataSet ds = new DataSet("NewDataSet");
+            ds.Tables.Add(table);
+            return DataSetZip.Compress(ds);
+        }
+
+        private static string Text(List<KeyValuePair<string, object>> named, string name)
+        {
+            return named.Where(n => n.Key == name).Select(n => n.Value as string).FirstOrDefault();
+        }
+
+        private static bool SameText(object cell, string text)
+        {
+            return cell != null && cell != DBNull.Value && string.Equals(Convert.ToString(cell, CultureInfo.InvariantCulture).Trim(), (text ?? string.Empty).Trim(), StringComparison.OrdinalIgnoreCase);
+        }
+    }
+}

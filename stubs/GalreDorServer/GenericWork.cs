@@ -1,0 +1,632 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// The generic work of an operation on the store, decided by its name and its request:
+// - save (Save/Add/Insert/Update/Modify/Edit/Audit/…): stores the entities, DataTables and DataSets
+//   it is given, in a table named after the entity (a DataTable member of an entity goes to a table
+//   named after the member, linked by the entity's key), giving a new ID where the key is 0; with
+//   simple values only, updates the rows its key values select, or adds one;
+// - read (Get/Search/Query/Load/Find/Check/…): answers the rows of the table its name (or its
+//   entity) names, filtered by the key values the request sets, with the rows of the tables named
+//   after it ("PreSale" → "PreSaleDetail") that belong to them;
+// - delete (Delete/Del/Remove/…) removes those rows, mark (Cancel/Reverse/Revoke/…) sets their
+//   ValueFlag to 0.
+// Then each answer member takes the operation's declared type (see Shape).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using Brisalin.LANLEVO.Framework.Library;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// What an operation did.
+    /// </summary>
+    public sealed class WorkResult
+    {
+        internal WorkResult()
+        {
+            Answer = new List<DataTable>();
+            SavedKeys = new List<object>();
+        }
+
+        /// <summary>Kind of work done.</summary>
+        public WorkKind Kind { get; internal set; }
+
+        /// <summary>Read: the answered rows (main table first); save: the saved rows.</summary>
+        public List<DataTable> Answer { get; private set; }
+
+        /// <summary>Rows saved, removed or marked.</summary>
+        public int Affected { get; internal set; }
+
+        /// <summary>Keys of the saved entity rows.</summary>
+        public List<object> SavedKeys { get; private set; }
+
+        /// <summary>Whether the first saved entity row was new.</summary>
+        public bool Inserted { get; internal set; }
+
+        /// <summary>The first answered or saved row, or null.</summary>
+        public DataRow FirstRow
+        {
+            get { return Answer.Count > 0 && Answer[0].Rows.Count > 0 ? Answer[0].Rows[0] : null; }
+        }
+
+        /// <summary>Rows of the main answer table.</summary>
+        public int Count
+        {
+            get { return Answer.Count > 0 ? Answer[0].Rows.Count : 0; }
+        }
+
+        /// <summary>The answer as a DataSet.</summary>
+        public DataSet ToDataSet()
+        {
+            DataSet ds = new DataSet("NewDataSet");
+            foreach (DataTable table in Answer)
+            {
+                DataTable copy = table.Copy();
+                if (ds.Tables.Contains(copy.TableName))
+                {
+                    copy.TableName = copy.TableName + ds.Tables.Count;
+                }
+                ds.Tables.Add(copy);
+            }
+            return ds;
+        }
+    }
+
+    /// <summary>
+    /// Generic store work.
+    /// </summary>
+    public sealed class GenericWork
+    {
+        private readonly DataStore _store;
+
+        /// <summary>
+        /// Creates the worker over a store.
+        /// </summary>
+        public GenericWork(DataStore store)
+        {
+            _store = store;
+        }
+
+        /// <summary>
+        /// Runs an operation. inputs: the request members by name; resultType: the declared type of
+        /// its result (null when none); extra: conditions the caller adds to a read (e.g. the current user).
+        /// </summary>
+        public WorkResult Run(string operationName, IList<KeyValuePair<string, object>> inputs, Type resultType, IList<Condition> extra)
+        {
+            OperationName name = new OperationName(operationName);
+            WorkKind kind = name.Kind;
+            bool carriesData = inputs.Any(i => RequestValues.IsEntity(i.Value) || i.Value is DataTable || i.Value is DataSet || IsEntityArray(i.Value));
+            if (kind == WorkKind.Unknown)
+            {
+                bool answersRows = resultType != null && (resultType == typeof(DataSet) || resultType == typeof(DataTable) || resultType == typeof(byte[])
+                    || RequestValues.IsEntity(SafeInstance(resultType)));
+                kind = answersRows || !carriesData && resultType == typeof(bool) ? WorkKind.Read : WorkKind.Save;
+            }
+
+            List<Condition> conditions = RequestValues.Conditions(inputs);
+            string[] entityNames = inputs.Select(i => i.Value).SelectMany(EntitiesOf).Select(e => RequestValues.EntityName(e.GetType())).Distinct().ToArray();
+
+            WorkResult result = new WorkResult();
+            result.Kind = kind;
+            lock (_store.SyncRoot)
+            {
+                switch (kind)
+                {
+                    case WorkKind.Read:
+                        Read(name, entityNames, conditions, extra, result);
+                        break;
+                    case WorkKind.Delete:
+                    case WorkKind.Mark:
+                        Remove(name, entityNames, conditions, kind, result);
+                        break;
+                    default:
+                        if (carriesData)
+                        {
+                            Save(name, inputs, result);
+                        }
+                        else
+                        {
+                            Update(name, inputs, result);
+                        }
+                        break;
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// The table an operation reads: its name's words, then an alias, then its entity's name, then
+        /// its name without trailing words; null when the store has none of them.
+        /// </summary>
+        public DataTable ResolveTable(OperationName name, IEnumerable<string> entityNames)
+        {
+            foreach (string candidate in name.Candidates.Concat(entityNames).Concat(name.Shortened))
+            {
+                DataTable table = _store.Find(candidate);
+                if (table != null)
+                {
+                    return table;
+                }
+            }
+            return null;
+        }
+
+        private static string NewTableName(OperationName name, IEnumerable<string> entityNames)
+        {
+            string table = name.Candidates.LastOrDefault() ?? entityNames.FirstOrDefault() ?? name.Name;
+            return string.IsNullOrEmpty(table) ? "Table" : table;
+        }
+
+        private void Read(OperationName name, string[] entityNames, List<Condition> conditions, IList<Condition> extra, WorkResult result)
+        {
+            DataTable table = ResolveTable(name, entityNames);
+            if (table == null)
+            {
+                result.Answer.Add(new DataTable(NewTableName(name, entityNames)));
+                return;
+            }
+            DataColumn key = DataStore.KeyColumn(table, entityNames.FirstOrDefault());
+            if (extra != null)
+            {
+                // Conditions the caller adds (the current user) select rows that belong to that
+                // user, not the user's own row of the owner table.
+                conditions.AddRange(extra.Where(c => key == null || !string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase)));
+            }
+            DataTable answer = Select(table, conditions);
+            result.Answer.Add(answer);
+
+            if (key == null || answer.Rows.Count == 0)
+            {
+                return;
+            }
+            Condition owned = new Condition(key.ColumnName, answer.Rows.Cast<DataRow>().Select(r => r[key.ColumnName]));
+            foreach (DataTable child in Children(table, key))
+            {
+                result.Answer.Add(Select(child, new[] { owned }));
+            }
+        }
+
+        private IEnumerable<DataTable> Children(DataTable table, DataColumn key)
+        {
+            return _store.Tables
+                .Where(t => t != table && t.TableName.StartsWith(table.TableName, StringComparison.OrdinalIgnoreCase) && t.Columns.Contains(key.ColumnName))
+                .OrderBy(t => t.TableName, StringComparer.OrdinalIgnoreCase)
+                .ToList();
+        }
+
+        private static DataTable Select(DataTable table, IEnumerable<Condition> conditions)
+        {
+            DataTable answer = table.Clone();
+            foreach (DataRow row in table.Rows)
+            {
+                if (row.RowState != DataRowState.Deleted && RequestValues.Matches(row, conditions))
+                {
+                    answer.ImportRow(row);
+                }
+            }
+            answer.AcceptChanges();
+            return answer;
+        }
+
+        private void Remove(OperationName name, string[] entityNames, List<Condition> conditions, WorkKind kind, WorkResult result)
+        {
+            DataTable table = ResolveTable(name, entityNames);
+            if (table == null || !conditions.Any(c => table.Columns.Contains(c.Column)))
+            {
+                // A delete that selects nothing of the table never empties it.
+                return;
+            }
+            List<DataRow> rows = table.Rows.Cast<DataRow>().Where(r => RequestValues.Matches(r, conditions)).ToList();
+            DataColumn key = DataStore.KeyColumn(table, entityNames.FirstOrDefault());
+            if (kind == WorkKind.Mark)
+            {
+                if (!table.Columns.Contains("ValueFlag"))
+                {
+                    table.Columns.Add("ValueFlag", typeof(int));
+                }
+                foreach (DataRow row in rows)
+                {
+                    RequestValues.SetCell(row, table.Columns["ValueFlag"], 0);
+                }
+            }
+            else
+            {
+                if (key != null && rows.Count > 0)
+                {
+                    Condition owned = new Condition(key.ColumnName, rows.Select(r => r[key]));
+                    foreach (DataTable child in Children(table, key))
+                    {
+                        foreach (DataRow row in child.Rows.Cast<DataRow>().Where(r => RequestValues.Matches(r, new[] { owned })).ToList())
+                        {
+                            row.Delete();
+                        }
+                        _store.Save(child);
+                    }
+                }
+                foreach (DataRow row in rows)
+                {
+                    row.Delete();
+                }
+            }
+            result.Affected = rows.Count;
+            _store.Save(table);
+        }
+
+        private void Save(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            List<DataTable> touched = new List<DataTable>();
+            List<Condition> scalarKeys = RequestValues.Conditions(inputs.Where(i => !RequestValues.IsEntity(i.Value) && !(i.Value is Array)))
+                .Where(c => c.Values.Count == 1).ToList();
+            List<object> entities = inputs.Select(i => i.Value).SelectMany(EntitiesOf).ToList();
+
+            if (entities.Count > 0)
+            {
+                DataTable firstTable = null;
+                DataRow firstRow = null;
+                foreach (object entity in entities)
+                {
+                    string entityName = entity is IDictionary<string, object> ? NewTableName(name, new string[0]) : RequestValues.EntityName(entity.GetType());
+                    DataTable table = _store.GetOrCreate(entityName);
+                    bool inserted;
+                    DataRow row = Upsert(table, RequestValues.SimpleMembers(entity, false).ToList(), entityName, null, out inserted);
+                    DataColumn key = DataStore.KeyColumn(table, entityName);
+                    if (firstRow == null)
+                    {
+                        firstTable = table;
+                        firstRow = row;
+                        result.Inserted = inserted;
+                    }
+                    result.SavedKeys.Add(key != null ? row[key] : null);
+                    result.Affected++;
+                    touched.Add(table);
+                    if (key == null)
+                    {
+                        continue;
+                    }
+                    foreach (Tuple<string, Type, object> member in RequestValues.Members(entity).Where(m => m.Item3 is DataTable))
+                    {
+                        touched.Add(SaveChildren(member.Item1, (DataTable)member.Item3, key.ColumnName, row[key]));
+                    }
+                }
+                DataColumn firstKey = DataStore.KeyColumn(firstTable, firstTable.TableName);
+                foreach (KeyValuePair<string, object> input in inputs)
+                {
+                    if (input.Value is DataTable && firstKey != null)
+                    {
+                        touched.Add(SaveChildren(Capitalize(input.Key), (DataTable)input.Value, firstKey.ColumnName, firstRow[firstKey]));
+                    }
+                }
+                DataTable saved = firstTable.Clone();
+                saved.ImportRow(firstRow);
+                result.Answer.Add(saved);
+            }
+            else
+            {
+                foreach (KeyValuePair<string, object> input in inputs)
+                {
+                    DataSet ds = input.Value as DataSet;
+                    DataTable dt = input.Value as DataTable;
+                    if (dt != null)
+                    {
+                        touched.Add(SaveRows(TableFor(name), dt, scalarKeys, result));
+                    }
+                    else if (ds != null)
+                    {
+                        foreach (DataTable part in ds.Tables)
+                        {
+                            touched.Add(SaveRows(ds.Tables.Count == 1 ? TableFor(name) : _store.GetOrCreate(part.TableName), part, scalarKeys, result));
+                        }
+                    }
+                }
+            }
+            foreach (DataTable table in touched.Distinct())
+            {
+                _store.Save(table);
+            }
+        }
+
+        private DataTable TableFor(OperationName name)
+        {
+            foreach (string candidate in name.Candidates)
+            {
+                DataTable table = _store.Find(candidate);
+                if (table != null)
+                {
+                    return table;
+                }
+            }
+            return _store.GetOrCreate(NewTableName(name, new string[0]));
+        }
+
+        /// <summary>
+        /// Stores the rows of a DataTable for one owner: with key values (e.g. userID) the owner's
+        /// rows are replaced by these.
+        /// </summary>
+        private DataTable SaveRows(DataTable table, DataTable rows, List<Condition> ownerKeys, WorkResult result)
+        {
+            List<Tuple<string, Type, object>> columns = rows.Columns.Cast<DataColumn>().Select(c => Tuple.Create(c.ColumnName, c.DataType, (object)null)).ToList();
+            RequestValues.EnsureColumns(table, columns);
+            List<Condition> owner = ownerKeys.Where(c => table.Columns.Contains(c.Column)).ToList();
+            if (owner.Count > 0)
+            {
+                foreach (DataRow old in table.Rows.Cast<DataRow>().Where(r => RequestValues.Matches(r, owner)).ToList())
+                {
+                    old.Delete();
+                }
+            }
+            DataTable saved = table.Clone();
+            foreach (DataRow source in rows.Rows)
+            {
+                if (source.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                List<Tuple<string, Type, object>> values = rows.Columns.Cast<DataColumn>()
+                    .Select(c => Tuple.Create(c.ColumnName, c.DataType, source[c] == DBNull.Value ? null : source[c])).ToList();
+                bool inserted;
+                DataRow row = Upsert(table, values, table.TableName, owner.Select(c => c.Column), out inserted);
+                foreach (Condition c in owner)
+                {
+                    RequestValues.SetCell(row, table.Columns[c.Column], c.Values.First());
+                }
+                saved.ImportRow(row);
+                result.Affected++;
+            }
+            result.Answer.Add(saved);
+            return table;
+        }
+
+        private DataTable SaveChildren(string tableName, DataTable rows, string parentKey, object parentValue)
+        {
+            DataTable table = _store.GetOrCreate(tableName);
+            RequestValues.EnsureColumns(table, rows.Columns.Cast<DataColumn>().Select(c => Tuple.Create(c.ColumnName, c.DataType, (object)null)));
+            if (!table.Columns.Contains(parentKey))
+            {
+                table.Columns.Add(parentKey, parentValue == null || parentValue == DBNull.Value ? typeof(int) : parentValue.GetType());
+            }
+            Condition owned = new Condition(parentKey, new[] { parentValue });
+            foreach (DataRow old in table.Rows.Cast<DataRow>().Where(r => RequestValues.Matches(r, new[] { owned })).ToList())
+            {
+                old.Delete();
+            }
+            foreach (DataRow source in rows.Rows)
+            {
+                if (source.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                List<Tuple<string, Type, object>> values = rows.Columns.Cast<DataColumn>()
+                    .Select(c => Tuple.Create(c.ColumnName, c.DataType, source[c] == DBNull.Value ? null : source[c]))
+                    .Where(v => !string.Equals(v.Item1, parentKey, StringComparison.OrdinalIgnoreCase)).ToList();
+                values.Add(Tuple.Create(parentKey, typeof(object), parentValue));
+                bool inserted;
+                Upsert(table, values, tableName, new[] { parentKey }, out inserted);
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// Simple values only: updates the rows the key values select with the other values, or adds
+        /// a row when none is selected.
+        /// </summary>
+        private void Update(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            List<Tuple<string, Type, object>> values = inputs.Where(i => i.Value != null && RequestValues.IsSimple(i.Value.GetType()))
+                .Select(i => Tuple.Create(Capitalize(i.Key), i.Value.GetType(), i.Value)).ToList();
+            if (values.Count == 0)
+            {
+                return;
+            }
+            DataTable table = ResolveTable(name, new string[0]) ?? _store.GetOrCreate(NewTableName(name, new string[0]));
+            RequestValues.EnsureColumns(table, values);
+            List<Condition> keys = values.Where(v => RequestValues.IsKeyName(v.Item1) && !RequestValues.IsDefault(v.Item3))
+                .Select(v => new Condition(v.Item1, new[] { v.Item3 })).ToList();
+            List<DataRow> rows = keys.Count == 0 ? new List<DataRow>() : table.Rows.Cast<DataRow>().Where(r => RequestValues.Matches(r, keys)).ToList();
+            if (rows.Count == 0)
+            {
+                bool inserted;
+                rows.Add(Upsert(table, values, table.TableName, null, out inserted));
+                result.Inserted = inserted;
+            }
+            else
+            {
+                foreach (DataRow row in rows)
+                {
+                    foreach (Tuple<string, Type, object> value in values)
+                    {
+                        RequestValues.SetCell(row, table.Columns[value.Item1], value.Item3);
+                    }
+                }
+            }
+            DataTable saved = table.Clone();
+            DataColumn key = DataStore.KeyColumn(table, table.TableName);
+            foreach (DataRow row in rows)
+            {
+                saved.ImportRow(row);
+                result.SavedKeys.Add(key != null ? row[key] : null);
+            }
+            result.Answer.Add(saved);
+            result.Affected = rows.Count;
+            _store.Save(table);
+        }
+
+        /// <summary>
+        /// Inserts a row, or updates the row with the same key: a key of 0 (or none) gets the next
+        /// number. On update only the values that are set are written.
+        /// </summary>
+        private static DataRow Upsert(DataTable table, List<Tuple<string, Type, object>> values, string entityName, IEnumerable<string> notKeys, out bool inserted)
+        {
+            RequestValues.EnsureColumns(table, values);
+            DataColumn key = DataStore.KeyColumn(table, entityName);
+            if (key != null && notKeys != null && notKeys.Contains(key.ColumnName, StringComparer.OrdinalIgnoreCase))
+            {
+                key = table.Columns.Contains(table.TableName + "ID") ? table.Columns[table.TableName + "ID"] : null;
+            }
+            object keyValue = key == null ? null : values.Where(v => string.Equals(v.Item1, key.ColumnName, StringComparison.OrdinalIgnoreCase)).Select(v => v.Item3).FirstOrDefault();
+            if (key != null && !RequestValues.IsDefault(keyValue))
+            {
+                string wanted = RequestValues.Normalize(keyValue);
+                DataRow existing = table.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key]) == wanted);
+                if (existing != null)
+                {
+                    foreach (Tuple<string, Type, object> value in values.Where(v => !RequestValues.IsDefault(v.Item3)))
+                    {
+                        RequestValues.SetCell(existing, table.Columns[value.Item1], value.Item3);
+                    }
+                    inserted = false;
+                    return existing;
+                }
+            }
+            DataRow row = table.NewRow();
+            foreach (Tuple<string, Type, object> value in values)
+            {
+                RequestValues.SetCell(row, table.Columns[value.Item1], value.Item3);
+            }
+            if (key != null && RequestValues.IsDefault(keyValue) && IsInteger(key.DataType))
+            {
+                RequestValues.SetCell(row, key, DataStore.NextId(table, key));
+            }
+            table.Rows.Add(row);
+            inserted = true;
+            return row;
+        }
+
+        /// <summary>
+        /// Gives one answer member its declared type. isResult: the operation's result; otherwise a
+        /// ref/out member (requestValue: what the request sent for it). keyGoesOut: the operation has
+        /// a ref/out member for the new ID, so its result is the rows affected.
+        /// </summary>
+        public static object Shape(Type type, string memberName, bool isResult, WorkResult work, object requestValue, bool keyGoesOut)
+        {
+            bool read = work.Kind == WorkKind.Read;
+            DataRow row = work.FirstRow;
+            if (type == typeof(DataSet))
+            {
+                return work.ToDataSet();
+            }
+            if (type == typeof(byte[]))
+            {
+                return isResult || requestValue == null ? DataSetZip.Compress(work.ToDataSet()) : requestValue;
+            }
+            if (type == typeof(DataTable))
+            {
+                return work.Answer.Count > 0 ? work.Answer[0] : new DataTable("Table");
+            }
+            if (!isResult)
+            {
+                if (IsInteger(type) && memberName.EndsWith("ID", StringComparison.OrdinalIgnoreCase))
+                {
+                    object key = read ? CellOf(row, memberName) : work.SavedKeys.FirstOrDefault();
+                    return key == null || key == DBNull.Value ? requestValue : Convert.ChangeType(key, type, CultureInfo.InvariantCulture);
+                }
+                if (IsInteger(type) && (memberName.IndexOf("Row", StringComparison.OrdinalIgnoreCase) >= 0 || memberName.IndexOf("Count", StringComparison.OrdinalIgnoreCase) >= 0
+                    || memberName.IndexOf("Total", StringComparison.OrdinalIgnoreCase) >= 0))
+                {
+                    return Convert.ChangeType(read ? work.Count : work.Affected, type, CultureInfo.InvariantCulture);
+                }
+                object cell = CellOf(row, memberName);
+                if (cell != null && cell != DBNull.Value && RequestValues.IsSimple(type))
+                {
+                    try
+                    {
+                        return Convert.ChangeType(cell, Nullable.GetUnderlyingType(type) ?? type, CultureInfo.InvariantCulture);
+                    }
+                    catch (Exception)
+                    {
+                    }
+                }
+                return requestValue;
+            }
+            if (IsInteger(type))
+            {
+                long number = read ? work.Count : work.Affected;
+                if (!read && work.Inserted && !keyGoesOut && work.SavedKeys.Count == 1 && work.SavedKeys[0] != null && work.SavedKeys[0] != DBNull.Value && IsInteger(work.SavedKeys[0].GetType()))
+                {
+                    number = Convert.ToInt64(work.SavedKeys[0], CultureInfo.InvariantCulture);
+                }
+                return Convert.ChangeType(number, type, CultureInfo.InvariantCulture);
+            }
+            if (type == typeof(bool))
+            {
+                return read ? work.Count > 0 : work.Affected > 0;
+            }
+            if (type == typeof(string))
+            {
+                return row != null && row.Table.Columns.Count > 0 ? Convert.ToString(row[0], CultureInfo.InvariantCulture) : string.Empty;
+            }
+            if (type == typeof(decimal) || type == typeof(double) || type == typeof(float))
+            {
+                DataColumn column = work.Answer.Count > 0 ? work.Answer[0].Columns.Cast<DataColumn>().FirstOrDefault(c => c.DataType == typeof(decimal) || c.DataType == typeof(double)) : null;
+                decimal sum = column == null ? 0m : work.Answer[0].Rows.Cast<DataRow>().Where(r => r[column] != DBNull.Value).Sum(r => Convert.ToDecimal(r[column], CultureInfo.InvariantCulture));
+                return Convert.ChangeType(sum, type, CultureInfo.InvariantCulture);
+            }
+            if (type == typeof(DateTime))
+            {
+                return DateTime.Now;
+            }
+            if (type == typeof(int[]))
+            {
+                IEnumerable<object> keys = read && work.Answer.Count > 0 && work.Answer[0].Columns.Count > 0
+                    ? work.Answer[0].Rows.Cast<DataRow>().Select(r => r[DataStore.KeyColumn(work.Answer[0], null) ?? work.Answer[0].Columns[0]])
+                    : work.SavedKeys;
+                return keys.Where(k => k != null && k != DBNull.Value).Select(k => Convert.ToInt32(k, CultureInfo.InvariantCulture)).ToArray();
+            }
+            if (type == typeof(string[]))
+            {
+                return work.Answer.Count > 0 && work.Answer[0].Columns.Count > 0
+                    ? work.Answer[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0], CultureInfo.InvariantCulture)).ToArray()
+                    : new string[0];
+            }
+            if (RequestValues.IsEntity(SafeInstance(type)))
+            {
+                return RequestValues.Fill(type, row);
+            }
+            return type.IsValueType ? Activator.CreateInstance(type) : null;
+        }
+
+        private static object CellOf(DataRow row, string column)
+        {
+            return row != null && row.Table.Columns.Contains(column) ? row[column] : null;
+        }
+
+        private static bool IsInteger(Type type)
+        {
+            return type == typeof(int) || type == typeof(long) || type == typeof(short) || type == typeof(byte) || type == typeof(sbyte);
+        }
+
+        private static bool IsEntityArray(object value)
+        {
+            Array array = value as Array;
+            return array != null && array.Cast<object>().Any(RequestValues.IsEntity);
+        }
+
+        private static IEnumerable<object> EntitiesOf(object value)
+        {
+            if (RequestValues.IsEntity(value))
+            {
+                return new[] { value };
+            }
+            Array array = value as Array;
+            return array != null ? array.Cast<object>().Where(RequestValues.IsEntity) : new object[0];
+        }
+
+        private static object SafeInstance(Type type)
+        {
+            try
+            {
+                return type.IsClass && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null && type != typeof(string) ? Activator.CreateInstance(type) : null;
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        private static string Capitalize(string name)
+        {
+            return string.IsNullOrEmpty(name) ? name : char.ToUpperInvariant(name[0]) + name.Substring(1);
+        }
+    }
+}

@@ -1,0 +1,332 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// Reading the request's values generically: which are entities (the contract's data classes, or a
+// JSON object), their simple members, and the key conditions a request sets (members whose names end
+// in ID, Code, No, Type or Flag and that hold a value; plural arrays such as orderIDs or ValueFlags
+// give "one of" conditions).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// A condition on one column: the cell must hold one of the values.
+    /// </summary>
+    public sealed class Condition
+    {
+        /// <summary>
+        /// Creates a condition.
+        /// </summary>
+        public Condition(string column, IEnumerable<object> values)
+        {
+            Column = column;
+            Values = new HashSet<string>(values.Select(RequestValues.Normalize));
+        }
+
+        /// <summary>
+        /// Column name (matched without regard to case).
+        /// </summary>
+        public string Column { get; private set; }
+
+        /// <summary>
+        /// Accepted values, normalized.
+        /// </summary>
+        public HashSet<string> Values { get; private set; }
+    }
+
+    /// <summary>
+    /// Helpers over request values.
+    /// </summary>
+    public static class RequestValues
+    {
+        /// <summary>
+        /// A data object of the contract (or a JSON object), as opposed to a simple value, an array,
+        /// a DataTable or a DataSet.
+        /// </summary>
+        public static bool IsEntity(object value)
+        {
+            if (value == null || value is IDictionary<string, object>)
+            {
+                return value != null;
+            }
+            Type type = value.GetType();
+            return type.IsClass && !IsSimple(type) && !type.IsArray && !(value is DataTable) && !(value is DataSet)
+                && !(value is IEnumerable) && type.Assembly != typeof(object).Assembly;
+        }
+
+        /// <summary>
+        /// A type stored in one column.
+        /// </summary>
+        public static bool IsSimple(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(decimal)
+                || type == typeof(DateTime) || type == typeof(Guid) || type == typeof(TimeSpan) || type == typeof(byte[]);
+        }
+
+        /// <summary>
+        /// The column type for a simple member type.
+        /// </summary>
+        public static Type ColumnType(Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type.IsEnum ? typeof(int) : type;
+        }
+
+        /// <summary>
+        /// The table name of an entity type: its name without a trailing "Entity".
+        /// </summary>
+        public static string EntityName(Type type)
+        {
+            string name = type.Name;
+            return name.EndsWith("Entity", StringComparison.Ordinal) && name.Length > 6 ? name.Substring(0, name.Length - 6) : name;
+        }
+
+        /// <summary>
+        /// The members of an entity: (name, declared type, value), in declaration order.
+        /// </summary>
+        public static IEnumerable<Tuple<string, Type, object>> Members(object entity)
+        {
+            IDictionary<string, object> bag = entity as IDictionary<string, object>;
+            if (bag != null)
+            {
+                foreach (KeyValuePair<string, object> pair in bag)
+                {
+                    yield return Tuple.Create(pair.Key, pair.Value == null ? typeof(string) : pair.Value.GetType(), pair.Value);
+                }
+                yield break;
+            }
+            foreach (PropertyInfo p in entity.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!p.CanRead || p.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
+                yield return Tuple.Create(p.Name, p.PropertyType, p.GetValue(entity, null));
+            }
+        }
+
+        /// <summary>
+        /// The simple members of an entity; with onlySet, only those holding a non-default value.
+        /// </summary>
+        public static IEnumerable<Tuple<string, Type, object>> SimpleMembers(object entity, bool onlySet)
+        {
+            return Members(entity).Where(m => IsSimple(m.Item2) && (!onlySet || !IsDefault(m.Item3)));
+        }
+
+        /// <summary>
+        /// A member name that names a key: ends in ID/Id, Code, No, Type or Flag.
+        /// </summary>
+        public static bool IsKeyName(string name)
+        {
+            string[] suffixes = { "ID", "Id", "Code", "No", "Type", "Flag" };
+            return suffixes.Any(s => name.EndsWith(s, StringComparison.Ordinal));
+        }
+
+        /// <summary>
+        /// null, 0, false, empty text, DateTime.MinValue.
+        /// </summary>
+        public static bool IsDefault(object value)
+        {
+            if (value == null || value == DBNull.Value)
+            {
+                return true;
+            }
+            string text = value as string;
+            if (text != null)
+            {
+                return text.Trim().Length == 0;
+            }
+            if (value is DateTime)
+            {
+                return (DateTime)value == DateTime.MinValue;
+            }
+            if (value is bool)
+            {
+                return !(bool)value;
+            }
+            if (value is Enum || value is IConvertible && value.GetType().IsPrimitive || value is decimal)
+            {
+                return Convert.ToDecimal(value, CultureInfo.InvariantCulture) == 0m;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// A value as comparable text (numbers invariant, bool as 1/0, text trimmed and upper-case).
+        /// </summary>
+        public static string Normalize(object value)
+        {
+            if (value == null || value == DBNull.Value)
+            {
+                return string.Empty;
+            }
+            if (value is bool)
+            {
+                return (bool)value ? "1" : "0";
+            }
+            if (value is DateTime)
+            {
+                return ((DateTime)value).ToString("s", CultureInfo.InvariantCulture);
+            }
+            if (value is Enum || value is decimal || value is IConvertible && value.GetType().IsPrimitive && !(value is char))
+            {
+                return Convert.ToDecimal(value, CultureInfo.InvariantCulture).ToString("0.##########", CultureInfo.InvariantCulture);
+            }
+            return Convert.ToString(value, CultureInfo.InvariantCulture).Trim().ToUpperInvariant();
+        }
+
+        /// <summary>
+        /// The key conditions a request sets: its own key members, and those of the entities it
+        /// carries (one level down).
+        /// </summary>
+        public static List<Condition> Conditions(IEnumerable<KeyValuePair<string, object>> inputs)
+        {
+            List<Condition> conditions = new List<Condition>();
+            foreach (KeyValuePair<string, object> input in inputs)
+            {
+                if (IsEntity(input.Value))
+                {
+                    foreach (Tuple<string, Type, object> member in Members(input.Value))
+                    {
+                        AddCondition(conditions, member.Item1, member.Item3);
+                    }
+                }
+                else
+                {
+                    AddCondition(conditions, input.Key, input.Value);
+                }
+            }
+            return conditions;
+        }
+
+        private static void AddCondition(List<Condition> conditions, string name, object value)
+        {
+            if (value == null || value is byte[] || value is string && IsDefault(value))
+            {
+                return;
+            }
+            IEnumerable list = value as IEnumerable;
+            if (list != null && !(value is string) && !(value is DataTable) && !(value is DataSet))
+            {
+                string column = Singular(name);
+                List<object> items = list.Cast<object>().Where(v => v != null && IsSimple(v.GetType())).ToList();
+                if (column != null && IsKeyName(column) && items.Count > 0)
+                {
+                    conditions.Add(new Condition(column, items));
+                }
+                return;
+            }
+            if (IsSimple(value.GetType()) && IsKeyName(name) && !IsDefault(value))
+            {
+                conditions.Add(new Condition(name, new[] { value }));
+            }
+        }
+
+        private static string Singular(string name)
+        {
+            string[] endings = { "List", "Array", "s" };
+            foreach (string ending in endings)
+            {
+                if (name.EndsWith(ending, StringComparison.Ordinal) && name.Length > ending.Length)
+                {
+                    return name.Substring(0, name.Length - ending.Length);
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Whether a row meets every condition whose column the table has.
+        /// </summary>
+        public static bool Matches(DataRow row, IEnumerable<Condition> conditions)
+        {
+            foreach (Condition condition in conditions)
+            {
+                DataColumn column = row.Table.Columns[condition.Column];
+                if (column != null && !condition.Values.Contains(Normalize(row[column])))
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Sets a cell, converting the value to the column's type; a value that does not convert is
+        /// left out.
+        /// </summary>
+        public static void SetCell(DataRow row, DataColumn column, object value)
+        {
+            try
+            {
+                if (value == null)
+                {
+                    row[column] = DBNull.Value;
+                }
+                else if (value is Enum)
+                {
+                    row[column] = Convert.ChangeType(value, Enum.GetUnderlyingType(value.GetType()), CultureInfo.InvariantCulture);
+                }
+                else if (value is bool && column.DataType != typeof(bool) && column.DataType != typeof(string))
+                {
+                    row[column] = (bool)value ? 1 : 0;
+                }
+                else
+                {
+                    row[column] = value;
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Adds the columns a set of (name, type) members needs.
+        /// </summary>
+        public static void EnsureColumns(DataTable table, IEnumerable<Tuple<string, Type, object>> members)
+        {
+            foreach (Tuple<string, Type, object> member in members)
+            {
+                if (!table.Columns.Contains(member.Item1))
+                {
+                    table.Columns.Add(member.Item1, ColumnType(member.Item2));
+                }
+            }
+        }
+
+        /// <summary>
+        /// A new object of an entity type filled from a row's columns of the same names.
+        /// </summary>
+        public static object Fill(Type type, DataRow row)
+        {
+            if (row == null || type.IsAbstract || type.GetConstructor(Type.EmptyTypes) == null)
+            {
+                return null;
+            }
+            object entity = Activator.CreateInstance(type);
+            foreach (PropertyInfo p in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            {
+                if (!p.CanWrite || !IsSimple(p.PropertyType) || !row.Table.Columns.Contains(p.Name) || row[p.Name] == DBNull.Value)
+                {
+                    continue;
+                }
+                try
+                {
+                    Type target = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
+                    object value = target.IsEnum ? Enum.ToObject(target, row[p.Name]) : Convert.ChangeType(row[p.Name], target, CultureInfo.InvariantCulture);
+                    p.SetValue(entity, value, null);
+                }
+                catch (Exception)
+                {
+                }
+            }
+            return entity;
+        }
+    }
+}

@@ -1,0 +1,145 @@
+using System;
+using System.Data;
+using System.IO;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.GalreDorServer
+{
+    /// <summary>
+    /// The program's calls (WebServiceManager, 004's logic classes) against the GalreDor stand-in
+    /// and its seed data (account 100001, users admin / 123456 and sales / 888888).
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class StandInTests : IDisposable
+    {
+        private readonly GalreDorStandIn _server = new GalreDorStandIn();
+
+        public StandInTests()
+        {
+            WebServiceManager.AuthenticationInfo.AccountCode = "100001";
+            WebServiceManager.AuthenticationInfo.UserCode = "admin";
+        }
+
+        public void Dispose()
+        {
+            WebServiceManager.AuthenticationInfo.AccountCode = null;
+            WebServiceManager.AuthenticationInfo.UserCode = null;
+            _server.Dispose();
+        }
+
+        private static int Login(string accountCode, string userCode, string password)
+        {
+            UserEntity user = null;
+            DataSet license = null;
+            // FrmLogin sends the password as Encryption.GetMD5String of what was typed.
+            int ret = WebServiceManager.QUATEREXService.DoLogin(accountCode, userCode, Encryption.GetMD5String(password),
+                "00:00:00:00:00:00", Guid.NewGuid().ToString(), "host", "127.0.0.1", ref user, ref license);
+            Assert.Null(user);
+            return ret;
+        }
+
+        [Fact]
+        public void WrongPasswordGivesThree()
+        {
+            Assert.Equal(3, Login("100001", "admin", "654321"));
+        }
+
+        [Fact]
+        public void RightLoginEndsWithLicenseFileNotFound()
+        {
+            Assert.Equal(21, Login("100001", "admin", "123456"));
+        }
+
+        [Theory]
+        [InlineData("999999", "admin", 1)]
+        [InlineData("100001", "nobody", 2)]
+        public void WrongAccountOrUserGivesItsCode(string accountCode, string userCode, int expected)
+        {
+            Assert.Equal(expected, Login(accountCode, userCode, "123456"));
+        }
+
+        [Fact]
+        public void HeartbeatAnswersOk()
+        {
+            Assert.True(ValriLinLogic.Instance.Heartbeat());
+        }
+
+        [Fact]
+        public void SavedTemplateIsFoundBySearchAndGoneAfterDelete()
+        {
+            CustomReportTemplates sales = new CustomReportTemplates { TemplateName = "销售单模板", ReportCode = "SAL01" };
+            CustomReportTemplates order = new CustomReportTemplates { TemplateName = "订单模板", ReportCode = "ORD01" };
+            int salesID = InvoiceManagerLogic.Instance.SaveCustomReportTemplates(sales);
+            int orderID = InvoiceManagerLogic.Instance.SaveCustomReportTemplates(order);
+
+            DataSet found = InvoiceManagerLogic.Instance.GetCustomReportTemplates(new CustomReportTemplates { ReportCode = "SAL01" });
+            int deleted = InvoiceManagerLogic.Instance.DeleteCustomReportTemplates(salesID);
+            DataSet afterDelete = InvoiceManagerLogic.Instance.GetCustomReportTemplates(new CustomReportTemplates { TemplateID = salesID });
+            DataSet other = InvoiceManagerLogic.Instance.GetCustomReportTemplates(new CustomReportTemplates { TemplateID = orderID });
+
+            Assert.NotEqual(salesID, orderID);
+            Assert.Equal(1, found.Tables[0].Rows.Count);
+            Assert.Equal("销售单模板", found.Tables[0].Rows[0]["TemplateName"]);
+            Assert.Equal(salesID, found.Tables[0].Rows[0]["TemplateID"]);
+            Assert.Equal(1, deleted);
+            Assert.Equal(0, afterDelete.Tables[0].Rows.Count);
+            Assert.Equal("订单模板", other.Tables[0].Rows[0]["TemplateName"]);
+        }
+
+        [Fact]
+        public void SavedDocumentGetsItsNewIdAndItsDetailRowsSurviveARestart()
+        {
+            DataTable detail = new DataTable("PreSaleDetail");
+            detail.Columns.Add("GoodsCode", typeof(string));
+            detail.Columns.Add("Quantity", typeof(decimal));
+            detail.Rows.Add("A-01", 2m);
+            detail.Rows.Add("B-02", 5m);
+            PreSale preSale = new PreSale { PreSaleNo = "YY0001", CustomerName = "张三", PreSaleDetail = detail };
+            int newID = 0;
+
+            int saved = CustomerServiceLogic.Instance.SavePreSaleData(preSale, ref newID);
+            _server.Restart();
+            DataSet rows = CustomerServiceLogic.Instance.GetPreSaleDetail(new PreSale { PreSaleID = newID });
+
+            Assert.Equal(1, saved);
+            Assert.True(newID > 0);
+            Assert.Equal(2, rows.Tables[0].Rows.Count);
+            Assert.Equal("B-02", rows.Tables[0].Rows[1]["GoodsCode"]);
+            Assert.Equal(newID, rows.Tables[0].Rows[1]["PreSaleID"]);
+        }
+
+        [Fact]
+        public void RightsAreThoseOfTheUserTheHeaderNames()
+        {
+            WebServiceManager.AuthenticationInfo.UserCode = "sales";
+
+            DataTable rights = SystemManageLogic.Instance.GetUserRightData(0).Tables[0];
+
+            Assert.NotEmpty(rights.Select("FunctionCode = '040201'"));
+            Assert.Empty(rights.Select("FunctionCode NOT LIKE '04%'"));
+        }
+
+        [Fact]
+        public void UpgradeFolderDecidesTheUpgradeAndItsInformation()
+        {
+            string upgrade = Path.Combine(_server.DataFolder, "upgrade");
+            Directory.CreateDirectory(Path.Combine(upgrade, "1.0.0.2"));
+            File.WriteAllText(Path.Combine(upgrade, "1.0.0.2", "VALRILIN.exe"), "1.0.0.2");
+            File.WriteAllText(Path.Combine(upgrade, "1.0.0.2.txt"), "修正库存报表;新增销售报表");
+
+            bool older = ValriLinLogic.Instance.IsNeedUpgrade("1.0.0.1");
+            bool same = ValriLinLogic.Instance.IsNeedUpgrade("1.0.0.2");
+            // Program.cs reads the version from column 1 and the change list from column 3.
+            DataSet info = DataSetZip.Decompress(ValriLinLogic.Instance.LoadUpgradeInfo("1.0.0.1"));
+
+            Assert.True(older);
+            Assert.False(same);
+            Assert.Equal("1.0.0.2", info.Tables[0].Rows[0][1]);
+            Assert.Equal("修正库存报表;新增销售报表", info.Tables[0].Rows[0][3]);
+        }
+    }
+}
