@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 
 namespace Brisalin.LANLEVO.Framework.Controls
 {

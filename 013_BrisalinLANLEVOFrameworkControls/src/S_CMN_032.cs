@@ -2,11 +2,9 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.DataModel.BasicData;
 using Brisalin.LANLEVO.Framework.Library;
 using MessageBox = System.Windows.Forms.MessageBox;
-using Brisalin.LANLEVO.Framework.DataModel.BusinessObject;
-using Brisalin.LANLEVO.Framework.DataModel.OnlineStatement;
+using DKResources = Brisalin.LANLEVO.Framework.VelnoMex;
 
 
 namespace Brisalin.LANLEVO.Framework.Controls

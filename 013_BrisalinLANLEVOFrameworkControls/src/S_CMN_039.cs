@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.DataAccess;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.DataModel.PopUpWinModel;
-using Brisalin.LANLEVO.Framework.DataModel.MasterModel;
-using Brisalin.LANLEVO.Framework.DataModel.StockModel;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 namespace Brisalin.LANLEVO.Framework.Controls

@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework;
+using Brisalin.LANLEVO.Framework.Controls;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Controls
+{
+    /// <summary>
+    /// dkDataGridView's totals row as the order and sales screens set it up: summed columns and a
+    /// formula total (TotalCountFormula) worked out through the script control, and the export of
+    /// the grid with its totals to Excel.
+    /// </summary>
+    [Collection("Controls")]
+    public class DataGridViewTotalTests : IDisposable
+    {
+        private readonly Form _form;
+        private readonly dkDataGridView _grid;
+        private readonly DataTable _table;
+
+        public DataGridViewTotalTests()
+        {
+            _form = new Form();
+            _form.Size = new Size(600, 300);
+            _grid = new dkDataGridView();
+            _grid.Name = "dgvGoods";
+            _grid.Dock = DockStyle.Fill;
+            _grid.AutoGenerateColumns = false;
+            _grid.AllowUserToAddRows = false;
+            foreach (string[] column in new[] { new[] { "GoodsName", "商品" }, new[] { "Amount", "金额" }, new[] { "Qty", "数量" }, new[] { "Price", "均价" } })
+            {
+                DataGridViewTextBoxColumn gridColumn = new DataGridViewTextBoxColumn();
+                gridColumn.Name = column[0];
+                gridColumn.DataPropertyName = column[0];
+                gridColumn.HeaderText = column[1];
+                _grid.Columns.Add(gridColumn);
+            }
+            _form.Controls.Add(_grid);
+            _form.Show();
+            Application.DoEvents();
+
+            _table = new DataTable();
+            _table.Columns.Add("GoodsName", typeof(string));
+            _table.Columns.Add("Amount", typeof(decimal));
+            _table.Columns.Add("Qty", typeof(decimal));
+            _table.Columns.Add("Price", typeof(decimal));
+            _table.Rows.Add("地砖", 120m, 5m, 24m);
+            _table.Rows.Add("墙砖", 80m, 3m, 26m);
+        }
+
+        public void Dispose()
+        {
+            _form.Dispose();
+        }
+
+        private TextBox TotalBox(string dataPropertyName)
+        {
+            return (TextBox)_grid.Controls["txt" + dataPropertyName];
+        }
+
+        private void OpenTotals(string formula)
+        {
+            _grid.DataSource = _table;
+            _grid.TotalSumColumns = new List<string> { "Amount", "Qty" };
+            _grid.TotalCountName = "Price";
+            _grid.TotalCountFormula = formula;
+            _grid.CountNewTextAndTotalRow();
+        }
+
+        [Fact]
+        public void FormulaTotalIsWorkedOutFromTheColumnTotals()
+        {
+            OpenTotals("A/B|A:Amount,B:Qty");
+
+            Assert.Equal("200", TotalBox("Amount").Text);
+            Assert.Equal("8", TotalBox("Qty").Text);
+            Assert.Equal("25.00", TotalBox("Price").Text);
+        }
+
+        [Fact]
+        public void FormulaTotalStaysEmptyWhenItCannotBeWorkedOut()
+        {
+            _table.Rows[0]["Qty"] = 0m;
+            _table.Rows[1]["Qty"] = 0m;
+
+            OpenTotals("A/B|A:Amount,B:Qty");
+
+            // 200/0 is Infinity for the script engine, which is no decimal.
+            Assert.Equal("0", TotalBox("Qty").Text);
+            Assert.Equal(string.Empty, TotalBox("Price").Text);
+        }
+
+        [Fact]
+        public void ExportWritesTheVisibleColumnsAndTheTotalsRow()
+        {
+            _grid.Columns["Price"].Visible = false;
+            OpenTotals(null);
+            string path = Path.Combine(Path.GetTempPath(), "dkgrid-" + Guid.NewGuid().ToString("N") + ".xls");
+            try
+            {
+                Framework.Common.Instance.ExportExcel(_grid, null, null, path, string.Empty, _grid.Font, string.Empty, _grid.Font,
+                    string.Empty, "销售", true, false);
+
+                // Read back as an import reads a sheet: the header row names the columns.
+                DataTable sheet = Framework.Common.Instance.ReadEecel(path, "销售").Tables[0];
+                Assert.Equal(new[] { "商品", "金额", "数量" }, new[] { sheet.Columns[0].ColumnName, sheet.Columns[1].ColumnName, sheet.Columns[2].ColumnName });
+                Assert.Equal(3, sheet.Columns.Count);
+                Assert.Equal(new object[] { "地砖", "120", "5" }, sheet.Rows[0].ItemArray);
+                Assert.Equal(new object[] { "合计", "200", "8" }, sheet.Rows[2].ItemArray);
+                Assert.Equal(3, sheet.Rows.Count);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+    }
+}

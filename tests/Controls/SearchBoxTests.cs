@@ -1,0 +1,87 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Tests.BusinessLogic;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Controls
+{
+    /// <summary>
+    /// A search box placed on a screen without a data source: a code typed into it is looked up in
+    /// the organizations it fetches through BusinessLogic from the server.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class SearchBoxTests : IDisposable
+    {
+        private readonly SoapStandIn _server = new SoapStandIn();
+        private readonly Form _form = new Form();
+        private readonly dkOrganizationSearchBox _box = new dkOrganizationSearchBox();
+        private readonly TextBox _next = new TextBox();
+
+        public SearchBoxTests()
+        {
+            DataSet organizations = new DataSet("NewDataSet");
+            DataTable table = organizations.Tables.Add("Organization");
+            table.Columns.Add("OrganizationID", typeof(int));
+            table.Columns.Add("OrganizationCode", typeof(string));
+            table.Columns.Add("OrganizationName", typeof(string));
+            table.Columns.Add("ValueFlag", typeof(byte));
+            table.Rows.Add(1, "01", "总部", (byte)1);
+            table.Rows.Add(2, "0101", "一号门店", (byte)1);
+            table.Rows.Add(3, "0102", "二号门店", (byte)1);
+            string zipped = Convert.ToBase64String(DataSetZip.Compress(organizations));
+            _server.Answer("GetOrganizationByCondition", body => "<GetOrganizationByConditionResult>" + zipped + "</GetOrganizationByConditionResult>");
+
+            _box.Location = new Point(10, 10);
+            _next.Location = new Point(10, 50);
+            _form.Controls.Add(_box);
+            _form.Controls.Add(_next);
+            _form.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            _form.Dispose();
+            _server.Dispose();
+        }
+
+        private void TypeAndLeave(string text)
+        {
+            TextBox input = (TextBox)_box.Controls["txtValue"];
+            input.Focus();
+            Application.DoEvents();
+            input.Text = text;
+            _next.Focus();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void TypedCodeIsFoundAmongTheOrganizationsOfTheServer()
+        {
+            TypeAndLeave("0102");
+
+            Assert.Equal(1, _server.CallsOf("GetOrganizationByCondition"));
+            Assert.Equal(3, _box.OrganizationID);
+            Assert.Equal("0102", _box.OrganizationCode);
+            Assert.Equal("二号门店", _box.OrganizationName);
+            Assert.Equal("二号门店", _box.Text);
+        }
+
+        [Fact]
+        public void UnknownCodeLeavesNoOrganizationChosen()
+        {
+            TypeAndLeave("0101");
+            TypeAndLeave("0999");
+
+            // The list is fetched once and kept.
+            Assert.Equal(1, _server.CallsOf("GetOrganizationByCondition"));
+            Assert.Null(_box.OrganizationID);
+            Assert.Equal(string.Empty, _box.OrganizationCode);
+            Assert.Equal(string.Empty, _box.Text);
+        }
+    }
+}
