@@ -177,7 +177,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                     // until a name is given.
                     if (currentRow.Cells["SeriesName"].Value == null || string.IsNullOrEmpty(currentRow.Cells["SeriesName"].Value.ToString().Trim()))
                     {
-                        this.dgvGoodsSeries.CurrentRow.ErrorText = string.Format(Framework.DKResources.Messages.MESSAGE_W001, "系列名称");
+                        this.dgvGoodsSeries.CurrentRow.ErrorText = string.Format(Framework.VelnoMex.Messages.MESSAGE_W001, "系列名称");
                         this.btnSave.Enabled = false;
                         e.Cancel = true;
                         return;
@@ -286,25 +286,25 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                 {
                     this.btnSave.Enabled = false;
 
-                    MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_I001, "商品系列", "保存"),
+                    MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "商品系列", "保存"),
                                         this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 }
                 else if (retValue == Constant.RETURN_IS_EXIST)
                 {
-                    MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W006, "商品系列名称"),
+                    MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W006, "商品系列名称"),
                                     this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 else if (retValue == Constant.RETURN_IS_NO_EDIT)
                 {
-                    MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W012, "该商品系列已经被经销商接口导入的商品编码使用"),
+                    MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "该商品系列已经被经销商接口导入的商品编码使用"),
                                     this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 else
                 {
-                    MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W003, "商品系列", "保存"),
+                    MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W003, "商品系列", "保存"),
                                     this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
@@ -348,7 +348,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                 // row carries no validation error. Otherwise the form closes without asking.
                 if (DataJudge.IsChange((DataTable)dgvGoodsSeries.DataSource) && string.IsNullOrEmpty(this.dgvGoodsSeries.CurrentRow.ErrorText))
                 {
-                    DialogResult res = MessageBox.Show(Framework.DKResources.Messages.MESSAGE_Q001,
+                    DialogResult res = MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_Q001,
                                this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (res == DialogResult.Yes)
                     {
@@ -363,18 +363,18 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                             // be fixed.
                             e.Cancel = true;
                             this.btnSave.Enabled = false;
-                            MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W006, "商品系列名称"),
+                            MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W006, "商品系列名称"),
                                         this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else if (Convert.ToInt32(retValue) <= 0)
                         {
                             e.Cancel = true;
-                            MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W003, "商品系列", "保存"),
+                            MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W003, "商品系列", "保存"),
                                             this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_I001, "商品系列", "保存"),
+                            MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "商品系列", "保存"),
                                             this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }

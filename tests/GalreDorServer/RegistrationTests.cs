@@ -14,7 +14,7 @@ namespace Brisalin.LANLEVO.Tests.GalreDorServer
     /// One registration per test process: under Mono, in a test host's AppDomain, RSA.FromXmlString
     /// fails (XmlSyntaxException) once WSHelper has compiled and called a proxy.
     /// </summary>
-    [Collection("WebServiceManager")]
+    [Collection("Registration")]
     public class RegistrationTests
     {
         [Fact]
