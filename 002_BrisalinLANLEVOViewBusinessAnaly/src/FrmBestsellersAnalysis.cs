@@ -172,7 +172,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                     #endregion
                     #region Set ChannelInfo dropdownlist properties
                     dtValueFlag = dsCache.Tables[CacheKey.ChannelInfo.ToString()].Copy();
-                    string chanFilter = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", (byte)BasicInfoType.Channel);
+                    string chanFilter = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", (byte)Constant.PurviewType.Channel);
                     // chanFilter is appended straight after "ValueFlag = 1 ", so it must be empty
                     // or start with a logical operator such as AND for the row filter to parse.
                     filterVP = "ValueFlag = 1 " + chanFilter;
@@ -431,7 +431,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
 
                 // DoAsync returns object; the cast expects the DataSet produced by
                 // BusinessAnalysisLogic.
-                DataSet ds = (DataSet)DoAsync(new AsyncMethod(GetTopBestsellers));
+                DataSet ds = (DataSet)DoAsync(new Framework.DockPanel.AsyncMethod(GetTopBestsellers));
                 DataSource = ds;
 
                 EnableControls(true);                

@@ -66,7 +66,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                         dt.Rows.Clear();
                         dgvVolumeRanking.DataSource = dt;
                     }
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);                    
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);                    
                     return;
                 }
                 this.SetSearchEntity();
@@ -157,7 +157,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                 else
                 {
                     dgvVolumeRanking.DataSource = null;
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);    
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);    
                 }
             }
             catch (Exception ex)
@@ -481,9 +481,9 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                 switch (SeriesID)
                 {
                     // These editions share one set of labels, which renames the color fields.
-                    case (int)Library.KeyParty.VersionType.健康消费版:
-                    case (int)Library.KeyParty.VersionType.标准商贸版:
-                    case (int)Library.KeyParty.VersionType.媒体印刷版:
+                    case (int)Framework.Library.KeyParty.VersionType.健康消费版:
+                    case (int)Framework.Library.KeyParty.VersionType.标准商贸版:
+                    case (int)Framework.Library.KeyParty.VersionType.媒体印刷版:
                         //标准商贸版、服装健康消费版、媒体印刷版修改显示名称
                         this.lblColorNumber.Text = "颜色";
                         this.chkColorNoMark.Text = "区分颜色";

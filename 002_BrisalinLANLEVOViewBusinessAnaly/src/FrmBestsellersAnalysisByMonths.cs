@@ -1,10 +1,8 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.DockPanel;
-using Brisalin.LANLEVO.Framework.Library.DKEntity;
 using BusinessLogic = Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.QUATEREXDataService;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 

@@ -43,7 +43,98 @@ namespace Brisalin.LANLEVO.Framework.Controls
             /// <summary>
             /// 同 Top。
             /// </summary>
-            TOP = Top
+            TOP = Top,
+
+            /// <summary>
+            /// 标题在右边（布局同 Top：只有 Left 放在左边）。
+            /// </summary>
+            Right = 3,
+
+            /// <summary>
+            /// 标题在列表下边（布局同 Top）。
+            /// </summary>
+            BelowTheList = 4,
+
+            /// <summary>
+            /// 不显示标题的位置（布局同 Top）。
+            /// </summary>
+            None = 5,
+
+            /// <summary>
+            /// 标题在中部（布局同 Top）。
+            /// </summary>
+            中部 = 6,
+
+            /// <summary>
+            /// 独立的标题（布局同 Top）。
+            /// </summary>
+            IndependentLabel = 7,
+
+            /// <summary>
+            /// 标题在外侧（布局同 Top）。
+            /// </summary>
+            Outerland = 8,
+
+            /// <summary>
+            /// 标题紧贴列表（布局同 Top）。
+            /// </summary>
+            Stick = 9,
+
+            /// <summary>
+            /// 同 Top 布局的另一个位置值。
+            /// </summary>
+            是 = 10,
+
+            /// <summary>同 Left。</summary>
+            LEFT = Left,
+
+            /// <summary>同 Left。</summary>
+            left = Left,
+
+            /// <summary>同 Left。</summary>
+            eLeft = Left,
+
+            /// <summary>同 Left。</summary>
+            左 = Left,
+
+            /// <summary>同 Left。</summary>
+            LeftIn = Left,
+
+            /// <summary>同 Left。</summary>
+            FramLeft = Left,
+
+            /// <summary>同 Left。</summary>
+            NORMAL = Left,
+
+            /// <summary>同 Left。</summary>
+            Default = Left,
+
+            /// <summary>同 Top。</summary>
+            UP = Top,
+
+            /// <summary>同 Top。</summary>
+            BorderTop = Top,
+
+            /// <summary>同 TopLeft。</summary>
+            LeftTop = TopLeft,
+
+            /// <summary>同 TopLeft。</summary>
+            Left_Top = TopLeft,
+
+            /// <summary>同 TopLeft。</summary>
+            Top_Left = TopLeft,
+
+            /// <summary>同 TopLeft。</summary>
+            偏上左 = TopLeft,
+
+            /// <summary>同 Right。</summary>
+            右侧 = Right,
+
+            /// <summary>同 None。</summary>
+            Off = None,
+
+            /// <summary>同 None。</summary>
+            Invisible = None
         }
 
         private dkLabel lblTitle;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.Controls;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
@@ -13,12 +12,16 @@ using NPOI.XSSF.UserModel;
 using HorizontalAlignment = NPOI.SS.UserModel.HorizontalAlignment;
 using static Brisalin.LANLEVO.Framework.Library.Constant;
 
-namespace Brisalin.LANLEVO.Framework
+namespace Brisalin.LANLEVO.Framework.Controls
 {
     /// <summary>
     /// 画面共通的处理：系统设置参数的值、Excel 的读取和表格的 Excel 导出。
+    /// The rest of its members stand in Common.Grid.cs (grid cells, totals, header tree),
+    /// Common.Format.cs (print-data formatting, full-width input), Common.Goods.cs (goods and
+    /// inventory lookups for detail grids) and Common.Business.cs (carry-over checks, staff
+    /// choice, rights, SMS).
     /// </summary>
-    public class Common
+    public partial class Common
     {
         private static readonly Common _instance = new Common();
 

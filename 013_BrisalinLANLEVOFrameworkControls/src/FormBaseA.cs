@@ -17,6 +17,14 @@ namespace Brisalin.LANLEVO.Framework.Controls
     public class FormBaseA : Form
     {
         /// <summary>
+        /// 异步执行的方法。
+        /// DoAsync runs it on a worker thread and hands back what it returns. It is nested here so
+        /// that screens importing both this namespace and DockPanel's name it without ambiguity.
+        /// </summary>
+        /// <returns>方法的执行结果。</returns>
+        public delegate object AsyncMethod();
+
+        /// <summary>
         /// 关闭时的尺寸，按画面种类保存（只在本次运行中）。
         /// </summary>
         private static readonly Dictionary<Type, Size> _savedSizes = new Dictionary<Type, Size>();

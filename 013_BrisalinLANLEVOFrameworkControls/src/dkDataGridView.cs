@@ -5672,9 +5672,13 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <summary>
         /// コンテクストメニューの指定オプション.
         /// Flagの設定に使用する.
+        /// The grid builds the filter items from Refine and the export items from FileOut; every
+        /// other bit names a menu item this grid does not have, so it shows nothing for it (any
+        /// value other than None still gives the freeze item). Other names the screens use for the
+        /// same item are aliases with the same value.
         /// </summary>
         [Flags]
-        public enum ContextMenuVisibleFlags
+        public enum ContextMenuVisibleFlags : long
         {
             /// <summary>
             /// 全てをnon-Flag.
@@ -5682,19 +5686,800 @@ namespace Brisalin.LANLEVO.Framework.Controls
             None = 0x00,
 
             /// <summary>
-            /// 絞り込みメニュー.
+            /// 絞り込みメニュー（筛选）.
             /// </summary>
-            Refine = 0x01,
+            Refine = 0x1L,
 
             /// <summary>
-            /// 出力メニュー.
+            /// 出力メニュー（导出）.
             /// </summary>
-            FileOut = 0x02,
+            FileOut = 0x2L,
 
             /// <summary>
-            /// すべてFlag.
+            /// 冻结。
             /// </summary>
-            All = 0x03,
+            Freeze = 0x4L,
+
+            /// <summary>
+            /// 复制。
+            /// </summary>
+            Copy = 0x8L,
+
+            /// <summary>
+            /// 复制单元格。
+            /// </summary>
+            CopyCell = 0x10L,
+
+            /// <summary>
+            /// 复制行。
+            /// </summary>
+            CopyRow = 0x20L,
+
+            /// <summary>
+            /// 复制全部。
+            /// </summary>
+            CopyAll = 0x40L,
+
+            /// <summary>
+            /// 复制列标题。
+            /// </summary>
+            CopyHeader = 0x80L,
+
+            /// <summary>
+            /// 复制商品编码。
+            /// </summary>
+            CopyGoodsCode = 0x100L,
+
+            /// <summary>
+            /// 从销售单复制。
+            /// </summary>
+            CopyFromSales = 0x200L,
+
+            /// <summary>
+            /// 全选。
+            /// </summary>
+            SelectAll = 0x400L,
+
+            /// <summary>
+            /// 列设置（显示列）。
+            /// </summary>
+            ColumnSetting = 0x800L,
+
+            /// <summary>
+            /// 隐藏列。
+            /// </summary>
+            HideColumn = 0x1000L,
+
+            /// <summary>
+            /// 自适应列宽。
+            /// </summary>
+            AutoResizeColumns = 0x2000L,
+
+            /// <summary>
+            /// 列标题。
+            /// </summary>
+            ColumnHeader = 0x4000L,
+
+            /// <summary>
+            /// 行标题。
+            /// </summary>
+            RowHeader = 0x8000L,
+
+            /// <summary>
+            /// 排序。
+            /// </summary>
+            Sort = 0x10000L,
+
+            /// <summary>
+            /// 查找、定位。
+            /// </summary>
+            Find = 0x20000L,
+
+            /// <summary>
+            /// 清除。
+            /// </summary>
+            Clear = 0x40000L,
+
+            /// <summary>
+            /// 合计。
+            /// </summary>
+            Total = 0x80000L,
+
+            /// <summary>
+            /// 格式、颜色。
+            /// </summary>
+            Format = 0x100000L,
+
+            /// <summary>
+            /// 树节点（展开、折叠）。
+            /// </summary>
+            Tree = 0x200000L,
+
+            /// <summary>
+            /// 添加行。
+            /// </summary>
+            AddRow = 0x400000L,
+
+            /// <summary>
+            /// 删除行。
+            /// </summary>
+            DeleteRow = 0x800000L,
+
+            /// <summary>
+            /// 向上、向下填充。
+            /// </summary>
+            Fill = 0x1000000L,
+
+            /// <summary>
+            /// 移动行、列。
+            /// </summary>
+            MoveRow = 0x2000000L,
+
+            /// <summary>
+            /// 打印、预览。
+            /// </summary>
+            Print = 0x4000000L,
+
+            /// <summary>
+            /// 图表。
+            /// </summary>
+            Graph = 0x8000000L,
+
+            /// <summary>
+            /// 查看。
+            /// </summary>
+            View = 0x10000000L,
+
+            /// <summary>
+            /// 分页。
+            /// </summary>
+            Pagination = 0x20000000L,
+
+            /// <summary>
+            /// 缩放。
+            /// </summary>
+            Zoom = 0x40000000L,
+
+            /// <summary>
+            /// 数据（DataSet、DataTable）。
+            /// </summary>
+            Data = 0x80000000L,
+
+            /// <summary>
+            /// 文本。
+            /// </summary>
+            Text = 0x100000000L,
+
+            /// <summary>
+            /// 列表（转置）。
+            /// </summary>
+            List = 0x200000000L,
+
+            /// <summary>
+            /// 直接。
+            /// </summary>
+            Direct = 0x400000000L,
+
+            /// <summary>
+            /// 不限绑定。
+            /// </summary>
+            UnlimitedBind = 0x800000000L,
+
+            /// <summary>
+            /// 绑定日志。
+            /// </summary>
+            BindingLog = 0x1000000000L,
+
+            /// <summary>
+            /// 取消发布。
+            /// </summary>
+            UnPublish = 0x2000000000L,
+
+            /// <summary>
+            /// 取得键值。
+            /// </summary>
+            GetKey = 0x4000000000L,
+
+            /// <summary>
+            /// 特殊。
+            /// </summary>
+            SpecialFlag = 0x8000000000L,
+
+            /// <summary>
+            /// 普通。
+            /// </summary>
+            NormalFlag = 0x10000000000L,
+
+            /// <summary>
+            /// 多项审核。
+            /// </summary>
+            MultiVerify = 0x20000000000L,
+
+            /// <summary>
+            /// 保存明细。
+            /// </summary>
+            SaveDetail = 0x40000000000L,
+
+            /// <summary>
+            /// 取消。
+            /// </summary>
+            Cancel = 0x80000000000L,
+
+            /// <summary>
+            /// 按键。
+            /// </summary>
+            KeyDownVisible = 0x100000000000L,
+
+            /// <summary>
+            /// 工具显示。
+            /// </summary>
+            ToolDisplay = 0x200000000000L,
+
+            /// <summary>
+            /// 标签。
+            /// </summary>
+            LabelMenu = 0x400000000000L,
+
+            /// <summary>
+            /// 隐藏即消。
+            /// </summary>
+            HideInstakill = 0x800000000000L,
+
+            /// <summary>
+            /// 不清除。
+            /// </summary>
+            NonClear = 0x1000000000000L,
+
+            /// <summary>
+            /// すべてFlag（上の全部）.
+            /// </summary>
+            All = 0x1FFFFFFFFFFFFL,
+
+            /// <summary>同 None。</summary>
+            NONE = None,
+
+            /// <summary>同 All。</summary>
+            ALL_VISIBLE = All,
+
+            /// <summary>同 All。</summary>
+            AllMenu = All,
+
+            /// <summary>同 All。</summary>
+            MenuAll = All,
+
+            /// <summary>同 All。</summary>
+            ShowAll = All,
+
+            /// <summary>同 All。</summary>
+            ContextMenuVisible = All,
+
+            /// <summary>同 All。</summary>
+            Default = All,
+
+            /// <summary>同 Refine。</summary>
+            Filter = Refine,
+
+            /// <summary>同 Refine。</summary>
+            ShowFilter = Refine,
+
+            /// <summary>同 Refine。</summary>
+            F10_FilterDialog = Refine,
+
+            /// <summary>同 Refine。</summary>
+            ViewFilterMenu = Refine,
+
+            /// <summary>同 FileOut。</summary>
+            Export = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            EXPORT = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            export = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportData = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportExcel = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            Excel = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportToExcel = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportMenu = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            XLSExport = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            VisibleToExcel = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportExcelVisible = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            DataExport = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ContextMenuVisibleExport = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ContextMenuExportVisible = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            GridExport = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportVisible = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportToExcelAll = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportTable = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportExcelFile = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportButton = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExcelExportContextMenuVisible = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            NormalExportVisible = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            PrinterExportContextMenuVisible = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            BatchExport = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            CSVExport = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            TOCSV = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            ExportColumnVisible = FileOut,
+
+            /// <summary>同 FileOut。</summary>
+            导出列表数据菜单 = FileOut,
+
+            /// <summary>同 Freeze。</summary>
+            FIX = Freeze,
+
+            /// <summary>同 Freeze。</summary>
+            ColumnFreez = Freeze,
+
+            /// <summary>同 Freeze。</summary>
+            freezing = Freeze,
+
+            /// <summary>同 Freeze。</summary>
+            FreezingFlag = Freeze,
+
+            /// <summary>同 Copy。</summary>
+            copy = Copy,
+
+            /// <summary>同 Copy。</summary>
+            COPY = Copy,
+
+            /// <summary>同 Copy。</summary>
+            CopyMenu = Copy,
+
+            /// <summary>同 Copy。</summary>
+            ClipboardCopy = Copy,
+
+            /// <summary>同 Copy。</summary>
+            CTM_CLIP_COPY = Copy,
+
+            /// <summary>同 Copy。</summary>
+            ContextMenu_Copy = Copy,
+
+            /// <summary>同 Copy。</summary>
+            IsCopyFlag = Copy,
+
+            /// <summary>同 Copy。</summary>
+            CopyFlag = Copy,
+
+            /// <summary>同 Copy。</summary>
+            VisibleCopy = Copy,
+
+            /// <summary>同 Copy。</summary>
+            mnuCopyVisible = Copy,
+
+            /// <summary>同 Copy。</summary>
+            CopyVisible = Copy,
+
+            /// <summary>同 Copy。</summary>
+            ShowCopyContextMenu = Copy,
+
+            /// <summary>同 Copy。</summary>
+            CopyData = Copy,
+
+            /// <summary>同 Copy。</summary>
+            CopyPasteMenu = Copy,
+
+            /// <summary>同 Copy。</summary>
+            ExportClipboard = Copy,
+
+            /// <summary>同 Copy。</summary>
+            ExcelCopy = Copy,
+
+            /// <summary>同 CopyCell。</summary>
+            CellCopy = CopyCell,
+
+            /// <summary>同 CopyCell。</summary>
+            CopyCellContent = CopyCell,
+
+            /// <summary>同 CopyCell。</summary>
+            CopyCellValue = CopyCell,
+
+            /// <summary>同 CopyCell。</summary>
+            CopySelectedText = CopyCell,
+
+            /// <summary>同 CopyRow。</summary>
+            CopyLine = CopyRow,
+
+            /// <summary>同 CopyRow。</summary>
+            CopyRows = CopyRow,
+
+            /// <summary>同 CopyRow。</summary>
+            CopyRowOrSelectedRows = CopyRow,
+
+            /// <summary>同 CopyAll。</summary>
+            CopyAllText = CopyAll,
+
+            /// <summary>同 CopyAll。</summary>
+            AllDataCopy = CopyAll,
+
+            /// <summary>同 CopyAll。</summary>
+            Menu_CopyAll = CopyAll,
+
+            /// <summary>同 CopyHeader。</summary>
+            CopyHeaderText = CopyHeader,
+
+            /// <summary>同 CopyHeader。</summary>
+            CopyTitle = CopyHeader,
+
+            /// <summary>同 CopyHeader。</summary>
+            CopyColumnName = CopyHeader,
+
+            /// <summary>同 SelectAll。</summary>
+            mnuSelectAllVisible = SelectAll,
+
+            /// <summary>同 SelectAll。</summary>
+            IsSelectAllFlag = SelectAll,
+
+            /// <summary>同 ColumnSetting。</summary>
+            Setting = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            ColumnsSetting = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            SetDisplayColumns = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            ColumnShowSetupMenu = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            ColumnOptions = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            ConfigColumnVisible = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            Configuration = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            CTM_SET_COLUMN_PARAM = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            ViewColumnMenu = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            Columns = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            FormColumn = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            F12 = ColumnSetting,
+
+            /// <summary>同 ColumnSetting。</summary>
+            SelectColumn = ColumnSetting,
+
+            /// <summary>同 HideColumn。</summary>
+            HideColumns = HideColumn,
+
+            /// <summary>同 HideColumn。</summary>
+            HideColumnMenu = HideColumn,
+
+            /// <summary>同 HideColumn。</summary>
+            HideColumnList = HideColumn,
+
+            /// <summary>同 HideColumn。</summary>
+            HiddenColumns = HideColumn,
+
+            /// <summary>同 HideColumn。</summary>
+            HideColumnSettings = HideColumn,
+
+            /// <summary>同 HideColumn。</summary>
+            SetHideColumns = HideColumn,
+
+            /// <summary>同 HideColumn。</summary>
+            ShowHide = HideColumn,
+
+            /// <summary>同 HideColumn。</summary>
+            HideDisplay = HideColumn,
+
+            /// <summary>同 HideColumn。</summary>
+            自定义隐藏列 = HideColumn,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            AutoColumnWidth = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            AUTOCOLUMNWIDTH = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            AutoAdaptive = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            AdaptiveColumnWidth = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            AdaptiveAllColumns = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            AdaptiveCurrentColumn = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            AutoWidth = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            fitColumns = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            EnableAutoColumnWidth = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            AutoResizeColumnsFlag = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            ColumnWidsth = AutoResizeColumns,
+
+            /// <summary>同 AutoResizeColumns。</summary>
+            自适应列宽 = AutoResizeColumns,
+
+            /// <summary>同 ColumnHeader。</summary>
+            ColumnHeaderVisible = ColumnHeader,
+
+            /// <summary>同 ColumnHeader。</summary>
+            HeaderVisible = ColumnHeader,
+
+            /// <summary>同 RowHeader。</summary>
+            RowHeaderVisible = RowHeader,
+
+            /// <summary>同 Sort。</summary>
+            SortGridView = Sort,
+
+            /// <summary>同 Sort。</summary>
+            ShowSortContextMenu = Sort,
+
+            /// <summary>同 Sort。</summary>
+            ResetOriginalSort = Sort,
+
+            /// <summary>同 Sort。</summary>
+            ClearSort = Sort,
+
+            /// <summary>同 Find。</summary>
+            F9_Find = Find,
+
+            /// <summary>同 Find。</summary>
+            FindCell = Find,
+
+            /// <summary>同 Find。</summary>
+            ContextMenu_Search = Find,
+
+            /// <summary>同 Find。</summary>
+            ContextMenu_Query = Find,
+
+            /// <summary>同 Find。</summary>
+            TotalFindMenu = Find,
+
+            /// <summary>同 Find。</summary>
+            VisibleLocate = Find,
+
+            /// <summary>同 Clear。</summary>
+            clear = Clear,
+
+            /// <summary>同 Clear。</summary>
+            ClearCondition = Clear,
+
+            /// <summary>同 Clear。</summary>
+            ClearSearch = Clear,
+
+            /// <summary>同 Clear。</summary>
+            ClearData = Clear,
+
+            /// <summary>同 Clear。</summary>
+            ClearRow = Clear,
+
+            /// <summary>同 Clear。</summary>
+            VisibleClear = Clear,
+
+            /// <summary>同 Clear。</summary>
+            ClearSignMenu = Clear,
+
+            /// <summary>同 Clear。</summary>
+            IsClearCx = Clear,
+
+            /// <summary>同 Clear。</summary>
+            IsClearLayout = Clear,
+
+            /// <summary>同 Clear。</summary>
+            ClearAndCancal = Clear,
+
+            /// <summary>同 Clear。</summary>
+            移除查询 = Clear,
+
+            /// <summary>同 Total。</summary>
+            TOTAL = Total,
+
+            /// <summary>同 Total。</summary>
+            Sum = Total,
+
+            /// <summary>同 Total。</summary>
+            COUNT = Total,
+
+            /// <summary>同 Total。</summary>
+            CountAndSum = Total,
+
+            /// <summary>同 Total。</summary>
+            ContextMenu_SumWindow = Total,
+
+            /// <summary>同 Total。</summary>
+            ContextMenuVisible_SumSet = Total,
+
+            /// <summary>同 Total。</summary>
+            Footer = Total,
+
+            /// <summary>同 Format。</summary>
+            FORMATTING = Format,
+
+            /// <summary>同 Format。</summary>
+            ContextMenuVisible_Format = Format,
+
+            /// <summary>同 Format。</summary>
+            MenuSetColor = Format,
+
+            /// <summary>同 Format。</summary>
+            ContextMenu_BackgroundColor = Format,
+
+            /// <summary>同 Format。</summary>
+            CellPaintingVisible = Format,
+
+            /// <summary>同 Tree。</summary>
+            TREECONTROL = Tree,
+
+            /// <summary>同 Tree。</summary>
+            TreeView = Tree,
+
+            /// <summary>同 Tree。</summary>
+            ContextMenuVisibleNodeGroup = Tree,
+
+            /// <summary>同 Tree。</summary>
+            NodeMenu = Tree,
+
+            /// <summary>同 Tree。</summary>
+            Node = Tree,
+
+            /// <summary>同 Tree。</summary>
+            CloseExpandAll = Tree,
+
+            /// <summary>同 Tree。</summary>
+            ChildList = Tree,
+
+            /// <summary>同 AddRow。</summary>
+            Insert = AddRow,
+
+            /// <summary>同 AddRow。</summary>
+            fADD = AddRow,
+
+            /// <summary>同 AddRow。</summary>
+            AddUpdate = AddRow,
+
+            /// <summary>同 AddRow。</summary>
+            CustomRow = AddRow,
+
+            /// <summary>同 DeleteRow。</summary>
+            Delete = DeleteRow,
+
+            /// <summary>同 DeleteRow。</summary>
+            fDELETE = DeleteRow,
+
+            /// <summary>同 Fill。</summary>
+            FillUp = Fill,
+
+            /// <summary>同 Fill。</summary>
+            FillDown = Fill,
+
+            /// <summary>同 MoveRow。</summary>
+            MoveToFirst = MoveRow,
+
+            /// <summary>同 MoveRow。</summary>
+            移行列 = MoveRow,
+
+            /// <summary>同 Print。</summary>
+            PREVIEW = Print,
+
+            /// <summary>同 Print。</summary>
+            PrintPreviewVisible = Print,
+
+            /// <summary>同 Graph。</summary>
+            CreateReport = Graph,
+
+            /// <summary>同 View。</summary>
+            VirtualView = View,
+
+            /// <summary>同 View。</summary>
+            RowDataForm = View,
+
+            /// <summary>同 View。</summary>
+            ShowViewAll = View,
+
+            /// <summary>同 Data。</summary>
+            DataSet = Data,
+
+            /// <summary>同 Data。</summary>
+            DataGridView = Data,
+
+            /// <summary>同 Data。</summary>
+            DatagridView = Data,
+
+            /// <summary>同 Data。</summary>
+            ToDatatable = Data,
+
+            /// <summary>同 List。</summary>
+            List转置菜单 = List,
+
+            /// <summary>
+            /// 筛选和排序。
+            /// </summary>
+            FilterAndSortMenu = Refine | Sort,
+
+            /// <summary>
+            /// 筛选和排序。
+            /// </summary>
+            EnableSortFilter = Refine | Sort,
+
+            /// <summary>
+            /// 复制和筛选。
+            /// </summary>
+            CopyPasteFilter = Copy | Refine,
+
+            /// <summary>
+            /// 复制（Ctrl+C）和列设置（F12）。
+            /// </summary>
+            CtrlC_F12 = Copy | ColumnSetting,
+
+            /// <summary>
+            /// 添加行和删除行。
+            /// </summary>
+            InsertDeleteMenu = AddRow | DeleteRow,
+
+            /// <summary>
+            /// 添加行和删除行。
+            /// </summary>
+            EditMenuVisible = AddRow | DeleteRow
         }
     }
 }

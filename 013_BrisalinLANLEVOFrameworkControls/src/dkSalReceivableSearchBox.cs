@@ -162,7 +162,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     }
                     // The format is "F" followed by the Accuracy system setting. With a setting of
                     // 2 it is "F2", so 12.5 shows as "12.50".
-                    string decimalCount = "F" + Framework.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
+                    string decimalCount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
                     // Any non-empty AmountDecimalCount forces two decimals. Its content is not
                     // read.
                     if (!string.IsNullOrEmpty(this.AmountDecimalCount)) decimalCount = "F2";
@@ -314,7 +314,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         // rebuilt.
                         if (Convert.ToByte(dr["ValueFlag"]) == Constant.GIFTAMOUNTFLAG)
                         {
-                            string decimalCount = "F" + Framework.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
+                            string decimalCount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
                             dr["ReceivableSum"] = value.ToString(decimalCount);
                             break;
                         }
@@ -609,7 +609,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 // DataSource setter.
                 if (dSum != 0)
                 {
-                    string decimalCount = "F" + Framework.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
+                    string decimalCount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
 
                     if (this._frmReceivable != null)
                     {

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.DockPanel;
+using AsyncMethod = Brisalin.LANLEVO.Framework.DockPanel.AsyncMethod;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
@@ -394,7 +395,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     dgvAccountExpenditure.DataSource = null;
                     SetButtonStatus();
 
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -408,7 +409,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         //清空
                         dgvAccountExpenditure.DataSource = null;
                         SetButtonStatus();
-                        MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                 }
@@ -421,7 +422,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     //清空
                     dgvAccountExpenditure.DataSource = null;
                     SetButtonStatus();
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -488,7 +489,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 {
                     dgvAccountExpenditure.DataSource = null;
                     dgvAccountExpenditureDetail.DataSource = null;
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 // Refreshes toolbar states for whatever row is current after binding, or for no
                 // row.
@@ -698,7 +699,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         else if (Constant.RETURN_IS_FUNCTION_CANNOTOPERATE == result)
                         {
                             //无权限操作提示
-                            MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W003, "资金支出", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W003, "资金支出", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
@@ -1006,7 +1007,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         int expenditureID = Convert.ToInt32(selectedRow.Cells["ExpenditureID"].Value);
 
                         //获取相应的收据信息
-                        DataSet ds = CommonLogic.Instance.GetInvoicePrintData(expenditureID, ((int)Constant.BusinessType.SimpleAccountExpenditure).ToString());
+                        DataSet ds = InvoiceManagerLogic.Instance.GetInvoicePrintData(expenditureID, ((int)Constant.BusinessType.SimpleAccountExpenditure).ToString());
 
                         // Printing needs at least two tables, with rows in the first; otherwise
                         // the click does nothing.

@@ -124,7 +124,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 }
 
                 //价格小数位数
-                _priceDecimalcount = "F" + Common.Instance.GetSystemSettingValues(dtSystemSetting, Constant.SettingType.PriceDecimalcount);
+                _priceDecimalcount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(dtSystemSetting, Constant.SettingType.PriceDecimalcount);
 
                 //数量金额保留小数位数
                 dgvAccountExpenditure.Columns["ExpenditureSum"].DefaultCellStyle.Format = _priceDecimalcount;

@@ -977,9 +977,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                                 string[] sumColumns = { "detailIncomeSum", "IncomeSum" };
                                 string[] priceColumns = { };
                                 string[] numberColumns = { };
-                                // The decimal places come from the MoneyDecimalplaces value and
-                                // are passed as a string.
-                                string decimalplaceValue = ((byte)MoneyDecimalplaces.SD0012_P0012).ToString();
+                                // The decimal places come from the SD0012_P0012 setting (the
+                                // money decimal places read in the constructor) and are passed as
+                                // a string.
+                                string decimalplaceValue = ((int)Constant.SettingType.SD0012_P0012).ToString();
                                 Brisalin.LANLEVO.Framework.Controls.Common.Instance.FormatAmountDecimalplaces(sumColumns, priceColumns, numberColumns, ref invoicePrint, decimalplaceValue);
                             }
                             // The print form is shared through its own Instance(), and its layout,

@@ -133,7 +133,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 string format;
                 // The amount column shows the configured number of decimals. For example, a
                 // setting of 2 gives "F2", and 1234.5 displays as 1234.50.
-                format = "F" + Common.Instance.GetSystemSettingValues(dt, Constant.SettingType.CapitalAmountDigit);
+                format = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(dt, Constant.SettingType.CapitalAmountDigit);
                 dgvAccountTransfer.Columns["TransferSum"].DefaultCellStyle.Format = format;
 
                 // Cleared before SetControlsDefaultStatus so the date pickers start disabled and

@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Controls.FormCommon;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
@@ -155,7 +154,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 }
 
                 // 设置小数位显示格式
-                _priceDecimalcount = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.PriceDecimalcount);
+                _priceDecimalcount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.PriceDecimalcount);
                 dgvAccountExpenditureDetail.Columns["CanAccountSum"].DefaultCellStyle.Format = _priceDecimalcount;
                 dgvAccountExpenditureDetail.IsSetInputColumnsColor = true;
             }
@@ -203,7 +202,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 
                 if ("StaffName".Equals(sColumnName)) // 员工
                 {
-                    Common.Instance.BindStaffNameByCommon(dr, "StaffName", "StaffID", false);
+                    Framework.Controls.Common.Instance.BindStaffNameByCommon(dr, "StaffName", "StaffID", false);
                 }
 
                 if ("OrganizationName".Equals(sColumnName)) // 业务部门
@@ -298,7 +297,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             try
             {
                 // 判断此账务月是否已经结转
-                bool bl = Common.Instance.IsFinishAccountTransfer();
+                bool bl = Framework.Controls.Common.Instance.IsFinishAccountTransfer();
                 if (!bl)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该账务月已经结转"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

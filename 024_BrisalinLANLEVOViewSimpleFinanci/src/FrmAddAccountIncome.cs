@@ -3,7 +3,6 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
     using Brisalin.LANLEVO.Framework;
     using Brisalin.LANLEVO.Framework.BusinessLogic;
     using Brisalin.LANLEVO.Framework.Controls;
-    using Brisalin.LANLEVO.Framework.Controls.FormCommon;
     using Brisalin.LANLEVO.Framework.VelnoMex;
     using Brisalin.LANLEVO.Framework.Library;
     using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;

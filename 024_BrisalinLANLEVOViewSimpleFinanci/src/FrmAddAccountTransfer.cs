@@ -94,7 +94,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 			try
 			{
 				//账期锁定
-				bool finished = Common.Instance.IsFinishAccountTransfer();
+				bool finished = Framework.Controls.Common.Instance.IsFinishAccountTransfer();
 				// The month check passes only when IsFinishAccountTransfer returns true; a false
 				// result stops the save before any field is validated or any data is sent.
 				if (!finished)
@@ -225,7 +225,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 					else
 					{
 						//按系统设置保留小数位数
-						string decimalNumber = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.SETTING_TYPE_005);
+						string decimalNumber = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.SETTING_TYPE_005);
 						// The amount is reformatted to the system's decimal-place setting, e.g.
 						// with a setting of 2, "12.5" becomes "12.50". The format string is "F"
 						// followed by that setting.
@@ -263,7 +263,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 		{
 			try
 			{
-				return SimpleFinancialLogic.Instance.SaveAccountTransferData(this._accountTransfer, out this._newTransferID);
+				return SimpleFinancialLogic.Instance.SaveAccountTransferData(this._accountTransfer, ref this._newTransferID);
 			}
 			catch (Exception ex)
 			{

@@ -114,7 +114,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             {
                 // A false result means the accounting month has already been carried forward.
                 // Saving stops here, before any input is validated.
-                bool bflag = Common.Instance.IsFinishAccountTransfer();
+                bool bflag = Framework.Controls.Common.Instance.IsFinishAccountTransfer();
                 if (!bflag)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该账务月已经结转"),

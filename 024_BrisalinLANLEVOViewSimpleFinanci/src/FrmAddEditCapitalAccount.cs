@@ -114,7 +114,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         chkValueFlag.Checked = Convert.ToBoolean(dr["ValueFlag"]);
 
                         //金额显示格式化
-                        string format = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.MONEYNUMBER);
+                        string format = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.MONEYNUMBER);
                         // Formats to the configured number of decimals. For example, a setting of
                         // 2 gives "F2", and 1234.5 is shown as "1234.50".
                         txtCapitalAccountSum.Text = Convert.ToDecimal(dr["CapitalAccountSum"]).ToString(format);
@@ -228,7 +228,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     }
                     else
                     {
-                        string format = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.MONEYNUMBER);
+                        string format = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.MONEYNUMBER);
                         // The value is reformatted after checking so the box always shows the
                         // configured decimals. For example, "5" becomes "5.00" with a setting of
                         // 2.

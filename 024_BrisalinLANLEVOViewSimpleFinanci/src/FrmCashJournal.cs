@@ -10,6 +10,7 @@ using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using System.Reflection;
 using Brisalin.LANLEVO.Framework.DockPanel;
+using AsyncMethod = Brisalin.LANLEVO.Framework.DockPanel.AsyncMethod;
 
 
 namespace Brisalin.LANLEVO.View.SimpleFinancial
@@ -76,7 +77,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 
                 // The money digit setting becomes a fixed-point format. For example, 2 gives "F2",
                 // which shows 1234.5 as 1234.50.
-                string moneyFormat = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.MONEYDIGIT);
+                string moneyFormat = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.MONEYDIGIT);
                 dgvCashJournal.Columns["IncomeAmount"].DefaultCellStyle.Format = moneyFormat;
                 dgvCashJournal.Columns["ExpenseAmount"].DefaultCellStyle.Format = moneyFormat;
                 dgvCashJournal.Columns["DifferenceAmount"].DefaultCellStyle.Format = moneyFormat;

@@ -226,7 +226,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
 
         }
@@ -342,7 +342,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -393,7 +393,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
         /// <summary>
@@ -463,7 +463,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -480,7 +480,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -536,7 +536,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -569,7 +569,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -622,7 +622,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -654,7 +654,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -752,7 +752,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -790,7 +790,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                DockPanel.DockPanelMessageForm dockPanelMessageForm = BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 

@@ -13,6 +13,7 @@ using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.DockPanel;
+using AsyncMethod = Brisalin.LANLEVO.Framework.DockPanel.AsyncMethod;
 
 namespace Brisalin.LANLEVO.View.SimpleFinancial
 {

@@ -102,11 +102,11 @@ namespace Brisalin.LANLEVO.Tests.Controls
             string path = Path.Combine(Path.GetTempPath(), "dkgrid-" + Guid.NewGuid().ToString("N") + ".xls");
             try
             {
-                Framework.Common.Instance.ExportExcel(_grid, null, null, path, string.Empty, _grid.Font, string.Empty, _grid.Font,
+                Framework.Controls.Common.Instance.ExportExcel(_grid, null, null, path, string.Empty, _grid.Font, string.Empty, _grid.Font,
                     string.Empty, "销售", true, false);
 
                 // Read back as an import reads a sheet: the header row names the columns.
-                DataTable sheet = Framework.Common.Instance.ReadEecel(path, "销售").Tables[0];
+                DataTable sheet = Framework.Controls.Common.Instance.ReadEecel(path, "销售").Tables[0];
                 Assert.Equal(new[] { "商品", "金额", "数量" }, new[] { sheet.Columns[0].ColumnName, sheet.Columns[1].ColumnName, sheet.Columns[2].ColumnName });
                 Assert.Equal(3, sheet.Columns.Count);
                 Assert.Equal(new object[] { "地砖", "120", "5" }, sheet.Rows[0].ItemArray);
