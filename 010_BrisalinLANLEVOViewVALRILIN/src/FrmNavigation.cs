@@ -4,12 +4,14 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Controls;
 
 using Brisalin.LANLEVO.View.SystemManager;
 using Brisalin.LANLEVO.View.GoodsBaseData;
+// 010304 等级 opens the goods base data screen; Controls has a grade picker of the same name.
+using FrmGoodsGrade = Brisalin.LANLEVO.Framework.Controls.FrmGoodsGrade;
 
 using Brisalin.LANLEVO.View.TacticsManager;
 
@@ -1117,7 +1119,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                         // shows a message and returns from OpenNavigation, skipping the break, so
                         // nothing opens. The value "0" opens the vertical layout. Any other
                         // non-empty value, whatever it is, opens FrmFundsCheck.
-                        string settingValue = Common.Instance.GetSystemSettingValues(SettingType.FundsCheckVertical);
+                        string settingValue = Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.FundsCheckVertical);
                         if (string.IsNullOrEmpty(settingValue))
                         {
                             // The missing setting is reported as information, not as an error. The
@@ -1486,7 +1488,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 // That is what happens for the My Desk form opened during Load.
                 if (!string.IsNullOrEmpty(_functionCode))
                 {
-                    Common.Instance.SetControlsClick(_functionCode, dockPanelBaseForm);
+                    Framework.Controls.Common.Instance.SetControlsClick(_functionCode, dockPanelBaseForm);
                 }
                 // The form is docked into the document area of the dock panel passed to the
                 // constructor. Activate brings it to the front, including when it is already open.

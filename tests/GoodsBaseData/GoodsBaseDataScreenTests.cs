@@ -52,7 +52,7 @@ namespace Brisalin.LANLEVO.Tests.GoodsBaseData
         [InlineData(typeof(FrmGoodsBrand), "dgvGoodsBrand", 2)]           // 010301 品牌
         [InlineData(typeof(FrmGoodsKind), "dgvGoodsKind", 1)]             // 010302 大类
         [InlineData(typeof(FrmGoodsVariety), "dgvGoodsVariety", 1)]       // 010303 品种
-        [InlineData(typeof(FrmGoodsGrade), "dgvGoodsGrade", 1)]           // 010304 等级
+        [InlineData(typeof(Framework.Controls.FrmGoodsGrade), "dgvGoodsGrade", 1)]           // 010304 等级
         [InlineData(typeof(FrmGoodsSeries), "dgvGoodsSeries", 1)]         // 010305 子品种
         [InlineData(typeof(FrmMeasurementUnit), "dgvMeasurementUnit", 1)] // 010306 计量单位
         [InlineData(typeof(FrmGoodsCode), "dgvGoodsCode", 0)]             // 010307 商品编码

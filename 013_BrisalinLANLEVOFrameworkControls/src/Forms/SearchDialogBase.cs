@@ -101,6 +101,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
             this.ResumeLayout(false);
             this.PerformLayout();
             this.IsOnlyShowValid = true;
+            this.ChooseResult = DialogResult.OK;
         }
 
         #region 属性
@@ -182,6 +183,11 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// </summary>
         [Browsable(false)]
         public IList<object> CheckedIds { get; set; }
+
+        /// <summary>
+        /// 确定时画面返回的结果（默认为 OK）。
+        /// </summary>
+        protected DialogResult ChooseResult { get; set; }
         #endregion
 
         #region 方法
@@ -481,7 +487,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
         {
             if (this.Choose())
             {
-                this.DialogResult = DialogResult.OK;
+                this.DialogResult = this.ChooseResult;
                 this.Close();
             }
         }

@@ -4,13 +4,15 @@ using System.Windows.Forms;
 
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 
-namespace Brisalin.LANLEVO.View.GoodsBaseData
+namespace Brisalin.LANLEVO.Framework.Controls
 {
     /// <summary>
     /// 商品等级
+    /// The grades are edited in the grid and saved together (GoodsBaseDataLogic.SaveGradeData);
+    /// once something has been saved, the screen returns OK when it closes, so an opener can reload
+    /// its grade list.
     /// </summary>
     /// <example>
     /// FrmGoodsGrade.Instance().ShowDialog();
@@ -33,6 +35,11 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
         /// 窗体实例
         /// </summary>
         private static FrmGoodsGrade _instance;
+
+        /// <summary>
+        /// 是否保存过
+        /// </summary>
+        private bool _isSaved;
 
         #endregion
 
@@ -395,6 +402,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                 btnClose.Enabled = true;
                 if (retValue > 0)
                 {
+                    _isSaved = true;
                     btnSave.Enabled = false;
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "商品等级", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -458,6 +466,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                         }
                         else
                         {
+                            _isSaved = true;
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "商品等级", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
@@ -465,6 +474,10 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                     {
                         e.Cancel = true;
                     }
+                }
+                if (!e.Cancel && _isSaved)
+                {
+                    this.DialogResult = DialogResult.OK;
                 }
             }
             catch (Exception ex)
