@@ -29,6 +29,15 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
         }
         #endregion
 
+        /// <summary>
+        /// 单元格、数据行的值变换为文字（null、DBNull 为空文字）
+        /// </summary>
+        /// <param name="value">值</param>
+        /// <returns>文字</returns>
+        public static string ConvertToString(object value) {
+            return Convert.ToString(value);
+        }
+
         #region 获取角色用户不被看见的列
         /// <summary>
         /// 获取角色用户不被看见的列

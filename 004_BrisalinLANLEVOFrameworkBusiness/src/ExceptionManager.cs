@@ -141,5 +141,17 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                             MessageBoxIcon.Error,
                             MessageBoxDefaultButton.Button1);
         }
+
+        /// <summary>
+        /// 只输出异常记录日志（不显示对话框，异步任务中也可调用）。
+        /// </summary>
+        /// <param name="methodName">方法名称。</param>
+        /// <param name="formTitle">所在画面名称。</param>
+        /// <param name="detail">异常详细（异常内容或返回代码）。</param>
+        /// <param name="message">异常消息。</param>
+        public static void WriteException(string methodName, string formTitle, string detail, string message)
+        {
+            OutputLog.Trace(LogPriority.NORMAL, formTitle, methodName, message + Environment.NewLine + detail);
+        }
     }
 }

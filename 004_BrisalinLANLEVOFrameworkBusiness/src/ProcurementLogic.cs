@@ -766,6 +766,29 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         #region 同步采购订单、采购入库单
 
         /// <summary>
+        /// 下载生产采购订单（账期、单号为条件）
+        /// </summary>
+        /// <param name="order">下载条件</param>
+        /// <param name="hResponse">[0] 结果，[1] 提示信息（未成功获取时为 "-1"）</param>
+        /// <returns>结果代码（负数为失败）</returns>
+        public int DownloadProcurement(Brisalin.LANLEVO.Framework.DataModel.ProcurementOrder order, out string[] hResponse)
+        {
+            hResponse = new string[] { string.Empty, "-1" };
+            try
+            {
+                object outObj1 = new object(), outObj2 = new object();
+                ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoapAndRef(WebServiceManager.AuthenticationInfo, "DownloadProcurement", new object[] { JsonHelper.GetJsonFromEntity(order) }, ref outObj1, ref outObj2);
+                hResponse = new string[] { Convert.ToString(outObj1), Convert.ToString(outObj2) };
+                return result.ReturnInt;
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.AuthenticateFailRequest(ex);
+                return -1;
+            }
+        }
+
+        /// <summary>
         /// 同步生产采购订单
         /// </summary>
         public int SynchronizationPurOrder(Brisalin.LANLEVO.Framework.DataModel.ProcurementOrder order, ref bool isAddNewFlag)
@@ -830,7 +853,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         }
 
         //回写采购入库单状态
-        public int ResetPurDeliveryStatus(DeliveryOrder order)
+        public int ResetPurDeliveryStatus(Brisalin.LANLEVO.Framework.DataModel.DeliveryOrder order)
         {
             try
             {

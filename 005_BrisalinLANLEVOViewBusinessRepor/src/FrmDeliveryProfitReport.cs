@@ -10,6 +10,7 @@ using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Library = Brisalin.LANLEVO.Framework.Library;
 
 namespace Brisalin.LANLEVO.View.BusinessReport
 {
@@ -36,7 +37,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
         public FrmDeliveryProfitReport()
         {
             InitializeComponent();
-            this.Text = Framework.DKResources.FormTitles.TITLT_LANLEVO_DELIVERYPROFITREPORT;
+            this.Text = Framework.VelnoMex.FormTitles.TITLT_LANLEVO_DELIVERYPROFITREPORT;
             this.tsbtnSearch.Text = Library.Constant.BUTTON_TEXT_SEARCH;
             this.tsbtnClearCondition.Text = Library.Constant.BUTTON_TEXT_CLEARCONDITION;
             this.tsbtnExport.Text = Library.Constant.TOOLBAR_BUTTON_TEXT_EXPORT;
@@ -117,7 +118,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 if (this.chklGrade.SelectedValues.Length <= 0 || (this.chkDeliveryDate.Checked && Convert.ToDateTime(this.dtpDeliveryAccountDateFrom.Value.Date) > Convert.ToDateTime(this.dtpDeliveryAccountDateTo.Value.Date)))
                 {
                     dgvDeliveryProfit.DataSource = null;
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 GetSearchCondition();
@@ -172,7 +173,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 else
                 {
                     dgvDeliveryProfit.DataSource = null;
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch (Exception ex)

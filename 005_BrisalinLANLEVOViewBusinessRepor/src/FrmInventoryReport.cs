@@ -10,10 +10,8 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
 using System.Data.Common;
-using Brisalin.LANLEVO.Framework.Library.ChangeObject;
-using Brisalin.LANLEVO.Framework.Library.ParamClasses;
-using Brisalin.LANLEVO.Framework.DockPanel.GridViewSetting;
-using Brisalin.LANLEVO.View.InvoiceLayout;
+using Brisalin.LANLEVO.Framework.InvoiceLayout;
+using BusinessLogic = Brisalin.LANLEVO.Framework.BusinessLogic;
 
 namespace Brisalin.LANLEVO.View.BusinessReport
 {

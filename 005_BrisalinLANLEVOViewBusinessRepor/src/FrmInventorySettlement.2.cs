@@ -5,15 +5,10 @@ using System.Collections.Generic;
 using System.Reflection;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.View.Public;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.BusinessLogic.InventoryManager;
-using Brisalin.LANLEVO.BusinessLogic.InventoryManager;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.View.SaleManage;
 using Brisalin.LANLEVO.Framework.DockPanel;
-using Brisalin.LANLEVO.View.InventoryApp;
 
 namespace Brisalin.LANLEVO.View.BusinessReport
 {
@@ -29,7 +24,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
         public FrmInventorySettlement()
         {
             InitializeComponent();
-            this.Text = Framework.DKResources.FormTitles.TITLE_LANLEVO_INVENTORYSETTLEMENT;
+            this.Text = Framework.VelnoMex.FormTitles.TITLE_LANLEVO_INVENTORYSETTLEMENT;
             tsbtnSearch.Text = Constant.BUTTON_TEXT_SEARCH;
             tsbtnClearCondition.Text = Constant.BUTTON_TEXT_CLEARCONDITION;
             tsbtnAdaptive.Text = Constant.TOOLBAR_BUTTON_TEXT_AUTOCOLUMNWIDTH;

@@ -2,13 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework;
 using Brisalin.LANLEVO.Framework.DockPanel;
-using Brisalin.LANLEVO.View.BusinessLogicBase;
 using Brisalin.LANLEVO.Framework.Controls.dkSearchBox;
-using Brisalin.LANLEVO.BusinessLogic;
-using Brisalin.LANLEVO.Components;
-using Brisalin.LANLEVO.WebServiceProxy;
-using Brisalin.LANLEVO.WebServiceProxy.WcfDataContract;
-using Brisalin.LANLEVO.Model;
 namespace Brisalin.LANLEVO.View.BusinessReport
 {   
     /// <summary> 

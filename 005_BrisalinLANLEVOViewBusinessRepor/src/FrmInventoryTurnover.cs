@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.WebService;
 using Constant = Brisalin.LANLEVO.Framework.Library.Constant;
 
 namespace Brisalin.LANLEVO.View.BusinessReport

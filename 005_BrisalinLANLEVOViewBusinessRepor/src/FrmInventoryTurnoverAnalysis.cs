@@ -122,7 +122,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 }
                 GetSearchCondition();
                 EnableControls(false);
-                // Runs the query through DoAsync; the worker writes _index through its out
+                // Runs the query through DoAsync; the worker writes _index through its ref
                 // parameter, so _index is only read after this returns. GetSearchCondition must
                 // run first because the worker reads _inventory, and the controls stay disabled
                 // meanwhile so a second search cannot start.
@@ -460,7 +460,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
         {
             try
             {
-                return BusinessReportLogic.Instance.GetInventoryTurnoverReportData(_inventory, out _index);
+                return BusinessReportLogic.Instance.GetInventoryTurnoverReportData(_inventory, ref _index);
             }
             catch (Exception ex)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Resources;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 
 namespace Brisalin.LANLEVO.View.BusinessReport

@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.BusinessLogic.ProxyFactory;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Library;
 using Brisalin.LANLEVO.View.BusinessReport.Properties;
 
 

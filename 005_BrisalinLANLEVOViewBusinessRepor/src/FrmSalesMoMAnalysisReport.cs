@@ -25,7 +25,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             InitializeComponent();
 
             #region 加载窗体上显示的文本
-            this.Text = Framework.DKResources.FormTitles.TITL_LANLEVO_SALESMOMANALYSISREPORT;
+            this.Text = Framework.VelnoMex.FormTitles.TITL_LANLEVO_SALESMOMANALYSISREPORT;
 
             tsbtnSearch.Text = Constant.BUTTON_TEXT_SEARCH;
             tsbtnClearcondition.Text = Constant.BUTTON_TEXT_CLEARCONDITION;

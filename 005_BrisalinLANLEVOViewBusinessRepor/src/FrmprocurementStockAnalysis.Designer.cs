@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Controls.dkSearchBox;
-using Brisalin.LANLEVO.Framework.Controls.dkTreeListView;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
 

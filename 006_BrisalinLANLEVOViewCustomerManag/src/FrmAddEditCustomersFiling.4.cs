@@ -4,15 +4,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Delegate;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Resource;
-using Brisalin.LANLEVO.Resource.PermissionKeys;
-using Brisalin.LANLEVO.View.ProductCenter.AddOrEditGoodsInfo;
-using Brisalin.LANLEVO.View.ProductCenter.AddOrEditGoodsInfo.ChooseCode;
-using eWord.Common;
-using MsgResource;
-using ResourceCommon.Properties;
 
 namespace Brisalin.LANLEVO.View.CustomerManager
 {

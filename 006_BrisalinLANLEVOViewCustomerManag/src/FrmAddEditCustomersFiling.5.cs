@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.Common;
-using Brisalin.LANLEVO.Framework.Common.Define;
 using Brisalin.LANLEVO.Framework.Controls;
 
 namespace Brisalin.LANLEVO.View.CustomerManager

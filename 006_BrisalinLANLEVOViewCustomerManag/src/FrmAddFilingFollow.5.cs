@@ -5,11 +5,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.Common;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.View.Resources.Languages.Lang;
 namespace Brisalin.LANLEVO.View.CustomerManager
 {
     /// <summary>

@@ -1076,7 +1076,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         public FrmIntegralSummarys()
         {
             InitializeComponent();
-            this.Text = Framework.DKResources.FormTitles.TITLE_LANLEVO_INTEGRALSUMMARYS;
+            this.Text = Framework.VelnoMex.FormTitles.TITLE_LANLEVO_INTEGRALSUMMARYS;
             this.tsbtnSearch.Text = Framework.Library.Constant.BUTTON_TEXT_SEARCH;
             this.tsbtnClearCondition.Text = Framework.Library.Constant.BUTTON_TEXT_CLEARCONDITION;
             this.tsbtnAdaptive.Text = Framework.Library.Constant.TOOLBAR_BUTTON_TEXT_AUTOCOLUMNWIDTH;
@@ -1360,7 +1360,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 }
                 else
                 {
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
             catch (Exception ex)
@@ -1413,7 +1413,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         }
                         else
                         {
-                            MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                     }
 
@@ -1443,7 +1443,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         }
                         else
                         {
-                            MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
                     }
                 }

@@ -197,7 +197,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         public FrmReportedLoss(int cardID, int memberID)
         {
             InitializeComponent();
-            this.Text = Framework.DKResources.FormTitles.TITLE_LANLEVO_REPORTEDLOSSICCARD;
+            this.Text = Framework.VelnoMex.FormTitles.TITLE_LANLEVO_REPORTEDLOSSICCARD;
             this._cardID = cardID;
             this._memberID = memberID;
             this.btnSave.Text = Framework.Library.Constant.BUTTON_TEXT_SAVE;
@@ -290,19 +290,19 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // A positive result means the loss report was saved.
                     if (saveResult > 0)
                     {
-                        MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_I001, "系统写卡", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "系统写卡", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.txtNo.ReadOnly = true;
                         this._isCancel = true;
                         this.Close();
                     }
                     else if (Framework.Library.Constant.RETURN_IS_EXIST == saveResult)
                     {
-                        MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W012, this._remark), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W012, this._remark), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                     else
                     {
-                        MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W003, "系统写卡", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W003, "系统写卡", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.txtNo.ReadOnly = true;
                         this._isCancel = true;
                         this.Close();
@@ -367,7 +367,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             // entry counts as missing.
             if (string.IsNullOrEmpty(this.cbCardStatus.Text.Trim()))
             {
-                MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W001, "会员卡状态"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W001, "会员卡状态"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 this.cbCardStatus.Focus();
                 return false;
             }

@@ -187,7 +187,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// <returns></returns>
         private bool IsValidData()
         {
-            if (String.IsNullOrEmpty(dtpValidityDate.Text.Trim()))
+            if (!String.IsNullOrEmpty(dtpValidityDate.Text.Trim()))
             {
                 // Dates before this time tomorrow are rejected. For example, at 10:00 on the 5th,
                 // anything earlier than 10:00 on the 6th is refused.

@@ -157,6 +157,16 @@ namespace Brisalin.LANLEVO.Framework.Controls
         }
 
         /// <summary>
+        /// 金额文本框是否只读（金额由对话框输入，默认只读）。
+        /// </summary>
+        [DefaultValue(true)]
+        public bool ReadOnly
+        {
+            get { return this.txtAmount.ReadOnly; }
+            set { this.txtAmount.ReadOnly = value; }
+        }
+
+        /// <summary>
         /// 文本框的背景色。
         /// </summary>
         protected Color TextBoxBackColor
@@ -219,6 +229,14 @@ namespace Brisalin.LANLEVO.Framework.Controls
         }
 
         /// <summary>
+        /// 金额对话框的标题。
+        /// </summary>
+        protected virtual string GetDialogText()
+        {
+            return string.IsNullOrEmpty(this.DialogTitle) ? this.Title : this.DialogTitle;
+        }
+
+        /// <summary>
         /// 打开金额对话框。
         /// </summary>
         public void Search()
@@ -229,7 +247,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
             }
             using (AmountItemsDialog dialog = new AmountItemsDialog())
             {
-                dialog.Text = string.IsNullOrEmpty(this.DialogTitle) ? this.Title : this.DialogTitle;
+                dialog.Text = this.GetDialogText();
                 dialog.SetColumns(this.AmountColumn, this.MaxColumn, this.DialogColumns ?? new string[] { this.AmountColumn, "金额" });
                 dialog.AmountDecimalcount = this.Format;
                 dialog.Enabled = this.Enabled;

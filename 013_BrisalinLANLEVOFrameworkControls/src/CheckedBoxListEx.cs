@@ -318,7 +318,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 {
                     if (this.chklItems.GetItemChecked(i))
                     {
-                        values.Add(((ListItem)this.chklItems.Items[i]).Value);
+                        values.Add(ValueOf(this.chklItems.Items[i]));
                     }
                 }
                 return values.ToArray();
@@ -328,7 +328,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 object[] values = value ?? new object[0];
                 for (int i = 0; i < this.chklItems.Items.Count; i++)
                 {
-                    object itemValue = ((ListItem)this.chklItems.Items[i]).Value;
+                    object itemValue = ValueOf(this.chklItems.Items[i]);
                     bool check = false;
                     foreach (object v in values)
                     {
@@ -359,6 +359,16 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     this.chklItems.SelectedIndex = value;
                 }
             }
+        }
+
+        /// <summary>
+        /// 项目（画面直接加入的文字项目以文字本身为值）。
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public CheckedListBox.ObjectCollection Items
+        {
+            get { return this.chklItems.Items; }
         }
 
         /// <summary>
@@ -402,6 +412,15 @@ namespace Brisalin.LANLEVO.Framework.Controls
         protected virtual object SetFilter(object dataSource)
         {
             return dataSource;
+        }
+
+        /// <summary>
+        /// 项目的值：数据源的项目为其值列，直接加入的项目为其本身。
+        /// </summary>
+        private static object ValueOf(object item)
+        {
+            ListItem listItem = item as ListItem;
+            return listItem != null ? listItem.Value : item;
         }
 
         /// <summary>

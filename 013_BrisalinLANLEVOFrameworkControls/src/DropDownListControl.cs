@@ -20,7 +20,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
         private const int MaxVisibleItems = 10;
 
         private readonly ListBox _lstPrompt;
-        private object _dataSource;
+        private DataTable _dataSource;
         private string _displayMember;
         private string _valueMember;
         private object _selectedValue = string.Empty;
@@ -57,10 +57,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
         #region 属性
         /// <summary>
-        /// 项目的数据（DataTable、DataView 或 BindingSource）。
+        /// 项目的数据（按 DefaultView 的顺序、筛选列出）。
         /// </summary>
         [DefaultValue(null)]
-        public object DataSource
+        public DataTable DataSource
         {
             get { return _dataSource; }
             set
@@ -215,19 +215,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
         private void LoadItems()
         {
             _items.Clear();
-            DataView view = null;
-            if (_dataSource is DataTable)
-            {
-                view = ((DataTable)_dataSource).DefaultView;
-            }
-            else if (_dataSource is DataView)
-            {
-                view = (DataView)_dataSource;
-            }
-            else if (_dataSource is BindingSource && ((BindingSource)_dataSource).List is DataView)
-            {
-                view = (DataView)((BindingSource)_dataSource).List;
-            }
+            DataView view = _dataSource == null ? null : _dataSource.DefaultView;
             if (view == null || string.IsNullOrEmpty(_displayMember) || !view.Table.Columns.Contains(_displayMember))
             {
                 return;

@@ -32,6 +32,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
         private readonly dkStatusStrip _statusStrip;
         private bool _isSaveFormSize = true;
         private bool _reSize = true;
+        private bool _closeBox = true;
+        private const int CS_NOCLOSE = 0x200;
 
         /// <summary>
         /// 正在执行的 DoAsync 的数目；执行中画面不能关闭。
@@ -118,6 +120,43 @@ namespace Brisalin.LANLEVO.Framework.Controls
             get { return _isSaveFormSize; }
             set { _isSaveFormSize = value; }
         }
+
+        /// <summary>
+        /// 标题栏上是否有关闭按钮。
+        /// </summary>
+        [DefaultValue(true)]
+        public bool CloseBox
+        {
+            get { return _closeBox; }
+            set
+            {
+                if (_closeBox == value)
+                {
+                    return;
+                }
+                _closeBox = value;
+                if (this.IsHandleCreated)
+                {
+                    this.RecreateHandle();
+                }
+            }
+        }
+
+        /// <summary>
+        /// CloseBox 为 false 时去掉关闭按钮。
+        /// </summary>
+        protected override CreateParams CreateParams
+        {
+            get
+            {
+                CreateParams createParams = base.CreateParams;
+                if (!_closeBox)
+                {
+                    createParams.ClassStyle |= CS_NOCLOSE;
+                }
+                return createParams;
+            }
+        }
         #endregion
 
         #region 控件状态与异步执行
@@ -182,6 +221,25 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 _statusStrip.IsCommunicate = communicate;
             }
             return result;
+        }
+        #endregion
+
+        #region 显示到最前面
+        /// <summary>
+        /// 把已开启的窗体显示到最前面（隐藏时显示，最小化时还原）。
+        /// </summary>
+        public void ActivateForm()
+        {
+            if (!this.Visible)
+            {
+                this.Show();
+            }
+            if (this.WindowState == FormWindowState.Minimized)
+            {
+                this.WindowState = FormWindowState.Normal;
+            }
+            this.BringToFront();
+            this.Activate();
         }
         #endregion
 

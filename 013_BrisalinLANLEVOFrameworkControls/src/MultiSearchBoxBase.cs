@@ -23,6 +23,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
         private DataTable _dataSource;
         private DataTable _selected;
+        private bool _readOnly;
 
         /// <summary>
         /// 选择改变后发生。
@@ -122,6 +123,21 @@ namespace Brisalin.LANLEVO.Framework.Controls
         {
             get { return this.lblTitle.IsMustInput; }
             set { this.lblTitle.IsMustInput = value; }
+        }
+
+        /// <summary>
+        /// 是否只读（列表同只读的文本框用灰色背景）。选择的列表本来不接受输入，只读时也和
+        /// 单选的检索框一样用检索按钮选择、用 Back / Delete 清除。
+        /// </summary>
+        [DefaultValue(false)]
+        public bool ReadOnly
+        {
+            get { return _readOnly; }
+            set
+            {
+                _readOnly = value;
+                this.lstSelected.BackColor = value ? SystemColors.Control : SystemColors.Window;
+            }
         }
 
         /// <summary>

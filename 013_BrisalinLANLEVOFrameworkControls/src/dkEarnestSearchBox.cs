@@ -60,12 +60,35 @@ namespace Brisalin.LANLEVO.Framework.Controls
         }
 
         /// <summary>
+        /// 是否可以用会员积分支付（对话框显示可用积分）。
+        /// </summary>
+        [DefaultValue(false)]
+        [Description("设定积分结算方式是否可输入。")]
+        public bool IsUseIntegral { get; set; }
+
+        /// <summary>
+        /// 会员积分可支付金额（会员卡总积分*对应的折扣）。
+        /// </summary>
+        [Description("会员积分可支付金额。")]
+        public decimal Integral { get; set; }
+
+        /// <summary>
         /// 文本框的背景色。
         /// </summary>
         public Color TxtOrganizationBackColor
         {
             get { return this.TextBoxBackColor; }
             set { this.TextBoxBackColor = value; }
+        }
+
+        protected override string GetDialogText()
+        {
+            string text = base.GetDialogText();
+            if (this.IsUseIntegral)
+            {
+                text = text + "（可用积分：" + this.Integral.ToString("0.##") + "）";
+            }
+            return text;
         }
 
         protected override void OnAmountChanged(string text)

@@ -9,13 +9,10 @@ using System.Reflection;
 using Brisalin.LANLEVO.Framework;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.DataComponents;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.Framework.ExceptionEx;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.Framework.Library.Value;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using GridItem = Brisalin.LANLEVO.Framework.InvoiceLayout.GridItem;
 using ItemChangedEventArgs = Brisalin.LANLEVO.Framework.InvoiceLayout.ItemChangedEventArgs;
 

@@ -291,7 +291,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                                                        Convert.ToInt32(dgvrEdit.Cells["colWidth"].Value),
                                                        Convert.ToInt32(dgvrEdit.Cells["colHeight"].Value),
                                                        Convert.ToInt32(dgvrEdit.Cells["InvoiceLayoutID"].Value));
-                    frmAddEdit.FrmStatus = Constant.EditStatus.ADD_NEW_LAYOUT;
+                    frmAddEdit.FrmStatus = Constant.EditStatus.Edit;
                     if (frmAddEdit.ShowDialog() == DialogResult.OK)
                     {
                         this.btnSearch_Click(null, null);

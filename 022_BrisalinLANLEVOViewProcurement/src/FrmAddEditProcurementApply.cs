@@ -152,7 +152,7 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                Controls.Common.Instance.OpenNewForm(Constant.DataDicType.COMMON_GRADE, "GradeID", dgvApplyDetail);
+                Framework.Controls.Common.Instance.OpenNewForm(Constant.DataDicType.COMMON_GRADE, "GradeID", dgvApplyDetail);
 
                 BusinessLogic.CommonLogic.Instance.SetLoadFormHideColumns(dgvApplyDetail, Constant.HiddenColumns.CONSTANT_INT_HIDDENCOLUMNS_FRMADDEITPROCUREMENT_DEFAULT_HIDECOLUMNS + "", "BOMCode,BOMQuantity,BOMPrice");
 
@@ -484,7 +484,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // _codeValue is the code held before the edit, which CellBeginEdit captures.
                     // The lookup receives it together with _gradeIndex, which serves as the
                     // default grade for new rows.
-                    DataTable dataTable = Controls.Common.Instance.ProcurementOrderBindDataSource(dgvApplyDetail, e.RowIndex, dgvc.Name, _codeValue, true, true, _gradeIndex);
+                    DataTable dataTable = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource(dgvApplyDetail, e.RowIndex, dgvc.Name, _codeValue, true, true, _gradeIndex);
                     _dtTemp = dataTable;
                     //BOM价BOM价
                     dgvApplyDetail.Columns["BOMPrice"].Visible = false;
@@ -492,7 +492,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // rules are applied again to cover it.
                     if (string.IsNullOrEmpty(_codeValue))
                     {
-                        Controls.Common.Instance.CheckGridViewCellEnabled(dgvApplyDetail, _checkColumnsName);
+                        Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvApplyDetail, _checkColumnsName);
                     }
 
                     if (dataTable != null && dataTable.Rows.Count > 0)
@@ -710,7 +710,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 if ("StaffName".Equals(currentColumnName) && !_isBrushIsOpen)
                 {
                     //弹出请购人 
-                    Controls.Common.Instance.BindStaffNameByCommon(dgvr, "StaffName", "Applicant", true);
+                    Framework.Controls.Common.Instance.BindStaffNameByCommon(dgvr, "StaffName", "Applicant", true);
                 }
             }
             catch (Exception ex)
@@ -827,7 +827,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // 27 is the Escape character.
                 if (e.KeyChar == 27)
                 {
-                    Controls.Common.Instance.CheckGridViewCellEnabled(dgvApplyDetail, _checkColumnsName);
+                    Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvApplyDetail, _checkColumnsName);
                     dgvApplyDetail.IsSetInputColumnsColor = true;
                 }
             }
@@ -899,7 +899,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         dgvApplyDetail.IsSetInputColumnsColor = true;
 
                         //打印配置
-                        string isPrintConfig = Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.ISPRINTCONFIG);
+                        string isPrintConfig = Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.ISPRINTCONFIG);
                         // Printing happens only for a new slip, where _apply.ApplyID is at most 0,
                         // when a layout is chosen and the print setting is "1".
                         if (!string.IsNullOrEmpty(cboInvoice.SelectedValue + "") && _apply.ApplyID <= 0 && "1".Equals(isPrintConfig))
@@ -926,7 +926,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 string[] formatSee2 = new string[] { "ApplyQuantity", "ApprovedQuantity", "ToOrderQuantity", "VerificationQuantity" };
                                 string roundType = "1";
 
-                                Controls.Common.Instance.FormatAmountDecimalplaces(null, formatSee1, formatSee2, ref inocieDataSet, roundType);
+                                Framework.Controls.Common.Instance.FormatAmountDecimalplaces(null, formatSee1, formatSee2, ref inocieDataSet, roundType);
 
                                 #endregion
 
@@ -993,7 +993,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         SetControlStatus();
                         dgvApplyDetail.AllowUserToAddRows = true;
 
-                        Controls.Common.Instance.CheckGridViewCellEnabled(dgvApplyDetail, _checkColumnsName);
+                        Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvApplyDetail, _checkColumnsName);
 
                         dgvApplyDetail.IsSetInputColumnsColor = true;
                     }
@@ -1619,7 +1619,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             dtapplyDetail.Rows.Clear();
             dgvApplyDetail.DataSource = dtapplyDetail;
 
-            Controls.Common.Instance.CheckGridViewCellEnabled(dgvApplyDetail, _checkColumnsName);
+            Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvApplyDetail, _checkColumnsName);
 
             dgvApplyDetail.IsSetInputColumnsColor = true;
         }
@@ -1680,7 +1680,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
 
             //单元格输入检验
-            Controls.Common.Instance.CheckGridViewCellEnabled(dgvApplyDetail, _checkColumnsName);
+            Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvApplyDetail, _checkColumnsName);
             for (int j = 0; j < dgvApplyDetail.Rows.Count; j++)
             {
                 // Rows saved earlier from a sales order, which have a SalesOrderDetailID and a

@@ -5,7 +5,7 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using DataModel = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
@@ -96,7 +96,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     BindDataTableToGridView(paSearch.ApplyDetail, ProcurementSourceFrom.PROCUREMENTAPPLY);
                     SetTotalNumber();
                     SetGridViewColumnReadOnly();
-                    Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                    Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
 
                     // The BOM columns become visible as soon as any row has a BOM code. They are
                     // never hidden again here.
@@ -369,17 +369,17 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         if (sbxSupplier.DistributorSettingID == 0)
                         {
-                            dtResult = Common.Instance.ProcurementOrderBindDataSource(dgvOrderDetail, e.RowIndex, CurrentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
+                            dtResult = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource(dgvOrderDetail, e.RowIndex, CurrentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
                         }
                         else
                         {
-                            dtResult = Common.Instance.ProcurementOrderBindDataSource_Import(dgvOrderDetail, e.RowIndex, CurrentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.DistributorSettingID, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
+                            dtResult = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource_Import(dgvOrderDetail, e.RowIndex, CurrentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.DistributorSettingID, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
                         }
 
                     }
                     else
                     {
-                        dtResult = Common.Instance.ProcurementOrderBindDataSource(dgvOrderDetail, e.RowIndex, CurrentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
+                        dtResult = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource(dgvOrderDetail, e.RowIndex, CurrentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
                     }
                     if (dtResult != null)
                     {
@@ -459,7 +459,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             dgvOrderDetail.Columns["ColorNo"].ReadOnly = false;
                             dgvOrderDetail.Columns["Specification"].ReadOnly = false;
                         }
-                        Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                        Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                         if (sbxSupplier.DistributorSettingID==0)
                         {
                             SetSpecificationReadOnly();

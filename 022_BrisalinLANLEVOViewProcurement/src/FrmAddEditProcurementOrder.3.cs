@@ -6,7 +6,7 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 namespace Brisalin.LANLEVO.View.Procurement
@@ -293,7 +293,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                     // This builds a standard numeric format string such as "F2" from the
                     // configured decimal places; every price and amount is formatted with it.
-                    _priceDecimalcount = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.DecimalPlaces);
+                    _priceDecimalcount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.DecimalPlaces);
                     dgvOrderDetail.Columns["BOMQuantity"].DefaultCellStyle.Format = "F0";
 
                     DataTable dtWorkFlow = dsResult.Tables[CacheKey.WorkFlow.ToString()].Copy();
@@ -718,7 +718,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
 
             //修改订单
-            if (_formStatus == EditStatus.Modify)
+            if (_formStatus == EditStatus.Edit)
             {
                 // Only a modified order carries its existing ID and status; new and copied orders
                 // leave them unset.

@@ -6,9 +6,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
+using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.InvoiceLayout;
+using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using System.Web.Script.Serialization;
 
 

@@ -1,11 +1,7 @@
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.BusinessLogic.StaticEntity;
-using Brisalin.LANLEVO.Framework.DataModel.ResultModel;
-using Brisalin.LANLEVO.Framework.DataModel.SearchModel;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Framework.Library.DialogHelper;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 
@@ -23,7 +19,7 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             // Init data is scoped to the signed-in user's organisation; the two flags choose
             // between new-order and detail-view loading.
-            return ProcurementLogic.Instance.GetProcurementOrderInitData(UserEntity.OrganizationID, _order, _isLoadByAdd, _isLoadDetail);
+            return ProcurementLogic.Instance.GetProcurementOrderInitData(StaticEntity.UserEntity.OrganizationID, _order, _isLoadByAdd, _isLoadDetail);
         }
         #endregion
 

@@ -5,13 +5,12 @@ using System.Reflection;
 
 using Brisalin.LANLEVO.Framework.Controls.dkComboBox;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using Brisalin.LANLEVO.Framework.Library;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using System.Data;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.CommunicationWebLogic;
-using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.CashRegister;
 using System.Web;
 
 namespace Brisalin.LANLEVO.View.Procurement
@@ -268,7 +267,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             try
             {
                 this.cboReceiveType.OpenAddButton(DataDicType.OrganizationNature, "010601");
-                Common.Instance.OpenNewForm(
+                Framework.Controls.Common.Instance.OpenNewForm(
                     new DataDicType[] {
                         DataDicType.GradeBigType,
                         DataDicType.ProcurementCategory
@@ -364,7 +363,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 					                    
 					// An empty value or "0" leaves automatic receipt unchecked. Any other value
 					// checks it.
-					string autodelivery = Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.SetProcurementAutoDelivery);
+					string autodelivery = Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.SetProcurementAutoDelivery);
                     if (string.IsNullOrEmpty(autodelivery) || autodelivery == "0")
                     {
                         //默认不选择自动入库设置
@@ -409,7 +408,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                     #region 设置只读列
 
-                    Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                    Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                     SetGridViewColumnReadOnly();
 
                     #endregion
@@ -438,7 +437,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                     SetColumnsReadOnlyBySettingID();
 
-                    Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                    Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
 
                     SetEditControlsEnabled();
 
@@ -449,7 +448,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     ds.Tables.Add(initData.Tables[3].Copy());
                     ds.Tables.Add(initData.Tables[4].Copy());
 
-                    string autodelivery = Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.SetProcurementAutoDelivery);
+                    string autodelivery = Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.SetProcurementAutoDelivery);
                     if (string.IsNullOrEmpty(autodelivery) || autodelivery == "0")
                     {
                         //默认不选择自动入库设置
@@ -477,7 +476,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                     SetColumnsReadOnlyBySettingID();
                     this.chkAutoDelivery.Visible = true;
-                    Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                    Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
 
                     // A copy can edit all data, as a new order can, which an edit does not get.
                     IsEditAll = true;
@@ -652,7 +651,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             }
                             // The stored supplier ID changes only when the user confirms.
                             _supplierID = Convert.ToInt32(this.sbxSupplier.SuppliersID);
-                            Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                            Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                             this.dgvOrderDetail.IsSetInputColumnsColor = true;
                         }
                         else

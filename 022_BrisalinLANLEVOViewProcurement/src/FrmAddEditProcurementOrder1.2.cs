@@ -41,7 +41,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                   // Fills the edited row from the entered code; the int array passes the supplier
                   // id, reward type and detail type. SuppliersID.Value is read without a check, so
                   // a supplier must already be chosen.
-                  DataTable   detail = Common.Instance.ProcurementOrderBindDataSource(dgvOrderDetail, e.RowIndex, currentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, new int[] { this.sbxSupplier.SuppliersID.Value, _rewardType, _detailType });
+                  DataTable   detail = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource(dgvOrderDetail, e.RowIndex, currentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, new int[] { this.sbxSupplier.SuppliersID.Value, _rewardType, _detailType });
 
                     if (null != detail && detail.Rows.Count > 0)
                     {
@@ -72,7 +72,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                         if (String.IsNullOrEmpty(_codeValue))
                         {
-                            Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                            Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                         }
 
                         foreach (DataGridViewRow item in dgvOrderDetail.Rows)
@@ -552,7 +552,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     //当前行恢复为原始默认值
                     if (e.KeyChar == (char)Keys.Escape)
                     {
-                        Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                        Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                         dgvOrderDetail.IsSetInputColumnsColor = true;
                     }
                 }
@@ -600,7 +600,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                 if ("ApplicantName".Equals(currentName))
                 {
-                    Common.Instance.BindStaffNameByCommon(currentRow, "ApplicantName", "Applicant", true);
+                    Framework.Controls.Common.Instance.BindStaffNameByCommon(currentRow, "ApplicantName", "Applicant", true);
                 }
                 SetBrushNotEnable(false);
             }

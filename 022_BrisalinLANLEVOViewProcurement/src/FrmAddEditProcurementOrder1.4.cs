@@ -7,9 +7,8 @@ using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.Controls;
 using System.Linq.Expressions;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.Framework.CommunicationWebLogic;
 using Control = System.Windows.Forms.Control;
 
 namespace Brisalin.LANLEVO.View.Procurement
@@ -95,7 +94,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // The price format is "F" followed by the configured decimal count; a setting
                     // of 2 gives "F2", so 12.5 shows as "12.50". All price and amount columns and
                     // the header amount use this format.
-                    _priceDecimalcount = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.ProductPriceDecimalcount);
+                    _priceDecimalcount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.ProductPriceDecimalcount);
                     dgvOrderDetail.Columns["BOMQuantity"].DefaultCellStyle.Format = "F0";
                     DataTable workFlow = systemConfigData.Tables[CacheKey.GetWorkFLow.ToString()].Copy();
                     // Only the first PUR003 flow row decides whether the workflow is enabled; with

@@ -1,6 +1,9 @@
 namespace Brisalin.LANLEVO.View.Procurement
 {
-    public partial class FrmAddEditProcurementOrder1 : Brisalin.LANLEVO.Framework.Controls.FormBaseA
+    // The designer fields of FrmAddEditProcurementOrder (its Designer.cs holds InitializeComponent only).
+    // They stood here for FrmAddEditProcurementOrder1, an older copy of that form which is not built;
+    // its other fields and Dispose stand in FrmAddEditProcurementOrder.cs and .6.cs.
+    public partial class FrmAddEditProcurementOrder : Brisalin.LANLEVO.Framework.Controls.FormBaseA
     {
         /// <summary>
         /// Required designer variable.
@@ -95,59 +98,8 @@ namespace Brisalin.LANLEVO.View.Procurement
         private System.Windows.Forms.DataGridViewTextBoxColumn Percentage;
         private System.Windows.Forms.DataGridViewTextBoxColumn BrandID;
         private System.Windows.Forms.DataGridViewTextBoxColumn OrderType;
-        private Brisalin.LANLEVO.Framework.Library.Constant.EditStatus _formStatus;
-        private int _procurementOrderID;
-        private bool _isChanged;
-        private System.Collections.Generic.Dictionary<string, string> _checkColumns;
-        private bool _isworkFlowEnabled;
-        private int _supplierID;
-        private int _creditLine;
-        private byte _settlemenPoint;
-        private decimal _taxRate;
-        private int _updatePriceFlag;
-        private string[] _checkColumnsName;
-        private Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.ProcurementOrder _order;
-        private Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.StandardProcurementPriceEntity _standardProcurementPrice;
-        private int _codeID;
-        private int _gradeID;
-        private int _procurementCategory;
-        private int _printInvoiceID;
-        private int _status;
-        private bool _isLoadByAdd;
-        private int _rewardType;
-        private int _detailType;
-        private static FrmAddEditProcurementOrder1 _instance;
-        private bool _isBrushIsOpen;
-        private object _gradeIDobj;
-        private object _colorNoobj;
-        private object _orderQuantityobj;
-        private object _procurementCategoryobj;
-        private object _orderPriceobj;
-        private object _taxRateobj;
-        private object _applicantNameobj;
-        private object _rewardTypeobj;
-        private object _procurementKindNameobj;
-        private object _applicantobj;
-        private object _procurementKindIDsobj;
-        private object _noTaxOrderPriceobj;
-        private object _useTaxRateobj;
-        private object _discountobj;
-        private string _remarks;
-        private int _gradeIndex;
-        private int _procurementCategoryIndex;
-        private object _detailTypeobj;
-        private string _ticket;
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing) {
-            if (disposing && (components != null)) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
+        private System.Windows.Forms.DataGridViewTextBoxColumn GradeName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn InventoryID;
 
     }
 }

@@ -3,21 +3,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.View.Invoice;
 using Brisalin.LANLEVO.View.Procurement;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.Framework.WebServiceClient.Common;
-using Brisalin.LANLEVO.Framework.WebServiceClient.Customer;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Framework.WebServiceClient.Procurement;
-using Brisalin.LANLEVO.Framework.WebServiceClient.Sales;
-using Brisalin.LANLEVO.Framework.WebServiceClient.Supplier;
-using Brisalin.LANLEVO.Framework.WebServiceClient.Reward;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Controls.Common;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.Framework.WebServiceClient.FinancialAffairs;
+using Brisalin.LANLEVO.Framework.Library;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 
 namespace Brisalin.LANLEVO.View.Procurement
 {
@@ -181,7 +173,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 DataSet dsDetail = new DataSet();
                 if (_formStatus == EditStatus.Add)
                 {
-                    string optionValue = Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.CheckAutoDelivery);
+                    string optionValue = Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.CheckAutoDelivery);
                     // An empty or "0" setting leaves automatic delivery unchecked, and any other
                     // value checks it. Copy mode applies the same rule, while Edit always unchecks
                     // and disables it.
@@ -233,7 +225,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     }
 
 
-                    Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                    Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                     SetGridViewColumnReadOnly();
                 }
                 else if (_formStatus == EditStatus.Edit)
@@ -261,7 +253,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         SetAmount(row);
                     }
 
-                    Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                    Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                     SetEditControlsEnabled();
                 }
                 else if (_formStatus == EditStatus.Copy)
@@ -274,7 +266,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     dsDetail = (DataSet)DoAsync(new AsyncMethod(GetProcurementOrder));
 
                     EnableControls(true);
-                    string optionValue = Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.CheckAutoDelivery);
+                    string optionValue = Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.CheckAutoDelivery);
                     if (string.IsNullOrEmpty(optionValue) || optionValue == "0")
                     {
                         chkAutoDelivery.Checked = false;
@@ -296,7 +288,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         SetAmount(row);
                     }
 
-                    Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                    Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                     IsEditAll = true;
                     SetEditControlsEnabled();
                 }
@@ -457,7 +449,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 SetGridViewColumnReadOnly();
                             }
 
-                            Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                            Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                             dgvOrderDetail.IsSetInputColumnsColor = true;
                         }
                         else
@@ -564,7 +556,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     BindDataTableToGridView(search.ApplyDetail, ProcurementSourceFrom.Apply);
                     SetTotalNumber();
                     SetGridViewColumnReadOnly();
-                    Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                    Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                     // The BOM columns are shown once any row has a BOMCode. They are not hidden
                     // again here.
                     foreach (DataGridViewRow row in dgvOrderDetail.Rows)

@@ -108,7 +108,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // of the input columns.
                     if (e.KeyChar == 27)//esc 键
                     {
-                        Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                        Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                         dgvOrderDetail.IsSetInputColumnsColor = true;
                     }
                 }
@@ -165,7 +165,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                 if ("ApplicantName".Equals(columnName))//选择申请人
                 {
-                    Common.Instance.BindStaffNameByCommon(currentRow, "ApplicantName", "Applicant", true);
+                    Framework.Controls.Common.Instance.BindStaffNameByCommon(currentRow, "ApplicantName", "Applicant", true);
                 }
 
                 //取消所有的其他列刷
@@ -205,7 +205,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     //校验账务月（保存时，需在订单中选择单据日期或其他日期，并根据所选日期值，验证所选账务月是否已结转；）
                     string yearMonthDay = this.dtpOrderDate.Value.Year + "" + this.dtpOrderDate.Value.Month.ToString("00") + this.dtpOrderDate.Value.Day.ToString("00");
 
-                    if (Common.Instance.IsFinishTransfer(yearMonthDay, 0) == false)
+                    if (Framework.Controls.Common.Instance.IsFinishTransfer(yearMonthDay, 0) == false)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该账务月已经结转"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
@@ -346,7 +346,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         OrderIDs.Add(_procurementOrderID);
                         ClearFormData();
-                        Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
+                        Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvOrderDetail, _checkColumnsName);
                         SetGridViewColumnReadOnly();
                         dgvOrderDetail.IsSetInputColumnsColor = true;
                         _printInvoiceID = _procurementOrderID;
@@ -367,7 +367,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         else
                         {
                             //是否自动打印订单
-                            string synInvoicePrint = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.订单保存时弹出订单打印界面);
+                            string synInvoicePrint = Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.订单保存时弹出订单打印界面);
                             if ("1".Equals(synInvoicePrint))
                             {
                                 EnableControls(false);
@@ -393,7 +393,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                                     // above. The weight and quantity places come from the system
                                     // settings, as the comment above says.
                                     string decimalPointList = Convert.ToString((byte)1);
-                                    Common.Instance.FormatAmountDecimalplaces(amountColumns, weightColumns, quantityColumns, ref printDs, decimalPointList);
+                                    Framework.Controls.Common.Instance.FormatAmountDecimalplaces(amountColumns, weightColumns, quantityColumns, ref printDs, decimalPointList);
 
                                     FrmInvoicePrint invoicePrint = FrmInvoicePrint.Instance();
                                     // The layout ID comes from the combo box, while the check

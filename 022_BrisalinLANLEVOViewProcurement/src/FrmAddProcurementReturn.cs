@@ -209,7 +209,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // On leaving the box, the value is reformatted to the system amount precision, for
                 // example "12.5" becomes "12.50" with 2 places.
                 decimal revisionAmount = Convert.ToDecimal(txtRevisionAmount.Text.Trim());
-                string decimalPlaces = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FormatAmountDecimalPlaces);
+                string decimalPlaces = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FormatAmountDecimalPlaces);
 
                 txtRevisionAmount.Text = revisionAmount.ToString(decimalPlaces);
             }
@@ -424,7 +424,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     SetFormInitialize();
                     _isRefresh = true;
 
-                    string strIsPrintInvoice = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.Printinvoice_automatic);
+                    string strIsPrintInvoice = Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.Printinvoice_automatic);
                     // Automatic printing needs both a selected invoice layout and the system
                     // setting equal to "1". The layout is read after SetFormInitialize; the reset
                     // does not touch this combo box.
@@ -450,7 +450,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             string[] arryColsOfThreeDecimal = { "Weight" };
                             string[] arryColsOfFourDecimal = { "ReturnQuantity", "OutQuantity" };
                             string decimalPlaces = "1";
-                            Common.Instance.FormatAmountDecimalplaces(arryColsOfSixDecimal, arryColsOfThreeDecimal, arryColsOfFourDecimal, ref ds, decimalPlaces);
+                            Framework.Controls.Common.Instance.FormatAmountDecimalplaces(arryColsOfSixDecimal, arryColsOfThreeDecimal, arryColsOfFourDecimal, ref ds, decimalPlaces);
 
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
                             frmInvoicePrint.InvoiceLayoutID = Convert.ToInt32(this.cboInvoice.SelectedValue);
@@ -955,7 +955,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 }
                                 else if ("OrderPrice".Equals(column.ColumnName))
                                 {
-                                    string decimalPlaces = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FormatAmountDecimalPlaces);
+                                    string decimalPlaces = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FormatAmountDecimalPlaces);
                                     // The price column is filled from CheckOrderPrice in the
                                     // source table, not from its OrderPrice. It is formatted with
                                     // the system amount precision.
@@ -1099,7 +1099,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     }
                 }
 
-                string decimalPlaces = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FormatAmountDecimalPlaces);
+                string decimalPlaces = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FormatAmountDecimalPlaces);
                 this.txtGoodsAmount.Text = sum.ToString(decimalPlaces);
 
                 //格式化退货数量显示
@@ -1222,7 +1222,7 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                string decimalPlaces = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FormatAmountDecimalPlaces);
+                string decimalPlaces = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FormatAmountDecimalPlaces);
                 decimal goodsAmount = 0;
                 DataTable dt = (DataTable)this.dgvReturnDetail.DataSource;
                 if (dt != null && dt.Rows.Count > 0)

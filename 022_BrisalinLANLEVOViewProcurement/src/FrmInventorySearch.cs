@@ -88,7 +88,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     Constant.HiddenColumns.FrmInventorySearch.ToString(), "BaseOrderPrice");
 
                 //设置gridview的DefaultStyle
-                Common.Instance.GetDisplayColumns(dgvInventory);
+                Framework.Controls.Common.Instance.GetDisplayColumns(dgvInventory);
 
                 //不允许自动生成列
                 dgvInventory.AutoGenerateColumns = false;
@@ -113,7 +113,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 dgvInventory.IsSetInputColumnsColor = true;
 
                 //采购价保留小数位数
-                _priceDecimalcount = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.PriceDecimalPlaces);
+                _priceDecimalcount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.PriceDecimalPlaces);
                 // The format comes from a system setting; a value of 2 gives "F2", so 12.5 is
                 // shown as 12.50. It only changes display, not the stored value.
                 dgvInventory.Columns["OrderPrice"].DefaultCellStyle.Format = _priceDecimalcount;
@@ -197,7 +197,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 //选择编码，带出此编码相关信息
                 if ("Code".Equals(currentColumn.Name) || "OnlyCode".Equals(currentColumn.Name))
                 {
-                    var updateResult = Common.Instance.BindInventoryDataSource(dgvInventory, e.RowIndex, currentColumn.Name,
+                    var updateResult = Framework.Controls.Common.Instance.BindInventoryDataSource(dgvInventory, e.RowIndex, currentColumn.Name,
                     _codeValue,_supplierID, Convert.ToByte(Constant.PurviewType.OutStock));
 
                     ProcurementOrder order = new ProcurementOrder();
@@ -218,7 +218,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         // An empty previous code locks or unlocks the check columns through
                         // CheckGridViewCellEnabled; an empty string array is passed for the second
                         // column list.
-                        Common.Instance.CheckGridViewCellEnabled(dgvInventory, _checkColumnsName, new string[] { });
+                        Framework.Controls.Common.Instance.CheckGridViewCellEnabled(dgvInventory, _checkColumnsName, new string[] { });
                     }
 
                     //设置不同的Gridview显示数量的格式化

@@ -557,7 +557,7 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                FrmAddEditProcurementApply fo = new FrmAddEditProcurementApply(EditStatus.Add);
+                FrmAddEditProcurementApply fo = new FrmAddEditProcurementApply(EditStatus.ADDNEW);
 
                 DialogResult dr = fo.ShowDialog();
                 if (dr.Equals(DialogResult.OK))
@@ -611,7 +611,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         int status = Convert.ToInt32(dgvr.Cells["Status"].Value);
 
-                        FrmAddEditProcurementApply fo = new FrmAddEditProcurementApply(EditStatus.Modify, Convert.ToInt32(dgvr.Cells["ApplyID"].Value));
+                        FrmAddEditProcurementApply fo = new FrmAddEditProcurementApply(EditStatus.EDIT, Convert.ToInt32(dgvr.Cells["ApplyID"].Value));
 
                         DialogResult dr = fo.ShowDialog();
                         if (dr.Equals(DialogResult.OK))
@@ -1524,7 +1524,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                     if (!string.IsNullOrEmpty(string.Format("{0}", dgvr.Cells["ApplyNo"].Value)))
                     {
-                        string printSetting = Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.PrintTimes);
+                        string printSetting = Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.PrintTimes);
                         // Printing is allowed while PrintTimes is below the PrintTimes setting.
                         // Example: with a setting of 3, a request printed 2 times can be printed;
                         // one printed 3 times cannot. A row without ApplyNo cannot be printed.
@@ -1985,7 +1985,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             string decimalplaces = ((byte)DecimalPlaces.OneNumber).ToString();
                             // Weight and the four quantity columns are formatted to the OneNumber
                             // decimal setting before printing.
-                            Common.Instance.FormatAmountDecimalplaces(null, strWeight, strQuantity, ref dsInvoicePrintData, decimalplaces);
+                            Framework.Controls.Common.Instance.FormatAmountDecimalplaces(null, strWeight, strQuantity, ref dsInvoicePrintData, decimalplaces);
 
                             FrmInvoicePrint printInvoice = FrmInvoicePrint.Instance();
                             printInvoice.InvoiceLayoutID = layoutCode;

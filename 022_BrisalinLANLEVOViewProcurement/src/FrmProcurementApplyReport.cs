@@ -433,7 +433,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // Weight is formatted as an amount, and the four quantity columns use
                             // the quantity decimal places, before the dataset goes to the print
                             // form.
-                            Common.Instance.FormatAmountDecimalplaces(null, formatAmountColumns, formatQuantityColumns, ref dataSet, Constant.Decimalplaces.Quantity.ToString());
+                            Framework.Controls.Common.Instance.FormatAmountDecimalplaces(null, formatAmountColumns, formatQuantityColumns, ref dataSet, Constant.Decimalplaces.Quantity.ToString());
                             //打印单据
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
                             frmInvoicePrint.InvoiceLayoutID = invoiceLayoutID;

@@ -73,8 +73,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                 formParamHideList.Add("BOMCode,BOMName,BOMQuantity,ApprovedQuantity");
                 CommonLogic.Instance.SetAllLoadFormHideColumns(formlist, hidePram, formParamHideList);
                 //获取显示列
-                Common.Instance.GetDisplayColumns(this.dgvApply);
-                Common.Instance.GetDisplayColumns(this.dgvApplyDetail);
+                Framework.Controls.Common.Instance.GetDisplayColumns(this.dgvApply);
+                Framework.Controls.Common.Instance.GetDisplayColumns(this.dgvApplyDetail);
                 //设置不自动生成列
                 dgvApply.AutoGenerateColumns = false;
                 dgvApplyDetail.AutoGenerateColumns = false;

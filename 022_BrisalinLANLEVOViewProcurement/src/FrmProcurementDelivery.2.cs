@@ -473,7 +473,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // The amount, weight and quantity fields are rounded to the configured
                             // decimal places before they are handed to the layout.
                             string unitFlag = "1";
-                            Common.Instance.FormatAmountDecimalplaces(moneyFields, weightFields, quantityFields, ref printData, unitFlag);
+                            Framework.Controls.Common.Instance.FormatAmountDecimalplaces(moneyFields, weightFields, quantityFields, ref printData, unitFlag);
                             
                             // FrmInvoicePrint is reused through Instance(), so every property is
                             // set again before each ShowDialog.

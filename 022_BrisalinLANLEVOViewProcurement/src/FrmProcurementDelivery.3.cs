@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Library.Exception;
-using Brisalin.LANLEVO.Framework.Controls.Event;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.Framework.Library.Tool;
+using Brisalin.LANLEVO.Framework.Library;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 
 namespace Brisalin.LANLEVO.View.Procurement
@@ -54,7 +52,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         // Convert.ToInt32 turns a null setting into 0, which disables Print for
                         // every note. An empty or non-numeric value throws.
-                        settingValue = Common.Instance.GetSystemSettingValues(this.systemSettingTable, SettingType.Max_PrintTimes_Invoice);
+                        settingValue = Framework.Controls.Common.Instance.GetSystemSettingValues(this.systemSettingTable, SettingType.Max_PrintTimes_Invoice);
                         // Print is allowed only while PrintTimes is below the maximum. For
                         // example, with a maximum of 2, a note printed twice loses Print but keeps
                         // Reprint.
@@ -219,7 +217,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             string[] weightColumnNameArray = { "Weight" };
                             string[] quantityColumnNameArray = { "OrderQuantity" };
                             string resultType = Convert.ToString((int)ResultType.Show);
-                            Common.Instance.FormatAmountDecimalplaces(moneyColumnNameArray, weightColumnNameArray, quantityColumnNameArray, ref dataSource, resultType);
+                            Framework.Controls.Common.Instance.FormatAmountDecimalplaces(moneyColumnNameArray, weightColumnNameArray, quantityColumnNameArray, ref dataSource, resultType);
                             FrmInvoicePrint invoicePrint = FrmInvoicePrint.Instance();
                             invoicePrint.InvoiceLayoutID = invoiceLayoutID;
                             invoicePrint.BusinessType = ((int)LetterMarket.Procurement).ToString();

@@ -7,7 +7,6 @@ using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.View.Shared;
 using Brisalin.LANLEVO.Framework.DockPanel;
 
 namespace Brisalin.LANLEVO.View.Procurement

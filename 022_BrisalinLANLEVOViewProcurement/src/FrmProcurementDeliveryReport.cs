@@ -219,7 +219,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             // This must run first, because every following line uses controls created here.
             InitializeComponent();
 
-            this.Text = Framework.DKResources.FormTitles.TITLE_LANLEVO_PROCUREMENTDELIVERYREPORT;
+            this.Text = Framework.VelnoMex.FormTitles.TITLE_LANLEVO_PROCUREMENTDELIVERYREPORT;
             this.tsbtnAdaptive.Text = Constant.TOOLBAR_BUTTON_TEXT_AUTOCOLUMNWIDTH;
             this.tsbtnClose.Text = Constant.TOOLBAR_BUTTON_TEXT_CLOSE;
             this.tsbtnPrint.Text = Constant.TOOLBAR_BUTTON_TEXT_PRINT;
@@ -433,7 +433,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // setting of 2 gives "F2", so 1234.5 shows as 1234.50. Columns are looked up
                     // by designer name, so renaming one makes the indexer return null and this
                     // line throw.
-                    string numberFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SystemSettingType_DecimalPlaces);
+                    string numberFormat = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SystemSettingType_DecimalPlaces);
                     this.dgvDelivery.Columns["GoodsAmount"].DefaultCellStyle.Format = numberFormat;
                     this.dgvDelivery.Columns["FactGoodsAmount"].DefaultCellStyle.Format = numberFormat;
                     this.dgvDelivery.Columns["ExChangeAmount"].DefaultCellStyle.Format = numberFormat;

@@ -518,7 +518,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                 // Amount and CheckOrderPrice use the MashPricesDecimalNum setting. Quantity
                 // columns are formatted per row in the search instead.
-                string strFormat = "F" + Common.Instance.GetSystemSettingValues(dtSystemSetting, Constant.SettingType.MashPricesDecimalNum);
+                string strFormat = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(dtSystemSetting, Constant.SettingType.MashPricesDecimalNum);
                 dgvFollowing.Columns["Amount"].DefaultCellStyle.Format = strFormat;
                 dgvFollowing.Columns["CheckOrderPrice"].DefaultCellStyle.Format = strFormat;
 

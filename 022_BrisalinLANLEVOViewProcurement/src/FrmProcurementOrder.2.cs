@@ -10,9 +10,7 @@ using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using System.Linq;
 using System.Reflection;
-using Brisalin.LANLEVO.View.Common;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
-using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 namespace Brisalin.LANLEVO.View.Procurement
@@ -106,7 +104,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // work-order creation then fails, the verification has already been
                             // saved on the server; the delegate only swaps the result for -1 so a
                             // warning is shown.
-                            int n = DKWebService.WebServiceClient.VerificationOrderDetail(_order);
+                            int n = ProcurementLogic.Instance.VerificationOrderDetail(_order, ref errorMsg);
                             if (n == Constant.RETURN_IS_SUCCESSFUL)
                             {
                                 var para = new WorkOrderPara();

@@ -117,7 +117,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             string[] quantityColumn = new string[] { "ReturnQuantity", "OutQuantity", "OrderQuantity" };
                             // The precision is passed as the text form of the byte value 1.
                             string decimalPrecision = ((byte)1).ToString();
-                            Common.Instance.FormatAmountDecimalplaces(amountColumn, weightColumn, quantityColumn, ref ds, decimalPrecision);
+                            Framework.Controls.Common.Instance.FormatAmountDecimalplaces(amountColumn, weightColumn, quantityColumn, ref ds, decimalPrecision);
 
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
                             frmInvoicePrint.InvoiceLayoutID = submenuID;

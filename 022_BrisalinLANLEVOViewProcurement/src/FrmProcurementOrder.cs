@@ -6,12 +6,11 @@ using System.Reflection;
 
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DockPanel;
+using AsyncMethod = Brisalin.LANLEVO.Framework.DockPanel.AsyncMethod;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.Framework.InvoiceLayout.Library;
-using Brisalin.LANLEVO.Framework.CommunicationWebLogic;
 
 using System.Data;
 using System.Data.SqlClient;
@@ -350,7 +349,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 order.AccountDateTo = dtpPurAccountDateTo.Value.Date;
                 // An optional order number further narrows what is downloaded.
                 order.OrderNo = this.txtOutNo.Text.Trim();
-                // Set inside the delegate through the out argument. DoAsync returns the delegate's
+                // Set inside the delegate through the ref argument. DoAsync returns the delegate's
                 // result, so the flag is read only after that has finished.
                 bool isAddNewFlag = false;
 
@@ -386,7 +385,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         {
                             // Orders are added only after the download returned a non-negative
                             // code, and this call's result becomes the outcome.
-                            hr = ProcurementLogic.Instance.AddProcurementOrderBySynchronization(order, out isAddNewFlag);
+                            hr = ProcurementLogic.Instance.SynchronizationPurOrder(order, ref isAddNewFlag);
                         }
                         return hr;
                     }
@@ -663,18 +662,18 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         orderIDList.Add(Convert.ToInt32(hRows[i]["OrderID"]));
                     }
-                    // Filled through the out argument inside the delegate, and read once DoAsync
+                    // Filled through the ref argument inside the delegate, and read once DoAsync
                     // has returned.
                     string hErrorMessage = string.Empty;
                     AsyncMethod sendOrderDataToDistributor = delegate
                     {
                         try
                         {
-                            return ProcurementLogic.Instance.SendOrderDataToDistributor(orderIDList.ToArray(), out hErrorMessage);
+                            return ProcurementLogic.Instance.SendOrderDataToDistributor(orderIDList.ToArray(), ref hErrorMessage);
                         }
                         catch (Exception hEx)
                         {
-                            this.WriteException(System.Reflection.MethodInfo.GetCurrentMethod().Name, hEx.ToString(), hEx.Message);
+                            ExceptionManager.WriteException(System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, hEx.ToString(), hEx.Message);
                             // An exception becomes -97, which matches no other branch and lands in
                             // the generic failure path.
                             return -97;

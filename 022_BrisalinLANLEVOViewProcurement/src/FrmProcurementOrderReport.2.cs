@@ -7,8 +7,9 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.DockPanel;
+using AsyncMethod = Brisalin.LANLEVO.Framework.DockPanel.AsyncMethod;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 
 namespace Brisalin.LANLEVO.View.Procurement
 {
@@ -585,7 +586,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 chklPayableCheckFlag.AllItemCheck();
                 chklToDeliveryQuantity.AllItemCheck();
                 //货款，核减金额，溢余金额，不含税单价，含税合计
-                string strDecimalDigits = "F" + Common.Instance.GetSystemSettingValues( systemSettingTable, SettingType.DecimalDigits );
+                string strDecimalDigits = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues( systemSettingTable, SettingType.DecimalDigits );
                 dgvOrder.Columns["GoodsAmount"].DefaultCellStyle.Format = strDecimalDigits;
                 dgvOrder.Columns["FactGoodsAmount"].DefaultCellStyle.Format = strDecimalDigits;
                 dgvOrder.Columns["ExChangeAmount"].DefaultCellStyle.Format = strDecimalDigits;

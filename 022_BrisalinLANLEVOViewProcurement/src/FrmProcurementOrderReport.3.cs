@@ -7,7 +7,6 @@ using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.DockPanel;
-using Brisalin.LANLEVO.Framework.Resources;
 using System.Drawing.Drawing2D;
 
 namespace Brisalin.LANLEVO.View.Procurement

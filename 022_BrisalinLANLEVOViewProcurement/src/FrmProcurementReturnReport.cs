@@ -453,7 +453,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 				// Money and price columns use a fixed-point format built from the DecimalDigits
 				// setting. A setting of 2 gives "F2", which shows 1234.5 as "1234.50". Quantity
 				// columns instead use each row's DecimalPlaces at search time.
-				string format = "F" + Common.Instance.GetSystemSettingValues(settingTable, Constant.SettingType.DecimalDigits);
+				string format = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(settingTable, Constant.SettingType.DecimalDigits);
 				dgvReturn.Columns["GoodsAmount"].DefaultCellStyle.Format = format;
 				dgvReturn.Columns["FactGoodsAmount"].DefaultCellStyle.Format = format;
 				dgvReturn.Columns["ExChangeAmount"].DefaultCellStyle.Format = format;

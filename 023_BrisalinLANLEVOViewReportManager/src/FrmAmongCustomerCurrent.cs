@@ -10,6 +10,7 @@ using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
+using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 
 namespace Brisalin.LANLEVO.View.ReportManager

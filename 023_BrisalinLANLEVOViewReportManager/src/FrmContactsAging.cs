@@ -43,7 +43,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
         {
             InitializeComponent();
             // Captions come from shared resources and replace the designer text.
-            this.Text = Framework.DKResources.FormTitles.TITLE_IOBSS_CONTACTSAGING;
+            this.Text = Framework.VelnoMex.FormTitles.TITLE_IOBSS_CONTACTSAGING;
             tsbtnSearch.Text = Framework.Library.Constant.BUTTON_TEXT_SEARCH;
             tsbtnClearCondition.Text = Framework.Library.Constant.BUTTON_TEXT_CLEARCONDITION;
             tsbtnAdaptive.Text = Framework.Library.Constant.TOOLBAR_BUTTON_TEXT_AUTOCOLUMNWIDTH;
@@ -263,7 +263,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 else
                 {
                     //提示无记录
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
             catch (Exception ex)
@@ -589,7 +589,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         txtTotal.Text = string.Empty;
                         tabReport.SelectedIndex = 0;
                         //提示无记录
-                        MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                 }
             }

@@ -1,3 +1,4 @@
+extern alias Pivot;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -9,7 +10,7 @@ using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using PivotDataTable = Brisalin.Common.Tools.PivotDataTable;
+using PivotDataTable = Pivot::Brisalin.Common.Tools.PivotDataTable;
 
 namespace Brisalin.LANLEVO.View.ReportManager
 {
@@ -242,7 +243,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                      // No column fields are given, so every grouping runs down the rows. Subtotals
                      // and a grand total are added.
-                     pivot.PivotData(rowFields.ToArray(), null, dataFields.ToArray(), PivotDataTable.FieldOnRowOrCol.ForRow, PivotDataTable.TotalType.RowSubTotalAndTotalSummary);
+                     pivot.PivotData(rowFields.ToArray(), null, dataFields.ToArray(), PivotDataTable.FieldOnRowOrCol.Row, PivotDataTable.TotalType.Row);
 
                     dgvService.DataSource = pivot.PivotedDataTable;
 

@@ -79,9 +79,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                 // These five columns stay hidden whatever the user picks. The same list is
                 // repeated for the F12 dialog and when the dialog's result is applied, so all
-                // three must change together. The Constant.HiddenColumns + 633 key is also shared
+                // three must change together. The nameof(Constant.HiddenColumns) + 633 key is also shared
                 // with the F12 dialog.
-                CommonLogic.Instance.SetLoadFormHideColumns(this.dgvCustomerAmountTracking, Constant.HiddenColumns + 633, "FeeSum,DistributionAmountSum,ManufactureSum,CustomerServiceAmountSum,FeeSumS");
+                CommonLogic.Instance.SetLoadFormHideColumns(this.dgvCustomerAmountTracking, nameof(Constant.HiddenColumns) + 633, "FeeSum,DistributionAmountSum,ManufactureSum,CustomerServiceAmountSum,FeeSumS");
                 // These are the completion-status choices. Value 0 has an empty name, is selected
                 // by default and is restored by Clear. The selected value is sent unchanged as
                 // TrackingStatus.
@@ -255,7 +255,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 }
                 if (e.KeyData == Keys.F12)
                 {
-                    S_CMN_031 frmColumns = new S_CMN_031(Constant.HiddenColumns + 633);
+                    S_CMN_031 frmColumns = new S_CMN_031(nameof(Constant.HiddenColumns) + 633);
                     frmColumns.FormParamHideList = "FeeSum,DistributionAmountSum,ManufactureSum,CustomerServiceAmountSum,FeeSumS";
                     DialogResult temResult = frmColumns.ShowDialog();
                     if (temResult == DialogResult.OK)

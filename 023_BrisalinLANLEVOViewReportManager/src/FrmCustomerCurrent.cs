@@ -134,7 +134,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     string strwhere = string.Empty;
                     strwhere = "ValueFlag = 1";
                     DataTable dtChannel = basicData.Tables[CacheKey.DK_CHANNELINFO.ToString()].Copy();
-                    string strPurview = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", (byte)PermissionDataType.Channel);
+                    string strPurview = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", (byte)Constant.PurviewType.Channel);
                     // The permission fragment is appended directly after "ValueFlag = 1" with no
                     // separator. It must therefore start with its own operator, such as " and
                     // ...". An empty fragment leaves the filter at active channels only.

@@ -1,3 +1,4 @@
+extern alias Pivot;
 #region
 
 using System;
@@ -6,7 +7,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
-using Brisalin.Common.Tools.PivotDataTable;
+using Pivot::Brisalin.Common.Tools.PivotDataTable;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
@@ -457,10 +458,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // detail grid, which follows the system setting.
                     pivot = new PivotDataTable(ds.Tables[0]);
                     List<LableField> RowFields = new List<LableField>();
-                    RowFields.Add(new LableField() { DataMember = "AccountDate", DisplayName = "账务日期", OrderBy = OrderBy.Asc });
-                    RowFields.Add(new LableField() { DataMember = "OrganizationName", DisplayName = "业务部门", OrderBy = OrderBy.Asc });
-                    RowFields.Add(new LableField() { DataMember = "COrganizationName", DisplayName = "创建部门", OrderBy = OrderBy.Asc });
-                    RowFields.Add(new LableField() { DataMember = "SettlementTypeName", DisplayName = "结算方式", OrderBy = OrderBy.Asc });
+                    RowFields.Add(new LableField() { DataMember = "AccountDate", DisplayName = "账务日期", OrderBy = OrderBy.ASC });
+                    RowFields.Add(new LableField() { DataMember = "OrganizationName", DisplayName = "业务部门", OrderBy = OrderBy.ASC });
+                    RowFields.Add(new LableField() { DataMember = "COrganizationName", DisplayName = "创建部门", OrderBy = OrderBy.ASC });
+                    RowFields.Add(new LableField() { DataMember = "SettlementTypeName", DisplayName = "结算方式", OrderBy = OrderBy.ASC });
                     List<DataField> DataFields = new List<DataField>();
                     DataFields.Add(new DataField() { DataMember = "ReceivableAmount", DisplayName = "销售货款总额", DataName = "ReceivableAmount", AggregateFunction = AggregateFunction.Sum, Digits = 2 });
                     DataFields.Add(new DataField() { DataMember = "ReceiptAmount", DisplayName = "收款额", DataName = "ReceiptAmount", AggregateFunction = AggregateFunction.Sum, Digits = 2 });
@@ -471,7 +472,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     {
                         DataFields.Add(new DataField() { DataMember = "PendAmount", DisplayName = "待审额", DataName = "PendAmount", AggregateFunction = AggregateFunction.Sum, Digits = 2 });
                     }
-                    pivot.PivotData(RowFields.ToArray(), null, DataFields.ToArray(), FieldOnRowOrCol.OnRow, TotalType.None);
+                    pivot.PivotData(RowFields.ToArray(), null, DataFields.ToArray(), FieldOnRowOrCol.Row, TotalType.None);
                     dgvReportT.DataSource = pivot.PivotedDataTable;
                     // Pivot columns carry DataName as their column name and DisplayName as
                     // caption, which lets the alignment lines below look columns up by

@@ -1,3 +1,4 @@
+extern alias Pivot;
 #region "System using"
 
 using System;
@@ -6,7 +7,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
-using Brisalin.Common.Tools.PivotDataTable;
+using Pivot::Brisalin.Common.Tools.PivotDataTable;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
@@ -233,7 +234,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             {
                                 DataMember = this.DataSource.Tables[0].Rows[i]["ReportObjectCode"].ToString(),
                                 DisplayName = this.DataSource.Tables[0].Rows[i]["ReportObjectName"].ToString(),
-                                OrderBy = OrderBy.Default
+                                OrderBy = OrderBy.ASC
                             };
                             pivotField.Add(tempField);
                         }
@@ -250,7 +251,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // The template's report objects go on rows, there are no column fields, and
                     // totals are added for both rows and columns. Only the six value fields above
                     // are pivoted, so the summary has no Process or Allocate quantity columns.
-                    this.pivot.PivotData(pivotField.ToArray(), null, pivotValueField.ToArray(), FieldOnRowOrCol.Row, TotalType.RowAndCol);
+                    this.pivot.PivotData(pivotField.ToArray(), null, pivotValueField.ToArray(), FieldOnRowOrCol.Row, TotalType.All);
 
                     this.dgvInventory.DataSource = this.pivot.PivotedDataTable;
                     foreach (DataColumn dc in this.pivot.PivotedDataTable.Columns)

@@ -381,7 +381,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // The purview string is appended with no separator, so it must be empty or
                     // begin with its own AND clause for the row filter to parse.
                     filter = "ValueFlag = " + (int)Brisalin.LANLEVO.Framework.Library.Constant.FlagType.Valid;
-                    string purviewWhere = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", (byte)PurviewForm.BussinessOrder);
+                    string purviewWhere = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", (byte)Constant.PurviewType.Order);
                     DataTable dt = (DataTable)dtChannelType;
                     dt.DefaultView.RowFilter = filter + purviewWhere;
                     dt = dt.DefaultView.ToTable();

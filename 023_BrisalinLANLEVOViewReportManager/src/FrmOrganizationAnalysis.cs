@@ -10,6 +10,7 @@ using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using DKResources = Brisalin.LANLEVO.Framework.VelnoMex;
 
 namespace Brisalin.LANLEVO.View.ReportManager
 {

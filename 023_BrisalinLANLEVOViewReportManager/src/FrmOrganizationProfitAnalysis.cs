@@ -44,7 +44,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
         public FrmOrganizationProfitAnalysis()
         {
             InitializeComponent();
-            this.Text = Framework.DKResources.FormTitles.TITLE_IOBSS_REPORTS_ORGANIZATIONPROFITANALYSIS;
+            this.Text = Framework.VelnoMex.FormTitles.TITLE_IOBSS_REPORTS_ORGANIZATIONPROFITANALYSIS;
 
             tsbtnSearch.Text = Constant.BUTTON_TEXT_SEARCH;
             tsbtnClearCondition.Text = Constant.BUTTON_TEXT_CLEARCONDITION;
@@ -171,7 +171,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 // message is also used when a query returns no rows.
                 if (Convert.ToDateTime(dtpAccountDateFrom.Value.Date) > Convert.ToDateTime(dtpAccountDateTo.Value.Date))
                 {
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 // Index 0 needs a selection in sbxOrganization and index 1 one in
@@ -181,7 +181,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 {
                     if (sbxOrganization.Organization == null)
                     {
-                        MessageBox.Show(String.Format(Framework.DKResources.Messages.MESSAGE_W012, "请选择业务部门"), 
+                        MessageBox.Show(String.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "请选择业务部门"), 
                             this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
@@ -190,7 +190,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 {
                     if (sbxAnalysisOrganization.Organization == null)
                     {
-                        MessageBox.Show(String.Format(Framework.DKResources.Messages.MESSAGE_W012, "请选择合并分析部门"), 
+                        MessageBox.Show(String.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "请选择合并分析部门"), 
                             this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
@@ -228,7 +228,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // stay visible.
                     dgvDetail.DataSource = null;
                     dgvDetail.ClearTotalRow();
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch (Exception ex)
@@ -419,7 +419,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             {
                 if (sbxKind.Kind == null || sbxKind.Kind.Rows.Count == 0)
                 {
-                    MessageBox.Show(String.Format(Framework.DKResources.Messages.MESSAGE_W012, "请选择相应的类别信息"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(String.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "请选择相应的类别信息"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
                 _entity.CategoryFlag = (byte)Constant.CommodityCategoryType.Kind;
@@ -434,7 +434,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             {
                 if (sbxSeries.Series == null || sbxSeries.Series.Rows.Count == 0)
                 {
-                    MessageBox.Show(String.Format(Framework.DKResources.Messages.MESSAGE_W012, "请选择相应的类别信息"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(String.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "请选择相应的类别信息"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
                 _entity.CategoryFlag = (byte)Constant.CommodityCategoryType.Series;
@@ -448,7 +448,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             {
                 if (sbxBrand.Brand == null || sbxBrand.Brand.Rows.Count == 0)
                 {
-                    MessageBox.Show(String.Format(Framework.DKResources.Messages.MESSAGE_W012, "请选择相应的类别信息"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(String.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "请选择相应的类别信息"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
                 _entity.CategoryFlag = (byte)Constant.CommodityCategoryType.Brand;

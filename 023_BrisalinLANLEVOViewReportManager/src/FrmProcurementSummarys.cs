@@ -1,10 +1,11 @@
+extern alias Pivot;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 
-using Brisalin.Common.Tools.PivotDataTable;
+using Pivot::Brisalin.Common.Tools.PivotDataTable;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.Controls;
@@ -223,7 +224,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             {
                                 DataMember = base.DataSource.Tables[0].Rows[rowIndex]["ReportObjectCode"].ToString(),
                                 DisplayName = base.DataSource.Tables[0].Rows[rowIndex]["ReportObjectName"].ToString(),
-                                OrderBy = OrderBy.Asc
+                                OrderBy = OrderBy.ASC
                             });
                         }
                     }
@@ -259,7 +260,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     //调用PivotData来透视数据：采购明细表（最底层统计分组）
                     pivot.PivotData(rowLable.ToArray(), null,
                         dataFields.ToArray(),
-                        FieldOnRowOrCol.Normal,
+                        FieldOnRowOrCol.Col,
                     TotalType.All);
 
                     //绑定旋转好的数据

@@ -14,6 +14,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
     using Brisalin.LANLEVO.Framework.Library;
     using System.Reflection;
     using Brisalin.LANLEVO.Framework.Controls;
+    using DKResources = Brisalin.LANLEVO.Framework.VelnoMex;
     /// <summary>
     /// 销售利润分析
     /// </summary>

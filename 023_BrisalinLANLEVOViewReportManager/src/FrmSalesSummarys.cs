@@ -1,3 +1,4 @@
+extern alias Pivot;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -10,7 +11,7 @@ using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.Common.Tools.PivotDataTable;
+using Pivot::Brisalin.Common.Tools.PivotDataTable;
 
 namespace Brisalin.LANLEVO.View.ReportManager
 {
@@ -29,7 +30,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
         /// </summary>
         private DateTime? _accountDate;
         private WebServiceClient.GalreDor.SalesSummarysEntity _salesEntity;
-        private Common.Tools.PivotDataTable.PivotDataTable pivot;
+        private PivotDataTable pivot;
         private bool _isOpenTotalFlag = false;
         /// <summary>
         /// 金额格式

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Controls.DockPanel;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 

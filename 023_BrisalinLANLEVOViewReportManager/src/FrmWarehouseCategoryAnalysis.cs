@@ -973,7 +973,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 			this.dtpAccountYear = new DateTimePicker();
 			this.lblAccountDate = new dkLabel();
 			this.sbxBrand = new dkMutiBrandSearchBox();
-			this.sbxWarehouseID = new dkSearchBox.dkWarehouseSearchBox();
+			this.sbxWarehouseID = new Brisalin.LANLEVO.Framework.Controls.dkSearchBox.dkWarehouseSearchBox();
 			this.sbxSeries = new dkMutiSeriesSearchBox();
 			this.sbxKind = new dkMutiKindSearchBox();
 			this.cboCategory = new ComboBox();

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;

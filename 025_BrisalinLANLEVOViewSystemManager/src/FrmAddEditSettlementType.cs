@@ -144,7 +144,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // The save result is read as follows: a positive value means success and, when
                     // adding, is the new record's ID; Constant.RETURN_IS_EXIST means a duplicate
                     // name; any other value is shown as a failed save.
-                    int result = (int)this.DoAsync(new Brisalin.LANLEVO.Framework.Controls.AsyncMethod(SaveSettlementTypeData));
+                    int result = (int)this.DoAsync(new Brisalin.LANLEVO.Framework.Controls.FormBaseA.AsyncMethod(SaveSettlementTypeData));
                     this.EnableControls(true);
                     this.btnSave.Enabled = true;
                     this.btnClose.Enabled = true;
@@ -228,7 +228,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 _settlementType.SettlementTypeID = _settlementTypeID;
 
                 this.EnableControls(false);
-                this.DataSource = (DataSet)this.DoAsync(new Brisalin.LANLEVO.Framework.Controls.AsyncMethod(GetSettlementTypeDataByCondition));
+                this.DataSource = (DataSet)this.DoAsync(new Brisalin.LANLEVO.Framework.Controls.FormBaseA.AsyncMethod(GetSettlementTypeDataByCondition));
                 this.EnableControls(true);
 
                 // If no row comes back, the inputs stay blank and the user edits an empty form.

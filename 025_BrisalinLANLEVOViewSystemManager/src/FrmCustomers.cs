@@ -8,6 +8,7 @@ using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
 using CacheKey = Brisalin.LANLEVO.Framework.BusinessLogic.CacheKey;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
+using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 using Brisalin.LANLEVO.Framework.DockPanel;
 

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.DataModel;
+using InventoryReportEntity = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.InventoryReportEntity;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;

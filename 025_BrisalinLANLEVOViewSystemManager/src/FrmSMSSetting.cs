@@ -5,7 +5,7 @@ using System.Reflection;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using AsyncMethod = Brisalin.LANLEVO.Framework.Controls.AsyncMethod;
+using AsyncMethod = Brisalin.LANLEVO.Framework.Controls.FormBaseA.AsyncMethod;
 
 namespace Brisalin.LANLEVO.View.SystemManager
 {

@@ -3,11 +3,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.DataModel.RequestEntity;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.DataModel.ResponseEntity;
-using Brisalin.LANLEVO.Framework.DataModel.Model;
-using Brisalin.LANLEVO.Framework.ClientService;
 
 namespace Brisalin.LANLEVO.View.SystemManager
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Reflection;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.DockPanel;
+using AsyncMethod = Brisalin.LANLEVO.Framework.DockPanel.AsyncMethod;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;

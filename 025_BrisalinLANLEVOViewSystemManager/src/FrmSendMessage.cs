@@ -5,10 +5,10 @@ using System.Windows.Forms;
 using System.Reflection;
 
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Controls.FormCommon;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Controls;
+using DKResources = Brisalin.LANLEVO.Framework.VelnoMex;
 
 namespace Brisalin.LANLEVO.View.SystemManager
 {

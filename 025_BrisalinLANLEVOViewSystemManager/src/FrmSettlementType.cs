@@ -11,6 +11,7 @@ using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 namespace Brisalin.LANLEVO.View.SystemManager
 {

@@ -11,7 +11,6 @@ using System.Reflection;
 using Brisalin.LANLEVO.Framework;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.WebServices;
 
 namespace Brisalin.LANLEVO.View.SystemManager
 {
@@ -37,7 +36,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         public FrmSystermSettingTactics()
         {
             InitializeComponent();
-            Text = Framework.DKResources.FormTitles.TITLE_LANLEVO_SYSTEMSETTING;
+            Text = Framework.VelnoMex.FormTitles.TITLE_LANLEVO_SYSTEMSETTING;
             tsbtnClose.Text = Constant.TOOLBAR_BUTTON_TEXT_CLOSE;
             tsbtnAdaptive.Text = Constant.TOOLBAR_BUTTON_TEXT_AUTOCOLUMNWIDTH;
             btnSearch.Text = Constant.BUTTON_TEXT_SEARCH;

@@ -370,7 +370,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         List<BasePriceEntityImport> basePriceEntityList = new List<BasePriceEntityImport>();
                         // A non-empty result lists spreadsheet rows that do not match the data
                         // returned; basePriceEntityList holds the parsed rows.
-                        strError = CommonLogic.Instance.CheckDataTable<BasePriceEntityImport>(ImportTableCn, dataSet.Tables[0], ref basePriceEntityList);
+                        strError = CommonLogic.Instance.CheckDataTable<BasePriceEntityImport>(ImportTableCn, dataSet.Tables[0], out basePriceEntityList);
 
                         //3.2：错误信息提示
                         if (!string.IsNullOrEmpty(strError))

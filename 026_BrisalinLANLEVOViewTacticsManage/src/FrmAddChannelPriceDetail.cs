@@ -905,7 +905,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         List<ChannelPriceEntityImport> listimport = new List<ChannelPriceEntityImport>();
                         // The sheet is checked against the generated data. Any message stops the
                         // import, and otherwise listimport holds the rows to apply.
-                        strCheckMsg = CommonLogic.Instance.CheckDataTable<ChannelPriceEntityImport>(dt, dSetContent.Tables[0], ref listimport);
+                        strCheckMsg = CommonLogic.Instance.CheckDataTable<ChannelPriceEntityImport>(dt, dSetContent.Tables[0], out listimport);
                         if (!string.IsNullOrEmpty(strCheckMsg))
                         {
                             strCheckMsg = strCheckMsg.Replace("！", "！\r\n");

@@ -5,11 +5,9 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Framework.Library.Sys;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using System.Reflection;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Entity;
 using System.Data;
 using System.Collections.Generic;
 #endregion

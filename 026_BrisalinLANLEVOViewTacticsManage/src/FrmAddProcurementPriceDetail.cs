@@ -327,7 +327,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                           // The Excel rows are checked against the goods codes and base prices the
                           // server returned. On success the helper fills listPDI, which the loop
                           // below walks by index alongside dt.
-                          strMsg = CommonLogic.Instance.CheckDataTable<ProcurementPriceDetailImport>(tableCn, dataSet.Tables[0], ref listPDI);
+                          strMsg = CommonLogic.Instance.CheckDataTable<ProcurementPriceDetailImport>(tableCn, dataSet.Tables[0], out listPDI);
                           if (!string.IsNullOrEmpty(strMsg))
                           {
                               strMsg = strMsg.Replace("！", "！\r\n");

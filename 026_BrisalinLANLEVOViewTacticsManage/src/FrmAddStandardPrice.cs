@@ -1133,7 +1133,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 //当前数据集合
                 DataTable dtSave = (DataTable)dgvStandardPrice.DataSource;
                 //保存
-                return TacticsManageLogic.Instance.AddStandardPrices(dtSave, out _strMsg);
+                return TacticsManageLogic.Instance.AddStandardPrices(dtSave, ref _strMsg);
             }
             catch (Exception ex)
             {

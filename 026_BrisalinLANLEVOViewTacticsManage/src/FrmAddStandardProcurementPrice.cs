@@ -996,7 +996,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 DataTable dtBack = (DataTable)dgvStandardProcurementPrice.DataSource;
                 if (dtBack != null && dtBack.Rows.Count > 0)
                 {
-                    result = TacticsManageLogic.Instance.AddStandardProcurementPrice(dtBack, out _strMsg);
+                    result = TacticsManageLogic.Instance.AddStandardProcurementPrice(dtBack, ref _strMsg);
                 }
                 return result;
             }

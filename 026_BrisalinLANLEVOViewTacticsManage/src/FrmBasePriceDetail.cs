@@ -9,6 +9,7 @@ using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using ValidStatus = Brisalin.LANLEVO.Framework.Library.Constant.ValueFlag;
 
 namespace Brisalin.LANLEVO.View.TacticsManager
 {

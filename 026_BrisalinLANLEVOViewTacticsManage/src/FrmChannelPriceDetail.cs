@@ -50,7 +50,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
             this._channelPriceName = channelPriceName;
 
-            this.Text = Framework.DKResources.FormTitles.TITLE_LANLEVO_CHANNELPRICEDETAIL;
+            this.Text = Framework.VelnoMex.FormTitles.TITLE_LANLEVO_CHANNELPRICEDETAIL;
             btnClearCondition.Text = Constant.BUTTON_TEXT_CLEARCONDITION;
             btnSearch.Text = Constant.BUTTON_TEXT_SEARCH;
             tsbtnAdaptive.Text = Constant.TOOLBAR_BUTTON_TEXT_AUTOCOLUMNWIDTH;
@@ -201,7 +201,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             // warning and returns focus to the box, but the text is left in place.
             if (!String.IsNullOrEmpty(txtPriceFrom.Text.Trim()) && !Utility.IsNumeric(txtPriceFrom.Text.Trim()))
             {
-                MessageBox.Show(String.Format(Framework.DKResources.Messages.MESSAGE_W004, "价格", "99999999.999999"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(String.Format(Framework.VelnoMex.Messages.MESSAGE_W004, "价格", "99999999.999999"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtPriceFrom.Focus();
             }
         }
@@ -210,7 +210,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             if (!String.IsNullOrEmpty(txtPriceTo.Text.Trim()) && !Utility.IsNumeric(txtPriceTo.Text.Trim()))
             {
-                MessageBox.Show(String.Format(Framework.DKResources.Messages.MESSAGE_W004, "价格", "99999999.999999"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(String.Format(Framework.VelnoMex.Messages.MESSAGE_W004, "价格", "99999999.999999"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtPriceTo.Focus();
             }
         }
@@ -267,7 +267,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // An empty result clears the grid, so no rows from an earlier search
                         // remain on screen.
                         dgvChannelDetailPrice.DataSource = null;
-                        MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
 
                 }
@@ -567,7 +567,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     || ((Object[])chklValueFlag.SelectedValues).Length <= 0)
                 {
                     dgvChannelDetailPrice.DataSource = null;
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
 
@@ -576,7 +576,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (!String.IsNullOrEmpty(txtPriceFrom.Text) && !String.IsNullOrEmpty(txtPriceTo.Text) && Convert.ToDecimal(txtPriceFrom.Text.Trim()) > Convert.ToDecimal(txtPriceTo.Text.Trim()))
                 {
                     dgvChannelDetailPrice.DataSource = null;
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
                 return true;

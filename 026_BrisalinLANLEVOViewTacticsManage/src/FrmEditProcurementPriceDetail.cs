@@ -830,7 +830,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 string errorMsg = String.Empty;
-                return TacticsManageLogic.Instance.SaveProcurementPriceDetail(_procurementPrice, out errorMsg);
+                return TacticsManageLogic.Instance.SaveProcurementPriceDetail(_procurementPrice, ref errorMsg);
             }
             catch (Exception ex)
             {

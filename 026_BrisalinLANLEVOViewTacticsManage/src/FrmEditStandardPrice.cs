@@ -41,7 +41,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             InitializeComponent();
 
             // 设置标题
-            this.Text = Framework.DKResources.FormTitles.TITLE_LANLEVO_EDITSTANDARDPRICE;
+            this.Text = Framework.VelnoMex.FormTitles.TITLE_LANLEVO_EDITSTANDARDPRICE;
             // 设置控件提示信息
             btnClearCondition.Text = Constant.BUTTON_TEXT_CLEARCONDITION;
             btnSearch.Text = Constant.BUTTON_TEXT_SEARCH;
@@ -154,7 +154,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.btnCancel.Focus();
                 if (DataJudge.IsChange((DataTable)dgvStandardPrice.DataSource))
                 {
-                    DialogResult eConfirm = MessageBox.Show(Framework.DKResources.Messages.MESSAGE_Q001,
+                    DialogResult eConfirm = MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_Q001,
                                                                                  this.Text,
                                                                                  MessageBoxButtons.YesNoCancel,
                                                                                  MessageBoxIcon.Question);
@@ -174,11 +174,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         if (intResult <= 0)
                         {
                             e.Cancel = true;
-                            MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W003, "编辑商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W003, "编辑商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         else
                         {
-                            MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_I001, "编辑商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "编辑商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
                     else if (eConfirm == DialogResult.Cancel)
@@ -375,7 +375,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         //必须输入
                         if (objValue== null || string.IsNullOrEmpty(objValue.ToString().Trim()))
                         {
-                            this.dgvStandardPrice.CurrentRow.ErrorText = String.Format(Framework.DKResources.Messages.MESSAGE_W001, "商品基准价");
+                            this.dgvStandardPrice.CurrentRow.ErrorText = String.Format(Framework.VelnoMex.Messages.MESSAGE_W001, "商品基准价");
                             // Cancelling keeps focus in the cell until a valid price is entered.
                             // Save stays disabled meanwhile.
                             e.Cancel = true;
@@ -587,7 +587,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     this.chklValueFlag.SelectedValues.Length <= 0 ||
                     this.cbxLoadType.SelectedValues.Length <= 0)
                 {
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     tsbtnBrush.Enabled = false;
                     return;
                 }
@@ -595,7 +595,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (!string.IsNullOrEmpty(this.txtPriceFrom.Text.Trim()) && !string.IsNullOrEmpty(this.txtPriceTo.Text.Trim()) &&
                     (Convert.ToDecimal(this.txtPriceFrom.Text.Trim()) > Convert.ToDecimal(this.txtPriceTo.Text.Trim())))
                 {
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     this.txtPriceFrom.Focus();
                     return;
                 }
@@ -636,7 +636,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // An empty table is still bound so that the column headers show next to
                         // the warning.
                         this.dgvStandardPrice.DataSource = dataSet.Tables[0];
-                        MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         tsbtnBrush.Enabled = false;
                     }
                 }
@@ -691,7 +691,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // After a successful save the grid is reloaded from the server, and _isChanged
                     // tells the opener to refresh when this form closes.
                     this.btnSave.Enabled = false;
-                    MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_I001, "编辑商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "编辑商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     btnSearch_Click(sender, e);
                     this._isChanged = true;
 
@@ -702,7 +702,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
                 else
                 {
-                    MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W003, "编辑商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W003, "编辑商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             }
             catch (System.Exception ex)

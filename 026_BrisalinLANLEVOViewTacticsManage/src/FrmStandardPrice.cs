@@ -7,6 +7,7 @@ using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.Library;
+using DKResources = Brisalin.LANLEVO.Framework.VelnoMex;
 
 namespace Brisalin.LANLEVO.View.TacticsManager
 {

@@ -4,15 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Service;
-using Brisalin.LANLEVO.Framework.Service.Model;
-using Brisalin.LANLEVO.Framework.Service.Manager;
-using Brisalin.LANLEVO.Framework.Entity;
-using Brisalin.LANLEVO.Framework.Exceptions;
-using Brisalin.LANLEVO.Framework.Runtime.Security;
 using Brisalin.LANLEVO.Framework;
-using Brisalin.LANLEVO.WebService.Client;
-using Brisalin.LANLEVO.Library;
 
 namespace Brisalin.LANLEVO.View.TacticsManager
 {

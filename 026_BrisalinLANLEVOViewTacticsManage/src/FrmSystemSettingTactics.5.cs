@@ -1,16 +1,9 @@
 using System;
 using System.Windows.Forms;
 
-using Brisalin.LANLEVO.BusinessLogic.TacticsManager;
-using Brisalin.LANLEVO.ObjectModel.BusinessData.TacticsManager;
-
 using Brisalin.LANLEVO.Framework;
-using Brisalin.LANLEVO.Framework.ObjectModel;
-using Brisalin.LANLEVO.Framework.TransferModel.Action;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Db;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.Data;
 
 namespace Brisalin.LANLEVO.View.TacticsManager
 {

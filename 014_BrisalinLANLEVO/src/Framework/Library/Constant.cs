@@ -998,7 +998,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			UnApprove = 54,
 			添加 = 55,
 			编辑 = 56,
-			转销售 = 57
+			转销售 = 57,
+			DELETE = 21
 		}
 
 		public enum EditionType
@@ -1899,7 +1900,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			采购订单 = 132,
 			销售出库单 = 133,
 			销售制单 = 134,
-			销售单据 = 135
+			销售单据 = 135,
+			ORDER_MARKET = 136
 		}
 
 		public enum LicenseSeriesId
@@ -2843,7 +2845,10 @@ namespace Brisalin.LANLEVO.Framework.Library
 			金额小数位数 = 430,
 			销售数量小数位 = 431,
 			销售调用计划订单 = 432,
-			零售价小数位数 = 433
+			零售价小数位数 = 433,
+			SHOW_MATCHING_PRODUCT = 434,
+			ISSEND_ORDERMESSAGE = 435,
+			ISPRINT_MODEL = 436
 		}
 
 		public enum SettledFlag

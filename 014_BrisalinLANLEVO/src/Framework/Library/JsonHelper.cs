@@ -1,6 +1,8 @@
 namespace Brisalin.LANLEVO.Framework.Library
 {
 	using System;
+	using System.Collections.Generic;
+	using System.Data;
 	using System.Web.Script.Serialization;
 
 	/// <summary>
@@ -23,7 +25,38 @@ namespace Brisalin.LANLEVO.Framework.Library
 		/// <returns>JSON 文字</returns>
 		public static String GetJsonFromEntity<T>(T entity)
 		{
+			// DataTable 的公开属性互相引用（DataSet、Rows、Columns …），按行数组变换
+			DataTable table = entity as DataTable;
+			if (table != null)
+			{
+				return CreateSerializer().Serialize(GetRows(table));
+			}
 			return CreateSerializer().Serialize(entity);
+		}
+
+		/// <summary>
+		///     DataTable 的各行变换为“列名 → 值”的列表（DBNull 为 null）
+		/// </summary>
+		/// <param name="table">DataTable</param>
+		/// <returns>行列表</returns>
+		private static List<Dictionary<String, Object>> GetRows(DataTable table)
+		{
+			List<Dictionary<String, Object>> rows = new List<Dictionary<String, Object>>();
+			foreach (DataRow row in table.Rows)
+			{
+				if (row.RowState == DataRowState.Deleted)
+				{
+					continue;
+				}
+				Dictionary<String, Object> values = new Dictionary<String, Object>();
+				foreach (DataColumn column in table.Columns)
+				{
+					Object value = row[column];
+					values[column.ColumnName] = value == DBNull.Value ? null : value;
+				}
+				rows.Add(values);
+			}
+			return rows;
 		}
 
 		/// <summary>

@@ -1,0 +1,480 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+
+namespace Brisalin.LANLEVO.View.TacticsManager
+{
+    /// <summary>
+    /// "会员促销策略"新建/编辑画面
+    /// FrmMembersPromotion opens it without arguments to add strategies (it stays open after each
+    /// save and collects the new IDs in MemberPromotionIDList) or with EditStatus.EDIT and the
+    /// strategy's ID to edit one. The promoted goods are set afterwards in FrmMembersPromotionDetail.
+    /// The dialog returns OK once anything was saved.
+    /// </summary>
+    public class FrmAddEditMembersPromotion : FormBaseA
+    {
+        #region 字段
+
+        private Constant.EditStatus _editStatus = Constant.EditStatus.Add;
+        private int _memberPromotionID = 0;
+        private bool _isCancel = false;
+        private MemberPromotionEntity _memberPromotionEntity = null;
+
+        /// <summary>
+        /// 新建的会员促销策略ID集合
+        /// </summary>
+        private List<int> _memberPromotionIDList = new List<int>();
+
+        #endregion
+
+        #region 属性
+
+        /// <summary>
+        /// 新建的会员促销策略ID集合
+        /// </summary>
+        public List<int> MemberPromotionIDList
+        {
+            get { return _memberPromotionIDList; }
+            set { _memberPromotionIDList = value; }
+        }
+
+        #endregion
+
+        #region 构造函数
+
+        /// <summary>
+        /// 新建
+        /// </summary>
+        public FrmAddEditMembersPromotion()
+            : this(Constant.EditStatus.Add, 0)
+        {
+        }
+
+        /// <summary>
+        /// 新建/编辑
+        /// </summary>
+        /// <param name="editStatus">Add 为新建，其他为编辑</param>
+        /// <param name="memberPromotionID">编辑的会员促销策略ID</param>
+        public FrmAddEditMembersPromotion(Constant.EditStatus editStatus, int memberPromotionID)
+        {
+            InitializeComponent();
+            _editStatus = editStatus;
+            if (editStatus == Constant.EditStatus.Add)
+            {
+                this.Text = "新建会员促销策略";
+            }
+            else
+            {
+                this.Text = FormTitles.TITLE_LANLEVO_EDITMEMBERSPROMOTION;
+                _memberPromotionID = memberPromotionID;
+            }
+            btnSave.Text = Constant.BUTTON_TEXT_SAVE;
+            btnCancel.Text = Constant.BUTTON_TEXT_CANCEL;
+        }
+
+        #endregion
+
+        #region 控件事件
+
+        private void FrmAddEditMembersPromotion_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                this.dtpEndDate.Enabled = false;
+                DataSet dsMemberLevel = SystemManageLogic.Instance.GetMemberLevelData(0);
+                if (dsMemberLevel != null && dsMemberLevel.Tables.Count > 0)
+                {
+                    this.cbLevel.DataSource = dsMemberLevel.Tables[0].Copy();
+                }
+
+                if (_editStatus != Constant.EditStatus.Add)
+                {
+                    SetMembersPromotionData();
+                }
+                else
+                {
+                    this.chkValueFlag.Visible = false;
+                }
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        private void chkEndDate_CheckedChanged(object sender, EventArgs e)
+        {
+            this.dtpEndDate.Enabled = this.chkEndDate.Checked;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!IsValidData())
+                {
+                    return;
+                }
+
+                _memberPromotionEntity = SetMemberPromotionEntity();
+
+                btnSave.Enabled = false;
+                btnCancel.Enabled = false;
+                EnableControls(false);
+                int result = (int)DoAsync(SaveMembersPromotion);
+                EnableControls(true);
+                btnSave.Enabled = true;
+                btnCancel.Enabled = true;
+                dtpEndDate.Enabled = chkEndDate.Checked;
+
+                if (result > 0)
+                {
+                    MessageBox.Show(string.Format(Messages.MESSAGE_I001, "会员促销策略", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    _isCancel = true;
+                    if (_editStatus != Constant.EditStatus.Add)
+                    {
+                        this.Close();
+                    }
+                    else
+                    {
+                        MemberPromotionIDList.Add(result);
+                        SetFormInitialize();
+                    }
+                }
+                else if (Constant.RETURN_IS_EXIST == result)
+                {
+                    MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该期间段内已经设置了该等级的会员促销策略"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                else
+                {
+                    MessageBox.Show(string.Format(Messages.MESSAGE_W003, "会员促销策略", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+            }
+            catch (Exception ex)
+            {
+                btnSave.Enabled = true;
+                btnCancel.Enabled = true;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        private void FrmAddEditMembersPromotion_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            //保存过数据时返回OK，调用画面重新查询
+            this.DialogResult = _isCancel ? DialogResult.OK : DialogResult.Cancel;
+        }
+
+        #endregion
+
+        #region 内部函数
+
+        /// <summary>
+        /// 编辑时读出会员促销策略
+        /// </summary>
+        private void SetMembersPromotionData()
+        {
+            _memberPromotionEntity = new MemberPromotionEntity();
+            _memberPromotionEntity.MemberPromotionID = _memberPromotionID;
+            _memberPromotionEntity.IDList = new int[] { _memberPromotionID };
+
+            EnableControls(false);
+            DataSet dataSet = (DataSet)DoAsync(GetMembersPromotionData);
+            EnableControls(true);
+
+            if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
+            {
+                DataRow data = dataSet.Tables[0].Rows[0];
+                this.txtName.Text = data["MemberPromotionName"].ToString();
+                this.txtRemarks.Text = data["Remarks"].ToString();
+                this.cbLevel.SelectedValue = Convert.ToInt32(data["MemberLevelID"]);
+                this.chkValueFlag.Checked = Convert.ToBoolean(data["ValueFlag"]);
+                this.dtpStartDate.Value = Convert.ToDateTime(data["StartDate"]);
+                if (data["EndDate"].ToString() != "")
+                {
+                    this.chkEndDate.Checked = true;
+                    this.dtpEndDate.Value = Convert.ToDateTime(data["EndDate"]);
+                }
+                else
+                {
+                    this.chkEndDate.Checked = false;
+                }
+                this.dtpEndDate.Enabled = this.chkEndDate.Checked;
+            }
+        }
+
+        /// <summary>
+        /// 验证必填项
+        /// </summary>
+        private bool IsValidData()
+        {
+            if (string.IsNullOrEmpty(this.txtName.Text.Trim()))
+            {
+                MessageBox.Show(string.Format(Messages.MESSAGE_W001, "会员促销策略名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.txtName.Focus();
+                return false;
+            }
+            if (string.IsNullOrEmpty(this.cbLevel.Text.Trim()))
+            {
+                MessageBox.Show(string.Format(Messages.MESSAGE_W001, "会员等级"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.cbLevel.Focus();
+                return false;
+            }
+            //结束日期不能小于开始日期
+            if (this.chkEndDate.Checked && DateTime.Compare(this.dtpStartDate.Value.Date, this.dtpEndDate.Value.Date) > 0)
+            {
+                MessageBox.Show(string.Format(Messages.MESSAGE_W017, "结束日期", "开始日期"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.dtpEndDate.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 画面的值做成会员促销策略
+        /// </summary>
+        private MemberPromotionEntity SetMemberPromotionEntity()
+        {
+            MemberPromotionEntity entity = new MemberPromotionEntity();
+            if (_editStatus != Constant.EditStatus.Add)
+            {
+                entity.MemberPromotionID = _memberPromotionID;
+            }
+            entity.MemberPromotionName = this.txtName.Text.Trim();
+            entity.MemberLevelID = Convert.ToInt32(this.cbLevel.SelectedValue);
+            entity.ValueFlag = this.chkValueFlag.Checked;
+            entity.Remarks = this.txtRemarks.Text.Trim();
+            entity.StartDate = this.dtpStartDate.Value.ToShortDateString();
+            entity.EndDate = this.dtpEndDate.Value.ToShortDateString();
+            entity.IsEndDate = this.chkEndDate.Checked;
+            return entity;
+        }
+
+        private object GetMembersPromotionData()
+        {
+            return TacticsManageLogic.Instance.GetMembersPromotionData(_memberPromotionEntity);
+        }
+
+        private object SaveMembersPromotion()
+        {
+            return TacticsManageLogic.Instance.SaveMembersPromotion(_memberPromotionEntity);
+        }
+
+        /// <summary>
+        /// 保存后清空画面（保持新建状态）
+        /// </summary>
+        private void SetFormInitialize()
+        {
+            this.chkEndDate.Checked = false;
+            this.dtpEndDate.Enabled = false;
+            this.dtpStartDate.Value = DateTime.Now;
+            this.dtpEndDate.Value = DateTime.Now;
+            this.txtName.Clear();
+            this.txtRemarks.Clear();
+            this.chkValueFlag.Checked = true;
+            this.cbLevel.SelectedIndex = Constant.COMBOBOX_DEFAULT_INDEX;
+        }
+
+        #endregion
+
+        #region 窗体设计
+
+        private dkLabel lbName;
+        private TextBox txtName;
+        private ComboBoxEx cbLevel;
+        private dkGroupBox gbxPeriod;
+        private dkLabel lblStartDate;
+        private DateTimePicker dtpStartDate;
+        private dkCheckBox chkEndDate;
+        private DateTimePicker dtpEndDate;
+        private dkLabel lblRemarks;
+        private TextBox txtRemarks;
+        private dkCheckBox chkValueFlag;
+        private dkButton btnSave;
+        private dkButton btnCancel;
+
+        private void InitializeComponent()
+        {
+            this.lbName = new dkLabel();
+            this.txtName = new TextBox();
+            this.cbLevel = new ComboBoxEx();
+            this.gbxPeriod = new dkGroupBox();
+            this.lblStartDate = new dkLabel();
+            this.dtpStartDate = new DateTimePicker();
+            this.chkEndDate = new dkCheckBox();
+            this.dtpEndDate = new DateTimePicker();
+            this.lblRemarks = new dkLabel();
+            this.txtRemarks = new TextBox();
+            this.chkValueFlag = new dkCheckBox();
+            this.btnSave = new dkButton();
+            this.btnCancel = new dkButton();
+            this.gbxPeriod.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // lbName
+            // 
+            this.lbName.AutoSize = true;
+            this.lbName.IsMustInput = true;
+            this.lbName.Location = new System.Drawing.Point(23, 15);
+            this.lbName.Name = "lbName";
+            this.lbName.Text = "策略名称";
+            // 
+            // txtName
+            // 
+            this.txtName.Location = new System.Drawing.Point(82, 12);
+            this.txtName.MaxLength = 50;
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(161, 21);
+            this.txtName.TabIndex = 1;
+            // 
+            // cbLevel
+            // 
+            this.cbLevel.DisplayMember = "MemberLevelName";
+            this.cbLevel.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.cbLevel.IsMustInput = true;
+            this.cbLevel.Location = new System.Drawing.Point(25, 38);
+            this.cbLevel.Name = "cbLevel";
+            this.cbLevel.Size = new System.Drawing.Size(218, 20);
+            this.cbLevel.TabIndex = 2;
+            this.cbLevel.Title = "会员等级";
+            this.cbLevel.TitleVisible = true;
+            this.cbLevel.ValueMember = "MemberLevelID";
+            // 
+            // gbxPeriod
+            // 
+            this.gbxPeriod.Controls.Add(this.lblStartDate);
+            this.gbxPeriod.Controls.Add(this.dtpStartDate);
+            this.gbxPeriod.Controls.Add(this.chkEndDate);
+            this.gbxPeriod.Controls.Add(this.dtpEndDate);
+            this.gbxPeriod.Location = new System.Drawing.Point(280, 8);
+            this.gbxPeriod.Name = "gbxPeriod";
+            this.gbxPeriod.Size = new System.Drawing.Size(213, 92);
+            this.gbxPeriod.TabIndex = 3;
+            this.gbxPeriod.TabStop = false;
+            this.gbxPeriod.Text = "期间段";
+            // 
+            // lblStartDate
+            // 
+            this.lblStartDate.AutoSize = true;
+            this.lblStartDate.Location = new System.Drawing.Point(22, 24);
+            this.lblStartDate.Name = "lblStartDate";
+            this.lblStartDate.Text = "开始日期";
+            // 
+            // dtpStartDate
+            // 
+            this.dtpStartDate.CustomFormat = "yyyy-MM-dd";
+            this.dtpStartDate.Format = DateTimePickerFormat.Custom;
+            this.dtpStartDate.Location = new System.Drawing.Point(81, 20);
+            this.dtpStartDate.Name = "dtpStartDate";
+            this.dtpStartDate.Size = new System.Drawing.Size(123, 21);
+            this.dtpStartDate.TabIndex = 1;
+            // 
+            // chkEndDate
+            // 
+            this.chkEndDate.AutoSize = true;
+            this.chkEndDate.Location = new System.Drawing.Point(9, 60);
+            this.chkEndDate.Name = "chkEndDate";
+            this.chkEndDate.TabIndex = 2;
+            this.chkEndDate.Text = "结束日期";
+            this.chkEndDate.CheckedChanged += new EventHandler(this.chkEndDate_CheckedChanged);
+            // 
+            // dtpEndDate
+            // 
+            this.dtpEndDate.CustomFormat = "yyyy-MM-dd";
+            this.dtpEndDate.Enabled = false;
+            this.dtpEndDate.Format = DateTimePickerFormat.Custom;
+            this.dtpEndDate.Location = new System.Drawing.Point(81, 57);
+            this.dtpEndDate.Name = "dtpEndDate";
+            this.dtpEndDate.Size = new System.Drawing.Size(123, 21);
+            this.dtpEndDate.TabIndex = 3;
+            // 
+            // lblRemarks
+            // 
+            this.lblRemarks.AutoSize = true;
+            this.lblRemarks.Location = new System.Drawing.Point(47, 113);
+            this.lblRemarks.Name = "lblRemarks";
+            this.lblRemarks.Text = "备注";
+            // 
+            // txtRemarks
+            // 
+            this.txtRemarks.Location = new System.Drawing.Point(82, 110);
+            this.txtRemarks.MaxLength = 255;
+            this.txtRemarks.Multiline = true;
+            this.txtRemarks.Name = "txtRemarks";
+            this.txtRemarks.ScrollBars = ScrollBars.Vertical;
+            this.txtRemarks.Size = new System.Drawing.Size(411, 80);
+            this.txtRemarks.TabIndex = 4;
+            // 
+            // chkValueFlag
+            // 
+            this.chkValueFlag.AutoSize = true;
+            this.chkValueFlag.Checked = true;
+            this.chkValueFlag.CheckState = CheckState.Checked;
+            this.chkValueFlag.Location = new System.Drawing.Point(82, 206);
+            this.chkValueFlag.Name = "chkValueFlag";
+            this.chkValueFlag.TabIndex = 5;
+            this.chkValueFlag.Text = "正常";
+            // 
+            // btnSave
+            // 
+            this.btnSave.ForeColor = System.Drawing.Color.White;
+            this.btnSave.Location = new System.Drawing.Point(317, 200);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(85, 30);
+            this.btnSave.TabIndex = 6;
+            this.btnSave.Text = "保存";
+            this.btnSave.Click += new EventHandler(this.btnSave_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.ForeColor = System.Drawing.Color.White;
+            this.btnCancel.Location = new System.Drawing.Point(408, 200);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(85, 30);
+            this.btnCancel.TabIndex = 7;
+            this.btnCancel.Text = "取消";
+            this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            // 
+            // FrmAddEditMembersPromotion
+            // 
+            this.ClientSize = new System.Drawing.Size(503, 262);
+            this.Controls.Add(this.lbName);
+            this.Controls.Add(this.txtName);
+            this.Controls.Add(this.cbLevel);
+            this.Controls.Add(this.gbxPeriod);
+            this.Controls.Add(this.lblRemarks);
+            this.Controls.Add(this.txtRemarks);
+            this.Controls.Add(this.chkValueFlag);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.btnCancel);
+            this.FormMaximizeBox = false;
+            this.IsSaveFormSize = false;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FrmAddEditMembersPromotion";
+            this.ReSize = false;
+            this.StatusStripVisible = true;
+            this.Text = "FrmAddEditMembersPromotion";
+            this.Load += new EventHandler(this.FrmAddEditMembersPromotion_Load);
+            this.FormClosed += new FormClosedEventHandler(this.FrmAddEditMembersPromotion_FormClosed);
+            this.gbxPeriod.ResumeLayout(false);
+            this.gbxPeriod.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}
