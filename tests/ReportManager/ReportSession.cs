@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.WebServiceClient;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.Tests.GalreDorServer;
+
+namespace Brisalin.LANLEVO.Tests.ReportManager
+{
+    /// <summary>
+    /// A signed-in session against the GalreDor stand-in, as FrmLogin's LoginCheck success path
+    /// leaves it (user admin of account 100001), for the report screens (023, 005); the message
+    /// boxes the screens show are answered and recorded.
+    /// </summary>
+    public sealed class ReportSession : IDisposable
+    {
+        private readonly GalreDorStandIn _server = new GalreDorStandIn();
+        private readonly Timer _messageBoxes = new Timer { Interval = 50 };
+
+        public ReportSession()
+        {
+            WebServiceManager.AuthenticationInfo.AccountCode = "100001";
+            WebServiceManager.AuthenticationInfo.UserCode = "admin";
+            StaticEntity.UserEntity = new UserEntity { UserID = 1, UserCode = "admin", UserName = "系统管理员", AccountCode = "100001" };
+            // The licence DoLogin hands back (series 6: 管理版).
+            DataSet license = new DataSet("NewDataSet");
+            DataTable baseInfo = license.Tables.Add("BaseInfoTable");
+            baseInfo.Columns.Add("CustomerCode");
+            baseInfo.Columns.Add("CustomerName");
+            baseInfo.Columns.Add("SeriesID");
+            baseInfo.Rows.Add("C0001", "测试客户", "6");
+            StaticEntity.LicenseInfo = license;
+            Messages = new List<string>();
+            _messageBoxes.Tick += delegate { AnswerMessageBoxes(); };
+            _messageBoxes.Start();
+        }
+
+        /// <summary>
+        /// The texts of the message boxes shown so far.
+        /// </summary>
+        public List<string> Messages { get; private set; }
+
+        /// <summary>
+        /// Puts a table in the server's store and restarts it.
+        /// </summary>
+        public void Seed(DataTable table)
+        {
+            table.WriteXml(Path.Combine(_server.DataFolder, "tables", table.TableName + ".xml"), XmlWriteMode.WriteSchema);
+            _server.Restart();
+        }
+
+        public static T Control<T>(Control form, string name) where T : class
+        {
+            Control[] found = form.Controls.Find(name, true);
+            return found.Length > 0 ? found[0] as T : null;
+        }
+
+        /// <summary>
+        /// Clicks a toolbar button of the screen, as the user does.
+        /// </summary>
+        public static void Click(Control form, string toolbar, string button)
+        {
+            Control<ToolStrip>(form, toolbar).Items[button].PerformClick();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            _messageBoxes.Dispose();
+            StaticEntity.UserEntity = null;
+            StaticEntity.LicenseInfo = null;
+            WebServiceManager.AuthenticationInfo.AccountCode = null;
+            WebServiceManager.AuthenticationInfo.UserCode = null;
+            _server.Dispose();
+        }
+
+        private void AnswerMessageBoxes()
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    // Mono's message box keeps its text in msgbox_text.
+                    FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Messages.Add(text != null ? Convert.ToString(text.GetValue(form)) : form.Text);
+                    form.Close();
+                    return;
+                }
+            }
+        }
+    }
+}
