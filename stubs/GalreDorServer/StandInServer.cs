@@ -48,7 +48,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// Starts listening; requests are answered on pool threads.
+        /// Starts listening; each request is answered on a thread of its own.
         /// </summary>
         public void Start()
         {
@@ -101,7 +101,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return;
                 }
-                ThreadPool.QueueUserWorkItem(delegate { Handle(context); });
+                // A thread of its own per request: in a test process the pool's threads may all be
+                // waiting on calls to this very server.
+                Thread worker = new Thread(delegate () { Handle(context); });
+                worker.IsBackground = true;
+                worker.Start();
             }
         }
 

@@ -1,0 +1,278 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.TacticsManager;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.TacticsManager
+{
+    /// <summary>
+    /// The pricing, promotion and points tactics screens (function codes 0201xx, 0205, 0206xx)
+    /// against the GalreDor stand-in.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class TacticsScreenTests : IDisposable
+    {
+        private readonly TacticsSession _session = new TacticsSession();
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        private static T Open<T>(T dialog) where T : Form
+        {
+            dialog.Show();
+            Application.DoEvents();
+            return dialog;
+        }
+
+        [Theory]
+        [InlineData(typeof(FrmStandardProcurementPrice))] // 02010101 标准采购价
+        [InlineData(typeof(FrmProcurementPrice))]         // 02010102 采购价格
+        [InlineData(typeof(FrmStandardPrice))]            // 02010201 标准销售价
+        [InlineData(typeof(FrmBasePrice))]                // 02010202 基础价格
+        [InlineData(typeof(FrmChannelPrice))]             // 02010203 渠道价格
+        [InlineData(typeof(FrmIntegralUpgrade))]          // 020601 积分升级策略
+        [InlineData(typeof(FrmMembersIntegral))]          // 020602 会员抵现积分策略
+        [InlineData(typeof(FrmIntegralToPay))]            // 020603 积分转换金钱策略
+        [InlineData(typeof(FrmMembersPromotion))]         // 020604 会员促销政策
+        [InlineData(typeof(FrmIntegralExchange))]         // 020605 积分兑换策略
+        public void ScreenOfItsFunctionCodeOpens(Type screenType)
+        {
+            // As FrmNavigation opens them: FrmXxx.Instance().
+            Form screen = (Form)screenType.GetMethod("Instance").Invoke(null, null);
+            screen.Show();
+            Application.DoEvents();
+            bool shown = screen.Visible;
+            screen.Close();
+
+            Assert.True(shown);
+            Assert.Empty(_session.Messages);
+        }
+
+        [Fact]
+        public void IntegralUpgradeRuleIsSavedAndListed()
+        {
+            FrmAddEditIntegralUpgrade dialog = Open(new FrmAddEditIntegralUpgrade());
+            TacticsSession.Control<TextBox>(dialog, "txtName").Text = "金卡升级";
+            TacticsSession.Control<ComboBoxEx>(dialog, "cbLevel").SelectedValue = 2;
+            TacticsSession.Control<TextBox>(dialog, "txtIntegral").Text = "5000";
+            TacticsSession.Click(dialog, "btnSave");
+            int[] added = dialog.IntegralUpgradeIDList.ToArray();
+            dialog.Close();
+
+            FrmIntegralUpgrade screen = FrmIntegralUpgrade.Instance();
+            screen.Show();
+            Application.DoEvents();
+            TacticsSession.Click(screen, "btnSearch");
+            DataTable listed = (DataTable)TacticsSession.Control<DataGridView>(screen, "dgvIntegral").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { "积分升级策略保存成功！" }, _session.Messages);
+            DataRow rule = Assert.Single(listed.Rows.Cast<DataRow>());
+            Assert.Equal(added, new[] { Convert.ToInt32(rule["IntegralUpgradeID"]) });
+            Assert.Equal(new object[] { "金卡升级", 2, 5000m }, new[] { rule["IntegralUpgradeName"], Convert.ToInt32(rule["MemberLevelID"]), Convert.ToDecimal(rule["Integral"]) });
+        }
+
+        [Fact]
+        public void BasePriceWithTwoDetailLinesIsListedInItsDetailScreen()
+        {
+            _session.Cache(
+                TacticsSession.Table("GoodsBrand", "BrandID:Int32,BrandName", new object[] { 1, "圣象" }),
+                TacticsSession.Table("GoodsKind", "KindID:Int32,KindCode,KindName", new object[] { 1, "01", "地板" }),
+                TacticsSession.Table("GoodsVariety", "VarietyID:Int32,VarietyName", new object[] { 1, "强化复合" }),
+                TacticsSession.Table("GoodsSeries", "SeriesID:Int32,SeriesName", new object[] { 1, "欧式" }),
+                TacticsSession.Table("GradeName", "GradeID:Int32,GradeName", new object[] { 1, "优等品" }, new object[] { 2, "一等品" }),
+                TacticsSession.Table("AuditStatus", "TacticsAuditStatusID:Int32,TacticsAuditStatusName", new object[] { 0, "未审核" }, new object[] { 1, "已审核" }),
+                TacticsSession.Table("ValidStatus", "ValidFlagID:Byte,ValidFlagName", new object[] { (byte)1, "正常" }, new object[] { (byte)0, "停用" }),
+                TacticsSession.Table("SystemSetting", "SettingType,SettingValues", new object[] { "Base_DecNumForCustomerPrice", "2" }));
+            FrmAddEditBasePrice header = Open(new FrmAddEditBasePrice());
+            TacticsSession.Control<TextBox>(header, "txtBasePriceName").Text = "总部标价";
+            TacticsSession.Control<dkOrganizationSearchBox>(header, "sbxOrganization").OrganizationID = 1;
+            TacticsSession.Click(header, "btnSaveAdd");
+            int basePriceID = header.CompanyIDList.Single();
+            header.Close();
+
+            // The lines as FrmAddBasePriceDetail saves its grid: one per goods code and grade.
+            DataTable lines = TacticsSession.Table("BasePriceDetail", "DetailID:Int32,CodeID:Int32,Code,GradeID:Int32,GradeName,BasePrice:Decimal,Percentage:Decimal,AuditFlag:Byte,ValueFlag:Byte",
+                new object[] { 0, 1, "SX-001", 1, "优等品", 128m, 100m, (byte)0, (byte)1 },
+                new object[] { 0, 1, "SX-001", 2, "一等品", 98m, 100m, (byte)0, (byte)1 });
+            string message = string.Empty;
+            int saved = TacticsManageLogic.Instance.AddBasePricesDetail(new BasePrice { BasePriceID = basePriceID, BasePriceDetail = lines }, ref message);
+            FrmBasePriceDetail screen = Open(new FrmBasePriceDetail(basePriceID));
+            TacticsSession.Click(screen, "btnSearch");
+            DataTable listed = (DataTable)TacticsSession.Control<DataGridView>(screen, "dgvBasePriceDetail").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { "商品标价策略保存成功！" }, _session.Messages);
+            Assert.True(saved > 0);
+            Assert.Equal(new[] { 128m, 98m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["BasePrice"])));
+            Assert.All(listed.Rows.Cast<DataRow>(), r => Assert.Equal(basePriceID, Convert.ToInt32(r["BasePriceID"])));
+        }
+
+        [Fact]
+        public void ChannelPriceIsSavedAndEditedAndListed()
+        {
+            FrmAddEditChannelPrice dialog = Open(new FrmAddEditChannelPrice());
+            TacticsSession.Control<TextBox>(dialog, "txtName").Text = "华东渠道价";
+            TacticsSession.Control<TextBox>(dialog, "txtRemarks").Text = "2024 春季";
+            TacticsSession.Click(dialog, "btnSave");
+            int id = dialog.ChannelPriceIDList.Single();
+            dialog.Close();
+
+            FrmAddEditChannelPrice edit = Open(new FrmAddEditChannelPrice(Constant.EditStatus.EDIT, id));
+            string loaded = TacticsSession.Control<TextBox>(edit, "txtName").Text;
+            TacticsSession.Control<TextBox>(edit, "txtName").Text = "华东渠道标价";
+            TacticsSession.Click(edit, "btnSave");
+            DialogResult result = edit.DialogResult;
+
+            FrmChannelPrice screen = FrmChannelPrice.Instance();
+            screen.Show();
+            Application.DoEvents();
+            TacticsSession.Click(screen, "btnSearch");
+            DataTable listed = (DataTable)TacticsSession.Control<DataGridView>(screen, "dgvChannelPrice").DataSource;
+            screen.Close();
+
+            Assert.Equal("华东渠道价", loaded);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(new[] { "渠道标价策略保存成功！", "渠道标价策略保存成功！" }, _session.Messages);
+            DataRow price = Assert.Single(listed.Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { id, "华东渠道标价", "2024 春季" }, new[] { Convert.ToInt32(price["ChannelPriceID"]), price["ChannelPriceName"], price["Remarks"] });
+        }
+
+        [Fact]
+        public void ChannelPriceWithoutNameShowsItsMessageAndSavesNothing()
+        {
+            FrmAddEditChannelPrice dialog = Open(new FrmAddEditChannelPrice());
+            TacticsSession.Control<TextBox>(dialog, "txtRemarks").Text = "无名称";
+            TacticsSession.Click(dialog, "btnSave");
+            dialog.Close();
+
+            Assert.Equal(new[] { "渠道标价策略名称不能为空！" }, _session.Messages);
+            Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
+            Assert.Equal(0, TacticsManageLogic.Instance.GetChannelPriceByCondition(new ChannelPrice()).Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void PromotionEndingBeforeItStartsIsRefused()
+        {
+            FrmAddEditMembersPromotion dialog = Open(new FrmAddEditMembersPromotion());
+            TacticsSession.Control<TextBox>(dialog, "txtName").Text = "店庆促销";
+            TacticsSession.Control<ComboBoxEx>(dialog, "cbLevel").SelectedValue = 1;
+            TacticsSession.Control<DateTimePicker>(dialog, "dtpStartDate").Value = new DateTime(2024, 5, 10);
+            TacticsSession.Control<CheckBox>(dialog, "chkEndDate").Checked = true;
+            TacticsSession.Control<DateTimePicker>(dialog, "dtpEndDate").Value = new DateTime(2024, 5, 1);
+            TacticsSession.Click(dialog, "btnSave");
+            dialog.Close();
+
+            Assert.Equal(new[] { "结束日期不能小于开始日期！" }, _session.Messages);
+            Assert.Empty(dialog.MemberPromotionIDList);
+        }
+
+        [Fact]
+        public void MembersPromotionAndIntegralExchangeAreSavedForTheirLevelAndPeriod()
+        {
+            FrmAddEditMembersPromotion promotion = Open(new FrmAddEditMembersPromotion());
+            TacticsSession.Control<TextBox>(promotion, "txtName").Text = "店庆促销";
+            TacticsSession.Control<ComboBoxEx>(promotion, "cbLevel").SelectedValue = 2;
+            TacticsSession.Control<DateTimePicker>(promotion, "dtpStartDate").Value = new DateTime(2024, 5, 1);
+            TacticsSession.Click(promotion, "btnSave");
+            promotion.Close();
+            FrmAddEditIntegralExchange exchange = Open(new FrmAddEditIntegralExchange());
+            TacticsSession.Control<TextBox>(exchange, "txtName").Text = "积分换礼";
+            TacticsSession.Control<ComboBoxEx>(exchange, "cbLevel").SelectedValue = 1;
+            TacticsSession.Click(exchange, "btnSave");
+            exchange.Close();
+
+            DataRow savedPromotion = TacticsManageLogic.Instance.GetMembersPromotionData(
+                new MemberPromotionEntity { IDList = promotion.MemberPromotionIDList.ToArray() }).Tables[0].Rows[0];
+            DataRow savedExchange = TacticsManageLogic.Instance.GetIntegralExchangeData(
+                new IntegralExchangeEntity { IDList = exchange.IntegralExchangeIDList.ToArray() }).Tables[0].Rows[0];
+
+            Assert.Equal(new[] { "会员促销策略保存成功！", "积分兑换策略保存成功！" }, _session.Messages);
+            Assert.Equal(new object[] { "店庆促销", 2, new DateTime(2024, 5, 1) },
+                new[] { savedPromotion["MemberPromotionName"], Convert.ToInt32(savedPromotion["MemberLevelID"]), Convert.ToDateTime(savedPromotion["StartDate"]) });
+            Assert.Equal(new object[] { "积分换礼", 1 }, new[] { savedExchange["IntegralExchangeName"], Convert.ToInt32(savedExchange["MemberLevelID"]) });
+        }
+
+        [Fact]
+        public void AuditedToPayRuleKeepsItsFormerPointsAsOriginal()
+        {
+            _session.Seed(TacticsSession.Table("IntegralToPay",
+                "IntegralPaymentlID:Int32,IntegralPaymentlName,MemberLevelID:Int32,ChangAmount:Decimal,Integral:Decimal,OriginalChangAmount:Decimal,OriginalIntegral:Decimal,AuditFlag:Byte,ValueFlag:Boolean,StartDate:DateTime,EndDate,Remarks",
+                new object[] { 1, "百分抵一元", 1, 1m, 100m, 1m, 80m, (byte)1, true, new DateTime(2024, 1, 1), "", "" }));
+            FrmAddEditIntegralToPay dialog = Open(new FrmAddEditIntegralToPay(Constant.EditStatus.Edit, 1));
+            TacticsSession.Control<TextBox>(dialog, "txtIntegral").Text = "200";
+            TacticsSession.Click(dialog, "btnSave");
+
+            DataRow saved = TacticsManageLogic.Instance.GetIntegralToPayData(new IntegralToPayEntity { IntegralPaymentlID = 1 }).Tables[0].Rows[0];
+
+            Assert.Equal(new[] { "积分支付策略保存成功！" }, _session.Messages);
+            Assert.Equal(new[] { 200m, 100m, 1m }, new[] { Convert.ToDecimal(saved["Integral"]), Convert.ToDecimal(saved["OriginalIntegral"]), Convert.ToDecimal(saved["OriginalChangAmount"]) });
+        }
+
+        [Fact]
+        public void PointsForRuleIsSavedAsMemberPointsForCash()
+        {
+            FrmAddEditPointsFor dialog = Open(new FrmAddEditPointsFor());
+            TacticsSession.Control<TextBox>(dialog, "txtName").Text = "周末积分抵现";
+            TacticsSession.Control<ComboBoxEx>(dialog, "cbLevel").SelectedValue = 1;
+            TacticsSession.Control<ComboBoxEx>(dialog, "cbType").SelectedValue = 1;
+            TacticsSession.Control<TextBox>(dialog, "txtSalesAmount").Text = "10";
+            TacticsSession.Control<TextBox>(dialog, "txtIntegral").Text = "1000";
+            TacticsSession.Click(dialog, "btnSave");
+            dialog.Close();
+
+            DataRow saved = TacticsManageLogic.Instance.GetIntegralData(new IntegralEntity { IDList = dialog.IntegralIDList.ToArray() }).Tables[0].Rows[0];
+
+            Assert.Equal(new[] { "积分策略保存成功！" }, _session.Messages);
+            Assert.Equal(new object[] { "周末积分抵现", 10m, 1000m }, new[] { saved["IntegralName"], Convert.ToDecimal(saved["SalesAmount"]), Convert.ToDecimal(saved["Integral"]) });
+        }
+
+        [Fact]
+        public void SystemSettingScreenOfItsFunctionCodeListsTheSettingsByGroup()
+        {
+            // 0205 系统参数设置: the settings come as a tree, groups (ParentID 0) over their settings.
+            _session.Seed(TacticsSession.Table("SystemSetting",
+                "SettingID:Int32,ParentID:Int32,SettingName,SettingType,SettingValues,SettingValuesName,SettingDefaultValues,UserFlag:Boolean,Remarks,SettingCategory,DisplayNo:Int32",
+                new object[] { 1, 0, "订单", "", "", "", "", false, "", "ORD", 1 },
+                new object[] { 2, 1, "远期订单天数", "SS_ORD_04", "30", "30", "0", true, "远期订单不允许占库", "ORD", 2 },
+                new object[] { 3, 1, "配送周期", "SS_ORD_06", "7", "7", "7", true, "", "ORD", 3 }));
+            FrmSystemSettingTacticsNew screen = FrmSystemSettingTacticsNew.Instance();
+            screen.Show();
+            Application.DoEvents();
+            DataTable listed = TacticsSession.Field<DataTable>(screen, "_systemData");
+            int rows = TacticsSession.Control<DataGridView>(screen, "dgvSystemSetting").Rows.Count;
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(new object[] { "订单", "远期订单天数", "配送周期" }, listed.Rows.Cast<DataRow>().Select(r => r["SettingName"]));
+            Assert.True(rows > 0);
+        }
+
+        [Fact]
+        public void SystemSettingValueIsSavedFromItsDialog()
+        {
+            FrmEditSystemSetting dialog = new FrmEditSystemSetting
+            {
+                SettingName = "价格小数位数",
+                SettingType = "PriceDecimalDigits",
+                SettingValues = "2",
+                SettingDefaultValues = "2",
+            };
+            Open(dialog);
+            TacticsSession.Control<TextBox>(dialog, "txtSettingValues").Text = "4";
+            TacticsSession.Click(dialog, "btnSave");
+
+            Assert.Equal(new[] { "参数设置保存成功！" }, _session.Messages);
+            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+            Assert.Equal("4", dialog.SettingValues);
+        }
+    }
+}
