@@ -8,6 +8,7 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
+using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Constant = Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.VelnoMex;
@@ -139,7 +140,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 {
                     systemSettingTable = dataset.Tables[CacheKey.SystemSetting.ToString()].Copy();//配置参数
                     //初始化单据状态
-                    string filterString = "InvoiceStatusID =" + (byte)GalreDor.InvoiceStatus.Finance_ReceiveBank;
+                    string filterString = "InvoiceStatusID =" + (byte)Constant.InvoiceStatus.Finance_ReceiveBank;
                     DataTable wInvoiceStatusTable = dataset.Tables[CacheKey.CacheCollectionInvoiceStatus.ToString()].Copy();
                     //单据状态
                     wInvoiceStatusTable.DefaultView.RowFilter = filterString;
@@ -910,7 +911,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     }
                     if (listSupplierID.Count > 1 || listSupplierID.Count == 0)
                     {
-                        MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W012, "只能选择同一供应商的采购订单"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "只能选择同一供应商的采购订单"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         return;
                     }
                     #endregion
@@ -973,7 +974,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     #region 输出显示结果
                     if (wResult > 0)
                     {
-                        MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_I001, "采购入库核对", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "采购入库核对", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         #region 打印服务
                         //操作成功后刷新列表（调用查询）
                         this._isRefresh = true;
@@ -1018,25 +1019,25 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     }
                     else if (wResult == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
                     {
-                        MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W012, "操作人所属部门是一级部门"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "操作人所属部门是一级部门"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     else if (wResult == Constant.RETURN_IS_FUNCTION_CANNOTOPERATE)
                     {
-                        MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W012, "入库单状态已经被修改"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "入库单状态已经被修改"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                     }
                     else if (wResult == Constant.RETURN_IS_CHECTED)
                     {
-                        MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W012, "有采购入库已经核对过了"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "有采购入库已经核对过了"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                     }
                     else if (wResult == Constant.RETURN_IS_WRONGSUPPLIER)
                     {
-                        MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W012, "核对的供应商和业务单据上的供应商不一致，请重新核对"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W012, "核对的供应商和业务单据上的供应商不一致，请重新核对"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     else
                     {
-                        MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W003, "采购入库核对", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W003, "采购入库核对", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                     }
                     #endregion
@@ -1456,7 +1457,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             try
             {
                 _checkID = 0;
-                int result = FinanceCheckLogic.Instance.SaveProcurementEnterFinanceCheck(_enters.ToArray(), out _checkID);
+                int result = FinanceCheckLogic.Instance.SaveProcurementEnterFinanceCheck(_enters.ToArray(), ref _checkID);
                 if (_checkID > 0)
                 {
                     this.CheckIDList.Add(_checkID);

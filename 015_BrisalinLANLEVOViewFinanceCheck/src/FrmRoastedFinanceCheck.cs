@@ -8,10 +8,8 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.View.Market.Deposit;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.FinanceCheck;
 using System.Collections.Generic;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 

@@ -5,22 +5,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.BusinessLogic.BasicData.StaffManagement;
-using Brisalin.LANLEVO.BusinessLogic.FinanceSettlement;
-using Brisalin.LANLEVO.DataModel.BasicData.BasicData;
-using Brisalin.LANLEVO.DataModel.BasicData.Parameter;
-using Brisalin.LANLEVO.DataModel.BasicData.PolicyStrategy;
-using Brisalin.LANLEVO.DataModel.BasicData.StaffManagement;
-using Brisalin.LANLEVO.DataModel.BasicData.WareHouseManagement;
-using Brisalin.LANLEVO.DataModel.Catalog;
-using Brisalin.LANLEVO.DataModel.FinanceSettlement;
-using Brisalin.LANLEVO.DataModel.Report;
 using Brisalin.LANLEVO.Framework;
-using Brisalin.LANLEVO.Framework.Controller;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Utils;
-using Brisalin.LANLEVO.Framework.Utils.PurviewUtils;
-using Brisalin.LANLEVO.Library;
 using Brisalin.LANLEVO.View.FinanceSettlement.Properties;
 
 #endregion

@@ -7,7 +7,6 @@ using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.View.Sales;
 using System.Reflection;
 
 namespace Brisalin.LANLEVO.View.FinanceSettlement

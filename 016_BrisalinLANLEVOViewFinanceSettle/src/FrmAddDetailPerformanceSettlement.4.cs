@@ -3,15 +3,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.Framework.ASPxService;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DataModel;
-using Brisalin.LANLEVO.Framework.DataModel.DataEntity;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
 using System.Drawing.Drawing2D;
-using Brisalin.LANLEVO.Framework.WebService.WebServiceProxy;
 
 namespace Brisalin.LANLEVO.View.FinanceSettlement
 {

@@ -3,9 +3,6 @@ using System.Windows.Forms;
 
 
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.View.WebForm;
-using Brisalin.LANLEVO.View.WebFormProvider;
-using Brisalin.LANLEVO.View.WebFormBean;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DataModel;
 

@@ -1200,7 +1200,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 int performanceSettlementID = 0;
                 // The new settlement ID comes back through the out parameter. Only a positive ID
                 // is recorded in SettlementDList.
-                int no = FinanceSettlementLogic.Instance.SavePerformanceSettlementData(this._performanceSettlement, out performanceSettlementID);
+                int no = FinanceSettlementLogic.Instance.SavePerformanceSettlementData(this._performanceSettlement, ref performanceSettlementID);
                 if (performanceSettlementID > 0)
                 {
                     this.SettlementDList.Add(performanceSettlementID);

@@ -339,7 +339,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
 
                 // The id is recorded whenever the out value is positive, whatever the result code
                 // says.
-                int result = FinanceSettlementLogic.Instance.SaveSupplierSettlementData(_settlement, out settlementID);
+                int result = FinanceSettlementLogic.Instance.SaveSupplierSettlementData(_settlement, ref settlementID);
                 if (settlementID > 0)
                 {
                     SettlementDList.Add(settlementID);

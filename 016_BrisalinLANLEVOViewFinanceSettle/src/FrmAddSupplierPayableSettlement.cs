@@ -526,7 +526,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             try
             {
                 int customerSettlementId = 0;
-                int result = FinanceSettlementLogic.Instance.SaveSupplierSettlementData(this._settlement, out customerSettlementId);
+                int result = FinanceSettlementLogic.Instance.SaveSupplierSettlementData(this._settlement, ref customerSettlementId);
                 if (customerSettlementId > 0)
                 {
                      this.SettlementDList.Add(customerSettlementId);

@@ -1728,7 +1728,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			冲红 = 190,
 			悬起 = 191,
 			拒绝 = 192,
-			提交审核 = 193
+			提交审核 = 193,
+			Finance_ReceiveBank = 194
 		}
 
 		public enum InvoiceType
