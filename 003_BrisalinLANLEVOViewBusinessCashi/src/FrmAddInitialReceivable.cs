@@ -471,7 +471,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
                 // Runs through DoAsync from btnSave_Click. The out parameter sets _finacialID as a
                 // side effect, and the return value is cast to int by the caller.
-                return BusinessCashierLogic.Instance.SaveInitialReceivable(_initialData, out  _finacialID);
+                return BusinessCashierLogic.Instance.SaveInitialReceivable(_initialData, ref  _finacialID);
             }
             catch (Exception ex)
             {

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
+using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 
@@ -626,7 +627,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             try
             {
                 int invoicePrintNumber = 0;
-                return BusinessCashierLogic.Instance.SavePrestoreFreezeData(this._nonBusinessAccount, out invoicePrintNumber);
+                return BusinessCashierLogic.Instance.SavePrestoreFreezeData(this._nonBusinessAccount, ref invoicePrintNumber);
             }
             catch (Exception ex)
             {

@@ -7,6 +7,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
     using Brisalin.LANLEVO.Framework.InvoiceLayout;
     using Brisalin.LANLEVO.Framework.Library;
     using Brisalin.LANLEVO.Framework.WebServiceClient;
+    using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -8,13 +8,13 @@ using Brisalin.LANLEVO.Framework;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using DKResources = Brisalin.LANLEVO.Framework.VelnoMex;
 using WebServiceClient = Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Brisalin.LANLEVO.View.BusinessCashier.Properties;
-using Brisalin.LANLEVO.Framework.Controls.Expression;
 
 namespace Brisalin.LANLEVO.View.BusinessCashier
 {

@@ -3,11 +3,11 @@
 using System;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Common;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.Controls.UserControls;
 using Brisalin.LANLEVO.Framework.Controls;
 using System.Data;
+using DKResources = Brisalin.LANLEVO.Framework.VelnoMex;
+using WebServiceClient = Brisalin.LANLEVO.Framework.WebServiceClient;
 
 
 #endregion
