@@ -5,11 +5,9 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Framework.Controls.FormCommon;
 using System.Collections.Generic;
-using Brisalin.LANLEVO.Framework.Controls.Library;
 
 namespace Brisalin.LANLEVO.View.CustomerService
 {

@@ -1,6 +1,5 @@
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Controls.FormCommon;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using System;
 using System.Collections.Generic;

@@ -9,16 +9,6 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Driving;
-using Brisalin.LANLEVO.Framework.Library.Goods;
-using Brisalin.LANLEVO.Framework.Library.Customers;
-using Brisalin.LANLEVO.Framework.Library.Customers.Logic;
-using Brisalin.LANLEVO.Framework.Library.Finance;
-using Brisalin.LANLEVO.Framework.Library.Finance.Logic;
-using Brisalin.LANLEVO.Framework.Library.Orders;
-using Brisalin.LANLEVO.Framework.Library.Orders.Logic;
-using Brisalin.LANLEVO.Framework.Library.SystemManage;
-using Brisalin.LANLEVO.Framework.Library.SystemManage.Logic;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 

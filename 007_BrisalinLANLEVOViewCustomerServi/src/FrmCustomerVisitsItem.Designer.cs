@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
+using dkComboBox = Brisalin.LANLEVO.Framework.Controls.dkComboBox;
 
 namespace Brisalin.LANLEVO.View.CustomerService
 {

@@ -10,7 +10,6 @@ using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Attribute;
 using Brisalin.LANLEVO.Framework.Controls;
 
 namespace Brisalin.LANLEVO.View.CustomerService

@@ -9,8 +9,8 @@ using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.View.OrderManage;
 
 namespace Brisalin.LANLEVO.View.CustomerService
 {

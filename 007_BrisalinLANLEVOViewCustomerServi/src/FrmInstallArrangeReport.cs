@@ -5,11 +5,11 @@ using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.BusinessLogic.DataModel;
-using Brisalin.LANLEVO.Framework.BusinessLogic.DataModel.Common;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
+using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.Controls;
 
 namespace Brisalin.LANLEVO.View.CustomerService

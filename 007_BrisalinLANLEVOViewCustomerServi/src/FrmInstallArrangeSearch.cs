@@ -32,7 +32,7 @@ namespace Brisalin.LANLEVO.View.CustomerService {
             InitializeComponent();
 
             //标题
-            this.Text = Framework.DKResources.FormTitles.TITLE_LANLEVO_INSTALLARRANGESEARCH;
+            this.Text = Framework.VelnoMex.FormTitles.TITLE_LANLEVO_INSTALLARRANGESEARCH;
 
             //按钮
             btnOK.Text = Framework.Library.Constant.BUTTON_TEXT_OK;
@@ -303,7 +303,7 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                     // Only the date parts are compared, so the same day with different times
                     // passes.
                     if (DateTime.Compare(dtpAccountDateFrom.Value.Date, dtpAccountDateTo.Value.Date) > 0) {
-                        MessageBox.Show(String.Format(Framework.DKResources.Messages.MESSAGE_W013, "账务开始日期", "账务结束日期")
+                        MessageBox.Show(String.Format(Framework.VelnoMex.Messages.MESSAGE_W013, "账务开始日期", "账务结束日期")
                                     , this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         dtpAccountDateFrom.Focus();
                         return;
@@ -313,7 +313,7 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                 //安装日期检查
                 if (chkInstallDate.Checked) {
                     if (Convert.ToDateTime(dtpInstallDateFrom.Value.Date) > Convert.ToDateTime(dtpInstallDateTo.Value.Date)) {
-                        MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                 }
@@ -370,7 +370,7 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                     // which loads the details for the chosen row.
                     dgvArrangement.CurrentCell = dgvArrangement.Rows[_selectedRowIndex].Cells["ArrangementNo"];
                 } else {
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             } catch (Exception ex) {
                 btnSearch.Enabled = true;
@@ -749,7 +749,7 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                     this.DialogResult = DialogResult.OK;
                     this.Close();
                 } else {
-                    MessageBox.Show(string.Format(Framework.DKResources.Messages.MESSAGE_W011, "安装安排单")
+                    MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_W011, "安装安排单")
                                     , this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             } catch (Exception ex) {

@@ -121,7 +121,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                 // The system setting supplies the digit count for the weight format, e.g. a value
                 // of 3 gives "F3" and 1.2 shows as "1.200".
-                string analyzeData = "F"+Common.Instance.GetSystemSettingValues((int)Constant.SettingType.AnalyzeData);
+                string analyzeData = "F"+Common.Instance.GetSystemSettingValues(Constant.SettingType.AnalyzeData);
                 dgvInstallDetail.Columns["Weight"].DefaultCellStyle.Format = analyzeData;
             }
             catch (Exception ex)

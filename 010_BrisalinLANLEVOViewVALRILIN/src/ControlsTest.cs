@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.View.OrderManager;
 
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.BusinessLogic.StaticEntity;
+using static Brisalin.LANLEVO.Framework.BusinessLogic.StaticEntity;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
@@ -133,7 +133,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
         /// <returns>无</returns> 
         private void button1_Click(object sender, EventArgs e)
         {
-            var es = UserEntity.AccountID;
+            var es = StaticEntity.UserEntity.AccountID;
             // Empty input leaves the label showing the previous result.
             if (!String.IsNullOrEmpty(this.textBox1.Text))
             {

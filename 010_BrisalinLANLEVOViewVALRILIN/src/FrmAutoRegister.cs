@@ -48,7 +48,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 btnSendCode.Enabled = false;
                 string f_strPhone = txtTelephone.Text.Trim();
                 GetRandomCode();
-                int result = Common.Instance.SendSmsMsg_CodeBySP(f_strPhone, _sendContent,"YOUR_SMS_ACCOUNT", "YOUR_SMS_PASSWORD","");
+                int result = Framework.Controls.Common.Instance.SendSmsMsg_CodeBySP(f_strPhone, _sendContent,"YOUR_SMS_ACCOUNT", "YOUR_SMS_PASSWORD","");
 
                 txtTelephoneCode.Focus();
 

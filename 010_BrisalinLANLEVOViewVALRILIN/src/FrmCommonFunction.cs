@@ -438,7 +438,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                         // RefreshCommonFunctionTable applies the same rule.
                         commondMenuTable.DefaultView.RowFilter = "FunctionFlag = 1";
                         commondMenuTable = commondMenuTable.DefaultView.ToTable();
-                        commondMenuTable = Common.Instance.FilterTable(commondMenuTable);
+                        commondMenuTable = Framework.Controls.Common.Instance.FilterTable(commondMenuTable);
                         dgvCommonFunction.DataSource = commondMenuTable;
                         DataRow[] findDr = null;
                         string functionCode = string.Empty;

@@ -10,8 +10,6 @@ using Brisalin.LANLEVO.Framework.Controls;
 
 using Brisalin.LANLEVO.View.SystemManager;
 using Brisalin.LANLEVO.View.GoodsBaseData;
-// 010304 等级 opens the goods base data screen; Controls has a grade picker of the same name.
-using FrmGoodsGrade = Brisalin.LANLEVO.Framework.Controls.FrmGoodsGrade;
 
 using Brisalin.LANLEVO.View.TacticsManager;
 

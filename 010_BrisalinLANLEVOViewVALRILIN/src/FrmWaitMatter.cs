@@ -92,7 +92,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                     // Works on a copy so that reading settings never touches the cached table.
                     systemSettingTable = dsCache.Tables[CacheKey.CACHE_SETTING.ToString()].Copy();
                 }
-                _arrangeDateSetting = Common.Instance.GetSystemSettingValuesInt(systemSettingTable, Constant.SettingType.LOADDATE_DEFAULT);
+                _arrangeDateSetting = Framework.Controls.Common.Instance.GetSystemSettingValuesInt(systemSettingTable, Constant.SettingType.LOADDATE_DEFAULT);
                 // NumericUpDown throws if the setting lies outside 0 to 300, the designer range.
                 // The catch below then logs it.
                 nunDateSetting.Value = _arrangeDateSetting;
@@ -120,7 +120,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
 
                 #region 加载系统参数
                 // Replaces the field default of 7 with the DATEDISTANCE_FORESHIPMENT setting.
-                _dateSetting = Common.Instance.GetSystemSettingValuesInt(systemSettingTable, Constant.SettingType.DATEDISTANCE_FORESHIPMENT);
+                _dateSetting = Framework.Controls.Common.Instance.GetSystemSettingValuesInt(systemSettingTable, Constant.SettingType.DATEDISTANCE_FORESHIPMENT);
                 #endregion
                 #region 同步调用方法
                 // Inputs are disabled while the query reads _dateSetting, _arrangeDateSetting and
@@ -173,7 +173,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 dgvSales.DataSource = null;
 
                 #region 加载系统参数
-                _dateSetting = Common.Instance.GetSystemSettingValuesInt(systemSettingTable, Constant.SettingType.DATEDISTANCE_FORESHIPMENT);
+                _dateSetting = Framework.Controls.Common.Instance.GetSystemSettingValuesInt(systemSettingTable, Constant.SettingType.DATEDISTANCE_FORESHIPMENT);
                 _arrangeDateSetting = Convert.ToInt32(nunDateSetting.Value);
                 #endregion
                 #region 加载已过送货期赋值

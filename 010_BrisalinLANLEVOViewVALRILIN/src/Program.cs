@@ -79,7 +79,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                         {
                             // Only the exact string "1" enables automatic update. Any other value,
                             // including null, falls through to the manual-update message.
-                            string autoUpgrade = Common.Instance.GetSystemSettingValues(Constant.SettingType.AutoUpgrade);
+                            string autoUpgrade = Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.AutoUpgrade);
 
                             if ("1".Equals(autoUpgrade))
                             {

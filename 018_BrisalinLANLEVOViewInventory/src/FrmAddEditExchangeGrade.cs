@@ -8,6 +8,7 @@ using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using static Brisalin.LANLEVO.Framework.Library.Constant;
+using dkComboBox = Brisalin.LANLEVO.Framework.Controls.dkComboBox;
 using Messages = Brisalin.LANLEVO.Framework.VelnoMex.Messages;
 using FormTitles = Brisalin.LANLEVO.Framework.VelnoMex.FormTitles;
 using InvoiceLayoutManager = Brisalin.LANLEVO.Framework.InvoiceLayout.FrmInvoicePrint;

@@ -6,7 +6,7 @@ using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using System.Data;
 using System.Reflection;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
@@ -132,7 +132,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     DataTable cacheData = cacheList.Tables[CacheKey.ShortageReasonInfo.ToString()].Clone();
                     DataRow[] dRow =
                         cacheList.Tables[CacheKey.ShortageReasonInfo.ToString()].Select(" ValueFlag = 1 AND DictionaryType = '"
-                        + DataDictionary.ShortageReason + "'");
+                        + DataDicType.ShortageReason + "'");
                     for (int i = 0; i < dRow.Length; i++)
                     {
                         cacheData.ImportRow(dRow[i]);
@@ -1180,7 +1180,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 _newCheckID = 0;
                 // The call returns a result code and puts the new document id in _newCheckID. The
                 // id is used later for printing and added to CheckIDList.
-                checkid = InventoryLogic.Instance.SaveCheckData(check, out _newCheckID);
+                checkid = InventoryLogic.Instance.SaveCheckData(check, ref _newCheckID);
 
                 if (_newCheckID > 0)
                 {
@@ -1685,7 +1685,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     //只绑定原因为有效的商品信息
                     DataTable shortageReason = cacheList.Tables[CacheKey.ShortageReasonInfo.ToString()].Clone();
                     DataRow[] dRow = cacheList.Tables[CacheKey.ShortageReasonInfo.ToString()].Select(" ValueFlag = 1 AND DictionaryType = '"
-                        + DataDictionary.ShortageReason + "'");
+                        + DataDicType.ShortageReason + "'");
                     for (int i = 0; i < dRow.Length; i++)
                     {
                         shortageReason.ImportRow(dRow[i]);

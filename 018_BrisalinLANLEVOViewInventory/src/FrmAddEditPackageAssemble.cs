@@ -10,6 +10,7 @@ using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
+using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using dkFeeSearchBox = Brisalin.LANLEVO.Framework.Controls.dkFeeSearchBox;
 
 namespace Brisalin.LANLEVO.View.Inventory

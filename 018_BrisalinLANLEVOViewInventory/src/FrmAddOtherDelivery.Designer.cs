@@ -958,7 +958,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         #endregion
 
         private dkGroupBox gbxCondition;
-        private dkComboBox.dkInvoiceComboBox cbxInvoice;
+        private Brisalin.LANLEVO.Framework.Controls.dkComboBox.dkInvoiceComboBox cbxInvoice;
         private dkFeeSearchBox dgvDeliveryFee;
         private dkStaffSearchBox sbxDocker;
         private dkStaffSearchBox sbxDriver;

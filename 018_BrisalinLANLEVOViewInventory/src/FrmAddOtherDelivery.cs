@@ -11,7 +11,7 @@ namespace Brisalin.LANLEVO.View.Inventory
     using Brisalin.LANLEVO.Framework.Library;
     using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
     using Brisalin.LANLEVO.View.Procurement;
-    using Brisalin.LANLEVO.Framework.OrderManager;
+    using Brisalin.LANLEVO.View.OrderManager;
 
     /// <summary>
     /// 新增其他出库form

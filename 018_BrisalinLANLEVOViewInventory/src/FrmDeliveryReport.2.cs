@@ -11,12 +11,6 @@ using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.Framework.Procurement;
-using Brisalin.LANLEVO.Framework.OrderManager.Common;
-using Brisalin.LANLEVO.Framework.OrderManager.SalesManagement;
-using Brisalin.LANLEVO.Framework.DataModel.Entities;
-using Brisalin.LANLEVO.Framework.OrderManager.LogisticsManagement;
-using Brisalin.LANLEVO.Framework.OrderManager.Common.Controls;
 
 
 namespace Brisalin.LANLEVO.View.Inventory

@@ -10,7 +10,6 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.DockPanel;
-using Brisalin.LANLEVO.Resources;
 
 namespace Brisalin.LANLEVO.View.Inventory
 {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.Framework;
-using Brisalin.Framework.Utilities;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 namespace Brisalin.LANLEVO.View.Inventory

@@ -9,7 +9,6 @@ using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.WebServiceClient.ResultInfo;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 using Brisalin.LANLEVO.Framework.VelnoMex;

@@ -8,7 +8,7 @@ namespace Brisalin.LANLEVO.View.Inventory
     using System.Windows.Forms;
     using Brisalin.LANLEVO.Framework.BusinessLogic;
     using Brisalin.LANLEVO.Framework.Controls;
-    using Brisalin.LANLEVO.Framework.Library.Constant;
+    using static Brisalin.LANLEVO.Framework.Library.Constant;
     using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
     /// <summary>
@@ -400,7 +400,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // Controls stay disabled while the query runs through DoAsync, which prevents a
                 // second search or a commit mid-query.
                 this.EnableControls(false);
-                DataSet ds = (DataSet)this.DoAsync(new Brisalin.LANLEVO.Framework.Controls.AsyncMethod(GetExchangeWarehouseData));
+                DataSet ds = (DataSet)this.DoAsync(new Brisalin.LANLEVO.Framework.Controls.FormBaseA.AsyncMethod(GetExchangeWarehouseData));
                 this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;

@@ -897,7 +897,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             string[] decWeights = { "Weight" };
                             string[] decNumbers = { "InventoryQuantity", "CheckQuantity", "ProfitLossNumber" };
                             string businessType = Convert.ToString((int)Framework.Library.Constant.LetterMarket.STOCK_CHECK);
-                            CommonLogic.Instance.FormatAmountDecimalplaces(decAmounts, decWeights, decNumbers, ref printds, businessType);
+                            Common.Instance.FormatAmountDecimalplaces(decAmounts, decWeights, decNumbers, ref printds, businessType);
                             FrmInvoicePrint FrmInvoicePrint = FrmInvoicePrint.Instance();
                             FrmInvoicePrint.InvoiceLayoutID = layoutID;
                             FrmInvoicePrint.BusinessType = Convert.ToString(Constant.LetterMarket.STOCK_CHECK);//盘点业务号17

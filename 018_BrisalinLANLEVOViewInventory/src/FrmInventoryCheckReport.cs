@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Controls.TextBoxEditor;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 

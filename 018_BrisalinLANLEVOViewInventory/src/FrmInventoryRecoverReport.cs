@@ -57,7 +57,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         public FrmInventoryRecoverReport()
         {
             InitializeComponent();
-            this.Text = Framework.DKResources.FormTitles.TITLE_LANLEVO_INVENTORYRECOVERREPORT;
+            this.Text = Framework.VelnoMex.FormTitles.TITLE_LANLEVO_INVENTORYRECOVERREPORT;
 
             tsbtnAdaptive.Text = Framework.Library.Constant.TOOLBAR_BUTTON_TEXT_AUTOCOLUMNWIDTH;
             tsbtnClose.Text = Framework.Library.Constant.TOOLBAR_BUTTON_TEXT_CLOSE;
@@ -204,7 +204,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     || (this.chkAccountDate.Checked && DateTime.Compare(dtpAccountDateFrom.Value.Date, dtpAccountDateEnd.Value.Date) > 0)
                     || DateTime.Compare(dtpCreateDateFrom.Value.Date, dtpCreateDateEnd.Value.Date) > 0)   //订单状态没有选择（必须选择）
                 {
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text,
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text,
                             MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 
                     return;
@@ -352,7 +352,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 else
                 {
-                    MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text,
+                    MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text,
                            MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
@@ -602,7 +602,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             if (result.Tables[0].Rows.Count == 0)
                             {
                                 this.dgvRecoverDetail.DataSource = null;
-                                MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text,
+                                MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text,
                                         MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }
 
@@ -714,7 +714,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         if (result.Tables[0].Rows.Count == 0)
                         {
                             this.dgvRecoverDetail.DataSource = null;
-                            MessageBox.Show(Framework.DKResources.Messages.MESSAGE_W014, this.Text,
+                            MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text,
                                     MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
 

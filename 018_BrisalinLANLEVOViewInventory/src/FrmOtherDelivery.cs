@@ -18,6 +18,7 @@ using InvoiceStatus = Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus;
 using LetterMarket = Brisalin.LANLEVO.Framework.Library.Constant.LetterMarket;
 using PurviewType = Brisalin.LANLEVO.Framework.Library.Constant.PurviewType;
 using SettingType = Brisalin.LANLEVO.Framework.Library.Constant.SettingType;
+using InvoiceType = Brisalin.LANLEVO.Framework.Library.Constant.InvoiceType;
 namespace Brisalin.LANLEVO.View.Inventory
 {
     public partial class FrmOtherDelivery : DockPanelBase
@@ -964,7 +965,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             string[] moneyColumnName = { "FeeSum", "FeeAmount", "DeliveryPrice", "DeliverySum", "FeeAmountDetail", "FeeAmountCapital" };
                             string[] weightColumnName = { "Weight", "TotalWeight" };  //需要格式化的重量的列
                             string[] countColumnName = { "AllocateQuantity", "DeliveryQuantity", "SendQuantity" };  //需要格式化的数量的列
-                            string moneyDesimals = ((int)GoodsDecimalPlaces.DeliveryPriceDecimalPlace).ToString();
+                            string moneyDesimals = ((int)SettingType.DeliveryPriceDecimalPlace).ToString();
 
                             Common.Instance.FormatAmountDecimalplaces(moneyColumnName, weightColumnName, countColumnName, ref invoiceInfo, moneyDesimals);
 

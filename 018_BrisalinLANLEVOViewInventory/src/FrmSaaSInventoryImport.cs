@@ -9,8 +9,8 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Interface;
 using System.Collections;
+using FrmReplace = Brisalin.LANLEVO.View.SystemManager.FrmReplace;
 
 
 namespace Brisalin.LANLEVO.View.Inventory

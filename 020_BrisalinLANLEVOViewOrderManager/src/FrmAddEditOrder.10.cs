@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DockSample;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
@@ -14,8 +13,6 @@ using Brisalin.LANLEVO.View.Procurement;
 using ComboBox = System.Windows.Forms.ComboBox;
 using Messages = Brisalin.LANLEVO.Framework.VelnoMex.Messages;
 using TextBox = System.Windows.Forms.TextBox;
-using Brisalin.LANLEVO.Framework.Supports;
-using Brisalin.LANLEVO.Model;
 
 #endregion
 
@@ -61,7 +58,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                             .Format(Brisalin
                                                 .LANLEVO
                                                 .Framework
-                                                .DKResources
+                                                .VelnoMex
                                                 .Messages.MESSAGE_W001,
                                                                     param);
                                         dgvOrderDetailG.CurrentCell =
@@ -140,7 +137,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                             .Format(Brisalin
                                                 .LANLEVO
                                                 .Framework
-                                                .DKResources
+                                                .VelnoMex
                                                 .Messages.MESSAGE_W001,
                                                                     param);
                                         dgvOrderDetailG.CurrentCell =

@@ -1,17 +1,11 @@
 using System;
 using System.Windows.Forms;
 using System.Data;
-using Brisalin.LANLEVO.BusinessLogic;
 using Brisalin.LANLEVO.Framework.DataModel;
-using Brisalin.LANLEVO.Framework.Library.SystemFramework.Popedom;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Library.SystemFramework;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Framework.Library.Enums;
-using Brisalin.LANLEVO.View.InvoiceLayout;
-using Brisalin.LANLEVO.Framework.Library.SystemFramework.Menu;
 namespace Brisalin.LANLEVO.View.OrderManager
 {
     public partial class FrmAddEditOrder : FormBaseA

@@ -1,14 +1,14 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using WeifenLuo.WinFormsUI.Docking;
 using Brisalin.LANLEVO.Framework;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using MemberCard = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.MemberCard;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {
@@ -292,7 +292,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #region 组织机构
                     //组织机构中心总部和主办机构
                     DataTable dtOrg = returnData.Tables[1];
-                    string strFilter = "PerformanceType = " + (int)SaleDataType.Organization + " AND MainObjectFlag = 1";
+                    string strFilter = "PerformanceType = " + (int)PerformanceType.Organization + " AND MainObjectFlag = 1";
                     // Setting RowFilter on DefaultView changes the shared view of table 1. Each
                     // ToTable call copies the rows right away, so the next filter does not affect
                     // earlier results.
@@ -310,12 +310,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         sbxOrganization.Text = dtCenter.Rows[0]["OrganizationName"] + "";
                     }
                     //组织机构从属
-                    strFilter = "PerformanceType = " + (int)SaleDataType.Organization + " AND MainObjectFlag = 0";
+                    strFilter = "PerformanceType = " + (int)PerformanceType.Organization + " AND MainObjectFlag = 0";
                     dtOrg.DefaultView.RowFilter = strFilter;
                     DataTable dtOrgSubordinate = dtOrg.DefaultView.ToTable();
                     sbxOrganization.Organization = dtOrgSubordinate;
                     //业务员
-                    strFilter = "PerformanceType = " + (int)SaleDataType.Staff + " AND MainObjectFlag = 1";
+                    strFilter = "PerformanceType = " + (int)PerformanceType.Staff + " AND MainObjectFlag = 1";
                     dtOrg.DefaultView.RowFilter = strFilter;
                     DataTable dtStaff = dtOrg.DefaultView.ToTable();
                     if (dtStaff.Rows.Count > 0)
@@ -327,12 +327,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         sbxStaff.Text = dtStaff.Rows[0]["StaffName"] + "[" + dtStaff.Rows[0]["PositionName"] + "]";
                     }
                     //业务员从属
-                    strFilter = "PerformanceType = " + (int)SaleDataType.Staff + " AND MainObjectFlag = 0";
+                    strFilter = "PerformanceType = " + (int)PerformanceType.Staff + " AND MainObjectFlag = 0";
                     dtOrg.DefaultView.RowFilter = strFilter;
                     DataTable dtSubordinateStaff = dtOrg.DefaultView.ToTable();
                     sbxStaff.Staff = dtSubordinateStaff;
                     //中间业务员
-                    strFilter = "PerformanceType = " + (int)SaleDataType.IntermediateStaff;
+                    strFilter = "PerformanceType = " + (int)PerformanceType.IntermediateStaff;
                     dtOrg.DefaultView.RowFilter = strFilter;
                     DataTable dtIntermediateStaff = dtOrg.DefaultView.ToTable();
                     sbxIntermediateStaff.Staff = dtIntermediateStaff;

@@ -3,10 +3,8 @@ using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Shared;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.InvoiceLayout;
 using Brisalin.LANLEVO.View.CustomerManager;
 using Brisalin.LANLEVO.View.Procurement;
 

@@ -5,12 +5,8 @@ using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.DKReport.Printer;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.Framework.Library.Resource;
-using Brisalin.LANLEVO.Framework.View.CustomerManager;
-using Brisalin.LANLEVO.Framework.View.InvoiceManager;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 

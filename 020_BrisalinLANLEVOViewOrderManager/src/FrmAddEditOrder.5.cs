@@ -4,22 +4,10 @@ using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.BusinessLogicServer.UserBSManager;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Properties;
-using Brisalin.MicroMis.BusinessLogic;
-using Brisalin.MicroMis.BusinessLogic.Inventory;
-using Brisalin.MicroMis.BusinessLogic.InvoiceLayoutControl;
-using Brisalin.MicroMis.BusinessLogic.Promotion;
-using Brisalin.MicroMis.BusinessLogic.PromotionManager;
-using Brisalin.MicroMis.BusinessLogicServer.Inventory;
-using Brisalin.MicroMis.BusinessLogicServer.OrderManager;
-using Brisalin.MicroMis.BusinessLogicServer.ProductManager;
-using Brisalin.MicroMis.BusinessLogicServer.PromotionManager;
-using Brisalin.MicroMis.View.CustomerManager;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {
@@ -421,7 +409,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             OrganizationCode = sbxOrganization.OrganizationCode,
                             OrderDetail = inventoryData
                         };
-                        DataSet ds = base.GetMarkedPrice(order);
+                        DataSet ds = this.GetMarkedPrice(order);
                         // Fills the gift row's order and marked prices from the price lookup. This
                         // happens only when the lookup returned inventory rows.
                         this.SetOrderPriceAndMarkedPrice(dgvOrderDetailG, ds, null, inventoryData, false);

@@ -3,32 +3,12 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using System.Reflection;
-using Brisalin.LANLEVO.Framework.BusinessLogic.Reporting;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Controls.DKCommonQuery.UI;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Entity.SystemManagement;
-using Brisalin.LANLEVO.Framework.Library.Entity.OrderManager;
-using Brisalin.LANLEVO.Framework.BusinessLogic.SystemManagement; 
-using Brisalin.LANLEVO.Framework.BusinessLogic.OrderManager;
-using Brisalin.LANLEVO.Framework.Library.DisplayColumns.OrderManager;
-using Brisalin.LANLEVO.Framework.Library.DisplayColumns.CustomerManager;
-using Brisalin.LANLEVO.Framework.Library.PrintEntity.OrderManager;
-using Brisalin.LANLEVO.Framework.BusinessLogic.CustomerManager;
-using Brisalin.LANLEVO.Framework.Library.DisplayColumns.SchedulingManager;
-using Brisalin.LANLEVO.Framework.BusinessLogic.SchedulingManager;
-using Brisalin.LANLEVO.Framework.Library.DisplayColumns.ProcurementManager;
-using Brisalin.LANLEVO.Framework.BusinessLogic.ProcurementManager;
-using Brisalin.LANLEVO.Framework.BusinessLogic.Plugin;
-using Brisalin.LANLEVO.Framework.BusinessLogic.Payable;
-using Brisalin.LANLEVO.Framework.Library.PrintEntity.PayableManager;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
-using Brisalin.LANLEVO.Framework.BusinessLogic.Inventory; 
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.Framework.Library.DataModels.ResultData;
-using Brisalin.LANLEVO.Framework.BusinessLogic.AccountManager;
-using Brisalin.LANLEVO.Framework.DKDataGridView;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {

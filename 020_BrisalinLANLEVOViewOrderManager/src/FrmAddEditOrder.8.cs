@@ -6,12 +6,10 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.BusinessLogic.Printer;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.View.CustomerManager;
-using Brisalin.LANLEVO.View.InvoiceLayout;
 using Brisalin.LANLEVO.View.Procurement;
 
 namespace Brisalin.LANLEVO.View.OrderManager

@@ -7,8 +7,7 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.Framework.Library.DataModel;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {

@@ -1,14 +1,9 @@
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.Framework.BaseSetting;
-using Brisalin.LANLEVO.Model.Parameter;
-using Brisalin.LANLEVO.View.BaseSetting;
-using Brisalin.LANLEVO.Framework.ServiceAgent;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Framework.Library.Extends;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {
@@ -167,7 +162,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         /// Int form of OrderStatus, starting at NotCheck. It is kept alongside the byte _status, so
         /// a change to one does not update the other.
         /// </summary>
-        private int _orderstatus = (int)OrderStatus.NotCheck;//订单状态
+        private int _orderstatus = (int)global::Brisalin.LANLEVO.View.OrderManager.OrderStatus.NotCheck;//订单状态
 
         #endregion
 
@@ -262,7 +257,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         private dkDataGridView dgvOrderDetailG;
         private dkLabel lblAccountDate;
         private DateTimePicker dtpAccountDate;
-        private dkComboBox.dkInvoiceComboBox cbxInvoice;
+        private Framework.Controls.dkComboBox.dkInvoiceComboBox cbxInvoice;
         private TextBox txtOtherContact;
         private dkLabel lblOtherContact;
         private ToolStrip tsOperate;

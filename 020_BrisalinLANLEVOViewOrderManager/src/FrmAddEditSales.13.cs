@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Controls.dkComboBox;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {
@@ -14,72 +14,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
     /// </summary>
     public partial class FrmAddEditSales : FormBaseA
     {
-        private dkCommonComboBox cboFloors;
-        private dkCommonComboBox cboCustomerType;
-        private TextBox txtTelephone;
-        private DateTimePicker dtpEstimateDeliveryDate;
-        private TextBox txtWeight;
-        private DateTimePicker dtpEstimateInstallationDate;
-        private TextBox txtMarkedPriceAmount;
-        private TextBox txtContacts;
-        private TextBox txtAddress;
-        private dkCustomerSearchBox sbxCustomerCode;
-        private dkCheckBox chklInstallationFlag;
-        private dkCheckBox chklDeliveryFlag;
-        private dkCommonComboBox cboDecorationProcess;
-        private TextBox txtCustomerName;
-        private TextBox txtOtherInvoiceNo;
-        private dkChannelComboBox cboChannelID;
-        private dkDataGridView dgvSaleDetailC;
-        private dkDataGridView dgvSaleDetailG;
-        private dkDataGridView dgvSaleDetail;
-        private dkSalReceivableSearchBox sbxReceivableAmount;
-        private dkSalUseDepositReceivedSearchBox sbxDepositReceivedAmount;
-        private dkFeeSearchBox sbxFee;
-        private TextBox txtOtherContact;
-        public int CustomerID { get; set; }
-        private dkInvoiceComboBox cbxInvoice;
-        private dkDistrictSearchBox sbxDeliveryArea;
-        private dkInvoiceComboBox cbxInvoiceDelivery;
-        private DataGridViewTextBoxColumn AllowToReturnQuantity;
-        private DataGridViewTextBoxColumn SalesQuantity;
-        private DataGridViewTextBoxColumn Box;
-        private DataGridViewTextBoxColumn Piece;
-        private DataGridViewTextBoxColumn M2;
-        private DataGridViewTextBoxColumn SalesPriceA;
-        private DataGridViewTextBoxColumn Amount;
-        private DataGridViewCheckBoxColumn DeliveryFlag;
-        private DataGridViewCheckBoxColumn InstallationFlag;
-        private DataGridViewTextBoxColumn Weight;
-        private DataGridViewTextBoxColumn SalesDetailType;
-        private DataGridViewTextBoxColumn CodeID;
-        private DataGridViewTextBoxColumn DetailID;
-        private DataGridViewTextBoxColumn DecimalPlaces;
-        private DataGridViewTextBoxColumn OutQuantity;
-        private DataGridViewTextBoxColumn ReturnQuantity;
-        private DataGridViewTextBoxColumn SalesDetailID;
-        private DataGridViewTextBoxColumn PriceMarginSalesPrice;
-        private DataGridViewComboBoxColumn Supplier;
-        private DataGridViewTextBoxColumn AllowToReturnQuantityC;
-        private DataGridViewTextBoxColumn SalesQuantityC;
-        private DataGridViewTextBoxColumn SalesPriceC;
-        private DataGridViewTextBoxColumn AmountC;
-        private DataGridViewTextBoxColumn DetailIDC;
-        private DataGridViewTextBoxColumn SalesDetailIDC;
-        private DataGridViewTextBoxColumn PriceMarginSalesPriceC;
-        private DataGridViewTextBoxColumn DecimalPlacesC;
-        private DataGridViewTextBoxColumn AllowToReturnQuantityG;
-        private DataGridViewTextBoxColumn SalesQuantityG;
-        private DataGridViewTextBoxColumn BoxG;
-        private DataGridViewTextBoxColumn PieceG;
-        private DataGridViewTextBoxColumn M2G;
-        private DataGridViewTextBoxColumn CodeIDG;
-        private DataGridViewTextBoxColumn DetailIDG;
-        private DataGridViewTextBoxColumn DecimalPlacesG;
-        private DataGridViewTextBoxColumn SalesDetailIDG;
-        private string _priceDecimalcount;
-        private string _settingValuesORD10;
-        private DataTable systemSettingTable;
 
         /// <summary>
         /// 绑定界面到补单

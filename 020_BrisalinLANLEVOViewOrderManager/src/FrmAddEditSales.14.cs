@@ -3,18 +3,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using Brisalin.LANLEVO.Framework.Library.Base;
-using Brisalin.LANLEVO.Framework.Library.ApplicationLog;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.BusinessLogic;
-using Brisalin.LANLEVO.Framework.Library.PubLineQuery;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Library.DataSet;
-using Brisalin.LANLEVO.Framework.Library.ServiceProxy;
-using Brisalin.LANLEVO.View.Popup;
-using Brisalin.LANLEVO.View.QueryEdit;
-using Brisalin.LANLEVO.Framework.Controls.GroupGrid;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {

@@ -2,20 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.Framework.Bus;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.FrameworkUi;
 using Brisalin.LANLEVO.View.Procurement;
-using Brisalin.LANLEVO.View.Supply;
-using Brisalin.LANLEVO.Framework.BusinessObjects;
-using Brisalin.LANLEVO.Framework.Controls.Classes;
 using Brisalin.LANLEVO.Framework.Controls.dkComboBox;
-using Brisalin.LANLEVO.Framework.VelnoMex.Language;
-using Brisalin.LANLEVO.Framework.Library.CustomException;
-using Brisalin.LANLEVO.BusinessLogic;
-using Brisalin.LANLEVO.Framework.CrystalReport;
-using Brisalin.LANLEVO.InvoiceLayout;
 using Brisalin.LANLEVO.View.CustomerManager;
 
 namespace Brisalin.LANLEVO.View.OrderManager

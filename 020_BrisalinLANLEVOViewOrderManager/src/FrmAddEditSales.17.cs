@@ -1,36 +1,14 @@
-using Brisalin.LANLEVO.BusinessLogic.RuleEngine.BLLControls;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.Framework.DKWebService;
-using Brisalin.LANLEVO.Framework.DKWebService.WSBLL;
-using Brisalin.LANLEVO.Framework.DKWebService.WSBLL.CustomerManage;
-using Brisalin.LANLEVO.Framework.DKWebService.WSBLL.OrderManage;
-using Brisalin.LANLEVO.Framework.DKWebService.WSBLL.Procurement;
-using Brisalin.LANLEVO.Framework.DKWebService.WSBLL.WarehouseManage;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.Framework.Library.Log;
-using Brisalin.LANLEVO.Framework.Library.Utility;
-using Brisalin.LANLEVO.Report.InvoiceLayout;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.CommonView;
-using Brisalin.LANLEVO.WorkBase.Storage.FrmStorageBill;
-using Brisalin.LANLEVO.CommonView.BillApproveFlow;
-using Brisalin.LANLEVO.WorkBase.OrderManage.OrderHandel;
-using Brisalin.LANLEVO.View.MemberManager;
-using static Brisalin.LANLEVO.Framework.Library.VariableDef;
-using Brisalin.LANLEVO.Framework.DKControls;
-using Brisalin.LANLEVO.Framework.DKControls.DockPanel;
-using Brisalin.LANLEVO.BusinessLogic.BillMethond;
-using Brisalin.LANLEVO.HeadquarterServiceReference;
-using Brisalin.LANLEVO.BusinessLogic.SystemTool;
 using Brisalin.LANLEVO.View.CustomerManager;
-using Brisalin.LANLEVO.WorkBase.OrderManage;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {

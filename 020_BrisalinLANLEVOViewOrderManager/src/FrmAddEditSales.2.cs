@@ -2,9 +2,8 @@
 
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.Framework.Library.Entity;
-using Brisalin.LANLEVO.Framework.Controls.Constant;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
+using Brisalin.LANLEVO.Framework.Library;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -757,7 +757,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 FrmSalesSearch dlg = new FrmSalesSearch(Constant.SalesSelectType.新增);
                 DialogResult dr = dlg.ShowDialog();
-                if (dr.Equals(DialogResult.OK))
+                // The sales search confirms with DialogResult.Yes, as its other callers read it.
+                if (dr.Equals(DialogResult.Yes))
                 {
                     Sales condition = new Sales();
                     // The chosen sales ID is stored on the form and later passed to the prestore

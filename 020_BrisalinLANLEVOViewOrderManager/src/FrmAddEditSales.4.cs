@@ -8,7 +8,6 @@ using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using WeifenLuo.WinFormsUI.Docking;
 using System.Linq;
 using Brisalin.LANLEVO.View.CustomerManager;
 

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.Framework.Library.DataEntity;
-using Brisalin.LANLEVO.Framework.Library.BillEntity;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.View.CustomerManager;
@@ -105,18 +103,18 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     // The same sales-kind table is shared by the sales, purchase and processing
                     // detail grids. A change to its rows shows up in all three.
-                    dgvSaleDetail.Columns["UsePosition"].DataSource = dt_type_4;
-                    dgvSaleDetail.Columns["UsePosition"].DisplayMember = "DictionaryValue";
-                    dgvSaleDetail.Columns["UsePosition"].ValueMember = "DictionaryID";
+                    ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["UsePosition"]).DataSource = dt_type_4;
+                    ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["UsePosition"]).DisplayMember = "DictionaryValue";
+                    ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["UsePosition"]).ValueMember = "DictionaryID";
 
                     //采购明细中销售种类
-                    dgvSaleDetailC.Columns["UsePositionC"].DataSource = dt_type_4;
-                    dgvSaleDetailC.Columns["UsePositionC"].DisplayMember = "DictionaryValue";
-                    dgvSaleDetailC.Columns["UsePositionC"].ValueMember = "DictionaryID";
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailC.Columns["UsePositionC"]).DataSource = dt_type_4;
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailC.Columns["UsePositionC"]).DisplayMember = "DictionaryValue";
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailC.Columns["UsePositionC"]).ValueMember = "DictionaryID";
                     //加工明细中销售种类
-                    dgvSaleDetailG.Columns["UsePositionG"].DataSource = dt_type_4;
-                    dgvSaleDetailG.Columns["UsePositionG"].DisplayMember = "DictionaryValue";
-                    dgvSaleDetailG.Columns["UsePositionG"].ValueMember = "DictionaryID";
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailG.Columns["UsePositionG"]).DataSource = dt_type_4;
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailG.Columns["UsePositionG"]).DisplayMember = "DictionaryValue";
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailG.Columns["UsePositionG"]).ValueMember = "DictionaryID";
                     
 
                     DataTable dt_type_3 = dt.Clone();
@@ -167,9 +165,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // list is empty, _paveStyle keeps its previous value.
                         _paveStyle = Convert.ToInt32(dt_type_8.Rows[0]["DictionaryID"]);
                     }
-                    dgvSaleDetail.Columns["PaveStyle"].DataSource = dt_type_8;
-                    dgvSaleDetail.Columns["PaveStyle"].DisplayMember = "DictionaryValue";
-                    dgvSaleDetail.Columns["PaveStyle"].ValueMember = "DictionaryID";
+                    ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["PaveStyle"]).DataSource = dt_type_8;
+                    ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["PaveStyle"]).DisplayMember = "DictionaryValue";
+                    ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["PaveStyle"]).ValueMember = "DictionaryID";
 
                 }
                 // This runs even when the cache tables were missing, using whatever
@@ -187,9 +185,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     sbxStaff.PurviewType = Convert.ToByte(PurviewType.View);
                     sbxStaff.DataSource = dsinit.Tables[(int)SalesInitData.StaffData];
                     sbxDeliveryArea.DataSource = dsinit.Tables[(int)SalesInitData.AreaData];
-                    dgvSaleDetailC.Columns["Supplier"].DataSource = dsinit.Tables[(int)SalesInitData.OrderSuppData];
-                    dgvSaleDetailC.Columns["Supplier"].DisplayMember = "SupplierName";
-                    dgvSaleDetailC.Columns["Supplier"].ValueMember = "SupplierID";
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailC.Columns["Supplier"]).DataSource = dsinit.Tables[(int)SalesInitData.OrderSuppData];
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailC.Columns["Supplier"]).DisplayMember = "SupplierName";
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailC.Columns["Supplier"]).ValueMember = "SupplierID";
                 }
 
                 // The sales-document layouts and the outbound/delivery-note layouts are loaded

@@ -3,22 +3,19 @@ namespace Brisalin.LANLEVO.View.OrderManager
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using Brisalin.LANLEVO.Business;
     using Brisalin.LANLEVO.Framework.Controls;
     using Brisalin.LANLEVO.Framework.Controls.dkComboBox;
     using Brisalin.LANLEVO.Framework.Library;
-    using Brisalin.LANLEVO.Framework.Library.Constant;
-    using Brisalin.LANLEVO.Framework.Library.Dictionary;
+    using static Brisalin.LANLEVO.Framework.Library.Constant;
     using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-    using Brisalin.LANLEVO.InvoiceLayout;
-    using Brisalin.LANLEVO.Procurement;
+    using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
     using Brisalin.LANLEVO.View.CustomerManager;
 
     /// <summary>
     /// Window for entering and editing one sales order. This part holds the designer-declared
     /// controls, grid columns and the state fields the form keeps between events.
     /// </summary>
-    public class FrmAddEditSales : FormBaseA
+    public partial class FrmAddEditSales : FormBaseA
     {
         /// <summary>
         /// Designer container for non-control components such as tooltips or timers. It is the only

@@ -5,19 +5,12 @@ using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Controls.SpreadsheetGear;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.Framework.Library.Constant;
-using Brisalin.LANLEVO.Framework.Resources;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Product;
 using Brisalin.LANLEVO.View.CustomerManager;
-using Brisalin.LANLEVO.View.OrderManager.Order;
-using Brisalin.LANLEVO.ViewModel.Order;
-using SpreadsheetGear;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
-using Brisalin.LANLEVO.View.OrderManager.B2COrder;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {

@@ -3,7 +3,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
     using Brisalin.LANLEVO.Framework.BusinessLogic;
     using Brisalin.LANLEVO.Framework.DockPanel;
     using Brisalin.LANLEVO.Framework.Library;
-    using Brisalin.LANLEVO.View.CustomerManager.Marketing;
     using Brisalin.LANLEVO.View.OrderManager;
     using System;
     using System.Data;

@@ -1,28 +1,12 @@
 namespace Brisalin.LANLEVO.View.OrderManager
 {
     using Brisalin.LANLEVO.Framework.BusinessLogic;
-    using Brisalin.LANLEVO.Framework.BusinessLogic.DataOperateClass;
-    using Brisalin.LANLEVO.Framework.BusinessLogic.DataReapperClass;
-    using Brisalin.LANLEVO.Framework.BusinessLogic.InvoicePrintManager;
-    using Brisalin.LANLEVO.Framework.BusinessLogic.InvoiceReapperClass;
     using Brisalin.LANLEVO.Framework.Controls;
-    using Brisalin.LANLEVO.Framework.DataModel.CommonManage;
-    using Brisalin.LANLEVO.Framework.DataModel.CommonManage.SystemManage;
-    using Brisalin.LANLEVO.Framework.DataModel.CommonManage.WarehouseManage;
-    using Brisalin.LANLEVO.Framework.DataModel.ExpandVariable;
-    using Brisalin.LANLEVO.Framework.DataModel.ExpandVariable.CustomerManage;
-    using Brisalin.LANLEVO.Framework.DataModel.ExpandVariable.OrderManage;
-    using Brisalin.LANLEVO.Framework.DataModel.ExpandVariable.ProcurementManage;
-    using Brisalin.LANLEVO.Framework.DataModel.ExpandVariable.ReportManage;
-    using Brisalin.LANLEVO.Framework.DataModel.ExpandVariable.ReportManage.MessageReportManage;
-    using Brisalin.LANLEVO.Framework.DataModel.ExpandVariable.SalesManage;
-    using Brisalin.LANLEVO.Framework.DataModel.Parameters;
     using Brisalin.LANLEVO.Framework.VelnoMex;
     using Brisalin.LANLEVO.Framework.DockPanel;
     using Brisalin.LANLEVO.Framework.Library;
     using Brisalin.LANLEVO.Framework.WebServiceClient;
     using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-    using Brisalin.LANLEVO.InvoiceLayout;
     using Brisalin.LANLEVO.View.CustomerManager;
     using Brisalin.LANLEVO.View.Procurement;
     using System;

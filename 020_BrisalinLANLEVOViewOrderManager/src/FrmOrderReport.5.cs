@@ -4,19 +4,9 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.BusinessLogic.Sales;
-using Brisalin.LANLEVO.CustomerManager.View;
 using Brisalin.LANLEVO.Framework;
-using Brisalin.LANLEVO.Framework.Config;
-using Brisalin.LANLEVO.Framework.ControlInterface;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DockPanel;
-using Brisalin.LANLEVO.Framework.Error;
-using Brisalin.LANLEVO.Framework.Global;
-using Brisalin.LANLEVO.Framework.MessageBox;
-using Brisalin.LANLEVO.Framework.PropertyGrid;
-using Brisalin.LANLEVO.InvoiceLayout;
-using Brisalin.LANLEVO.Library;
 
 #endregion
 

@@ -1,43 +1,19 @@
 using System.Data;
 using System.Windows.Forms;
 
-using Brisalin.LANLEVO.BusinessLogic.Order;
-using Brisalin.LANLEVO.BusinessLogic.InvoiceLayout;
-using Brisalin.LANLEVO.BusinessLogic.Common;
-using Brisalin.LANLEVO.BusinessLogic.Common.ComboBox;
-using Brisalin.LANLEVO.BusinessLogic.Common.BusinessTransaction.DataContainer;
 
-using Brisalin.LANLEVO.DataModel;
 
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
-using Brisalin.LANLEVO.DataModel.ViewModel.OrderManager;
-using Brisalin.LANLEVO.DataModel.ViewModel.BasicParameter;
-using Brisalin.LANLEVO.DataModel.ViewModel.ExportModel;
-using Brisalin.LANLEVO.DataModel.Constant;
-using Brisalin.LANLEVO.DataModel.ViewModel.ReportModel;
 
-using Brisalin.LANLEVO.BusinessLogic.Common.ImportMessage;
-using Brisalin.LANLEVO.BusinessLogic.BasicParameter.QualificationKind;
-using Brisalin.LANLEVO.BusinessLogic.BasicParameter.ProblemLabel;
-using Brisalin.LANLEVO.BusinessLogic.BasicParameter.Kind;
-using Brisalin.LANLEVO.BusinessLogic.BasicParameter.Position;
-using Brisalin.LANLEVO.BusinessLogic.SystemBasis.ComBoBoxItem;
-using Brisalin.LANLEVO.BusinessLogic.BasicParameter.Grade;
-using Brisalin.LANLEVO.BusinessLogic.BasicParameter.HandleMethod;
-using Brisalin.LANLEVO.BusinessLogic.OrganizationManager.Staff;
-using Brisalin.LANLEVO.BusinessLogic.Procurement;
-using Brisalin.LANLEVO.BusinessLogic.SystemBasis.Login;
 
 using Brisalin.LANLEVO.View.Procurement;
 using Brisalin.LANLEVO.View.CustomerManager;
 
 //数据模型
-using MODEL = Brisalin.LANLEVO.BusinessLogic.Common.BusinessTransaction.OrderBusiness.Model;
-using BUSINESS = Brisalin.LANLEVO.BusinessLogic.Common.BusinessTransaction.OrderBusiness.Logic;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {

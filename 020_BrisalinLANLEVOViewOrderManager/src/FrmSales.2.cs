@@ -4,14 +4,11 @@ using System.Windows.Forms;
 using System.Reflection;
 
 using Brisalin.LANLEVO.Framework.Controls;
-using Brisalin.LANLEVO.Framework.Controls.FormCommon;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
-using Brisalin.LANLEVO.View.DataCommon;
-using Brisalin.LANLEVO.View.BusinessCommon;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {

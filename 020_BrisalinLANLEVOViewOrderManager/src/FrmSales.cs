@@ -1,15 +1,11 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Brisalin.VALRILIN.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
-using Brisalin.VALRILIN.View.InvoiceLayout;
-using Brisalin.VALRILIN.DataModel;
-using Brisalin.VALRILIN.View.CustomerManager;
-using Brisalin.VALRILIN.Procurement;
+using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {

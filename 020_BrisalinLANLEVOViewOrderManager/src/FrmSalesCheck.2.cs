@@ -8,8 +8,6 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
-using Brisalin.LANLEVO.View.OrderManager.Sales;
-using Brisalin.LANLEVO.View.Procurement.Performance;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {

@@ -11,20 +11,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
     public partial class FrmSalesCheck:DockPanelBase
     {
 
-        #region Fields
-
-        private DataGridViewTextBoxColumn SalesQuantity;
-        private DataGridViewTextBoxColumn Box;
-        private DataGridViewTextBoxColumn Piece;
-        private DataGridViewTextBoxColumn Package;
-        private DataGridViewTextBoxColumn Acreage;
-        private DataGridViewTextBoxColumn M2;
-        private DataGridViewTextBoxColumn CirculateType;
-
-        #endregion
-
-        private Framework.WebServiceClient.GalreDor.Sales _sales;
-
         /// <summary>
         /// Fills Box, Piece and M2 on one order line from its quantity, circulate type, Package and
         /// Acreage. Empty or DBNull fields count as zero.

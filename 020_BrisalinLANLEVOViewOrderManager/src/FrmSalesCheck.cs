@@ -1,27 +1,11 @@
 using System.Windows.Forms;
 
-using Brisalin.LANLEVO.Library;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DockPanel;
-using Brisalin.LANLEVO.BusinessLogic.OrderManager.SalesBL;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
-using Brisalin.LANLEVO.BusinessLogic.OrderManager.CirculateOrderBL;
-using Brisalin.LANLEVO.BusinessLogic.FinancialManager.DocumentOnAccountBL;
-using Brisalin.LANLEVO.BusinessLogic.CustomerManager.CustomerBasicBL;
-using Brisalin.LANLEVO.Library.Log;
-using Brisalin.LANLEVO.Framework.WebServiceClient.Common;
-using Brisalin.LANLEVO.Framework.DataModel.SalesModel;
-using Brisalin.LANLEVO.Framework.DataModel.FinancialModel;
-using Brisalin.LANLEVO.Framework.DataModel.CustomerModel;
-using Brisalin.LANLEVO.Framework.DataModel.ProcurementModel;
-using Brisalin.LANLEVO.Framework.DataModel.CommonDataModel;
-using Brisalin.LANLEVO.Framework.DataModel.StockManagerModel;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
-using Brisalin.LANLEVO.BusinessLogic.ProcurementManager.OrderBL;
-using Brisalin.LANLEVO.Framework.DataModel.ProcurementOrder;
 using System.Linq.Expressions;
-using Brisalin.LANLEVO.BusinessLogic.SystemManager.LogBL;
 
 namespace Brisalin.LANLEVO.View.OrderManager 
 {

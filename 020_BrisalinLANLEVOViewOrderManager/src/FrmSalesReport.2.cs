@@ -7,7 +7,6 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.Library;
-using DKResources;
 
 namespace Brisalin.LANLEVO.View.OrderManager
 {

@@ -224,7 +224,7 @@ namespace Brisalin.LANLEVO.View.OrderManager {
           if (printRow != null) {
             int intSalesID = Convert.ToInt32(printRow.Cells["SalesID"].Value);
 
-            DataSet dsInvoice = InvoiceManagerLogic.Instance.GetInvoicePrintData(intSalesID, ((char)BusinessType.FormTradeType.TradeSalesOrder).ToString());
+            DataSet dsInvoice = InvoiceManagerLogic.Instance.GetInvoicePrintData(intSalesID, Convert.ToString(Constant.LetterMarket.TradeSalesOrder));
             // Printing needs a header table with at least one row, plus at least one more table.
             if (dsInvoice != null && dsInvoice.Tables.Count > 1 && dsInvoice.Tables[0].Rows.Count > 0) {
               string[] moneyColumnNames = new string[] { "GoodsAmount", "DiscountAmount", "MarkedPriceAmount", "FeeAmount", "EarnestAmount", "DepositReceivedAmount", "ReceivableAmount", "TotalAmount", "AccountReceivableAmount", "SalesPrice", "MarkedPrice", "SalesSum", "MarkedSum" };
@@ -236,7 +236,7 @@ namespace Brisalin.LANLEVO.View.OrderManager {
 
               FrmInvoicePrint frmPrint = FrmInvoicePrint.Instance();
               frmPrint.InvoiceLayoutID = invoiceLayoutID;
-              frmPrint.BusinessType = ((char)BusinessType.FormTradeType.TradeSalesOrder).ToString();
+              frmPrint.BusinessType = Convert.ToString(Constant.LetterMarket.TradeSalesOrder);
               frmPrint.DataSource = dsInvoice;
               frmPrint.InvoiceID = this._sales.SalesID;
 

@@ -7,14 +7,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
     {
         #region Windows 窗体设计器生成的代码
 
-        private DataGridViewTextBoxColumn FeeItemID;
-
-        private DataGridViewTextBoxColumn FeeRemarks;
-
-        private DataGridViewTextBoxColumn FeeSum;
-
-        private DataGridViewTextBoxColumn FeeItemName;
-
         private void InitializeComponent()
         {
             this.components = new global::System.ComponentModel.Container();

@@ -10,8 +10,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
     using Brisalin.LANLEVO.Framework.BusinessLogic;
     using Brisalin.LANLEVO.Framework.Controls;
     using Brisalin.LANLEVO.Framework.DockPanel;
-    using Brisalin.LANLEVO.Framework.Library.Constant;
-    using Brisalin.LANLEVO.Framework.Library.Utility;
+    using static Brisalin.LANLEVO.Framework.Library.Constant;
     using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
     using Brisalin.LANLEVO.View.CustomerManager;
 

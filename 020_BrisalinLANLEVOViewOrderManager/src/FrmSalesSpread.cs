@@ -1,20 +1,13 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using Brisalin.LANLEVO.Common;
-using Brisalin.LANLEVO.Framework.BusinessLogic.Procurement;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.DataModel;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
-using Brisalin.LANLEVO.Framework.BusinessLogic.ClientService;
-using Brisalin.LANLEVO.Framework.WebServiceClient.DKService;
-using Brisalin.LANLEVO.Framework.InvoiceLayout.DKInvoiceLayoutEngine;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.DockPanel;
-using Brisalin.LANLEVO.Framework.BusinessLogic.OrderManager;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using GalreDor = Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
-using Brisalin.LANLEVO.Framework.BusinessLogic.Stock;
 using Brisalin.LANLEVO.View.CustomerManager;
 
 namespace Brisalin.LANLEVO.View.OrderManager

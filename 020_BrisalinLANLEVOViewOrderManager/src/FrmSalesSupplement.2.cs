@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Reflection;
-using WeifenLuo.WinFormsUI.Docking;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;

@@ -2,11 +2,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
 {
     partial class FrmSalesSupplement
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows 窗体设计器生成的代码
 
         /// <summary>

@@ -23,6 +23,8 @@ namespace Brisalin.LANLEVO.Tests.GalreDorServer
 
         public GalreDorStandIn(int port)
         {
+            // Mono's client waiting for "100 Continue" from Mono's HttpListener now and then hangs a call.
+            System.Net.ServicePointManager.Expect100Continue = false;
             DataFolder = Path.Combine(Path.GetTempPath(), "GalreDorStandIn-" + Guid.NewGuid().ToString("N"));
             StandInServer.CopyFolder(SeedFolder(), DataFolder);
             Port = port;

@@ -1,0 +1,116 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.InvoiceLayout;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Tests.InvoiceLayout;
+using Brisalin.LANLEVO.View.InvoiceManager;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.InvoiceManager
+{
+    /// <summary>
+    /// The invoice layout screens (function 010609 票据管理) against the GalreDor stand-in.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InvoiceManagerScreenTests : IDisposable
+    {
+        private readonly InvoiceSession _session = new InvoiceSession();
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        [Fact]
+        public void InvoiceScreenOfItsFunctionCodeListsTheServersLayouts()
+        {
+            // As FrmNavigation opens it: FrmInvoice.Instance().
+            FrmInvoice screen = FrmInvoice.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ((Button)InvoiceSession.Control<Button>(screen, "btnSearch")).PerformClick();
+            Application.DoEvents();
+            DataTable listed = (DataTable)InvoiceSession.Control<DataGridView>(screen, "dgvInvoice").DataSource;
+            bool previewEnabled = InvoiceSession.ToolItem(screen, "tsbtnPreviewInvoice").Enabled;
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(1, listed.Rows.Count);
+            Assert.Equal("订单格式", listed.Rows[0]["InvoiceLayoutName"]);
+            Assert.True(previewEnabled);
+        }
+
+        [Fact]
+        public void LayoutEditedInTheDesignerIsSavedWithItsNewItem()
+        {
+            // As FrmInvoice's 编辑格式 opens it for layout 1.
+            FrmAddEditInvoice designer = new FrmAddEditInvoice(1, "ORD001", 200f, 140f, 1);
+            designer.FrmStatus = Constant.EditStatus.Edit;
+            designer.Show();
+            Application.DoEvents();
+            LayoutBox box = InvoiceSession.Control<LayoutBox>(designer, "lbxInvoice");
+            int loadedGridColumns = box.OneGridItem.Columns.Count;
+
+            InvoiceSession.ToolItem(designer, "tsbtnNewTextItem").PerformClick();
+            int newItemID = box.SelectedItems[0].ID;
+            InvoiceSession.ToolItem(designer, "tsbtnSave").PerformClick();
+            Application.DoEvents();
+            bool dirtyAfterSave = box.Dirty;
+            designer.Close();
+
+            LayoutBox stored = new LayoutBox();
+            Assert.True(stored.ReadLayout((byte[])_session.Stored("InvoiceLayout").Rows[0]["InvoiceLayoutData"]));
+            Assert.Equal(2, loadedGridColumns);
+            Assert.Equal(new[] { "编辑票据格式保存成功！" }, _session.Messages.ToArray());
+            Assert.False(dirtyAfterSave);
+            Assert.Equal(ItemType.TextItem, stored.GetItem(newItemID).ItemType);
+            Assert.Equal("文字", ((TextItem)stored.GetItem(newItemID)).Text);
+        }
+
+        [Fact]
+        public void NewInvoiceWithoutNameShowsItsMessageAndOpensNoDesigner()
+        {
+            FrmNewInvoice dialog = new FrmNewInvoice();
+            dialog.Show();
+            Application.DoEvents();
+            InvoiceSession.Control<TextBox>(dialog, "txtInvoiceName").Text = "  ";
+            // 票据类型 and 所属部门 chosen as the user would.
+            ((Brisalin.LANLEVO.Framework.Controls.DropDownListControl)InvoiceSession.Control<Control>(dialog, "cboInvoiceType")).SelectedValue = "ORD001";
+            ((Brisalin.LANLEVO.Framework.Controls.dkOrganizationSearchBox)InvoiceSession.Control<Control>(dialog, "sbxOrganization")).OrganizationID = 1;
+            InvoiceSession.Control<Button>(dialog, "btnOK").PerformClick();
+            Application.DoEvents();
+            bool stillOpen = dialog.Visible;
+            dialog.Close();
+
+            Assert.Equal(new[] { "票据名称不能为空！" }, _session.Messages.ToArray());
+            Assert.True(stillOpen);
+            Assert.Null(dialog.InvoiceLayoutIDList);
+            Assert.Equal(1, _session.Stored("InvoiceLayout").Rows.Count);
+        }
+
+        [Fact]
+        public void PreviewShowsTheLayoutWithTheSampleDataOfItsInvoiceType()
+        {
+            FrmInvoicePreview preview = new FrmInvoicePreview(1);
+            preview.Show();
+            Application.DoEvents();
+            LayoutBox box = InvoiceSession.Control<LayoutBox>(preview, "lbxPreview");
+            string type = InvoiceSession.Control<TextBox>(preview, "txtInvoiceType").Text;
+            string size = InvoiceSession.Control<TextBox>(preview, "txtInvoiceSize").Text;
+            int pages = box.TotalPageNum;
+            InvoiceSession.ToolItem(preview, "tsbtnLast").PerformClick();
+            int last = box.CurrentPageNum;
+            bool nextEnabled = InvoiceSession.ToolItem(preview, "tsbtnNext").Enabled;
+            preview.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal("普通订单", type);
+            Assert.Equal("200.0mm×140.0mm", size);
+            // The ORD001 sample has three goods: two rows a page.
+            Assert.Equal(2, pages);
+            Assert.Equal(2, last);
+            Assert.False(nextEnabled);
+        }
+    }
+}
