@@ -53,10 +53,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
         public DataTable SalesDetailTable { get; set; }
         #endregion
 
-        private TextBox AddField(string caption, int top, int height)
+        private TextBox AddField(string caption, string name, int top, int height)
         {
             var label = new Label { AutoSize = true, Text = caption, Location = new System.Drawing.Point(12, top + 3) };
-            var box = new TextBox { Location = new System.Drawing.Point(90, top), Size = new System.Drawing.Size(480, height), Multiline = height > 21 };
+            var box = new TextBox { Name = name, Location = new System.Drawing.Point(90, top), Size = new System.Drawing.Size(480, height), Multiline = height > 21 };
             this.Controls.Add(label);
             this.Controls.Add(box);
             return box;
@@ -65,20 +65,21 @@ namespace Brisalin.LANLEVO.View.CustomerService
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.txtCustomerName = AddField("客户名称", 12, 21);
+            this.txtCustomerName = AddField("客户名称", "txtCustomerName", 12, 21);
             this.txtCustomerName.ReadOnly = true;
-            this.txtContacts = AddField("联系人", 39, 21);
-            this.txtTelephone = AddField("联系电话", 66, 21);
-            this.txtAddress = AddField("地址", 93, 21);
-            this.txtRemarks = AddField("备注", 120, 42);
+            this.txtContacts = AddField("联系人", "txtContacts", 39, 21);
+            this.txtTelephone = AddField("联系电话", "txtTelephone", 66, 21);
+            this.txtAddress = AddField("地址", "txtAddress", 93, 21);
+            this.txtRemarks = AddField("备注", "txtRemarks", 120, 42);
             this.dgvPreSaleDetail = new DataGridView();
+            this.dgvPreSaleDetail.Name = "dgvPreSaleDetail";
             this.dgvPreSaleDetail.Location = new System.Drawing.Point(12, 172);
             this.dgvPreSaleDetail.Size = new System.Drawing.Size(558, 220);
             this.dgvPreSaleDetail.AllowUserToAddRows = false;
             this.dgvPreSaleDetail.ReadOnly = true;
-            this.btnSave = new Button { Location = new System.Drawing.Point(414, 402), Size = new System.Drawing.Size(75, 23) };
+            this.btnSave = new Button { Name = "btnSave", Location = new System.Drawing.Point(414, 402), Size = new System.Drawing.Size(75, 23) };
             this.btnSave.Click += new EventHandler(this.btnSave_Click);
-            this.btnClose = new Button { Location = new System.Drawing.Point(495, 402), Size = new System.Drawing.Size(75, 23), DialogResult = DialogResult.Cancel };
+            this.btnClose = new Button { Name = "btnClose", Location = new System.Drawing.Point(495, 402), Size = new System.Drawing.Size(75, 23), DialogResult = DialogResult.Cancel };
             this.CancelButton = this.btnClose;
             this.Controls.Add(this.dgvPreSaleDetail);
             this.Controls.Add(this.btnSave);

@@ -29,8 +29,14 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// </summary>
         private static readonly Dictionary<Type, Size> _savedSizes = new Dictionary<Type, Size>();
 
+        /// <summary>
+        /// 关闭时的位置，按画面种类保存（只在本次运行中）。
+        /// </summary>
+        private static readonly Dictionary<Type, Point> _savedLocations = new Dictionary<Type, Point>();
+
         private readonly dkStatusStrip _statusStrip;
         private bool _isSaveFormSize = true;
+        private bool _isSaveFormLocation;
         private bool _reSize = true;
         private bool _closeBox = true;
         private const int CS_NOCLOSE = 0x200;
@@ -119,6 +125,16 @@ namespace Brisalin.LANLEVO.Framework.Controls
         {
             get { return _isSaveFormSize; }
             set { _isSaveFormSize = value; }
+        }
+
+        /// <summary>
+        /// 是否记住关闭时的位置，下次显示时回到那里（只在本次运行中）。
+        /// </summary>
+        [DefaultValue(false)]
+        public bool IsSaveFormLocation
+        {
+            get { return _isSaveFormLocation; }
+            set { _isSaveFormLocation = value; }
         }
 
         /// <summary>
@@ -254,6 +270,12 @@ namespace Brisalin.LANLEVO.Framework.Controls
             {
                 this.Size = size;
             }
+            Point location;
+            if (_isSaveFormLocation && _savedLocations.TryGetValue(this.GetType(), out location))
+            {
+                this.StartPosition = FormStartPosition.Manual;
+                this.Location = location;
+            }
             base.OnLoad(e);
         }
 
@@ -278,6 +300,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
             if (_isSaveFormSize && _reSize && this.WindowState == FormWindowState.Normal)
             {
                 _savedSizes[this.GetType()] = this.Size;
+            }
+            if (_isSaveFormLocation && this.WindowState == FormWindowState.Normal)
+            {
+                _savedLocations[this.GetType()] = this.Location;
             }
             base.OnFormClosed(e);
         }

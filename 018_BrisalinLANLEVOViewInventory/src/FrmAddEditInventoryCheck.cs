@@ -1231,7 +1231,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 {
                                     // 检查单位输入是否合法
                                     string errorMsg = Utility.IsValidNumber(dgvCheckDetail.Rows[i].Cells[name].Value + string.Empty,
-                                                                            tipColumnName, (byte)DecimalPlacse.Count);
+                                                                            tipColumnName, (byte)Constant.DecimalPlaces.Count);
                                     if (!string.IsNullOrEmpty(errorMsg))
                                     {
                                         dgvCheckDetail.Rows[i].ErrorText = errorMsg;

@@ -6,6 +6,7 @@ using System.Drawing.Printing;
 
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
+using static Brisalin.LANLEVO.Framework.Library.Constant;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;

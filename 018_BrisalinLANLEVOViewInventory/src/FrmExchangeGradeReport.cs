@@ -999,9 +999,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 switch (seriesValue)
                 {
-                    case (int)LincenseSeriesType.ElectricWholesaleBasic:
-                    case (int)LincenseSeriesType.ElectricWholesaleWebsite:
-                    case (int)LincenseSeriesType.ElectricWholesaleWebsiteForTwo:
+                    case (int)LicenseSeriesType.ElectricWholesaleBasic:
+                    case (int)LicenseSeriesType.ElectricWholesaleWebsite:
+                    case (int)LicenseSeriesType.ElectricWholesaleWebsiteForTwo:
                         // For these series the filter label reads "颜色" instead of "色号". The detail
                         // grid's column header is not changed here.
                         lblColorNumber.Text = lblColorNumber.Text.Replace("色号", "颜色");

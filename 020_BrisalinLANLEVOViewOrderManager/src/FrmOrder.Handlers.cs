@@ -42,6 +42,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 List<string> fixedHides = new List<string> { ORDER_FIXED_HIDE_COLUMNS, DETAIL_FIXED_HIDE_COLUMNS };
                 CommonLogic.Instance.SetAllLoadFormHideColumns(grids, keys, fixedHides);
                 LoadDataSource();
+                // The flag lists start with every option ticked, as FrmSales starts its own.
+                chklDeliveryFlag.AllItemCheck();
+                chklInstallationFlag.AllItemCheck();
+                chkAuditFlag.AllItemCheck();
                 SetPrintBarcodeLayout();
                 SetButtonVisible();
                 SetVersionUnVisibleButton();
@@ -229,7 +233,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     int currentRowIndex = _selectedRowIndex;
                     dgvOrder.DataSource = this.DataSource.Tables[0];
                     this.Tag = true;
-                    if (currentRowIndex >= dgvOrder.Rows.Count || currentRowIndex < 0)
+                    // Before any row was selected (-1) the first row becomes current; past the
+                    // end, the last.
+                    if (currentRowIndex < 0)
+                    {
+                        currentRowIndex = 0;
+                    }
+                    else if (currentRowIndex >= dgvOrder.Rows.Count)
                     {
                         currentRowIndex = dgvOrder.Rows.Count - 1;
                     }

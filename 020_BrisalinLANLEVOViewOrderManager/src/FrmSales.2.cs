@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Reflection;
@@ -449,6 +449,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // The previous index is kept in a local because binding the grid fires
                     // CellEnter, which overwrites _selectedRowIndex.
                     int currentRowIndex = this._selectedRowIndex;
+                    // Before any row was selected (-1) the first row becomes current.
+                    if (currentRowIndex < 0)
+                    {
+                        currentRowIndex = 0;
+                    }
                     dgvSales.DataSource = base.DataSource.Tables[0];
                     base.Tag = true;
                     if (base.DataSource.Tables[0].Rows.Count > 0)

@@ -30,5 +30,12 @@ namespace Brisalin.LANLEVO.Framework.Controls
         {
             get { return this.SelectedRow; }
         }
+
+        /// <summary>
+        /// 选择库区时取得的库位数据（没有取得时为 null）；调用方把它并入库位下拉列的数据。
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DataTable PositionNumberTable { get; set; }
     }
 }

@@ -852,6 +852,14 @@ namespace Brisalin.LANLEVO.Framework.Library
 			CannotNullOrEmpty = 1
 		}
 
+		/// <summary>
+		///     小数位数（值即位数）
+		/// </summary>
+		public enum DecimalDigit
+		{
+			MoneyDigit = 2
+		}
+
 		public enum DecimalDigitsType
 		{
 			MONEYDECIMALDIGITS_4 = 0
@@ -885,7 +893,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			OneNumber = 2,
 			四位 = 3,
 			M2 = 4,
-			Orginal = 5
+			Orginal = 5,
+			Count = 6
 		}
 
 		public enum DecimalPlacesOfSalesQuantityType
@@ -901,6 +910,14 @@ namespace Brisalin.LANLEVO.Framework.Library
 		public enum DecimalplacesType
 		{
 			Amount = 0
+		}
+
+		/// <summary>
+		///     数值检查的种类（Utility.IsValidNumber 的 numberType）
+		/// </summary>
+		public enum DecimalSettingType
+		{
+			QUANTITY = 1
 		}
 
 		public enum DeliveryType
@@ -999,7 +1016,10 @@ namespace Brisalin.LANLEVO.Framework.Library
 			添加 = 55,
 			编辑 = 56,
 			转销售 = 57,
-			DELETE = 21
+			DELETE = 21,
+			// FrmAddEditOrder names following an order (跟单) LND and appending a copy LINSERT
+			LND = Follow,
+			LINSERT = Append
 		}
 
 		public enum EditionType
@@ -1075,6 +1095,18 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Valid = 1
 		}
 
+		/// <summary>
+		///     按钮权限编码（CommonLogic.IsHaveButtonRight 的参数）
+		/// </summary>
+		public static class FunctionButtonCode
+		{
+			public const string CODE_0504070101 = "0504070101";
+			public const string CODE_0504070102 = "0504070102";
+			public const string CODE_0504070103 = "0504070103";
+			public const string CODE_0504070104 = "0504070104";
+			public const string CODE_0504070105 = "0504070105";
+		}
+
 		public enum GoodsAreaType
 		{
 			HalfRoll = 0,
@@ -1096,7 +1128,12 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Silverline = 9,
 			ZERO = 10,
 			Domino = 11,
-			Roll = 12
+			Roll = 12,
+			// 商品数据 CirculateType 的值：1 计件，2 面积
+			Retail = 1,
+			Piece = 2,
+			计件 = 1,
+			面积 = 2
 		}
 
 		public enum GoodsCodeAdjustType
@@ -1114,6 +1151,18 @@ namespace Brisalin.LANLEVO.Framework.Library
 		{
 			AREA = 0,
 			PIECE = 1
+		}
+
+		public static class GoodsStatus
+		{
+			/// <summary>
+			///     商品的流通方式（商品数据 CirculateType 的值）：1 整数（计件），2 平方（面积）
+			/// </summary>
+			public enum CirculateType
+			{
+				Integral = 1,
+				Square = 2
+			}
 		}
 
 		public enum HiddenColumns
@@ -1523,6 +1572,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			ADDJUSTING = 0,
 			Effective = 1,
 			Valid = 1,
+			Format = 1,
 			APPROVED = 2,
 			Approved = 2,
 			AUDITED = 3,
@@ -1729,13 +1779,15 @@ namespace Brisalin.LANLEVO.Framework.Library
 			悬起 = 191,
 			拒绝 = 192,
 			提交审核 = 193,
-			Finance_ReceiveBank = 194
+			Finance_ReceiveBank = 194,
+			Progress = 195
 		}
 
 		public enum InvoiceType
 		{
 			INVOICE_PACKAGE_DISASSEMBLE_PICK = 0,
-			Sales = 1
+			Sales = 1,
+			OtherDelivery = 2
 		}
 
 		public enum InvoiceVersion
@@ -1919,7 +1971,10 @@ namespace Brisalin.LANLEVO.Framework.Library
 			装饰 = 2,
 			Accessory = 3,
 			Agricultural = 4,
-			Material = 5
+			Material = 5,
+			ElectricWholesaleBasic = 6,
+			ElectricWholesaleWebsite = 7,
+			ElectricWholesaleWebsiteForTwo = 8
 		}
 
 		public enum LicenseSystem
@@ -2260,6 +2315,17 @@ namespace Brisalin.LANLEVO.Framework.Library
 		public enum ReturnStatus
 		{
 			RETURN_REVERSEPAYABLE = 0
+		}
+
+		/// <summary>
+		///     保存的结果（大于 0 为成功），拒绝保存的理由
+		/// </summary>
+		public enum ReturnValue
+		{
+			IsHoldEdit = -2,
+			IsHaveCheckDetail = -3,
+			IsUserFirstOrganization = -4,
+			InventoryProhibited = -5
 		}
 
 		public enum SalesDeigtal
