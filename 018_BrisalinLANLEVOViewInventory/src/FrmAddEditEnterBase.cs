@@ -247,7 +247,10 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// </summary>
         private void dgvEnterDetail_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            this.dgvEnterDetail.Rows[e.RowIndex].ErrorText = e.Exception.Message;
+            if (e.RowIndex >= 0)
+            {
+                this.dgvEnterDetail.Rows[e.RowIndex].ErrorText = e.Exception.Message;
+            }
         }
 
         /// <summary>
@@ -360,38 +363,33 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 return false;
             }
-            int lines = 0;
-            foreach (DataGridViewRow row in this.dgvEnterDetail.Rows)
+            for (int i = 0; i < _detailTable.Rows.Count; i++)
             {
-                if (row.IsNewRow)
+                DataRow row = _detailTable.Rows[i];
+                if (string.IsNullOrEmpty(Convert.ToString(row["CodeID"])))
                 {
-                    continue;
+                    return this.ShowRowError(i, "Code", string.Format(Messages.MESSAGE_W001, "商品编码"));
                 }
-                lines++;
-                if (string.IsNullOrEmpty(Convert.ToString(row.Cells["CodeID"].Value)))
+                if (string.IsNullOrEmpty(Convert.ToString(row["WarehouseID"])))
                 {
-                    return this.ShowRowError(row, "Code", string.Format(Messages.MESSAGE_W001, "商品编码"));
+                    return this.ShowRowError(i, "WarehouseID", string.Format(Messages.MESSAGE_W001, "库区"));
                 }
-                if (string.IsNullOrEmpty(Convert.ToString(row.Cells["WarehouseID"].Value)))
-                {
-                    return this.ShowRowError(row, "WarehouseID", string.Format(Messages.MESSAGE_W001, "库区"));
-                }
-                string error = Utility.IsValidNumber(Convert.ToString(row.Cells["EnterQuantity"].Value), "入库数量", (byte)Constant.DecimalSettingType.QUANTITY);
-                if (string.IsNullOrEmpty(error) && Convert.ToDecimal(row.Cells["EnterQuantity"].Value) <= 0)
+                string error = Utility.IsValidNumber(Convert.ToString(row["EnterQuantity"]), "入库数量", (byte)Constant.DecimalSettingType.QUANTITY);
+                if (string.IsNullOrEmpty(error) && Convert.ToDecimal(row["EnterQuantity"]) <= 0)
                 {
                     error = "入库数量必须大于0";
                 }
                 if (!string.IsNullOrEmpty(error))
                 {
-                    return this.ShowRowError(row, "EnterQuantity", error);
+                    return this.ShowRowError(i, "EnterQuantity", error);
                 }
-                error = Utility.IsValidNumber(Convert.ToString(row.Cells["EnterPrice"].Value), "入库单价", 1);
+                error = Utility.IsValidNumber(Convert.ToString(row["EnterPrice"]), "入库单价", 1);
                 if (!string.IsNullOrEmpty(error))
                 {
-                    return this.ShowRowError(row, "EnterPrice", error);
+                    return this.ShowRowError(i, "EnterPrice", error);
                 }
             }
-            if (lines == 0)
+            if (_detailTable.Rows.Count == 0)
             {
                 MessageBox.Show(string.Format(Messages.MESSAGE_W001, "入库明细"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
@@ -399,8 +397,9 @@ namespace Brisalin.LANLEVO.View.Inventory
             return true;
         }
 
-        private bool ShowRowError(DataGridViewRow row, string columnName, string message)
+        private bool ShowRowError(int rowIndex, string columnName, string message)
         {
+            DataGridViewRow row = this.dgvEnterDetail.Rows[rowIndex];
             row.ErrorText = message;
             this.dgvEnterDetail.CurrentCell = row.Cells[columnName];
             MessageBox.Show(message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -429,18 +428,13 @@ namespace Brisalin.LANLEVO.View.Inventory
             detail.Columns.Add("EnterSum", typeof(decimal));
             detail.Columns.Add("Remarks", typeof(string));
             decimal total = 0;
-            foreach (DataGridViewRow row in this.dgvEnterDetail.Rows)
+            foreach (DataRow row in _detailTable.Rows)
             {
-                if (row.IsNewRow)
-                {
-                    continue;
-                }
-                decimal quantity = Convert.ToDecimal(row.Cells["EnterQuantity"].Value);
-                decimal price = Convert.ToDecimal(row.Cells["EnterPrice"].Value);
+                decimal quantity = Convert.ToDecimal(row["EnterQuantity"]);
+                decimal price = Convert.ToDecimal(row["EnterPrice"]);
                 decimal sum = quantity * price;
-                row.Cells["EnterSum"].Value = sum;
-                detail.Rows.Add(Convert.ToInt32(row.Cells["CodeID"].Value), Convert.ToInt32(row.Cells["WarehouseID"].Value),
-                    quantity, price, sum, Convert.ToString(row.Cells["Remarks"].Value));
+                row["EnterSum"] = sum;
+                detail.Rows.Add(Convert.ToInt32(row["CodeID"]), Convert.ToInt32(row["WarehouseID"]), quantity, price, sum, Convert.ToString(row["Remarks"]));
                 total += sum;
             }
             enter.EnterDetailData = detail;

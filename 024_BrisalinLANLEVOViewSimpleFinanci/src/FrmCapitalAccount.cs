@@ -497,7 +497,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 if (this.dgvCapitalAccount.CurrentCell != null)
                 {
                     int capitalAccountID = Convert.ToInt32(this.dgvCapitalAccount.CurrentRow.Cells["CapitalAccountID"].Value);
-                    FrmAddEditCapitalAccount CapitalAccount = new FrmAddEditCapitalAccount(Constant.EditStatus.EIDT, capitalAccountID);
+                    FrmAddEditCapitalAccount CapitalAccount = new FrmAddEditCapitalAccount(Constant.EditStatus.EDIT, capitalAccountID);
                     CapitalAccount.ShowDialog();
                     if (CapitalAccount.DialogResult == DialogResult.OK)
                     {

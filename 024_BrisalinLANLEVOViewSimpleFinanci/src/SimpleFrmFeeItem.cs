@@ -113,12 +113,12 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     && cacheData.Tables.Count >= keys.Length)
                 {
                     // Each list gets a copy, so it doesn't share the cached table. Tables are
-                    // found by the numeric value of their CacheKey.
-                    chklValueFlag.DataSource = cacheData.Tables[((int)CacheKey.ValidFlag).ToString()].Copy();
+                    // found by the name of their CacheKey.
+                    chklValueFlag.DataSource = cacheData.Tables[CacheKey.ValidFlag.ToString()].Copy();
                     // A status is preselected so the first search isn't refused by the
                     // empty-status check in btnSearch_Click.
                     chklValueFlag.SelectedValues = new object[] { 1 };
-                    cboFeeType.DataSource = cacheData.Tables[((int)CacheKey.FeeType).ToString()].Copy();
+                    cboFeeType.DataSource = cacheData.Tables[CacheKey.FeeType.ToString()].Copy();
                 }
 
                 // Rights decide visibility first. Edit and delete then stay disabled until a
@@ -341,7 +341,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 {
                     strFeeItemCodeNew = strFeeItemCode;
                 }
-                FrmAddEditFeeItem frmAddEditFeeItem = new FrmAddEditFeeItem(Constant.EditStatus.Add, strFeeItemCodeNew, strFeeItemFullName, 0, feeType);
+                FrmAddEditFeeItem frmAddEditFeeItem = new FrmAddEditFeeItem(Constant.EditStatus.Adding, strFeeItemCodeNew, strFeeItemFullName, 0, feeType);
                 frmAddEditFeeItem.ShowDialog();
                 if (frmAddEditFeeItem.DialogResult == DialogResult.OK)
                 {
@@ -456,7 +456,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     // code.
                     strFeeItemCodeNew = strFeeItemCode;
                 }
-                FrmAddEditFeeItem frmAddEditFeeItem = new FrmAddEditFeeItem(Constant.EditStatus.Add, strFeeItemCodeNew, strFeeItemFullName, 0, feeType);
+                FrmAddEditFeeItem frmAddEditFeeItem = new FrmAddEditFeeItem(Constant.EditStatus.Adding, strFeeItemCodeNew, strFeeItemFullName, 0, feeType);
                 frmAddEditFeeItem.ShowDialog();
                 if (frmAddEditFeeItem.DialogResult == DialogResult.OK)
                 {
@@ -488,7 +488,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 {
                     int feeItemID = Convert.ToInt32(dgvSimpleFeeItem.CurrentRow.Cells["FeeItemID"].Value);
                     int feeType = Convert.ToInt32(dgvSimpleFeeItem.CurrentRow.Cells["FeeType"].Value);
-                    FrmAddEditFeeItem frmAddEditFeeItem = new FrmAddEditFeeItem(Constant.EditStatus.Edit, null, null, feeItemID, feeType);
+                    FrmAddEditFeeItem frmAddEditFeeItem = new FrmAddEditFeeItem(Constant.EditStatus.Editing, null, null, feeItemID, feeType);
                     frmAddEditFeeItem.ShowDialog();
 
                     if (frmAddEditFeeItem.DialogResult == DialogResult.OK)

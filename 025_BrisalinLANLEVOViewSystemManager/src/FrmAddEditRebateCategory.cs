@@ -81,6 +81,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 DataColumn categoryIDColumn = new DataColumn("CategoryID");
                 DataColumn categoryNameColumn = new DataColumn("CategoryName");
                 categoryTable.Columns.AddRange(new DataColumn[] { categoryIDColumn, categoryNameColumn });
+                // dkFeeCategoryComboBox sorts its list by DisplayNo.
+                categoryTable.Columns.Add("DisplayNo", typeof(int));
 
                 //费用
                 DataRow categoryRow = categoryTable.NewRow();

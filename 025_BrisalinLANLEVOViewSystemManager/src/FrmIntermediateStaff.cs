@@ -135,8 +135,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // columns in the result table are ignored. This must be set before the first
                 // DataSource assignment.
                 dgvIntermediateStaff.AutoGenerateColumns = false;
-                dtpBirthdayFrom.Text = Constant.START_TIME;
-                dtpBirthdayTo.Text = Constant.END_TIME;
+                // START_TIME and END_TIME lie outside the pickers' designer range (1980 to 2099),
+                // where the Text setter throws: the pickers start at the ends of their range.
+                dtpBirthdayFrom.Value = dtpBirthdayFrom.MinDate;
+                dtpBirthdayTo.Value = dtpBirthdayTo.MaxDate;
 
                 CacheKey[] cacheKeys = new CacheKey[] { 
                     CacheKey.CUSTOMER_VALIDFLAG,

@@ -97,7 +97,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 tsbtnEdit.Enabled = false;
 
                 //加载缓存数据
-                DataSet cacheData = CacheManager.GetCacheData(CacheKey.validflag);
+                // The flags are read below as the SYSValidFlag table, so that is the key asked for.
+                DataSet cacheData = CacheManager.GetCacheData(CacheKey.SYSValidFlag);
                 if (cacheData != null && cacheData.Tables.Count > 0)
                 {
                     //有效标识

@@ -109,6 +109,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 DataColumn dcCategoryID = new DataColumn("CategoryID");
                 DataColumn dcCategoryName = new DataColumn("CategoryName");
                 dtCategory.Columns.AddRange(new DataColumn[] { dcCategoryID, dcCategoryName });
+                // dkFeeCategoryComboBox sorts its list by DisplayNo.
+                dtCategory.Columns.Add("DisplayNo", typeof(int));
 
                 //加入费用类型
                 DataRow dr = dtCategory.NewRow();

@@ -229,9 +229,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             if (this.dgvRole.CurrentRow!=null)
             {
-                // A RoleID cell holding DBNull gives "", which is the case for rows added in the
-                // grid. Permissions can only be opened for rows that have an ID.
-                string roleID = this.dgvRole.CurrentRow.Cells[RoleID.Name].Value.ToString();
+                // A RoleID cell holding DBNull or null gives "", which is the case for rows added in
+                // the grid (Mono makes the new row current while it binds). Permissions can only be
+                // opened for rows that have an ID.
+                string roleID = Convert.ToString(this.dgvRole.CurrentRow.Cells[RoleID.Name].Value);
                 if (roleID.Equals(""))
                 {
                     this.btnJurisdiction.Enabled = false;
@@ -478,7 +479,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // SelectionChanged. With no current row it stays disabled.
                     if (this.dgvRole.CurrentRow != null)
                     {
-                        string roleID = this.dgvRole.CurrentRow.Cells[RoleID.Name].Value.ToString();
+                        string roleID = Convert.ToString(this.dgvRole.CurrentRow.Cells[RoleID.Name].Value);
                         if (roleID.Equals(""))
                         {
                             this.btnJurisdiction.Enabled = false;

@@ -666,7 +666,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             if (".csv".Equals(Path.GetExtension(fileName), StringComparison.OrdinalIgnoreCase))
             {
                 string csv = File.ReadAllText(fileName, Encoding.UTF8);
-                DataTable table = CsvManager.ToDataTable(csv.Replace("\r\n", "\n"), true);
+                // CsvManager ends rows at CRLF: a file written with LF line ends is brought to CRLF first.
+                DataTable table = CsvManager.ToDataTable(csv.Replace("\r\n", "\n").Replace("\n", "\r\n"), true);
                 table.TableName = ImportName;
                 return table;
             }

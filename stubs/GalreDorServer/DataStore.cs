@@ -113,6 +113,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// The tables an alias of several ("A + B") names, in order; null for any other name.
+        /// </summary>
+        public string[] Parts(string name)
+        {
+            string target;
+            if (string.IsNullOrEmpty(name) || !_aliases.TryGetValue(name, out target) || target.IndexOf('+') < 0)
+            {
+                return null;
+            }
+            return target.Split('+').Select(p => p.Trim()).ToArray();
+        }
+
+        /// <summary>
         /// The table of that name or alias, created empty when missing.
         /// </summary>
         public DataTable GetOrCreate(string name)

@@ -161,6 +161,24 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         private void Read(OperationName name, string[] entityNames, List<Condition> conditions, IList<Condition> extra, WorkResult result)
         {
+            string[] parts = name.Candidates.Select(_store.Parts).FirstOrDefault(p => p != null);
+            if (parts != null)
+            {
+                // An operation answering several tables: each of them, in the order aliases.txt names;
+                // a date the store does not hold is today's.
+                foreach (string part in parts)
+                {
+                    DataTable partTable = _store.Find(part);
+                    DataTable today = new DataTable(part);
+                    if (partTable == null && part.EndsWith("Date", StringComparison.Ordinal))
+                    {
+                        today.Columns.Add(part, typeof(DateTime));
+                        today.Rows.Add(DateTime.Today);
+                    }
+                    result.Answer.Add(partTable != null ? Select(partTable, conditions) : today);
+                }
+                return;
+            }
             DataTable table = ResolveTable(name, entityNames);
             if (table == null)
             {

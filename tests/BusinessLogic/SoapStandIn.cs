@@ -38,6 +38,8 @@ namespace Brisalin.LANLEVO.Tests.BusinessLogic
 
         public SoapStandIn()
         {
+            // As GalreDorStandIn: Mono's HttpWebRequest resumes on a screen's blocked WinForms context.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;

@@ -23,8 +23,12 @@ namespace Brisalin.LANLEVO.Tests.GalreDorServer
 
         public GalreDorStandIn(int port)
         {
-            // Mono's client waiting for "100 Continue" from Mono's HttpListener now and then hangs a call.
+            // Mono's client waits for "100 Continue" before each request body: calls take about 5x as long.
             System.Net.ServicePointManager.Expect100Continue = false;
+            // Mono's HttpWebRequest (MyGetResponseAsync) resumes on the caller's SynchronizationContext: a
+            // screen's WinForms context, whose thread is blocked in the call, so one call in five waits out
+            // the sendTimeout ("连接服务器超时"). Mono's controls install it only while AutoInstall is on.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             DataFolder = Path.Combine(Path.GetTempPath(), "GalreDorStandIn-" + Guid.NewGuid().ToString("N"));
             StandInServer.CopyFolder(SeedFolder(), DataFolder);
             Port = port;

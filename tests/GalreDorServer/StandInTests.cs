@@ -69,6 +69,22 @@ namespace Brisalin.LANLEVO.Tests.GalreDorServer
         }
 
         [Fact]
+        public void CallsOnTheThreadOfAScreenAllAnswer()
+        {
+            // As a screen's Load calls: on the thread that made the screen.
+            WebServiceManager.QUATEREXService.Endpoint.Binding.SendTimeout = TimeSpan.FromSeconds(5);
+            int answered = 0;
+            using (new System.Windows.Forms.Form())
+            {
+                while (answered < 300 && ValriLinLogic.Instance.Heartbeat())
+                {
+                    answered++;
+                }
+            }
+            Assert.Equal(300, answered);
+        }
+
+        [Fact]
         public void SavedTemplateIsFoundBySearchAndGoneAfterDelete()
         {
             CustomReportTemplates sales = new CustomReportTemplates { TemplateName = "销售单模板", ReportCode = "SAL01" };
