@@ -233,13 +233,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     int currentRowIndex = _selectedRowIndex;
                     dgvOrder.DataSource = this.DataSource.Tables[0];
                     this.Tag = true;
-                    // Before any row was selected (-1) the first row becomes current; past the
-                    // end, the last.
-                    if (currentRowIndex < 0)
-                    {
-                        currentRowIndex = 0;
-                    }
-                    else if (currentRowIndex >= dgvOrder.Rows.Count)
+                    if (currentRowIndex >= dgvOrder.Rows.Count || currentRowIndex < 0)
                     {
                         currentRowIndex = dgvOrder.Rows.Count - 1;
                     }

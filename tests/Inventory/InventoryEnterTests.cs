@@ -1,0 +1,108 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.Inventory;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Inventory
+{
+    /// <summary>
+    /// The inventory screens (05xx) against the GalreDor stand-in, in a signed-in session.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InventoryEnterTests
+    {
+        private static OrderManagerSession Session()
+        {
+            return new OrderManagerSession(
+                OrderManagerSession.Table("Suppliers", new[] { "SupplierID", "SupplierCode", "SupplierName", "ValueFlag" },
+                    new object[] { 1, "S01", "圣象地板", 1 }, new object[] { 2, "S02", "大自然地板", 1 }),
+                OrderManagerSession.Table("WarehouseSetting", new[] { "WarehouseID", "WarehouseCode", "WarehouseName" },
+                    new object[] { 1, "K01", "一号库" }, new object[] { 2, "K02", "二号库" }));
+        }
+
+        private static FrmAddEditProcurementEnter OpenProcurementEnter()
+        {
+            // As FrmProcurementEnter's 新建 opens it.
+            FrmAddEditProcurementEnter screen = new FrmAddEditProcurementEnter();
+            screen.Show();
+            Application.DoEvents();
+            DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvEnterDetail").DataSource;
+            lines.Rows.Add(11, "SX-001", "强化地板", "1218*198", 1, "20", "10.5", DBNull.Value, "");
+            lines.Rows.Add(12, "SX-002", "实木地板", "910*125", 2, "3", "4", DBNull.Value, "");
+            return screen;
+        }
+
+        [Fact]
+        public void ProcurementEnterIsSavedWithItsSupplierLinesAndAmounts()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditProcurementEnter screen = OpenProcurementEnter();
+                OrderManagerSession.Find<ComboBox>(screen, "cbxSupplier").SelectedValue = 2;
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.EnterIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "采购入库", "保存") }, watcher.Messages);
+                Assert.Equal(DialogResult.OK, screen.DialogResult);
+                DataRow enter = Assert.Single(session.StoredTable("Enter").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(enter["EnterID"]) }, saved);
+                Assert.Equal(new[] { 2m, 0m, 222m }, new[] { enter["SupplierID"], enter["EnterType"], enter["GoodsAmount"] }.Select(Convert.ToDecimal));
+                DataTable lines = session.StoredTable("EnterDetailData");
+                // Each line's amount is its quantity times its price.
+                Assert.Equal(new[] { 210m, 12m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["EnterSum"])));
+            }
+        }
+
+        [Fact]
+        public void ProcurementEnterWithoutSupplierShowsItsMessageAndSavesNothing()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditProcurementEnter screen = OpenProcurementEnter();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "供应商") }, watcher.Messages);
+                Assert.Empty(screen.EnterIDList);
+                Assert.Equal(0, session.StoredTable("Enter").Rows.Count);
+            }
+        }
+
+        [Theory]
+        // 计件: 27 pieces of 8 a box are 3 boxes and 3 pieces, 27 x 0.36 m2.
+        [InlineData(1, "27", 3, 3, "9.720000")]
+        // 面积: 10.5 m2 of 0.36 m2 pieces need 30 pieces, 3 boxes and 6 pieces.
+        [InlineData(2, "10.5", 3, 6, "10.500000")]
+        public void FrozenQuantityIsSplitIntoBoxesAndPiecesByCirculateType(int circulateType, string quantity, long box, long piece, string m2)
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmInventoryFreeze screen = FrmInventoryFreeze.Instance();
+                screen.Show();
+                Application.DoEvents();
+                DataGridView detail = OrderManagerSession.Find<DataGridView>(screen, "dgvFreezeDetail");
+                DataTable table = OrderManagerSession.Table("FreezeDetail", new[] { "FreezeQuantity", "CirculateType", "Package", "Acreage" },
+                    new object[] { decimal.Parse(quantity), (byte)circulateType, 8, 0.36m });
+                detail.DataSource = table;
+                Application.DoEvents();
+
+                OrderManagerSession.Call(screen, "SetBoxAndPiece", detail.Rows[0]);
+                object[] split = { detail.Rows[0].Cells["Box"].Value, detail.Rows[0].Cells["Piece"].Value, detail.Rows[0].Cells["M2"].Value };
+                screen.Close();
+
+                Assert.Equal(new object[] { box, piece, m2 }, split);
+            }
+        }
+    }
+}

@@ -1,0 +1,193 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.DockPanel;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.OrderManager;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.OrderManager
+{
+    /// <summary>
+    /// The order and sales jobs behind the login, against the server stand-in: an order with two
+    /// goods lines saved, found in FrmOrder, edited and audited; a sales document from it; the
+    /// supplement, check, spread and report screens listing them.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class OrderJobTests : IDisposable
+    {
+        private readonly OrderManagerSession _session = new OrderManagerSession();
+        private readonly Form _mainForm = new Form();
+        private readonly Framework.DockPanel.DockPanel _dockPanel = new Framework.DockPanel.DockPanel();
+
+        public OrderJobTests()
+        {
+            _mainForm.Size = new Size(1024, 700);
+            _dockPanel.Dock = DockStyle.Fill;
+            _mainForm.Controls.Add(_dockPanel);
+            _mainForm.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            _mainForm.Dispose();
+            _session.Dispose();
+        }
+
+        /// <summary>
+        /// Two goods lines: 2 × 100.00 (list 125.00) and 3 × 50.00 (list 50.00).
+        /// </summary>
+        private static DataTable GoodsLines(string name)
+        {
+            return OrderManagerSession.Table(name, new[] { "Code", "GoodsName", "OrderQuantity", "OrderPrice", "MarkedPrice", "Amount" },
+                new object[] { "G001", "瓷砖一", 2m, 100m, 125m, 200m },
+                new object[] { "G002", "瓷砖二", 3m, 50m, 50m, 150m });
+        }
+
+        private static Order NewOrder()
+        {
+            return new Order
+            {
+                CustomerCode = "C001", CustomerName = "张三", Telephone = "13800000000", ChannelID = 1,
+                OrganizationID = 1, StaffID = 1, GoodsAmount = 350m, MarkedPriceAmount = 400m, TotalAmount = 350m,
+                OrderDetail = GoodsLines("OrderDetail"),
+            };
+        }
+
+        private T Show<T>(T screen) where T : DockPanelBase
+        {
+            screen.Show(_dockPanel, DockState.Document);
+            Application.DoEvents();
+            return screen;
+        }
+
+        private static int SaveOrder()
+        {
+            int orderID = 0;
+            string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
+            Assert.Equal(1, OrderManageLogic.Instance.SaveOrder(NewOrder(), ref orderID, ref errorMsg, ref orderNo, ref remarks));
+            return orderID;
+        }
+
+        /// <summary>
+        /// The order's two goods lines sold, as a sale of the given type.
+        /// </summary>
+        private static int SaveSales(int orderID, Constant.SalesType type)
+        {
+            DataTable lines = GoodsLines("SalesDetail");
+            lines.Columns["OrderQuantity"].ColumnName = "SalesQuantity";
+            lines.Columns["OrderPrice"].ColumnName = "SalesPrice";
+            int salesID = 0;
+            string errorMsg = string.Empty, salesNo = string.Empty, remarks = string.Empty;
+            Sales sales = new Sales
+            {
+                OrderID = orderID, SalesType = (int)type, CustomerCode = "C001", CustomerName = "张三", Telephone = "13800000000", ChannelID = 1,
+                OrganizationID = 1, StaffID = 1, GoodsAmount = 350m, TotalAmount = 350m, SalesDetail = lines,
+            };
+            Assert.Equal(1, OrderManageLogic.Instance.SaveSales(sales, ref salesID, ref errorMsg, ref salesNo, ref remarks));
+            return salesID;
+        }
+
+        private static int Listed(Control screen, string grid)
+        {
+            return OrderManagerSession.Find<DataGridView>(screen, grid).Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+        }
+
+        [Fact]
+        public void OrderIsSavedFoundEditedAndAudited()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int orderID = SaveOrder();
+                string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
+                Assert.Equal(2, _session.StoredTable("OrderDetail").Select("OrderID = " + orderID).Length);
+
+                FrmOrder screen = Show(FrmOrder.Instance());
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                DataGridView orders = OrderManagerSession.Find<DataGridView>(screen, "dgvOrder");
+                Assert.Equal(orderID, Convert.ToInt32(orders.CurrentRow.Cells["OrderID"].Value));
+                Assert.Equal(2, OrderManagerSession.Find<DataGridView>(screen, "dgvOrderDetail").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+
+                // Edited: saved again under its ID, with a remark.
+                Order edited = NewOrder();
+                edited.OrderID = orderID;
+                edited.Remarks = "改期送货";
+                Assert.Equal(1, OrderManageLogic.Instance.SaveOrder(edited, ref orderID, ref errorMsg, ref orderNo, ref remarks));
+                DataTable stored = _session.StoredTable("Order");
+                Assert.Equal(1, stored.Rows.Count);
+                Assert.Equal("改期送货", stored.Rows[0]["Remarks"]);
+
+                // Audited: sent to approval with its status.
+                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
+                Assert.Equal("2", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
+                Assert.Empty(watcher.Messages);
+                screen.Close();
+            }
+        }
+
+        [Fact]
+        public void SalesDocumentFromTheOrderIsListedCheckedAndSpread()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int orderID = SaveOrder();
+                int salesID = SaveSales(orderID, Constant.SalesType.OrganizationOrderSale);
+                Assert.Equal(2, _session.StoredTable("SalesDetail").Select("SalesID = " + salesID).Length);
+                // The spread works on normal sales only.
+                int spreadID = SaveSales(orderID, Constant.SalesType.normal);
+
+                FrmSales list = Show(FrmSales.Instance());
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Assert.Equal(2, Listed(list, "dgvSales"));
+                list.Close();
+                // The check takes the sales of orders, the spread normal sales: each screen's
+                // own search condition and fetch.
+                foreach (DockPanelBase screen in new DockPanelBase[] { FrmSalesCheck.Instance(), FrmSalesSpread.Instance() })
+                {
+                    Show(screen);
+                    OrderManagerSession.Call(screen, "GetSearchCondition");
+                    DataSet found = (DataSet)OrderManagerSession.Call(screen, "GetSales");
+                    Assert.Equal(screen is FrmSalesCheck ? salesID : spreadID, Convert.ToInt32(found.Tables[0].Rows.Cast<DataRow>().Single()["SalesID"]));
+                    screen.Close();
+                }
+                Assert.Empty(watcher.Messages);
+            }
+        }
+
+        [Fact]
+        public void SupplementListsTheOrder()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                SaveOrder();
+                FrmOrderSupplement screen = Show(FrmOrderSupplement.Instance());
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+
+                Assert.Equal(1, Listed(screen, "dgvOrder"));
+                Assert.Equal(2, Listed(screen, "dgvOrderDetail"));
+                Assert.Empty(watcher.Messages);
+                screen.Close();
+            }
+        }
+
+        [Fact]
+        public void ReportsListTheOrderAndTheSales()
+        {
+            int orderID = SaveOrder();
+            int salesID = SaveSales(orderID, Constant.SalesType.OrganizationOrderSale);
+
+            // As FrmOrderReport and FrmSalesReport ask for them, with no condition set.
+            DataSet orders = OrderManageLogic.Instance.GetOrderReport(new Order());
+            DataSet sales = OrderManageLogic.Instance.GetSalesReport(new Sales());
+
+            Assert.Equal(new[] { orderID }, orders.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["OrderID"])));
+            Assert.Equal(new[] { salesID }, sales.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["SalesID"])));
+        }
+    }
+}

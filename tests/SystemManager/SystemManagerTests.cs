@@ -1,0 +1,218 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.SystemManager;
+using Xunit;
+using static Brisalin.LANLEVO.Tests.SystemManager.SystemManagerSession;
+
+namespace Brisalin.LANLEVO.Tests.SystemManager
+{
+    /// <summary>
+    /// System management (025) behind the login, against the GalreDor stand-in: the settings other
+    /// screens read, organizations, users and roles, staff, suppliers, customers, messages and the
+    /// SaaS customer import, each through its screen or SystemManageLogic as the screen calls it.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class SystemManagerTests : IDisposable
+    {
+        private readonly SystemManagerSession _session = new SystemManagerSession();
+        private readonly MessageBoxWatcher _watcher = new MessageBoxWatcher();
+
+        public void Dispose()
+        {
+            _watcher.Dispose();
+            _session.Dispose();
+        }
+
+        private static FrmAccountSaaS ShowAccountScreen(Form mainForm)
+        {
+            Framework.DockPanel.DockPanel dockPanel = new Framework.DockPanel.DockPanel { Dock = DockStyle.Fill };
+            mainForm.Controls.Add(dockPanel);
+            mainForm.Show();
+            FrmAccountSaaS screen = FrmAccountSaaS.Instance();
+            screen.Show(dockPanel, Framework.DockPanel.DockState.Document);
+            Application.DoEvents();
+            return screen;
+        }
+
+        private static T Show<T>(T screen) where T : Form
+        {
+            screen.Show();
+            Application.DoEvents();
+            return screen;
+        }
+
+        /// <summary>
+        /// The data row a grid shows for a setting, as an edit in its cell leaves it.
+        /// </summary>
+        private static DataRow Setting(DataGridView grid, string settingType)
+        {
+            return ((DataTable)grid.DataSource).Select("SettingType = '" + settingType + "'")[0];
+        }
+
+        [Fact]
+        public void TheAccountIsFoundOnTheAccountScreen()
+        {
+            using (Form mainForm = new Form())
+            {
+                FrmAccountSaaS screen = ShowAccountScreen(mainForm);
+                Find<dkValidCheckedBoxList>(screen, "chklValueFlag").SelectedValues = new object[] { 1 };
+                Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+                DataTable found = (DataTable)Find<dkDataGridView>(screen, "dgvAccount").DataSource;
+                screen.Close();
+
+                Assert.Equal("100001", found.Rows.Cast<DataRow>().Single()["AccountCode"]);
+                Assert.Empty(_watcher.Messages);
+            }
+        }
+
+        [Fact]
+        public void AnAccountSearchWithoutAStatusIsRefused()
+        {
+            using (Form mainForm = new Form())
+            {
+                FrmAccountSaaS screen = ShowAccountScreen(mainForm);
+                Find<dkValidCheckedBoxList>(screen, "chklValueFlag").SelectedValues = new object[0];
+                Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+                object shown = Find<dkDataGridView>(screen, "dgvAccount").DataSource;
+                screen.Close();
+
+                Assert.Null(shown);
+                Assert.Equal(new[] { Messages.MESSAGE_W014 }, _watcher.Messages);
+            }
+        }
+
+        [Fact]
+        public void ASettingSavedOnTheSettingScreenIsWhatOtherScreensRead()
+        {
+            FrmSystemSetting screen = Show(FrmSystemSetting.Instance());
+            DataGridView grid = Find<DataGridView>(screen, "dgvSystemSetting");
+            Setting(grid, "DECIMAL_PLACE")["SettingValues"] = "3";
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            CacheManager.CacheDataCollection.Clear();
+            Assert.Equal("3", Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.DECIMAL_PLACE));
+            Assert.Contains(string.Format(Messages.MESSAGE_I001, "系统参数", "保存"), _watcher.Messages);
+        }
+
+        [Fact]
+        public void AnEmptySettingValueIsRefusedAndNothingIsSaved()
+        {
+            FrmSystemSetting screen = Show(FrmSystemSetting.Instance());
+            DataGridView grid = Find<DataGridView>(screen, "dgvSystemSetting");
+            Setting(grid, "DECIMAL_PLACE")["SettingValues"] = "";
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            ((DataTable)grid.DataSource).RejectChanges();
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "DECIMAL_PLACE") }, _watcher.Messages);
+            Assert.Equal("2", _session.StoredTable("SystemSetting").Select("SettingType = 'DECIMAL_PLACE'")[0]["SettingValues"]);
+        }
+
+        [Fact]
+        public void TwoOrganizationsAreAddedUnderTheHeadOfficeAndListed()
+        {
+            foreach (string name in new[] { "销售一部", "销售二部" })
+            {
+                Organization organization = new Organization { OrganizationName = name, ParentOrganizationID = 1, ParentOrganizationCode = "01", ValueFlag = 1 };
+                Assert.True(SystemManageLogic.Instance.SaveOrganization(organization) > 0);
+            }
+
+            DataTable listed = SystemManageLogic.Instance.GetOrganizationByCondition(new Organization { ValueFlags = new object[] { 1 } }).Tables[0];
+            Assert.Equal(new[] { "总部", "销售一部", "销售二部" }, listed.Rows.Cast<DataRow>().Select(r => (string)r["OrganizationName"]));
+        }
+
+        [Fact]
+        public void AnOrganizationWithoutANameIsRefusedAndNothingIsSaved()
+        {
+            FrmAddEditOrganization screen = Show(new FrmAddEditOrganization());
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "名称") }, _watcher.Messages);
+            Assert.Equal(1, _session.StoredTable("Organization").Rows.Count);
+        }
+
+        [Fact]
+        public void AUserIsAddedGivenARoleAndHasThePasswordReset()
+        {
+            DataTable roles = SystemManageLogic.Instance.GetRoleData(1).Tables[0].Copy();
+            roles.Rows.Add(0, 1, "销售员", 2, 1);
+            Assert.True(SystemManageLogic.Instance.SaveRoleInfo(roles) > 0);
+            int roleID = Convert.ToInt32(SystemManageLogic.Instance.GetRoleData(1).Tables[0].Select("RoleName = '销售员'")[0]["RoleID"]);
+
+            string overLicense = string.Empty;
+            UserEntity user = new UserEntity { UserCode = "zhang", UserName = "张三", OrganizationID = 1, RoleID = roleID, Password = Encryption.GetMD5String("111111"), ValueFlag = 1 };
+            int userID = SystemManageLogic.Instance.SaveAddUserInfo(user, ref overLicense);
+            user.UserID = userID;
+            user.Password = Encryption.GetMD5String("123456");
+            Assert.Equal(1, SystemManageLogic.Instance.ResetPassword(user));
+
+            DataRow stored = SystemManageLogic.Instance.GetUserInfo(userID).Tables[0].Rows[0];
+            Assert.Equal(new object[] { "张三", roleID, Encryption.GetMD5String("123456") }, new[] { stored["UserName"], Convert.ToInt32(stored["RoleID"]), stored["Password"] });
+        }
+
+        [Fact]
+        public void StaffSuppliersAndCustomersAreSavedAndFoundAgain()
+        {
+            int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S001", StaffName = "李四", OrganizationID = 1, ValueFlag = 1 }, null);
+            int supplierID = SystemManageLogic.Instance.SaveSuppliersData(new SuppliersEntity { SupplierCode = "001", SupplierLevelCode = "001", SupplierName = "华东陶瓷", SettlemenPoint = 1, ValueFlag = 1 }, null, false);
+            int customerID = SystemManageLogic.Instance.SaveCustomers(new CustomersEntity { CustomerCode = "C001", CustomerName = "王五", MobileNumber = "13800000000" });
+
+            Assert.Equal("李四", SystemManageLogic.Instance.GetStaffByCondition(new Staff { StaffID = staffID }).Tables[0].Rows[0]["StaffName"]);
+            Assert.Equal("华东陶瓷", SystemManageLogic.Instance.GetSuppliers(supplierID).Tables[0].Rows[0]["SupplierName"]);
+            Assert.Equal("王五", SystemManageLogic.Instance.GetCustomers(new CustomersEntity { CustomerID = customerID }).Tables[0].Rows[0]["CustomerName"]);
+        }
+
+        [Fact]
+        public void AMessageIsSentListedAndMarkedRead()
+        {
+            IMMessage message = new IMMessage { Sender = 1, SenderName = "系统管理员", Receiver = "1", ReceiverName = "系统管理员", Content = "月底盘点", ReceiveFlag = 0 };
+            message.MessageID = SystemManageLogic.Instance.SaveMessage(message);
+            message.ReceiveFlag = 1;
+            Assert.True(SystemManageLogic.Instance.UpDateMessageReadFlag(message) > 0);
+
+            DataRow listed = SystemManageLogic.Instance.GetMessageData(new IMMessage { MessageID = message.MessageID }).Tables[0].Rows[0];
+            Assert.Equal(new object[] { "月底盘点", "1" }, new object[] { listed["Content"], Convert.ToString(listed["ReceiveFlag"]) });
+        }
+
+        [Fact]
+        public void CustomersReadFromACsvFilePassTheImportCheck()
+        {
+            string file = Path.Combine(_session.DataFolder, "customers.csv");
+            File.WriteAllText(file, "客户编码,客户名称,手机\nC101,赵六,13900000001\nC102,钱七,13900000002\n", Encoding.UTF8);
+            FrmSaaSCustomerImport screen = Show(new FrmSaaSCustomerImport());
+            Call(screen, "LoadFile", file);
+            Call(screen, "tsbtnCheckData_Click", null, EventArgs.Empty);
+            DataTable read = (DataTable)Find<DataGridView>(screen, "dgvImport").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { "赵六", "钱七" }, read.Rows.Cast<DataRow>().Select(r => (string)r["CustomerName"]));
+            Assert.Equal(new[] { "数据通过了数据有效性检查" }, _watcher.Messages);
+        }
+
+        [Fact]
+        public void AnImportRowWithABadMobileNumberIsRefusedAndNothingIsWritten()
+        {
+            string file = Path.Combine(_session.DataFolder, "customers.csv");
+            File.WriteAllText(file, "客户编码,客户名称,手机\r\nC101,赵六,12345\r\n", Encoding.UTF8);
+            FrmSaaSCustomerImport screen = Show(new FrmSaaSCustomerImport());
+            Call(screen, "LoadFile", file);
+            Call(screen, "tsbtnInsertDataBase_Click", null, EventArgs.Empty);
+            string checkInfo = Convert.ToString(((DataTable)Find<DataGridView>(screen, "dgvImport").DataSource).Rows[0]["CheckInfo"]);
+            screen.Close();
+
+            Assert.Equal(new[] { "数据没有通过数据有效性检查，详细信息请参照验证信息列。" }, _watcher.Messages);
+            Assert.Contains("手机号码格式不正确", checkInfo);
+        }
+    }
+}
