@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Xml;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 
@@ -262,18 +263,27 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             List<KeyValuePair<string, object>> inputs = new List<KeyValuePair<string, object>>();
             for (int i = 0; i < args.Length; i++)
             {
-                string text = args[i] as string;
-                object value = args[i];
+                // A simple argument arrives as the nodes of its element (its xsi:type attribute, its
+                // text): its text is the value.
+                XmlNode[] nodes = args[i] as XmlNode[];
+                object value = nodes != null && !nodes.Any(n => n is XmlElement) ? string.Concat(nodes.Where(n => n is XmlText || n is XmlCDataSection).Select(n => n.Value)) : args[i];
+                string text = value as string;
                 if (text != null && text.TrimStart().StartsWith("{", StringComparison.Ordinal))
                 {
                     value = JsonHelper.FromJson<Dictionary<string, object>>(text);
+                }
+                else if (text != null && text.TrimStart().StartsWith("[{", StringComparison.Ordinal))
+                {
+                    // DataTable rows (JsonHelper.GetJsonFromEntity of a DataTable).
+                    value = JsonHelper.FromJson<Dictionary<string, object>[]>(text);
                 }
                 inputs.Add(new KeyValuePair<string, object>("arg" + i, value));
             }
             WorkResult work = _work.Run(method, inputs, typeof(DataSet), CurrentUser(method, header, inputs));
             ResultEntity result = new ResultEntity();
             result.ReturnDataSet = work.ToDataSet();
-            result.ReturnTable = work.Answer.Count > 0 ? work.Answer[0].Copy() : null;
+            // A table without columns, read by Mono's client, ends its reading of the answer.
+            result.ReturnTable = work.Answer.Count > 0 && work.Answer[0].Columns.Count > 0 ? work.Answer[0].Copy() : null;
             result.ReturnBytes = DataSetZip.Compress(work.ToDataSet());
             result.ReturnInt = (int)GenericWork.Shape(typeof(int), "ReturnInt", true, work, null, false);
             result.ReturnBool = (bool)GenericWork.Shape(typeof(bool), "ReturnBool", true, work, null, false);

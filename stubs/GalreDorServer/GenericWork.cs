@@ -195,10 +195,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataTable answer = Select(table, conditions);
             result.Answer.Add(answer);
 
-            if (key == null || answer.Rows.Count == 0)
+            if (key == null)
             {
                 return;
             }
+            // With no rows (a new document) the child tables still come, empty.
             Condition owned = new Condition(key.ColumnName, answer.Rows.Cast<DataRow>().Select(r => r[key.ColumnName]));
             foreach (DataTable child in Children(table, key))
             {
@@ -472,7 +473,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// Inserts a row, or updates the row with the same key: a key of 0 (or none) gets the next
-        /// number. On update only the values that are set are written.
+        /// number. On update an entity's values that are set are written, and all of a DataTable row's
+        /// (those come with notKeys): a 0 or an empty cell there is the row's value.
         /// </summary>
         private static DataRow Upsert(DataTable table, List<Tuple<string, Type, object>> values, string entityName, IEnumerable<string> notKeys, out bool inserted)
         {
@@ -489,7 +491,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 DataRow existing = table.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key]) == wanted);
                 if (existing != null)
                 {
-                    foreach (Tuple<string, Type, object> value in values.Where(v => !RequestValues.IsDefault(v.Item3)))
+                    foreach (Tuple<string, Type, object> value in values.Where(v => notKeys != null || !RequestValues.IsDefault(v.Item3)))
                     {
                         RequestValues.SetCell(existing, table.Columns[value.Item1], value.Item3);
                     }

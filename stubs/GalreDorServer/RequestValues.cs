@@ -221,6 +221,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 return;
             }
+            if (name == "ValueFlag" && Normalize(value) == "2")
+            {
+                // The search screens send ValueFlag 2 when both states (0 reversed, 1 normal) are ticked.
+                return;
+            }
             if (IsSimple(value.GetType()) && IsKeyName(name) && !IsDefault(value))
             {
                 conditions.Add(new Condition(name, new[] { value }));

@@ -69,6 +69,17 @@ namespace Brisalin.LANLEVO.Tests.GalreDorServer
         }
 
         [Fact]
+        public void RowsSentAsJsonThroughDoMethodWithSoapAreSaved()
+        {
+            // As FrmSaaSUnitImport saves its rows.
+            DataTable units = new DataTable("Unit");
+            units.Columns.Add("UnitName");
+            units.Rows.Add("箱");
+            units.Rows.Add("片");
+            Assert.Equal(2, SystemManageLogic.Instance.SaveImportUnitData(units));
+        }
+
+        [Fact]
         public void CallsOnTheThreadOfAScreenAllAnswer()
         {
             // As a screen's Load calls: on the thread that made the screen.

@@ -1,0 +1,155 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.DockPanel;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.CustomerManager;
+using Xunit;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using static Brisalin.LANLEVO.Tests.OrderManager.OrderManagerSession;
+
+namespace Brisalin.LANLEVO.Tests.CustomerManager
+{
+    /// <summary>
+    /// Customer filings behind the login: the lists of FrmCustomersFiling, FrmFilingFollow and
+    /// FrmCustomersFilingCheck over filings saved as FrmAddEditCustomersFiling saves them.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class CustomersFilingTests : IDisposable
+    {
+        private readonly OrderManagerSession _session = new OrderManagerSession(
+            Table("SAL_CHANNEL", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "门店", 1 }),
+            Table("SysDictionary", new[] { "DictionaryID", "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { 1, "SAL002", "家装", 1 }),
+            Table("SAL_SALEORGANIZATION", new[] { "OrganizationID", "OrganizationCode", "OrganizationName", "ValueFlag" }, new object[] { 1, "01", "总部", 1 }),
+            Table("ValidFlag", new[] { "ValidFlagID", "ValidFlagName" }, new object[] { 1, "正常" }, new object[] { 0, "停用" }),
+            // The store keys a table by its first ID column: filings by FilingID.
+            Table("CustomersFiling", new[] { "FilingID", "CustomerName" }));
+        private readonly Form _mainForm = new Form();
+        private readonly Framework.DockPanel.DockPanel _dockPanel = new Framework.DockPanel.DockPanel();
+        private readonly System.Collections.Generic.List<Form> _opened = new System.Collections.Generic.List<Form>();
+
+        public CustomersFilingTests()
+        {
+            _mainForm.Size = new Size(1024, 700);
+            _dockPanel.Dock = DockStyle.Fill;
+            _mainForm.Controls.Add(_dockPanel);
+            _mainForm.Show();
+        }
+
+        public void Dispose()
+        {
+            _opened.ForEach(f => f.Close());
+            _mainForm.Dispose();
+            _session.Dispose();
+        }
+
+        private static int SaveFiling(string customerName, DateTime filingPeriodDate)
+        {
+            CustomersFiling filing = new CustomersFiling();
+            filing.CustomerName = customerName;
+            filing.Telephone = "13800000000";
+            filing.ChannelID = 1;
+            filing.FilingPeriodDate = filingPeriodDate.ToShortDateString();
+            filing.ValueFlag = 1;
+            return CustomerManagerLogic.Instance.SaveCustomersFiling(filing);
+        }
+
+        private T Open<T>(T screen) where T : DockPanelBase
+        {
+            screen.Show(_dockPanel, DockState.Document);
+            Application.DoEvents();
+            _opened.Add(screen);
+            return screen;
+        }
+
+        private static void Select(DataGridView grid, int rowIndex)
+        {
+            grid.CurrentCell = grid.Rows[rowIndex].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void TwoFilingsAreListedOneIsFollowedUpAndChecked()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int zhang = SaveFiling("张三", DateTime.Today.AddDays(30));
+                int li = SaveFiling("李四", DateTime.Today.AddDays(30));
+                // As FrmAddFilingFollow saves a follow-up of the first one.
+                CustomersFiling follow = new CustomersFiling { FilingID = zhang, Follower = 1, FollowDate = DateTime.Today.ToShortDateString(), FollowRemarks = "电话回访" };
+                Assert.True(CustomerManagerLogic.Instance.SaveFilingFollow(follow) > 0);
+
+                FrmCustomersFiling filingScreen = Open(FrmCustomersFiling.Instance());
+                Call(filingScreen, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView filings = Find<dkDataGridView>(filingScreen, "dgvCustomersFiling");
+
+                FrmFilingFollow followScreen = Open(FrmFilingFollow.Instance());
+                Call(followScreen, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView toFollow = Find<dkDataGridView>(followScreen, "dgvFiling");
+                Select(toFollow, toFollow.Rows.Cast<DataGridViewRow>().First(r => "张三".Equals(r.Cells["CustomerName"].Value)).Index);
+                DataGridView followed = Find<dkDataGridView>(followScreen, "dgvFollow");
+
+                FrmCustomersFilingCheck checkScreen = Open(FrmCustomersFilingCheck.Instance());
+                Call(checkScreen, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView toCheck = Find<dkDataGridView>(checkScreen, "dgvCustomersFiling");
+                Select(toCheck, toCheck.Rows.Cast<DataGridViewRow>().First(r => "李四".Equals(r.Cells["CustomerName"].Value)).Index);
+                Call(checkScreen, "tsbtnCheck_Click", null, EventArgs.Empty);
+
+                Assert.Equal(new[] { "张三", "李四" }, filings.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["CustomerName"].Value));
+                Assert.Equal("电话回访", followed.Rows[0].Cells["FollowRemarks"].Value);
+                DataRow checkedRow = _session.StoredTable("CustomersFilingCheck").Rows.Cast<DataRow>().Single();
+                Assert.Equal(li.ToString(), Convert.ToString(checkedRow["FilingID"]));
+                Assert.True(Convert.ToBoolean(checkedRow["CheckStatus"]));
+                Assert.Contains("客户报备核对成功！", watcher.Messages);
+            }
+        }
+
+        [Fact]
+        public void OnlyACurrentFilingCanBeEditedAndOnlyAnExpiredOneFiledAgain()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                SaveFiling("当前客户", DateTime.Today.AddDays(10));
+                SaveFiling("过期客户", DateTime.Today.AddDays(-10));
+
+                FrmCustomersFiling screen = Open(FrmCustomersFiling.Instance());
+                Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView filings = Find<dkDataGridView>(screen, "dgvCustomersFiling");
+                ToolStrip toolbar = Find<ToolStrip>(screen, "tsrOperate");
+                Select(filings, 0);
+                bool[] current = { toolbar.Items["tsbtnEdit"].Enabled, toolbar.Items["tsbtnMultipleFiling"].Enabled };
+                Select(filings, 1);
+                bool[] expired = { toolbar.Items["tsbtnEdit"].Enabled, toolbar.Items["tsbtnMultipleFiling"].Enabled };
+
+                Assert.Equal(new[] { true, false }, current);
+                Assert.Equal(new[] { false, true }, expired);
+                Assert.Empty(watcher.Messages);
+            }
+        }
+
+        [Theory]
+        // By piece: 27 pieces of 8 a box are 3 boxes and 3 pieces, 27 x 0.36 m2.
+        [InlineData(1, "27", 3, 3, "9.720000")]
+        // By area: 10.5 m2 of 0.36 m2 pieces need 30 pieces, 3 boxes and 6 pieces.
+        [InlineData(2, "10.5", 3, 6, "10.500000")]
+        public void GoodsQuantityIsSplitIntoBoxesAndPieces(int circulateType, string quantity, long box, long piece, string m2)
+        {
+            FrmCustomersFiling screen = Open(FrmCustomersFiling.Instance());
+            DataGridView goods = Find<dkDataGridView>(screen, "dgvFillingGoods");
+            DataTable table = Table("Goods", new[] { "ApplyQuantity", "CirculateType", "Package", "Acreage" },
+                new object[] { decimal.Parse(quantity), (byte)circulateType, 8, 0.36m });
+            goods.DataSource = table;
+            Application.DoEvents();
+
+            Call(screen, "SetBoxAndPiece", goods.Rows[0]);
+
+            Assert.Equal(box, goods.Rows[0].Cells["Box"].Value);
+            Assert.Equal(piece, goods.Rows[0].Cells["Piece"].Value);
+            Assert.Equal(m2, goods.Rows[0].Cells["M2"].Value);
+        }
+    }
+}

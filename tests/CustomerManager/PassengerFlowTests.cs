@@ -1,0 +1,77 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.DockPanel;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.CustomerManager;
+using Xunit;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using static Brisalin.LANLEVO.Tests.OrderManager.OrderManagerSession;
+
+namespace Brisalin.LANLEVO.Tests.CustomerManager
+{
+    /// <summary>
+    /// Passenger flow behind the login: a visit saved as FrmAddEditPassengerFlow saves it, listed
+    /// and turned into a filing by FrmPassengerFlow, and counted by FrmPassengerFlowReport.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class PassengerFlowTests : IDisposable
+    {
+        // The store keys a table by its first ID column: visits by FlowID.
+        private readonly OrderManagerSession _session = new OrderManagerSession(Table("CustomersFiling", new[] { "FlowID", "CustomerName" }));
+        private readonly Form _mainForm = new Form();
+        private readonly Framework.DockPanel.DockPanel _dockPanel = new Framework.DockPanel.DockPanel();
+
+        public PassengerFlowTests()
+        {
+            _mainForm.Size = new Size(1024, 700);
+            _dockPanel.Dock = DockStyle.Fill;
+            _mainForm.Controls.Add(_dockPanel);
+            _mainForm.Show();
+        }
+
+        public void Dispose()
+        {
+            _mainForm.Dispose();
+            _session.Dispose();
+        }
+
+        [Fact]
+        public void VisitIsListedTurnedIntoAFilingAndReported()
+        {
+            CustomersFiling visit = new CustomersFiling { CustomerName = "王五", Telephone = "13900000000", ChannelID = 1, ValueFlag = 1 };
+            int flowID = CustomerManagerLogic.Instance.SavePassengerFlow(visit);
+
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmPassengerFlow flowScreen = FrmPassengerFlow.Instance();
+                flowScreen.Show(_dockPanel, DockState.Document);
+                Application.DoEvents();
+                Call(flowScreen, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView visits = Find<dkDataGridView>(flowScreen, "dgvPassengerFlow");
+                visits.CurrentCell = visits.Rows[0].Cells["CustomerName"];
+                Call(flowScreen, "tsbtnToFiling_Click", null, EventArgs.Empty);
+
+                FrmPassengerFlowReport report = FrmPassengerFlowReport.Instance();
+                report.Show(_dockPanel, DockState.Document);
+                Application.DoEvents();
+                Find<ToolStrip>(report, "tsrOperate").Items["tsbtnSearch"].PerformClick();
+                DataGridView reported = Find<dkDataGridView>(report, "dgvReport");
+
+                Assert.Equal(new[] { "确定要对王五进行转客户报备操作吗？", "转客户报备保存成功！" }, watcher.Messages);
+                Assert.Equal("王五", visits.Rows[0].Cells["CustomerName"].Value);
+                DataRow toFiling = _session.StoredTable("FollowToFiling").Rows.Cast<DataRow>().Single();
+                Assert.Equal(flowID.ToString(), Convert.ToString(toFiling["FlowID"]));
+                Assert.Equal("王五", toFiling["CustomerName"]);
+                Assert.Equal(1, reported.Rows.Count);
+                Assert.Equal("王五", reported.Rows[0].Cells["CustomerName"].Value);
+                flowScreen.Close();
+                report.Close();
+            }
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.CustomerService;
+using Xunit;
+using static Brisalin.LANLEVO.Tests.CustomerService.CustomerServiceSession;
+
+namespace Brisalin.LANLEVO.Tests.CustomerService
+{
+    /// <summary>
+    /// Installations made from a sale (FrmAddEditInstall, as the business console opens it): saved
+    /// with their lines; a line asking more than the sale has left to install (sold less installed) is refused.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InstallTests : IDisposable
+    {
+        private readonly CustomerServiceSession _session;
+
+        public InstallTests()
+        {
+            _session = new CustomerServiceSession();
+        }
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        private static FrmAddEditInstall FromSale(decimal quantity)
+        {
+            FrmAddEditInstall add = new FrmAddEditInstall(true);
+            add.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
+            add.SalesDetailTable = Table("SalesDetail", new[] { "SalesDetailID", "SalesNo", "Code", "OnlyCode", "SalesQuantity", "HaveInstallatedQuantity", "PastInstallationQuantity", "InstallationQuantity" },
+                new object[] { 11, "XS0001", "A-100", "A-100", 20m, 8m, 0m, quantity });
+            add.Show();
+            Application.DoEvents();
+            return add;
+        }
+
+        [Fact]
+        public void InstallationFromASaleIsSavedWithItsLines()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditInstall add = FromSale(12m);
+                Call(add, "btnSave_Click", null, EventArgs.Empty);
+
+                Assert.Equal(new[] { "安装单保存成功！" }, watcher.Messages);
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+                DataTable stored = _session.StoredTable("Installation");
+                Assert.Equal(new object[] { "王五" }, stored.Rows.Cast<DataRow>().Select(r => r["CustomerName"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void InstallationOfMoreThanIsLeftIsNotSaved()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditInstall add = FromSale(13m);
+                Call(add, "btnSave_Click", null, EventArgs.Empty);
+                add.Close();
+
+                Assert.Equal(new[] { "剩余未安装数量不足" }, watcher.Messages);
+                Assert.Equal(0, _session.StoredTable("Installation").Rows.Count);
+            }
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Threading;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.CustomerService;
+using Xunit;
+using static Brisalin.LANLEVO.Tests.CustomerService.CustomerServiceSession;
+
+namespace Brisalin.LANLEVO.Tests.CustomerService
+{
+    /// <summary>
+    /// Repairs made from a sale (FrmAddEditRepair, as the visit register's 维修登记 opens it): saved
+    /// with their lines; a line repairing more than was installed is refused.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class RepairTests : IDisposable
+    {
+        private readonly CustomerServiceSession _session;
+        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+
+        public RepairTests()
+        {
+            // Mono's DateTimePicker.Text parses by the picker's CustomFormat (yyyy-MM-dd), which
+            // the screen sets from ToShortDateString: a Chinese desktop with that short date.
+            CultureInfo chinese = (CultureInfo)CultureInfo.GetCultureInfo("zh-CN").Clone();
+            chinese.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
+            Thread.CurrentThread.CurrentCulture = chinese;
+            _session = new CustomerServiceSession();
+        }
+
+        public void Dispose()
+        {
+            _session.Dispose();
+            Thread.CurrentThread.CurrentCulture = _culture;
+        }
+
+        private static FrmAddEditRepair FromSale(decimal quantity)
+        {
+            FrmAddEditRepair add = new FrmAddEditRepair(0, true);
+            add.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
+            add.SalesDetailTable = Table("SalesDetail", new[] { "SalesDetailID", "SalesNo", "CodeID", "Code", "OnlyCode", "FinishQuantity", "RepairQuantity", "WarrantyDate" },
+                new object[] { 11, "XS0001", 3, "A-100", "A-100", 6m, quantity, DateTime.Today.AddYears(1) });
+            add.Show();
+            Application.DoEvents();
+            return add;
+        }
+
+        [Fact]
+        public void RepairFromASaleIsSavedWithItsLines()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditRepair add = FromSale(6m);
+                Call(add, "btnSave_Click", null, EventArgs.Empty);
+
+                Assert.Equal(new[] { "维修单保存成功！" }, watcher.Messages);
+                Assert.Equal(DialogResult.OK, add.DialogResult);
+                DataTable stored = _session.StoredTable("Repair");
+                Assert.Equal(new object[] { "王五" }, stored.Rows.Cast<DataRow>().Select(r => r["CustomerName"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void RepairOfMoreThanWasInstalledIsNotSaved()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditRepair add = FromSale(7m);
+                Call(add, "btnSave_Click", null, EventArgs.Empty);
+                add.Close();
+
+                Assert.Equal(new[] { "维修数量不能大于完成安装数量" }, watcher.Messages);
+                Assert.Equal(0, _session.StoredTable("Repair").Rows.Count);
+            }
+        }
+    }
+}
