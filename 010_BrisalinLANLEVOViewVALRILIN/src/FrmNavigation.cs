@@ -747,7 +747,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                         // FrmCustomerVisitsItem serves two menu entries. The VisitsItemFlag
                         // argument passed to Instance tells them apart; FC_070501 passes the other
                         // flag.
-                        FrmCustomerVisitsItem frmPreSaleItem = FrmCustomerVisitsItem.Instance(VisitsItemFlag.PreSaleItem);
+                        FrmCustomerVisitsItem frmPreSaleItem = FrmCustomerVisitsItem.Instance(VisitsItemFlag.PreSaleVisitsItemFlag);
                         ShowInDockPanel(frmPreSaleItem);
                         break;
                     case FunctionCodeDict.FC_070201://固定登记
@@ -791,7 +791,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                         ShowInDockPanel(frmRepairReceipt);
                         break;
                     case FunctionCodeDict.FC_070501://巡查登记
-                        FrmCustomerVisitsItem frmVisitsItem = FrmCustomerVisitsItem.Instance(VisitsItemFlag.VisitsItem);
+                        FrmCustomerVisitsItem frmVisitsItem = FrmCustomerVisitsItem.Instance(VisitsItemFlag.VisitsItemFlag);
                         ShowInDockPanel(frmVisitsItem);
                         break;
                     case FunctionCodeDict.FC_070502://巡查安排

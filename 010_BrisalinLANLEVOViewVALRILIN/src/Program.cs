@@ -50,6 +50,9 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                     // SetCompatibleTextRenderingDefault throws if any window already exists.
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);
+                    // Under Mono a server call made on a window's thread resumes on its WinForms
+                    // context, which that blocked thread never pumps: the call waits out its timeout.
+                    WindowsFormsSynchronizationContext.AutoInstall = false;
 
                     //判断是否登录成功,登录成功才进入主界面
                     if (Login())

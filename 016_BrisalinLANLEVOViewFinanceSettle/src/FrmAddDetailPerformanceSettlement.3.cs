@@ -160,7 +160,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 this.dgvPerformanceSettleDetail.Columns["SalesAmount"].DefaultCellStyle.Format     = displayFormat;
                 this.dgvPerformanceSettleDetail.Columns["DetailDeliveryAmount"].DefaultCellStyle.Format     = displayFormat;
                 this.dgvPerformanceSettleDetail.Columns["InvoiceDetailAmount"].DefaultCellStyle.Format     = displayFormat;
-                this.dgvPerformanceSettleDetail.Columns["DetailPerformanceSum"].DefaultCellStyle.Format     = displayFormat;
+                this.dgvPerformanceSettleDetail.Columns["detailPerformanceSum"].DefaultCellStyle.Format     = displayFormat;
                 this.dgvPerformanceSettleDetail.Columns["SalesReceivableSum"].DefaultCellStyle.Format     = displayFormat;
                 this.dgvPerformanceSettleDetail.Columns["SalesReceivableAmount"].DefaultCellStyle.Format = displayFormat;
                 this.dgvPerformanceSettleDetail.Columns["DetailDeliveryRate"].DefaultCellStyle.Format = displayFormat;

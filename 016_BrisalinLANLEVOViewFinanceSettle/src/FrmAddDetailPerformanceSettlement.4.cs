@@ -631,7 +631,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             this.dgvPerformanceSettleDetail.Columns["DetailSel"].ReadOnly = false;
             this.dgvPerformanceSettleDetail.Columns["DetailCommission"].ReadOnly = false;
             this.dgvPerformanceSettleDetail.Columns["DetailRemarks"].ReadOnly = false;
-            this.dgvPerformanceSettleDetail.Columns["DetailPerformanceSum"].ReadOnly = false;
+            this.dgvPerformanceSettleDetail.Columns["detailPerformanceSum"].ReadOnly = false;
 
             // The discount amount can be edited only when basic amount 1 is combined with
             // settlement type 1.

@@ -111,7 +111,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
                             return;
                         }
                     }
-                    dr.Cells["DetailPerformanceSum"].Value = Convert.ToDecimal(dr.Cells["DetailPerformanceSum"].Value).ToString(codeValue);
+                    dr.Cells["detailPerformanceSum"].Value = Convert.ToDecimal(dr.Cells["detailPerformanceSum"].Value).ToString(codeValue);
                 }
             } catch (Exception ex){
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, Text, ex);

@@ -779,11 +779,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                     this.dgvSpecificationDetail.CurrentCell = row.Cells[columnName];
                                     return false;
                                 }
-                                // The checks under this condition run only for a column named
-                                // TransferQuantity. That name is not among the check columns, so
-                                // the only checks that run are for empty cells and an unchanged
-                                // specification.
-                                if ("TransferQuantity".Equals(columnName))
+                                if ("ExchangeQuantity".Equals(columnName))
                                 {
                                     if (Convert.ToDecimal(row.Cells[columnName].Value) == 0m)
                                     {

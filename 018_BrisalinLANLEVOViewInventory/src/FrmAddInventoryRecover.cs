@@ -193,9 +193,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 DataSet cacheDateSet = CacheManager.GetCacheData(caches);
                 if (cacheDateSet != null && cacheDateSet.Tables.Count >= caches.Length)
                 {
-                    // The CostAdjustment cache table is what gets used as the system settings
-                    // table for decimal places and the print flag.
-                    systemSettingTable = cacheDateSet.Tables[CacheKey.CostAdjustment.ToString()].Copy();
+                    systemSettingTable = cacheDateSet.Tables[CacheKey.SystemSetting.ToString()].Copy();
                     DataTable warehouseTable = cacheDateSet.Tables[CacheKey.Warehouse.ToString()].Copy();
                     // Only active warehouses with codes longer than three characters are offered.
                     string filter = "ValueFlag = 1 AND LEN(WarehouseCode) > 3";

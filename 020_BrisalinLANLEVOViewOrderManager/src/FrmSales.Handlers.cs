@@ -29,9 +29,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
         private DataTable systemSettingTable = new DataTable();
 
         /// <summary>
-        /// 只能通过 Instance() 得到画面
+        /// 销售画面；导航通过 Instance() 取得同一个画面
         /// </summary>
-        private FrmSales()
+        public FrmSales()
         {
             InitializeComponent();
             this.Text = FormTitles.TITLE_LANLEVO_SALES;

@@ -1,0 +1,78 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.Inventory;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Inventory
+{
+    /// <summary>
+    /// The inventory check (盘点) against the GalreDor stand-in, in a signed-in session.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InventoryCheckTests
+    {
+        /// <summary>
+        /// A new check (the screen's EditStatus.New), with one counted line of goods in
+        /// stock (the lines the goods search puts in its grid).
+        /// </summary>
+        private static FrmAddEditInventoryCheck OpenCheck(decimal inventoryQuantity, decimal checkQuantity)
+        {
+            FrmAddEditInventoryCheck screen = new FrmAddEditInventoryCheck(Constant.EditStatus.New);
+            screen.Show();
+            Application.DoEvents();
+            DataTable lines = OrderManagerSession.Table("CheckDetail",
+                new[] { "CodeID", "Code", "WarehouseID", "InventoryID", "InventoryQuantity", "CheckQuantity", "ResponsibleName", "ShortageReason", "CirculateType", "Package", "Acreage" },
+                new object[] { 11, "SX-001", 1, 7, inventoryQuantity, checkQuantity, "张三", null, (byte)1, 8, 0.36m });
+            OrderManagerSession.Find<DataGridView>(screen, "dgvCheckDetail").DataSource = lines;
+            Application.DoEvents();
+            return screen;
+        }
+
+        [Fact]
+        public void CheckIsSavedWithItsCountedLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditInventoryCheck screen = OpenCheck(100m, 104m);
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.CheckIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库存盘点", "保存") }, watcher.Messages);
+                DataRow check = Assert.Single(session.StoredTable("Check").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(check["CheckID"]) }, saved);
+                DataRow line = Assert.Single(session.StoredTable("CheckDetailData").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { 11m, 100m, 104m }, new[] { line["CodeID"], line["InventoryQuantity"], line["CheckQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void CountBelowStockWithoutShortageReasonIsMarkedAndSavesNothing()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditInventoryCheck screen = OpenCheck(100m, 95m);
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvCheckDetail");
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                string error = grid.Rows[0].ErrorText;
+                screen.Close();
+
+                // 盘亏: a count below the stock needs its reason.
+                Assert.Equal(string.Format(Messages.MESSAGE_W001, "盘亏原因"), error);
+                Assert.Empty(watcher.Messages);
+                Assert.Empty(screen.CheckIDList);
+                Assert.Equal(0, session.StoredTable("Check").Rows.Count);
+            }
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.Inventory;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Inventory
+{
+    /// <summary>
+    /// The sales delivery (销售出库) against the GalreDor stand-in, in a signed-in session.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InventoryDeliveryTests
+    {
+        /// <summary>
+        /// A new sales delivery as FrmSalesDelivery's 新建 opens it, with one line of a sales order
+        /// (20 ordered) to be delivered.
+        /// </summary>
+        private static FrmAddEditSalesDelivery OpenDelivery(decimal deliveryQuantity)
+        {
+            FrmAddEditSalesDelivery screen = new FrmAddEditSalesDelivery();
+            screen.Show();
+            Application.DoEvents();
+            DataTable lines = OrderManagerSession.Table("DeliveryDetailData",
+                new[] { "CodeID", "Code", "InventoryID", "WarehouseID", "SalesQuantity", "DeliveryQuantity", "DeliveryPrice" },
+                new object[] { 11, "SX-001", 7, 1, 20m, deliveryQuantity, 10.5m });
+            OrderManagerSession.Find<DataGridView>(screen, "dgvSaleDeliveryDetail").DataSource = lines;
+            // The document's fee lines, none yet (as GetDeliveryData answers them for a new one).
+            dkFeeSearchBox fee = (dkFeeSearchBox)typeof(FrmAddEditSalesDelivery).GetField("dgvFee", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+            fee.DataSource = OrderManagerSession.Table("FeeData", new[] { "FeeCategoryID", "FeeSum" });
+            Application.DoEvents();
+            return screen;
+        }
+
+        [Fact]
+        public void SalesDeliveryIsSavedWithItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditSalesDelivery screen = OpenDelivery(12m);
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.NewDeliveryIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "销售出库", "保存") }, watcher.Messages);
+                DataRow delivery = Assert.Single(session.StoredTable("Delivery").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(delivery["DeliveryID"]) }, saved);
+                Assert.Equal("销售出库", delivery["StrDeliveryType"]);
+                DataRow line = Assert.Single(session.StoredTable("DeliveryDetailData").Rows.Cast<DataRow>());
+                Assert.Equal(12m, Convert.ToDecimal(line["DeliveryQuantity"]));
+            }
+        }
+
+        [Fact]
+        public void ZeroDeliveryQuantityIsMarkedAndSavesNothing()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditSalesDelivery screen = OpenDelivery(0m);
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvSaleDeliveryDetail");
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                string error = grid.Rows[0].ErrorText;
+                screen.Close();
+
+                Assert.Equal(string.Format(Messages.MESSAGE_W012, "出库数量必须大于0"), error);
+                Assert.Empty(watcher.Messages);
+                Assert.Empty(screen.NewDeliveryIDList);
+                Assert.Empty(session.StoredTable("DeliveryDetailData").Rows);
+            }
+        }
+    }
+}

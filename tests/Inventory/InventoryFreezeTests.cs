@@ -1,0 +1,76 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.Inventory;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Inventory
+{
+    /// <summary>
+    /// The unfreeze (库存解冻) of a freeze against the GalreDor stand-in, in a signed-in session.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InventoryFreezeTests
+    {
+        /// <summary>
+        /// A new unfreeze as FrmUnFreeze's 新建 opens it, with the line of a freeze of 10 of which
+        /// 4 are unfrozen already (as the freeze search puts it in the grid).
+        /// </summary>
+        private static FrmAddEditUnFreeze OpenUnfreeze(decimal unfreezeQuantity)
+        {
+            FrmAddEditUnFreeze screen = new FrmAddEditUnFreeze();
+            screen.Show();
+            Application.DoEvents();
+            DataTable lines = OrderManagerSession.Table("UnFreezeDetail",
+                new[] { "CodeID", "Code", "FreezeDetailID", "FreezeQuantity", "ALLUnFreezeQuantity", "OKUnFreezeQuantity", "CirculateType", "Package", "Acreage" },
+                new object[] { 11, "SX-001", 5, 10m, 4m, unfreezeQuantity, (byte)1, 8, 0.36m });
+            OrderManagerSession.Find<DataGridView>(screen, "dgvUnFreezeDetail").DataSource = lines;
+            Application.DoEvents();
+            return screen;
+        }
+
+        [Fact]
+        public void UnfreezeIsSavedWithItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditUnFreeze screen = OpenUnfreeze(6m);
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.UnFreezeIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库存解冻", "保存") }, watcher.Messages);
+                DataRow unfreeze = Assert.Single(session.StoredTable("UnFreeze").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(unfreeze["UnFreezeID"]) }, saved);
+                DataRow line = Assert.Single(session.StoredTable("UnFreezeDetail").Rows.Cast<DataRow>());
+                Assert.Equal(6m, Convert.ToDecimal(line["OKUnFreezeQuantity"]));
+            }
+        }
+
+        [Fact]
+        public void UnfreezeAboveWhatStaysFrozenIsMarkedAndSavesNothing()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditUnFreeze screen = OpenUnfreeze(7m);
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvUnFreezeDetail");
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                string error = grid.Rows[0].ErrorText;
+                screen.Close();
+
+                // 10 frozen, 4 unfrozen before: at most 6 more.
+                Assert.Equal(string.Format(Messages.MESSAGE_W013, "解冻数量", "最大解冻数量：6"), error);
+                Assert.Empty(watcher.Messages);
+                Assert.Empty(screen.UnFreezeIDList);
+                Assert.Equal(0, session.StoredTable("UnFreeze").Rows.Count);
+            }
+        }
+    }
+}
