@@ -459,6 +459,9 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                             }
                             index = index + 2;
                         }
+                        // The group node is still in the header tree: it is taken out before it is
+                        // put back at its place, so it stands there once.
+                        xsxxTreeNode.Remove();
                         dgvStoreSales.ColumnTreeViewNode.Nodes.Insert(addNodeindex, xsxxTreeNode);
                     }
                 }

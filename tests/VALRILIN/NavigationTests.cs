@@ -34,7 +34,7 @@ namespace Brisalin.LANLEVO.Tests.VALRILIN
             _session.Dispose();
         }
 
-        [Fact(Skip = "Some function codes do not open yet; see the closing note of issue 9")]
+        [Fact]
         public void EveryFunctionCodeOpensItsScreen()
         {
             _session.SignIn(1, "admin", "系统管理员", "E10ADC3949BA59ABBE56E057F20F883E");
