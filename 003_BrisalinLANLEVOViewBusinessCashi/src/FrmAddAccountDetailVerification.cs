@@ -14,134 +14,38 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
     /// <summary>
     /// 新增往来核销：列出可核销的账款明细，勾选后保存核销
     /// </summary>
-    public class FrmAddAccountDetailVerification : FormBaseA
+    public class FrmAddAccountDetailVerification : FrmAddSelectRowsBase
     {
-        private DataGridView dgvDetail;
-        private Button btnSave;
-        private Button btnClose;
-        private DataTable _table;
         private AccountDetailVerification _entity;
 
         /// <summary>
         /// 本次保存的核销ID
         /// </summary>
-        public List<int> VerificationIDList { get; set; }
+        public List<int> VerificationIDList
+        {
+            get { return SavedIDs; }
+        }
 
         public FrmAddAccountDetailVerification()
+            : base("新增往来核销", "核销(&S)", "核销账款", "核销账款")
         {
-            InitializeComponent();
-            VerificationIDList = new List<int>();
         }
 
-        private void InitializeComponent()
+        protected override DataSet GetData()
         {
-            dgvDetail = new DataGridView();
-            btnSave = new Button();
-            btnClose = new Button();
-            SuspendLayout();
-            dgvDetail.Dock = DockStyle.Top;
-            dgvDetail.Height = 360;
-            dgvDetail.AllowUserToAddRows = false;
-            dgvDetail.AllowUserToDeleteRows = false;
-            btnSave.Text = "核销(&S)";
-            btnSave.Location = new Point(520, 372);
-            btnSave.Click += new EventHandler(btnSave_Click);
-            btnClose.Text = "关闭(&C)";
-            btnClose.Location = new Point(610, 372);
-            btnClose.Click += new EventHandler(btnClose_Click);
-            ClientSize = new Size(700, 404);
-            Controls.Add(dgvDetail);
-            Controls.Add(btnSave);
-            Controls.Add(btnClose);
-            Text = "新增往来核销";
-            StartPosition = FormStartPosition.CenterParent;
-            Load += new EventHandler(FrmAddAccountDetailVerification_Load);
-            ResumeLayout(false);
-        }
-
-        private void FrmAddAccountDetailVerification_Load(object sender, EventArgs e)
-        {
-            try
-            {
-                _entity = new AccountDetailVerification();
-
-                EnableControls(false);
-                DataSet ds = (DataSet)DoAsync(new AsyncMethod(GetData));
-                EnableControls(true);
-                if (ds != null && ds.Tables.Count > 0)
-                {
-                    _table = ds.Tables[0];
-                    if (!_table.Columns.Contains("Select"))
-                    {
-                        _table.Columns.Add("Select", typeof(bool)).SetOrdinal(0);
-                    }
-                    foreach (DataRow row in _table.Rows)
-                    {
-                        row["Select"] = false;
-                    }
-                    dgvDetail.DataSource = _table;
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        private object GetData()
-        {
+            _entity = new AccountDetailVerification();
             return BusinessCashierLogic.Instance.GetAccountDetailVerificationData(_entity);
         }
 
-        private void btnSave_Click(object sender, EventArgs e)
+        protected override int Save(DataTable selected)
         {
-            try
+            int[] ids = null;
+            int result = BusinessCashierLogic.Instance.SaveAccountDetailVerification(selected, ref ids);
+            if (result > 0 && ids != null)
             {
-                dgvDetail.EndEdit();
-                DataTable selected = _table == null ? null : _table.Clone();
-                if (_table != null)
-                {
-                    foreach (DataRow row in _table.Rows)
-                    {
-                        if (row["Select"] != DBNull.Value && Convert.ToBoolean(row["Select"]))
-                        {
-                            selected.ImportRow(row);
-                        }
-                    }
-                }
-                if (selected == null || selected.Rows.Count == 0)
-                {
-                    MessageBox.Show(string.Format(Messages.MESSAGE_W001, "核销账款"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-                selected.Columns.Remove("Select");
-                int[] ids = null;
-                int result = BusinessCashierLogic.Instance.SaveAccountDetailVerification(selected, ref ids);
-                if (result > 0)
-                {
-                    MessageBox.Show(string.Format(Messages.MESSAGE_I001, "核销账款", "保存"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    if (ids != null)
-                    {
-                        VerificationIDList.AddRange(ids);
-                    }
-                    DialogResult = DialogResult.OK;
-                    Close();
-                }
-                else
-                {
-                    MessageBox.Show(string.Format(Messages.MESSAGE_W003, "核销账款", "保存"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                }
+                SavedIDs.AddRange(ids);
             }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            DialogResult = VerificationIDList.Count > 0 ? DialogResult.OK : DialogResult.Cancel;
-            Close();
+            return result;
         }
     }
 }
