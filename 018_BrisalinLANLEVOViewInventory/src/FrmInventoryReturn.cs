@@ -213,7 +213,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 // On OK the dialog exposes the IDs of the saved returns, and the grid then lists
                 // only those returns.
-                FrmAddEditInventoryReturn frmAddEditInventoryReturn = new FrmAddEditInventoryReturn(Constant.EditStatus.Add);
+                FrmAddEditInventoryReturn frmAddEditInventoryReturn = new FrmAddEditInventoryReturn(Constant.EditStatus.ADDNEW);
                 DialogResult distribution = frmAddEditInventoryReturn.ShowDialog();
                 if (distribution.Equals(DialogResult.OK))
                 {

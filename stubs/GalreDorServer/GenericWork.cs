@@ -6,9 +6,11 @@
 //   simple values only, updates the rows its key values select, or adds one;
 // - read (Get/Search/Query/Load/Find/Check/…): answers the rows of the table its name (or its
 //   entity) names, filtered by the key values the request sets, with the rows of the tables named
-//   after it ("PreSale" → "PreSaleDetail") that belong to them;
+//   after it ("PreSale" → "PreSaleDetail") that belong to them; a new document's read of its
+//   structure only (a true "…Structure" member) answers its detail tables without rows;
 // - delete (Delete/Del/Remove/…) removes those rows, mark (Cancel/Reverse/Revoke/…) sets their
-//   ValueFlag to 0.
+//   ValueFlag to 0;
+// - move (Move…) puts a row of a tree table under another row (see TreeMove).
 // Then each answer member takes the operation's declared type (see Shape).
 using System;
 using System.Collections.Generic;
@@ -44,6 +46,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>Whether the first saved entity row was new.</summary>
         public bool Inserted { get; internal set; }
+
+        /// <summary>Move: the result code (see TreeMove).</summary>
+        public int MoveResult { get; internal set; }
 
         /// <summary>The first answered or saved row, or null.</summary>
         public DataRow FirstRow
@@ -106,20 +111,37 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
 
             List<Condition> conditions = RequestValues.Conditions(inputs);
+            if (kind == WorkKind.Read)
+            {
+                WithDisabledRows(name, inputs, conditions);
+            }
             string[] entityNames = inputs.Select(i => i.Value).SelectMany(EntitiesOf).Select(e => RequestValues.EntityName(e.GetType())).Distinct().ToArray();
 
             WorkResult result = new WorkResult();
             result.Kind = kind;
             lock (_store.SyncRoot)
             {
+                if (kind == WorkKind.Read && SetFlag(name, inputs, result))
+                {
+                    return result;
+                }
+                string structure = kind == WorkKind.Read ? StructureRequest(inputs) : null;
                 switch (kind)
                 {
                     case WorkKind.Read:
-                        Read(name, entityNames, conditions, extra, result);
+                        if (structure != null)
+                        {
+                            ReadStructure(structure, result);
+                            break;
+                        }
+                        Read(name, entityNames, conditions, extra, result, inputs);
                         break;
                     case WorkKind.Delete:
                     case WorkKind.Mark:
                         Remove(name, entityNames, conditions, kind, result);
+                        break;
+                    case WorkKind.Move:
+                        result.MoveResult = TreeMove.Run(_store, ResolveTable(name, entityNames), inputs, result);
                         break;
                     default:
                         if (carriesData)
@@ -159,7 +181,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return string.IsNullOrEmpty(table) ? "Table" : table;
         }
 
-        private void Read(OperationName name, string[] entityNames, List<Condition> conditions, IList<Condition> extra, WorkResult result)
+        private void Read(OperationName name, string[] entityNames, List<Condition> conditions, IList<Condition> extra, WorkResult result, IList<KeyValuePair<string, object>> inputs)
         {
             string[] parts = name.Candidates.Select(_store.Parts).FirstOrDefault(p => p != null);
             if (parts != null)
@@ -182,7 +204,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataTable table = ResolveTable(name, entityNames);
             if (table == null)
             {
-                result.Answer.Add(new DataTable(NewTableName(name, entityNames)));
+                // A document the store holds nothing of yet (a new one): the parts its request
+                // entity carries (its DataTable members: lines, fees), empty, else one empty table.
+                foreach (Tuple<string, Type, object> part in inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+                    .SelectMany(RequestValues.Members).Where(m => m.Item2 == typeof(DataTable)))
+                {
+                    result.Answer.Add(new DataTable(part.Item1));
+                }
+                if (result.Answer.Count == 0)
+                {
+                    result.Answer.Add(new DataTable(NewTableName(name, entityNames)));
+                }
                 return;
             }
             DataColumn key = DataStore.KeyColumn(table, entityNames.FirstOrDefault());
@@ -201,10 +233,135 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             // With no rows (a new document) the child tables still come, empty.
             Condition owned = new Condition(key.ColumnName, answer.Rows.Cast<DataRow>().Select(r => r[key.ColumnName]));
+            if (LoadParts(table, answer, owned, inputs, result))
+            {
+                return;
+            }
             foreach (DataTable child in Children(table, key))
             {
                 result.Answer.Add(Select(child, new[] { owned }));
             }
+        }
+
+        /// <summary>
+        /// A request entity that names the parts of a document it wants with an "IsLoad…And…" flag
+        /// (Enter.IsLoadDetailAndFee: its lines and fees, ExchangeSpecification.IsLoadSpecification
+        /// too: its head first) gets those tables ("EnterDetail", "EnterFee"), instead of the head
+        /// and every child table; false when it names none.
+        /// </summary>
+        private bool LoadParts(DataTable table, DataTable head, Condition owned, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            List<string> words = inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+                .SelectMany(RequestValues.Members)
+                .Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsLoad", StringComparison.Ordinal))
+                .SelectMany(m => OperationName.Split(m.Item1.Substring("IsLoad".Length)))
+                .ToList();
+            if (!words.Contains("And"))
+            {
+                return false;
+            }
+            result.Answer.Clear();
+            if (words.Any(w => table.TableName.EndsWith(w, StringComparison.OrdinalIgnoreCase)))
+            {
+                result.Answer.Add(head);
+            }
+            foreach (string word in words.Where(w => w != "And" && !table.TableName.EndsWith(w, StringComparison.OrdinalIgnoreCase)))
+            {
+                DataTable part = _store.Find(table.TableName + word);
+                result.Answer.Add(part != null && part.Columns.Contains(owned.Column) ? Select(part, new[] { owned }) : new DataTable(table.TableName + word));
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The structure a new document's screen asks for with a true entity member named
+        /// "…Structure" (Order.IsOnlySearchDetailStructure gives "OrderDetailStructure"); null when
+        /// the request asks for rows.
+        /// </summary>
+        private static string StructureRequest(IList<KeyValuePair<string, object>> inputs)
+        {
+            foreach (object entity in inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>)))
+            {
+                foreach (Tuple<string, Type, object> member in RequestValues.Members(entity))
+                {
+                    if (member.Item3 is bool && (bool)member.Item3 && member.Item1.EndsWith("Structure", StringComparison.Ordinal))
+                    {
+                        IEnumerable<string> words = OperationName.Split(member.Item1).Where(w => w != "Is" && w != "Only" && w != "Search");
+                        return RequestValues.EntityName(entity.GetType()) + string.Concat(words);
+                    }
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Answers a structure: the tables aliases.txt lists under its name ("A + B"), else the
+        /// table it names without "Structure", each with its columns and no rows.
+        /// </summary>
+        private void ReadStructure(string structure, WorkResult result)
+        {
+            string[] parts = _store.Parts(structure) ?? new[] { structure.Substring(0, structure.Length - "Structure".Length) };
+            foreach (string part in parts)
+            {
+                DataTable table = _store.Find(part);
+                DataTable empty = table != null ? table.Clone() : new DataTable(part);
+                empty.TableName = part;
+                result.Answer.Add(empty);
+            }
+        }
+
+        /// <summary>
+        /// A read "By ValueFlag" (GetBrandDataByvalueFlag: "取有效或所有品牌") takes its byte valueFlag as
+        /// whether the disabled rows come too, as the screens send their "显示停用记录" tick: 0 answers
+        /// the rows in use (ValueFlag 1 or not set), 1 all rows; other values select literally.
+        /// </summary>
+        private static void WithDisabledRows(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
+        {
+            if (!name.Name.EndsWith("ByValueFlag", StringComparison.OrdinalIgnoreCase))
+            {
+                return;
+            }
+            foreach (KeyValuePair<string, object> input in inputs.Where(i => i.Value is byte && (byte)i.Value <= 1
+                && string.Equals(i.Key, "valueFlag", StringComparison.OrdinalIgnoreCase)))
+            {
+                conditions.RemoveAll(c => string.Equals(c.Column, input.Key, StringComparison.OrdinalIgnoreCase));
+                if ((byte)input.Value == 0)
+                {
+                    conditions.Add(new Condition("ValueFlag", new object[] { 1, null }));
+                }
+            }
+        }
+
+        /// <summary>
+        /// A "Check…Flag" operation that carries rows and an "isX" value (CheckPerformanceSettlementFlag
+        /// (isCheck, settlementTable): 核对 1 / 撤销核对 0) sets the XFlag column of the stored rows whose
+        /// keys those rows hold to that value; false when the store has no such table, key or column.
+        /// </summary>
+        private bool SetFlag(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            DataTable rows = inputs.Select(i => i.Value).OfType<DataTable>().FirstOrDefault();
+            KeyValuePair<string, object> flag = inputs.FirstOrDefault(i => i.Key.Length > 2 && i.Key.StartsWith("is", StringComparison.Ordinal) && char.IsUpper(i.Key[2])
+                && i.Value != null && !(i.Value is bool) && RequestValues.IsSimple(i.Value.GetType()));
+            if (!name.Name.EndsWith("Flag", StringComparison.Ordinal) || rows == null || flag.Key == null)
+            {
+                return false;
+            }
+            DataTable table = ResolveTable(name, new string[0]);
+            string column = flag.Key.Substring(2) + "Flag";
+            DataColumn key = table == null ? null : DataStore.KeyColumn(table, null);
+            if (key == null || !table.Columns.Contains(column) || !rows.Columns.Contains(key.ColumnName))
+            {
+                return false;
+            }
+            HashSet<string> wanted = new HashSet<string>(rows.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => RequestValues.Normalize(r[key.ColumnName])));
+            foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && wanted.Contains(RequestValues.Normalize(r[key]))))
+            {
+                RequestValues.SetCell(row, table.Columns[column], flag.Value);
+                result.Affected++;
+            }
+            result.Kind = WorkKind.Save;
+            _store.Save(table);
+            return true;
         }
 
         private IEnumerable<DataTable> Children(DataTable table, DataColumn key)
@@ -290,6 +447,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     DataTable table = _store.GetOrCreate(entityName);
                     bool inserted;
                     DataRow row = Upsert(table, RequestValues.SimpleMembers(entity, false).ToList(), entityName, null, out inserted);
+                    if (name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal))
+                    {
+                        // A finance check (财务核对: SaveProcurementEnterFinanceCheck) leaves the
+                        // documents it checks checked: their "…CheckFlag" columns hold 1.
+                        foreach (DataColumn flag in table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("CheckFlag", StringComparison.Ordinal) && c.DataType != typeof(bool)))
+                        {
+                            RequestValues.SetCell(row, flag, 1);
+                        }
+                    }
                     DataColumn key = DataStore.KeyColumn(table, entityName);
                     if (firstRow == null)
                     {
@@ -323,19 +489,21 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             else
             {
+                // An added document ("SaveAdd…"): its rows get new keys, which the rows after them point at.
+                Dictionary<string, Dictionary<string, object>> renumbered = name.AddsNew ? new Dictionary<string, Dictionary<string, object>>(StringComparer.OrdinalIgnoreCase) : null;
                 foreach (KeyValuePair<string, object> input in inputs)
                 {
                     DataSet ds = input.Value as DataSet;
                     DataTable dt = input.Value as DataTable;
                     if (dt != null)
                     {
-                        touched.Add(SaveRows(TableFor(name), dt, scalarKeys, result));
+                        touched.Add(SaveRows(TableFor(name), dt, scalarKeys, result, renumbered));
                     }
                     else if (ds != null)
                     {
                         foreach (DataTable part in ds.Tables)
                         {
-                            touched.Add(SaveRows(ds.Tables.Count == 1 ? TableFor(name) : _store.GetOrCreate(part.TableName), part, scalarKeys, result));
+                            touched.Add(SaveRows(ds.Tables.Count == 1 ? TableFor(name) : _store.GetOrCreate(part.TableName), part, scalarKeys, result, renumbered));
                         }
                     }
                 }
@@ -344,6 +512,25 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 _store.Save(table);
             }
+        }
+
+        /// <summary>
+        /// A value of an added row: none for its own key (a new one is given), the new key for a
+        /// key of a row added before it.
+        /// </summary>
+        private static Tuple<string, Type, object> Renumber(Tuple<string, Type, object> value, string ownKey, Dictionary<string, Dictionary<string, object>> renumbered)
+        {
+            Dictionary<string, object> map;
+            object moved;
+            if (string.Equals(value.Item1, ownKey, StringComparison.OrdinalIgnoreCase))
+            {
+                return Tuple.Create(value.Item1, value.Item2, (object)null);
+            }
+            if (value.Item3 != null && renumbered.TryGetValue(value.Item1, out map) && map.TryGetValue(RequestValues.Normalize(value.Item3), out moved))
+            {
+                return Tuple.Create(value.Item1, value.Item2, moved);
+            }
+            return value;
         }
 
         private DataTable TableFor(OperationName name)
@@ -361,9 +548,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// Stores the rows of a DataTable for one owner: with key values (e.g. userID) the owner's
-        /// rows are replaced by these.
+        /// rows are replaced by these. With renumbered (an added document), each row gets a new key,
+        /// noted there (column → old value → new value) for the rows of later tables that name it.
         /// </summary>
-        private DataTable SaveRows(DataTable table, DataTable rows, List<Condition> ownerKeys, WorkResult result)
+        private DataTable SaveRows(DataTable table, DataTable rows, List<Condition> ownerKeys, WorkResult result, Dictionary<string, Dictionary<string, object>> renumbered = null)
         {
             List<Tuple<string, Type, object>> columns = rows.Columns.Cast<DataColumn>().Select(c => Tuple.Create(c.ColumnName, c.DataType, (object)null)).ToList();
             RequestValues.EnsureColumns(table, columns);
@@ -384,8 +572,28 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 List<Tuple<string, Type, object>> values = rows.Columns.Cast<DataColumn>()
                     .Select(c => Tuple.Create(c.ColumnName, c.DataType, source[c] == DBNull.Value ? null : source[c])).ToList();
+                DataColumn newKey = renumbered != null ? DataStore.KeyColumn(table, table.TableName) : null;
+                object oldKey = null;
+                if (newKey != null)
+                {
+                    oldKey = values.Where(v => string.Equals(v.Item1, newKey.ColumnName, StringComparison.OrdinalIgnoreCase)).Select(v => v.Item3).FirstOrDefault();
+                    values = values.Select(v => Renumber(v, newKey.ColumnName, renumbered)).ToList();
+                }
                 bool inserted;
                 DataRow row = Upsert(table, values, table.TableName, owner.Select(c => c.Column), out inserted);
+                if (newKey != null)
+                {
+                    if (!renumbered.ContainsKey(newKey.ColumnName))
+                    {
+                        renumbered[newKey.ColumnName] = new Dictionary<string, object>();
+                    }
+                    renumbered[newKey.ColumnName][RequestValues.Normalize(oldKey)] = row[newKey];
+                    if (result.SavedKeys.Count == 0)
+                    {
+                        result.SavedKeys.Add(row[newKey]);
+                        result.Inserted = true;
+                    }
+                }
                 foreach (Condition c in owner)
                 {
                     RequestValues.SetCell(row, table.Columns[c.Column], c.Values.First());
@@ -558,6 +766,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                 }
                 return requestValue;
+            }
+            if (IsInteger(type) && work.Kind == WorkKind.Move)
+            {
+                return Convert.ChangeType(work.MoveResult, type, CultureInfo.InvariantCulture);
             }
             if (IsInteger(type))
             {

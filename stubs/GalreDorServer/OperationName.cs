@@ -24,6 +24,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         Delete,
         /// <summary>Marks rows no longer valid (ValueFlag = 0).</summary>
         Mark,
+        /// <summary>Moves a row of a tree table under another row (see TreeMove).</summary>
+        Move,
     }
 
     /// <summary>
@@ -45,6 +47,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "Clear", WorkKind.Delete },
             { "Cancel", WorkKind.Mark }, { "Reverse", WorkKind.Mark }, { "Reversal", WorkKind.Mark }, { "Reversed", WorkKind.Mark },
             { "Resersed", WorkKind.Mark }, { "Revoke", WorkKind.Mark }, { "Revocate", WorkKind.Mark }, { "Stop", WorkKind.Mark },
+            { "Move", WorkKind.Move },
         };
 
         private static readonly HashSet<string> NoiseWords = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
@@ -94,6 +97,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// The table words (verb and "By…" tail removed).
         /// </summary>
         public IList<string> Words { get; private set; }
+
+        /// <summary>
+        /// Whether a save adds what it is given as new rows ("SaveAddLayoutData"): its name starts
+        /// with Save followed by Add or Insert, and has no Update, Edit or Modify verb.
+        /// </summary>
+        public bool AddsNew
+        {
+            get
+            {
+                List<string> words = Split(Name.Replace("UpDate", "Update"));
+                return words.Count > 1 && words[0] == "Save" && (words[1] == "Add" || words[1] == "Insert")
+                    && !words.Any(w => w == "Update" || w == "Edit" || w == "Modify" || w == "Modified");
+            }
+        }
 
         /// <summary>
         /// Table names to try, most specific first: all words, then without words such as "Data",

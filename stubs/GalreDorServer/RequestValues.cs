@@ -226,6 +226,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // The search screens send ValueFlag 2 when both states (0 reversed, 1 normal) are ticked.
                 return;
             }
+            if (value is bool && name.StartsWith("Is", StringComparison.Ordinal))
+            {
+                // A request switch (Enter.IsCheckFlag: "search for checking"), not a stored value.
+                return;
+            }
             if (IsSimple(value.GetType()) && IsKeyName(name) && !IsDefault(value))
             {
                 conditions.Add(new Condition(name, new[] { value }));

@@ -153,7 +153,7 @@ namespace Brisalin.LANLEVO.Tests.GoodsBaseData
             Assert.Equal(new object[] { "圣象", "大自然" }, stored.Rows.Cast<DataRow>().Select(r => r["BrandName"]));
         }
 
-        [Fact(Skip = "stubs/GalreDorServer: an update of an existing row skips 0 values (ValueFlag 0 is not stored), and valueFlag 0 is read as no filter, 1 as ValueFlag = 1")]
+        [Fact]
         public void DisabledBrandLeavesTheListOfNormalBrands()
         {
             // 停用: the screens keep a brand but set its ValueFlag to 0; with "显示停用记录" unchecked

@@ -151,6 +151,18 @@ namespace Brisalin.LANLEVO.Tests.InvoiceLayout
             Write(tables, Table("InvoiceLayoutItem", "LayoutItemID:Int32,InvoiceLayoutID:Int32,InvoiceItemID:Int32,ControlCode,InvoiceItemType:Int32,InvoiceType",
                 new object[] { 1, 1, 1, "InvoiceNo", 0, "ORD001" }, new object[] { 2, 1, 2, "Amount", 0, "ORD001" }));
             File.AppendAllText(Path.Combine(_dataFolder, "aliases.txt"), Aliases);
+            // A second department (分店), that layouts may be copied to.
+            DataTable organizations = new DataTable();
+            organizations.ReadXml(Path.Combine(tables, "Organization.xml"));
+            DataRow branch = organizations.Rows.Add();
+            branch["OrganizationID"] = 2;
+            branch["OrganizationCode"] = "02";
+            branch["OrganizationName"] = "分店";
+            branch["ParentID"] = 1;
+            branch["OrganizationLevel"] = 2;
+            branch["AccountID"] = 1;
+            branch["ValueFlag"] = 1;
+            Write(tables, organizations);
             int port = FreePort();
             _server = new StandInServer(port, _dataFolder);
             _server.Start();

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Brisalin.LANLEVO.Framework.Library;
@@ -66,6 +67,44 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
             Assert.False(dirtyAfterSave);
             Assert.Equal(ItemType.TextItem, stored.GetItem(newItemID).ItemType);
             Assert.Equal("文字", ((TextItem)stored.GetItem(newItemID)).Text);
+        }
+
+        [Fact]
+        public void LayoutSavedAsForAnotherDepartmentIsANewLayoutBesideTheFirst()
+        {
+            // As FrmInvoice's 编辑格式 opens it for layout 1; 另存为 asks for the copy's department.
+            FrmAddEditInvoice designer = new FrmAddEditInvoice(1, "ORD001", 200f, 140f, 1);
+            designer.FrmStatus = Constant.EditStatus.Edit;
+            designer.Show();
+            Application.DoEvents();
+            string offeredName = null;
+            Timer answer = new Timer { Interval = 50 };
+            answer.Tick += delegate
+            {
+                FrmInvoiceSaveAs dialog = Application.OpenForms.OfType<FrmInvoiceSaveAs>().FirstOrDefault(f => f.Visible);
+                if (dialog != null && offeredName == null)
+                {
+                    offeredName = InvoiceSession.Control<TextBox>(dialog, "txtInvoiceName").Text;
+                    InvoiceSession.Control<Brisalin.LANLEVO.Framework.Controls.dkOrganizationSearchBox>(dialog, "sbxOrganization").OrganizationID = 2;
+                    InvoiceSession.Control<Button>(dialog, "btnOK").PerformClick();
+                }
+            };
+            answer.Start();
+            InvoiceSession.ToolItem(designer, "tsbtnSaveAs").PerformClick();
+            Application.DoEvents();
+            answer.Dispose();
+            designer.Close();
+
+            DataTable stored = _session.Stored("InvoiceLayout");
+            DataRow copy = stored.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["InvoiceLayoutID"]) != 1);
+            DataRow first = stored.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["InvoiceLayoutID"]) == 1);
+            Assert.Equal(new[] { "票据格式另存为成功！" }, _session.Messages.ToArray());
+            Assert.Equal("副本-订单格式", offeredName);
+            Assert.Equal(new object[] { "副本-订单格式", "2", "ORD001" }, new object[] { copy["InvoiceLayoutName"], copy["OrganizationID"].ToString(), copy["InvoiceType"] });
+            Assert.Equal(new object[] { "订单格式", "1" }, new object[] { first["InvoiceLayoutName"], first["OrganizationID"].ToString() });
+            LayoutBox copied = new LayoutBox();
+            Assert.True(copied.ReadLayout((byte[])copy["InvoiceLayoutData"]));
+            Assert.Equal(2, copied.OneGridItem.Columns.Count);
         }
 
         [Fact]

@@ -43,7 +43,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         /// <summary>
         /// The detail rows the server answers for a new order: a column for each the grid binds.
         /// </summary>
-        private static DataTable DetailStructure(DataGridView grid)
+        internal static DataTable DetailStructure(DataGridView grid)
         {
             DataTable table = new DataTable("OrderDetail");
             foreach (DataGridViewColumn column in grid.Columns)

@@ -45,12 +45,32 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         public List<string> Messages { get; private set; }
 
         /// <summary>
-        /// Puts a table in the server's store and restarts it.
+        /// Puts tables in the server's store and restarts it.
         /// </summary>
-        public void Seed(DataTable table)
+        public void Seed(params DataTable[] tables)
         {
-            table.WriteXml(Path.Combine(_server.DataFolder, "tables", table.TableName + ".xml"), XmlWriteMode.WriteSchema);
+            foreach (DataTable table in tables)
+            {
+                table.WriteXml(Path.Combine(_server.DataFolder, "tables", table.TableName + ".xml"), XmlWriteMode.WriteSchema);
+            }
             _server.Restart();
+        }
+
+        /// <summary>
+        /// A table with columns of the given names (typed by the first row's values) and rows.
+        /// </summary>
+        public static DataTable Table(string name, string[] columns, params object[][] rows)
+        {
+            DataTable table = new DataTable(name);
+            for (int i = 0; i < columns.Length; i++)
+            {
+                table.Columns.Add(columns[i], rows.Length > 0 && rows[0][i] != null ? rows[0][i].GetType() : typeof(string));
+            }
+            foreach (object[] row in rows)
+            {
+                table.Rows.Add(row);
+            }
+            return table;
         }
 
         public static T Control<T>(Control form, string name) where T : class

@@ -173,7 +173,9 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
                 {
                     if (form.Modal && OnDialog != null && _seen.Add(form))
                     {
-                        OnDialog(form);
+                        // Posted, not run in this tick: Mono fires no timer again while its tick
+                        // runs, so a message box the dialog shows would never be answered.
+                        form.BeginInvoke(OnDialog, form);
                     }
                     continue;
                 }

@@ -23,7 +23,12 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
     /// </summary>
     public sealed class SystemManagerSession : IDisposable
     {
+        private static readonly FieldInfo CacheInfoField = typeof(CacheManager).GetField("_cacheInfo", BindingFlags.Static | BindingFlags.NonPublic);
+
         private readonly StandInServer _server;
+
+        // The cache file information before this session (CacheManager keeps it for the process).
+        private readonly object _previousCacheInfo = CacheInfoField.GetValue(null);
 
         public SystemManagerSession(params DataTable[] tables)
         {
@@ -144,6 +149,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         public void Dispose()
         {
             CacheManager.CacheDataCollection.Clear();
+            CacheInfoField.SetValue(null, _previousCacheInfo);
             StaticEntity.UserEntity = null;
             StaticEntity.LicenseInfo = null;
             WebServiceManager.AuthenticationInfo.AccountCode = null;

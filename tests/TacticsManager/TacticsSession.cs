@@ -22,6 +22,10 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
         private readonly Timer _messageBoxes = new Timer { Interval = 50 };
         private readonly DataTable _cacheInfo = new DataTable();
 
+        // The cache file information before this session (CacheManager keeps it for the process).
+        private static readonly FieldInfo CacheInfoField = typeof(CacheManager).GetField("_cacheInfo", BindingFlags.Static | BindingFlags.NonPublic);
+        private readonly object _previousCacheInfo = CacheInfoField.GetValue(null);
+
         public TacticsSession()
         {
             WebServiceManager.AuthenticationInfo.AccountCode = "100001";
@@ -124,6 +128,7 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
         {
             _messageBoxes.Dispose();
             CacheManager.CacheDataCollection.Clear();
+            CacheInfoField.SetValue(null, _previousCacheInfo);
             StaticEntity.UserEntity = null;
             WebServiceManager.AuthenticationInfo.AccountCode = null;
             WebServiceManager.AuthenticationInfo.UserCode = null;

@@ -88,6 +88,10 @@ namespace Brisalin.LANLEVO.Tests.VALRILIN
         /// </summary>
         public void SignIn(int userID, string userCode, string userName, string passwordMd5)
         {
+            // A started program holds no cache information or cached data yet: drop what earlier
+            // tests in this process left in CacheManager, so the server's are read.
+            typeof(CacheManager).GetField("_cacheInfo", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            CacheManager.CacheDataCollection.Clear();
             WebServiceManager.AuthenticationInfo.AccountCode = "100001";
             WebServiceManager.AuthenticationInfo.UserCode = userCode;
             WebServiceManager.AuthenticationInfo.UserPassword = passwordMd5;
@@ -100,9 +104,9 @@ namespace Brisalin.LANLEVO.Tests.VALRILIN
                 AccountID = 1,
                 AccountCode = "100001",
                 AccountName = "演示帐套",
-                // The user's organization as the stand-in holds it (organization 1, code 01).
+                // The user's organization as the stand-in holds it (organization 1, code 001).
                 OrganizationID = 1,
-                OrganizationCode = "01",
+                OrganizationCode = "001",
             };
             DataTable rights = SystemManageLogic.Instance.GetUserRightData(0).Tables[0];
             StaticEntity.UserEntity.UserRightData = rights;

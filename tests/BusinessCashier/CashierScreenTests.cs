@@ -1,0 +1,127 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.BusinessCashier;
+using Xunit;
+using T = Brisalin.LANLEVO.Tests.SimpleFinancial.SimpleFinancialSession;
+
+namespace Brisalin.LANLEVO.Tests.BusinessCashier
+{
+    /// <summary>
+    /// The cashier screens behind the login, against the server stand-in: the roasted pay (烤房款结算)
+    /// over the settlements its settlement dialog hands back, and the receivables pay search.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class CashierScreenTests : IDisposable
+    {
+        private readonly OrderManagerSession _session = new OrderManagerSession(
+            T.Table("SettlementType", "SettlementTypeID:Int32,SettlementTypeName,ValueFlag:Int32", new object[] { 1, "现金", 1 }),
+            T.Table("ReceivablesPay", "PayID:Int32,PayNo,ObjectType:Int32,ObjectID:Int32,ObjectName,PaySum:Decimal,SourceNo,Remarks,PrintTimes:Int32,ValueFlag:Int32",
+                new object[] { 1, "SK0001", 2, 1, "王五", 350m, "XS0001", "", 0, 1 },
+                new object[] { 2, "SK0002", 11, 1, "总部", 80m, "", "", 0, 1 }),
+            // Two documents to check, and what each took by settlement type (1 现金, 2 刷卡).
+            T.Table("FundsCheck", "InvoiceID:Int32,InvoiceNo,BusinessType:Int32,TempID:Int32,Sel:Int32,CheckStatus:Int32,OperationOrganizationName",
+                new object[] { 1, "XS0001", 1, 1, 0, 0, "总部" }, new object[] { 2, "XS0002", 1, 2, 0, 0, "总部" }),
+            T.Table("FundsCheckDetail", "InvoiceID:Int32,InvoiceNo,BusinessType:Int32,SettlementType:Int32,ReceivableSum:Decimal",
+                new object[] { 1, "XS0001", 1, 1, 300m }, new object[] { 1, "XS0001", 1, 2, 50.5m }, new object[] { 2, "XS0002", 1, 1, 80m }));
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        /// <summary>
+        /// Two settlements of one roaster as tsbtnSettlement_Click leaves the grid: smallest payable
+        /// first, nothing paid yet in this pay.
+        /// </summary>
+        private static FrmAddRoastedPay RoastedPayOverTwoSettlements()
+        {
+            FrmAddRoastedPay screen = new FrmAddRoastedPay();
+            screen.Show();
+            Application.DoEvents();
+            OrderManagerSession.Find<DataGridView>(screen, "dgvSupplierSettlementDetail").DataSource = T.Table("SupplierSettlement",
+                "SettlementID:Int32,SettlementNo,SupplierID:Int32,SupplierName,AccountPayable:Decimal,PayedAccountPayable:Decimal,VerificationSum:Decimal,PayAccountPayable:Decimal,AccountOrganization:Int32,AccountOrganizationCode,OrganizationName,Remarks",
+                new object[] { 1, "JS0001", 1, "烤房甲", 100m, 0m, 0m, null, 1, "01", "总部", "" },
+                new object[] { 2, "JS0002", 1, "烤房甲", 300m, 50m, 0m, null, 1, "01", "总部", "" });
+            // The roaster has no unused prepaid.
+            OrderManagerSession.Find<TextBox>(screen, "txtRebateSum").Text = "0.00";
+            return screen;
+        }
+
+        [Fact]
+        public void RoastedPayTotalIsSpreadOverTheSettlementsSmallestFirstAndSaved()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            using (FrmAddRoastedPay screen = RoastedPayOverTwoSettlements())
+            {
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvSupplierSettlementDetail");
+                OrderManagerSession.Find<TextBox>(screen, "txtTotalPaySum").Text = "250";
+                OrderManagerSession.Call(screen, "txtTotalPaySum_Leave", screen, EventArgs.Empty);
+                decimal[] spread = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["PayAccountPayable"].Value)).ToArray();
+                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+
+                Assert.Equal(new[] { 100m, 150m }, spread);
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "供应商应付款支付", "保存") }, watcher.Messages);
+                DataRow pay = Assert.Single(_session.StoredTable("SupplierPay").Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { 250m, 1 }, new object[] { Convert.ToDecimal(pay["PayAccountPayable"]), Convert.ToInt32(pay["SupplierID"]) });
+                Assert.Equal(1, screen.PayIDList.Count);
+            }
+        }
+
+        [Fact]
+        public void RoastedPayWithoutAnAmountShowsTheScreensMessageAndSavesNothing()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            using (FrmAddRoastedPay screen = RoastedPayOverTwoSettlements())
+            {
+                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_W012, "支付金额不能为0或空") }, watcher.Messages);
+                Assert.Equal(0, _session.StoredTable("SupplierPay").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void FundsCheckListsEachDocumentWithItsSumPerSettlementType()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmFundsCheck screen = FrmFundsCheck.Instance();
+                screen.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                DataTable listed = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvStatement").DataSource;
+                screen.Close();
+
+                Assert.Empty(watcher.Messages);
+                Assert.Equal(new[] { 350.5m, 80m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["SettlementTypeSum"])));
+                Assert.Equal(new object[] { 300m, 50.5m }, new object[] { Convert.ToDecimal(listed.Rows[0]["SettlementType1"]), Convert.ToDecimal(listed.Rows[0]["SettlementType2"]) });
+            }
+        }
+
+        [Fact]
+        public void ReceivablesPaySearchListsTheCustomersPays()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmReceivablesPay screen = FrmReceivablesPay.Instance();
+                screen.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                DataTable listed = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvReceivablesPay").DataSource;
+                screen.Close();
+
+                Assert.Empty(watcher.Messages);
+                DataRow pay = Assert.Single(listed.Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { "SK0001", 350m, "XS0001," }, new[] { pay["PayNo"], Convert.ToDecimal(pay["PaySum"]), pay["Remarks"] });
+            }
+        }
+    }
+}

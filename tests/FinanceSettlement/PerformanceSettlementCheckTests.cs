@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.Procurement;
+using Brisalin.LANLEVO.View.FinanceSettlement;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.FinanceSettlement
+{
+    /// <summary>
+    /// 业绩结算核对 (FrmPerformanceSettlementCheck): ticked settlements are checked on the server and
+    /// the list shows them checked; a settlement already checked is refused.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class PerformanceSettlementCheckTests : IDisposable
+    {
+        private readonly ProcurementSession _session = new ProcurementSession(
+            ProcurementSession.Table("PerformanceSettlement", "SettlementID:Int32,Sel:Int32,SettlementNo,Object,PerformanceSum:Decimal,CheckFlag:Int32,PerformanceSumPayFlag:Int32,ValueFlag:Int32",
+                new object[] { 1, 0, "YJ0001", "销售一部", 100m, 0, 1, 1 },
+                new object[] { 2, 0, "YJ0002", "销售二部", 60m, 1, 1, 1 }));
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        private DataTable CheckTicked(int row)
+        {
+            FrmPerformanceSettlementCheck screen = FrmPerformanceSettlementCheck.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvPerformanceSettlement");
+            ((DataTable)grid.DataSource).Rows[row]["Sel"] = 1;
+            ProcurementSession.Field<ToolStripButton>(screen, "tsbtnCheck").PerformClick();
+            Application.DoEvents();
+            DataTable listed = (DataTable)grid.DataSource;
+            screen.Close();
+            return listed;
+        }
+
+        [Fact]
+        public void TickedSettlementIsCheckedAndListedAsChecked()
+        {
+            DataTable listed = CheckTicked(0);
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "核对") }, _session.Messages);
+            Assert.Equal(new[] { 1, 1 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
+            Assert.Equal(new[] { 1, 1 }, _session.StoredTable("PerformanceSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
+        }
+
+        [Fact]
+        public void CheckedSettlementIsRefusedAndNothingChanges()
+        {
+            CheckTicked(1);
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W012, "所选数据存在已核对或已支付的情况") }, _session.Messages);
+            Assert.Equal(new[] { 0, 1 }, _session.StoredTable("PerformanceSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
+        }
+    }
+}

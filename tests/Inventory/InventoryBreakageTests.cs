@@ -1,0 +1,90 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.Inventory;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Inventory
+{
+    /// <summary>
+    /// The breakage (库存破损) against the GalreDor stand-in, in a signed-in session.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InventoryBreakageTests
+    {
+        /// <summary>
+        /// The cached tables the screen reads: its breakage reasons (dictionary STO002), the
+        /// return reasons and the workflow settings (none enabled).
+        /// </summary>
+        private static DataTable[] CacheTables()
+        {
+            return new[]
+            {
+                OrderManagerSession.Table("Dictionary", new[] { "DictionaryID", "DictionaryType", "DictionaryValue" }, new object[] { 31, "STO002", "搬运破损" }),
+                OrderManagerSession.Table("ReturnReason", new[] { "DictionaryID", "DictionaryValue" }),
+                OrderManagerSession.Table("WorkFlow", new[] { "FlowCode", "EnabledFlag" }, new object[] { "IVT007", false }),
+            };
+        }
+
+        /// <summary>
+        /// A new breakage as FrmBreakage's 新建 opens it, with one line of goods in stock (20
+        /// sellable) of which the given quantity broke for the given reason.
+        /// </summary>
+        private static FrmAddEditBreakage OpenBreakage(int breakageQuantity, object reason)
+        {
+            FrmAddEditBreakage screen = new FrmAddEditBreakage(Constant.EditStatus.AddNew);
+            screen.Show();
+            Application.DoEvents();
+            DataTable lines = OrderManagerSession.Table("BreakageDetail",
+                new[] { "CodeID", "Code", "InventoryID", "WarehouseID", "BalanceQuantity", "BreakageQuantity", "BreakageReason", "StaffName", "ResponsiblePerson", "CirculateType", "DecimalPlaces" },
+                new object[] { 11, "SX-001", 7, 1, 20, breakageQuantity, reason, "张三", 2, (byte)2, (byte)0 });
+            OrderManagerSession.Find<DataGridView>(screen, "dgvBreakageDetail").DataSource = lines;
+            Application.DoEvents();
+            return screen;
+        }
+
+        [Fact]
+        public void BreakageIsSavedWithItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession(CacheTables()))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditBreakage screen = OpenBreakage(3, 31);
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.BreakageIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库存破损", "保存") }, watcher.Messages);
+                DataRow breakage = Assert.Single(session.StoredTable("Breakage").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(breakage["BreakageID"]) }, saved);
+                DataRow line = Assert.Single(session.StoredTable("BreakageDetailDataTable").Rows.Cast<DataRow>());
+                Assert.Equal(3, Convert.ToInt32(line["BreakageQuantity"]));
+            }
+        }
+
+        [Fact]
+        public void BreakageWithoutReasonIsMarkedAndSavesNothing()
+        {
+            using (OrderManagerSession session = new OrderManagerSession(CacheTables()))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditBreakage screen = OpenBreakage(3, null);
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvBreakageDetail");
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                string error = grid.Rows[0].ErrorText;
+                screen.Close();
+
+                Assert.Equal(string.Format(Messages.MESSAGE_W001, "破损原因"), error);
+                Assert.Empty(watcher.Messages);
+                Assert.Empty(screen.BreakageIDList);
+                Assert.Empty(session.StoredTable("Breakage").Rows);
+            }
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.Inventory;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Inventory
+{
+    /// <summary>
+    /// The warehouse return (库房退货) against the GalreDor stand-in, in a signed-in session.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InventoryReturnTests
+    {
+        /// <summary>
+        /// A new return as FrmInventoryReturn's 新建 opens it, with the given lines (goods sold,
+        /// 5 coming back to warehouse 1).
+        /// </summary>
+        private static FrmAddEditInventoryReturn OpenReturn(params object[][] rows)
+        {
+            FrmAddEditInventoryReturn screen = new FrmAddEditInventoryReturn(Constant.EditStatus.ADDNEW);
+            screen.Show();
+            Application.DoEvents();
+            DataTable lines = OrderManagerSession.Table("InventoryReturnDetail",
+                new[] { "CodeID", "Code", "WarehouseID", "SalesQuantity", "ReturnQuantity" }, rows);
+            OrderManagerSession.Find<DataGridView>(screen, "dgvReturnDetail").DataSource = lines;
+            Application.DoEvents();
+            return screen;
+        }
+
+        [Fact]
+        public void ReturnIsSavedWithItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditInventoryReturn screen = OpenReturn(new object[] { 11, "SX-001", 1, 20m, 5m });
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.ReturnIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库房退货", "保存") }, watcher.Messages);
+                DataRow inventoryReturn = Assert.Single(session.StoredTable("InventoryReturn").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(inventoryReturn["ReturnID"]) }, saved);
+                DataRow line = Assert.Single(session.StoredTable("InventoryReturnDetail").Rows.Cast<DataRow>());
+                Assert.Equal(5m, Convert.ToDecimal(line["ReturnQuantity"]));
+            }
+        }
+
+        [Fact]
+        public void ReturnWithoutGoodsShowsItsMessageAndSavesNothing()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditInventoryReturn screen = OpenReturn(new object[] { null, null, 1, 0m, 0m });
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "库房退货明细") }, watcher.Messages);
+                Assert.Empty(screen.ReturnIDList);
+                Assert.Empty(session.StoredTable("InventoryReturn").Rows);
+            }
+        }
+    }
+}

@@ -1,0 +1,165 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.DockPanel;
+using Brisalin.LANLEVO.Framework.InvoiceLayout;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.Tests.InvoiceLayout;
+using Brisalin.LANLEVO.View.OrderManager;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.OrderManager
+{
+    /// <summary>
+    /// A new order entered and saved through its screen, and an order printed from FrmOrder through
+    /// the invoice print screen, against the server stand-in. The store holds the order's detail
+    /// table (its columns, no rows), the order layout (ID 1, 普通订单) and the print view of order 1.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class OrderEntryTests : IDisposable
+    {
+        private readonly OrderManagerSession _session;
+
+        public OrderEntryTests()
+        {
+            // The detail table as the server holds it: a column for each the order screen binds.
+            DataTable detail = OrderRuleTests.DetailStructure(OrderManagerSession.Find<DataGridView>(FrmAddEditOrder.Instance(), "dgvOrderDetail"));
+            detail.Columns.Add("OrderID", typeof(int));
+            DataTable layout = OrderManagerSession.Table("InvoiceLayout", new[] { "InvoiceLayoutID", "InvoiceLayoutName", "InvoiceLayoutData", "InvoiceType", "OrganizationID", "ValueFlag" },
+                new object[] { 1, "订单格式", InvoiceSession.OrderLayout(), "2", 1, 1 });
+            // The server's print view of an order (business type 2): its header and goods.
+            DataTable print = OrderManagerSession.Table("InvoicePrint", new[] { "InvoiceID", "BusinessType", "InvoiceNo", "Amount" },
+                new object[] { 1, "2", "ORD20240301001", 350m });
+            DataTable printDetail = OrderManagerSession.Table("InvoicePrintDetail", new[] { "InvoiceID", "GoodsName", "Amount" },
+                new object[] { 1, "瓷砖一", 200m }, new object[] { 1, "瓷砖二", 150m }, new object[] { 1, "瓷砖三", 0m });
+            DataTable channel = OrderManagerSession.Table("Channel", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "零售", 1 });
+            _session = new OrderManagerSession(detail, layout, print, printDetail, channel);
+        }
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        [Fact]
+        public void OrderPrintsFromItsListThroughTheInvoicePrintScreen()
+        {
+            CupsStandIn.Use();
+            string file = Path.Combine(_session.DataFolder, "order.ps");
+            int orderID = 0;
+            string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
+            OrderManageLogic.Instance.SaveOrder(new Order { CustomerCode = "C001", Status = 0 }, ref orderID, ref errorMsg, ref orderNo, ref remarks);
+            Form mainForm = new Form { Size = new Size(1024, 700) };
+            Framework.DockPanel.DockPanel dockPanel = new Framework.DockPanel.DockPanel { Dock = DockStyle.Fill };
+            mainForm.Controls.Add(dockPanel);
+            mainForm.Show();
+            int pages = 0;
+            // The print screen, as the user prints to a file from its print dialog.
+            Func<Form, bool> print = form =>
+            {
+                FrmInvoicePrint printScreen = form as FrmInvoicePrint;
+                LayoutBox box = printScreen != null ? InvoiceSession.Control<LayoutBox>(printScreen, "lbxPrint") : null;
+                // Once it has loaded: its layout read and the order's data bound.
+                if (box == null || box.DataSource == null)
+                {
+                    return false;
+                }
+                box.PrintDocument.PrinterSettings.PrintToFile = true;
+                box.PrintDocument.PrinterSettings.PrintFileName = file;
+                pages = box.TotalPageNum;
+                InvoiceSession.ToolItem(printScreen, "tsbtnPrint").PerformClick();
+                return true;
+            };
+            using (DialogWatcher watcher = new DialogWatcher(print))
+            {
+                FrmOrder screen = FrmOrder.Instance();
+                screen.Show(dockPanel, DockState.Document);
+                Application.DoEvents();
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                // 打印 → the layout the server lists for orders.
+                ToolStripDropDownItem printButton = (ToolStripDropDownItem)OrderManagerSession.Find<ToolStrip>(screen, "tsrOrderOperate").Items["tsbtnPrint"];
+                ToolStripItem layoutItem = printButton.DropDownItems.Cast<ToolStripItem>().Single();
+                Assert.Equal("订单格式", layoutItem.Text);
+                layoutItem.PerformClick();
+                Application.DoEvents();
+
+                Assert.Empty(watcher.Messages);
+                screen.Close();
+            }
+            mainForm.Dispose();
+
+            // The order's three goods, two rows a page.
+            Assert.Equal(2, pages);
+            Assert.Contains("%%Pages: 2", File.ReadAllText(file));
+            DataRow counted = _session.StoredTable("PrintTimes").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { orderID.ToString(), "2", "1" }, new[] { counted["InvoiceID"].ToString(), counted["BusinessType"].ToString(), counted["InvoiceLayoutID"].ToString() });
+        }
+
+        [Fact]
+        public void NewOrderEnteredInItsScreenIsSavedWithItsGoodsAndTotals()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // As FrmOrder's 新增 opens it.
+                FrmAddEditOrder screen = FrmAddEditOrder.Instance();
+                screen.FormStatus = Constant.EditStatus.ADD;
+                screen.MarketFlag = false;
+                screen.Show();
+                Application.DoEvents();
+                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvOrderDetail").DataSource;
+
+                // The header, as the user picks and types it.
+                Framework.Controls.dkMutiOrganizationSearchBox organization = OrderManagerSession.Find<Framework.Controls.dkMutiOrganizationSearchBox>(screen, "sbxOrganization");
+                organization.OrganizationID = 1;
+                organization.Text = "总部";
+                Framework.Controls.dkMutiStaffSearchBox staff = OrderManagerSession.Find<Framework.Controls.dkMutiStaffSearchBox>(screen, "sbxStaff");
+                staff.StaffID = 1;
+                staff.Text = "业务员";
+                OrderManagerSession.Find<Control>(screen, "sbxCustomerCode").Text = "C001";
+                OrderManagerSession.Find<Control>(screen, "txtCustomerName").Text = "张三";
+                OrderManagerSession.Find<Framework.Controls.dkChannelComboBox>(screen, "cboChannelID").SelectedValue = 1;
+                OrderManagerSession.Find<Control>(screen, "txtTelephone").Text = "13800000000";
+                OrderManagerSession.Find<Control>(screen, "sbxDeliveryArea").Text = "城区";
+                // Under Mono the grid's new row holds a pending row of the table that hides rows
+                // added after it: the lines go in with the new row off, as one pasted block.
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvOrderDetail");
+                grid.AllowUserToAddRows = false;
+                // Two goods lines (added as the screen's goods choice adds them), then each priced
+                // as the grid's edit leaves it.
+                foreach (object[] goods in new[] { new object[] { "G001", 2m, 100m, 125m }, new object[] { "G002", 3m, 50m, 50m } })
+                {
+                    DataRow line = lines.NewRow();
+                    line["CodeID"] = goods[0];
+                    line["Code"] = goods[0];
+                    line["OrderQuantity"] = goods[1];
+                    line["OrderPrice"] = goods[2];
+                    line["MarkedPrice"] = goods[3];
+                    line["DecimalPlaces"] = 2;
+                    lines.Rows.Add(line);
+                }
+                grid.AllowUserToAddRows = true;
+                Application.DoEvents();
+                foreach (DataRow line in lines.Rows)
+                {
+                    OrderManagerSession.Call(screen, "SetAmount", line, string.Empty);
+                }
+                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+
+                Assert.Equal(new[] { string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售订单", "保存") }, watcher.Messages);
+                DataRow order = _session.StoredTable("Order").Rows.Cast<DataRow>().Single();
+                Assert.Equal("C001", order["CustomerCode"]);
+                Assert.Equal(350m, Convert.ToDecimal(order["GoodsAmount"]));
+                Assert.Equal(400m, Convert.ToDecimal(order["MarkedPriceAmount"]));
+                DataRow[] saved = _session.StoredTable("OrderDetail").Select("OrderID = " + order["OrderID"], "Code");
+                Assert.Equal(new[] { 200m, 150m }, saved.Select(r => Convert.ToDecimal(r["Amount"])));
+                screen.Close();
+            }
+        }
+    }
+}

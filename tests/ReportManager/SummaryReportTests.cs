@@ -1,0 +1,170 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.DockPanel;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.View.ReportManager;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.ReportManager
+{
+    /// <summary>
+    /// The summary screens (销售/库存/采购/客服统计, 日报对账表) query their template's grouping
+    /// fields and the rows they group. The pivot (PivotDataTable) serves only a process whose
+    /// executable file (Process.MainModule) is VALRILIN.exe (or its test host PivotDataTableTest.exe);
+    /// the test process is the Mono runtime, so there the screens list the rows and the pivot is
+    /// refused: the screen shows its error message and leaves the summary grid empty.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class SummaryReportTests : IDisposable
+    {
+        private readonly ReportSession _session = new ReportSession();
+
+        public SummaryReportTests()
+        {
+            _session.Seed(
+                ReportSession.Table("CustomerReportTemplate", new[] { "TemplateID", "TemplateName", "ReportCode" },
+                    new object[] { 1, "按商品", "H0000001" },
+                    new object[] { 2, "按客户", "H0000002" },
+                    new object[] { 3, "按商品", "H0000003" },
+                    new object[] { 5, "按人员", "H0000005" }),
+                ReportSession.Table("CustomerReportTemplateObject", new[] { "TemplateObjectID", "TemplateID", "ReportObjectCode", "ReportObjectName" },
+                    new object[] { 1, 1, "Code", "商品编码" },
+                    new object[] { 2, 2, "CustomerName", "客户" },
+                    new object[] { 3, 3, "Code", "商品编码" },
+                    new object[] { 4, 5, "StaffName", "人员" }),
+                ReportSession.Table("Sales", new[] { "SalesID", "SalesNo", "CustomerName", "Quantity", "Amount", "FactSalesAmount", "CostAmount" },
+                    new object[] { 1, "XS0001", "张三", 5m, 350m, 350m, 200m },
+                    new object[] { 2, "XS0002", "李四", 1m, 80m, 80m, 50m }),
+                ReportSession.Table("SalesDetail", new[] { "SalesDetailID", "SalesID", "Code", "Quantity", "Price", "Amount" },
+                    new object[] { 1, 1, "G001", 2m, 100m, 200m },
+                    new object[] { 2, 1, "G002", 3m, 50m, 150m },
+                    new object[] { 3, 2, "G001", 1m, 80m, 80m }),
+                ReportSession.Table("Inventory", new[] { "Code", "DecimalPlaces", "InventoryQuantity", "OccupyQuantity", "FreezeQuantity", "NoDeliveryQuantity",
+                    "NoEnterQuantity", "OrderNoOccupyQuantity", "ProcessNoDeliveryQuantity", "AllocateNoOutQuantity", "AllocateNoInQuantity" },
+                    new object[] { "G001", 2, 10m, 2m, 0m, 1m, 0m, 0m, 0m, 0m, 0m }),
+                ReportSession.Table("ProcurementOrderDetail", new[] { "ProcurementOrderDetailID", "ProcurementOrderID", "Code", "DecimalPlaces", "OrderQuantity",
+                    "ApprovedQuantity", "VerificationQuantity", "ToDeliveryQuantity", "BOMQuantity", "BOMAmount", "Amount" },
+                    new object[] { 1, 1, "G001", 2, 10m, 10m, 0m, 10m, 0m, 0m, 500m }),
+                ReportSession.Table("Installation", new[] { "InstallationID", "StaffName", "DecimalPlaces", "Quantity", "FinishQuantity", "NoFinishQuantity" },
+                    new object[] { 1, "王五", 2, 4m, 3m, 1m }),
+                // The account's settlement methods (the daily reconciliation's condition list).
+                ReportSession.Table("SettlementType", new[] { "SettlementTypeID", "SettlementTypeName", "ValueFlag" },
+                    new object[] { 1, "现金", 1 }),
+                ReportSession.Table("ReceivablesPay", new[] { "ReceivablesPayID", "AccountDate", "OrganizationName", "COrganizationName", "SettlementTypeName",
+                    "ReceivableAmount", "ReceiptAmount", "EarnestAmount", "DepositAmount", "VerificationSum", "PendAmount" },
+                    new object[] { 1, DateTime.Today, "总部", "总部", "现金", 350m, 300m, 0m, 0m, 0m, 0m }));
+        }
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        /// <summary>
+        /// Opens the screen, runs its query and closes it; answers the detail and summary grids'
+        /// tables.
+        /// </summary>
+        private static DataTable[] Search(DockPanelBase screen, string detailGrid, string summaryGrid)
+        {
+            screen.Show();
+            Application.DoEvents();
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            DataTable[] grids =
+            {
+                (DataTable)ReportSession.Control<DataGridView>(screen, detailGrid).DataSource,
+                (DataTable)ReportSession.Control<DataGridView>(screen, summaryGrid).DataSource,
+            };
+            screen.Close();
+            return grids;
+        }
+
+        private void AssertPivotRefused(DataTable[] grids, int detailRows)
+        {
+            Assert.Equal(detailRows, grids[0].Rows.Count);
+            Assert.Null(grids[1]);
+            Assert.Equal(new[] { Messages.MESSAGE_E001 }, _session.Messages);
+        }
+
+        [Fact]
+        public void SalesSummaryListsTheSalesAndTheirLines()
+        {
+            DataTable[] grids = Search(FrmSalesSummarys.Instance(), "dgvSalesDetail", "dgvSales");
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(3, grids[0].Rows.Count);
+            Assert.Equal(2, grids[1].Rows.Count);
+        }
+
+        /// <summary>
+        /// The summary grid's total row sums the amounts and quantities of the rows listed
+        /// (Mono binds the rows without RowsAdded, so the totals are counted when the grid's
+        /// total row is rebuilt: 自动调整列宽 does that, as it does under .NET).
+        /// </summary>
+        [Fact]
+        public void SalesSummaryTotalRowSumsTheAmountsAndQuantities()
+        {
+            FrmSalesSummarys screen = FrmSalesSummarys.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            ReportSession.Click(screen, "tsrOperate", "tsbtnAdaptive");
+            DataGridView summary = ReportSession.Control<DataGridView>(screen, "dgvSales");
+            string[] totals = { summary.Controls["txtAmount"].Text, summary.Controls["txtQuantity"].Text, summary.Controls["txtCostAmount"].Text };
+            screen.Close();
+
+            Assert.Equal(new[] { 430m, 6m, 250m }, new[] { decimal.Parse(totals[0]), decimal.Parse(totals[1]), decimal.Parse(totals[2]) });
+        }
+
+        [Fact]
+        public void InventorySummaryListsTheStockAndThePivotIsRefusedOutsideVALRILIN()
+        {
+            AssertPivotRefused(Search(FrmInventorySummarys.Instance(), "dgvInventoryDetail", "dgvInventory"), 1);
+        }
+
+        [Fact]
+        public void ProcurementSummaryListsTheOrderLinesAndThePivotIsRefusedOutsideVALRILIN()
+        {
+            AssertPivotRefused(Search(FrmProcurementSummarys.Instance(), "dgvProcurementDetail", "dgvProcurement"), 1);
+        }
+
+        [Fact]
+        public void CustomServiceSummaryListsTheArrangementsAndThePivotIsRefusedOutsideVALRILIN()
+        {
+            AssertPivotRefused(Search(FrmCustomServiceSummarys.Instance(), "dgvServiceDetail", "dgvService"), 1);
+        }
+
+        [Fact]
+        public void DailyReconciliationListsTheReceiptsAndThePivotIsRefusedOutsideVALRILIN()
+        {
+            AssertPivotRefused(Search(FrmDailyReconciliation.Instance(), "dgvReport", "dgvReportT"), 1);
+        }
+
+        [Fact]
+        public void SalesSummaryGridExportsToAFile()
+        {
+            FrmSalesSummarys screen = FrmSalesSummarys.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            Framework.Controls.dkDataGridView grid = ReportSession.Control<Framework.Controls.dkDataGridView>(screen, "dgvSales");
+            string path = Path.Combine(Path.GetTempPath(), "report-" + Guid.NewGuid().ToString("N") + ".xls");
+            try
+            {
+                // As the grid's export menu does, with the file the save dialog would give.
+                Framework.Controls.Common.Instance.ExportExcel(grid, null, null, path, string.Empty, grid.Font, string.Empty, grid.Font, string.Empty, "销售统计", true, false);
+                screen.Close();
+
+                DataTable sheet = Framework.Controls.Common.Instance.ReadEecel(path, "销售统计").Tables[0];
+                Assert.Equal(new object[] { "客户", "订单/销售金额" }, new object[] { sheet.Columns[0].ColumnName, sheet.Columns[4].ColumnName });
+                Assert.Equal(new object[] { "张三", "350" }, new[] { sheet.Rows[0][0], sheet.Rows[0][4] });
+                Assert.Equal(new object[] { "李四", "80" }, new[] { sheet.Rows[1][0], sheet.Rows[1][4] });
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+    }
+}

@@ -1,0 +1,104 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Controls.dkComboBox;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.SimpleFinancial;
+using Xunit;
+using S = Brisalin.LANLEVO.Tests.SimpleFinancial.SimpleFinancialSession;
+
+namespace Brisalin.LANLEVO.Tests.SimpleFinancial
+{
+    /// <summary>
+    /// Fee items and expenditures of the simple financial screens behind the login, against the
+    /// GalreDor stand-in.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class SimpleFinancialJobTests : IDisposable
+    {
+        private readonly SimpleFinancialSession _session = new SimpleFinancialSession(
+            S.Table("SimpleFeeItem", "FeeItemID:Int32,FeeItemCode,FeeItemName,FeeItemFullName,FeeType:Int32,Remarks,ValueFlag:Int32",
+                new object[] { 1, "001", "房租", "房租", 1, "", 1 }, new object[] { 2, "002", "水电", "水电", 1, "", 1 }),
+            S.Table("ValidFlag", "ValidFlagID:Int32,ValidFlagName", new object[] { 1, "正常" }, new object[] { 0, "停用" }),
+            S.Table("FeeType", "FeeTypeID:Int32,FeeTypeName", new object[] { 1, "管理费用" }, new object[] { 2, "销售费用" }),
+            S.Table("FEENAME", "FeeTypeID:Int32,FeeTypeName", new object[] { 1, "管理费用" }, new object[] { 2, "销售费用" }),
+            // 待收款 (4) and 已冲正 (10), as the expenditure list offers them.
+            S.Table("SimpleAccountExpenditureStatus", "InvoiceStatusID:Int32,InvoiceStatusName", new object[] { 4, "待收款" }, new object[] { 10, "已冲正" }),
+            S.Table("SimpleSourceSystemSetting", "SettingType,SettingValues", new object[] { Constant.SettingType.PriceDecimal.ToString(), "2" }));
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        private static void Click(Form screen, string button)
+        {
+            S.Field<Button>(screen, button).PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void FeeItemAddedInItsDialogIsListedUnderTheNextCode()
+        {
+            SimpleFrmFeeItem list = SimpleFrmFeeItem.Instance();
+            list.Show();
+            Application.DoEvents();
+            _session.OnDialog = dialog =>
+            {
+                S.Find<TextBox>(dialog, "txtFeeItemName").Text = "差旅";
+                S.Field<dkFeeType>(dialog, "cboFeeType").SelectedValue = 2;
+                Click(dialog, "btnSave");
+                Click(dialog, "btnCancel");
+            };
+            S.Field<ToolStripButton>(list, "tsbtnAdd").PerformClick();
+            Application.DoEvents();
+            DataTable listed = (DataTable)S.Find<DataGridView>(list, "dgvSimpleFeeItem").DataSource;
+            list.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "费用项目", "保存") }, _session.Messages);
+            DataRow item = Assert.Single(listed.Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { "003", "差旅", 2 }, new[] { item["FeeItemCode"], item["FeeItemName"], (object)Convert.ToInt32(item["FeeType"]) });
+        }
+
+        [Fact]
+        public void FeeItemWithoutNameShowsItsMessageAndSavesNothing()
+        {
+            using (FrmAddEditFeeItem dialog = new FrmAddEditFeeItem(Constant.EditStatus.Adding, "003", string.Empty, 0, 0))
+            {
+                dialog.Show();
+                Application.DoEvents();
+                Click(dialog, "btnSave");
+            }
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "费用项目名称") }, _session.Messages);
+            Assert.Equal(2, _session.Stored("SimpleFeeItem").Rows.Count);
+        }
+
+        [Fact]
+        public void ExpenditureSavedAsItsAddScreenSavesItIsListedWithItsSum()
+        {
+            // As FrmAddAccountExpenditure.btnSave_Click sends it: the lines with an account, their total.
+            DataTable lines = S.Table("AccountExpenditureDetail", "CapitalAccountID:Int32,FeeItemID:Int32,FeeItemName,OrganizationID:Int32,OrganizationName,StaffID:Int32,StaffName,SettlementType:Int32,CanAccountSum:Decimal,Remarks",
+                new object[] { 1, 1, "房租", 1, "总部", 1, "张三", 1, 200m, "" },
+                new object[] { 2, 2, "水电", 1, "总部", 1, "张三", 1, 35.5m, "" });
+            SimpleAccountExpenditure expenditure = new SimpleAccountExpenditure { AccountExpenditureDetailTable = lines, ExpenditureSum = 235.5m, Remarks = "五月", AccountDate = DateTime.Today };
+            Assert.True(SimpleFinancialLogic.Instance.SaveAccountExpenditure(expenditure) > 0);
+
+            FrmAccountExpenditure list = FrmAccountExpenditure.Instance();
+            list.Show();
+            Application.DoEvents();
+            Click(list, "btnSearch");
+            DataTable listed = (DataTable)S.Find<DataGridView>(list, "dgvAccountExpenditure").DataSource;
+            list.Close();
+
+            Assert.Empty(_session.Messages);
+            DataRow row = Assert.Single(listed.Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { 235.5m, "五月" }, new object[] { Convert.ToDecimal(row["ExpenditureSum"]), row["Remarks"] });
+        }
+    }
+}

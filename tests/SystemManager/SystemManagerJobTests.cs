@@ -1,0 +1,325 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.SystemManager;
+using Xunit;
+using static Brisalin.LANLEVO.Tests.SystemManager.SystemManagerSession;
+
+namespace Brisalin.LANLEVO.Tests.SystemManager
+{
+    /// <summary>
+    /// More of system management (025) behind the login, against the GalreDor stand-in: moving an
+    /// organization, unlocking a user, the data dictionary, trucks, settlement types, fee items
+    /// and the write step of the SaaS imports, each through its screen as a user runs it, and the
+    /// checks these screens make before they save.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class SystemManagerJobTests : IDisposable
+    {
+        private readonly SystemManagerSession _session = new SystemManagerSession(
+            Table("Tonnage", new[] { "TonnageID", "TonnageName", "ValueFlag", "AccountID" }, new object[] { 1, "5吨", 1, 1 }),
+            Table("Dictionary", new[] { "DictionaryID", "DictionaryType", "DictionaryValue", "Remarks", "ValueFlag", "DisplayNo" },
+                new object[] { 1, "LTC001", "平板货车", "", 1, 1 }),
+            Table("Organization", new[] { "OrganizationID", "OrganizationCode", "OrganizationName", "ParentID", "OrganizationLevel", "AccountID", "SalesFlag", "ValueFlag" },
+                new object[] { 1, "001", "总部", 0, 1, 1, 1, 1 }, new object[] { 2, "001001", "销售一部", 1, 2, 1, 1, 1 },
+                new object[] { 3, "001002", "销售二部", 1, 2, 1, 1, 1 }, new object[] { 4, "001001001", "一组", 2, 3, 1, 1, 1 }),
+            Table("Kind", new[] { "KindID", "KindCode", "KindName", "ValueFlag" }, new object[] { 1, "001", "瓷砖", 1 }, new object[] { 2, "001001", "抛光砖", 1 }),
+            Table("Unit", new[] { "UnitID", "UnitName", "DecimalPlaces", "ValueFlag" }, new object[] { 1, "片", 0, 1 }, new object[] { 2, "平方米", 6, 1 }),
+            Table("Warehouse", new[] { "WarehouseID", "WarehouseCode", "WarehouseName", "ValueFlag" }, new object[] { 1, "001", "主仓", 1 }),
+            Table("TB_CD_USERSTATUS", new[] { "UserStatusID", "UserStatusName" }, new object[] { 1, "正常" }, new object[] { 2, "锁定" }));
+
+        private readonly MessageBoxWatcher _watcher = new MessageBoxWatcher();
+
+        public SystemManagerJobTests()
+        {
+            // The cache keys the truck and user screens read.
+            DataTable cacheInfo = CacheManager.CacheInfo;
+            foreach (string key in new[] { "Table_Tonnage", "Table_Dictionary", "Table_AllSettingValue", "TB_RB_DICTIONARY", "TB_CMN_ROLE" })
+            {
+                cacheInfo.Rows.Add(key, 0, 0);
+            }
+            CacheManager.CacheInfo = cacheInfo;
+        }
+
+        public void Dispose()
+        {
+            _watcher.Dispose();
+            _session.Dispose();
+        }
+
+        private static T Show<T>(T screen) where T : Form
+        {
+            screen.Show();
+            Application.DoEvents();
+            return screen;
+        }
+
+        [Fact]
+        public void AnOrganizationMovedUnderAnotherTakesItsBranchWithIt()
+        {
+            // 销售一部 (with 一组 below it) is chosen in the tree and moved under 销售二部, which
+            // is chosen in the move dialog.
+            FrmOrganization screen = Show(FrmOrganization.Instance());
+            TreeView tree = Find<TreeView>(screen, "tvwOrganization");
+            tree.SelectedNode = tree.Nodes.Find("001001", true).Single();
+            using (Timer picker = new Timer { Interval = 50 })
+            {
+                picker.Tick += (sender, e) =>
+                {
+                    FrmMoveOrganization dialog = Application.OpenForms.OfType<FrmMoveOrganization>().FirstOrDefault(f => f.Visible);
+                    TreeNode target = dialog == null ? null : Find<TreeView>(dialog, "tvwOrganization").Nodes.Find("001002", true).SingleOrDefault();
+                    if (target != null)
+                    {
+                        target.TreeView.SelectedNode = target;
+                        Call(dialog, "btnOK_Click", null, EventArgs.Empty);
+                    }
+                };
+                picker.Start();
+                Call(screen, "tsbtnMove_Click", null, EventArgs.Empty);
+            }
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "组织机构", "移动") }, _watcher.Messages);
+            DataTable moved = _session.StoredTable("Organization");
+            Assert.Equal(new[] { "总部:001", "销售二部:001002", "销售一部:001002001", "一组:001002001001" },
+                moved.Select("", "OrganizationCode").Select(r => r["OrganizationName"] + ":" + r["OrganizationCode"]));
+            Assert.Equal(3, Convert.ToInt32(moved.Select("OrganizationID = 2")[0]["ParentID"]));
+        }
+
+        [Fact]
+        public void ALockedUserIsUnlockedOnTheUserScreen()
+        {
+            string overLicense = string.Empty;
+            UserEntity user = new UserEntity { AccountID = 1, UserCode = "li", UserName = "李四", OrganizationID = 1, RoleID = 1, Password = Encryption.GetMD5String("111111"), ValueFlag = (int)DefValueFlagType.LOCKUP };
+            int userID = SystemManageLogic.Instance.SaveAddUserInfo(user, ref overLicense);
+
+            FrmUser screen = Show(FrmUser.Instance());
+            Find<dkValidCheckedBoxList>(screen, "chklDataStatus").SelectedValues = new object[] { 1, 2 };
+            Find<TextBox>(screen, "txtUserCode").Text = "li";
+            Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+            Call(screen, "tsbtnUnlock_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Contains(string.Format(Messages.MESSAGE_I001, "用户管理", "解锁"), _watcher.Messages);
+            Assert.Equal("1", Convert.ToString(_session.StoredTable("User").Select("UserID = " + userID)[0]["ValueFlag"]));
+        }
+
+        [Fact]
+        public void AValueAddedToTheDataDictionaryIsOfferedByTheTruckScreen()
+        {
+            FrmDataDictionary screen = Show(FrmDataDictionary.Instance());
+            DataTable dictionary = ((DataView)Find<DataGridView>(screen, "dgvDictionary").DataSource).Table;
+            DataRow added = dictionary.NewRow();
+            added["DictionaryType"] = "LTC001";
+            added["DictionaryValue"] = "厢式货车";
+            added["ValueFlag"] = 1;
+            added["DisplayNo"] = 2;
+            dictionary.Rows.Add(added);
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            FrmAddEditTruck truckScreen = Show(new FrmAddEditTruck(Constant.EditStatus.AddIn));
+            DataTable offered = (DataTable)Find<ComboBoxEx>(truckScreen, "cboVehicleType").DataSource;
+            truckScreen.Close();
+
+            Assert.Contains(string.Format(Messages.MESSAGE_I001, "数据字典", "保存"), _watcher.Messages);
+            Assert.Equal(new[] { "平板货车", "厢式货车" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["DictionaryValue"]));
+        }
+
+        [Fact]
+        public void ATruckIsAddedOnTheTruckScreen()
+        {
+            FrmAddEditTruck screen = Show(new FrmAddEditTruck(Constant.EditStatus.AddIn));
+            Find<TextBox>(screen, "txtTruckName").Text = "一号车";
+            Find<ComboBoxEx>(screen, "cboTonnageID").SelectedIndex = 0;
+            Find<ComboBoxEx>(screen, "cboVehicleType").SelectedIndex = 0;
+            Find<TextBox>(screen, "txtPlateNumber").Text = "京A12345";
+            Find<TextBox>(screen, "txtMaxLoad").Text = "5";
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "车辆信息", "保存") }, _watcher.Messages);
+            DataRow stored = _session.StoredTable("Truck").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "一号车", "京A12345", "1", "1" }, new object[] { stored["TruckName"], stored["PlateNumber"], Convert.ToString(stored["TonnageID"]), Convert.ToString(stored["VehicleType"]) });
+        }
+
+        [Fact]
+        public void ATruckWithoutAPlateNumberIsRefusedAndNothingIsSaved()
+        {
+            FrmAddEditTruck screen = Show(new FrmAddEditTruck(Constant.EditStatus.AddIn));
+            Find<TextBox>(screen, "txtTruckName").Text = "一号车";
+            Find<ComboBoxEx>(screen, "cboTonnageID").SelectedIndex = 0;
+            Find<ComboBoxEx>(screen, "cboVehicleType").SelectedIndex = 0;
+            Find<TextBox>(screen, "txtMaxLoad").Text = "5";
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "车牌号") }, _watcher.Messages);
+            Assert.Equal(0, _session.StoredTable("Truck").Rows.Count);
+        }
+
+        [Fact]
+        public void ASettlementTypeAndAFeeItemAreAddedOnTheirScreens()
+        {
+            FrmAddEditSettlementType settlementScreen = Show(new FrmAddEditSettlementType(Constant.EditStatus.New, 0));
+            Find<TextBox>(settlementScreen, "txtSettlementTypeName").Text = "转账";
+            Call(settlementScreen, "btnSave_Click", null, EventArgs.Empty);
+            settlementScreen.Close();
+            FrmAddEditFeeItem feeScreen = Show(new FrmAddEditFeeItem(Constant.EditStatus.Add));
+            Find<TextBox>(feeScreen, "txtFeeItemName").Text = "运费";
+            Call(feeScreen, "btnSave_Click", null, EventArgs.Empty);
+            feeScreen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "结算方式管理", "保存"), string.Format(Messages.MESSAGE_I001, "费用项目信息", "保存") }, _watcher.Messages);
+            Assert.Equal("转账", _session.StoredTable("SettlementType").Rows.Cast<DataRow>().Single()["SettlementTypeName"]);
+            Assert.Equal("运费", _session.StoredTable("FeeItem").Rows.Cast<DataRow>().Single()["FeeItemName"]);
+        }
+
+        [Fact]
+        public void ASettlementTypeWithoutANameIsRefusedAndNothingIsSaved()
+        {
+            FrmAddEditSettlementType screen = Show(new FrmAddEditSettlementType(Constant.EditStatus.New, 0));
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "结算方式名称") }, _watcher.Messages);
+            Assert.Equal(0, _session.StoredTable("SettlementType").Rows.Count);
+        }
+
+        [Fact]
+        public void AFeeItemWithoutANameIsRefusedAndNothingIsSaved()
+        {
+            FrmAddEditFeeItem screen = Show(new FrmAddEditFeeItem(Constant.EditStatus.Add));
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "费用项目名称") }, _watcher.Messages);
+            Assert.Equal(0, _session.StoredTable("FeeItem").Rows.Count);
+        }
+
+        /// <summary>The goods columns of the SaaS import sheets.</summary>
+        private static readonly string[] GoodsHeaders = { "商品编码", "唯一编码", "品牌", "种类编码", "商品品种", "系列", "计量单位", "包装", "规格", "规格可修改", "费用分摊系数", "面积", "体积", "重量", "生产周期", "保修期", "定制品标识", "流通方式", "安装标识", "计算业绩标识", "停产标识", "库存警戒上限", "库存警戒下限", "库存阀值", "商品条码", "商品名称", "扩展属性1", "扩展属性2", "备注" };
+
+        /// <summary>One goods row of the SaaS import sheets.</summary>
+        private static readonly string[] Goods = { "G001", "U001", "金牌", "001001", "", "", "片", "4", "800*800", "", "", "0.64", "0", "20", "", "", "", Constant.CIRCULATETYPE_WHOLE, "", "", "", "", "", "", "", "抛光砖", "", "", "" };
+
+        [Fact]
+        public void GoodsImportedFromASpreadsheetAreWrittenToTheStore()
+        {
+            string file = Path.Combine(_session.DataFolder, "goods.xls");
+            WriteSheet(file, "商品编码", GoodsHeaders, Goods);
+            FrmSaaSGoodsCodeImport screen = Show(new FrmSaaSGoodsCodeImport());
+            // As its Browse button does with the chosen file.
+            Call(screen, "SetDataSource", Framework.Controls.Common.Instance.ReadEecel(file, "商品编码"));
+            Call(screen, "tsbtnInsertDataBase_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Equal(new[] { "数据写入数据库成功。" }, _watcher.Messages);
+            DataRow stored = _session.StoredTable("Goods").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "U001", "抛光砖", "001001" }, new[] { stored["OnlyCode"], stored["GoodsName"], stored["KindCode"] });
+        }
+
+        [Fact]
+        public void InitialInventoryImportedFromASpreadsheetIsWrittenAndNotTakenTwice()
+        {
+            string file = Path.Combine(_session.DataFolder, "inventory.xls");
+            WriteSheet(file, "商品库存", GoodsHeaders.Concat(new[] { "等级", "色号", "库区编码", "仓位号", "入库数量", "入库单价" }).ToArray(),
+                Goods.Concat(new[] { "A", "C1", "001", "P1", "10", "25" }).ToArray());
+            foreach (int round in new[] { 1, 2 })
+            {
+                FrmSaaSInventoryImport screen = Show(new FrmSaaSInventoryImport());
+                // As its Browse button does with the chosen file.
+                Call(screen, "SetDataSource", Framework.Controls.Common.Instance.ReadEecel(file, "商品库存"));
+                Call(screen, "tsbtnInsertDataBase_Click", null, EventArgs.Empty);
+                screen.Close();
+            }
+
+            Assert.Equal(new[] { "数据写入数据库成功。", "数据没有通过数据有效性检查，详细信息请参照验证信息列。" }, _watcher.Messages);
+            DataRow stored = _session.StoredTable("Inventory").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "U001", "001", "10" }, new object[] { stored["OnlyCode"], stored["WarehouseCode"], Convert.ToString(stored["EnterQuantity"]) });
+        }
+
+        /// <summary>
+        /// An .xls file of one sheet: a header row and rows of text.
+        /// </summary>
+        private static void WriteSheet(string file, string sheetName, string[] headers, params string[][] rows)
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = workbook.CreateSheet(sheetName);
+            string[][] lines = new[] { headers }.Concat(rows).ToArray();
+            for (int r = 0; r < lines.Length; r++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+                for (int c = 0; c < lines[r].Length; c++)
+                {
+                    row.CreateCell(c).SetCellValue(lines[r][c]);
+                }
+            }
+            using (FileStream stream = File.Create(file))
+            {
+                workbook.Write(stream);
+            }
+        }
+
+        /// <summary>
+        /// Saves an add screen left empty: its first required field's own message is shown and the
+        /// table keeps its rows.
+        /// </summary>
+        private void AssertEmptyAddIsRefused(Form screen, string field, string table)
+        {
+            int before = _session.StoredTable(table).Rows.Count;
+            Show(screen);
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, field) }, _watcher.Messages);
+            Assert.Equal(before, _session.StoredTable(table).Rows.Count);
+        }
+
+        [Fact]
+        public void AUserWithoutACodeIsRefusedAndNothingIsSaved()
+        {
+            AssertEmptyAddIsRefused(new FrmAddEditUser(Constant.EditStatus.NEW), "用户编码", "User");
+        }
+
+        [Fact]
+        public void AStaffMemberWithoutANumberIsRefusedAndNothingIsSaved()
+        {
+            AssertEmptyAddIsRefused(new FrmAddEditStaff(Constant.EditStatus.Add), "员工工号", "Staff");
+        }
+
+        [Fact]
+        public void ASupplierWithoutACodeIsRefusedAndNothingIsSaved()
+        {
+            AssertEmptyAddIsRefused(new FrmAddEditSuppliers(Constant.EditStatus.NEW, 0, string.Empty, false), "供应商编码", "Suppliers");
+        }
+
+        [Fact]
+        public void ACustomerWithoutACodeIsRefusedAndNothingIsSaved()
+        {
+            AssertEmptyAddIsRefused(new FrmAddEditCustomers(Constant.EditStatus.Add, 0, string.Empty), "客户编码", "Customer");
+        }
+
+        [Fact]
+        public void ImportedCustomersAreWrittenToTheStore()
+        {
+            string file = Path.Combine(_session.DataFolder, "customers.csv");
+            File.WriteAllText(file, "客户编码,客户名称,手机\r\nC101,赵六,13900000001\r\nC102,钱七,13900000002\r\n", Encoding.UTF8);
+            FrmSaaSCustomerImport screen = Show(new FrmSaaSCustomerImport());
+            Call(screen, "LoadFile", file);
+            Call(screen, "tsbtnInsertDataBase_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Equal(new[] { "数据写入数据库成功，此次写入2行数据。" }, _watcher.Messages);
+            Assert.Equal(new[] { "赵六", "钱七" }, _session.StoredTable("Customer").Rows.Cast<DataRow>().Select(r => (string)r["CustomerName"]));
+        }
+    }
+}

@@ -1,0 +1,174 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.OrderManager;
+using Brisalin.LANLEVO.View.TacticsManager;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.TacticsManager
+{
+    /// <summary>
+    /// The price tactics (标准销售价 02010201, 标准采购价 02010101, 采购价格 02010102) set in their
+    /// dialogs, and a sales order line taking the price set there.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class TacticsPriceTests : IDisposable
+    {
+        private readonly TacticsSession _session = new TacticsSession();
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        private static T Open<T>(T dialog) where T : Form
+        {
+            dialog.Show();
+            Application.DoEvents();
+            return dialog;
+        }
+
+        private static object Call(object screen, string method, params object[] args)
+        {
+            try
+            {
+                return screen.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        /// <summary>
+        /// The goods lists a price dialog chooses from, under the cache keys it names.
+        /// </summary>
+        private void CacheGoodsLists(string brand, string kind, string variety, string series, string grade, string setting, params object[][] settings)
+        {
+            _session.Cache(
+                TacticsSession.Table(brand, "BrandID:Int32,BrandName,ValueFlag:Int32", new object[] { 1, "圣象", 1 }),
+                TacticsSession.Table(kind, "KindID:Int32,KindCode,KindName,ValueFlag:Int32", new object[] { 1, "01", "地板", 1 }),
+                TacticsSession.Table(variety, "VarietyID:Int32,VarietyName,ValueFlag:Int32", new object[] { 1, "强化复合", 1 }),
+                TacticsSession.Table(series, "SeriesID:Int32,SeriesName,ValueFlag:Int32", new object[] { 1, "欧式", 1 }),
+                TacticsSession.Table(grade, "GradeID:Int32,GradeName,ValueFlag:Int32", new object[] { 1, "优等品", 1 }, new object[] { 2, "一等品", 1 }),
+                TacticsSession.Table(setting, "SettingType,SettingValues", settings));
+        }
+
+        [Fact]
+        public void StandardPriceIsGeneratedChangedAndSaved()
+        {
+            CacheGoodsLists("CACHEKEY_BRAND", "CACHEKEY_KIND", "CACHEKEY_VARIETY", "CACHEKEY_SERIES", "CACHEKEY_GRADE", "CACHEKEY_SYSTEMSETTING",
+                new object[] { "STANDARD_PRICE_COUNT", "2" }, new object[] { "IS_STANDARD_PRICING_CHECK", "1" });
+            _session.Seed(TacticsSession.Table("StandardPrice", "StandardPriceID:Int32,CodeID:Int32,Code,GradeID:Int32,GradeName,StandardPrice:Decimal,OriginalStandardPrice:Decimal,AuditFlag:Int32,ValueFlag:Int32,Remarks",
+                new object[] { 1, 1, "SX-001", 1, "优等品", 120m, 120m, 1, 1, "" },
+                new object[] { 2, 1, "SX-001", 2, "一等品", 98m, 98m, 1, 1, "" }));
+            FrmAddStandardPrice dialog = Open(new FrmAddStandardPrice());
+            TacticsSession.Click(dialog, "btnCreate");
+            DataTable generated = (DataTable)TacticsSession.Control<DataGridView>(dialog, "dgvStandardPrice").DataSource;
+            generated.Rows[0]["StandardPrice"] = 168m;
+            TacticsSession.Click(dialog, "btnSave");
+            dialog.Close();
+
+            DataTable saved = TacticsManageLogic.Instance.GetStandardPriceByCondition(new StandardPriceEntity()).Tables[0];
+
+            Assert.Equal(new[] { "商品基准标价保存成功！" }, _session.Messages);
+            Assert.Equal(new[] { 168m, 98m }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["StandardPrice"])));
+        }
+
+        [Fact]
+        public void StandardProcurementPriceIsGeneratedChangedAndSaved()
+        {
+            CacheGoodsLists("GoodsBrand", "GoodsKind", "GoodsVariety", "GoodsSeries", "GoodsGrade", "SystemSetting",
+                new object[] { "SS_CMN_10", "2" });
+            _session.Seed(TacticsSession.Table("StandardProcurementPrice", "StandardProcurementPriceID:Int32,CodeID:Int32,Code,GradeID:Int32,StandardProcurementPrice:Decimal,AuditFlag:Int32,ValueFlag:Int32,Remarks",
+                new object[] { 1, 1, "SX-001", 1, 30m, 1, 1, "" },
+                new object[] { 2, 2, "SX-002", 1, 42m, 1, 1, "" }));
+            FrmAddStandardProcurementPrice dialog = Open(new FrmAddStandardProcurementPrice(1));
+            TacticsSession.Click(dialog, "btnCreate");
+            DataTable generated = (DataTable)TacticsSession.Control<DataGridView>(dialog, "dgvStandardProcurementPrice").DataSource;
+            generated.Rows[1]["StandardProcurementPrice"] = 45m;
+            TacticsSession.Click(dialog, "btnSave");
+            dialog.Close();
+
+            DataTable saved = TacticsManageLogic.Instance.GetStandardProcurementPriceByCondition(new StandardProcurementPriceEntity()).Tables[0];
+
+            Assert.Equal(new[] { "商品基准采购价管理保存成功！" }, _session.Messages);
+            Assert.Equal(new[] { 30m, 45m }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["StandardProcurementPrice"])));
+        }
+
+        [Fact]
+        public void ProcurementPriceOfASupplierIsSavedWithItsLines()
+        {
+            FrmAddEditProcurementPrice header = Open(new FrmAddEditProcurementPrice(Constant.EditStatus.AddNew));
+            TacticsSession.Control<TextBox>(header, "txtTacticsName").Text = "圣象采购价";
+            dkSuppliersSearchBox supplier = TacticsSession.Field<dkSuppliersSearchBox>(header, "sbxSupplier");
+            supplier.SuppliersID = 1;
+            supplier.Text = "圣象地板厂";
+            TacticsSession.Click(header, "btnSave");
+            int tacticID = header.ProcurementPriceIDList.Single();
+            header.Close();
+
+            // The lines as the detail dialog's generate gives them for the goods chosen (the
+            // stand-in cannot make them), prices typed in; then its save.
+            FrmAddProcurementPriceDetail lines = Open(new FrmAddProcurementPriceDetail(tacticID));
+            TacticsSession.Control<DataGridView>(lines, "dgvProcurementPriceDetail").DataSource = TacticsSession.Table("ProcurementPriceDetail",
+                "DetailID:Int32,ProcurementPriceID:Int32,CodeID:Int32,Code,GradeID:Int32,ProcurementCategory:Int32,StandardProcurementPrice:Decimal,ProcurementPrice:Decimal,Percentage:Decimal",
+                new object[] { 0, tacticID, 1, "SX-001", 1, 1, 30m, 25.5m, 100m },
+                new object[] { 0, tacticID, 2, "SX-002", 1, 1, 42m, 39m, 100m });
+            Call(lines, "btnSave_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+            lines.Close();
+
+            DataRow tactic = TacticsManageLogic.Instance.GetTacticsDate(new ProcurementPrice { ProcurementPriceID = tacticID }).Tables[0].Rows[0];
+            DataTable listed = TacticsManageLogic.Instance.GetProcurementPriceDetailData(new ProcurementPriceDetail { TacticsID = tacticID }).Tables[0];
+
+            Assert.Equal(new[] { "采购价策略保存成功！", "采购基价策略明细保存成功！" }, _session.Messages);
+            Assert.Equal(1, Convert.ToInt32(tactic["SupplierID"]));
+            Assert.Equal(new[] { 25.5m, 39m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["ProcurementPrice"])));
+            Assert.All(listed.Rows.Cast<DataRow>(), r => Assert.Equal(tacticID, Convert.ToInt32(r["ProcurementPriceID"])));
+        }
+
+        [Fact]
+        public void ProcurementPriceWithoutSupplierShowsItsMessageAndSavesNothing()
+        {
+            FrmAddEditProcurementPrice header = Open(new FrmAddEditProcurementPrice(Constant.EditStatus.AddNew));
+            TacticsSession.Control<TextBox>(header, "txtTacticsName").Text = "圣象采购价";
+            TacticsSession.Click(header, "btnSave");
+            header.Close();
+
+            Assert.Equal(new[] { "供应商不能为空！" }, _session.Messages);
+            Assert.Empty(header.ProcurementPriceIDList);
+            Assert.Equal(0, TacticsManageLogic.Instance.GetTacticsDate(new ProcurementPrice()).Tables[0].Rows.Count);
+        }
+
+        [Fact]
+        public void SalesOrderLineTakesTheStandardPriceAsItsListPrice()
+        {
+            // The standard price as FrmAddStandardPrice saves its grid.
+            string message = string.Empty;
+            TacticsManageLogic.Instance.AddStandardPrices(TacticsSession.Table("StandardPrice", "StandardPriceID:Int32,CodeID:Int32,Code,GradeID:Int32,StandardPrice:Decimal",
+                new object[] { 0, 1, "SX-001", 1, 168m }), ref message);
+            FrmAddEditOrder order = FrmAddEditOrder.Instance();
+            order.FormStatus = Constant.EditStatus.ADD;
+            order.MarketFlag = false;
+            Open(order);
+            dkDataGridView grid = TacticsSession.Control<dkDataGridView>(order, "dgvOrderDetail");
+            DataTable lines = TacticsSession.Table("OrderDetail", "BOMID:Int32,CodeID:Int32,GradeID:Int32,Code,OrderQuantity:Decimal,OrderPrice:Decimal,MarkedPrice:Decimal,Amount:Decimal,Discount:Decimal,IsContractPrice:Int32",
+                new object[] { null, 1, 1, "SX-001", 2m, null, null, null, null, null });
+            grid.DataSource = lines;
+
+            // As the goods code cell's end-edit prices the line it was typed in.
+            DataSet listPrices = (DataSet)Call(order, "GetMarkedPrice", new Order { OrderDetail = lines.Copy() });
+            Call(order, "SetOrderPriceAndMarkedPrice", grid, listPrices, null, lines.Copy(), false);
+            order.Close();
+
+            Assert.Equal(168m, Convert.ToDecimal(lines.Rows[0]["MarkedPrice"]));
+        }
+    }
+}
