@@ -3382,6 +3382,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
             if (CurrentCell != null
                 && CurrentRow.IsNewRow
                 && CurrentRow.ReadOnly) return;
+            if (_isDisposing) return;
             base.OnSelectionChanged(e);
         }
 
@@ -5639,8 +5640,16 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <param name="disposing"></param>
         protected override void Dispose(bool disposing)
         {
+            // Mono's DataGridView.Dispose clears the selection and raises SelectionChanged
+            // (.NET's raises none); the screens' handlers would then run on a form half torn down.
+            _isDisposing = disposing;
             base.Dispose(disposing);
         }
+
+        /// <summary>
+        /// Whether the grid is being disposed (no SelectionChanged then).
+        /// </summary>
+        private bool _isDisposing;
 
         /// <summary>
         /// CellBackColorのオプションをOnとする。

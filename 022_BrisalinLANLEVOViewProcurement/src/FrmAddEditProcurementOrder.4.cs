@@ -592,7 +592,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 for (int i = 0; i < this.dgvOrderDetail.Rows.Count; i++)
                 {
                     DataGridViewRow row = this.dgvOrderDetail.Rows[i];
-                    string sourceFrom = row.Cells["SourceFrom"].Value.ToString();
+                    string sourceFrom = string.Concat(row.Cells["SourceFrom"].Value);
                     // Lines that came from a request or a plan have their identity columns locked;
                     // lines entered by hand, and the new-row placeholder, stay editable.
                     if (!this.dgvOrderDetail.Rows[i].IsNewRow && !string.IsNullOrEmpty(sourceFrom))

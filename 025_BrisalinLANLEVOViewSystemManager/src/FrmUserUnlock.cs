@@ -300,6 +300,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 user.UserID = Convert.ToInt32(row.Cells["UserID"].Value);
                 user.UserCode = Convert.ToString(row.Cells["UserCode"].Value);
                 user.AccountID = StaticEntity.UserEntity.AccountID;
+                // As FrmUser's unlock: the user is valid again.
+                user.ValueFlag = (int)DefValueFlagType.VALID;
 
                 EnableControls(false);
                 int result = Convert.ToInt32(DoAsync(() =>

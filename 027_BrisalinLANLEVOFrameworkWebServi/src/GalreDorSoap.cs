@@ -2011,6 +2011,9 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DoMethodWithSoap", ReplyAction="*")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Freeze))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(ProcurementOrder))]
+        [ServiceKnownTypesUnderMonoAttribute()]
         DoMethodWithSoapResponse DoMethodWithSoap(DoMethodWithSoapRequest request);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/DoMethodWithSoapAndRef", ReplyAction="*")]

@@ -3,11 +3,18 @@
 // - save (Save/Add/Insert/Update/Modify/Edit/Audit/…): stores the entities, DataTables and DataSets
 //   it is given, in a table named after the entity (a DataTable member of an entity goes to a table
 //   named after the member, linked by the entity's key), giving a new ID where the key is 0; with
-//   simple values only, updates the rows its key values select, or adds one;
+//   simple values only, updates the rows its key values select, or adds one (in the table whose
+//   columns the values name, when the operation names no table);
 // - read (Get/Search/Query/Load/Find/Check/…): answers the rows of the table its name (or its
 //   entity) names, filtered by the key values the request sets, with the rows of the tables named
 //   after it ("PreSale" → "PreSaleDetail") that belong to them; a new document's read of its
-//   structure only (a true "…Structure" member) answers its detail tables without rows;
+//   structure only (a true "…Structure" member) answers its detail tables without rows (but with
+//   their rows that belong to no document); a read with a true "IsSea…Detail" flag that selects
+//   nothing answers the detail tables with their columns and no rows; a true "Is…Result" flag
+//   answers the "…Result" table of the rows read instead;
+// - check (a "Check…" operation whose rows carry a CheckStatus or CheckFlag column): gives the
+//   stored rows of its "…Check" table those rows name the opposite status and their other Check…
+//   values, and answers the rows changed;
 // - delete (Delete/Del/Remove/…) removes those rows, mark (Cancel/Reverse/Revoke/…) sets their
 //   ValueFlag to 0;
 // - move (Move…) puts a row of a tree table under another row (see TreeMove).
@@ -114,6 +121,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             if (kind == WorkKind.Read)
             {
                 WithDisabledRows(name, inputs, conditions);
+                WithLockedRows(name, conditions);
+                // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
+                conditions.AddRange(RequestValues.Ranges(inputs));
             }
             string[] entityNames = inputs.Select(i => i.Value).SelectMany(EntitiesOf).Select(e => RequestValues.EntityName(e.GetType())).Distinct().ToArray();
 
@@ -122,6 +132,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             lock (_store.SyncRoot)
             {
                 if (kind == WorkKind.Read && SetFlag(name, inputs, result))
+                {
+                    return result;
+                }
+                if (kind == WorkKind.Read && CheckRows(name, inputs, result))
+                {
+                    return result;
+                }
+                if (kind == WorkKind.Read && conditions.Count == 0 && DetailStructure(name, entityNames, inputs, result))
                 {
                     return result;
                 }
@@ -237,10 +255,34 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
+            if (ResultPart(table, key, owned, inputs, result))
+            {
+                return;
+            }
             foreach (DataTable child in Children(table, key))
             {
                 result.Answer.Add(Select(child, new[] { owned }));
             }
+        }
+
+        /// <summary>
+        /// A request entity with a true "Is…Result" flag (CustomerVisits.IsSeacherResult) wants the
+        /// results of the rows read: the child table named "…Result…" ("CustomerVisitsResult") gets
+        /// its rows of them, instead of the head and every child table; false when there is none.
+        /// </summary>
+        private bool ResultPart(DataTable table, DataColumn key, Condition owned, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            bool wanted = inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+                .SelectMany(RequestValues.Members)
+                .Any(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("Is", StringComparison.Ordinal) && m.Item1.EndsWith("Result", StringComparison.Ordinal));
+            DataTable part = wanted ? Children(table, key).FirstOrDefault(t => t.TableName.StartsWith(table.TableName + "Result", StringComparison.OrdinalIgnoreCase)) : null;
+            if (part == null)
+            {
+                return false;
+            }
+            result.Answer.Clear();
+            result.Answer.Add(Select(part, new[] { owned }));
+            return true;
         }
 
         /// <summary>
@@ -296,7 +338,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// Answers a structure: the tables aliases.txt lists under its name ("A + B"), else the
-        /// table it names without "Structure", each with its columns and no rows.
+        /// table it names without "Structure", each with its columns and no rows of a document: a
+        /// table holding a key its name's leading words make ("OrderID") keeps its rows that belong
+        /// to no document (that key empty: the standard fees a new order starts with).
         /// </summary>
         private void ReadStructure(string structure, WorkResult result)
         {
@@ -306,6 +350,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 DataTable table = _store.Find(part);
                 DataTable empty = table != null ? table.Clone() : new DataTable(part);
                 empty.TableName = part;
+                // A part's rows that belong to no document of the structure's kind (an empty
+                // SalesID in SalesReceivable: the settlement types a new sale receives by) are its
+                // template and come with it.
+                string owner = table != null
+                    ? OperationName.Split(structure).Select((w, i) => string.Concat(OperationName.Split(structure).Take(i + 1)) + "ID").FirstOrDefault(c => table.Columns.Contains(c))
+                    : null;
+                if (owner != null)
+                {
+                    foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[owner] == DBNull.Value))
+                    {
+                        empty.ImportRow(row);
+                    }
+                }
                 result.Answer.Add(empty);
             }
         }
@@ -330,6 +387,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     conditions.Add(new Condition("ValueFlag", new object[] { 1, null }));
                 }
             }
+        }
+
+        /// <summary>
+        /// A read of locked rows ("GetLockedUser") reads those whose ValueFlag is 2 (锁定: a user
+        /// locked after too many wrong passwords).
+        /// </summary>
+        private static void WithLockedRows(OperationName name, List<Condition> conditions)
+        {
+            if (!name.Words.Contains("Locked"))
+            {
+                return;
+            }
+            conditions.RemoveAll(c => string.Equals(c.Column, "ValueFlag", StringComparison.OrdinalIgnoreCase));
+            conditions.Add(new Condition("ValueFlag", new object[] { 2 }));
         }
 
         /// <summary>
@@ -362,6 +433,86 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             result.Kind = WorkKind.Save;
             _store.Save(table);
             return true;
+        }
+
+        /// <summary>
+        /// A "Check…" operation whose request carries rows with a CheckStatus or CheckFlag column
+        /// (CheckFundsData: 核对 / 撤销核对) works on the "…Check" table the check screen lists
+        /// (CheckFundsData → FundsCheck), else on the table its name names: each stored row that
+        /// matches a sent row on every column ending in "ID" that both hold gets the opposite of
+        /// the sent status, and the sent row's other "Check…" values (CheckRemarks). It counts as a
+        /// save (answers the rows changed); false when there are no such rows, table or status column.
+        /// </summary>
+        private bool CheckRows(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            if (!name.Name.StartsWith("Check", StringComparison.Ordinal))
+            {
+                return false;
+            }
+            DataTable rows = inputs.Select(i => i.Value)
+                .SelectMany(v => v is DataTable ? new[] { (DataTable)v }
+                    : !RequestValues.IsEntity(v) || v is IDictionary<string, object> ? Enumerable.Empty<DataTable>()
+                    : RequestValues.Members(v).Select(m => m.Item3).OfType<DataTable>())
+                .FirstOrDefault(t => t.Columns.Contains("CheckStatus") || t.Columns.Contains("CheckFlag"));
+            if (rows == null)
+            {
+                return false;
+            }
+            string status = rows.Columns.Contains("CheckStatus") ? "CheckStatus" : "CheckFlag";
+            DataTable table = name.Candidates.Select(c => _store.Find(c + "Check")).FirstOrDefault(t => t != null) ?? ResolveTable(name, new string[0]);
+            List<DataColumn> ids = table != null
+                ? table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal) && rows.Columns.Contains(c.ColumnName)).ToList()
+                : new List<DataColumn>();
+            if (ids.Count == 0 || !table.Columns.Contains(status))
+            {
+                return false;
+            }
+            List<DataColumn> values = table.Columns.Cast<DataColumn>()
+                .Where(c => c.ColumnName.StartsWith("Check", StringComparison.Ordinal) && c.ColumnName != status && rows.Columns.Contains(c.ColumnName)).ToList();
+            foreach (DataRow sent in rows.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                bool wasChecked = RequestValues.Normalize(sent[status]) == "1";
+                foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
+                    && ids.All(c => RequestValues.Normalize(r[c]) == RequestValues.Normalize(sent[c.ColumnName]))))
+                {
+                    foreach (DataColumn column in values)
+                    {
+                        RequestValues.SetCell(row, column, sent[column.ColumnName]);
+                    }
+                    RequestValues.SetCell(row, table.Columns[status], !wasChecked);
+                    result.Affected++;
+                }
+            }
+            result.Kind = WorkKind.Save;
+            _store.Save(table);
+            return true;
+        }
+
+        /// <summary>
+        /// A read whose entity has a true "IsSea…Detail" flag (IsSearchDetail, IsSeacherDetail) and
+        /// that selects nothing (a new document) answers its detail tables with their columns and no
+        /// rows: the store's tables named after the entity's DataTable members, else the head
+        /// table's "…Detail" table; false when the store holds neither.
+        /// </summary>
+        private bool DetailStructure(OperationName name, string[] entityNames, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            List<Tuple<string, Type, object>> members = inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+                .SelectMany(RequestValues.Members).ToList();
+            if (!members.Any(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSea", StringComparison.Ordinal) && m.Item1.EndsWith("Detail", StringComparison.Ordinal)))
+            {
+                return false;
+            }
+            List<DataTable> details = members.Where(m => m.Item2 == typeof(DataTable)).Select(m => _store.Find(m.Item1)).Where(t => t != null).ToList();
+            DataTable head = details.Count == 0 ? ResolveTable(name, entityNames) : null;
+            if (head != null && _store.Find(head.TableName + "Detail") != null)
+            {
+                details.Add(_store.Find(head.TableName + "Detail"));
+            }
+            foreach (DataTable detail in details.Distinct())
+            {
+                result.Answer.Add(detail.Clone());
+            }
+            return result.Answer.Count > 0;
         }
 
         private IEnumerable<DataTable> Children(DataTable table, DataColumn key)
@@ -646,7 +797,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            DataTable table = ResolveTable(name, new string[0]) ?? _store.GetOrCreate(NewTableName(name, new string[0]));
+            DataTable table = ResolveTable(name, new string[0]) ?? ColumnOwner(name, values) ?? _store.GetOrCreate(NewTableName(name, new string[0]));
             RequestValues.EnsureColumns(table, values);
             List<Condition> keys = values.Where(v => RequestValues.IsKeyName(v.Item1) && !RequestValues.IsDefault(v.Item3))
                 .Select(v => new Condition(v.Item1, new[] { v.Item3 })).ToList();
@@ -677,6 +828,31 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             result.Answer.Add(saved);
             result.Affected = rows.Count;
             _store.Save(table);
+        }
+
+        /// <summary>
+        /// An update of one column of a table no name of it says ("UpdateSalesVisitsFlag(detailID,
+        /// visitsFlag)": the SalesVisitsFlag of the SalesDetail row of that SalesDetailID): the table
+        /// holding the column its name says and, for each value, one column of that name or ending
+        /// with it (the values are renamed to those columns); null when no table holds them.
+        /// </summary>
+        private DataTable ColumnOwner(OperationName name, List<Tuple<string, Type, object>> values)
+        {
+            foreach (DataTable table in _store.Tables.Where(t => name.Candidates.Any(c => t.Columns.Contains(c))).ToList())
+            {
+                List<string> columns = values.Select(v => table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
+                    .Where(c => c.EndsWith(v.Item1, StringComparison.OrdinalIgnoreCase)).ToList())
+                    .Select(found => found.Count == 1 ? found[0] : null).ToList();
+                if (columns.All(c => c != null))
+                {
+                    for (int i = 0; i < values.Count; i++)
+                    {
+                        values[i] = Tuple.Create(columns[i], values[i].Item2, values[i].Item3);
+                    }
+                    return table;
+                }
+            }
+            return null;
         }
 
         /// <summary>

@@ -42,6 +42,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "Save", WorkKind.Save }, { "Add", WorkKind.Save }, { "Insert", WorkKind.Save }, { "Update", WorkKind.Save },
             { "Modify", WorkKind.Save }, { "Modified", WorkKind.Save }, { "Edit", WorkKind.Save }, { "Audit", WorkKind.Save },
             { "Import", WorkKind.Save }, { "Upload", WorkKind.Save }, { "Set", WorkKind.Save }, { "Bind", WorkKind.Save },
+            { "Unlock", WorkKind.Save },
             { "Create", WorkKind.Unknown }, { "Send", WorkKind.Unknown }, { "Confirm", WorkKind.Unknown },
             { "Delete", WorkKind.Delete }, { "Del", WorkKind.Delete }, { "Delet", WorkKind.Delete }, { "Remove", WorkKind.Delete },
             { "Clear", WorkKind.Delete },

@@ -36,6 +36,34 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// Accepted values, normalized.
         /// </summary>
         public HashSet<string> Values { get; private set; }
+
+        /// <summary>
+        /// Creates a date range condition: the cell must hold a date from from (inclusive) up to
+        /// before until; a null end is no bound.
+        /// </summary>
+        public Condition(string column, DateTime? from, DateTime? until)
+        {
+            Column = column;
+            Values = new HashSet<string>();
+            IsRange = true;
+            From = from;
+            Until = until;
+        }
+
+        /// <summary>
+        /// Whether this is a date range rather than a list of values.
+        /// </summary>
+        public bool IsRange { get; private set; }
+
+        /// <summary>
+        /// Lower bound of a range (inclusive), null when none.
+        /// </summary>
+        public DateTime? From { get; internal set; }
+
+        /// <summary>
+        /// Upper bound of a range (exclusive: the day after the last day), null when none.
+        /// </summary>
+        public DateTime? Until { get; internal set; }
     }
 
     /// <summary>
@@ -237,6 +265,99 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
         }
 
+        /// <summary>
+        /// The date ranges a read request sets: members bounding a date (AccountDateFrom/AccountDateTo,
+        /// AccountDateForm, AccountDateEnd, accountMonthBegin/accountMonthEnd, StartDateEarly/
+        /// StartDateLatest), its own or those of the entities it carries, give a range on the column
+        /// their name leaves without the ending (AccountDate). The last day counts whole (a month
+        /// bound "2026-12" the whole month); an empty or DateTime.MinValue bound is no bound.
+        /// </summary>
+        public static List<Condition> Ranges(IEnumerable<KeyValuePair<string, object>> inputs)
+        {
+            Dictionary<string, Condition> ranges = new Dictionary<string, Condition>(StringComparer.OrdinalIgnoreCase);
+            foreach (KeyValuePair<string, object> input in inputs)
+            {
+                IEnumerable<Tuple<string, Type, object>> members = IsEntity(input.Value) ? Members(input.Value)
+                    : new[] { Tuple.Create(input.Key, typeof(object), input.Value) };
+                foreach (Tuple<string, Type, object> member in members)
+                {
+                    AddBound(ranges, member.Item1, member.Item3);
+                }
+            }
+            return ranges.Values.ToList();
+        }
+
+        private static void AddBound(Dictionary<string, Condition> ranges, string name, object value)
+        {
+            string[] lower = { "From", "Form", "Begin", "Start", "Early" };
+            string[] upper = { "To", "End", "Latest" };
+            string ending = lower.Concat(upper).FirstOrDefault(e => name.EndsWith(e, StringComparison.Ordinal) && name.Length > e.Length);
+            if (ending == null || value == null || !(value is string || value is DateTime))
+            {
+                return;
+            }
+            string column = name.Substring(0, name.Length - ending.Length);
+            string[] dateWords = { "Date", "Time", "Month" };
+            if (!dateWords.Any(w => column.IndexOf(w, StringComparison.OrdinalIgnoreCase) >= 0))
+            {
+                return;
+            }
+            DateTime? bound = DateOf(value);
+            if (bound == null)
+            {
+                return;
+            }
+            bool wholeMonth = column.IndexOf("Month", StringComparison.OrdinalIgnoreCase) >= 0 || IsMonthText(value);
+            Condition range;
+            if (!ranges.TryGetValue(column, out range))
+            {
+                range = new Condition(column, null, null);
+                ranges.Add(column, range);
+            }
+            if (lower.Contains(ending))
+            {
+                range.From = wholeMonth ? new DateTime(bound.Value.Year, bound.Value.Month, 1) : bound.Value.Date;
+            }
+            else
+            {
+                range.Until = wholeMonth ? new DateTime(bound.Value.Year, bound.Value.Month, 1).AddMonths(1) : bound.Value.Date.AddDays(1);
+            }
+        }
+
+        private static readonly string[] MonthFormats = { "yyyy-MM", "yyyy/MM", "yyyyMM", "yyyy-M", "yyyy/M" };
+
+        private static bool IsMonthText(object value)
+        {
+            DateTime month;
+            string text = value as string;
+            return text != null && DateTime.TryParseExact(text.Trim(), MonthFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out month);
+        }
+
+        /// <summary>
+        /// A cell or request value as a date: a DateTime (not MinValue), or text holding a date or a
+        /// month ("2026-12-01", "20261201", "2026-12"); null otherwise.
+        /// </summary>
+        private static DateTime? DateOf(object value)
+        {
+            if (value is DateTime)
+            {
+                return (DateTime)value == DateTime.MinValue ? (DateTime?)null : (DateTime)value;
+            }
+            string text = value as string;
+            if (text == null || text.Trim().Length == 0)
+            {
+                return null;
+            }
+            DateTime date;
+            if (DateTime.TryParseExact(text.Trim(), MonthFormats.Concat(new[] { "yyyyMMdd" }).ToArray(), CultureInfo.InvariantCulture, DateTimeStyles.None, out date)
+                || DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.AllowWhiteSpaces, out date)
+                || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.AllowWhiteSpaces, out date))
+            {
+                return date == DateTime.MinValue ? (DateTime?)null : date;
+            }
+            return null;
+        }
+
         private static string Singular(string name)
         {
             string[] endings = { "List", "Array", "s" };
@@ -258,6 +379,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             foreach (Condition condition in conditions)
             {
                 DataColumn column = row.Table.Columns[condition.Column];
+                if (column != null && condition.IsRange)
+                {
+                    // A row holding no date (a column a later save added) is not bounded.
+                    DateTime? cell = DateOf(row[column]);
+                    if (cell != null && (condition.From != null && cell < condition.From || condition.Until != null && cell >= condition.Until))
+                    {
+                        return false;
+                    }
+                    continue;
+                }
                 if (column != null && !condition.Values.Contains(Normalize(row[column])))
                 {
                     return false;

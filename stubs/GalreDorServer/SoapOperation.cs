@@ -54,6 +54,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private XmlSerializer _requestSerializer;
         private XmlSerializer _responseSerializer;
         private int _returnValueIndex = -1;
+        private Type[] _knownTypes = new Type[0];
 
         private SoapOperation()
         {
@@ -100,6 +101,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     continue;
                 }
                 SoapOperation op = FromMethod(method, oc.Name ?? method.Name, oc.Action ?? ns + method.Name, ns);
+                // The types the contract declares for its object members ([ServiceKnownType]), read
+                // from their xsi:type as a .NET service reads them.
+                op._knownTypes = method.GetCustomAttributes(typeof(ServiceKnownTypeAttribute), true).Cast<ServiceKnownTypeAttribute>()
+                    .Where(k => k.Type != null).Select(k => k.Type).ToArray();
                 operations[op.Action] = op;
             }
             return operations;
@@ -207,6 +212,26 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         public object[] ReadInputs(XmlElement wrapper)
         {
             XmlSerializer serializer = GetSerializers()[0];
+            if (_knownTypes.Length > 0)
+            {
+                // Read from its own text, with the namespaces declared above it (xsi, xsd on the
+                // soap:Body): over the envelope's nodes the serializer does not match an item's
+                // xsi:type="Freeze" to the known type and hands back its nodes instead.
+                XmlElement own = (XmlElement)new XmlDocument().ImportNode(wrapper, true);
+                for (XmlNode node = wrapper.ParentNode; node is XmlElement; node = node.ParentNode)
+                {
+                    foreach (XmlAttribute declaration in node.Attributes)
+                    {
+                        if (declaration.Prefix == "xmlns" && !own.HasAttribute(declaration.Name))
+                        {
+                            own.SetAttribute(declaration.Name, declaration.Value);
+                        }
+                    }
+                }
+                XmlDocument text = new XmlDocument();
+                text.LoadXml(own.OuterXml);
+                wrapper = text.DocumentElement;
+            }
             using (XmlNodeReader reader = new XmlNodeReader(wrapper))
             {
                 reader.MoveToContent();
@@ -235,6 +260,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 if (_requestSerializer == null)
                 {
                     XmlReflectionImporter importer = new XmlReflectionImporter();
+                    foreach (Type type in _knownTypes)
+                    {
+                        importer.IncludeType(type);
+                    }
                     XmlMembersMapping request = importer.ImportMembersMapping(_requestWrapper, _requestNamespace, Reflect(Inputs, -1), true);
                     XmlMembersMapping response = importer.ImportMembersMapping(_responseWrapper, _responseNamespace, Reflect(Outputs, _returnValueIndex), true);
                     // One call per mapping: two members mappings of the same shape share a key in

@@ -105,6 +105,62 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
             }
         }
 
+        /// <summary>
+        /// The funds check screen after its search, with the rows ticked as a user ticks them.
+        /// </summary>
+        private static FrmFundsCheck FundsCheckWithTicked(params int[] rows)
+        {
+            FrmFundsCheck screen = FrmFundsCheck.Instance();
+            screen.Show();
+            Application.DoEvents();
+            OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
+            Application.DoEvents();
+            DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvStatement");
+            foreach (int row in rows)
+            {
+                grid.CurrentCell = grid.Rows[row].Cells["Sel"];
+                grid.Rows[row].Cells["Sel"].Value = 1;
+                OrderManagerSession.Call(screen, "dgvStatement_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["Sel"].Index, row));
+            }
+            return screen;
+        }
+
+        [Fact]
+        public void FundsCheckMarksTheTickedDocumentCheckedAndListsItSo()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmFundsCheck screen = FundsCheckWithTicked(0);
+                bool canCheck = T.Field<ToolStripButton>(screen, "tsbtnCheck").Enabled;
+                OrderManagerSession.Call(screen, "tsbtnCheck_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                DataTable listed = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvStatement").DataSource;
+                screen.Close();
+
+                Assert.True(canCheck);
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "资金", "核对"), watcher.Messages.Last());
+                Assert.Equal(new[] { 1, 0 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckStatus"])));
+                Assert.Equal(new[] { 1, 0 }, _session.StoredTable("FundsCheck").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckStatus"])));
+            }
+        }
+
+        [Fact]
+        public void FundsCheckWithNothingTickedOffersNoCheckAndChecksNothing()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmFundsCheck screen = FundsCheckWithTicked();
+                bool canCheck = T.Field<ToolStripButton>(screen, "tsbtnCheck").Enabled;
+                OrderManagerSession.Call(screen, "tsbtnCheck_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.False(canCheck);
+                Assert.Contains(string.Format(Messages.MESSAGE_W003, "资金", "核对"), watcher.Messages);
+                Assert.Equal(new[] { 0, 0 }, _session.StoredTable("FundsCheck").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckStatus"])));
+            }
+        }
+
         [Fact]
         public void ReceivablesPaySearchListsTheCustomersPays()
         {

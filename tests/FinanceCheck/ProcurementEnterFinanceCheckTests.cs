@@ -52,7 +52,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             return screen;
         }
 
-        [Fact(Skip = "Under Mono the list's refresh after the save (btnSearch_Click → dgvProcurementEnter_SelectionChanged → SetControlStatus) shows 程序发生未知异常: a NullReferenceException at dgvPurchaseCheckDetail.Columns[\"CheckOrderPrice\"].ReadOnly, not yet traced; the check itself is saved and the enter stored as checked")]
+        [Fact]
         public void TickedEnterIsCheckedAndListedAsChecked()
         {
             FrmAddProcurementEnterFinanceCheck screen = SearchAndTick(0);

@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
@@ -10,7 +12,7 @@ using Xunit;
 namespace Brisalin.LANLEVO.Tests.Inventory
 {
     /// <summary>
-    /// The unfreeze (库存解冻) of a freeze against the GalreDor stand-in, in a signed-in session.
+    /// The freeze (库存冻结) and unfreeze (库存解冻) against the GalreDor stand-in, in a signed-in session.
     /// </summary>
     [Collection("WebServiceManager")]
     public class InventoryFreezeTests
@@ -30,6 +32,43 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             OrderManagerSession.Find<DataGridView>(screen, "dgvUnFreezeDetail").DataSource = lines;
             Application.DoEvents();
             return screen;
+        }
+
+        [Fact]
+        public void FreezeIsSavedForItsCustomerWithItsLine()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // As FrmInventoryFreeze's 新建 opens it.
+                FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.Add);
+                screen.Show();
+                Application.DoEvents();
+                // One line of stock with 20 saleable, as the goods code search puts it; the customer
+                // and the salesman as their search boxes leave them.
+                OrderManagerSession.Find<DataGridView>(screen, "dgvInventoryFreeze").DataSource = OrderManagerSession.Table("FreezeDetailDataTable",
+                    new[] { "OnlyCode", "Code", "CodeID", "InventoryID", "WarehouseID", "BalanceQuantity", "FreezeQuantity", "DecimalPlaces", "CirculateType", "Package", "Acreage" },
+                    new object[] { "U001", "SX-001", 11, 7, 1, 20m, 6m, 2, (byte)1, 8, 0.36m });
+                dkCustomerSearchBox customer = OrderManagerSession.Find<dkCustomerSearchBox>(screen, "sbxCustomer");
+                customer.CustomerID = 3;
+                customer.CustomerCode = "C003";
+                customer.CustomerName = "张三";
+                dkStaffSearchBox salesman = OrderManagerSession.Find<dkStaffSearchBox>(screen, "sbxSalesman");
+                salesman.StaffID = 1;
+                salesman.Text = "李四";
+                Application.DoEvents();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.FreezeIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库存冻结", "保存") }, watcher.Messages);
+                DataRow freeze = Assert.Single(session.StoredTable("Freeze").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(freeze["FreezeID"]) }, saved);
+                Assert.Equal(new object[] { 3, "张三", 1 }, new[] { freeze["CustomerID"], freeze["CustomerName"], freeze["Salesman"] });
+                DataRow line = Assert.Single(session.StoredTable("FreezeDetailDataTable").Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { "SX-001", 6m }, new[] { line["Code"], Convert.ToDecimal(line["FreezeQuantity"]) });
+            }
         }
 
         [Fact]

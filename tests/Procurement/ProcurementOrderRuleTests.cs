@@ -15,9 +15,13 @@ namespace Brisalin.LANLEVO.Tests.Procurement
     [Collection("WebServiceManager")]
     public class ProcurementOrderRuleTests : IDisposable
     {
-        // The accounting month of today is open (not carried over yet).
+        private const string LineColumns = "BOMID:Int32,CodeID:Int32,Code,GradeID:Int32,DecimalPlaces:Int32,OrderQuantity:Decimal,OrderPrice:Decimal,TaxRate:Decimal,ApprovedQuantity:Decimal,ToDeliveryQuantity:Decimal,VerificationQuantity:Decimal,Amount:Decimal,NoTaxAmount:Decimal,SourceFrom:Byte";
+
+        // The accounting month of today is open (not carried over yet); a new order's lines start
+        // empty.
         private readonly ProcurementSession _session = new ProcurementSession(
-            ProcurementSession.Table("ValidTransfer", "AccountMonth", new object[] { DateTime.Today.ToString("yyyyMM") }));
+            ProcurementSession.Table("ValidTransfer", "AccountMonth", new object[] { DateTime.Today.ToString("yyyyMM") }),
+            ProcurementSession.Table("ProcurementOrderDetail", LineColumns));
 
         public void Dispose()
         {
@@ -26,20 +30,18 @@ namespace Brisalin.LANLEVO.Tests.Procurement
 
         private static FrmAddEditProcurementOrder OpenNewOrder(DataTable lines)
         {
-            // Shown before it is made a new order: the new order's init data (GetProcurementOrderInitData,
-            // the order passed in DoMethodWithSoap's object[]) cannot be sent under Mono, whose
-            // XmlSerializer formatter ignores ServiceKnownType.
+            // As the list screen's 新建 opens it.
             FrmAddEditProcurementOrder screen = FrmAddEditProcurementOrder.Instance();
+            screen.FormStatus = Constant.EditStatus.Add;
             screen.Show();
             Application.DoEvents();
-            screen.FormStatus = Constant.EditStatus.Add;
             ProcurementSession.Find<dkDataGridView>(screen, "dgvOrderDetail").DataSource = lines;
             return screen;
         }
 
         private static DataTable Lines(params object[][] rows)
         {
-            return ProcurementSession.Table("ProcurementOrderDetail", "BOMID:Int32,CodeID:Int32,Code,GradeID:Int32,DecimalPlaces:Int32,OrderQuantity:Decimal,OrderPrice:Decimal,TaxRate:Decimal,ApprovedQuantity:Decimal,ToDeliveryQuantity:Decimal,VerificationQuantity:Decimal,Amount:Decimal,NoTaxAmount:Decimal", rows);
+            return ProcurementSession.Table("ProcurementOrderDetail", LineColumns, rows);
         }
 
         [Fact]

@@ -29,7 +29,12 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             S.Table("FEENAME", "FeeTypeID:Int32,FeeTypeName", new object[] { 1, "管理费用" }, new object[] { 2, "销售费用" }),
             // 待收款 (4) and 已冲正 (10), as the expenditure list offers them.
             S.Table("SimpleAccountExpenditureStatus", "InvoiceStatusID:Int32,InvoiceStatusName", new object[] { 4, "待收款" }, new object[] { 10, "已冲正" }),
-            S.Table("SimpleSourceSystemSetting", "SettingType,SettingValues", new object[] { Constant.SettingType.PriceDecimal.ToString(), "2" }));
+            S.Table("SimpleSourceSystemSetting", "SettingType,SettingValues", new object[] { Constant.SettingType.PriceDecimal.ToString(), "2" }),
+            // What the add screen offers: an account, the settlement types, an open month.
+            S.Table("CapitalAccount", "CapitalAccountID:Int32,CapitalAccountCode,CapitalAccountName,OrganizationID:Int32,CapitalAccountSum:Decimal,ValueFlag:Int32",
+                new object[] { 1, "C01", "现金", 1, 1000m, 1 }),
+            S.Table("SettlementType", "SettlementTypeID:Int32,SettlementTypeName,ValueFlag:Int32", new object[] { 1, "现金", 1 }),
+            S.Table("ValidAccountTransfer", "AccountMonth", new object[] { DateTime.Today.ToString("yyyyMM") }));
 
         public void Dispose()
         {
@@ -80,14 +85,33 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
         }
 
         [Fact]
-        public void ExpenditureSavedAsItsAddScreenSavesItIsListedWithItsSum()
+        public void ExpenditureTypedIntoItsAddScreenIsSavedAndListedWithItsSum()
         {
-            // As FrmAddAccountExpenditure.btnSave_Click sends it: the lines with an account, their total.
-            DataTable lines = S.Table("AccountExpenditureDetail", "CapitalAccountID:Int32,FeeItemID:Int32,FeeItemName,OrganizationID:Int32,OrganizationName,StaffID:Int32,StaffName,SettlementType:Int32,CanAccountSum:Decimal,Remarks",
-                new object[] { 1, 1, "房租", 1, "总部", 1, "张三", 1, 200m, "" },
-                new object[] { 2, 2, "水电", 1, "总部", 1, "张三", 1, 35.5m, "" });
-            SimpleAccountExpenditure expenditure = new SimpleAccountExpenditure { AccountExpenditureDetailTable = lines, ExpenditureSum = 235.5m, Remarks = "五月", AccountDate = DateTime.Today };
-            Assert.True(SimpleFinancialLogic.Instance.SaveAccountExpenditure(expenditure) > 0);
+            FrmAddAccountExpenditure screen = new FrmAddAccountExpenditure();
+            screen.Show();
+            Application.DoEvents();
+            DataGridView grid = S.Find<DataGridView>(screen, "dgvAccountExpenditureDetail");
+            // Typed lines, without the grid's pending new row (Mono's grid puts it in the view as the user never did).
+            grid.AllowUserToAddRows = false;
+            DataTable lines = (DataTable)grid.DataSource;
+            foreach (object[] typed in new[] { new object[] { 1, "房租", 200m }, new object[] { 2, "水电", 35.5m } })
+            {
+                DataRow line = lines.NewRow();
+                line["CapitalAccountID"] = 1;
+                line["SettlementType"] = 1;
+                line["FeeItemID"] = typed[0];
+                line["FeeItemName"] = typed[1];
+                line["CanAccountSum"] = typed[2];
+                line["OrganizationID"] = 1;
+                line["OrganizationName"] = "总部";
+                line["StaffID"] = 1;
+                line["StaffName"] = "张三";
+                lines.Rows.Add(line);
+            }
+            S.Find<TextBox>(screen, "txtRemarks").Text = "五月";
+            Click(screen, "btnSave");
+            int saved = screen.ExpenditureIDList.Single();
+            screen.Close();
 
             FrmAccountExpenditure list = FrmAccountExpenditure.Instance();
             list.Show();
@@ -96,9 +120,10 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             DataTable listed = (DataTable)S.Find<DataGridView>(list, "dgvAccountExpenditure").DataSource;
             list.Close();
 
-            Assert.Empty(_session.Messages);
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "资金支出", "保存") }, _session.Messages);
             DataRow row = Assert.Single(listed.Rows.Cast<DataRow>());
-            Assert.Equal(new object[] { 235.5m, "五月" }, new object[] { Convert.ToDecimal(row["ExpenditureSum"]), row["Remarks"] });
+            Assert.Equal(new object[] { saved, 235.5m, "五月" }, new object[] { Convert.ToInt32(row["ExpenditureID"]), Convert.ToDecimal(row["ExpenditureSum"]), row["Remarks"] });
+            Assert.Equal(new[] { 200m, 35.5m }, _session.Stored("SimpleAccountExpenditureDetail").Select("ExpenditureID = " + saved).Select(r => Convert.ToDecimal(r["CanAccountSum"])));
         }
     }
 }

@@ -25,7 +25,6 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
     public class SystemManagerJobTests : IDisposable
     {
         private readonly SystemManagerSession _session = new SystemManagerSession(
-            Table("Tonnage", new[] { "TonnageID", "TonnageName", "ValueFlag", "AccountID" }, new object[] { 1, "5吨", 1, 1 }),
             Table("Dictionary", new[] { "DictionaryID", "DictionaryType", "DictionaryValue", "Remarks", "ValueFlag", "DisplayNo" },
                 new object[] { 1, "LTC001", "平板货车", "", 1, 1 }),
             Table("Organization", new[] { "OrganizationID", "OrganizationCode", "OrganizationName", "ParentID", "OrganizationLevel", "AccountID", "SalesFlag", "ValueFlag" },
@@ -33,21 +32,9 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
                 new object[] { 3, "001002", "销售二部", 1, 2, 1, 1, 1 }, new object[] { 4, "001001001", "一组", 2, 3, 1, 1, 1 }),
             Table("Kind", new[] { "KindID", "KindCode", "KindName", "ValueFlag" }, new object[] { 1, "001", "瓷砖", 1 }, new object[] { 2, "001001", "抛光砖", 1 }),
             Table("Unit", new[] { "UnitID", "UnitName", "DecimalPlaces", "ValueFlag" }, new object[] { 1, "片", 0, 1 }, new object[] { 2, "平方米", 6, 1 }),
-            Table("Warehouse", new[] { "WarehouseID", "WarehouseCode", "WarehouseName", "ValueFlag" }, new object[] { 1, "001", "主仓", 1 }),
-            Table("TB_CD_USERSTATUS", new[] { "UserStatusID", "UserStatusName" }, new object[] { 1, "正常" }, new object[] { 2, "锁定" }));
+            Table("Warehouse", new[] { "WarehouseID", "WarehouseCode", "WarehouseName", "ValueFlag" }, new object[] { 1, "001", "主仓", 1 }));
 
         private readonly MessageBoxWatcher _watcher = new MessageBoxWatcher();
-
-        public SystemManagerJobTests()
-        {
-            // The cache keys the truck and user screens read.
-            DataTable cacheInfo = CacheManager.CacheInfo;
-            foreach (string key in new[] { "Table_Tonnage", "Table_Dictionary", "Table_AllSettingValue", "TB_RB_DICTIONARY", "TB_CMN_ROLE" })
-            {
-                cacheInfo.Rows.Add(key, 0, 0);
-            }
-            CacheManager.CacheInfo = cacheInfo;
-        }
 
         public void Dispose()
         {
@@ -109,6 +96,24 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             screen.Close();
 
             Assert.Contains(string.Format(Messages.MESSAGE_I001, "用户管理", "解锁"), _watcher.Messages);
+            Assert.Equal("1", Convert.ToString(_session.StoredTable("User").Select("UserID = " + userID)[0]["ValueFlag"]));
+        }
+
+        [Fact]
+        public void ALockedUserIsListedAndUnlockedOnTheUnlockScreen()
+        {
+            string overLicense = string.Empty;
+            UserEntity user = new UserEntity { AccountID = 1, UserCode = "li", UserName = "李四", OrganizationID = 1, RoleID = 1, Password = Encryption.GetMD5String("111111"), ValueFlag = (int)DefValueFlagType.LOCKUP };
+            int userID = SystemManageLogic.Instance.SaveAddUserInfo(user, ref overLicense);
+
+            FrmUserUnlock screen = Show(FrmUserUnlock.Instance());
+            Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+            DataTable listed = (DataTable)Find<DataGridView>(screen, "dgvUser").DataSource;
+            Call(screen, "tsbtnUnlock_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Equal(new[] { "li" }, listed.Rows.Cast<DataRow>().Select(r => (string)r["UserCode"]));
+            Assert.Contains(string.Format(Messages.MESSAGE_I001, "用户", "解锁"), _watcher.Messages);
             Assert.Equal("1", Convert.ToString(_session.StoredTable("User").Select("UserID = " + userID)[0]["ValueFlag"]));
         }
 

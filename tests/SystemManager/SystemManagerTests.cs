@@ -123,7 +123,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         {
             foreach (string name in new[] { "销售一部", "销售二部" })
             {
-                Organization organization = new Organization { OrganizationName = name, ParentOrganizationID = 1, ParentOrganizationCode = "01", ValueFlag = 1 };
+                Organization organization = new Organization { OrganizationName = name, ParentOrganizationID = 1, ParentOrganizationCode = "001", ValueFlag = 1 };
                 Assert.True(SystemManageLogic.Instance.SaveOrganization(organization) > 0);
             }
 

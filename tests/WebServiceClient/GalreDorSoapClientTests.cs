@@ -100,6 +100,25 @@ namespace Brisalin.LANLEVO.Tests.WebServiceClient
         }
 
         [Fact]
+        public void EntityInDoMethodArgsIsSentAsTypedAnyType()
+        {
+            XNamespace xsi = "http://www.w3.org/2001/XMLSchema-instance";
+            _answer = body => "<DoMethodWithSoapResponse xmlns=\"http://tempuri.org/\"><DoMethodWithSoapResult><ReturnInt>1</ReturnInt></DoMethodWithSoapResult></DoMethodWithSoapResponse>";
+            WebServiceManager.AuthenticationInfo.SessionKey = "session-2";
+
+            ResultEntity result = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetFreezeInitData", new object[] { 1, new Freeze { FreezeID = 2 } });
+
+            Assert.Equal("http://tempuri.org/DoMethodWithSoap", _action);
+            Assert.Equal("session-2", _header.Descendants().First(e => e.Name.LocalName.StartsWith("sessionKey", StringComparison.OrdinalIgnoreCase)).Value);
+            // As .NET writes an object[] item of a known type: <anyType xsi:type="Freeze"> in tempuri.org.
+            XElement[] args = _body.Element(Tempuri + "args").Elements().ToArray();
+            Assert.Equal(new[] { "anyType", "anyType" }, args.Select(a => a.Name.LocalName));
+            Assert.Equal("Freeze", ((string)args[1].Attribute(xsi + "type")).Split(':').Last());
+            Assert.Equal(2, (int)args[1].Element(Tempuri + "FreezeID"));
+            Assert.Equal(1, result.ReturnInt);
+        }
+
+        [Fact]
         public void ServerFaultSurfacesAsFaultException()
         {
             _answer = body => null;

@@ -1,0 +1,47 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.Inventory;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Inventory
+{
+    /// <summary>
+    /// The grade exchange (等级调整) against the GalreDor stand-in, in a signed-in session.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InventoryExchangeGradeTests
+    {
+        [Fact]
+        public void GradeExchangeIsSavedWithItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // As FrmExchangeGrade's 新建 opens it, with one line of goods in stock (20 sellable)
+                // of which 5 go from 优等品 to 一等品.
+                FrmAddEditExchangeGrade screen = new FrmAddEditExchangeGrade(Constant.EditStatus.添加);
+                screen.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<DataGridView>(screen, "dgvExchangeGradeDetail").DataSource = OrderManagerSession.Table("ExchangeGradeDetail",
+                    new[] { "CodeID", "Code", "InventoryID", "WarehouseID", "BalanceQuantity", "OriginalGradeID", "OriginalGradeName", "GradeID", "GradeName", "ExchangeQuantity" },
+                    new object[] { 11, "SX-001", 7, 1, 20m, 1, "优等品", 2, "一等品", 5m });
+                Application.DoEvents();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.ExchangeGradeIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "等级调整", "保存") }, watcher.Messages);
+                DataRow exchange = Assert.Single(session.StoredTable("ExchangeGrade").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(exchange["ExchangeID"]) }, saved);
+                DataRow line = Assert.Single(session.StoredTable("ExchangeGradeDetail").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { 2m, 5m }, new[] { line["GradeID"], line["ExchangeQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
+    }
+}
