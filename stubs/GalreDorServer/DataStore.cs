@@ -113,6 +113,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// Whether the store holds a table of that name or aliases.txt names it.
+        /// </summary>
+        public bool Knows(string name)
+        {
+            return !string.IsNullOrEmpty(name) && (_tables.ContainsKey(name) || _aliases.ContainsKey(name));
+        }
+
+        /// <summary>
         /// The tables an alias of several ("A + B") names, in order; null for any other name.
         /// </summary>
         public string[] Parts(string name)
@@ -134,7 +142,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             if (table == null)
             {
                 string target;
-                table = new DataTable(_aliases.TryGetValue(name, out target) ? target : name);
+                // An alias of several tables ("FixedDetail = FixedDetail + Fixed") names no one table.
+                table = new DataTable(_aliases.TryGetValue(name, out target) && target.IndexOf('+') < 0 ? target : name);
                 _tables[table.TableName] = table;
             }
             return table;

@@ -10,7 +10,8 @@
 //   after it ("PreSale" → "PreSaleDetail") that belong to them; a new document's read of its
 //   structure only (a true "…Structure" member) answers its detail tables without rows (but with
 //   their rows that belong to no document); a read with a true "IsSea…Detail" flag that selects
-//   nothing answers the detail tables with their columns and no rows; a true "Is…Result" flag
+//   nothing answers the detail tables with their columns and no rows; a true "Is…" flag naming one
+//   of the entity's DataTable members answers those parts (IsDeliveryDetailData); a true "Is…Result" flag
 //   answers the "…Result" table of the rows read instead;
 // - check (a "Check…" operation whose rows carry a CheckStatus or CheckFlag column): gives the
 //   stored rows of its "…Check" table those rows name the opposite status and their other Check…
@@ -135,6 +136,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
+                if (kind == WorkKind.Read && LastDate(name, result))
+                {
+                    return result;
+                }
                 if (kind == WorkKind.Read && CheckRows(name, inputs, result))
                 {
                     return result;
@@ -199,9 +204,115 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return string.IsNullOrEmpty(table) ? "Table" : table;
         }
 
+        /// <summary>
+        /// The tables aliases.txt lists for an operation's name ("A + B"), tried for its full name,
+        /// then its shorter one; a full name the store holds a table or an alias of its own under is
+        /// not read as the parts of its shorter name (GetInstallReceiptData lists InstallReceipt,
+        /// GetInstallReceipt answers its parts); null when none.
+        /// </summary>
+        private string[] PartsOf(OperationName name)
+        {
+            foreach (string candidate in name.Candidates)
+            {
+                string[] parts = _store.Parts(candidate);
+                if (parts != null || _store.Knows(candidate))
+                {
+                    return parts;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// A document's parts (aliases.txt "A + B") that the request entity asks for with its
+        /// "IsSearch…" flags (RepairArrangement.IsSearchFee, InstallArrange.IsSearchFeeAndStaff): a
+        /// flag's word names the part of that name (without "Table": FeeTable), else the part whose
+        /// last word its own last word ends in or starts with (Staff: ServiceStaffTable,
+        /// Arrangement: InstallArrange); the parts a false flag names are left out. The first part
+        /// (the document's head) answers the rows the request selects; any other the rows of the
+        /// documents selected (by the request's key values it has a column for), else the rows that
+        /// belong to the rows of an earlier part (a "…ID" column they share: a repair's lines by
+        /// RepairID), else none. False when no flag names a part.
+        /// </summary>
+        private bool FlaggedParts(string[] parts, List<Condition> conditions, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            List<Tuple<string, bool>> flags = new List<Tuple<string, bool>>();
+            foreach (Tuple<string, Type, object> member in inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+                .SelectMany(RequestValues.Members).Where(m => m.Item3 is bool && m.Item1.StartsWith("IsSearch", StringComparison.Ordinal)))
+            {
+                List<string> word = new List<string>();
+                foreach (string w in OperationName.Split(member.Item1.Substring("IsSearch".Length)).Concat(new[] { "And" }))
+                {
+                    if (w == "And")
+                    {
+                        if (word.Count > 0)
+                        {
+                            flags.Add(Tuple.Create(string.Concat(word), (bool)member.Item3));
+                        }
+                        word.Clear();
+                    }
+                    else
+                    {
+                        word.Add(w);
+                    }
+                }
+            }
+            Func<string, Tuple<string, bool>> flagOf = part =>
+            {
+                string stem = part.Length > "Table".Length && part.EndsWith("Table", StringComparison.Ordinal) ? part.Substring(0, part.Length - "Table".Length) : part;
+                string last = OperationName.Split(stem).LastOrDefault() ?? stem;
+                return flags.FirstOrDefault(f => f.Item1 == stem)
+                    ?? flags.FirstOrDefault(f =>
+                    {
+                        string flagLast = OperationName.Split(f.Item1).LastOrDefault() ?? f.Item1;
+                        return flagLast.EndsWith(last, StringComparison.Ordinal) || flagLast.StartsWith(last, StringComparison.Ordinal);
+                    });
+            };
+            if (!parts.Any(p => flagOf(p) != null))
+            {
+                return false;
+            }
+            for (int i = 0; i < parts.Length; i++)
+            {
+                Tuple<string, bool> flag = flagOf(parts[i]);
+                if (flag != null && !flag.Item2)
+                {
+                    continue;
+                }
+                DataTable table = _store.Find(parts[i]);
+                if (table == null)
+                {
+                    result.Answer.Add(new DataTable(parts[i]));
+                    continue;
+                }
+                if (i == 0 || conditions.Any(c => table.Columns.Contains(c.Column)))
+                {
+                    result.Answer.Add(Select(table, conditions));
+                    continue;
+                }
+                Condition owned = null;
+                foreach (DataTable earlier in Enumerable.Reverse(result.Answer))
+                {
+                    DataColumn shared = earlier.Columns.Cast<DataColumn>()
+                        .FirstOrDefault(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal) && table.Columns.Contains(c.ColumnName));
+                    if (shared != null)
+                    {
+                        owned = new Condition(shared.ColumnName, earlier.Rows.Cast<DataRow>().Select(r => r[shared]));
+                        break;
+                    }
+                }
+                result.Answer.Add(owned != null ? Select(table, new[] { owned }) : table.Clone());
+            }
+            return true;
+        }
+
         private void Read(OperationName name, string[] entityNames, List<Condition> conditions, IList<Condition> extra, WorkResult result, IList<KeyValuePair<string, object>> inputs)
         {
-            string[] parts = name.Candidates.Select(_store.Parts).FirstOrDefault(p => p != null);
+            string[] parts = PartsOf(name);
+            if (parts != null && FlaggedParts(parts, conditions, inputs, result))
+            {
+                return;
+            }
             if (parts != null)
             {
                 // An operation answering several tables: each of them, in the order aliases.txt names;
@@ -223,11 +334,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             if (table == null)
             {
                 // A document the store holds nothing of yet (a new one): the parts its request
-                // entity carries (its DataTable members: lines, fees), empty, else one empty table.
+                // entity carries (its DataTable members: lines, fees), empty (with the columns of
+                // the store's table of that name), else one empty table.
                 foreach (Tuple<string, Type, object> part in inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
                     .SelectMany(RequestValues.Members).Where(m => m.Item2 == typeof(DataTable)))
                 {
-                    result.Answer.Add(new DataTable(part.Item1));
+                    DataTable stored = _store.Find(part.Item1);
+                    result.Answer.Add(stored != null ? stored.Clone() : new DataTable(part.Item1));
                 }
                 if (result.Answer.Count == 0)
                 {
@@ -251,6 +364,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             // With no rows (a new document) the child tables still come, empty.
             Condition owned = new Condition(key.ColumnName, answer.Rows.Cast<DataRow>().Select(r => r[key.ColumnName]));
+            if (MemberParts(name, answer, owned, inputs, result))
+            {
+                return;
+            }
             if (LoadParts(table, answer, owned, inputs, result))
             {
                 return;
@@ -286,6 +403,40 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// A request entity whose true "Is…" flag names one of its DataTable members
+        /// (Delivery.IsDeliveryDetailData: DeliveryDetailData) wants the document's parts: the tables
+        /// named after its DataTable members, in their order (its lines, then its FeeData), with
+        /// their rows of the rows read; the head comes first only where a true flag names it too
+        /// (IsDeliveryData); false when no flag names such a member.
+        /// </summary>
+        private bool MemberParts(OperationName name, DataTable head, Condition owned, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            foreach (object entity in inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>)))
+            {
+                List<Tuple<string, Type, object>> members = RequestValues.Members(entity).ToList();
+                List<string> parts = members.Where(m => m.Item2 == typeof(DataTable)).Select(m => m.Item1).ToList();
+                List<string> flags = members.Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("Is", StringComparison.Ordinal))
+                    .Select(m => m.Item1.Substring(2)).ToList();
+                if (!flags.Any(parts.Contains))
+                {
+                    continue;
+                }
+                result.Answer.Clear();
+                if (flags.Any(name.Candidates.Contains))
+                {
+                    result.Answer.Add(head);
+                }
+                foreach (string part in parts)
+                {
+                    DataTable stored = _store.Find(part);
+                    result.Answer.Add(stored != null && stored.Columns.Contains(owned.Column) ? Select(stored, new[] { owned }) : new DataTable(part));
+                }
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
         /// A request entity that names the parts of a document it wants with an "IsLoad…And…" flag
         /// (Enter.IsLoadDetailAndFee: its lines and fees, ExchangeSpecification.IsLoadSpecification
         /// too: its head first) gets those tables ("EnterDetail", "EnterFee"), instead of the head
@@ -309,7 +460,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             foreach (string word in words.Where(w => w != "And" && !table.TableName.EndsWith(w, StringComparison.OrdinalIgnoreCase)))
             {
-                DataTable part = _store.Find(table.TableName + word);
+                // Else the table of the entity's DataTable member ending with the word (the lines
+                // InventoryRecover.RecoverDetail saves).
+                DataTable part = _store.Find(table.TableName + word)
+                    ?? inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>)).SelectMany(RequestValues.Members)
+                        .Where(m => m.Item2 == typeof(DataTable) && m.Item1.EndsWith(word, StringComparison.Ordinal)).Select(m => _store.Find(m.Item1)).FirstOrDefault(t => t != null);
                 result.Answer.Add(part != null && part.Columns.Contains(owned.Column) ? Select(part, new[] { owned }) : new DataTable(table.TableName + word));
             }
             return true;
@@ -513,6 +668,38 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 result.Answer.Add(detail.Clone());
             }
             return result.Answer.Count > 0;
+        }
+
+        /// <summary>
+        /// A read of the last date of a table ("GetLastInventoryCarryoverDate": 上次结转日期) answers one
+        /// row holding the greatest value of that table's date column (its first column ending in
+        /// "Date", else in "Month"), no row while it holds none; false when the name is no such read
+        /// or the store has no such table.
+        /// </summary>
+        private bool LastDate(OperationName name, WorkResult result)
+        {
+            if (name.Words.Count < 3 || name.Words[0] != "Last" || name.Words[name.Words.Count - 1] != "Date")
+            {
+                return false;
+            }
+            DataTable table = _store.Find(string.Concat(name.Words.Skip(1).Take(name.Words.Count - 2)));
+            DataColumn column = table == null ? null
+                : table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith("Date", StringComparison.Ordinal))
+                    ?? table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith("Month", StringComparison.Ordinal));
+            if (column == null)
+            {
+                return false;
+            }
+            DataTable answer = new DataTable(name.Candidates[0]);
+            answer.Columns.Add(column.ColumnName, column.DataType);
+            object last = table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[column] != DBNull.Value)
+                .Select(r => r[column]).OrderByDescending(v => v).FirstOrDefault();
+            if (last != null)
+            {
+                answer.Rows.Add(last);
+            }
+            result.Answer.Add(answer);
+            return true;
         }
 
         private IEnumerable<DataTable> Children(DataTable table, DataColumn key)
@@ -769,6 +956,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 old.Delete();
             }
+            // A key column that repeats among the rows sent (ReceivableTable's first "…ID", SalesID:
+            // several amounts of one sale) does not tell them apart: each such row is added.
+            List<string> notKeys = new List<string> { parentKey };
+            DataColumn rowKey = DataStore.KeyColumn(table, tableName);
+            if (rowKey != null && rows.Columns.Contains(rowKey.ColumnName))
+            {
+                List<string> sent = rows.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && !RequestValues.IsDefault(r[rowKey.ColumnName]))
+                    .Select(r => RequestValues.Normalize(r[rowKey.ColumnName])).ToList();
+                if (sent.Count != sent.Distinct().Count())
+                {
+                    notKeys.Add(rowKey.ColumnName);
+                }
+            }
             foreach (DataRow source in rows.Rows)
             {
                 if (source.RowState == DataRowState.Deleted)
@@ -780,7 +980,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     .Where(v => !string.Equals(v.Item1, parentKey, StringComparison.OrdinalIgnoreCase)).ToList();
                 values.Add(Tuple.Create(parentKey, typeof(object), parentValue));
                 bool inserted;
-                Upsert(table, values, tableName, new[] { parentKey }, out inserted);
+                Upsert(table, values, tableName, notKeys, out inserted);
             }
             return table;
         }

@@ -254,6 +254,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // The search screens send ValueFlag 2 when both states (0 reversed, 1 normal) are ticked.
                 return;
             }
+            if (name.EndsWith("Flag", StringComparison.Ordinal) && (value is int || value is short || value is long || value is sbyte) && Convert.ToInt64(value, CultureInfo.InvariantCulture) < 0)
+            {
+                // A flag of -1 is no choice ("不限": SupplierSettlement.AccountPayablePayFlag = -1).
+                return;
+            }
             if (value is bool && name.StartsWith("Is", StringComparison.Ordinal))
             {
                 // A request switch (Enter.IsCheckFlag: "search for checking"), not a stored value.

@@ -232,6 +232,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 text.LoadXml(own.OuterXml);
                 wrapper = text.DocumentElement;
             }
+            EmptyColumnlessTables(wrapper);
             using (XmlNodeReader reader = new XmlNodeReader(wrapper))
             {
                 reader.MoveToContent();
@@ -242,6 +243,36 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     Array.Copy(values, inputs, Math.Min(values.Length, inputs.Length));
                 }
                 return inputs;
+            }
+        }
+
+        /// <summary>
+        /// A DataTable sent with no columns and no rows (an arrangement with no fee: its schema's
+        /// table element has an empty complexType, its diffgram is empty) is left as an empty
+        /// element: Mono's DataTable reads only the schema of such a table and stops before its
+        /// diffgram, and the serializer then swallows the members after it (the ServiceStaffTable
+        /// sent next). Read from an empty element it is the same empty table.
+        /// </summary>
+        private static void EmptyColumnlessTables(XmlElement wrapper)
+        {
+            const string Schema = "http://www.w3.org/2001/XMLSchema";
+            const string DiffGram = "urn:schemas-microsoft-com:xml-diffgram-v1";
+            XmlNamespaceManager names = new XmlNamespaceManager(wrapper.OwnerDocument.NameTable);
+            names.AddNamespace("xs", Schema);
+            names.AddNamespace("diffgr", DiffGram);
+            names.AddNamespace("msdata", "urn:schemas-microsoft-com:xml-msdata");
+            foreach (XmlElement schema in wrapper.SelectNodes(".//xs:schema[xs:element/@msdata:MainDataTable]", names).Cast<XmlElement>().ToList())
+            {
+                XmlElement table = schema.ParentNode as XmlElement;
+                XmlElement diffgram = table == null ? null : table.SelectSingleNode("diffgr:diffgram", names) as XmlElement;
+                if (diffgram != null && diffgram.SelectSingleNode("*") == null
+                    && schema.SelectSingleNode(".//xs:sequence|.//xs:all|.//xs:attribute", names) == null)
+                {
+                    while (table.HasChildNodes)
+                    {
+                        table.RemoveChild(table.FirstChild);
+                    }
+                }
             }
         }
 

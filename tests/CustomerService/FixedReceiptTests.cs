@@ -72,7 +72,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             {
                 dialog.BeginInvoke((Action)(() =>
                 {
-                    Find<TextBox>(dialog, "txtReceiptSpecification").Text = "按图安装完成";
+                    // The dialog's fields carry no control names.
+                    ((TextBox)typeof(FrmAddReceiptInFo).GetField("txtReceiptSpecification", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = "按图安装完成";
                     Call(dialog, "btnSave_Click", null, EventArgs.Empty);
                 }));
                 return true;
@@ -113,6 +114,32 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "回执规格") }, watcher.Messages);
                 Assert.Equal(0, _session.StoredTable("ReceivableTable").Rows.Count);
                 Assert.Equal(0, _session.StoredTable("FixedDetailTable").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void ReceiptOfThePickedArrangementIsSaved()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(Answer))
+            {
+                FrmAddFixedReceipt add = NewReceipt();
+                DataGridView fixeds = Find<DataGridView>(add, "dgvFixed");
+                Assert.Equal(new object[] { "DZ0003" }, fixeds.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FixedNo"].Value).ToArray());
+                Call(add, "tsbtnReceiptDetail_Click", null, EventArgs.Empty);
+                Call(add, "BindReceivableSum", fixeds.Rows[0]);
+                // Only the amounts entered count (200 + 150; the cheque row stays 0).
+                Assert.Equal(350m, Convert.ToDecimal(fixeds.Rows[0].Cells["ReceivableSum"].Value));
+                Call(add, "btnSave_Click", null, EventArgs.Empty);
+                add.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "定制品售前单", "回执") }, watcher.Messages);
+                Assert.Equal(1, add.NewIdList.Count);
+                DataRow line = _session.StoredTable("FixedDetailTable").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "11", "按图安装完成" }, new object[] { line["FixedDetailID"].ToString(), line["ReceiptSpecification"] });
+                // The amounts received, each tied to its pre-sale; the zero row is not sent.
+                DataTable received = _session.StoredTable("ReceivableTable");
+                Assert.Equal(new[] { "3:200", "3:150" }, received.Rows.Cast<DataRow>().Select(r => r["SalesID"] + ":" + Convert.ToDecimal(r["ReceivableSum"]).ToString("0")).ToArray());
+                Assert.All(received.Rows.Cast<DataRow>(), r => Assert.Equal("7", r["ArrangementID"].ToString()));
             }
         }
     }

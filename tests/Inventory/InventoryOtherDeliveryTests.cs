@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
@@ -69,6 +70,43 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Empty(watcher.Messages);
                 Assert.Empty(screen.NewDeliveryIDList);
                 Assert.Empty(session.StoredTable("Delivery").Rows);
+            }
+        }
+
+        [Fact]
+        public void ConfirmedDeliveryIsReversedFromTheList()
+        {
+            // A confirmed other delivery (status 29, its fees settled) beside a confirmed sales
+            // delivery, with its line; the list searches the confirmed and reversed (112) ones.
+            string[] columns = { "DeliveryID", "DeliveryNo", "DeliveryType", "Status", "SourceNo", "Remarks", "FeeAmount", "PrintTimes", "FeeSettledFlag", "ValueFlag" };
+            using (OrderManagerSession session = new OrderManagerSession(
+                OrderManagerSession.Table("Delivery", columns,
+                    new object[] { 5, "QT0005", (int)Constant.InvoiceType.OtherDelivery, (byte)Constant.InvoiceStatus.Confirmed, "", "", 0m, 0, 1, 1 },
+                    new object[] { 6, "XS0006", (int)Constant.InvoiceType.Sales, (byte)Constant.InvoiceStatus.Confirmed, "", "", 0m, 0, 1, 1 }),
+                OrderManagerSession.Table("DeliveryDetailData",
+                    new[] { "DeliveryID", "CodeID", "Code", "DeliveryQuantity", "SendQuantity", "OKDeliveryQuantity", "CirculateType", "Package", "Acreage", "DecimalPlaces", "M2" },
+                    new object[] { 5, 11, "SX-001", 12m, 12m, 12m, (byte)1, 8, 0.36m, (byte)0, "" })))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmOtherDelivery screen = new FrmOtherDelivery();
+                screen.Show();
+                Application.DoEvents();
+                // (Its search boxes hold buttons of the same name as its 查询 button.)
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                ToolStripButton reverse = (ToolStripButton)OrderManagerSession.Find<ToolStrip>(screen, "tsrOperate").Items["tsbtnReversed"];
+                bool offered = reverse.Enabled;
+                object[] line = { OrderManagerSession.Find<DataGridView>(screen, "dgvOtherDeliveryDetail").Rows[0].Cells["Code"].Value };
+                reverse.PerformClick();
+                Application.DoEvents();
+                DataRow listed = Assert.Single(((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvOtherDelivery").DataSource).Rows.Cast<DataRow>());
+                screen.Close();
+
+                Assert.True(offered);
+                Assert.Equal(new object[] { "SX-001" }, line);
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "出库单冲正"), string.Format(Messages.MESSAGE_I001, "出库单", "冲正") }, watcher.Messages);
+                Assert.Equal(new object[] { "QT0005", 0 }, new[] { listed["DeliveryNo"], Convert.ToInt32(listed["ValueFlag"]) });
+                Assert.Equal(new[] { 0, 1 }, session.StoredTable("Delivery").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ValueFlag"])));
             }
         }
     }

@@ -13,11 +13,33 @@ using Xunit;
 namespace Brisalin.LANLEVO.Tests.Inventory
 {
     /// <summary>
-    /// The package assemble (套件组合) against the GalreDor stand-in, in a signed-in session.
+    /// The package assemble and split (套件组合, 套件拆分) against the GalreDor stand-in, in a signed-in session.
     /// </summary>
     [Collection("WebServiceManager")]
     public class InventoryPackageTests
     {
+        /// <summary>
+        /// The cached grades, warehouse areas and positions the screens read (under the assemble's
+        /// and the split's cache keys), and the positions of area 1 (GetWarehousePosition).
+        /// </summary>
+        private static OrderManagerSession Session()
+        {
+            return new OrderManagerSession(
+                OrderManagerSession.Table("CONST_CACHE_KEY_GRADECODE", new[] { "GradeID", "GradeCode" }, new object[] { 1, "01" }),
+                OrderManagerSession.Table("CONST_CACHE_KEY_GRADENAME", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 1, "优等品", 1 }),
+                OrderManagerSession.Table("CONST_CACHE_KEY_WAREHOUSEINFORMATION", new[] { "WarehouseID", "WarehouseCode", "WarehouseName", "ValueFlag" }, new object[] { 1, "K0101", "一号库", 1 }),
+                OrderManagerSession.Table("CONST_CACHE_KEY_POSITIONINFORMATION", new[] { "WarehouseID", "PositionNumber" }, new object[] { 1, "A-01" }),
+                OrderManagerSession.Table("dccarrivalquantityof", new[] { "SettingType", "SettingValues" }),
+                OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 1, "优等品", 1 }),
+                OrderManagerSession.Table("dwarehouse", new[] { "WarehouseID", "WarehouseCode", "WarehouseName", "ValueFlag" }, new object[] { 1, "K0101", "一号库", 1 }),
+                OrderManagerSession.Table("dsubjectcode", new[] { "SubjectCodeID", "SubjectCode" }),
+                // The package TJ-001's components (GetComponentDataByCodeIDSplit): 3 boards a package.
+                OrderManagerSession.Table("Component",
+                    new[] { "CodeID", "FittingsID", "FittingsCount", "OnlyCode", "Code", "Specification", "GradeID", "WarehouseID", "WarehouseName", "PositionNumber", "InventoryID", "ComponentQuantity" },
+                    new object[] { 21, 31, 3, "U0031", "SX-031", "1218*198", 1, 1, "一号库", "A-01", 9, 0m }),
+                OrderManagerSession.Table("WarehousePosition", new[] { "WarehouseID", "DictionaryValue" }, new object[] { 1, "A-01" }));
+        }
+
         /// <summary>
         /// A new package assemble (the screen's ADDSTATUS), with one package to be
         /// assembled into warehouse 1, position A-01.
@@ -53,6 +75,92 @@ namespace Brisalin.LANLEVO.Tests.Inventory
 
                 Assert.Equal("组合数量必须为整数", error);
                 Assert.Empty(watcher.Messages);
+                Assert.Empty(screen.AssembleSplitIDList);
+                Assert.Equal(0, session.StoredTable("AssembleSplit").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void PackageAssembleIsSavedWithItsLines()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditPackageAssemble screen = OpenAssemble("2");
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.AssembleSplitIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "套件组合", "保存") }, watcher.Messages);
+                DataRow document = Assert.Single(session.StoredTable("AssembleSplit").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(document["AssembleSplitID"]) }, saved);
+                DataRow line = Assert.Single(session.StoredTable("PackageDetailTable").Rows.Cast<DataRow>());
+                Assert.Equal(2, Convert.ToInt32(line["AssembleSplitQuantity"]));
+            }
+        }
+
+        /// <summary>
+        /// A new package split (FrmPackageSplit's 新建), with one package in stock (5 sellable) of
+        /// which the given quantity is split, as the user enters it in the quantity cell.
+        /// </summary>
+        private static FrmAddEditPackageSplit OpenSplit(int quantity)
+        {
+            FrmAddEditPackageSplit screen = new FrmAddEditPackageSplit(Constant.EditStatus.NEW);
+            screen.Show();
+            Application.DoEvents();
+            DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvPackageDetail");
+            grid.DataSource = OrderManagerSession.Table("PackageDetailTable",
+                new[] { "CodeID", "OnlyCode", "Code", "InventoryID", "GradeID", "GradeName", "ColorNumber", "WarehouseID", "PositionNumber", "BalanceQuantity", "AssembleSplitQuantity" },
+                new object[] { 21, "U0021", "TJ-001", 7, 1, "优等品", "C1", 1, "A-01", 5, quantity });
+            dkFeeSearchBox fee = (dkFeeSearchBox)typeof(FrmAddEditPackageSplit).GetField("dgvSplitFee", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
+            fee.DataSource = OrderManagerSession.Table("FeeTable", new[] { "FeeCategoryID", "FeeSum" });
+            grid.CurrentCell = grid.Rows[0].Cells["AssembleSplitQuantity"];
+            Application.DoEvents();
+            OrderManagerSession.Call(screen, "dgvPackageDetail_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+            // The component rows it worked out are committed, as when the focus leaves that grid.
+            object components = OrderManagerSession.Find<DataGridView>(screen, "dgvComponentDetail").DataSource;
+            screen.BindingContext[components].EndCurrentEdit();
+            return screen;
+        }
+
+        [Fact]
+        public void PackageSplitIsSavedWithItsLines()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditPackageSplit screen = OpenSplit(2);
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.AssembleSplitIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "套件拆分", "保存") }, watcher.Messages);
+                DataRow document = Assert.Single(session.StoredTable("AssembleSplit").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(document["AssembleSplitID"]) }, saved);
+                DataRow line = Assert.Single(session.StoredTable("PackageDetailTable").Rows.Cast<DataRow>());
+                Assert.Equal(2, Convert.ToInt32(line["AssembleSplitQuantity"]));
+                // Each component's quantity is the split quantity times its count in a package.
+                DataRow component = Assert.Single(session.StoredTable("ComponentDetailTable").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { 31m, 6m }, new[] { component["FittingsID"], component["ComponentQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void SplitOverTheSellableQuantityShowsItsMessageAndSavesNothing()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditPackageSplit screen = OpenSplit(6);
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                // (Clearing the quantity cell after the message fails under Mono, which hands the
+                // null to the row instead of to the grid's DataError; .NET's grid swallows it.)
+                Assert.Equal(string.Format(Messages.MESSAGE_W013, "拆分数量", "可售量"), watcher.Messages.First());
                 Assert.Empty(screen.AssembleSplitIDList);
                 Assert.Equal(0, session.StoredTable("AssembleSplit").Rows.Count);
             }

@@ -1,0 +1,71 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.Tests.Procurement;
+using Brisalin.LANLEVO.View.FinanceCheck;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.FinanceCheck
+{
+    /// <summary>
+    /// 采购退货核对 in FrmAddProcurementReturnFinanceCheck: an unchecked procurement return is
+    /// listed, ticked, and after the confirmation checked on the server with its goods amount.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class ProcurementReturnFinanceCheckTests : IDisposable
+    {
+        private readonly ProcurementSession _session = new ProcurementSession(
+            // The cached lists the screen reads on opening (its statuses: 商业发票, the one it lists).
+            ProcurementSession.Table("T_CMN_INVOICESTATUS", "InvoiceStatusID:Int32,InvoiceStatusName,ValueFlag:Int32",
+                new object[] { (int)Framework.Library.Constant.InvoiceStatus.COMMERCIALINVOICE, "商业发票", 1 }),
+            ProcurementSession.Table("T_CMN_DICTIONARY", "DictionaryID:Int32,DictionaryType,DictionaryValue,ValueFlag:Int32"),
+            ProcurementSession.Table("T_CMN_SETTING", "SystemSettingID:Int32,SettingType:Int32,SettingValues"),
+            // No print layout set up: the check is saved without printing.
+            ProcurementSession.Table("InvoiceLayout", "InvoiceLayoutID:Int32,InvoiceLayoutName,BusinessType"),
+            ProcurementSession.Table("Return", "ReturnID:Int32,ReturnNo,SupplierID:Int32,SupplierName,Status:Byte,GoodsAmount:Decimal,ExChangeAmount:Decimal,PayableCheckFlag:Int32,PayableCheckFlagOriginal:Int32,Remarks",
+                new object[] { 1, "TH0001", 7, "圣象地板厂", (byte)Framework.Library.Constant.InvoiceStatus.COMMERCIALINVOICE, 120m, 0m, 0, 0, "" }),
+            ProcurementSession.Table("ReturnDetail", "DetailID:Int32,ReturnID:Int32,Code,OrderPrice:Decimal,CheckOrderPrice:Decimal,ReturnQuantity:Decimal,DecimalPlaces:Int32",
+                new object[] { 1, 1, "SX-001", 12m, 12m, 10m, 2 }),
+            ProcurementSession.Table("ReturnFee", "FeeID:Int32,ReturnID:Int32,FeeSum:Decimal"));
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        [Fact]
+        public void TickedReturnIsCheckedWithItsGoodsAmount()
+        {
+            FrmAddProcurementReturnFinanceCheck screen = new FrmAddProcurementReturnFinanceCheck();
+            screen.Show();
+            Application.DoEvents();
+            // The user lists the unchecked returns (未核对).
+            ProcurementSession.Find<ComboBox>(screen, "cboPayableCheckFlag").SelectedIndex = 1;
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvReturn");
+            grid.CurrentCell = grid.Rows[0].Cells["PayableCheckFlag"];
+            Application.DoEvents();
+            grid.Rows[0].Cells["PayableCheckFlag"].Value = 1;
+            // The user answers 确定 to the screen's question (the session's watcher would cancel it).
+            Timer sessionWatcher = ProcurementSession.Field<Timer>(_session, "_messageBoxes");
+            sessionWatcher.Stop();
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                ProcurementSession.Field<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+                sessionWatcher.Start();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购退货核对"), string.Format(Messages.MESSAGE_I001, "采购退货核对", "保存") }, watcher.Messages);
+            }
+            Assert.Empty(_session.Messages);
+            DataRow stored = Assert.Single(_session.StoredTable("Return").Rows.Cast<DataRow>());
+            Assert.Equal(1, Convert.ToInt32(stored["PayableCheckFlag"]));
+            Assert.Equal(120m, Convert.ToDecimal(stored["GoodsAmount"]));
+        }
+    }
+}

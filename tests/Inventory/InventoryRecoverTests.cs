@@ -1,0 +1,82 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.Inventory;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Inventory
+{
+    /// <summary>
+    /// The return recovery (退货回收) against the GalreDor stand-in, in a signed-in session.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InventoryRecoverTests
+    {
+        /// <summary>
+        /// A new recovery with the line of a sales return of 5 pieces (2 recovered before) as the
+        /// 销售退货单 choice hands it over, put in 一号库 A-01; quantity: the quantity recovered now.
+        /// </summary>
+        private static FrmAddInventoryRecover OpenRecover(string quantity)
+        {
+            FrmAddInventoryRecover screen = new FrmAddInventoryRecover();
+            screen.Show();
+            Application.DoEvents();
+            DataTable salesReturn = OrderManagerSession.Table("SalesDetail",
+                new[] { "DetailID", "InvoiceDetailID", "CodeID", "OnlyCode", "Code", "GradeID", "InventoryID", "SalesQuantity", "OutQuantity", "CostPrice", "CirculateType", "Package", "DecimalPlaces", "SalesRemarks" },
+                new object[] { 31, 301, 11, "U0001", "SX-001", 1, 7, -5m, -2m, 45m, (byte)2, 8, (byte)0, "客户退货" });
+            OrderManagerSession.Call(screen, "BindDataTableToGridView", salesReturn);
+            DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvRecoverDetail");
+            grid.Rows[0].Cells["WarehouseID"].Value = 1;
+            grid.Rows[0].Cells["WarehouseName"].Value = "一号库";
+            grid.Rows[0].Cells["PositionNumber"].Value = "A-01";
+            grid.Rows[0].Cells["OKRecoverQuantity"].Value = quantity;
+            Application.DoEvents();
+            return screen;
+        }
+
+        [Fact]
+        public void RecoveryOfASalesReturnIsSavedWithItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddInventoryRecover screen = OpenRecover("3");
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.RecoverIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "退货回收", "保存") }, watcher.Messages);
+                DataRow recover = Assert.Single(session.StoredTable("InventoryRecover").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { Convert.ToInt32(recover["RecoverID"]) }, saved);
+                Assert.Equal("客户退货", recover["Remarks"]);
+                // The sales return's negative quantities come as positive ones.
+                DataRow line = Assert.Single(session.StoredTable("RecoverDetail").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { 31m, 5m, 2m, 3m }, new[] { line["InvoiceDetailID"], line["ReturnQuantity"], line["RecoverQuantity"], line["OKRecoverQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void RecoveryAboveWhatIsLeftToRecoverIsMarkedAndSavesNothing()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddInventoryRecover screen = OpenRecover("4");
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                string error = OrderManagerSession.Find<DataGridView>(screen, "dgvRecoverDetail").Rows[0].ErrorText;
+                screen.Close();
+
+                // 5 returned, 2 recovered before: 3 are left.
+                Assert.Equal(string.Format(Messages.MESSAGE_W013, "回收数量", "最大回收数量：3"), error);
+                Assert.Empty(watcher.Messages);
+                Assert.Empty(screen.RecoverIDList);
+                Assert.Equal(0, session.StoredTable("InventoryRecover").Rows.Count);
+            }
+        }
+    }
+}
