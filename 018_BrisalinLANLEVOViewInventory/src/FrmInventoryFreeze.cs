@@ -477,7 +477,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                FrmAddEditFreeze frmAddEdit = new FrmAddEditFreeze(Constant.EditStatus.Add);
+                FrmAddEditFreeze frmAddEdit = new FrmAddEditFreeze(Constant.EditStatus.New);
                 DialogResult result = frmAddEdit.ShowDialog();
                 if (result.Equals(DialogResult.OK))
                 {

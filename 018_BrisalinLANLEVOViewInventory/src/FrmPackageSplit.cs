@@ -403,7 +403,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                FrmAddEditPackageSplit _frmAddEditPackageSplit = new FrmAddEditPackageSplit(Constant.EditStatus.NEW);
+                FrmAddEditPackageSplit _frmAddEditPackageSplit = new FrmAddEditPackageSplit(Constant.EditStatus.Add);
                 DialogResult _result = _frmAddEditPackageSplit.ShowDialog();
                 if (_result.Equals(DialogResult.OK))
                 {

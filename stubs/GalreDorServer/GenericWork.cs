@@ -11,7 +11,8 @@
 //   structure only (a true "…Structure" member) answers its detail tables without rows (but with
 //   their rows that belong to no document); a read with a true "IsSea…Detail" flag that selects
 //   nothing answers the detail tables with their columns and no rows; a true "Is…" flag naming one
-//   of the entity's DataTable members answers those parts (IsDeliveryDetailData); a true "Is…Result" flag
+//   of the entity's DataTable members answers those parts (IsDeliveryDetailData); a true
+//   "IsSea…DetailData" flag answers the lines of the document it names (IsSearchDetailData); a true "Is…Result" flag
 //   answers the "…Result" table of the rows read instead;
 // - check (a "Check…" operation whose rows carry a CheckStatus or CheckFlag column): gives the
 //   stored rows of its "…Check" table those rows name the opposite status and their other Check…
@@ -372,6 +373,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
+            if (DetailLines(table, key, owned, conditions, inputs, result))
+            {
+                return;
+            }
             if (ResultPart(table, key, owned, inputs, result))
             {
                 return;
@@ -380,6 +385,42 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 result.Answer.Add(Select(child, new[] { owned }));
             }
+        }
+
+        /// <summary>
+        /// A request entity with a true "IsSea…DetailData" flag (SupplierSettlement.IsSearchDetailData:
+        /// 查询明细数据, sent with the key of the document chosen in a list) wants that document's lines
+        /// only: the tables named after its DataTable members (SettlementDetail), else the head's
+        /// "…Detail" table, with their rows of the key (and other values) the request names, else of
+        /// the rows read; a part the store does not hold comes empty. False when there is no such flag.
+        /// </summary>
+        private bool DetailLines(DataTable table, DataColumn key, Condition owned, List<Condition> conditions, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            List<Tuple<string, Type, object>> members = inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+                .SelectMany(RequestValues.Members).ToList();
+            if (!members.Any(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSea", StringComparison.Ordinal) && m.Item1.EndsWith("DetailData", StringComparison.Ordinal)
+                && OperationName.Split(m.Item1).Count() == 4))
+            {
+                return false;
+            }
+            List<string> parts = members.Where(m => m.Item2 == typeof(DataTable)).Select(m => m.Item1).ToList();
+            if (parts.Count == 0)
+            {
+                parts.Add(table.TableName + "Detail");
+            }
+            result.Answer.Clear();
+            foreach (string part in parts)
+            {
+                DataTable stored = _store.Find(part);
+                if (stored == null || !stored.Columns.Contains(key.ColumnName))
+                {
+                    result.Answer.Add(stored != null ? stored.Clone() : new DataTable(part));
+                    continue;
+                }
+                bool named = conditions.Any(c => string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase));
+                result.Answer.Add(Select(stored, named ? (IEnumerable<Condition>)conditions : new[] { owned }));
+            }
+            return true;
         }
 
         /// <summary>
@@ -785,6 +826,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     DataTable table = _store.GetOrCreate(entityName);
                     bool inserted;
                     DataRow row = Upsert(table, RequestValues.SimpleMembers(entity, false).ToList(), entityName, null, out inserted);
+                    if (inserted && table.Columns.Contains("ValueFlag") && row["ValueFlag"] == DBNull.Value)
+                    {
+                        // A new document whose entity leaves its ValueFlag unset (a byte?) is stored
+                        // in use (1 正常), as the lists that paint reversed (0) rows expect.
+                        RequestValues.SetCell(row, table.Columns["ValueFlag"], 1);
+                    }
                     if (name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal))
                     {
                         // A finance check (财务核对: SaveProcurementEnterFinanceCheck) leaves the

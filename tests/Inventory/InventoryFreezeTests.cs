@@ -41,7 +41,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 // As FrmInventoryFreeze's 新建 opens it.
-                FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.Add);
+                FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.New);
                 screen.Show();
                 Application.DoEvents();
                 // One line of stock with 20 saleable, as the goods code search puts it; the customer

@@ -106,7 +106,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         /// </summary>
         private static FrmAddEditPackageSplit OpenSplit(int quantity)
         {
-            FrmAddEditPackageSplit screen = new FrmAddEditPackageSplit(Constant.EditStatus.NEW);
+            FrmAddEditPackageSplit screen = new FrmAddEditPackageSplit(Constant.EditStatus.Add);
             screen.Show();
             Application.DoEvents();
             DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvPackageDetail");

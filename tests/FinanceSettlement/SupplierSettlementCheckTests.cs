@@ -1,0 +1,58 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.Procurement;
+using Brisalin.LANLEVO.View.FinanceSettlement;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.FinanceSettlement
+{
+    /// <summary>
+    /// 供应商应付款结算核对 (FrmSupplierSettlementCheck): the settlements are listed with their amounts,
+    /// a ticked one is checked on the server, and the list shows it checked with the lines of the
+    /// settlement selected.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class SupplierSettlementCheckTests : IDisposable
+    {
+        private readonly ProcurementSession _session = new ProcurementSession(
+            ProcurementSession.Table("SupplierSettlement", "SettlementID:Int32,Sel:Int32,SettlementNo,SupplierName,AccountPayable:Decimal,PayAccountPayable:Decimal,CheckFlag:Int32,AccountPayablePayFlag:Int32,ValueFlag:Int32",
+                new object[] { 1, 0, "JS0001", "圣象地板厂", 1049.5m, 0m, 0, 1, 1 },
+                new object[] { 2, 0, "JS0002", "大自然地板", 800m, 0m, 0, 1, 1 }),
+            ProcurementSession.Table("SettlementDetail", "SettlementID:Int32,InvoiceNo,AccountPayable:Decimal",
+                new object[] { 1, "RK0001", 1200m },
+                new object[] { 1, "TH0001", -150.5m },
+                new object[] { 2, "RK0002", 800m }));
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        [Fact]
+        public void TickedSettlementIsCheckedAndListedWithItsLines()
+        {
+            FrmSupplierSettlementCheck screen = FrmSupplierSettlementCheck.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvFeeSettlement");
+            ((DataTable)grid.DataSource).Rows[0]["Sel"] = 1;
+            ProcurementSession.Field<ToolStripButton>(screen, "tsbtnCheck").PerformClick();
+            Application.DoEvents();
+            DataTable listed = (DataTable)grid.DataSource;
+            DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "核对") }, _session.Messages);
+            Assert.Equal(new[] { 1049.5m, 800m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountPayable"])));
+            Assert.Equal(new[] { 1, 0 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
+            Assert.Equal(new[] { 1, 0 }, _session.StoredTable("SupplierSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
+            // The first settlement stays selected: the detail grid shows its lines.
+            Assert.Equal(new[] { "RK0001", "TH0001" }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
+        }
+    }
+}
