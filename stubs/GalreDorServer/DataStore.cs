@@ -40,6 +40,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     table.ReadXml(reader);
                 }
+                // Rows read are stored ones, not changes of a save (see Stock).
+                table.AcceptChanges();
                 table.TableName = Path.GetFileNameWithoutExtension(file);
                 _tables[table.TableName] = table;
                 _changed[table.TableName] = File.GetLastWriteTime(file);

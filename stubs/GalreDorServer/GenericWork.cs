@@ -895,6 +895,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             foreach (DataTable table in touched.Distinct())
             {
+                // Enter and delivery lines move the stock (see Stock).
+                Stock.Keep(_store, table);
                 _store.Save(table);
             }
         }

@@ -1,0 +1,192 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// The stand-in's stock keeping: the lines of an enter (入库: a table whose name starts with
+// "Enter" and that has an "EnterQuantity" column, EnterDetailData) raise the stock of their goods,
+// the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) lower it,
+// by what a save changed in them (a new line counts whole, a changed one its difference, a
+// removed one is given back), so a document saved again with the same lines leaves the stock as it
+// was. The stock is the store's "Inventory" table (what the goods pickers, GetInventoryData, and
+// the timely inventory report, GetInventoryTimely, read): one row per goods (CodeID), grade
+// (GradeID) and warehouse (WarehouseID), as far as the lines name them, found by the line's
+// InventoryID where it names a stock row; it holds the quantity in stock (InventoryQuantity), the
+// sellable quantity (BalanceQuantity), this period's movement (ThisInventoryQuantity) beside the
+// last period's stock (LastInventoryQuantity), and the goods' values the line carries (its codes
+// and those of the store's tables of its goods, warehouse and grade, the codes also under the
+// names the reports read: GoodsCode, GoodsOnlyCode).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// Keeps the stock after a save of enter and delivery lines.
+    /// </summary>
+    public static class Stock
+    {
+        /// <summary>The store's stock table.</summary>
+        public const string TableName = "Inventory";
+
+        /// <summary>Document words whose lines move stock, and which way.</summary>
+        private static readonly Dictionary<string, int> Directions = new Dictionary<string, int>(StringComparer.Ordinal)
+        {
+            { "Enter", 1 }, { "Delivery", -1 },
+        };
+
+        /// <summary>The columns that tell one stock row from another.</summary>
+        private static readonly string[] Identity = { "CodeID", "GradeID", "WarehouseID" };
+
+        private static readonly string[] Quantities = { "InventoryQuantity", "BalanceQuantity", "ThisInventoryQuantity" };
+
+        private static readonly string[] NotGoods = { "Quantity", "Price", "Sum", "Amount", "Remarks", "ValueFlag", "Status" };
+
+        /// <summary>
+        /// Moves the stock by the changes a save made in a table of enter or delivery lines (called
+        /// before the table's changes are accepted); any other table is left alone.
+        /// </summary>
+        public static void Keep(DataStore store, DataTable lines)
+        {
+            string word = OperationName.Split(lines.TableName).FirstOrDefault();
+            int direction;
+            if (word == null || !Directions.TryGetValue(word, out direction) || !lines.Columns.Contains(word + "Quantity"))
+            {
+                return;
+            }
+            DataColumn quantity = lines.Columns[word + "Quantity"];
+            DataTable stock = null;
+            foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
+            {
+                decimal now = line.RowState == DataRowState.Deleted ? 0m : Number(line[quantity]);
+                decimal before = line.HasVersion(DataRowVersion.Original) ? Number(line[quantity, DataRowVersion.Original]) : 0m;
+                if (now == before)
+                {
+                    continue;
+                }
+                DataRowVersion version = line.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                stock = stock ?? Prepare(store);
+                DataRow row = Find(stock, line, version)
+                    ?? (line.Table.Columns.Contains("CodeID") && !RequestValues.IsDefault(line["CodeID", version]) ? Add(store, stock, line, version, word) : null);
+                if (row == null)
+                {
+                    // A line of no goods moves no stock.
+                    continue;
+                }
+                foreach (string column in Quantities)
+                {
+                    RequestValues.SetCell(row, stock.Columns[column], Number(row[column]) + direction * (now - before));
+                }
+            }
+            if (stock != null)
+            {
+                store.Save(stock);
+            }
+        }
+
+        private static DataTable Prepare(DataStore store)
+        {
+            DataTable stock = store.GetOrCreate(TableName);
+            foreach (string column in new[] { "InventoryID", "DecimalPlaces" }.Concat(Identity))
+            {
+                if (!stock.Columns.Contains(column))
+                {
+                    stock.Columns.Add(column, typeof(int));
+                }
+            }
+            foreach (string column in Quantities.Concat(new[] { "LastInventoryQuantity" }))
+            {
+                if (!stock.Columns.Contains(column))
+                {
+                    stock.Columns.Add(column, typeof(decimal));
+                }
+            }
+            return stock;
+        }
+
+        /// <summary>
+        /// The stock row a line names by its InventoryID, else the one of its goods, grade and
+        /// warehouse (those of them the line names); null when none.
+        /// </summary>
+        private static DataRow Find(DataTable stock, DataRow line, DataRowVersion version)
+        {
+            List<DataRow> rows = stock.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
+            if (line.Table.Columns.Contains("InventoryID") && !RequestValues.IsDefault(line["InventoryID", version]))
+            {
+                string id = RequestValues.Normalize(line["InventoryID", version]);
+                DataRow named = rows.FirstOrDefault(r => RequestValues.Normalize(r["InventoryID"]) == id);
+                if (named != null)
+                {
+                    return named;
+                }
+            }
+            string[] identity = Identity.Where(c => line.Table.Columns.Contains(c)).ToArray();
+            if (!identity.Contains("CodeID"))
+            {
+                return null;
+            }
+            return rows.FirstOrDefault(r => identity.All(c => RequestValues.Normalize(r[c]) == RequestValues.Normalize(line[c, version])));
+        }
+
+        /// <summary>
+        /// A new stock row of the line's goods: a new InventoryID, the goods' values the line
+        /// carries (not its quantities, prices, amounts or its document's own columns) and those of
+        /// the store's tables of its goods, warehouse and grade, nothing in stock.
+        /// </summary>
+        private static DataRow Add(DataStore store, DataTable stock, DataRow line, DataRowVersion version, string word)
+        {
+            List<Tuple<string, Type, object>> values = new List<Tuple<string, Type, object>>();
+            foreach (DataColumn column in line.Table.Columns)
+            {
+                string name = column.ColumnName;
+                if (name == "InventoryID" || name.StartsWith(word, StringComparison.Ordinal) || NotGoods.Any(n => name.EndsWith(n, StringComparison.Ordinal))
+                    || name.EndsWith("DetailID", StringComparison.Ordinal) || line[column, version] == DBNull.Value)
+                {
+                    continue;
+                }
+                values.Add(Tuple.Create(name, column.DataType, line[column, version]));
+            }
+            foreach (Tuple<string, Type, object> id in values.Where(v => Identity.Contains(v.Item1)).ToList())
+            {
+                // The values of its goods (warehouse, grade) that the line lacks, from the store's
+                // table of them: the one whose first "…ID" column is that one and that moves no stock
+                // (GoodsCode by CodeID: its codes, name, decimal places; a warehouse's name).
+                DataRow known = store.Tables.Where(t => t != stock && t.Columns.Contains(id.Item1) && t.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal)) == t.Columns[id.Item1]
+                        && !t.Columns.Cast<DataColumn>().Any(c => c.ColumnName.EndsWith("Quantity", StringComparison.Ordinal)))
+                    .SelectMany(t => t.Rows.Cast<DataRow>())
+                    .FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[id.Item1]) == RequestValues.Normalize(id.Item3));
+                if (known == null)
+                {
+                    continue;
+                }
+                foreach (DataColumn column in known.Table.Columns.Cast<DataColumn>().Where(c => known[c] != DBNull.Value && !values.Any(v => v.Item1 == c.ColumnName)
+                    && !NotGoods.Any(n => c.ColumnName.EndsWith(n, StringComparison.Ordinal)) && !c.ColumnName.StartsWith("Create", StringComparison.Ordinal) && !c.ColumnName.StartsWith("Update", StringComparison.Ordinal)))
+                {
+                    values.Add(Tuple.Create(column.ColumnName, column.DataType, known[column]));
+                }
+            }
+            foreach (Tuple<string, Type, object> code in values.Where(v => (v.Item1 == "Code" || v.Item1 == "OnlyCode") && !values.Any(g => g.Item1 == "Goods" + v.Item1)).ToList())
+            {
+                values.Add(Tuple.Create("Goods" + code.Item1, typeof(string), code.Item3));
+            }
+            RequestValues.EnsureColumns(stock, values);
+            DataRow row = stock.NewRow();
+            foreach (Tuple<string, Type, object> value in values)
+            {
+                RequestValues.SetCell(row, stock.Columns[value.Item1], value.Item3);
+            }
+            row["InventoryID"] = DataStore.NextId(stock, stock.Columns["InventoryID"]);
+            foreach (string column in Quantities.Concat(new[] { "LastInventoryQuantity" }))
+            {
+                row[column] = 0m;
+            }
+            stock.Rows.Add(row);
+            return row;
+        }
+
+        private static decimal Number(object value)
+        {
+            decimal number;
+            return value != null && value != DBNull.Value && decimal.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out number) ? number : 0m;
+        }
+    }
+}
