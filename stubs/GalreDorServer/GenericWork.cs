@@ -238,7 +238,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private bool FlaggedParts(string[] parts, List<Condition> conditions, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
             List<Tuple<string, bool>> flags = new List<Tuple<string, bool>>();
-            foreach (Tuple<string, Type, object> member in inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+            foreach (Tuple<string, Type, object> member in RequestEntities(inputs)
                 .SelectMany(RequestValues.Members).Where(m => m.Item3 is bool && m.Item1.StartsWith("IsSearch", StringComparison.Ordinal)))
             {
                 List<string> word = new List<string>();
@@ -337,7 +337,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // A document the store holds nothing of yet (a new one): the parts its request
                 // entity carries (its DataTable members: lines, fees), empty (with the columns of
                 // the store's table of that name), else one empty table.
-                foreach (Tuple<string, Type, object> part in inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+                foreach (Tuple<string, Type, object> part in RequestEntities(inputs)
                     .SelectMany(RequestValues.Members).Where(m => m.Item2 == typeof(DataTable)))
                 {
                     DataTable stored = _store.Find(part.Item1);
@@ -396,7 +396,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         private bool DetailLines(DataTable table, DataColumn key, Condition owned, List<Condition> conditions, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            List<Tuple<string, Type, object>> members = inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+            List<Tuple<string, Type, object>> members = RequestEntities(inputs)
                 .SelectMany(RequestValues.Members).ToList();
             if (!members.Any(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSea", StringComparison.Ordinal) && m.Item1.EndsWith("DetailData", StringComparison.Ordinal)
                 && OperationName.Split(m.Item1).Count() == 4))
@@ -430,7 +430,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         private bool ResultPart(DataTable table, DataColumn key, Condition owned, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            bool wanted = inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+            bool wanted = RequestEntities(inputs)
                 .SelectMany(RequestValues.Members)
                 .Any(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("Is", StringComparison.Ordinal) && m.Item1.EndsWith("Result", StringComparison.Ordinal));
             DataTable part = wanted ? Children(table, key).FirstOrDefault(t => t.TableName.StartsWith(table.TableName + "Result", StringComparison.OrdinalIgnoreCase)) : null;
@@ -452,7 +452,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         private bool MemberParts(OperationName name, DataTable head, Condition owned, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            foreach (object entity in inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>)))
+            foreach (object entity in RequestEntities(inputs))
             {
                 List<Tuple<string, Type, object>> members = RequestValues.Members(entity).ToList();
                 List<string> parts = members.Where(m => m.Item2 == typeof(DataTable)).Select(m => m.Item1).ToList();
@@ -485,7 +485,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         private bool LoadParts(DataTable table, DataTable head, Condition owned, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            List<string> words = inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+            List<string> words = RequestEntities(inputs)
                 .SelectMany(RequestValues.Members)
                 .Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsLoad", StringComparison.Ordinal))
                 .SelectMany(m => OperationName.Split(m.Item1.Substring("IsLoad".Length)))
@@ -504,7 +504,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // Else the table of the entity's DataTable member ending with the word (the lines
                 // InventoryRecover.RecoverDetail saves).
                 DataTable part = _store.Find(table.TableName + word)
-                    ?? inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>)).SelectMany(RequestValues.Members)
+                    ?? RequestEntities(inputs).SelectMany(RequestValues.Members)
                         .Where(m => m.Item2 == typeof(DataTable) && m.Item1.EndsWith(word, StringComparison.Ordinal)).Select(m => _store.Find(m.Item1)).FirstOrDefault(t => t != null);
                 result.Answer.Add(part != null && part.Columns.Contains(owned.Column) ? Select(part, new[] { owned }) : new DataTable(table.TableName + word));
             }
@@ -518,7 +518,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         private static string StructureRequest(IList<KeyValuePair<string, object>> inputs)
         {
-            foreach (object entity in inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>)))
+            foreach (object entity in RequestEntities(inputs))
             {
                 foreach (Tuple<string, Type, object> member in RequestValues.Members(entity))
                 {
@@ -692,7 +692,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         private bool DetailStructure(OperationName name, string[] entityNames, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            List<Tuple<string, Type, object>> members = inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+            List<Tuple<string, Type, object>> members = RequestEntities(inputs)
                 .SelectMany(RequestValues.Members).ToList();
             if (!members.Any(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSea", StringComparison.Ordinal) && m.Item1.EndsWith("Detail", StringComparison.Ordinal)))
             {
@@ -1257,6 +1257,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             Array array = value as Array;
             return array != null && array.Cast<object>().Any(RequestValues.IsEntity);
+        }
+
+        /// <summary>
+        /// The entities a request carries (not its name-value dictionaries).
+        /// </summary>
+        private static IEnumerable<object> RequestEntities(IList<KeyValuePair<string, object>> inputs)
+        {
+            return inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>));
         }
 
         private static IEnumerable<object> EntitiesOf(object value)
