@@ -4530,6 +4530,12 @@ namespace Brisalin.LANLEVO.Framework.Controls
                             }
                         }
                     }
+                    // Mono binds a data source's rows without raising RowsAdded, where the totals
+                    // are otherwise counted.
+                    if (IsAutoCountSum)
+                    {
+                        this.CountTotalRow();
+                    }
                 }
             }
             catch (Exception ex)

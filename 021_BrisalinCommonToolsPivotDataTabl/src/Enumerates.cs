@@ -38,5 +38,10 @@ namespace Brisalin.Common.Tools.PivotDataTable
     {
         Col,
         Row,
+        // The report screens' names for the layout they read: one column per data field, named
+        // by its DataName.
+        OnRow = Col,
+        ForRow = Col,
+        Normal = Col,
     }
 }

@@ -243,7 +243,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                      // No column fields are given, so every grouping runs down the rows. Subtotals
                      // and a grand total are added.
-                     pivot.PivotData(rowFields.ToArray(), null, dataFields.ToArray(), PivotDataTable.FieldOnRowOrCol.Row, PivotDataTable.TotalType.Row);
+                     pivot.PivotData(rowFields.ToArray(), null, dataFields.ToArray(), PivotDataTable.FieldOnRowOrCol.ForRow, PivotDataTable.TotalType.Row);
 
                     dgvService.DataSource = pivot.PivotedDataTable;
 

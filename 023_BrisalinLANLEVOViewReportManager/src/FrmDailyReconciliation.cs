@@ -472,7 +472,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     {
                         DataFields.Add(new DataField() { DataMember = "PendAmount", DisplayName = "待审额", DataName = "PendAmount", AggregateFunction = AggregateFunction.Sum, Digits = 2 });
                     }
-                    pivot.PivotData(RowFields.ToArray(), null, DataFields.ToArray(), FieldOnRowOrCol.Row, TotalType.None);
+                    pivot.PivotData(RowFields.ToArray(), null, DataFields.ToArray(), FieldOnRowOrCol.OnRow, TotalType.None);
                     dgvReportT.DataSource = pivot.PivotedDataTable;
                     // Pivot columns carry DataName as their column name and DisplayName as
                     // caption, which lets the alignment lines below look columns up by

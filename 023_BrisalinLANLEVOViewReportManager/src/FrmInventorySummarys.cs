@@ -251,7 +251,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // The template's report objects go on rows, there are no column fields, and
                     // totals are added for both rows and columns. Only the six value fields above
                     // are pivoted, so the summary has no Process or Allocate quantity columns.
-                    this.pivot.PivotData(pivotField.ToArray(), null, pivotValueField.ToArray(), FieldOnRowOrCol.Row, TotalType.All);
+                    this.pivot.PivotData(pivotField.ToArray(), null, pivotValueField.ToArray(), FieldOnRowOrCol.Col, TotalType.All);
 
                     this.dgvInventory.DataSource = this.pivot.PivotedDataTable;
                     foreach (DataColumn dc in this.pivot.PivotedDataTable.Columns)

@@ -260,7 +260,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     //调用PivotData来透视数据：采购明细表（最底层统计分组）
                     pivot.PivotData(rowLable.ToArray(), null,
                         dataFields.ToArray(),
-                        FieldOnRowOrCol.Col,
+                        FieldOnRowOrCol.Normal,
                     TotalType.All);
 
                     //绑定旋转好的数据
