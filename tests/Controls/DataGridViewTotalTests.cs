@@ -72,6 +72,17 @@ namespace Brisalin.LANLEVO.Tests.Controls
         }
 
         [Fact]
+        public void TotalsOpenedBeforeAQueryAreCountedWhenItsRowsAreBound()
+        {
+            // As the report screens do: the totals row is opened when the screen is shown, the
+            // query's table bound later.
+            _grid.OpenTotalRow();
+            _grid.DataSource = _table;
+
+            Assert.Equal("200", TotalBox("Amount").Text);
+        }
+
+        [Fact]
         public void FormulaTotalIsWorkedOutFromTheColumnTotals()
         {
             OpenTotals("A/B|A:Amount,B:Qty");
