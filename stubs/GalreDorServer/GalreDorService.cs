@@ -75,6 +75,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 case "DoMethodWithSoap":
                 case "DoMethodWithSoapAndRef":
                     return DoMethod(op, header, named);
+                case "SaveUserPassWord":
+                    // The new password comes as plain text; DoLogin compares the MD5 text in Password.
+                    named = named.Select(n => n.Key == "userPassWord" ? new KeyValuePair<string, object>("Password", Encryption.GetMD5String(Convert.ToString(n.Value))) : n).ToList();
+                    break;
             }
             if (op.Name.Contains("ServerDate") || op.Name.Contains("AccountDate"))
             {
