@@ -409,6 +409,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             {
                 if ("1".Equals(Constant.ONLINE_VERSION))
                 {
+                    WebServiceManager.RemoteAddress = string.Format(Constant.SYSTEM_WEB_ADDRESS, Constant.ONLINE_IP, Constant.ONLINE_PORT);
                     FrmAutoRegister autoRegister = new FrmAutoRegister();
                     if (autoRegister.ShowDialog() == DialogResult.OK)
                     {

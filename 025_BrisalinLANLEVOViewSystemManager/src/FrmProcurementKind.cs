@@ -472,7 +472,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                FrmAddEditProcurementKind frmAddEditProcurementKind = new FrmAddEditProcurementKind(Constant.EditStatus.ADD);
+                FrmAddEditProcurementKind frmAddEditProcurementKind = new FrmAddEditProcurementKind(Constant.EditStatus.Append);
                 DialogResult dlgResult = frmAddEditProcurementKind.ShowDialog();
                 if (dlgResult.Equals(DialogResult.OK))
                 {
