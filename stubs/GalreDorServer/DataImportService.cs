@@ -77,7 +77,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 DataTable organizations = _store.GetOrCreate("Organization");
                 int organizationID = NextId(organizations, "OrganizationID");
                 AddRow(organizations, "OrganizationID", organizationID, "OrganizationCode", "01", "OrganizationName", accountName,
-                    "ParentID", 0, "AccountID", accountID, "SalesFlag", 1, "ValueFlag", 1, "CreateTime", now);
+                    "ParentOrganizationID", 0, "AccountID", accountID, "SalesFlag", 1, "ValueFlag", 1, "CreateTime", now);
 
                 DataTable users = _store.GetOrCreate("User");
                 int userID = NextId(users, "UserID");
