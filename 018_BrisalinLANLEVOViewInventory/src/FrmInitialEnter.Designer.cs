@@ -1173,7 +1173,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             // 
             // PrintTime
             // 
-            this.PrintTime.DataPropertyName = "PrintTime";
+            this.PrintTime.DataPropertyName = "PrintTimes";
             dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.PrintTime.DefaultCellStyle = dataGridViewCellStyle16;
             this.PrintTime.HeaderText = "打印次数";

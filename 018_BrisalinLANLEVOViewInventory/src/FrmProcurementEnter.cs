@@ -2255,7 +2255,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             // 
             // PrintTime
             // 
-            this.PrintTime.DataPropertyName = "PrintTime";
+            this.PrintTime.DataPropertyName = "PrintTimes";
             dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.PrintTime.DefaultCellStyle = dataGridViewCellStyle19;
             this.PrintTime.HeaderText = "打印次数";
