@@ -55,7 +55,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             switch (op.Name)
             {
                 case "DoLogin":
-                    return Answer(op, Login(Text(named, "accountCode"), Text(named, "userCode"), Text(named, "userPassword")));
+                    return LoginUser(op, Answer(op, Login(Text(named, "accountCode"), Text(named, "userCode"), Text(named, "userPassword"))), Text(named, "accountCode"), Text(named, "userCode"));
                 case "Heartbeat":
                     return Answer(op, "OK");
                 case "IsNeedUpgrade":
@@ -131,6 +131,42 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 return LoginLicenseFileNotFound;
             }
+        }
+
+        /// <summary>
+        /// DoLogin's user (ref user): the user's row, with the user's ranges (UserRangeRightData:
+        /// the rows of the store's UserRangeRight table for that user: the settlement types the
+        /// user may receive by, FrmAddAccountIncome), as the server sends it with every answer.
+        /// </summary>
+        private object[] LoginUser(SoapOperation op, object[] outputs, string accountCode, string userCode)
+        {
+            IList<Condition> user = CurrentUser("User", new Dictionary<string, string> { { "AccountCode", accountCode ?? string.Empty }, { "UserCode", userCode ?? string.Empty } }, new List<KeyValuePair<string, object>>());
+            int index = -1;
+            for (int i = 0; i < op.Outputs.Count; i++)
+            {
+                index = op.Outputs[i].Type == typeof(UserEntity) ? i : index;
+            }
+            if (user == null || index < 0)
+            {
+                return outputs;
+            }
+            lock (_store.SyncRoot)
+            {
+                DataTable users = _store.Find("User");
+                DataRow row = users.Rows.Cast<DataRow>().First(r => RequestValues.Matches(r, user));
+                UserEntity entity = (UserEntity)RequestValues.Fill(typeof(UserEntity), row);
+                DataTable ranges = _store.Find("UserRangeRight");
+                if (ranges != null)
+                {
+                    entity.UserRangeRightData = ranges.Clone();
+                    foreach (DataRow range in ranges.Rows.Cast<DataRow>().Where(r => RequestValues.Matches(r, user)))
+                    {
+                        entity.UserRangeRightData.ImportRow(range);
+                    }
+                }
+                outputs[index] = entity;
+            }
+            return outputs;
         }
 
         /// <summary>

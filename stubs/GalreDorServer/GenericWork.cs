@@ -145,6 +145,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
+                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result)))
+                {
+                    return result;
+                }
                 if (kind == WorkKind.Read && conditions.Count == 0 && DetailStructure(name, entityNames, inputs, result))
                 {
                     return result;
@@ -380,6 +384,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             if (ResultPart(table, key, owned, inputs, result))
             {
                 return;
+            }
+            if (FinanceCheck.LinesOnly(table, inputs))
+            {
+                result.Answer.Clear();
             }
             foreach (DataTable child in Children(table, key))
             {
@@ -816,6 +824,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Where(c => c.Values.Count == 1).ToList();
             List<object> entities = inputs.Select(i => i.Value).SelectMany(EntitiesOf).ToList();
 
+            if (entities.Count > 0 && FinanceCheck.Save(_store, name, entities, result))
+            {
+                return;
+            }
             if (entities.Count > 0)
             {
                 DataTable firstTable = null;

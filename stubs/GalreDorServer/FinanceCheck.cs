@@ -1,0 +1,233 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// The stand-in's finance checks (财务核对: SaveProcurementOrderFinanceCheck(orders, ref checkID),
+// SaveProcurementEnterFinanceCheck(enters, ref checkID)): the documents a check names are flagged
+// checked (their "…CheckFlag" columns hold 1; a document the store does not hold is no new row),
+// and the check itself becomes a document of the store's "PurchaseCheck" table, the one
+// GetPurchaseCheckData reads: one row per check (its new CheckID goes out as checkID; its type and
+// type name from "PurchaseCheckType", the row naming the checked documents' table; their supplier,
+// amounts and remarks), and in "PurchaseCheckDetail" the lines of the documents checked (the lines
+// the request sends with a document, else the stored ones of its "…Detail" table), with the
+// document's numbers.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// Saves finance checks.
+    /// </summary>
+    public static class FinanceCheck
+    {
+        /// <summary>The check documents.</summary>
+        public const string TableName = "PurchaseCheck";
+
+        /// <summary>
+        /// Saves a check of the documents the entities name; false when the operation is no finance
+        /// check or the store has no check type for their table.
+        /// </summary>
+        public static bool Save(DataStore store, OperationName name, IList<object> entities, WorkResult result)
+        {
+            DataTable types = store.Find(TableName + "Type");
+            DataTable checks = store.Find(TableName);
+            if (!name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal) || entities.Count == 0 || types == null || checks == null)
+            {
+                return false;
+            }
+            string entityName = RequestValues.EntityName(entities[0].GetType());
+            DataTable documents = store.Find(entityName);
+            DataRow type = documents == null ? null : types.Rows.Cast<DataRow>()
+                .FirstOrDefault(r => string.Equals(Convert.ToString(r["DocumentName"]), documents.TableName, StringComparison.OrdinalIgnoreCase));
+            DataColumn key = type == null ? null : DataStore.KeyColumn(documents, entityName);
+            if (key == null)
+            {
+                return false;
+            }
+            DataTable lines = store.GetOrCreate(TableName + "Detail");
+            DataRow check = checks.NewRow();
+            int checkID = DataStore.NextId(checks, checks.Columns["CheckID"]);
+            decimal amount = 0m;
+            decimal exchange = 0m;
+            foreach (object entity in entities)
+            {
+                List<Tuple<string, Type, object>> members = RequestValues.Members(entity).ToList();
+                object keyValue = members.Where(m => string.Equals(m.Item1, key.ColumnName, StringComparison.OrdinalIgnoreCase)).Select(m => m.Item3).FirstOrDefault();
+                DataRow document = RequestValues.IsDefault(keyValue) ? null : documents.Rows.Cast<DataRow>()
+                    .FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key]) == RequestValues.Normalize(keyValue));
+                if (document == null)
+                {
+                    continue;
+                }
+                foreach (DataColumn flag in documents.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("CheckFlag", StringComparison.Ordinal) && c.DataType != typeof(bool)))
+                {
+                    RequestValues.SetCell(document, flag, 1);
+                }
+                amount += Amount(members, document);
+                exchange += members.Where(m => m.Item1 == "ExChangeAmount" && m.Item3 is decimal).Select(m => (decimal)m.Item3).FirstOrDefault();
+                foreach (string column in new[] { "SupplierID", "SupplierName", "SuppliersLevelCode", "Remarks", "InvoiceLayoutID" })
+                {
+                    object value = members.Where(m => m.Item1 == column).Select(m => m.Item3).FirstOrDefault();
+                    if (RequestValues.IsDefault(value) && documents.Columns.Contains(column))
+                    {
+                        value = document[column];
+                    }
+                    if (checks.Columns.Contains(column) && check[column] == DBNull.Value && !RequestValues.IsDefault(value) && value != DBNull.Value)
+                    {
+                        RequestValues.SetCell(check, checks.Columns[column], value);
+                    }
+                }
+                AddLines(store, lines, checkID, type["CheckType"], key, document, members);
+                result.Affected++;
+            }
+            if (result.Affected == 0)
+            {
+                return true;
+            }
+            RequestValues.SetCell(check, checks.Columns["CheckID"], checkID);
+            RequestValues.SetCell(check, checks.Columns["CheckNo"], "HD" + DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + checkID.ToString("0000", CultureInfo.InvariantCulture));
+            RequestValues.SetCell(check, checks.Columns["CheckType"], type["CheckType"]);
+            RequestValues.SetCell(check, checks.Columns["CheckTypeName"], type["CheckTypeName"]);
+            RequestValues.SetCell(check, checks.Columns["GoodsAmountSum"], amount);
+            RequestValues.SetCell(check, checks.Columns["ExChangeAmount"], exchange);
+            RequestValues.SetCell(check, checks.Columns["FactGoodsAmountSum"], amount + exchange);
+            RequestValues.SetCell(check, checks.Columns["AccountDate"], DateTime.Today);
+            RequestValues.SetCell(check, checks.Columns["ValueFlag"], 1);
+            RequestValues.SetCell(check, checks.Columns["ValueFlagName"], "正常");
+            RequestValues.SetCell(check, checks.Columns["VerFlag"], 0);
+            RequestValues.SetCell(check, checks.Columns["CarryoverFlag"], 0);
+            RequestValues.SetCell(check, checks.Columns["PrintTimes"], 0);
+            DataTable suppliers = store.Find("Suppliers");
+            if (check["SupplierName"] == DBNull.Value && suppliers != null && suppliers.Columns.Contains("SupplierID") && suppliers.Columns.Contains("SupplierName"))
+            {
+                DataRow supplier = suppliers.Rows.Cast<DataRow>().FirstOrDefault(r => RequestValues.Normalize(r["SupplierID"]) == RequestValues.Normalize(check["SupplierID"]));
+                if (supplier != null)
+                {
+                    RequestValues.SetCell(check, checks.Columns["SupplierName"], supplier["SupplierName"]);
+                }
+            }
+            checks.Rows.Add(check);
+            DataTable saved = checks.Clone();
+            saved.ImportRow(check);
+            result.Answer.Add(saved);
+            result.SavedKeys.Add(checkID);
+            result.Inserted = true;
+            store.Save(documents);
+            store.Save(lines);
+            store.Save(checks);
+            return true;
+        }
+
+        /// <summary>
+        /// A document's amount: the request's, else the stored one (its goods amount, else its first
+        /// "…Sum" value).
+        /// </summary>
+        private static decimal Amount(List<Tuple<string, Type, object>> members, DataRow document)
+        {
+            Tuple<string, Type, object> sent = members.FirstOrDefault(m => m.Item3 is decimal && (decimal)m.Item3 != 0m
+                && (m.Item1 == "GoodsAmount" || m.Item1.EndsWith("Sum", StringComparison.Ordinal)));
+            if (sent != null)
+            {
+                return (decimal)sent.Item3;
+            }
+            DataColumn stored = document.Table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName == "GoodsAmount")
+                ?? document.Table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith("Sum", StringComparison.Ordinal) && c.DataType == typeof(decimal));
+            return stored == null || document[stored] == DBNull.Value ? 0m : Convert.ToDecimal(document[stored], CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The check's lines of one document: the lines sent with it, else its stored lines, each with
+        /// the check's key and type and the document's key and numbers.
+        /// </summary>
+        private static void AddLines(DataStore store, DataTable lines, int checkID, object checkType, DataColumn key, DataRow document, List<Tuple<string, Type, object>> members)
+        {
+            DataTable sent = members.Where(m => m.Item3 is DataTable).Select(m => (DataTable)m.Item3).FirstOrDefault(t => t.Rows.Count > 0);
+            DataTable detail = store.Find(document.Table.TableName + "Detail");
+            IEnumerable<DataRow> rows = sent != null ? sent.Rows.Cast<DataRow>()
+                : detail != null && detail.Columns.Contains(key.ColumnName)
+                    ? detail.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key.ColumnName]) == RequestValues.Normalize(document[key]))
+                    : Enumerable.Empty<DataRow>();
+            List<DataColumn> numbers = document.Table.Columns.Cast<DataColumn>()
+                .Where(c => c == key || c.ColumnName.EndsWith("No", StringComparison.Ordinal) || c.ColumnName == "SupplierID").ToList();
+            foreach (DataRow source in rows.Where(r => r.RowState != DataRowState.Deleted).ToList())
+            {
+                List<Tuple<string, Type, object>> values = source.Table.Columns.Cast<DataColumn>()
+                    .Select(c => Tuple.Create(c.ColumnName, c.DataType, source[c] == DBNull.Value ? null : source[c]))
+                    .Where(v => !numbers.Any(n => n.ColumnName == v.Item1)).ToList();
+                values.AddRange(numbers.Select(c => Tuple.Create(c.ColumnName, c.DataType, document[c] == DBNull.Value ? null : document[c])));
+                values.Add(Tuple.Create("CheckID", typeof(int), (object)checkID));
+                values.Add(Tuple.Create("CheckType", typeof(int), checkType));
+                RequestValues.EnsureColumns(lines, values);
+                DataRow line = lines.NewRow();
+                foreach (Tuple<string, Type, object> value in values)
+                {
+                    RequestValues.SetCell(line, lines.Columns[value.Item1], value.Item3);
+                }
+                RequestValues.SetCell(line, lines.Columns["CheckDetailID"], DataStore.NextId(lines, lines.Columns["CheckDetailID"]));
+                lines.Rows.Add(line);
+            }
+        }
+
+        /// <summary>
+        /// GetSupplierSettlementData with a true IsGetAccoutDetail (应付明细: what can be settled)
+        /// answers the supplier's payables: one row per check in use that no saved settlement line
+        /// names yet (its InvoiceID), its CheckID as InvoiceID and AccountDetailID, its number as
+        /// InvoiceNo, its type as AccountDetailType, its amount after adjustment as AccountPayable,
+        /// as far as the request's supplier, type, dates and number select; false for other reads.
+        /// </summary>
+        public static bool Payables(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            object request = inputs.Select(i => i.Value).FirstOrDefault(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>));
+            Dictionary<string, object> values = request == null ? null : RequestValues.Members(request).ToDictionary(m => m.Item1, m => m.Item3, StringComparer.OrdinalIgnoreCase);
+            object wanted;
+            DataTable checks = store.Find(TableName);
+            if (!name.Candidates.Contains("SupplierSettlement") || values == null || !values.TryGetValue("IsGetAccoutDetail", out wanted) || !(wanted is bool) || !(bool)wanted || checks == null)
+            {
+                return false;
+            }
+            DataTable settled = store.Find("SettlementDetail");
+            HashSet<string> taken = new HashSet<string>(settled == null || !settled.Columns.Contains("InvoiceID") ? Enumerable.Empty<string>()
+                : settled.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => RequestValues.Normalize(r["InvoiceID"])));
+            List<Condition> conditions = new List<Condition>();
+            foreach (string column in new[] { "SupplierID", "CheckType" })
+            {
+                object value;
+                if (values.TryGetValue(column, out value) && !RequestValues.IsDefault(value))
+                {
+                    conditions.Add(new Condition(column, new[] { value }));
+                }
+            }
+            conditions.AddRange(RequestValues.Ranges(new[] { new KeyValuePair<string, object>("request", request) }));
+            object number;
+            values.TryGetValue("InvoiceNo", out number);
+            DataTable answer = new DataTable("SupplierSettlement");
+            foreach (string column in new[] { "Sel", "SupplierID", "SupplierName", "AccountDetailType", "AccountDetailTypeName", "CheckType", "InvoiceID", "InvoiceNo", "AccountPayable", "AccountDate", "OrganizationName", "AccountOrganization", "Remarks", "AccountDetailID", "PayableCheckFlag", "SettlementID", "DetailID" })
+            {
+                answer.Columns.Add(column, column == "AccountPayable" ? typeof(decimal) : column == "AccountDate" ? typeof(DateTime)
+                    : column.EndsWith("Name", StringComparison.Ordinal) || column.EndsWith("No", StringComparison.Ordinal) || column == "Remarks" ? typeof(string) : typeof(int));
+            }
+            foreach (DataRow check in checks.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) == "1"
+                && !taken.Contains(RequestValues.Normalize(r["CheckID"])) && RequestValues.Matches(r, conditions)
+                && (RequestValues.IsDefault(number) || Convert.ToString(r["CheckNo"]).Contains(Convert.ToString(number).Trim()))))
+            {
+                answer.Rows.Add(0, check["SupplierID"], check["SupplierName"], check["CheckType"], check["CheckTypeName"], check["CheckType"], check["CheckID"], check["CheckNo"],
+                    check["FactGoodsAmountSum"], check["AccountDate"], DBNull.Value, DBNull.Value, check["Remarks"], check["CheckID"], 1, DBNull.Value, DBNull.Value);
+            }
+            result.Answer.Add(answer);
+            return true;
+        }
+
+        /// <summary>
+        /// A read whose request entity has a false "Is…Data" flag naming the table read
+        /// (PurchaseCheck.IspurchaseCheckData: the checks, else the lines of the check chosen)
+        /// answers the rows of its child tables only (PurchaseCheckDetail), not the heads.
+        /// </summary>
+        public static bool LinesOnly(DataTable table, IList<KeyValuePair<string, object>> inputs)
+        {
+            return inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
+                .SelectMany(RequestValues.Members)
+                .Any(m => m.Item3 is bool && !(bool)m.Item3 && string.Equals(m.Item1, "Is" + table.TableName + "Data", StringComparison.OrdinalIgnoreCase));
+        }
+    }
+}
