@@ -59,6 +59,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>Move: the result code (see TreeMove).</summary>
         public int MoveResult { get; internal set; }
 
+        /// <summary>A "Valid…" check: its answer (see ValidCheck); null for any other work.</summary>
+        public bool? Valid { get; internal set; }
+
         /// <summary>The first answered or saved row, or null.</summary>
         public DataRow FirstRow
         {
@@ -119,6 +122,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 kind = answersRows || !carriesData && resultType == typeof(bool) ? WorkKind.Read : WorkKind.Save;
             }
 
+            if (kind == WorkKind.Save && !carriesData && name.Name.StartsWith("Save", StringComparison.Ordinal)
+                && new OperationName(name.Name.Substring("Save".Length)).Kind == WorkKind.Mark)
+            {
+                // A "Save…Reversed…" sending simple values only (SaveInventoryReversedCarryover(accountMonth),
+                // SavePerformancePayReversed(payID)) reverses the rows they name.
+                name = new OperationName(name.Name.Substring("Save".Length));
+                kind = WorkKind.Mark;
+            }
             List<Condition> conditions = RequestValues.Conditions(inputs);
             if (kind == WorkKind.Read)
             {
@@ -134,6 +145,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             lock (_store.SyncRoot)
             {
                 if (kind == WorkKind.Read && SetFlag(name, inputs, result))
+                {
+                    return result;
+                }
+                if (kind == WorkKind.Read && resultType == typeof(bool) && ValidCheck(name, inputs, result))
                 {
                     return result;
                 }
@@ -162,7 +177,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         break;
                     case WorkKind.Delete:
                     case WorkKind.Mark:
-                        Remove(name, entityNames, conditions, kind, result);
+                        Remove(name, entityNames, conditions, kind, result, inputs);
                         break;
                     case WorkKind.Move:
                         result.MoveResult = TreeMove.Run(_store, ResolveTable(name, entityNames), inputs, result);
@@ -712,6 +727,33 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// A true/false check named "Valid…" (ValidTransfer(accountMonth, transferType): 账务月是否还可以
+        /// 记账, ValidAccountTransfer(): 账期没有锁定) answers whether nothing stands against it: false
+        /// only when the table its name reaches (aliases.txt: the carryovers) holds a row in use
+        /// (ValueFlag not 0) whose month (its first column ending in "Month", else in "Date") is the
+        /// month of the request's date or a later one (today's when the request names none): a
+        /// month is closed once a carryover closed it. True when the store holds no such table.
+        /// False when the name is no such check.
+        /// </summary>
+        private bool ValidCheck(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            if (!name.Name.StartsWith("Valid", StringComparison.Ordinal))
+            {
+                return false;
+            }
+            DataTable table = name.Candidates.Select(c => _store.Find(c)).FirstOrDefault(t => t != null);
+            DataColumn column = table == null ? null
+                : table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith("Month", StringComparison.Ordinal))
+                    ?? table.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith("Date", StringComparison.Ordinal));
+            DateTime asked = inputs.Select(i => RequestValues.DateOf(i.Value)).FirstOrDefault(d => d != null) ?? DateTime.Today;
+            DateTime month = new DateTime(asked.Year, asked.Month, 1);
+            result.Valid = column == null || !table.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted
+                && (!table.Columns.Contains("ValueFlag") || RequestValues.Normalize(r["ValueFlag"]) != "0")
+                && RequestValues.DateOf(r[column]) >= month);
+            return true;
+        }
+
+        /// <summary>
         /// A read of the last date of a table ("GetLastInventoryCarryoverDate": 上次结转日期) answers one
         /// row holding the greatest value of that table's date column (its first column ending in
         /// "Date", else in "Month"), no row while it holds none; false when the name is no such read
@@ -733,7 +775,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             DataTable answer = new DataTable(name.Candidates[0]);
             answer.Columns.Add(column.ColumnName, column.DataType);
-            object last = table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[column] != DBNull.Value)
+            object last = table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[column] != DBNull.Value
+                    && (!table.Columns.Contains("ValueFlag") || RequestValues.Normalize(r["ValueFlag"]) != "0"))
                 .Select(r => r[column]).OrderByDescending(v => v).FirstOrDefault();
             if (last != null)
             {
@@ -765,9 +808,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return answer;
         }
 
-        private void Remove(OperationName name, string[] entityNames, List<Condition> conditions, WorkKind kind, WorkResult result)
+        private void Remove(OperationName name, string[] entityNames, List<Condition> conditions, WorkKind kind, WorkResult result, IList<KeyValuePair<string, object>> inputs)
         {
             DataTable table = ResolveTable(name, entityNames);
+            if (table != null && kind == WorkKind.Mark && !conditions.Any(c => table.Columns.Contains(c.Column)))
+            {
+                // A mark that names no key of the table selects by the simple values it sends for
+                // its columns (SaveInventoryReversedCarryover(accountMonth): that month's carryover).
+                conditions = inputs.Where(i => i.Value != null && RequestValues.IsSimple(i.Value.GetType()) && !RequestValues.IsDefault(i.Value) && table.Columns.Contains(i.Key))
+                    .Select(i => new Condition(i.Key, new[] { i.Value })).ToList();
+            }
             if (table == null || !conditions.Any(c => table.Columns.Contains(c.Column)))
             {
                 // A delete that selects nothing of the table never empties it.
@@ -832,6 +882,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         // in use (1 正常), as the lists that paint reversed (0) rows expect.
                         RequestValues.SetCell(row, table.Columns["ValueFlag"], 1);
                     }
+                    DataColumn key = DataStore.KeyColumn(table, entityName);
+                    if (inserted)
+                    {
+                        NewDocumentValues(table, row, key);
+                    }
                     if (name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal))
                     {
                         // A finance check (财务核对: SaveProcurementEnterFinanceCheck) leaves the
@@ -841,7 +896,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                             RequestValues.SetCell(row, flag, 1);
                         }
                     }
-                    DataColumn key = DataStore.KeyColumn(table, entityName);
                     if (firstRow == null)
                     {
                         firstTable = table;
@@ -898,6 +952,42 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // Enter and delivery lines move the stock (see Stock).
                 Stock.Keep(_store, table);
                 _store.Save(table);
+            }
+        }
+
+        /// <summary>
+        /// What the server gives a new document on insert where the row leaves it empty: its number
+        /// in the "…No" column its key names (OrderID: OrderNo), the day and a running number of
+        /// the day ("202612130001"); its CreateTime (now) and its AccountDate (today).
+        /// </summary>
+        private static void NewDocumentValues(DataTable table, DataRow row, DataColumn key)
+        {
+            DateTime now = DateTime.Now;
+            DataColumn number = key != null && key.ColumnName.EndsWith("ID", StringComparison.Ordinal)
+                ? table.Columns[key.ColumnName.Substring(0, key.ColumnName.Length - 2) + "No"] : null;
+            if (number != null && number.DataType == typeof(string) && RequestValues.IsDefault(row[number]))
+            {
+                string day = now.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+                int last = 0;
+                foreach (DataRow other in table.Rows)
+                {
+                    string text = other.RowState == DataRowState.Deleted ? null : other[number] as string;
+                    int n;
+                    if (text != null && text.Length > day.Length && text.StartsWith(day, StringComparison.Ordinal)
+                        && int.TryParse(text.Substring(day.Length), NumberStyles.None, CultureInfo.InvariantCulture, out n))
+                    {
+                        last = Math.Max(last, n);
+                    }
+                }
+                row[number] = day + (last + 1).ToString("0000", CultureInfo.InvariantCulture);
+            }
+            foreach (Tuple<string, DateTime, string> stamp in new[] { Tuple.Create("CreateTime", now, "yyyy-MM-dd HH:mm:ss"), Tuple.Create("AccountDate", now.Date, "yyyy-MM-dd") })
+            {
+                DataColumn column = table.Columns[stamp.Item1];
+                if (column != null && RequestValues.IsDefault(row[column]))
+                {
+                    RequestValues.SetCell(row, column, column.DataType == typeof(string) ? (object)stamp.Item2.ToString(stamp.Item3, CultureInfo.InvariantCulture) : stamp.Item2);
+                }
             }
         }
 
@@ -1204,6 +1294,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     number = Convert.ToInt64(work.SavedKeys[0], CultureInfo.InvariantCulture);
                 }
                 return Convert.ChangeType(number, type, CultureInfo.InvariantCulture);
+            }
+            if (type == typeof(bool) && work.Valid.HasValue)
+            {
+                return work.Valid.Value;
             }
             if (type == typeof(bool))
             {

@@ -249,9 +249,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 return;
             }
-            if (name == "ValueFlag" && Normalize(value) == "2")
+            if (name.EndsWith("Flag", StringComparison.Ordinal) && Normalize(value) == "2")
             {
-                // The search screens send ValueFlag 2 when both states (0 reversed, 1 normal) are ticked.
+                // A 0/1 flag sent as 2 names both states: the search screens send ValueFlag 2 when
+                // both (0 reversed, 1 normal) are ticked, FrmSuppliers OutsourcingFlag 2 for all
+                // suppliers, FrmFundsCheck ToFinanceFlag 2 for a blank choice (未制单 0, 已制单 1).
                 return;
             }
             if (name.EndsWith("Flag", StringComparison.Ordinal) && (value is int || value is short || value is long || value is sbyte) && Convert.ToInt64(value, CultureInfo.InvariantCulture) < 0)
@@ -342,7 +344,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// A cell or request value as a date: a DateTime (not MinValue), or text holding a date or a
         /// month ("2026-12-01", "20261201", "2026-12"); null otherwise.
         /// </summary>
-        private static DateTime? DateOf(object value)
+        public static DateTime? DateOf(object value)
         {
             if (value is DateTime)
             {

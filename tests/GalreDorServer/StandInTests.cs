@@ -140,6 +140,63 @@ namespace Brisalin.LANLEVO.Tests.GalreDorServer
         }
 
         [Fact]
+        public void AccountingMonthIsClosedOnlyOnceACarryoverClosedIt()
+        {
+            // As FrmAddEditOrder checks a supplement's accounting date (yyyyMMdd) and
+            // FrmInventoryCarryover carries a month over (yyyy-MM).
+            string today = DateTime.Today.ToString("yyyyMMdd");
+            string nextMonth = DateTime.Today.AddMonths(1).ToString("yyyyMMdd");
+
+            bool openOnSeed = FinanceSettlementLogic.Instance.ValidTransfer(today, 0);
+            FinanceSettlementLogic.Instance.SaveInventoryCarryover(DateTime.Today.ToString("yyyy-MM"));
+            bool openAfterCarryover = FinanceSettlementLogic.Instance.ValidTransfer(today, 0);
+            bool nextOpen = FinanceSettlementLogic.Instance.ValidTransfer(nextMonth, 0);
+            DataTable last = FinanceSettlementLogic.Instance.GetLastInventoryCarryoverDate().Tables[0];
+            FinanceSettlementLogic.Instance.SaveInventoryReversedCarryover(DateTime.Today.ToString("yyyy-MM"));
+            bool openAfterReversal = FinanceSettlementLogic.Instance.ValidTransfer(today, 0);
+
+            Assert.True(openOnSeed);
+            Assert.False(openAfterCarryover);
+            Assert.True(nextOpen);
+            Assert.Equal(DateTime.Today.ToString("yyyy-MM"), last.Rows[0][0]);
+            Assert.True(openAfterReversal);
+        }
+
+        [Fact]
+        public void NewProcurementOrderGetsItsOwnIdNumberAndDates()
+        {
+            int orderID = 0;
+            string orderNo = null;
+            string errorMsg = null;
+
+            ProcurementLogic.Instance.SaveProcurementOrder(new ProcurementOrder { SupplierID = 1 }, ref orderID, ref orderNo, ref errorMsg);
+            DataRow saved = ProcurementLogic.Instance.GetProcurementOrder(new ProcurementOrder { OrderID = orderID }, false, false, false).Tables[0].Rows[0];
+
+            Assert.True(orderID > 0);
+            Assert.Equal(orderID, saved["OrderID"]);
+            Assert.Equal(0, saved["DistributorOrderID"]);
+            Assert.StartsWith(DateTime.Today.ToString("yyyyMMdd"), orderNo);
+            Assert.Equal(orderNo, saved["OrderNo"]);
+            Assert.Equal(DateTime.Today, ((DateTime)saved["AccountDate"]).Date);
+            Assert.Equal(DateTime.Today, ((DateTime)saved["CreateTime"]).Date);
+        }
+
+        [Fact]
+        public void FlagSentAsTwoFindsBothStates()
+        {
+            // FrmSuppliers searches with OutsourcingFlag 2.
+            SystemManageLogic.Instance.SaveSuppliersData(new SuppliersEntity { SupplierCode = "S01", SupplierName = "外协甲", OutsourcingFlag = 1 }, null, false);
+            SystemManageLogic.Instance.SaveSuppliersData(new SuppliersEntity { SupplierCode = "S02", SupplierName = "供应商乙", OutsourcingFlag = 0 }, null, false);
+
+            DataTable found = SystemManageLogic.Instance.GetSuppliersBySuppliersEntity(new SuppliersEntity { OutsourcingFlag = 2 }).Tables[0];
+            DataTable outsourcing = SystemManageLogic.Instance.GetSuppliersBySuppliersEntity(new SuppliersEntity { OutsourcingFlag = 1 }).Tables[0];
+
+            Assert.NotEmpty(found.Select("SupplierName = '外协甲'"));
+            Assert.NotEmpty(found.Select("SupplierName = '供应商乙'"));
+            Assert.Equal(1, outsourcing.Rows.Count);
+        }
+
+        [Fact]
         public void RightsAreThoseOfTheUserTheHeaderNames()
         {
             WebServiceManager.AuthenticationInfo.UserCode = "sales";
