@@ -238,9 +238,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return ds;
         }
 
+        /// <summary>
+        /// The table of a cache key: the one aliases.txt names for "Cache.&lt;key&gt;" (a key's own
+        /// name, kept apart from the names operations and entities reach), else the table or alias
+        /// of the key's name, else of its name without "SYS" or "Current".
+        /// </summary>
         private DataTable CacheTable(string key)
         {
-            DataTable table = _store.Find(key);
+            DataTable table = _store.Find("Cache." + key) ?? _store.Find(key);
             string[] prefixes = { "SYS", "Current" };
             foreach (string prefix in prefixes)
             {
