@@ -28,8 +28,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>FrmLogin: the password is wrong.</summary>
         public const int LoginPasswordWrong = 3;
 
+        /// <summary>FrmLogin: the user is locked (登录失败（错误代码：4）).</summary>
+        public const int LoginUserLocked = 4;
+
         /// <summary>FrmLogin: the licence file was not found.</summary>
         public const int LoginLicenseFileNotFound = 21;
+
+        /// <summary>Wrong passwords in a row that lock a user (ValueFlag 2, 锁定).</summary>
+        public const int WrongPasswordsToLock = 5;
 
         private readonly DataStore _store;
         private readonly GenericWork _work;
@@ -103,7 +109,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// Checks account code, user code and password (the MD5 text FrmLogin sends) against the
-        /// Account and User tables: 1, 2 or 3 for a wrong one. A right login ends with 21: there is
+        /// Account and User tables: 1, 2 or 3 for a wrong one, 4 for a locked user. A wrong password
+        /// counts in the user's MissTimes; the fifth in a row locks the user (ValueFlag 2), whom the
+        /// unlock screen lists; a right one clears the count. A right login ends with 21: there is
         /// no licence file here, and nothing grants one.
         /// </summary>
         public int Login(string accountCode, string userCode, string passwordMd5)
@@ -125,9 +133,31 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return LoginUserWrong;
                 }
+                if (users.Columns.Contains("ValueFlag") && RequestValues.Normalize(user["ValueFlag"]) == "2")
+                {
+                    return LoginUserLocked;
+                }
+                if (!users.Columns.Contains("MissTimes"))
+                {
+                    users.Columns.Add("MissTimes", typeof(int));
+                }
+                int missed = user["MissTimes"] == DBNull.Value ? 0 : Convert.ToInt32(user["MissTimes"]);
                 if (!SameText(user["Password"], passwordMd5))
                 {
+                    // A count left from before an unlock starts again.
+                    missed = missed >= WrongPasswordsToLock ? 1 : missed + 1;
+                    user["MissTimes"] = missed;
+                    if (missed == WrongPasswordsToLock && users.Columns.Contains("ValueFlag"))
+                    {
+                        RequestValues.SetCell(user, users.Columns["ValueFlag"], 2);
+                    }
+                    _store.Save(users);
                     return LoginPasswordWrong;
+                }
+                if (missed != 0)
+                {
+                    user["MissTimes"] = 0;
+                    _store.Save(users);
                 }
                 return LoginLicenseFileNotFound;
             }

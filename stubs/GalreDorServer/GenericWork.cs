@@ -826,6 +826,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     DataTable table = _store.GetOrCreate(entityName);
                     bool inserted;
                     DataRow row = Upsert(table, RequestValues.SimpleMembers(entity, false).ToList(), entityName, null, out inserted);
+                    if (inserted)
+                    {
+                        TreeMove.PlaceNew(table, row);
+                    }
                     if (inserted && table.Columns.Contains("ValueFlag") && row["ValueFlag"] == DBNull.Value)
                     {
                         // A new document whose entity leaves its ValueFlag unset (a byte?) is stored

@@ -8,6 +8,9 @@
 // and every row below it the same new start; a "<Table>Level" column follows the new depth.
 // The answer is 0 when moved, 1 when the moved row is not found, 2 when the target is not found,
 // 3 when the target is the moved row or a row below it.
+// A row added to such a table without a code of its own but with its parent's code
+// ("Parent<Table>Code", SaveOrganization of a new organization) takes the parent's code plus the
+// parent's next free segment, as wide as the parent's own last segment (see PlaceNew).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -103,6 +106,40 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             result.Answer.Add(saved);
             result.Affected = 1;
             return Moved;
+        }
+
+        /// <summary>
+        /// Gives a new row of a coded tree table its code under its parent ("001" → "001001",
+        /// the next after the parent's other children) and its level (the parent's plus one),
+        /// when the row names its parent's code and has no code of its own.
+        /// </summary>
+        public static void PlaceNew(DataTable table, DataRow row)
+        {
+            DataColumn code = table.Columns[table.TableName + "Code"];
+            DataColumn parentCode = table.Columns["Parent" + table.TableName + "Code"];
+            if (code == null || parentCode == null || Convert.ToString(row[code], CultureInfo.InvariantCulture).Length > 0)
+            {
+                return;
+            }
+            string parent = Convert.ToString(row[parentCode], CultureInfo.InvariantCulture);
+            DataRow parentRow = table.Rows.Cast<DataRow>().FirstOrDefault(r => r != row && Convert.ToString(r[code], CultureInfo.InvariantCulture) == parent);
+            if (parent.Length == 0 || parentRow == null)
+            {
+                return;
+            }
+            string grandParent = Convert.ToString(parentRow[parentCode], CultureInfo.InvariantCulture);
+            int width = grandParent.Length > 0 && parent.StartsWith(grandParent, StringComparison.Ordinal) ? parent.Length - grandParent.Length : parent.Length;
+            int next = table.Rows.Cast<DataRow>()
+                .Select(r => Convert.ToString(r[code], CultureInfo.InvariantCulture))
+                .Where(c => c.Length == parent.Length + width && c.StartsWith(parent, StringComparison.Ordinal))
+                .Select(c => { int n; return int.TryParse(c.Substring(parent.Length), out n) ? n : 0; })
+                .DefaultIfEmpty(0).Max() + 1;
+            row[code] = parent + next.ToString(CultureInfo.InvariantCulture).PadLeft(width, '0');
+            DataColumn level = table.Columns[table.TableName + "Level"];
+            if (level != null && parentRow[level] != DBNull.Value)
+            {
+                RequestValues.SetCell(row, level, Convert.ToInt32(parentRow[level], CultureInfo.InvariantCulture) + 1);
+            }
         }
 
         private static DataRow FindRow(DataTable table, DataColumn key, object value)
