@@ -159,6 +159,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                             break;
                         }
                         Read(name, entityNames, conditions, extra, result, inputs);
+                        Paged(inputs, result);
                         break;
                     case WorkKind.Delete:
                     case WorkKind.Mark:
@@ -1269,6 +1270,37 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static IEnumerable<object> RequestEntities(IList<KeyValuePair<string, object>> inputs)
         {
             return inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>));
+        }
+
+        /// <summary>
+        /// A read that asks for a page (a Page entity: PageIndex from 1, PageSize; GetStaffByCondition)
+        /// answers that page's rows of its first table and, after its tables, a "TotalRowCount" table
+        /// with the number of all the rows.
+        /// </summary>
+        private static void Paged(IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            object page = inputs.Select(i => i.Value).SelectMany(EntitiesOf).FirstOrDefault(e => RequestValues.EntityName(e.GetType()) == "Page");
+            Dictionary<string, object> values = page == null ? null : RequestValues.Members(page).ToDictionary(m => m.Item1, m => m.Item3);
+            object size;
+            object index;
+            if (values == null || result.Answer.Count == 0 || !values.TryGetValue("PageSize", out size) || !values.TryGetValue("PageIndex", out index) || Convert.ToInt32(size) <= 0)
+            {
+                return;
+            }
+            DataTable rows = result.Answer[0];
+            int total = rows.Rows.Count;
+            int skip = Math.Max(0, Convert.ToInt32(index) - 1) * Convert.ToInt32(size);
+            for (int i = total - 1; i >= 0; i--)
+            {
+                if (i < skip || i >= skip + Convert.ToInt32(size))
+                {
+                    rows.Rows.RemoveAt(i);
+                }
+            }
+            DataTable count = new DataTable("TotalRowCount");
+            count.Columns.Add("TotalRowCount", typeof(int));
+            count.Rows.Add(total);
+            result.Answer.Add(count);
         }
 
         private static IEnumerable<object> EntitiesOf(object value)
