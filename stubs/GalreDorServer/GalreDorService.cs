@@ -1,4 +1,4 @@
-// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // GalreDor.asmx: the operations that are not plain store work (login, heartbeat, the clock, the
 // upgrade folder, the client cache, DoMethodWithSoap) and, for all others, the generic store work.
 // DoLogin is the licence check of this system: this stand-in has no licence file and no server
@@ -81,6 +81,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 case "DoMethodWithSoap":
                 case "DoMethodWithSoapAndRef":
                     return DoMethod(op, header, named);
+                case "IsExistAccountOrganization":
+                    return Answer(op, HasSecondLevelOrganization());
             }
             if (op.Name.Contains("ServerDate") || op.Name.Contains("AccountDate"))
             {
@@ -188,6 +190,25 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
         }
 
+        /// <summary>
+        /// FrmAddEditOrganization (迷你版只允许创建一个二级部门): whether the account already has an
+        /// organization one level below its head office (a code of two segments: "001001").
+        /// </summary>
+        private bool HasSecondLevelOrganization()
+        {
+            lock (_store.SyncRoot)
+            {
+                DataTable organizations = _store.Find("Organization");
+                if (organizations == null || !organizations.Columns.Contains("OrganizationCode"))
+                {
+                    return false;
+                }
+                List<string> codes = organizations.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["OrganizationCode"], CultureInfo.InvariantCulture)).Where(c => c.Length > 0).ToList();
+                int top = codes.Count == 0 ? 0 : codes.Min(c => c.Length);
+                return top > 0 && codes.Any(c => c.Length == 2 * top);
+            }
+        }
+
         private static object Clock(Type type)
         {
             DateTime now = DateTime.Now;
@@ -239,7 +260,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// CacheManager: one table per key, named after the key, with the account's rows.
+        /// CacheManager: one table per key, named after the key, with the account's rows (and the rows
+        /// saved without an account: the screens' entities leave AccountID 0, as for a new organization).
         /// </summary>
         private DataSet CacheData(string[] cacheKeys, int accountID)
         {
@@ -255,7 +277,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         foreach (DataRow row in source.Rows)
                         {
-                            if (accountID == 0 || RequestValues.Matches(row, new[] { account }))
+                            if (accountID == 0 || RequestValues.Matches(row, new[] { account })
+                                || source.Columns.Contains("AccountID") && RequestValues.IsDefault(row["AccountID"]))
                             {
                                 copy.ImportRow(row);
                             }

@@ -1,4 +1,4 @@
-// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The work of a "Move…" operation (MoveOrganization(organizationID, targetOrganizationID)): a row of
 // a tree table goes under another row of it. The table is the one the name's words name; the first
 // key value of the request selects the moved row and the one whose name starts with "Target" its
@@ -127,8 +127,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            string grandParent = Convert.ToString(parentRow[parentCode], CultureInfo.InvariantCulture);
-            int width = grandParent.Length > 0 && parent.StartsWith(grandParent, StringComparison.Ordinal) ? parent.Length - grandParent.Length : parent.Length;
+            // The parent's own parent: the longest other code the parent's code starts with.
+            int grandParent = table.Rows.Cast<DataRow>()
+                .Select(r => Convert.ToString(r[code], CultureInfo.InvariantCulture))
+                .Where(c => c.Length > 0 && c.Length < parent.Length && parent.StartsWith(c, StringComparison.Ordinal))
+                .Select(c => c.Length).DefaultIfEmpty(0).Max();
+            int width = parent.Length - grandParent;
             int next = table.Rows.Cast<DataRow>()
                 .Select(r => Convert.ToString(r[code], CultureInfo.InvariantCulture))
                 .Where(c => c.Length == parent.Length + width && c.StartsWith(parent, StringComparison.Ordinal))

@@ -25,8 +25,6 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
     public class SystemManagerJobTests : IDisposable
     {
         private readonly SystemManagerSession _session = new SystemManagerSession(
-            Table("Dictionary", new[] { "DictionaryID", "DictionaryType", "DictionaryValue", "Remarks", "ValueFlag", "DisplayNo" },
-                new object[] { 1, "LTC001", "平板货车", "", 1, 1 }),
             Table("Organization", new[] { "OrganizationID", "OrganizationCode", "OrganizationName", "ParentID", "OrganizationLevel", "AccountID", "SalesFlag", "ValueFlag" },
                 new object[] { 1, "001", "总部", 0, 1, 1, 1, 1 }, new object[] { 2, "001001", "销售一部", 1, 2, 1, 1, 1 },
                 new object[] { 3, "001002", "销售二部", 1, 2, 1, 1, 1 }, new object[] { 4, "001001001", "一组", 2, 3, 1, 1, 1 }),
@@ -100,11 +98,13 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
-        public void ALockedUserIsListedAndUnlockedOnTheUnlockScreen()
+        public void AUserLockedByWrongPasswordsIsListedAndUnlockedOnTheUnlockScreen()
         {
             string overLicense = string.Empty;
-            UserEntity user = new UserEntity { AccountID = 1, UserCode = "li", UserName = "李四", OrganizationID = 1, RoleID = 1, Password = Encryption.GetMD5String("111111"), ValueFlag = (int)DefValueFlagType.LOCKUP };
+            UserEntity user = new UserEntity { AccountID = 1, UserCode = "li", UserName = "李四", OrganizationID = 1, RoleID = 1, Password = Encryption.GetMD5String("111111"), ValueFlag = 1 };
             int userID = SystemManageLogic.Instance.SaveAddUserInfo(user, ref overLicense);
+            // As FrmLogin logs in (DoLogin): five wrong passwords in a row lock the user.
+            int[] answers = Enumerable.Range(0, 6).Select(i => ValriLinLogic.Instance.DoLogin("100001", "li", Encryption.GetMD5String("x" + i))).ToArray();
 
             FrmUserUnlock screen = Show(FrmUserUnlock.Instance());
             Call(screen, "btnSearch_Click", null, EventArgs.Empty);
@@ -112,6 +112,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Call(screen, "tsbtnUnlock_Click", null, EventArgs.Empty);
             screen.Close();
 
+            Assert.Equal(new[] { 3, 3, 3, 3, 3, 4 }, answers);
             Assert.Equal(new[] { "li" }, listed.Rows.Cast<DataRow>().Select(r => (string)r["UserCode"]));
             Assert.Contains(string.Format(Messages.MESSAGE_I001, "用户", "解锁"), _watcher.Messages);
             Assert.Equal("1", Convert.ToString(_session.StoredTable("User").Select("UserID = " + userID)[0]["ValueFlag"]));
@@ -124,9 +125,9 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             DataTable dictionary = ((DataView)Find<DataGridView>(screen, "dgvDictionary").DataSource).Table;
             DataRow added = dictionary.NewRow();
             added["DictionaryType"] = "LTC001";
-            added["DictionaryValue"] = "厢式货车";
+            added["DictionaryValue"] = "冷藏车";
             added["ValueFlag"] = 1;
-            added["DisplayNo"] = 2;
+            added["DisplayNo"] = 3;
             dictionary.Rows.Add(added);
             Call(screen, "btnSave_Click", null, EventArgs.Empty);
             screen.Close();
@@ -136,7 +137,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             truckScreen.Close();
 
             Assert.Contains(string.Format(Messages.MESSAGE_I001, "数据字典", "保存"), _watcher.Messages);
-            Assert.Equal(new[] { "平板货车", "厢式货车" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["DictionaryValue"]));
+            Assert.Equal(new[] { "厢式货车", "平板货车", "冷藏车" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["DictionaryValue"]));
         }
 
         [Fact]
@@ -153,7 +154,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "车辆信息", "保存") }, _watcher.Messages);
             DataRow stored = _session.StoredTable("Truck").Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { "一号车", "京A12345", "1", "1" }, new object[] { stored["TruckName"], stored["PlateNumber"], Convert.ToString(stored["TonnageID"]), Convert.ToString(stored["VehicleType"]) });
+            Assert.Equal(new object[] { "一号车", "京A12345", "1", "7" }, new object[] { stored["TruckName"], stored["PlateNumber"], Convert.ToString(stored["TonnageID"]), Convert.ToString(stored["VehicleType"]) });
         }
 
         [Fact]

@@ -131,6 +131,77 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new[] { "总部", "销售一部", "销售二部" }, listed.Rows.Cast<DataRow>().Select(r => (string)r["OrganizationName"]));
         }
 
+        /// <summary>
+        /// Adds an organization in the add dialog under the parent chosen (as 新增 sets it).
+        /// </summary>
+        private static void AddOrganization(int parentID, string name, string letters)
+        {
+            FrmAddEditOrganization screen = new FrmAddEditOrganization { ParentOrganizationID = parentID };
+            Show(screen);
+            Find<TextBox>(screen, "txtOrganizationName").Text = name;
+            Find<TextBox>(screen, "txtLetterMarket").Text = letters;
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+        }
+
+        [Fact]
+        public void OrganizationsAddedUnderTheirParentsGetTheirOwnCodes()
+        {
+            AddOrganization(1, "销售一部", "XA");
+            AddOrganizationUnder("销售一部", "一组", "XB");
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "组织机构", "保存"), string.Format(Messages.MESSAGE_I001, "组织机构", "保存") }, _watcher.Messages);
+            Assert.Equal(new[] { "总部:001", "销售一部:001001", "一组:001001001" },
+                _session.StoredTable("Organization").Select("", "OrganizationCode").Select(r => r["OrganizationName"] + ":" + r["OrganizationCode"]));
+        }
+
+        private void AddOrganizationUnder(string parentName, string name, string letters)
+        {
+            AddOrganization(Convert.ToInt32(_session.StoredTable("Organization").Select("OrganizationName = '" + parentName + "'")[0]["OrganizationID"]), name, letters);
+        }
+
+        [Fact]
+        public void AStaffMemberAddedWithTheListsOfTheSeedIsFoundByTheStaffSearch()
+        {
+            int organizationID = SystemManageLogic.Instance.SaveOrganization(new Organization { OrganizationName = "销售一部", ParentOrganizationID = 1, ParentOrganizationCode = "001", LetterMarket = "XA", ValueFlag = 1 });
+            FrmAddEditStaff add = Show(new FrmAddEditStaff(Constant.EditStatus.Add));
+            Find<TextBox>(add, "txtStaffCode").Text = "S001";
+            Find<TextBox>(add, "txtStaffName").Text = "张三";
+            Find<dkGenderComboBox>(add, "cboGender").SelectedIndex = 0;
+            Find<dkPositionComboBox>(add, "cboPosition").SelectedIndex = 0;
+            Find<dkJobTypesComboBox>(add, "cboJobTypes").SelectedIndex = 0;
+            Find<dkOrganizationSearchBox>(add, "sbxOrganization").OrganizationID = organizationID;
+            Call(add, "btnSave_Click", null, EventArgs.Empty);
+            add.Close();
+
+            FrmStaff screen = Show(FrmStaff.Instance());
+            Find<TextBox>(screen, "txtStaffCode").Text = "S001";
+            Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+            DataTable found = (DataTable)Find<dkDataGridView>(screen, "dgvStaff").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "员工资料管理", "保存") }, _watcher.Messages);
+            DataRow staff = found.Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "张三", "男", "1" }, new object[] { staff["StaffName"], staff["Gender"], Convert.ToString(staff["Position"]) });
+        }
+
+        [Fact]
+        public void AMessageFormatIsSavedWithTheItemsOfItsBusinessType()
+        {
+            FrmAddEditMessage screen = Show(new FrmAddEditMessage());
+            Find<dkOrganizationSearchBox>(screen, "sbxOrganization").OrganizationID = 1;
+            Find<ComboBoxEx>(screen, "cboInvoiceType").SelectedValue = "ORD001";
+            Application.DoEvents();
+            Find<TextBox>(screen, "txtSMSFormatData").Text = "尊敬的【客户名称】，您的订单【订单号】已确认";
+            Find<TextBox>(screen, "txtSignature").Text = "总部";
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "短信息格式", "保存") }, _watcher.Messages);
+            DataRow stored = _session.StoredTable("SMSFormatContent").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "ORD001", "尊敬的{0}，您的订单{1}已确认" }, new[] { stored["InvoiceType"], stored["SMSFormatData"] });
+        }
+
         [Fact]
         public void AnOrganizationWithoutANameIsRefusedAndNothingIsSaved()
         {
