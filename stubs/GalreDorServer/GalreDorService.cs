@@ -1,4 +1,4 @@
-// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // GalreDor.asmx: the operations that are not plain store work (login, heartbeat, the clock, the
 // upgrade folder, the client cache, DoMethodWithSoap) and, for all others, the generic store work.
 // DoLogin is the licence check of this system: this stand-in has no licence file and no server
@@ -28,8 +28,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>FrmLogin: the password is wrong.</summary>
         public const int LoginPasswordWrong = 3;
 
+        /// <summary>FrmLogin: the user is locked (登录失败（错误代码：4）).</summary>
+        public const int LoginUserLocked = 4;
+
         /// <summary>FrmLogin: the licence file was not found.</summary>
         public const int LoginLicenseFileNotFound = 21;
+
+        /// <summary>Wrong passwords in a row that lock a user (ValueFlag 2, 锁定).</summary>
+        public const int WrongPasswordsToLock = 5;
 
         private readonly DataStore _store;
         private readonly GenericWork _work;
@@ -79,6 +85,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     // The new password comes as plain text; DoLogin compares the MD5 text in Password.
                     named = named.Select(n => n.Key == "userPassWord" ? new KeyValuePair<string, object>("Password", Encryption.GetMD5String(Convert.ToString(n.Value))) : n).ToList();
                     break;
+                case "IsExistAccountOrganization":
+                    return Answer(op, HasSecondLevelOrganization());
             }
             if (op.Name.Contains("ServerDate") || op.Name.Contains("AccountDate"))
             {
@@ -107,7 +115,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// Checks account code, user code and password (the MD5 text FrmLogin sends) against the
-        /// Account and User tables: 1, 2 or 3 for a wrong one. A right login ends with 21: there is
+        /// Account and User tables: 1, 2 or 3 for a wrong one, 4 for a locked user. A wrong password
+        /// counts in the user's MissTimes; the fifth in a row locks the user (ValueFlag 2), whom the
+        /// unlock screen lists; a right one clears the count. A right login ends with 21: there is
         /// no licence file here, and nothing grants one.
         /// </summary>
         public int Login(string accountCode, string userCode, string passwordMd5)
@@ -129,9 +139,31 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return LoginUserWrong;
                 }
+                if (users.Columns.Contains("ValueFlag") && RequestValues.Normalize(user["ValueFlag"]) == "2")
+                {
+                    return LoginUserLocked;
+                }
+                if (!users.Columns.Contains("MissTimes"))
+                {
+                    users.Columns.Add("MissTimes", typeof(int));
+                }
+                int missed = user["MissTimes"] == DBNull.Value ? 0 : Convert.ToInt32(user["MissTimes"]);
                 if (!SameText(user["Password"], passwordMd5))
                 {
+                    // A count left from before an unlock starts again.
+                    missed = missed >= WrongPasswordsToLock ? 1 : missed + 1;
+                    user["MissTimes"] = missed;
+                    if (missed == WrongPasswordsToLock && users.Columns.Contains("ValueFlag"))
+                    {
+                        RequestValues.SetCell(user, users.Columns["ValueFlag"], 2);
+                    }
+                    _store.Save(users);
                     return LoginPasswordWrong;
+                }
+                if (missed != 0)
+                {
+                    user["MissTimes"] = 0;
+                    _store.Save(users);
                 }
                 return LoginLicenseFileNotFound;
             }
@@ -198,6 +230,25 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
         }
 
+        /// <summary>
+        /// FrmAddEditOrganization (迷你版只允许创建一个二级部门): whether the account already has an
+        /// organization one level below its head office (a code of two segments: "001001").
+        /// </summary>
+        private bool HasSecondLevelOrganization()
+        {
+            lock (_store.SyncRoot)
+            {
+                DataTable organizations = _store.Find("Organization");
+                if (organizations == null || !organizations.Columns.Contains("OrganizationCode"))
+                {
+                    return false;
+                }
+                List<string> codes = organizations.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["OrganizationCode"], CultureInfo.InvariantCulture)).Where(c => c.Length > 0).ToList();
+                int top = codes.Count == 0 ? 0 : codes.Min(c => c.Length);
+                return top > 0 && codes.Any(c => c.Length == 2 * top);
+            }
+        }
+
         private static object Clock(Type type)
         {
             DateTime now = DateTime.Now;
@@ -249,7 +300,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// CacheManager: one table per key, named after the key, with the account's rows.
+        /// CacheManager: one table per key, named after the key, with the account's rows (and the rows
+        /// saved without an account: the screens' entities leave AccountID 0, as for a new organization).
         /// </summary>
         private DataSet CacheData(string[] cacheKeys, int accountID)
         {
@@ -265,7 +317,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         foreach (DataRow row in source.Rows)
                         {
-                            if (accountID == 0 || RequestValues.Matches(row, new[] { account }))
+                            if (accountID == 0 || RequestValues.Matches(row, new[] { account })
+                                || source.Columns.Contains("AccountID") && RequestValues.IsDefault(row["AccountID"]))
                             {
                                 copy.ImportRow(row);
                             }
