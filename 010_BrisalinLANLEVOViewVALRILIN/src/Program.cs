@@ -53,6 +53,12 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                     // Under Mono a server call made on a window's thread resumes on its WinForms
                     // context, which that blocked thread never pumps: the call waits out its timeout.
                     WindowsFormsSynchronizationContext.AutoInstall = false;
+                    // The screens write ToShortDateString into pickers formatted "yyyy-MM-dd", which
+                    // Mono's DateTimePicker parses by that format only: a Chinese desktop's short date.
+                    System.Globalization.CultureInfo culture = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.GetCultureInfo("zh-CN").Clone();
+                    culture.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
+                    System.Globalization.CultureInfo.DefaultThreadCurrentCulture = culture;
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
 
                     //判断是否登录成功,登录成功才进入主界面
                     if (Login())

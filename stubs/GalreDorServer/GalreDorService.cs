@@ -225,7 +225,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         foreach (DataRow row in source.Rows)
                         {
-                            if (accountID == 0 || RequestValues.Matches(row, new[] { account }))
+                            // A row saved through a screen names no account (the server stamps it): the account's.
+                            if (accountID == 0 || row.Table.Columns.Contains("AccountID") && row["AccountID"] == DBNull.Value || RequestValues.Matches(row, new[] { account }))
                             {
                                 copy.ImportRow(row);
                             }

@@ -331,7 +331,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 return;
             }
-            DataTable table = ResolveTable(name, entityNames);
+            // A true "IsSearch…" flag naming a table keyed by that table's last word (IsSearchPassengerFlow:
+            // PassengerFlow by FlowID) reads that table.
+            DataTable table = RequestEntities(inputs).SelectMany(e => RequestValues.Members(e)
+                    .Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSearch", StringComparison.Ordinal))
+                    .Select(m => KeyedTable(m.Item1.Substring("IsSearch".Length), e)))
+                .FirstOrDefault(t => t != null) ?? ResolveTable(name, entityNames);
             if (table == null)
             {
                 // A document the store holds nothing of yet (a new one): the parts its request
@@ -822,7 +827,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 DataRow firstRow = null;
                 foreach (object entity in entities)
                 {
+                    if (Transfer(entity, result, touched))
+                    {
+                        continue;
+                    }
                     string entityName = entity is IDictionary<string, object> ? NewTableName(name, new string[0]) : RequestValues.EntityName(entity.GetType());
+                    DataTable named = name.Candidates.Select(c => KeyedTable(c, entity)).FirstOrDefault(t => t != null);
+                    if (named != null)
+                    {
+                        entityName = named.TableName;
+                    }
                     DataTable table = _store.GetOrCreate(entityName);
                     bool inserted;
                     DataRow row = Upsert(table, RequestValues.SimpleMembers(entity, false).ToList(), entityName, null, out inserted);
@@ -860,7 +874,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         touched.Add(SaveChildren(member.Item1, (DataTable)member.Item3, key.ColumnName, row[key]));
                     }
                 }
-                DataColumn firstKey = DataStore.KeyColumn(firstTable, firstTable.TableName);
+                DataColumn firstKey = firstTable == null ? null : DataStore.KeyColumn(firstTable, firstTable.TableName);
                 foreach (KeyValuePair<string, object> input in inputs)
                 {
                     if (input.Value is DataTable && firstKey != null)
@@ -868,9 +882,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         touched.Add(SaveChildren(Capitalize(input.Key), (DataTable)input.Value, firstKey.ColumnName, firstRow[firstKey]));
                     }
                 }
-                DataTable saved = firstTable.Clone();
-                saved.ImportRow(firstRow);
-                result.Answer.Add(saved);
+                if (firstTable != null)
+                {
+                    DataTable saved = firstTable.Clone();
+                    saved.ImportRow(firstRow);
+                    result.Answer.Add(saved);
+                }
             }
             else
             {
@@ -918,6 +935,45 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return Tuple.Create(value.Item1, value.Item2, moved);
             }
             return value;
+        }
+
+        /// <summary>
+        /// A table the store holds under that name whose key is its last word's ID ("PassengerFlow":
+        /// FlowID) and a member of the entity: where a CustomersFiling saved by SavePassengerFlow, or
+        /// read with a true IsSearchPassengerFlow, belongs; null when there is none.
+        /// </summary>
+        private DataTable KeyedTable(string tableName, object entity)
+        {
+            DataTable table = _store.Find(tableName);
+            string key = table == null ? null : (OperationName.Split(table.TableName).LastOrDefault() ?? string.Empty) + "ID";
+            if (table == null || !table.Columns.Contains(key) || DataStore.KeyColumn(table, null).ColumnName != key
+                || string.Equals(table.TableName, RequestValues.EntityName(entity.GetType()), StringComparison.OrdinalIgnoreCase))
+            {
+                return null;
+            }
+            return RequestValues.Members(entity).Any(m => m.Item1 == key && RequestValues.IsSimple(m.Item2)) ? table : null;
+        }
+
+        /// <summary>
+        /// An entity carrying rows under a "…To…" member (CustomersFiling.FollowToFiling: visits to
+        /// file, ExcelToFiling) adds them as new rows, each with a new key, to the table the word after
+        /// "To" names (Filing); it is not stored itself. False when it carries none.
+        /// </summary>
+        private bool Transfer(object entity, WorkResult result, List<DataTable> touched)
+        {
+            bool any = false;
+            foreach (Tuple<string, Type, object> member in RequestValues.Members(entity).Where(m => m.Item3 is DataTable))
+            {
+                List<string> words = OperationName.Split(member.Item1);
+                int to = words.IndexOf("To");
+                DataTable target = to > 0 && to < words.Count - 1 ? _store.Find(string.Concat(words.Skip(to + 1))) : null;
+                if (target != null)
+                {
+                    touched.Add(SaveRows(target, (DataTable)member.Item3, new List<Condition>(), result, new Dictionary<string, Dictionary<string, object>>(StringComparer.OrdinalIgnoreCase)));
+                    any = true;
+                }
+            }
+            return any;
         }
 
         private DataTable TableFor(OperationName name)
