@@ -1,8 +1,11 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
 using Xunit;
@@ -10,37 +13,58 @@ using Xunit;
 namespace Brisalin.LANLEVO.Tests.Inventory
 {
     /// <summary>
-    /// The initial enter (期初入库) against the GalreDor stand-in, in a signed-in session.
+    /// The initial enter (期初入库, 050107) against the GalreDor stand-in, in a signed-in session.
     /// </summary>
     [Collection("WebServiceManager")]
     public class InventoryInitialEnterTests
     {
         [Fact]
-        public void InitialEnterIsSavedAsOtherEnterWithItsLinesAndAmount()
+        public void InitialEnterIsSavedFromItsListAndFoundAgainWithItsLines()
         {
-            using (OrderManagerSession session = new OrderManagerSession(
-                OrderManagerSession.Table("WarehouseSetting", new[] { "WarehouseID", "WarehouseCode", "WarehouseName" }, new object[] { 1, "K01", "一号库" })))
-            using (DialogWatcher watcher = new DialogWatcher())
+            using (OrderManagerSession session = new OrderManagerSession())
             {
-                // As FrmInitialEnter's 新建 opens it, with the stock the shop starts with.
-                FrmAddEditInitialEnter screen = new FrmAddEditInitialEnter();
-                screen.Show();
-                Application.DoEvents();
-                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvEnterDetail").DataSource;
-                lines.Rows.Add(11, "SX-001", "强化地板", "1218*198", 1, "200", "45", DBNull.Value, "期初");
-                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
-                Application.DoEvents();
-                int[] saved = screen.EnterIDList.ToArray();
-                screen.Close();
+                // A warehouse and two goods, through the calls their screens (010603, 010307) save with.
+                WareHouse warehouse = new WareHouse { WarehouseCode = "001", WarehouseName = "一号库", WarehouseFullName = "一号库", AssetsFlag = 1, ValueFlag = 1 };
+                Assert.True(SystemManageLogic.Instance.SaveAddWareHouseData(warehouse, new DataTable("WarehousePosition"), false) > 0);
+                int[] goods = new[] { "SX-001", "SX-002" }.Select(c => GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = c, ValueFlag = 1 })).ToArray();
 
-                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存") }, watcher.Messages);
-                Assert.Equal(DialogResult.OK, screen.DialogResult);
-                DataRow enter = Assert.Single(session.StoredTable("Enter").Rows.Cast<DataRow>());
-                Assert.Equal(new[] { Convert.ToInt32(enter["EnterID"]) }, saved);
-                // FrmInitialEnter lists the other enters (EnterType 1).
-                Assert.Equal(new[] { 1m, 9000m }, new[] { enter["EnterType"], enter["GoodsAmount"] }.Select(Convert.ToDecimal));
-                DataRow line = Assert.Single(session.StoredTable("EnterDetailData").Rows.Cast<DataRow>());
-                Assert.Equal(new[] { 11m, 1m, 200m }, new[] { line["CodeID"], line["WarehouseID"], line["EnterQuantity"] }.Select(Convert.ToDecimal));
+                FrmInitialEnter list = new FrmInitialEnter();
+                using (DialogWatcher watcher = new DialogWatcher(f =>
+                {
+                    if (!(f is FrmAddEditInitialEnter) || !f.Visible)
+                    {
+                        return false;
+                    }
+                    // Posted, so that the dialog's own message boxes are answered by later ticks.
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        // Two lines as the grid's goods-code lookup leaves them: 10 x 5 and 20 x 7.5.
+                        DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(f, "dgvEnterDetail").DataSource;
+                        lines.Rows.Add(goods[0], "SX-001", DBNull.Value, DBNull.Value, 1, "10", "5", DBNull.Value, "");
+                        lines.Rows.Add(goods[1], "SX-002", DBNull.Value, DBNull.Value, 1, "20", "7.5", DBNull.Value, "");
+                        OrderManagerSession.Find<Button>(f, "btnSave").PerformClick();
+                        f.Close();
+                    }));
+                    return true;
+                }))
+                {
+                    list.Show();
+                    Application.DoEvents();
+                    ((ToolStripButton)typeof(FrmInitialEnter).GetField("tsbtnAddInitialEnter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).PerformClick();
+                    Application.DoEvents();
+                    DataGridView enters = OrderManagerSession.Find<DataGridView>(list, "dgvInitialEnter");
+                    DataGridView detail = OrderManagerSession.Find<DataGridView>(list, "dgvInitialEnterDetail");
+                    int listed = enters.Rows.Count;
+                    decimal[] quantities = detail.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["EnterQuantity"].Value)).ToArray();
+                    list.Close();
+
+                    // Saved, listed and its lines read back, with no error on choosing it.
+                    Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存") }, watcher.Messages);
+                    Assert.Equal(1, listed);
+                    Assert.Equal(new[] { 10m, 20m }, quantities);
+                    DataRow enter = Assert.Single(session.StoredTable("Enter").Rows.Cast<DataRow>());
+                    Assert.Equal(new[] { 1m, 200m }, new[] { enter["EnterType"], enter["GoodsAmount"] }.Select(Convert.ToDecimal));
+                }
             }
         }
     }
