@@ -148,10 +148,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             foreach (Tuple<string, Type, object> id in values.Where(v => Identity.Contains(v.Item1)).ToList())
             {
                 // The values of its goods (warehouse, grade) that the line lacks, from the store's
-                // table of them: the one whose first "…ID" column is that one and that moves no stock
-                // (GoodsCode by CodeID: its codes, name, decimal places; a warehouse's name).
+                // table of them: the one whose first "…ID" column is that one and that holds no stock
+                // or moved quantity (GoodsCode by CodeID: its codes, name, decimal places; a
+                // warehouse's name).
                 DataRow known = store.Tables.Where(t => t != stock && t.Columns.Contains(id.Item1) && t.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal)) == t.Columns[id.Item1]
-                        && !t.Columns.Cast<DataColumn>().Any(c => c.ColumnName.EndsWith("Quantity", StringComparison.Ordinal)))
+                        && !t.Columns.Cast<DataColumn>().Any(c => Quantities.Contains(c.ColumnName) || Directions.Keys.Any(w => c.ColumnName == w + "Quantity")))
                     .SelectMany(t => t.Rows.Cast<DataRow>())
                     .FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[id.Item1]) == RequestValues.Normalize(id.Item3));
                 if (known == null)

@@ -22,24 +22,21 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         [Fact]
         public void ProcurementEnterRaisesAndOtherDeliveryLowersTheTimelyStock()
         {
-            using (OrderManagerSession session = new OrderManagerSession(
-                OrderManagerSession.Table("GoodsCode", new[] { "CodeID", "Code", "OnlyCode", "GoodsName", "DecimalPlaces" }, new object[] { 11, "SX-001", "SX-001-A", "强化地板", 1 }),
-                OrderManagerSession.Table("Suppliers", new[] { "SupplierID", "SupplierCode", "SupplierName", "ValueFlag" }, new object[] { 1, "S01", "圣象地板", 1 }),
-                OrderManagerSession.Table("WarehouseSetting", new[] { "WarehouseID", "WarehouseCode", "WarehouseName" }, new object[] { 1, "K01", "一号库" }),
-                OrderManagerSession.Table("dk_goodsgrade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 1, "优等品", 1 }),
-                OrderManagerSession.Table("dk_goodsbrand", new[] { "BrandID", "BrandName", "ValueFlag" }, new object[] { 1, "圣象", 1 }),
-                OrderManagerSession.Table("dk_goodskind", new[] { "KindID", "KindName", "ValueFlag" }, new object[] { 1, "地板", 1 }),
-                OrderManagerSession.Table("dk_goodsvariety", new[] { "VarietyID", "VarietyName", "ValueFlag" }, new object[] { 1, "强化", 1 }),
-                OrderManagerSession.Table("dk_goodsseries", new[] { "SeriesID", "SeriesName", "ValueFlag" }, new object[] { 1, "经典", 1 }),
-                OrderManagerSession.Table("dk_warehouse", new[] { "WarehouseID", "WarehouseCode", "WarehouseName", "ValueFlag" }, new object[] { 1, "K01", "一号库", 1 }),
-                OrderManagerSession.Table("dk_systemsetting", new[] { "SettingType", "SettingValues" }, new object[] { "basedata_00016", "2" })))
+            using (OrderManagerSession session = new OrderManagerSession())
             using (DialogWatcher watcher = new DialogWatcher())
             {
+                // A warehouse, a goods and a grade, through the calls their screens (010603,
+                // 010307, 010304) save with; the supplier is the seed's.
+                Assert.True(SystemManageLogic.Instance.SaveAddWareHouseData(new WareHouse { WarehouseCode = "001", WarehouseName = "一号库", WarehouseFullName = "一号库", AssetsFlag = 1, ValueFlag = 1 }, new DataTable("WarehousePosition"), false) > 0);
+                int codeID = GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "SX-001", Specification = "1218*198", ValueFlag = 1 });
+                DataTable grades = OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 });
+                Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(grades) > 0);
+
                 // 采购入库 of 20 into 一号库.
                 FrmAddEditProcurementEnter enter = new FrmAddEditProcurementEnter();
                 enter.Show();
                 Application.DoEvents();
-                ((DataTable)OrderManagerSession.Find<DataGridView>(enter, "dgvEnterDetail").DataSource).Rows.Add(11, "SX-001", "强化地板", "1218*198", 1, "20", "10.5", DBNull.Value, "");
+                ((DataTable)OrderManagerSession.Find<DataGridView>(enter, "dgvEnterDetail").DataSource).Rows.Add(codeID, "SX-001", DBNull.Value, "1218*198", 1, "20", "10.5", DBNull.Value, "");
                 OrderManagerSession.Find<ComboBox>(enter, "cbxSupplier").SelectedValue = 1;
                 OrderManagerSession.Find<Button>(enter, "btnSave").PerformClick();
                 Application.DoEvents();
@@ -52,9 +49,18 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 FrmAddOtherDelivery delivery = new FrmAddOtherDelivery();
                 delivery.Show();
                 Application.DoEvents();
-                OrderManagerSession.Find<DataGridView>(delivery, "dgvOtherDeliveryDetail").DataSource = OrderManagerSession.Table("DeliveryDetailData",
-                    new[] { "CodeID", "OnlyCode", "Code", "GradeID", "InventoryID", "WarehouseID", "BalanceQuantity", "DeliveryQuantity", "CirculateType", "Package", "DecimalPlaces" },
-                    new object[] { 11, "SX-001-A", "SX-001", 1, inStock["InventoryID"], 1, inStock["BalanceQuantity"], 12m, (byte)2, 8, (byte)0 });
+                // The line as the grid's goods picker fills it from that stock row.
+                DataTable deliveryLines = (DataTable)OrderManagerSession.Find<DataGridView>(delivery, "dgvOtherDeliveryDetail").DataSource;
+                DataRow line = deliveryLines.NewRow();
+                foreach (string column in new[] { "CodeID", "Code", "InventoryID", "WarehouseID", "BalanceQuantity" })
+                {
+                    line[column] = inStock[column];
+                }
+                line["OnlyCode"] = "SX-001";
+                line["DeliveryQuantity"] = 12m;
+                line["CirculateType"] = 2;
+                line["Package"] = 8;
+                deliveryLines.Rows.Add(line);
                 Application.DoEvents();
                 OrderManagerSession.Find<Button>(delivery, "btnSave").PerformClick();
                 Application.DoEvents();
@@ -71,8 +77,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
 
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "采购入库", "保存"), string.Format(Messages.MESSAGE_I001, "其他出库", "保存") }, watcher.Messages);
                 Assert.Equal(20m, Convert.ToDecimal(inStock["BalanceQuantity"], CultureInfo.InvariantCulture));
-                // 20 entered less 12 delivered, in the goods' one decimal place.
-                Assert.Equal(new[] { "SX-001", "一号库", "8.0", "8.0" }, quantities);
+                // 20 entered less 12 delivered.
+                Assert.Equal(new[] { "SX-001", "一号库", "8.00", "8.00" }, quantities);
             }
         }
     }
