@@ -4,7 +4,8 @@
 // the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) lower it,
 // by what a save changed in them (a new line counts whole, a changed one its difference, a
 // removed one is given back), so a document saved again with the same lines leaves the stock as it
-// was. The stock is the store's "Inventory" table (what the goods pickers, GetInventoryData, and
+// was; the lines of an exchange ("ExchangeQuantity" beside "NewWarehouseID"…) move it from one
+// stock row to another. The stock is the store's "Inventory" table (what the goods pickers, GetInventoryData, and
 // the timely inventory report, GetInventoryTimely, read): one row per goods (CodeID), grade
 // (GradeID) and warehouse (WarehouseID), as far as the lines name them, found by the line's
 // InventoryID where it names a stock row; it holds the quantity in stock (InventoryQuantity), the
@@ -51,6 +52,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             int direction;
             if (word == null || !Directions.TryGetValue(word, out direction) || !lines.Columns.Contains(word + "Quantity"))
             {
+                Exchange(store, lines);
                 return;
             }
             DataColumn quantity = lines.Columns[word + "Quantity"];
@@ -75,6 +77,64 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 foreach (string column in Quantities)
                 {
                     RequestValues.SetCell(row, stock.Columns[column], Number(row[column]) + direction * (now - before));
+                }
+            }
+            if (stock != null)
+            {
+                store.Save(stock);
+            }
+        }
+
+        /// <summary>
+        /// The lines of an exchange (转仓, 转等级: an "ExchangeQuantity" column beside a "New…" column
+        /// of a goods', grade's or warehouse's ID, ExChangeWareHouseDetail.NewWarehouseID) move that
+        /// quantity from the stock row of the line to the one it names with its "New…" values (its
+        /// "New…" name and position too), by what the save changed in them.
+        /// </summary>
+        private static void Exchange(DataStore store, DataTable lines)
+        {
+            DataColumn quantity = lines.Columns["ExchangeQuantity"];
+            if (quantity == null || !Identity.Any(c => lines.Columns.Contains("New" + c)))
+            {
+                return;
+            }
+            List<DataColumn> renamed = lines.Columns.Cast<DataColumn>()
+                .Where(c => c.ColumnName.StartsWith("New", StringComparison.Ordinal) && lines.Columns.Contains(c.ColumnName.Substring(3))).ToList();
+            DataTable stock = null;
+            foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
+            {
+                decimal now = line.RowState == DataRowState.Deleted ? 0m : Number(line[quantity]);
+                decimal before = line.HasVersion(DataRowVersion.Original) ? Number(line[quantity, DataRowVersion.Original]) : 0m;
+                if (now == before)
+                {
+                    continue;
+                }
+                DataRowVersion version = line.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                stock = stock ?? Prepare(store);
+                // The line as it would read in the stock it goes to.
+                DataTable target = lines.Clone();
+                DataRow to = target.Rows.Add(lines.Columns.Cast<DataColumn>().Select(c => line[c, version]).ToArray());
+                foreach (DataColumn column in renamed.Where(c => !RequestValues.IsDefault(line[c, version])))
+                {
+                    to[column.ColumnName.Substring(3)] = line[column, version];
+                }
+                if (target.Columns.Contains("InventoryID"))
+                {
+                    to["InventoryID"] = DBNull.Value;
+                }
+                foreach (DataColumn column in renamed)
+                {
+                    target.Columns.Remove(column.ColumnName);
+                }
+                DataRow from = Find(stock, line, version);
+                DataRow into = Find(stock, to, DataRowVersion.Current)
+                    ?? (target.Columns.Contains("CodeID") && !RequestValues.IsDefault(to["CodeID"]) ? Add(store, stock, to, DataRowVersion.Current, "Exchange") : null);
+                foreach (Tuple<DataRow, decimal> move in new[] { Tuple.Create(from, before - now), Tuple.Create(into, now - before) }.Where(m => m.Item1 != null))
+                {
+                    foreach (string column in Quantities)
+                    {
+                        RequestValues.SetCell(move.Item1, stock.Columns[column], Number(move.Item1[column]) + move.Item2);
+                    }
                 }
             }
             if (stock != null)
