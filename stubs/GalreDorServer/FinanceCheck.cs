@@ -79,6 +79,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                 }
                 AddLines(store, lines, checkID, type["CheckType"], key, document, members);
+                DataColumn no = documents.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName == OperationName.Split(documents.TableName).Last() + "No")
+                    ?? documents.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith("No", StringComparison.Ordinal));
+                if (no != null && checks.Columns.Contains("SourceNo") && document[no] != DBNull.Value)
+                {
+                    check["SourceNo"] = check["SourceNo"] == DBNull.Value ? document[no] : check["SourceNo"] + "," + document[no];
+                }
                 result.Affected++;
             }
             if (result.Affected == 0)
@@ -143,7 +149,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static void AddLines(DataStore store, DataTable lines, int checkID, object checkType, DataColumn key, DataRow document, List<Tuple<string, Type, object>> members)
         {
             DataTable sent = members.Where(m => m.Item3 is DataTable).Select(m => (DataTable)m.Item3).FirstOrDefault(t => t.Rows.Count > 0);
-            DataTable detail = store.Find(document.Table.TableName + "Detail");
+            DataTable detail = members.Where(m => m.Item2 == typeof(DataTable)).Select(m => store.Find(m.Item1)).FirstOrDefault(t => t != null && t.Columns.Contains(key.ColumnName))
+                ?? store.Find(document.Table.TableName + "Detail");
             IEnumerable<DataRow> rows = sent != null ? sent.Rows.Cast<DataRow>()
                 : detail != null && detail.Columns.Contains(key.ColumnName)
                     ? detail.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key.ColumnName]) == RequestValues.Normalize(document[key]))
