@@ -3,8 +3,7 @@
 // "CashMovement" table names them (one row per kind: the document table (Head) with its key, number,
 // sum and date, the table of its lines (Lines, none where the document is its own line), the line's
 // account and amount columns, the direction (1 in, 2 out) and its name, and whether the income and
-// expenditure report counts it). A document marked void (ValueFlag 0) moves nothing. Two reads
-// answer from them:
+// expenditure report counts it). Two reads answer from them:
 // - GetCashJournalData(capitalAccountID, accountDateFrom, accountDateTo: months "yyyyMM"; account 0:
 //   all): the opening balance (the accounts' opening balances, CapitalAccountSum, and what moved
 //   before the first month), one row per movement in the months, by date, with the balance after
@@ -74,7 +73,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 DataTable lines = Text(kind, "Lines").Length == 0 ? null : store.Find(Text(kind, "Lines"));
                 string key = Text(kind, "HeadKey");
-                foreach (DataRow head in heads.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && !IsVoid(r)))
+                foreach (DataRow head in heads.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
                 {
                     IEnumerable<DataRow> own = lines == null ? new[] { head }
                         : lines.Columns.Contains(key) ? lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Same(r[key], head[key])) : Enumerable.Empty<DataRow>();
@@ -223,11 +222,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             object value;
             return values.TryGetValue(name, out value) ? value : null;
-        }
-
-        private static bool IsVoid(DataRow row)
-        {
-            return row.Table.Columns.Contains("ValueFlag") && RequestValues.Normalize(row["ValueFlag"]) == "0";
         }
 
         private static bool Same(object a, object b)

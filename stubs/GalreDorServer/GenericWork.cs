@@ -361,6 +361,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 conditions.AddRange(extra.Where(c => key == null || !string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase)));
             }
             DataTable answer = Select(table, conditions);
+            Names.Fill(_store, answer);
             result.Answer.Add(answer);
 
             if (key == null)

@@ -1,0 +1,43 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// The names of the keys a read answers: a row saved with the keys of other things only (a
+// settlement-type account: SettlementTypeID, CapitalAccountID) is read with their names, as the
+// server joins them: an empty "XName" cell of an answered row whose "XID" names a row of the
+// store's X table (SettlementType, CapitalAccount) takes that row's XName.
+using System;
+using System.Data;
+using System.Linq;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// Fills the names of the keys of answered rows.
+    /// </summary>
+    public static class Names
+    {
+        /// <summary>
+        /// Fills the empty "…Name" cells of the rows of the answered tables.
+        /// </summary>
+        public static void Fill(DataStore store, DataTable answer)
+        {
+            foreach (DataColumn name in answer.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("Name", StringComparison.Ordinal) && c.DataType == typeof(string)).ToList())
+            {
+                string thing = name.ColumnName.Substring(0, name.ColumnName.Length - "Name".Length);
+                DataTable source = thing.Length == 0 || !answer.Columns.Contains(thing + "ID") ? null : store.Find(thing);
+                if (source == null || source == answer || !source.Columns.Contains(thing + "ID") || !source.Columns.Contains(name.ColumnName))
+                {
+                    continue;
+                }
+                foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[name] == DBNull.Value && r[thing + "ID"] != DBNull.Value))
+                {
+                    string key = RequestValues.Normalize(row[thing + "ID"]);
+                    DataRow found = source.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[thing + "ID"]) == key);
+                    if (found != null && found[name.ColumnName] != DBNull.Value)
+                    {
+                        row[name] = found[name.ColumnName];
+                    }
+                }
+                answer.AcceptChanges();
+            }
+        }
+    }
+}
