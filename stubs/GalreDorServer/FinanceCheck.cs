@@ -185,6 +185,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static bool Payables(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
+            if (!name.Candidates.Contains("SupplierSettlement"))
+            {
+                return false;
+            }
             object request = inputs.Select(i => i.Value).FirstOrDefault(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>));
             Dictionary<string, object> values = request == null ? null : RequestValues.Members(request).ToDictionary(m => m.Item1, m => m.Item3, StringComparer.OrdinalIgnoreCase);
             object wanted;
