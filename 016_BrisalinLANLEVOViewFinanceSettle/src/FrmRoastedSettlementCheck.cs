@@ -129,7 +129,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 if (cacheData != null && cacheData.Tables.Count > 0)
                 {
                     dtSystemSettings = cacheData.Tables[CacheKey.SystemSettings.ToString()].Copy();
-                    DataTable dtPayStatus = cacheData.Tables[CacheKey.PayStatus.ToString()].Copy();
+                    DataTable dtPayStatus = cacheData.Tables[CacheKey.PayFlag.ToString()].Copy();
                     cboAccountPayablePayFlag.IsBlankable = true;
                     cboAccountPayablePayFlag.DisplayMember = "PayStatusName";
                     cboAccountPayablePayFlag.ValueMember = "PayStatusID";

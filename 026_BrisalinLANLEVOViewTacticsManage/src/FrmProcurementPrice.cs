@@ -88,7 +88,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // If the cache has no tables, the validity list keeps no data source.
                 if (_dsDic != null && _dsDic.Tables.Count > 0)
                 {
-                    chklValueFlag.DataSource = _dsDic.Tables["SYSValidFlag"].Copy();
+                    chklValueFlag.DataSource = _dsDic.Tables[CacheKey.SYS_BASEPROPERTY.ToString()].Copy();
                 }
                 // By default only validity value 1 is ticked. Clear restores the same default.
                 chklValueFlag.SelectedValues = new object[] { 1 };

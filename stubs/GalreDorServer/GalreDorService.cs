@@ -209,7 +209,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// CacheManager: one table per key, named after the key, with the account's rows.
+        /// CacheManager: one table per key the store holds a table for, named after the key, with
+        /// the account's rows.
         /// </summary>
         private DataSet CacheData(string[] cacheKeys, int accountID)
         {
@@ -220,15 +221,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 foreach (string key in (cacheKeys ?? new string[0]).Distinct())
                 {
                     DataTable source = CacheTable(key);
-                    DataTable copy = source == null ? new DataTable() : source.Clone();
-                    if (source != null)
+                    if (source == null)
                     {
-                        foreach (DataRow row in source.Rows)
+                        // A key the store holds no table for is left out: a table without columns,
+                        // read by Mono's client, would end its reading of the tables after it.
+                        continue;
+                    }
+                    DataTable copy = source.Clone();
+                    foreach (DataRow row in source.Rows)
+                    {
+                        if (accountID == 0 || RequestValues.Matches(row, new[] { account }))
                         {
-                            if (accountID == 0 || RequestValues.Matches(row, new[] { account }))
-                            {
-                                copy.ImportRow(row);
-                            }
+                            copy.ImportRow(row);
                         }
                     }
                     copy.TableName = key;
@@ -239,13 +243,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// The table of a cache key: the one aliases.txt names for "Cache.&lt;key&gt;" (a key's own
-        /// name, kept apart from the names operations and entities reach), else the table or alias
-        /// of the key's name, else of its name without "SYS" or "Current".
+        /// The table of a cache key: the store's table of the key's name, else the one aliases.txt
+        /// names for "Cache.&lt;key&gt;" (kept apart from the names operations and entities reach),
+        /// else the alias of the key's name, else the table or alias of its name without "SYS" or
+        /// "Current".
         /// </summary>
         private DataTable CacheTable(string key)
         {
-            DataTable table = _store.Find("Cache." + key) ?? _store.Find(key);
+            DataTable table = _store.Tables.FirstOrDefault(t => string.Equals(t.TableName, key, StringComparison.OrdinalIgnoreCase))
+                ?? _store.Find("Cache." + key) ?? _store.Find(key);
             string[] prefixes = { "SYS", "Current" };
             foreach (string prefix in prefixes)
             {

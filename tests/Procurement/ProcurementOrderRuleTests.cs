@@ -17,10 +17,8 @@ namespace Brisalin.LANLEVO.Tests.Procurement
     {
         private const string LineColumns = "BOMID:Int32,CodeID:Int32,Code,GradeID:Int32,DecimalPlaces:Int32,OrderQuantity:Decimal,OrderPrice:Decimal,TaxRate:Decimal,ApprovedQuantity:Decimal,ToDeliveryQuantity:Decimal,VerificationQuantity:Decimal,Amount:Decimal,NoTaxAmount:Decimal,SourceFrom:Byte";
 
-        // The accounting month of today is open (not carried over yet); a new order's lines start
-        // empty.
+        // A new order's lines start empty.
         private readonly ProcurementSession _session = new ProcurementSession(
-            ProcurementSession.Table("ValidTransfer", "AccountMonth", new object[] { DateTime.Today.ToString("yyyyMM") }),
             ProcurementSession.Table("ProcurementOrderDetail", LineColumns));
 
         public void Dispose()
