@@ -1,4 +1,4 @@
-﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // GalreDor.asmx: the operations that are not plain store work (login, heartbeat, the clock, the
 // upgrade folder, the client cache, DoMethodWithSoap) and, for all others, the generic store work.
 // DoLogin is the licence check of this system: this stand-in has no licence file and no server

@@ -1,4 +1,4 @@
-﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The work of a "Move…" operation (MoveOrganization(organizationID, targetOrganizationID)): a row of
 // a tree table goes under another row of it. The table is the one the name's words name; the first
 // key value of the request selects the moved row and the one whose name starts with "Target" its
