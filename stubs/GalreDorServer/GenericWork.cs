@@ -309,8 +309,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         private void Read(OperationName name, string[] entityNames, List<Condition> conditions, IList<Condition> extra, WorkResult result, IList<KeyValuePair<string, object>> inputs)
         {
-            string[] parts = PartsOf(name);
-            if (parts != null && FlaggedParts(parts, conditions, inputs, result))
+            // A true "IsSearch…" flag naming several tables (aliases.txt "A + B": IsSearchMultipleFiling,
+            // a filing with its repeated filings and its goods) answers them.
+            string[] flagged = RequestEntities(inputs).SelectMany(RequestValues.Members)
+                .Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSearch", StringComparison.Ordinal))
+                .Select(m => _store.Parts(m.Item1.Substring("IsSearch".Length))).FirstOrDefault(p => p != null);
+            string[] parts = flagged ?? PartsOf(name);
+            if (parts != null && flagged == null && FlaggedParts(parts, conditions, inputs, result))
             {
                 return;
             }
@@ -1189,7 +1194,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
             }
             DataRow row = table.NewRow();
-            foreach (Tuple<string, Type, object> value in values)
+            // A column the request leaves empty keeps the default its table gives it.
+            foreach (Tuple<string, Type, object> value in values.Where(v => v.Item3 != null || table.Columns[v.Item1].DefaultValue == DBNull.Value))
             {
                 RequestValues.SetCell(row, table.Columns[value.Item1], value.Item3);
             }
