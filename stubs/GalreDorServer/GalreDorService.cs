@@ -225,7 +225,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         foreach (DataRow row in source.Rows)
                         {
-                            if (accountID == 0 || RequestValues.Matches(row, new[] { account }))
+                            // A row saved without an account (FrmChannel sends none) is the signed-in one's.
+                            if (accountID == 0 || RequestValues.Matches(row, new[] { account }) || RequestValues.IsDefault(row["AccountID"]))
                             {
                                 copy.ImportRow(row);
                             }
