@@ -688,13 +688,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// A read whose entity has a true "IsSea…Detail" flag (IsSearchDetail, IsSeacherDetail) and
         /// that selects nothing (a new document) answers its detail tables with their columns and no
         /// rows: the store's tables named after the entity's DataTable members, else the head
-        /// table's "…Detail" table; false when the store holds neither.
+        /// table's "…Detail" table; false when the store holds neither, or when aliases.txt lists the
+        /// tables the read answers ("FreezeInit = Staff + InvoiceLayout + Freeze + FreezeDetailDataTable").
         /// </summary>
         private bool DetailStructure(OperationName name, string[] entityNames, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
             List<Tuple<string, Type, object>> members = RequestEntities(inputs)
                 .SelectMany(RequestValues.Members).ToList();
-            if (!members.Any(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSea", StringComparison.Ordinal) && m.Item1.EndsWith("Detail", StringComparison.Ordinal)))
+            if (PartsOf(name) != null || !members.Any(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSea", StringComparison.Ordinal) && m.Item1.EndsWith("Detail", StringComparison.Ordinal)))
             {
                 return false;
             }

@@ -4,8 +4,9 @@
 // the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) lower it,
 // by what a save changed in them (a new line counts whole, a changed one its difference, a
 // removed one is given back), so a document saved again with the same lines leaves the stock as it
-// was; the lines of an exchange ("ExchangeQuantity" beside "NewWarehouseID"…) move it from one
-// stock row to another. The stock is the store's "Inventory" table (what the goods pickers, GetInventoryData, and
+// was; the lines of a freeze or an unfreeze lower or raise the sellable quantity only, the lines
+// of an exchange ("ExchangeQuantity" beside "NewWarehouseID"…) move it from one stock row to
+// another. The stock is the store's "Inventory" table (what the goods pickers, GetInventoryData, and
 // the timely inventory report, GetInventoryTimely, read): one row per goods (CodeID), grade
 // (GradeID) and warehouse (WarehouseID), as far as the lines name them, found by the line's
 // InventoryID where it names a stock row; it holds the quantity in stock (InventoryQuantity), the
@@ -35,6 +36,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "Enter", 1 }, { "Delivery", -1 },
         };
 
+        /// <summary>Documents whose lines hold back sellable stock (冻结) or give it back (解冻), by the
+        /// "…Quantity" column of their name.</summary>
+        private static readonly Dictionary<string, int> Holds = new Dictionary<string, int>(StringComparer.Ordinal)
+        {
+            { "Freeze", -1 }, { "UnFreeze", 1 },
+        };
+
         /// <summary>The columns that tell one stock row from another.</summary>
         private static readonly string[] Identity = { "CodeID", "GradeID", "WarehouseID" };
 
@@ -52,7 +60,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             int direction;
             if (word == null || !Directions.TryGetValue(word, out direction) || !lines.Columns.Contains(word + "Quantity"))
             {
-                Exchange(store, lines);
+                if (!Hold(store, lines))
+                {
+                    Exchange(store, lines);
+                }
                 return;
             }
             DataColumn quantity = lines.Columns[word + "Quantity"];
@@ -83,6 +94,39 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 store.Save(stock);
             }
+        }
+
+        /// <summary>
+        /// The lines of a freeze (FreezeDetailDataTable: FreezeQuantity) lower the sellable quantity
+        /// (BalanceQuantity) of the stock rows they name, those of an unfreeze (UnFreezeDetail:
+        /// UnFreezeQuantity) raise it again, by what the save changed in them; the quantity in stock
+        /// stays. False when the table holds no such lines.
+        /// </summary>
+        private static bool Hold(DataStore store, DataTable lines)
+        {
+            KeyValuePair<string, int> hold = Holds.FirstOrDefault(h => lines.TableName.StartsWith(h.Key, StringComparison.Ordinal) && lines.Columns.Contains(h.Key + "Quantity"));
+            if (hold.Key == null)
+            {
+                return false;
+            }
+            DataColumn quantity = lines.Columns[hold.Key + "Quantity"];
+            DataTable stock = null;
+            foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
+            {
+                decimal now = line.RowState == DataRowState.Deleted ? 0m : Number(line[quantity]);
+                decimal before = line.HasVersion(DataRowVersion.Original) ? Number(line[quantity, DataRowVersion.Original]) : 0m;
+                stock = stock ?? Prepare(store);
+                DataRow row = now == before ? null : Find(stock, line, line.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current);
+                if (row != null)
+                {
+                    RequestValues.SetCell(row, stock.Columns["BalanceQuantity"], Number(row["BalanceQuantity"]) + hold.Value * (now - before));
+                }
+            }
+            if (stock != null)
+            {
+                store.Save(stock);
+            }
+            return true;
         }
 
         /// <summary>
