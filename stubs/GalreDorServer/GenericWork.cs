@@ -1146,7 +1146,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
             }
             DataRow row = table.NewRow();
-            foreach (Tuple<string, Type, object> value in values)
+            // A value left unset (0) keeps the default the store's column gives a new row (a new
+            // supplier settlement is unpaid: AccountPayablePayFlag 1).
+            foreach (Tuple<string, Type, object> value in values.Where(v => !RequestValues.IsDefault(v.Item3) || table.Columns[v.Item1].DefaultValue == DBNull.Value))
             {
                 RequestValues.SetCell(row, table.Columns[value.Item1], value.Item3);
             }
