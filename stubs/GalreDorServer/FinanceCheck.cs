@@ -181,7 +181,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// answers the supplier's payables: one row per check in use that no saved settlement line
         /// names yet (its InvoiceID), its CheckID as InvoiceID and AccountDetailID, its number as
         /// InvoiceNo, its type as AccountDetailType, its amount after adjustment as AccountPayable,
-        /// as far as the request's supplier, type, dates and number select; false for other reads.
+        /// as far as the request's supplier, type, dates and number select; false for other reads and
+        /// for the outsourced (外协, OutsourcingFlag 1: roasted) payables, which are no procurement checks.
         /// </summary>
         public static bool Payables(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
@@ -189,7 +190,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             Dictionary<string, object> values = request == null ? null : RequestValues.Members(request).ToDictionary(m => m.Item1, m => m.Item3, StringComparer.OrdinalIgnoreCase);
             object wanted;
             DataTable checks = store.Find(TableName);
-            if (!name.Candidates.Contains("SupplierSettlement") || values == null || !values.TryGetValue("IsGetAccoutDetail", out wanted) || !(wanted is bool) || !(bool)wanted || checks == null)
+            object outsourced;
+            if (!name.Candidates.Contains("SupplierSettlement") || values == null || !values.TryGetValue("IsGetAccoutDetail", out wanted) || !(wanted is bool) || !(bool)wanted || checks == null
+                || values.TryGetValue("OutsourcingFlag", out outsourced) && RequestValues.Normalize(outsourced) == "1")
             {
                 return false;
             }

@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.Procurement;
 using Brisalin.LANLEVO.View.FinanceSettlement;
 using Xunit;
@@ -11,16 +13,27 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
 {
     /// <summary>
     /// A supplier payable settlement made in FrmAddSupplierPayableSettlement (150101 供应商应付结算's
-    /// 新建) from the checked payables the stand-in lists.
+    /// 新建) from the payables the finance checks of procurement enters leave, and checked in
+    /// FrmSupplierSettlementCheck (150702).
     /// </summary>
     [Collection("WebServiceManager")]
     public class SupplierPayableSettlementTests : IDisposable
     {
-        private readonly ProcurementSession _session = new ProcurementSession(
-            ProcurementSession.Table("SupplierSettlement", "SupplierSettlementID:Int32,Sel:Int32,SupplierID:Int32,SupplierName,InvoiceNo,AccountPayable:Decimal,AccountDetailID:Int32,PayableCheckFlag:Int32,Remarks",
-                new object[] { DBNull.Value, 0, 7, "圣象地板厂", "RK0001", 1200m, 1, 1, "" },
-                new object[] { DBNull.Value, 0, 7, "圣象地板厂", "TH0001", -150.5m, 2, 1, "" },
-                new object[] { DBNull.Value, 0, 9, "大自然地板", "RK0002", 800m, 3, 1, "" }));
+        private readonly ProcurementSession _session = new ProcurementSession();
+
+        public SupplierPayableSettlementTests()
+        {
+            // Enters of two suppliers, each checked as the enter check dialog checks it.
+            foreach (int supplier in new[] { 1, 2 })
+            {
+                int id = 0;
+                Enter enter = new Enter { EnterType = 2, SupplierID = supplier, EnterSum = 300m * supplier,
+                    EnterDetailData = ProcurementSession.Table("EnterDetailData", "CodeID:Int32,Code,EnterQuantity:Decimal,EnterPrice:Decimal", new object[] { supplier, "SX-00" + supplier, 10m, 30m * supplier }) };
+                InventoryLogic.Instance.SaveEnterData(enter, ref id);
+                int checkID = 0;
+                FinanceCheckLogic.Instance.SaveProcurementEnterFinanceCheck(new[] { new Enter { EnterID = id, SupplierID = supplier, EnterSum = 300m * supplier } }, ref checkID);
+            }
+        }
 
         public void Dispose()
         {
@@ -48,7 +61,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
         [Fact]
         public void TickedPayablesOfOneSupplierAreSettledTogether()
         {
-            FrmAddSupplierPayableSettlement screen = SearchAndTick(0, 1);
+            FrmAddSupplierPayableSettlement screen = SearchAndTick(0);
             ProcurementSession.Field<Button>(screen, "btnSave").PerformClick();
             Application.DoEvents();
             screen.Close();
@@ -56,15 +69,28 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "保存") }, _session.Messages);
             int settlementID = Assert.Single(screen.SettlementDList);
             DataRow settlement = _session.StoredTable("SupplierSettlement").Rows.Cast<DataRow>()
-                .Single(r => Convert.ToString(r["SupplierSettlementID"]) == settlementID.ToString());
-            Assert.Equal(7, Convert.ToInt32(settlement["SupplierID"]));
-            Assert.Equal(new[] { "RK0001", "TH0001" }, _session.StoredTable("SettlementDetail").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
+                .Single(r => Convert.ToString(r["SettlementID"]) == settlementID.ToString());
+            Assert.Equal(1, Convert.ToInt32(settlement["SupplierID"]));
+            Assert.Equal(new[] { 300m }, _session.StoredTable("SettlementDetail").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountPayable"])));
+
+            // The settlement is checked (150702).
+            FrmSupplierSettlementCheck check = FrmSupplierSettlementCheck.Instance();
+            check.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(check, "btnSearch").PerformClick();
+            Application.DoEvents();
+            ((DataTable)ProcurementSession.Find<DataGridView>(check, "dgvFeeSettlement").DataSource).Rows[0]["Sel"] = 1;
+            ProcurementSession.Field<ToolStripButton>(check, "tsbtnCheck").PerformClick();
+            Application.DoEvents();
+            check.Close();
+            Assert.Equal(string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "核对"), _session.Messages.Last());
+            Assert.Equal(1, Convert.ToInt32(_session.StoredTable("SupplierSettlement").Rows[0]["CheckFlag"]));
         }
 
         [Fact]
         public void PayablesOfTwoSuppliersShowTheScreensMessageAndSettleNothing()
         {
-            FrmAddSupplierPayableSettlement screen = SearchAndTick(0, 2);
+            FrmAddSupplierPayableSettlement screen = SearchAndTick(0, 1);
             ProcurementSession.Field<Button>(screen, "btnSave").PerformClick();
             Application.DoEvents();
             screen.Close();

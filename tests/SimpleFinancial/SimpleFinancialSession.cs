@@ -66,10 +66,13 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             WebServiceManager.AuthenticationInfo.AccountCode = "100001";
             WebServiceManager.AuthenticationInfo.UserCode = "admin";
             StaticEntity.UserEntity = new UserEntity { UserID = 1, AccountID = 1, OrganizationID = 1, UserCode = "admin", AccountCode = "100001", UserName = "系统管理员" };
-            // The user's ranges as the login answers them: settlement types 1 and 2.
-            byte settlementType = Convert.ToByte(Constant.PurviewType.SettlementType);
-            StaticEntity.UserEntity.UserRangeRightData = Table("UserRangeRight", "UserID:Int32,PurviewType:Byte,PurviewID:Int32",
-                new object[] { 1, settlementType, 1 }, new object[] { 1, settlementType, 2 });
+            // The user's ranges as the login answers them (DoLogin's user, though the login itself
+            // ends with the licence code).
+            UserEntity loginUser = new UserEntity();
+            DataSet licence = new DataSet();
+            WebServiceManager.QUATEREXService.DoLogin("100001", "admin", "E10ADC3949BA59ABBE56E057F20F883E", string.Empty, WebServiceManager.AuthenticationInfo.SessionKey,
+                string.Empty, string.Empty, ref loginUser, ref licence);
+            StaticEntity.UserEntity.UserRangeRightData = loginUser.UserRangeRightData;
             Messages = new List<string>();
             _messageBoxes.Tick += delegate { AnswerMessageBoxes(); };
             _messageBoxes.Start();

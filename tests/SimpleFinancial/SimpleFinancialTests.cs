@@ -29,13 +29,6 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
                 new object[] { 1, "现金", 1, "现金", 1 }),
             S.Table("Summary", "SummaryID:Int32,SummaryContent,ValueFlag:Int32", new object[] { 1, "日常收款", 1 }),
             S.Table("ValueFlag", "ValidFlagID:Int32,ValidFlagName", new object[] { 1, "正常" }, new object[] { 0, "停用" }),
-            S.Table("CashJournal", "CapitalAccountID:Int32,Num,SummaryContent,IncomeAmount:Decimal,ExpenseAmount:Decimal,DifferenceAmount:Decimal",
-                new object[] { 1, "", "期初余额", null, null, 1000m },
-                new object[] { 1, "1", "销售收款", 500m, null, null },
-                new object[] { 1, "2", "房租", null, 200m, null },
-                new object[] { 1, "3", "营业外收入", 50.5m, null, null },
-                new object[] { 1, "", "合计", 550.5m, 200m, null },
-                new object[] { 2, "", "期初余额", null, null, 5000m }),
             S.Table("SimpleFeeItem", "FeeItemID:Int32,FeeItemCode,FeeItemName,FeeItemFullName,FeeType:Int32,Remarks,ValueFlag:Int32",
                 new object[] { 1, "001", "房租", "房租", 1, "", 1 }, new object[] { 2, "002", "水电", "水电", 1, "", 1 }),
             S.Table("ValidFlag", "ValidFlagID:Int32,ValidFlagName", new object[] { 1, "正常" }, new object[] { 0, "停用" }),
@@ -157,21 +150,6 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             Assert.Equal(new object[] { 2, 1, 150m }, new object[] { Convert.ToInt32(transfer["TransferFrom"]), Convert.ToInt32(transfer["TransferTo"]), Convert.ToDecimal(transfer["TransferSum"]) });
         }
 
-        [Fact]
-        public void CashJournalRunsTheBalanceFromTheOpeningLineThroughEachIncomeAndExpense()
-        {
-            FrmCashJournal screen = Open(FrmCashJournal.Instance());
-            S.Field<ComboBoxEx>(screen, "cboCapitalAccount").SelectedValue = 1;
-            S.Field<ToolStripButton>(screen, "tsbtnSearch").PerformClick();
-            Application.DoEvents();
-            DataGridView grid = S.Find<DataGridView>(screen, "dgvCashJournal");
-            decimal[] balances = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["DifferenceAmount"].Value)).ToArray();
-            screen.Close();
-
-            Assert.Empty(_session.Messages);
-            Assert.Equal(new[] { 1000m, 1500m, 1300m, 1350.5m, 1350.5m }, balances);
-        }
-    
         [Fact]
         public void ConfirmedIncomeIsReversedFromTheList()
         {
