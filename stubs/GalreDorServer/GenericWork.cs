@@ -1303,8 +1303,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
             }
             DataRow row = table.NewRow();
-            // A column the request leaves empty keeps the default its table gives it.
-            foreach (Tuple<string, Type, object> value in values.Where(v => v.Item3 != null || table.Columns[v.Item1].DefaultValue == DBNull.Value))
+            // A value left unset (0) keeps the default the store's column gives a new row (a new
+            // supplier settlement is unpaid: AccountPayablePayFlag 1).
+            foreach (Tuple<string, Type, object> value in values.Where(v => !RequestValues.IsDefault(v.Item3) || table.Columns[v.Item1].DefaultValue == DBNull.Value))
             {
                 RequestValues.SetCell(row, table.Columns[value.Item1], value.Item3);
             }
