@@ -35,20 +35,25 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
-        public void FreezeIsSavedForItsCustomerWithItsLine()
+        public void FreezeIsSavedForItsCustomerAndHoldsBackSellableStock()
         {
             using (OrderManagerSession session = new OrderManagerSession())
             using (DialogWatcher watcher = new DialogWatcher())
             {
+                DataRow inStock = InventoryEnteredStock.Enter(20m);
                 // As FrmInventoryFreeze's 新建 opens it.
                 FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.New);
                 screen.Show();
                 Application.DoEvents();
-                // One line of stock with 20 saleable, as the goods code search puts it; the customer
-                // and the salesman as their search boxes leave them.
-                OrderManagerSession.Find<DataGridView>(screen, "dgvInventoryFreeze").DataSource = OrderManagerSession.Table("FreezeDetailDataTable",
-                    new[] { "OnlyCode", "Code", "CodeID", "InventoryID", "WarehouseID", "BalanceQuantity", "FreezeQuantity", "DecimalPlaces", "CirculateType", "Package", "Acreage" },
-                    new object[] { "U001", "SX-001", 11, 7, 1, 20m, 6m, 2, (byte)1, 8, 0.36m });
+                // 6 of that stock, the line as the goods code search puts it; the customer and the
+                // salesman as their search boxes leave them.
+                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvInventoryFreeze").DataSource;
+                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "BalanceQuantity");
+                line["FreezeQuantity"] = 6m;
+                line["CirculateType"] = 1;
+                line["Package"] = 8;
+                line["Acreage"] = 0.36m;
+                lines.Rows.Add(line);
                 dkCustomerSearchBox customer = OrderManagerSession.Find<dkCustomerSearchBox>(screen, "sbxCustomer");
                 customer.CustomerID = 3;
                 customer.CustomerCode = "C003";
@@ -62,12 +67,15 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 int[] saved = screen.FreezeIDList.ToArray();
                 screen.Close();
 
-                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库存冻结", "保存") }, watcher.Messages);
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存"), string.Format(Messages.MESSAGE_I001, "库存冻结", "保存") }, watcher.Messages);
                 DataRow freeze = Assert.Single(session.StoredTable("Freeze").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(freeze["FreezeID"]) }, saved);
                 Assert.Equal(new object[] { 3, "张三", 1 }, new[] { freeze["CustomerID"], freeze["CustomerName"], freeze["Salesman"] });
-                DataRow line = Assert.Single(session.StoredTable("FreezeDetailDataTable").Rows.Cast<DataRow>());
-                Assert.Equal(new object[] { "SX-001", 6m }, new[] { line["Code"], Convert.ToDecimal(line["FreezeQuantity"]) });
+                DataRow frozen = Assert.Single(session.StoredTable("FreezeDetailDataTable").Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { "SX-001", 6m }, new[] { frozen["Code"], Convert.ToDecimal(frozen["FreezeQuantity"]) });
+                // 20 in stock, 14 of them sellable.
+                DataRow stock = Assert.Single(InventoryEnteredStock.Stock());
+                Assert.Equal(new[] { 20m, 14m }, new[] { stock["InventoryQuantity"], stock["BalanceQuantity"] }.Select(Convert.ToDecimal));
             }
         }
 
