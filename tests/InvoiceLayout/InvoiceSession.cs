@@ -158,7 +158,7 @@ namespace Brisalin.LANLEVO.Tests.InvoiceLayout
             branch["OrganizationID"] = 2;
             branch["OrganizationCode"] = "02";
             branch["OrganizationName"] = "分店";
-            branch["ParentID"] = 1;
+            branch["ParentOrganizationID"] = 1;
             branch["OrganizationLevel"] = 2;
             branch["AccountID"] = 1;
             branch["ValueFlag"] = 1;
