@@ -23,11 +23,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
     {
         private readonly OrderManagerSession _session = new OrderManagerSession(
             Table("SAL_CHANNEL", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "门店", 1 }),
-            Table("SysDictionary", new[] { "DictionaryID", "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { 1, "SAL002", "家装", 1 }),
-            Table("SAL_SALEORGANIZATION", new[] { "OrganizationID", "OrganizationCode", "OrganizationName", "ValueFlag" }, new object[] { 1, "01", "总部", 1 }),
-            Table("ValidFlag", new[] { "ValidFlagID", "ValidFlagName" }, new object[] { 1, "正常" }, new object[] { 0, "停用" }),
-            // The store keys a table by its first ID column: filings by FilingID.
-            Table("CustomersFiling", new[] { "FilingID", "CustomerName" }));
+            Table("SysDictionary", new[] { "DictionaryID", "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { 1, "SAL002", "家装", 1 }));
         private readonly Form _mainForm = new Form();
         private readonly Framework.DockPanel.DockPanel _dockPanel = new Framework.DockPanel.DockPanel();
         private readonly System.Collections.Generic.List<Form> _opened = new System.Collections.Generic.List<Form>();
@@ -106,6 +102,51 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
                 Assert.True(Convert.ToBoolean(checkedRow["CheckStatus"]));
                 Assert.Contains("客户报备核对成功！", watcher.Messages);
             }
+        }
+
+        [Fact]
+        public void StatusesSetUpInTheirDialogAreOfferedByTheFilingDialogWhichSavesAFiling()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmCustomerStatus statuses = Shown(new FrmCustomerStatus(), "dgvStatus");
+                DataTable table = (DataTable)Find<dkDataGridView>(statuses, "dgvStatus").DataSource;
+                DataRow status = table.NewRow();
+                status["StatusName"] = "意向客户";
+                table.Rows.Add(status);
+                Call(statuses, "btnSave_Click", null, EventArgs.Empty);
+                int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
+
+                FrmAddEditCustomersFiling filing = Shown(new FrmAddEditCustomersFiling(), "cboStatus");
+                object offered = ((DataTable)Find<ComboBoxEx>(filing, "cboStatus").DataSource).Rows[0]["StatusName"];
+                Find<TextBox>(filing, "txtCustomerName").Text = "王五";
+                Find<TextBox>(filing, "txtTelephone").Text = "13900000000";
+                dkStaffSearchBox salesMan = Find<dkStaffSearchBox>(filing, "sbxSalesMan");
+                salesMan.StaffID = staffID;
+                salesMan.Text = "李业务";
+                Call(filing, "btnSave_Click", null, EventArgs.Empty);
+
+                Assert.Equal("意向客户", offered);
+                Assert.Equal(new[] { "客户状态保存成功！", "客户报备保存成功！" }, watcher.Messages);
+                DataRow filed = CustomerManagerLogic.Instance.GetCustomersFilingByCondition(new CustomersFiling { IsSearchCustomersFiling = true }).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal("王五", filed["CustomerName"]);
+                Assert.Equal(1, Convert.ToInt32(filed["StatusID"]));
+            }
+        }
+
+        /// <summary>
+        /// Shows a dialog and waits until its load has bound the named control's list.
+        /// </summary>
+        private T Shown<T>(T dialog, string boundControl) where T : Form
+        {
+            dialog.Show();
+            _opened.Add(dialog);
+            Control control = Find<Control>(dialog, boundControl);
+            for (DateTime until = DateTime.Now.AddSeconds(20); DateTime.Now < until && control.GetType().GetProperty("DataSource").GetValue(control, null) == null;)
+            {
+                Application.DoEvents();
+            }
+            return dialog;
         }
 
         [Fact]

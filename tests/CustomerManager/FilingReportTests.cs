@@ -21,7 +21,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
     public class FilingReportTests : IDisposable
     {
         // The store keys a table by its first ID column: filings by FilingID.
-        private readonly OrderManagerSession _session = new OrderManagerSession(Table("CustomersFiling", new[] { "FilingID", "CustomerName" }));
+        private readonly OrderManagerSession _session = new OrderManagerSession();
         private readonly Form _mainForm = new Form();
         private readonly Framework.DockPanel.DockPanel _dockPanel = new Framework.DockPanel.DockPanel();
 

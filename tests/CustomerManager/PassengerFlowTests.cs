@@ -21,8 +21,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
     [Collection("WebServiceManager")]
     public class PassengerFlowTests : IDisposable
     {
-        // The store keys a table by its first ID column: visits by FlowID.
-        private readonly OrderManagerSession _session = new OrderManagerSession(Table("CustomersFiling", new[] { "FlowID", "CustomerName" }));
+        private readonly OrderManagerSession _session = new OrderManagerSession();
         private readonly Form _mainForm = new Form();
         private readonly Framework.DockPanel.DockPanel _dockPanel = new Framework.DockPanel.DockPanel();
 
@@ -64,9 +63,13 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
 
                 Assert.Equal(new[] { "确定要对王五进行转客户报备操作吗？", "转客户报备保存成功！" }, watcher.Messages);
                 Assert.Equal("王五", visits.Rows[0].Cells["CustomerName"].Value);
-                DataRow toFiling = _session.StoredTable("FollowToFiling").Rows.Cast<DataRow>().Single();
-                Assert.Equal(flowID.ToString(), Convert.ToString(toFiling["FlowID"]));
-                Assert.Equal("王五", toFiling["CustomerName"]);
+                // The visit became a filing of its own, which the filing list reads.
+                DataRow filed = _session.StoredTable("CustomersFiling").Rows.Cast<DataRow>().Single();
+                Assert.Equal(flowID.ToString(), Convert.ToString(filed["FlowID"]));
+                Assert.Equal("王五", filed["CustomerName"]);
+                Assert.True(Convert.ToInt32(filed["FilingID"]) > 0);
+                CustomersFiling filings = new CustomersFiling { IsSearchCustomersFiling = true };
+                Assert.Equal(new object[] { "王五" }, CustomerManagerLogic.Instance.GetCustomersFilingByCondition(filings).Tables[0].Rows.Cast<DataRow>().Select(r => r["CustomerName"]));
                 Assert.Equal(1, reported.Rows.Count);
                 Assert.Equal("王五", reported.Rows[0].Cells["CustomerName"].Value);
                 flowScreen.Close();
