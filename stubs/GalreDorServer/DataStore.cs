@@ -197,21 +197,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// The key column of a table: "&lt;Table&gt;ID", "&lt;Entity&gt;ID", "ID", else the ID its name's
-        /// last words make (ProcurementOrder: "OrderID", not its DistributorOrderID), else the first
-        /// column ending in "ID"; null when none.
+        /// The key column of a table: "&lt;Table&gt;ID", "&lt;Entity&gt;ID", "ID", else the first column
+        /// ending in "ID"; null when none.
         /// </summary>
         public static DataColumn KeyColumn(DataTable table, string entityName)
         {
-            List<string> names = new List<string> { table.TableName + "ID", (entityName ?? string.Empty) + "ID", "ID" };
-            foreach (string owner in new[] { table.TableName, entityName ?? string.Empty })
-            {
-                List<string> words = OperationName.Split(owner);
-                for (int i = 1; i < words.Count; i++)
-                {
-                    names.Add(string.Concat(words.Skip(i)) + "ID");
-                }
-            }
+            string[] names = { table.TableName + "ID", (entityName ?? string.Empty) + "ID", "ID" };
             foreach (string name in names)
             {
                 if (table.Columns.Contains(name))
