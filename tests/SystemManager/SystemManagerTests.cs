@@ -131,6 +131,53 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new[] { "总部", "销售一部", "销售二部" }, listed.Rows.Cast<DataRow>().Select(r => (string)r["OrganizationName"]));
         }
 
+        /// <summary>
+        /// Fills and saves the add dialog that a list screen's 新增 opens (ShowDialog), once it is shown.
+        /// </summary>
+        private static void AddThroughDialog<TDialog>(Form list, string nameBox, string name) where TDialog : Form
+        {
+            using (Timer filler = new Timer { Interval = 50 })
+            {
+                filler.Tick += (sender, e) =>
+                {
+                    TDialog dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
+                    if (dialog != null)
+                    {
+                        filler.Stop();
+                        dialog.Controls.Find(nameBox, true).OfType<TextBox>().Single().Text = name;
+                        Call(dialog, "btnSave_Click", null, EventArgs.Empty);
+                        dialog.Close();
+                    }
+                };
+                filler.Start();
+                Call(list, "tsbtnAdd_Click", null, EventArgs.Empty);
+            }
+        }
+
+        [Fact]
+        public void AnOrganizationAddedOnTheOrganizationScreenIsSavedAsANewOne()
+        {
+            // 新增 with 总部 chosen: the dialog runs its add path, not its edit path.
+            FrmOrganization screen = Show(FrmOrganization.Instance());
+            AddThroughDialog<FrmAddEditOrganization>(screen, "txtOrganizationName", "销售一部");
+            screen.Close();
+
+            DataTable stored = _session.StoredTable("Organization");
+            Assert.Equal(new[] { "总部:001:1", "销售一部:001001:1" },
+                stored.Select("", "OrganizationCode").Select(r => r["OrganizationName"] + ":" + r["OrganizationCode"] + ":" + r["ValueFlag"]));
+        }
+
+        [Fact]
+        public void ASettlementTypeAddedOnItsListIsSavedInUse()
+        {
+            FrmSettlementType screen = Show(FrmSettlementType.Instance());
+            AddThroughDialog<FrmAddEditSettlementType>(screen, "txtSettlementTypeName", "转账");
+            screen.Close();
+
+            DataRow stored = _session.StoredTable("SettlementType").Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "转账", "1" }, new object[] { stored["SettlementTypeName"], Convert.ToString(stored["ValueFlag"]) });
+        }
+
         [Fact]
         public void AnOrganizationWithoutANameIsRefusedAndNothingIsSaved()
         {

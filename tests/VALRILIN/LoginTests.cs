@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.View.VALRILIN;
 using Xunit;
 
@@ -65,6 +66,32 @@ namespace Brisalin.LANLEVO.Tests.VALRILIN
             _session.WriteSystemConfig();
 
             Assert.Equal(message, Login(account, user, password));
+        }
+
+        [Fact]
+        public void AChangedPasswordSignsInAndTheOldOneIsRefused()
+        {
+            _session.WriteSystemConfig();
+            _session.SignIn(1, "admin", "系统管理员", Encryption.GetMD5String("123456"));
+            // 修改密码 of the main window.
+            FrmEditPassword dialog = FrmEditPassword.Instance();
+            dialog.Show();
+            Application.DoEvents();
+            ProgramSession.Control<TextBox>(dialog, "txtOldPassword").Text = "123456";
+            ProgramSession.Control<TextBox>(dialog, "txtNewPassword").Text = "654321";
+            ProgramSession.Control<TextBox>(dialog, "txtConfirmPassword").Text = "654321";
+            ProgramSession.Control<Button>(dialog, "btnSave").PerformClick();
+            Application.DoEvents();
+            string changed = _session.Messages[0];
+            StaticEntity.UserEntity = null;
+            _session.Messages.Clear();
+            string withNew = Login("100001", "admin", "654321");
+            _session.Messages.Clear();
+            string withOld = Login("100001", "admin", "123456");
+
+            Assert.Equal("密码修改成功！", changed);
+            Assert.Equal("系统没有找到license文件，请确认您是否得到了恒星软件的授权使用", withNew);
+            Assert.Equal("用户密码不正确！", withOld);
         }
     }
 }
