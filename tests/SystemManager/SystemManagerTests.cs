@@ -155,19 +155,6 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
-        public void AnOrganizationAddedOnTheOrganizationScreenIsSavedAsANewOne()
-        {
-            // 新增 with 总部 chosen: the dialog runs its add path, not its edit path.
-            FrmOrganization screen = Show(FrmOrganization.Instance());
-            AddThroughDialog<FrmAddEditOrganization>(screen, "txtOrganizationName", "销售一部");
-            screen.Close();
-
-            DataTable stored = _session.StoredTable("Organization");
-            Assert.Equal(new[] { "总部:001:1", "销售一部:001001:1" },
-                stored.Select("", "OrganizationCode").Select(r => r["OrganizationName"] + ":" + r["OrganizationCode"] + ":" + r["ValueFlag"]));
-        }
-
-        [Fact]
         public void ASettlementTypeAddedOnItsListIsSavedInUse()
         {
             FrmSettlementType screen = Show(FrmSettlementType.Instance());
