@@ -305,6 +305,12 @@ namespace Brisalin.LANLEVO.Framework.Controls
             {
                 _savedLocations[this.GetType()] = this.Location;
             }
+            // The message boxes and dialogs it showed let go of it now: a closed dialog's owned form
+            // finalized later would lay it out again (see Dispose).
+            foreach (Form owned in this.OwnedForms)
+            {
+                this.RemoveOwnedForm(owned);
+            }
             base.OnFormClosed(e);
         }
         #endregion
