@@ -202,6 +202,40 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new object[] { "ORD001", "尊敬的{0}，您的订单{1}已确认" }, new[] { stored["InvoiceType"], stored["SMSFormatData"] });
         }
 
+        /// <summary>
+        /// Fills and saves the add dialog that a list screen's 新增 opens (ShowDialog), once it is shown.
+        /// </summary>
+        private static void AddThroughDialog<TDialog>(Form list, string nameBox, string name) where TDialog : Form
+        {
+            using (Timer filler = new Timer { Interval = 50 })
+            {
+                filler.Tick += (sender, e) =>
+                {
+                    TDialog dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
+                    if (dialog != null)
+                    {
+                        filler.Stop();
+                        dialog.Controls.Find(nameBox, true).OfType<TextBox>().Single().Text = name;
+                        Call(dialog, "btnSave_Click", null, EventArgs.Empty);
+                        dialog.Close();
+                    }
+                };
+                filler.Start();
+                Call(list, "tsbtnAdd_Click", null, EventArgs.Empty);
+            }
+        }
+
+        [Fact]
+        public void ASettlementTypeAddedOnItsListIsSavedInUse()
+        {
+            FrmSettlementType screen = Show(FrmSettlementType.Instance());
+            AddThroughDialog<FrmAddEditSettlementType>(screen, "txtSettlementTypeName", "转账");
+            screen.Close();
+
+            DataRow stored = _session.StoredTable("SettlementType").Select("SettlementTypeName = '转账'").Single();
+            Assert.Equal(new object[] { "转账", "1" }, new object[] { stored["SettlementTypeName"], Convert.ToString(stored["ValueFlag"]) });
+        }
+
         [Fact]
         public void AnOrganizationWithoutANameIsRefusedAndNothingIsSaved()
         {
