@@ -832,6 +832,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         // in use (1 正常), as the lists that paint reversed (0) rows expect.
                         RequestValues.SetCell(row, table.Columns["ValueFlag"], 1);
                     }
+                    ChangeStatus(name, table, row);
                     if (name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal))
                     {
                         // A finance check (财务核对: SaveProcurementEnterFinanceCheck) leaves the
@@ -898,6 +899,27 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // Enter and delivery lines move the stock (see Stock).
                 Stock.Keep(_store, table);
                 _store.Save(table);
+            }
+        }
+
+        /// <summary>
+        /// The status a document's operation leaves it in (SaveOrder: 2 审核; SendOrderAudit: 3 审核通过;
+        /// ConfirmOrder: 4 已完成): the StatusChange row of the operation's name whose FromStatus is
+        /// the row's Status. Nothing when the store has no such row.
+        /// </summary>
+        private void ChangeStatus(OperationName name, DataTable table, DataRow row)
+        {
+            DataTable changes = _store.Find("StatusChange");
+            if (changes == null || !table.Columns.Contains("Status"))
+            {
+                return;
+            }
+            string status = RequestValues.IsDefault(row["Status"]) ? "0" : RequestValues.Normalize(row["Status"]);
+            DataRow change = changes.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
+                && string.Equals(Convert.ToString(r["Operation"]), name.Name, StringComparison.Ordinal) && RequestValues.Normalize(r["FromStatus"]) == status);
+            if (change != null)
+            {
+                RequestValues.SetCell(row, table.Columns["Status"], change["ToStatus"]);
             }
         }
 
