@@ -17,8 +17,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
 {
     /// <summary>
     /// A new order entered and saved through its screen, and an order printed from FrmOrder through
-    /// the invoice print screen, against the server stand-in. The store holds the order's detail
-    /// table (its columns, no rows), the order layout (ID 1, 普通订单) and the print view of order 1.
+    /// the invoice print screen, against the server stand-in. The store holds the order layout (ID 1, 普通订单) and the print view of order 1.
     /// </summary>
     [Collection("WebServiceManager")]
     public class OrderEntryTests : IDisposable
@@ -27,9 +26,6 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
 
         public OrderEntryTests()
         {
-            // The detail table as the server holds it: a column for each the order screen binds.
-            DataTable detail = OrderRuleTests.DetailStructure(OrderManagerSession.Find<DataGridView>(FrmAddEditOrder.Instance(), "dgvOrderDetail"));
-            detail.Columns.Add("OrderID", typeof(int));
             DataTable layout = OrderManagerSession.Table("InvoiceLayout", new[] { "InvoiceLayoutID", "InvoiceLayoutName", "InvoiceLayoutData", "InvoiceType", "OrganizationID", "ValueFlag" },
                 new object[] { 1, "订单格式", InvoiceSession.OrderLayout(), "2", 1, 1 });
             // The server's print view of an order (business type 2): its header and goods.
@@ -38,7 +34,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             DataTable printDetail = OrderManagerSession.Table("InvoicePrintDetail", new[] { "InvoiceID", "GoodsName", "Amount" },
                 new object[] { 1, "瓷砖一", 200m }, new object[] { 1, "瓷砖二", 150m }, new object[] { 1, "瓷砖三", 0m });
             DataTable channel = OrderManagerSession.Table("Channel", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "零售", 1 });
-            _session = new OrderManagerSession(detail, layout, print, printDetail, channel);
+            _session = new OrderManagerSession(layout, print, printDetail, channel);
         }
 
         public void Dispose()
@@ -131,10 +127,10 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 grid.AllowUserToAddRows = false;
                 // Two goods lines (added as the screen's goods choice adds them), then each priced
                 // as the grid's edit leaves it.
-                foreach (object[] goods in new[] { new object[] { "G001", 2m, 100m, 125m }, new object[] { "G002", 3m, 50m, 50m } })
+                foreach (object[] goods in new[] { new object[] { "G001", 2m, 100m, 125m, 1 }, new object[] { "G002", 3m, 50m, 50m, 2 } })
                 {
                     DataRow line = lines.NewRow();
-                    line["CodeID"] = goods[0];
+                    line["CodeID"] = goods[4];
                     line["Code"] = goods[0];
                     line["OrderQuantity"] = goods[1];
                     line["OrderPrice"] = goods[2];

@@ -122,9 +122,12 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(1, stored.Rows.Count);
                 Assert.Equal("改期送货", stored.Rows[0]["Remarks"]);
 
-                // Audited: sent to approval with its status.
-                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
+                // Saved, it waits for approval (2): 送审批 passes it (3), 确定 completes it (4).
                 Assert.Equal("2", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
+                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
+                Assert.Equal("3", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
+                Assert.Equal(1, OrderManageLogic.Instance.ConfirmOrder(new Order { OrderID = orderID, Status = 3 }));
+                Assert.Equal("4", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
                 Assert.Empty(watcher.Messages);
                 screen.Close();
             }

@@ -123,7 +123,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             mainForm.Show();
             using (DialogWatcher watcher = new DialogWatcher())
             {
-                foreach (int status in new[] { 0, 2, 3 })
+                foreach (int status in new[] { 1, 2, 3 })
                 {
                     int orderID = 0;
                     string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
@@ -142,7 +142,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                     return new[] { edit.Enabled, toApproval.Enabled, confirm.Enabled };
                 };
 
-                // 保存 (0): edited only; 审核 (2): sent to approval; 审核通过 (3): confirmed.
+                // 审核不通过 (1): edited only; 审核 (2): sent to approval; 审核通过 (3): confirmed.
                 Assert.Equal(new[] { true, false, false }, allowed(0));
                 Assert.Equal(new[] { true, true, false }, allowed(1));
                 Assert.Equal(new[] { true, false, true }, allowed(2));
