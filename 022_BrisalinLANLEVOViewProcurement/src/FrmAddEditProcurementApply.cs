@@ -1535,7 +1535,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 else
                 {
                     //默认表格
-                    dgvApplyDetail.DataSource = initDataSet.Tables[2];
+                    dgvApplyDetail.DataSource = initDataSet.Tables[3];
 
                     if (Order != null)
                     {
