@@ -30,11 +30,10 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             // 待收款 (4) and 已冲正 (10), as the expenditure list offers them.
             S.Table("SimpleAccountExpenditureStatus", "InvoiceStatusID:Int32,InvoiceStatusName", new object[] { 4, "待收款" }, new object[] { 10, "已冲正" }),
             S.Table("SimpleSourceSystemSetting", "SettingType,SettingValues", new object[] { Constant.SettingType.PriceDecimal.ToString(), "2" }),
-            // What the add screen offers: an account, the settlement types, an open month.
+            // What the add screen offers: an account, the settlement types.
             S.Table("CapitalAccount", "CapitalAccountID:Int32,CapitalAccountCode,CapitalAccountName,OrganizationID:Int32,CapitalAccountSum:Decimal,ValueFlag:Int32",
                 new object[] { 1, "C01", "现金", 1, 1000m, 1 }),
-            S.Table("SettlementType", "SettlementTypeID:Int32,SettlementTypeName,ValueFlag:Int32", new object[] { 1, "现金", 1 }),
-            S.Table("ValidAccountTransfer", "AccountMonth", new object[] { DateTime.Today.ToString("yyyyMM") }));
+            S.Table("SettlementType", "SettlementTypeID:Int32,SettlementTypeName,ValueFlag:Int32", new object[] { 1, "现金", 1 }));
 
         public void Dispose()
         {

@@ -40,9 +40,7 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             S.Table("SimpleAccountIncome", "IncomeID:Int32,IncomeNo,IncomeSum:Decimal,Status:Int32,ReversedIncomeID:Int32,SourceNo,Remarks,PrintTimes:Int32,ValueFlag:Int32",
                 new object[] { 1, "SR0001", 120m, Convert.ToInt32(Constant.InvoiceStatus.Confirmed), null, "", "", 0, 1 }),
             // A receipt may be printed three times.
-            S.Table("MSTSystemSetting", "SettingType,SettingValues", new object[] { Constant.SettingType.SD0006_P0006.ToString(), "3" }),
-            // The month is open (not yet carried over).
-            S.Table("ValidAccountTransfer", "AccountMonth", new object[] { DateTime.Today.ToString("yyyyMM") }));
+            S.Table("MSTSystemSetting", "SettingType,SettingValues", new object[] { Constant.SettingType.SD0006_P0006.ToString(), "3" }));
 
         public void Dispose()
         {
