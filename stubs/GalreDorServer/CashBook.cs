@@ -54,7 +54,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 object request = inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity);
                 Dictionary<string, object> values = request == null ? new Dictionary<string, object>()
-                    : RequestValues.Members(request).ToDictionary(m => m.Item1, m => m.Item3, StringComparer.OrdinalIgnoreCase);
+                    : RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
                 result.Answer.Add(Report(store, kinds, values));
                 return true;
             }

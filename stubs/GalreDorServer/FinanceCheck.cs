@@ -186,8 +186,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static bool Payables(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            object request = inputs.Select(i => i.Value).FirstOrDefault(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>));
-            Dictionary<string, object> values = request == null ? null : RequestValues.Members(request).ToDictionary(m => m.Item1, m => m.Item3, StringComparer.OrdinalIgnoreCase);
+            object request = name.Candidates.Contains("SupplierSettlement") ? inputs.Select(i => i.Value).FirstOrDefault(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>)) : null;
+            Dictionary<string, object> values = request == null ? null : RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
             object wanted;
             DataTable checks = store.Find(TableName);
             object outsourced;

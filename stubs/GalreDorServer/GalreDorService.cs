@@ -55,7 +55,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             switch (op.Name)
             {
                 case "DoLogin":
-                    return LoginUser(op, Answer(op, Login(Text(named, "accountCode"), Text(named, "userCode"), Text(named, "userPassword"))), Text(named, "accountCode"), Text(named, "userCode"));
+                    int login = Login(Text(named, "accountCode"), Text(named, "userCode"), Text(named, "userPassword"));
+                    return login == LoginLicenseFileNotFound ? LoginUser(op, Answer(op, login), Text(named, "accountCode"), Text(named, "userCode")) : Answer(op, login);
                 case "Heartbeat":
                     return Answer(op, "OK");
                 case "IsNeedUpgrade":
@@ -134,7 +135,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// DoLogin's user (ref user): the user's row, with the user's ranges (UserRangeRightData:
+        /// DoLogin's user (ref user) once account, user and password are right: the user's row, with the user's ranges (UserRangeRightData:
         /// the rows of the store's UserRangeRight table for that user: the settlement types the
         /// user may receive by, FrmAddAccountIncome), as the server sends it with every answer.
         /// </summary>

@@ -5,6 +5,7 @@ using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.Stubs.GalreDorServer;
 using Xunit;
 
 namespace Brisalin.LANLEVO.Tests.GalreDorServer
@@ -38,7 +39,8 @@ namespace Brisalin.LANLEVO.Tests.GalreDorServer
             // FrmLogin sends the password as Encryption.GetMD5String of what was typed.
             int ret = WebServiceManager.QUATEREXService.DoLogin(accountCode, userCode, Encryption.GetMD5String(password),
                 "00:00:00:00:00:00", Guid.NewGuid().ToString(), "host", "127.0.0.1", ref user, ref license);
-            Assert.Null(user);
+            // The user (with its ranges) comes only with a right account, user and password.
+            Assert.Equal(ret == GalreDorService.LoginLicenseFileNotFound, user != null && user.UserRangeRightData != null);
             return ret;
         }
 
