@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -16,17 +16,13 @@ namespace Brisalin.LANLEVO.Tests.InvoiceLayout
 {
     /// <summary>
     /// A signed-in session against the GalreDor stand-in (started once on a copy of its seed data
-    /// with these tables added: restarting it on the same port under Mono can leave a call unanswered), as FrmLogin's LoginCheck success path
-    /// leaves it (user admin of account 1, organization 总部), holding invoice types, their items and
-    /// one order layout (ID 1), with the print server stand-in for printing and the message boxes
+    /// with an order layout and a second department added: restarting it on the same port under Mono can leave a call unanswered), as FrmLogin's LoginCheck success path
+    /// leaves it (user admin of account 1, organization 总部), holding
+    /// one order layout (ID 1, of the seed's invoice type 2 普通订单), with the print server stand-in for printing and the message boxes
     /// the screens show answered (Answer) and recorded.
     /// </summary>
     public sealed class InvoiceSession : IDisposable
     {
-        /// <summary>The other names the screens' cache keys and calls give the stand-in's tables.</summary>
-        private const string Aliases = "OrganizationInfo = Organization\nOrganizationTree = Organization\nDictionary = InvoiceType\nINVOICE_TYPE = InvoiceType\n"
-            + "InvoiceData = InvoiceLayout\nInvoiceInfo = InvoiceLayout\nInvoice = InvoiceLayout\nLayoutData = InvoiceLayout\nLayout = InvoiceLayout\n";
-
         private readonly string _dataFolder = Path.Combine(Path.GetTempPath(), "InvoiceStandIn-" + Guid.NewGuid().ToString("N"));
         private StandInServer _server;
         private readonly Timer _messageBoxes = new Timer { Interval = 50 };
@@ -73,7 +69,7 @@ namespace Brisalin.LANLEVO.Tests.InvoiceLayout
                 invoiceNo.TravelDocItemID = 1;
                 TotalTextItem total = (TotalTextItem)box.NewItem(ItemType.TotalTextItem, false);
                 total.DataMember = "Amount";
-                total.TravelDocItemID = 2;
+                total.TravelDocItemID = 9;
                 GridItem grid = (GridItem)box.NewItem(ItemType.GridItem, false);
                 grid.Height = grid.HeaderHeight + 2 * grid.RowHeight;
                 grid.Columns.Add(new GridItemColumn("列1", "商品名称") { DataPropertyName = "GoodsName" });
@@ -130,27 +126,10 @@ namespace Brisalin.LANLEVO.Tests.InvoiceLayout
             string tables = Path.Combine(_dataFolder, "tables");
             DataTable cacheInfo = new DataTable();
             cacheInfo.ReadXml(Path.Combine(tables, "CacheFileInfo.xml"));
-            foreach (string key in new[] { "Organization", "OrganizationInfo", "OrganizationTree", "InvoiceType", "INVOICE_TYPE", "InvoiceItem", "Dictionary" })
-            {
-                DataRow row = cacheInfo.NewRow();
-                row["CacheKey"] = key;
-                row["CacheType"] = 0;
-                row["Period"] = 0;
-                cacheInfo.Rows.Add(row);
-            }
-            Write(tables, cacheInfo);
-            Write(tables, Table("InvoiceType", "BeginLetterCode,InvoiceName,AccountID:Int32",
-                new object[] { "ORD001", "普通订单", 1 }, new object[] { "SAL001", "销售单", 1 }));
-            Write(tables, Table("InvoiceItem", "InvoiceItemID:Int32,InvoiceItemName,InvoiceType,InvoiceItemType:Int32,InvoiceItemStyle:Int32,ControlCode,InvoiceItemSample,AccountID:Int32",
-                new object[] { 1, "单据编号", "ORD001", 0, 1, "InvoiceNo", "ORD20240101001", 1 },
-                new object[] { 2, "合计金额", "ORD001", 0, 4, "TotalAmount", "735.00", 1 },
-                new object[] { 3, "商品名称", "ORD001", 1, 1, "GoodsName", "示例商品一", 1 },
-                new object[] { 4, "金额", "ORD001", 1, 1, "Amount", "255.00", 1 }));
             Write(tables, Table("InvoiceLayout", "InvoiceLayoutID:Int32,InvoiceLayoutName,InvoiceLayoutData:Byte[],InvoiceType,InvoiceName,OrganizationID:Int32,OrganizationCode,OrganizationName,OrganizationFullName,Width:Double,Height:Double,ValueFlag:Int32,Remarks",
-                new object[] { 1, "订单格式", OrderLayout(), "ORD001", "普通订单", 1, "01", "总部", "总部", 200d, 140d, 1, "" }));
+                new object[] { 1, "订单格式", OrderLayout(), "2", "普通订单", 1, "01", "总部", "总部", 200d, 140d, 1, "" }));
             Write(tables, Table("InvoiceLayoutItem", "LayoutItemID:Int32,InvoiceLayoutID:Int32,InvoiceItemID:Int32,ControlCode,InvoiceItemType:Int32,InvoiceType",
-                new object[] { 1, 1, 1, "InvoiceNo", 0, "ORD001" }, new object[] { 2, 1, 2, "Amount", 0, "ORD001" }));
-            File.AppendAllText(Path.Combine(_dataFolder, "aliases.txt"), Aliases);
+                new object[] { 1, 1, 1, "InvoiceNo", 0, "2" }, new object[] { 2, 1, 9, "Amount", 0, "2" }));
             // A second department (分店), that layouts may be copied to.
             DataTable organizations = new DataTable();
             organizations.ReadXml(Path.Combine(tables, "Organization.xml"));

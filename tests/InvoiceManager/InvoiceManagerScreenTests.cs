@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -46,7 +46,7 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
         public void LayoutEditedInTheDesignerIsSavedWithItsNewItem()
         {
             // As FrmInvoice's 编辑格式 opens it for layout 1.
-            FrmAddEditInvoice designer = new FrmAddEditInvoice(1, "ORD001", 200f, 140f, 1);
+            FrmAddEditInvoice designer = new FrmAddEditInvoice(1, "2", 200f, 140f, 1);
             designer.FrmStatus = Constant.EditStatus.Edit;
             designer.Show();
             Application.DoEvents();
@@ -73,7 +73,7 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
         public void LayoutSavedAsForAnotherDepartmentIsANewLayoutBesideTheFirst()
         {
             // As FrmInvoice's 编辑格式 opens it for layout 1; 另存为 asks for the copy's department.
-            FrmAddEditInvoice designer = new FrmAddEditInvoice(1, "ORD001", 200f, 140f, 1);
+            FrmAddEditInvoice designer = new FrmAddEditInvoice(1, "2", 200f, 140f, 1);
             designer.FrmStatus = Constant.EditStatus.Edit;
             designer.Show();
             Application.DoEvents();
@@ -100,11 +100,39 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
             DataRow first = stored.Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["InvoiceLayoutID"]) == 1);
             Assert.Equal(new[] { "票据格式另存为成功！" }, _session.Messages.ToArray());
             Assert.Equal("副本-订单格式", offeredName);
-            Assert.Equal(new object[] { "副本-订单格式", "2", "ORD001" }, new object[] { copy["InvoiceLayoutName"], copy["OrganizationID"].ToString(), copy["InvoiceType"] });
+            Assert.Equal(new object[] { "副本-订单格式", "2", "2" }, new object[] { copy["InvoiceLayoutName"], copy["OrganizationID"].ToString(), copy["InvoiceType"] });
             Assert.Equal(new object[] { "订单格式", "1" }, new object[] { first["InvoiceLayoutName"], first["OrganizationID"].ToString() });
             LayoutBox copied = new LayoutBox();
             Assert.True(copied.ReadLayout((byte[])copy["InvoiceLayoutData"]));
             Assert.Equal(2, copied.OneGridItem.Columns.Count);
+        }
+
+        [Fact]
+        public void NewLayoutOfASeedInvoiceTypeIsDesignedAndSaved()
+        {
+            // FrmInvoice's 新建 offers the seed's invoice types, then opens the designer for the
+            // chosen type, department and name as FrmNewInvoice's 确定 does.
+            FrmNewInvoice dialog = new FrmNewInvoice();
+            dialog.Show();
+            Application.DoEvents();
+            ((Brisalin.LANLEVO.Framework.Controls.DropDownListControl)InvoiceSession.Control<Control>(dialog, "cboInvoiceType")).SelectedValue = "SalesInvoice";
+            string typeShown = InvoiceSession.Control<Control>(dialog, "cboInvoiceType").Text;
+            dialog.Close();
+            FrmAddEditInvoice designer = new FrmAddEditInvoice(1, "SalesInvoice", "销售单格式", 210f, 297f, 0);
+            designer.FrmStatus = Constant.EditStatus.Add;
+            designer.Show();
+            Application.DoEvents();
+            InvoiceSession.ToolItem(designer, "tsbtnPageNumber").PerformClick();
+            InvoiceSession.ToolItem(designer, "tsbtnSave").PerformClick();
+            Application.DoEvents();
+            designer.Close();
+            DataTable stored = _session.Stored("InvoiceLayout");
+
+            Assert.Equal("销售单(SalesInvoice)", typeShown);
+            Assert.Equal(new[] { "新建票据格式保存成功！" }, _session.Messages.ToArray());
+            DataRow saved = stored.Rows.Cast<DataRow>().Single(r => "销售单格式".Equals(r["InvoiceLayoutName"]));
+            Assert.Equal(new object[] { "SalesInvoice", "1" }, new object[] { saved["InvoiceType"], saved["OrganizationID"].ToString() });
+            Assert.True(new LayoutBox().ReadLayout((byte[])saved["InvoiceLayoutData"]));
         }
 
         [Fact]
@@ -115,7 +143,7 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
             Application.DoEvents();
             InvoiceSession.Control<TextBox>(dialog, "txtInvoiceName").Text = "  ";
             // 票据类型 and 所属部门 chosen as the user would.
-            ((Brisalin.LANLEVO.Framework.Controls.DropDownListControl)InvoiceSession.Control<Control>(dialog, "cboInvoiceType")).SelectedValue = "ORD001";
+            ((Brisalin.LANLEVO.Framework.Controls.DropDownListControl)InvoiceSession.Control<Control>(dialog, "cboInvoiceType")).SelectedValue = "2";
             ((Brisalin.LANLEVO.Framework.Controls.dkOrganizationSearchBox)InvoiceSession.Control<Control>(dialog, "sbxOrganization")).OrganizationID = 1;
             InvoiceSession.Control<Button>(dialog, "btnOK").PerformClick();
             Application.DoEvents();
@@ -146,7 +174,7 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
             Assert.Empty(_session.Messages);
             Assert.Equal("普通订单", type);
             Assert.Equal("200.0mm×140.0mm", size);
-            // The ORD001 sample has three goods: two rows a page.
+            // The order type's sample has three goods: two rows a page.
             Assert.Equal(2, pages);
             Assert.Equal(2, last);
             Assert.False(nextEnabled);

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -238,12 +238,8 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
         [Fact]
         public void SystemSettingScreenOfItsFunctionCodeListsTheSettingsByGroup()
         {
-            // 0205 系统参数设置: the settings come as a tree, groups (ParentID 0) over their settings.
-            _session.Seed(TacticsSession.Table("SystemSetting",
-                "SettingID:Int32,ParentID:Int32,SettingName,SettingType,SettingValues,SettingValuesName,SettingDefaultValues,UserFlag:Boolean,Remarks,SettingCategory,DisplayNo:Int32",
-                new object[] { 1, 0, "订单", "", "", "", "", false, "", "ORD", 1 },
-                new object[] { 2, 1, "远期订单天数", "SS_ORD_04", "30", "30", "0", true, "远期订单不允许占库", "ORD", 2 },
-                new object[] { 3, 1, "配送周期", "SS_ORD_06", "7", "7", "7", true, "", "ORD", 3 }));
+            // 0205 系统参数设置 on the seed: the settings come as a tree, groups (ParentID 0) over
+            // their settings.
             FrmSystemSettingTacticsNew screen = FrmSystemSettingTacticsNew.Instance();
             screen.Show();
             Application.DoEvents();
@@ -252,27 +248,36 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             screen.Close();
 
             Assert.Empty(_session.Messages);
-            Assert.Equal(new object[] { "订单", "远期订单天数", "配送周期" }, listed.Rows.Cast<DataRow>().Select(r => r["SettingName"]));
+            DataRow group = listed.Rows.Cast<DataRow>().Single(r => "订单管理".Equals(r["SettingName"]));
+            DataRow setting = listed.Rows.Cast<DataRow>().Single(r => "SS_ORD_04".Equals(r["SettingType"]));
+            Assert.Equal(new object[] { 0, "远期订单天数", "30" }, new[] { Convert.ToInt32(group["ParentID"]), setting["SettingName"], setting["SettingValues"] });
+            Assert.Equal(group["SettingID"], setting["ParentID"]);
             Assert.True(rows > 0);
         }
 
         [Fact]
-        public void SystemSettingValueIsSavedFromItsDialog()
+        public void SystemSettingValueSavedFromItsDialogIsFoundAgainByTheScreen()
         {
+            // As the screen's 编辑 opens it for the seed's 远期订单天数.
             FrmEditSystemSetting dialog = new FrmEditSystemSetting
             {
-                SettingName = "价格小数位数",
-                SettingType = "PriceDecimalDigits",
-                SettingValues = "2",
-                SettingDefaultValues = "2",
+                SettingName = "远期订单天数",
+                SettingType = "SS_ORD_04",
+                SettingValues = "30",
+                SettingDefaultValues = "30",
             };
             Open(dialog);
-            TacticsSession.Control<TextBox>(dialog, "txtSettingValues").Text = "4";
+            TacticsSession.Control<TextBox>(dialog, "txtSettingValues").Text = "45";
             TacticsSession.Click(dialog, "btnSave");
+            FrmSystemSettingTacticsNew screen = FrmSystemSettingTacticsNew.Instance();
+            screen.Show();
+            Application.DoEvents();
+            DataTable listed = TacticsSession.Field<DataTable>(screen, "_systemData");
+            screen.Close();
 
             Assert.Equal(new[] { "参数设置保存成功！" }, _session.Messages);
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
-            Assert.Equal("4", dialog.SettingValues);
+            Assert.Equal("45", listed.Rows.Cast<DataRow>().Single(r => "SS_ORD_04".Equals(r["SettingType"]))["SettingValues"]);
         }
     }
 }
