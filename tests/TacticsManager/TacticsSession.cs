@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -35,14 +35,12 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             _cacheInfo.ReadXml(Path.Combine(_server.DataFolder, "tables", "CacheFileInfo.xml"));
             CacheManager.CacheInfo = _cacheInfo;
             CacheManager.CacheDataCollection.Clear();
-            // The member levels and types the screens choose from, and the 正常/停用 choices of
-            // the lists' 状态 filters.
+            // The member levels and types the screens choose from (the lists' 正常/停用 状态
+            // filters come from the seed).
             Cache(Table("MemberLevel", "MemberLevelID:Int32,MemberLevelName,ValueFlag:Boolean",
                     new object[] { 1, "普通会员", true }, new object[] { 2, "金卡会员", true }),
                 Table("MemberType", "MemberTypeID:Int32,MemberTypeName,ValueFlag:Boolean",
-                    new object[] { 1, "个人", true }),
-                Table("V_VALIDFLAG", "ValidFlagID:Int32,ValidFlagName", new object[] { 1, "正常" }, new object[] { 0, "停用" }),
-                Table("StandardCode5", "ValidFlagID:Int32,ValidFlagName", new object[] { 1, "正常" }, new object[] { 0, "停用" }));
+                    new object[] { 1, "个人", true }));
             Messages = new List<string>();
             _messageBoxes.Tick += delegate { AnswerMessageBoxes(); };
             _messageBoxes.Start();
