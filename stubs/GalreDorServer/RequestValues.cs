@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Xml;
 using System.Reflection;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
@@ -243,9 +242,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             if (list != null && !(value is string) && !(value is DataTable) && !(value is DataSet))
             {
                 string column = Singular(name);
-                // An item of an object[] arrives as the nodes of its element (xsi:type, text): its text is the value.
-                List<object> items = list.Cast<object>().Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).OfType<XmlText>().Select(n => n.Value)) : v)
-                    .Where(v => v != null && IsSimple(v.GetType())).ToList();
+                List<object> items = list.Cast<object>().Where(v => v != null && IsSimple(v.GetType())).ToList();
                 if (column != null && IsKeyName(column) && items.Count > 0)
                 {
                     conditions.Add(new Condition(column, items));

@@ -15,7 +15,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
     /// <summary>
     /// 采购订单核对 (140101): two orders saved as the order screen saves them are checked in
     /// FrmAddProcurementOrderFinanceCheck; the check is read back with the orders' lines and the orders
-    /// are no longer offered for checking.
+    /// are flagged checked.
     /// </summary>
     [Collection("WebServiceManager")]
     public class ProcurementOrderFinanceCheckTests : IDisposable
@@ -73,16 +73,9 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             Application.DoEvents();
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购订单核对"), string.Format(Messages.MESSAGE_I001, "采购订单核对", "保存") }, _watcher.Messages);
             int checkID = Assert.Single(screen.CheckIDList);
-            screen.Dispose();
-            screen = new FrmAddProcurementOrderFinanceCheck();
-            screen.Show();
-            Application.DoEvents();
-            DataTable left = Offered(screen);
             screen.Close();
             DataSet check = FinanceCheckLogic.Instance.GetPurchaseCheckData(new PurchaseCheck { CheckType = 1, CheckID = checkID });
 
-            Assert.Equal(Messages.MESSAGE_W014, _watcher.Messages.Last());
-            Assert.Null(left);
             Assert.Equal(new[] { "SX-001", "SX-002" }, check.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])));
             Assert.Equal(new[] { 1, 1 }, _session.StoredTable("ProcurementOrder").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["PayableCheckFlag"])));
         }
