@@ -66,6 +66,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             using (ProcurementSession session = new ProcurementSession(InitData("ProcurementApplyInitData",
                 ProcurementSession.Table("Staff", "StaffID:Int32,StaffCode,StaffName,OrganizationID:Int32,ValueFlag:Int32", new object[] { 1, "S01", "张三", 1, 1 }),
                 ProcurementSession.Table("InvoiceLayout", "InvoiceLayoutID:Int32,InvoiceLayoutName"),
+                ProcurementSession.Table("Apply", "ApplyID:Int32,ApplyNo,ApplyTitle"),
                 ProcurementSession.Table("ApplyDetail", "DetailID:Int32,ApplyID:Int32,CodeID:Int32,OnlyCode,Code,GoodsName,GradeID:Int32,ColorNo,ApplyQuantity:Decimal,ApprovedQuantity:Decimal,ToOrderQuantity:Decimal,VerificationQuantity:Decimal,DecimalPlaces:Int32,Applicant:Int32,StaffName,Remarks,SalesOrderDetailID:Int32,BOMID:Int32,BOMCode,BOMQuantity:Decimal,BOMPrice:Decimal,CirculateType:Byte,Package:Int32,Acreage:Decimal,Box,Piece"))))
             {
                 // As FrmProcurementApply's 新建 opens it.
