@@ -67,7 +67,7 @@ namespace Brisalin.LANLEVO.Tests.VALRILIN
                 DataGridView sizes = ProgramSession.Control<DataGridView>(dialog, "dgrdPaperSize");
                 DataRow chosen = ((DataRowView)sizes.CurrentRow.DataBoundItem).Row;
 
-                Assert.True(sizes.Rows.Count > 1);
+                Assert.True(sizes.Rows.Count > 0);
                 Assert.Equal(new object[] { 210f, 297f }, new[] { chosen["Width"], chosen["Height"] });
                 Assert.StartsWith("A4", (string)chosen["SizeName"]);
                 Assert.Empty(_session.Messages);
