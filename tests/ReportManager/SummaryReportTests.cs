@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.DockPanel;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.View.ReportManager;
 using Xunit;
@@ -24,16 +26,11 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         public SummaryReportTests()
         {
             _session.Seed(
-                ReportSession.Table("CustomerReportTemplate", new[] { "TemplateID", "TemplateName", "ReportCode" },
-                    new object[] { 1, "按商品", "H0000001" },
-                    new object[] { 2, "按客户", "H0000002" },
-                    new object[] { 3, "按商品", "H0000003" },
-                    new object[] { 5, "按人员", "H0000005" }),
                 ReportSession.Table("CustomerReportTemplateObject", new[] { "TemplateObjectID", "TemplateID", "ReportObjectCode", "ReportObjectName" },
                     new object[] { 1, 1, "Code", "商品编码" },
                     new object[] { 2, 2, "CustomerName", "客户" },
                     new object[] { 3, 3, "Code", "商品编码" },
-                    new object[] { 4, 5, "StaffName", "人员" }),
+                    new object[] { 4, 4, "StaffName", "人员" }),
                 ReportSession.Table("Sales", new[] { "SalesID", "SalesNo", "CustomerName", "Quantity", "Amount", "FactSalesAmount", "CostAmount" },
                     new object[] { 1, "XS0001", "张三", 5m, 350m, 350m, 200m },
                     new object[] { 2, "XS0002", "李四", 1m, 80m, 80m, 50m }),
@@ -49,12 +46,15 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
                     new object[] { 1, 1, "G001", 2, 10m, 10m, 0m, 10m, 0m, 0m, 500m }),
                 ReportSession.Table("Installation", new[] { "InstallationID", "StaffName", "DecimalPlaces", "Quantity", "FinishQuantity", "NoFinishQuantity" },
                     new object[] { 1, "王五", 2, 4m, 3m, 1m }),
-                // The account's settlement methods (the daily reconciliation's condition list).
-                ReportSession.Table("SettlementType", new[] { "SettlementTypeID", "SettlementTypeName", "ValueFlag" },
-                    new object[] { 1, "现金", 1 }),
                 ReportSession.Table("ReceivablesPay", new[] { "ReceivablesPayID", "AccountDate", "OrganizationName", "COrganizationName", "SettlementTypeName",
                     "ReceivableAmount", "ReceiptAmount", "EarnestAmount", "DepositAmount", "VerificationSum", "PendAmount" },
                     new object[] { 1, DateTime.Today, "总部", "总部", "现金", 350m, 300m, 0m, 0m, 0m, 0m }));
+            // The templates, as 自定义单据模板 (010610) saves them (TemplateID 1 to 4); their grouping
+            // fields above are put in the store, as no screen saves them.
+            foreach (string[] template in new[] { new[] { "按商品", "H0000001" }, new[] { "按客户", "H0000002" }, new[] { "按商品", "H0000003" }, new[] { "按人员", "H0000005" } })
+            {
+                InvoiceManagerLogic.Instance.SaveCustomReportTemplates(new CustomReportTemplates { TemplateName = template[0], ReportCode = template[1] });
+            }
         }
 
         public void Dispose()
