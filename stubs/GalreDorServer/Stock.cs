@@ -13,7 +13,8 @@
 // sellable quantity (BalanceQuantity), this period's movement (ThisInventoryQuantity) beside the
 // last period's stock (LastInventoryQuantity), and the goods' values the line carries (its codes
 // and those of the store's tables of its goods, warehouse and grade, the codes also under the
-// names the reports read: GoodsCode, GoodsOnlyCode).
+// names the reports read: GoodsCode, GoodsOnlyCode), and the columns the inventory report
+// (GetInventoryReport) reads and fills in (its other quantities, the goods' package and area, boxes).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -47,6 +48,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static readonly string[] Identity = { "CodeID", "GradeID", "WarehouseID" };
 
         private static readonly string[] Quantities = { "InventoryQuantity", "BalanceQuantity", "ThisInventoryQuantity" };
+
+        /// <summary>The columns the inventory report (GetInventoryReport) reads from a stock row beside its
+        /// quantities: its other quantities and limits, the goods' kind, package and area, and the box,
+        /// piece and area columns the report fills in.</summary>
+        private static readonly string[] Reported = { "FreezeQuantity", "OccupyQuantity", "NoDeliveryQuantity", "NoManufactureDeliveryQuantity",
+            "NoBreakageDeliveryQuantity", "WarningLowerLimit", "WarningTopLimit", "NoRecoverQuantity", "NoTransferInQuantity", "NoTransferOutQuantity",
+            "NoBookOccupyQuantity", "ThresholdValue", "Acreage", "M2", "BalanceM2", "InventoryQuantityBox", "InventoryQuantityPiece", "BalanceQuantityBox", "BalanceQuantityPiece" };
 
         private static readonly string[] NotGoods = { "Quantity", "Price", "Sum", "Amount", "Remarks", "ValueFlag", "Status" };
 
@@ -190,14 +198,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static DataTable Prepare(DataStore store)
         {
             DataTable stock = store.GetOrCreate(TableName);
-            foreach (string column in new[] { "InventoryID", "DecimalPlaces" }.Concat(Identity))
+            foreach (string column in new[] { "InventoryID", "DecimalPlaces", "CirculateType", "Package" }.Concat(Identity))
             {
                 if (!stock.Columns.Contains(column))
                 {
                     stock.Columns.Add(column, typeof(int));
                 }
             }
-            foreach (string column in Quantities.Concat(new[] { "LastInventoryQuantity" }))
+            foreach (string column in Quantities.Concat(new[] { "LastInventoryQuantity" }).Concat(Reported))
             {
                 if (!stock.Columns.Contains(column))
                 {
@@ -280,7 +288,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 RequestValues.SetCell(row, stock.Columns[value.Item1], value.Item3);
             }
             row["InventoryID"] = DataStore.NextId(stock, stock.Columns["InventoryID"]);
-            foreach (string column in Quantities.Concat(new[] { "LastInventoryQuantity" }))
+            foreach (string column in Quantities.Concat(new[] { "LastInventoryQuantity" }).Concat(Reported))
             {
                 row[column] = 0m;
             }
