@@ -127,24 +127,12 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             {
                 _savedSizes[this.GetType()] = this.Size;
             }
-            base.OnFormClosed(e);
-        }
-        #endregion
-
-        #region 释放
-        /// <summary>
-        /// 只在 Dispose() 时释放。
-        /// A closed dialog that nobody disposed is left to its finalizer, which Mono runs on its own
-        /// thread: Form.Dispose(false) there takes the dialog from its owner, whose layout measures
-        /// fonts that may already be finalized (GDI+ InvalidParameter at Font.GetHeight), and the
-        /// exception ends the program.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
+            // The message boxes and dialogs it showed let go of it now (see FormBaseA).
+            foreach (Form owned in this.OwnedForms)
             {
-                base.Dispose(disposing);
+                this.RemoveOwnedForm(owned);
             }
+            base.OnFormClosed(e);
         }
         #endregion
     }

@@ -305,30 +305,14 @@ namespace Brisalin.LANLEVO.Framework.Controls
             {
                 _savedLocations[this.GetType()] = this.Location;
             }
-            // The message boxes and dialogs it showed let go of it now: a closed dialog's owned form
-            // finalized later would lay it out again (see Dispose).
+            // The message boxes and dialogs it showed let go of it now: an owned form that Mono
+            // finalizes later would take itself from this closed dialog, whose layout then measures
+            // fonts already finalized (GDI+ InvalidParameter), and that exception ends the program.
             foreach (Form owned in this.OwnedForms)
             {
                 this.RemoveOwnedForm(owned);
             }
             base.OnFormClosed(e);
-        }
-        #endregion
-
-        #region 释放
-        /// <summary>
-        /// 只在 Dispose() 时释放。
-        /// A closed dialog that nobody disposed is left to its finalizer, which Mono runs on its own
-        /// thread: Form.Dispose(false) there takes the dialog from its owner, whose layout measures
-        /// fonts that may already be finalized (GDI+ InvalidParameter at Font.GetHeight), and the
-        /// exception ends the program.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing)
-            {
-                base.Dispose(disposing);
-            }
         }
         #endregion
     }

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.View.InvoiceManager;
 using Brisalin.LANLEVO.View.VALRILIN;
@@ -10,7 +8,7 @@ using Xunit;
 namespace Brisalin.LANLEVO.Tests.VALRILIN
 {
     /// <summary>
-    /// Dialogs of the program under Mono: a closed dialog that nobody disposed, and the new-invoice
+    /// Dialogs of the program under Mono: a closed dialog and the forms it owned, and the new-invoice
     /// dialog's paper sizes from the machine's printer (CUPS with its PDF printer, README).
     /// </summary>
     [Collection("WebServiceManager")]
@@ -24,36 +22,24 @@ namespace Brisalin.LANLEVO.Tests.VALRILIN
         }
 
         [Fact]
-        public void AClosedDialogIsLeftAloneByItsFinalizer()
+        public void AClosedDialogLetsGoOfTheFormsItOwned()
         {
-            // The registration dialog, shown and closed as the login's 注册 does, never disposed.
+            // The registration dialog, shown and closed as the login's 注册 does, with a form it owns
+            // (a message box it showed), which Mono may finalize after the dialog.
             FrmAutoRegister dialog = new FrmAutoRegister();
+            Form owned = new Form();
             _session.OnForm = form =>
             {
                 if (form == dialog && form.Visible)
                 {
+                    dialog.AddOwnedForm(owned);
                     form.BeginInvoke((MethodInvoker)form.Close);
                 }
             };
             dialog.ShowDialog();
-            // What Mono's finalizer thread runs for it (Component.Finalize).
-            Exception failed = null;
-            Thread finalizer = new Thread(() =>
-            {
-                try
-                {
-                    typeof(Form).GetMethod("Dispose", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(bool) }, null).Invoke(dialog, new object[] { false });
-                }
-                catch (TargetInvocationException ex)
-                {
-                    failed = ex.InnerException;
-                }
-            });
-            finalizer.Start();
-            finalizer.Join();
 
-            Assert.Null(failed);
-            Assert.False(dialog.IsDisposed);
+            Assert.Empty(dialog.OwnedForms);
+            Assert.Null(owned.Owner);
         }
 
         [Fact]
