@@ -231,7 +231,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// A read whose request entity has a false "Is…Data" flag naming the table read
         /// (PurchaseCheck.IspurchaseCheckData: the checks, else the lines of the check chosen)
-        /// answers the rows of its child tables only (PurchaseCheckDetail), not the heads.
+        /// wants the rows of its child tables only (PurchaseCheckDetail), not the heads, when it
+        /// names the document chosen (GenericWork.Read).
         /// </summary>
         public static bool LinesOnly(DataTable table, IList<KeyValuePair<string, object>> inputs)
         {

@@ -412,7 +412,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            if (FinanceCheck.LinesOnly(table, inputs))
+            // The lines of a document chosen (its key sent), not the heads a list reads.
+            if (FinanceCheck.LinesOnly(table, inputs) && conditions.Any(c => string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase)))
             {
                 result.Answer.Clear();
             }
