@@ -34,6 +34,11 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             baseInfo.Columns.Add("SeriesID");
             baseInfo.Rows.Add("C0001", "测试客户", "6");
             StaticEntity.LicenseInfo = license;
+            // As after the login: this server's cache information, no cached data yet.
+            DataTable cacheInfo = new DataTable();
+            cacheInfo.ReadXml(Path.Combine(_server.DataFolder, "tables", "CacheFileInfo.xml"));
+            CacheManager.CacheInfo = cacheInfo;
+            CacheManager.CacheDataCollection.Clear();
             Messages = new List<string>();
             _messageBoxes.Tick += delegate { AnswerMessageBoxes(); };
             _messageBoxes.Start();
