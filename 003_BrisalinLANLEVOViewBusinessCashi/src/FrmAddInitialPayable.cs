@@ -93,7 +93,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     _objectType = Convert.ToByte(cboObjectType.SelectedValue);
                     switch (_objectType)
                     {
-                        case (byte)Constant.ObjectType.Supplier:
+                        case (byte)Constant.ObjectType.Suppliers:
                             sbxSupplier.Visible = true;
                             break;
                         case (byte)Constant.ObjectType.Organization:
@@ -254,7 +254,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 //根据对象类型选择要验证的对象
                 switch (_objectType)
                 {
-                    case (byte)Constant.ObjectType.Supplier:
+                    case (byte)Constant.ObjectType.Suppliers:
                         ctlObj = sbxSupplier;
                         objName = "供应商";
                         break;
@@ -333,7 +333,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // intermediate customer branches in the switches can only be reached if
                     // _objectType is set some other way.
                     string strFilter = "ObjectTypeID = " + Convert.ToByte(Constant.ObjectType.IntermediateStaff) + //中间客户员工
-                    " OR ObjectTypeID = " + Convert.ToByte(Constant.ObjectType.Supplier); //供应商
+                    " OR ObjectTypeID = " + Convert.ToByte(Constant.ObjectType.Suppliers); //供应商
                     dt.DefaultView.RowFilter = strFilter;
                     dt = dt.DefaultView.ToTable();
                     cboObjectType.DisplayMember = "ObjectTypeName";
@@ -398,7 +398,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 _initialData.Remarks = txtRemarks.Text.Trim();
                 switch (_objectType)
                 {
-                    case (byte)Constant.ObjectType.Supplier:
+                    case (byte)Constant.ObjectType.Suppliers:
                         // The casts throw if the chosen search box has no ID, for example when
                         // text was typed but nothing was picked; ValidateData only checks the
                         // Text.

@@ -2036,7 +2036,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			OutsourcingCompanyStaff = 15,
 			SUPPLIER = 16,
 			Supplier = 16,
-			Suppliers = 17
+			Suppliers = 16
 		}
 
 		public enum OrderPerformanceType
