@@ -1001,7 +1001,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// What the server gives a new document on insert where the row leaves it empty: its number
         /// in the "…No" column its key names (OrderID: OrderNo), the day and a running number of
-        /// the day ("202612130001"); its print count (0); its CreateTime (now) and its AccountDate (today).
+        /// the day ("202612130001"); its CreateTime (now) and its AccountDate (today).
         /// </summary>
         private static void NewDocumentValues(DataTable table, DataRow row, DataColumn key)
         {
@@ -1023,15 +1023,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                 }
                 row[number] = day + (last + 1).ToString("0000", CultureInfo.InvariantCulture);
-            }
-            if (number != null)
-            {
-                // A new document has not been printed yet (its list reads PrintTimes as a number).
-                DataColumn printTimes = table.Columns["PrintTimes"] ?? table.Columns.Add("PrintTimes", typeof(int));
-                if (RequestValues.IsDefault(row[printTimes]))
-                {
-                    RequestValues.SetCell(row, printTimes, 0);
-                }
             }
             foreach (Tuple<string, DateTime, string> stamp in new[] { Tuple.Create("CreateTime", now, "yyyy-MM-dd HH:mm:ss"), Tuple.Create("AccountDate", now.Date, "yyyy-MM-dd") })
             {
