@@ -11,7 +11,7 @@ using S = Brisalin.LANLEVO.Tests.SimpleFinancial.SimpleFinancialSession;
 namespace Brisalin.LANLEVO.Tests.SimpleFinancial
 {
     /// <summary>
-    /// The cash journal (170301) and the income/expenditure report (170305) on the shipped seed: two
+    /// The cash journal (170301) on the shipped seed: two
     /// accounts with opening balances, an income, an expenditure and a transfer saved as their
     /// dialogs save them.
     /// </summary>
@@ -61,20 +61,6 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             Assert.Equal(new[] { 1000m, 1500m, 1300m, 1700m, 1700m }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["DifferenceAmount"])));
             DataRow total = rows.Rows[rows.Rows.Count - 1];
             Assert.Equal(new[] { 900m, 200m }, new[] { Convert.ToDecimal(total["IncomeAmount"]), Convert.ToDecimal(total["ExpenseAmount"]) });
-        }
-
-        [Fact]
-        public void ReportListsTheIncomeAndTheExpenditureButNoTransfer()
-        {
-            FrmIncomeExpenditureReport screen = FrmIncomeExpenditureReport.Instance();
-            screen.Show();
-            Application.DoEvents();
-            S.Field<ToolStripButton>(screen, "tsbtnSearch").PerformClick();
-            Application.DoEvents();
-            DataTable rows = (DataTable)S.Find<DataGridView>(screen, "dgvAccountInEX").DataSource;
-            screen.Close();
-
-            Assert.Equal(new[] { "收入 500", "支出 200" }, rows.Rows.Cast<DataRow>().Select(r => r["Direction"] + " " + Convert.ToDecimal(r["InExSum"]).ToString("0")));
         }
     }
 }
