@@ -314,7 +314,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             AssertEmptyAddIsRefused(new FrmAddEditCustomers(Constant.EditStatus.Add, 0, string.Empty), "客户编码", "Customer");
         }
 
-        [Fact(Skip = "Fails after the merge of this session's stand-in rules: the imported customers are not in the Customer table; not traced yet (issue 31).")]
+        [Fact]
         public void ImportedCustomersAreWrittenToTheStore()
         {
             string file = Path.Combine(_session.DataFolder, "customers.csv");

@@ -266,7 +266,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new object[] { "张三", roleID, Encryption.GetMD5String("123456") }, new[] { stored["UserName"], Convert.ToInt32(stored["RoleID"]), stored["Password"] });
         }
 
-        [Fact(Skip = "Fails after the merge of this session's stand-in rules (a DataView index error on reading back); not traced yet (issue 31).")]
+        [Fact]
         public void StaffSuppliersAndCustomersAreSavedAndFoundAgain()
         {
             int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S001", StaffName = "李四", OrganizationID = 1, ValueFlag = 1 }, null);
