@@ -162,7 +162,6 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             WebServiceManager.AuthenticationInfo.AccountCode = null;
             WebServiceManager.AuthenticationInfo.UserCode = null;
             WebServiceManager.QUATEREXService.Abort();
-            WindowsFormsSynchronizationContext.AutoInstall = true;
             _server.Dispose();
             Directory.Delete(DataFolder, true);
         }

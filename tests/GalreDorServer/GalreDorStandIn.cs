@@ -28,7 +28,9 @@ namespace Brisalin.LANLEVO.Tests.GalreDorServer
             // Mono's HttpWebRequest (MyGetResponseAsync) resumes on the caller's SynchronizationContext: a
             // screen's WinForms context, whose thread is blocked in the call, so one call in five waits out
             // the sendTimeout ("连接服务器超时"). Mono's controls install it only while AutoInstall is on.
+            // A context that an earlier window installed on this thread is taken off as well.
             System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             DataFolder = Path.Combine(Path.GetTempPath(), "GalreDorStandIn-" + Guid.NewGuid().ToString("N"));
             StandInServer.CopyFolder(SeedFolder(), DataFolder);
             Port = port;

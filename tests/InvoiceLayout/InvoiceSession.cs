@@ -30,6 +30,10 @@ namespace Brisalin.LANLEVO.Tests.InvoiceLayout
         public InvoiceSession()
         {
             CupsStandIn.Use();
+            // The screens call the server on the thread that shows them; under Mono a call made
+            // there with the WinForms synchronization context installed may wait for itself.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             // Mono's HttpListener (the stand-ins') now and then leaves a request sent with
             // "Expect: 100-continue" unanswered until the call times out.
             System.Net.ServicePointManager.Expect100Continue = false;

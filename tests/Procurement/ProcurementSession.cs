@@ -172,7 +172,6 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         public void Dispose()
         {
             _messageBoxes.Dispose();
-            WindowsFormsSynchronizationContext.AutoInstall = true;
             CacheManager.CacheDataCollection.Clear();
             StaticEntity.UserEntity = null;
             StaticEntity.LicenseInfo = null;

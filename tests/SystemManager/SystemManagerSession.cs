@@ -35,6 +35,10 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             // The stand-in answers on pool threads of this process while DoAsync runs the screens'
             // calls on pool threads too.
             System.Threading.ThreadPool.SetMinThreads(32, 32);
+            // The screens call the server on the thread that shows them; under Mono a call made
+            // there with the WinForms synchronization context installed may wait for itself.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             ServicePointManager.Expect100Continue = false;
             DataFolder = Path.Combine(Path.GetTempPath(), "SystemManagerStandIn-" + Guid.NewGuid().ToString("N"));
             StandInServer.CopyFolder(SeedFolder(), DataFolder);
