@@ -1,0 +1,92 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.CustomerManager;
+using Xunit;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using static Brisalin.LANLEVO.Tests.OrderManager.OrderManagerSession;
+
+namespace Brisalin.LANLEVO.Tests.CustomerManager
+{
+    /// <summary>
+    /// On the shipped seed: a member level set up as FrmMemberLevel saves it, a card issued in
+    /// FrmAddEditCard (080601) makes a member whose points FrmSetIntegral (080602) adjusts.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class MemberCardIssueTests : IDisposable
+    {
+        private readonly OrderManagerSession _session = new OrderManagerSession();
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        private static DialogWatcher Run<T>(T dialog, Action<T> work) where T : Form
+        {
+            DialogWatcher watcher = new DialogWatcher(form =>
+            {
+                if (form != dialog || !form.Visible)
+                {
+                    return false;
+                }
+                dialog.BeginInvoke((Action)(() =>
+                {
+                    work(dialog);
+                    if (dialog.Visible)
+                    {
+                        dialog.Close();
+                    }
+                }));
+                return true;
+            });
+            dialog.ShowDialog();
+            watcher.Dispose();
+            return watcher;
+        }
+
+        [Fact]
+        public void IssuedCardMakesAMemberWhosePointsAreAdjusted()
+        {
+            DataTable levels = SystemManageLogic.Instance.GetMemberLevelData(0).Tables[0];
+            levels.Rows.Add(levels.NewRow().ItemArray.Select((v, i) => levels.Columns[i].ColumnName == "MemberLevelName" ? (object)"普通会员" : levels.Columns[i].ColumnName == "ValueFlag" ? (object)true : DBNull.Value).ToArray());
+            Assert.True(SystemManageLogic.Instance.SaveMemberLevelData(levels) > 0);
+
+            DialogWatcher issued = Run(new FrmAddEditCard(), f =>
+            {
+                Find<ComboBoxEx>(f, "cbType").SelectedValue = 1;
+                Find<ComboBoxEx>(f, "cbLevel").SelectedValue = 1;
+                dkCustomerSearchBox customer = Find<dkCustomerSearchBox>(f, "sbxCustomerCode");
+                customer.CustomerID = 9;
+                customer.CustomerCode = "C009";
+                customer.CustomerName = "王五";
+                customer.Text = "C009";
+                dkStaffSearchBox staff = Find<dkStaffSearchBox>(f, "sbxStaff");
+                staff.StaffID = 2;
+                staff.Text = "李业务";
+                Find<TextBox>(f, "txtNO").Text = "VIP0001";
+                Find<TextBox>(f, "txtIntegral").Text = "100";
+                Call(f, "btnSave_Click", null, EventArgs.Empty);
+            });
+            DataRow member = CustomerManagerLogic.Instance.GetMemberInfo(new MemberCard { ValueFlag = new object[] { 1 } }).Tables[0].Rows.Cast<DataRow>().Single();
+            string before = null;
+            DialogWatcher adjusted = Run(new FrmSetIntegral(Convert.ToInt32(member["MemberID"])), f =>
+            {
+                before = Find<TextBox>(f, "txtOldIntegral").Text;
+                Find<TextBox>(f, "txtNewIntegral").Text = "250";
+                Call(f, "btnSave_Click", null, EventArgs.Empty);
+            });
+
+            Assert.Equal(new[] { "系统写卡保存成功！" }, issued.Messages);
+            Assert.Equal(new object[] { "VIP0001", "普通会员", "客户" }, new[] { member["CardNumber"], member["MemberLevelName"], member["MemberTypeName"] });
+            Assert.Equal("100", before);
+            Assert.Equal(new[] { "积分调整保存成功！" }, adjusted.Messages);
+            DataRow after = CustomerManagerLogic.Instance.GetMemberInfo(new MemberCard { MemberID = Convert.ToInt32(member["MemberID"]) }).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(250m, Convert.ToDecimal(after["MemberIntegral"]));
+        }
+    }
+}
