@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Reflection;
@@ -365,17 +366,24 @@ namespace Brisalin.LANLEVO.View.SystemManager
             ScreenHelper.SetFlagValues(ValueFlag, table.Columns["ValueFlag"].DataType);
             table.AcceptChanges();
 
-            // The type list is every type the dictionary holds, keeping the current choice.
+            // The type list is every type the screens read and every type the dictionary holds,
+            // keeping the current choice.
             string selectedType = Convert.ToString(cboDictionaryType.SelectedItem);
             cboDictionaryType.SelectedIndexChanged -= new EventHandler(this.cboDictionaryType_SelectedIndexChanged);
             cboDictionaryType.Items.Clear();
-            foreach (DataRow row in table.Select(string.Empty, "DictionaryType"))
+            List<string> types = new List<string>(Brisalin.LANLEVO.Framework.BusinessLogic.DictionaryType.All);
+            foreach (DataRow row in table.Rows)
             {
                 string type = Convert.ToString(row["DictionaryType"]);
-                if (!string.IsNullOrEmpty(type) && !cboDictionaryType.Items.Contains(type))
+                if (!string.IsNullOrEmpty(type) && !types.Contains(type))
                 {
-                    cboDictionaryType.Items.Add(type);
+                    types.Add(type);
                 }
+            }
+            types.Sort(StringComparer.Ordinal);
+            foreach (string type in types)
+            {
+                cboDictionaryType.Items.Add(type);
             }
             if (cboDictionaryType.Items.Count > 0)
             {

@@ -197,12 +197,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// The key column of a table: "&lt;Table&gt;ID", "&lt;Entity&gt;ID", "ID", else the first column
-        /// ending in "ID"; null when none.
+        /// The key column of a table: a document's lines ("…Detail") by their "DetailID", else
+        /// "&lt;Table&gt;ID", "&lt;Entity&gt;ID", "ID", else the first column ending in "ID"; null when
+        /// none. (OrderDetailID of OrderDetail and SalesDetailID of SalesDetail name other lines.)
         /// </summary>
         public static DataColumn KeyColumn(DataTable table, string entityName)
         {
-            string[] names = { table.TableName + "ID", (entityName ?? string.Empty) + "ID", "ID" };
+            string[] names = { table.TableName.EndsWith("Detail", StringComparison.Ordinal) ? "DetailID" : string.Empty, table.TableName + "ID", (entityName ?? string.Empty) + "ID", "ID" };
             foreach (string name in names)
             {
                 if (table.Columns.Contains(name))
