@@ -377,7 +377,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 sbxCustomerCode.Text = string.Empty;
                 sbxCustomerCode.CustomerCode = string.Empty;
                 sbxCustomerCode.CustomerName = string.Empty;
-                TextBox[] textBoxes = { txtCustomerName, txtContacts, txtTelephone, txtOtherContact, txtAddress, txtDeliveryAddress, txtContractNumber, txtOtherInvoiceNo, txtRemarks, txtWeight, txtTotalVolume, txtGoodsAmount, txtMarkedPriceAmount, txtDiscount, txtDiscountAmount, txtTotalAmount, txtUnUsedEarnestAmount, txtUnUsedDepositReceivedAmount, txtAccountReceivableAmount, txtNegotiationpaySum, txtReceivable };
+                TextBox[] textBoxes = { txtCustomerName, txtContacts, txtTelephone, txtOtherContact, txtAddress, txtContractNumber, txtOtherInvoiceNo, txtRemarks, txtWeight, txtTotalVolume, txtGoodsAmount, txtMarkedPriceAmount, txtDiscount, txtDiscountAmount, txtTotalAmount, txtUnUsedEarnestAmount, txtUnUsedDepositReceivedAmount, txtAccountReceivableAmount, txtNegotiationpaySum, txtReceivable };
                 foreach (TextBox textBox in textBoxes)
                 {
                     textBox.Text = string.Empty;

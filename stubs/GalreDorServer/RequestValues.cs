@@ -147,12 +147,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// A member name that names a key: ends in ID/Id, Code, No, Type or Flag.
+        /// A member name that names a key: ends in ID/Id, Code, No, Type or Flag; not the kind of a
+        /// search (SalesSelectType, SearchType), which says what the search is for, not a row's value.
         /// </summary>
         public static bool IsKeyName(string name)
         {
             string[] suffixes = { "ID", "Id", "Code", "No", "Type", "Flag" };
-            return suffixes.Any(s => name.EndsWith(s, StringComparison.Ordinal));
+            return suffixes.Any(s => name.EndsWith(s, StringComparison.Ordinal))
+                && !name.EndsWith("SelectType", StringComparison.Ordinal) && !name.EndsWith("SearchType", StringComparison.Ordinal);
         }
 
         /// <summary>

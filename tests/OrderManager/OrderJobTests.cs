@@ -105,7 +105,8 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             {
                 int orderID = SaveOrder();
                 string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
-                Assert.Equal(2, _session.StoredTable("OrderDetail").Select("OrderID = " + orderID).Length);
+                // Each line gets its own DetailID, by which FrmOrder's 转销售 names the lines chosen.
+                Assert.Equal(new[] { 1, 2 }, _session.StoredTable("OrderDetail").Select("OrderID = " + orderID, "DetailID").Select(r => Convert.ToInt32(r["DetailID"])));
 
                 FrmOrder screen = Show(FrmOrder.Instance());
                 OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
@@ -175,6 +176,73 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(1, Listed(screen, "dgvOrder"));
                 Assert.Equal(2, Listed(screen, "dgvOrderDetail"));
                 Assert.Empty(watcher.Messages);
+                screen.Close();
+            }
+        }
+
+        [Fact]
+        public void ReceivableWayEnteredInTheDataDictionaryIsOfferedByTheSalesScreen()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // A new account has no receivable ways (SAL005): they are entered in 010601.
+                View.SystemManager.FrmDataDictionary dictionary = View.SystemManager.FrmDataDictionary.Instance();
+                dictionary.Show();
+                Application.DoEvents();
+                ComboBox types = OrderManagerSession.Find<ComboBox>(dictionary, "cboDictionaryType");
+                types.SelectedItem = "SAL005";
+                Assert.Equal("SAL005", types.SelectedItem);
+                DataTable values = ((DataView)OrderManagerSession.Find<DataGridView>(dictionary, "dgvDictionary").DataSource).Table;
+                DataRow added = values.NewRow();
+                added["DictionaryType"] = "SAL005";
+                added["DictionaryValue"] = "现金";
+                added["ValueFlag"] = 1;
+                values.Rows.Add(added);
+                OrderManagerSession.Call(dictionary, "btnSave_Click", null, EventArgs.Empty);
+                dictionary.Close();
+
+                // As FrmSales' 新建 opens it.
+                FrmAddEditSales sales = FrmAddEditSales.Instance();
+                sales.FormStatus = Constant.EditStatus.Add;
+                sales.Show();
+                Application.DoEvents();
+                DataTable offered = (DataTable)((Framework.Controls.dkDataDictionaryComboBox)OrderManagerSession.Find<Control>(sales, "cboReceivablesType")).DataSource;
+                sales.Close();
+
+                Assert.Equal(new[] { "现金" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["DictionaryValue"]));
+            }
+        }
+
+        [Fact]
+        public void OrderReportListsTheSavedOrder()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int orderID = SaveOrder();
+                FrmOrderReport screen = Show(FrmOrderReport.Instance());
+                OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
+
+                DataTable found = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvOrder").DataSource;
+                Assert.Empty(watcher.Messages);
+                Assert.Equal(orderID, Convert.ToInt32(found.Rows[0]["OrderID"]));
+                screen.Close();
+            }
+        }
+
+        [Fact]
+        public void SpreadChoosesAmongTheNormalSales()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int salesID = SaveSales(0, Constant.SalesType.normal);
+                // As the spread dialog's 选择销售单 opens it.
+                FrmSalesSearch screen = new FrmSalesSearch(Constant.SalesSelectType.新增);
+                screen.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+
+                Assert.Empty(watcher.Messages);
+                Assert.Equal(salesID, Convert.ToInt32(((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvSales").DataSource).Rows[0]["SalesID"]));
                 screen.Close();
             }
         }
