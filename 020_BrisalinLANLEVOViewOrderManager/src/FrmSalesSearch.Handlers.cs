@@ -550,6 +550,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     selected.ImportRow(row);
                 }
             }
+            if (selected == null && _salesSelectType == SalesSelectType.新增 && dgvSales.CurrentRow != null)
+            {
+                // A spread (新增) chooses the whole sale shown: its lines come with it (IsSpread).
+                selected = new DataTable();
+                firstSalesID = Convert.ToInt32(dgvSales.CurrentRow.Cells["SalesID"].Value);
+            }
             if (selected == null)
             {
                 MessageBox.Show(string.Format(Messages.MESSAGE_W012, "没有勾选销售单明细"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -86,7 +86,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             string errorMsg = string.Empty, salesNo = string.Empty, remarks = string.Empty;
             Sales sales = new Sales
             {
-                OrderID = orderID, SalesType = (int)type, CustomerCode = "C001", CustomerName = "张三", Telephone = "13800000000", ChannelID = 1,
+                OrderID = orderID, SalesType = (int)type, CustomerID = 1, CustomerCode = "C001", CustomerName = "张三", Telephone = "13800000000", ChannelID = 1,
                 OrganizationID = 1, StaffID = 1, GoodsAmount = 350m, TotalAmount = 350m, SalesDetail = lines,
             };
             Assert.Equal(1, OrderManageLogic.Instance.SaveSales(sales, ref salesID, ref errorMsg, ref salesNo, ref remarks));
@@ -243,7 +243,9 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
 
                 Assert.Empty(watcher.Messages);
                 Assert.Equal(salesID, Convert.ToInt32(((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvSales").DataSource).Rows[0]["SalesID"]));
-                screen.Close();
+                // 确定 chooses the sale shown (the spread takes all its lines).
+                OrderManagerSession.Call(screen, "Commit");
+                Assert.Equal(salesID, screen.SaleID);
             }
         }
 
