@@ -39,6 +39,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
         protected override int Save(DataTable selected)
         {
+            // The pay collects the chosen receivables of their object: its sum is their amounts to pay.
+            _entity.ObjectType = Convert.ToInt32(selected.Rows[0]["ObjectType"]);
+            _entity.ObjectID = Convert.ToInt32(selected.Rows[0]["ObjectID"]);
+            _entity.PaySum = Convert.ToDecimal(selected.Compute("SUM(DetailPaySum)", string.Empty));
+            _entity.ValueFlag = 1;
             _entity.ReceivablesPayDetail = selected;
             int result = BusinessCashierLogic.Instance.SaveReceivablesPay(_entity);
             if (result > 0)

@@ -106,7 +106,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 account.Remarks = txtRemarks.Text.Trim();
                 int prestoreID = 0;
                 string finacialID = string.Empty;
-                int result = BusinessCashierLogic.Instance.SavePrestoreManagerData(account, new List<NonBusinessAccount> { account }, ref prestoreID, ref finacialID);
+                int result = BusinessCashierLogic.Instance.SavePrestoreManagerData(account, new List<NonBusinessAccount>(), ref prestoreID, ref finacialID);
                 if (result > 0)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "预存", "保存"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
