@@ -1,0 +1,190 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.BusinessCashier;
+using Brisalin.LANLEVO.View.BusinessReport;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.BusinessCashier
+{
+    /// <summary>
+    /// The cashier's current accounts on the shipped seed, against the server stand-in: a receivable
+    /// collected (1604), a prestore and a prepaid managed (1605, 1603), the suppliers' current
+    /// account (160802).
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class CashierAccountTests
+    {
+        private static object Field(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (field != null)
+                {
+                    return field.GetValue(owner);
+                }
+            }
+            return null;
+        }
+
+        private static void Type(SearchBoxBase box, string code)
+        {
+            TextBox text = (TextBox)Field(box, "txtValue");
+            text.Text = code;
+            typeof(SearchBoxBase).GetMethod("txtValue_Validating", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { text, new System.ComponentModel.CancelEventArgs() });
+        }
+
+        /// <summary>
+        /// Shows the list and presses one of its toolbar buttons; the dialog of that name, once
+        /// shown, is filled, saved and closed. Answers the messages shown.
+        /// </summary>
+        private static string[] Press(Form list, string button, string dialog, Action<Form> fill)
+        {
+            using (DialogWatcher watcher = new DialogWatcher(f =>
+            {
+                // Once shown and loaded (a load that reads enables the dialog's controls again).
+                if (f.GetType().Name != dialog || !f.Visible || !((Button)Field(f, "btnSave")).Enabled)
+                {
+                    return false;
+                }
+                f.BeginInvoke((Action)(() =>
+                {
+                    try
+                    {
+                        fill(f);
+                        ((Button)Field(f, "btnSave")).PerformClick();
+                    }
+                    finally
+                    {
+                        ((Button)Field(f, "btnClose")).PerformClick();
+                    }
+                }));
+                return true;
+            }))
+            {
+                list.Show();
+                Application.DoEvents();
+                ((ToolStripButton)Field(list, button)).PerformClick();
+                Application.DoEvents();
+                return watcher.Messages.ToArray();
+            }
+        }
+
+        private static decimal[] Amounts(Form list, string grid, string column)
+        {
+            return OrderManagerSession.Find<DataGridView>(list, grid).Rows.Cast<DataGridViewRow>()
+                .Where(r => !r.Cells.Cast<DataGridViewCell>().Any(c => Convert.ToString(c.Value) == "合计"))
+                .Select(r => Convert.ToDecimal(r.Cells[column].Value)).ToArray();
+        }
+
+        [Fact]
+        public void InitialReceivableIsCollectedOnce()
+        {
+            using (new OrderManagerSession())
+            {
+                FrmInitialReceivable receivables = FrmInitialReceivable.Instance();
+                Press(receivables, "tsbtnAdd", "FrmAddInitialReceivable", f =>
+                {
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 2;
+                    // The customer its search box's dialog picks.
+                    dkCustomerSearchBox customer = (dkCustomerSearchBox)Field(f, "sbxCustomer");
+                    customer.CustomerID = 1;
+                    customer.Text = "KH0001";
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "800";
+                });
+                receivables.Close();
+
+                // 新增收款 offers the receivable; collecting it lists the pay.
+                FrmReceivablesPay pays = FrmReceivablesPay.Instance();
+                decimal[] offered = null;
+                Press(pays, "tsbtnAdd", "FrmAddReceivablesPay", f =>
+                {
+                    DataTable rows = (DataTable)((DataGridView)Field(f, "dgvDetail")).DataSource;
+                    offered = rows.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountReceivable"])).ToArray();
+                    rows.Rows[0]["Select"] = true;
+                });
+                Assert.Equal(new[] { 800m }, offered);
+                Assert.Equal(new[] { 800m }, Amounts(pays, "dgvReceivablesPay", "PaySum"));
+                pays.Close();
+
+                // Collected, it is no longer offered.
+                Assert.Empty(BusinessCashierLogic.Instance.CreateReceivablesPayData(new ReceivablesPayEntity()).Tables[0].Rows);
+            }
+        }
+
+        [Fact]
+        public void PrestoreIsSavedAndFound()
+        {
+            using (new OrderManagerSession())
+            {
+                Assert.True(SystemManageLogic.Instance.SaveIntermediateCustomersData(new IntermediateCustomers { CustomerCode = "KH001", CustomerName = "张三", ValueFlag = 1 }) > 0);
+                FrmPrestoreManager list = FrmPrestoreManager.Instance();
+                string[] messages = Press(list, "tsbtnSetPrestore", "FrmSetPrestore", f =>
+                {
+                    Type((SearchBoxBase)Field(f, "sbxIntermediateCustomer"), "KH001");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "200";
+                });
+                Assert.Equal(new[] { "预存保存成功！" }, messages);
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Assert.Equal(new[] { 200m }, Amounts(list, "dgvPrestoreManager", "AccountSum"));
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void PrepaidIsSavedAndListed()
+        {
+            using (new OrderManagerSession())
+            {
+                FrmPrepaidManager list = FrmPrepaidManager.Instance();
+                Press(list, "tsbtnSetPrepaid", "FrmSetPrepaid", f =>
+                {
+                    Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "400";
+                });
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Assert.Equal(new[] { 400m }, Amounts(list, "dgvPrepaidManager", "AccountSum"));
+                list.Close();
+            }
+        }
+
+        [Fact]
+        public void SuppliersCurrentAccountShowsThePayablesLessThePrepaids()
+        {
+            using (new OrderManagerSession())
+            {
+                FrmInitialPayable payables = FrmInitialPayable.Instance();
+                Press(payables, "tsbtnAdd", "FrmAddInitialPayable", f =>
+                {
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 16;
+                    Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "1000";
+                });
+                payables.Close();
+                FrmPrepaidManager prepaids = FrmPrepaidManager.Instance();
+                Press(prepaids, "tsbtnSetPrepaid", "FrmSetPrepaid", f =>
+                {
+                    Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "400";
+                });
+                prepaids.Close();
+
+                FrmSuppliersCurrentAccount account = FrmSuppliersCurrentAccount.Instance();
+                account.Show();
+                Application.DoEvents();
+                ((ToolStripButton)Field(account, "tsbtnSearch")).PerformClick();
+                Application.DoEvents();
+                DataGridViewRow supplier = OrderManagerSession.Find<DataGridView>(account, "dgvSupplier").Rows.Cast<DataGridViewRow>().Single();
+                Assert.Equal(new[] { 1000m, 400m, 600m }, new[] { "AccountPayable", "AdvanceMoney", "Balance" }.Select(c => Convert.ToDecimal(supplier.Cells[c].Value)).ToArray());
+                account.Close();
+            }
+        }
+    }
+}
