@@ -156,6 +156,63 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         }
 
         [Fact]
+        public void PerformanceSettlementIsPaid()
+        {
+            using (new OrderManagerSession())
+            {
+                // A settlement type and a performance settlement, through the calls their screens
+                // (010xxx, 16xxxx) save with.
+                Assert.True(SystemManageLogic.Instance.SaveSettlementTypeData(new SettlementType { SettlementTypeName = "现金", ValueFlag = 1 }) > 0);
+                int settlementID = 0;
+                Assert.True(FinanceSettlementLogic.Instance.SavePerformanceSettlementData(new PerformanceSettlement { ObjectID = 1, PerformanceType = 2, PerformanceSum = 120m, ValueFlag = 1 }, ref settlementID) > 0);
+
+                FrmPerformancePay list = FrmPerformancePay.Instance();
+                using (DialogWatcher watcher = new DialogWatcher(f =>
+                {
+                    if (!f.Visible || Field(f, "btnSave") == null || !((Button)Field(f, "btnSave")).Enabled)
+                    {
+                        return false;
+                    }
+                    if (f.GetType().Name == "FrmPerformanceSettlementSearch")
+                    {
+                        // The settlement chosen to pay.
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            ((DataTable)((DataGridView)Field(f, "dgvDetail")).DataSource).Rows[0]["Select"] = true;
+                            ((Button)Field(f, "btnSave")).PerformClick();
+                        }));
+                        return true;
+                    }
+                    if (f.GetType().Name == "FrmAddPerformancePay")
+                    {
+                        // Its total paid spread over the settlements chosen, then saved.
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            ((ToolStripButton)Field(f, "tsbtnSettlement")).PerformClick();
+                            TextBox total = (TextBox)Field(f, "txtTotalPaySum");
+                            total.Text = "120";
+                            OrderManagerSession.Call(f, "txtTotalPaySum_Leave", total, EventArgs.Empty);
+                            ((Button)Field(f, "btnSave")).PerformClick();
+                            ((Button)Field(f, "btnClose")).PerformClick();
+                        }));
+                        return true;
+                    }
+                    return false;
+                }))
+                {
+                    list.Show();
+                    Application.DoEvents();
+                    ((ToolStripButton)Field(list, "tsbtnAdd")).PerformClick();
+                    Application.DoEvents();
+                    Assert.Contains("业绩支付保存成功！", watcher.Messages);
+                    // The list shows the pays the dialog saved.
+                    Assert.Equal(new[] { 120m }, Amounts(list, "dgvPerformancePay", "PayPerformanceSum"));
+                }
+                list.Close();
+            }
+        }
+
+        [Fact]
         public void SuppliersCurrentAccountShowsThePayablesLessThePrepaids()
         {
             using (new OrderManagerSession())
