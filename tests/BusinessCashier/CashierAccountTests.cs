@@ -205,7 +205,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                     ((ToolStripButton)Field(list, "tsbtnAdd")).PerformClick();
                     Application.DoEvents();
                     Assert.Contains("业绩支付保存成功！", watcher.Messages);
-                    // The list shows the pays the dialog saved.
+                    OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                     Assert.Equal(new[] { 120m }, Amounts(list, "dgvPerformancePay", "PayPerformanceSum"));
                 }
                 list.Close();
