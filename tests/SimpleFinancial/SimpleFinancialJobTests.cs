@@ -24,12 +24,6 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
         private readonly SimpleFinancialSession _session = new SimpleFinancialSession(
             S.Table("SimpleFeeItem", "FeeItemID:Int32,FeeItemCode,FeeItemName,FeeItemFullName,FeeType:Int32,Remarks,ValueFlag:Int32",
                 new object[] { 1, "001", "房租", "房租", 1, "", 1 }, new object[] { 2, "002", "水电", "水电", 1, "", 1 }),
-            S.Table("ValidFlag", "ValidFlagID:Int32,ValidFlagName", new object[] { 1, "正常" }, new object[] { 0, "停用" }),
-            S.Table("FeeType", "FeeTypeID:Int32,FeeTypeName", new object[] { 1, "管理费用" }, new object[] { 2, "销售费用" }),
-            S.Table("FEENAME", "FeeTypeID:Int32,FeeTypeName", new object[] { 1, "管理费用" }, new object[] { 2, "销售费用" }),
-            // 待收款 (4) and 已冲正 (10), as the expenditure list offers them.
-            S.Table("SimpleAccountExpenditureStatus", "InvoiceStatusID:Int32,InvoiceStatusName", new object[] { 4, "待收款" }, new object[] { 10, "已冲正" }),
-            S.Table("SimpleSourceSystemSetting", "SettingType,SettingValues", new object[] { Constant.SettingType.PriceDecimal.ToString(), "2" }),
             // What the add screen offers: an account, the settlement types.
             S.Table("CapitalAccount", "CapitalAccountID:Int32,CapitalAccountCode,CapitalAccountName,OrganizationID:Int32,CapitalAccountSum:Decimal,ValueFlag:Int32",
                 new object[] { 1, "C01", "现金", 1, 1000m, 1 }),
@@ -83,7 +77,7 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             Assert.Equal(2, _session.Stored("SimpleFeeItem").Rows.Count);
         }
 
-        [Fact(Skip = "Fails since saved expenditures get a number: the list then reaches its print-count check, which finds no ReceiptPrintCount / PrintTimes (issue 35).")]
+        [Fact]
         public void ExpenditureTypedIntoItsAddScreenIsSavedAndListedWithItsSum()
         {
             FrmAddAccountExpenditure screen = new FrmAddAccountExpenditure();
