@@ -7,7 +7,8 @@
 // - GetCashJournalData(capitalAccountID, accountDateFrom, accountDateTo: months "yyyyMM"; account 0:
 //   all): the opening balance (the accounts' opening balances, CapitalAccountSum, and what moved
 //   before the first month), one row per movement in the months, by date, with the balance after
-//   it, then the totals of the months and the closing balance;
+//   it (a reversed document's, ValueFlag 0, come again with their amounts negated), then the totals
+//   of the months and the closing balance;
 // - GetAccountInExReport(SimpleAccountInEx): SearchType 1 the income and expenditure documents, one
 //   row each (Direction its name, InExNo, InExSum, ...), SearchType 2 their lines (one document's,
 //   by InEXID and Direction), as far as the request's direction, dates, sums and number select.
@@ -33,6 +34,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             public int Direction;
             public decimal Amount;
             public object AccountID;
+            public bool Reversal;
         }
 
         /// <summary>
@@ -77,18 +79,26 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     IEnumerable<DataRow> own = lines == null ? new[] { head }
                         : lines.Columns.Contains(key) ? lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Same(r[key], head[key])) : Enumerable.Empty<DataRow>();
+                    // A reversed document (its reversal marked it ValueFlag 0) moves the money back:
+                    // each of its movements comes again with the amount negated, as a red entry.
+                    bool reversed = Text(head, "ValueFlag") == "0";
                     foreach (DataRow line in own)
                     {
-                        movements.Add(new Movement
+                        foreach (bool reversal in reversed ? new[] { false, true } : new[] { false })
                         {
-                            Kind = kind,
-                            Head = head,
-                            Line = line,
-                            Date = DateOf(line, "AccountDate") ?? DateOf(head, "AccountDate") ?? DateOf(head, "CreateDate") ?? DateTime.Today,
-                            Direction = Convert.ToInt32(kind["Direction"], CultureInfo.InvariantCulture),
-                            Amount = Number(line, Text(kind, "LineSum")),
-                            AccountID = line.Table.Columns.Contains(Text(kind, "LineAccount")) ? line[Text(kind, "LineAccount")] : null,
-                        });
+                            decimal amount = Number(line, Text(kind, "LineSum"));
+                            movements.Add(new Movement
+                            {
+                                Kind = kind,
+                                Head = head,
+                                Line = line,
+                                Date = DateOf(line, "AccountDate") ?? DateOf(head, "AccountDate") ?? DateOf(head, "CreateDate") ?? DateTime.Today,
+                                Direction = Convert.ToInt32(kind["Direction"], CultureInfo.InvariantCulture),
+                                Amount = reversal ? -amount : amount,
+                                AccountID = line.Table.Columns.Contains(Text(kind, "LineAccount")) ? line[Text(kind, "LineAccount")] : null,
+                                Reversal = reversal,
+                            });
+                        }
                     }
                 }
             }
@@ -162,7 +172,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 answer.Columns.Add(column, column.EndsWith("Sum", StringComparison.Ordinal) ? typeof(decimal) : column == "AccountDate" ? typeof(DateTime) : column.EndsWith("ID", StringComparison.Ordinal) || column == "InExType" ? typeof(int) : typeof(string));
             }
-            IEnumerable<Movement> selected = Movements(store, kinds).Where(m => Convert.ToBoolean(m.Kind["InReport"], CultureInfo.InvariantCulture)
+            IEnumerable<Movement> selected = Movements(store, kinds).Where(m => !m.Reversal && Convert.ToBoolean(m.Kind["InReport"], CultureInfo.InvariantCulture)
                 && (direction == 0 || m.Direction == direction)
                 && (!lines || RequestValues.IsDefault(document) || Same(m.Head[Text(m.Kind, "HeadKey")], document))
                 && (number.Length == 0 || Convert.ToString(Cell(m.Head, Text(m.Kind, "HeadNo")), CultureInfo.InvariantCulture).Contains(number))

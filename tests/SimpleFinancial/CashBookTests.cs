@@ -11,7 +11,7 @@ using S = Brisalin.LANLEVO.Tests.SimpleFinancial.SimpleFinancialSession;
 namespace Brisalin.LANLEVO.Tests.SimpleFinancial
 {
     /// <summary>
-    /// The cash journal (170301) on the shipped seed: two
+    /// The cash journal (170301) and the income/expenditure report (170305) on the shipped seed: two
     /// accounts with opening balances, an income, an expenditure and a transfer saved as their
     /// dialogs save them.
     /// </summary>
@@ -45,8 +45,7 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             _session.Dispose();
         }
 
-        [Fact]
-        public void JournalOfAnAccountShowsItsMovementsWithBalancesFromItsOpeningBalance()
+        private static DataTable JournalOfAccount1()
         {
             FrmCashJournal screen = FrmCashJournal.Instance();
             screen.Show();
@@ -56,11 +55,42 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             Application.DoEvents();
             DataTable rows = (DataTable)S.Find<DataGridView>(screen, "dgvCashJournal").DataSource;
             screen.Close();
+            return rows;
+        }
+
+        [Fact]
+        public void JournalOfAnAccountShowsItsMovementsWithBalancesFromItsOpeningBalance()
+        {
+            DataTable rows = JournalOfAccount1();
 
             Assert.Empty(_session.Messages);
             Assert.Equal(new[] { 1000m, 1500m, 1300m, 1700m, 1700m }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["DifferenceAmount"])));
             DataRow total = rows.Rows[rows.Rows.Count - 1];
             Assert.Equal(new[] { 900m, 200m }, new[] { Convert.ToDecimal(total["IncomeAmount"]), Convert.ToDecimal(total["ExpenseAmount"]) });
+        }
+
+        [Fact]
+        public void ReversedIncomeIsTakenBackInTheJournal()
+        {
+            SimpleFinancialLogic.Instance.ReversedAccountIncomeData(1);
+
+            DataTable rows = JournalOfAccount1();
+            Assert.Equal(new[] { 1000m, 1500m, 1000m, 800m, 1200m, 1200m }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["DifferenceAmount"])));
+            Assert.Equal(-500m, Convert.ToDecimal(rows.Rows[2]["IncomeAmount"]));
+        }
+
+        [Fact]
+        public void ReportListsTheIncomeAndTheExpenditureButNoTransfer()
+        {
+            FrmIncomeExpenditureReport screen = FrmIncomeExpenditureReport.Instance();
+            screen.Show();
+            Application.DoEvents();
+            S.Field<ToolStripButton>(screen, "tsbtnSearch").PerformClick();
+            Application.DoEvents();
+            DataTable rows = (DataTable)S.Find<DataGridView>(screen, "dgvAccountInEX").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { "收入 500", "支出 200" }, rows.Rows.Cast<DataRow>().Select(r => r["Direction"] + " " + Convert.ToDecimal(r["InExSum"]).ToString("0")));
         }
     }
 }
