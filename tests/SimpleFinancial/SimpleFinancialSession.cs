@@ -33,6 +33,10 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
         {
             // The stand-in and the screens' DoAsync both run on pool threads of this process.
             System.Threading.ThreadPool.SetMinThreads(32, 32);
+            // The screens call the server on the thread that shows them; under Mono a call made
+            // there with the WinForms synchronization context installed may wait for itself.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
             ServicePointManager.Expect100Continue = false;
             ServicePointManager.DefaultConnectionLimit = 16;
             _dataFolder = Path.Combine(Path.GetTempPath(), "SimpleFinancialStandIn-" + Guid.NewGuid().ToString("N"));
