@@ -69,7 +69,7 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
             Assert.Equal("文字", ((TextItem)stored.GetItem(newItemID)).Text);
         }
 
-        [Fact(Skip = "Hangs after this session's merge (a dialog of the save-as path stays open); not traced yet (issue 36).")]
+        [Fact]
         public void LayoutSavedAsForAnotherDepartmentIsANewLayoutBesideTheFirst()
         {
             // As FrmInvoice's 编辑格式 opens it for layout 1; 另存为 asks for the copy's department.
