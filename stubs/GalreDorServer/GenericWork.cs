@@ -137,6 +137,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 WithLockedRows(name, conditions);
                 // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
                 conditions.AddRange(RequestValues.Ranges(inputs));
+                if (resultType == typeof(bool))
+                {
+                    conditions.AddRange(NameConditions(ResolveTable(name, new string[0]), inputs));
+                }
             }
             string[] entityNames = inputs.Select(i => i.Value).SelectMany(EntitiesOf).Select(e => RequestValues.EntityName(e.GetType())).Distinct().ToArray();
 
@@ -773,6 +777,32 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 && (!table.Columns.Contains("ValueFlag") || RequestValues.Normalize(r["ValueFlag"]) != "0")
                 && RequestValues.DateOf(r[column]) >= month);
             return true;
+        }
+
+        /// <summary>
+        /// Whether a name is in use (IsExistInvoice(…, invoiceName, …), SelectBasePriceName(basePriceName)):
+        /// a text sent under a "…Name" is matched against the checked table's own name column
+        /// (InvoiceLayout: InvoiceLayoutName), else its column of that name.
+        /// </summary>
+        private static IEnumerable<Condition> NameConditions(DataTable table, IList<KeyValuePair<string, object>> inputs)
+        {
+            if (table == null)
+            {
+                yield break;
+            }
+            foreach (KeyValuePair<string, object> input in inputs)
+            {
+                string text = input.Value as string;
+                if (text == null || RequestValues.IsDefault(text) || !input.Key.EndsWith("Name", StringComparison.OrdinalIgnoreCase))
+                {
+                    continue;
+                }
+                DataColumn column = table.Columns[table.TableName + "Name"] ?? table.Columns[input.Key];
+                if (column != null)
+                {
+                    yield return new Condition(column.ColumnName, new object[] { text });
+                }
+            }
         }
 
         /// <summary>
