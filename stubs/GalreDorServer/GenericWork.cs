@@ -26,6 +26,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Xml;
 using Brisalin.LANLEVO.Framework.Library;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
@@ -153,6 +154,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     return result;
                 }
                 if (kind == WorkKind.Read && resultType == typeof(bool) && ValidCheck(name, inputs, result))
+                {
+                    return result;
+                }
+                if (kind == WorkKind.Read && CreatedLines(name, inputs, result))
                 {
                     return result;
                 }
@@ -776,6 +781,71 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             result.Valid = column == null || !table.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted
                 && (!table.Columns.Contains("ValueFlag") || RequestValues.Normalize(r["ValueFlag"]) != "0")
                 && RequestValues.DateOf(r[column]) >= month);
+            return true;
+        }
+
+        /// <summary>
+        /// A "Create…" read of price lines (CreateStandardProcurementPrice, CreateStandardPrice): one
+        /// line per goods code the request selects (by its GoodsCode member, else by its own goods
+        /// members) and per grade it names (Grade / GradeIDList), with the goods code's and the grade's
+        /// columns; the line the table holds for that code and grade where there is one, else a new
+        /// line with the request's values. False when the name is no such read.
+        /// </summary>
+        private bool CreatedLines(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            object request = RequestEntities(inputs).FirstOrDefault();
+            DataTable goods = _store.Find("GoodsCode");
+            DataTable table = ResolveTable(name, new string[0]);
+            if (!name.Name.StartsWith("Create", StringComparison.Ordinal) || request == null || goods == null || table == null || !table.Columns.Contains("CodeID"))
+            {
+                return false;
+            }
+            List<Tuple<string, Type, object>> members = RequestValues.Members(request).ToList();
+            object goodsRequest = members.Select(m => m.Item3).FirstOrDefault(v => v != null && RequestValues.IsEntity(v) && RequestValues.EntityName(v.GetType()) == "GoodsCode");
+            List<Condition> goodsConditions = RequestValues.Conditions(new[] { new KeyValuePair<string, object>("goods", goodsRequest ?? request) })
+                .Where(c => goods.Columns.Contains(c.Column) && !c.Column.EndsWith("Flag", StringComparison.Ordinal)).ToList();
+            HashSet<string> gradeIDs = new HashSet<string>(members.Where(m => m.Item1 == "Grade" || m.Item1 == "GradeIDList")
+                .SelectMany(m => (m.Item3 as object[]) ?? new object[0])
+                .Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).Where(n => n is XmlText).Select(n => n.Value)) : RequestValues.Normalize(v)));
+            DataTable grades = _store.Find("Grade");
+            List<DataRow> gradeRows = grades == null || !table.Columns.Contains("GradeID") ? new List<DataRow> { null }
+                : grades.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && gradeIDs.Contains(RequestValues.Normalize(r["GradeID"]))).ToList();
+
+            DataTable answer = table.Clone();
+            foreach (DataColumn column in goods.Columns.Cast<DataColumn>().Concat(grades == null ? new DataColumn[0] : grades.Columns.Cast<DataColumn>()))
+            {
+                if (!answer.Columns.Contains(column.ColumnName))
+                {
+                    answer.Columns.Add(column.ColumnName, column.DataType);
+                }
+            }
+            foreach (DataRow code in goods.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) != "0" && RequestValues.Matches(r, goodsConditions)))
+            {
+                foreach (DataRow grade in gradeRows)
+                {
+                    DataRow held = table.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
+                        && RequestValues.Normalize(r["CodeID"]) == RequestValues.Normalize(code["CodeID"])
+                        && (grade == null || RequestValues.Normalize(r["GradeID"]) == RequestValues.Normalize(grade["GradeID"])));
+                    DataRow line = answer.NewRow();
+                    foreach (Tuple<string, Type, object> member in members.Where(m => answer.Columns.Contains(m.Item1) && m.Item3 != null && RequestValues.IsSimple(m.Item3.GetType()) && !RequestValues.IsDefault(m.Item3)))
+                    {
+                        RequestValues.SetCell(line, answer.Columns[member.Item1], member.Item3);
+                    }
+                    foreach (DataRow source in new[] { code, grade, held }.Where(r => r != null))
+                    {
+                        foreach (DataColumn column in source.Table.Columns)
+                        {
+                            if (source[column] != DBNull.Value)
+                            {
+                                RequestValues.SetCell(line, answer.Columns[column.ColumnName], source[column]);
+                            }
+                        }
+                    }
+                    answer.Rows.Add(line);
+                }
+            }
+            answer.AcceptChanges();
+            result.Answer.Add(answer);
             return true;
         }
 
