@@ -789,7 +789,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// line per goods code the request selects (by its GoodsCode member, else by its own goods
         /// members) and per grade it names (Grade / GradeIDList), with the goods code's and the grade's
         /// columns; the line the table holds for that code and grade where there is one, else a new
-        /// line with the request's values. False when the name is no such read.
+        /// line with the request's values. False when the name is no such read or it selects no goods
+        /// code (the lines the table holds are then read).
         /// </summary>
         private bool CreatedLines(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
@@ -804,6 +805,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             object goodsRequest = members.Select(m => m.Item3).FirstOrDefault(v => v != null && RequestValues.IsEntity(v) && RequestValues.EntityName(v.GetType()) == "GoodsCode");
             List<Condition> goodsConditions = RequestValues.Conditions(new[] { new KeyValuePair<string, object>("goods", goodsRequest ?? request) })
                 .Where(c => goods.Columns.Contains(c.Column) && !c.Column.EndsWith("Flag", StringComparison.Ordinal)).ToList();
+            List<DataRow> codes = goods.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) != "0" && RequestValues.Matches(r, goodsConditions)).ToList();
+            if (codes.Count == 0)
+            {
+                return false;
+            }
             HashSet<string> gradeIDs = new HashSet<string>(members.Where(m => m.Item1 == "Grade" || m.Item1 == "GradeIDList")
                 .SelectMany(m => (m.Item3 as object[]) ?? new object[0])
                 .Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).Where(n => n is XmlText).Select(n => n.Value)) : RequestValues.Normalize(v)));
@@ -819,7 +825,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     answer.Columns.Add(column.ColumnName, column.DataType);
                 }
             }
-            foreach (DataRow code in goods.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) != "0" && RequestValues.Matches(r, goodsConditions)))
+            foreach (DataRow code in codes)
             {
                 foreach (DataRow grade in gradeRows)
                 {
