@@ -103,6 +103,31 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
         }
 
         [Fact]
+        public void StandardProcurementPriceLinesAreMadeForTheGoodsCodesOfEachGrade()
+        {
+            // A grade (010304) and two goods codes (010307) saved as their screens save them.
+            DataTable grade = TacticsSession.Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32", new object[] { 0, "优等品", 1 });
+            GoodsBaseDataLogic.Instance.SaveGradeData(grade);
+            GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "SX-001", GoodsName = "强化地板", BrandID = 1, ValueFlag = 1 });
+            GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "SX-002", GoodsName = "实木地板", BrandID = 1, ValueFlag = 1 });
+            CacheGoodsLists("GoodsBrand", "GoodsKind", "GoodsVariety", "GoodsSeries", "GoodsGrade", "SystemSetting",
+                new object[] { "SS_CMN_10", "2" });
+            FrmAddStandardProcurementPrice dialog = Open(new FrmAddStandardProcurementPrice(1));
+            TacticsSession.Click(dialog, "btnCreate");
+            DataTable generated = (DataTable)TacticsSession.Control<DataGridView>(dialog, "dgvStandardProcurementPrice").DataSource;
+            generated.Rows[0]["StandardProcurementPrice"] = 30m;
+            generated.Rows[1]["StandardProcurementPrice"] = 45m;
+            TacticsSession.Click(dialog, "btnSave");
+            dialog.Close();
+
+            DataTable saved = TacticsManageLogic.Instance.GetStandardProcurementPriceByCondition(new StandardProcurementPriceEntity()).Tables[0];
+
+            Assert.Equal(new[] { "商品基准采购价管理保存成功！" }, _session.Messages);
+            Assert.Equal(new[] { "SX-001 优等品 30", "SX-002 优等品 45" },
+                saved.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + r["GradeName"] + " " + Convert.ToDecimal(r["StandardProcurementPrice"]).ToString("0")));
+        }
+
+        [Fact]
         public void ProcurementPriceOfASupplierIsSavedWithItsLines()
         {
             FrmAddEditProcurementPrice header = Open(new FrmAddEditProcurementPrice(Constant.EditStatus.AddNew));
