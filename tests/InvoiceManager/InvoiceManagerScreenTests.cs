@@ -2,6 +2,7 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Tests.InvoiceLayout;
@@ -105,6 +106,15 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
             LayoutBox copied = new LayoutBox();
             Assert.True(copied.ReadLayout((byte[])copy["InvoiceLayoutData"]));
             Assert.Equal(2, copied.OneGridItem.Columns.Count);
+        }
+
+        [Fact]
+        public void NameInUseIsTheLayoutsOwnNameInItsDepartment()
+        {
+            // As FrmInvoiceSaveAs and FrmNewInvoice ask before they save.
+            Assert.True(InvoiceManagerLogic.Instance.IsExistInvoice("2", 1, "订单格式", 1));
+            Assert.False(InvoiceManagerLogic.Instance.IsExistInvoice("2", 1, "副本-订单格式", 1));
+            Assert.False(InvoiceManagerLogic.Instance.IsExistInvoice("2", 2, "订单格式", 1));
         }
 
         [Fact]
