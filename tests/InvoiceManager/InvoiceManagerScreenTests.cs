@@ -2,6 +2,7 @@
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Tests.InvoiceLayout;
@@ -69,7 +70,7 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
             Assert.Equal("文字", ((TextItem)stored.GetItem(newItemID)).Text);
         }
 
-        [Fact(Skip = "Hangs after this session's merge (a dialog of the save-as path stays open); not traced yet (issue 36).")]
+        [Fact]
         public void LayoutSavedAsForAnotherDepartmentIsANewLayoutBesideTheFirst()
         {
             // As FrmInvoice's 编辑格式 opens it for layout 1; 另存为 asks for the copy's department.
@@ -105,6 +106,15 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
             LayoutBox copied = new LayoutBox();
             Assert.True(copied.ReadLayout((byte[])copy["InvoiceLayoutData"]));
             Assert.Equal(2, copied.OneGridItem.Columns.Count);
+        }
+
+        [Fact]
+        public void NameInUseIsTheLayoutsOwnNameInItsDepartment()
+        {
+            // As FrmInvoiceSaveAs and FrmNewInvoice ask before they save.
+            Assert.True(InvoiceManagerLogic.Instance.IsExistInvoice("2", 1, "订单格式", 1));
+            Assert.False(InvoiceManagerLogic.Instance.IsExistInvoice("2", 1, "副本-订单格式", 1));
+            Assert.False(InvoiceManagerLogic.Instance.IsExistInvoice("2", 2, "订单格式", 1));
         }
 
         [Fact]
