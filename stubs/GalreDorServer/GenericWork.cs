@@ -160,7 +160,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
-                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result)))
+                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result) || SalesReports.Answer(_store, name, inputs, result)))
                 {
                     return result;
                 }

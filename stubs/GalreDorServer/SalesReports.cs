@@ -1,0 +1,240 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// The sales reports summed from the saved orders and sales (heads Order/Sales, with their names
+// filled as Names does; lines OrderDetail/SalesDetail; a sale's receipts SalesReceivable):
+// - GetDailyReconciliation (日报对账表, 210201): one row per receipt line of a sale dated in the
+//   request's AccountDateFrom..AccountDateTo (a sale with none: one row without a settlement type),
+//   with its sale's date, organizations, number and customer; the sale's own sums (goods total
+//   ReceivableAmount, earnest and deposit used) stand on its first row only, so sums count them once;
+// - GetSalesResultsRanking (经营情况排名, 21040201): the orders (InvoicesType 1), sales (2) or both
+//   (3) dated in the range, summed by salesman (StaffName, OrganizationName: InvoiceCount,
+//   Quantity, Amount), ranked by Amount;
+// - GetBestsellersAnalysisByMonths (畅销商品按月份, 21040207): the sales lines summed by goods (Code and
+//   its descriptive columns), in the day ranges before AccountDateTo that BestsellersSetupTime holds
+//   (StartDay, EndDay; else 0-30, 31-60, 61-90, 91-120, 121-180), then "Other" and "Total":
+//   SalesNumber (quantity), SalesTimes (sales), SalesAmount, CostAmount (CostPrice × quantity),
+//   ProfitAmount, FactSalesAmount, FactProfitAmount.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// Answers the sales reports from the saved documents.
+    /// </summary>
+    public static class SalesReports
+    {
+        private static readonly string[] Periods = { "One", "Two", "Three", "Four", "Five", "Other", "Total" };
+        private static readonly string[] PeriodSums = { "SalesNumber", "SalesTimes", "SalesAmount", "CostAmount", "ProfitAmount", "FactSalesAmount", "FactProfitAmount" };
+        private static readonly string[] GoodsColumns = { "Code", "OnlyCode", "GoodsName", "Specification", "ColorNumber", "GradeName", "VarietyName", "KindName", "UnitName", "BrandName", "SeriesName", "Package", "Acreage", "ExpandAttribute", "ExpandAttribute2" };
+
+        /// <summary>
+        /// Answers a sales report; false for any other operation.
+        /// </summary>
+        public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            object request = inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity);
+            Dictionary<string, object> values = request == null ? new Dictionary<string, object>()
+                : RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
+            switch (name.Name)
+            {
+                case "GetDailyReconciliation":
+                    result.Answer.Add(Reconciliation(store, values));
+                    return true;
+                case "GetSalesResultsRanking":
+                    result.Answer.Add(Ranking(store, values));
+                    return true;
+                case "GetBestsellersAnalysisByMonths":
+                    result.Answer.Add(ByPeriods(store, values));
+                    return true;
+            }
+            return false;
+        }
+
+        private static DataTable Reconciliation(DataStore store, Dictionary<string, object> request)
+        {
+            DataTable answer = new DataTable("DailyReconciliation");
+            foreach (string column in new[] { "InvoiceID", "InvoiceNo", "InvoiceTypeName", "OperationTypeName", "OrganizationName", "COrganizationName", "SalesmanName", "CStaffName", "SettlementTypeName",
+                "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "DocumentationClerk", "Remarks" })
+            {
+                answer.Columns.Add(column);
+            }
+            answer.Columns.Add("AccountDate", typeof(DateTime));
+            answer.Columns.Add("CreateTime", typeof(DateTime));
+            answer.Columns.Add("CheckStatus", typeof(bool));
+            foreach (string column in new[] { "ReceivableAmount", "ReceiptAmount", "VerificationSum", "FeeSettlementAmount", "PendAmount", "EarnestAmount", "DepositAmount" })
+            {
+                answer.Columns.Add(column, typeof(decimal));
+            }
+            DataTable receipts = store.Find("SalesReceivable");
+            foreach (DataRow sale in Heads(store, "Sales", request))
+            {
+                List<DataRow> own = receipts == null || !receipts.Columns.Contains("SalesID") ? new List<DataRow>()
+                    : Live(receipts).Where(r => Same(r["SalesID"], sale["SalesID"])).ToList();
+                for (int i = 0; i < Math.Max(1, own.Count); i++)
+                {
+                    DataRow row = answer.NewRow();
+                    row["InvoiceID"] = sale["SalesID"];
+                    row["InvoiceNo"] = Cell(sale, "SalesNo");
+                    row["InvoiceTypeName"] = "销售单";
+                    row["OrganizationName"] = Cell(sale, "OrganizationName");
+                    row["COrganizationName"] = Cell(sale, "OrganizationName");
+                    row["SalesmanName"] = Cell(sale, "StaffName");
+                    foreach (string column in new[] { "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "DocumentationClerk", "Remarks" })
+                    {
+                        row[column] = Cell(sale, column);
+                    }
+                    row["AccountDate"] = DateOf(sale).Date;
+                    row["CreateTime"] = RequestValues.DateOf(Cell(sale, "CreateTime")) ?? DateOf(sale);
+                    row["CheckStatus"] = false;
+                    row["SettlementTypeName"] = i < own.Count ? Cell(own[i], "SettlementTypeName") : DBNull.Value;
+                    row["ReceiptAmount"] = i < own.Count ? Number(own[i], "ReceivableSum") : 0m;
+                    row["ReceivableAmount"] = i == 0 ? Number(sale, "TotalAmount") : 0m;
+                    row["EarnestAmount"] = i == 0 ? Number(sale, "EarnestAmount") : 0m;
+                    row["DepositAmount"] = i == 0 ? Number(sale, "DepositReceivedAmount") : 0m;
+                    row["VerificationSum"] = 0m;
+                    row["FeeSettlementAmount"] = 0m;
+                    row["PendAmount"] = 0m;
+                    answer.Rows.Add(row);
+                }
+            }
+            return answer;
+        }
+
+        private static DataTable Ranking(DataStore store, Dictionary<string, object> request)
+        {
+            int type = request.ContainsKey("InvoicesType") ? Convert.ToInt32(request["InvoicesType"], CultureInfo.InvariantCulture) : 3;
+            List<Tuple<DataRow, decimal>> documents = new List<Tuple<DataRow, decimal>>();
+            if (type != 2)
+            {
+                documents.AddRange(Heads(store, "Order", request).Select(h => Tuple.Create(h, Lines(store, "OrderDetail", "OrderID", h).Sum(l => Number(l, "OrderQuantity")))));
+            }
+            if (type != 1)
+            {
+                documents.AddRange(Heads(store, "Sales", request).Select(h => Tuple.Create(h, Lines(store, "SalesDetail", "SalesID", h).Sum(l => Number(l, "SalesQuantity")))));
+            }
+            DataTable answer = new DataTable("SalesResultsRanking");
+            answer.Columns.Add("Ranking", typeof(int));
+            answer.Columns.Add("StaffName");
+            answer.Columns.Add("OrganizationName");
+            answer.Columns.Add("InvoiceCount", typeof(int));
+            answer.Columns.Add("Quantity", typeof(decimal));
+            answer.Columns.Add("Amount", typeof(decimal));
+            var staff = documents.GroupBy(d => Tuple.Create(Convert.ToString(Cell(d.Item1, "StaffName")), Convert.ToString(Cell(d.Item1, "OrganizationName"))))
+                .Select(g => new { g.Key, Count = g.Count(), Quantity = g.Sum(d => d.Item2), Amount = g.Sum(d => Number(d.Item1, "TotalAmount")) })
+                .OrderByDescending(g => g.Amount).ToList();
+            for (int i = 0; i < staff.Count; i++)
+            {
+                answer.Rows.Add(i + 1, staff[i].Key.Item1, staff[i].Key.Item2, staff[i].Count, staff[i].Quantity, staff[i].Amount);
+            }
+            return answer;
+        }
+
+        private static DataTable ByPeriods(DataStore store, Dictionary<string, object> request)
+        {
+            DateTime end = (request.ContainsKey("AccountDateTo") ? RequestValues.DateOf(request["AccountDateTo"]) : null) ?? DateTime.Today;
+            List<int> ends = new List<int> { 30, 60, 90, 120, 180 };
+            DataTable setup = store.Find("BestsellersSetupTime");
+            if (setup != null && setup.Columns.Contains("EndDay") && Live(setup).Count() >= 5)
+            {
+                ends = Live(setup).Select(r => Convert.ToInt32(r["EndDay"], CultureInfo.InvariantCulture)).Take(5).ToList();
+            }
+            DataTable answer = new DataTable("BestsellersAnalysisByMonths");
+            foreach (string column in GoodsColumns)
+            {
+                answer.Columns.Add(column);
+            }
+            foreach (string sum in PeriodSums)
+            {
+                foreach (string period in Periods)
+                {
+                    answer.Columns.Add(sum + period, typeof(decimal));
+                }
+            }
+            var lines = Heads(store, "Sales", new Dictionary<string, object>())
+                .Where(h => DateOf(h).Date <= end.Date)
+                .SelectMany(h => Lines(store, "SalesDetail", "SalesID", h).Select(l => new { Head = h, Line = l, Days = (end.Date - DateOf(h).Date).Days }));
+            foreach (var goods in lines.GroupBy(l => Convert.ToString(Cell(l.Line, "Code"))))
+            {
+                DataRow row = answer.NewRow();
+                foreach (string column in GoodsColumns)
+                {
+                    row[column] = Cell(goods.First().Line, column);
+                }
+                for (int p = 0; p < Periods.Length; p++)
+                {
+                    int at = p;
+                    var own = goods.Where(l => at == 6 || (at == 5 ? l.Days > ends[4] : l.Days <= ends[at] && (at == 0 || l.Days > ends[at - 1]))).ToList();
+                    decimal amount = own.Sum(l => Number(l.Line, "Amount"));
+                    decimal cost = own.Sum(l => Number(l.Line, "CostPrice") * Number(l.Line, "SalesQuantity"));
+                    row["SalesNumber" + Periods[p]] = own.Sum(l => Number(l.Line, "SalesQuantity"));
+                    row["SalesTimes" + Periods[p]] = own.Select(l => Convert.ToString(l.Head["SalesID"], CultureInfo.InvariantCulture)).Distinct().Count();
+                    row["SalesAmount" + Periods[p]] = amount;
+                    row["CostAmount" + Periods[p]] = cost;
+                    row["ProfitAmount" + Periods[p]] = amount - cost;
+                    row["FactSalesAmount" + Periods[p]] = amount;
+                    row["FactProfitAmount" + Periods[p]] = amount - cost;
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// The saved heads of a table dated in the request's AccountDateFrom..AccountDateTo (days), with
+        /// the names of their keys.
+        /// </summary>
+        private static List<DataRow> Heads(DataStore store, string table, Dictionary<string, object> request)
+        {
+            DataTable heads = store.Find(table);
+            if (heads == null)
+            {
+                return new List<DataRow>();
+            }
+            DateTime? from = request.ContainsKey("AccountDateFrom") ? RequestValues.DateOf(request["AccountDateFrom"]) : null;
+            DateTime? to = request.ContainsKey("AccountDateTo") ? RequestValues.DateOf(request["AccountDateTo"]) : null;
+            DataTable named = heads.Clone();
+            foreach (DataRow head in Live(heads).Where(h => (from == null || DateOf(h).Date >= from.Value.Date) && (to == null || DateOf(h).Date <= to.Value.Date)))
+            {
+                named.ImportRow(head);
+            }
+            Names.Fill(store, named);
+            return named.Rows.Cast<DataRow>().ToList();
+        }
+
+        private static IEnumerable<DataRow> Lines(DataStore store, string table, string key, DataRow head)
+        {
+            DataTable lines = store.Find(table);
+            return lines == null || !lines.Columns.Contains(key) ? Enumerable.Empty<DataRow>() : Live(lines).Where(l => Same(l[key], head[key]));
+        }
+
+        private static IEnumerable<DataRow> Live(DataTable table)
+        {
+            return table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
+        }
+
+        private static DateTime DateOf(DataRow row)
+        {
+            return RequestValues.DateOf(Cell(row, "AccountDate")) ?? RequestValues.DateOf(Cell(row, "CreateTime")) ?? DateTime.Today;
+        }
+
+        private static object Cell(DataRow row, string column)
+        {
+            return row.Table.Columns.Contains(column) ? row[column] : DBNull.Value;
+        }
+
+        private static decimal Number(DataRow row, string column)
+        {
+            object value = Cell(row, column);
+            decimal number;
+            return value != DBNull.Value && decimal.TryParse(Convert.ToString(value, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out number) ? number : 0m;
+        }
+
+        private static bool Same(object a, object b)
+        {
+            return RequestValues.Normalize(a) == RequestValues.Normalize(b);
+        }
+    }
+}
