@@ -9,10 +9,10 @@
 //   (3) dated in the range, summed by salesman (StaffName, OrganizationName: InvoiceCount,
 //   Quantity, Amount), ranked by Amount;
 // - GetBestsellersAnalysisByMonths (畅销商品按月份, 21040207): the sales lines summed by goods (Code and
-//   its descriptive columns), in the day ranges before AccountDateTo that BestsellersSetupTime holds
+//   its descriptive columns and DecimalPlaces), in the day ranges before AccountDateTo that BestsellersSetupTime holds
 //   (StartDay, EndDay; else 0-30, 31-60, 61-90, 91-120, 121-180), then "Other" and "Total":
 //   SalesNumber (quantity), SalesTimes (sales), SalesAmount, CostAmount (CostPrice × quantity),
-//   ProfitAmount, FactSalesAmount, FactProfitAmount.
+//   ProfitAmount, FactSalesAmount, FactProfitAmount; of the sales of the types ticked (SalesTypeName ",1,19,").
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -28,7 +28,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
     {
         private static readonly string[] Periods = { "One", "Two", "Three", "Four", "Five", "Other", "Total" };
         private static readonly string[] PeriodSums = { "SalesNumber", "SalesTimes", "SalesAmount", "CostAmount", "ProfitAmount", "FactSalesAmount", "FactProfitAmount" };
-        private static readonly string[] GoodsColumns = { "Code", "OnlyCode", "GoodsName", "Specification", "ColorNumber", "GradeName", "VarietyName", "KindName", "UnitName", "BrandName", "SeriesName", "Package", "Acreage", "ExpandAttribute", "ExpandAttribute2" };
+        private static readonly string[] GoodsColumns = { "Code", "OnlyCode", "GoodsName", "Specification", "ColorNumber", "GradeName", "VarietyName", "KindName", "UnitName", "BrandName", "SeriesName", "Package", "Acreage", "ExpandAttribute", "ExpandAttribute2", "DecimalPlaces" };
 
         /// <summary>
         /// Answers a sales report; false for any other operation.
@@ -153,8 +153,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     answer.Columns.Add(sum + period, typeof(decimal));
                 }
             }
+            // The sales types ticked come as ",1,19," (SalesTypeName).
+            string[] types = Convert.ToString(request.ContainsKey("SalesTypeName") ? request["SalesTypeName"] : null).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             var lines = Heads(store, "Sales", new Dictionary<string, object>())
-                .Where(h => DateOf(h).Date <= end.Date)
+                .Where(h => DateOf(h).Date <= end.Date && (types.Length == 0 || types.Contains(RequestValues.Normalize(Cell(h, "SalesType")))))
                 .SelectMany(h => Lines(store, "SalesDetail", "SalesID", h).Select(l => new { Head = h, Line = l, Days = (end.Date - DateOf(h).Date).Days }));
             foreach (var goods in lines.GroupBy(l => Convert.ToString(Cell(l.Line, "Code"))))
             {

@@ -39,11 +39,29 @@ namespace Brisalin.LANLEVO.Tests.BusinessAnalysis
         }
 
         /// <summary>
-        /// A grade saved in 商品等级 (010304) is listed and ticked in 按月份's grade list, so its
-        /// query passes the grade check.
+        /// 按月份 sums the saved sales lines by goods, today's in the first period (0-30 days)
+        /// and in the total.
         /// </summary>
         [Fact]
-        public void ByMonthsTicksTheGradesSavedIn010304()
+        public void ByMonthsSumsTheSavedSalesByGoods()
+        {
+            SaveGrade();
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 1m, 80m });
+
+            FrmBestsellersAnalysisByMonths screen = FrmBestsellersAnalysisByMonths.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            DataTable listed = (DataTable)ReportSession.Control<DataGridView>(screen, "dgvVolumeRanking").DataSource;
+            screen.Close();
+
+            DataRow g001 = listed.Select("Code = 'G001'")[0];
+            Assert.Equal(2, listed.Rows.Count);
+            Assert.Equal(new object[] { 3m, 2m, 280m, 280m, 0m }, new[] { g001["SalesNumberOne"], g001["SalesTimesOne"], g001["SalesAmountOne"], g001["SalesAmountTotal"], g001["SalesAmountTwo"] });
+        }
+
+        private static void SaveGrade()
         {
             FrmGoodsGrade grades = FrmGoodsGrade.Instance();
             grades.Show();
@@ -56,6 +74,16 @@ namespace Brisalin.LANLEVO.Tests.BusinessAnalysis
             ReportSession.Control<Button>(grades, "btnSave").PerformClick();
             Application.DoEvents();
             grades.Close();
+        }
+
+        /// <summary>
+        /// A grade saved in 商品等级 (010304) is listed and ticked in 按月份's grade list, so its
+        /// query passes the grade check.
+        /// </summary>
+        [Fact]
+        public void ByMonthsTicksTheGradesSavedIn010304()
+        {
+            SaveGrade();
 
             FrmBestsellersAnalysisByMonths screen = FrmBestsellersAnalysisByMonths.Instance();
             screen.Show();

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
@@ -76,6 +77,26 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
                 table.Rows.Add(row);
             }
             return table;
+        }
+
+        /// <summary>
+        /// Saves a sale as the sales dialog does (OrderManageLogic.SaveSales): goods lines
+        /// (code, quantity, price), the amount received in cash, the given salesman.
+        /// </summary>
+        public static void SaveSales(int staffID, decimal received, params object[][] lines)
+        {
+            DataTable detail = Table("SalesDetail", new[] { "Code", "SalesQuantity", "SalesPrice", "Amount" },
+                lines.Select(l => new[] { l[0], l[1], l[2], (decimal)l[1] * (decimal)l[2] }).ToArray());
+            decimal total = detail.Rows.Cast<DataRow>().Sum(r => (decimal)r["Amount"]);
+            DataTable receipts = Table("Receivable", new[] { "SettlementTypeID", "SettlementTypeName", "ReceivableSum" }, new object[] { 1, "现金", received });
+            Sales sales = new Sales
+            {
+                SalesType = 1, CustomerCode = "C001", CustomerName = "张三", ChannelID = 1, OrganizationID = 1, StaffID = staffID,
+                GoodsAmount = total, TotalAmount = total, ReceivableAmount = received, SalesDetail = detail, Receivable = receipts,
+            };
+            int salesID = 0;
+            string errorMsg = string.Empty, salesNo = string.Empty, remarks = string.Empty;
+            OrderManageLogic.Instance.SaveSales(sales, ref salesID, ref errorMsg, ref salesNo, ref remarks);
         }
 
         public static T Control<T>(Control form, string name) where T : class

@@ -1,14 +1,15 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.ReportManager;
 using Xunit;
 
 namespace Brisalin.LANLEVO.Tests.ReportManager
 {
     /// <summary>
-    /// The sales ranking screens (function codes 210402xx) query the server over their conditions
-    /// and list its rows.
+    /// 销售业绩排行 (21040201) and 日结对账表 (210201) sum the sales saved through the sales dialog.
     /// </summary>
     [Collection("WebServiceManager")]
     public class SalesRankingTests : IDisposable
@@ -20,26 +21,48 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             _session.Dispose();
         }
 
-        [Fact]
-        public void ResultsRankingListsTheServersRankingRows()
+        private static DataGridView Search(Form screen)
         {
-            DataTable ranking = new DataTable("SalesResultsRanking");
-            ranking.Columns.Add("StaffName");
-            ranking.Columns.Add("SalesAmount", typeof(decimal));
-            ranking.Rows.Add("张三", 1200m);
-            ranking.Rows.Add("李四", 800m);
-            _session.Seed(ranking);
-
-            FrmSalesResultsRanking screen = FrmSalesResultsRanking.Instance();
             screen.Show();
             Application.DoEvents();
             ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
-            DataTable listed = (DataTable)ReportSession.Control<DataGridView>(screen, "dgvReport").DataSource;
+            return ReportSession.Control<DataGridView>(screen, "dgvReport");
+        }
+
+        [Fact]
+        public void ResultsRankingRanksTheSalesmenBySavedSalesAmount()
+        {
+            int li = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李四", OrganizationID = 1, ValueFlag = 1 }, null);
+            int zhang = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S02", StaffName = "张三", OrganizationID = 1, ValueFlag = 1 }, null);
+            ReportSession.SaveSales(li, 0m, new object[] { "G001", 1m, 80m });
+            ReportSession.SaveSales(zhang, 0m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
+            ReportSession.SaveSales(li, 0m, new object[] { "G002", 1m, 50m });
+
+            FrmSalesResultsRanking screen = FrmSalesResultsRanking.Instance();
+            DataTable listed = (DataTable)Search(screen).DataSource;
             screen.Close();
 
             Assert.Empty(_session.Messages);
-            Assert.Equal(2, listed.Rows.Count);
-            Assert.Equal("张三", listed.Rows[0]["StaffName"]);
+            Assert.Equal(new object[] { "张三", 350m, "李四", 130m }, new[] { listed.Rows[0]["StaffName"], listed.Rows[0]["Amount"], listed.Rows[1]["StaffName"], listed.Rows[1]["Amount"] });
+        }
+
+        /// <summary>
+        /// Each saved sale is a row with its goods total and what was received; the total row sums them.
+        /// </summary>
+        [Fact]
+        public void DailyReconciliationSumsTheSavedSalesAndTheirReceipts()
+        {
+            ReportSession.SaveSales(1, 300m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
+            ReportSession.SaveSales(1, 80m, new object[] { "G001", 1m, 80m });
+
+            FrmDailyReconciliation screen = FrmDailyReconciliation.Instance();
+            DataGridView report = Search(screen);
+            string[] totals = { report.Controls["txtReceivableAmount"].Text, report.Controls["txtReceiptAmount"].Text };
+            int rows = ((DataTable)report.DataSource).Rows.Count;
+            screen.Close();
+
+            Assert.Equal(2, rows);
+            Assert.Equal(new[] { 430m, 380m }, new[] { decimal.Parse(totals[0]), decimal.Parse(totals[1]) });
         }
     }
 }

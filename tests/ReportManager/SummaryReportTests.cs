@@ -12,7 +12,7 @@ using Xunit;
 namespace Brisalin.LANLEVO.Tests.ReportManager
 {
     /// <summary>
-    /// The summary screens (销售/库存/采购/客服统计, 日报对账表) query their template's grouping
+    /// The summary screens (销售/库存/采购/客服统计) query their template's grouping
     /// fields and the rows they group. The pivot (PivotDataTable) serves only a process whose
     /// executable file (Process.MainModule) is VALRILIN.exe (or its test host PivotDataTableTest.exe);
     /// the test process is the Mono runtime, so there the screens list the rows and the pivot is
@@ -45,10 +45,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
                     "ApprovedQuantity", "VerificationQuantity", "ToDeliveryQuantity", "BOMQuantity", "BOMAmount", "Amount" },
                     new object[] { 1, 1, "G001", 2, 10m, 10m, 0m, 10m, 0m, 0m, 500m }),
                 ReportSession.Table("Installation", new[] { "InstallationID", "StaffName", "DecimalPlaces", "Quantity", "FinishQuantity", "NoFinishQuantity" },
-                    new object[] { 1, "王五", 2, 4m, 3m, 1m }),
-                ReportSession.Table("ReceivablesPay", new[] { "ReceivablesPayID", "AccountDate", "OrganizationName", "COrganizationName", "SettlementTypeName",
-                    "ReceivableAmount", "ReceiptAmount", "EarnestAmount", "DepositAmount", "VerificationSum", "PendAmount" },
-                    new object[] { 1, DateTime.Today, "总部", "总部", "现金", 350m, 300m, 0m, 0m, 0m, 0m }));
+                    new object[] { 1, "王五", 2, 4m, 3m, 1m }));
             // The templates, as 自定义单据模板 (010610) saves them (TemplateID 1 to 4); their grouping
             // fields above are put in the store, as no screen saves them.
             foreach (string[] template in new[] { new[] { "按商品", "H0000001" }, new[] { "按客户", "H0000002" }, new[] { "按商品", "H0000003" }, new[] { "按人员", "H0000005" } })
@@ -133,12 +130,6 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         public void CustomServiceSummaryListsTheArrangementsAndThePivotIsRefusedOutsideVALRILIN()
         {
             AssertPivotRefused(Search(FrmCustomServiceSummarys.Instance(), "dgvServiceDetail", "dgvService"), 1);
-        }
-
-        [Fact]
-        public void DailyReconciliationListsTheReceiptsAndThePivotIsRefusedOutsideVALRILIN()
-        {
-            AssertPivotRefused(Search(FrmDailyReconciliation.Instance(), "dgvReport", "dgvReportT"), 1);
         }
 
         [Fact]
