@@ -18,7 +18,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
     /// Searches the print templates of the documents (InvoiceManagerLogic.GetCustomReportTemplates)
     /// and adds (SaveCustomReportTemplates), edits (SaveEditReportTemplates) or deletes
     /// (DeleteCustomReportTemplates) one in the panel under the conditions. A template needs a name
-    /// and the code of the document it prints.
+    /// and the code of the document it prints; its grouping objects (ReportTable) are ticked among the
+    /// report's objects (GetAddReportObject, GetEditReportObject), which the summaries group by.
     /// </summary>
     public class FrmCustomReportTemplates : DockPanelBase
     {
@@ -47,6 +48,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         private TextBox txtEditReportCode;
         private TextBox txtEditReportName;
         private TextBox txtEditRemarks;
+        private CheckedListBox clbReportObjects;
         private dkButton btnSave;
         private dkButton btnCancel;
         private DataGridView dgvTemplates;
@@ -123,6 +125,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.txtEditReportCode = new TextBox();
             this.txtEditReportName = new TextBox();
             this.txtEditRemarks = new TextBox();
+            this.clbReportObjects = new CheckedListBox();
             this.btnSave = new dkButton();
             this.btnCancel = new dkButton();
             this.dgvTemplates = new DataGridView();
@@ -244,6 +247,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.gbxEdit.Controls.Add(this.txtEditRemarks);
             this.gbxEdit.Controls.Add(this.btnSave);
             this.gbxEdit.Controls.Add(this.btnCancel);
+            this.gbxEdit.Controls.Add(this.clbReportObjects);
             this.gbxEdit.Dock = DockStyle.Top;
             this.gbxEdit.Enabled = false;
             this.gbxEdit.Name = "gbxEdit";
@@ -283,6 +287,15 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.txtEditReportCode.Name = "txtEditReportCode";
             this.txtEditReportCode.Size = new Size(120, 21);
             this.txtEditReportCode.TabIndex = 1;
+            this.txtEditReportCode.TextChanged += new EventHandler(this.txtEditReportCode_TextChanged);
+            // 
+            // clbReportObjects
+            // 
+            this.clbReportObjects.CheckOnClick = true;
+            this.clbReportObjects.Location = new Point(660, 14);
+            this.clbReportObjects.Name = "clbReportObjects";
+            this.clbReportObjects.Size = new Size(220, 68);
+            this.clbReportObjects.TabIndex = 6;
             // 
             // lblEditReportName
             // 
@@ -466,6 +479,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             txtEditReportCode.Text = Convert.ToString(row.Cells["ReportCode"].Value);
             txtEditReportName.Text = Convert.ToString(row.Cells["ReportName"].Value);
             txtEditRemarks.Text = Convert.ToString(row.Cells["Remarks"].Value);
+            LoadReportObjects();
             gbxEdit.Enabled = true;
             txtEditTemplateName.Focus();
         }
@@ -540,6 +554,13 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 template.Remarks = txtEditRemarks.Text.Trim();
                 template.isAdd = _editTemplateID == 0;
                 template.isEdit = _editTemplateID != 0;
+                template.ReportTable = new DataTable("ReportTable");
+                template.ReportTable.Columns.Add("ReportObjectCode", typeof(string));
+                template.ReportTable.Columns.Add("ReportObjectName", typeof(string));
+                foreach (DataRowView reportObject in clbReportObjects.CheckedItems)
+                {
+                    template.ReportTable.Rows.Add(reportObject["ReportObjectCode"], reportObject["ReportObjectName"]);
+                }
 
                 EnableControls(false);
                 int result = Convert.ToInt32(DoAsync(() =>
@@ -648,6 +669,56 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// 按查询条件查询模板
         /// </summary>
         /// <param name="warnEmpty">没有数据时是否提示</param>
+        /// <summary>
+        /// 单据编码变更时重新取得报表对象
+        /// </summary>
+        /// <param name="sender">触发本事件的对象</param>
+        /// <param name="e">事件参数</param>
+        private void txtEditReportCode_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                LoadReportObjects();
+            }
+            catch (Exception ex)
+            {
+                EnableControls(true);
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+        }
+
+        /// <summary>
+        /// 列出单据编码的报表对象（新建：GetAddReportObject；修改：GetEditReportObject，勾选模板已有的对象）
+        /// </summary>
+        private void LoadReportObjects()
+        {
+            clbReportObjects.DataSource = null;
+            if (string.IsNullOrEmpty(txtEditReportCode.Text.Trim()))
+            {
+                return;
+            }
+            CustomReportTemplates template = new CustomReportTemplates();
+            template.TemplateID = _editTemplateID;
+            template.ReportCode = txtEditReportCode.Text.Trim();
+            int templateID = _editTemplateID;
+            EnableControls(false);
+            DataSet objects = (DataSet)DoAsync(() => { return templateID == 0 ? InvoiceManagerLogic.Instance.GetAddReportObject(template) : InvoiceManagerLogic.Instance.GetEditReportObject(template); });
+            DataSet chosen = templateID == 0 ? null : (DataSet)DoAsync(() => { return ReportManagerLogic.Instance.GetCustomerReportTemplateObject(templateID); });
+            EnableControls(true);
+            if (objects == null || objects.Tables.Count == 0)
+            {
+                return;
+            }
+            clbReportObjects.DisplayMember = "ReportObjectName";
+            clbReportObjects.ValueMember = "ReportObjectCode";
+            clbReportObjects.DataSource = objects.Tables[0];
+            for (int i = 0; chosen != null && chosen.Tables.Count > 0 && i < objects.Tables[0].Rows.Count; i++)
+            {
+                string code = Convert.ToString(objects.Tables[0].Rows[i]["ReportObjectCode"]);
+                clbReportObjects.SetItemChecked(i, chosen.Tables[0].Select("ReportObjectCode = '" + code.Replace("'", "''") + "'").Length > 0);
+            }
+        }
+
         private void SearchTemplates(bool warnEmpty)
         {
             CustomReportTemplates condition = _condition;

@@ -12,7 +12,11 @@
 //   its descriptive columns and DecimalPlaces), in the day ranges before AccountDateTo that BestsellersSetupTime holds
 //   (StartDay, EndDay; else 0-30, 31-60, 61-90, 91-120, 121-180), then "Other" and "Total":
 //   SalesNumber (quantity), SalesTimes (sales), SalesAmount, CostAmount (CostPrice × quantity),
-//   ProfitAmount, FactSalesAmount, FactProfitAmount; of the sales of the types ticked (SalesTypeName ",1,19,").
+//   ProfitAmount, FactSalesAmount, FactProfitAmount; of the sales of the types ticked (SalesTypeName ",1,19,");
+// - GetSalesSummarysata (销售汇总表, 21030201): the grouping fields of the request's template
+//   (CustomerReportTemplateObject by TemplateID: ReportObjectCode, ReportObjectName), the lines of the
+//   orders (InvoicesType 1), sales (2) or both (3) dated in the range summed by those fields, and the
+//   lines themselves in the columns of the screen's detail grid (GoodsCode, CustomerName, Quantity…).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -45,6 +49,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     return true;
                 case "GetSalesResultsRanking":
                     result.Answer.Add(Ranking(store, values));
+                    return true;
+                case "GetSalesSummarysata":
+                    result.Answer.AddRange(Summary(store, values));
                     return true;
                 case "GetBestsellersAnalysisByMonths":
                     result.Answer.Add(ByPeriods(store, values));
@@ -182,6 +189,102 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 answer.Rows.Add(row);
             }
             return answer;
+        }
+
+        private static readonly string[] SummarySums = { "Quantity", "FactOccupyQuantity", "FactToSalesQuantity", "Amount", "FactSalesAmount", "CostAmount", "OutQuantity", "ReturnQuantity" };
+
+        private static DataTable[] Summary(DataStore store, Dictionary<string, object> request)
+        {
+            DataTable objects = store.Find("CustomerReportTemplateObject");
+            DataTable fields = objects == null ? new DataTable("CustomerReportTemplateObject") : objects.Clone();
+            if (objects != null && objects.Columns.Contains("TemplateID") && request.ContainsKey("TemplateID"))
+            {
+                foreach (DataRow row in Live(objects).Where(r => Same(r["TemplateID"], request["TemplateID"])))
+                {
+                    fields.ImportRow(row);
+                }
+            }
+            DataTable lines = new DataTable("SalesSummaryDetail");
+            foreach (string column in new[] { "InvoiceNO", "DocType", "GoodsCode", "GoodsOnlyCode", "GoodsName", "GoodsBrand", "GoodsVariety", "GoodsKind", "GoodsSeries", "GoodsGrade",
+                "GoodsColorNumber", "GoodsSpecification", "GoodsWarehouse", "PositionNumber", "OrganizationName", "StaffName", "CustomerCode", "CustomerName", "CustomerChannel", "Remarks", "DecimalPlaces" })
+            {
+                lines.Columns.Add(column);
+            }
+            lines.Columns.Add("AccountDate", typeof(DateTime));
+            foreach (string column in SummarySums.Concat(new[] { "Price", "CostPrice", "MarkedPrice", "Discount", "DeliveryQuantity", "InstallationQuantity" }))
+            {
+                lines.Columns.Add(column, typeof(decimal));
+            }
+            int type = request.ContainsKey("InvoicesType") ? Convert.ToInt32(request["InvoicesType"], CultureInfo.InvariantCulture) : 3;
+            foreach (string[] kind in new[] { new[] { "Order", "OrderDetail", "OrderID", "OrderNo", "销售订单", "OrderQuantity", "OrderPrice", "1" }, new[] { "Sales", "SalesDetail", "SalesID", "SalesNo", "销售单", "SalesQuantity", "SalesPrice", "2" } })
+            {
+                if (type != 3 && kind[7] != type.ToString(CultureInfo.InvariantCulture))
+                {
+                    continue;
+                }
+                foreach (DataRow head in Heads(store, kind[0], request))
+                {
+                    foreach (DataRow line in Lines(store, kind[1], kind[2], head))
+                    {
+                        decimal quantity = Number(line, kind[5]);
+                        DataRow row = lines.NewRow();
+                        row["InvoiceNO"] = Cell(head, kind[3]);
+                        row["DocType"] = kind[4];
+                        foreach (string[] pair in new[] { new[] { "GoodsCode", "Code" }, new[] { "GoodsOnlyCode", "OnlyCode" }, new[] { "GoodsName", "GoodsName" }, new[] { "GoodsBrand", "BrandName" },
+                            new[] { "GoodsVariety", "VarietyName" }, new[] { "GoodsKind", "KindName" }, new[] { "GoodsSeries", "SeriesName" }, new[] { "GoodsGrade", "GradeName" },
+                            new[] { "GoodsColorNumber", "ColorNumber" }, new[] { "GoodsSpecification", "Specification" }, new[] { "GoodsWarehouse", "WarehouseName" }, new[] { "PositionNumber", "PositionNumber" },
+                            new[] { "Remarks", "Remarks" }, new[] { "DecimalPlaces", "DecimalPlaces" } })
+                        {
+                            row[pair[0]] = Cell(line, pair[1]);
+                        }
+                        foreach (string[] pair in new[] { new[] { "OrganizationName", "OrganizationName" }, new[] { "StaffName", "StaffName" }, new[] { "CustomerCode", "CustomerCode" },
+                            new[] { "CustomerName", "CustomerName" }, new[] { "CustomerChannel", "ChannelName" } })
+                        {
+                            row[pair[0]] = Cell(head, pair[1]);
+                        }
+                        row["AccountDate"] = DateOf(head).Date;
+                        row["Quantity"] = quantity;
+                        row["Price"] = Number(line, kind[6]);
+                        row["Amount"] = Number(line, "Amount");
+                        row["FactSalesAmount"] = Number(line, "Amount");
+                        row["CostPrice"] = Number(line, "CostPrice");
+                        row["CostAmount"] = Number(line, "CostPrice") * quantity;
+                        row["MarkedPrice"] = Number(line, "MarkedPrice");
+                        row["Discount"] = Number(line, "Discount");
+                        foreach (string column in new[] { "FactOccupyQuantity", "FactToSalesQuantity", "OutQuantity", "ReturnQuantity", "DeliveryQuantity", "InstallationQuantity" })
+                        {
+                            row[column] = Number(line, column);
+                        }
+                        lines.Rows.Add(row);
+                    }
+                }
+            }
+            // The summary: one row per value of the grouping fields the lines hold, with their sums.
+            List<string> by = fields.Columns.Contains("ReportObjectCode")
+                ? Live(fields).Select(r => Convert.ToString(r["ReportObjectCode"])).Where(lines.Columns.Contains).ToList() : new List<string>();
+            DataTable summary = new DataTable("SalesSummary");
+            foreach (string column in by)
+            {
+                summary.Columns.Add(column, lines.Columns[column].DataType);
+            }
+            foreach (string column in SummarySums)
+            {
+                summary.Columns.Add(column, typeof(decimal));
+            }
+            foreach (var group in lines.Rows.Cast<DataRow>().GroupBy(r => string.Join("\u0001", by.Select(c => Convert.ToString(r[c], CultureInfo.InvariantCulture)))))
+            {
+                DataRow row = summary.NewRow();
+                foreach (string column in by)
+                {
+                    row[column] = group.First()[column];
+                }
+                foreach (string column in SummarySums)
+                {
+                    row[column] = group.Sum(r => (decimal)r[column]);
+                }
+                summary.Rows.Add(row);
+            }
+            return new[] { fields, summary, lines };
         }
 
         /// <summary>

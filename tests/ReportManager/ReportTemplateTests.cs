@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.View.ReportManager;
 using Brisalin.LANLEVO.View.SystemManager;
@@ -45,6 +46,49 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
 
             Assert.Equal(1, offered.Rows.Count);
             Assert.Equal("按客户", offered.Rows[0]["TemplateName"]);
+        }
+
+        /// <summary>
+        /// A template of 销售汇总表 made in 010610 with 商品编码 ticked: the summary sums the saved
+        /// sales' lines by goods, its total row sums them all, and a double-click on a summary row
+        /// lists the lines behind it.
+        /// </summary>
+        [Fact]
+        public void SalesSummaryGroupsTheSavedSalesByTheObjectTickedIn010610()
+        {
+            FrmCustomReportTemplates templates = FrmCustomReportTemplates.Instance();
+            templates.Show();
+            Application.DoEvents();
+            ReportSession.Click(templates, "tsrOperate", "tsbtnAdd");
+            ReportSession.Control<TextBox>(templates, "txtEditTemplateName").Text = "按商品";
+            ReportSession.Control<TextBox>(templates, "txtEditReportCode").Text = "H0000002";
+            CheckedListBox objects = ReportSession.Control<CheckedListBox>(templates, "clbReportObjects");
+            objects.SetItemChecked(objects.FindStringExact("商品编码"), true);
+            ReportSession.Control<Button>(templates, "btnSave").PerformClick();
+            Application.DoEvents();
+            templates.Close();
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 1m, 80m });
+
+            FrmSalesSummarys summary = FrmSalesSummarys.Instance();
+            summary.Show();
+            Application.DoEvents();
+            ReportSession.Click(summary, "tsrOperate", "tsbtnSearch");
+            DataGridView grid = ReportSession.Control<DataGridView>(summary, "dgvSales");
+            DataTable grouped = (DataTable)grid.DataSource;
+            string total = grid.Controls["txtAmount"].Text;
+            DataRow g001 = grouped.Select("GoodsCode = 'G001'")[0];
+            grid.CurrentCell = grid.Rows[grouped.Rows.IndexOf(g001)].Cells["Main_GoodsCode"];
+            // As a double-click on the cell does.
+            typeof(FrmSalesSummarys).GetMethod("dgvSales_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(summary, new object[] { grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex) });
+            int behind = ReportSession.Control<DataGridView>(summary, "dgvSalesDetail").Rows.Count;
+            summary.Close();
+
+            Assert.Equal(2, grouped.Rows.Count);
+            Assert.Equal(new object[] { 3m, 280m }, new[] { g001["Quantity"], g001["Amount"] });
+            Assert.Equal(430m, decimal.Parse(total));
+            Assert.Equal(2, behind);
         }
     }
 }

@@ -94,26 +94,6 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             Assert.Equal(2, grids[1].Rows.Count);
         }
 
-        /// <summary>
-        /// The summary grid's total row sums the amounts and quantities of the rows listed
-        /// (Mono binds the rows without RowsAdded, so the totals are counted when the grid's
-        /// total row is rebuilt: 自动调整列宽 does that, as it does under .NET).
-        /// </summary>
-        [Fact]
-        public void SalesSummaryTotalRowSumsTheAmountsAndQuantities()
-        {
-            FrmSalesSummarys screen = FrmSalesSummarys.Instance();
-            screen.Show();
-            Application.DoEvents();
-            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
-            ReportSession.Click(screen, "tsrOperate", "tsbtnAdaptive");
-            DataGridView summary = ReportSession.Control<DataGridView>(screen, "dgvSales");
-            string[] totals = { summary.Controls["txtAmount"].Text, summary.Controls["txtQuantity"].Text, summary.Controls["txtCostAmount"].Text };
-            screen.Close();
-
-            Assert.Equal(new[] { 430m, 6m, 250m }, new[] { decimal.Parse(totals[0]), decimal.Parse(totals[1]), decimal.Parse(totals[2]) });
-        }
-
         [Fact]
         public void InventorySummaryListsTheStockAndThePivotIsRefusedOutsideVALRILIN()
         {
