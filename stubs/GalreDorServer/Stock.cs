@@ -49,12 +49,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         private static readonly string[] Quantities = { "InventoryQuantity", "BalanceQuantity", "ThisInventoryQuantity" };
 
-        /// <summary>The columns the inventory report (GetInventoryReport) reads from a stock row beside its
-        /// quantities: its other quantities and limits, the goods' kind, package and area, and the box,
-        /// piece and area columns the report fills in.</summary>
+        /// <summary>The columns the inventory report (GetInventoryReport) and the inventory summary
+        /// (GetInventorySummaryData) read from a stock row beside its quantities: its other quantities and
+        /// limits, the goods' kind, package and area, and the box, piece and area columns the report fills in.</summary>
         private static readonly string[] Reported = { "FreezeQuantity", "OccupyQuantity", "NoDeliveryQuantity", "NoManufactureDeliveryQuantity",
             "NoBreakageDeliveryQuantity", "WarningLowerLimit", "WarningTopLimit", "NoRecoverQuantity", "NoTransferInQuantity", "NoTransferOutQuantity",
-            "NoBookOccupyQuantity", "ThresholdValue", "Acreage", "M2", "BalanceM2", "InventoryQuantityBox", "InventoryQuantityPiece", "BalanceQuantityBox", "BalanceQuantityPiece" };
+            "NoBookOccupyQuantity", "ThresholdValue", "Acreage", "M2", "BalanceM2", "InventoryQuantityBox", "InventoryQuantityPiece", "BalanceQuantityBox", "BalanceQuantityPiece",
+            "NoEnterQuantity", "OrderNoOccupyQuantity", "ProcessNoDeliveryQuantity", "AllocateNoOutQuantity", "AllocateNoInQuantity" };
 
         private static readonly string[] NotGoods = { "Quantity", "Price", "Sum", "Amount", "Remarks", "ValueFlag", "Status" };
 

@@ -2,6 +2,9 @@ using System;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.ReportManager;
 using Brisalin.LANLEVO.View.SystemManager;
 using Xunit;
@@ -56,17 +59,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         [Fact]
         public void SalesSummaryGroupsTheSavedSalesByTheObjectTickedIn010610()
         {
-            FrmCustomReportTemplates templates = FrmCustomReportTemplates.Instance();
-            templates.Show();
-            Application.DoEvents();
-            ReportSession.Click(templates, "tsrOperate", "tsbtnAdd");
-            ReportSession.Control<TextBox>(templates, "txtEditTemplateName").Text = "按商品";
-            ReportSession.Control<TextBox>(templates, "txtEditReportCode").Text = "H0000002";
-            CheckedListBox objects = ReportSession.Control<CheckedListBox>(templates, "clbReportObjects");
-            objects.SetItemChecked(objects.FindStringExact("商品编码"), true);
-            ReportSession.Control<Button>(templates, "btnSave").PerformClick();
-            Application.DoEvents();
-            templates.Close();
+            SaveTemplateByGoods("H0000002");
             ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
             ReportSession.SaveSales(1, 0m, new object[] { "G001", 1m, 80m });
 
@@ -89,6 +82,46 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             Assert.Equal(new object[] { 3m, 280m }, new[] { g001["Quantity"], g001["Amount"] });
             Assert.Equal(430m, decimal.Parse(total));
             Assert.Equal(2, behind);
+        }
+
+        /// <summary>
+        /// A template of 库存汇总表 made in 010610 with 商品编码 ticked: the summary lists the stock a
+        /// saved enter made and pivots it by goods (refused outside VALRILIN.exe, see SummaryReportTests).
+        /// </summary>
+        [Fact]
+        public void InventorySummaryListsTheStockASavedEnterMadeForItsTemplate()
+        {
+            SaveTemplateByGoods("H0000003");
+            DataTable lines = ReportSession.Table("EnterDetailData", new[] { "CodeID", "Code", "GradeID", "WarehouseID", "DecimalPlaces", "EnterQuantity" },
+                new object[] { 1, "SX-001", 1, 1, 2, 10m });
+            int enterID = 0;
+            InventoryLogic.Instance.SaveEnterData(new Enter { EnterDetailData = lines }, ref enterID);
+            _session.Messages.Clear();
+
+            FrmInventorySummarys summary = FrmInventorySummarys.Instance();
+            summary.Show();
+            Application.DoEvents();
+            ReportSession.Click(summary, "tsrOperate", "tsbtnSearch");
+            DataTable listed = (DataTable)ReportSession.Control<DataGridView>(summary, "dgvInventoryDetail").DataSource;
+            summary.Close();
+
+            Assert.Equal(new[] { Messages.MESSAGE_E001 }, _session.Messages);
+            Assert.Equal(new object[] { "SX-001", 10m }, new[] { listed.Rows[0]["GoodsCode"], listed.Rows[0]["InventoryQuantity"] });
+        }
+
+        private static void SaveTemplateByGoods(string reportCode)
+        {
+            FrmCustomReportTemplates templates = FrmCustomReportTemplates.Instance();
+            templates.Show();
+            Application.DoEvents();
+            ReportSession.Click(templates, "tsrOperate", "tsbtnAdd");
+            ReportSession.Control<TextBox>(templates, "txtEditTemplateName").Text = "按商品";
+            ReportSession.Control<TextBox>(templates, "txtEditReportCode").Text = reportCode;
+            CheckedListBox objects = ReportSession.Control<CheckedListBox>(templates, "clbReportObjects");
+            objects.SetItemChecked(objects.FindStringExact("商品编码"), true);
+            ReportSession.Control<Button>(templates, "btnSave").PerformClick();
+            Application.DoEvents();
+            templates.Close();
         }
     }
 }
