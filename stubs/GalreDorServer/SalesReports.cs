@@ -5,6 +5,7 @@
 //   request's AccountDateFrom..AccountDateTo (a sale with none: one row without a settlement type),
 //   with its sale's date, organizations, number and customer; the sale's own sums (goods total
 //   ReceivableAmount, earnest and deposit used) stand on its first row only, so sums count them once;
+//   as far as the request's keys select (SettlementTypeID, SalesmanID, CustomerCode);
 // - GetSalesResultsRanking (经营情况排名, 21040201): the orders (InvoicesType 1), sales (2) or both
 //   (3) dated in the range, summed by salesman (StaffName, OrganizationName: InvoiceCount,
 //   Quantity, Amount), ranked by Amount;
@@ -45,7 +46,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             switch (name.Name)
             {
                 case "GetDailyReconciliation":
-                    result.Answer.Add(Reconciliation(store, values));
+                    DataTable rows = Reconciliation(store, values);
+                    List<Condition> keys = RequestValues.Conditions(inputs);
+                    foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => !RequestValues.Matches(r, keys)).ToList())
+                    {
+                        rows.Rows.Remove(row);
+                    }
+                    result.Answer.Add(rows);
                     return true;
                 case "GetSalesResultsRanking":
                     result.Answer.Add(Ranking(store, values));
@@ -64,7 +71,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             DataTable answer = new DataTable("DailyReconciliation");
             foreach (string column in new[] { "InvoiceID", "InvoiceNo", "InvoiceTypeName", "OperationTypeName", "OrganizationName", "COrganizationName", "SalesmanName", "CStaffName", "SettlementTypeName",
-                "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "DocumentationClerk", "Remarks" })
+                "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "DocumentationClerk", "Remarks", "SettlementTypeID", "SalesmanID" })
             {
                 answer.Columns.Add(column);
             }
@@ -89,6 +96,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     row["OrganizationName"] = Cell(sale, "OrganizationName");
                     row["COrganizationName"] = Cell(sale, "OrganizationName");
                     row["SalesmanName"] = Cell(sale, "StaffName");
+                    row["SalesmanID"] = Cell(sale, "StaffID");
                     foreach (string column in new[] { "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "DocumentationClerk", "Remarks" })
                     {
                         row[column] = Cell(sale, column);
@@ -97,6 +105,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     row["CreateTime"] = RequestValues.DateOf(Cell(sale, "CreateTime")) ?? DateOf(sale);
                     row["CheckStatus"] = false;
                     row["SettlementTypeName"] = i < own.Count ? Cell(own[i], "SettlementTypeName") : DBNull.Value;
+                    row["SettlementTypeID"] = i < own.Count ? Cell(own[i], "SettlementTypeID") : DBNull.Value;
                     row["ReceiptAmount"] = i < own.Count ? Number(own[i], "ReceivableSum") : 0m;
                     row["ReceivableAmount"] = i == 0 ? Number(sale, "TotalAmount") : 0m;
                     row["EarnestAmount"] = i == 0 ? Number(sale, "EarnestAmount") : 0m;

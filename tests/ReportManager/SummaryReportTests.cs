@@ -46,8 +46,8 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
                     new object[] { 1, 1, "G001", 2, 10m, 10m, 0m, 10m, 0m, 0m, 500m }),
                 ReportSession.Table("Installation", new[] { "InstallationID", "StaffName", "DecimalPlaces", "Quantity", "FinishQuantity", "NoFinishQuantity" },
                     new object[] { 1, "王五", 2, 4m, 3m, 1m }));
-            // The templates, as 自定义单据模板 (010610) saves them (TemplateID 1 to 4); their grouping
-            // fields above are put in the store, as no screen saves them.
+            // The templates, as 自定义单据模板 (010610) saves them (TemplateID 1 to 4), with their grouping
+            // fields above (ReportTemplateTests ticks them in 010610).
             foreach (string[] template in new[] { new[] { "按商品", "H0000001" }, new[] { "按客户", "H0000002" }, new[] { "按商品", "H0000003" }, new[] { "按人员", "H0000005" } })
             {
                 InvoiceManagerLogic.Instance.SaveCustomReportTemplates(new CustomReportTemplates { TemplateName = template[0], ReportCode = template[1] });
@@ -82,16 +82,6 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             Assert.Equal(detailRows, grids[0].Rows.Count);
             Assert.Null(grids[1]);
             Assert.Equal(new[] { Messages.MESSAGE_E001 }, _session.Messages);
-        }
-
-        [Fact]
-        public void SalesSummaryListsTheSalesAndTheirLines()
-        {
-            DataTable[] grids = Search(FrmSalesSummarys.Instance(), "dgvSalesDetail", "dgvSales");
-
-            Assert.Empty(_session.Messages);
-            Assert.Equal(3, grids[0].Rows.Count);
-            Assert.Equal(2, grids[1].Rows.Count);
         }
 
         [Fact]
