@@ -1,4 +1,4 @@
-// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The generic work of an operation on the store, decided by its name and its request:
 // - save (Save/Add/Insert/Update/Modify/Edit/Audit/…): stores the entities, DataTables and DataSets
 //   it is given, in a table named after the entity (a DataTable member of an entity goes to a table
@@ -396,7 +396,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             // With no rows (a new document) the child tables still come, empty.
             Condition owned = new Condition(key.ColumnName, answer.Rows.Cast<DataRow>().Select(r => r[key.ColumnName]));
-            if (MemberParts(name, answer, owned, inputs, result))
+            if (MemberParts(name, answer, owned, inputs, result) || SearchedParts(table, owned, conditions, inputs, result))
             {
                 return;
             }
@@ -412,8 +412,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            // The lines of a document chosen (its key sent), not the heads a list reads.
-            if (FinanceCheck.LinesOnly(table, inputs) && conditions.Any(c => string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase)))
+            // The lines of a document chosen (its key sent), not the heads a list reads, then its
+            // approval steps.
+            bool linesOnly = FinanceCheck.LinesOnly(table, inputs) && conditions.Any(c => string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase));
+            if (linesOnly)
             {
                 result.Answer.Clear();
             }
@@ -421,6 +423,46 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 result.Answer.Add(Select(child, new[] { owned }));
             }
+            if (linesOnly && !result.Answer.Any(t => t.TableName.EndsWith("Audit", StringComparison.OrdinalIgnoreCase)))
+            {
+                result.Answer.Add(new DataTable(table.TableName + "Audit"));
+            }
+        }
+
+        /// <summary>
+        /// A request entity with a true "IsSearch…" flag whose words each end one of its DataTable
+        /// members (ExchangeWarehouse.IsSearchDetailFee: ExChangeWareHouseDetail, ExChangeWareHouseFee)
+        /// wants the parts of a document chosen in its list: those tables, in the flag's order, with
+        /// their rows of the document its key names (none when it names none: a new document's),
+        /// then its approval steps (the head's "…Audit" table, which the stand-in keeps none of);
+        /// false when no flag names such members.
+        /// </summary>
+        private bool SearchedParts(DataTable table, Condition owned, List<Condition> conditions, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            bool named = conditions.Any(c => string.Equals(c.Column, owned.Column, StringComparison.OrdinalIgnoreCase));
+            foreach (object entity in RequestEntities(inputs))
+            {
+                List<Tuple<string, Type, object>> members = RequestValues.Members(entity).ToList();
+                List<string> tables = members.Where(m => m.Item2 == typeof(DataTable)).Select(m => m.Item1).ToList();
+                foreach (Tuple<string, Type, object> flag in members.Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSearch", StringComparison.Ordinal)))
+                {
+                    List<string> words = OperationName.Split(flag.Item1.Substring("IsSearch".Length)).ToList();
+                    List<string> parts = words.Select(w => tables.FirstOrDefault(t => t.EndsWith(w, StringComparison.Ordinal))).ToList();
+                    if (words.Count < 2 || parts.Contains(null))
+                    {
+                        continue;
+                    }
+                    result.Answer.Clear();
+                    foreach (string part in parts)
+                    {
+                        DataTable stored = _store.Find(part);
+                        result.Answer.Add(stored == null ? new DataTable(part) : named && stored.Columns.Contains(owned.Column) ? Select(stored, new[] { owned }) : stored.Clone());
+                    }
+                    result.Answer.Add(new DataTable(table.TableName + "Audit"));
+                    return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The stand-in's stock keeping: the lines of an enter (入库: a table whose name starts with
 // "Enter" and that has an "EnterQuantity" column, EnterDetailData) raise the stock of their goods,
 // the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) lower it,
@@ -107,8 +107,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The lines of a freeze (FreezeDetailDataTable: FreezeQuantity) lower the sellable quantity
         /// (BalanceQuantity) of the stock rows they name, those of an unfreeze (UnFreezeDetail:
-        /// UnFreezeQuantity) raise it again, by what the save changed in them; the quantity in stock
-        /// stays. False when the table holds no such lines.
+        /// the quantity released, OKUnFreezeQuantity, where the lines carry it, else UnFreezeQuantity)
+        /// raise it again, by what the save changed in them; the quantity in stock stays. False when
+        /// the table holds no such lines.
         /// </summary>
         private static bool Hold(DataStore store, DataTable lines)
         {
@@ -117,7 +118,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return false;
             }
-            DataColumn quantity = lines.Columns[hold.Key + "Quantity"];
+            DataColumn quantity = lines.Columns["OK" + hold.Key + "Quantity"] ?? lines.Columns[hold.Key + "Quantity"];
             DataTable stock = null;
             foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
             {
