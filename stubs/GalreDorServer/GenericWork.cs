@@ -431,7 +431,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// A request entity with a true "IsSearch…" flag whose words each end one of its DataTable
-        /// members (ExchangeWarehouse.IsSearchDetailFee: ExChangeWareHouseDetail, ExChangeWareHouseFee)
+        /// members (ExchangeWarehouse.IsSearchDetailFee: ExChangeWareHouseDetail, ExChangeWareHouseFee),
+        /// or a true "IsLoad…" flag naming one the store keeps by the document's key
+        /// (UnFreeze.IsLoadUnFreezeDetail: UnFreezeDetail),
         /// wants the parts of a document chosen in its list: those tables, in the flag's order, with
         /// their rows of the document its key names (none when it names none: a new document's),
         /// then its approval steps (the head's "…Audit" table, which the stand-in keeps none of);
@@ -444,11 +446,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 List<Tuple<string, Type, object>> members = RequestValues.Members(entity).ToList();
                 List<string> tables = members.Where(m => m.Item2 == typeof(DataTable)).Select(m => m.Item1).ToList();
-                foreach (Tuple<string, Type, object> flag in members.Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSearch", StringComparison.Ordinal)))
+                foreach (Tuple<string, Type, object> flag in members.Where(m => m.Item3 is bool && (bool)m.Item3))
                 {
-                    List<string> words = OperationName.Split(flag.Item1.Substring("IsSearch".Length)).ToList();
+                    List<string> words = flag.Item1.StartsWith("IsSearch", StringComparison.Ordinal) ? OperationName.Split(flag.Item1.Substring("IsSearch".Length)).ToList() : new List<string>();
                     List<string> parts = words.Select(w => tables.FirstOrDefault(t => t.EndsWith(w, StringComparison.Ordinal))).ToList();
-                    if (words.Count < 2 || parts.Contains(null))
+                    DataTable loaded = flag.Item1.StartsWith("IsLoad", StringComparison.Ordinal) && tables.Contains(flag.Item1.Substring("IsLoad".Length))
+                        ? _store.Find(flag.Item1.Substring("IsLoad".Length)) : null;
+                    if (loaded != null && loaded.Columns.Contains(owned.Column))
+                    {
+                        parts = new List<string> { flag.Item1.Substring("IsLoad".Length) };
+                    }
+                    else if (words.Count < 2 || parts.Contains(null))
                     {
                         continue;
                     }

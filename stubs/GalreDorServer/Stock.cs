@@ -107,9 +107,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The lines of a freeze (FreezeDetailDataTable: FreezeQuantity) lower the sellable quantity
         /// (BalanceQuantity) of the stock rows they name, those of an unfreeze (UnFreezeDetail:
-        /// the quantity released, OKUnFreezeQuantity, where the lines carry it, else UnFreezeQuantity)
-        /// raise it again, by what the save changed in them; the quantity in stock stays. False when
-        /// the table holds no such lines.
+        /// UnFreezeQuantity, which takes the quantity the screen released, OKUnFreezeQuantity, where
+        /// the lines carry it) raise it again, by what the save changed in them; the quantity in
+        /// stock stays. False when the table holds no such lines.
         /// </summary>
         private static bool Hold(DataStore store, DataTable lines)
         {
@@ -118,10 +118,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return false;
             }
-            DataColumn quantity = lines.Columns["OK" + hold.Key + "Quantity"] ?? lines.Columns[hold.Key + "Quantity"];
+            DataColumn quantity = lines.Columns[hold.Key + "Quantity"];
+            DataColumn released = lines.Columns["OK" + hold.Key + "Quantity"];
             DataTable stock = null;
             foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
             {
+                if (released != null && line.RowState != DataRowState.Deleted)
+                {
+                    RequestValues.SetCell(line, quantity, line[released]);
+                }
                 decimal now = line.RowState == DataRowState.Deleted ? 0m : Number(line[quantity]);
                 decimal before = line.HasVersion(DataRowVersion.Original) ? Number(line[quantity, DataRowVersion.Original]) : 0m;
                 stock = stock ?? Prepare(store);
