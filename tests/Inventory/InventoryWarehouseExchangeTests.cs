@@ -46,5 +46,43 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                     .Select(r => r["WarehouseID"] + ":" + Convert.ToDecimal(r["BalanceQuantity"]).ToString("0")));
             }
         }
+
+        [Fact]
+        public void ExchangeIsFoundInItsListWithItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                DataRow inStock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditExchangeWarehouse screen = new FrmAddEditExchangeWarehouse();
+                screen.Show();
+                Application.DoEvents();
+                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvExchangeWarehouseDetail").DataSource;
+                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "BalanceQuantity");
+                line["NewWarehouseID"] = 2;
+                line["NewWarehouseName"] = "二号库";
+                line["ExchangeQuantity"] = 12m;
+                lines.Rows.Add(line);
+                Application.DoEvents();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                // Searched in the list (050301) and chosen there.
+                FrmExchangeWarehouse list = new FrmExchangeWarehouse();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                OrderManagerSession.Call(list, "dgvExchangeWareHouse_SelectionChanged", list, EventArgs.Empty);
+                int listed = OrderManagerSession.Find<DataGridView>(list, "dgvExchangeWareHouse").Rows.Count;
+                DataTable detail = (DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvExchangeWarehouseDetail").DataSource;
+                list.Close();
+
+                // Its line (not the exchange itself) is shown, with no error.
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存"), string.Format(Messages.MESSAGE_I001, "仓位调整", "保存") }, watcher.Messages);
+                Assert.Equal(1, listed);
+                Assert.Equal(new[] { "2:12" }, detail.Rows.Cast<DataRow>().Select(r => r["NewWarehouseID"] + ":" + Convert.ToDecimal(r["ExchangeQuantity"]).ToString("0")));
+            }
+        }
     }
 }
