@@ -55,6 +55,43 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void CheckIsFoundInItsListWithItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // As FrmInventoryCheck's 新建 opens it: 22 counted of the 20 in stock, the line as the
+                // goods picker fills it.
+                DataRow inStock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditInventoryCheck screen = new FrmAddEditInventoryCheck(Constant.EditStatus.EditStatusAdd);
+                screen.Show();
+                Application.DoEvents();
+                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvCheckDetail").DataSource;
+                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "InventoryQuantity");
+                line["CheckQuantity"] = 22m;
+                lines.Rows.Add(line);
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                // Searched in the list (050405) and chosen there.
+                FrmInventoryCheck list = new FrmInventoryCheck();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                OrderManagerSession.Call(list, "dgvCheck_SelectionChanged", list, EventArgs.Empty);
+                int listed = OrderManagerSession.Find<DataGridView>(list, "dgvCheck").Rows.Count;
+                DataTable detail = (DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvCheckDetail").DataSource;
+                list.Close();
+
+                // Its counted line is shown, with no error.
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存"), string.Format(Messages.MESSAGE_I001, "库存盘点", "保存") }, watcher.Messages);
+                Assert.Equal(1, listed);
+                Assert.Equal(new[] { 22m }, detail.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["CheckQuantity"])));
+            }
+        }
+
+        [Fact]
         public void CountBelowStockWithoutShortageReasonIsMarkedAndSavesNothing()
         {
             using (OrderManagerSession session = new OrderManagerSession())
