@@ -34,6 +34,38 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             return screen;
         }
 
+        /// <summary>
+        /// A new freeze as FrmInventoryFreeze's 新建 opens it, saved with 6 of the stock for a customer.
+        /// </summary>
+        private static int[] Freeze(DataRow inStock)
+        {
+            FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.New);
+            screen.Show();
+            Application.DoEvents();
+            // 6 of that stock, the line as the goods code search puts it; the customer and the
+            // salesman as their search boxes leave them.
+            DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvInventoryFreeze").DataSource;
+            DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "BalanceQuantity");
+            line["FreezeQuantity"] = 6m;
+            line["CirculateType"] = 1;
+            line["Package"] = 8;
+            line["Acreage"] = 0.36m;
+            lines.Rows.Add(line);
+            dkCustomerSearchBox customer = OrderManagerSession.Find<dkCustomerSearchBox>(screen, "sbxCustomer");
+            customer.CustomerID = 3;
+            customer.CustomerCode = "C003";
+            customer.CustomerName = "张三";
+            dkStaffSearchBox salesman = OrderManagerSession.Find<dkStaffSearchBox>(screen, "sbxSalesman");
+            salesman.StaffID = 1;
+            salesman.Text = "李四";
+            Application.DoEvents();
+            OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+            Application.DoEvents();
+            int[] saved = screen.FreezeIDList.ToArray();
+            screen.Close();
+            return saved;
+        }
+
         [Fact]
         public void FreezeIsSavedForItsCustomerAndHoldsBackSellableStock()
         {
@@ -41,31 +73,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 DataRow inStock = InventoryEnteredStock.Enter(20m);
-                // As FrmInventoryFreeze's 新建 opens it.
-                FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.New);
-                screen.Show();
-                Application.DoEvents();
-                // 6 of that stock, the line as the goods code search puts it; the customer and the
-                // salesman as their search boxes leave them.
-                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvInventoryFreeze").DataSource;
-                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "BalanceQuantity");
-                line["FreezeQuantity"] = 6m;
-                line["CirculateType"] = 1;
-                line["Package"] = 8;
-                line["Acreage"] = 0.36m;
-                lines.Rows.Add(line);
-                dkCustomerSearchBox customer = OrderManagerSession.Find<dkCustomerSearchBox>(screen, "sbxCustomer");
-                customer.CustomerID = 3;
-                customer.CustomerCode = "C003";
-                customer.CustomerName = "张三";
-                dkStaffSearchBox salesman = OrderManagerSession.Find<dkStaffSearchBox>(screen, "sbxSalesman");
-                salesman.StaffID = 1;
-                salesman.Text = "李四";
-                Application.DoEvents();
-                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
-                Application.DoEvents();
-                int[] saved = screen.FreezeIDList.ToArray();
-                screen.Close();
+                int[] saved = Freeze(inStock);
 
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存"), string.Format(Messages.MESSAGE_I001, "库存冻结", "保存") }, watcher.Messages);
                 DataRow freeze = Assert.Single(session.StoredTable("Freeze").Rows.Cast<DataRow>());
@@ -76,6 +84,64 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 // 20 in stock, 14 of them sellable.
                 DataRow stock = Assert.Single(InventoryEnteredStock.Stock());
                 Assert.Equal(new[] { 20m, 14m }, new[] { stock["InventoryQuantity"], stock["BalanceQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void FrozenStockIsUnfrozenFromTheChosenFreezeAndListedWithItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            {
+                FrmUnFreeze list = new FrmUnFreeze();
+                using (DialogWatcher watcher = new DialogWatcher(f =>
+                {
+                    // Once loaded: the unfreeze dialog's lines are bound at the end of its Load.
+                    if (!(f is FrmFreezeOrderSearch || f is FrmAddEditUnFreeze) || !f.Visible
+                        || f is FrmAddEditUnFreeze && OrderManagerSession.Find<DataGridView>(f, "dgvUnFreezeDetail").DataSource == null)
+                    {
+                        return false;
+                    }
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        if (f is FrmFreezeOrderSearch)
+                        {
+                            // The freeze found, its line ticked and taken.
+                            OrderManagerSession.Find<Button>(f, "btnSearch").PerformClick();
+                            Application.DoEvents();
+                            foreach (DataRow frozen in ((DataTable)OrderManagerSession.Find<DataGridView>(f, "dgvFreezeDetail").DataSource).Rows)
+                            {
+                                frozen["Sel"] = 1;
+                            }
+                            OrderManagerSession.Find<Button>(f, "btnOK").PerformClick();
+                            return;
+                        }
+                        // 选择冻结单, then 4 of the 6 frozen released.
+                        OrderManagerSession.Call(f, "tsbtnSelectFreezeOrder_Click", f, EventArgs.Empty);
+                        ((DataTable)OrderManagerSession.Find<DataGridView>(f, "dgvUnFreezeDetail").DataSource).Rows[0]["OKUnFreezeQuantity"] = "4";
+                        OrderManagerSession.Find<Button>(f, "btnSave").PerformClick();
+                        f.Close();
+                    }));
+                    return true;
+                }))
+                {
+                    Freeze(InventoryEnteredStock.Enter(20m));
+                    list.Show();
+                    Application.DoEvents();
+                    OrderManagerSession.Call(list, "tsbtnAdd_Click", list, EventArgs.Empty);
+                    Application.DoEvents();
+                    int listed = OrderManagerSession.Find<DataGridView>(list, "dgvUnFreeze").Rows.Count;
+                    // As choosing the new unfreeze in the list does.
+                    OrderManagerSession.Call(list, "dgvUnFreeze_SelectionChanged", list, EventArgs.Empty);
+                    DataTable detail = (DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvUnFreezeDetail").DataSource;
+                    list.Close();
+
+                    Assert.Equal(string.Format(Messages.MESSAGE_I001, "库存解冻", "保存"), watcher.Messages.Last());
+                    Assert.Equal(1, listed);
+                    Assert.Equal(new[] { 4m }, detail.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["UnFreezeQuantity"])));
+                    // 20 in stock, 6 frozen, 4 of them released: 18 sellable.
+                    DataRow stock = Assert.Single(InventoryEnteredStock.Stock());
+                    Assert.Equal(new[] { 20m, 18m }, new[] { stock["InventoryQuantity"], stock["BalanceQuantity"] }.Select(Convert.ToDecimal));
+                }
             }
         }
 
