@@ -437,7 +437,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// wants the parts of a document chosen in its list: those tables, in the flag's order, with
         /// their rows of the document its key names (none when it names none: a new document's),
         /// then its approval steps (the head's "…Audit" table, which the stand-in keeps none of);
-        /// false when no flag names such members.
+        /// false when no flag names such members, or the store keeps none of the lines they name.
         /// </summary>
         private bool SearchedParts(DataTable table, Condition owned, List<Condition> conditions, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
@@ -456,7 +456,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         parts = new List<string> { flag.Item1.Substring("IsLoad".Length) };
                     }
-                    else if (words.Count < 2 || parts.Contains(null))
+                    else if (words.Count < 2 || parts.Contains(null) || _store.Find(parts[0]) == null)
                     {
                         continue;
                     }
