@@ -336,13 +336,26 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return true;
         }
 
+        /// <summary>
+        /// The tables aliases.txt lists for an operation asked with one of its request entity's
+        /// members set (a true flag, a value given): "Operation.Member = A + B"
+        /// (SalesData.IsEditOnlySearchDetail: a sale's lines first); null when none.
+        /// </summary>
+        private string[] VariantParts(OperationName name, IList<KeyValuePair<string, object>> inputs)
+        {
+            List<Tuple<string, Type, object>> set = RequestEntities(inputs).SelectMany(RequestValues.Members)
+                .Where(m => m.Item3 is bool ? (bool)m.Item3 : m.Item3 != null && RequestValues.IsSimple(m.Item3.GetType()) && !RequestValues.IsDefault(m.Item3)).ToList();
+            return name.Candidates.SelectMany(c => set.Select(m => _store.Parts(c + "." + m.Item1))).FirstOrDefault(p => p != null);
+        }
+
         private void Read(OperationName name, string[] entityNames, List<Condition> conditions, IList<Condition> extra, WorkResult result, IList<KeyValuePair<string, object>> inputs)
         {
             // A true "IsSearch…" flag naming several tables (aliases.txt "A + B": IsSearchMultipleFiling,
             // a filing with its repeated filings and its goods) answers them.
             string[] flagged = RequestEntities(inputs).SelectMany(RequestValues.Members)
                 .Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSearch", StringComparison.Ordinal))
-                .Select(m => _store.Parts(m.Item1.Substring("IsSearch".Length))).FirstOrDefault(p => p != null);
+                .Select(m => _store.Parts(m.Item1.Substring("IsSearch".Length))).FirstOrDefault(p => p != null)
+                ?? VariantParts(name, inputs);
             string[] parts = flagged ?? PartsOf(name);
             if (parts != null && flagged == null && FlaggedParts(parts, conditions, inputs, result))
             {
