@@ -164,6 +164,21 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
+        public void SaleChosenInTheSalesListShowsItsLines()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                SaveSales(0, Constant.SalesType.normal);
+                FrmSales list = Show(FrmSales.Instance());
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+
+                Assert.Empty(watcher.Messages);
+                Assert.Equal(new[] { "G001", "G002" }, ((DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvSalesDetail").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])));
+                list.Close();
+            }
+        }
+
+        [Fact]
         public void SupplementListsTheOrder()
         {
             using (DialogWatcher watcher = new DialogWatcher())
