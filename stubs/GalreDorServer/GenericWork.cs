@@ -575,14 +575,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// A request entity that names the parts of a document it wants with an "IsLoad…And…" flag
         /// (Enter.IsLoadDetailAndFee: its lines and fees, ExchangeSpecification.IsLoadSpecification
-        /// too: its head first) gets those tables ("EnterDetail", "EnterFee"), instead of the head
-        /// and every child table; false when it names none.
+        /// too: its head first; Enter.IsEnterData beside it: the heads first) gets those tables
+        /// ("EnterDetail", "EnterFee"), instead of the head and every child table; false when it
+        /// names none.
         /// </summary>
         private bool LoadParts(DataTable table, DataTable head, Condition owned, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            List<string> words = RequestEntities(inputs)
+            List<Tuple<string, Type, object>> flags = RequestEntities(inputs)
                 .SelectMany(RequestValues.Members)
-                .Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsLoad", StringComparison.Ordinal))
+                .Where(m => m.Item3 is bool && (bool)m.Item3).ToList();
+            List<string> words = flags
+                .Where(m => m.Item1.StartsWith("IsLoad", StringComparison.Ordinal))
                 .SelectMany(m => OperationName.Split(m.Item1.Substring("IsLoad".Length)))
                 .ToList();
             if (!words.Contains("And"))
@@ -590,7 +593,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return false;
             }
             result.Answer.Clear();
-            if (words.Any(w => table.TableName.EndsWith(w, StringComparison.OrdinalIgnoreCase)))
+            if (words.Any(w => table.TableName.EndsWith(w, StringComparison.OrdinalIgnoreCase))
+                || flags.Any(m => string.Equals(m.Item1, "Is" + table.TableName + "Data", StringComparison.OrdinalIgnoreCase)))
             {
                 result.Answer.Add(head);
             }
