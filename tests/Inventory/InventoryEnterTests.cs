@@ -62,6 +62,30 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void SavedProcurementEnterIsListedByItsListsSearch()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditProcurementEnter screen = OpenProcurementEnter();
+                OrderManagerSession.Find<ComboBox>(screen, "cbxSupplier").SelectedValue = 2;
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+                FrmProcurementEnter list = new FrmProcurementEnter();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<Button>(list, "btnSearch").PerformClick();
+                Application.DoEvents();
+                DataGridView heads = OrderManagerSession.Find<DataGridView>(list, "dgvProcurementEnter");
+                list.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "采购入库", "保存") }, watcher.Messages);
+                Assert.Equal(session.StoredTable("Enter").Rows[0]["EnterNo"], Assert.Single(((DataTable)heads.DataSource).Rows.Cast<DataRow>())["EnterNo"]);
+            }
+        }
+
+        [Fact]
         public void ProcurementEnterWithoutSupplierShowsItsMessageAndSavesNothing()
         {
             using (OrderManagerSession session = Session())
