@@ -229,8 +229,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// A read whose request entity has a false "Is…Data" flag naming the table read
-        /// (PurchaseCheck.IspurchaseCheckData: the checks, else the lines of the check chosen)
+        /// A read whose request entity has a false "Is…Data" flag naming the table read or its
+        /// leading words (PurchaseCheck.IspurchaseCheckData: the checks, else the lines of the
+        /// check chosen; InventoryReturn.IsInventoryData)
         /// wants the rows of its child tables only (PurchaseCheckDetail), not the heads, when it
         /// names the document chosen (GenericWork.Read).
         /// </summary>
@@ -238,7 +239,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             return inputs.Select(i => i.Value).Where(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>))
                 .SelectMany(RequestValues.Members)
-                .Any(m => m.Item3 is bool && !(bool)m.Item3 && string.Equals(m.Item1, "Is" + table.TableName + "Data", StringComparison.OrdinalIgnoreCase));
+                .Any(m => m.Item3 is bool && !(bool)m.Item3 && m.Item1.StartsWith("Is", StringComparison.Ordinal) && m.Item1.EndsWith("Data", StringComparison.Ordinal)
+                    && LeadingNames(table.TableName).Contains(m.Item1.Substring(2, m.Item1.Length - 6), StringComparer.OrdinalIgnoreCase));
+        }
+
+        /// <summary>A table's name and the names its leading words make ("InventoryReturn": Inventory).</summary>
+        private static IEnumerable<string> LeadingNames(string tableName)
+        {
+            List<string> words = OperationName.Split(tableName);
+            return Enumerable.Range(1, words.Count).Select(n => string.Concat(words.Take(n))).Concat(new[] { tableName });
         }
     }
 }

@@ -421,9 +421,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            // The lines of a document chosen (its key sent), not the heads a list reads, then its
-            // approval steps.
-            bool linesOnly = FinanceCheck.LinesOnly(table, inputs) && conditions.Any(c => string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase));
+            // The lines of a document chosen (its key sent; none: a new one's), not the heads a list
+            // reads, then its approval steps.
+            bool linesOnly = FinanceCheck.LinesOnly(table, inputs) && (conditions.Count == 0 || conditions.Any(c => string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase)));
             if (linesOnly)
             {
                 result.Answer.Clear();
