@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
@@ -25,9 +27,17 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             FrmAddEditInventoryReturn screen = new FrmAddEditInventoryReturn(Constant.EditStatus.ADDNEW);
             screen.Show();
             Application.DoEvents();
-            DataTable lines = OrderManagerSession.Table("InventoryReturnDetail",
-                new[] { "CodeID", "Code", "WarehouseID", "SalesQuantity", "ReturnQuantity" }, rows);
-            OrderManagerSession.Find<DataGridView>(screen, "dgvReturnDetail").DataSource = lines;
+            DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvReturnDetail").DataSource;
+            foreach (object[] row in rows)
+            {
+                DataRow line = lines.NewRow();
+                line["CodeID"] = row[0] ?? DBNull.Value;
+                line["Code"] = row[1] ?? DBNull.Value;
+                line["WarehouseID"] = row[2];
+                line["SalesQuantity"] = row[3];
+                line["ReturnQuantity"] = row[4];
+                lines.Rows.Add(line);
+            }
             Application.DoEvents();
             return screen;
         }
@@ -49,6 +59,25 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { Convert.ToInt32(inventoryReturn["ReturnID"]) }, saved);
                 DataRow line = Assert.Single(session.StoredTable("InventoryReturnDetail").Rows.Cast<DataRow>());
                 Assert.Equal(5m, Convert.ToDecimal(line["ReturnQuantity"]));
+            }
+        }
+
+        [Fact]
+        public void ReturnOfEnteredGoodsIsSavedAndListed()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                DataRow stock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditInventoryReturn screen = OpenReturn(new object[] { stock["CodeID"], "SX-001", stock["WarehouseID"], 20m, 5m });
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "库房退货", "保存"), watcher.Messages.Last());
+                DataTable listed = InventoryLogic.Instance.GetInventoryReturnData(new InventoryReturn { IDList = screen.ReturnIDList.ToArray(), IsInventoryData = true }).Tables[0];
+                Assert.Equal("SX-001", Assert.Single(session.StoredTable("InventoryReturnDetail").Rows.Cast<DataRow>())["Code"]);
+                Assert.Equal(session.StoredTable("InventoryReturn").Rows[0]["ReturnNo"], Assert.Single(listed.Rows.Cast<DataRow>())["ReturnNo"]);
             }
         }
 
