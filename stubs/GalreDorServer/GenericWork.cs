@@ -837,7 +837,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// A "Create…" read of price lines (CreateStandardProcurementPrice, CreateStandardPrice): one
         /// line per goods code the request selects (by its GoodsCode member, else by its own goods
-        /// members) and per grade it names (Grade / GradeIDList), with the goods code's and the grade's
+        /// members) and per grade it names (Grade / GradeIDList / a GradeID list), with the goods code's and the grade's
         /// columns; the line the table holds for that code and grade where there is one, else a new
         /// line with the request's values. False when the name is no such read or it selects no goods
         /// code (the lines the table holds are then read).
@@ -860,7 +860,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return false;
             }
-            HashSet<string> gradeIDs = new HashSet<string>(members.Where(m => m.Item1 == "Grade" || m.Item1 == "GradeIDList")
+            HashSet<string> gradeIDs = new HashSet<string>(members.Where(m => m.Item1 == "Grade" || m.Item1 == "GradeIDList" || m.Item1 == "GradeID")
                 .SelectMany(m => (m.Item3 as object[]) ?? new object[0])
                 .Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).Where(n => n is XmlText).Select(n => n.Value)) : RequestValues.Normalize(v)));
             DataTable grades = _store.Find("Grade");
