@@ -1,4 +1,4 @@
-using System.Data;
+﻿using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
@@ -34,29 +34,63 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         }
 
         [Fact]
-        public void ApplyIsFoundWithItsTwoLines()
+        public void ApplyWithTwoLinesIsSavedApprovedAndListedReadyForAnOrder()
         {
-            using (ProcurementSession session = new ProcurementSession(
-                ProcurementSession.Table("Apply", "ApplyID:Int32,ApplyNo,ApplyTitle,Status:Byte,PrintTimes:Int32,SourceNo,Remarks,ReversedApplyID",
-                    new object[] { 1, "PA0001", "门店补货", (byte)Constant.InvoiceStatus.CancelAudit, 0, "", "", null }),
-                ProcurementSession.Table("ProcurementApplyDetail", "DetailID:Int32,ApplyID:Int32,Code,GoodsName,ApplyQuantity:Decimal,ApprovedQuantity:Decimal,ToOrderQuantity:Decimal,VerificationQuantity:Decimal,AllowSalesQuantity:Decimal,DecimalPlaces:Int32,Remarks,OrderRemarks",
-                    new object[] { 11, 1, "SX-001", "强化地板", 10m, 10m, 0m, 0m, 0m, 2, "", "" },
-                    new object[] { 12, 1, "SX-002", "实木地板", 6m, 6m, 0m, 0m, 0m, 2, "", "" }),
-                ProcurementSession.Table("ProcurementApplyDetailAudit", "DetailID:Int32,StepNo:Int32,ReviewerName")))
+            using (ProcurementSession session = new ProcurementSession())
             {
+                // The goods and a grade, as their screens save them first.
+                foreach (string code in new[] { "SX-001", "SX-002" })
+                {
+                    GoodsCode goods = new GoodsCode();
+                    goods.Code = code;
+                    goods.ValueFlag = 1;
+                    GoodsBaseDataLogic.Instance.SaveGoodsCode(goods);
+                }
+                DataTable grades = ProcurementSession.Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32");
+                grades.Rows.Add(null, "优等品", 1);
+                GoodsBaseDataLogic.Instance.SaveGradeData(grades);
+                // As FrmProcurementApply's 新建 opens it.
+                FrmAddEditProcurementApply dialog = new FrmAddEditProcurementApply(Constant.EditStatus.ADDNEW);
+                dialog.Show();
+                Application.DoEvents();
+                ProcurementSession.Find<TextBox>(dialog, "txtApplyTitle").Text = "门店补货";
+                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkOrganizationSearchBox>(dialog, "sbxApplyOrganization").OrganizationID = 1;
+                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkStaffSearchBox>(dialog, "sbxApplier").StaffID = 1;
+                DataGridView grid = ProcurementSession.Find<DataGridView>(dialog, "dgvApplyDetail");
+                grid.AllowUserToAddRows = false;
+                DataTable typed = (DataTable)grid.DataSource;
+                foreach (object[] line in new[] { new object[] { "SX-001", 1, 10m }, new object[] { "SX-002", 2, 6m } })
+                {
+                    // What the goods code and staff lookups of the grid fill in.
+                    DataRow row = typed.NewRow();
+                    row["OnlyCode"] = line[0];
+                    row["Code"] = line[0];
+                    row["CodeID"] = line[1];
+                    row["GradeID"] = 1;
+                    row["ApplyQuantity"] = line[2];
+                    row["Applicant"] = 1;
+                    row["StaffName"] = "张三";
+                    typed.Rows.Add(row);
+                }
+                ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                Application.DoEvents();
+                dialog.Close();
+
                 FrmProcurementApply screen = FrmProcurementApply.Instance();
                 screen.Show();
                 Application.DoEvents();
-
                 ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
                 Application.DoEvents();
                 DataTable applies = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvApply").DataSource;
                 DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvApplyDetail").DataSource;
+                bool toOrder = ProcurementSession.Field<ToolStripButton>(screen, "tsbtnToOrder").Enabled;
                 screen.Close();
 
-                Assert.Empty(session.Messages);
-                Assert.Equal("PA0001", Assert.Single(applies.Rows.Cast<DataRow>())["ApplyNo"]);
+                Assert.Equal(new[] { "采购请购保存成功！" }, session.Messages);
+                DataRow apply = Assert.Single(applies.Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { "门店补货", (int)Constant.InvoiceStatus.CancelAudit }, new[] { apply["ApplyTitle"], apply["Status"] });
                 Assert.Equal(new object[] { "SX-001", "SX-002" }, lines.Rows.Cast<DataRow>().Select(r => r["Code"]));
+                Assert.True(toOrder);
             }
         }
 
