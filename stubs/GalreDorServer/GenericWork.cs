@@ -1,4 +1,4 @@
-// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The generic work of an operation on the store, decided by its name and its request:
 // - save (Save/Add/Insert/Update/Modify/Edit/Audit/…): stores the entities, DataTables and DataSets
 //   it is given, in a table named after the entity (a DataTable member of an entity goes to a table
@@ -26,6 +26,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Xml;
 using Brisalin.LANLEVO.Framework.Library;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
@@ -137,6 +138,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 WithLockedRows(name, conditions);
                 // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
                 conditions.AddRange(RequestValues.Ranges(inputs));
+                if (resultType == typeof(bool))
+                {
+                    conditions.AddRange(NameConditions(ResolveTable(name, new string[0]), inputs));
+                }
             }
             string[] entityNames = inputs.Select(i => i.Value).SelectMany(EntitiesOf).Select(e => RequestValues.EntityName(e.GetType())).Distinct().ToArray();
 
@@ -152,6 +157,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
+                if (kind == WorkKind.Read && CreatedLines(name, inputs, result))
+                {
+                    return result;
+                }
                 if (kind == WorkKind.Read && LastDate(name, result))
                 {
                     return result;
@@ -160,7 +169,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
-                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result)))
+                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result) || CurrentAccounts.Answer(_store, name, inputs, result) || SalesReports.Answer(_store, name, inputs, result)))
                 {
                     return result;
                 }
@@ -396,7 +405,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             // With no rows (a new document) the child tables still come, empty.
             Condition owned = new Condition(key.ColumnName, answer.Rows.Cast<DataRow>().Select(r => r[key.ColumnName]));
-            if (MemberParts(name, answer, owned, inputs, result))
+            if (MemberParts(name, answer, owned, inputs, result) || SearchedParts(table, owned, conditions, inputs, result))
             {
                 return;
             }
@@ -412,8 +421,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            // The lines of a document chosen (its key sent), not the heads a list reads.
-            if (FinanceCheck.LinesOnly(table, inputs) && conditions.Any(c => string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase)))
+            // The lines of a document chosen (its key sent), not the heads a list reads, then its
+            // approval steps.
+            bool linesOnly = FinanceCheck.LinesOnly(table, inputs) && conditions.Any(c => string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase));
+            if (linesOnly)
             {
                 result.Answer.Clear();
             }
@@ -421,6 +432,54 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 result.Answer.Add(Select(child, new[] { owned }));
             }
+            if (linesOnly && !result.Answer.Any(t => t.TableName.EndsWith("Audit", StringComparison.OrdinalIgnoreCase)))
+            {
+                result.Answer.Add(new DataTable(table.TableName + "Audit"));
+            }
+        }
+
+        /// <summary>
+        /// A request entity with a true "IsSearch…" flag whose words each end one of its DataTable
+        /// members (ExchangeWarehouse.IsSearchDetailFee: ExChangeWareHouseDetail, ExChangeWareHouseFee),
+        /// or a true "IsLoad…" flag naming one the store keeps by the document's key
+        /// (UnFreeze.IsLoadUnFreezeDetail: UnFreezeDetail),
+        /// wants the parts of a document chosen in its list: those tables, in the flag's order, with
+        /// their rows of the document its key names (none when it names none: a new document's),
+        /// then its approval steps (the head's "…Audit" table, which the stand-in keeps none of);
+        /// false when no flag names such members, or the store keeps none of the lines they name.
+        /// </summary>
+        private bool SearchedParts(DataTable table, Condition owned, List<Condition> conditions, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            bool named = conditions.Any(c => string.Equals(c.Column, owned.Column, StringComparison.OrdinalIgnoreCase));
+            foreach (object entity in RequestEntities(inputs))
+            {
+                List<Tuple<string, Type, object>> members = RequestValues.Members(entity).ToList();
+                List<string> tables = members.Where(m => m.Item2 == typeof(DataTable)).Select(m => m.Item1).ToList();
+                foreach (Tuple<string, Type, object> flag in members.Where(m => m.Item3 is bool && (bool)m.Item3))
+                {
+                    List<string> words = flag.Item1.StartsWith("IsSearch", StringComparison.Ordinal) ? OperationName.Split(flag.Item1.Substring("IsSearch".Length)).ToList() : new List<string>();
+                    List<string> parts = words.Select(w => tables.FirstOrDefault(t => t.EndsWith(w, StringComparison.Ordinal))).ToList();
+                    DataTable loaded = flag.Item1.StartsWith("IsLoad", StringComparison.Ordinal) && tables.Contains(flag.Item1.Substring("IsLoad".Length))
+                        ? _store.Find(flag.Item1.Substring("IsLoad".Length)) : null;
+                    if (loaded != null && loaded.Columns.Contains(owned.Column))
+                    {
+                        parts = new List<string> { flag.Item1.Substring("IsLoad".Length) };
+                    }
+                    else if (words.Count < 2 || parts.Contains(null) || _store.Find(parts[0]) == null)
+                    {
+                        continue;
+                    }
+                    result.Answer.Clear();
+                    foreach (string part in parts)
+                    {
+                        DataTable stored = _store.Find(part);
+                        result.Answer.Add(stored == null ? new DataTable(part) : named && stored.Columns.Contains(owned.Column) ? Select(stored, new[] { owned }) : stored.Clone());
+                    }
+                    result.Answer.Add(new DataTable(table.TableName + "Audit"));
+                    return true;
+                }
+            }
+            return false;
         }
 
         /// <summary>
@@ -773,6 +832,103 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 && (!table.Columns.Contains("ValueFlag") || RequestValues.Normalize(r["ValueFlag"]) != "0")
                 && RequestValues.DateOf(r[column]) >= month);
             return true;
+        }
+
+        /// <summary>
+        /// A "Create…" read of price lines (CreateStandardProcurementPrice, CreateStandardPrice): one
+        /// line per goods code the request selects (by its GoodsCode member, else by its own goods
+        /// members) and per grade it names (Grade / GradeIDList), with the goods code's and the grade's
+        /// columns; the line the table holds for that code and grade where there is one, else a new
+        /// line with the request's values. False when the name is no such read or it selects no goods
+        /// code (the lines the table holds are then read).
+        /// </summary>
+        private bool CreatedLines(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            object request = RequestEntities(inputs).FirstOrDefault();
+            DataTable goods = _store.Find("GoodsCode");
+            DataTable table = ResolveTable(name, new string[0]);
+            if (!name.Name.StartsWith("Create", StringComparison.Ordinal) || request == null || goods == null || table == null || !table.Columns.Contains("CodeID"))
+            {
+                return false;
+            }
+            List<Tuple<string, Type, object>> members = RequestValues.Members(request).ToList();
+            object goodsRequest = members.Select(m => m.Item3).FirstOrDefault(v => v != null && RequestValues.IsEntity(v) && RequestValues.EntityName(v.GetType()) == "GoodsCode");
+            List<Condition> goodsConditions = RequestValues.Conditions(new[] { new KeyValuePair<string, object>("goods", goodsRequest ?? request) })
+                .Where(c => goods.Columns.Contains(c.Column) && !c.Column.EndsWith("Flag", StringComparison.Ordinal)).ToList();
+            List<DataRow> codes = goods.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) != "0" && RequestValues.Matches(r, goodsConditions)).ToList();
+            if (codes.Count == 0)
+            {
+                return false;
+            }
+            HashSet<string> gradeIDs = new HashSet<string>(members.Where(m => m.Item1 == "Grade" || m.Item1 == "GradeIDList")
+                .SelectMany(m => (m.Item3 as object[]) ?? new object[0])
+                .Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).Where(n => n is XmlText).Select(n => n.Value)) : RequestValues.Normalize(v)));
+            DataTable grades = _store.Find("Grade");
+            List<DataRow> gradeRows = grades == null || !table.Columns.Contains("GradeID") ? new List<DataRow> { null }
+                : grades.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && gradeIDs.Contains(RequestValues.Normalize(r["GradeID"]))).ToList();
+
+            DataTable answer = table.Clone();
+            foreach (DataColumn column in goods.Columns.Cast<DataColumn>().Concat(grades == null ? new DataColumn[0] : grades.Columns.Cast<DataColumn>()))
+            {
+                if (!answer.Columns.Contains(column.ColumnName))
+                {
+                    answer.Columns.Add(column.ColumnName, column.DataType);
+                }
+            }
+            foreach (DataRow code in codes)
+            {
+                foreach (DataRow grade in gradeRows)
+                {
+                    DataRow held = table.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
+                        && RequestValues.Normalize(r["CodeID"]) == RequestValues.Normalize(code["CodeID"])
+                        && (grade == null || RequestValues.Normalize(r["GradeID"]) == RequestValues.Normalize(grade["GradeID"])));
+                    DataRow line = answer.NewRow();
+                    foreach (Tuple<string, Type, object> member in members.Where(m => answer.Columns.Contains(m.Item1) && m.Item3 != null && RequestValues.IsSimple(m.Item3.GetType()) && !RequestValues.IsDefault(m.Item3)))
+                    {
+                        RequestValues.SetCell(line, answer.Columns[member.Item1], member.Item3);
+                    }
+                    foreach (DataRow source in new[] { code, grade, held }.Where(r => r != null))
+                    {
+                        foreach (DataColumn column in source.Table.Columns)
+                        {
+                            if (source[column] != DBNull.Value)
+                            {
+                                RequestValues.SetCell(line, answer.Columns[column.ColumnName], source[column]);
+                            }
+                        }
+                    }
+                    answer.Rows.Add(line);
+                }
+            }
+            answer.AcceptChanges();
+            result.Answer.Add(answer);
+            return true;
+        }
+
+        /// <summary>
+        /// Whether a name is in use (IsExistInvoice(…, invoiceName, …), SelectBasePriceName(basePriceName)):
+        /// a text sent under a "…Name" is matched against the checked table's own name column
+        /// (InvoiceLayout: InvoiceLayoutName), else its column of that name.
+        /// </summary>
+        private static IEnumerable<Condition> NameConditions(DataTable table, IList<KeyValuePair<string, object>> inputs)
+        {
+            if (table == null)
+            {
+                yield break;
+            }
+            foreach (KeyValuePair<string, object> input in inputs)
+            {
+                string text = input.Value as string;
+                if (text == null || RequestValues.IsDefault(text) || !input.Key.EndsWith("Name", StringComparison.OrdinalIgnoreCase))
+                {
+                    continue;
+                }
+                DataColumn column = table.Columns[table.TableName + "Name"] ?? table.Columns[input.Key];
+                if (column != null)
+                {
+                    yield return new Condition(column.ColumnName, new object[] { text });
+                }
+            }
         }
 
         /// <summary>

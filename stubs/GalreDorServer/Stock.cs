@@ -1,4 +1,4 @@
-// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The stand-in's stock keeping: the lines of an enter (入库: a table whose name starts with
 // "Enter" and that has an "EnterQuantity" column, EnterDetailData) raise the stock of their goods,
 // the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) lower it,
@@ -49,12 +49,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         private static readonly string[] Quantities = { "InventoryQuantity", "BalanceQuantity", "ThisInventoryQuantity" };
 
-        /// <summary>The columns the inventory report (GetInventoryReport) reads from a stock row beside its
-        /// quantities: its other quantities and limits, the goods' kind, package and area, and the box,
-        /// piece and area columns the report fills in.</summary>
+        /// <summary>The columns the inventory report (GetInventoryReport) and the inventory summary
+        /// (GetInventorySummaryData) read from a stock row beside its quantities: its other quantities and
+        /// limits, the goods' kind, package and area, and the box, piece and area columns the report fills in.</summary>
         private static readonly string[] Reported = { "FreezeQuantity", "OccupyQuantity", "NoDeliveryQuantity", "NoManufactureDeliveryQuantity",
             "NoBreakageDeliveryQuantity", "WarningLowerLimit", "WarningTopLimit", "NoRecoverQuantity", "NoTransferInQuantity", "NoTransferOutQuantity",
-            "NoBookOccupyQuantity", "ThresholdValue", "Acreage", "M2", "BalanceM2", "InventoryQuantityBox", "InventoryQuantityPiece", "BalanceQuantityBox", "BalanceQuantityPiece" };
+            "NoBookOccupyQuantity", "ThresholdValue", "Acreage", "M2", "BalanceM2", "InventoryQuantityBox", "InventoryQuantityPiece", "BalanceQuantityBox", "BalanceQuantityPiece",
+            "NoEnterQuantity", "OrderNoOccupyQuantity", "ProcessNoDeliveryQuantity", "AllocateNoOutQuantity", "AllocateNoInQuantity" };
 
         private static readonly string[] NotGoods = { "Quantity", "Price", "Sum", "Amount", "Remarks", "ValueFlag", "Status" };
 
@@ -107,8 +108,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The lines of a freeze (FreezeDetailDataTable: FreezeQuantity) lower the sellable quantity
         /// (BalanceQuantity) of the stock rows they name, those of an unfreeze (UnFreezeDetail:
-        /// UnFreezeQuantity) raise it again, by what the save changed in them; the quantity in stock
-        /// stays. False when the table holds no such lines.
+        /// UnFreezeQuantity, which takes the quantity the screen released, OKUnFreezeQuantity, where
+        /// the lines carry it) raise it again, by what the save changed in them; the quantity in
+        /// stock stays. False when the table holds no such lines.
         /// </summary>
         private static bool Hold(DataStore store, DataTable lines)
         {
@@ -118,9 +120,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return false;
             }
             DataColumn quantity = lines.Columns[hold.Key + "Quantity"];
+            DataColumn released = lines.Columns["OK" + hold.Key + "Quantity"];
             DataTable stock = null;
             foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
             {
+                if (released != null && line.RowState != DataRowState.Deleted)
+                {
+                    RequestValues.SetCell(line, quantity, line[released]);
+                }
                 decimal now = line.RowState == DataRowState.Deleted ? 0m : Number(line[quantity]);
                 decimal before = line.HasVersion(DataRowVersion.Original) ? Number(line[quantity, DataRowVersion.Original]) : 0m;
                 stock = stock ?? Prepare(store);

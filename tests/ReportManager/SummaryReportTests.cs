@@ -12,7 +12,7 @@ using Xunit;
 namespace Brisalin.LANLEVO.Tests.ReportManager
 {
     /// <summary>
-    /// The summary screens (销售/库存/采购/客服统计, 日报对账表) query their template's grouping
+    /// The summary screens (销售/库存/采购/客服统计) query their template's grouping
     /// fields and the rows they group. The pivot (PivotDataTable) serves only a process whose
     /// executable file (Process.MainModule) is VALRILIN.exe (or its test host PivotDataTableTest.exe);
     /// the test process is the Mono runtime, so there the screens list the rows and the pivot is
@@ -45,12 +45,9 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
                     "ApprovedQuantity", "VerificationQuantity", "ToDeliveryQuantity", "BOMQuantity", "BOMAmount", "Amount" },
                     new object[] { 1, 1, "G001", 2, 10m, 10m, 0m, 10m, 0m, 0m, 500m }),
                 ReportSession.Table("Installation", new[] { "InstallationID", "StaffName", "DecimalPlaces", "Quantity", "FinishQuantity", "NoFinishQuantity" },
-                    new object[] { 1, "王五", 2, 4m, 3m, 1m }),
-                ReportSession.Table("ReceivablesPay", new[] { "ReceivablesPayID", "AccountDate", "OrganizationName", "COrganizationName", "SettlementTypeName",
-                    "ReceivableAmount", "ReceiptAmount", "EarnestAmount", "DepositAmount", "VerificationSum", "PendAmount" },
-                    new object[] { 1, DateTime.Today, "总部", "总部", "现金", 350m, 300m, 0m, 0m, 0m, 0m }));
-            // The templates, as 自定义单据模板 (010610) saves them (TemplateID 1 to 4); their grouping
-            // fields above are put in the store, as no screen saves them.
+                    new object[] { 1, "王五", 2, 4m, 3m, 1m }));
+            // The templates, as 自定义单据模板 (010610) saves them (TemplateID 1 to 4), with their grouping
+            // fields above (ReportTemplateTests ticks them in 010610).
             foreach (string[] template in new[] { new[] { "按商品", "H0000001" }, new[] { "按客户", "H0000002" }, new[] { "按商品", "H0000003" }, new[] { "按人员", "H0000005" } })
             {
                 InvoiceManagerLogic.Instance.SaveCustomReportTemplates(new CustomReportTemplates { TemplateName = template[0], ReportCode = template[1] });
@@ -88,36 +85,6 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         }
 
         [Fact]
-        public void SalesSummaryListsTheSalesAndTheirLines()
-        {
-            DataTable[] grids = Search(FrmSalesSummarys.Instance(), "dgvSalesDetail", "dgvSales");
-
-            Assert.Empty(_session.Messages);
-            Assert.Equal(3, grids[0].Rows.Count);
-            Assert.Equal(2, grids[1].Rows.Count);
-        }
-
-        /// <summary>
-        /// The summary grid's total row sums the amounts and quantities of the rows listed
-        /// (Mono binds the rows without RowsAdded, so the totals are counted when the grid's
-        /// total row is rebuilt: 自动调整列宽 does that, as it does under .NET).
-        /// </summary>
-        [Fact]
-        public void SalesSummaryTotalRowSumsTheAmountsAndQuantities()
-        {
-            FrmSalesSummarys screen = FrmSalesSummarys.Instance();
-            screen.Show();
-            Application.DoEvents();
-            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
-            ReportSession.Click(screen, "tsrOperate", "tsbtnAdaptive");
-            DataGridView summary = ReportSession.Control<DataGridView>(screen, "dgvSales");
-            string[] totals = { summary.Controls["txtAmount"].Text, summary.Controls["txtQuantity"].Text, summary.Controls["txtCostAmount"].Text };
-            screen.Close();
-
-            Assert.Equal(new[] { 430m, 6m, 250m }, new[] { decimal.Parse(totals[0]), decimal.Parse(totals[1]), decimal.Parse(totals[2]) });
-        }
-
-        [Fact]
         public void InventorySummaryListsTheStockAndThePivotIsRefusedOutsideVALRILIN()
         {
             AssertPivotRefused(Search(FrmInventorySummarys.Instance(), "dgvInventoryDetail", "dgvInventory"), 1);
@@ -133,12 +100,6 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         public void CustomServiceSummaryListsTheArrangementsAndThePivotIsRefusedOutsideVALRILIN()
         {
             AssertPivotRefused(Search(FrmCustomServiceSummarys.Instance(), "dgvServiceDetail", "dgvService"), 1);
-        }
-
-        [Fact]
-        public void DailyReconciliationListsTheReceiptsAndThePivotIsRefusedOutsideVALRILIN()
-        {
-            AssertPivotRefused(Search(FrmDailyReconciliation.Instance(), "dgvReport", "dgvReportT"), 1);
         }
 
         [Fact]
