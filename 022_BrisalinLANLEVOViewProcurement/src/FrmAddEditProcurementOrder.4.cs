@@ -513,7 +513,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                     foreach (DataGridViewRow item in this.dgvOrderDetail.Rows)
                     {
-                        if (!string.IsNullOrEmpty(item.Cells["BOMCode"].Value.ToString()))
+                        if (!item.IsNewRow && !string.IsNullOrEmpty(item.Cells["BOMCode"].Value.ToString()))
                         {
                             this.dgvOrderDetail.Columns["BOMCode"].Visible = true;
                             this.dgvOrderDetail.Columns["BOMQuantity"].Visible = true;
@@ -525,6 +525,12 @@ namespace Brisalin.LANLEVO.View.Procurement
                     this.dgvOrderDetail.CellPainting += new DataGridViewCellPaintingEventHandler(dgvOrderDetail_CellPainting);
                     foreach (DataGridViewRow item in this.dgvOrderDetail.Rows)
                     {
+                        // The new-row placeholder holds no values.
+                        if (item.IsNewRow)
+                        {
+                            continue;
+                        }
+
                         // Lines with an OnlyCode take the form's tax rate, with tax applied, and
                         // their price is then set again.
                         if (!string.IsNullOrEmpty(item.Cells["OnlyCode"].Value.ToString()))

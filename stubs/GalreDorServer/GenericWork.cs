@@ -1052,6 +1052,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 DataTable firstTable = null;
                 DataRow firstRow = null;
+                DataRow firstChange = null;
                 foreach (object entity in entities)
                 {
                     if (Transfer(entity, result, touched))
@@ -1082,7 +1083,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         NewDocumentValues(table, row, key);
                     }
-                    ChangeStatus(name, table, row);
+                    DataRow change = ChangeStatus(name, table, row);
                     if (name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal))
                     {
                         // A finance check (财务核对: SaveProcurementEnterFinanceCheck) leaves the
@@ -1096,6 +1097,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         firstTable = table;
                         firstRow = row;
+                        firstChange = change;
                         result.Inserted = inserted;
                     }
                     result.SavedKeys.Add(key != null ? row[key] : null);
@@ -1107,7 +1109,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                     foreach (Tuple<string, Type, object> member in RequestValues.Members(entity).Where(m => m.Item3 is DataTable))
                     {
-                        touched.Add(SaveChildren(member.Item1, (DataTable)member.Item3, key.ColumnName, row[key]));
+                        touched.Add(CopyOnLines(change, SaveChildren(member.Item1, (DataTable)member.Item3, key.ColumnName, row[key]), key.ColumnName, row[key]));
                     }
                 }
                 DataColumn firstKey = firstTable == null ? null : DataStore.KeyColumn(firstTable, firstTable.TableName);
@@ -1115,7 +1117,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     if (input.Value is DataTable && firstKey != null)
                     {
-                        touched.Add(SaveChildren(Capitalize(input.Key), (DataTable)input.Value, firstKey.ColumnName, firstRow[firstKey]));
+                        touched.Add(CopyOnLines(firstChange, SaveChildren(Capitalize(input.Key), (DataTable)input.Value, firstKey.ColumnName, firstRow[firstKey]), firstKey.ColumnName, firstRow[firstKey]));
                     }
                 }
                 if (firstTable != null)
@@ -1193,14 +1195,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The status a document's operation leaves it in (SaveOrder: 2 审核; SendOrderAudit: 3 审核通过;
         /// ConfirmOrder: 4 已完成): the StatusChange row of the operation's name whose FromStatus is
-        /// the row's Status. Nothing when the store has no such row.
+        /// the row's Status. Nothing when the store has no such row. Returns that row (null when none).
         /// </summary>
-        private void ChangeStatus(OperationName name, DataTable table, DataRow row)
+        private DataRow ChangeStatus(OperationName name, DataTable table, DataRow row)
         {
             DataTable changes = _store.Find("StatusChange");
             if (changes == null || !table.Columns.Contains("Status"))
             {
-                return;
+                return null;
             }
             string status = RequestValues.IsDefault(row["Status"]) ? "0" : RequestValues.Normalize(row["Status"]);
             DataRow change = changes.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
@@ -1209,6 +1211,28 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 RequestValues.SetCell(row, table.Columns["Status"], change["ToStatus"]);
             }
+            return change;
+        }
+
+        /// <summary>
+        /// A status change that names a line column and another (LineFrom, LineTo: a procurement apply
+        /// approved on saving has the quantities applied for approved) fills the other where the
+        /// document's lines leave it empty. Returns the lines' table.
+        /// </summary>
+        private static DataTable CopyOnLines(DataRow change, DataTable lines, string parentKey, object parentValue)
+        {
+            string from = change == null || !change.Table.Columns.Contains("LineFrom") ? null : Convert.ToString(change["LineFrom"]);
+            string to = change == null || !change.Table.Columns.Contains("LineTo") ? null : Convert.ToString(change["LineTo"]);
+            if (string.IsNullOrEmpty(from) || !lines.Columns.Contains(from) || string.IsNullOrEmpty(to) || !lines.Columns.Contains(to))
+            {
+                return lines;
+            }
+            Condition owned = new Condition(parentKey, new[] { parentValue });
+            foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Matches(r, new[] { owned }) && RequestValues.IsDefault(r[to])))
+            {
+                RequestValues.SetCell(line, lines.Columns[to], line[from]);
+            }
+            return lines;
         }
 
         /// <summary>
