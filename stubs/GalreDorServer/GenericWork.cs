@@ -1109,7 +1109,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                     foreach (Tuple<string, Type, object> member in RequestValues.Members(entity).Where(m => m.Item3 is DataTable))
                     {
-                        touched.Add(CopyOnLines(change, SaveChildren(member.Item1, (DataTable)member.Item3, key.ColumnName, row[key]), key.ColumnName, row[key]));
+                        touched.Add(CopyOnLines(change, SaveChildren(LinesTable(entityName, member.Item1), (DataTable)member.Item3, key.ColumnName, row[key]), key.ColumnName, row[key]));
                     }
                 }
                 DataColumn firstKey = firstTable == null ? null : DataStore.KeyColumn(firstTable, firstTable.TableName);
@@ -1212,6 +1212,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 RequestValues.SetCell(row, table.Columns["Status"], change["ToStatus"]);
             }
             return change;
+        }
+
+        /// <summary>
+        /// Where an entity's lines member belongs: a ProcurementOrder's OrderDetail are
+        /// ProcurementOrderDetail (the entity's name with the member's words after its first, when
+        /// the entity's name ends with that word and the store has such a table); else the member's name.
+        /// </summary>
+        private string LinesTable(string entityName, string member)
+        {
+            string first = OperationName.Split(member).FirstOrDefault() ?? string.Empty;
+            string named = entityName + member.Substring(first.Length);
+            return first.Length > 0 && entityName.Length > first.Length && entityName.EndsWith(first, StringComparison.Ordinal) && _store.Find(named) != null ? named : member;
         }
 
         /// <summary>
