@@ -33,48 +33,56 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             return parts;
         }
 
+        /// <summary>
+        /// Saves an apply for SX-001 ×10 and SX-002 ×6 through FrmAddEditProcurementApply.
+        /// </summary>
+        private static void SaveApply()
+        {
+            // The goods and a grade, as their screens save them first.
+            foreach (string code in new[] { "SX-001", "SX-002" })
+            {
+                GoodsCode goods = new GoodsCode();
+                goods.Code = code;
+                goods.ValueFlag = 1;
+                GoodsBaseDataLogic.Instance.SaveGoodsCode(goods);
+            }
+            DataTable grades = ProcurementSession.Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32");
+            grades.Rows.Add(null, "优等品", 1);
+            GoodsBaseDataLogic.Instance.SaveGradeData(grades);
+            // As FrmProcurementApply's 新建 opens it.
+            FrmAddEditProcurementApply dialog = new FrmAddEditProcurementApply(Constant.EditStatus.ADDNEW);
+            dialog.Show();
+            Application.DoEvents();
+            ProcurementSession.Find<TextBox>(dialog, "txtApplyTitle").Text = "门店补货";
+            ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkOrganizationSearchBox>(dialog, "sbxApplyOrganization").OrganizationID = 1;
+            ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkStaffSearchBox>(dialog, "sbxApplier").StaffID = 1;
+            DataGridView grid = ProcurementSession.Find<DataGridView>(dialog, "dgvApplyDetail");
+            grid.AllowUserToAddRows = false;
+            DataTable typed = (DataTable)grid.DataSource;
+            foreach (object[] line in new[] { new object[] { "SX-001", 1, 10m }, new object[] { "SX-002", 2, 6m } })
+            {
+                // What the goods code and staff lookups of the grid fill in.
+                DataRow row = typed.NewRow();
+                row["OnlyCode"] = line[0];
+                row["Code"] = line[0];
+                row["CodeID"] = line[1];
+                row["GradeID"] = 1;
+                row["ApplyQuantity"] = line[2];
+                row["Applicant"] = 1;
+                row["StaffName"] = "张三";
+                typed.Rows.Add(row);
+            }
+            ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+            Application.DoEvents();
+            dialog.Close();
+        }
+
         [Fact]
         public void ApplyWithTwoLinesIsSavedApprovedAndListedReadyForAnOrder()
         {
             using (ProcurementSession session = new ProcurementSession())
             {
-                // The goods and a grade, as their screens save them first.
-                foreach (string code in new[] { "SX-001", "SX-002" })
-                {
-                    GoodsCode goods = new GoodsCode();
-                    goods.Code = code;
-                    goods.ValueFlag = 1;
-                    GoodsBaseDataLogic.Instance.SaveGoodsCode(goods);
-                }
-                DataTable grades = ProcurementSession.Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32");
-                grades.Rows.Add(null, "优等品", 1);
-                GoodsBaseDataLogic.Instance.SaveGradeData(grades);
-                // As FrmProcurementApply's 新建 opens it.
-                FrmAddEditProcurementApply dialog = new FrmAddEditProcurementApply(Constant.EditStatus.ADDNEW);
-                dialog.Show();
-                Application.DoEvents();
-                ProcurementSession.Find<TextBox>(dialog, "txtApplyTitle").Text = "门店补货";
-                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkOrganizationSearchBox>(dialog, "sbxApplyOrganization").OrganizationID = 1;
-                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkStaffSearchBox>(dialog, "sbxApplier").StaffID = 1;
-                DataGridView grid = ProcurementSession.Find<DataGridView>(dialog, "dgvApplyDetail");
-                grid.AllowUserToAddRows = false;
-                DataTable typed = (DataTable)grid.DataSource;
-                foreach (object[] line in new[] { new object[] { "SX-001", 1, 10m }, new object[] { "SX-002", 2, 6m } })
-                {
-                    // What the goods code and staff lookups of the grid fill in.
-                    DataRow row = typed.NewRow();
-                    row["OnlyCode"] = line[0];
-                    row["Code"] = line[0];
-                    row["CodeID"] = line[1];
-                    row["GradeID"] = 1;
-                    row["ApplyQuantity"] = line[2];
-                    row["Applicant"] = 1;
-                    row["StaffName"] = "张三";
-                    typed.Rows.Add(row);
-                }
-                ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
-                Application.DoEvents();
-                dialog.Close();
+                SaveApply();
 
                 FrmProcurementApply screen = FrmProcurementApply.Instance();
                 screen.Show();
@@ -91,6 +99,43 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 Assert.Equal(new object[] { "门店补货", (int)Constant.InvoiceStatus.CancelAudit }, new[] { apply["ApplyTitle"], apply["Status"] });
                 Assert.Equal(new object[] { "SX-001", "SX-002" }, lines.Rows.Cast<DataRow>().Select(r => r["Code"]));
                 Assert.True(toOrder);
+            }
+        }
+
+        [Fact]
+        public void OrderMadeFromAnApplyIsSavedWithItsTwoLines()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                SaveApply();
+                FrmProcurementApply screen = FrmProcurementApply.Instance();
+                screen.Show();
+                Application.DoEvents();
+                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+                Application.DoEvents();
+                // 转采购订单 opens the order dialog with the apply's lines.
+                ProcurementSession.Field<ToolStripButton>(screen, "tsbtnToOrder").PerformClick();
+                Application.DoEvents();
+                FrmAddEditProcurementOrder order = Application.OpenForms.OfType<FrmAddEditProcurementOrder>().Single();
+                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkSuppliersSearchBox>(order, "sbxSupplier").SuppliersID = 1;
+                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.ComboBoxEx>(order, "cboReceiveType").SelectedIndex = 0;
+                DataGridView grid = ProcurementSession.Find<DataGridView>(order, "dgvOrderDetail");
+                foreach (DataGridViewRow line in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow))
+                {
+                    // The price typed into each line.
+                    grid.CurrentCell = line.Cells["OrderPrice"];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = "50";
+                    grid.EndEdit();
+                }
+                ProcurementSession.Field<Button>(order, "btnSave").PerformClick();
+                Application.DoEvents();
+                order.Close();
+                screen.Close();
+
+                Assert.Contains("采购订单保存成功！", session.Messages);
+                DataTable lines = ProcurementLogic.Instance.GetProcurementOrderDetail(new[] { 1 }, false, true).Tables[0];
+                Assert.Equal(new object[] { "SX-001", 10m, "SX-002", 6m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], r["OrderQuantity"] }));
             }
         }
 

@@ -57,7 +57,6 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 // answers GetUserPurview from UserRight, which has no PurviewID).
                 Table("UserPurview", "UserID:Int32,PurviewType:Byte,PurviewID:Int32", new object[] { 1, (byte)1, 1 }),
                 // The other cached lists the procurement screens read on opening.
-                Table("Dictionary", "DictionaryID:Int32,DictionaryType,DictionaryValue,ValueFlag:Int32"),
                 Table("AuditSetting", "AuditSettingID:Int32,FlowCode,EnabledFlag:Boolean"),
                 Table("Brand", "BrandID:Int32,BrandName,ValueFlag:Int32"),
                 Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32"),
