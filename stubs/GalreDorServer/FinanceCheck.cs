@@ -149,8 +149,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static void AddLines(DataStore store, DataTable lines, int checkID, object checkType, DataColumn key, DataRow document, List<Tuple<string, Type, object>> members)
         {
             DataTable sent = members.Where(m => m.Item3 is DataTable).Select(m => (DataTable)m.Item3).FirstOrDefault(t => t.Rows.Count > 0);
-            DataTable detail = members.Where(m => m.Item2 == typeof(DataTable)).Select(m => store.Find(m.Item1)).FirstOrDefault(t => t != null && t.Columns.Contains(key.ColumnName))
-                ?? store.Find(document.Table.TableName + "Detail");
+            DataTable detail = new[] { store.Find(document.Table.TableName + "Detail") }.Concat(members.Where(m => m.Item2 == typeof(DataTable)).Select(m => store.Find(m.Item1)))
+                .FirstOrDefault(t => t != null && t.Columns.Contains(key.ColumnName));
             IEnumerable<DataRow> rows = sent != null ? sent.Rows.Cast<DataRow>()
                 : detail != null && detail.Columns.Contains(key.ColumnName)
                     ? detail.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key.ColumnName]) == RequestValues.Normalize(document[key]))
