@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -26,13 +26,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 
         public FixedArrangementTests()
         {
-            // The stand-in answers an arrangement read with the arrangement table and the tables
-            // named after it that carry its key (fees, staff): the new dialog takes the first two
-            // as the (empty) detail and fee layouts.
-            _session = new CustomerServiceSession(
-                Table("FixedArrangement", new[] { "ArrangementID", "ArrangementNo", "FixedID", "FixedNo", "CustomerCode", "CustomerName", "Telephone", "Remarks" }),
-                Table("FixedArrangementFee", new[] { "ArrangementID", "FeeID", "FeeName", "Amount" }),
-                Table("FixedArrangementStaff", new[] { "ArrangementID", "StaffID", "StaffName" }));
+            _session = new CustomerServiceSession();
         }
 
         public void Dispose()
@@ -71,8 +65,16 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(DialogResult.OK, add.DialogResult);
                 DataTable stored = _session.StoredTable("FixedArrangement");
                 Assert.Equal(1, stored.Rows.Count);
-                DataRow line = _session.StoredTable("ArrangementDetail").Rows.Cast<DataRow>().Single();
+                DataRow line = _session.StoredTable("PreSaleArrangementDetail").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "3", stored.Rows[0]["ArrangementID"].ToString() }, new object[] { line["FixedID"].ToString(), line["ArrangementID"].ToString() });
+
+                // 定制品安排 (0702) lists it under the statuses it searches by at first.
+                FrmFixedArrangement screen = FrmFixedArrangement.Instance();
+                screen.Show();
+                Application.DoEvents();
+                Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+                Assert.Equal(new object[] { stored.Rows[0]["ArrangementNo"] }, Find<DataGridView>(screen, "dgvFixedArrangement").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ArrangementNo"].Value).ToArray());
+                screen.Close();
             }
         }
 
@@ -101,11 +103,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 
         public FixedArrangementListTests()
         {
-            // The statuses its filter offers and its settings (cache keys TAB_INVOICEVOIDSTATUS, TAB_SYSTEMSETTING).
             _session = new CustomerServiceSession(
-                Table("TAB_SYSTEMSETTING", new[] { "SettingType", "SettingValues" }, new object[] { "G07050302", "2" }, new object[] { "DefaultPrintTimes", "1" }),
-                Table("TAB_INVOICEVOIDSTATUS", new[] { "InvoiceStatusID", "InvoiceStatusName" },
-                    new object[] { (byte)Constant.InvoiceStatus.Saved, "保存" }, new object[] { (byte)Constant.InvoiceStatus.Reversed, "冲正" }),
                 Table("FixedArrangement", new[] { "ArrangementID", "ArrangementNo", "CustomerName", "Status", "SourceNo", "Remarks", "PrintTimes", "ValueFlag" },
                     new object[] { 7, "AP0007", "王五", (int)Constant.InvoiceStatus.Saved, null, "橱柜", 0, 1 }));
         }
