@@ -666,10 +666,6 @@ namespace Brisalin.LANLEVO.View.SystemManager
         #region 私有方法
 
         /// <summary>
-        /// 按查询条件查询模板
-        /// </summary>
-        /// <param name="warnEmpty">没有数据时是否提示</param>
-        /// <summary>
         /// 单据编码变更时重新取得报表对象
         /// </summary>
         /// <param name="sender">触发本事件的对象</param>
@@ -719,6 +715,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
         }
 
+        /// <summary>
+        /// 按查询条件查询模板
+        /// </summary>
+        /// <param name="warnEmpty">没有数据时是否提示</param>
         private void SearchTemplates(bool warnEmpty)
         {
             CustomReportTemplates condition = _condition;
