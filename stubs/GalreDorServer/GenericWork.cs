@@ -1,4 +1,4 @@
-﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The generic work of an operation on the store, decided by its name and its request:
 // - save (Save/Add/Insert/Update/Modify/Edit/Audit/…): stores the entities, DataTables and DataSets
 //   it is given, in a table named after the entity (a DataTable member of an entity goes to a table

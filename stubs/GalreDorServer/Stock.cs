@@ -1,4 +1,4 @@
-﻿// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The stand-in's stock keeping: the lines of an enter (入库: a table whose name starts with
 // "Enter" and that has an "EnterQuantity" column, EnterDetailData) raise the stock of their goods,
 // the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) lower it,
