@@ -249,9 +249,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     pivotValueField.Add(new DataField { DataMember = "NoEnterQuantity", DisplayName = "退货未入库数量", DataName = "NoEnterQuantity", AggregateFunction = AggregateFunction.Sum, Digits = 2 });
                     pivotValueField.Add(new DataField { DataMember = "OrderNoOccupyQuantity", DisplayName = "订单未占库量", DataName = "OrderNoOccupyQuantity", AggregateFunction = AggregateFunction.Sum, Digits = 2 });
                     // The template's report objects go on rows, there are no column fields, and
-                    // totals are added for both rows and columns. Only the six value fields above
-                    // are pivoted, so the summary has no Process or Allocate quantity columns.
-                    this.pivot.PivotData(pivotField.ToArray(), null, pivotValueField.ToArray(), FieldOnRowOrCol.Col, TotalType.All);
+                    // totals are added for columns only: the grid's own total row sums the rows.
+                    // Only the six value fields above are pivoted, so the summary has no Process or
+                    // Allocate quantity columns.
+                    this.pivot.PivotData(pivotField.ToArray(), null, pivotValueField.ToArray(), FieldOnRowOrCol.Col, TotalType.Col);
 
                     this.dgvInventory.DataSource = this.pivot.PivotedDataTable;
                     foreach (DataColumn dc in this.pivot.PivotedDataTable.Columns)
