@@ -1,11 +1,14 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The sales reports summed from the saved orders and sales (heads Order/Sales, with their names
 // filled as Names does; lines OrderDetail/SalesDetail; a sale's receipts SalesReceivable):
-// - GetDailyReconciliation (日报对账表, 210201): one row per receipt line of a sale dated in the
-//   request's AccountDateFrom..AccountDateTo (a sale with none: one row without a settlement type),
-//   with its sale's date, organizations, number and customer; the sale's own sums (goods total
-//   ReceivableAmount, earnest and deposit used) stand on its first row only, so sums count them once;
-//   as far as the request's keys select (SettlementTypeID, SalesmanID, CustomerCode);
+// - GetDailyReconciliation (日报对账表, 210201): the documents dated in the request's
+//   AccountDateFrom..AccountDateTo of its BusinessType (1 orders, 2 sales, 3 receivables repaid
+//   (ReceivablesPay), 4 deposits (Prestore), 0 all): one row per receipt line (an order's Earnest,
+//   a sale's SalesReceivable, a repayment itself, a deposit's PrestoreDetail; a document with none:
+//   one row without a settlement type) with the document's date, organizations, number and
+//   customer; the document's own sums (a sale's goods total ReceivableAmount, a repayment's
+//   VerificationSum, earnest and deposit used) stand on its first row only, so sums count them
+//   once; as far as the request's keys select (SettlementTypeID, SalesmanID, CustomerCode);
 // - GetSalesResultsRanking (经营情况排名, 21040201): the orders (InvoicesType 1), sales (2) or both
 //   (3) dated in the range, summed by salesman (StaffName, OrganizationName: InvoiceCount,
 //   Quantity, Amount), ranked by Amount;
@@ -70,11 +73,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static DataTable Reconciliation(DataStore store, Dictionary<string, object> request)
         {
             DataTable answer = new DataTable("DailyReconciliation");
-            foreach (string column in new[] { "InvoiceID", "InvoiceNo", "InvoiceTypeName", "OperationTypeName", "OrganizationName", "COrganizationName", "SalesmanName", "CStaffName", "SettlementTypeName",
-                "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "DocumentationClerk", "Remarks", "SettlementTypeID", "SalesmanID" })
+            foreach (string column in new[] { "InvoiceID", "InvoiceNo", "InvoiceTypeName", "AccountInvoiceTypeName", "OperationTypeName", "OrganizationName", "COrganizationName", "SalesmanName", "CStaffName",
+                "SettlementTypeName", "CustomerCode", "CustomerName", "Telephone", "Contacts", "OtherContact", "Address", "ChannelName", "DocumentationClerk", "Remarks", "SettlementTypeID", "SalesmanID" })
             {
                 answer.Columns.Add(column);
             }
+            answer.Columns.Add("BusinessType", typeof(int));
             answer.Columns.Add("AccountDate", typeof(DateTime));
             answer.Columns.Add("CreateTime", typeof(DateTime));
             answer.Columns.Add("CheckStatus", typeof(bool));
@@ -82,41 +86,112 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 answer.Columns.Add(column, typeof(decimal));
             }
-            DataTable receipts = store.Find("SalesReceivable");
-            foreach (DataRow sale in Heads(store, "Sales", request))
+            // The business types of the screen's list (BusinessType): 1 orders, 2 sales, 3 receivables
+            // repaid, 4 deposits; each document's head, its number, and its receipts (the lines that
+            // name a settlement type and an amount received).
+            DataTable settlementTypes = store.Find("SettlementType");
+            foreach (DataRow order in Heads(store, "Order", request).Where(Unreversed))
             {
-                List<DataRow> own = receipts == null || !receipts.Columns.Contains("SalesID") ? new List<DataRow>()
-                    : Live(receipts).Where(r => Same(r["SalesID"], sale["SalesID"])).ToList();
-                for (int i = 0; i < Math.Max(1, own.Count); i++)
-                {
-                    DataRow row = answer.NewRow();
-                    row["InvoiceID"] = sale["SalesID"];
-                    row["InvoiceNo"] = Cell(sale, "SalesNo");
-                    row["InvoiceTypeName"] = "销售单";
-                    row["OrganizationName"] = Cell(sale, "OrganizationName");
-                    row["COrganizationName"] = Cell(sale, "OrganizationName");
-                    row["SalesmanName"] = Cell(sale, "StaffName");
-                    row["SalesmanID"] = Cell(sale, "StaffID");
-                    foreach (string column in new[] { "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "DocumentationClerk", "Remarks" })
-                    {
-                        row[column] = Cell(sale, column);
-                    }
-                    row["AccountDate"] = DateOf(sale).Date;
-                    row["CreateTime"] = RequestValues.DateOf(Cell(sale, "CreateTime")) ?? DateOf(sale);
-                    row["CheckStatus"] = false;
-                    row["SettlementTypeName"] = i < own.Count ? Cell(own[i], "SettlementTypeName") : DBNull.Value;
-                    row["SettlementTypeID"] = i < own.Count ? Cell(own[i], "SettlementTypeID") : DBNull.Value;
-                    row["ReceiptAmount"] = i < own.Count ? Number(own[i], "ReceivableSum") : 0m;
-                    row["ReceivableAmount"] = i == 0 ? Number(sale, "TotalAmount") : 0m;
-                    row["EarnestAmount"] = i == 0 ? Number(sale, "EarnestAmount") : 0m;
-                    row["DepositAmount"] = i == 0 ? Number(sale, "DepositReceivedAmount") : 0m;
-                    row["VerificationSum"] = 0m;
-                    row["FeeSettlementAmount"] = 0m;
-                    row["PendAmount"] = 0m;
-                    answer.Rows.Add(row);
-                }
+                List<DataRow> earnest = Lines(store, "Earnest", "OrderID", order).Where(l => Number(l, "EarnestSum") != 0).ToList();
+                AddReceipts(answer, settlementTypes, order, 1, "销售订单", "OrderID", "OrderNo", earnest, "EarnestSum", earnest.Count > 0 ? 0m : Number(order, "EarnestAmount"),
+                    0m, 0m, 0m, Number(order, "UseDepositAmount"));
+            }
+            foreach (DataRow sale in Heads(store, "Sales", request).Where(Unreversed))
+            {
+                List<DataRow> own = Lines(store, "SalesReceivable", "SalesID", sale).ToList();
+                AddReceipts(answer, settlementTypes, sale, 2, "销售单", "SalesID", "SalesNo", own, "ReceivableSum", 0m,
+                    Number(sale, "TotalAmount"), 0m, Number(sale, "EarnestAmount"), Number(sale, "DepositReceivedAmount"));
+            }
+            foreach (DataRow pay in Heads(store, "ReceivablesPay", request).Where(Unreversed))
+            {
+                // A repayment is received and verified against what the customer owes, with the
+                // deposit it uses.
+                AddReceipts(answer, settlementTypes, pay, 3, "应收还款", "PayID", "PayNo", new List<DataRow> { pay }, "PaySum", 0m,
+                    0m, Number(pay, "PaySum") + Number(pay, "UseDepositSum"), 0m, Number(pay, "UseDepositSum"));
+            }
+            foreach (DataRow prestore in Heads(store, "Prestore", request).Where(Unreversed))
+            {
+                List<DataRow> own = Lines(store, "PrestoreDetail", "PrestoreID", prestore).ToList();
+                AddReceipts(answer, settlementTypes, prestore, 4, "预存", "PrestoreID", "PrestoreNo", own, "AccountSum", own.Count > 0 ? 0m : Number(prestore, "AccountSum"), 0m, 0m, 0m, 0m);
             }
             return answer;
+        }
+
+        /// <summary>
+        /// One row per receipt line of a document (a document without any: one row without a
+        /// settlement type, receiving the unlined amount), with the document's head; the document's
+        /// own sums (goods total, verified, earnest and deposit used) stand on its first row only, so
+        /// sums count them once.
+        /// </summary>
+        private static void AddReceipts(DataTable answer, DataTable settlementTypes, DataRow head, int type, string typeName, string key, string number, List<DataRow> receipts, string received, decimal unlined,
+            decimal goods, decimal verified, decimal earnest, decimal deposit)
+        {
+            for (int i = 0; i < Math.Max(1, receipts.Count); i++)
+            {
+                DataRow receipt = i < receipts.Count ? receipts[i] : null;
+                DataRow row = answer.NewRow();
+                row["InvoiceID"] = Cell(head, key);
+                row["InvoiceNo"] = Cell(head, number);
+                row["BusinessType"] = type;
+                row["InvoiceTypeName"] = typeName;
+                row["AccountInvoiceTypeName"] = typeName;
+                row["OperationTypeName"] = "收款";
+                row["OrganizationName"] = First(head, receipt, "OrganizationName", "AccountOrganizationName");
+                row["COrganizationName"] = First(head, null, "CreateOrganizationName", "OrganizationName");
+                row["SalesmanName"] = First(head, receipt, "StaffName", "Salesman");
+                row["SalesmanID"] = Cell(head, "StaffID");
+                row["CStaffName"] = First(head, null, "CreateUser", "DocumentationClerk");
+                row["CustomerName"] = First(head, null, "CustomerName", "ObjectName");
+                foreach (string column in new[] { "CustomerCode", "Telephone", "Contacts", "OtherContact", "Address", "ChannelName", "DocumentationClerk", "Remarks" })
+                {
+                    row[column] = Cell(head, column);
+                }
+                row["AccountDate"] = DateOf(head).Date;
+                row["CreateTime"] = RequestValues.DateOf(Cell(head, "CreateTime")) ?? DateOf(head);
+                row["CheckStatus"] = false;
+                row["SettlementTypeID"] = receipt == null ? DBNull.Value : First(receipt, null, "SettlementTypeID", "SettlementType");
+                row["SettlementTypeName"] = receipt == null ? DBNull.Value : First(receipt, null, "SettlementTypeName");
+                if (row["SettlementTypeName"] == DBNull.Value && settlementTypes != null && settlementTypes.Columns.Contains("SettlementTypeID"))
+                {
+                    // A receipt that names its settlement type by ID only (ReceivablesPay.SettlementType).
+                    row["SettlementTypeName"] = Live(settlementTypes).Where(t => Same(t["SettlementTypeID"], row["SettlementTypeID"])).Select(t => Cell(t, "SettlementTypeName")).FirstOrDefault() ?? DBNull.Value;
+                }
+                row["ReceiptAmount"] = receipt == null ? unlined : Number(receipt, received);
+                row["ReceivableAmount"] = i == 0 ? goods : 0m;
+                row["VerificationSum"] = i == 0 ? verified : 0m;
+                row["EarnestAmount"] = i == 0 ? earnest : 0m;
+                row["DepositAmount"] = i == 0 ? deposit : 0m;
+                row["FeeSettlementAmount"] = 0m;
+                row["PendAmount"] = 0m;
+                answer.Rows.Add(row);
+            }
+        }
+
+        /// <summary>
+        /// A document not reversed (ValueFlag 0 is a reversed one).
+        /// </summary>
+        private static bool Unreversed(DataRow head)
+        {
+            return RequestValues.Normalize(Cell(head, "ValueFlag")) != "0";
+        }
+
+        /// <summary>
+        /// The first of the columns the row (then the other row) holds a value in.
+        /// </summary>
+        private static object First(DataRow row, DataRow other, params string[] columns)
+        {
+            foreach (DataRow source in new[] { other, row }.Where(r => r != null))
+            {
+                foreach (string column in columns)
+                {
+                    object value = Cell(source, column);
+                    if (!RequestValues.IsDefault(value))
+                    {
+                        return value;
+                    }
+                }
+            }
+            return DBNull.Value;
         }
 
         private static DataTable Ranking(DataStore store, Dictionary<string, object> request)
