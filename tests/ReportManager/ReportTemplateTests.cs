@@ -85,17 +85,15 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         }
 
         /// <summary>
-        /// A template of 库存汇总表 made in 010610 with 商品编码 ticked: the summary lists the stock a
-        /// saved enter made and pivots it by goods (refused outside VALRILIN.exe, see SummaryReportTests).
+        /// A template of 库存汇总表 made in 010610 with 商品编码 ticked: the summary lists the stock an
+        /// initial enter saved through its dialog (050107) made and pivots it by goods (refused outside
+        /// VALRILIN.exe, see SummaryReportTests).
         /// </summary>
         [Fact]
         public void InventorySummaryListsTheStockASavedEnterMadeForItsTemplate()
         {
             SaveTemplateByGoods("H0000003");
-            DataTable lines = ReportSession.Table("EnterDetailData", new[] { "CodeID", "Code", "GradeID", "WarehouseID", "DecimalPlaces", "EnterQuantity" },
-                new object[] { 1, "SX-001", 1, 1, 2, 10m });
-            int enterID = 0;
-            InventoryLogic.Instance.SaveEnterData(new Enter { EnterDetailData = lines }, ref enterID);
+            Inventory.InventoryEnteredStock.Enter(10m);
             _session.Messages.Clear();
 
             FrmInventorySummarys summary = FrmInventorySummarys.Instance();

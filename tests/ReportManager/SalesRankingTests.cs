@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
@@ -9,7 +11,8 @@ using Xunit;
 namespace Brisalin.LANLEVO.Tests.ReportManager
 {
     /// <summary>
-    /// 销售业绩排行 (21040201) and 日结对账表 (210201) sum the sales saved through the sales dialog.
+    /// 销售业绩排行 (21040201) and 日结对账表 (210201) sum the sales saved through the sales dialog
+    /// (日结对账表 also the receivables repaid and the deposits).
     /// </summary>
     [Collection("WebServiceManager")]
     public class SalesRankingTests : IDisposable
@@ -47,22 +50,29 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         }
 
         /// <summary>
-        /// Each saved sale is a row with its goods total and what was received; the total row sums them.
+        /// Each saved sale is a row with its goods total and what was received, a receivables
+        /// repayment and a deposit (saved as their cashier screens save them) a row with what was
+        /// received (the repayment also verified); the total row sums them.
         /// </summary>
         [Fact]
-        public void DailyReconciliationSumsTheSavedSalesAndTheirReceipts()
+        public void DailyReconciliationSumsTheSavedSalesRepaymentsAndDeposits()
         {
             ReportSession.SaveSales(1, 300m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
             ReportSession.SaveSales(1, 80m, new object[] { "G001", 1m, 80m });
+            BusinessCashierLogic.Instance.SaveReceivablesPay(new ReceivablesPayEntity { ObjectType = 2, ObjectID = 1, PaySum = 50m, ValueFlag = 1 });
+            int prestoreID = 0;
+            string finacialIDs = string.Empty;
+            BusinessCashierLogic.Instance.SavePrestoreManagerData(new NonBusinessAccount { ObjectType = 2, Object = 1, AccountSum = 500m, ValueFlag = 1, PrestoreType = "1" },
+                new List<NonBusinessAccount>(), ref prestoreID, ref finacialIDs);
 
             FrmDailyReconciliation screen = FrmDailyReconciliation.Instance();
             DataGridView report = Search(screen);
-            string[] totals = { report.Controls["txtReceivableAmount"].Text, report.Controls["txtReceiptAmount"].Text };
+            string[] totals = { report.Controls["txtReceivableAmount"].Text, report.Controls["txtReceiptAmount"].Text, report.Controls["txtVerificationSum"].Text };
             int rows = ((DataTable)report.DataSource).Rows.Count;
             screen.Close();
 
-            Assert.Equal(2, rows);
-            Assert.Equal(new[] { 430m, 380m }, new[] { decimal.Parse(totals[0]), decimal.Parse(totals[1]) });
+            Assert.Equal(4, rows);
+            Assert.Equal(new[] { 430m, 930m, 50m }, totals.Select(decimal.Parse).ToArray());
         }
     }
 }

@@ -31,16 +31,6 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
                     new object[] { 2, 2, "CustomerName", "客户" },
                     new object[] { 3, 3, "Code", "商品编码" },
                     new object[] { 4, 4, "StaffName", "人员" }),
-                ReportSession.Table("Sales", new[] { "SalesID", "SalesNo", "CustomerName", "Quantity", "Amount", "FactSalesAmount", "CostAmount" },
-                    new object[] { 1, "XS0001", "张三", 5m, 350m, 350m, 200m },
-                    new object[] { 2, "XS0002", "李四", 1m, 80m, 80m, 50m }),
-                ReportSession.Table("SalesDetail", new[] { "SalesDetailID", "SalesID", "Code", "Quantity", "Price", "Amount" },
-                    new object[] { 1, 1, "G001", 2m, 100m, 200m },
-                    new object[] { 2, 1, "G002", 3m, 50m, 150m },
-                    new object[] { 3, 2, "G001", 1m, 80m, 80m }),
-                ReportSession.Table("Inventory", new[] { "Code", "DecimalPlaces", "InventoryQuantity", "OccupyQuantity", "FreezeQuantity", "NoDeliveryQuantity",
-                    "NoEnterQuantity", "OrderNoOccupyQuantity", "ProcessNoDeliveryQuantity", "AllocateNoOutQuantity", "AllocateNoInQuantity" },
-                    new object[] { "G001", 2, 10m, 2m, 0m, 1m, 0m, 0m, 0m, 0m, 0m }),
                 ReportSession.Table("ProcurementOrderDetail", new[] { "ProcurementOrderDetailID", "ProcurementOrderID", "Code", "DecimalPlaces", "OrderQuantity",
                     "ApprovedQuantity", "VerificationQuantity", "ToDeliveryQuantity", "BOMQuantity", "BOMAmount", "Amount" },
                     new object[] { 1, 1, "G001", 2, 10m, 10m, 0m, 10m, 0m, 0m, 500m }),
@@ -85,12 +75,6 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         }
 
         [Fact]
-        public void InventorySummaryListsTheStockAndThePivotIsRefusedOutsideVALRILIN()
-        {
-            AssertPivotRefused(Search(FrmInventorySummarys.Instance(), "dgvInventoryDetail", "dgvInventory"), 1);
-        }
-
-        [Fact]
         public void ProcurementSummaryListsTheOrderLinesAndThePivotIsRefusedOutsideVALRILIN()
         {
             AssertPivotRefused(Search(FrmProcurementSummarys.Instance(), "dgvProcurementDetail", "dgvProcurement"), 1);
@@ -105,6 +89,8 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         [Fact]
         public void SalesSummaryGridExportsToAFile()
         {
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 1m, 80m });
             FrmSalesSummarys screen = FrmSalesSummarys.Instance();
             screen.Show();
             Application.DoEvents();
@@ -119,8 +105,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
 
                 DataTable sheet = Framework.Controls.Common.Instance.ReadEecel(path, "销售统计").Tables[0];
                 Assert.Equal(new object[] { "客户", "订单/销售金额" }, new object[] { sheet.Columns[0].ColumnName, sheet.Columns[4].ColumnName });
-                Assert.Equal(new object[] { "张三", "350" }, new[] { sheet.Rows[0][0], sheet.Rows[0][4] });
-                Assert.Equal(new object[] { "李四", "80" }, new[] { sheet.Rows[1][0], sheet.Rows[1][4] });
+                Assert.Equal(new object[] { "张三", "430" }, new[] { sheet.Rows[0][0], sheet.Rows[0][4] });
             }
             finally
             {
