@@ -3,7 +3,8 @@
 // filled as Names does; lines OrderDetail/SalesDetail; a sale's receipts SalesReceivable):
 // - GetDailyReconciliation (日报对账表, 210201): the documents dated in the request's
 //   AccountDateFrom..AccountDateTo of its BusinessType (1 orders, 2 sales, 3 receivables repaid
-//   (ReceivablesPay), 4 deposits (Prestore), 0 all): one row per receipt line (an order's Earnest,
+//   (ReceivablesPay), 4 deposits (Prestore), 0 all): one row per receipt line (an order's Earnest
+//   registered in the range,
 //   a sale's SalesReceivable, a repayment itself, a deposit's PrestoreDetail; a document with none:
 //   one row without a settlement type) with the document's date, organizations, number and
 //   customer; the document's own sums (a sale's goods total ReceivableAmount, a repayment's
@@ -90,13 +91,23 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             // repaid, 4 deposits; each document's head, its number, and its receipts (the lines that
             // name a settlement type and an amount received).
             DataTable settlementTypes = store.Find("SettlementType");
-            foreach (DataRow order in Heads(store, "Order", request).Where(Unreversed))
+            // An order's earnest registered through its 定金 screen (Earnest rows of the order with an
+            // EarnestAmount, dated by their own AccountDate; rows of a sale using earnest are not
+            // received); an order made in the range without one is a row of its own.
+            DateTime? from = request.ContainsKey("AccountDateFrom") ? RequestValues.DateOf(request["AccountDateFrom"]) : null;
+            DateTime? to = request.ContainsKey("AccountDateTo") ? RequestValues.DateOf(request["AccountDateTo"]) : null;
+            Func<DateTime, bool> inRange = d => (from == null || d.Date >= from.Value.Date) && (to == null || d.Date <= to.Value.Date);
+            foreach (DataRow order in Heads(store, "Order", new Dictionary<string, object>()))
             {
-                List<DataRow> earnest = Lines(store, "Earnest", "OrderID", order).Where(l => Number(l, "EarnestSum") != 0).ToList();
-                AddReceipts(answer, settlementTypes, order, 1, "销售订单", "OrderID", "OrderNo", earnest, "EarnestSum", earnest.Count > 0 ? 0m : Number(order, "EarnestAmount"),
-                    0m, 0m, 0m, Number(order, "UseDepositAmount"));
+                List<DataRow> earnest = Lines(store, "Earnest", "OrderID", order)
+                    .Where(l => RequestValues.IsDefault(Cell(l, "SalesID")) && Number(l, "EarnestAmount") != 0 && inRange(DateOf(l))).ToList();
+                if (earnest.Count > 0 || inRange(DateOf(order)))
+                {
+                    AddReceipts(answer, settlementTypes, order, 1, "销售订单", "OrderID", "OrderNo", earnest, "EarnestAmount", earnest.Count > 0 ? 0m : Number(order, "EarnestAmount"),
+                        0m, 0m, 0m, Number(order, "UseDepositAmount"));
+                }
             }
-            foreach (DataRow sale in Heads(store, "Sales", request).Where(Unreversed))
+            foreach (DataRow sale in Heads(store, "Sales", request))
             {
                 List<DataRow> own = Lines(store, "SalesReceivable", "SalesID", sale).ToList();
                 AddReceipts(answer, settlementTypes, sale, 2, "销售单", "SalesID", "SalesNo", own, "ReceivableSum", 0m,
@@ -146,7 +157,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     row[column] = Cell(head, column);
                 }
-                row["AccountDate"] = DateOf(head).Date;
+                row["AccountDate"] = (receipt == null ? null : RequestValues.DateOf(Cell(receipt, "AccountDate"))) ?? DateOf(head).Date;
                 row["CreateTime"] = RequestValues.DateOf(Cell(head, "CreateTime")) ?? DateOf(head);
                 row["CheckStatus"] = false;
                 row["SettlementTypeID"] = receipt == null ? DBNull.Value : First(receipt, null, "SettlementTypeID", "SettlementType");
@@ -168,7 +179,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// A document not reversed (ValueFlag 0 is a reversed one).
+        /// A repayment or deposit not reversed (冲正 leaves ValueFlag 0).
         /// </summary>
         private static bool Unreversed(DataRow head)
         {

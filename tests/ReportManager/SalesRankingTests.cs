@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
+using Brisalin.LANLEVO.View.OrderManager;
 using Brisalin.LANLEVO.View.ReportManager;
 using Xunit;
 
@@ -12,7 +13,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
 {
     /// <summary>
     /// 销售业绩排行 (21040201) and 日结对账表 (210201) sum the sales saved through the sales dialog
-    /// (日结对账表 also the receivables repaid and the deposits).
+    /// (日结对账表 also the orders' earnest, the receivables repaid and the deposits).
     /// </summary>
     [Collection("WebServiceManager")]
     public class SalesRankingTests : IDisposable
@@ -51,11 +52,12 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
 
         /// <summary>
         /// Each saved sale is a row with its goods total and what was received, a receivables
-        /// repayment and a deposit (saved as their cashier screens save them) a row with what was
-        /// received (the repayment also verified); the total row sums them.
+        /// repayment and a deposit (saved as their cashier screens save them) and an order's earnest
+        /// registered through its 定金 screen a row with what was received (the repayment also
+        /// verified); the total row sums them.
         /// </summary>
         [Fact]
-        public void DailyReconciliationSumsTheSavedSalesRepaymentsAndDeposits()
+        public void DailyReconciliationSumsTheSavedSalesOrdersRepaymentsAndDeposits()
         {
             ReportSession.SaveSales(1, 300m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
             ReportSession.SaveSales(1, 80m, new object[] { "G001", 1m, 80m });
@@ -65,14 +67,24 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             BusinessCashierLogic.Instance.SavePrestoreManagerData(new NonBusinessAccount { ObjectType = 2, Object = 1, AccountSum = 500m, ValueFlag = 1, PrestoreType = "1" },
                 new List<NonBusinessAccount>(), ref prestoreID, ref finacialIDs);
 
+            int orderID = 0;
+            string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
+            OrderManageLogic.Instance.SaveOrder(new Order { CustomerCode = "C001", OrganizationID = 1, StaffID = 1, TotalAmount = 200m }, ref orderID, ref errorMsg, ref orderNo, ref remarks);
+            FrmEarnest earnest = new FrmEarnest(orderID, new Order { OrderID = orderID, OrderNo = orderNo, OrganizationID = 1 });
+            earnest.Show();
+            Application.DoEvents();
+            ReportSession.Control<TextBox>(earnest, "txtEarnestAmount").Text = "100";
+            ReportSession.Control<Button>(earnest, "btnSave").PerformClick();
+            earnest.Close();
+
             FrmDailyReconciliation screen = FrmDailyReconciliation.Instance();
             DataGridView report = Search(screen);
             string[] totals = { report.Controls["txtReceivableAmount"].Text, report.Controls["txtReceiptAmount"].Text, report.Controls["txtVerificationSum"].Text };
             int rows = ((DataTable)report.DataSource).Rows.Count;
             screen.Close();
 
-            Assert.Equal(4, rows);
-            Assert.Equal(new[] { 430m, 930m, 50m }, totals.Select(decimal.Parse).ToArray());
+            Assert.Equal(5, rows);
+            Assert.Equal(new[] { 430m, 1030m, 50m }, totals.Select(decimal.Parse).ToArray());
         }
     }
 }
