@@ -59,7 +59,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         [Fact]
         public void SalesSummaryGroupsTheSavedSalesByTheObjectTickedIn010610()
         {
-            SaveTemplateByGoods("H0000002");
+            SaveTemplate("H0000002", "按商品", "商品编码");
             ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
             ReportSession.SaveSales(1, 0m, new object[] { "G001", 1m, 80m });
 
@@ -92,7 +92,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         [Fact]
         public void InventorySummaryListsTheStockASavedEnterMadeForItsTemplate()
         {
-            SaveTemplateByGoods("H0000003");
+            SaveTemplate("H0000003", "按商品", "商品编码");
             Inventory.InventoryEnteredStock.Enter(10m);
             _session.Messages.Clear();
 
@@ -107,16 +107,19 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             Assert.Equal(new object[] { "SX-001", 10m }, new[] { listed.Rows[0]["GoodsCode"], listed.Rows[0]["InventoryQuantity"] });
         }
 
-        private static void SaveTemplateByGoods(string reportCode)
+        /// <summary>
+        /// Makes a template of the report in 010610 with one of its objects ticked.
+        /// </summary>
+        internal static void SaveTemplate(string reportCode, string name, string reportObject)
         {
             FrmCustomReportTemplates templates = FrmCustomReportTemplates.Instance();
             templates.Show();
             Application.DoEvents();
             ReportSession.Click(templates, "tsrOperate", "tsbtnAdd");
-            ReportSession.Control<TextBox>(templates, "txtEditTemplateName").Text = "按商品";
+            ReportSession.Control<TextBox>(templates, "txtEditTemplateName").Text = name;
             ReportSession.Control<TextBox>(templates, "txtEditReportCode").Text = reportCode;
             CheckedListBox objects = ReportSession.Control<CheckedListBox>(templates, "clbReportObjects");
-            objects.SetItemChecked(objects.FindStringExact("商品编码"), true);
+            objects.SetItemChecked(objects.FindStringExact(reportObject), true);
             ReportSession.Control<Button>(templates, "btnSave").PerformClick();
             Application.DoEvents();
             templates.Close();

@@ -28,17 +28,16 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             _session.Seed(
                 ReportSession.Table("CustomerReportTemplateObject", new[] { "TemplateObjectID", "TemplateID", "ReportObjectCode", "ReportObjectName" },
                     new object[] { 1, 1, "Code", "商品编码" },
-                    new object[] { 2, 2, "CustomerName", "客户" },
-                    new object[] { 3, 3, "Code", "商品编码" },
-                    new object[] { 4, 4, "StaffName", "人员" }),
+                    new object[] { 2, 2, "StaffName", "人员" }),
                 ReportSession.Table("ProcurementOrderDetail", new[] { "ProcurementOrderDetailID", "ProcurementOrderID", "Code", "DecimalPlaces", "OrderQuantity",
                     "ApprovedQuantity", "VerificationQuantity", "ToDeliveryQuantity", "BOMQuantity", "BOMAmount", "Amount" },
                     new object[] { 1, 1, "G001", 2, 10m, 10m, 0m, 10m, 0m, 0m, 500m }),
                 ReportSession.Table("Installation", new[] { "InstallationID", "StaffName", "DecimalPlaces", "Quantity", "FinishQuantity", "NoFinishQuantity" },
                     new object[] { 1, "王五", 2, 4m, 3m, 1m }));
-            // The templates, as 自定义单据模板 (010610) saves them (TemplateID 1 to 4), with their grouping
-            // fields above (ReportTemplateTests ticks them in 010610).
-            foreach (string[] template in new[] { new[] { "按商品", "H0000001" }, new[] { "按客户", "H0000002" }, new[] { "按商品", "H0000003" }, new[] { "按人员", "H0000005" } })
+            // The templates of the procurement and customer service summaries, as 自定义单据模板 (010610)
+            // saves them (TemplateID 1 and 2), with their grouping fields above (the seed's ReportObject
+            // offers 010610 those of the sales and inventory summaries only).
+            foreach (string[] template in new[] { new[] { "按商品", "H0000001" }, new[] { "按人员", "H0000005" } })
             {
                 InvoiceManagerLogic.Instance.SaveCustomReportTemplates(new CustomReportTemplates { TemplateName = template[0], ReportCode = template[1] });
             }
@@ -89,6 +88,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         [Fact]
         public void SalesSummaryGridExportsToAFile()
         {
+            ReportTemplateTests.SaveTemplate("H0000002", "按客户", "客户名称");
             ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
             ReportSession.SaveSales(1, 0m, new object[] { "G001", 1m, 80m });
             FrmSalesSummarys screen = FrmSalesSummarys.Instance();
@@ -104,7 +104,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
                 screen.Close();
 
                 DataTable sheet = Framework.Controls.Common.Instance.ReadEecel(path, "销售统计").Tables[0];
-                Assert.Equal(new object[] { "客户", "订单/销售金额" }, new object[] { sheet.Columns[0].ColumnName, sheet.Columns[4].ColumnName });
+                Assert.Equal(new object[] { "客户名称", "订单/销售金额" }, new object[] { sheet.Columns[0].ColumnName, sheet.Columns[4].ColumnName });
                 Assert.Equal(new object[] { "张三", "430" }, new[] { sheet.Rows[0][0], sheet.Rows[0][4] });
             }
             finally
