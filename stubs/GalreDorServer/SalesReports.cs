@@ -9,7 +9,8 @@
 //   one row without a settlement type) with the document's date, organizations, number and
 //   customer; the document's own sums (a sale's goods total ReceivableAmount, a repayment's
 //   VerificationSum, earnest and deposit used) stand on its first row only, so sums count them
-//   once; as far as the request's keys select (SettlementTypeID, SalesmanID, CustomerCode);
+//   once; as far as the request's keys select (SettlementTypeID, SalesmanID, CustomerCode), the texts
+//   typed (CustomerName, Telephone…) are held and the CheckStatus chosen;
 // - GetSalesResultsRanking (经营情况排名, 21040201): the orders (InvoicesType 1), sales (2) or both
 //   (3) dated in the range, summed by salesman (StaffName, OrganizationName: InvoiceCount,
 //   Quantity, Amount), ranked by Amount;
@@ -52,7 +53,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 case "GetDailyReconciliation":
                     DataTable rows = Reconciliation(store, values);
                     List<Condition> keys = RequestValues.Conditions(inputs);
-                    foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => !RequestValues.Matches(r, keys)).ToList())
+                    // The texts typed (CustomerName, Telephone, Address, DocumentationClerk, Contacts…)
+                    // select the rows holding them, the check status chosen its rows.
+                    List<KeyValuePair<string, object>> texts = values.Where(v => rows.Columns.Contains(v.Key) && !RequestValues.IsKeyName(v.Key)
+                        && (v.Value is string && !RequestValues.IsDefault(v.Value) || v.Value is bool)).ToList();
+                    foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => !RequestValues.Matches(r, keys)
+                        || texts.Any(t => rows.Columns[t.Key].DataType == typeof(bool) ? !string.Equals(Convert.ToString(r[t.Key]), Convert.ToString(t.Value), StringComparison.OrdinalIgnoreCase)
+                            : !Convert.ToString(r[t.Key]).Contains(Convert.ToString(t.Value).Trim()))).ToList())
                     {
                         rows.Rows.Remove(row);
                     }
@@ -75,7 +82,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             DataTable answer = new DataTable("DailyReconciliation");
             foreach (string column in new[] { "InvoiceID", "InvoiceNo", "InvoiceTypeName", "AccountInvoiceTypeName", "OperationTypeName", "OrganizationName", "COrganizationName", "SalesmanName", "CStaffName",
-                "SettlementTypeName", "CustomerCode", "CustomerName", "Telephone", "Contacts", "OtherContact", "Address", "ChannelName", "DocumentationClerk", "Remarks", "SettlementTypeID", "SalesmanID" })
+                "SettlementTypeName", "CustomerCode", "CustomerName", "CustomerType", "Telephone", "Contacts", "OtherContact", "Address", "ChannelName", "DocumentationClerk", "Remarks",
+                "InvoiceStatusName", "SettlementTypeID", "SalesmanID" })
             {
                 answer.Columns.Add(column);
             }
@@ -157,6 +165,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     row[column] = Cell(head, column);
                 }
+                row["CustomerType"] = Cell(head, "CustomerTypeName");
+                row["InvoiceStatusName"] = First(head, null, "InvoiceStatusName", "StatusName");
                 row["AccountDate"] = (receipt == null ? null : RequestValues.DateOf(Cell(receipt, "AccountDate"))) ?? DateOf(head).Date;
                 row["CreateTime"] = RequestValues.DateOf(Cell(head, "CreateTime")) ?? DateOf(head);
                 row["CheckStatus"] = false;
