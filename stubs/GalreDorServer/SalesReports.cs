@@ -124,9 +124,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             foreach (DataRow pay in Heads(store, "ReceivablesPay", request).Where(Unreversed))
             {
                 // A repayment is received and verified against what the customer owes, with the
-                // deposit it uses.
+                // deposit it uses (the entity's UseDepositAmount, the list's UseDepositSum).
+                decimal deposit = Number(pay, "UseDepositAmount") != 0 ? Number(pay, "UseDepositAmount") : Number(pay, "UseDepositSum");
                 AddReceipts(answer, settlementTypes, pay, 3, "应收还款", "PayID", "PayNo", new List<DataRow> { pay }, "PaySum", 0m,
-                    0m, Number(pay, "PaySum") + Number(pay, "UseDepositSum"), 0m, Number(pay, "UseDepositSum"));
+                    0m, Number(pay, "PaySum") + deposit, 0m, deposit);
             }
             foreach (DataRow prestore in Heads(store, "Prestore", request).Where(Unreversed))
             {
@@ -161,7 +162,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 row["SalesmanID"] = Cell(head, "StaffID");
                 row["CStaffName"] = First(head, null, "CreateUser", "DocumentationClerk");
                 row["CustomerName"] = First(head, null, "CustomerName", "ObjectName");
-                foreach (string column in new[] { "CustomerCode", "Telephone", "Contacts", "OtherContact", "Address", "ChannelName", "DocumentationClerk", "Remarks" })
+                row["CustomerCode"] = First(head, null, "CustomerCode", "CustomsCode");
+                foreach (string column in new[] { "Telephone", "Contacts", "OtherContact", "Address", "ChannelName", "DocumentationClerk", "Remarks" })
                 {
                     row[column] = Cell(head, column);
                 }
