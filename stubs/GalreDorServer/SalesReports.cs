@@ -101,7 +101,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataTable settlementTypes = store.Find("SettlementType");
             // An order's earnest registered through its 定金 screen (Earnest rows of the order with an
             // EarnestAmount, dated by their own AccountDate; rows of a sale using earnest are not
-            // received); an order made in the range without one is a row of its own.
+            // received); an order made in the range without one is a row of its own. The order's
+            // EarnestAmount is the earnest it uses (picked from earnest registered before).
             DateTime? from = request.ContainsKey("AccountDateFrom") ? RequestValues.DateOf(request["AccountDateFrom"]) : null;
             DateTime? to = request.ContainsKey("AccountDateTo") ? RequestValues.DateOf(request["AccountDateTo"]) : null;
             Func<DateTime, bool> inRange = d => (from == null || d.Date >= from.Value.Date) && (to == null || d.Date <= to.Value.Date);
@@ -111,8 +112,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     .Where(l => RequestValues.IsDefault(Cell(l, "SalesID")) && Number(l, "EarnestAmount") != 0 && inRange(DateOf(l))).ToList();
                 if (earnest.Count > 0 || inRange(DateOf(order)))
                 {
-                    AddReceipts(answer, settlementTypes, order, 1, "销售订单", "OrderID", "OrderNo", earnest, "EarnestAmount", earnest.Count > 0 ? 0m : Number(order, "EarnestAmount"),
-                        0m, 0m, 0m, Number(order, "UseDepositAmount"));
+                    AddReceipts(answer, settlementTypes, order, 1, "销售订单", "OrderID", "OrderNo", earnest, "EarnestAmount", 0m,
+                        0m, 0m, Number(order, "EarnestAmount"), Number(order, "UseDepositAmount"));
                 }
             }
             foreach (DataRow sale in Heads(store, "Sales", request))
