@@ -338,13 +338,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The tables aliases.txt lists for an operation asked with one of its request entity's
-        /// members set (a true flag, a value given): "Operation.Member = A + B"
-        /// (SalesData.IsEditOnlySearchDetail: a sale's lines first); null when none.
+        /// members set (a true flag, a value or a list of values given): "Operation.Member = A + B"
+        /// (SalesData.IsEditOnlySearchDetail: a sale's lines first; OrderData.OrderDetailIDs: an
+        /// order's lines chosen to turn into a sale); null when none.
         /// </summary>
         private string[] VariantParts(OperationName name, IList<KeyValuePair<string, object>> inputs)
         {
             List<Tuple<string, Type, object>> set = RequestEntities(inputs).SelectMany(RequestValues.Members)
-                .Where(m => m.Item3 is bool ? (bool)m.Item3 : m.Item3 != null && RequestValues.IsSimple(m.Item3.GetType()) && !RequestValues.IsDefault(m.Item3)).ToList();
+                .Where(m => m.Item3 is bool ? (bool)m.Item3 : m.Item3 != null && (RequestValues.IsSimple(m.Item3.GetType()) && !RequestValues.IsDefault(m.Item3)
+                    || m.Item3 is Array && ((Array)m.Item3).Length > 0)).ToList();
             return name.Candidates.SelectMany(c => set.Select(m => _store.Parts(c + "." + m.Item1))).FirstOrDefault(p => p != null);
         }
 
@@ -354,8 +356,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             // a filing with its repeated filings and its goods) answers them.
             string[] flagged = RequestEntities(inputs).SelectMany(RequestValues.Members)
                 .Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("IsSearch", StringComparison.Ordinal))
-                .Select(m => _store.Parts(m.Item1.Substring("IsSearch".Length))).FirstOrDefault(p => p != null)
-                ?? VariantParts(name, inputs);
+                .Select(m => _store.Parts(m.Item1.Substring("IsSearch".Length))).FirstOrDefault(p => p != null);
+            string[] variant = flagged == null ? VariantParts(name, inputs) : null;
+            flagged = flagged ?? variant;
             string[] parts = flagged ?? PartsOf(name);
             if (parts != null && flagged == null && FlaggedParts(parts, conditions, inputs, result))
             {
@@ -373,6 +376,27 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         today.Columns.Add(part, typeof(DateTime));
                         today.Rows.Add(DateTime.Today);
+                    }
+                    if (partTable != null && variant != null)
+                    {
+                        // A variant's part answers the rows of the request's values it has a
+                        // column for (a "…Detail" table's own "…DetailID": its key, DetailID, the
+                        // lines the program sends the IDs of, and answers them there too), none
+                        // when it has no such column.
+                        List<Condition> own = conditions.Select(c => OwnKey(partTable, c)).ToList();
+                        DataTable rows = own.Any(c => !c.IsRange && partTable.Columns.Contains(c.Column)) ? Select(partTable, own) : partTable.Clone();
+                        DataColumn partKey = DataStore.KeyColumn(rows, null);
+                        DataColumn ownID = rows.Columns[rows.TableName + "ID"];
+                        if (partKey != null && ownID != null && partKey != ownID)
+                        {
+                            foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => RequestValues.IsDefault(r[ownID])))
+                            {
+                                RequestValues.SetCell(row, ownID, row[partKey]);
+                            }
+                            rows.AcceptChanges();
+                        }
+                        result.Answer.Add(rows);
+                        continue;
                     }
                     result.Answer.Add(partTable != null ? Select(partTable, conditions) : today);
                 }
@@ -449,6 +473,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 result.Answer.Add(new DataTable(table.TableName + "Audit"));
             }
+        }
+
+        /// <summary>
+        /// A condition on a table's own name's ID (OrderDetailIDs: OrderDetailID of OrderDetail) where
+        /// the table's key is another column (DetailID) is a condition on that key.
+        /// </summary>
+        private static Condition OwnKey(DataTable table, Condition condition)
+        {
+            DataColumn key = DataStore.KeyColumn(table, null);
+            return !condition.IsRange && key != null && string.Equals(condition.Column, table.TableName + "ID", StringComparison.OrdinalIgnoreCase)
+                && !string.Equals(key.ColumnName, condition.Column, StringComparison.OrdinalIgnoreCase)
+                ? new Condition(key.ColumnName, condition.Values) : condition;
         }
 
         /// <summary>
@@ -1127,7 +1163,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                     foreach (Tuple<string, Type, object> member in RequestValues.Members(entity).Where(m => m.Item3 is DataTable))
                     {
-                        touched.Add(CopyOnLines(change, SaveChildren(LinesTable(entityName, member.Item1), (DataTable)member.Item3, key.ColumnName, row[key]), key.ColumnName, row[key]));
+                        touched.Add(CopyOnLines(change, SaveChildren(LinesTable(entityName, member.Item1), (DataTable)member.Item3, key.ColumnName, row[key], member.Item1), key.ColumnName, row[key]));
                     }
                 }
                 DataColumn firstKey = firstTable == null ? null : DataStore.KeyColumn(firstTable, firstTable.TableName);
@@ -1395,7 +1431,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return table;
         }
 
-        private DataTable SaveChildren(string tableName, DataTable rows, string parentKey, object parentValue)
+        private DataTable SaveChildren(string tableName, DataTable rows, string parentKey, object parentValue, string member = null)
         {
             DataTable table = _store.GetOrCreate(tableName);
             RequestValues.EnsureColumns(table, rows.Columns.Cast<DataColumn>().Select(c => Tuple.Create(c.ColumnName, c.DataType, (object)null)));
@@ -1403,8 +1439,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 table.Columns.Add(parentKey, parentValue == null || parentValue == DBNull.Value ? typeof(int) : parentValue.GetType());
             }
-            Condition owned = new Condition(parentKey, new[] { parentValue });
-            foreach (DataRow old in table.Rows.Cast<DataRow>().Where(r => RequestValues.Matches(r, new[] { owned })).ToList())
+            List<Condition> owned = new List<Condition> { new Condition(parentKey, new[] { parentValue }) };
+            // Lines that come in one of several members kept in one table (LineType.xml: a sale's
+            // SalesDetail, SalesDetailRoasted and SalesDetailGifts, all SalesDetail) are told apart
+            // by the type their member gives them where they leave it empty (SalesDetailType 1, 2, 3).
+            DataTable types = member == null ? null : _store.Find("LineType");
+            DataRow type = types == null ? null : types.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
+                && string.Equals(Convert.ToString(r["Member"]), member, StringComparison.Ordinal) && table.Columns.Contains(Convert.ToString(r["TypeColumn"])));
+            if (type != null)
+            {
+                owned.Add(new Condition(Convert.ToString(type["TypeColumn"]), new[] { type["TypeValue"] }));
+            }
+            foreach (DataRow old in table.Rows.Cast<DataRow>().Where(r => RequestValues.Matches(r, owned)).ToList())
             {
                 old.Delete();
             }
@@ -1431,6 +1477,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     .Select(c => Tuple.Create(c.ColumnName, c.DataType, source[c] == DBNull.Value ? null : source[c]))
                     .Where(v => !string.Equals(v.Item1, parentKey, StringComparison.OrdinalIgnoreCase)).ToList();
                 values.Add(Tuple.Create(parentKey, typeof(object), parentValue));
+                if (type != null && !values.Any(v => string.Equals(v.Item1, Convert.ToString(type["TypeColumn"]), StringComparison.OrdinalIgnoreCase) && !RequestValues.IsDefault(v.Item3)))
+                {
+                    values.RemoveAll(v => string.Equals(v.Item1, Convert.ToString(type["TypeColumn"]), StringComparison.OrdinalIgnoreCase));
+                    values.Add(Tuple.Create(Convert.ToString(type["TypeColumn"]), typeof(object), type["TypeValue"]));
+                }
                 bool inserted;
                 Upsert(table, values, tableName, notKeys, out inserted);
             }

@@ -1009,7 +1009,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			SalesToVoucher = 49,
 			Spot = 50,
 			SynchronizeAdd = 51,
-			TransferOrderToSales = 52,
+			TransferOrderToSales = OrderToSales,
 			UPDATE = EDIT,
 			Update = EDIT,
 			UnApprove = 54,
@@ -2333,14 +2333,15 @@ namespace Brisalin.LANLEVO.Framework.Library
 			DIGITALSTART_THREE = 0
 		}
 
+		// The line types of a sale's three grids (SalesDetailType 1, 2, 3: the main, C and G grids)
 		public enum SalesDetailType
 		{
-			Assembly = 0,
-			BathProduct = 1,
-			FIG = 2,
+			Assembly = 2,
+			BathProduct = 2,
+			FIG = 1,
 			Gift = 3,
-			Homemade = 4,
-			Normal = 5
+			Homemade = 3,
+			Normal = 1
 		}
 
 		public enum SalesFlag
