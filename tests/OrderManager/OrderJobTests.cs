@@ -179,6 +179,72 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
+        public void OrderLinesChosenTurnIntoASaleOfTheOrdersCustomer()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                Order order = NewOrder();
+                order.CustomerID = 1;
+                int orderID = 0;
+                string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
+                Assert.Equal(1, OrderManageLogic.Instance.SaveOrder(order, ref orderID, ref errorMsg, ref orderNo, ref remarks));
+
+                // As FrmOrder's 转销售 opens it, with the two lines ticked.
+                FrmAddEditSales sales = FrmAddEditSales.Instance();
+                sales.FormStatus = Constant.EditStatus.OrderToSales;
+                sales.OrderID = orderID;
+                sales.CustomerID = 1;
+                sales.OrderDetailIDs = new System.Collections.Generic.List<int> { 1, 2 };
+                sales.Show();
+                Application.DoEvents();
+                string customer = OrderManagerSession.Find<Control>(sales, "sbxCustomerCode").Text;
+                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(sales, "dgvSaleDetail").DataSource;
+                sales.Close();
+
+                Assert.Empty(watcher.Messages);
+                Assert.Equal("C001", customer);
+                Assert.Equal(new[] { "G001:1", "G002:2" }, lines.Rows.Cast<DataRow>().Select(r => r["Code"] + ":" + r["OrderDetailID"]));
+            }
+        }
+
+        [Fact]
+        public void SpreadShowsTheSalesLinesInTheGridsOfTheirTypes()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                DataTable lines = GoodsLines("SalesDetail");
+                lines.Columns["OrderQuantity"].ColumnName = "SalesQuantity";
+                lines.Columns["OrderPrice"].ColumnName = "SalesPrice";
+                // The accessories (辅料) grid's lines name their supplier.
+                DataTable accessories = lines.Clone();
+                accessories.Columns.Add("Supplier");
+                accessories.Rows.Add("G003", "辅料", 1m, 10m, 10m, 10m, "供应商甲");
+                int salesID = 0;
+                string errorMsg = string.Empty, salesNo = string.Empty, remarks = string.Empty;
+                Sales sale = new Sales
+                {
+                    SalesType = (int)Constant.SalesType.normal, CustomerID = 1, CustomerCode = "C001", CustomerName = "张三", Telephone = "13800000000", ChannelID = 1,
+                    OrganizationID = 1, StaffID = 1, GoodsAmount = 350m, TotalAmount = 350m, SalesDetail = lines, SalesDetailRoasted = accessories,
+                };
+                Assert.Equal(1, OrderManageLogic.Instance.SaveSales(sale, ref salesID, ref errorMsg, ref salesNo, ref remarks));
+
+                // As 040207's 新建 opens the dialog and its 选择销售单 reads the sale chosen.
+                FrmAddEditSales spread = FrmAddEditSales.Instance();
+                spread.FormStatus = Constant.EditStatus.AddSpread;
+                spread.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(spread, "BindDataToSpread", OrderManageLogic.Instance.GetSalesDataSearch(new Sales { SalesID = salesID, CustomerID = 1, IsSpread = true }));
+                Func<string, string[]> codes = grid => ((DataTable)((DataGridView)typeof(FrmAddEditSales).GetField(grid, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(spread)).DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])).ToArray();
+                string[] normal = codes("dgvSaleDetail"), accessory = codes("dgvSaleDetailC");
+                spread.Close();
+
+                Assert.Empty(watcher.Messages);
+                Assert.Equal(new[] { "G001", "G002" }, normal);
+                Assert.Equal(new[] { "G003" }, accessory);
+            }
+        }
+
+        [Fact]
         public void SupplementListsTheOrder()
         {
             using (DialogWatcher watcher = new DialogWatcher())
