@@ -65,6 +65,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             Name = name ?? string.Empty;
             List<string> words = Split(Name.Replace("UpDate", "Update"));
+            if (words.Count > 1 && !words.Any(Verbs.ContainsKey))
+            {
+                // A verb run into a lower-case word ("GetfunctionPrice", "SavefunctionPriceData")
+                // is that verb and that word.
+                string verb = Verbs.Keys.Where(v => words[0].Length > v.Length && words[0].StartsWith(v, StringComparison.Ordinal))
+                    .OrderByDescending(v => v.Length).FirstOrDefault();
+                if (verb != null)
+                {
+                    words.Insert(1, words[0].Substring(verb.Length));
+                    words[0] = verb;
+                }
+            }
             Kind = WorkKind.Unknown;
             int verbAt = words.FindIndex(w => Verbs.ContainsKey(w));
             if (verbAt >= 0)
