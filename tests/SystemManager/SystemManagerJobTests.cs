@@ -211,6 +211,20 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(0, _session.StoredTable("FeeItem").Rows.Count);
         }
 
+        [Fact]
+        public void AFeeItemIsSavedWithTheDirectionPickedFromTheSeedsDirections()
+        {
+            FrmAddEditFeeItem screen = Show(new FrmAddEditFeeItem(Constant.EditStatus.Add));
+            ComboBoxEx direction = Find<ComboBoxEx>(screen, "cboFeeDirection");
+            Assert.Equal(new[] { "收入", "支出" }, ((DataTable)direction.DataSource).Rows.Cast<DataRow>().Select(r => r["FeeDirectionName"]));
+            Find<TextBox>(screen, "txtFeeItemName").Text = "运费";
+            direction.SelectedIndex = 1;
+            Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            screen.Close();
+
+            Assert.True(Convert.ToBoolean(_session.StoredTable("FeeItem").Rows.Cast<DataRow>().Single()["FeeDirection"]));
+        }
+
         /// <summary>The goods columns of the SaaS import sheets.</summary>
         private static readonly string[] GoodsHeaders = { "商品编码", "唯一编码", "品牌", "种类编码", "商品品种", "系列", "计量单位", "包装", "规格", "规格可修改", "费用分摊系数", "面积", "体积", "重量", "生产周期", "保修期", "定制品标识", "流通方式", "安装标识", "计算业绩标识", "停产标识", "库存警戒上限", "库存警戒下限", "库存阀值", "商品条码", "商品名称", "扩展属性1", "扩展属性2", "备注" };
 
