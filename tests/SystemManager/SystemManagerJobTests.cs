@@ -243,7 +243,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             screen.Close();
 
             Assert.Equal(new[] { "数据写入数据库成功。" }, _watcher.Messages);
-            DataRow stored = _session.StoredTable("Goods").Rows.Cast<DataRow>().Single();
+            DataRow stored = _session.StoredTable("GoodsCode").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "U001", "抛光砖", "001001" }, new[] { stored["OnlyCode"], stored["GoodsName"], stored["KindCode"] });
         }
 
