@@ -102,40 +102,70 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             }
         }
 
+        /// <summary>
+        /// Saves an apply (SaveApply), then turns it into an order through 转采购订单 at 50 a piece.
+        /// </summary>
+        private static void SaveOrderFromApply()
+        {
+            SaveApply();
+            FrmProcurementApply screen = FrmProcurementApply.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            // 转采购订单 opens the order dialog with the apply's lines.
+            ProcurementSession.Field<ToolStripButton>(screen, "tsbtnToOrder").PerformClick();
+            Application.DoEvents();
+            FrmAddEditProcurementOrder order = Application.OpenForms.OfType<FrmAddEditProcurementOrder>().Single();
+            ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkSuppliersSearchBox>(order, "sbxSupplier").SuppliersID = 1;
+            ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.ComboBoxEx>(order, "cboReceiveType").SelectedIndex = 0;
+            DataGridView grid = ProcurementSession.Find<DataGridView>(order, "dgvOrderDetail");
+            foreach (DataGridViewRow line in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow))
+            {
+                // The price typed into each line.
+                grid.CurrentCell = line.Cells["OrderPrice"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "50";
+                grid.EndEdit();
+            }
+            ProcurementSession.Field<Button>(order, "btnSave").PerformClick();
+            Application.DoEvents();
+            order.Close();
+            screen.Close();
+        }
+
         [Fact]
         public void OrderMadeFromAnApplyIsSavedWithItsTwoLines()
         {
             using (ProcurementSession session = new ProcurementSession())
             {
-                SaveApply();
-                FrmProcurementApply screen = FrmProcurementApply.Instance();
-                screen.Show();
-                Application.DoEvents();
-                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
-                Application.DoEvents();
-                // 转采购订单 opens the order dialog with the apply's lines.
-                ProcurementSession.Field<ToolStripButton>(screen, "tsbtnToOrder").PerformClick();
-                Application.DoEvents();
-                FrmAddEditProcurementOrder order = Application.OpenForms.OfType<FrmAddEditProcurementOrder>().Single();
-                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkSuppliersSearchBox>(order, "sbxSupplier").SuppliersID = 1;
-                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.ComboBoxEx>(order, "cboReceiveType").SelectedIndex = 0;
-                DataGridView grid = ProcurementSession.Find<DataGridView>(order, "dgvOrderDetail");
-                foreach (DataGridViewRow line in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow))
-                {
-                    // The price typed into each line.
-                    grid.CurrentCell = line.Cells["OrderPrice"];
-                    grid.BeginEdit(true);
-                    grid.EditingControl.Text = "50";
-                    grid.EndEdit();
-                }
-                ProcurementSession.Field<Button>(order, "btnSave").PerformClick();
-                Application.DoEvents();
-                order.Close();
-                screen.Close();
+                SaveOrderFromApply();
 
                 Assert.Contains("采购订单保存成功！", session.Messages);
                 DataTable lines = ProcurementLogic.Instance.GetProcurementOrderDetail(new[] { 1 }, false, true).Tables[0];
                 Assert.Equal(new object[] { "SX-001", 10m, "SX-002", 6m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], r["OrderQuantity"] }));
+            }
+        }
+
+        [Fact]
+        public void OrderMadeFromAnApplyIsListedConfirmedBy030201()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                SaveOrderFromApply();
+
+                FrmProcurementOrder screen = FrmProcurementOrder.Instance();
+                screen.Show();
+                Application.DoEvents();
+                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+                Application.DoEvents();
+                DataTable orders = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvOrder").DataSource;
+                bool toDelivery = ProcurementSession.Field<ToolStripButton>(screen, "tsbtnToDelivery").Enabled;
+                screen.Close();
+
+                DataRow order = Assert.Single(orders.Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { 800m, (byte)Constant.InvoiceStatus.Confirm }, new[] { order["GoodsAmount"], order["Status"] });
+                Assert.True(toDelivery);
             }
         }
 
