@@ -170,6 +170,47 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         }
 
         [Fact]
+        public void OrderMadeFromAnApplyIsDeliveredAndListedBy030202()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                SaveOrderFromApply();
+                FrmProcurementOrder orders = FrmProcurementOrder.Instance();
+                orders.Show();
+                Application.DoEvents();
+                ProcurementSession.Field<Button>(orders, "btnSearch").PerformClick();
+                Application.DoEvents();
+                // 转送货 shows the delivery dialog with what is left to deliver; it is saved as it comes.
+                Timer save = new Timer { Interval = 200 };
+                save.Tick += delegate
+                {
+                    FrmAddEditDelivery dialog = Application.OpenForms.OfType<FrmAddEditDelivery>().FirstOrDefault(f => f.Visible);
+                    if (dialog != null)
+                    {
+                        save.Stop();
+                        ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                    }
+                };
+                save.Start();
+                ProcurementSession.Field<ToolStripButton>(orders, "tsbtnToDelivery").PerformClick();
+                save.Dispose();
+                orders.Close();
+
+                FrmProcurementDelivery screen = FrmProcurementDelivery.Instance();
+                screen.Show();
+                Application.DoEvents();
+                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+                Application.DoEvents();
+                DataTable deliveries = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvDelivery").DataSource;
+                screen.Close();
+
+                Assert.Contains("采购发货单保存成功！", session.Messages);
+                DataRow delivery = Assert.Single(deliveries.Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { 800m, (byte)DeliveryStatus.DeliveryCheck }, new[] { delivery["GoodsAmount"], delivery["Status"] });
+            }
+        }
+
+        [Fact]
         public void ApplyWithoutTitleShowsItsMessageAndSavesNothing()
         {
             using (ProcurementSession session = new ProcurementSession(InitData("ProcurementApplyInitData",
