@@ -3034,7 +3034,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum dkInvoiceStatus
 		{
-			INVOICESTATUS_REVIEWED = 0
+			INVOICESTATUS_REVIEWED = 5
 		}
 
 		#endregion
