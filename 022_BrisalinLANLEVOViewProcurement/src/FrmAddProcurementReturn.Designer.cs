@@ -940,7 +940,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             // 
             // KindID
             // 
-            this.KindID.DataPropertyName = "BrandID";
+            this.KindID.DataPropertyName = "KindID";
             this.KindID.HeaderText = "商品种类ID";
             this.KindID.Name = "KindID";
             this.KindID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -949,7 +949,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             // 
             // VarietyID
             // 
-            this.VarietyID.DataPropertyName = "BrandID";
+            this.VarietyID.DataPropertyName = "VarietyID";
             this.VarietyID.HeaderText = "商品品种ID";
             this.VarietyID.Name = "VarietyID";
             this.VarietyID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -958,7 +958,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             // 
             // SeriesID
             // 
-            this.SeriesID.DataPropertyName = "BrandID";
+            this.SeriesID.DataPropertyName = "SeriesID";
             this.SeriesID.HeaderText = "商品系列ID";
             this.SeriesID.Name = "SeriesID";
             this.SeriesID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
@@ -967,7 +967,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             // 
             // UnitID
             // 
-            this.UnitID.DataPropertyName = "BrandID";
+            this.UnitID.DataPropertyName = "UnitID";
             this.UnitID.HeaderText = "计量单位ID";
             this.UnitID.Name = "UnitID";
             this.UnitID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
