@@ -1127,7 +1127,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                     foreach (Tuple<string, Type, object> member in RequestValues.Members(entity).Where(m => m.Item3 is DataTable))
                     {
-                        touched.Add(CopyOnLines(change, SaveChildren(LinesTable(entityName, member.Item1), (DataTable)member.Item3, key.ColumnName, row[key]), key.ColumnName, row[key]));
+                        touched.Add(CopyOnLines(change, row, SaveChildren(LinesTable(entityName, member.Item1), (DataTable)member.Item3, key.ColumnName, row[key]), key.ColumnName, row[key]));
                     }
                 }
                 DataColumn firstKey = firstTable == null ? null : DataStore.KeyColumn(firstTable, firstTable.TableName);
@@ -1135,7 +1135,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     if (input.Value is DataTable && firstKey != null)
                     {
-                        touched.Add(CopyOnLines(firstChange, SaveChildren(Capitalize(input.Key), (DataTable)input.Value, firstKey.ColumnName, firstRow[firstKey]), firstKey.ColumnName, firstRow[firstKey]));
+                        touched.Add(CopyOnLines(firstChange, firstRow, SaveChildren(Capitalize(input.Key), (DataTable)input.Value, firstKey.ColumnName, firstRow[firstKey]), firstKey.ColumnName, firstRow[firstKey]));
                     }
                 }
                 if (firstTable != null)
@@ -1247,10 +1247,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// A status change that names a line column and another (LineFrom, LineTo: a procurement apply
         /// approved on saving has the quantities applied for approved) fills the other where the
-        /// document's lines leave it empty. Returns the lines' table.
+        /// document's lines leave it empty; a key of the document's head (…ID: a procurement delivery's
+        /// SupplierID) that its lines have a column for but leave empty is the head's, as the server
+        /// reads lines joined to their head. Returns the lines' table.
         /// </summary>
-        private static DataTable CopyOnLines(DataRow change, DataTable lines, string parentKey, object parentValue)
+        private static DataTable CopyOnLines(DataRow change, DataRow head, DataTable lines, string parentKey, object parentValue)
         {
+            Condition own = new Condition(parentKey, new[] { parentValue });
+            foreach (DataColumn headKey in head.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal) && lines.Columns.Contains(c.ColumnName) && !RequestValues.IsDefault(head[c])))
+            {
+                foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Matches(r, new[] { own }) && RequestValues.IsDefault(r[headKey.ColumnName])))
+                {
+                    RequestValues.SetCell(line, lines.Columns[headKey.ColumnName], head[headKey]);
+                }
+            }
             string from = change == null || !change.Table.Columns.Contains("LineFrom") ? null : Convert.ToString(change["LineFrom"]);
             string to = change == null || !change.Table.Columns.Contains("LineTo") ? null : Convert.ToString(change["LineTo"]);
             if (string.IsNullOrEmpty(from) || !lines.Columns.Contains(from) || string.IsNullOrEmpty(to) || !lines.Columns.Contains(to))

@@ -170,7 +170,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         }
 
         [Fact]
-        public void OrderMadeFromAnApplyIsDeliveredAndListedBy030202()
+        public void OrderMadeFromAnApplyIsDeliveredAndListedBy030202WithItsLines()
         {
             using (ProcurementSession session = new ProcurementSession())
             {
@@ -202,11 +202,13 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
                 Application.DoEvents();
                 DataTable deliveries = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvDelivery").DataSource;
+                DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvDeliveryDetail").DataSource;
                 screen.Close();
 
                 Assert.Contains("采购发货单保存成功！", session.Messages);
                 DataRow delivery = Assert.Single(deliveries.Rows.Cast<DataRow>());
                 Assert.Equal(new object[] { 800m, (byte)DeliveryStatus.DeliveryCheck }, new[] { delivery["GoodsAmount"], delivery["Status"] });
+                Assert.Equal(new object[] { "SX-001", 10m, "SX-002", 6m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], r["DeliveryQuantity"] }));
             }
         }
 
