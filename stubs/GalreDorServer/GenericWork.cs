@@ -857,7 +857,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// line per goods code the request selects (by its GoodsCode member, else by its own goods
         /// members) and per grade it names (Grade / GradeIDList / a GradeID list), with the goods code's and the grade's
         /// columns; the line the table holds for that code and grade where there is one, else a new
-        /// line with the request's values. False when the name is no such read or it selects no goods
+        /// line with the request's values. A goods code with no value in a column is not selected out
+        /// by it (goods hold no OrganizationCode; a channel price's request names its organization). False when the name is no such read or it selects no goods
         /// code (the lines the table holds are then read).
         /// </summary>
         private bool CreatedLines(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
@@ -873,7 +874,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             object goodsRequest = members.Select(m => m.Item3).FirstOrDefault(v => v != null && RequestValues.IsEntity(v) && RequestValues.EntityName(v.GetType()) == "GoodsCode");
             List<Condition> goodsConditions = RequestValues.Conditions(new[] { new KeyValuePair<string, object>("goods", goodsRequest ?? request) })
                 .Where(c => goods.Columns.Contains(c.Column) && !c.Column.EndsWith("Flag", StringComparison.Ordinal)).ToList();
-            List<DataRow> codes = goods.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) != "0" && RequestValues.Matches(r, goodsConditions)).ToList();
+            List<DataRow> codes = goods.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) != "0"
+                && RequestValues.Matches(r, goodsConditions.Where(c => r[c.Column] != DBNull.Value))).ToList();
             if (codes.Count == 0)
             {
                 return false;
