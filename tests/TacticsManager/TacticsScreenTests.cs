@@ -80,18 +80,20 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             Assert.Equal(new object[] { "金卡升级", 2, 5000m }, new[] { rule["IntegralUpgradeName"], Convert.ToInt32(rule["MemberLevelID"]), Convert.ToDecimal(rule["Integral"]) });
         }
 
+        /// <summary>
+        /// A grade (010304) and two goods codes (010307) saved as their screens save them.
+        /// </summary>
+        private static void SaveTwoGoodsCodes()
+        {
+            GoodsBaseDataLogic.Instance.SaveGradeData(TacticsSession.Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32", new object[] { 0, "优等品", 1 }));
+            GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "SX-001", GoodsName = "强化地板", BrandID = 1, ValueFlag = 1 });
+            GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "SX-002", GoodsName = "实木地板", BrandID = 1, ValueFlag = 1 });
+        }
+
         [Fact]
         public void BasePriceWithTwoDetailLinesIsListedInItsDetailScreen()
         {
-            _session.Cache(
-                TacticsSession.Table("GoodsBrand", "BrandID:Int32,BrandName", new object[] { 1, "圣象" }),
-                TacticsSession.Table("GoodsKind", "KindID:Int32,KindCode,KindName", new object[] { 1, "01", "地板" }),
-                TacticsSession.Table("GoodsVariety", "VarietyID:Int32,VarietyName", new object[] { 1, "强化复合" }),
-                TacticsSession.Table("GoodsSeries", "SeriesID:Int32,SeriesName", new object[] { 1, "欧式" }),
-                TacticsSession.Table("GradeName", "GradeID:Int32,GradeName", new object[] { 1, "优等品" }, new object[] { 2, "一等品" }),
-                TacticsSession.Table("AuditStatus", "TacticsAuditStatusID:Int32,TacticsAuditStatusName", new object[] { 0, "未审核" }, new object[] { 1, "已审核" }),
-                TacticsSession.Table("ValidStatus", "ValidFlagID:Byte,ValidFlagName", new object[] { (byte)1, "正常" }, new object[] { (byte)0, "停用" }),
-                TacticsSession.Table("SystemSetting", "SettingType,SettingValues", new object[] { "Base_DecNumForCustomerPrice", "2" }));
+            SaveTwoGoodsCodes();
             FrmAddEditBasePrice header = Open(new FrmAddEditBasePrice());
             TacticsSession.Control<TextBox>(header, "txtBasePriceName").Text = "总部标价";
             TacticsSession.Control<dkOrganizationSearchBox>(header, "sbxOrganization").OrganizationID = 1;
@@ -99,21 +101,48 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             int basePriceID = header.CompanyIDList.Single();
             header.Close();
 
-            // The lines as FrmAddBasePriceDetail saves its grid: one per goods code and grade.
-            DataTable lines = TacticsSession.Table("BasePriceDetail", "DetailID:Int32,CodeID:Int32,Code,GradeID:Int32,GradeName,BasePrice:Decimal,Percentage:Decimal,AuditFlag:Byte,ValueFlag:Byte",
-                new object[] { 0, 1, "SX-001", 1, "优等品", 128m, 100m, (byte)0, (byte)1 },
-                new object[] { 0, 1, "SX-001", 2, "一等品", 98m, 100m, (byte)0, (byte)1 });
-            string message = string.Empty;
-            int saved = TacticsManageLogic.Instance.AddBasePricesDetail(new BasePrice { BasePriceID = basePriceID, BasePriceDetail = lines }, ref message);
+            // 生成: one line per goods code of the grade, priced, then saved.
+            FrmAddBasePriceDetail dialog = Open(new FrmAddBasePriceDetail(basePriceID));
+            TacticsSession.Click(dialog, "btnCreate");
+            DataTable generated = (DataTable)TacticsSession.Control<DataGridView>(dialog, "dgvAddBasePriceDetail").DataSource;
+            generated.Rows[0]["BasePrice"] = 128m;
+            generated.Rows[1]["BasePrice"] = 98m;
+            TacticsSession.Click(dialog, "btnSave");
+            dialog.Close();
             FrmBasePriceDetail screen = Open(new FrmBasePriceDetail(basePriceID));
             TacticsSession.Click(screen, "btnSearch");
             DataTable listed = (DataTable)TacticsSession.Control<DataGridView>(screen, "dgvBasePriceDetail").DataSource;
             screen.Close();
 
-            Assert.Equal(new[] { "商品标价策略保存成功！" }, _session.Messages);
-            Assert.True(saved > 0);
-            Assert.Equal(new[] { 128m, 98m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["BasePrice"])));
+            Assert.Equal(new[] { "商品标价策略保存成功！", "商品标价策略明细保存成功！" }, _session.Messages);
+            Assert.Equal(new[] { "SX-001 128", "SX-002 98" }, listed.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["BasePrice"]).ToString("0")));
             Assert.All(listed.Rows.Cast<DataRow>(), r => Assert.Equal(basePriceID, Convert.ToInt32(r["BasePriceID"])));
+        }
+
+        [Fact]
+        public void ChannelPriceWithTwoDetailLinesIsListedInItsDetailScreen()
+        {
+            SaveTwoGoodsCodes();
+            FrmAddEditChannelPrice header = Open(new FrmAddEditChannelPrice());
+            TacticsSession.Control<TextBox>(header, "txtName").Text = "华东渠道价";
+            TacticsSession.Click(header, "btnSave");
+            int id = header.ChannelPriceIDList.Single();
+            header.Close();
+
+            FrmAddChannelPriceDetail dialog = Open(new FrmAddChannelPriceDetail(id, "华东渠道价"));
+            TacticsSession.Click(dialog, "btnCreate");
+            DataTable generated = (DataTable)TacticsSession.Control<DataGridView>(dialog, "dgvChannelDetailPrice").DataSource;
+            generated.Rows[0]["ChannelPrice"] = 27m;
+            generated.Rows[1]["ChannelPrice"] = 32m;
+            TacticsSession.Click(dialog, "btnSave");
+            dialog.Close();
+            FrmChannelPriceDetail screen = Open(new FrmChannelPriceDetail(id, "华东渠道价"));
+            TacticsSession.Click(screen, "btnSearch");
+            DataTable listed = (DataTable)TacticsSession.Control<DataGridView>(screen, "dgvChannelDetailPrice").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { "渠道标价策略保存成功！", "渠道标价策略明细保存成功！" }, _session.Messages);
+            Assert.Equal(new[] { "SX-001 27", "SX-002 32" }, listed.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["ChannelPrice"]).ToString("0")));
         }
 
         [Fact]
