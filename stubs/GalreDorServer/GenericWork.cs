@@ -348,8 +348,40 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return name.Candidates.SelectMany(c => set.Select(m => _store.Parts(c + "." + m.Item1))).FirstOrDefault(p => p != null);
         }
 
+        /// <summary>
+        /// An operation asked with a text naming a kind of document (GetInvoicePrintData(invoiceID,
+        /// businessType): "2" 普通订单, "SalesInvoice") answers the tables aliases.txt lists for
+        /// "Operation.Text" (InvoicePrint.2 = Order + OrderDetail): the first part's row whose key is
+        /// the ID asked (invoiceID), then the other parts' rows of it; false when none is listed.
+        /// </summary>
+        private bool KindParts(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            string[] parts = name.Candidates.SelectMany(c => inputs.Where(i => i.Value is string && !RequestValues.IsDefault(i.Value))
+                .Select(i => _store.Parts(c + "." + i.Value))).FirstOrDefault(p => p != null);
+            DataTable head = parts == null ? null : _store.Find(parts[0]);
+            DataColumn key = head == null ? null : DataStore.KeyColumn(head, parts[0]);
+            if (key == null)
+            {
+                return false;
+            }
+            Condition owned = new Condition(key.ColumnName, inputs.Select(i => i.Value)
+                .Where(v => v != null && !(v is string) && RequestValues.IsSimple(v.GetType()) && !RequestValues.IsDefault(v)).Take(1));
+            foreach (string part in parts)
+            {
+                DataTable stored = _store.Find(part);
+                DataTable answer = stored == null ? new DataTable(part) : stored.Columns.Contains(key.ColumnName) ? Select(stored, new[] { owned }) : stored.Clone();
+                Names.Fill(_store, answer);
+                result.Answer.Add(answer);
+            }
+            return true;
+        }
+
         private void Read(OperationName name, string[] entityNames, List<Condition> conditions, IList<Condition> extra, WorkResult result, IList<KeyValuePair<string, object>> inputs)
         {
+            if (KindParts(name, inputs, result))
+            {
+                return;
+            }
             // A true "IsSearch…" flag naming several tables (aliases.txt "A + B": IsSearchMultipleFiling,
             // a filing with its repeated filings and its goods) answers them.
             string[] flagged = RequestEntities(inputs).SelectMany(RequestValues.Members)

@@ -17,7 +17,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
 {
     /// <summary>
     /// A new order entered and saved through its screen, and an order printed from FrmOrder through
-    /// the invoice print screen, against the server stand-in. The store holds the order layout (ID 1, 普通订单) and the print view of order 1.
+    /// the invoice print screen, against the server stand-in. The store holds the order layout (ID 1, 普通订单).
     /// </summary>
     [Collection("WebServiceManager")]
     public class OrderEntryTests : IDisposable
@@ -28,13 +28,8 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         {
             DataTable layout = OrderManagerSession.Table("InvoiceLayout", new[] { "InvoiceLayoutID", "InvoiceLayoutName", "InvoiceLayoutData", "InvoiceType", "OrganizationID", "ValueFlag" },
                 new object[] { 1, "订单格式", InvoiceSession.OrderLayout(), "2", 1, 1 });
-            // The server's print view of an order (business type 2): its header and goods.
-            DataTable print = OrderManagerSession.Table("InvoicePrint", new[] { "InvoiceID", "BusinessType", "InvoiceNo", "Amount" },
-                new object[] { 1, "2", "ORD20240301001", 350m });
-            DataTable printDetail = OrderManagerSession.Table("InvoicePrintDetail", new[] { "InvoiceID", "GoodsName", "Amount" },
-                new object[] { 1, "瓷砖一", 200m }, new object[] { 1, "瓷砖二", 150m }, new object[] { 1, "瓷砖三", 0m });
             DataTable channel = OrderManagerSession.Table("Channel", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "零售", 1 });
-            _session = new OrderManagerSession(layout, print, printDetail, channel);
+            _session = new OrderManagerSession(layout, channel);
         }
 
         public void Dispose()
@@ -49,7 +44,10 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             string file = Path.Combine(_session.DataFolder, "order.ps");
             int orderID = 0;
             string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
-            OrderManageLogic.Instance.SaveOrder(new Order { CustomerCode = "C001", Status = 0 }, ref orderID, ref errorMsg, ref orderNo, ref remarks);
+            // An order of three goods, as its screen saves it; printed is its own head and lines.
+            DataTable goods = OrderManagerSession.Table("OrderDetail", new[] { "DetailID", "CodeID", "GoodsName", "Amount" },
+                new object[] { 0, 1, "瓷砖一", 200m }, new object[] { 0, 2, "瓷砖二", 150m }, new object[] { 0, 3, "瓷砖三", 0m });
+            OrderManageLogic.Instance.SaveOrder(new Order { CustomerCode = "C001", Status = 0, OrderDetail = goods }, ref orderID, ref errorMsg, ref orderNo, ref remarks);
             Form mainForm = new Form { Size = new Size(1024, 700) };
             Framework.DockPanel.DockPanel dockPanel = new Framework.DockPanel.DockPanel { Dock = DockStyle.Fill };
             mainForm.Controls.Add(dockPanel);
