@@ -890,7 +890,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// members) and per grade it names (Grade / GradeIDList / a GradeID list), with the goods code's and the grade's
         /// columns; the line the table holds for that code and grade where there is one, else a new
         /// line with the request's values. A goods code with no value in a column is not selected out
-        /// by it (goods hold no OrganizationCode; a channel price's request names its organization). False when the name is no such read or it selects no goods
+        /// by it (goods hold no OrganizationCode; a channel price's request names its organization).
+        /// A line's column named after a table of prices per goods code (StandardPrice) takes that
+        /// table's price for the line's code and grade. False when the name is no such read or it selects no goods
         /// code (the lines the table holds are then read).
         /// </summary>
         private bool CreatedLines(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
@@ -938,6 +940,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     foreach (Tuple<string, Type, object> member in members.Where(m => answer.Columns.Contains(m.Item1) && m.Item3 != null && RequestValues.IsSimple(m.Item3.GetType()) && !RequestValues.IsDefault(m.Item3)))
                     {
                         RequestValues.SetCell(line, answer.Columns[member.Item1], member.Item3);
+                    }
+                    foreach (DataColumn column in answer.Columns)
+                    {
+                        // A column named after a table of prices per goods code (a base or channel
+                        // price line's StandardPrice) takes that table's price for the code and grade.
+                        DataTable prices = _store.Find(column.ColumnName);
+                        DataRow price = prices == null || prices == table || !prices.Columns.Contains("CodeID") || !prices.Columns.Contains(column.ColumnName) ? null
+                            : prices.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
+                                && RequestValues.Normalize(r["CodeID"]) == RequestValues.Normalize(code["CodeID"])
+                                && (grade == null || !prices.Columns.Contains("GradeID") || RequestValues.Normalize(r["GradeID"]) == RequestValues.Normalize(grade["GradeID"])));
+                        if (price != null && price[column.ColumnName] != DBNull.Value)
+                        {
+                            RequestValues.SetCell(line, column, price[column.ColumnName]);
+                        }
                     }
                     foreach (DataRow source in new[] { code, grade, held }.Where(r => r != null))
                     {

@@ -123,6 +123,10 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
         public void ChannelPriceWithTwoDetailLinesIsListedInItsDetailScreen()
         {
             SaveTwoGoodsCodes();
+            // SX-001's standard price (02010201), as FrmAddStandardPrice saves its grid.
+            string message = string.Empty;
+            TacticsManageLogic.Instance.AddStandardPrices(TacticsSession.Table("StandardPrice", "StandardPriceID:Int32,CodeID:Int32,Code,GradeID:Int32,StandardPrice:Decimal",
+                new object[] { 0, 1, "SX-001", 1, 30m }), ref message);
             FrmAddEditChannelPrice header = Open(new FrmAddEditChannelPrice());
             TacticsSession.Control<TextBox>(header, "txtName").Text = "华东渠道价";
             TacticsSession.Click(header, "btnSave");
@@ -142,7 +146,7 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             screen.Close();
 
             Assert.Equal(new[] { "渠道标价策略保存成功！", "渠道标价策略明细保存成功！" }, _session.Messages);
-            Assert.Equal(new[] { "SX-001 27", "SX-002 32" }, listed.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["ChannelPrice"]).ToString("0")));
+            Assert.Equal(new[] { "SX-001 30 27", "SX-002 0 32" }, listed.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["StandardPrice"]).ToString("0") + " " + Convert.ToDecimal(r["ChannelPrice"]).ToString("0")));
         }
 
         [Fact]
