@@ -277,5 +277,30 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             Assert.Equal(new[] { orderID }, orders.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["OrderID"])));
             Assert.Equal(new[] { salesID }, sales.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["SalesID"])));
         }
+
+        [Fact]
+        public void PrintFieldsOfOrdersAndSalesCarryTheDocumentsValues()
+        {
+            int orderID = SaveOrder();
+            int salesID = SaveSales(orderID, Constant.SalesType.OrganizationOrderSale);
+            // The fields 010609's designer offers (the seed's items), against the print data
+            // FrmOrder's and FrmSales' 打印 hand to the print screen.
+            DataTable items = CacheManager.GetCacheData(new[] { CacheKey.InvoiceItem }).Tables[CacheKey.InvoiceItem.ToString()];
+            foreach (Tuple<string, int> document in new[] { Tuple.Create("2", orderID), Tuple.Create("SalesInvoice", salesID) })
+            {
+                DataSet print = InvoiceManagerLogic.Instance.GetInvoicePrintData(document.Item2, document.Item1);
+                DataRow[] fields = items.Select("InvoiceType = '" + document.Item1 + "'");
+                // A head field reads the head, a total the head or else the sum of the lines, a line field the lines.
+                Func<DataRow, bool> found = f => Convert.ToInt32(f["InvoiceItemType"]) == 1
+                    ? print.Tables[1].Columns.Contains(f["ControlCode"].ToString())
+                    : print.Tables[0].Columns.Contains(f["ControlCode"].ToString()) || Convert.ToInt32(f["InvoiceItemStyle"]) == 4 && print.Tables[1].Columns.Contains(f["ControlCode"].ToString());
+                Func<string, int, object> value = (name, table) => print.Tables[table].Rows[0][fields.Single(f => name.Equals(f["InvoiceItemName"]))["ControlCode"].ToString()];
+
+                Assert.NotEmpty(fields);
+                Assert.Empty(fields.Where(f => !found(f)).Select(f => f["InvoiceItemName"]));
+                Assert.Equal(new object[] { "张三", "G001", 2m, 100m }, new[] { value("客户名称", 0), value("商品编码", 1), Convert.ToDecimal(value("数量", 1)), Convert.ToDecimal(value("单价", 1)) });
+                Assert.False(string.IsNullOrEmpty(value("单据编号", 0).ToString()));
+            }
+        }
     }
 }
