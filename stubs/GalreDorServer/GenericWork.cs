@@ -350,8 +350,40 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return name.Candidates.SelectMany(c => set.Select(m => _store.Parts(c + "." + m.Item1))).FirstOrDefault(p => p != null);
         }
 
+        /// <summary>
+        /// An operation asked with a text naming a kind of document (GetInvoicePrintData(invoiceID,
+        /// businessType): "2" 普通订单, "SalesInvoice") answers the tables aliases.txt lists for
+        /// "Operation.Text" (InvoicePrint.2 = Order + OrderDetail): the first part's row whose key is
+        /// the ID asked (invoiceID), then the other parts' rows of it; false when none is listed.
+        /// </summary>
+        private bool KindParts(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            string[] parts = name.Candidates.SelectMany(c => inputs.Where(i => i.Value is string && !RequestValues.IsDefault(i.Value))
+                .Select(i => _store.Parts(c + "." + i.Value))).FirstOrDefault(p => p != null);
+            DataTable head = parts == null ? null : _store.Find(parts[0]);
+            DataColumn key = head == null ? null : DataStore.KeyColumn(head, parts[0]);
+            if (key == null)
+            {
+                return false;
+            }
+            Condition owned = new Condition(key.ColumnName, inputs.Select(i => i.Value)
+                .Where(v => v != null && !(v is string) && RequestValues.IsSimple(v.GetType()) && !RequestValues.IsDefault(v)).Take(1));
+            foreach (string part in parts)
+            {
+                DataTable stored = _store.Find(part);
+                DataTable answer = stored == null ? new DataTable(part) : stored.Columns.Contains(key.ColumnName) ? Select(stored, new[] { owned }) : stored.Clone();
+                Names.Fill(_store, answer);
+                result.Answer.Add(answer);
+            }
+            return true;
+        }
+
         private void Read(OperationName name, string[] entityNames, List<Condition> conditions, IList<Condition> extra, WorkResult result, IList<KeyValuePair<string, object>> inputs)
         {
+            if (KindParts(name, inputs, result))
+            {
+                return;
+            }
             // A true "IsSearch…" flag naming several tables (aliases.txt "A + B": IsSearchMultipleFiling,
             // a filing with its repeated filings and its goods) answers them.
             string[] flagged = RequestEntities(inputs).SelectMany(RequestValues.Members)
@@ -893,7 +925,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// line per goods code the request selects (by its GoodsCode member, else by its own goods
         /// members) and per grade it names (Grade / GradeIDList / a GradeID list), with the goods code's and the grade's
         /// columns; the line the table holds for that code and grade where there is one, else a new
-        /// line with the request's values. False when the name is no such read or it selects no goods
+        /// line with the request's values. A goods code with no value in a column is not selected out
+        /// by it (goods hold no OrganizationCode; a channel price's request names its organization).
+        /// A line's column named after a table of prices per goods code (StandardPrice) takes that
+        /// table's price for the line's code and grade. False when the name is no such read or it selects no goods
         /// code (the lines the table holds are then read).
         /// </summary>
         private bool CreatedLines(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
@@ -909,7 +944,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             object goodsRequest = members.Select(m => m.Item3).FirstOrDefault(v => v != null && RequestValues.IsEntity(v) && RequestValues.EntityName(v.GetType()) == "GoodsCode");
             List<Condition> goodsConditions = RequestValues.Conditions(new[] { new KeyValuePair<string, object>("goods", goodsRequest ?? request) })
                 .Where(c => goods.Columns.Contains(c.Column) && !c.Column.EndsWith("Flag", StringComparison.Ordinal)).ToList();
-            List<DataRow> codes = goods.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) != "0" && RequestValues.Matches(r, goodsConditions)).ToList();
+            List<DataRow> codes = goods.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) != "0"
+                && RequestValues.Matches(r, goodsConditions.Where(c => r[c.Column] != DBNull.Value))).ToList();
             if (codes.Count == 0)
             {
                 return false;
@@ -940,6 +976,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     foreach (Tuple<string, Type, object> member in members.Where(m => answer.Columns.Contains(m.Item1) && m.Item3 != null && RequestValues.IsSimple(m.Item3.GetType()) && !RequestValues.IsDefault(m.Item3)))
                     {
                         RequestValues.SetCell(line, answer.Columns[member.Item1], member.Item3);
+                    }
+                    foreach (DataColumn column in answer.Columns)
+                    {
+                        // A column named after a table of prices per goods code (a base or channel
+                        // price line's StandardPrice) takes that table's price for the code and grade.
+                        DataTable prices = _store.Find(column.ColumnName);
+                        DataRow price = prices == null || prices == table || !prices.Columns.Contains("CodeID") || !prices.Columns.Contains(column.ColumnName) ? null
+                            : prices.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
+                                && RequestValues.Normalize(r["CodeID"]) == RequestValues.Normalize(code["CodeID"])
+                                && (grade == null || !prices.Columns.Contains("GradeID") || RequestValues.Normalize(r["GradeID"]) == RequestValues.Normalize(grade["GradeID"])));
+                        if (price != null && price[column.ColumnName] != DBNull.Value)
+                        {
+                            RequestValues.SetCell(line, column, price[column.ColumnName]);
+                        }
                     }
                     foreach (DataRow source in new[] { code, grade, held }.Where(r => r != null))
                     {
