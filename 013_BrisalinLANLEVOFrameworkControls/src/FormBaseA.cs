@@ -179,8 +179,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <summary>
         /// 设置画面上控件的可用状态。
         /// Containers are walked through and every other control is enabled or disabled; the
-        /// status strip and the buttons are left as they are (callers switch their buttons
-        /// themselves beside this call).
+        /// status strip is left as it is.
         /// </summary>
         /// <param name="enabled">true 可用，false 不可用。</param>
         public void EnableControls(bool enabled)
@@ -192,7 +191,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
         {
             foreach (Control control in controls)
             {
-                if (control == _statusStrip || control is Button)
+                if (control == _statusStrip)
                 {
                     continue;
                 }
