@@ -57,6 +57,29 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         }
 
         [Fact]
+        public void SavedInstallationIsListedWaitingToBeInstalled()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(f => { if (f.Name != "S_CMN_003") return false; f.Close(); return true; }))
+            {
+                FrmAddEditInstall add = FromSale(12m);
+                Call(add, "btnSave_Click", null, EventArgs.Empty);
+                FrmInstallation list = new FrmInstallation();
+                list.Show();
+                Application.DoEvents();
+                Call(list, "btnSearch_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                DataGridView grid = Find<DataGridView>(list, "dgvInstall");
+                string[] listed = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CustomerName"].Value + ":" + r.Cells["Status"].Value).ToArray();
+                bool editable = ((ToolStripButton)typeof(FrmInstallation).GetField("tsbtnEdit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(list)).Enabled;
+                list.Close();
+
+                Assert.Equal(new[] { "安装单保存成功！" }, watcher.Messages);
+                Assert.Equal(new[] { "王五:" + (int)Constant.InvoiceStatus.WAIT_FINISH }, listed);
+                Assert.True(editable);
+            }
+        }
+
+        [Fact]
         public void InstallationOfMoreThanIsLeftIsNotSaved()
         {
             using (DialogWatcher watcher = new DialogWatcher())
