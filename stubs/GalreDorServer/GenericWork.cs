@@ -432,6 +432,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                     result.Answer.Add(partTable != null ? Select(partTable, conditions) : today);
                 }
+                // Their rows' keys are read with their names (a sale's performance: OrganizationName).
+                foreach (DataTable part in result.Answer)
+                {
+                    Names.Fill(_store, part);
+                }
                 return;
             }
             // A true "IsSearch…" flag naming a table keyed by that table's last word (IsSearchPassengerFlow:
@@ -1215,6 +1220,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         touched.Add(CopyOnLines(change, row, SaveChildren(LinesTable(entityName, member.Item1), (DataTable)member.Item3, key.ColumnName, row[key], member.Item1), key.ColumnName, row[key]));
                     }
+                    // A head key LineType names (a sale's OrganizationID, StaffID: its main organization
+                    // and staff) is kept as a line of its thing's lines table where the entity has one
+                    // of its own (Sales.Organization, aliases.txt: SalesPerformance), typed by LineType.
+                    DataTable lineTypes = _store.Find("LineType");
+                    foreach (string headKey in lineTypes == null ? new List<string>() : lineTypes.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
+                        .Select(r => Convert.ToString(r["Member"])).Distinct().Where(m => m.EndsWith("ID", StringComparison.Ordinal) && m.Length > 2 && table.Columns.Contains(m)
+                        && !RequestValues.IsDefault(row[m]) && _store.Find(entityName + "." + m.Substring(0, m.Length - 2)) != null).ToList())
+                    {
+                        DataTable line = new DataTable();
+                        line.Columns.Add(headKey, table.Columns[headKey].DataType);
+                        line.Rows.Add(row[headKey]);
+                        touched.Add(SaveChildren(LinesTable(entityName, headKey.Substring(0, headKey.Length - 2)), line, key.ColumnName, row[key], headKey));
+                    }
                 }
                 DataColumn firstKey = firstTable == null ? null : DataStore.KeyColumn(firstTable, firstTable.TableName);
                 foreach (KeyValuePair<string, object> input in inputs)
@@ -1319,12 +1337,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// Where an entity's lines member belongs: a ProcurementOrder's OrderDetail are
+        /// Where an entity's lines member belongs: the table of the entity's name and the member's
+        /// when aliases.txt names one (a Sales' Organization: Sales.Organization); a ProcurementOrder's OrderDetail are
         /// ProcurementOrderDetail (the entity's name with the member's words after its first, when
         /// the entity's name ends with that word and the store has such a table); else the member's name.
         /// </summary>
         private string LinesTable(string entityName, string member)
         {
+            if (_store.Find(entityName + "." + member) != null)
+            {
+                return entityName + "." + member;
+            }
             string first = OperationName.Split(member).FirstOrDefault() ?? string.Empty;
             string named = entityName + member.Substring(first.Length);
             return first.Length > 0 && entityName.Length > first.Length && entityName.EndsWith(first, StringComparison.Ordinal) && _store.Find(named) != null ? named : member;
@@ -1503,14 +1526,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             // Lines that come in one of several members kept in one table (LineType.xml: a sale's
             // SalesDetail, SalesDetailRoasted and SalesDetailGifts, all SalesDetail) are told apart
             // by the type their member gives them where they leave it empty (SalesDetailType 1, 2, 3).
-            DataTable types = member == null ? null : _store.Find("LineType");
-            DataRow type = types == null ? null : types.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
-                && string.Equals(Convert.ToString(r["Member"]), member, StringComparison.Ordinal) && table.Columns.Contains(Convert.ToString(r["TypeColumn"])));
-            if (type != null)
+            // A member may give several such columns (a sale's Organization: PerformanceType 1 机构,
+            // MainObjectFlag 0 sharing).
+            DataTable lineTypes = member == null ? null : _store.Find("LineType");
+            List<DataRow> types = lineTypes == null ? new List<DataRow>() : lineTypes.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
+                && string.Equals(Convert.ToString(r["Member"]), member, StringComparison.Ordinal) && table.Columns.Contains(Convert.ToString(r["TypeColumn"]))).ToList();
+            foreach (DataRow type in types)
             {
                 owned.Add(new Condition(Convert.ToString(type["TypeColumn"]), new[] { type["TypeValue"] }));
             }
-            foreach (DataRow old in table.Rows.Cast<DataRow>().Where(r => RequestValues.Matches(r, owned)).ToList())
+            foreach (DataRow old in table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Matches(r, owned)).ToList())
             {
                 old.Delete();
             }
@@ -1537,7 +1562,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     .Select(c => Tuple.Create(c.ColumnName, c.DataType, source[c] == DBNull.Value ? null : source[c]))
                     .Where(v => !string.Equals(v.Item1, parentKey, StringComparison.OrdinalIgnoreCase)).ToList();
                 values.Add(Tuple.Create(parentKey, typeof(object), parentValue));
-                if (type != null && !values.Any(v => string.Equals(v.Item1, Convert.ToString(type["TypeColumn"]), StringComparison.OrdinalIgnoreCase) && !RequestValues.IsDefault(v.Item3)))
+                foreach (DataRow type in types.Where(t => !values.Any(v => string.Equals(v.Item1, Convert.ToString(t["TypeColumn"]), StringComparison.OrdinalIgnoreCase) && !RequestValues.IsDefault(v.Item3))))
                 {
                     values.RemoveAll(v => string.Equals(v.Item1, Convert.ToString(type["TypeColumn"]), StringComparison.OrdinalIgnoreCase));
                     values.Add(Tuple.Create(Convert.ToString(type["TypeColumn"]), typeof(object), type["TypeValue"]));
