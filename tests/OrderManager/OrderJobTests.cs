@@ -225,6 +225,8 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 {
                     SalesType = (int)Constant.SalesType.normal, CustomerID = 1, CustomerCode = "C001", CustomerName = "张三", Telephone = "13800000000", ChannelID = 1,
                     OrganizationID = 1, StaffID = 1, GoodsAmount = 350m, TotalAmount = 350m, SalesDetail = lines, SalesDetailRoasted = accessories,
+                    // An organization sharing the performance (the organization box's others).
+                    Organization = OrderManagerSession.Table("Organization", new[] { "OrganizationID", "OrganizationCode", "OrganizationName" }, new object[] { 2, "002", "分部" }),
                 };
                 Assert.Equal(1, OrderManageLogic.Instance.SaveSales(sale, ref salesID, ref errorMsg, ref salesNo, ref remarks));
 
@@ -236,11 +238,19 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 OrderManagerSession.Call(spread, "BindDataToSpread", OrderManageLogic.Instance.GetSalesDataSearch(new Sales { SalesID = salesID, CustomerID = 1, IsSpread = true }));
                 Func<string, string[]> codes = grid => ((DataTable)((DataGridView)typeof(FrmAddEditSales).GetField(grid, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(spread)).DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])).ToArray();
                 string[] normal = codes("dgvSaleDetail"), accessory = codes("dgvSaleDetailC");
+                // The sale's performance: its main organization (业务部门, which the spread's save
+                // requires) and the one sharing it; the organizations themselves stay as they were.
+                Framework.Controls.dkMutiOrganizationSearchBox organization = OrderManagerSession.Find<Framework.Controls.dkMutiOrganizationSearchBox>(spread, "sbxOrganization");
+                string main = organization.Text;
+                string[] sharing = organization.Organization.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["OrganizationName"])).ToArray();
                 spread.Close();
 
                 Assert.Empty(watcher.Messages);
                 Assert.Equal(new[] { "G001", "G002" }, normal);
                 Assert.Equal(new[] { "G003" }, accessory);
+                Assert.Equal("总部", main);
+                Assert.Equal(new[] { "分部" }, sharing);
+                Assert.Equal(new[] { "总部" }, _session.StoredTable("Organization").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["OrganizationName"])));
             }
         }
 
