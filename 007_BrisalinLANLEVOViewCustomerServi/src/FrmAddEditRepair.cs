@@ -1002,6 +1002,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             }
                         }
                         dgvRepairDetail.DataSource = dt;
+                        // Lines from a sale lock adding rows, as when such a repair is loaded.
+                        dgvRepairDetail.AllowUserToAddRows = false;
                     }
 
                     Common.Instance.CheckGridViewCellEnabled(this.dgvRepairDetail, _checkColumnsName);
