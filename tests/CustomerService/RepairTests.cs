@@ -6,6 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.CustomerService;
+using Brisalin.LANLEVO.View.OrderManager;
 using Xunit;
 using static Brisalin.LANLEVO.Tests.CustomerService.CustomerServiceSession;
 
@@ -74,6 +75,43 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 
                 Assert.Equal(new[] { "维修数量不能大于完成安装数量" }, watcher.Messages);
                 Assert.Equal(0, _session.StoredTable("Repair").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void EveryLinePickedFromASaleIsShownAndSaved()
+        {
+            // As FrmSalesSearch answers once two lines of a sale are ticked.
+            Func<Form, bool> picker = f =>
+            {
+                FrmSalesSearch search = f as FrmSalesSearch;
+                if (search == null || !search.Visible)
+                {
+                    return false;
+                }
+                search.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
+                search.SalesDetailTable = Table("SalesDetail", new[] { "DetailID", "CodeID", "Code", "SalesQuantity", "DecimalPlaces" },
+                    new object[] { 11, 3, "A-100", 2m, 2 }, new object[] { 12, 4, "B-200", 4m, 2 });
+                search.DialogResult = DialogResult.Yes;
+                return true;
+            };
+            using (DialogWatcher watcher = new DialogWatcher(picker))
+            {
+                FrmAddEditRepair add = new FrmAddEditRepair();
+                add.Show();
+                Application.DoEvents();
+                Call(add, "tsbtnSalesDetail_Click", null, EventArgs.Empty);
+                DataGridView lines = Find<DataGridView>(add, "dgvRepairDetail");
+                Assert.Equal(new object[] { "A-100", "B-200" }, lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Code"].Value).ToArray());
+                foreach (DataGridViewRow row in lines.Rows)
+                {
+                    row.Cells["RepairQuantity"].Value = 1m;
+                    row.Cells["WarrantyDate"].Value = DateTime.Today.AddYears(1).ToString("yyyy-MM-dd");
+                }
+                Call(add, "btnSave_Click", null, EventArgs.Empty);
+
+                Assert.Equal(new[] { "维修单保存成功！" }, watcher.Messages);
+                Assert.Equal(2, _session.StoredTable("RepairDetail").Rows.Count);
             }
         }
     }
