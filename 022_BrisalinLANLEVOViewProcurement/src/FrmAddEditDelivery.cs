@@ -321,7 +321,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             this.AddColumn("ColorNo", "色号", 60, true);
             this.AddColumn("ApprovedQuantity", "订单数量", 80, true);
             this.AddColumn("ToDeliveryQuantity", "已发货数量", 80, true);
-            this.AddColumn("DeliveryQuantity", "发货数量", 80, false);
+            this.AddColumn("OrderQuantity", "发货数量", 80, false);
             this.AddColumn("OrderPrice", "单价", 80, true);
             this.AddColumn("Amount", "金额", 90, true);
             this.AddColumn("Remarks", "备注", 120, false);
@@ -476,7 +476,7 @@ namespace Brisalin.LANLEVO.View.Procurement
         /// </summary>
         private void dgvDeliveryDetail_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex > -1 && "DeliveryQuantity".Equals(this.dgvDeliveryDetail.Columns[e.ColumnIndex].Name))
+            if (e.RowIndex > -1 && "OrderQuantity".Equals(this.dgvDeliveryDetail.Columns[e.ColumnIndex].Name))
             {
                 this.SetGoodsAmount();
             }
@@ -587,7 +587,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             this.EnsureColumn(detail, "OrderPrice", typeof(decimal));
             this.EnsureColumn(detail, "OrderNo", typeof(string));
             this.EnsureColumn(detail, "OrderDetailID", typeof(int));
-            this.EnsureColumn(detail, "DeliveryQuantity", typeof(decimal));
+            this.EnsureColumn(detail, "OrderQuantity", typeof(decimal));
             this.EnsureColumn(detail, "ToDeliveryQuantity", typeof(decimal));
             this.EnsureColumn(detail, "VerificationQuantity", typeof(decimal));
             this.EnsureColumn(detail, "Amount", typeof(decimal));
@@ -610,7 +610,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         row["OrderNo"] = headers[0]["OrderNo"];
                     }
                 }
-                row["DeliveryQuantity"] = remaining;
+                row["OrderQuantity"] = remaining;
             }
             detail.AcceptChanges();
             this.dgvDeliveryDetail.DataSource = detail;
@@ -647,7 +647,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             if (detailData != null && detailData.Tables.Count > 0)
             {
                 DataTable detail = detailData.Tables[0].Copy();
-                this.EnsureColumn(detail, "DeliveryQuantity", typeof(decimal));
+                this.EnsureColumn(detail, "OrderQuantity", typeof(decimal));
                 this.EnsureColumn(detail, "OrderPrice", typeof(decimal));
                 this.EnsureColumn(detail, "Amount", typeof(decimal));
                 this.dgvDeliveryDetail.DataSource = detail;
@@ -678,7 +678,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     continue;
                 }
                 decimal quantity;
-                if (!decimal.TryParse(Convert.ToString(row["DeliveryQuantity"]), out quantity) || quantity <= 0)
+                if (!decimal.TryParse(Convert.ToString(row["OrderQuantity"]), out quantity) || quantity <= 0)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "发货数量必须大于0"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
@@ -709,7 +709,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         continue;
                     }
-                    decimal amount = Math.Round(ToDecimal(row["DeliveryQuantity"]) * ToDecimal(row["OrderPrice"]), 2);
+                    decimal amount = Math.Round(ToDecimal(row["OrderQuantity"]) * ToDecimal(row["OrderPrice"]), 2);
                     row["Amount"] = amount;
                     total += amount;
                 }

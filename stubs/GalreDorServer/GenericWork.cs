@@ -525,8 +525,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// or a true "IsLoad…" flag naming one the store keeps by the document's key
         /// (UnFreeze.IsLoadUnFreezeDetail: UnFreezeDetail),
         /// wants the parts of a document chosen in its list: those tables, in the flag's order, with
-        /// their rows of the document its key names (none when it names none: a new document's),
-        /// then its approval steps (the head's "…Audit" table, which the stand-in keeps none of);
+        /// their rows of the document its key names (none when it names none: a new document's), read
+        /// with the names of their keys (Names), then its approval steps (the head's "…Audit" table, which the stand-in keeps none of);
         /// false when no flag names such members, or the store keeps none of the lines they name.
         /// </summary>
         private bool SearchedParts(DataTable table, Condition owned, List<Condition> conditions, IList<KeyValuePair<string, object>> inputs, WorkResult result)
@@ -554,7 +554,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     foreach (string part in parts)
                     {
                         DataTable stored = _store.Find(part);
-                        result.Answer.Add(stored == null ? new DataTable(part) : named && stored.Columns.Contains(owned.Column) ? Select(stored, new[] { owned }) : stored.Clone());
+                        DataTable answer = stored == null ? new DataTable(part) : named && stored.Columns.Contains(owned.Column) ? Select(stored, new[] { owned }) : stored.Clone();
+                        Names.Fill(_store, answer);
+                        result.Answer.Add(answer);
                     }
                     result.Answer.Add(new DataTable(table.TableName + "Audit"));
                     return true;
