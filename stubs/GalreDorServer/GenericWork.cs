@@ -1495,7 +1495,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         private DataTable SaveChildren(string tableName, DataTable rows, string parentKey, object parentValue, string member = null)
         {
-            DataTable table = _store.GetOrCreate(tableName);
+            // Lines sent under a name that aliases a document's parts (returnDetailData: ReturnDetail +
+            // ReturnFee, as GetReturnDetailData reads them) are kept in the first part, its lines table.
+            string[] parts = _store.Parts(tableName);
+            DataTable table = _store.GetOrCreate(parts != null && _store.Find(parts[0]) != null ? parts[0] : tableName);
             RequestValues.EnsureColumns(table, rows.Columns.Cast<DataColumn>().Select(c => Tuple.Create(c.ColumnName, c.DataType, (object)null)));
             if (!table.Columns.Contains(parentKey))
             {
