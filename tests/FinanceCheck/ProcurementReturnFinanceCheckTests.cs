@@ -25,7 +25,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             ProcurementSession.Table("T_CMN_SETTING", "SystemSettingID:Int32,SettingType:Int32,SettingValues"),
             // No print layout set up: the check is saved without printing.
             ProcurementSession.Table("InvoiceLayout", "InvoiceLayoutID:Int32,InvoiceLayoutName,BusinessType"),
-            ProcurementSession.Table("Return", "ReturnID:Int32,ReturnNo,SupplierID:Int32,SupplierName,Status:Byte,GoodsAmount:Decimal,ExChangeAmount:Decimal,PayableCheckFlag:Int32,PayableCheckFlagOriginal:Int32,Remarks",
+            ProcurementSession.Table("ProcurementReturn", "ReturnID:Int32,ReturnNo,SupplierID:Int32,SupplierName,Status:Byte,GoodsAmount:Decimal,ExChangeAmount:Decimal,PayableCheckFlag:Int32,PayableCheckFlagOriginal:Int32,Remarks",
                 new object[] { 1, "TH0001", 7, "圣象地板厂", (byte)Framework.Library.Constant.InvoiceStatus.COMMERCIALINVOICE, 120m, 0m, 0, 0, "" }),
             ProcurementSession.Table("ReturnDetail", "DetailID:Int32,ReturnID:Int32,Code,OrderPrice:Decimal,CheckOrderPrice:Decimal,ReturnQuantity:Decimal,DecimalPlaces:Int32",
                 new object[] { 1, 1, "SX-001", 12m, 12m, 10m, 2 }),
@@ -63,7 +63,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购退货核对"), string.Format(Messages.MESSAGE_I001, "采购退货核对", "保存") }, watcher.Messages);
             }
             Assert.Empty(_session.Messages);
-            DataRow stored = Assert.Single(_session.StoredTable("Return").Rows.Cast<DataRow>());
+            DataRow stored = Assert.Single(_session.StoredTable("ProcurementReturn").Rows.Cast<DataRow>());
             Assert.Equal(1, Convert.ToInt32(stored["PayableCheckFlag"]));
             Assert.Equal(120m, Convert.ToDecimal(stored["GoodsAmount"]));
         }

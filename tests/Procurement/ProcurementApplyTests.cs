@@ -134,6 +134,35 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             screen.Close();
         }
 
+        /// <summary>
+        /// Saves an order from an apply (SaveOrderFromApply), then delivers it through 030201's 转送货
+        /// as the delivery dialog comes (10 and 6 pieces).
+        /// </summary>
+        private static void SaveDeliveryFromApply()
+        {
+            SaveOrderFromApply();
+            FrmProcurementOrder orders = FrmProcurementOrder.Instance();
+            orders.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(orders, "btnSearch").PerformClick();
+            Application.DoEvents();
+            // 转送货 shows the delivery dialog with what is left to deliver; it is saved as it comes.
+            Timer save = new Timer { Interval = 200 };
+            save.Tick += delegate
+            {
+                FrmAddEditDelivery dialog = Application.OpenForms.OfType<FrmAddEditDelivery>().FirstOrDefault(f => f.Visible);
+                if (dialog != null)
+                {
+                    save.Stop();
+                    ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                }
+            };
+            save.Start();
+            ProcurementSession.Field<ToolStripButton>(orders, "tsbtnToDelivery").PerformClick();
+            save.Dispose();
+            orders.Close();
+        }
+
         [Fact]
         public void OrderMadeFromAnApplyIsSavedWithItsTwoLines()
         {
@@ -174,28 +203,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         {
             using (ProcurementSession session = new ProcurementSession())
             {
-                SaveOrderFromApply();
-                FrmProcurementOrder orders = FrmProcurementOrder.Instance();
-                orders.Show();
-                Application.DoEvents();
-                ProcurementSession.Field<Button>(orders, "btnSearch").PerformClick();
-                Application.DoEvents();
-                // 转送货 shows the delivery dialog with what is left to deliver; it is saved as it comes.
-                Timer save = new Timer { Interval = 200 };
-                save.Tick += delegate
-                {
-                    FrmAddEditDelivery dialog = Application.OpenForms.OfType<FrmAddEditDelivery>().FirstOrDefault(f => f.Visible);
-                    if (dialog != null)
-                    {
-                        save.Stop();
-                        ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
-                    }
-                };
-                save.Start();
-                ProcurementSession.Field<ToolStripButton>(orders, "tsbtnToDelivery").PerformClick();
-                save.Dispose();
-                orders.Close();
-
+                SaveDeliveryFromApply();
                 FrmProcurementDelivery screen = FrmProcurementDelivery.Instance();
                 screen.Show();
                 Application.DoEvents();
@@ -208,7 +216,74 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 Assert.Contains("采购发货单保存成功！", session.Messages);
                 DataRow delivery = Assert.Single(deliveries.Rows.Cast<DataRow>());
                 Assert.Equal(new object[] { 800m, (byte)DeliveryStatus.DeliveryCheck }, new[] { delivery["GoodsAmount"], delivery["Status"] });
-                Assert.Equal(new object[] { "SX-001", 10m, "SX-002", 6m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], r["DeliveryQuantity"] }));
+                Assert.Equal(new object[] { "SX-001", 10m, "SX-002", 6m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], r["OrderQuantity"] }));
+                // Nothing of the new delivery is entered into stock yet (转采购入库数量).
+                Assert.Equal(new object[] { 0m, 0m }, lines.Rows.Cast<DataRow>().Select(r => r["DeliveryQuantity"]));
+            }
+        }
+
+        [Fact]
+        public void DeliveryIsPartlyReturnedBy030203AndListedWithItsLines()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                SaveDeliveryFromApply();
+                FrmProcurementReturn screen = FrmProcurementReturn.Instance();
+                screen.Show();
+                Application.DoEvents();
+                // 新建 opens the return dialog; 选择发货单 picks the delivery with its two lines, of
+                // which 3 and 2 pieces go back.
+                bool picked = false, returned = false;
+                Timer user = new Timer { Interval = 200 };
+                user.Tick += delegate
+                {
+                    FrmProcurementDeliverySearch search = Application.OpenForms.OfType<FrmProcurementDeliverySearch>().FirstOrDefault(f => f.Visible);
+                    FrmAddProcurementReturn dialog = Application.OpenForms.OfType<FrmAddProcurementReturn>().FirstOrDefault(f => f.Visible);
+                    if (search != null && !picked)
+                    {
+                        picked = true;
+                        ProcurementSession.Field<Button>(search, "btnSearch").PerformClick();
+                        Application.DoEvents();
+                        DataGridView deliveries = ProcurementSession.Find<DataGridView>(search, "dgvDelivery");
+                        deliveries.CurrentCell = deliveries.Rows[0].Cells["DeliveryNo"];
+                        Application.DoEvents();
+                        foreach (DataRow line in ((DataTable)ProcurementSession.Find<DataGridView>(search, "dgvDeliveryDetail").DataSource).Rows)
+                        {
+                            line["Sel"] = 1;
+                        }
+                        ProcurementSession.Field<Button>(search, "btnOK").PerformClick();
+                    }
+                    else if (dialog != null && search == null && !returned)
+                    {
+                        returned = true;
+                        ProcurementSession.Field<ToolStripButton>(dialog, "tsbtnSelectDelivery").PerformClick();
+                        Application.DoEvents();
+                        DataGridView grid = ProcurementSession.Find<DataGridView>(dialog, "dgvReturnDetail");
+                        foreach (DataGridViewRow line in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow))
+                        {
+                            grid.CurrentCell = line.Cells["ReturnQuantity"];
+                            grid.BeginEdit(true);
+                            grid.EditingControl.Text = line.Index == 0 ? "3" : "2";
+                            grid.EndEdit();
+                        }
+                        ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.SortedComboBoxEx>(dialog, "cboFreightPayType").SelectedIndex = 0;
+                        ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.SortedComboBoxEx>(dialog, "cboTransportType").SelectedIndex = 0;
+                        ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                        dialog.Close();
+                    }
+                };
+                user.Start();
+                ProcurementSession.Field<ToolStripButton>(screen, "tsbtnAdd").PerformClick();
+                user.Dispose();
+                Application.DoEvents();
+                DataTable returns = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvReturn").DataSource;
+                DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvReturnDetail").DataSource;
+                screen.Close();
+
+                Assert.Contains("采购退货保存成功！", session.Messages);
+                DataRow saved = Assert.Single(returns.Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { "默认供应商", 250m }, new[] { saved["SupplierName"], saved["GoodsAmount"] });
+                Assert.Equal(new object[] { "SX-001", 3m, "SX-002", 2m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], System.Convert.ToDecimal(r["ReturnQuantity"]) }));
             }
         }
 

@@ -49,7 +49,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
 
             // The fully delivered line is not offered; the other one takes its 10 - 4 left.
             DataRow line = Assert.Single(lines.Rows.Cast<DataRow>());
-            Assert.Equal(new object[] { "SX-001", 6m, 153m }, new[] { line["Code"], line["DeliveryQuantity"], line["Amount"] });
+            Assert.Equal(new object[] { "SX-001", 6m, 153m }, new[] { line["Code"], line["OrderQuantity"], line["Amount"] });
             Assert.Equal("153.00", goodsAmount);
             Assert.Equal(new[] { "采购发货单保存成功！" }, _session.Messages);
             int deliveryID = Assert.Single(screen.DeliveryIDList);

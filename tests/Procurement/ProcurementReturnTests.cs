@@ -16,7 +16,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         public void ReturnIsFoundWithItsLinesAndAReversedReturnCannotBeReversedAgain()
         {
             using (ProcurementSession session = new ProcurementSession(
-                ProcurementSession.Table("Return", "ReturnID:Int32,ReturnNo,SupplierID:Int32,SupplierName,ReversedreturnNo",
+                ProcurementSession.Table("ProcurementReturn", "ReturnID:Int32,ReturnNo,SupplierID:Int32,SupplierName,ReversedreturnNo",
                     new object[] { 1, "PR0001", 1, "圣象地板厂", "" },
                     new object[] { 2, "PR0002", 1, "圣象地板厂", "PR0001" }),
                 ProcurementSession.Table("ReturnDetail", "DetailID:Int32,ReturnID:Int32,Code,ReturnQuantity:Decimal",
