@@ -530,8 +530,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// or a true "IsLoad…" flag naming one the store keeps by the document's key
         /// (UnFreeze.IsLoadUnFreezeDetail: UnFreezeDetail),
         /// wants the parts of a document chosen in its list: those tables, in the flag's order, with
-        /// their rows of the document its key names (none when it names none: a new document's),
-        /// then its approval steps (the head's "…Audit" table, which the stand-in keeps none of);
+        /// their rows of the document its key names (none when it names none: a new document's), read
+        /// with the names of their keys (Names), then its approval steps (the head's "…Audit" table, which the stand-in keeps none of);
         /// false when no flag names such members, or the store keeps none of the lines they name.
         /// </summary>
         private bool SearchedParts(DataTable table, Condition owned, List<Condition> conditions, IList<KeyValuePair<string, object>> inputs, WorkResult result)
@@ -559,7 +559,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     foreach (string part in parts)
                     {
                         DataTable stored = _store.Find(part);
-                        result.Answer.Add(stored == null ? new DataTable(part) : named && stored.Columns.Contains(owned.Column) ? Select(stored, new[] { owned }) : stored.Clone());
+                        DataTable answer = stored == null ? new DataTable(part) : named && stored.Columns.Contains(owned.Column) ? Select(stored, new[] { owned }) : stored.Clone();
+                        Names.Fill(_store, answer);
+                        result.Answer.Add(answer);
                     }
                     result.Answer.Add(new DataTable(table.TableName + "Audit"));
                     return true;
@@ -1516,7 +1518,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         private DataTable SaveChildren(string tableName, DataTable rows, string parentKey, object parentValue, string member = null)
         {
-            DataTable table = _store.GetOrCreate(tableName);
+            // Lines sent under a name that aliases a document's parts (returnDetailData: ReturnDetail +
+            // ReturnFee, as GetReturnDetailData reads them) are kept in the first part, its lines table.
+            string[] parts = _store.Parts(tableName);
+            DataTable table = _store.GetOrCreate(parts != null && _store.Find(parts[0]) != null ? parts[0] : tableName);
             RequestValues.EnsureColumns(table, rows.Columns.Cast<DataColumn>().Select(c => Tuple.Create(c.ColumnName, c.DataType, (object)null)));
             if (!table.Columns.Contains(parentKey))
             {
