@@ -370,12 +370,31 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Where(v => v != null && !(v is string) && RequestValues.IsSimple(v.GetType()) && !RequestValues.IsDefault(v)).Take(1));
             foreach (string part in parts)
             {
-                DataTable stored = _store.Find(part);
-                DataTable answer = stored == null ? new DataTable(part) : stored.Columns.Contains(key.ColumnName) ? Select(stored, new[] { owned }) : stored.Clone();
-                Names.Fill(_store, answer);
-                result.Answer.Add(answer);
+                result.Answer.Add(OwnedPart(part, owned, true));
             }
             return true;
+        }
+
+        /// <summary>
+        /// The rows of LineType.xml: the type a lines member gives the lines it sends.
+        /// </summary>
+        private IEnumerable<DataRow> LineTypes()
+        {
+            DataTable lineTypes = _store.Find("LineType");
+            return lineTypes == null ? Enumerable.Empty<DataRow>() : lineTypes.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
+        }
+
+        /// <summary>
+        /// A part of a document: its rows owned by the key (when asked by it and the part has that
+        /// column), else its empty structure (a part the store does not hold: an empty table of its
+        /// name), read with the names of their keys.
+        /// </summary>
+        private DataTable OwnedPart(string part, Condition owned, bool named)
+        {
+            DataTable stored = _store.Find(part);
+            DataTable answer = stored == null ? new DataTable(part) : named && stored.Columns.Contains(owned.Column) ? Select(stored, new[] { owned }) : stored.Clone();
+            Names.Fill(_store, answer);
+            return answer;
         }
 
         private void Read(OperationName name, string[] entityNames, List<Condition> conditions, IList<Condition> extra, WorkResult result, IList<KeyValuePair<string, object>> inputs)
@@ -558,10 +577,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     result.Answer.Clear();
                     foreach (string part in parts)
                     {
-                        DataTable stored = _store.Find(part);
-                        DataTable answer = stored == null ? new DataTable(part) : named && stored.Columns.Contains(owned.Column) ? Select(stored, new[] { owned }) : stored.Clone();
-                        Names.Fill(_store, answer);
-                        result.Answer.Add(answer);
+                        result.Answer.Add(OwnedPart(part, owned, named));
                     }
                     result.Answer.Add(new DataTable(table.TableName + "Audit"));
                     return true;
@@ -1225,9 +1241,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     // A head key LineType names (a sale's OrganizationID, StaffID: its main organization
                     // and staff) is kept as a line of its thing's lines table where the entity has one
                     // of its own (Sales.Organization, aliases.txt: SalesPerformance), typed by LineType.
-                    DataTable lineTypes = _store.Find("LineType");
-                    foreach (string headKey in lineTypes == null ? new List<string>() : lineTypes.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted)
-                        .Select(r => Convert.ToString(r["Member"])).Distinct().Where(m => m.EndsWith("ID", StringComparison.Ordinal) && m.Length > 2 && table.Columns.Contains(m)
+                    foreach (string headKey in LineTypes().Select(r => Convert.ToString(r["Member"])).Distinct().Where(m => m.EndsWith("ID", StringComparison.Ordinal) && m.Length > 2 && table.Columns.Contains(m)
                         && !RequestValues.IsDefault(row[m]) && _store.Find(entityName + "." + m.Substring(0, m.Length - 2)) != null).ToList())
                     {
                         DataTable line = new DataTable();
@@ -1533,9 +1547,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             // by the type their member gives them where they leave it empty (SalesDetailType 1, 2, 3).
             // A member may give several such columns (a sale's Organization: PerformanceType 1 机构,
             // MainObjectFlag 0 sharing).
-            DataTable lineTypes = member == null ? null : _store.Find("LineType");
-            List<DataRow> types = lineTypes == null ? new List<DataRow>() : lineTypes.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
-                && string.Equals(Convert.ToString(r["Member"]), member, StringComparison.Ordinal) && table.Columns.Contains(Convert.ToString(r["TypeColumn"]))).ToList();
+            List<DataRow> types = member == null ? new List<DataRow>() : LineTypes().Where(r => string.Equals(Convert.ToString(r["Member"]), member, StringComparison.Ordinal) && table.Columns.Contains(Convert.ToString(r["TypeColumn"]))).ToList();
             foreach (DataRow type in types)
             {
                 owned.Add(new Condition(Convert.ToString(type["TypeColumn"]), new[] { type["TypeValue"] }));
