@@ -481,13 +481,18 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // difference.
                     dgvSaleDetail.Columns["SalesPriceA"].HeaderText = "价差价格";
                     // Everything is disabled first, then only the controls needed for choosing
-                    // sales are re-enabled. Reversing the order would undo the re-enabling.
+                    // sales, entering the price difference and saving are re-enabled (EnableControls
+                    // switches the buttons and grids too). Reversing the order would undo the re-enabling.
                     this.EnableControls(false);
                     chkAutoDelivery.Visible = false;
                     chkAutoDelivery.Checked = false;
                     chkAutoDelivery.Enabled = false;
                     base.CloseBox = true;
                     tsrOrderOperate.Enabled = true;
+                    btnSave.Enabled = true;
+                    btnClose.Enabled = true;
+                    dgvSaleDetail.Enabled = true;
+                    dgvSaleDetailC.Enabled = true;
                     tsbtnChooseSales.Visible = true;
                     dgvSaleDetail.AllowUserToAddRows = false;
                     dgvSaleDetailC.AllowUserToAddRows = false;
