@@ -77,7 +77,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         /// <summary>
         /// The order's two goods lines sold, as a sale of the given type.
         /// </summary>
-        private static int SaveSales(int orderID, Constant.SalesType type)
+        private static int SaveSales(int orderID, Constant.SalesType type, int receivablesType = 0, int deliveryArea = 0)
         {
             DataTable lines = GoodsLines("SalesDetail");
             lines.Columns["OrderQuantity"].ColumnName = "SalesQuantity";
@@ -88,9 +88,24 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             {
                 OrderID = orderID, SalesType = (int)type, CustomerID = 1, CustomerCode = "C001", CustomerName = "张三", Telephone = "13800000000", ChannelID = 1,
                 OrganizationID = 1, StaffID = 1, GoodsAmount = 350m, TotalAmount = 350m, SalesDetail = lines,
+                ReceivablesType = receivablesType, DeliveryArea = deliveryArea,
             };
             Assert.Equal(1, OrderManageLogic.Instance.SaveSales(sales, ref salesID, ref errorMsg, ref salesNo, ref remarks));
             return salesID;
+        }
+
+        /// <summary>
+        /// A list's table with a row entered in its screen's grid (column, value, ...).
+        /// </summary>
+        private static DataTable Entered(DataSet list, params object[] cells)
+        {
+            DataRow row = list.Tables[0].NewRow();
+            for (int i = 0; i < cells.Length; i += 2)
+            {
+                row[(string)cells[i]] = cells[i + 1];
+            }
+            list.Tables[0].Rows.Add(row);
+            return list.Tables[0];
         }
 
         private static int Listed(Control screen, string grid)
@@ -251,6 +266,70 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal("总部", main);
                 Assert.Equal(new[] { "分部" }, sharing);
                 Assert.Equal(new[] { "总部" }, _session.StoredTable("Organization").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["OrganizationName"])));
+            }
+        }
+
+        [Fact]
+        public void SpreadOfAChosenSaleIsSavedAndListed()
+        {
+            // What a new account enters before its first sale, as 010605, 010601 and 010607 save
+            // it: the channel 零售 (ChannelID 1), the receivable way 现金 and the delivery area 城区.
+            Assert.True(SystemManageLogic.Instance.SaveChannelData(Entered(SystemManageLogic.Instance.GetChannelData(1), "ChannelName", "零售", "ValueFlag", 1)) > 0);
+            Assert.True(SystemManageLogic.Instance.SaveDictionaryDate(Entered(SystemManageLogic.Instance.GetDictionaryDate(string.Empty, 1), "DictionaryType", "SAL005", "DictionaryValue", "现金", "ValueFlag", 1)) > 0);
+            Assert.True(SystemManageLogic.Instance.SaveDistrictData(Entered(SystemManageLogic.Instance.GetCustomerDistrict(new District()), "DistrictCode", "01", "DistrictName", "城区", "ValueFlag", 1)) > 0);
+            Func<string, string, int> id = (table, key) => Convert.ToInt32(_session.StoredTable(table).Rows.Cast<DataRow>().Last()[key]);
+            int salesID = SaveSales(0, Constant.SalesType.normal, id("Dictionary", "DictionaryID"), id("District", "DistrictID"));
+            bool saveEnabled = false;
+            // The user in the dialogs 040207's 新建 opens: 选择销售单 (查询, 确定 on the sale shown),
+            // a price difference of -10 typed on each line, 保存.
+            Func<Form, bool> user = form =>
+            {
+                FrmSalesSearch search = form as FrmSalesSearch;
+                if (search != null && search.Visible)
+                {
+                    OrderManagerSession.Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                    OrderManagerSession.Call(search, "btnOK_Click", search, EventArgs.Empty);
+                    return true;
+                }
+                FrmAddEditSales spread = form as FrmAddEditSales;
+                if (spread == null || !spread.Visible)
+                {
+                    return false;
+                }
+                spread.BeginInvoke((Action)(() =>
+                {
+                    OrderManagerSession.Find<ToolStrip>(spread, "tsrOrderOperate").Items["tsbtnChooseSales"].PerformClick();
+                    DataGridView grid = OrderManagerSession.Find<DataGridView>(spread, "dgvSaleDetail");
+                    foreach (DataRow line in ((DataTable)grid.DataSource).Rows)
+                    {
+                        line["SalesPrice"] = -10m;
+                        OrderManagerSession.Call(spread, "SetAmount", line);
+                    }
+                    OrderManagerSession.Call(spread, "SetSalesAmount");
+                    Button save = OrderManagerSession.Find<Button>(spread, "btnSave");
+                    saveEnabled = save.Enabled && grid.Enabled;
+                    save.PerformClick();
+                    if (spread.Visible)
+                    {
+                        spread.Close();
+                    }
+                }));
+                return true;
+            };
+            using (DialogWatcher watcher = new DialogWatcher(user))
+            {
+                FrmSalesSpread screen = Show(FrmSalesSpread.Instance());
+                OrderManagerSession.Call(screen, "tsbtnAdd_Click", screen, EventArgs.Empty);
+                DataTable listed = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvSales").DataSource;
+                screen.Close();
+
+                Assert.True(saveEnabled);
+                Assert.Equal(new[] { "销售单保存成功！" }, watcher.Messages);
+                // The spread is a sale of its own, of the price differences (2 × -10 + 3 × -10),
+                // which the spread's list shows once saved.
+                DataRow saved = _session.StoredTable("Sales").Select("SalesID <> " + salesID).Single();
+                Assert.Equal(-50m, Convert.ToDecimal(saved["GoodsAmount"]));
+                Assert.Contains(listed.Rows.Cast<DataRow>(), r => r["SalesID"].Equals(saved["SalesID"]) && Convert.ToDecimal(r["GoodsAmount"]) == -50m);
             }
         }
 
