@@ -322,7 +322,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 // 初始化打印条码格式
                 this.SetPrintBarcodeLayout();
                 // 从缓存中获得单据状态
-                CacheKey[] cacheKey = new CacheKey[] { CacheKey.Invoice, CacheKey.PaveStyle };
+                CacheKey[] cacheKey = new CacheKey[] { CacheKey.Invoice, CacheKey.PaveStyle, CacheKey.SystemSetting };
                 DataSet ds = CacheManager.GetCacheData(cacheKey);
 
                 // If the cache returns nothing or fewer tables than the keys requested, the status
@@ -330,6 +330,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 if (ds != null && ds.Tables.Count >= cacheKey.Length)
                 {
                     // 取得安装单与回单的单据状态集合
+                    systemSettingTable = ds.Tables[CacheKey.SystemSetting.ToString()].Copy();
                     DataTable tmpTable = ds.Tables[CacheKey.Invoice.ToString()].Copy();
                     // Only the Progress, Confirm and Close statuses are offered as filters.
                     string filter = "InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.Progress) +
