@@ -50,9 +50,9 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(DialogResult.OK, add.DialogResult);
                 int id = add.ArrangementIDList.Single();
                 Assert.Equal(1, _session.StoredTable("InstallArrange").Rows.Count);
-                DataRow line = _session.StoredTable("DetailTable").Rows.Cast<DataRow>().Single();
+                DataRow line = _session.StoredTable("InstallArrangeDetail").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { "4", "上午", id.ToString() }, new[] { line["InstallationID"].ToString(), line["ArgDetailRemarks"].ToString(), line["ArrangementID"].ToString() });
-                DataRow staff = _session.StoredTable("ServiceStaffTable").Rows.Cast<DataRow>().Single();
+                DataRow staff = _session.StoredTable("InstallArrangeStaff").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { "2", id.ToString() }, new[] { staff["StaffID"].ToString(), staff["ArrangementID"].ToString() });
             }
         }

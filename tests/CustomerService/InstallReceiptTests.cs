@@ -4,7 +4,9 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.CustomerService;
 using Xunit;
 using static Brisalin.LANLEVO.Tests.CustomerService.CustomerServiceSession;
@@ -12,9 +14,9 @@ using static Brisalin.LANLEVO.Tests.CustomerService.CustomerServiceSession;
 namespace Brisalin.LANLEVO.Tests.CustomerService
 {
     /// <summary>
-    /// Installation receipts made in FrmAddInstallReceipt (as FrmInstallReceipt's 新建 opens it): the
-    /// arrangement picked in its 选择安装安排单 dialog brings its installations and their goods lines,
-    /// and the receipt is saved with them.
+    /// An installation made from a sale is arranged (FrmAddEditInstallArrange, the installation
+    /// picked in its 选择安装单 dialog) and receipted (FrmAddInstallReceipt, the arrangement picked in
+    /// its 选择安装安排单 dialog brings the installation and its goods lines, each to receipt whole).
     /// </summary>
     [Collection("WebServiceManager")]
     public class InstallReceiptTests : IDisposable
@@ -29,17 +31,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             CultureInfo chinese = (CultureInfo)CultureInfo.GetCultureInfo("zh-CN").Clone();
             chinese.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
             Thread.CurrentThread.CurrentCulture = chinese;
-            // Arrangement 5 as saved (its installation AZ0004 on its lines, its fee and staff), and
-            // AZ0004's goods line (10 to install, none finished).
-            _session = new CustomerServiceSession(
-                Table("InstallArrange", new[] { "ArrangementID", "ArrangementNo", "InstallationDate", "Status", "Remarks" },
-                    new object[] { 5, "AP0005", DateTime.Today, 5, "上午" }),
-                Table("DetailTable", new[] { "ArrangementID", "InstallationID", "InstallationNo", "InstallationDate", "Receivables", "ReceiptedAmount", "ReceiptType", "Remarks" },
-                    new object[] { 5, 4, "AZ0004", DateTime.Today, 300m, 0m, 1, "上午" }),
-                Table("InstallDetailDT", new[] { "InstallationID", "SalesDetailID", "Code", "InstallationQuantity", "FinishQuantity", "ReceiptType", "ReceiptQuantity", "DecimalPlaces" },
-                    new object[] { 4, 21, "A001", 10m, 0m, 1, 10m, 2 }),
-                Table("FeeTable", new[] { "ArrangementID", "FeeID", "FeeName", "FeeSum" }, new object[] { 5, 1, "上门费", 30m }),
-                Table("ServiceStaffTable", new[] { "ArrangementID", "StaffID", "StaffName" }, new object[] { 5, 2, "李四" }));
+            _session = new CustomerServiceSession();
         }
 
         public void Dispose()
@@ -49,46 +41,71 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         }
 
         /// <summary>
-        /// Answers the arrangement picker after the tick that found it: searches and takes the
-        /// first arrangement listed.
+        /// Answers the pickers after the tick that found them: searches, ticks the installations
+        /// listed (选择安装单) or takes the first arrangement (选择安装安排单), and confirms.
         /// </summary>
         private static bool Answer(Form dialog)
         {
-            if (!dialog.Visible || !(dialog is FrmInstallArrangeSearch))
+            if (!dialog.Visible || !(dialog is FrmInstallationSearch || dialog is FrmInstallArrangeSearch))
             {
                 return false;
             }
             dialog.BeginInvoke((Action)(() =>
             {
                 Call(dialog, "btnSearch_Click", null, EventArgs.Empty);
+                if (dialog is FrmInstallationSearch)
+                {
+                    foreach (DataRow row in ((DataTable)Find<DataGridView>(dialog, "dgvInstall").DataSource).Rows)
+                    {
+                        row["select"] = 1;
+                    }
+                }
                 Call(dialog, "tsbtnOk_Click", null, EventArgs.Empty);
             }));
             return true;
         }
 
         [Fact]
-        public void ReceiptOfThePickedArrangementIsSaved()
+        public void ArrangedInstallationIsReceiptedWithItsLines()
         {
             using (DialogWatcher watcher = new DialogWatcher(Answer))
             {
-                FrmAddInstallReceipt add = new FrmAddInstallReceipt();
-                add.Show();
+                FrmAddEditInstall install = new FrmAddEditInstall(true);
+                install.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
+                install.SalesDetailTable = Table("SalesDetail", new[] { "SalesDetailID", "SalesNo", "Code", "OnlyCode", "SalesQuantity", "HaveInstallatedQuantity", "PastInstallationQuantity", "InstallationQuantity", "DecimalPlaces" },
+                    new object[] { 11, "XS0001", "A-100", "A-100", 20m, 0m, 0m, 12m, 2 });
+                install.Show();
                 Application.DoEvents();
-                Call(add, "tsbtnArrangement_Click", null, EventArgs.Empty);
-                Application.DoEvents();
-                Assert.Equal("AP0005", Find<TextBox>(add, "txtArrangementNo").Text);
-                Find<TextBox>(add, "txtReceiptRemarks").Text = "已安装";
-                Call(add, "btnSave_Click", null, EventArgs.Empty);
-                add.Close();
+                Call(install, "btnSave_Click", null, EventArgs.Empty);
+                install.Close();
 
-                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "安装回执", "保存") }, watcher.Messages);
-                Assert.Equal(DialogResult.OK, add.DialogResult);
-                DataRow receipt = _session.StoredTable("InstallReceipt").Rows.Cast<DataRow>().Single();
-                Assert.Equal(new[] { "5", "已安装", add.ReceiptIDList.Single().ToString() },
-                    new[] { receipt["ArrangementID"].ToString(), receipt["Remarks"].ToString(), receipt["ReceiptID"].ToString() });
-                Assert.Equal("4", _session.StoredTable("ReceiptTable").Rows.Cast<DataRow>().Single()["InstallationID"].ToString());
-                DataRow line = _session.StoredTable("ReceiptDetailTable").Rows.Cast<DataRow>().Single();
-                Assert.Equal(new[] { "21", "10" }, new[] { line["SalesDetailID"].ToString(), Convert.ToDecimal(line["ReceiptQuantity"]).ToString("0") });
+                FrmAddEditInstallArrange arrange = new FrmAddEditInstallArrange(0);
+                arrange.Show();
+                Application.DoEvents();
+                Call(arrange, "tsbtnInstall_Click", null, EventArgs.Empty);
+                // The 客服人员 picker's choice.
+                Find<dkMutiIntermediateStaffSearchBox>(arrange, "sbxServiceStaff").Staff = Table("Staff", new[] { "StaffID", "StaffName" }, new object[] { 2, "李四" });
+                Call(arrange, "btnSave_Click", null, EventArgs.Empty);
+                arrange.Close();
+
+                FrmAddInstallReceipt receipt = new FrmAddInstallReceipt();
+                receipt.Show();
+                Application.DoEvents();
+                Call(receipt, "tsbtnArrangement_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                string arrangementNo = Find<TextBox>(receipt, "txtArrangementNo").Text;
+                Find<TextBox>(receipt, "txtReceiptRemarks").Text = "已安装";
+                Call(receipt, "btnSave_Click", null, EventArgs.Empty);
+                receipt.Close();
+
+                Assert.Equal(new[] { "安装单保存成功！", string.Format(Messages.MESSAGE_I001, "安装安排单", "保存"), string.Format(Messages.MESSAGE_I001, "安装回执", "保存") }, watcher.Messages);
+                DataRow arranged = _session.StoredTable("InstallArrange").Rows.Cast<DataRow>().Single();
+                Assert.Equal(arranged["ArrangementNo"].ToString(), arrangementNo);
+                Assert.Equal("2", _session.StoredTable("InstallArrangeStaff").Rows.Cast<DataRow>().Single()["StaffID"].ToString());
+                DataRow stored = _session.StoredTable("InstallReceipt").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { arranged["ArrangementID"].ToString(), "已安装" }, new[] { stored["ArrangementID"].ToString(), stored["Remarks"].ToString() });
+                DataRow line = _session.StoredTable("InstallReceiptDetail").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "11", "12" }, new[] { line["SalesDetailID"].ToString(), Convert.ToDecimal(line["ReceiptQuantity"]).ToString("0") });
             }
         }
     }
