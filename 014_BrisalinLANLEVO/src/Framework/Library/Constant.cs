@@ -1679,7 +1679,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			PartDelivery = 95,
 			PartRelease = 96,
 			PartVerification = 97,
-			Pass = 98,
+			Pass = 5,
 			Passed = 99,
 			Payed = 100,
 			PendingApproval = 101,
