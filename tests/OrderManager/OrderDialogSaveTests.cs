@@ -1,0 +1,130 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.View.OrderManager;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.OrderManager
+{
+    /// <summary>
+    /// A new sale (040201) and a supplementary order (040103) entered and saved through their
+    /// dialogs, as FrmSales' and FrmOrderSupplement's 新建 open them, on the shipped seed with a
+    /// channel and a receivable way the user entered.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class OrderDialogSaveTests : IDisposable
+    {
+        private readonly OrderManagerSession _session = new OrderManagerSession(
+            OrderManagerSession.Table("Channel", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "零售", 1 }));
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        /// <summary>
+        /// The header as the user picks and types it.
+        /// </summary>
+        private static void Head(Form screen)
+        {
+            Framework.Controls.dkMutiOrganizationSearchBox organization = OrderManagerSession.Find<Framework.Controls.dkMutiOrganizationSearchBox>(screen, "sbxOrganization");
+            organization.OrganizationID = 1;
+            organization.Text = "总部";
+            Framework.Controls.dkMutiStaffSearchBox staff = OrderManagerSession.Find<Framework.Controls.dkMutiStaffSearchBox>(screen, "sbxStaff");
+            staff.StaffID = 1;
+            staff.Text = "业务员";
+            OrderManagerSession.Find<Control>(screen, "sbxCustomerCode").Text = "C001";
+            OrderManagerSession.Find<Control>(screen, "txtCustomerName").Text = "张三";
+            OrderManagerSession.Find<Framework.Controls.dkChannelComboBox>(screen, "cboChannelID").SelectedValue = 1;
+            OrderManagerSession.Find<Control>(screen, "txtTelephone").Text = "13800000000";
+            OrderManagerSession.Find<Control>(screen, "sbxDeliveryArea").Text = "城区";
+        }
+
+        /// <summary>
+        /// Two goods lines put in the grid's table (the new row off, as one pasted block under Mono).
+        /// </summary>
+        private static DataTable Lines(Form screen, string grid, string quantity, string price)
+        {
+            DataGridView view = OrderManagerSession.Find<DataGridView>(screen, grid);
+            DataTable lines = (DataTable)view.DataSource;
+            view.AllowUserToAddRows = false;
+            foreach (object[] goods in new[] { new object[] { "G001", 2m, 100m, 125m, 1 }, new object[] { "G002", 3m, 50m, 50m, 2 } })
+            {
+                DataRow line = lines.NewRow();
+                line["CodeID"] = goods[4];
+                line["Code"] = goods[0];
+                line[quantity] = goods[1];
+                line[price] = goods[2];
+                line["MarkedPrice"] = goods[3];
+                line["DecimalPlaces"] = 2;
+                lines.Rows.Add(line);
+            }
+            view.AllowUserToAddRows = true;
+            Application.DoEvents();
+            return lines;
+        }
+
+        [Fact]
+        public void NewSaleEnteredInItsScreenIsSavedWithItsNumberAndTwoLines()
+        {
+            // The receivable way the user enters in 010601 (SAL005) before the first sale.
+            DataTable ways = OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 });
+            SystemManageLogic.Instance.SaveDictionaryDate(ways);
+            // 保存 in the draft prompt a new sale asks.
+            using (DialogWatcher watcher = new DialogWatcher(f => f is FrmSaveDraft && OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null))
+            {
+                FrmAddEditSales screen = FrmAddEditSales.Instance();
+                screen.FormStatus = Constant.EditStatus.Add;
+                screen.Show();
+                Application.DoEvents();
+                Head(screen);
+                OrderManagerSession.Find<Framework.Controls.dkDataDictionaryComboBox>(screen, "cboReceivablesType").SelectedIndex = 0;
+                foreach (DataRow line in Lines(screen, "dgvSaleDetail", "SalesQuantity", "SalesPrice").Rows)
+                {
+                    OrderManagerSession.Call(screen, "SetAmount", line);
+                }
+                OrderManagerSession.Call(screen, "SetSalesAmount");
+                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售单", "保存") }, watcher.Messages);
+                DataRow sale = _session.StoredTable("Sales").Rows.Cast<DataRow>().Single();
+                Assert.Equal(DateTime.Today.ToString("yyyyMMdd") + "0001", sale["SalesNo"]);
+                Assert.Equal(350m, Convert.ToDecimal(sale["GoodsAmount"]));
+                Assert.Equal(new[] { 200m, 150m }, _session.StoredTable("SalesDetail").Select("SalesID = " + sale["SalesID"], "Code").Select(r => Convert.ToDecimal(r["Amount"])));
+            }
+        }
+
+        [Fact]
+        public void SupplementaryOrderIsSavedOnTheEarlierAccountDateItWasGiven()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // As FrmOrderSupplement's 新建 opens it.
+                FrmAddEditOrder screen = FrmAddEditOrder.Instance();
+                screen.FormStatus = Constant.EditStatus.ADD;
+                screen.IsSupplement = true;
+                screen.Show();
+                Application.DoEvents();
+                Head(screen);
+                OrderManagerSession.Find<DateTimePicker>(screen, "dtpAccountDate").Value = DateTime.Today.AddDays(-1);
+                foreach (DataRow line in Lines(screen, "dgvOrderDetail", "OrderQuantity", "OrderPrice").Rows)
+                {
+                    OrderManagerSession.Call(screen, "SetAmount", line, string.Empty);
+                }
+                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售订单", "保存") }, watcher.Messages);
+                DataRow order = _session.StoredTable("Order").Rows.Cast<DataRow>().Single();
+                Assert.Equal(DateTime.Today.AddDays(-1), Convert.ToDateTime(order["AccountDate"]));
+                Assert.Equal(2, _session.StoredTable("OrderDetail").Select("OrderID = " + order["OrderID"]).Length);
+            }
+        }
+    }
+}
