@@ -134,6 +134,51 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             }
         }
 
+        [Fact]
+        public void FollowUpTypedInItsDialogIsListedUnderTheFiling()
+        {
+            // A channel (010605), a customer nature (010601, SAL002), a status (080104) and a salesman,
+            // as their screens save them.
+            SystemManageLogic.Instance.SaveChannelData(Table("Channel", new[] { "ChannelName", "ValueFlag" }, new object[] { "门店", 1 }));
+            SystemManageLogic.Instance.SaveDictionaryDate(Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL002", "家装", 1 }));
+            DataTable statuses = CustomerManagerLogic.Instance.GetStatusData().Tables[0];
+            DataRow status = statuses.NewRow();
+            status["StatusName"] = "意向客户";
+            statuses.Rows.Add(status);
+            CustomerManagerLogic.Instance.SaveStatusInfo(statuses);
+            int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
+            CustomersFiling filing = new CustomersFiling { CustomerName = "张三", Telephone = "13800000000", ChannelID = 1, SalesMan = staffID, StatusID = 1, FilingPeriodDate = DateTime.Today.AddDays(30).ToShortDateString(), ValueFlag = 1 };
+            CustomerManagerLogic.Instance.SaveCustomersFiling(filing);
+            // The follow-up dialog, once loaded with the filing, gets its remark typed and is saved from
+            // its own loop (so that the watcher goes on answering its messages); closed if it stays open.
+            Func<Form, bool> follow = f =>
+            {
+                if (!(f is FrmAddFilingFollow) || Find<TextBox>(f, "txtCustomerName").Text.Length == 0)
+                {
+                    return false;
+                }
+                f.BeginInvoke((MethodInvoker)(() =>
+                {
+                    Find<TextBox>(f, "txtFollowRemarks").Text = "电话回访";
+                    Call(f, "btnSave_Click", null, EventArgs.Empty);
+                    if (!f.IsDisposed)
+                    {
+                        f.Close();
+                    }
+                }));
+                return true;
+            };
+            using (DialogWatcher watcher = new DialogWatcher(follow))
+            {
+                FrmFilingFollow screen = Open(FrmFilingFollow.Instance());
+                Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+                Call(screen, "tsbtnFollow_Click", null, EventArgs.Empty);
+
+                Assert.Equal(new[] { "报备跟进保存成功！" }, watcher.Messages);
+                Assert.Equal("电话回访", Find<dkDataGridView>(screen, "dgvFollow").Rows[0].Cells["FollowRemarks"].Value);
+            }
+        }
+
         /// <summary>
         /// Shows a dialog and waits until its load has bound the named control's list.
         /// </summary>
