@@ -105,7 +105,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         /// <summary>
         /// Saves an apply (SaveApply), then turns it into an order through 转采购订单 at 50 a piece.
         /// </summary>
-        private static void SaveOrderFromApply()
+        internal static void SaveOrderFromApply()
         {
             SaveApply();
             FrmProcurementApply screen = FrmProcurementApply.Instance();
@@ -138,7 +138,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         /// Saves an order from an apply (SaveOrderFromApply), then delivers it through 030201's 转送货
         /// as the delivery dialog comes (10 and 6 pieces).
         /// </summary>
-        private static void SaveDeliveryFromApply()
+        internal static void SaveDeliveryFromApply()
         {
             SaveOrderFromApply();
             FrmProcurementOrder orders = FrmProcurementOrder.Instance();

@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.View.Procurement;
 using Xunit;
@@ -12,6 +15,108 @@ namespace Brisalin.LANLEVO.Tests.Procurement
     [Collection("WebServiceManager")]
     public class ProcurementReturnTests
     {
+        [Fact]
+        public void DeliveryFromAnAppliesOrderIsPartlyReturnedBy030203AndListed()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                ProcurementApplyTests.SaveDeliveryFromApply();
+                FrmProcurementReturn screen = FrmProcurementReturn.Instance();
+                screen.Show();
+                Application.DoEvents();
+                // 新建 opens the return dialog; its 选择发货单 opens the delivery picker, where the
+                // delivery and both its lines are picked; 3 and 2 pieces go back. Each dialog is
+                // handled once it has loaded (shown a while, no call to the server running), from
+                // its message loop (a tick waiting in a dialog would stop the timer), and closed
+                // whatever happens in it.
+                FieldInfo calls = typeof(Brisalin.LANLEVO.Framework.Controls.FormBaseA).GetField("_asyncCount", BindingFlags.NonPublic | BindingFlags.Instance);
+                Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
+                Func<Form, bool> loaded = f =>
+                {
+                    if (!seen.ContainsKey(f))
+                    {
+                        seen[f] = DateTime.Now;
+                    }
+                    return DateTime.Now - seen[f] > TimeSpan.FromSeconds(1.5) && (int)calls.GetValue(f) == 0;
+                };
+                bool picking = false, picked = false;
+                Timer user = new Timer { Interval = 200 };
+                user.Tick += delegate
+                {
+                    FrmProcurementDeliverySearch search = Application.OpenForms.OfType<FrmProcurementDeliverySearch>().FirstOrDefault(f => f.Visible);
+                    FrmAddProcurementReturn dialog = Application.OpenForms.OfType<FrmAddProcurementReturn>().FirstOrDefault(f => f.Visible);
+                    if (search != null && !picked && loaded(search))
+                    {
+                        picked = true;
+                        search.BeginInvoke((MethodInvoker)delegate
+                        {
+                            try
+                            {
+                                ProcurementSession.Field<Button>(search, "btnSearch").PerformClick();
+                                DataGridView deliveries = ProcurementSession.Find<DataGridView>(search, "dgvDelivery");
+                                deliveries.CurrentCell = deliveries.Rows[0].Cells["DeliveryNo"];
+                                Application.DoEvents();
+                                foreach (DataRow line in ((DataTable)ProcurementSession.Find<DataGridView>(search, "dgvDeliveryDetail").DataSource).Rows)
+                                {
+                                    line["Sel"] = 1;
+                                }
+                                ProcurementSession.Field<Button>(search, "btnOK").PerformClick();
+                            }
+                            finally
+                            {
+                                search.Close();
+                            }
+                        });
+                    }
+                    else if (search == null && dialog != null && !picking && loaded(dialog))
+                    {
+                        picking = true;
+                        dialog.BeginInvoke((MethodInvoker)delegate
+                        {
+                            ProcurementSession.Field<ToolStripButton>(dialog, "tsbtnSelectDelivery").PerformClick();
+                            if (!picked)
+                            {
+                                dialog.Close();
+                            }
+                            dialog.BeginInvoke((MethodInvoker)delegate
+                            {
+                                try
+                                {
+                                    DataGridView grid = ProcurementSession.Find<DataGridView>(dialog, "dgvReturnDetail");
+                                    foreach (DataGridViewRow line in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow))
+                                    {
+                                        grid.CurrentCell = line.Cells["ReturnQuantity"];
+                                        grid.BeginEdit(true);
+                                        grid.EditingControl.Text = line.Index == 0 ? "3" : "2";
+                                        grid.EndEdit();
+                                    }
+                                    ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.SortedComboBoxEx>(dialog, "cboFreightPayType").SelectedIndex = 0;
+                                    ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.SortedComboBoxEx>(dialog, "cboTransportType").SelectedIndex = 0;
+                                    ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                                }
+                                finally
+                                {
+                                    dialog.Close();
+                                }
+                            });
+                        });
+                    }
+                };
+                user.Start();
+                ProcurementSession.Field<ToolStripButton>(screen, "tsbtnAdd").PerformClick();
+                user.Dispose();
+                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+                Application.DoEvents();
+                DataTable returns = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvReturn").DataSource;
+                DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvReturnDetail").DataSource;
+                screen.Close();
+
+                Assert.Contains("采购退货保存成功！", session.Messages);
+                Assert.Equal(250m, Assert.Single(returns.Rows.Cast<DataRow>())["GoodsAmount"]);
+                Assert.Equal(new object[] { "SX-001", 3m, "SX-002", 2m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], System.Convert.ToDecimal(r["ReturnQuantity"]) }));
+            }
+        }
+
         [Fact]
         public void ReturnIsFoundWithItsLinesAndAReversedReturnCannotBeReversedAgain()
         {

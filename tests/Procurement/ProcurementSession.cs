@@ -44,15 +44,8 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             string folder = Path.Combine(DataFolder, "tables");
             DataTable cacheInfo = new DataTable();
             cacheInfo.ReadXml(Path.Combine(folder, "CacheFileInfo.xml"));
-            // The document statuses the screens offer in their status lists (cache key InvoiceStatus).
-            DataTable statuses = Table("InvoiceStatus", "InvoiceStatusID:Int32,InvoiceStatusName,ValueFlag:Int32");
-            foreach (int status in Enum.GetValues(typeof(Constant.InvoiceStatus)).Cast<int>().Distinct())
-            {
-                statuses.Rows.Add(status, Enum.GetName(typeof(Constant.InvoiceStatus), status), 1);
-            }
             DataTable[] baseData =
             {
-                statuses,
                 // The organizations the user may see in purview-limited search boxes (the seed data
                 // answers GetUserPurview from UserRight, which has no PurviewID).
                 Table("UserPurview", "UserID:Int32,PurviewType:Byte,PurviewID:Int32", new object[] { 1, (byte)1, 1 }),
