@@ -146,15 +146,26 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             Application.DoEvents();
             ProcurementSession.Field<Button>(orders, "btnSearch").PerformClick();
             Application.DoEvents();
-            // 转送货 shows the delivery dialog with what is left to deliver; it is saved as it comes.
+            // 转送货 shows the delivery dialog with what is left to deliver; once loaded it is saved as
+            // it comes, and closed.
             Timer save = new Timer { Interval = 200 };
             save.Tick += delegate
             {
                 FrmAddEditDelivery dialog = Application.OpenForms.OfType<FrmAddEditDelivery>().FirstOrDefault(f => f.Visible);
-                if (dialog != null)
+                if (dialog != null && ProcurementSession.Loaded(dialog))
                 {
                     save.Stop();
-                    ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                    dialog.BeginInvoke((MethodInvoker)delegate
+                    {
+                        try
+                        {
+                            ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                        }
+                        finally
+                        {
+                            dialog.Close();
+                        }
+                    });
                 }
             };
             save.Start();

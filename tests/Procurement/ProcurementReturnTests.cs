@@ -1,8 +1,5 @@
-using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.View.Procurement;
 using Xunit;
@@ -26,26 +23,14 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 Application.DoEvents();
                 // 新建 opens the return dialog; its 选择发货单 opens the delivery picker, where the
                 // delivery and both its lines are picked; 3 and 2 pieces go back. Each dialog is
-                // handled once it has loaded (shown a while, no call to the server running), from
-                // its message loop (a tick waiting in a dialog would stop the timer), and closed
-                // whatever happens in it.
-                FieldInfo calls = typeof(Brisalin.LANLEVO.Framework.Controls.FormBaseA).GetField("_asyncCount", BindingFlags.NonPublic | BindingFlags.Instance);
-                Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
-                Func<Form, bool> loaded = f =>
-                {
-                    if (!seen.ContainsKey(f))
-                    {
-                        seen[f] = DateTime.Now;
-                    }
-                    return DateTime.Now - seen[f] > TimeSpan.FromSeconds(1.5) && (int)calls.GetValue(f) == 0;
-                };
+                // handled once loaded and closed whatever happens in it.
                 bool picking = false, picked = false;
                 Timer user = new Timer { Interval = 200 };
                 user.Tick += delegate
                 {
                     FrmProcurementDeliverySearch search = Application.OpenForms.OfType<FrmProcurementDeliverySearch>().FirstOrDefault(f => f.Visible);
                     FrmAddProcurementReturn dialog = Application.OpenForms.OfType<FrmAddProcurementReturn>().FirstOrDefault(f => f.Visible);
-                    if (search != null && !picked && loaded(search))
+                    if (search != null && !picked && ProcurementSession.Loaded(search))
                     {
                         picked = true;
                         search.BeginInvoke((MethodInvoker)delegate
@@ -68,7 +53,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                             }
                         });
                     }
-                    else if (search == null && dialog != null && !picking && loaded(dialog))
+                    else if (search == null && dialog != null && !picking && ProcurementSession.Loaded(dialog))
                     {
                         picking = true;
                         dialog.BeginInvoke((MethodInvoker)delegate

@@ -130,6 +130,25 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         }
 
         /// <summary>
+        /// Whether a dialog the test waits for has loaded: shown a while (its Load may still wait on
+        /// the server) and no call to the server running. A test acts on it then, from the dialog's
+        /// own loop (BeginInvoke), never inside a timer's tick: the timer does not tick again while
+        /// a tick waits in a dialog.
+        /// </summary>
+        public static bool Loaded(Form dialog)
+        {
+            DateTime seen;
+            if (!Seen.TryGetValue(dialog, out seen))
+            {
+                Seen[dialog] = seen = DateTime.Now;
+            }
+            FieldInfo calls = typeof(Brisalin.LANLEVO.Framework.Controls.FormBaseA).GetField("_asyncCount", BindingFlags.NonPublic | BindingFlags.Instance);
+            return DateTime.Now - seen > TimeSpan.FromSeconds(1.5) && (int)calls.GetValue(dialog) == 0;
+        }
+
+        private static readonly Dictionary<Form, DateTime> Seen = new Dictionary<Form, DateTime>();
+
+        /// <summary>
         /// A screen's control by name.
         /// </summary>
         public static T Find<T>(Control screen, string name) where T : class
@@ -164,6 +183,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         public void Dispose()
         {
             _messageBoxes.Dispose();
+            Seen.Clear();
             CacheManager.CacheDataCollection.Clear();
             StaticEntity.UserEntity = null;
             StaticEntity.LicenseInfo = null;
