@@ -105,7 +105,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         /// <summary>
         /// Saves an apply (SaveApply), then turns it into an order through 转采购订单 at 50 a piece.
         /// </summary>
-        private static void SaveOrderFromApply()
+        internal static void SaveOrderFromApply()
         {
             SaveApply();
             FrmProcurementApply screen = FrmProcurementApply.Instance();
@@ -138,7 +138,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         /// Saves an order from an apply (SaveOrderFromApply), then delivers it through 030201's 转送货
         /// as the delivery dialog comes (10 and 6 pieces).
         /// </summary>
-        private static void SaveDeliveryFromApply()
+        internal static void SaveDeliveryFromApply()
         {
             SaveOrderFromApply();
             FrmProcurementOrder orders = FrmProcurementOrder.Instance();
@@ -146,15 +146,26 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             Application.DoEvents();
             ProcurementSession.Field<Button>(orders, "btnSearch").PerformClick();
             Application.DoEvents();
-            // 转送货 shows the delivery dialog with what is left to deliver; it is saved as it comes.
+            // 转送货 shows the delivery dialog with what is left to deliver; once loaded it is saved as
+            // it comes, and closed.
             Timer save = new Timer { Interval = 200 };
             save.Tick += delegate
             {
                 FrmAddEditDelivery dialog = Application.OpenForms.OfType<FrmAddEditDelivery>().FirstOrDefault(f => f.Visible);
-                if (dialog != null)
+                if (dialog != null && ProcurementSession.Loaded(dialog))
                 {
                     save.Stop();
-                    ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                    dialog.BeginInvoke((MethodInvoker)delegate
+                    {
+                        try
+                        {
+                            ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                        }
+                        finally
+                        {
+                            dialog.Close();
+                        }
+                    });
                 }
             };
             save.Start();
