@@ -573,7 +573,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// A request entity with a true "IsSea…DetailData" flag (SupplierSettlement.IsSearchDetailData:
         /// 查询明细数据, sent with the key of the document chosen in a list) or IsOnlySearchDetail
-        /// (Sales.IsOnlySearchDetail: a picked sale's lines) wants that document's lines
+        /// (Sales.IsOnlySearchDetail: a picked sale's lines) or IsOnlyLoadDetail (PreSale.IsOnlyLoadDetail:
+        /// the report's detail tab) wants that document's lines
         /// only: the tables named after its DataTable members (SettlementDetail), else the head's
         /// "…Detail" table, with their rows of the key (and other values) the request names, else of
         /// the rows read; a part the store does not hold comes empty. False when there is no such flag.
@@ -583,7 +584,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             List<Tuple<string, Type, object>> members = RequestEntities(inputs)
                 .SelectMany(RequestValues.Members).ToList();
             if (!members.Any(m => m.Item3 is bool && (bool)m.Item3 && (m.Item1.StartsWith("IsSea", StringComparison.Ordinal) && m.Item1.EndsWith("DetailData", StringComparison.Ordinal)
-                && OperationName.Split(m.Item1).Count() == 4 || m.Item1 == "IsOnlySearchDetail")))
+                && OperationName.Split(m.Item1).Count() == 4 || m.Item1 == "IsOnlySearchDetail" || m.Item1 == "IsOnlyLoadDetail")))
             {
                 return false;
             }

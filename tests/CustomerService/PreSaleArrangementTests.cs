@@ -74,7 +74,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(1, _session.StoredTable("PreSaleArrangement").Rows.Count);
                 DataRow line = _session.StoredTable("PreSaleArrangementDetail").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { "3", id.ToString() }, new[] { line["PreSaleID"].ToString(), line["ArrangementID"].ToString() });
-                DataRow staff = _session.StoredTable("ServiceStaffTable").Rows.Cast<DataRow>().Single();
+                DataRow staff = _session.StoredTable("PreSaleArrangementStaff").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { "2", id.ToString() }, new[] { staff["StaffID"].ToString(), staff["ArrangementID"].ToString() });
             }
         }

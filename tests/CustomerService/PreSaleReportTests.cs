@@ -30,16 +30,14 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         public PreSaleReportTests()
         {
             _session = new CustomerServiceSession(
-                Table("InvoiceStatus", new[] { "InvoiceStatusID", "InvoiceStatusName" },
-                    new object[] { SaveAccount, "记账" }, new object[] { (byte)Constant.InvoiceStatus.Reviewed, "已审核" }, new object[] { Reversed, "冲正" }),
                 Table("SettingVariable", new[] { "SettingType", "SettingValues" }, new object[] { "AmountDecimalPlaces", "2" }),
                 Table("PreSale", new[] { "PreSaleID", "PreSaleNo", "CustomerName", "Status" },
                     new object[] { 1, "PS0001", "王五", Reversed }, new object[] { 2, "PS0002", "赵六", SaveAccount }),
-                // What the report answers: the detail lines, with their pricing and packing.
-                Table("PreSaleReport", new[] { "PreSaleDetailID", "PreSaleNo", "Code", "CirculateType", "Package", "Acreage", "DecimalPlaces",
+                // The detail lines of PS0002, with their pricing and packing.
+                Table("PreSaleDetail", new[] { "PreSaleDetailID", "PreSaleID", "Code", "CirculateType", "Package", "Acreage", "DecimalPlaces",
                         "OrderQuantity", "FactOrderQuantity", "OccupyQuantity", "FactOccupyQuantity", "ToSalesQuantity", "FactToSalesQuantity" },
-                    new object[] { 1, "PS0002", "A-100", 1, 10, 0.36m, 2, 23m, 23m, 0m, 0m, 0m, 0m },
-                    new object[] { 2, "PS0002", "B-200", 2, 8, 0.36m, 2, 10.5m, 10.5m, 0m, 0m, 0m, 0m }));
+                    new object[] { 1, 2, "A-100", 1, 10, 0.36m, 2, 23m, 23m, 0m, 0m, 0m, 0m },
+                    new object[] { 2, 2, "B-200", 2, 8, 0.36m, 2, 10.5m, 10.5m, 0m, 0m, 0m, 0m }));
             _mainForm.Size = new Size(1024, 700);
             _dockPanel.Dock = DockStyle.Fill;
             _mainForm.Controls.Add(_dockPanel);

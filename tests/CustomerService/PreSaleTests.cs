@@ -21,9 +21,6 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
     [Collection("WebServiceManager")]
     public class PreSaleTests : IDisposable
     {
-        private static readonly byte SaveAccount = (byte)Constant.InvoiceStatus.SaveAccount;
-        private static readonly byte Reversed = (byte)Constant.InvoiceStatus.Reversed;
-
         private readonly CustomerServiceSession _session;
         private readonly Form _mainForm = new Form();
         private readonly Framework.DockPanel.DockPanel _dockPanel = new Framework.DockPanel.DockPanel();
@@ -32,8 +29,6 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         public PreSaleTests()
         {
             _session = new CustomerServiceSession(
-                Table("InvoiceStatus", new[] { "InvoiceStatusID", "InvoiceStatusName" },
-                    new object[] { SaveAccount, "记账" }, new object[] { (byte)Constant.InvoiceStatus.Reviewed, "已审核" }, new object[] { Reversed, "冲正" }),
                 // The store keys a table by its first ID column.
                 Table("PreSaleArrangement", new[] { "ArrangementID", "ArrangementNo", "PreSaleNo", "CustomerName" },
                     new object[] { 7, "AP0007", "PS0001", "王五" }),
