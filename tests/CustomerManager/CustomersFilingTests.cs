@@ -21,9 +21,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
     [Collection("WebServiceManager")]
     public class CustomersFilingTests : IDisposable
     {
-        private readonly OrderManagerSession _session = new OrderManagerSession(
-            Table("SAL_CHANNEL", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "门店", 1 }),
-            Table("SysDictionary", new[] { "DictionaryID", "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { 1, "SAL002", "家装", 1 }));
+        private readonly OrderManagerSession _session = new OrderManagerSession();
         private readonly Form _mainForm = new Form();
         private readonly Framework.DockPanel.DockPanel _dockPanel = new Framework.DockPanel.DockPanel();
         private readonly System.Collections.Generic.List<Form> _opened = new System.Collections.Generic.List<Form>();
@@ -52,6 +50,14 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             filing.FilingPeriodDate = filingPeriodDate.ToShortDateString();
             filing.ValueFlag = 1;
             return CustomerManagerLogic.Instance.SaveCustomersFiling(filing);
+        }
+
+        /// <summary>
+        /// A channel as its screen (010605) saves it; the filing dialogs offer none without one.
+        /// </summary>
+        private static void SaveChannel()
+        {
+            SystemManageLogic.Instance.SaveChannelData(Table("Channel", new[] { "ChannelName", "ValueFlag" }, new object[] { "门店", 1 }));
         }
 
         private T Open<T>(T screen) where T : DockPanelBase
@@ -115,6 +121,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
                 status["StatusName"] = "意向客户";
                 table.Rows.Add(status);
                 Call(statuses, "btnSave_Click", null, EventArgs.Empty);
+                SaveChannel();
                 int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
 
                 FrmAddEditCustomersFiling filing = Shown(new FrmAddEditCustomersFiling(), "cboStatus");
@@ -139,7 +146,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
         {
             // A channel (010605), a customer nature (010601, SAL002), a status (080104) and a salesman,
             // as their screens save them.
-            SystemManageLogic.Instance.SaveChannelData(Table("Channel", new[] { "ChannelName", "ValueFlag" }, new object[] { "门店", 1 }));
+            SaveChannel();
             SystemManageLogic.Instance.SaveDictionaryDate(Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL002", "家装", 1 }));
             DataTable statuses = CustomerManagerLogic.Instance.GetStatusData().Tables[0];
             DataRow status = statuses.NewRow();

@@ -23,11 +23,9 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
     public class IntegralTests : IDisposable
     {
         private readonly OrderManagerSession _session = new OrderManagerSession(
-            // The store keys a table by its first ID column: slips by ExchangeID, members by MemberID.
-            Table("IntegralExchange", new[] { "ExchangeID", "ExchangeNo", "MemberID", "CustomerName", "Status" }),
-            Table("MemberType", new[] { "MemberTypeID", "MemberTypeName" }, new object[] { 1, "普通会员" }),
-            Table("MemberLevel", new[] { "MemberLevelID", "MemberLevelName" }, new object[] { 1, "一级" }),
-            Table("Member", new[] { "MemberID", "Sel", "MemberTypeName", "CustomerName", "MemberIntegral", "ValueFlag" }, new object[] { 5, 0, "普通会员", "张三", 300m, 1 }));
+            // The member the reset list (GetMemberInfo) answers, with the Sel column its grid binds,
+            // which the seed's member table (MemberCard) lacks.
+            Table("Member", new[] { "MemberID", "Sel", "MemberTypeName", "CustomerName", "MemberIntegral", "ValueFlag" }, new object[] { 5, 0, "客户", "张三", 300m, 1 }));
         private readonly Form _mainForm = new Form();
         private readonly Framework.DockPanel.DockPanel _dockPanel = new Framework.DockPanel.DockPanel();
 
