@@ -20,14 +20,21 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
     public class MemberCardTests : IDisposable
     {
         private readonly OrderManagerSession _session = new OrderManagerSession(
-            // The store keys a table by its first ID column: cards by CardID.
+            // The store keys a table by its first ID column: cards by CardID (the seed's MemberCard is
+            // keyed by MemberID, and a card issued on it gets no CardID that FrmSetValidity could take).
             Table("MemberCard", new[] { "CardID", "CardNumber" }),
-            Table("Member", new[] { "MemberID", "MemberLevelID", "MemberIntegral", "FreezeIntegral" }, new object[] { 5, 1, 300m, 50m }),
-            Table("MemberLevel", new[] { "MemberLevelID", "MemberLevelName" }, new object[] { 1, "普通会员" }, new object[] { 2, "金卡会员" }));
+            Table("Member", new[] { "MemberID", "MemberLevelID", "MemberIntegral", "FreezeIntegral" }, new object[] { 5, 1, 300m, 50m }));
         private int _cardID;
 
         public MemberCardTests()
         {
+            // Two member levels, as FrmMemberLevel saves them.
+            DataTable levels = SystemManageLogic.Instance.GetMemberLevelData(0).Tables[0];
+            foreach (string name in new[] { "普通会员", "金卡会员" })
+            {
+                levels.Rows.Add(levels.NewRow().ItemArray.Select((v, i) => levels.Columns[i].ColumnName == "MemberLevelName" ? (object)name : levels.Columns[i].ColumnName == "ValueFlag" ? (object)true : DBNull.Value).ToArray());
+            }
+            SystemManageLogic.Instance.SaveMemberLevelData(levels);
             // As FrmAddEditCard.SetMemberCard builds the card it issues.
             MemberCard card = new MemberCard { IsAddCard = true, MemberID = 5, MemberTypeID = 1, MemberLevelID = 1, CustomerID = 9, CustomerName = "张三", CardNumber = "VIP0001", CardPassWord = "123", Validity = DateTime.Today.AddDays(30) };
             string remark = string.Empty;
