@@ -55,18 +55,21 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             DataTable levels = SystemManageLogic.Instance.GetMemberLevelData(0).Tables[0];
             levels.Rows.Add(levels.NewRow().ItemArray.Select((v, i) => levels.Columns[i].ColumnName == "MemberLevelName" ? (object)"普通会员" : levels.Columns[i].ColumnName == "ValueFlag" ? (object)true : DBNull.Value).ToArray());
             Assert.True(SystemManageLogic.Instance.SaveMemberLevelData(levels) > 0);
+            // The customer and the salesman, as their screens save them.
+            int customerID = SystemManageLogic.Instance.SaveCustomers(new CustomersEntity { CustomerCode = "C009", CustomerName = "王五", MobileNumber = "13900000000" });
+            int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
 
             DialogWatcher issued = Run(new FrmAddEditCard(), f =>
             {
                 Find<ComboBoxEx>(f, "cbType").SelectedValue = 1;
                 Find<ComboBoxEx>(f, "cbLevel").SelectedValue = 1;
                 dkCustomerSearchBox customer = Find<dkCustomerSearchBox>(f, "sbxCustomerCode");
-                customer.CustomerID = 9;
+                customer.CustomerID = customerID;
                 customer.CustomerCode = "C009";
                 customer.CustomerName = "王五";
                 customer.Text = "C009";
                 dkStaffSearchBox staff = Find<dkStaffSearchBox>(f, "sbxStaff");
-                staff.StaffID = 2;
+                staff.StaffID = staffID;
                 staff.Text = "李业务";
                 Find<TextBox>(f, "txtNO").Text = "VIP0001";
                 Find<TextBox>(f, "txtIntegral").Text = "100";
