@@ -51,7 +51,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(DialogResult.OK, add.DialogResult);
                 DataRow saved = _session.StoredTable("RepairArrangement").Rows.Cast<DataRow>().Single();
                 Assert.Equal(50.5m, Convert.ToDecimal(saved["FeeAmount"]));
-                DataRow line = _session.StoredTable("Detail").Rows.Cast<DataRow>().Single();
+                DataRow line = _session.StoredTable("RepairArrangementDetail").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { "6", saved["ArrangementID"].ToString() }, new[] { line["RepairID"].ToString(), line["ArrangementID"].ToString() });
             }
         }

@@ -4,17 +4,20 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.CustomerService;
+using Brisalin.LANLEVO.View.OrderManager;
 using Xunit;
 using static Brisalin.LANLEVO.Tests.CustomerService.CustomerServiceSession;
 
 namespace Brisalin.LANLEVO.Tests.CustomerService
 {
     /// <summary>
-    /// Repair receipts made in FrmAddRepairReceipt (as FrmRepairReceipt's 新建 opens it): the
-    /// arrangement picked in its 选择维修安排单 dialog brings its repairs, their goods lines, its fees
-    /// and staff, and the receipt is saved with them.
+    /// A repair saved from a sale is arranged in FrmAddEditRepairArrangement (picked in its 选择维修单
+    /// dialog) and receipted in FrmAddRepairReceipt (the arrangement picked in its 选择维修安排单
+    /// dialog brings the repair and its goods lines), on the shipped seed.
     /// </summary>
     [Collection("WebServiceManager")]
     public class RepairReceiptTests : IDisposable
@@ -24,22 +27,12 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 
         public RepairReceiptTests()
         {
-            // As RepairTests: the screen's date picker takes ToShortDateString under Mono only in
-            // its CustomFormat (a Chinese desktop with that short date).
+            // As RepairTests: the screens' date pickers take ToShortDateString under Mono only in
+            // their CustomFormat (a Chinese desktop with that short date).
             CultureInfo chinese = (CultureInfo)CultureInfo.GetCultureInfo("zh-CN").Clone();
             chinese.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
             Thread.CurrentThread.CurrentCulture = chinese;
-            // Arrangement 8 as saved (repair WX0006 on its lines, its fee and staff), and WX0006's
-            // goods line (2 to repair, none finished).
-            _session = new CustomerServiceSession(
-                Table("RepairArrangement", new[] { "ArrangementID", "ArrangementNo", "RepairDate", "Status", "Remarks" },
-                    new object[] { 8, "WP0008", DateTime.Today, 1, "下午" }),
-                Table("FeeTable", new[] { "ArrangementID", "FeeID", "FeeName", "FeeSum" }, new object[] { 8, 1, "上门费", 30m }),
-                Table("Detail", new[] { "RepairID", "ArrangementID", "RepairNo", "CustomerName", "Receivables", "ReceiptedAmount", "ReceiptType" },
-                    new object[] { 6, 8, "WX0006", "王五", 200m, 0m, 1 }),
-                Table("ServiceStaffTable", new[] { "ArrangementID", "StaffID", "StaffName" }, new object[] { 8, 2, "李四" }),
-                Table("RepairDetail", new[] { "RepairDetailID", "RepairID", "Code", "RepairQuantity", "FinishQuantity", "ReceiptQuantity", "DecimalPlaces" },
-                    new object[] { 31, 6, "A001", 2m, 0m, 2m, 2 }));
+            _session = new CustomerServiceSession();
         }
 
         public void Dispose()
@@ -49,44 +42,86 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         }
 
         /// <summary>
-        /// Answers the arrangement picker after the tick that found it: searches and takes the
-        /// first arrangement listed.
+        /// Answers the pickers: the sale's line to repair; after the tick that found them, searches
+        /// and ticks the repairs listed (选择维修单) or takes the arrangement listed (选择维修安排单).
         /// </summary>
         private static bool Answer(Form dialog)
         {
-            if (!dialog.Visible || !(dialog is FrmRepairArrangementSearch))
+            FrmSalesSearch sales = dialog as FrmSalesSearch;
+            if (sales != null && sales.Visible)
+            {
+                // As FrmSalesSearch answers once a line of a sale is ticked.
+                sales.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
+                sales.SalesDetailTable = Table("SalesDetail", new[] { "DetailID", "CodeID", "Code", "SalesQuantity", "DecimalPlaces" }, new object[] { 11, 3, "A-100", 2m, 2 });
+                sales.DialogResult = DialogResult.Yes;
+                return true;
+            }
+            if (!dialog.Visible || !(dialog is FrmRepairSearch || dialog is FrmRepairArrangementSearch))
             {
                 return false;
             }
             dialog.BeginInvoke((Action)(() =>
             {
                 Call(dialog, "btnSearch_Click", null, EventArgs.Empty);
+                if (dialog is FrmRepairSearch)
+                {
+                    foreach (DataRow repair in ((DataTable)Find<DataGridView>(dialog, "dgvRepair").DataSource).Rows)
+                    {
+                        repair["Sel"] = 1;
+                    }
+                }
                 Call(dialog, "btnOK_Click", null, EventArgs.Empty);
             }));
             return true;
         }
 
         [Fact]
-        public void ReceiptOfThePickedArrangementIsSaved()
+        public void ArrangedRepairIsReceiptedWithItsGoodsLines()
         {
             using (DialogWatcher watcher = new DialogWatcher(Answer))
             {
-                FrmAddRepairReceipt add = new FrmAddRepairReceipt();
-                add.Show();
+                FrmAddEditRepair repair = new FrmAddEditRepair();
+                repair.Show();
                 Application.DoEvents();
-                Call(add, "tsbtnArrangement_Click", null, EventArgs.Empty);
-                Application.DoEvents();
-                Assert.Equal("WP0008", Find<Control>(add, "txtArrangementNo").Text);
-                Find<Control>(add, "txtReceiptRemarks").Text = "已修好";
-                Call(add, "btnSave_Click", null, EventArgs.Empty);
-                add.Close();
+                Call(repair, "tsbtnSalesDetail_Click", null, EventArgs.Empty);
+                foreach (DataGridViewRow row in Find<DataGridView>(repair, "dgvRepairDetail").Rows)
+                {
+                    row.Cells["RepairQuantity"].Value = 2m;
+                    row.Cells["WarrantyDate"].Value = DateTime.Today.AddYears(1).ToString("yyyy-MM-dd");
+                }
+                Call(repair, "btnSave_Click", null, EventArgs.Empty);
+                repair.Close();
 
-                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "维修单回执", "保存") }, watcher.Messages);
-                DataRow receipt = _session.StoredTable("RepairReceipt").Rows.Cast<DataRow>().Single();
-                Assert.Equal(new[] { "8", "已修好" }, new[] { receipt["ArrangementID"].ToString(), receipt["Remarks"].ToString() });
-                Assert.Equal("6", _session.StoredTable("RepairTable").Rows.Cast<DataRow>().Single()["RepairID"].ToString());
-                DataRow line = _session.StoredTable("RepairDetailTable").Rows.Cast<DataRow>().Single();
-                Assert.Equal(new[] { "31", "2" }, new[] { line["RepairDetailID"].ToString(), Convert.ToDecimal(line["ReceiptQuantity"]).ToString("0") });
+                FrmAddEditRepairArrangement arrangement = new FrmAddEditRepairArrangement();
+                arrangement.Show();
+                Application.DoEvents();
+                Call(arrangement, "tstbtnRepair_Click", null, EventArgs.Empty);
+                // The 客服人员 picker's choice.
+                Find<dkMutiIntermediateStaffSearchBox>(arrangement, "sbxServiceStaff").Staff = Table("Staff", new[] { "StaffID", "StaffName" }, new object[] { 2, "李四" });
+                Call(arrangement, "btnSave_Click", null, EventArgs.Empty);
+                arrangement.Close();
+
+                FrmAddRepairReceipt receipt = new FrmAddRepairReceipt();
+                receipt.Show();
+                Application.DoEvents();
+                Call(receipt, "tsbtnArrangement_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                Assert.Equal(new[] { "王五" }, ((DataTable)Find<DataGridView>(receipt, "dgvRepair").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["CustomerName"])));
+                DataGridView goods = Find<DataGridView>(receipt, "dgvRepairDetail");
+                foreach (DataGridViewRow row in goods.Rows)
+                {
+                    row.Cells["ReceiptQuantity"].Value = 2m;
+                }
+                // As the grid commits its row when the focus leaves it for 保存.
+                goods.BindingContext[goods.DataSource].EndCurrentEdit();
+                Call(receipt, "btnSave_Click", null, EventArgs.Empty);
+                receipt.Close();
+
+                Assert.Equal(new[] { "维修单保存成功！", string.Format(Messages.MESSAGE_I001, "维修安排单", "保存"), string.Format(Messages.MESSAGE_I001, "维修单回执", "保存") }, watcher.Messages);
+                DataRow arranged = _session.StoredTable("RepairArrangement").Rows.Cast<DataRow>().Single();
+                Assert.Equal(arranged["ArrangementID"].ToString(), _session.StoredTable("RepairReceipt").Rows.Cast<DataRow>().Single()["ArrangementID"].ToString());
+                DataRow line = _session.StoredTable("RepairReceiptGoods").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "A-100", "2" }, new[] { line["Code"].ToString(), Convert.ToDecimal(line["ReceiptQuantity"]).ToString("0") });
             }
         }
     }
