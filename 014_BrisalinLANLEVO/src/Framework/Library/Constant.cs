@@ -1805,7 +1805,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 		public enum JobTypes
 		{
 			F1 = 0,
-			ServiceStaff = 1
+			ServiceStaff = 6
 		}
 
 		public enum LANLEVOVersion
@@ -2303,7 +2303,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum ReceiptStatus
 		{
-			RECEIPTED = 0
+			RECEIPTED = 1
 		}
 
 		public enum RecoveryTypes
