@@ -46,8 +46,13 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         public const string SAL007 = "SAL007";
 
         /// <summary>
+        /// 回访方式
+        /// </summary>
+        public const string CTS004 = "CTS004";
+
+        /// <summary>
         /// 画面读取的字典类别：新账套还没有值时也可在数据字典中录入
         /// </summary>
-        public static readonly string[] All = { LTC001, SAL001, SAL002, SAL003, SAL004, SAL005, SAL006, SAL007 };
+        public static readonly string[] All = { LTC001, SAL001, SAL002, SAL003, SAL004, SAL005, SAL006, SAL007, CTS004 };
     }
 }
