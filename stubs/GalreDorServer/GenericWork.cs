@@ -623,7 +623,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return false;
             }
             result.Answer.Clear();
-            result.Answer.Add(Select(part, new[] { owned }));
+            DataTable rows = Select(part, new[] { owned });
+            // Read with the names of their keys (an answer's option: OptionsName).
+            Names.Fill(_store, rows);
+            result.Answer.Add(rows);
             return true;
         }
 
