@@ -169,7 +169,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
-                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result) || CurrentAccounts.Answer(_store, name, inputs, result) || SalesReports.Answer(_store, name, inputs, result)))
+                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result) || CurrentAccounts.Answer(_store, name, inputs, result) || SalesReports.Answer(_store, name, inputs, result) || TypedDocuments.Answer(_store, name, inputs, result)))
                 {
                     return result;
                 }
@@ -640,7 +640,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return false;
             }
             result.Answer.Clear();
-            result.Answer.Add(Select(part, new[] { owned }));
+            DataTable rows = Select(part, new[] { owned });
+            // Read with the names of their keys (an answer's option: OptionsName).
+            Names.Fill(_store, rows);
+            result.Answer.Add(rows);
             return true;
         }
 
