@@ -1686,7 +1686,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			PerformanceSettled = 102,
 			Picking = 103,
 			Placard = 104,
-			PreSale = 105,
+			PreSale = 127,
 			Printed = 106,
 			PurchaseApproved = 107,
 			PurchaseBillRedBlue = 108,
