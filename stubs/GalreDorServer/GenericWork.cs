@@ -1176,6 +1176,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         entityName = named.TableName;
                     }
+                    if (SaveLinesOnly(entityName, entity, result, touched))
+                    {
+                        continue;
+                    }
                     DataTable table = _store.GetOrCreate(entityName);
                     bool inserted;
                     DataRow row = Upsert(table, RequestValues.SimpleMembers(entity, false).ToList(), entityName, null, out inserted);
@@ -1195,6 +1199,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         NewDocumentValues(table, row, key);
                     }
                     DataRow change = ChangeStatus(name, table, row);
+                    AddRecord(name, entityName, row, touched);
                     if (name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal))
                     {
                         // A finance check (财务核对: SaveProcurementEnterFinanceCheck) leaves the
@@ -1339,6 +1344,68 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// An operation that records what it does to an entity as a document of its own
+        /// (aliases.txt "Operation.Entity = Table": ReceiptFixed.FixedArrangement = FixedReceipt, a
+        /// receipt of the arrangement) adds a new row there, numbered and dated, holding the saved
+        /// row's values the table has columns for (its key, ArrangementID, among them), but not its
+        /// status, dates and print count: the record is new.
+        /// </summary>
+        private void AddRecord(OperationName name, string entityName, DataRow saved, List<DataTable> touched)
+        {
+            DataTable record = _store.Find(name.Name + "." + entityName);
+            if (record == null || record == saved.Table)
+            {
+                return;
+            }
+            DataColumn key = DataStore.KeyColumn(record, record.TableName);
+            DataRow row = record.NewRow();
+            foreach (DataColumn column in saved.Table.Columns.Cast<DataColumn>().Where(c => record.Columns.Contains(c.ColumnName) && record.Columns[c.ColumnName] != key && !RequestValues.IsDefault(saved[c])
+                && !new[] { "Status", "AccountDate", "CreateTime", "PrintTimes" }.Contains(c.ColumnName)))
+            {
+                RequestValues.SetCell(row, record.Columns[column.ColumnName], saved[column]);
+            }
+            if (key != null && IsInteger(key.DataType))
+            {
+                RequestValues.SetCell(row, key, DataStore.NextId(record, key));
+            }
+            record.Rows.Add(row);
+            NewDocumentValues(record, row, key);
+            touched.Add(record);
+        }
+
+        /// <summary>
+        /// An entity that sets none of its own values and carries only lines the store holds, each
+        /// named by its key (the Fixed a receipt sends with the goods lines it receipts: ReceiptFixed),
+        /// is no document of its own: those lines are updated where they belong. False otherwise.
+        /// </summary>
+        private bool SaveLinesOnly(string entityName, object entity, WorkResult result, List<DataTable> touched)
+        {
+            if (RequestValues.SimpleMembers(entity, false).Any(m => !RequestValues.IsDefault(m.Item3)))
+            {
+                return false;
+            }
+            List<Tuple<DataTable, DataTable>> parts = RequestValues.Members(entity).Where(m => m.Item3 is DataTable && ((DataTable)m.Item3).Rows.Count > 0)
+                .Select(m => Tuple.Create(_store.Find(LinesTable(entityName, m.Item1)), (DataTable)m.Item3)).ToList();
+            if (parts.Count == 0 || parts.Any(p => p.Item1 == null || DataStore.KeyColumn(p.Item1, p.Item1.TableName) == null))
+            {
+                return false;
+            }
+            foreach (Tuple<DataTable, DataTable> part in parts)
+            {
+                string key = DataStore.KeyColumn(part.Item1, part.Item1.TableName).ColumnName;
+                if (!part.Item2.Columns.Contains(key) || part.Item2.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && RequestValues.IsDefault(r[key])))
+                {
+                    return false;
+                }
+            }
+            foreach (Tuple<DataTable, DataTable> part in parts)
+            {
+                touched.Add(SaveRows(part.Item1, part.Item2, new List<Condition>(), result));
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Where an entity's lines member belongs: the table of the entity's name and the member's
         /// when aliases.txt names one (a Sales' Organization: Sales.Organization); a ProcurementOrder's OrderDetail are
         /// ProcurementOrderDetail (the entity's name with the member's words after its first, when
@@ -1360,16 +1427,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// approved on saving has the quantities applied for approved) fills the other where the
         /// document's lines leave it empty; a key of the document's head (…ID: a procurement delivery's
         /// SupplierID) that its lines have a column for but leave empty is the head's, as the server
-        /// reads lines joined to their head. Returns the lines' table.
+        /// reads lines joined to their head (also under "Detail…": a fixed's goods lines name it
+        /// DetailFixedID). Returns the lines' table.
         /// </summary>
         private static DataTable CopyOnLines(DataRow change, DataRow head, DataTable lines, string parentKey, object parentValue)
         {
             Condition own = new Condition(parentKey, new[] { parentValue });
-            foreach (DataColumn headKey in head.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal) && lines.Columns.Contains(c.ColumnName) && !RequestValues.IsDefault(head[c])))
+            foreach (DataColumn headKey in head.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal) && !RequestValues.IsDefault(head[c])))
             {
-                foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Matches(r, new[] { own }) && RequestValues.IsDefault(r[headKey.ColumnName])))
+                foreach (string lineKey in new[] { headKey.ColumnName, "Detail" + headKey.ColumnName }.Where(lines.Columns.Contains))
                 {
-                    RequestValues.SetCell(line, lines.Columns[headKey.ColumnName], head[headKey]);
+                    foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Matches(r, new[] { own }) && RequestValues.IsDefault(r[lineKey])))
+                    {
+                        RequestValues.SetCell(line, lines.Columns[lineKey], head[headKey]);
+                    }
                 }
             }
             string from = change == null || !change.Table.Columns.Contains("LineFrom") ? null : Convert.ToString(change["LineFrom"]);

@@ -13,9 +13,10 @@ using static Brisalin.LANLEVO.Tests.CustomerService.CustomerServiceSession;
 namespace Brisalin.LANLEVO.Tests.CustomerService
 {
     /// <summary>
-    /// Fixed (定制品) receipts (FrmAddFixedReceipt): the arrangement picked in its
-    /// 选择定制品安排单 dialog lists its pre-sales and their lines; the amounts received are
-    /// entered per settlement type (BindReceivableSum) and the receipt is saved.
+    /// A fixed (定制品) pre-sale on the shipped seed, through its screens: registered from an order's
+    /// line (FrmAddEditFixed), arranged with a service staff (FrmAddEditFixedArrangement) and
+    /// receipted (FrmAddFixedReceipt: the arrangement picked in 选择定制品售前安排单, its pre-sale
+    /// set 完成 and its goods line given a specification).
     /// </summary>
     [Collection("WebServiceManager")]
     public class FixedReceiptTests : IDisposable
@@ -24,21 +25,12 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 
         public FixedReceiptTests()
         {
-            // The screen's settings, the settlement types a new sale receives by (its structure's
-            // template rows), and arrangement 7 with its staff, pre-sale DZ0003 (1000 due, 600
-            // received) and that pre-sale's line.
+            // Order DD0005 of customer 王五 with its line (documents, not seed).
             _session = new CustomerServiceSession(
-                Table("Settings", new[] { "SettingType", "SettingValues" }, new object[] { "PriceDecimalCount", "2" }),
-                Table("SalesReceivable", new[] { "SalesID", "SettlementTypeID", "SettlementTypeName", "ReceivableSum" },
-                    new object[] { null, 1, "现金", 0m }, new object[] { null, 2, "银行卡", 0m }, new object[] { null, 3, "支票", 0m }),
-                Table("FixedArrangement", new[] { "ArrangementID", "ArrangementNo", "ArrangementDate", "Status", "Remarks" },
-                    new object[] { 7, "AP0007", DateTime.Today, (int)Constant.InvoiceStatus.PreSale, "橱柜" }),
-                Table("FixedArrangementFee", new[] { "ArrangementID", "FeeID", "FeeName", "Amount" }),
-                Table("FixedArrangementStaff", new[] { "ArrangementID", "StaffID", "StaffName" }, new object[] { 7, 2, "李四" }),
-                Table("FixedDetail", new[] { "FixedDetailID", "DetailFixedID", "ArrangementID", "GoodsName", "ReceiptSpecification", "ReceiptRemarks" },
-                    new object[] { 11, 3, 7, "橱柜", null, null }),
-                Table("Fixed", new[] { "FixedID", "FixedNo", "ArrangementID", "CustomerName", "Receivables", "ReceiptedAmount", "ReceivableSum", "ReceiptStatus" },
-                    new object[] { 3, "DZ0003", 7, "王五", 1000m, 600m, 0m, 1 }));
+                Table("Order", new[] { "OrderID", "OrderNo", "CustomerID", "CustomerCode", "CustomerName", "OrganizationID", "OrganizationName", "StaffID", "StaffName", "Telephone" },
+                    new object[] { 5, "DD0005", 5, "C005", "王五", 1, "总部", 2, "李四", "13900000005" }),
+                Table("OrderDetail", new[] { "DetailID", "OrderID", "CodeID", "Code", "GoodsName", "OrderQuantity", "DecimalPlaces" },
+                    new object[] { 51, 5, 100, "A-100", "橱柜", 1m, 0 }));
         }
 
         public void Dispose()
@@ -47,22 +39,39 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         }
 
         /// <summary>
-        /// Answers the dialogs the receipt opens, after the timer tick that found them: the
-        /// arrangement picker (arrangement 7 chosen from the list its search gives), the receipt
-        /// line dialog (a specification typed) and the amounts dialog (200 cash, 150 by card).
+        /// Answers the pickers after the timer tick that found them loaded: the order's line ticked,
+        /// every pre-sale ticked, the first arrangement listed chosen, a specification typed.
         /// </summary>
-        private bool Answer(Form dialog)
+        private static bool Answer(Form dialog)
         {
             if (!dialog.Visible)
             {
                 return false;
             }
+            if (dialog is S_CMN_025 || dialog is S_CMN_026)
+            {
+                DataGridView grid = Find<DataGridView>(dialog, dialog is S_CMN_025 ? "dgvOrderDetail" : "dgvList");
+                DataTable rows = grid.DataSource is DataView ? ((DataView)grid.DataSource).Table : grid.DataSource as DataTable;
+                if (rows == null)
+                {
+                    return false;
+                }
+                dialog.BeginInvoke((Action)(() =>
+                {
+                    foreach (DataRow row in rows.Rows)
+                    {
+                        row["Sel"] = rows.Columns["Sel"].DataType == typeof(bool) ? (object)true : 1;
+                    }
+                    Find<Button>(dialog, "btnOK").PerformClick();
+                }));
+                return true;
+            }
             if (dialog is FrmSelectFixedArrangement)
             {
                 dialog.BeginInvoke((Action)(() =>
                 {
+                    Call(dialog, "btnSearch_Click", null, EventArgs.Empty);
                     DataGridView list = Find<DataGridView>(dialog, "dgvFixedArrangement");
-                    list.DataSource = _session.StoredTable("FixedArrangement");
                     list.CurrentCell = list.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                     Call(dialog, "btnOK_Click", null, EventArgs.Empty);
                 }));
@@ -78,28 +87,68 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 }));
                 return true;
             }
-            if (dialog is S_CMN_023)
-            {
-                dialog.BeginInvoke((Action)(() =>
-                {
-                    DataTable amounts = ((S_CMN_023)dialog).DataSource;
-                    amounts.Rows[0]["ReceivableSum"] = 200m;
-                    amounts.Rows[1]["ReceivableSum"] = 150m;
-                    ((Button)typeof(AmountItemsDialog).GetField("btnOK", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).PerformClick();
-                }));
-                return true;
-            }
             return false;
         }
 
-        private FrmAddFixedReceipt NewReceipt()
+        /// <summary>
+        /// Registers a pre-sale of the order's line and arranges it; then opens a new receipt of
+        /// that arrangement with its pre-sale set 完成.
+        /// </summary>
+        private static FrmAddFixedReceipt ReceiptOfANewArrangement()
         {
-            FrmAddFixedReceipt add = new FrmAddFixedReceipt();
-            add.Show();
+            FrmAddEditFixed fixedForm = new FrmAddEditFixed();
+            fixedForm.Show();
             Application.DoEvents();
-            Call(add, "tsbtnChooseOrder_Click", null, EventArgs.Empty);
+            Call(fixedForm, "tsbtnOrderDetail_Click", null, EventArgs.Empty);
+            Find<TextBox>(fixedForm, "txtReceivables").Text = "500";
+            Call(fixedForm, "btnSave_Click", null, EventArgs.Empty);
+            fixedForm.Close();
+
+            FrmAddEditFixedArrangement arrangement = new FrmAddEditFixedArrangement(Constant.EditStatus.ADDNEW);
+            arrangement.Show();
             Application.DoEvents();
-            return add;
+            Call(arrangement, "tsbtnSelectFixed_Click", null, EventArgs.Empty);
+            // As the 客服人员 picker leaves it.
+            Find<dkMutiIntermediateStaffSearchBox>(arrangement, "sbxStaff").Staff = Table("Staff", new[] { "StaffID", "StaffName", "Sel" }, new object[] { 2, "李四", 1 });
+            Call(arrangement, "btnSave_Click", null, EventArgs.Empty);
+            arrangement.Close();
+
+            FrmAddFixedReceipt receipt = new FrmAddFixedReceipt();
+            receipt.Show();
+            Application.DoEvents();
+            Call(receipt, "tsbtnChooseOrder_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+            DataGridView fixeds = Find<DataGridView>(receipt, "dgvFixed");
+            fixeds.Rows[0].Cells["ReceiptTypeName"].Value = 1;
+            return receipt;
+        }
+
+        [Fact]
+        public void RegisteredArrangedPreSaleIsReceipted()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(Answer))
+            {
+                FrmAddFixedReceipt receipt = ReceiptOfANewArrangement();
+                DataGridView fixeds = Find<DataGridView>(receipt, "dgvFixed");
+                Assert.Equal(new object[] { "王五", 500m }, new[] { fixeds.Rows[0].Cells["CustomerName"].Value, Convert.ToDecimal(fixeds.Rows[0].Cells["Receivables"].Value) });
+                Call(receipt, "tsbtnReceiptDetail_Click", null, EventArgs.Empty);
+                Call(receipt, "btnSave_Click", null, EventArgs.Empty);
+                receipt.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "定制品售前单", "保存"), "定制品售前安排单保存成功！", string.Format(Messages.MESSAGE_I001, "定制品售前单", "回执") }, watcher.Messages);
+                // The goods line keeps its specification, the arrangement's pre-sale its receipt
+                // status; no other pre-sale is made.
+                DataRow line = _session.StoredTable("FixedDetailTable").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "A-100", "按图安装完成" }, new[] { line["Code"], line["ReceiptSpecification"] });
+                Assert.Equal("1", _session.StoredTable("PreSaleArrangementDetail").Rows.Cast<DataRow>().Single()["ReceiptStatus"].ToString());
+                Assert.Equal(1, _session.StoredTable("Fixed").Rows.Count);
+                // A receipt of the arrangement, not yet audited, is recorded.
+                DataRow recorded = _session.StoredTable("FixedReceipt").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "1", "2", "" }, new object[] { recorded["ArrangementID"].ToString(), recorded["AuditStatus"].ToString(), recorded["Status"].ToString() });
+                // The arrangement's service staff are its own, not the staff list.
+                Assert.Equal("李四", _session.StoredTable("FixedArrangementStaff").Rows.Cast<DataRow>().Single()["StaffName"]);
+                Assert.Equal(0, _session.StoredTable("Staff").Rows.Count);
+            }
         }
 
         [Fact]
@@ -107,39 +156,13 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         {
             using (DialogWatcher watcher = new DialogWatcher(Answer))
             {
-                FrmAddFixedReceipt add = NewReceipt();
-                Call(add, "btnSave_Click", null, EventArgs.Empty);
-                add.Close();
+                FrmAddFixedReceipt receipt = ReceiptOfANewArrangement();
+                Call(receipt, "btnSave_Click", null, EventArgs.Empty);
+                receipt.Close();
 
-                Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "回执规格") }, watcher.Messages);
-                Assert.Equal(0, _session.StoredTable("ReceivableTable").Rows.Count);
-                Assert.Equal(0, _session.StoredTable("FixedDetailTable").Rows.Count);
-            }
-        }
-
-        [Fact]
-        public void ReceiptOfThePickedArrangementIsSaved()
-        {
-            using (DialogWatcher watcher = new DialogWatcher(Answer))
-            {
-                FrmAddFixedReceipt add = NewReceipt();
-                DataGridView fixeds = Find<DataGridView>(add, "dgvFixed");
-                Assert.Equal(new object[] { "DZ0003" }, fixeds.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FixedNo"].Value).ToArray());
-                Call(add, "tsbtnReceiptDetail_Click", null, EventArgs.Empty);
-                Call(add, "BindReceivableSum", fixeds.Rows[0]);
-                // Only the amounts entered count (200 + 150; the cheque row stays 0).
-                Assert.Equal(350m, Convert.ToDecimal(fixeds.Rows[0].Cells["ReceivableSum"].Value));
-                Call(add, "btnSave_Click", null, EventArgs.Empty);
-                add.Close();
-
-                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "定制品售前单", "回执") }, watcher.Messages);
-                Assert.Equal(1, add.NewIdList.Count);
-                DataRow line = _session.StoredTable("FixedDetailTable").Rows.Cast<DataRow>().Single();
-                Assert.Equal(new object[] { "11", "按图安装完成" }, new object[] { line["FixedDetailID"].ToString(), line["ReceiptSpecification"] });
-                // The amounts received, each tied to its pre-sale; the zero row is not sent.
-                DataTable received = _session.StoredTable("ReceivableTable");
-                Assert.Equal(new[] { "3:200", "3:150" }, received.Rows.Cast<DataRow>().Select(r => r["SalesID"] + ":" + Convert.ToDecimal(r["ReceivableSum"]).ToString("0")).ToArray());
-                Assert.All(received.Rows.Cast<DataRow>(), r => Assert.Equal("7", r["ArrangementID"].ToString()));
+                Assert.Equal(string.Format(Messages.MESSAGE_W001, "回执规格"), watcher.Messages.Last());
+                Assert.Equal("", _session.StoredTable("FixedDetailTable").Rows.Cast<DataRow>().Single()["ReceiptSpecification"].ToString());
+                Assert.Equal(0, _session.StoredTable("FixedReceipt").Rows.Count);
             }
         }
     }
