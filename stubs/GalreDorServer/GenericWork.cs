@@ -1103,7 +1103,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .ToList();
         }
 
-        private static DataTable Select(DataTable table, IEnumerable<Condition> conditions)
+        internal static DataTable Select(DataTable table, IEnumerable<Condition> conditions)
         {
             DataTable answer = table.Clone();
             foreach (DataRow row in table.Rows)

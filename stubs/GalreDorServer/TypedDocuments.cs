@@ -47,11 +47,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             object invoice = members.Where(m => m.Item1 == "InvoiceID").Select(m => m.Item3).FirstOrDefault(v => v != null && !RequestValues.IsDefault(v));
             List<Condition> conditions = invoice != null ? new List<Condition> { new Condition(key.ColumnName, new[] { invoice }) }
                 : RequestValues.Conditions(inputs).Concat(RequestValues.Ranges(inputs)).ToList();
-            DataTable heads = head.Clone();
-            foreach (DataRow row in head.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Matches(r, conditions)))
-            {
-                heads.ImportRow(row);
-            }
+            DataTable heads = GenericWork.Select(head, conditions);
             string typeColumn = type.Item1.Substring(0, type.Item1.Length - "ID".Length);
             string number = key.ColumnName.Substring(0, key.ColumnName.Length - "ID".Length) + "No";
             foreach (string column in new[] { "InvoiceID", "ProfessionNo", typeColumn }.Where(c => !heads.Columns.Contains(c)))
@@ -85,12 +81,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return true;
             }
             DataTable stored = parts.Length > 1 ? store.Find(parts[1]) : null;
-            DataTable lines = stored == null ? new DataTable(parts.Length > 1 ? parts[1] : "Detail") : stored.Clone();
-            foreach (DataRow row in stored == null || !stored.Columns.Contains(key.ColumnName) ? Enumerable.Empty<DataRow>()
-                : stored.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key.ColumnName]) == RequestValues.Normalize(invoice)))
-            {
-                lines.ImportRow(row);
-            }
+            DataTable lines = stored == null ? new DataTable(parts.Length > 1 ? parts[1] : "Detail")
+                : stored.Columns.Contains(key.ColumnName) ? GenericWork.Select(stored, conditions) : stored.Clone();
             foreach (string column in Quantities.Where(c => !lines.Columns.Contains(c)))
             {
                 lines.Columns.Add(column, typeof(decimal));
