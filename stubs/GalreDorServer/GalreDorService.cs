@@ -388,7 +388,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             ResultEntity result = new ResultEntity();
             result.ReturnDataSet = work.ToDataSet();
             // A table without columns, read by Mono's client, ends its reading of the answer.
-            result.ReturnTable = work.Answer.Count > 0 && work.Answer[0].Columns.Count > 0 ? work.Answer[0].Copy() : null;
+            result.ReturnTable = work.Answer.Count > 0 && work.Answer[0].Columns.Count > 0 ? WorkResult.Ticks(work.Answer[0].Copy()) : null;
             result.ReturnBytes = DataSetZip.Compress(work.ToDataSet());
             result.ReturnInt = (int)GenericWork.Shape(typeof(int), "ReturnInt", true, work, null, false);
             result.ReturnBool = (bool)GenericWork.Shape(typeof(bool), "ReturnBool", true, work, null, false);

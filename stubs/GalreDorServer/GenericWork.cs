@@ -81,7 +81,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataSet ds = new DataSet("NewDataSet");
             foreach (DataTable table in Answer)
             {
-                DataTable copy = table.Copy();
+                DataTable copy = Ticks(table.Copy());
                 if (ds.Tables.Contains(copy.TableName))
                 {
                     copy.TableName = copy.TableName + ds.Tables.Count;
@@ -89,6 +89,42 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 ds.Tables.Add(copy);
             }
             return ds;
+        }
+
+        /// <summary>
+        /// A table's tick column (Sel, which the screens bind to check boxes, filter on "Sel = 1"
+        /// and read as a Boolean) as the server answers it: Boolean, false where a row is not
+        /// ticked (a stored 0 or nothing), true where it holds another value. The table itself,
+        /// changed.
+        /// </summary>
+        public static DataTable Ticks(DataTable table)
+        {
+            DataColumn sel = table.Columns["Sel"];
+            if (sel == null)
+            {
+                return table;
+            }
+            DataColumn tick = sel;
+            if (sel.DataType != typeof(bool))
+            {
+                tick = table.Columns.Add(sel.ColumnName + " ticked", typeof(bool));
+                foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                {
+                    row[tick] = !new[] { string.Empty, "0", "FALSE" }.Contains(RequestValues.Normalize(row[sel]));
+                }
+                int ordinal = sel.Ordinal;
+                string name = sel.ColumnName;
+                table.Columns.Remove(sel);
+                tick.ColumnName = name;
+                tick.SetOrdinal(ordinal);
+            }
+            tick.DefaultValue = false;
+            foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[tick] == DBNull.Value))
+            {
+                row[tick] = false;
+            }
+            table.AcceptChanges();
+            return table;
         }
     }
 
@@ -1798,7 +1834,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             if (type == typeof(DataTable))
             {
-                return work.Answer.Count > 0 ? work.Answer[0] : new DataTable("Table");
+                return work.Answer.Count > 0 ? WorkResult.Ticks(work.Answer[0].Copy()) : new DataTable("Table");
             }
             if (!isResult)
             {

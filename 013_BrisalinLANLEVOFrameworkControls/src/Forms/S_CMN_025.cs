@@ -191,11 +191,6 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 if (ds != null && ds.Tables.Count > 0)
                 {
                     _detailTable = ds.Tables[0].Copy();
-                    // A tick column the lines already carry as a number (Sel 0) is ticked here as a check box.
-                    if (_detailTable.Columns.Contains(SelectColumnName) && _detailTable.Columns[SelectColumnName].DataType != typeof(bool))
-                    {
-                        _detailTable.Columns.Remove(SelectColumnName);
-                    }
                     if (!_detailTable.Columns.Contains(SelectColumnName))
                     {
                         _detailTable.Columns.Add(SelectColumnName, typeof(bool)).SetOrdinal(0);
