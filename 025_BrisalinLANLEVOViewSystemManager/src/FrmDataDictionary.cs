@@ -393,12 +393,13 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
             DataView view = new DataView(table, string.Empty, "DictionaryID", DataViewRowState.CurrentRows);
             SetRowFilter(view);
-            dgvDictionary.DataSource = view;
             btnSave.Enabled = false;
         }
 
         /// <summary>
-        /// 只显示选中类型的字典数据；不显示停用记录时只显示有效的数据（新加的行总是显示）
+        /// 只显示选中类型的字典数据；不显示停用记录时只显示有效的数据（新加的行总是显示）。
+        /// Each choice binds a view of its own: under Mono a bound view whose filter changes moves
+        /// the grid before the grid has the new rows, which then shows none of them.
         /// </summary>
         /// <param name="view">表格的数据视图</param>
         private void SetRowFilter(DataView view)
@@ -412,7 +413,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 filter += " AND (ValueFlag IS NULL OR ValueFlag <> " + (ValueFlag.FalseValue is bool ? "false" : "0") + ")";
             }
-            view.RowFilter = filter;
+            dgvDictionary.DataSource = new DataView(view.Table, filter, view.Sort, DataViewRowState.CurrentRows);
             // New rows need a type to belong to.
             dgvDictionary.AllowUserToAddRows = cboDictionaryType.SelectedItem != null;
         }

@@ -119,10 +119,11 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
-        public void AValueAddedToTheDataDictionaryIsOfferedByTheTruckScreen()
+        public void AValueAddedToTheDataDictionaryIsListedUnderItsTypeAndOfferedByTheTruckScreen()
         {
             FrmDataDictionary screen = Show(FrmDataDictionary.Instance());
-            DataTable dictionary = ((DataView)Find<DataGridView>(screen, "dgvDictionary").DataSource).Table;
+            DataGridView grid = Find<DataGridView>(screen, "dgvDictionary");
+            DataTable dictionary = ((DataView)grid.DataSource).Table;
             DataRow added = dictionary.NewRow();
             added["DictionaryType"] = "LTC001";
             added["DictionaryValue"] = "冷藏车";
@@ -130,6 +131,9 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             added["DisplayNo"] = 3;
             dictionary.Rows.Add(added);
             Call(screen, "btnSave_Click", null, EventArgs.Empty);
+            Find<ComboBox>(screen, "cboDictionaryType").SelectedItem = "LTC001";
+            Application.DoEvents();
+            string[] listed = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["DictionaryValue"].Value)).ToArray();
             screen.Close();
 
             FrmAddEditTruck truckScreen = Show(new FrmAddEditTruck(Constant.EditStatus.AddIn));
@@ -137,6 +141,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             truckScreen.Close();
 
             Assert.Contains(string.Format(Messages.MESSAGE_I001, "数据字典", "保存"), _watcher.Messages);
+            Assert.Equal(new[] { "厢式货车", "平板货车", "冷藏车" }, listed);
             Assert.Equal(new[] { "厢式货车", "平板货车", "冷藏车" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["DictionaryValue"]));
         }
 
