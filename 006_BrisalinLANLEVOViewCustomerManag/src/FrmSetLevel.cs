@@ -67,7 +67,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 if (memberDs != null && memberDs.Tables.Count > 0 && memberDs.Tables[0].Rows.Count > 0)
                 {
                     //调整前会员等级
-                    cbOldLevel.SelectedValue = memberDs.Tables[0].Rows[0]["MemberLevelID"].ToString();
+                    cbOldLevel.SelectedValue = memberDs.Tables[0].Rows[0]["MemberLevelID"];
                 }
             }
             catch (Exception exp)
