@@ -149,6 +149,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             result.Kind = kind;
             lock (_store.SyncRoot)
             {
+                if (Members.Answer(_store, name, inputs, result))
+                {
+                    return result;
+                }
                 if (kind == WorkKind.Read && SetFlag(name, inputs, result))
                 {
                     return result;
@@ -1299,6 +1303,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 // Enter and delivery lines move the stock (see Stock).
                 Stock.Keep(_store, table);
+                Members.Keep(_store, table);
                 _store.Save(table);
             }
         }

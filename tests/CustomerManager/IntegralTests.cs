@@ -22,12 +22,24 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
     [Collection("WebServiceManager")]
     public class IntegralTests : IDisposable
     {
-        private readonly OrderManagerSession _session = new OrderManagerSession(
-            // The member the reset list (GetMemberInfo) answers, with the Sel column its grid binds,
-            // which the seed's member table (MemberCard) lacks.
-            Table("Member", new[] { "MemberID", "Sel", "MemberTypeName", "CustomerName", "MemberIntegral", "ValueFlag" }, new object[] { 5, 0, "客户", "张三", 300m, 1 }));
+        private readonly OrderManagerSession _session = new OrderManagerSession(MembersWithTicks());
         private readonly Form _mainForm = new Form();
         private readonly Framework.DockPanel.DockPanel _dockPanel = new Framework.DockPanel.DockPanel();
+
+        /// <summary>
+        /// The members (MemberCard) with the Sel column the reset list's grid binds, which the seed's
+        /// member table lacks; no member yet.
+        /// </summary>
+        private static DataTable MembersWithTicks()
+        {
+            DataTable members = new DataTable("MemberCard");
+            members.Columns.Add("Sel", typeof(bool)).DefaultValue = false;
+            members.Columns.Add("MemberID", typeof(int));
+            members.Columns.Add("Integral", typeof(decimal)).DefaultValue = 0m;
+            members.Columns.Add("FreezeIntegral", typeof(decimal)).DefaultValue = 0m;
+            members.Columns.Add("ValueFlag", typeof(int)).DefaultValue = 1;
+            return members;
+        }
 
         public IntegralTests()
         {
@@ -59,6 +71,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             IntegralExchange exchange = new IntegralExchange { ExchangeNo = "DH0001", MemberID = 5, OrganizationID = 1, SalerID = 1, Status = (int)Constant.InvoiceStatus.REINQUIRY, detailTable = detail };
             string remark = string.Empty;
             int exchangeID = CustomerManagerLogic.Instance.SaveExchangeData(exchange, ref remark);
+            // Member 5's card, as FrmAddEditCard issues it.
+            CustomerManagerLogic.Instance.SaveMemberICCard(new MemberCard { IsAddCard = true, MemberID = 5, MemberTypeID = 1, CustomerName = "张三", CardNumber = "VIP0005", Integral = 300m }, ref remark);
 
             using (DialogWatcher watcher = new DialogWatcher())
             {
@@ -71,14 +85,15 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
                 FrmIntegralReset resetScreen = Open(FrmIntegralReset.Instance());
                 Call(resetScreen, "btnSearch_Click", null, EventArgs.Empty);
                 DataGridView members = Find<dkDataGridView>(resetScreen, "dgvCard");
-                members.Rows[0].Cells["Sel"].Value = 1;
+                members.Rows[0].Cells["Sel"].Value = true;
                 Call(resetScreen, "tsbtnAdd_Click", null, EventArgs.Empty);
 
                 Assert.True(exchangeID > 0);
                 Assert.Equal("DH0001", listed);
                 Assert.Equal(new[] { "确定要对积分兑换单进行送审批操作吗？", "积分兑换单送审批成功！", "积分清零保存成功！" }, watcher.Messages);
-                DataRow reset = _session.StoredTable("MemberCard").Rows.Cast<DataRow>().Single();
-                Assert.Equal("5", Convert.ToString(reset["MemberID"]));
+                // The reset waits for its audit (080702) as a request of the member.
+                DataRow reset = _session.StoredTable("MemberAdjust").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { "5", "0" }, new[] { Convert.ToString(reset["MemberID"]), Convert.ToDecimal(reset["Integral"]).ToString("0") });
                 exchangeScreen.Close();
                 resetScreen.Close();
             }

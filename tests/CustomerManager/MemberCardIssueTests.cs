@@ -1,9 +1,11 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.CustomerManager;
 using Xunit;
@@ -14,7 +16,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
 {
     /// <summary>
     /// On the shipped seed: a member level set up as FrmMemberLevel saves it, a card issued in
-    /// FrmAddEditCard (080601) makes a member whose points FrmSetIntegral (080602) adjusts.
+    /// FrmAddEditCard (080601) makes a member whose points FrmSetIntegral (080602) adjusts once
+    /// 080701 (FrmCustomerManagerAudit) passes the adjustment.
     /// </summary>
     [Collection("WebServiceManager")]
     public class MemberCardIssueTests : IDisposable
@@ -88,8 +91,48 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             Assert.Equal(new object[] { "VIP0001", "普通会员", "客户" }, new[] { member["CardNumber"], member["MemberLevelName"], member["MemberTypeName"] });
             Assert.Equal("100", before);
             Assert.Equal(new[] { "积分调整保存成功！" }, adjusted.Messages);
-            DataRow after = CustomerManagerLogic.Instance.GetMemberInfo(new MemberCard { MemberID = Convert.ToInt32(member["MemberID"]) }).Tables[0].Rows.Cast<DataRow>().Single();
-            Assert.Equal(250m, Convert.ToDecimal(after["MemberIntegral"]));
+            Assert.Equal(100m, MemberIntegral(member));
+
+            // 080701 as the navigation opens it: the adjustment waits there until it is passed.
+            using (Form main = new Form { Size = new Size(1024, 700) })
+            using (Framework.DockPanel.DockPanel dock = new Framework.DockPanel.DockPanel { Dock = DockStyle.Fill })
+            {
+                main.Controls.Add(dock);
+                main.Show();
+                FrmCustomerManagerAudit audit = FrmCustomerManagerAudit.Instance(Constant.CustomersAuditType.CustomerFilingAudit);
+                audit.Show(dock, Framework.DockPanel.DockState.Document);
+                Application.DoEvents();
+                Call(audit, "btnSearch_Click", null, EventArgs.Empty);
+                DataTable waiting = (DataTable)Find<dkDataGridView>(audit, "dgvCard").DataSource;
+                Assert.Equal(new object[] { "王五", 100m, 250m }, new[] { waiting.Rows[0]["CustomerName"], waiting.Rows[0]["MemberIntegral"], waiting.Rows[0]["Integral"] });
+                waiting.Rows[0]["Sel"] = true;
+                using (DialogWatcher passed = new DialogWatcher(form =>
+                {
+                    if (!(form is FrmCustomerAudit) || !form.Visible)
+                    {
+                        return false;
+                    }
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        Find<TextBox>(form, "txtSuggestion").Text = "同意";
+                        Find<RadioButton>(form, "rbtnAuditResultPass").Checked = true;
+                        Call(form, "btnSave_Click", null, EventArgs.Empty);
+                    }));
+                    return true;
+                }))
+                {
+                    Call(audit, "tsbtnAudit_Click", null, EventArgs.Empty);
+                    Assert.Equal(new[] { "单据审批保存成功！", "没有找到符合条件的数据！" }, passed.Messages);
+                }
+                audit.Close();
+            }
+            Assert.Equal(250m, MemberIntegral(member));
+        }
+
+        private static decimal MemberIntegral(DataRow member)
+        {
+            DataRow row = CustomerManagerLogic.Instance.GetMemberInfo(new MemberCard { MemberID = Convert.ToInt32(member["MemberID"]) }).Tables[0].Rows.Cast<DataRow>().Single();
+            return Convert.ToDecimal(row["MemberIntegral"]);
         }
     }
 }

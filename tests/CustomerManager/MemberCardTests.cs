@@ -106,7 +106,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             Assert.Equal(validity.Date, Convert.ToDateTime(StoredCard()["Validity"]).Date);
             Assert.Equal(new[] { "调整等级保存成功！" }, levelWatcher.Messages);
             Assert.Equal(new[] { "积分调整保存成功！" }, integralWatcher.Messages);
-            DataRow[] adjustments = _session.StoredTable("MemberCard").Rows.Cast<DataRow>().Where(r => "5".Equals(Convert.ToString(r["MemberID"])) && r["CardID"] != DBNull.Value && Convert.ToInt32(r["CardID"]) != _cardID).ToArray();
+            // Both wait for their audits (080703, 080701) as requests of the member.
+            DataRow[] adjustments = _session.StoredTable("MemberAdjust").Rows.Cast<DataRow>().Where(r => "5".Equals(Convert.ToString(r["MemberID"]))).ToArray();
             Assert.Contains(adjustments, r => "2".Equals(Convert.ToString(r["MemberLevelID"])) && "会员进行等级调整".Equals(r["Remarks"]));
             Assert.Contains(adjustments, r => 500m == Convert.ToDecimal(r["Integral"]) && "会员进行积分调整".Equals(r["Remarks"]));
         }

@@ -807,14 +807,14 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum CustomersAuditType
 		{
-			EXCHANGEAUDIT = 0,
 			IntegralExchange = 1,
-			AccountbookAudit = 2,
-			CustomerFilingAudit = 3,
+			EXCHANGEAUDIT = IntegralExchange,
 			IntegralAdjust = 4,
+			CustomerFilingAudit = IntegralAdjust,
 			IntegralReset = 5,
+			AccountbookAudit = IntegralReset,
 			LevelAdjust = 6,
-			MemberAudit = 7
+			MemberAudit = LevelAdjust
 		}
 
 		public enum DECIMALPLACES
