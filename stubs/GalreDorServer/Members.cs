@@ -87,8 +87,42 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 case "SaveCustomersAudit":
                     result.Affected = Audit(store, inputs.Select(i => i.Value).OfType<DataTable>().FirstOrDefault());
                     return true;
+                case "SaveIntegralTransfer":
+                    result.Affected = Transfer(store, Text(card, "accountMonth"), Int(card, "carryoverType"));
+                    return true;
+                case "GetIntegralTransferData":
+                    result.Answer.Add(Carried(store, Text(card, "accountDate")) ?? Month(store, Text(card, "accountDate"), new Dictionary<string, object> { { "MemberTypeID", Int(card, "memberType") } }));
+                    Keep(result.Answer[0], Text(card, "memberName"));
+                    return true;
+                case "GetLastIntegralTransferDate":
+                    result.Answer.Add(LastTransfer(store));
+                    return true;
+                case "GetMemberIntegralSummary":
+                    result.Answer.Add(Month(store, Text(card, "BillingMonth"), card));
+                    return true;
+                case "GetMemberIntegralSummaryDetail":
+                    result.Answer.Add(MonthByOperation(store, Text(card, "BillingMonth"), card));
+                    return true;
+                case "GetIntegralReport":
+                    result.Answer.Add(Report(store, card));
+                    return true;
+                case "GetIntegralDetailReport":
+                    result.Answer.Add(DetailReport(store, card));
+                    return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// Keeps the rows whose member's name or card number holds the text typed (all for none).
+        /// </summary>
+        private static void Keep(DataTable rows, string typed)
+        {
+            foreach (DataRow row in rows.Rows.Cast<DataRow>().Where(r => typed.Length > 0 && (Convert.ToString(r["CustomerName"], CultureInfo.InvariantCulture) + " " + Convert.ToString(r["CardNumber"], CultureInfo.InvariantCulture)).IndexOf(typed, StringComparison.OrdinalIgnoreCase) < 0).ToList())
+            {
+                rows.Rows.Remove(row);
+            }
+            rows.AcceptChanges();
         }
 
         /// <summary>
@@ -309,7 +343,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 row["Remarks"] = request["Remarks"];
                 answer.Rows.Add(row);
             }
-            Names.Fill(store, answer);
+            Named(store, answer);
             return answer;
         }
 
@@ -421,6 +455,358 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             store.Save(moves);
             store.Save(work[0].Item2.Table);
             return work.Count;
+        }
+
+        private static DataTable Transfers(DataStore store)
+        {
+            return Table(store, "IntegralTransfer", "TransferID", typeof(int), "AccountMonth", typeof(string), "MemberID", typeof(int), "OpeningIntegral", typeof(decimal),
+                "CurrentInIntegral", typeof(decimal), "CurrentOutIntegral", typeof(decimal), "EndingIntegral", typeof(decimal), "CreateTime", typeof(DateTime));
+        }
+
+        /// <summary>
+        /// The first day of a month given as "yyyyMM" (or "yyyy-MM"); null for any other text.
+        /// </summary>
+        private static DateTime? MonthStart(string month)
+        {
+            DateTime start;
+            return DateTime.TryParseExact((month ?? string.Empty).Replace("-", string.Empty), "yyyyMM", CultureInfo.InvariantCulture, DateTimeStyles.None, out start) ? start : (DateTime?)null;
+        }
+
+        /// <summary>
+        /// A month's carry-over (1) or its reversal (2): 0 when done, 11 when the month to reverse is
+        /// not carried over, 12 when the next month is, 1 when the month is carried over already.
+        /// </summary>
+        private static int Transfer(DataStore store, string accountMonth, int carryoverType)
+        {
+            DateTime? start = MonthStart(accountMonth);
+            if (start == null)
+            {
+                return 1;
+            }
+            string month = start.Value.ToString("yyyyMM", CultureInfo.InvariantCulture);
+            string next = start.Value.AddMonths(1).ToString("yyyyMM", CultureInfo.InvariantCulture);
+            DataTable transfers = Transfers(store);
+            List<DataRow> carried = transfers.Rows.Cast<DataRow>().Where(r => Convert.ToString(r["AccountMonth"], CultureInfo.InvariantCulture) == month).ToList();
+            if (carryoverType == 2)
+            {
+                if (carried.Count == 0)
+                {
+                    return 11;
+                }
+                if (transfers.Rows.Cast<DataRow>().Any(r => Convert.ToString(r["AccountMonth"], CultureInfo.InvariantCulture) == next))
+                {
+                    return 12;
+                }
+                carried.ForEach(r => r.Delete());
+                store.Save(transfers);
+                return 0;
+            }
+            if (carried.Count > 0)
+            {
+                return 1;
+            }
+            DataTable rows = Month(store, month, new Dictionary<string, object>());
+            foreach (DataRow row in rows.Rows.Cast<DataRow>().DefaultIfEmpty(null))
+            {
+                DataRow kept = transfers.NewRow();
+                kept["TransferID"] = DataStore.NextId(transfers, transfers.Columns["TransferID"]);
+                kept["AccountMonth"] = month;
+                kept["CreateTime"] = DateTime.Now;
+                if (row != null)
+                {
+                    foreach (string column in new[] { "MemberID", "OpeningIntegral", "CurrentInIntegral", "CurrentOutIntegral", "EndingIntegral" })
+                    {
+                        kept[column] = row[column];
+                    }
+                }
+                transfers.Rows.Add(kept);
+            }
+            store.Save(transfers);
+            return 0;
+        }
+
+        /// <summary>
+        /// A carried month's rows as its carry-over kept them, in the columns of Month; null when the
+        /// month is not carried over.
+        /// </summary>
+        private static DataTable Carried(DataStore store, string accountMonth)
+        {
+            DateTime? start = MonthStart(accountMonth);
+            string month = start == null ? null : start.Value.ToString("yyyyMM", CultureInfo.InvariantCulture);
+            List<DataRow> kept = Transfers(store).Rows.Cast<DataRow>().Where(r => Convert.ToString(r["AccountMonth"], CultureInfo.InvariantCulture) == month).ToList();
+            if (kept.Count == 0)
+            {
+                return null;
+            }
+            DataTable computed = Month(store, month, new Dictionary<string, object>());
+            DataTable answer = computed.Clone();
+            foreach (DataRow row in kept.Where(r => r["MemberID"] != DBNull.Value))
+            {
+                DataRow member = Member(store, Convert.ToInt32(row["MemberID"], CultureInfo.InvariantCulture));
+                DataRow line = MemberLine(answer, member, start.Value);
+                foreach (string column in new[] { "OpeningIntegral", "CurrentInIntegral", "CurrentOutIntegral", "EndingIntegral" })
+                {
+                    line[column] = row[column];
+                }
+                line["TransferFlag"] = true;
+                answer.Rows.Add(line);
+            }
+            Names.Fill(store, answer);
+            return answer;
+        }
+
+        private static DataTable LastTransfer(DataStore store)
+        {
+            DataTable answer = new DataTable("LastIntegralTransferDate");
+            answer.Columns.Add("LastTransferDate", typeof(string));
+            string last = Transfers(store).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["AccountMonth"], CultureInfo.InvariantCulture)).OrderBy(m => m).LastOrDefault();
+            if (last != null)
+            {
+                answer.Rows.Add(MonthStart(last).Value.ToString("yyyy-MM", CultureInfo.InvariantCulture));
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// The members (as the search selects them) in the monthly columns, for the month that starts then.
+        /// </summary>
+        private static DataRow MemberLine(DataTable answer, DataRow member, DateTime start)
+        {
+            DataRow line = answer.NewRow();
+            foreach (DataColumn column in answer.Columns.Cast<DataColumn>().Where(c => member != null && member.Table.Columns.Contains(c.ColumnName) && member.Table.Columns[c.ColumnName].Expression.Length == 0))
+            {
+                line[column] = member[column.ColumnName];
+            }
+            line["AccountYear"] = start.ToString("yyyy", CultureInfo.InvariantCulture);
+            line["AccountMonth"] = start.ToString("MM", CultureInfo.InvariantCulture);
+            line["TransferFlag"] = false;
+            return line;
+        }
+
+        private static DataTable MonthTable()
+        {
+            DataTable answer = new DataTable("MemberIntegralSummary");
+            foreach (string column in new[] { "AccountYear", "AccountMonth", "MemberTypeName", "CustomerCode", "CustomerName", "CardNumber", "MemberLevelName", "Remarks" })
+            {
+                answer.Columns.Add(column, typeof(string));
+            }
+            foreach (string column in new[] { "MemberID", "MemberTypeID", "MemberLevelID", "CustomerID" })
+            {
+                answer.Columns.Add(column, typeof(int));
+            }
+            foreach (string column in new[] { "OpeningIntegral", "CurrentInIntegral", "CurrentOutIntegral", "EndingIntegral", "TotalAmount" })
+            {
+                answer.Columns.Add(column, typeof(decimal));
+            }
+            answer.Columns.Add("TransferFlag", typeof(bool));
+            return answer;
+        }
+
+        /// <summary>
+        /// Each member the search selects that had a card by the month's end: its points at the
+        /// month's start (OpeningIntegral), in and out during the month, at its end.
+        /// </summary>
+        private static DataTable Month(DataStore store, string accountMonth, IDictionary<string, object> card)
+        {
+            DataTable answer = MonthTable();
+            DateTime? start = MonthStart(accountMonth);
+            DataTable members = store.Find("MemberCard");
+            if (start == null || members == null)
+            {
+                return answer;
+            }
+            DateTime end = start.Value.AddMonths(1);
+            List<DataRow> moves = Movements(store).Rows.Cast<DataRow>().ToList();
+            foreach (DataRow member in members.Rows.Cast<DataRow>().Where(m => m.RowState != DataRowState.Deleted && m["MemberID"] != DBNull.Value && Selects(m, card, null)))
+            {
+                List<DataRow> own = moves.Where(r => RequestValues.Normalize(r["MemberID"]) == RequestValues.Normalize(member["MemberID"]) && (DateTime)r["CreateTime"] < end).ToList();
+                if (own.Count == 0)
+                {
+                    continue;
+                }
+                DataRow line = MemberLine(answer, member, start.Value);
+                decimal opening = own.Where(r => (DateTime)r["CreateTime"] < start.Value).Sum(r => Signed(r));
+                decimal income = own.Where(r => (DateTime)r["CreateTime"] >= start.Value && Convert.ToInt32(r["IntegralUseTypeID"], CultureInfo.InvariantCulture) == IncomeUse).Sum(r => Dec(r["Integral"]));
+                decimal outgo = own.Where(r => (DateTime)r["CreateTime"] >= start.Value && Convert.ToInt32(r["IntegralUseTypeID"], CultureInfo.InvariantCulture) == OutgoUse).Sum(r => Dec(r["Integral"]));
+                line["OpeningIntegral"] = opening;
+                line["CurrentInIntegral"] = income;
+                line["CurrentOutIntegral"] = outgo;
+                line["EndingIntegral"] = opening + income - outgo;
+                answer.Rows.Add(line);
+            }
+            Names.Fill(store, answer);
+            return answer;
+        }
+
+        /// <summary>
+        /// A member's points in (Flag 1) or out (Flag 2) during a month, by operation type, with their
+        /// total (IntegralQuantity).
+        /// </summary>
+        private static DataTable MonthByOperation(DataStore store, string accountMonth, IDictionary<string, object> card)
+        {
+            DataTable answer = MonthTable();
+            foreach (string column in OperationColumns.Concat(new[] { "IntegralQuantity" }))
+            {
+                answer.Columns.Add(column, typeof(decimal));
+            }
+            DateTime? start = MonthStart(accountMonth);
+            DataRow member = Member(store, Int(card, "MemberID"));
+            if (start == null || member == null)
+            {
+                return answer;
+            }
+            int use = Int(card, "Flag") == 2 ? OutgoUse : IncomeUse;
+            List<DataRow> own = Movements(store).Rows.Cast<DataRow>().Where(r => RequestValues.Normalize(r["MemberID"]) == RequestValues.Normalize(member["MemberID"])
+                && (DateTime)r["CreateTime"] >= start.Value && (DateTime)r["CreateTime"] < start.Value.AddMonths(1) && Convert.ToInt32(r["IntegralUseTypeID"], CultureInfo.InvariantCulture) == use).ToList();
+            if (own.Count == 0)
+            {
+                return answer;
+            }
+            DataRow line = MemberLine(answer, member, start.Value);
+            for (int i = 0; i < OperationColumns.Length; i++)
+            {
+                line[OperationColumns[i]] = own.Where(r => Convert.ToInt32(r["IntegralOpertionTypeID"], CultureInfo.InvariantCulture) == i + 1).Sum(r => Dec(r["Integral"]));
+            }
+            line["IntegralQuantity"] = own.Sum(r => Dec(r["Integral"]));
+            answer.Rows.Add(line);
+            Names.Fill(store, answer);
+            return answer;
+        }
+
+        private static decimal Signed(DataRow move)
+        {
+            return Convert.ToInt32(move["IntegralUseTypeID"], CultureInfo.InvariantCulture) == OutgoUse ? -Dec(move["Integral"]) : Dec(move["Integral"]);
+        }
+
+        /// <summary>
+        /// The points report (080803): the members the search selects with their points and the sum
+        /// of their movements of each operation type (out ones less); asked with a member and an
+        /// IsSearch… flag, that member's movements of the type the flag names.
+        /// </summary>
+        private static DataTable Report(DataStore store, IDictionary<string, object> card)
+        {
+            string[] flags = { null, "IsSearchAdjustIntegral", "IsSearchResetIntegral", "IsSearchOrderIntegral", "IsSearchSalesIntegral", "IsSearchPointsForIntegral" };
+            for (int i = 1; i < flags.Length; i++)
+            {
+                object flag;
+                if (card.TryGetValue(flags[i], out flag) && flag is bool && (bool)flag)
+                {
+                    return MovementRows(store, Movements(store).Rows.Cast<DataRow>().Where(r => RequestValues.Normalize(r["MemberID"]) == RequestValues.Normalize(Int(card, "MemberID"))
+                        && Convert.ToInt32(r["IntegralOpertionTypeID"], CultureInfo.InvariantCulture) == i + 1), false);
+                }
+            }
+            DataTable members = store.Find("MemberCard");
+            DataTable answer = new DataTable("IntegralReport");
+            if (members == null)
+            {
+                return answer;
+            }
+            foreach (DataColumn column in members.Columns.Cast<DataColumn>().Where(c => c.Expression.Length == 0))
+            {
+                answer.Columns.Add(column.ColumnName, column.DataType);
+            }
+            foreach (string column in new[] { "MemberIntegral" }.Concat(OperationColumns).Where(c => !answer.Columns.Contains(c)))
+            {
+                answer.Columns.Add(column, typeof(decimal));
+            }
+            List<DataRow> moves = Movements(store).Rows.Cast<DataRow>().ToList();
+            HashSet<string> valid = Ticked(card, "ValueFlag");
+            foreach (DataRow member in members.Rows.Cast<DataRow>().Where(m => m.RowState != DataRowState.Deleted && m["MemberID"] != DBNull.Value && Selects(m, card, valid)))
+            {
+                DataRow line = answer.NewRow();
+                foreach (DataColumn column in members.Columns.Cast<DataColumn>().Where(c => c.Expression.Length == 0))
+                {
+                    line[column.ColumnName] = member[column];
+                }
+                line["MemberIntegral"] = Dec(member["Integral"]);
+                List<DataRow> own = moves.Where(r => RequestValues.Normalize(r["MemberID"]) == RequestValues.Normalize(member["MemberID"])).ToList();
+                for (int i = 0; i < OperationColumns.Length; i++)
+                {
+                    line[OperationColumns[i]] = own.Where(r => Convert.ToInt32(r["IntegralOpertionTypeID"], CultureInfo.InvariantCulture) == i + 1).Sum(r => Signed(r));
+                }
+                answer.Rows.Add(line);
+            }
+            Named(store, answer);
+            return answer;
+        }
+
+        /// <summary>
+        /// The movements report (080801): every movement of the members the search selects, of the
+        /// operation type chosen, with the source number typed, made in the time range.
+        /// </summary>
+        private static DataTable DetailReport(DataStore store, IDictionary<string, object> card)
+        {
+            HashSet<string> valid = Ticked(card, "ValueFlag");
+            DateTime? from = RequestValues.DateOf(Text(card, "CreatTimeFrom"));
+            DateTime? to = RequestValues.DateOf(Text(card, "CreatTimeTo"));
+            int operation = Int(card, "IntegralOpertionType");
+            string source = Text(card, "SourceNo");
+            return MovementRows(store, Movements(store).Rows.Cast<DataRow>().Where(r =>
+            {
+                DataRow member = Member(store, Convert.ToInt32(r["MemberID"], CultureInfo.InvariantCulture));
+                DateTime made = (DateTime)r["CreateTime"];
+                return member != null && Selects(member, card, valid) && (operation == 0 || Convert.ToInt32(r["IntegralOpertionTypeID"], CultureInfo.InvariantCulture) == operation)
+                    && (source.Length == 0 || Convert.ToString(r["SourceNo"], CultureInfo.InvariantCulture).IndexOf(source, StringComparison.OrdinalIgnoreCase) >= 0)
+                    && (from == null || made >= from.Value.Date) && (to == null || made < to.Value.Date.AddDays(1));
+            }), true);
+        }
+
+        /// <summary>
+        /// Movements with their names (operation, 收入/支出, organization, salesman) and, withMember, their member's columns.
+        /// </summary>
+        private static DataTable MovementRows(DataStore store, IEnumerable<DataRow> moves, bool withMember)
+        {
+            DataTable answer = Movements(store).Clone();
+            answer.TableName = "IntegralDetail";
+            foreach (string column in new[] { "IntegralOpertionTypeName", "IntegralUseTypeName", "OrganizationName", "StaffName" })
+            {
+                answer.Columns.Add(column, typeof(string));
+            }
+            DataTable members = store.Find("MemberCard");
+            if (withMember && members != null)
+            {
+                foreach (DataColumn column in members.Columns.Cast<DataColumn>().Where(c => c.Expression.Length == 0 && !answer.Columns.Contains(c.ColumnName)))
+                {
+                    answer.Columns.Add(column.ColumnName, column.DataType);
+                }
+            }
+            foreach (DataRow move in moves.OrderBy(r => r["CreateTime"]))
+            {
+                DataRow line = answer.NewRow();
+                DataRow member = withMember ? Member(store, Convert.ToInt32(move["MemberID"], CultureInfo.InvariantCulture)) : null;
+                if (member != null)
+                {
+                    foreach (DataColumn column in members.Columns.Cast<DataColumn>().Where(c => c.Expression.Length == 0))
+                    {
+                        line[column.ColumnName] = member[column];
+                    }
+                }
+                foreach (DataColumn column in move.Table.Columns)
+                {
+                    line[column.ColumnName] = move[column];
+                }
+                line["IntegralUseTypeName"] = Convert.ToInt32(move["IntegralUseTypeID"], CultureInfo.InvariantCulture) == OutgoUse ? "支出" : "收入";
+                answer.Rows.Add(line);
+            }
+            Named(store, answer);
+            return answer;
+        }
+
+        /// <summary>
+        /// The names of the answered rows' keys (Names), and the salesman's name (StaffName) of their SalerID.
+        /// </summary>
+        private static void Named(DataStore store, DataTable answer)
+        {
+            DataTable staff = store.Find("Staff");
+            if (staff != null && answer.Columns.Contains("SalerID") && answer.Columns.Contains("StaffName"))
+            {
+                foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r["StaffName"] == DBNull.Value && r["SalerID"] != DBNull.Value))
+                {
+                    DataRow saler = staff.Rows.Cast<DataRow>().FirstOrDefault(r => RequestValues.Normalize(r["StaffID"]) == RequestValues.Normalize(row["SalerID"]));
+                    row["StaffName"] = saler == null ? DBNull.Value : saler["StaffName"];
+                }
+            }
+            Names.Fill(store, answer);
         }
 
         /// <summary>

@@ -129,6 +129,36 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             Assert.Equal(250m, MemberIntegral(member));
         }
 
+        [Fact]
+        public void AMonthCarriedOverIsReportedDoneAndSumsThePointsIn()
+        {
+            // A card issued with 100 points, as FrmAddEditCard saves it.
+            string remark = string.Empty;
+            CustomerManagerLogic.Instance.SaveMemberICCard(new MemberCard { IsAddCard = true, MemberTypeID = 1, CustomerName = "王五", CardNumber = "VIP0001", Integral = 100m }, ref remark);
+            using (Form main = new Form { Size = new Size(1024, 700) })
+            using (Framework.DockPanel.DockPanel dock = new Framework.DockPanel.DockPanel { Dock = DockStyle.Fill })
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                main.Controls.Add(dock);
+                main.Show();
+                FrmIntegralTransfer transfer = FrmIntegralTransfer.Instance();
+                transfer.Show(dock, Framework.DockPanel.DockState.Document);
+                Application.DoEvents();
+                Call(transfer, "tsbtnTransfer_Click", null, EventArgs.Empty);
+                transfer.Close();
+                FrmIntegralSummarys summary = FrmIntegralSummarys.Instance();
+                summary.Show(dock, Framework.DockPanel.DockState.Document);
+                Application.DoEvents();
+                Call(summary, "tsbtnSearch_Click", null, EventArgs.Empty);
+                DataRow month = ((DataTable)Find<dkDataGridView>(summary, "dgvMember").DataSource).Rows.Cast<DataRow>().Single();
+                summary.Close();
+
+                Assert.Equal(new[] { string.Format("确定要对{0:yyyy-MM}进行积分结转操作吗？", DateTime.Today), "积分结转保存成功！" }, watcher.Messages);
+                Assert.Equal(new object[] { "王五", 0m, 100m, 0m, 100m },
+                    new[] { month["CustomerName"], month["OpeningIntegral"], month["CurrentInIntegral"], month["CurrentOutIntegral"], month["EndingIntegral"] });
+            }
+        }
+
         private static decimal MemberIntegral(DataRow member)
         {
             DataRow row = CustomerManagerLogic.Instance.GetMemberInfo(new MemberCard { MemberID = Convert.ToInt32(member["MemberID"]) }).Tables[0].Rows.Cast<DataRow>().Single();
