@@ -2393,7 +2393,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Rebates = 6,
 			Retail = 7,
 			Return = 8,
-			SalesExchange = 9,
+			// 换货: a sale holding returned (negative) lines, as the sale dialog saves it (ReturnType).
+			SalesExchange = 29,
 			TaxDiscount = 10,
 			WhoSalse = 11,
 			代销出库 = 12,
@@ -2414,7 +2415,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			OrderReturn = 27,
 			PointSale = 28,
 			ReturnType = 29,
-			SalesNotDeducted = 30,
+			// 直销: a plain sale, as the sale dialog saves it (Direct); 040202 lists its supplements.
+			SalesNotDeducted = 1,
 			Samples = 31,
 			SamplesReturn = 32,
 			ShipRent = 33,
@@ -2422,7 +2424,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			WarehouseFreeDelivery = 35,
 			WarehouseFreeSelling = 36,
 			WarehouseFreight = 37,
-			normal = 38
+			// 直销 (Direct): 040207 spreads and lists the plain sales.
+			normal = 1
 		}
 
 		public enum SearchFlags
