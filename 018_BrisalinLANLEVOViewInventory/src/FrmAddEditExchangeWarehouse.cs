@@ -277,8 +277,10 @@ namespace Brisalin.LANLEVO.View.Inventory {
         /// <param name="sender"></param>
         private void dgvExchangeWarehouseDetail_CellEnter(object sender, DataGridViewCellEventArgs e) {
             // When a row with a target area is entered, the position drop-down is pointed at that
-            // area. A target area with no positions clears and locks the position cell.
-            if (!string.IsNullOrEmpty(Convert.ToString(dgvExchangeWarehouseDetail.CurrentRow.Cells["NewWarehouseID"].Value))) {
+            // area. A target area with no positions clears and locks the position cell. The new row
+            // has no target area yet (under Mono it is entered while the grid is made, before it
+            // holds the columns' cells).
+            if (!dgvExchangeWarehouseDetail.CurrentRow.IsNewRow && !string.IsNullOrEmpty(Convert.ToString(dgvExchangeWarehouseDetail.CurrentRow.Cells["NewWarehouseID"].Value))) {
                 _warehouseID = Convert.ToInt32(dgvExchangeWarehouseDetail.CurrentRow.Cells["NewWarehouseID"].Value);
                 ((DataGridViewDropDownListColumn)dgvExchangeWarehouseDetail.Columns["PositionNumber"]).WarehouseID = _warehouseID;
                 DataTable dt = ((DataGridViewDropDownListColumn)dgvExchangeWarehouseDetail.Columns["PositionNumber"]).DataSource;

@@ -1796,8 +1796,9 @@ namespace Brisalin.LANLEVO.View.Inventory
         private void dgvReturnDetail_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
             // Entering any cell re-points the bin dropdown to this row's area, so each row lists
-            // its own bins.
-            if (!string.IsNullOrEmpty(dgvReturnDetail.CurrentRow.Cells["WarehouseID"].Value+string.Empty))
+            // its own bins; the new row has no area yet (under Mono it is entered while the grid
+            // is made, before it holds the columns' cells).
+            if (!dgvReturnDetail.CurrentRow.IsNewRow && !string.IsNullOrEmpty(dgvReturnDetail.CurrentRow.Cells["WarehouseID"].Value+string.Empty))
             {
                 _warehouseID = Convert.ToInt32(dgvReturnDetail.CurrentRow.Cells["WarehouseID"].Value);
                 (this.dgvReturnDetail.Columns["PositionNumber"] as DataGridViewDropDownListColumn).WarehouseID = _warehouseID;
