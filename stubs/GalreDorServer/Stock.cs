@@ -224,7 +224,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The stock row a line names by its InventoryID, else the one of its goods, grade and
-        /// warehouse (those of them the line names); null when none.
+        /// warehouse (those of them the line names; an empty one and 0 name none alike); null when none.
         /// </summary>
         private static DataRow Find(DataTable stock, DataRow line, DataRowVersion version)
         {
@@ -243,7 +243,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return null;
             }
-            return rows.FirstOrDefault(r => identity.All(c => RequestValues.Normalize(r[c]) == RequestValues.Normalize(line[c, version])));
+            // A line of no grade (its GradeID empty) is of the stock row of none (0), and the other way round.
+            return rows.FirstOrDefault(r => identity.All(c => RequestValues.IsDefault(r[c]) && RequestValues.IsDefault(line[c, version])
+                || RequestValues.Normalize(r[c]) == RequestValues.Normalize(line[c, version])));
         }
 
         /// <summary>

@@ -81,5 +81,27 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { "SX-001", "一号库", "8.00", "8.00" }, quantities);
             }
         }
+
+        [Fact]
+        public void SecondEnterOfTheSameGoodsIntoTheSameWarehouseAddsToItsStockRow()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // 期初入库 of 100 (lines of no grade), then 采购入库 of 20 of the same goods into 一号库.
+                DataRow first = InventoryEnteredStock.Enter(100m);
+                FrmAddEditProcurementEnter enter = new FrmAddEditProcurementEnter();
+                enter.Show();
+                Application.DoEvents();
+                ((DataTable)OrderManagerSession.Find<DataGridView>(enter, "dgvEnterDetail").DataSource).Rows.Add(first["CodeID"], "SX-001", DBNull.Value, DBNull.Value, 1, "20", "5", DBNull.Value, "");
+                OrderManagerSession.Find<ComboBox>(enter, "cbxSupplier").SelectedValue = 1;
+                OrderManagerSession.Find<Button>(enter, "btnSave").PerformClick();
+                Application.DoEvents();
+                enter.Close();
+
+                DataRow stock = Assert.Single(InventoryEnteredStock.Stock());
+                Assert.Equal(new[] { 120m, 120m }, new[] { stock["InventoryQuantity"], stock["BalanceQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
     }
 }
