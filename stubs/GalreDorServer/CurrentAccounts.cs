@@ -1,22 +1,28 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The stand-in's current accounts (往来) of the cashier (003) and its reports (005), computed from the
 // saved documents:
+// - the initial entries (期初, 160101-160104) are InitialData rows: a save (SaveInitialPayable,
+//   SaveInitialReceivable, SaveInitialPreStore, SaveInitialPrePaid) gives its entry the operation
+//   type of its kind and a number (Initial); a read of a kind (GetInitialPayable …) answers its
+//   entries the request selects, with the names of their object and kind;
 // - CreateReceivablesPayData(receivablesPay) (新增收款: what is to be collected) answers the
-//   receivables not yet collected: the initial receivables (InitialData rows of customers, ObjectType
-//   2, the object the initial receivable offers) less what the lines of the pays in use
+//   receivables not yet collected: the initial receivables (of customers, ObjectType 1, the object
+//   the initial receivable offers) less what the lines of the pays in use
 //   (ReceivablesPayDetail of ReceivablesPay rows with ValueFlag 1) collected of them (their
 //   InvoiceID), one row each in the columns of a pay's lines, as far as the request's object and
 //   number select;
 // - GetSuppliersCurrentAccountData(SuppliersEntity) (供应商往来账): one row per supplier with its
-//   payables (its initial payables, InitialData of ObjectType 16, and its finance checks in use,
-//   PurchaseCheck), its prepaids (NonBusinessAccount rows of ObjectType 16) and their balance; with
-//   IsSearchDetail true, the payables and the prepaids of the supplier it names (its SupplierID),
+//   payables (its initial payables, ObjectType 4, and its finance checks in use, PurchaseCheck), its
+//   prepaids (NonBusinessAccount rows of ObjectType 4, and its initial prepaids) and their balance;
+//   with IsSearchDetail true, the payables and the prepaids of the supplier it names (its SupplierID),
 //   dated in the request's days.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Reflection;
+using Brisalin.LANLEVO.Framework.Library;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 {
@@ -25,8 +31,34 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
     /// </summary>
     public static class CurrentAccounts
     {
-        private const string Customer = "2";
-        private const string Supplier = "16";
+        private const string Customer = "1";
+        private const string Supplier = "4";
+
+        /// <summary>
+        /// The initial entries (期初) the operations name: InitialPayable, InitialReceivable,
+        /// InitialPreStore, InitialPrePaid, each with its operation type (as the program's import
+        /// gives them) and its name.
+        /// </summary>
+        private static readonly Dictionary<string, Tuple<Constant.AccountOperationType, string>> InitialKinds = new Dictionary<string, Tuple<Constant.AccountOperationType, string>>
+        {
+            { "InitialPayable", Tuple.Create(Constant.AccountOperationType.InitialAccountPayable, "初始应付") },
+            { "InitialReceivable", Tuple.Create(Constant.AccountOperationType.InitialAccountReceivable, "初始应收") },
+            { "InitialPreStore", Tuple.Create(Constant.AccountOperationType.InitialReceivableInpour, "初始预收") },
+            { "InitialPrePaid", Tuple.Create(Constant.AccountOperationType.InitialPaymentInpour, "初始预付") },
+        };
+
+        /// <summary>
+        /// The things an account's object type names (ObjectType 1 客户, 2 中介员工, 4 供应商, 5 中介,
+        /// 7 组织机构): their table, key, code and name columns.
+        /// </summary>
+        private static readonly Dictionary<string, string[]> ObjectTables = new Dictionary<string, string[]>
+        {
+            { "1", new[] { "Customers", "CustomerID", "CustomerCode", "CustomerName" } },
+            { "2", new[] { "IntermediateStaff", "StaffID", "StaffCode", "StaffName" } },
+            { "4", new[] { "Suppliers", "SupplierID", "SupplierCode", "SupplierName" } },
+            { "5", new[] { "IntermediateCustomers", "CustomerID", "CustomerCode", "CustomerName" } },
+            { "7", new[] { "Organization", "OrganizationID", "OrganizationCode", "OrganizationName" } },
+        };
 
         /// <summary>
         /// Answers a current-account read; false for any other operation.
@@ -36,6 +68,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             object request = inputs.Select(i => i.Value).FirstOrDefault(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>));
             Dictionary<string, object> values = request == null ? new Dictionary<string, object>()
                 : RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
+            Tuple<Constant.AccountOperationType, string> kind;
+            if (name.Candidates.Count > 0 && InitialKinds.TryGetValue(name.Candidates[0], out kind))
+            {
+                result.Answer.Add(Initials(store, kind, inputs));
+                return true;
+            }
             if (name.Name == "CreateReceivablesPayData")
             {
                 result.Answer.Add(Receivables(store, values));
@@ -55,6 +93,106 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// What the server gives a new initial entry (SaveInitialPayable …): the operation type of
+        /// its kind and, where it has none, its number (the day and a running number of the day).
+        /// </summary>
+        public static void Initial(DataStore store, OperationName name, IEnumerable<object> entities)
+        {
+            Tuple<Constant.AccountOperationType, string> kind;
+            if (name.Candidates.Count == 0 || !InitialKinds.TryGetValue(name.Candidates[0], out kind))
+            {
+                return;
+            }
+            foreach (object entity in entities.Where(e => RequestValues.EntityName(e.GetType()) == "InitialData"))
+            {
+                PropertyInfo type = entity.GetType().GetProperty("AccountOperationType");
+                PropertyInfo number = entity.GetType().GetProperty("AccountNo");
+                type.SetValue(entity, Convert.ChangeType(kind.Item1, type.PropertyType, CultureInfo.InvariantCulture), null);
+                if (RequestValues.IsDefault(number.GetValue(entity, null)))
+                {
+                    string day = DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+                    int last = Rows(store, "InitialData").Select(r => Cell(r, "AccountNo")).Where(n => n.StartsWith(day, StringComparison.Ordinal))
+                        .Select(n => { int i; return int.TryParse(n.Substring(day.Length), NumberStyles.None, CultureInfo.InvariantCulture, out i) ? i : 0; })
+                        .DefaultIfEmpty(0).Max();
+                    number.SetValue(entity, day + (last + 1).ToString("0000", CultureInfo.InvariantCulture), null);
+                }
+            }
+        }
+
+        private static bool IsKind(DataRow row, Constant.AccountOperationType kind)
+        {
+            return Cell(row, "AccountOperationType") == ((int)kind).ToString(CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The initial entries of a kind the request selects (its keys, its IDList of entries, its
+        /// days, its texts), read with the names of their object, object type, kind, flags and
+        /// the entry they reverse.
+        /// </summary>
+        private static DataTable Initials(DataStore store, Tuple<Constant.AccountOperationType, string> kind, IList<KeyValuePair<string, object>> inputs)
+        {
+            DataTable stored = store.Find("InitialData");
+            DataTable answer = stored == null ? new DataTable("InitialData") : stored.Clone();
+            foreach (string column in new[] { "ObjectName", "ObjectTypeName", "OperationTypeName", "PayFlagName", "ValueFlagName", "ReversedFinacialNo", "SourceNo", "ObjectCode", "Address", "StaffName", "OrganizationName" })
+            {
+                if (!answer.Columns.Contains(column))
+                {
+                    answer.Columns.Add(column, typeof(string));
+                }
+            }
+            if (stored == null)
+            {
+                return answer;
+            }
+            List<Condition> conditions = RequestValues.Conditions(inputs).Select(c => c.Column == "ID" ? new Condition("FinacialID", c.Values) : c)
+                .Where(c => stored.Columns.Contains(c.Column) && stored.Columns[c.Column].DataType != typeof(string) && c.Column != "AccountOperationType").ToList();
+            conditions.AddRange(RequestValues.Ranges(inputs));
+            foreach (DataRow row in Rows(store, "InitialData").Where(r => IsKind(r, kind.Item1) && RequestValues.Matches(r, conditions)))
+            {
+                answer.ImportRow(row);
+            }
+            Dictionary<string, string> types = Rows(store, "ObjectType").GroupBy(r => Cell(r, "ObjectTypeID")).ToDictionary(g => g.Key, g => Cell(g.First(), "ObjectTypeName"));
+            foreach (DataRow row in answer.Rows)
+            {
+                string[] thing;
+                DataRow found = ObjectTables.TryGetValue(Cell(row, "ObjectType"), out thing)
+                    ? Rows(store, thing[0]).FirstOrDefault(r => Cell(r, thing[1]) == Cell(row, "Object")) : null;
+                if (found != null)
+                {
+                    row["ObjectCode"] = Value(found, thing[2]);
+                    row["ObjectName"] = Value(found, thing[3]);
+                    row["Address"] = Value(found, "Address");
+                }
+                string typeName;
+                row["ObjectTypeName"] = types.TryGetValue(Cell(row, "ObjectType"), out typeName) ? typeName : null;
+                row["OperationTypeName"] = kind.Item2;
+                row["PayFlagName"] = Cell(row, "PayFlag") == "1" ? "已付" : "未付";
+                row["ValueFlagName"] = Cell(row, "ValueFlag") == "0" ? "冲正" : "正常";
+                DataRow reversed = Rows(store, "InitialData").FirstOrDefault(r => Cell(r, "FinacialID") == Cell(row, "ReversedFinacialID") && Cell(row, "ReversedFinacialID").Length > 0);
+                row["ReversedFinacialNo"] = reversed != null ? Value(reversed, "AccountNo") : DBNull.Value;
+                DataRow staff = Rows(store, "Staff").FirstOrDefault(r => Cell(r, "StaffID") == Cell(row, "Salesman") && Cell(row, "Salesman").Length > 0);
+                if (staff != null)
+                {
+                    row["StaffName"] = Value(staff, "StaffName");
+                }
+            }
+            // The texts the request searches by (a code, a number, remarks, an address) are found
+            // in the cells of those names.
+            foreach (KeyValuePair<string, object> text in inputs.Where(i => RequestValues.IsEntity(i.Value)).SelectMany(i => RequestValues.Members(i.Value))
+                .Where(m => m.Item3 is string && !RequestValues.IsDefault(m.Item3) && answer.Columns.Contains(m.Item1) && !m.Item1.EndsWith("From", StringComparison.Ordinal) && !m.Item1.EndsWith("To", StringComparison.Ordinal))
+                .Select(m => new KeyValuePair<string, object>(m.Item1, m.Item3)).ToList())
+            {
+                foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => Cell(r, text.Key).IndexOf(RequestValues.Normalize(text.Value), StringComparison.Ordinal) < 0).ToList())
+                {
+                    answer.Rows.Remove(row);
+                }
+            }
+            Names.Fill(store, answer);
+            answer.AcceptChanges();
+            return answer;
         }
 
         private static IEnumerable<DataRow> Rows(DataStore store, string table)
@@ -98,7 +236,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 answer.Columns.Add(column, column == "AccountReceivable" || column == "DetailPaySum" ? typeof(decimal)
                     : column == "InvoiceID" || column == "AccountInvoiceType" || column == "ObjectType" || column == "ObjectID" ? typeof(int) : typeof(string));
             }
-            foreach (DataRow initial in Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Customer && (objectID == null || Cell(r, "Object") == objectID)))
+            foreach (DataRow initial in Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Customer && IsKind(r, Constant.AccountOperationType.InitialAccountReceivable) && (objectID == null || Cell(r, "Object") == objectID)))
             {
                 string id = Cell(initial, "FinacialID");
                 string no = Cell(initial, "AccountNo");
@@ -149,9 +287,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 entries.AddRange(Rows(store, "NonBusinessAccount").Where(r => Cell(r, "ObjectType") == Supplier)
                     .Select(r => Tuple.Create(Cell(r, "Object"), r, "预付款", Amount(r, "AccountSum"))));
+                entries.AddRange(Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Supplier && IsKind(r, Constant.AccountOperationType.InitialPaymentInpour))
+                    .Select(r => Tuple.Create(Cell(r, "Object"), r, "初始预付", Amount(r, "AccountSum"))));
                 return entries;
             }
-            entries.AddRange(Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Supplier)
+            entries.AddRange(Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Supplier && IsKind(r, Constant.AccountOperationType.InitialAccountPayable))
                 .Select(r => Tuple.Create(Cell(r, "Object"), r, "初始应付", Amount(r, "AccountSum"))));
             entries.AddRange(Rows(store, FinanceCheck.TableName).Where(r => Cell(r, "ValueFlag") == "1")
                 .Select(r => Tuple.Create(Cell(r, "SupplierID"), r, Cell(r, "CheckTypeName"), Amount(r, "FactGoodsAmountSum"))));

@@ -92,7 +92,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 FrmInitialReceivable receivables = FrmInitialReceivable.Instance();
                 Press(receivables, "tsbtnAdd", "FrmAddInitialReceivable", f =>
                 {
-                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 2;
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 1;
                     // The customer its search box's dialog picks.
                     dkCustomerSearchBox customer = (dkCustomerSearchBox)Field(f, "sbxCustomer");
                     customer.CustomerID = 1;
@@ -220,7 +220,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 FrmInitialPayable payables = FrmInitialPayable.Instance();
                 Press(payables, "tsbtnAdd", "FrmAddInitialPayable", f =>
                 {
-                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 16;
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 4;
                     Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
                     ((TextBox)Field(f, "txtAccountSum")).Text = "1000";
                 });

@@ -14,8 +14,8 @@ using Xunit;
 namespace Brisalin.LANLEVO.Tests.BusinessCashier
 {
     /// <summary>
-    /// The initial payable (160101) and initial prestore (160104) saved from their lists on the
-    /// shipped seed, against the server stand-in.
+    /// The initial payable (160101), prepaid (160102) and prestore (160104) saved from their lists
+    /// on the shipped seed, against the server stand-in.
     /// </summary>
     [Collection("WebServiceManager")]
     public class CashierInitialTests
@@ -45,9 +45,9 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
 
         /// <summary>
         /// Opens the list, adds through its 新建 dialog (filled by fill), and answers the amounts
-        /// the list shows.
+        /// the list shows; with search, those its 查询 then finds.
         /// </summary>
-        private static decimal[] AddFromList(Form list, string dialog, Action<Form> fill, DialogWatcher[] watcher)
+        private static decimal[] AddFromList(Form list, string dialog, Action<Form> fill, DialogWatcher[] watcher, bool search = false)
         {
             watcher[0] = new DialogWatcher(f =>
             {
@@ -68,6 +68,11 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
             Application.DoEvents();
             ((ToolStripButton)Field(list, "tsbtnAdd")).PerformClick();
             Application.DoEvents();
+            if (search)
+            {
+                ((Button)Field(list, "btnSearch")).PerformClick();
+                Application.DoEvents();
+            }
             decimal[] rows = OrderManagerSession.Find<DataGridView>(list, "dgvInitial").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["AccountSum"].Value)).ToArray();
             list.Close();
             watcher[0].Dispose();
@@ -75,21 +80,30 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         }
 
         [Fact]
-        public void InitialPayableOfTheSeedSupplierIsSavedAndListed()
+        public void InitialPayableAndPrepaidOfTheSeedSupplierAreSavedAndEachListFindsItsOwn()
         {
             using (new OrderManagerSession())
             {
                 DialogWatcher[] watcher = new DialogWatcher[1];
-                decimal[] rows = AddFromList(FrmInitialPayable.Instance(), "FrmAddInitialPayable", f =>
+                decimal[] payables = AddFromList(FrmInitialPayable.Instance(), "FrmAddInitialPayable", f =>
                 {
                     // 供应商 among the object types, and the seed's default supplier.
-                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 16;
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 4;
                     Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
                     ((TextBox)Field(f, "txtAccountSum")).Text = "1000";
-                }, watcher);
-
+                }, watcher, true);
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "初始应付", "保存") }, watcher[0].Messages);
-                Assert.Equal(new[] { 1000m }, rows);
+                Assert.Equal(new[] { 1000m }, payables);
+
+                // The prepaid's dialog shows the supplier's box for the same object type.
+                decimal[] prepaids = AddFromList(FrmInitialPrepaid.Instance(), "FrmAddInitialPrepaid", f =>
+                {
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 4;
+                    Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "300";
+                }, watcher, true);
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "初始预付", "保存") }, watcher[0].Messages);
+                Assert.Equal(new[] { 300m }, prepaids);
             }
         }
 

@@ -20,8 +20,8 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         private readonly OrderManagerSession _session = new OrderManagerSession(
             T.Table("SettlementType", "SettlementTypeID:Int32,SettlementTypeName,ValueFlag:Int32", new object[] { 1, "现金", 1 }),
             T.Table("ReceivablesPay", "PayID:Int32,PayNo,ObjectType:Int32,ObjectID:Int32,ObjectName,PaySum:Decimal,SourceNo,Remarks,PrintTimes:Int32,ValueFlag:Int32",
-                new object[] { 1, "SK0001", 2, 1, "王五", 350m, "XS0001", "", 0, 1 },
-                new object[] { 2, "SK0002", 11, 1, "总部", 80m, "", "", 0, 1 }),
+                new object[] { 1, "SK0001", 1, 1, "王五", 350m, "XS0001", "", 0, 1 },
+                new object[] { 2, "SK0002", 7, 1, "总部", 80m, "", "", 0, 1 }),
             // Two documents to check, and what each took by settlement type (1 现金, 2 刷卡).
             T.Table("FundsCheck", "InvoiceID:Int32,InvoiceNo,BusinessType:Int32,TempID:Int32,Sel:Int32,CheckStatus:Int32,OperationOrganizationName",
                 new object[] { 1, "XS0001", 1, 1, 0, 0, "总部" }, new object[] { 2, "XS0002", 1, 2, 0, 0, "总部" }),

@@ -2017,26 +2017,26 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum ObjectType
 		{
-			BranchOffice = 1,
-			CUSTOMER = 2,
-			Customer = 2,
+			BranchOffice = 7,
+			CUSTOMER = 1,
+			Customer = 1,
 			EMPLOYEEORGANIZATION = 3,
 			Franchiser = 4,
-			INTERMEDIARIES = 5,
-			InMiddleCustomer = 6,
+			INTERMEDIARIES = 2,
+			InMiddleCustomer = 5,
 			InMiddleOrganization = 7,
-			IntermediateCustomer = 8,
-			IntermediateStaff = 9,
-			MiddleCustomerStaff = 10,
-			ORGANIZATION = 11,
-			Organization = 11,
-			OUTSOURCECOMPANY = 12,
-			OUTSOURCESTAFF = 13,
-			OutsourcingCompany = 14,
-			OutsourcingCompanyStaff = 15,
-			SUPPLIER = 16,
-			Supplier = 16,
-			Suppliers = 16
+			IntermediateCustomer = 5,
+			IntermediateStaff = 2,
+			MiddleCustomerStaff = 2,
+			ORGANIZATION = 7,
+			Organization = 7,
+			OUTSOURCECOMPANY = 6,
+			OUTSOURCESTAFF = 3,
+			OutsourcingCompany = 6,
+			OutsourcingCompanyStaff = 3,
+			SUPPLIER = 4,
+			Supplier = 4,
+			Suppliers = 4
 		}
 
 		public enum OrderPerformanceType
