@@ -16,7 +16,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
     /// </summary>
     public class FrmSetPrestore : FormBaseA
     {
-        private dkIntermediateCustomerSearchBox sbxIntermediateCustomer;
+        private dkCustomerSearchBox sbxCustomer;
         private TextBox txtAccountSum;
         private TextBox txtRemarks;
         private Button btnSave;
@@ -37,20 +37,17 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
         private void InitializeComponent()
         {
-            Label lblObject = new Label();
             Label lblAccountSum = new Label();
             Label lblRemarks = new Label();
-            sbxIntermediateCustomer = new dkIntermediateCustomerSearchBox();
+            sbxCustomer = new dkCustomerSearchBox();
             txtAccountSum = new TextBox();
             txtRemarks = new TextBox();
             btnSave = new Button();
             btnClose = new Button();
             SuspendLayout();
-            lblObject.Text = "客户";
-            lblObject.Location = new Point(12, 16);
-            lblObject.AutoSize = true;
-            sbxIntermediateCustomer.Location = new Point(100, 12);
-            sbxIntermediateCustomer.Size = new Size(240, 21);
+            sbxCustomer.Title = "客户";
+            sbxCustomer.Location = new Point(12, 12);
+            sbxCustomer.Size = new Size(328, 21);
             lblAccountSum.Text = "预存金额";
             lblAccountSum.Location = new Point(12, 48);
             lblAccountSum.AutoSize = true;
@@ -68,8 +65,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             btnClose.Location = new Point(265, 112);
             btnClose.Click += new EventHandler(btnClose_Click);
             ClientSize = new Size(356, 146);
-            Controls.Add(lblObject);
-            Controls.Add(sbxIntermediateCustomer);
+            Controls.Add(sbxCustomer);
             Controls.Add(lblAccountSum);
             Controls.Add(txtAccountSum);
             Controls.Add(lblRemarks);
@@ -86,10 +82,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                if (!sbxIntermediateCustomer.CustomerID.HasValue)
+                if (!sbxCustomer.CustomerID.HasValue)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W001, "客户"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    sbxIntermediateCustomer.Focus();
+                    sbxCustomer.Focus();
                     return;
                 }
                 decimal accountSum;
@@ -100,8 +96,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     return;
                 }
                 NonBusinessAccount account = new NonBusinessAccount();
-                account.ObjectType = (int)Constant.ObjectType.IntermediateCustomer;
-                account.Object = sbxIntermediateCustomer.CustomerID.Value;
+                account.ObjectType = (int)Constant.ObjectType.Customer;
+                account.Object = sbxCustomer.CustomerID.Value;
                 account.AccountSum = accountSum;
                 account.Remarks = txtRemarks.Text.Trim();
                 int prestoreID = 0;

@@ -5,6 +5,10 @@
 //   SaveInitialReceivable, SaveInitialPreStore, SaveInitialPrePaid) gives its entry the operation
 //   type of its kind and a number (Initial); a read of a kind (GetInitialPayable …) answers its
 //   entries the request selects, with the names of their object and kind;
+// - a customer's prestores (1605) are Prestore rows: a 存预存 (SavePrestoreManagerData) of PrestoreType 0,
+//   a 取预存 (SaveGetPrestore) one row of PrestoreType 1 per account it takes (Prestores); what a 取预存
+//   may take (GetObjectGetPrestore) is what each object's prestores and initial prestores hold beyond
+//   what was taken (Takeable);
 // - CreateReceivablesPayData(receivablesPay) (新增收款: what is to be collected) answers the
 //   receivables not yet collected: the initial receivables (of customers, ObjectType 1, the object
 //   the initial receivable offers) less what the lines of the pays in use
@@ -74,6 +78,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 result.Answer.Add(Initials(store, kind, inputs));
                 return true;
             }
+            if (name.Name == "GetObjectGetPrestore")
+            {
+                result.Answer.Add(Takeable(store));
+                return true;
+            }
             if (name.Name == "CreateReceivablesPayData")
             {
                 result.Answer.Add(Receivables(store, values));
@@ -96,10 +105,103 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// What the server does to the entities of a current account's save before they are stored
+        /// (see Initial, Prestores).
+        /// </summary>
+        public static void Prepare(DataStore store, OperationName name, List<object> entities)
+        {
+            Initial(store, name, entities);
+            Prestores(store, name, entities);
+        }
+
+        /// <summary>
+        /// A customer's prestore (1605): a 存预存 (SavePrestoreManagerData) is of PrestoreType 0; a
+        /// 取预存 (SaveGetPrestore) stores the accounts it takes from (its list), each of PrestoreType
+        /// 1, not its request entity, which carries only its IsGetPrestore flag. Each is kept with
+        /// its customer's code, name, telephone and address, by which the list searches.
+        /// </summary>
+        private static void Prestores(DataStore store, OperationName name, List<object> entities)
+        {
+            string type = name.Name == "SavePrestoreManagerData" ? "0" : name.Name == "SaveGetPrestore" ? "1" : null;
+            if (type == null)
+            {
+                return;
+            }
+            if (type == "1")
+            {
+                entities.RemoveAll(e => Equals(Member(e, "IsGetPrestore"), true));
+            }
+            foreach (object entity in entities)
+            {
+                if (RequestValues.IsDefault(Member(entity, "PrestoreType")))
+                {
+                    SetMember(entity, "PrestoreType", type);
+                }
+                DataRow customer = Convert.ToString(Member(entity, "ObjectType"), CultureInfo.InvariantCulture) == Customer
+                    ? Rows(store, "Customers").FirstOrDefault(r => Cell(r, "CustomerID") == RequestValues.Normalize(Member(entity, "Object"))) : null;
+                foreach (string column in new[] { "CustomerCode", "CustomerName", "Telephone", "Address" })
+                {
+                    if (customer != null && RequestValues.IsDefault(Member(entity, column)) && customer.Table.Columns.Contains(column) && customer[column] != DBNull.Value)
+                    {
+                        SetMember(entity, column, Convert.ToString(customer[column], CultureInfo.InvariantCulture));
+                    }
+                }
+            }
+        }
+
+        private static object Member(object entity, string member)
+        {
+            PropertyInfo property = entity.GetType().GetProperty(member);
+            return property == null ? null : property.GetValue(entity, null);
+        }
+
+        private static void SetMember(object entity, string member, object value)
+        {
+            PropertyInfo property = entity.GetType().GetProperty(member);
+            if (property != null)
+            {
+                property.SetValue(entity, Convert.ChangeType(value, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType, CultureInfo.InvariantCulture), null);
+            }
+        }
+
+        /// <summary>
+        /// The prestores a 取预存 may take (GetObjectGetPrestore): one row per object with what its
+        /// prestores in use (Prestore rows of PrestoreType 0, and its initial prestores) hold beyond
+        /// what was taken (PrestoreType 1), read with the names of the object and its type.
+        /// </summary>
+        private static DataTable Takeable(DataStore store)
+        {
+            DataTable answer = new DataTable("Prestore");
+            foreach (string column in new[] { "ObjectType", "ObjectTypeName", "Object", "ObjectCode", "ObjectName", "AccountSum" })
+            {
+                answer.Columns.Add(column, column == "ObjectType" || column == "Object" ? typeof(int) : column == "AccountSum" ? typeof(decimal) : typeof(string));
+            }
+            IEnumerable<Tuple<string, string, decimal>> moves = Rows(store, "Prestore").Where(r => Cell(r, "ValueFlag") != "0")
+                .Select(r => Tuple.Create(Cell(r, "ObjectType"), Cell(r, "Object"), Cell(r, "PrestoreType") == "1" ? -Amount(r, "AccountSum") : Amount(r, "AccountSum")))
+                .Concat(Rows(store, "InitialData").Where(r => Cell(r, "ValueFlag") != "0" && IsKind(r, Constant.AccountOperationType.InitialReceivableInpour))
+                    .Select(r => Tuple.Create(Cell(r, "ObjectType"), Cell(r, "Object"), Amount(r, "AccountSum"))));
+            Dictionary<string, string> types = Rows(store, "ObjectType").GroupBy(r => Cell(r, "ObjectTypeID")).ToDictionary(g => g.Key, g => Cell(g.First(), "ObjectTypeName"));
+            foreach (IGrouping<Tuple<string, string>, Tuple<string, string, decimal>> held in moves.GroupBy(m => Tuple.Create(m.Item1, m.Item2)))
+            {
+                decimal rest = held.Sum(m => m.Item3);
+                if (rest <= 0m)
+                {
+                    continue;
+                }
+                string[] thing;
+                DataRow found = ObjectTables.TryGetValue(held.Key.Item1, out thing) ? Rows(store, thing[0]).FirstOrDefault(r => Cell(r, thing[1]) == held.Key.Item2) : null;
+                string typeName;
+                answer.Rows.Add(int.Parse(held.Key.Item1, CultureInfo.InvariantCulture), types.TryGetValue(held.Key.Item1, out typeName) ? typeName : null, int.Parse(held.Key.Item2, CultureInfo.InvariantCulture),
+                    found != null ? Value(found, thing[2]) : DBNull.Value, found != null ? Value(found, thing[3]) : DBNull.Value, rest);
+            }
+            return answer;
+        }
+
+        /// <summary>
         /// What the server gives a new initial entry (SaveInitialPayable …): the operation type of
         /// its kind and, where it has none, its number (the day and a running number of the day).
         /// </summary>
-        public static void Initial(DataStore store, OperationName name, IEnumerable<object> entities)
+        private static void Initial(DataStore store, OperationName name, IEnumerable<object> entities)
         {
             Tuple<Constant.AccountOperationType, string> kind;
             if (name.Candidates.Count == 0 || !InitialKinds.TryGetValue(name.Candidates[0], out kind))

@@ -1175,7 +1175,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Where(c => c.Values.Count == 1).ToList();
             List<object> entities = inputs.Select(i => i.Value).SelectMany(EntitiesOf).ToList();
 
-            CurrentAccounts.Initial(_store, name, entities);
+            CurrentAccounts.Prepare(_store, name, entities);
             if (entities.Count > 0 && FinanceCheck.Save(_store, name, entities, result))
             {
                 return;

@@ -120,21 +120,45 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         }
 
         [Fact]
-        public void PrestoreIsSavedAndFound()
+        public void PrestoreIsSavedFoundAndTakenOnce()
         {
             using (new OrderManagerSession())
             {
-                Assert.True(SystemManageLogic.Instance.SaveIntermediateCustomersData(new IntermediateCustomers { CustomerCode = "KH001", CustomerName = "张三", ValueFlag = 1 }) > 0);
+                // A supplier's prepaid, which 取预存 does not offer.
+                FrmPrepaidManager prepaids = FrmPrepaidManager.Instance();
+                Press(prepaids, "tsbtnSetPrepaid", "FrmSetPrepaid", f =>
+                {
+                    Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "400";
+                });
+                prepaids.Close();
+
                 FrmPrestoreManager list = FrmPrestoreManager.Instance();
                 string[] messages = Press(list, "tsbtnSetPrestore", "FrmSetPrestore", f =>
                 {
-                    Type((SearchBoxBase)Field(f, "sbxIntermediateCustomer"), "KH001");
+                    // The customer its search box's dialog picks.
+                    dkCustomerSearchBox customer = (dkCustomerSearchBox)Field(f, "sbxCustomer");
+                    customer.CustomerID = 1;
+                    customer.Text = "KH0001";
                     ((TextBox)Field(f, "txtAccountSum")).Text = "200";
                 });
                 Assert.Equal(new[] { "预存保存成功！" }, messages);
                 OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                 Assert.Equal(new[] { 200m }, Amounts(list, "dgvPrestoreManager", "AccountSum"));
+
+                // 取预存 offers the customer's prestore only, and takes it.
+                DataTable offered = null;
+                messages = Press(list, "tsbtnGetPrestore", "FrmGetPrestore", f =>
+                {
+                    offered = (DataTable)((DataGridView)Field(f, "dgvDetail")).DataSource;
+                    offered.Rows[0]["Select"] = true;
+                });
+                Assert.Equal(new[] { "1:1:200" }, offered.Rows.Cast<DataRow>().Select(r => r["ObjectType"] + ":" + r["Object"] + ":" + Convert.ToDecimal(r["AccountSum"])).ToArray());
+                Assert.Contains("取预存保存成功！", messages);
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Assert.Equal(new[] { 200m, 200m }, Amounts(list, "dgvPrestoreManager", "AccountSum"));
                 list.Close();
+                Assert.Empty(BusinessCashierLogic.Instance.GetObjectGetPrestore(new NonBusinessAccount { IsGetPrestore = true }).Tables[0].Rows);
             }
         }
 
