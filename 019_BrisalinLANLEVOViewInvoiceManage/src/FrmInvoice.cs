@@ -87,13 +87,13 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                 dgvInvoice.AutoGenerateColumns = false;
                 #region 初始化数据
 
-                DataSet dsTmp = CacheManager.GetCacheData(CacheKey.OrganizationInfo, CacheKey.Dictionary);
+                DataSet dsTmp = CacheManager.GetCacheData(CacheKey.OrganizationInfo, CacheKey.INVOICE_TYPE);
                 if (dsTmp != null && dsTmp.Tables.Count > 1)
                 {
                     //组织机构
                     sbxOrganization.DataSource = dsTmp.Tables[CacheKey.OrganizationInfo.ToString()].Copy();
                     //票据种类
-                    cbxInvoiceType.DataSource = dsTmp.Tables[CacheKey.Dictionary.ToString()].Copy();
+                    cbxInvoiceType.DataSource = dsTmp.Tables[CacheKey.INVOICE_TYPE.ToString()].Copy();
                 }
                 #endregion
 

@@ -15,10 +15,11 @@
 //   (3) dated in the range, summed by salesman (StaffName, OrganizationName: InvoiceCount,
 //   Quantity, Amount), ranked by Amount;
 // - GetBestsellersAnalysisByMonths (畅销商品按月份, 21040207): the sales lines summed by goods (Code and
-//   its descriptive columns and DecimalPlaces), in the day ranges before AccountDateTo that BestsellersSetupTime holds
+//   its descriptive columns and DecimalPlaces, the line's else its goods'), in the day ranges before AccountDateTo that BestsellersSetupTime holds
 //   (StartDay, EndDay; else 0-30, 31-60, 61-90, 91-120, 121-180), then "Other" and "Total":
-//   SalesNumber (quantity), SalesTimes (sales), SalesAmount, CostAmount (CostPrice × quantity),
-//   ProfitAmount, FactSalesAmount, FactProfitAmount; of the sales of the types ticked (SalesTypeName ",1,19,");
+//   SalesNumber (quantity), SalesTimes (sales), SalesAmount, CostAmount (CostPrice × quantity; the
+//   line's CostPrice, else its goods' average enter price),
+//   ProfitAmount, FactSalesAmount, FactprofitAmount (as the screen's columns spell it); of the sales of the types ticked (SalesTypeName ",1,19,");
 // - GetSalesSummarysata (销售汇总表, 21030201): the grouping fields of the request's template
 //   (CustomerReportTemplateObject by TemplateID: ReportObjectCode, ReportObjectName), the lines of the
 //   orders (InvoicesType 1), sales (2) or both (3) dated in the range summed by those fields, and the
@@ -37,7 +38,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
     public static class SalesReports
     {
         private static readonly string[] Periods = { "One", "Two", "Three", "Four", "Five", "Other", "Total" };
-        private static readonly string[] PeriodSums = { "SalesNumber", "SalesTimes", "SalesAmount", "CostAmount", "ProfitAmount", "FactSalesAmount", "FactProfitAmount" };
+        private static readonly string[] PeriodSums = { "SalesNumber", "SalesTimes", "SalesAmount", "CostAmount", "ProfitAmount", "FactSalesAmount", "FactprofitAmount" };
         private static readonly string[] GoodsColumns = { "Code", "OnlyCode", "GoodsName", "Specification", "ColorNumber", "GradeName", "VarietyName", "KindName", "UnitName", "BrandName", "SeriesName", "Package", "Acreage", "ExpandAttribute", "ExpandAttribute2", "DecimalPlaces" };
 
         /// <summary>
@@ -75,7 +76,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     result.Answer.Add(ByPeriods(store, values));
                     return true;
             }
-            return false;
+            return Reports.Answer(store, name, inputs, result);
         }
 
         private static DataTable Reconciliation(DataStore store, Dictionary<string, object> request)
@@ -268,6 +269,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     answer.Columns.Add(sum + period, typeof(decimal));
                 }
             }
+            Dictionary<string, decimal> costs = Reports.CostPrices(store);
+            Dictionary<string, DataRow> goodsByID = Reports.GoodsByID(store);
             // The sales types ticked come as ",1,19," (SalesTypeName).
             string[] types = Convert.ToString(request.ContainsKey("SalesTypeName") ? request["SalesTypeName"] : null).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
             var lines = Heads(store, "Sales", new Dictionary<string, object>())
@@ -276,27 +279,38 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             foreach (var goods in lines.GroupBy(l => Convert.ToString(Cell(l.Line, "Code"))))
             {
                 DataRow row = answer.NewRow();
+                DataRow item;
+                goodsByID.TryGetValue(RequestValues.Normalize(Cell(goods.First().Line, "CodeID")), out item);
                 foreach (string column in GoodsColumns)
                 {
-                    row[column] = Cell(goods.First().Line, column);
+                    row[column] = RequestValues.IsDefault(Cell(goods.First().Line, column)) && item != null ? Cell(item, column) : Cell(goods.First().Line, column);
                 }
                 for (int p = 0; p < Periods.Length; p++)
                 {
                     int at = p;
                     var own = goods.Where(l => at == 6 || (at == 5 ? l.Days > ends[4] : l.Days <= ends[at] && (at == 0 || l.Days > ends[at - 1]))).ToList();
                     decimal amount = own.Sum(l => Number(l.Line, "Amount"));
-                    decimal cost = own.Sum(l => Number(l.Line, "CostPrice") * Number(l.Line, "SalesQuantity"));
+                    decimal cost = own.Sum(l => (Number(l.Line, "CostPrice") != 0m ? Number(l.Line, "CostPrice") : Cost(costs, l.Line)) * Number(l.Line, "SalesQuantity"));
                     row["SalesNumber" + Periods[p]] = own.Sum(l => Number(l.Line, "SalesQuantity"));
                     row["SalesTimes" + Periods[p]] = own.Select(l => Convert.ToString(l.Head["SalesID"], CultureInfo.InvariantCulture)).Distinct().Count();
                     row["SalesAmount" + Periods[p]] = amount;
                     row["CostAmount" + Periods[p]] = cost;
                     row["ProfitAmount" + Periods[p]] = amount - cost;
                     row["FactSalesAmount" + Periods[p]] = amount;
-                    row["FactProfitAmount" + Periods[p]] = amount - cost;
+                    row["FactprofitAmount" + Periods[p]] = amount - cost;
                 }
                 answer.Rows.Add(row);
             }
             return answer;
+        }
+
+        /// <summary>
+        /// A line's goods' cost price (the average price of their enters).
+        /// </summary>
+        private static decimal Cost(Dictionary<string, decimal> costs, DataRow line)
+        {
+            decimal cost;
+            return costs.TryGetValue(RequestValues.Normalize(Cell(line, "CodeID")), out cost) ? cost : 0m;
         }
 
         private static readonly string[] SummarySums = { "Quantity", "FactOccupyQuantity", "FactToSalesQuantity", "Amount", "FactSalesAmount", "CostAmount", "OutQuantity", "ReturnQuantity" };

@@ -40,14 +40,16 @@ namespace Brisalin.LANLEVO.Tests.BusinessAnalysis
 
         /// <summary>
         /// 按月份 sums the saved sales lines by goods, today's in the first period (0-30 days)
-        /// and in the total.
+        /// and in the total, their profit (实际利润) over the goods' enter price.
         /// </summary>
         [Fact]
         public void ByMonthsSumsTheSavedSalesByGoods()
         {
-            SaveGrade();
-            ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
-            ReportSession.SaveSales(1, 0m, new object[] { "G001", 1m, 80m });
+            _session.SaveGrade();
+            int g001 = ReportSession.SaveGoods("G001", 1);
+            ReportSession.SaveEnter(new object[] { g001, 10m, 60m });
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 100m, g001 }, new object[] { "G002", 3m, 50m });
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 1m, 80m, g001 });
 
             FrmBestsellersAnalysisByMonths screen = FrmBestsellersAnalysisByMonths.Instance();
             screen.Show();
@@ -56,24 +58,10 @@ namespace Brisalin.LANLEVO.Tests.BusinessAnalysis
             DataTable listed = (DataTable)ReportSession.Control<DataGridView>(screen, "dgvVolumeRanking").DataSource;
             screen.Close();
 
-            DataRow g001 = listed.Select("Code = 'G001'")[0];
+            DataRow first = listed.Select("Code = 'G001'")[0];
             Assert.Equal(2, listed.Rows.Count);
-            Assert.Equal(new object[] { 3m, 2m, 280m, 280m, 0m }, new[] { g001["SalesNumberOne"], g001["SalesTimesOne"], g001["SalesAmountOne"], g001["SalesAmountTotal"], g001["SalesAmountTwo"] });
-        }
-
-        private static void SaveGrade()
-        {
-            FrmGoodsGrade grades = FrmGoodsGrade.Instance();
-            grades.Show();
-            Application.DoEvents();
-            DataTable gradeRows = (DataTable)ReportSession.Control<DataGridView>(grades, "dgvGoodsGrade").DataSource;
-            DataRow grade = gradeRows.NewRow();
-            grade["GradeName"] = "正品";
-            grade["ValueFlag"] = 1;
-            gradeRows.Rows.Add(grade);
-            ReportSession.Control<Button>(grades, "btnSave").PerformClick();
-            Application.DoEvents();
-            grades.Close();
+            Assert.Equal(new object[] { 3m, 2m, 280m, 280m, 0m }, new[] { first["SalesNumberOne"], first["SalesTimesOne"], first["SalesAmountOne"], first["SalesAmountTotal"], first["SalesAmountTwo"] });
+            Assert.Equal(new object[] { 180m, 100m }, new[] { first["CostAmountTotal"], first["FactprofitAmountTotal"] });
         }
 
         /// <summary>
@@ -83,7 +71,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessAnalysis
         [Fact]
         public void ByMonthsTicksTheGradesSavedIn010304()
         {
-            SaveGrade();
+            _session.SaveGrade();
 
             FrmBestsellersAnalysisByMonths screen = FrmBestsellersAnalysisByMonths.Instance();
             screen.Show();

@@ -43,6 +43,34 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
             Assert.True(previewEnabled);
         }
 
+        /// <summary>
+        /// 010609's 票据类型 filter offers the invoice types (as 新建 does) and lists the layouts of
+        /// the one chosen: the order layout under 普通订单 (2), none under 安排单.
+        /// </summary>
+        [Fact]
+        public void TypeFilterOffersTheInvoiceTypesAndListsTheLayoutsOfTheOneChosen()
+        {
+            FrmInvoice screen = FrmInvoice.Instance();
+            screen.Show();
+            Application.DoEvents();
+            Framework.Controls.ComboBoxEx types = InvoiceSession.Control<Framework.Controls.ComboBoxEx>(screen, "cbxInvoiceType");
+            DataTable offered = (DataTable)types.DataSource;
+            types.SelectedValue = "2";
+            InvoiceSession.Control<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            string[] ofOrders = InvoiceSession.Control<DataGridView>(screen, "dgvInvoice").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["InvoiceLayoutName"].Value)).ToArray();
+            types.SelectedValue = "ARRANGEMENT";
+            InvoiceSession.Control<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            int ofArrangements = InvoiceSession.Control<DataGridView>(screen, "dgvInvoice").Rows.Count;
+            screen.Close();
+
+            Assert.Contains(offered.Rows.Cast<DataRow>(), r => "2".Equals(r["BeginLetterCode"]) && "普通订单".Equals(r["InvoiceName"]));
+            Assert.Equal(new[] { "订单格式" }, ofOrders);
+            Assert.Equal(0, ofArrangements);
+            Assert.Equal(new[] { Framework.VelnoMex.Messages.MESSAGE_W014 }, _session.Messages);
+        }
+
         [Fact]
         public void LayoutEditedInTheDesignerIsSavedWithItsNewItem()
         {

@@ -81,12 +81,13 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
 
         /// <summary>
         /// Saves a sale as the sales dialog does (OrderManageLogic.SaveSales): goods lines
-        /// (code, quantity, price), the amount received in cash, the given salesman.
+        /// (code, quantity, price and, where given, the goods' CodeID), the amount received in
+        /// cash, the given salesman.
         /// </summary>
         public static void SaveSales(int staffID, decimal received, params object[][] lines)
         {
-            DataTable detail = Table("SalesDetail", new[] { "Code", "SalesQuantity", "SalesPrice", "Amount" },
-                lines.Select(l => new[] { l[0], l[1], l[2], (decimal)l[1] * (decimal)l[2] }).ToArray());
+            DataTable detail = Table("SalesDetail", new[] { "Code", "SalesQuantity", "SalesPrice", "Amount", "CodeID" },
+                lines.Select(l => new[] { l[0], l[1], l[2], (decimal)l[1] * (decimal)l[2], l.Length > 3 ? l[3] : 0 }).ToArray());
             decimal total = detail.Rows.Cast<DataRow>().Sum(r => (decimal)r["Amount"]);
             DataTable receipts = Table("Receivable", new[] { "SettlementTypeID", "SettlementTypeName", "ReceivableSum" }, new object[] { 1, "现金", received });
             Sales sales = new Sales
@@ -97,6 +98,46 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             int salesID = 0;
             string errorMsg = string.Empty, salesNo = string.Empty, remarks = string.Empty;
             OrderManageLogic.Instance.SaveSales(sales, ref salesID, ref errorMsg, ref salesNo, ref remarks);
+        }
+
+        /// <summary>
+        /// Saves goods as 商品编码 (010307) does (GoodsBaseDataLogic.SaveGoodsCode); their CodeID.
+        /// </summary>
+        public static int SaveGoods(string code, int kindID)
+        {
+            return GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = code, KindID = kindID, ValueFlag = 1 });
+        }
+
+        /// <summary>
+        /// Saves an enter of goods lines (CodeID, quantity, price) into warehouse 1 as the enter
+        /// screens do (InventoryLogic.SaveEnterData).
+        /// </summary>
+        public static void SaveEnter(params object[][] lines)
+        {
+            DataTable detail = Table("EnterDetailData", new[] { "CodeID", "WarehouseID", "EnterQuantity", "EnterPrice", "EnterSum" },
+                lines.Select(l => new[] { l[0], 1, l[1], l[2], (decimal)l[1] * (decimal)l[2] }).ToArray());
+            int enterID = 0;
+            InventoryLogic.Instance.SaveEnterData(new Enter { EnterType = 1, EnterDetailData = detail }, ref enterID);
+        }
+
+        /// <summary>
+        /// Saves a grade in 商品等级 (010304), as the reports' grade lists need one ticked; its
+        /// message is not kept.
+        /// </summary>
+        public void SaveGrade()
+        {
+            Framework.Controls.FrmGoodsGrade grades = Framework.Controls.FrmGoodsGrade.Instance();
+            grades.Show();
+            Application.DoEvents();
+            DataTable gradeRows = (DataTable)Control<DataGridView>(grades, "dgvGoodsGrade").DataSource;
+            DataRow grade = gradeRows.NewRow();
+            grade["GradeName"] = "正品";
+            grade["ValueFlag"] = 1;
+            gradeRows.Rows.Add(grade);
+            Control<Button>(grades, "btnSave").PerformClick();
+            Application.DoEvents();
+            grades.Close();
+            Messages.Clear();
         }
 
         public static T Control<T>(Control form, string name) where T : class

@@ -1,0 +1,80 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Tests.ReportManager;
+using Brisalin.LANLEVO.View.BusinessReport;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.BusinessReport
+{
+    /// <summary>
+    /// The business reports (005) computed from documents saved as their screens save them: the
+    /// sales margin (21030204) and store sales (21030203) from a sale, the inventory age (21040307)
+    /// and the inventory following (21030303) from an enter.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class SalesAndStockReportTests : IDisposable
+    {
+        private readonly ReportSession _session = new ReportSession();
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        private static DataTable Search(Form screen, string toolbar, string grid)
+        {
+            screen.Show();
+            Application.DoEvents();
+            ReportSession.Click(screen, toolbar, "tsbtnSearch");
+            DataTable listed = ReportSession.Control<DataGridView>(screen, grid).DataSource as DataTable;
+            screen.Close();
+            return listed;
+        }
+
+        /// <summary>
+        /// Each sales line costs its goods' enter price: 4 × 120 sold, entered at 40, is 160 cost and
+        /// 320 profit; a sale of two kinds is one store-sales row per kind, its total on the first.
+        /// </summary>
+        [Fact]
+        public void SalesReportsCostTheLinesAtTheirEnterPriceAndSplitTheSaleByKind()
+        {
+            int floor = ReportSession.SaveGoods("G001", 1);
+            int tile = ReportSession.SaveGoods("G002", 2);
+            ReportSession.SaveEnter(new object[] { floor, 10m, 40m });
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 4m, 120m, floor }, new object[] { "G002", 6m, 50m, tile });
+
+            DataTable margin = Search(FrmSalesMarginReport.Instance(), "tsrOrderOperate", "dgvSalesMargin");
+            DataTable store = Search(FrmStoreSalesStatistics.Instance(), "tsrOperate", "dgvStoreSales");
+
+            Assert.Empty(_session.Messages);
+            DataRow g001 = margin.Select("Code = 'G001'").Single();
+            Assert.Equal(new[] { 480m, 160m, 320m }, new[] { g001["SalesAmount"], g001["CostAmount"], g001["ProfitAmount"] }.Select(Convert.ToDecimal));
+            Assert.Equal(new[] { 4m, 6m }, store.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["SalesQuantity" + r["KindID"]])));
+            Assert.Equal(new[] { 780m, 0m }, store.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["TotalAmount"])));
+        }
+
+        /// <summary>
+        /// An enter of today is stock of the first age band (up to 90 days) at its price, and the
+        /// following lists it with the stock it leaves and the goods' subtotal.
+        /// </summary>
+        [Fact]
+        public void StockReportsAgeAndFollowTheSavedEnter()
+        {
+            int floor = ReportSession.SaveGoods("G001", 1);
+            ReportSession.SaveEnter(new object[] { floor, 10m, 40m });
+            _session.SaveGrade();
+
+            DataTable age = Search(FrmInventoryAgeReport.Instance(), "tsrOrderOperate", "dgvInventoryAge");
+            DataTable following = Search(FrmInventoryFollowing.Instance(), "tsrOperate", "dgvInventoryDetail");
+
+            Assert.Empty(_session.Messages);
+            DataRow stock = age.Rows.Cast<DataRow>().Single();
+            Assert.Equal("G001", stock["Code"]);
+            Assert.Equal(new[] { 10m, 400m, 10m }, new[] { stock["Quantityone"], stock["Amountone"], stock["subtotalQuantity"] }.Select(Convert.ToDecimal));
+            Assert.Equal(new[] { "G001", "小计" }, following.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"] is DBNull ? r["OnlyCode"] : r["Code"])));
+            Assert.Equal(10m, Convert.ToDecimal(following.Rows[0]["InventoryQuantity"]));
+        }
+    }
+}
