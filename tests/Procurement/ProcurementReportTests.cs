@@ -47,5 +47,32 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 Assert.True(orderStatusOffered);
             }
         }
+
+        [Fact]
+        public void DeliveryReportListsTheSavedDeliveryAndItsLinesWithTheirQuantities()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                ProcurementApplyTests.SaveDeliveryFromApply();
+
+                FrmProcurementDeliveryReport screen = FrmProcurementDeliveryReport.Instance();
+                screen.Show();
+                Application.DoEvents();
+                ProcurementSession.Field<ToolStripButton>(screen, "tsbtnSearch").PerformClick();
+                Application.DoEvents();
+                DataTable deliveries = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvDelivery").DataSource;
+                // 明细 tab: the lines of the deliveries, with what was delivered, entered and returned.
+                ProcurementSession.Find<TabControl>(screen, "tabDetail").SelectedIndex = 1;
+                ProcurementSession.Field<ToolStripButton>(screen, "tsbtnSearch").PerformClick();
+                Application.DoEvents();
+                DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvDeliveryDetail").DataSource;
+                screen.Close();
+
+                Assert.DoesNotContain("没有找到符合条件的数据！", session.Messages);
+                Assert.Equal(800m, Assert.Single(deliveries.Rows.Cast<DataRow>())["GoodsAmount"]);
+                Assert.Equal(new object[] { "SX-001", 10m, 0m, 500m, "SX-002", 6m, 0m, 300m },
+                    lines.Rows.Cast<DataRow>().SelectMany(r => new object[] { r["Code"], System.Convert.ToDecimal(r["OrderQuantity"]), System.Convert.ToDecimal(r["ReturnQuantity"]), System.Convert.ToDecimal(r["OrderSum"]) }));
+            }
+        }
     }
 }
