@@ -706,7 +706,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     node = new TreeNode();
                     node.Name = dt.Columns[i].ColumnName;
                     node.Text = dt.Columns[i].Caption;
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                     column.HeaderText = dt.Columns[i].Caption;        //行头文本
 
                     column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
@@ -743,7 +743,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             leafNode.Text = "出库数量";
                             node.Nodes.Add(leafNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "出库数量";
                             column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
 
@@ -759,7 +759,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             leafNode.Text = "出库成本金额";
                             node.Nodes.Add(leafNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "出库成本金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
                             if (column.Name.Contains("DeliveryAmount"))
@@ -788,7 +788,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             leafNode.Text = "出库数量";
                             node.Nodes.Add(leafNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "出库数量";
                             column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
                             dgvDetail.Columns.Add(column);
@@ -803,7 +803,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             leafNode.Text = "出库成本金额";
                             node.Nodes.Add(leafNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "出库成本金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
                             if (column.Name.Contains("DeliveryAmount"))
@@ -829,7 +829,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             leafNode.Text = "出库数量";
                             node.Nodes.Add(leafNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "出库数量";
                             column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
 
@@ -845,7 +845,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             leafNode.Text = "出库成本金额";
                             node.Nodes.Add(leafNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "出库成本金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
                             if (column.Name.Contains("DeliveryAmount"))
@@ -879,7 +879,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         leafNode.Text = "数量";
                         node.Nodes.Add(leafNode);
 
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                         column.HeaderText = "数量";
                         column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
 
@@ -895,7 +895,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         leafNode.Text = "金额";
                         node.Nodes.Add(leafNode);
 
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                         column.HeaderText = "金额";
                         column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
                         if (column.Name.Contains("OtherDeliveryAmount"))
@@ -920,7 +920,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     leafNode.Text = "出库数量";
                     node.Nodes.Add(leafNode);
 
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                     column.HeaderText = "出库数量";
                     column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
 
@@ -936,7 +936,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     leafNode.Text = "出库成本金额";
                     node.Nodes.Add(leafNode);
 
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                     column.HeaderText = "出库成本金额";
                     column.CellTemplate = new DataGridViewTextBoxCell();     //列单元
                     if (column.Name.Contains("TotalDeliveryAmount"))

@@ -442,7 +442,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         node=new TreeNode();
                                         node.Name = returnTable.Columns[j].ColumnName;
                                         node.Text=returnTable.Columns[j].Caption;
-                                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                                     }
                                     else
                                     {
@@ -481,7 +481,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         subNode.Name = returnTable.Columns[j].ColumnName + (i + 1);
                                         subNode.Text = returnTable.Columns[j].Caption;
                                         node.Nodes.Add(subNode);
-                                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                                         //列的属性
                                         column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                                     }
@@ -523,7 +523,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                     subNode.Name = returnTable.Columns[j].ColumnName + (i + 1);
                                     subNode.Text = returnTable.Columns[j].Caption;
                                     node.Nodes.Add(subNode);
-                                    this.dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                                    this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                                 }
                             }
                         }
@@ -540,7 +540,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         subNode.Name = "TotalCurrentAmount";
                         subNode.Text = "本期";
                         node.Nodes.Add(subNode);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                         column.HeaderText = "本期";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("TotalCurrentAmount"))
@@ -556,7 +556,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         subNode.Name = "TotalSameAmount";
                         subNode.Text = "同期";
                         node.Nodes.Add(subNode);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                         column.HeaderText = "同期";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("TotalSameAmount"))
@@ -572,7 +572,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         subNode.Name = "TotalIncrease";
                         subNode.Text = "同比增长率";
                         node.Nodes.Add(subNode);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                         column.HeaderText = "同比增长率";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("TotalIncrease"))

@@ -708,7 +708,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         parentNode.Name = returnTable.Columns[i].ColumnName;
                         parentNode.Text = returnTable.Columns[i].Caption;
 
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                         column.HeaderText = returnTable.Columns[i].Caption;
 
@@ -750,7 +750,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Text = "出库金额";
                             parentNode.Nodes.Add(childNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                             column.HeaderText = "出库金额";
 
@@ -776,7 +776,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Text = "出库成本";
                             parentNode.Nodes.Add(childNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                             column.HeaderText = "出库成本";
 
@@ -804,7 +804,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Text = "出库利润";
                             parentNode.Nodes.Add(childNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                             column.HeaderText = "出库利润";
 
@@ -835,7 +835,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Text = "出库金额";
                             parentNode.Nodes.Add(childNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                             column.HeaderText = "出库金额";
 
@@ -861,7 +861,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Text = "出库成本";
                             parentNode.Nodes.Add(childNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                             column.HeaderText = "出库成本";
 
@@ -889,7 +889,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Text = "出库利润";
                             parentNode.Nodes.Add(childNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                             column.HeaderText = "出库利润";
 
@@ -920,7 +920,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Text = "出库金额";
                             parentNode.Nodes.Add(childNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                             column.HeaderText = "出库金额";
 
@@ -946,7 +946,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Text = "出库成本";
                             parentNode.Nodes.Add(childNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                             column.HeaderText = "出库成本";
 
@@ -974,7 +974,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Text = "出库利润";
                             parentNode.Nodes.Add(childNode);
 
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                             column.HeaderText = "出库利润";
 
@@ -1010,7 +1010,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         childNode.Text = "出库金额";
                         parentNode.Nodes.Add(childNode);
 
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                         column.HeaderText = "出库金额";
 
@@ -1036,7 +1036,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         childNode.Text = "出库成本";
                         parentNode.Nodes.Add(childNode);
 
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                         column.HeaderText = "出库成本";
 
@@ -1064,7 +1064,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         childNode.Text = "出库利润";
                         parentNode.Nodes.Add(childNode);
 
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                         column.HeaderText = "出库利润";
 
@@ -1096,7 +1096,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     childNode.Text = "出库金额";
                     parentNode.Nodes.Add(childNode);
 
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                     column.HeaderText = "出库金额";
 
@@ -1122,7 +1122,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     childNode.Text = "出库成本";
                     parentNode.Nodes.Add(childNode);
 
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                     column.HeaderText = "出库成本";
 
@@ -1149,7 +1149,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     childNode.Text = "出库利润";
                     parentNode.Nodes.Add(childNode);
 
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
 
                     column.HeaderText = "出库利润";
 

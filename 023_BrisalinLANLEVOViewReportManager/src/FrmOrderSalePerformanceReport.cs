@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
@@ -403,13 +403,13 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             if (!string.IsNullOrEmpty(cboInvoiceType.Text))
             {
-                // Only codes C01 and C03 are mapped, to 0 and 1. Any other code leaves InvoiceType
-                // at its default.
-                if ("C01".Equals(cboInvoiceType.SelectedValue + ""))
+                // The two business functions the list offers are mapped: the order to 0, the sale
+                // to 1.
+                if (Constant.BusinessFunction.Sales_Order.ToString().Equals(cboInvoiceType.SelectedValue + ""))
                 {
                     _performance.InvoiceType = 0;
                 }
-                else if ("C03".Equals(cboInvoiceType.SelectedValue + ""))
+                else if (Constant.BusinessFunction.Sales_Bill.ToString().Equals(cboInvoiceType.SelectedValue + ""))
                 {
                     _performance.InvoiceType = 1;
                 }

@@ -576,7 +576,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     node = new TreeNode();
                     node.Name = "OrganizationName";
                     node.Text = "部门";
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
 
 
                     for (int i = 0; i <= dtCategory.Rows.Count - 1; i++)
@@ -599,7 +599,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                 subNode.Name = detail.Key + dtCategory.Rows[i]["KindID"];
                                 subNode.Text = detail.Value;
                                 node.Nodes.Add(subNode);
-                                dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                                dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
 
                                 column.HeaderText = detail.Value;
                                 column.CellTemplate = new DataGridViewTextBoxCell();
@@ -627,7 +627,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                 subNode.Name = detail.Key + dtCategory.Rows[i]["SeriesID"];
                                 subNode.Text = detail.Value;
                                 node.Nodes.Add(subNode);
-                                dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                                dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
 
                                 column.HeaderText = detail.Value;
                                 column.CellTemplate = new DataGridViewTextBoxCell();
@@ -655,7 +655,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                 subNode.Name = detail.Key + dtCategory.Rows[i]["BrandID"];
                                 subNode.Text = detail.Value;
                                 node.Nodes.Add(subNode);
-                                dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                                dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
 
                                 column.HeaderText = detail.Value;
                                 column.CellTemplate = new DataGridViewTextBoxCell();
@@ -685,7 +685,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             subNode.Name = "Other" + detail.Key;
                             subNode.Text = detail.Value;
                             node.Nodes.Add(subNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
 
                             column.HeaderText = detail.Value;
                             column.CellTemplate = new DataGridViewTextBoxCell();
@@ -712,7 +712,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         subNode.Name = "Total" + detail.Key;
                         subNode.Text = detail.Value;
                         node.Nodes.Add(subNode);
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
 
                         column.HeaderText = detail.Value;
                         column.CellTemplate = new DataGridViewTextBoxCell();
@@ -734,7 +734,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     node = new TreeNode();
                     node.Name = "OrganizationID";
                     node.Text = "部门ID";
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
 
                     // The header has two levels: the group name and, under it, the nine metric
                     // names.

@@ -394,7 +394,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         ttreeNode = new TreeNode();
                                         ttreeNode.Name = dt.Columns[j].ColumnName;
                                         ttreeNode.Text = dt.Columns[j].Caption;
-                                        dgvDetail.ColumnTreeViewNode.Nodes.Add(ttreeNode);
+                                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(ttreeNode);
                                     }
                                     else
                                     {
@@ -433,7 +433,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         treeNode.Name = dt.Columns[j].ColumnName + (i + 1);
                                         treeNode.Text = dt.Columns[j].Caption;
                                         ttreeNode.Nodes.Add(treeNode);
-                                        dgvDetail.ColumnTreeViewNode.Nodes.Add(ttreeNode);
+                                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(ttreeNode);
                                         dgvcolumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                                     }
                                     dgvcolumn.HeaderText = dt.Columns[j].Caption;
@@ -480,7 +480,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         treeNode.Name = dt.Columns[j].ColumnName + (i + 1);
                                         treeNode.Text = dt.Columns[j].Caption;
                                         ttreeNode.Nodes.Add(treeNode);
-                                        dgvDetail.ColumnTreeViewNode.Nodes.Add(ttreeNode);
+                                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(ttreeNode);
                                     }
                                 }
                             }
@@ -500,7 +500,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeNode.Name = "TotalCurrentAmount";
                         treeNode.Text = "本期";
                         ttreeNode.Nodes.Add(treeNode);
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(ttreeNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(ttreeNode);
                         dgvcolumn.HeaderText = "本期";
                         dgvcolumn.CellTemplate = new DataGridViewTextBoxCell();
                         if (dgvcolumn.Name.Contains("TotalCurrentAmount"))
@@ -517,7 +517,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeNode.Name = "TotalSameAmount";
                         treeNode.Text = "同期";
                         ttreeNode.Nodes.Add(treeNode);
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(ttreeNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(ttreeNode);
                         dgvcolumn.HeaderText = "同期";
                         dgvcolumn.CellTemplate = new DataGridViewTextBoxCell();
                         if (dgvcolumn.Name.Contains("TotalSameAmount"))
@@ -534,7 +534,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeNode.Name = "TotalIncrease";
                         treeNode.Text = "同比增长率";
                         ttreeNode.Nodes.Add(treeNode);
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(ttreeNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(ttreeNode);
                         dgvcolumn.HeaderText = "同比增长率";
                         dgvcolumn.CellTemplate = new DataGridViewTextBoxCell();
                         if (dgvcolumn.Name.Contains("TotalIncrease"))

@@ -427,7 +427,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         parentNode = new TreeNode();
                                         parentNode.Name = dt.Columns[j].ColumnName;
                                         parentNode.Text = dt.Columns[j].Caption;
-                                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
                                     }
                                     else
                                     {
@@ -493,7 +493,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         // CurrentQuantity first of the six.
                                         parentNode1.Nodes.Add(parentNode2);
 
-                                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
                                         col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                                     }
 
@@ -571,7 +571,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                     // in the source table.
                                     parentNode1.Nodes.Add(parentNode2);
 
-                                    this.dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                                    this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
                                 }
                             }
                         }
@@ -595,7 +595,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         parentNode2.Name = "TCurrentQuantity";
                         parentNode2.Text = "数量";
                         parentNode1.Nodes.Add(parentNode2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
                         col.HeaderText = "数量";
                         col.CellTemplate = new DataGridViewTextBoxCell();
                         this.dgvDetail.Columns.Add(col);
@@ -608,7 +608,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         parentNode2.Name = "TCurrentAmount";
                         parentNode2.Text = "金额";
                         parentNode1.Nodes.Add(parentNode2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
                         col.HeaderText = "金额";
                         col.CellTemplate = new DataGridViewTextBoxCell();
                         if (col.Name.Contains("TCurrentAmount"))
@@ -630,7 +630,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         parentNode2.Name = "TSameQuantity";
                         parentNode2.Text = "数量";
                         parentNode1.Nodes.Add(parentNode2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
                         col.HeaderText = "数量";
                         col.CellTemplate = new DataGridViewTextBoxCell();
                         this.dgvDetail.Columns.Add(col);
@@ -643,7 +643,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         parentNode2.Name = "TSameAmount";
                         parentNode2.Text = "金额";
                         parentNode1.Nodes.Add(parentNode2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
                         col.HeaderText = "金额";
                         col.CellTemplate = new DataGridViewTextBoxCell();
                         if (col.Name.Contains("TSameAmount"))
@@ -665,7 +665,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         parentNode2.Name = "TIncreaseQuantity";
                         parentNode2.Text = "数量";
                         parentNode1.Nodes.Add(parentNode2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
                         col.HeaderText = "数量";
                         col.CellTemplate = new DataGridViewTextBoxCell();
                         if (col.Name.Contains("TIncreaseQuantity"))
@@ -682,7 +682,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         parentNode2.Name = "TIncreaseAmount";
                         parentNode2.Text = "金额";
                         parentNode1.Nodes.Add(parentNode2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(parentNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(parentNode);
                         col.HeaderText = "金额";
                         col.CellTemplate = new DataGridViewTextBoxCell();
                         if (col.Name.Contains("TIncreaseAmount"))

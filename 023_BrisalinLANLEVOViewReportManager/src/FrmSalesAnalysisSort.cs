@@ -400,7 +400,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         treeNode = new TreeNode();
                                         treeNode.Name = dt.Columns[j].ColumnName;
                                         treeNode.Text = dt.Columns[j].Caption;
-                                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                                     }
                                     else
                                     {
@@ -438,7 +438,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         tn.Name = dt.Columns[j].ColumnName + (i + 1);
                                         tn.Text = dt.Columns[j].Caption;
                                         treeNode.Nodes.Add(tn);
-                                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                                         //修改默认金额列右对齐
                                         gridViewColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                                     }
@@ -486,7 +486,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         tn.Name = dt.Columns[j].ColumnName + (i + 1);
                                         tn.Text = dt.Columns[j].Caption;
                                         treeNode.Nodes.Add(tn);
-                                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                                     }
                                 }
                             }
@@ -509,7 +509,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         tn.Name = "TotalCurrentAmount";
                         tn.Text = "本期";
                         treeNode.Nodes.Add(tn);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         gridViewColumn.HeaderText = "本期";
                         gridViewColumn.CellTemplate = new DataGridViewTextBoxCell();
                         if (gridViewColumn.Name.Contains("TotalCurrentAmount"))
@@ -527,7 +527,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         tn.Name = "TotalSameAmount";
                         tn.Text = "同期";
                         treeNode.Nodes.Add(tn);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         gridViewColumn.HeaderText = "同期";
                         gridViewColumn.CellTemplate = new DataGridViewTextBoxCell();
                         if (gridViewColumn.Name.Contains("TotalSameAmount"))
@@ -545,7 +545,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         tn.Name = "TotalIncrease";
                         tn.Text = "同比增长率";
                         treeNode.Nodes.Add(tn);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         gridViewColumn.HeaderText = "同比增长率";
                         gridViewColumn.CellTemplate = new DataGridViewTextBoxCell();
                         if (gridViewColumn.Name.Contains("TotalIncrease"))

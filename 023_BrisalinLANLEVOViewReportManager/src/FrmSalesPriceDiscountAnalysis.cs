@@ -480,7 +480,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         firstNode = new TreeNode();
                         firstNode.Name = customerRank.Columns[columnIndex].ColumnName;
                         firstNode.Text = customerRank.Columns[columnIndex].Caption;
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(firstNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(firstNode);
                         newColumn.HeaderText = customerRank.Columns[columnIndex].Caption;
                         newColumn.CellTemplate = new DataGridViewTextBoxCell();
                         dgvDetail.Columns.Add(newColumn);
@@ -608,7 +608,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         subNode.Name = kvp.Key + m;
                         subNode.Text = kvp.Value;
                         firstNode.Nodes.Add(subNode);
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(firstNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(firstNode);
                         newColumn.HeaderText = kvp.Value;
                         newColumn.CellTemplate = new DataGridViewTextBoxCell();
                         if (newColumn.Name.Contains("Amount"))

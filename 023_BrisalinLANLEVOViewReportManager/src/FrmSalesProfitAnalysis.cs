@@ -382,7 +382,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                         treeNode = new TreeNode();
                                         treeNode.Name = dt.Columns[j].ColumnName;
                                         treeNode.Text = dt.Columns[j].Caption;
-                                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                                     }
                                     else
                                     {
@@ -460,7 +460,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                             treeNodeTemp.Nodes.Add(treeNodeTemp2);
                                         }
 
-                                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                                         #endregion
 
                                         column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -549,7 +549,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                     }
                                     #endregion
 
-                                    this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                                    this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
 
                                     #endregion
                                 }
@@ -573,7 +573,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeNodeTemp2.Name = "TCurrentAmount";
                         treeNodeTemp2.Text = "收入";
                         treeNodeTemp.Nodes.Add(treeNodeTemp2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
 
                         column.HeaderText = "收入";
                         column.CellTemplate = new DataGridViewTextBoxCell();
@@ -591,7 +591,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeNodeTemp2.Name = "TCurrentCostAmount";
                         treeNodeTemp2.Text = "成本";
                         treeNodeTemp.Nodes.Add(treeNodeTemp2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         column.HeaderText = "成本";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("TCurrentCostAmount"))
@@ -608,7 +608,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeNodeTemp2.Name = "TCurrentProfitAmount";
                         treeNodeTemp2.Text = "利润";
                         treeNodeTemp.Nodes.Add(treeNodeTemp2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         column.HeaderText = "利润";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("TCurrentProfitAmount"))
@@ -631,7 +631,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeNodeTemp2.Name = "TSameAmount";
                         treeNodeTemp2.Text = "收入";
                         treeNodeTemp.Nodes.Add(treeNodeTemp2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         column.HeaderText = "收入";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("TSameAmount"))
@@ -648,7 +648,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeNodeTemp2.Name = "TSameCostAmount";
                         treeNodeTemp2.Text = "成本";
                         treeNodeTemp.Nodes.Add(treeNodeTemp2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         column.HeaderText = "成本";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("TSameCostAmount"))
@@ -665,7 +665,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeNodeTemp2.Name = "TSameProfitAmount";
                         treeNodeTemp2.Text = "利润";
                         treeNodeTemp.Nodes.Add(treeNodeTemp2);
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         column.HeaderText = "利润";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("TSameProfitAmount"))
@@ -686,7 +686,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeNodeTemp2.Text = "利润同比增长率";
                         treeNode.Nodes.Add(treeNodeTemp2);
 
-                        this.dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        this.dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         column.HeaderText = "利润同比增长率";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("TProfitIncrease"))

@@ -760,7 +760,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     rootnode = new TreeNode();
                     rootnode.Name = "AccountName";
                     rootnode.Text = "业务账套";
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(rootnode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(rootnode);
                     //业务账套
                     column = new DataGridViewColumn();
                     column.Name = "AccountName";
@@ -772,7 +772,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     rootnode = new TreeNode();
                     rootnode.Name = "Quarters";
                     rootnode.Text = "分析粒度";
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(rootnode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(rootnode);
                     column = new DataGridViewColumn();
                     column.Name = "Quarters";
                     column.DataPropertyName = "Quarters";
@@ -795,7 +795,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     node.Name = "CurrentAmount";
                     node.Text = "收入";
                     rootnode.Nodes.Add(node);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(rootnode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(rootnode);
                     column.HeaderText = "收入";
                     if (column.Name.Contains("CurrentAmount"))
                     {
@@ -812,7 +812,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     node.Name = "CurrentCostAmount";
                     node.Text = "成本";
                     rootnode.Nodes.Add(node);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(rootnode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(rootnode);
                     column.HeaderText = "成本";
                     if (column.Name.Contains("CurrentCostAmount"))
                     {
@@ -829,7 +829,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     node.Name = "CurrentProfitAmount";
                     node.Text = "利润";
                     rootnode.Nodes.Add(node);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(rootnode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(rootnode);
                     column.HeaderText = "利润";
                     if (column.Name.Contains("CurrentProfitAmount"))
                     {
@@ -850,7 +850,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     node.Name = "SameAmount";
                     node.Text = "收入";
                     rootnode.Nodes.Add(node);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(rootnode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(rootnode);
                     column.HeaderText = "收入";
                     if (column.Name.Contains("SameAmount"))
                     {
@@ -867,7 +867,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     node.Name = "SameCostAmount";
                     node.Text = "成本";
                     rootnode.Nodes.Add(node);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(rootnode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(rootnode);
                     column.HeaderText = "成本";
                     if (column.Name.Contains("SameCostAmount"))
                     {
@@ -884,7 +884,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     node.Name = "SameProfitAmount";
                     node.Text = "利润";
                     rootnode.Nodes.Add(node);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(rootnode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(rootnode);
                     column.HeaderText = "利润";
                     if (column.Name.Contains("SameProfitAmount"))
                     {
@@ -903,7 +903,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // levels.
                     rootnode.Name = "Increase";
                     rootnode.Text = "利润同比增长率";
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(rootnode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(rootnode);
                     if (column.Name.Contains("Increase"))
                     {
                         // Two fixed decimals without group separators, independent of the amount

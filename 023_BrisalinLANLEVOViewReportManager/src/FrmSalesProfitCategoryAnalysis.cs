@@ -535,7 +535,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         node = new TreeNode();
                         node.Name = tbl.Columns[i].ColumnName;
                         node.Text = tbl.Columns[i].Caption;
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                         column.HeaderText = tbl.Columns[i].Caption;
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         dgvDetail.Columns.Add(column);
@@ -563,7 +563,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Name = "Amount" + kindTag.Rows[i]["KindID"];
                             childNode.Text = "销售金额";
                             node.Nodes.Add(childNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "销售金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();
                             if (column.Name.Contains("Amount"))
@@ -580,7 +580,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Name = "CostAmount" + kindTag.Rows[i]["KindID"];
                             childNode.Text = "成本金额";
                             node.Nodes.Add(childNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "成本金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();
                             if (column.Name.Contains("CostAmount"))
@@ -597,7 +597,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Name = "ProfitAmount" + kindTag.Rows[i]["KindID"];
                             childNode.Text = "利润金额";
                             node.Nodes.Add(childNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "利润金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();
                             if (column.Name.Contains("ProfitAmount"))
@@ -620,7 +620,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Name = "Amount" + kindTag.Rows[i]["SeriesID"];
                             childNode.Text = "销售金额";
                             node.Nodes.Add(childNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "销售金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();
                             if (column.Name.Contains("Amount"))
@@ -637,7 +637,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Name = "CostAmount" + kindTag.Rows[i]["SeriesID"];
                             childNode.Text = "成本金额";
                             node.Nodes.Add(childNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "成本金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();
                             if (column.Name.Contains("CostAmount"))
@@ -654,7 +654,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Name = "ProfitAmount" + kindTag.Rows[i]["SeriesID"];
                             childNode.Text = "利润金额";
                             node.Nodes.Add(childNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "利润金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();
                             if (column.Name.Contains("ProfitAmount"))
@@ -677,7 +677,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Name = "Amount" + kindTag.Rows[i]["BrandID"];
                             childNode.Text = "销售金额";
                             node.Nodes.Add(childNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "销售金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();
                             if (column.Name.Contains("Amount"))
@@ -694,7 +694,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Name = "CostAmount" + kindTag.Rows[i]["BrandID"];
                             childNode.Text = "成本金额";
                             node.Nodes.Add(childNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "成本金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();
                             if (column.Name.Contains("CostAmount"))
@@ -711,7 +711,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             childNode.Name = "ProfitAmount" + kindTag.Rows[i]["BrandID"];
                             childNode.Text = "利润金额";
                             node.Nodes.Add(childNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                             column.HeaderText = "利润金额";
                             column.CellTemplate = new DataGridViewTextBoxCell();
                             if (column.Name.Contains("ProfitAmount"))
@@ -740,7 +740,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         childNode.Name = "OtherAmount";
                         childNode.Text = "销售金额";
                         node.Nodes.Add(childNode);
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                         column.HeaderText = "销售金额";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("OtherAmount"))
@@ -757,7 +757,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         childNode.Name = "OtherCostAmount";
                         childNode.Text = "成本金额";
                         node.Nodes.Add(childNode);
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                         column.HeaderText = "成本金额";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("OtherCostAmount"))
@@ -774,7 +774,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         childNode.Name = "OtherProfitAmount";
                         childNode.Text = "利润金额";
                         node.Nodes.Add(childNode);
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                         column.HeaderText = "利润金额";
                         column.CellTemplate = new DataGridViewTextBoxCell();
                         if (column.Name.Contains("OtherProfitAmount"))
@@ -800,7 +800,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     childNode.Name = "ToTalAmount";
                     childNode.Text = "销售金额";
                     node.Nodes.Add(childNode);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                     column.HeaderText = "销售金额";
                     column.CellTemplate = new DataGridViewTextBoxCell();
                     if (column.Name.Contains("ToTalAmount"))
@@ -817,7 +817,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     childNode.Name = "ToTalCostAmount";
                     childNode.Text = "成本金额";
                     node.Nodes.Add(childNode);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                     column.HeaderText = "成本金额";
                     column.CellTemplate = new DataGridViewTextBoxCell();
                     if (column.Name.Contains("ToTalCostAmount"))
@@ -834,7 +834,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     childNode.Name = "ToTalProfitAmount";
                     childNode.Text = "利润金额";
                     node.Nodes.Add(childNode);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(node);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(node);
                     column.HeaderText = "利润金额";
                     column.CellTemplate = new DataGridViewTextBoxCell();
                     if (column.Name.Contains("ToTalProfitAmount"))

@@ -826,7 +826,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     treeNode = new TreeNode();
                     treeNode.Name = "SupplierName";
                     treeNode.Text = "供应商";
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
 
                     for (int i = 0; i <= categoryTable.Rows.Count - 1; i++)
                     {
@@ -843,7 +843,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             treeSonNode.Name = "OrderQuantity" + categoryTable.Rows[i]["KindID"];
                             treeSonNode.Text = "数量";
                             treeNode.Nodes.Add(treeSonNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                             dgvColumn.HeaderText = "数量";
                             dgvColumn.CellTemplate = new DataGridViewTextBoxCell();
                             dgvDetail.Columns.Add(dgvColumn);
@@ -856,7 +856,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             treeSonNode.Name = "Amount" + categoryTable.Rows[i]["KindID"];
                             treeSonNode.Text = "金额";
                             treeNode.Nodes.Add(treeSonNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                             dgvColumn.HeaderText = "金额";
                             dgvColumn.CellTemplate = new DataGridViewTextBoxCell();
                             if (dgvColumn.Name.Contains("Amount"))
@@ -878,7 +878,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             treeSonNode.Name = "OrderQuantity" + categoryTable.Rows[i]["SeriesID"];
                             treeSonNode.Text = "数量";
                             treeNode.Nodes.Add(treeSonNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                             dgvColumn.HeaderText = "数量";
                             dgvColumn.CellTemplate = new DataGridViewTextBoxCell();
                             dgvDetail.Columns.Add(dgvColumn);
@@ -891,7 +891,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             treeSonNode.Name = "Amount" + categoryTable.Rows[i]["SeriesID"];
                             treeSonNode.Text = "金额";
                             treeNode.Nodes.Add(treeSonNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                             dgvColumn.HeaderText = "金额";
                             dgvColumn.CellTemplate = new DataGridViewTextBoxCell();
                             if (dgvColumn.Name.Contains("Amount"))
@@ -913,7 +913,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             treeSonNode.Name = "OrderQuantity" + categoryTable.Rows[i]["BrandID"];
                             treeSonNode.Text = "数量";
                             treeNode.Nodes.Add(treeSonNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                             dgvColumn.HeaderText = "数量";
                             dgvColumn.CellTemplate = new DataGridViewTextBoxCell();
                             dgvDetail.Columns.Add(dgvColumn);
@@ -926,7 +926,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             treeSonNode.Name = "Amount" + categoryTable.Rows[i]["BrandID"];
                             treeSonNode.Text = "金额";
                             treeNode.Nodes.Add(treeSonNode);
-                            dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                            dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                             dgvColumn.HeaderText = "金额";
                             dgvColumn.CellTemplate = new DataGridViewTextBoxCell();
                             if (dgvColumn.Name.Contains("Amount"))
@@ -952,7 +952,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeSonNode.Name = "OtherOrderQuantity";
                         treeSonNode.Text = "数量";
                         treeNode.Nodes.Add(treeSonNode);
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         dgvColumn.HeaderText = "数量";
                         dgvColumn.CellTemplate = new DataGridViewTextBoxCell();
                         dgvDetail.Columns.Add(dgvColumn);
@@ -965,7 +965,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         treeSonNode.Name = "OtherAmount";
                         treeSonNode.Text = "金额";
                         treeNode.Nodes.Add(treeSonNode);
-                        dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                        dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                         dgvColumn.HeaderText = "金额";
                         dgvColumn.CellTemplate = new DataGridViewTextBoxCell();
                         if (dgvColumn.Name.Contains("OtherAmount"))
@@ -986,7 +986,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     treeSonNode.Name = "TotalOrderQuantity";
                     treeSonNode.Text = "数量";
                     treeNode.Nodes.Add(treeSonNode);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                     dgvColumn.HeaderText = "数量";
                     dgvColumn.CellTemplate = new DataGridViewTextBoxCell();
                     dgvDetail.Columns.Add(dgvColumn);
@@ -999,7 +999,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     treeSonNode.Name = "TotalAmount";
                     treeSonNode.Text = "金额";
                     treeNode.Nodes.Add(treeSonNode);
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
                     dgvColumn.HeaderText = "金额";
                     dgvColumn.CellTemplate = new DataGridViewTextBoxCell();
                     if (dgvColumn.Name.Contains("TotalAmount"))
@@ -1019,7 +1019,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     treeNode = new TreeNode();
                     treeNode.Name = "SupplierID";
                     treeNode.Text = "供应商ID";
-                    dgvDetail.ColumnTreeViewNode.Nodes.Add(treeNode);
+                    dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(treeNode);
 
                     // There are two header levels: the category name above 数量 and 金额. Each leaf
                     // node carries the same Name as its grid column.

@@ -557,7 +557,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 					thead = new TreeNode();
 					thead.Name = "WarehouseName";
 					thead.Text = "库区";
-					dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+					dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 
 					for (int i = 0; i <= dt.Rows.Count - 1; i++)
 					{
@@ -578,7 +578,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 							tchildhead.Name = "InventoryQuantity" + dt.Rows[i]["KindID"];
 							tchildhead.Text = "数量";
 							thead.Nodes.Add(tchildhead);
-							dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+							dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 							dgvClmInfo.HeaderText = "数量";
 							dgvClmInfo.CellTemplate = new DataGridViewTextBoxCell();
 							dgvDetail.Columns.Add(dgvClmInfo);
@@ -591,7 +591,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 							tchildhead.Name = "InventoryAmount" + dt.Rows[i]["KindID"];
 							tchildhead.Text = "金额";
 							thead.Nodes.Add(tchildhead);
-							dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+							dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 							dgvClmInfo.HeaderText = "金额";
 							dgvClmInfo.CellTemplate = new DataGridViewTextBoxCell();
 							if (dgvClmInfo.Name.Contains("InventoryAmount"))
@@ -613,7 +613,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 							tchildhead.Name = "InventoryQuantity" + dt.Rows[i]["SeriesID"];
 							tchildhead.Text = "数量";
 							thead.Nodes.Add(tchildhead);
-							dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+							dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 							dgvClmInfo.HeaderText = "数量";
 							dgvClmInfo.CellTemplate = new DataGridViewTextBoxCell();
 							dgvDetail.Columns.Add(dgvClmInfo);
@@ -626,7 +626,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 							tchildhead.Name = "InventoryAmount" + dt.Rows[i]["SeriesID"];
 							tchildhead.Text = "金额";
 							thead.Nodes.Add(tchildhead);
-							dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+							dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 							dgvClmInfo.HeaderText = "金额";
 							dgvClmInfo.CellTemplate = new DataGridViewTextBoxCell();
 							if (dgvClmInfo.Name.Contains("InventoryAmount"))
@@ -648,7 +648,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 							tchildhead.Name = "InventoryQuantity" + dt.Rows[i]["BrandID"];
 							tchildhead.Text = "数量";
 							thead.Nodes.Add(tchildhead);
-							dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+							dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 							dgvClmInfo.HeaderText = "数量";
 							dgvClmInfo.CellTemplate = new DataGridViewTextBoxCell();
 							dgvDetail.Columns.Add(dgvClmInfo);
@@ -661,7 +661,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 							tchildhead.Name = "InventoryAmount" + dt.Rows[i]["BrandID"];
 							tchildhead.Text = "金额";
 							thead.Nodes.Add(tchildhead);
-							dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+							dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 							dgvClmInfo.HeaderText = "金额";
 							dgvClmInfo.CellTemplate = new DataGridViewTextBoxCell();
 							if (dgvClmInfo.Name.Contains("InventoryAmount"))
@@ -687,7 +687,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 						tchildhead.Name = "OtherInventoryQuantity";
 						tchildhead.Text = "数量";
 						thead.Nodes.Add(tchildhead);
-						dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+						dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 						dgvClmInfo.HeaderText = "数量";
 						dgvClmInfo.CellTemplate = new DataGridViewTextBoxCell();
 						dgvDetail.Columns.Add(dgvClmInfo);
@@ -700,7 +700,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 						tchildhead.Name = "OtherInventoryAmount";
 						tchildhead.Text = "金额";
 						thead.Nodes.Add(tchildhead);
-						dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+						dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 						dgvClmInfo.HeaderText = "金额";
 						dgvClmInfo.CellTemplate = new DataGridViewTextBoxCell();
 						if (dgvClmInfo.Name.Contains("OtherInventoryAmount"))
@@ -722,7 +722,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 					tchildhead.Name = "TotalInventoryQuantity";
 					tchildhead.Text = "数量";
 					thead.Nodes.Add(tchildhead);
-					dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+					dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 					dgvClmInfo.HeaderText = "数量";
 					dgvClmInfo.CellTemplate = new DataGridViewTextBoxCell();
 					dgvDetail.Columns.Add(dgvClmInfo);
@@ -735,7 +735,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 					tchildhead.Name = "TotalInventoryAmount";
 					tchildhead.Text = "金额";
 					thead.Nodes.Add(tchildhead);
-					dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+					dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 					dgvClmInfo.HeaderText = "金额";
 					dgvClmInfo.CellTemplate = new DataGridViewTextBoxCell();
 					if (dgvClmInfo.Name.Contains("TotalInventoryAmount"))
@@ -757,7 +757,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 					thead = new TreeNode();
 					thead.Name = "WarehouseID";
 					thead.Text = "库区ID";
-					dgvDetail.ColumnTreeViewNode.Nodes.Add(thead);
+					dgvDetail.ColumnTreeViewNode.Nodes.AddOnce(thead);
 
 					// Two header levels: one parent node per category, plus Other and Total, each
 					// with quantity and amount children.

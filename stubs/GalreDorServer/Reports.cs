@@ -140,6 +140,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
+            Func<DataStore, Ask, DataTable[]> set;
+            if (Sets.TryGetValue(name.Name, out set))
+            {
+                result.Answer.AddRange(set(store, new Ask(inputs)));
+                return true;
+            }
             Func<DataStore, Ask, DataTable> report;
             if (!Answers.TryGetValue(name.Name, out report))
             {
@@ -164,6 +170,35 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetInventoryFollowingReport", InventoryFollowing },
             { "GetFacInventoryReport", FactoryInventory },
             { "GetDistributorSet", Dealers },
+            { "GetSalesQuantityTracking", SalesQuantityTracking },
+            { "GetSalesAmountTracking", SalesAmountTracking },
+            { "GetCustomerAmountTracking", CustomerAmountTracking },
+            { "GetOrderFundFollowingReportData", OrderFundFollowing },
+            { "GetTopBestsellersNoBySales", TopBestsellers },
+            { "GetSalesBackAmountRanking", (store, ask) => StaffRanking(store, ask, true, false) },
+            { "GetSalesProfitRanking", (store, ask) => StaffRanking(store, ask, false, true) },
+            { "GetOutWarehouseProfitRanking", (store, ask) => StaffRanking(store, ask, true, true) },
+            { "GetSalesAnalysisOverall", OrganizationOverall },
+            { "GetSalesLinkAnalysisOverall", GoodsProfitOverall },
+            { "GetPerformanceData", Performances },
+            { "GetSalesProfitAnalysisOverall", ProfitOverall },
+            { "GetInvoiceProfitAnalysis", InvoiceProfit },
+        };
+
+        /// <summary>The reports answering several tables, by the name of their operation.</summary>
+        private static readonly Dictionary<string, Func<DataStore, Ask, DataTable[]>> Sets = new Dictionary<string, Func<DataStore, Ask, DataTable[]>>
+        {
+            { "GetSalesAnalysisSort", (store, ask) => Periods(store, ask, SalesLines(store, ask), false) },
+            { "GetSalesProfitAnalysisData", (store, ask) => Periods(store, ask, SalesLines(store, ask), true) },
+            { "GetOutWarehouseAnalysis", (store, ask) => Periods(store, ask, DeliveryLines(store, ask), false) },
+            { "GetDeliveryWarehouseAnlysisSort", (store, ask) => Periods(store, ask, DeliveryLines(store, ask), false) },
+            { "GetSalesCategoryAnalysisData", (store, ask) => Categories(store, ask, SalesLines(store, ask), false, "Amount") },
+            { "GetSalesProfitCategoryAnalysisData", (store, ask) => Categories(store, ask, SalesLines(store, ask), false, "Amount", "CostAmount", "ProfitAmount") },
+            { "GetDeliveryWarehouseAnalysisData", (store, ask) => Categories(store, ask, DeliveryLines(store, ask), true, "DeliveryQuantity", "DeliveryAmount") },
+            { "GetDeliveryWarehouseProfitAnalysis", (store, ask) => Categories(store, ask, DeliveryLines(store, ask), true, "DeliveryAmount", "CostAmount", "ProfitAmount") },
+            { "GetSalesPriceDiscountAnalysisData", (store, ask) => new[] { PriceBands(store, ask) } },
+            { "GetOrganizationAnalysis", OrganizationItems },
+            { "GetOrganizationProfitAnalysis", OrganizationProfit },
         };
 
         // ---- the documents' lines ----------------------------------------------------------
@@ -388,6 +423,842 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 row["SalesQuantity"] = goods.Sum(g => g.Quantity);
                 row["Amount"] = goods.Sum(g => g.Amount);
                 answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        // ---- sales tracking (21010204, 21010301, 21010302, 21010303) ----------------------
+
+        /// <summary>Kinds of the request's TrackingType / InvoicesType: 1 orders, 2 sales, else both.</summary>
+        private static int[] Kinds(int type)
+        {
+            return type == 1 ? new[] { 1 } : type == 2 ? new[] { 2 } : new[] { 1, 2 };
+        }
+
+        /// <summary>A line of a grade ticked (",1,3,"); a line without grade is not limited by grade.</summary>
+        private static bool OfGrades(DocLine l, Ask ask, string name)
+        {
+            List<string> grades = ask.List(name);
+            return grades.Count == 0 || RequestValues.IsDefault(l.Any("GradeID")) || grades.Contains(RequestValues.Normalize(l.Any("GradeID")));
+        }
+
+        /// <summary>
+        /// The sales lines made from an order line (OrderDetailID) and their quantity.
+        /// </summary>
+        private static decimal ToSales(List<DocLine> sales, DocLine order)
+        {
+            return sales.Where(s => Same(s.H("OrderID"), order.H("OrderID")) && (RequestValues.IsDefault(Cell(s.Line, "OrderDetailID")) ? Same(s.Any("CodeID"), order.Any("CodeID")) : Same(Cell(s.Line, "OrderDetailID"), Cell(order.Line, "DetailID"))))
+                .Sum(s => s.Quantity);
+        }
+
+        /// <summary>The quantity delivered of a sales line (the deliveries' lines naming it).</summary>
+        private static decimal Delivered(List<DocLine> deliveries, DocLine sale)
+        {
+            return deliveries.Where(d => Same(Cell(d.Line, "SourceDetailID"), Cell(sale.Line, "DetailID")) && !RequestValues.IsDefault(Cell(d.Line, "SourceDetailID"))).Sum(d => d.Quantity);
+        }
+
+        /// <summary>
+        /// GetSalesQuantityTracking (销售数量跟踪, 21010204): the goods lines of the orders (TrackingType 1),
+        /// sales (2) or both (0): DocType, DocNo, Quantity, Price, Amount; an order line's quantity gone
+        /// to sales and the rest (NoToSalesQuantity, NoToSalesAmount); a sales line's quantity out.
+        /// </summary>
+        private static DataTable SalesQuantityTracking(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "OrganizationName", "StaffName", "Code", "OnlyCode", "BrandName", "KindName",
+                "VarietyName", "SeriesName", "GradeName", "Specification", "ColorNo", "DecimalPlaces", "DocType", "DocNo" };
+            DataTable answer = Columns("SalesQuantityTracking", texts, new[] { "Quantity", "Price", "Amount", "ToSalesQuantity", "NoToSalesQuantity", "NoToSalesAmount", "OccupyQuantity",
+                "OutQuantity", "DeliveryQuantity", "DeliveryReceiptQuantity", "ReturnQuantity", "InstallationQuantity", "InstallationFinishQuantity" });
+            List<DocLine> sales = Ledger(store, 2);
+            List<DocLine> deliveries = Ledger(store, 3);
+            foreach (DocLine l in Select(Ledger(store, Kinds(ask.Int("TrackingType"))), ask).Where(l => OfGrades(l, ask, "Grades")))
+            {
+                DataRow row = Texts(answer, l, texts);
+                row["ColorNo"] = Convert.ToString(l.Any("ColorNumber"), CultureInfo.InvariantCulture);
+                row["DocType"] = l.DocType;
+                row["DocNo"] = l.DocNo;
+                row["Quantity"] = l.Quantity;
+                row["Price"] = l.Price;
+                row["Amount"] = l.Amount;
+                decimal toSales = l.Kind == 1 ? ToSales(sales, l) : l.Quantity;
+                row["ToSalesQuantity"] = toSales;
+                row["NoToSalesQuantity"] = l.Quantity - toSales;
+                row["NoToSalesAmount"] = (l.Quantity - toSales) * l.Price;
+                row["OccupyQuantity"] = Number(l.Line, "OccupyQuantity");
+                decimal delivered = l.Kind == 2 ? Delivered(deliveries, l) : 0m;
+                row["OutQuantity"] = delivered;
+                row["DeliveryQuantity"] = delivered;
+                row["DeliveryReceiptQuantity"] = 0m;
+                row["ReturnQuantity"] = Number(l.Line, "ReturnQuantity");
+                row["InstallationQuantity"] = 0m;
+                row["InstallationFinishQuantity"] = 0m;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>An order's earnest registered (Earnest rows not taken by a sale).</summary>
+        private static decimal Earnest(DataStore store, DataRow order)
+        {
+            return Live(store.Find("Earnest")).Where(e => Same(Cell(e, "OrderID"), Cell(order, "OrderID")) && RequestValues.IsDefault(Cell(e, "SalesID"))).Sum(e => Number(e, "EarnestAmount"));
+        }
+
+        /// <summary>A sale's receipts (its SalesReceivable lines).</summary>
+        private static decimal Received(DataStore store, DataRow sale)
+        {
+            return Live(store.Find("SalesReceivable")).Where(r => Same(Cell(r, "SalesID"), Cell(sale, "SalesID"))).Sum(r => Number(r, "ReceivableSum"));
+        }
+
+        /// <summary>The heads of the documents of a kind the request's conditions select.</summary>
+        private static List<DataRow> Heads(DataStore store, int kind, Ask ask)
+        {
+            DataTable heads = Named(store, Sources[kind][0]);
+            return heads == null ? new List<DataRow>() : heads.Rows.Cast<DataRow>().Where(h => Selected(new DocLine { Kind = kind, Head = h, Date = DateOf(h) }, ask)).ToList();
+        }
+
+        /// <summary>
+        /// GetSalesAmountTracking (销售金额跟踪, 21010301): each order (TrackingType 1), sale (2) or both (0)
+        /// with its amount (货款总额); an order's earnest registered (定金, 存定金); a sale's earnest used
+        /// (使用定金), deposit used (使用预存) and receipts (收款), and the rate they make of its amount.
+        /// </summary>
+        private static DataTable SalesAmountTracking(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "OrganizationName", "StaffName", "DocType", "DocNo" };
+            DataTable answer = Columns("SalesAmountTracking", texts, new[] { "Amount", "Earnest", "InEarnest", "OutEarnest", "ToDeposited", "ToEarnest", "ToSales", "DepositReceivedAmount",
+                "ReceivableAmount", "ReceivableSum", "ReturnedMoneyRate" });
+            foreach (int kind in Kinds(ask.Int("TrackingType")))
+            {
+                foreach (DataRow head in Heads(store, kind, ask))
+                {
+                    DocLine l = new DocLine { Kind = kind, Head = head, DocType = Sources[kind][5] };
+                    DataRow row = Texts(answer, l, texts);
+                    row["DocType"] = l.DocType;
+                    row["DocNo"] = l.DocNo;
+                    decimal amount = Number(head, "TotalAmount");
+                    decimal earnest = kind == 1 ? Earnest(store, head) : 0m;
+                    decimal used = kind == 2 ? Number(head, "EarnestAmount") : 0m;
+                    decimal deposit = kind == 2 ? Number(head, "DepositReceivedAmount") : 0m;
+                    decimal received = kind == 2 ? Received(store, head) : 0m;
+                    row["Amount"] = amount;
+                    row["Earnest"] = earnest;
+                    row["InEarnest"] = earnest;
+                    row["OutEarnest"] = 0m;
+                    row["ToDeposited"] = 0m;
+                    row["ToEarnest"] = 0m;
+                    row["ToSales"] = used;
+                    row["DepositReceivedAmount"] = deposit;
+                    row["ReceivableAmount"] = received;
+                    row["ReceivableSum"] = 0m;
+                    row["ReturnedMoneyRate"] = amount == 0m ? 0m : Math.Round((earnest + used + deposit + received) / amount * 100m, 2);
+                    answer.Rows.Add(row);
+                }
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetCustomerAmountTracking (客户金额跟踪, 21010303): per customer, the orders' amount (订单金额), the
+        /// discounts (舍零), the sales' amount, what of the orders went to sales and what not, what was
+        /// delivered, the sales' receipts (销售收款), the earnest (定金), the deposits (预收款: Prestore), the
+        /// receivables repaid (应收回款: ReceivablesPay) and their sum (合计收款); what the sales leave to
+        /// receive (应收金额), what repayments verified (账款核销) and the balance (应收余额).
+        /// </summary>
+        private static DataTable CustomerAmountTracking(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "Telephone", "Address", "CustomerTypeName", "TrackingStatus" };
+            string[] sums = { "GoodsAmountSum", "DiscountAmountSum", "SalesAmount", "ToSalesAmountSum", "NoToSalesAmountSum", "DeliveryAmountSum", "NoDeliveryAmountSum", "FeeSum",
+                "DistributionAmountSum", "ManufactureSum", "CustomerServiceAmountSum", "ReceivableAmountSum", "EarnestSum", "AdvancesAmountSum", "ReceivableSum", "FeeSumS", "TotalReceivable",
+                "AccountSum", "ReceivableAmountS", "VerificationSum", "ReceivableBalance", "CustomerID" };
+            DataTable answer = Columns("CustomerAmountTracking", texts, sums);
+            List<DataRow> orders = Heads(store, 1, ask);
+            List<DataRow> sales = Heads(store, 2, ask);
+            List<DocLine> deliveries = Ledger(store, 3);
+            List<DataRow> pays = Live(Named(store, "ReceivablesPay")).Where(p => RequestValues.Normalize(Cell(p, "ValueFlag")) != "0").ToList();
+            List<DataRow> prestores = Live(Named(store, "Prestore")).Where(p => RequestValues.Normalize(Cell(p, "ValueFlag")) != "0").ToList();
+            foreach (string customer in orders.Concat(sales).Select(h => RequestValues.Normalize(Cell(h, "CustomerCode"))).Distinct())
+            {
+                List<DataRow> ownOrders = orders.Where(h => RequestValues.Normalize(Cell(h, "CustomerCode")) == customer).ToList();
+                List<DataRow> ownSales = sales.Where(h => RequestValues.Normalize(Cell(h, "CustomerCode")) == customer).ToList();
+                List<DataRow> ownPays = pays.Where(p => RequestValues.Normalize(First(p, "CustomerCode", "CustomsCode")) == customer).ToList();
+                DataRow row = Texts(answer, new DocLine { Head = ownOrders.Concat(ownSales).First() }, texts);
+                decimal ordered = ownOrders.Sum(o => Number(o, "TotalAmount"));
+                decimal toSales = ownSales.Where(s => !RequestValues.IsDefault(Cell(s, "OrderID"))).Sum(s => Number(s, "TotalAmount"));
+                decimal salesAmount = ownSales.Sum(s => Number(s, "TotalAmount"));
+                decimal delivered = deliveries.Where(d => ownSales.Any(s => Same(d.Any("SalesID"), Cell(s, "SalesID")))).Sum(d => d.Amount);
+                decimal salesReceived = ownSales.Sum(s => Received(store, s));
+                decimal earnest = ownOrders.Sum(o => Earnest(store, o));
+                decimal advances = prestores.Where(p => RequestValues.Normalize(Cell(p, "CustomerCode")) == customer).Sum(p => Number(p, "AccountSum"));
+                decimal repaid = ownPays.Sum(p => Number(p, "PaySum"));
+                decimal receivable = salesAmount - salesReceived - ownSales.Sum(s => Number(s, "EarnestAmount") + Number(s, "DepositReceivedAmount"));
+                decimal verified = ownPays.Sum(p => Number(p, "VerificationSum"));
+                row["GoodsAmountSum"] = ordered;
+                row["DiscountAmountSum"] = ownOrders.Concat(ownSales).Sum(h => Number(h, "DiscountAmount"));
+                row["SalesAmount"] = salesAmount;
+                row["ToSalesAmountSum"] = toSales;
+                row["NoToSalesAmountSum"] = ordered - toSales;
+                row["DeliveryAmountSum"] = delivered;
+                row["NoDeliveryAmountSum"] = salesAmount - delivered;
+                row["FeeSum"] = ownOrders.Concat(ownSales).Sum(h => Number(h, "FeeAmount"));
+                row["DistributionAmountSum"] = 0m;
+                row["ManufactureSum"] = 0m;
+                row["CustomerServiceAmountSum"] = 0m;
+                row["ReceivableAmountSum"] = salesReceived;
+                row["EarnestSum"] = earnest;
+                row["AdvancesAmountSum"] = advances;
+                row["ReceivableSum"] = repaid;
+                row["FeeSumS"] = 0m;
+                row["TotalReceivable"] = salesReceived + earnest + advances + repaid;
+                row["AccountSum"] = 0m;
+                row["ReceivableAmountS"] = receivable;
+                row["VerificationSum"] = verified;
+                row["ReceivableBalance"] = receivable - verified;
+                row["CustomerID"] = Number(ownOrders.Concat(ownSales).First(), "CustomerID");
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetOrderFundFollowingReportData (客户收款跟踪, 21010302): each order with its amount, the earnest
+        /// registered on it, its sales' amount and receipts, and what is still to receive.
+        /// </summary>
+        private static DataTable OrderFundFollowing(DataStore store, Ask ask)
+        {
+            string[] texts = { "OrderNo", "CustomerCode", "CustomerName", "Telephone", "OrganizationName", "StaffName" };
+            DataTable answer = Columns("OrderFundFollowing", texts, new[] { "TotalAmount", "EarnestAmount", "SalesAmount", "ReceivableSum", "NoReceivableAmount" }, "AccountDate");
+            DataTable sales = Named(store, "Sales");
+            foreach (DataRow order in Heads(store, 1, ask))
+            {
+                DataRow row = Texts(answer, new DocLine { Head = order }, texts);
+                List<DataRow> ofOrder = Live(sales).Where(s => Same(Cell(s, "OrderID"), Cell(order, "OrderID"))).ToList();
+                decimal earnest = Earnest(store, order);
+                decimal received = ofOrder.Sum(s => Received(store, s));
+                row["AccountDate"] = DateOf(order).Date;
+                row["TotalAmount"] = Number(order, "TotalAmount");
+                row["EarnestAmount"] = earnest;
+                row["SalesAmount"] = ofOrder.Sum(s => Number(s, "TotalAmount"));
+                row["ReceivableSum"] = received;
+                row["NoReceivableAmount"] = Number(order, "TotalAmount") - earnest - received;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        // ---- rankings (21030202, 21040202-21040208, 21040301) --------------------------------
+
+        /// <summary>
+        /// GetTopBestsellersNoBySales (畅销商品排名, 21030202): the sales lines summed by goods (SalesNumber,
+        /// SalesTimes, SalesAmount, CostAmount at the goods' enter price, profitAmount, the goods' stock
+        /// BalanceQuantity), ranked by quantity (OrderSort).
+        /// </summary>
+        private static DataTable TopBestsellers(DataStore store, Ask ask)
+        {
+            string[] texts = { "Code", "OnlyCode", "BrandName", "GoodsName", "Specification", "ColorNumber", "GradeName", "KindName", "VarietyName", "SeriesName", "UnitName", "SalesTypeName",
+                "PromotionDetailName", "PromotionName", "PromotionsTypeName", "ExpandAttribute", "ExpandAttribute2", "DecimalPlaces" };
+            DataTable answer = Columns("TopBestsellers", texts, new[] { "OrderSort", "SalesNumber", "SalesMeters", "SalesAmount", "CostAmount", "profitAmount", "FactSalesAmount", "FactprofitAmount",
+                "SalesTimes", "BalanceQuantity", "SalesQuantity", "BoxNumber", "PieceNumber", "CodeID", "GradeID", "PromotionsTypeID", "PromotionDetailID", "PromotionID" });
+            DataTable stock = store.Find(Stock.TableName);
+            decimal from = ask.Has("QuantityFrom") ? Convert.ToDecimal(ask.Value("QuantityFrom"), CultureInfo.InvariantCulture) : decimal.MinValue;
+            decimal to = ask.Has("QuantityTo") ? Convert.ToDecimal(ask.Value("QuantityTo"), CultureInfo.InvariantCulture) : decimal.MaxValue;
+            Ask dated = ask;
+            var goods = Select(Ledger(store, 2), dated).Where(l => OfGrades(l, ask, "Grades") && InRange(l.Date, ask.Date("OperateDateFrom"), ask.Date("OperateDateTo")))
+                .GroupBy(l => RequestValues.Normalize(l.Any("CodeID")))
+                .Select(g => new { Lines = g.ToList(), Quantity = g.Sum(l => l.Quantity) })
+                .Where(g => g.Quantity >= from && g.Quantity <= to)
+                .OrderByDescending(g => g.Quantity).ToList();
+            int sort = 0;
+            foreach (var g in goods)
+            {
+                DocLine l = g.Lines[0];
+                DataRow row = Texts(answer, l, texts);
+                decimal amount = g.Lines.Sum(x => x.Amount);
+                decimal cost = g.Lines.Sum(x => x.CostAmount);
+                row["OrderSort"] = ++sort;
+                row["SalesNumber"] = g.Quantity;
+                row["SalesQuantity"] = g.Quantity;
+                row["SalesMeters"] = g.Lines.Sum(x => x.Quantity * Number(x.Goods ?? x.Line, "Acreage"));
+                row["SalesAmount"] = amount;
+                row["CostAmount"] = cost;
+                row["profitAmount"] = amount - cost;
+                row["FactSalesAmount"] = amount;
+                row["FactprofitAmount"] = amount - cost;
+                row["SalesTimes"] = g.Lines.Select(x => RequestValues.Normalize(x.H("SalesID"))).Distinct().Count();
+                row["BalanceQuantity"] = Live(stock).Where(i => Same(Cell(i, "CodeID"), l.Any("CodeID"))).Sum(i => Number(i, "BalanceQuantity"));
+                row["BoxNumber"] = 0m;
+                row["PieceNumber"] = 0m;
+                row["CodeID"] = Number(l.Goods ?? l.Line, "CodeID");
+                row["GradeID"] = Number(l.Line, "GradeID");
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>Sales types of returns: 订单退货 27, 退货 29, 样品退货 32.</summary>
+        private static readonly string[] ReturnTypes = { "27", "29", "32" };
+
+        /// <summary>A line returned: of a return sale, or a negative quantity.</summary>
+        private static bool IsReturn(DocLine l)
+        {
+            return l.Quantity < 0m || l.Kind == 2 && ReturnTypes.Contains(RequestValues.Normalize(l.H("SalesType")));
+        }
+
+        /// <summary>The lines of the ranking screens: the orders (InvoicesType 1), sales (2) or both (3) dated in the range.</summary>
+        private static List<DocLine> RankingLines(DataStore store, Ask ask)
+        {
+            return Select(Ledger(store, Kinds(ask.Int("InvoicesType", 3))), ask);
+        }
+
+        /// <summary>
+        /// The salesmen ranked (Ranking, StaffName, OrganizationName, InvoiceCount, Quantity, Amount,
+        /// CostAmount at the enter price, ProfitAmount, ProfitRate %): GetSalesBackAmountRanking (销售退单,
+        /// 21040202) the returns by amount, GetSalesProfitRanking (销售毛利排名, 21040205) the sales by profit,
+        /// GetOutWarehouseProfitRanking (退货毛利排名, 21040301) the returns by profit.
+        /// </summary>
+        private static DataTable StaffRanking(DataStore store, Ask ask, bool returns, bool byProfit)
+        {
+            DataTable answer = Columns("Ranking", new[] { "StaffName", "OrganizationName" }, new[] { "Ranking", "InvoiceCount", "Quantity", "Amount", "CostAmount", "ProfitAmount", "ProfitRate" });
+            var staff = RankingLines(store, ask).Where(l => IsReturn(l) == returns)
+                .GroupBy(l => Tuple.Create(Convert.ToString(l.H("StaffName"), CultureInfo.InvariantCulture), Convert.ToString(l.H("OrganizationName"), CultureInfo.InvariantCulture)))
+                .Select(g => new
+                {
+                    g.Key, Count = g.Select(l => l.Kind + ":" + RequestValues.Normalize(l.DocNo)).Distinct().Count(),
+                    Quantity = g.Sum(l => Math.Abs(l.Quantity)), Amount = g.Sum(l => Math.Abs(l.Amount)), Cost = g.Sum(l => Math.Abs(l.CostAmount)),
+                })
+                .OrderByDescending(g => byProfit ? g.Amount - g.Cost : g.Amount).ToList();
+            for (int i = 0; i < staff.Count; i++)
+            {
+                decimal profit = staff[i].Amount - staff[i].Cost;
+                answer.Rows.Add(staff[i].Key.Item1, staff[i].Key.Item2, i + 1, staff[i].Count, staff[i].Quantity, staff[i].Amount, staff[i].Cost, profit,
+                    staff[i].Amount == 0m ? 0m : Math.Round(profit / staff[i].Amount * 100m, 2));
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetSalesAnalysisOverall (经营情况统计, 21040203): per organization, the documents, quantity,
+        /// amount, returns, cost and profit of the orders and sales dated in the range.
+        /// </summary>
+        private static DataTable OrganizationOverall(DataStore store, Ask ask)
+        {
+            DataTable answer = Columns("AnalysisOverall", new[] { "OrganizationName" }, new[] { "InvoiceCount", "Quantity", "Amount", "ReturnAmount", "CostAmount", "ProfitAmount", "ProfitRate" });
+            foreach (var organization in RankingLines(store, ask).GroupBy(l => Convert.ToString(l.H("OrganizationName"), CultureInfo.InvariantCulture)).OrderBy(g => g.Key))
+            {
+                decimal amount = organization.Where(l => !IsReturn(l)).Sum(l => l.Amount);
+                decimal returned = organization.Where(IsReturn).Sum(l => Math.Abs(l.Amount));
+                decimal cost = organization.Where(l => !IsReturn(l)).Sum(l => l.CostAmount) - organization.Where(IsReturn).Sum(l => Math.Abs(l.CostAmount));
+                decimal profit = amount - returned - cost;
+                answer.Rows.Add(organization.Key, organization.Select(l => l.Kind + ":" + RequestValues.Normalize(l.DocNo)).Distinct().Count(), organization.Sum(l => l.Quantity),
+                    amount, returned, cost, profit, amount - returned == 0m ? 0m : Math.Round(profit / (amount - returned) * 100m, 2));
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetSalesLinkAnalysisOverall (销售利润统计, 21040208): per goods, the quantity, amount, cost at the
+        /// enter price, profit and profit rate of the orders and sales dated in the range.
+        /// </summary>
+        private static DataTable GoodsProfitOverall(DataStore store, Ask ask)
+        {
+            string[] texts = { "Code", "GoodsName", "BrandName", "KindName", "UnitName" };
+            DataTable answer = Columns("LinkAnalysisOverall", texts, new[] { "Quantity", "Amount", "CostAmount", "ProfitAmount", "ProfitRate" });
+            foreach (var goods in RankingLines(store, ask).GroupBy(l => RequestValues.Normalize(l.Any("CodeID"))).OrderByDescending(g => g.Sum(l => l.Profit)))
+            {
+                DataRow row = Texts(answer, goods.First(), texts);
+                decimal amount = goods.Sum(l => l.Amount);
+                decimal cost = goods.Sum(l => l.CostAmount);
+                row["Quantity"] = goods.Sum(l => l.Quantity);
+                row["Amount"] = amount;
+                row["CostAmount"] = cost;
+                row["ProfitAmount"] = amount - cost;
+                row["ProfitRate"] = amount == 0m ? 0m : Math.Round((amount - cost) / amount * 100m, 2);
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        // ---- analyses by a template's objects (21040204-21040211, 21040303-21040306) -----------
+
+        /// <summary>
+        /// The objects ticked in the request's template (CustomerReportTemplateObject by TemplateID):
+        /// ReportObjectCode, ReportObjectName.
+        /// </summary>
+        private static DataTable TemplateObjects(DataStore store, Ask ask)
+        {
+            DataTable objects = store.Find("CustomerReportTemplateObject");
+            DataTable fields = new DataTable("CustomerReportTemplateObject");
+            fields.Columns.Add("ReportObjectCode");
+            fields.Columns.Add("ReportObjectName");
+            foreach (DataRow row in Live(objects).Where(r => Same(Cell(r, "TemplateID"), ask.Value("TemplateID"))))
+            {
+                fields.Rows.Add(Cell(row, "ReportObjectCode"), Cell(row, "ReportObjectName"));
+            }
+            return fields;
+        }
+
+        /// <summary>A line's value of a template object (the names the report objects give the line's columns).</summary>
+        private static string Field(DocLine l, string code)
+        {
+            string[][] names =
+            {
+                new[] { "GoodsCode", "Code" }, new[] { "GoodsOnlyCode", "OnlyCode" }, new[] { "GoodsBrand", "BrandName" }, new[] { "GoodsVariety", "VarietyName" }, new[] { "GoodsKind", "KindName" },
+                new[] { "GoodsSeries", "SeriesName" }, new[] { "GoodsGrade", "GradeName" }, new[] { "GoodsWarehouse", "WarehouseName" }, new[] { "CustomerChannel", "ChannelName" },
+            };
+            if (code == "DocType")
+            {
+                return l.DocType;
+            }
+            if (code == "AccountDate")
+            {
+                return l.Date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+            }
+            string column = names.Where(n => n[0] == code).Select(n => n[1]).FirstOrDefault() ?? code;
+            return Convert.ToString(l.Any(column), CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The orders (InvoicesType 1), sales (2) or both (3) of an analysis.</summary>
+        private static List<DocLine> SalesLines(DataStore store, Ask ask)
+        {
+            return Ledger(store, Kinds(ask.Int("InvoicesType", 3))).Where(l => !IsReturn(l)).ToList();
+        }
+
+        /// <summary>The deliveries' lines of an analysis, at their price.</summary>
+        private static List<DocLine> DeliveryLines(DataStore store, Ask ask)
+        {
+            return Ledger(store, 3);
+        }
+
+        /// <summary>
+        /// A table of the template's objects (named by ReportObjectName, as the screens' headers and
+        /// charts read them) and an ID per group of values; the groups of the lines.
+        /// </summary>
+        private static List<IGrouping<string, DocLine>> Groups(DataTable fields, IEnumerable<DocLine> lines)
+        {
+            List<string> codes = fields.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["ReportObjectCode"], CultureInfo.InvariantCulture)).ToList();
+            return lines.GroupBy(l => string.Join("\u0001", codes.Select(c => Field(l, c)))).OrderBy(g => g.Key, StringComparer.Ordinal).ToList();
+        }
+
+        private static DataTable GroupColumns(string name, DataTable fields, IEnumerable<string> numbers)
+        {
+            DataTable table = new DataTable(name);
+            table.Columns.Add("ID", typeof(int));
+            foreach (DataRow field in fields.Rows)
+            {
+                DataColumn column = table.Columns.Add(Convert.ToString(field["ReportObjectName"], CultureInfo.InvariantCulture));
+                column.Caption = column.ColumnName;
+            }
+            foreach (string number in numbers)
+            {
+                table.Columns.Add(number, typeof(decimal));
+            }
+            return table;
+        }
+
+        private static DataRow GroupRow(DataTable table, DataTable fields, int id, DocLine line)
+        {
+            DataRow row = table.NewRow();
+            row["ID"] = id;
+            foreach (DataRow field in fields.Rows)
+            {
+                row[Convert.ToString(field["ReportObjectName"], CultureInfo.InvariantCulture)] = Field(line, Convert.ToString(field["ReportObjectCode"], CultureInfo.InvariantCulture));
+            }
+            return row;
+        }
+
+        private static decimal Rate(decimal current, decimal same)
+        {
+            return same == 0m ? 0m : Math.Round((current - same) / same * 100m, 2);
+        }
+
+        /// <summary>
+        /// The year-on-year analyses: the lines of the request's Year and of the year before, grouped by
+        /// the template's objects, per quarter (Granularity 1) or month: Quarters, ID, the objects,
+        /// CurrentAmount, SameAmount, Increase (%) — with profit (GetSalesProfitAnalysisData, 21040209)
+        /// also the cost at the enter price and the profit of both years and the profit's increase —
+        /// then the template's objects (without profit) and the year's totals per ID.
+        /// </summary>
+        private static DataTable[] Periods(DataStore store, Ask ask, List<DocLine> lines, bool profit)
+        {
+            int year = ask.Int("Year", DateTime.Today.Year);
+            bool quarters = ask.Int("Granularity", 1) == 1;
+            Func<DateTime, int> period = d => quarters ? (d.Month - 1) / 3 + 1 : d.Month;
+            DataTable fields = TemplateObjects(store, ask);
+            string[] measures = profit ? new[] { "CurrentAmount", "CurrentCostAmount", "CurrentProfitAmount", "SameAmount", "SameCostAmount", "SameProfitAmount", "ProfitIncrease" }
+                : new[] { "CurrentAmount", "SameAmount", "Increase" };
+            DataTable detail = GroupColumns("Periods", fields, measures);
+            detail.Columns.Add("Quarters", typeof(int)).SetOrdinal(0);
+            DataTable totals = new DataTable("Totals");
+            totals.Columns.Add("ID", typeof(int));
+            foreach (string total in profit ? new[] { "TCurrentAmount", "TCurrentCostAmount", "TCurrentProfitAmount", "TSameAmount", "TSameCostAmount", "TSameProfitAmount", "TProfitIncrease" }
+                : new[] { "TotalCurrentAmount", "TotalSameAmount", "TotalIncrease" })
+            {
+                totals.Columns.Add(total, typeof(decimal));
+            }
+            int id = 0;
+            foreach (var group in Groups(fields, lines.Where(l => l.Date.Year == year || l.Date.Year == year - 1)))
+            {
+                id++;
+                foreach (var inPeriod in group.GroupBy(l => period(l.Date)).OrderBy(g => g.Key))
+                {
+                    DataRow row = GroupRow(detail, fields, id, inPeriod.First());
+                    row["Quarters"] = inPeriod.Key;
+                    Measures(row, inPeriod.Where(l => l.Date.Year == year).ToList(), inPeriod.Where(l => l.Date.Year == year - 1).ToList(), profit, "");
+                    detail.Rows.Add(row);
+                }
+                DataRow sum = totals.NewRow();
+                sum["ID"] = id;
+                Measures(sum, group.Where(l => l.Date.Year == year).ToList(), group.Where(l => l.Date.Year == year - 1).ToList(), profit, profit ? "T" : "Total");
+                totals.Rows.Add(sum);
+            }
+            return profit ? new[] { detail, totals } : new[] { detail, fields, totals };
+        }
+
+        private static void Measures(DataRow row, List<DocLine> current, List<DocLine> same, bool profit, string prefix)
+        {
+            decimal amount = current.Sum(l => l.Amount);
+            decimal before = same.Sum(l => l.Amount);
+            row[prefix + "CurrentAmount"] = amount;
+            row[prefix + "SameAmount"] = before;
+            if (!profit)
+            {
+                row[prefix + "Increase"] = Rate(amount, before);
+                return;
+            }
+            decimal cost = current.Sum(l => l.CostAmount);
+            decimal costBefore = same.Sum(l => l.CostAmount);
+            row[prefix + "CurrentCostAmount"] = cost;
+            row[prefix + "CurrentProfitAmount"] = amount - cost;
+            row[prefix + "SameCostAmount"] = costBefore;
+            row[prefix + "SameProfitAmount"] = before - costBefore;
+            row[prefix + "ProfitIncrease"] = Rate(amount - cost, before - costBefore);
+        }
+
+        /// <summary>
+        /// The analyses by goods category (CategoryFlag 1 kind, 2 series, 3 brand; the categories chosen
+        /// in CategoryTable): the lines dated in the range grouped by the template's objects, one row per
+        /// group and category chosen (the objects, KindID/SeriesID/BrandID, the sums), then per group
+        /// the other categories' sums and the group's totals (keyed by the objects; the deliveries'
+        /// analyses also by an ID).
+        /// </summary>
+        private static DataTable[] Categories(DataStore store, Ask ask, List<DocLine> lines, bool withID, params string[] sums)
+        {
+            int flag = ask.Int("CategoryFlag", 1);
+            string key = flag == 2 ? "SeriesID" : flag == 3 ? "BrandID" : "KindID";
+            DataTable chosen = ask.Value("CategoryTable") as DataTable;
+            HashSet<string> categories = new HashSet<string>(chosen == null || !chosen.Columns.Contains(key) ? Enumerable.Empty<string>()
+                : chosen.Rows.Cast<DataRow>().Select(r => RequestValues.Normalize(r[key])));
+            DataTable fields = TemplateObjects(store, ask);
+            DataTable detail = GroupColumns("Categories", fields, sums);
+            detail.Columns.Add(key, typeof(int)).SetOrdinal(fields.Rows.Count + 1);
+            DataTable other = GroupColumns("Other", fields, sums);
+            DataTable total = GroupColumns("Total", fields, sums);
+            int id = 0;
+            foreach (var group in Groups(fields, lines.Where(l => InRange(l.Date, ask.Date("AccountDateFrom"), ask.Date("AccountDateTo")))))
+            {
+                id++;
+                foreach (var category in group.Where(l => categories.Contains(RequestValues.Normalize(l.Any(key)))).GroupBy(l => RequestValues.Normalize(l.Any(key))))
+                {
+                    DataRow row = GroupRow(detail, fields, id, category.First());
+                    row[key] = Convert.ToInt32(category.Key, CultureInfo.InvariantCulture);
+                    Sums(row, category, sums);
+                    detail.Rows.Add(row);
+                }
+                List<DocLine> rest = group.Where(l => !categories.Contains(RequestValues.Normalize(l.Any(key)))).ToList();
+                if (rest.Count == group.Count())
+                {
+                    // A group of other categories only is listed too (without a category).
+                    DataRow row = GroupRow(detail, fields, id, rest[0]);
+                    Sums(row, rest.Take(0), sums);
+                    detail.Rows.Add(row);
+                }
+                if (rest.Count > 0)
+                {
+                    DataRow row = GroupRow(other, fields, id, rest[0]);
+                    Sums(row, rest, sums);
+                    other.Rows.Add(row);
+                }
+                DataRow all = GroupRow(total, fields, id, group.First());
+                Sums(all, group, sums);
+                total.Rows.Add(all);
+            }
+            foreach (DataTable table in new[] { detail, other, total }.Where(t => !withID))
+            {
+                table.Columns.Remove("ID");
+            }
+            return new[] { detail, other, total };
+        }
+
+        private static void Sums(DataRow row, IEnumerable<DocLine> lines, string[] sums)
+        {
+            foreach (string sum in sums)
+            {
+                row[sum] = sum.EndsWith("Quantity", StringComparison.Ordinal) ? lines.Sum(l => l.Quantity)
+                    : sum == "CostAmount" ? lines.Sum(l => l.CostAmount) : sum == "ProfitAmount" ? lines.Sum(l => l.Profit) : lines.Sum(l => l.Amount);
+            }
+        }
+
+        /// <summary>
+        /// GetSalesPriceDiscountAnalysisData (价格/折扣分析, 21040206): the sales dated in the range grouped by
+        /// the template's objects, their number (Sale), amount, largest, smallest and average amount and
+        /// shares (%) in all (suffix 0) and in the bands of SalesPriceSetupValue (AnalysisType 1: the
+        /// sale's amount, below 0, five bands, above; 2: its discount in 折, five bands, above), the
+        /// bands' defaults 0-2000…10000 元 and 0-1…9 折.
+        /// </summary>
+        private static DataTable PriceBands(DataStore store, Ask ask)
+        {
+            int type = ask.Int("AnalysisType", 1);
+            List<decimal[]> bands = Live(store.Find("SalesPriceSetupValue")).Where(r => Number(r, "ValueType") == type || !r.Table.Columns.Contains("ValueType"))
+                .OrderBy(r => Number(r, "PeriodGrade")).Select(r => new[] { Number(r, "StartValue"), Number(r, "EndValue") }).Take(5).ToList();
+            if (bands.Count < 5)
+            {
+                bands = type == 1 ? new[] { 0m, 2000m, 4000m, 6000m, 8000m }.Select(v => new[] { v, v + 2000m }).ToList()
+                    : new List<decimal[]> { new[] { 0m, 1m }, new[] { 1m, 3m }, new[] { 3m, 5m }, new[] { 5m, 7m }, new[] { 7m, 9m } };
+            }
+            int count = type == 1 ? 8 : 7;
+            DataTable fields = TemplateObjects(store, ask);
+            string[] measures = { "Sale", "SaleProportion", "Amount", "AmountProportion", "MAXAmount", "MINAmount", "ArgAmount" };
+            DataTable answer = GroupColumns("PriceDiscount", fields, Enumerable.Range(0, count).SelectMany(i => measures.Select(m => m + i)));
+            List<DocLine> lines = Select(Ledger(store, 2), ask).Where(l => !IsReturn(l)).ToList();
+            int id = 0;
+            foreach (var group in Groups(fields, lines))
+            {
+                var sales = group.GroupBy(l => l.Head).Select(g => new
+                {
+                    Amount = g.Sum(l => l.Amount),
+                    Value = type == 1 ? g.Sum(l => l.Amount) : (Number(g.Key, "Discount") == 0m ? 100m : Number(g.Key, "Discount")) / 10m,
+                }).ToList();
+                DataRow row = GroupRow(answer, fields, ++id, group.First());
+                decimal number = sales.Count;
+                decimal amount = sales.Sum(x => x.Amount);
+                for (int i = 0; i < count; i++)
+                {
+                    int band = i;
+                    var own = sales.Where(x => band == 0 || (type == 1 && band == 1 ? x.Value < 0m
+                        : band == count - 1 ? x.Value >= bands[4][1] : x.Value >= bands[band - (type == 1 ? 2 : 1)][0] && x.Value < bands[band - (type == 1 ? 2 : 1)][1])).ToList();
+                    row["Sale" + i] = own.Count;
+                    row["Amount" + i] = own.Sum(x => x.Amount);
+                    row["MAXAmount" + i] = own.Count == 0 ? 0m : own.Max(x => x.Amount);
+                    row["MINAmount" + i] = own.Count == 0 ? 0m : own.Min(x => x.Amount);
+                    row["ArgAmount" + i] = own.Count == 0 ? 0m : Math.Round(own.Average(x => x.Amount), 2);
+                    row["SaleProportion" + i] = number == 0m ? 0m : Math.Round(own.Count / number * 100m, 2);
+                    row["AmountProportion" + i] = amount == 0m ? 0m : Math.Round(own.Sum(x => x.Amount) / amount * 100m, 2);
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        // ---- profit by document, organization, period, performance (21040212-21040215, 21030406) ----
+
+        /// <summary>The profit items of a document's lines (收入 … 利润), by their column names.</summary>
+        private static readonly string[][] ProfitItems =
+        {
+            new[] { "Amount", "收入", "1000" }, new[] { "CostAmount", "成本", "2000" }, new[] { "MarginAmount", "毛利", "3000" }, new[] { "CustomerAmount", "中间客户业绩", "2100" },
+            new[] { "StaffAmount", "业务员业绩", "2200" }, new[] { "ServiceAmount", "服务人员业绩", "2300" }, new[] { "CustomerRebateAmount", "客户返利结算", "2400" },
+            new[] { "FeeAmount", "费用", "2500" }, new[] { "ProfitAmount", "利润", "4000" },
+        };
+
+        /// <summary>
+        /// The profit items of lines: their amount, cost at the enter price, margin, their documents'
+        /// fees (each document once), and the profit (margin - fees); performances are not paid here.
+        /// </summary>
+        private static Dictionary<string, decimal> Profit(IEnumerable<DocLine> lines)
+        {
+            List<DocLine> all = lines.ToList();
+            decimal amount = all.Sum(l => l.Amount);
+            decimal cost = all.Sum(l => l.CostAmount);
+            decimal fee = all.GroupBy(l => l.Head).Sum(g => Number(g.Key, "FeeAmount"));
+            return new Dictionary<string, decimal>
+            {
+                { "Amount", amount }, { "CostAmount", cost }, { "MarginAmount", amount - cost }, { "CustomerAmount", 0m }, { "StaffAmount", 0m }, { "ServiceAmount", 0m },
+                { "CustomerRebateAmount", 0m }, { "FeeAmount", fee }, { "ProfitAmount", amount - cost - fee },
+            };
+        }
+
+        /// <summary>The organizations chosen (OrganizationCode "001,002,"), by their IDs.</summary>
+        private static HashSet<string> Organizations(DataStore store, Ask ask)
+        {
+            List<string> codes = ask.List("OrganizationCode");
+            return new HashSet<string>(Live(store.Find("Organization")).Where(o => codes.Contains(RequestValues.Normalize(Cell(o, "OrganizationCode")))).Select(o => RequestValues.Normalize(Cell(o, "OrganizationID"))));
+        }
+
+        /// <summary>
+        /// GetSalesProfitAnalysisOverall (销售利润分析, 21040212): the orders (InvoicesType 1), sales (2) or both (3)
+        /// of the request's Year per quarter (Granularity 1) or month, with the year before: AccountName,
+        /// Quarters, CurrentAmount, cost at the enter price and profit, SameAmount, cost and profit, the
+        /// profit's increase (%).
+        /// </summary>
+        private static DataTable ProfitOverall(DataStore store, Ask ask)
+        {
+            int year = ask.Int("Year", DateTime.Today.Year);
+            bool quarters = ask.Int("Granularity", 1) == 1;
+            DataTable answer = Columns("ProfitOverall", new[] { "AccountName", "Quarters" }, new[] { "CurrentAmount", "CurrentCostAmount", "CurrentProfitAmount", "SameAmount", "SameCostAmount",
+                "SameProfitAmount", "ProfitIncrease", "Increase" });
+            object account = Live(store.Find("Account")).Select(a => Cell(a, "AccountName")).FirstOrDefault() ?? DBNull.Value;
+            foreach (var inPeriod in SalesLines(store, ask).Where(l => l.Date.Year == year || l.Date.Year == year - 1)
+                .GroupBy(l => quarters ? (l.Date.Month - 1) / 3 + 1 : l.Date.Month).OrderBy(g => g.Key))
+            {
+                DataRow row = answer.NewRow();
+                row["AccountName"] = account;
+                row["Quarters"] = inPeriod.Key.ToString(CultureInfo.InvariantCulture);
+                Measures(row, inPeriod.Where(l => l.Date.Year == year).ToList(), inPeriod.Where(l => l.Date.Year == year - 1).ToList(), true, "");
+                row["Increase"] = row["ProfitIncrease"];
+                answer.Rows.Add(row);
+            }
+            answer.Columns.Remove("ProfitIncrease");
+            return answer;
+        }
+
+        /// <summary>
+        /// GetInvoiceProfitAnalysis (单据利润分析, 21040215): each sale dated in the range with its income,
+        /// cost at the enter price, margin and margin rate, fees and profit and profit rate (%).
+        /// </summary>
+        private static DataTable InvoiceProfit(DataStore store, Ask ask)
+        {
+            string[] texts = { "InvoiceTypeName", "SalesTypeName", "InvoiceNo", "OrganizationCode", "OrganizationName", "StaffName", "CustomerName", "CustomerCode", "Telephone",
+                "CustomerTypeName", "CustomerAddress", "ChannelName", "Remarks" };
+            DataTable answer = Columns("InvoiceProfit", texts, ProfitItems.Select(i => i[0]).Concat(new[] { "MarginAmount_bfb", "ProfitAmount_bfb", "SalesType" }), "AccountDate");
+            HashSet<string> organizations = Organizations(store, ask);
+            foreach (var sale in Select(Ledger(store, 2), ask).Where(l => organizations.Count == 0 || organizations.Contains(RequestValues.Normalize(l.H("OrganizationID")))).GroupBy(l => l.Head))
+            {
+                DocLine l = sale.First();
+                DataRow row = Texts(answer, l, texts);
+                row["InvoiceTypeName"] = l.DocType;
+                row["InvoiceNo"] = l.DocNo;
+                row["CustomerAddress"] = Convert.ToString(l.H("Address"), CultureInfo.InvariantCulture);
+                row["AccountDate"] = l.Date.Date;
+                row["SalesType"] = Number(l.Head, "SalesType");
+                Dictionary<string, decimal> items = Profit(sale);
+                foreach (KeyValuePair<string, decimal> item in items)
+                {
+                    row[item.Key] = item.Value;
+                }
+                row["MarginAmount_bfb"] = items["Amount"] == 0m ? 0m : Math.Round(items["MarginAmount"] / items["Amount"] * 100m, 2);
+                row["ProfitAmount_bfb"] = items["Amount"] == 0m ? 0m : Math.Round(items["ProfitAmount"] / items["Amount"] * 100m, 2);
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetOrganizationAnalysis (部门分析, 21040214): the profit items (ItemID, Item) of the sales dated in
+        /// the range of each organization chosen (OrganizationID, Amount), then each item's amount of the
+        /// other organizations and in all (ItemID, Amount).
+        /// </summary>
+        private static DataTable[] OrganizationItems(DataStore store, Ask ask)
+        {
+            HashSet<string> chosen = Organizations(store, ask);
+            List<DocLine> lines = SalesLines(store, ask).Where(l => InRange(l.Date, ask.Date("AccountDateFrom"), ask.Date("AccountDateTo"))).ToList();
+            DataTable detail = Columns("Items", new[] { "Item" }, new[] { "ItemID", "OrganizationID", "Amount" });
+            DataTable other = Columns("Other", new[] { "Item" }, new[] { "ItemID", "Amount" });
+            DataTable total = Columns("Total", new[] { "Item" }, new[] { "ItemID", "Amount" });
+            var byOrganization = lines.Where(l => chosen.Contains(RequestValues.Normalize(l.H("OrganizationID")))).GroupBy(l => RequestValues.Normalize(l.H("OrganizationID"))).ToList();
+            Dictionary<string, decimal> rest = Profit(lines.Where(l => !chosen.Contains(RequestValues.Normalize(l.H("OrganizationID")))));
+            Dictionary<string, decimal> all = Profit(lines);
+            if (lines.Count == 0)
+            {
+                return new[] { detail, other, total };
+            }
+            foreach (string[] item in ProfitItems)
+            {
+                foreach (var organization in byOrganization)
+                {
+                    detail.Rows.Add(item[1], Convert.ToDecimal(item[2], CultureInfo.InvariantCulture), Convert.ToDecimal(organization.Key, CultureInfo.InvariantCulture), Profit(organization)[item[0]]);
+                }
+                if (lines.Any(l => !chosen.Contains(RequestValues.Normalize(l.H("OrganizationID")))))
+                {
+                    other.Rows.Add(item[1], Convert.ToDecimal(item[2], CultureInfo.InvariantCulture), rest[item[0]]);
+                }
+                total.Rows.Add(item[1], Convert.ToDecimal(item[2], CultureInfo.InvariantCulture), all[item[0]]);
+            }
+            return new[] { detail, other, total };
+        }
+
+        /// <summary>
+        /// GetOrganizationProfitAnalysis (部门利润分析, 21040213): per organization chosen (OrganizationID,
+        /// OrganizationName) and goods category chosen (CategoryFlag 1 kind, 2 series, 3 brand;
+        /// CategoryID), the nine profit items of its sales dated in the range, then per organization
+        /// the other categories' items and its totals.
+        /// </summary>
+        private static DataTable[] OrganizationProfit(DataStore store, Ask ask)
+        {
+            int flag = ask.Int("CategoryFlag", 1);
+            string key = flag == 2 ? "SeriesID" : flag == 3 ? "BrandID" : "KindID";
+            DataTable chosenCategories = ask.Value("CategoryTable") as DataTable;
+            HashSet<string> categories = new HashSet<string>(chosenCategories == null || !chosenCategories.Columns.Contains(key) ? Enumerable.Empty<string>()
+                : chosenCategories.Rows.Cast<DataRow>().Select(r => RequestValues.Normalize(r[key])));
+            HashSet<string> chosen = Organizations(store, ask);
+            string[] items = ProfitItems.Select(i => i[0]).ToArray();
+            DataTable detail = Columns("Detail", new[] { "OrganizationName" }, new[] { "OrganizationID", "CategoryID" }.Concat(items));
+            DataTable other = Columns("Other", new[] { "OrganizationName" }, new[] { "OrganizationID" }.Concat(items));
+            DataTable total = Columns("Total", new[] { "OrganizationName" }, new[] { "OrganizationID" }.Concat(items));
+            foreach (var organization in SalesLines(store, ask).Where(l => InRange(l.Date, ask.Date("AccountDateFrom"), ask.Date("AccountDateTo")) && chosen.Contains(RequestValues.Normalize(l.H("OrganizationID"))))
+                .GroupBy(l => RequestValues.Normalize(l.H("OrganizationID"))))
+            {
+                object name = organization.First().H("OrganizationName");
+                decimal id = Convert.ToDecimal(organization.Key, CultureInfo.InvariantCulture);
+                foreach (var category in organization.Where(l => categories.Contains(RequestValues.Normalize(l.Any(key)))).GroupBy(l => RequestValues.Normalize(l.Any(key))))
+                {
+                    Dictionary<string, decimal> sums = Profit(category);
+                    detail.Rows.Add(new object[] { name, id, Convert.ToDecimal(category.Key, CultureInfo.InvariantCulture) }.Concat(items.Select(i => (object)sums[i])).ToArray());
+                }
+                List<DocLine> rest = organization.Where(l => !categories.Contains(RequestValues.Normalize(l.Any(key)))).ToList();
+                if (rest.Count > 0)
+                {
+                    Dictionary<string, decimal> sums = Profit(rest);
+                    other.Rows.Add(new object[] { name, id }.Concat(items.Select(i => (object)sums[i])).ToArray());
+                }
+                Dictionary<string, decimal> all = Profit(organization);
+                total.Rows.Add(new object[] { name, id }.Concat(items.Select(i => (object)all[i])).ToArray());
+            }
+            return new[] { detail, other, total };
+        }
+
+        /// <summary>
+        /// GetPerformanceData (订单销售业绩, 21030406): the performances saved with the orders (InvoiceType 0)
+        /// or sales (1) of the type chosen (PerformanceType 2 salesman, 3 intermediate customer; ObjectID),
+        /// each with its document (IID, MappingNo, customer) and the document's amounts (marked price,
+        /// goods, cost at the enter price, profit, earnest, receipts).
+        /// </summary>
+        private static DataTable Performances(DataStore store, Ask ask)
+        {
+            string[] texts = { "InvoiceType", "MappingNo", "InvoiceStatus", "CustomerName", "CustomerCode", "Telephone", "CustomerAddress", "PerformanceTypeName", "PerformanceObjectName",
+                "SettlementStatusName", "Remark" };
+            DataTable answer = Columns("Performance", texts, new[] { "IID", "MarkedPriceAmount", "GoodsAmount", "PrimeCost", "SalProfit", "Discount", "Promotion", "EarnestAmount", "ReceiveAmount",
+                "Commission", "DiscountAmount" });
+            int kind = ask.Int("InvoiceType") == 1 ? 2 : 1;
+            DataTable performances = Named(store, kind == 1 ? "OrderPerformance" : "SalesPerformance");
+            DataTable types = store.Find("OrderPerformanceType");
+            List<DocLine> lines = Ledger(store, kind);
+            foreach (DataRow head in Heads(store, kind, ask).Where(h => ask.Text("OrderOrSalesNo").Length == 0 || Convert.ToString(First(h, "OrderNo", "SalesNo"), CultureInfo.InvariantCulture).Contains(ask.Text("OrderOrSalesNo"))))
+            {
+                string key = Sources[kind][2];
+                List<DocLine> own = lines.Where(l => Same(l.H(key), Cell(head, key))).ToList();
+                foreach (DataRow performance in Live(performances).Where(p => Same(Cell(p, key), Cell(head, key))
+                    && (ask.Int("PerformanceType") == 0 ? Number(p, "PerformanceType") != 1m : Same(Cell(p, "PerformanceType"), ask.Value("PerformanceType")))
+                    && (ask.Int("ObjectID") <= 0 || Same(Cell(p, "StaffID"), ask.Value("ObjectID")))))
+                {
+                    DocLine l = new DocLine { Kind = kind, Head = head, DocType = Sources[kind][5] };
+                    DataRow row = Texts(answer, l, texts);
+                    row["IID"] = Number(head, key);
+                    row["InvoiceType"] = l.DocType;
+                    row["MappingNo"] = l.DocNo;
+                    row["InvoiceStatus"] = Convert.ToString(First(head, "StatusName", "InvoiceStatusName"), CultureInfo.InvariantCulture);
+                    row["CustomerAddress"] = Convert.ToString(l.H("Address"), CultureInfo.InvariantCulture);
+                    row["PerformanceTypeName"] = Live(types).Where(t => Same(Cell(t, "OrderPerformanceTypeID"), Cell(performance, "PerformanceType"))).Select(t => Convert.ToString(Cell(t, "OrderPerformanceTypeName"), CultureInfo.InvariantCulture)).FirstOrDefault();
+                    row["PerformanceObjectName"] = Convert.ToString(First(performance, "StaffName", "OrganizationName"), CultureInfo.InvariantCulture);
+                    decimal goods = own.Sum(x => x.Amount);
+                    decimal cost = own.Sum(x => x.CostAmount);
+                    row["MarkedPriceAmount"] = Number(head, "MarkedPriceAmount");
+                    row["GoodsAmount"] = goods;
+                    row["PrimeCost"] = cost;
+                    row["SalProfit"] = goods - cost;
+                    row["Discount"] = Number(head, "Discount");
+                    row["Promotion"] = 0m;
+                    row["EarnestAmount"] = kind == 1 ? Earnest(store, head) : Number(head, "EarnestAmount");
+                    row["ReceiveAmount"] = kind == 2 ? Received(store, head) : 0m;
+                    row["Commission"] = 0m;
+                    row["DiscountAmount"] = Number(head, "DiscountAmount");
+                    answer.Rows.Add(row);
+                }
             }
             return answer;
         }

@@ -23,7 +23,8 @@
 // - GetSalesSummarysata (销售汇总表, 21030201): the grouping fields of the request's template
 //   (CustomerReportTemplateObject by TemplateID: ReportObjectCode, ReportObjectName), the lines of the
 //   orders (InvoicesType 1), sales (2) or both (3) dated in the range summed by those fields, and the
-//   lines themselves in the columns of the screen's detail grid (GoodsCode, CustomerName, Quantity…).
+//   lines themselves in the columns of the screen's detail grid (GoodsCode, CustomerName, Quantity…), the
+//   goods' columns the line's else its goods', costing the goods' average enter price where the line names none.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -338,6 +339,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 lines.Columns.Add(column, typeof(decimal));
             }
             int type = request.ContainsKey("InvoicesType") ? Convert.ToInt32(request["InvoicesType"], CultureInfo.InvariantCulture) : 3;
+            Dictionary<string, decimal> costs = Reports.CostPrices(store);
+            Dictionary<string, DataRow> goods = Reports.GoodsByID(store);
             foreach (string[] kind in new[] { new[] { "Order", "OrderDetail", "OrderID", "OrderNo", "销售订单", "OrderQuantity", "OrderPrice", "1" }, new[] { "Sales", "SalesDetail", "SalesID", "SalesNo", "销售单", "SalesQuantity", "SalesPrice", "2" } })
             {
                 if (type != 3 && kind[7] != type.ToString(CultureInfo.InvariantCulture))
@@ -357,7 +360,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                             new[] { "GoodsColorNumber", "ColorNumber" }, new[] { "GoodsSpecification", "Specification" }, new[] { "GoodsWarehouse", "WarehouseName" }, new[] { "PositionNumber", "PositionNumber" },
                             new[] { "Remarks", "Remarks" }, new[] { "DecimalPlaces", "DecimalPlaces" } })
                         {
-                            row[pair[0]] = Cell(line, pair[1]);
+                            DataRow item;
+                            goods.TryGetValue(RequestValues.Normalize(Cell(line, "CodeID")), out item);
+                            row[pair[0]] = RequestValues.IsDefault(Cell(line, pair[1])) && item != null ? Cell(item, pair[1]) : Cell(line, pair[1]);
                         }
                         foreach (string[] pair in new[] { new[] { "OrganizationName", "OrganizationName" }, new[] { "StaffName", "StaffName" }, new[] { "CustomerCode", "CustomerCode" },
                             new[] { "CustomerName", "CustomerName" }, new[] { "CustomerChannel", "ChannelName" } })
@@ -369,8 +374,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         row["Price"] = Number(line, kind[6]);
                         row["Amount"] = Number(line, "Amount");
                         row["FactSalesAmount"] = Number(line, "Amount");
-                        row["CostPrice"] = Number(line, "CostPrice");
-                        row["CostAmount"] = Number(line, "CostPrice") * quantity;
+                        decimal costPrice = Number(line, "CostPrice") != 0m ? Number(line, "CostPrice") : Cost(costs, line);
+                        row["CostPrice"] = costPrice;
+                        row["CostAmount"] = costPrice * quantity;
                         row["MarkedPrice"] = Number(line, "MarkedPrice");
                         row["Discount"] = Number(line, "Discount");
                         foreach (string column in new[] { "FactOccupyQuantity", "FactToSalesQuantity", "OutQuantity", "ReturnQuantity", "DeliveryQuantity", "InstallationQuantity" })

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Xunit;
@@ -22,28 +23,28 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             _session.Dispose();
         }
 
+        /// <summary>
+        /// The sales tracking reports (21010204, 21010301) list the customer's saved sales: each goods
+        /// line with its quantity, price and amount, each sale with its amount and what was received.
+        /// </summary>
         [Fact]
-        public void SalesTrackingListsTheCustomersSalesInTheRangeWithTheirLines()
+        public void SalesTrackingListsTheCustomersSavedSalesLinesAndReceipts()
         {
-            _session.Seed(
-                ReportSession.Table("Sales", new[] { "SalesID", "SalesNo", "AccountDate", "CustomerCode", "CustomerName", "TotalAmount" },
-                    new object[] { 1, "XS0001", Day, "C001", "张三", 350m },
-                    new object[] { 2, "XS0002", Day, "C002", "李四", 80m },
-                    new object[] { 3, "XS0003", Day.AddDays(-40), "C001", "张三", 90m }),
-                ReportSession.Table("SalesDetail", new[] { "SalesDetailID", "SalesID", "Code", "Quantity", "Price", "Amount" },
-                    new object[] { 1, 1, "G001", 2m, 100m, 200m },
-                    new object[] { 2, 1, "G002", 3m, 50m, 150m },
-                    new object[] { 3, 2, "G001", 1m, 80m, 80m },
-                    new object[] { 4, 3, "G001", 1m, 90m, 90m }));
+            ReportSession.SaveSales(1, 300m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
 
-            DataSet report = ReportManagerLogic.Instance.GetSalesQuantityTracking(new SalesQuantityTrkEntity
+            DataSet quantities = ReportManagerLogic.Instance.GetSalesQuantityTracking(new SalesQuantityTrkEntity
             {
-                AccountDateFrom = Day.ToString("yyyy-MM-dd"), AccountDateTo = Day.AddDays(1).ToString("yyyy-MM-dd"), CustomerCode = "C001",
+                TrackingType = 2, AccountDateFrom = DateTime.Today.ToString("yyyy-MM-dd"), AccountDateTo = DateTime.Today.ToString("yyyy-MM-dd"), CustomerCode = "C001", Grades = ",", Status = ",",
+            });
+            DataSet amounts = ReportManagerLogic.Instance.GetSalesAmountTracking(new SalesAmountTrkEntity
+            {
+                TrackingType = 2, AccountDateFrom = DateTime.Today, AccountDateTo = DateTime.Today, CustomerCode = "C001",
             });
 
-            Assert.Equal(new object[] { "XS0001" }, new[] { report.Tables[0].Rows[0]["SalesNo"] });
-            Assert.Equal(1, report.Tables[0].Rows.Count);
-            Assert.Equal(2, report.Tables[1].Rows.Count);
+            Assert.Equal(new[] { "G001", "G002" }, quantities.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])));
+            Assert.Equal(new[] { 200m, 150m }, quantities.Tables[0].Rows.Cast<DataRow>().Select(r => (decimal)r["Amount"]));
+            DataRow sale = amounts.Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "销售单", 350m, 300m }, new[] { sale["DocType"], sale["Amount"], sale["ReceivableAmount"] });
         }
 
         [Fact]

@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.View.GoodsBaseData;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.ReportManager
+{
+    /// <summary>
+    /// The analyses grouped by a template made in 010610, over sales saved as the sales dialog saves
+    /// them.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class AnalysisTests : IDisposable
+    {
+        private readonly ReportSession _session = new ReportSession();
+
+        public void Dispose()
+        {
+            _session.Dispose();
+        }
+
+        /// <summary>
+        /// 销售类别分析 (21040210) with a template by 商品编码: each goods' sales under its kind's column
+        /// (the kinds saved in 010302 are the categories offered), and the row's total.
+        /// </summary>
+        [Fact]
+        public void CategoryAnalysisSumsTheSalesOfEachKindPerTemplateObject()
+        {
+            FrmGoodsKind kinds = FrmGoodsKind.Instance();
+            kinds.Show();
+            Application.DoEvents();
+            DataTable kindRows = (DataTable)ReportSession.Control<DataGridView>(kinds, "dgvGoodsKind").DataSource;
+            DataRow kind = kindRows.NewRow();
+            kind["KindCode"] = "01";
+            kind["KindName"] = "地板";
+            kind["ValueFlag"] = 1;
+            kindRows.Rows.Add(kind);
+            Button save = ReportSession.Control<Button>(kinds, "btnSave");
+            save.Enabled = true;
+            save.PerformClick();
+            Application.DoEvents();
+            kinds.Close();
+            int floor = ReportSession.SaveGoods("G001", 1);
+            int other = ReportSession.SaveGoods("G002", 9);
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 4m, 120m, floor }, new object[] { "G002", 6m, 50m, other });
+            ReportTemplateTests.SaveTemplate("D0000007", "按商品", "商品编码");
+            _session.Messages.Clear();
+
+            Form screen = View.ReportManager.FrmSalesCategoryAnalysis.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            DataTable listed = (DataTable)ReportSession.Control<DataGridView>(screen, "dgvDetail").DataSource;
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(new[] { "G001", "G002" }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["商品编码"])));
+            Assert.Equal(new object[] { 480m, DBNull.Value, 480m }, new[] { listed.Rows[0]["Amount1"], listed.Rows[0]["OtherAmount"], listed.Rows[0]["TotalAmount"] });
+            Assert.Equal(new object[] { DBNull.Value, 300m, 300m }, new[] { listed.Rows[1]["Amount1"], listed.Rows[1]["OtherAmount"], listed.Rows[1]["TotalAmount"] });
+        }
+    }
+}
