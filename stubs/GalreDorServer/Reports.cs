@@ -183,6 +183,21 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetPerformanceData", Performances },
             { "GetSalesProfitAnalysisOverall", ProfitOverall },
             { "GetInvoiceProfitAnalysis", InvoiceProfit },
+            { "GetCustomerCurrent", CustomerCurrent },
+            { "GetCustomerSupplierCurrentDetail", CurrentDetail },
+            { "GetCurrentAccountDetail", CurrentDetail },
+            { "GetContactsAging", ContactsAging },
+            { "GetContactsAgingDetail", CurrentDetail },
+            { "GetCompanyCurrent", CompanyCurrent },
+            { "GetCustomerReconciliation", CustomerReconciliation },
+            { "GetStaffCurrent", StaffCurrent },
+            { "GetAmongCustomerCurrent", AmongCustomerCurrent },
+            { "GetSalesDeliveryProfit", SalesDeliveryProfit },
+            { "GetDeliveryProfitReport", DeliveryProfit },
+            { "GetRoastedGoodsProfitReport", RoastedGoodsProfit },
+            { "GetInventoryAssetsLossReport", AssetsLoss },
+            { "GetOweInventoryAmountReport", OweInventory },
+            { "GetInventorySettlement", Settlement },
         };
 
         /// <summary>The reports answering several tables, by the name of their operation.</summary>
@@ -199,6 +214,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetSalesPriceDiscountAnalysisData", (store, ask) => new[] { PriceBands(store, ask) } },
             { "GetOrganizationAnalysis", OrganizationItems },
             { "GetOrganizationProfitAnalysis", OrganizationProfit },
+            { "GetSupplierCategoryData", SupplierCategories },
         };
 
         // ---- the documents' lines ----------------------------------------------------------
@@ -1261,6 +1277,724 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
             }
             return answer;
+        }
+
+        // ---- current accounts (210202-210210) -------------------------------------------------
+
+        /// <summary>
+        /// One movement of an object's account: what it owes (Receivable: a sale's amount not received
+        /// at once, less what a repayment collects; an initial receivable), what it paid in advance
+        /// (Deposit: deposits, earnest, less what sales and repayments use), what is owed to it
+        /// (Payable: a staff's performance) and what it was paid in advance (Advance).
+        /// </summary>
+        private sealed class Entry
+        {
+            public string ObjectType;
+            public string Key;
+            public DataRow Object;
+            public DataRow Head;
+            public DateTime Date;
+            public string TypeName;
+            public string OperationName;
+            public object SettlementName = DBNull.Value;
+            public decimal Receivable;
+            public decimal Deposit;
+            public decimal Payable;
+            public decimal Advance;
+        }
+
+        /// <summary>Object types of the accounts: customers 2, staff 8, intermediate customers 4.</summary>
+        private const string CustomerObject = "2";
+        private const string StaffObject = "8";
+
+        private static bool Live(DataRow head)
+        {
+            return RequestValues.Normalize(Cell(head, "ValueFlag")) != "0";
+        }
+
+        /// <summary>
+        /// The accounts' movements of the saved documents: initial receivables (InitialData of
+        /// customers), sales, repayments (ReceivablesPay), deposits (Prestore), earnest (Earnest of
+        /// orders), staff performance paid (PerformancePay), reversed ones left out.
+        /// </summary>
+        private static List<Entry> Entries(DataStore store)
+        {
+            List<Entry> entries = new List<Entry>();
+            Dictionary<string, DataRow> customers = Live(store.Find("Customers")).GroupBy(c => RequestValues.Normalize(Cell(c, "CustomerCode"))).ToDictionary(g => g.Key, g => g.First());
+            Func<object, DataRow> customer = code => { DataRow row; customers.TryGetValue(RequestValues.Normalize(code), out row); return row; };
+            foreach (DataRow initial in Live(Named(store, "InitialData")).Where(i => Live(i) && Same(Cell(i, "ObjectType"), CustomerObject)))
+            {
+                object code = First(initial, "CustomerCode", "ObjectCode");
+                entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(code), Object = customer(code), Head = initial, Date = DateOf(initial), TypeName = "应收期初", OperationName = "期初",
+                    SettlementName = Cell(initial, "SettlementTypeName"), Receivable = Number(initial, "AccountSum") });
+            }
+            foreach (DataRow sale in Live(Named(store, "Sales")))
+            {
+                decimal received = Received(store, sale);
+                decimal used = Number(sale, "EarnestAmount") + Number(sale, "DepositReceivedAmount");
+                entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(Cell(sale, "CustomerCode")), Object = customer(Cell(sale, "CustomerCode")), Head = sale, Date = DateOf(sale),
+                    TypeName = "销售单", OperationName = "应收", Receivable = Number(sale, "TotalAmount") - received - used, Deposit = -used });
+            }
+            foreach (DataRow pay in Live(Named(store, "ReceivablesPay")).Where(Live))
+            {
+                object code = First(pay, "CustomerCode", "CustomsCode");
+                decimal deposit = Number(pay, "UseDepositSum") != 0m ? Number(pay, "UseDepositSum") : Number(pay, "UseDepositAmount");
+                entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(code), Object = customer(code), Head = pay, Date = DateOf(pay), TypeName = "应收还款", OperationName = "收款",
+                    SettlementName = Cell(pay, "SettlementTypeName"), Receivable = -(Number(pay, "PaySum") + deposit), Deposit = Number(pay, "PreStoreSum") - deposit });
+            }
+            foreach (DataRow prestore in Live(Named(store, "Prestore")).Where(Live))
+            {
+                entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(Cell(prestore, "CustomerCode")), Object = customer(Cell(prestore, "CustomerCode")), Head = prestore,
+                    Date = DateOf(prestore), TypeName = "预存", OperationName = "预收", Deposit = Number(prestore, "AccountSum") });
+            }
+            DataTable orders = Named(store, "Order");
+            foreach (DataRow earnest in Live(store.Find("Earnest")).Where(e => RequestValues.IsDefault(Cell(e, "SalesID"))))
+            {
+                DataRow order = Live(orders).FirstOrDefault(o => Same(Cell(o, "OrderID"), Cell(earnest, "OrderID")));
+                if (order != null)
+                {
+                    entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(Cell(order, "CustomerCode")), Object = customer(Cell(order, "CustomerCode")), Head = order,
+                        Date = RequestValues.DateOf(Cell(earnest, "AccountDate")) ?? DateOf(order), TypeName = "定金", OperationName = "预收",
+                        Deposit = Number(earnest, "EarnestAmount") != 0m ? Number(earnest, "EarnestAmount") : Number(earnest, "EarnestSum") });
+                }
+            }
+            Dictionary<string, DataRow> staff = Live(Named(store, "Staff")).GroupBy(r => RequestValues.Normalize(Cell(r, "StaffID"))).ToDictionary(g => g.Key, g => g.First());
+            foreach (DataRow pay in Live(Named(store, "PerformancePay")).Where(Live))
+            {
+                DataRow person;
+                staff.TryGetValue(RequestValues.Normalize(Cell(pay, "ObjectID")), out person);
+                entries.Add(new Entry { ObjectType = StaffObject, Key = RequestValues.Normalize(Cell(pay, "ObjectID")), Object = person, Head = pay, Date = DateOf(pay), TypeName = "业绩提成支付", OperationName = "付款",
+                    SettlementName = Cell(pay, "SettlementTypeName"), Advance = Number(pay, "PayPerformanceSum") });
+            }
+            return entries.Where(e => e.Key.Length > 0).ToList();
+        }
+
+        /// <summary>The range of a current-account request: AccountMonthFrom..To (yyyyMM), AccountMonth, or AccountDateFrom..To.</summary>
+        private static Tuple<DateTime, DateTime> Range(Ask ask)
+        {
+            int from = Month(ask.Text("AccountMonthFrom"), 0);
+            int to = Month(ask.Text("AccountMonthTo"), 0);
+            if (from > 0 && to > 0)
+            {
+                return Tuple.Create(new DateTime(from / 100, from % 100, 1), new DateTime(to / 100, to % 100, 1).AddMonths(1).AddDays(-1));
+            }
+            DateTime? month = ask.Date("AccountMonth");
+            if (month == null && Month(ask.Text("AccountMonth"), 0) > 0)
+            {
+                int m = Month(ask.Text("AccountMonth"), 0);
+                month = new DateTime(m / 100, m % 100, 1);
+            }
+            if (month != null)
+            {
+                DateTime first = new DateTime(month.Value.Year, month.Value.Month, 1);
+                return Tuple.Create(first, first.AddMonths(1).AddDays(-1));
+            }
+            return Tuple.Create(ask.Date("AccountDateFrom") ?? DateTime.MinValue, ask.Date("AccountDateTo") ?? DateTime.MaxValue);
+        }
+
+        /// <summary>Sets Last/this/Next columns of the sums of movements before, in and up to the end of the range.</summary>
+        private static void Balances(DataRow row, List<Entry> entries, Tuple<DateTime, DateTime> range, params Tuple<string, Func<Entry, decimal>>[] sums)
+        {
+            foreach (Tuple<string, Func<Entry, decimal>> sum in sums)
+            {
+                decimal before = entries.Where(e => e.Date.Date < range.Item1.Date).Sum(sum.Item2);
+                decimal within = entries.Where(e => e.Date.Date >= range.Item1.Date && e.Date.Date <= range.Item2.Date).Sum(sum.Item2);
+                row["Last" + sum.Item1] = before;
+                row[sum.Item1] = within;
+                row["Next" + sum.Item1] = before + within;
+            }
+        }
+
+        private static readonly string[] BalanceColumns = { "AccountReceivable", "AccountPayable", "DepositReceived", "AdvanceMoney", "SumAmount" };
+
+        /// <summary>
+        /// GetCustomerCurrent (客户往来, 210203): per customer, its receivable, deposit and their sum
+        /// (receivable - deposit) before the range (Last…), in it and at its end (Next…); customers
+        /// without movements only with NotHasData.
+        /// </summary>
+        private static DataTable CustomerCurrent(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "Contacts", "Telephone", "OtherContact", "CustomerType", "Address", "ChannelName" };
+            DataTable answer = Columns("CustomerCurrent", texts, BalanceColumns.SelectMany(c => new[] { "Last" + c, c, "Next" + c }).Concat(new[] { "CustomerID" }));
+            Tuple<DateTime, DateTime> range = Range(ask);
+            List<Entry> entries = Entries(store).Where(e => e.ObjectType == CustomerObject && e.Date.Date <= range.Item2.Date).ToList();
+            DataTable customers = Named(store, "Customers");
+            foreach (DataRow customer in Live(customers))
+            {
+                List<Entry> own = entries.Where(e => e.Key == RequestValues.Normalize(Cell(customer, "CustomerCode"))).ToList();
+                DocLine l = new DocLine { Head = customer };
+                if (own.Count == 0 && !Convert.ToBoolean(ask.Value("NotHasData") ?? false) || !Selected(l, ask))
+                {
+                    continue;
+                }
+                DataRow row = Texts(answer, l, texts);
+                Balances(row, own, range, Tuple.Create<string, Func<Entry, decimal>>("AccountReceivable", e => e.Receivable), Tuple.Create<string, Func<Entry, decimal>>("DepositReceived", e => e.Deposit),
+                    Tuple.Create<string, Func<Entry, decimal>>("SumAmount", e => e.Receivable - e.Deposit), Tuple.Create<string, Func<Entry, decimal>>("AccountPayable", e => 0m),
+                    Tuple.Create<string, Func<Entry, decimal>>("AdvanceMoney", e => 0m));
+                row["CustomerID"] = Number(customer, "CustomerID");
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// The movements of one object's account in the range (GetCustomerSupplierCurrentDetail,
+        /// GetCurrentAccountDetail, GetContactsAgingDetail): AccountObjectType (0 customers, 8 staff),
+        /// AccountObjectID (a customer's CustomerID, a staff's StaffID).
+        /// </summary>
+        private static DataTable CurrentDetail(DataStore store, Ask ask)
+        {
+            string[] texts = { "OrganizationName", "OrganizationFullName", "StaffName", "AccountInvoiceTypeName", "OperationTypeName", "SettlementTypeName", "InvoiceNo", "InvoiceStatusName", "Remarks",
+                "CustomerCode", "CustomerName" };
+            DataTable answer = Columns("CurrentDetail", texts, new[] { "AccountReceivableAmount", "AccountSum" }, "AccountDate");
+            answer.Columns.Add("CheckStatus", typeof(bool));
+            Tuple<DateTime, DateTime> range = ask.Has("AgingFlag") || ask.Value("AccountMonth") is DateTime && !ask.Has("AccountMonthFrom")
+                ? Tuple.Create(DateTime.MinValue, ask.Date("AccountMonth") ?? DateTime.MaxValue) : Range(ask);
+            string type = ask.Int("AccountObjectType") == 0 ? CustomerObject : ask.Int("AccountObjectType") == 8 ? StaffObject : RequestValues.Normalize(ask.Value("AccountObjectType"));
+            foreach (Entry e in Entries(store).Where(e => e.ObjectType == type && e.Date.Date >= range.Item1.Date && e.Date.Date <= range.Item2.Date
+                && (ask.Int("AccountObjectID") == 0 || Same(Cell(e.Object, e.ObjectType == StaffObject ? "StaffID" : "CustomerID"), ask.Value("AccountObjectID")))))
+            {
+                DataRow row = answer.NewRow();
+                row["AccountDate"] = e.Date.Date;
+                row["OrganizationName"] = Convert.ToString(First(e.Head, "OrganizationName", "AccountOrganizationName", "CreateOrganizationName"), CultureInfo.InvariantCulture);
+                row["StaffName"] = Convert.ToString(First(e.Head, "StaffName", "Salesman"), CultureInfo.InvariantCulture);
+                row["AccountInvoiceTypeName"] = e.TypeName;
+                row["OperationTypeName"] = e.OperationName;
+                row["SettlementTypeName"] = Convert.ToString(e.SettlementName, CultureInfo.InvariantCulture);
+                row["InvoiceNo"] = Convert.ToString(First(e.Head, "SalesNo", "OrderNo", "PayNo", "PrestoreNo", "AccountNo"), CultureInfo.InvariantCulture);
+                row["Remarks"] = Convert.ToString(Cell(e.Head, "Remarks"), CultureInfo.InvariantCulture);
+                row["CustomerCode"] = Convert.ToString(Cell(e.Object, "CustomerCode"), CultureInfo.InvariantCulture);
+                row["CustomerName"] = Convert.ToString(Cell(e.Object, "CustomerName"), CultureInfo.InvariantCulture);
+                row["AccountReceivableAmount"] = e.Receivable;
+                row["AccountSum"] = e.Receivable != 0m ? e.Receivable : e.Deposit != 0m ? e.Deposit : e.Advance;
+                row["CheckStatus"] = false;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetContactsAging (往来账龄, 210209): per customer (and its sales' organization), what it owes at
+        /// AccountDateTo (ReceivableTotalAmount), what it paid in advance (UpfrontTotalAmount) and the
+        /// difference, and the same of the movements by their age in days (0-30, 31-60, 61-90, 91-120,
+        /// 121-180, more).
+        /// </summary>
+        private static DataTable ContactsAging(DataStore store, Ask ask)
+        {
+            string[] texts = { "OrganizationName", "CustomerCode", "CustomerName", "CustomerAddress", "CustomerTelephone" };
+            string[] periods = { "First", "Second", "Third", "Fourth", "Fifth", "More" };
+            DataTable answer = Columns("ContactsAging", texts, new[] { "ReceivableTotalAmount", "UpfrontTotalAmount", "DifferentTotalAmount", "CustomerID", "OrganizationID" }
+                .Concat(periods.SelectMany(p => new[] { p + "PeriodReceivable", p + "PeriodUpfront", p + (p == "More" ? "AmountDifferent" : "AmountDifferent") })));
+            DateTime at = ask.Date("AccountDateTo") ?? DateTime.Today;
+            int[] ends = { 30, 60, 90, 120, 180 };
+            foreach (var customer in Entries(store).Where(e => e.ObjectType == CustomerObject && e.Date.Date <= at.Date && e.Object != null).GroupBy(e => e.Key))
+            {
+                DataRow c = customer.First().Object;
+                if (ask.Text("CustomerCode").Length > 0 && !Convert.ToString(Cell(c, "CustomerCode"), CultureInfo.InvariantCulture).Contains(ask.Text("CustomerCode"))
+                    || ask.Text("CustomerName").Length > 0 && !Convert.ToString(Cell(c, "CustomerName"), CultureInfo.InvariantCulture).Contains(ask.Text("CustomerName")))
+                {
+                    continue;
+                }
+                decimal receivable = customer.Sum(e => e.Receivable);
+                decimal upfront = customer.Sum(e => e.Deposit);
+                if (receivable == 0m && upfront == 0m)
+                {
+                    continue;
+                }
+                DataRow row = answer.NewRow();
+                DataRow organization = customer.Select(e => e.Head).FirstOrDefault(h => !RequestValues.IsDefault(Cell(h, "OrganizationID")));
+                row["OrganizationName"] = Convert.ToString(Cell(organization, "OrganizationName"), CultureInfo.InvariantCulture);
+                row["OrganizationID"] = Number(organization, "OrganizationID");
+                row["CustomerCode"] = Convert.ToString(Cell(c, "CustomerCode"), CultureInfo.InvariantCulture);
+                row["CustomerName"] = Convert.ToString(Cell(c, "CustomerName"), CultureInfo.InvariantCulture);
+                row["CustomerAddress"] = Convert.ToString(Cell(c, "Address"), CultureInfo.InvariantCulture);
+                row["CustomerTelephone"] = Convert.ToString(First(c, "Telephone", "MobileNumber"), CultureInfo.InvariantCulture);
+                row["CustomerID"] = Number(c, "CustomerID");
+                row["ReceivableTotalAmount"] = receivable;
+                row["UpfrontTotalAmount"] = upfront;
+                row["DifferentTotalAmount"] = receivable - upfront;
+                for (int p = 0; p < periods.Length; p++)
+                {
+                    int band = p;
+                    var own = customer.Where(e => { int days = (at.Date - e.Date.Date).Days; return band == 5 ? days > ends[4] : days <= ends[band] && (band == 0 || days > ends[band - 1]); }).ToList();
+                    row[periods[p] + "PeriodReceivable"] = own.Sum(e => e.Receivable);
+                    row[periods[p] + "PeriodUpfront"] = own.Sum(e => e.Deposit);
+                    row[periods[p] + "AmountDifferent"] = own.Sum(e => e.Receivable - e.Deposit);
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetCompanyCurrent (单位往来, 210202): per kind of object (ObjectTypeID 1 customers, 8 staff), its receivables,
+        /// payables, deposits, advances and their sum before the month (AccountMonth), in it and at its end.
+        /// </summary>
+        private static DataTable CompanyCurrent(DataStore store, Ask ask)
+        {
+            DataTable answer = Columns("CompanyCurrent", new[] { "ObjectTypeName" }, BalanceColumns.SelectMany(c => new[] { "Last" + c, c, "Next" + c }).Concat(new[] { "ObjectTypeID" }));
+            Tuple<DateTime, DateTime> range = Range(ask);
+            foreach (var kind in Entries(store).Where(e => e.Date.Date <= range.Item2.Date).GroupBy(e => e.ObjectType).OrderBy(g => g.Key))
+            {
+                // The screen's object types: 1 客户, 8 员工.
+                int typeID = kind.Key == CustomerObject ? 1 : 8;
+                if (ask.Int("AccountObjectType") != 0 && ask.Int("AccountObjectType") != typeID)
+                {
+                    continue;
+                }
+                DataRow row = answer.NewRow();
+                row["ObjectTypeName"] = kind.Key == CustomerObject ? "客户" : "员工";
+                row["ObjectTypeID"] = typeID;
+                Balances(row, kind.ToList(), range, Tuple.Create<string, Func<Entry, decimal>>("AccountReceivable", e => e.Receivable), Tuple.Create<string, Func<Entry, decimal>>("AccountPayable", e => e.Payable),
+                    Tuple.Create<string, Func<Entry, decimal>>("DepositReceived", e => e.Deposit), Tuple.Create<string, Func<Entry, decimal>>("AdvanceMoney", e => e.Advance),
+                    Tuple.Create<string, Func<Entry, decimal>>("SumAmount", e => e.Receivable - e.Payable - e.Deposit + e.Advance));
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetStaffCurrent (员工往来, 210208): per staff, its payables (performance owed) and advances
+        /// (performance paid, PerformancePay) before the month, in it and at its end.
+        /// </summary>
+        private static DataTable StaffCurrent(DataStore store, Ask ask)
+        {
+            string[] texts = { "StaffCode", "StaffName", "OrganizationCode", "OrganizationName", "OrganizationFullName" };
+            DataTable answer = Columns("StaffCurrent", texts, new[] { "AccountPayable", "AdvanceMoney", "SumAmount" }.SelectMany(c => new[] { "Last" + c, c, "Next" + c }).Concat(new[] { "StaffID" }));
+            Tuple<DateTime, DateTime> range = Range(ask);
+            List<Entry> entries = Entries(store).Where(e => e.ObjectType == StaffObject && e.Date.Date <= range.Item2.Date).ToList();
+            foreach (DataRow person in Live(Named(store, "Staff")))
+            {
+                List<Entry> own = entries.Where(e => e.Key == RequestValues.Normalize(Cell(person, "StaffID"))).ToList();
+                if (own.Count == 0 && !Convert.ToBoolean(ask.Value("NotHasData") ?? false)
+                    || ask.Text("StaffCode").Length > 0 && !Convert.ToString(Cell(person, "StaffCode"), CultureInfo.InvariantCulture).Contains(ask.Text("StaffCode"))
+                    || ask.Text("StaffName").Length > 0 && !Convert.ToString(Cell(person, "StaffName"), CultureInfo.InvariantCulture).Contains(ask.Text("StaffName")))
+                {
+                    continue;
+                }
+                DataRow row = Texts(answer, new DocLine { Head = person }, texts);
+                Balances(row, own, range, Tuple.Create<string, Func<Entry, decimal>>("AccountPayable", e => e.Payable), Tuple.Create<string, Func<Entry, decimal>>("AdvanceMoney", e => e.Advance),
+                    Tuple.Create<string, Func<Entry, decimal>>("SumAmount", e => e.Payable - e.Advance));
+                row["StaffID"] = Number(person, "StaffID");
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetAmongCustomerCurrent (中间客户往来, 210207): the intermediate customers' payables (their
+        /// performance owed) and advances; none has movements here unless paid (PerformancePay of
+        /// intermediate customers), and without NotHasData only those with movements are listed.
+        /// </summary>
+        private static DataTable AmongCustomerCurrent(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "Address", "Contacts", "Telephone", "StaffName" };
+            DataTable answer = Columns("AmongCustomerCurrent", texts, new[] { "AccountPayable", "AdvanceMoney", "SumAmount" }.SelectMany(c => new[] { "Last" + c, c, "Next" + c }).Concat(new[] { "ObjectID", "ObjectType" }));
+            if (!Convert.ToBoolean(ask.Value("NotHasData") ?? false))
+            {
+                return answer;
+            }
+            foreach (DataRow customer in Live(Named(store, "IntermediateCustomers")))
+            {
+                DataRow row = Texts(answer, new DocLine { Head = customer }, texts);
+                foreach (string column in new[] { "AccountPayable", "AdvanceMoney", "SumAmount" }.SelectMany(c => new[] { "Last" + c, c, "Next" + c }))
+                {
+                    row[column] = 0m;
+                }
+                row["ObjectID"] = Number(customer, "IntermediateCustomerID") != 0m ? Number(customer, "IntermediateCustomerID") : Number(customer, "CustomerID");
+                row["ObjectType"] = 4m;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetCustomerReconciliation (客户对账单, 210210): each movement of a customer's account dated in the
+        /// range, in order, with the document's amounts (goods, delivered, fees, discount, earnest and
+        /// deposit used, received) and the change of what it owes (AccountReceivableAmount); the first
+        /// row of a customer carries what it owed before (LastAccountReceivable).
+        /// </summary>
+        private static DataTable CustomerReconciliation(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "ChannelName", "BusinessTypeName", "InvoiceNo", "RelationInvoiceNo", "BusinessOrganizationName", "SalesManName", "CustomerTelephone",
+                "CustomerAddress", "Contacts", "OtherContact", "ContractNumber", "CreateUserName", "OperationOrganizationName", "Remarks" };
+            string[] sums = { "GoodsAmount", "OutGoodsAmount", "NoOutGoodsAmount", "SaleFeeAmount", "DiscountAmount", "FeeAmount", "DistributionAmount", "CustomerServiceAmount",
+                "ReceivableVerificationAmount", "AdvanceVerificationAmount", "UseEarnest", "UsePrestore", "EarnestToPrestore", "PrestoreToEarnest", "ReceivableSum", "InitialReceivable",
+                "AccountReceivableAmount", "LastAccountReceivable", "NextAccountReceivable", "BusinessType", "InvoiceID", "CustomerID", "SalesType" };
+            DataTable answer = Columns("CustomerReconciliation", texts, sums, "AccountDate");
+            DateTime from = ask.Date("AccountDateFrom") ?? DateTime.MinValue;
+            DateTime to = ask.Date("AccountDateTo") ?? DateTime.MaxValue;
+            foreach (var customer in Entries(store).Where(e => e.ObjectType == CustomerObject && e.Date.Date <= to.Date).GroupBy(e => e.Key).OrderBy(g => g.Key))
+            {
+                DataRow c = customer.First().Object;
+                if (ask.Text("CustomerCode").Length > 0 && customer.Key != RequestValues.Normalize(ask.Text("CustomerCode"))
+                    || ask.Text("CustomerName").Length > 0 && !Convert.ToString(Cell(c, "CustomerName") ?? customer.First().Head["CustomerName"], CultureInfo.InvariantCulture).Contains(ask.Text("CustomerName")))
+                {
+                    continue;
+                }
+                decimal before = customer.Where(e => e.Date.Date < from.Date).Sum(e => e.Receivable);
+                bool first = true;
+                foreach (Entry e in customer.Where(e => e.Date.Date >= from.Date).OrderBy(e => e.Date))
+                {
+                    DataRow row = answer.NewRow();
+                    row["CustomerCode"] = Convert.ToString(First(e.Head, "CustomerCode", "CustomsCode"), CultureInfo.InvariantCulture);
+                    row["CustomerName"] = Convert.ToString(c != null ? Cell(c, "CustomerName") : First(e.Head, "CustomerName", "ObjectName"), CultureInfo.InvariantCulture);
+                    row["ChannelName"] = Convert.ToString(Cell(e.Head, "ChannelName"), CultureInfo.InvariantCulture);
+                    row["BusinessTypeName"] = e.TypeName;
+                    row["InvoiceNo"] = Convert.ToString(First(e.Head, "SalesNo", "OrderNo", "PayNo", "PrestoreNo", "AccountNo"), CultureInfo.InvariantCulture);
+                    row["BusinessOrganizationName"] = Convert.ToString(First(e.Head, "OrganizationName", "AccountOrganizationName"), CultureInfo.InvariantCulture);
+                    row["SalesManName"] = Convert.ToString(Cell(e.Head, "StaffName"), CultureInfo.InvariantCulture);
+                    row["CustomerTelephone"] = Convert.ToString(Cell(e.Head, "Telephone"), CultureInfo.InvariantCulture);
+                    row["CustomerAddress"] = Convert.ToString(Cell(e.Head, "Address"), CultureInfo.InvariantCulture);
+                    row["Remarks"] = Convert.ToString(Cell(e.Head, "Remarks"), CultureInfo.InvariantCulture);
+                    row["AccountDate"] = e.Date.Date;
+                    bool sale = e.TypeName == "销售单";
+                    row["GoodsAmount"] = sale ? Number(e.Head, "GoodsAmount") : 0m;
+                    row["DiscountAmount"] = sale ? Number(e.Head, "DiscountAmount") : 0m;
+                    row["FeeAmount"] = sale ? Number(e.Head, "FeeAmount") : 0m;
+                    row["UseEarnest"] = sale ? Number(e.Head, "EarnestAmount") : 0m;
+                    row["UsePrestore"] = sale ? Number(e.Head, "DepositReceivedAmount") : 0m;
+                    row["ReceivableSum"] = sale ? Received(store, e.Head) : e.TypeName == "应收还款" ? Number(e.Head, "PaySum") : 0m;
+                    row["ReceivableVerificationAmount"] = e.TypeName == "应收还款" ? -e.Receivable : 0m;
+                    row["InitialReceivable"] = e.TypeName == "应收期初" ? e.Receivable : 0m;
+                    row["AccountReceivableAmount"] = e.Receivable;
+                    row["LastAccountReceivable"] = first ? before : 0m;
+                    row["CustomerID"] = Number(c, "CustomerID");
+                    answer.Rows.Add(row);
+                    first = false;
+                }
+            }
+            return answer;
+        }
+
+        // ---- deliveries' profit (21030205-21030207) and stock reports (21030304-21030306) -----
+
+        /// <summary>The sales line a delivery line delivers (its SourceDetailID), or null.</summary>
+        private static DocLine SaleOf(List<DocLine> sales, DocLine delivery)
+        {
+            return RequestValues.IsDefault(Cell(delivery.Line, "SourceDetailID")) ? null : sales.FirstOrDefault(l => Same(Cell(l.Line, "DetailID"), Cell(delivery.Line, "SourceDetailID")));
+        }
+
+        /// <summary>
+        /// GetSalesDeliveryProfit (销售出库利润, 21030207): each delivery line of a sale with the sale's
+        /// line: sold and delivered quantity, the sales price, the cost at the enter price and the
+        /// profit of what was delivered.
+        /// </summary>
+        private static DataTable SalesDeliveryProfit(DataStore store, Ask ask)
+        {
+            string[] texts = { "SalesNo", "ContractNumber", "DeliveryNo", "CustomerCode", "CustomerName", "DistrictName", "Contacts", "OtherContact", "SalesTypeName", "ChannelName",
+                "OrganizationName", "StaffName", "OutStatus", "OnlyCode", "Code", "BrandName", "Specification", "VarietyName", "ColorNumber", "GradeName", "PositionNumber", "KindName",
+                "SeriesName", "WarehouseCode", "WarehouseName", "WarehouseFullName", "UnitName", "Remarks", "DecimalPlaces" };
+            DataTable answer = Columns("SalesDeliveryProfit", texts, new[] { "SalesQuantity", "OutQuantity", "Box", "Piece", "SalesPrice", "CostPrice", "ProfitAmount", "SalesAmount", "CostAmount",
+                "Discount", "GoodsSettlementPrice", "GoodsSettlementAmount", "PriceMargin", "GoodsSettlementPrice2", "GoodsSettlementAmount2", "Weight", "Package", "MarkedPrice", "CirculateType",
+                "Acreage" }, "CreateDate", "AccountDate", "DeliveryDate");
+            List<DocLine> sales = Ledger(store, 2);
+            foreach (DocLine d in Select(Ledger(store, 3), ask))
+            {
+                DocLine sale = SaleOf(sales, d);
+                if (sale == null)
+                {
+                    continue;
+                }
+                DataRow row = Texts(answer, sale, texts);
+                row["SalesNo"] = sale.DocNo;
+                row["DeliveryNo"] = d.DocNo;
+                row["OutStatus"] = "已出库";
+                row["WarehouseName"] = Convert.ToString(d.Any("WarehouseName"), CultureInfo.InvariantCulture);
+                row["SalesQuantity"] = sale.Quantity;
+                row["OutQuantity"] = d.Quantity;
+                row["SalesPrice"] = sale.Price;
+                row["MarkedPrice"] = Number(sale.Line, "MarkedPrice");
+                row["Discount"] = Number(sale.Line, "Discount");
+                row["CostPrice"] = d.CostPrice;
+                row["SalesAmount"] = sale.Price * d.Quantity;
+                row["CostAmount"] = d.CostAmount;
+                row["ProfitAmount"] = sale.Price * d.Quantity - d.CostAmount;
+                row["CreateDate"] = RequestValues.DateOf(sale.H("CreateTime")) ?? sale.Date;
+                row["AccountDate"] = sale.Date.Date;
+                row["DeliveryDate"] = d.Date.Date;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetDeliveryProfitReport (出库利润, 21030205): each delivery line with its price, cost at the enter
+        /// price, the sum delivered and its profit.
+        /// </summary>
+        private static DataTable DeliveryProfit(DataStore store, Ask ask)
+        {
+            string[] texts = { "DeliveryNo", "DeliveryTypeName", "ContractNumber", "SourceOrderNo", "SalesTypeName", "Code", "OnlyCode", "BrandName", "VarietyName", "KindName", "SeriesName",
+                "Specification", "GradeName", "ColorNumber", "UnitName", "WarehouseName", "PositionNumber", "CustomerCode", "CustomerName", "Contacts", "Telephone", "Address", "ChannelName",
+                "OrganizationName", "StaffName", "GoodsName", "ExpandAttribute", "ExpandAttribute2", "Remarks", "DecimalPlaces" };
+            DataTable answer = Columns("DeliveryProfit", texts, new[] { "SalesPrice", "FactSalesPrice", "CostPrice", "CostAmount", "GoodsSettlementPrice", "GoodsSettlementAmount", "PriceMargin",
+                "PriceMargin2", "GoodsSettlementPrice2", "GoodsSettlementAmount2", "DeliveryQuantity", "Box", "Piece", "DelievrySumTotal", "FactDelievrySumTotal", "ProfitSum", "FactProfitSum",
+                "Package", "Weight", "Discount", "GradeID", "KindID", "WarehouseID", "VarietyID", "SeriesID", "UnitID", "InventoryID", "M2", "CirculateType", "Acreage" });
+            List<DocLine> sales = Ledger(store, 2);
+            foreach (DocLine d in Select(Ledger(store, 3), ask))
+            {
+                DocLine sale = SaleOf(sales, d);
+                decimal price = sale != null ? sale.Price : d.Price;
+                DataRow row = Texts(answer, d, texts);
+                row["DeliveryNo"] = d.DocNo;
+                row["DeliveryTypeName"] = Convert.ToString(First(d.Head, "StrDeliveryType", "DeliveryTypeName"), CultureInfo.InvariantCulture);
+                row["SourceOrderNo"] = sale == null ? string.Empty : Convert.ToString(sale.DocNo, CultureInfo.InvariantCulture);
+                row["SalesPrice"] = price;
+                row["FactSalesPrice"] = price;
+                row["CostPrice"] = d.CostPrice;
+                row["CostAmount"] = d.CostAmount;
+                row["DeliveryQuantity"] = d.Quantity;
+                row["DelievrySumTotal"] = price * d.Quantity;
+                row["FactDelievrySumTotal"] = price * d.Quantity;
+                row["ProfitSum"] = price * d.Quantity - d.CostAmount;
+                row["FactProfitSum"] = price * d.Quantity - d.CostAmount;
+                foreach (string column in new[] { "GradeID", "KindID", "WarehouseID", "VarietyID", "SeriesID", "UnitID", "InventoryID", "Package", "Weight", "CirculateType", "Acreage" })
+                {
+                    row[column] = Number(d.Goods ?? d.Line, column) != 0m ? Number(d.Goods ?? d.Line, column) : Number(d.Line, column);
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetRoastedGoodsProfitReport (代销商品利润, 21030206): the sales lines of goods a supplier supplies
+        /// (the line's SupplierID), at their price, cost at the enter price and profit.
+        /// </summary>
+        private static DataTable RoastedGoodsProfit(DataStore store, Ask ask)
+        {
+            string[] texts = { "SalesNo", "SupplierName", "OrganizationName", "StaffName", "Code", "OnlyCode", "BrandName", "VarietyName", "KindName", "SeriesName", "UnitName", "GradeName",
+                "Specification", "ColorNumber", "CustomerCode", "CustomerName", "Contacts", "Telephone", "Remarks", "Address", "Supplier" };
+            DataTable answer = Columns("RoastedGoodsProfit", texts, new[] { "Package", "Weight", "SalesPrice", "PriceMarginSalesPrice", "SalesQuantity", "CostPrice", "MarkedPrice", "SalesSumTotal",
+                "FactSalesAmount", "ProfitSum", "FactProfitSum" }, "AccountDate");
+            DataTable suppliers = store.Find("Suppliers");
+            foreach (DocLine l in Select(Ledger(store, 2), ask).Where(l => !RequestValues.IsDefault(Cell(l.Line, "SupplierID"))))
+            {
+                DataRow row = Texts(answer, l, texts);
+                row["SalesNo"] = l.DocNo;
+                row["SupplierName"] = Live(suppliers).Where(x => Same(Cell(x, "SupplierID"), Cell(l.Line, "SupplierID"))).Select(x => Convert.ToString(Cell(x, "SupplierName"), CultureInfo.InvariantCulture)).FirstOrDefault();
+                row["SalesPrice"] = l.Price;
+                row["PriceMarginSalesPrice"] = l.Price;
+                row["SalesQuantity"] = l.Quantity;
+                row["CostPrice"] = l.CostPrice;
+                row["MarkedPrice"] = Number(l.Line, "MarkedPrice");
+                row["SalesSumTotal"] = l.Amount;
+                row["FactSalesAmount"] = l.Amount;
+                row["ProfitSum"] = l.Profit;
+                row["FactProfitSum"] = l.Profit;
+                row["AccountDate"] = l.Date.Date;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetInventoryAssetsLossReport (库存资产损失, 21030304): the breakages' lines (Breakage,
+        /// BreakageDetailDataTable) by goods: samples, breakage and gifts (the breakage's type), their
+        /// quantity and sum at the goods' enter price.
+        /// </summary>
+        private static DataTable AssetsLoss(DataStore store, Ask ask)
+        {
+            string[] texts = { "OrganizationName", "StaffName", "BrandName", "GoodsCode", "GoodsOnlyCode", "Specification", "ColorNumber", "GradeName", "WarehouseName", "KindName", "SeriesName",
+                "VarietyName", "GoodsName", "ExpandAttribute", "ExpandAttribute2", "LossType", "DecimalPlaces" };
+            DataTable answer = Columns("AssetsLoss", texts, new[] { "SampleNumber", "SampleSum", "BreakageNumber", "BreakageSum", "GiftNumber", "GiftSum", "TotalSum" });
+            DataTable heads = Named(store, "Breakage");
+            DataTable lines = Named(store, "BreakageDetailDataTable");
+            Dictionary<string, DataRow> goods = GoodsByID(store);
+            Dictionary<string, decimal> costs = CostPrices(store);
+            foreach (DataRow line in Live(lines))
+            {
+                DataRow head = Live(heads).FirstOrDefault(h => Same(Cell(h, "BreakageID"), Cell(line, "BreakageID")));
+                if (head == null || !Live(head))
+                {
+                    continue;
+                }
+                DataRow item;
+                goods.TryGetValue(RequestValues.Normalize(Cell(line, "CodeID")), out item);
+                decimal cost;
+                costs.TryGetValue(RequestValues.Normalize(Cell(line, "CodeID")), out cost);
+                DocLine l = new DocLine { Head = head, Line = line, Goods = item, Date = DateOf(head) };
+                decimal quantity = Number(line, "BreakageQuantity") != 0m ? Number(line, "BreakageQuantity") : Number(line, "Quantity");
+                string type = Convert.ToString(First(head, "BreakageTypeName", "LossTypeName"), CultureInfo.InvariantCulture);
+                string kind = type.Contains("样品") ? "Sample" : type.Contains("赠") ? "Gift" : "Breakage";
+                DataRow row = Texts(answer, l, texts);
+                row["GoodsCode"] = Convert.ToString(l.Any("Code"), CultureInfo.InvariantCulture);
+                row["GoodsOnlyCode"] = Convert.ToString(l.Any("OnlyCode"), CultureInfo.InvariantCulture);
+                row["LossType"] = type.Length > 0 ? type : "报损";
+                foreach (string sum in new[] { "SampleNumber", "SampleSum", "BreakageNumber", "BreakageSum", "GiftNumber", "GiftSum" })
+                {
+                    row[sum] = 0m;
+                }
+                row[kind + "Number"] = quantity;
+                row[kind + "Sum"] = Math.Round(quantity * cost, 2);
+                row["TotalSum"] = Math.Round(quantity * cost, 2);
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetOweInventoryAmountReport (欠库存金额, 21030306): the goods sold and not delivered beyond their
+        /// stock: the quantity owed and its amount at the sales price.
+        /// </summary>
+        private static DataTable OweInventory(DataStore store, Ask ask)
+        {
+            DataTable answer = Columns("OweInventory", new[] { "Code", "GoodsName", "BrandName", "KindName", "UnitName" }, new[] { "InventoryQuantity", "NoDeliveryQuantity", "OweQuantity", "OweAmount" });
+            List<DocLine> deliveries = Ledger(store, 3);
+            DataTable stock = store.Find(Stock.TableName);
+            foreach (var goods in Ledger(store, 2).Where(l => ask.Text("Code").Length == 0 || Convert.ToString(l.Any("Code"), CultureInfo.InvariantCulture).Contains(ask.Text("Code")))
+                .GroupBy(l => RequestValues.Normalize(l.Any("CodeID"))))
+            {
+                decimal undelivered = goods.Sum(l => l.Quantity - Delivered(deliveries, l));
+                decimal inStock = Live(stock).Where(i => RequestValues.Normalize(Cell(i, "CodeID")) == goods.Key).Sum(i => Number(i, "InventoryQuantity"));
+                decimal owed = undelivered - inStock;
+                if (owed <= 0m)
+                {
+                    continue;
+                }
+                DataRow row = Texts(answer, goods.First(), new[] { "Code", "GoodsName", "BrandName", "KindName", "UnitName" });
+                row["InventoryQuantity"] = inStock;
+                row["NoDeliveryQuantity"] = undelivered;
+                row["OweQuantity"] = owed;
+                row["OweAmount"] = Math.Round(owed * goods.Sum(l => l.Amount) / Math.Max(1m, goods.Sum(l => l.Quantity)), 2);
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetInventorySettlement (库存结算, 21030305): per stock row, its stock and value at the start of the
+        /// months AccountMonthFrom..To (yyyyMM), what entered and went out in them and what is left, at
+        /// the goods' enter price (UnitCost); with Flag 1 the enters of one stock row (InventoryID) by
+        /// kind (初始入库, 采购入库…), with Flag 2 its deliveries.
+        /// </summary>
+        private static DataTable Settlement(DataStore store, Ask ask)
+        {
+            int from = Month(ask.Text("AccountMonthFrom"), int.MinValue);
+            int to = Month(ask.Text("AccountMonthTo"), int.MaxValue);
+            Func<DocLine, int> month = l => l.Date.Year * 100 + l.Date.Month;
+            string[] texts = StockTexts.Select(c => c == "BrandName" ? "GoodsBrandName" : c == "GradeName" ? "GoodsGradeName" : c == "Code" ? "GoodsCode" : c == "OnlyCode" ? "GoodsOnlyCode" : c)
+                .Concat(new[] { "StartAccountYear", "EndAccountYear" }).ToArray();
+            string[] enterKinds = { "InitialEnter", "ProcurementEnter", "InventoryReturn", "InventoryRecover", "ExchangeWarehouse", "ExchangeColor", "ExchangeSpecification", "ExchangeGrade", "Check",
+                "PackageAssemble", "PackageSplit", "ReversedDelivery", "ReversedReturn" };
+            string[] outKinds = { "SalesDelivery", "ProcurementReturn", "ExchangeWarehouse", "ExchangeColor", "ExchangeSpecification", "ExchangeGrade", "Check", "PackageAssemble", "PackageSplit",
+                "Breakage", "Other" };
+            int flag = ask.Int("Flag");
+            IEnumerable<string> sums = flag == 1 ? enterKinds.SelectMany(k => new[] { k + "Quantity", k + "Amount" }).Concat(new[] { "EnterQuantity", "EnterSum" })
+                : flag == 2 ? outKinds.SelectMany(k => new[] { k + "Quantity", k + "Amount" }).Concat(new[] { "DeliveryQuantity", "DeliverySum" })
+                : new[] { "UnitCost", "OpeningNumber", "OpeningSum", "CurrentEnteringNumber", "CurrentEnteringSum", "CurrentDeliveryNumber", "CurrentDeliverySum", "EndingNumber", "EndingSum",
+                    "InventoryID", "GoodsBrandID", "WarehouseID", "GoodsGradeID", "SeriesID", "VarietyID", "KindID", "GoodsCodeID" };
+            DataTable answer = Columns("Settlement", texts, sums);
+            foreach (var stock in Movements(store, ask).Where(l => month(l) <= to).GroupBy(StockKey))
+            {
+                DataRow stockRow = StockRow(store, stock.First());
+                if (flag != 0 && (stockRow == null || !Same(Cell(stockRow, "InventoryID"), ask.Value("InventoryID"))))
+                {
+                    continue;
+                }
+                DocLine l = stock.First();
+                decimal cost = l.CostPrice;
+                List<DocLine> before = stock.Where(x => month(x) < from).ToList();
+                List<DocLine> within = stock.Where(x => month(x) >= from).ToList();
+                DataRow row = Texts(answer, l, StockTexts.Where(c => answer.Columns.Contains(c)));
+                row["GoodsBrandName"] = Convert.ToString(l.Any("BrandName"), CultureInfo.InvariantCulture);
+                row["GoodsGradeName"] = Convert.ToString(l.Any("GradeName"), CultureInfo.InvariantCulture);
+                row["GoodsCode"] = Convert.ToString(l.Any("Code"), CultureInfo.InvariantCulture);
+                row["GoodsOnlyCode"] = Convert.ToString(l.Any("OnlyCode"), CultureInfo.InvariantCulture);
+                row["StartAccountYear"] = ask.Text("AccountMonthFrom");
+                row["EndAccountYear"] = ask.Text("AccountMonthTo");
+                if (flag == 1 || flag == 2)
+                {
+                    foreach (DataColumn column in answer.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(decimal)))
+                    {
+                        row[column] = 0m;
+                    }
+                    foreach (DocLine x in within.Where(x => x.Kind == (flag == 1 ? 4 : 3)))
+                    {
+                        string name = Convert.ToString(First(x.Head, "StrEnterType", "StrDeliveryType"), CultureInfo.InvariantCulture);
+                        string kind = flag == 1 ? (name.Contains("初") ? "InitialEnter" : name.Contains("采购") ? "ProcurementEnter" : name.Contains("退") ? "InventoryReturn" : name.Contains("回收") ? "InventoryRecover" : "InitialEnter")
+                            : (name.Contains("销售") ? "SalesDelivery" : name.Contains("退") ? "ProcurementReturn" : name.Contains("报损") ? "Breakage" : "Other");
+                        row[kind + "Quantity"] = (decimal)row[kind + "Quantity"] + x.Quantity;
+                        row[kind + "Amount"] = (decimal)row[kind + "Amount"] + Math.Round(x.Quantity * (flag == 1 ? x.Price : cost), 2);
+                        row[flag == 1 ? "EnterQuantity" : "DeliveryQuantity"] = (decimal)row[flag == 1 ? "EnterQuantity" : "DeliveryQuantity"] + x.Quantity;
+                        row[flag == 1 ? "EnterSum" : "DeliverySum"] = (decimal)row[flag == 1 ? "EnterSum" : "DeliverySum"] + Math.Round(x.Quantity * (flag == 1 ? x.Price : cost), 2);
+                    }
+                    answer.Rows.Add(row);
+                    continue;
+                }
+                decimal opening = before.Sum(x => x.Kind == 4 ? x.Quantity : -x.Quantity);
+                decimal entered = within.Where(x => x.Kind == 4).Sum(x => x.Quantity);
+                decimal delivered = within.Where(x => x.Kind == 3).Sum(x => x.Quantity);
+                row["UnitCost"] = cost;
+                row["OpeningNumber"] = opening;
+                row["OpeningSum"] = Math.Round(opening * cost, 2);
+                row["CurrentEnteringNumber"] = entered;
+                row["CurrentEnteringSum"] = within.Where(x => x.Kind == 4).Sum(x => Math.Round(x.Quantity * x.Price, 2));
+                row["CurrentDeliveryNumber"] = delivered;
+                row["CurrentDeliverySum"] = Math.Round(delivered * cost, 2);
+                row["EndingNumber"] = opening + entered - delivered;
+                row["EndingSum"] = Math.Round((opening + entered - delivered) * cost, 2);
+                row["InventoryID"] = stockRow == null ? 0m : Number(stockRow, "InventoryID");
+                foreach (string[] key in new[] { new[] { "GoodsBrandID", "BrandID" }, new[] { "WarehouseID", "WarehouseID" }, new[] { "GoodsGradeID", "GradeID" }, new[] { "SeriesID", "SeriesID" },
+                    new[] { "VarietyID", "VarietyID" }, new[] { "KindID", "KindID" }, new[] { "GoodsCodeID", "CodeID" } })
+                {
+                    row[key[0]] = Number(l.Goods, key[1]) != 0m ? Number(l.Goods, key[1]) : Number(l.Line, key[1]);
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetSupplierCategoryData (供应商类别分析, 21040101): the procurement orders' lines dated in the range
+        /// per supplier (SupplierID, SupplierName) and goods category chosen (CategoryFlag 1 kind, 2 series,
+        /// 3 brand; CategoryID): OrderQuantity, Amount; then per supplier the other categories' and its totals.
+        /// </summary>
+        private static DataTable[] SupplierCategories(DataStore store, Ask ask)
+        {
+            int flag = ask.Int("CategoryFlag", 1);
+            string key = flag == 2 ? "SeriesID" : flag == 3 ? "BrandID" : "KindID";
+            DataTable chosenCategories = ask.Value("CategoryTable") as DataTable;
+            HashSet<string> categories = new HashSet<string>(chosenCategories == null || !chosenCategories.Columns.Contains(key) ? Enumerable.Empty<string>()
+                : chosenCategories.Rows.Cast<DataRow>().Select(r => RequestValues.Normalize(r[key])));
+            DataTable detail = Columns("Detail", new[] { "SupplierName" }, new[] { "SupplierID", "CategoryID", "OrderQuantity", "Amount" });
+            DataTable other = Columns("Other", new[] { "SupplierName" }, new[] { "SupplierID", "OrderQuantity", "Amount" });
+            DataTable total = Columns("Total", new[] { "SupplierName" }, new[] { "SupplierID", "OrderQuantity", "Amount" });
+            DataTable heads = Named(store, "ProcurementOrder");
+            DataTable lines = Named(store, "ProcurementOrderDetail");
+            Dictionary<string, DataRow> goods = GoodsByID(store);
+            if (heads == null || lines == null || !lines.Columns.Contains("ProcurementOrderID"))
+            {
+                return new[] { detail, other, total };
+            }
+            List<DocLine> ordered = new List<DocLine>();
+            foreach (DataRow line in lines.Rows)
+            {
+                DataRow head = heads.Rows.Cast<DataRow>().FirstOrDefault(h => Same(Cell(h, "ProcurementOrderID"), line["ProcurementOrderID"]));
+                DataRow item;
+                goods.TryGetValue(RequestValues.Normalize(Cell(line, "CodeID")), out item);
+                if (head != null && InRange(DateOf(head), ask.Date("AccountDateFrom"), ask.Date("AccountDateTo")) && (ask.Int("SupplierID") == 0 || Same(Cell(head, "SupplierID"), ask.Value("SupplierID"))))
+                {
+                    decimal quantity = Number(line, "OrderQuantity");
+                    ordered.Add(new DocLine { Head = head, Line = line, Goods = item, Quantity = quantity, Amount = Number(line, "Amount") != 0m ? Number(line, "Amount") : quantity * Number(line, "OrderPrice") });
+                }
+            }
+            foreach (var supplier in ordered.GroupBy(l => RequestValues.Normalize(l.H("SupplierID"))))
+            {
+                object name = supplier.First().H("SupplierName");
+                decimal id = Number(supplier.First().Head, "SupplierID");
+                foreach (var category in supplier.Where(l => categories.Contains(RequestValues.Normalize(l.Any(key)))).GroupBy(l => RequestValues.Normalize(l.Any(key))))
+                {
+                    detail.Rows.Add(name, id, Convert.ToDecimal(category.Key, CultureInfo.InvariantCulture), category.Sum(l => l.Quantity), category.Sum(l => l.Amount));
+                }
+                List<DocLine> rest = supplier.Where(l => !categories.Contains(RequestValues.Normalize(l.Any(key)))).ToList();
+                if (rest.Count > 0)
+                {
+                    other.Rows.Add(name, id, rest.Sum(l => l.Quantity), rest.Sum(l => l.Amount));
+                }
+                total.Rows.Add(name, id, supplier.Sum(l => l.Quantity), supplier.Sum(l => l.Amount));
+            }
+            return new[] { detail, other, total };
         }
 
         // ---- stock: enters and deliveries -------------------------------------------------

@@ -69,21 +69,23 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             Assert.Equal(10m, Convert.ToDecimal(report.Tables[1].Rows[0]["OrderQuantity"]));
         }
 
+        /// <summary>
+        /// 客户往来 (210203): a customer's saved sale of 350 with 300 received leaves 50 receivable in
+        /// the month and at its end.
+        /// </summary>
         [Fact]
-        public void CustomerCurrentListsTheCustomersReceiptsInTheRange()
+        public void CustomerCurrentListsWhatTheCustomersSavedSalesLeaveToReceive()
         {
-            _session.Seed(ReportSession.Table("ReceivablesPay", new[] { "ReceivablesPayID", "AccountDate", "CustomerCode", "ReceivableAmount", "ReceiptAmount" },
-                new object[] { 1, Day, "C001", 350m, 300m },
-                new object[] { 2, Day, "C002", 80m, 80m },
-                new object[] { 3, Day.AddDays(-1), "C001", 40m, 40m }));
+            SystemManageLogic.Instance.SaveCustomers(new CustomersEntity { CustomerCode = "C001", CustomerName = "张三" });
+            ReportSession.SaveSales(1, 300m, new object[] { "G001", 2m, 100m }, new object[] { "G002", 3m, 50m });
 
             DataSet report = ReportManagerLogic.Instance.GetCustomerCurrent(new CustomerCurrentEntity
             {
-                AccountDateFrom = Day.ToString("yyyy-MM-dd"), AccountDateTo = Day.AddDays(1).ToString("yyyy-MM-dd"), CustomerCode = "C001",
+                AccountMonthFrom = DateTime.Today.ToString("yyyyMM"), AccountMonthTo = DateTime.Today.ToString("yyyyMM"),
             });
 
-            Assert.Equal(1, report.Tables[0].Rows.Count);
-            Assert.Equal(300m, report.Tables[0].Rows[0]["ReceiptAmount"]);
+            DataRow customer = report.Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "C001", 0m, 50m, 50m }, new[] { customer["CustomerCode"], customer["LastAccountReceivable"], customer["AccountReceivable"], customer["NextAccountReceivable"] });
         }
     }
 }
