@@ -198,6 +198,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetInventoryAssetsLossReport", AssetsLoss },
             { "GetOweInventoryAmountReport", OweInventory },
             { "GetInventorySettlement", Settlement },
+            { "GetInventoryTurnoverReportData", Turnover },
         };
 
         /// <summary>The reports answering several tables, by the name of their operation.</summary>
@@ -215,6 +216,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetOrganizationAnalysis", OrganizationItems },
             { "GetOrganizationProfitAnalysis", OrganizationProfit },
             { "GetSupplierCategoryData", SupplierCategories },
+            { "GetCustomServiceSummarysData", CustomServices },
         };
 
         // ---- the documents' lines ----------------------------------------------------------
@@ -1997,6 +1999,115 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return new[] { detail, other, total };
         }
 
+        /// <summary>
+        /// GetInventoryTurnoverReportData (库存周转分析, 21040308): with the months AccountMonthFrom and
+        /// AccountMonthTo carried over (InventoryCarryover), per stock row its value at the start and at the
+        /// end (at the goods' enter price), the cost of what went out between, the turnover (cost / the
+        /// average value) and the days it takes; the answer's index is the rows' count, -1 when the first
+        /// month is not carried over, -2 the last.
+        /// </summary>
+        private static DataTable Turnover(DataStore store, Ask ask)
+        {
+            string[] texts = { "BrandName", "Code", "OnlyCode", "KindName", "VarietyName", "SeriesName", "UnitName", "Specification", "GradeName", "ColorNumber", "WarehouseName", "PositionNumber",
+                "GoodsName", "ExpandAttribute", "ExpandAttribute2" };
+            DataTable answer = Columns("Turnover", texts, new[] { "StartPeriodAmount", "EndPeriodAmount", "SalesCost", "TurnoverRate", "CycleTime", "BrandID", "KindID", "VarietyID", "SeriesID",
+                "UnitID", "GradeID", "WarehouseID" });
+            answer.Columns.Add("index", typeof(int));
+            int from = Month(ask.Text("AccountMonthFrom"), 0);
+            int to = Month(ask.Text("AccountMonthTo"), 0);
+            HashSet<int> carried = new HashSet<int>(Live(store.Find("InventoryCarryover")).Where(Live).Select(c =>
+            {
+                DateTime? date = RequestValues.DateOf(Cell(c, "AccountMonth"));
+                return date != null ? date.Value.Year * 100 + date.Value.Month : Month(Convert.ToString(Cell(c, "AccountMonth"), CultureInfo.InvariantCulture).Replace("-", string.Empty), 0);
+            }));
+            int index = !carried.Contains(from) ? -1 : !carried.Contains(to) ? -2 : 0;
+            if (index < 0)
+            {
+                DataRow refused = answer.NewRow();
+                refused["index"] = index;
+                answer.Rows.Add(refused);
+                return answer;
+            }
+            DateTime start = new DateTime(from / 100, from % 100, 1);
+            DateTime end = new DateTime(to / 100, to % 100, 1).AddMonths(1).AddDays(-1);
+            foreach (var stock in Movements(store, ask).Where(l => l.Date.Date <= end.Date).GroupBy(StockKey))
+            {
+                DocLine l = stock.First();
+                decimal opening = stock.Where(x => x.Date.Date < start.Date).Sum(x => x.Kind == 4 ? x.Quantity : -x.Quantity) * l.CostPrice;
+                decimal closing = stock.Sum(x => x.Kind == 4 ? x.Quantity : -x.Quantity) * l.CostPrice;
+                decimal cost = stock.Where(x => x.Kind == 3 && x.Date.Date >= start.Date).Sum(x => x.CostAmount);
+                decimal average = (opening + closing) / 2m;
+                DataRow row = Texts(answer, l, texts);
+                row["StartPeriodAmount"] = Math.Round(opening, 2);
+                row["EndPeriodAmount"] = Math.Round(closing, 2);
+                row["SalesCost"] = cost;
+                row["TurnoverRate"] = average == 0m ? 0m : Math.Round(cost / average, 4);
+                row["CycleTime"] = cost == 0m ? 0m : Math.Round((end.Date - start.Date).Days * average / cost, 2);
+                foreach (string key in new[] { "BrandID", "KindID", "VarietyID", "SeriesID", "UnitID", "GradeID", "WarehouseID" })
+                {
+                    row[key] = Number(l.Goods, key) != 0m ? Number(l.Goods, key) : Number(l.Line, key);
+                }
+                answer.Rows.Add(row);
+            }
+            foreach (DataRow row in answer.Rows)
+            {
+                row["index"] = answer.Rows.Count;
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetCustomServiceSummarysData (客服汇总表, 21030701): the objects of the request's template, then the
+        /// installations' and repairs' goods lines dated in the range (CustomerServiceType, InvoiceNo,
+        /// customer, organization, staff, goods): the quantity arranged, finished and not yet finished.
+        /// </summary>
+        private static DataTable[] CustomServices(DataStore store, Ask ask)
+        {
+            DataTable fields = TemplateObjects(store, ask);
+            string[] texts = { "CustomerServiceType", "InvoiceNo", "CustomerCode", "CustomerName", "Contacts", "Telephone", "CustomerChannel", "CustomerType", "CustomerAddress", "OrganizationName",
+                "StaffName", "GoodsCode", "GoodsOnlyCode", "GoodsName", "GoodsBrand", "GoodsVariety", "GoodsKind", "GoodsSeries", "ReceiptFlag", "Remarks", "ReceiptRemarks", "DecimalPlaces" };
+            DataTable lines = Columns("CustomServices", texts, new[] { "Package", "Weight", "Acreage", "Quantity", "FinishQuantity", "NoFinishQuantity" });
+            foreach (string[] kind in new[] { new[] { "Installation", "InstallDetailDT", "InstallationID", "InstallationNo", "安装", "InstallationQuantity", "SalesMan" },
+                new[] { "Repair", "RepairDetail", "RepairID", "RepairNo", "维修", "RepairQuantity", "SalesManName" } })
+            {
+                DataTable heads = Named(store, kind[0]);
+                DataTable details = Named(store, kind[1]);
+                foreach (DataRow head in Live(heads).Where(h => InRange(DateOf(h), ask.Date("AccountDateFrom"), ask.Date("AccountDateTo"))))
+                {
+                    foreach (DataRow line in Live(details).Where(d => Same(Cell(d, kind[2]), Cell(head, kind[2]))))
+                    {
+                        decimal quantity = Number(line, kind[5]);
+                        decimal finished = Number(line, "FinishQuantity") != 0m ? Number(line, "FinishQuantity") : Number(line, "ReceiptQuantity");
+                        DataRow row = lines.NewRow();
+                        row["CustomerServiceType"] = kind[4];
+                        row["InvoiceNo"] = Convert.ToString(Cell(head, kind[3]), CultureInfo.InvariantCulture);
+                        foreach (string[] pair in new[] { new[] { "CustomerCode", "CustomerCode" }, new[] { "CustomerName", "CustomerName" }, new[] { "Contacts", "Contacts" },
+                            new[] { "Telephone", "Telephone" }, new[] { "CustomerAddress", "Address" }, new[] { "OrganizationName", "OrganizationName" }, new[] { "Remarks", "Remarks" } })
+                        {
+                            row[pair[0]] = Convert.ToString(Cell(head, pair[1]), CultureInfo.InvariantCulture);
+                        }
+                        row["OrganizationName"] = Convert.ToString(First(head, "OrganizationName", "BusinessOrganizationName"), CultureInfo.InvariantCulture);
+                        row["StaffName"] = Convert.ToString(Cell(head, kind[6]), CultureInfo.InvariantCulture);
+                        row["ReceiptFlag"] = Convert.ToString(Cell(head, "ReceiptFlag"), CultureInfo.InvariantCulture);
+                        foreach (string[] pair in new[] { new[] { "GoodsCode", "Code" }, new[] { "GoodsOnlyCode", "OnlyCode" }, new[] { "GoodsName", "GoodsName" }, new[] { "GoodsBrand", "BrandName" },
+                            new[] { "GoodsVariety", "VarietyName" }, new[] { "GoodsKind", "KindName" }, new[] { "GoodsSeries", "SeriesName" }, new[] { "ReceiptRemarks", "ReceiptRemarks" },
+                            new[] { "DecimalPlaces", "DecimalPlaces" } })
+                        {
+                            row[pair[0]] = Convert.ToString(Cell(line, pair[1]), CultureInfo.InvariantCulture);
+                        }
+                        row["Package"] = Number(line, "Package");
+                        row["Weight"] = Number(line, "Weight");
+                        row["Acreage"] = Number(line, "Acreage");
+                        row["Quantity"] = quantity;
+                        row["FinishQuantity"] = finished;
+                        row["NoFinishQuantity"] = quantity - finished;
+                        lines.Rows.Add(row);
+                    }
+                }
+            }
+            return new[] { fields, lines };
+        }
+
         // ---- stock: enters and deliveries -------------------------------------------------
 
         /// <summary>
@@ -2005,7 +2116,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         internal static List<DocLine> Movements(DataStore store, Ask ask)
         {
-            List<string> grades = ask.Text("GradeIDs").Split('^').Where(g => g.Length > 0).Select(g => RequestValues.Normalize(g)).ToList();
+            List<string> grades = ask.Text("GradeIDs").Split('^', ',').Where(g => g.Length > 0).Select(g => RequestValues.Normalize(g)).ToList();
             return Select(Ledger(store, 4, 3), ask)
                 .Where(l => (ask.Int("WarehouseID") == 0 || Same(l.Any("WarehouseID"), ask.Value("WarehouseID")))
                     && (grades.Count == 0 || RequestValues.IsDefault(l.Any("GradeID")) || grades.Contains(RequestValues.Normalize(l.Any("GradeID")))))

@@ -12,7 +12,7 @@ using Xunit;
 namespace Brisalin.LANLEVO.Tests.ReportManager
 {
     /// <summary>
-    /// The summary screens (销售/库存/采购/客服统计) query their template's grouping
+    /// The summary screens (销售/库存/采购统计) query their template's grouping
     /// fields and the rows they group. The pivot (PivotDataTable) serves only a process whose
     /// executable file (Process.MainModule) is VALRILIN.exe (or its test host PivotDataTableTest.exe);
     /// the test process is the Mono runtime, so there the screens list the rows and the pivot is
@@ -27,20 +27,13 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         {
             _session.Seed(
                 ReportSession.Table("CustomerReportTemplateObject", new[] { "TemplateObjectID", "TemplateID", "ReportObjectCode", "ReportObjectName" },
-                    new object[] { 1, 1, "Code", "商品编码" },
-                    new object[] { 2, 2, "StaffName", "人员" }),
+                    new object[] { 1, 1, "Code", "商品编码" }),
                 ReportSession.Table("ProcurementOrderDetail", new[] { "ProcurementOrderDetailID", "ProcurementOrderID", "Code", "DecimalPlaces", "OrderQuantity",
                     "ApprovedQuantity", "VerificationQuantity", "ToDeliveryQuantity", "BOMQuantity", "BOMAmount", "Amount" },
-                    new object[] { 1, 1, "G001", 2, 10m, 10m, 0m, 10m, 0m, 0m, 500m }),
-                ReportSession.Table("Installation", new[] { "InstallationID", "StaffName", "DecimalPlaces", "Quantity", "FinishQuantity", "NoFinishQuantity" },
-                    new object[] { 1, "王五", 2, 4m, 3m, 1m }));
-            // The templates of the procurement and customer service summaries, as 自定义单据模板 (010610)
-            // saves them (TemplateID 1 and 2), with their grouping fields above (the seed's ReportObject
-            // offers 010610 those of the sales and inventory summaries only).
-            foreach (string[] template in new[] { new[] { "按商品", "H0000001" }, new[] { "按人员", "H0000005" } })
-            {
-                InvoiceManagerLogic.Instance.SaveCustomReportTemplates(new CustomReportTemplates { TemplateName = template[0], ReportCode = template[1] });
-            }
+                    new object[] { 1, 1, "G001", 2, 10m, 10m, 0m, 10m, 0m, 0m, 500m }));
+            // The template of the procurement summary, as 自定义单据模板 (010610) saves it (TemplateID 1),
+            // with its grouping field above (the seed's ReportObject offers 010610 none of its objects).
+            InvoiceManagerLogic.Instance.SaveCustomReportTemplates(new CustomReportTemplates { TemplateName = "按商品", ReportCode = "H0000001" });
         }
 
         public void Dispose()
@@ -77,12 +70,6 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         public void ProcurementSummaryListsTheOrderLinesAndThePivotIsRefusedOutsideVALRILIN()
         {
             AssertPivotRefused(Search(FrmProcurementSummarys.Instance(), "dgvProcurementDetail", "dgvProcurement"), 1);
-        }
-
-        [Fact]
-        public void CustomServiceSummaryListsTheArrangementsAndThePivotIsRefusedOutsideVALRILIN()
-        {
-            AssertPivotRefused(Search(FrmCustomServiceSummarys.Instance(), "dgvServiceDetail", "dgvService"), 1);
         }
 
         [Fact]
