@@ -140,6 +140,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
+            Func<DataStore, Ask, DataTable[]> set;
+            if (Sets.TryGetValue(name.Name, out set))
+            {
+                result.Answer.AddRange(set(store, new Ask(inputs)));
+                return true;
+            }
             Func<DataStore, Ask, DataTable> report;
             if (!Answers.TryGetValue(name.Name, out report))
             {
@@ -164,6 +170,53 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetInventoryFollowingReport", InventoryFollowing },
             { "GetFacInventoryReport", FactoryInventory },
             { "GetDistributorSet", Dealers },
+            { "GetSalesQuantityTracking", SalesQuantityTracking },
+            { "GetSalesAmountTracking", SalesAmountTracking },
+            { "GetCustomerAmountTracking", CustomerAmountTracking },
+            { "GetOrderFundFollowingReportData", OrderFundFollowing },
+            { "GetTopBestsellersNoBySales", TopBestsellers },
+            { "GetSalesBackAmountRanking", (store, ask) => StaffRanking(store, ask, true, false) },
+            { "GetSalesProfitRanking", (store, ask) => StaffRanking(store, ask, false, true) },
+            { "GetOutWarehouseProfitRanking", (store, ask) => StaffRanking(store, ask, true, true) },
+            { "GetSalesAnalysisOverall", OrganizationOverall },
+            { "GetSalesLinkAnalysisOverall", GoodsProfitOverall },
+            { "GetPerformanceData", Performances },
+            { "GetSalesProfitAnalysisOverall", ProfitOverall },
+            { "GetInvoiceProfitAnalysis", InvoiceProfit },
+            { "GetCustomerCurrent", CustomerCurrent },
+            { "GetCustomerSupplierCurrentDetail", CurrentDetail },
+            { "GetCurrentAccountDetail", CurrentDetail },
+            { "GetContactsAging", ContactsAging },
+            { "GetContactsAgingDetail", CurrentDetail },
+            { "GetCompanyCurrent", CompanyCurrent },
+            { "GetCustomerReconciliation", CustomerReconciliation },
+            { "GetStaffCurrent", StaffCurrent },
+            { "GetAmongCustomerCurrent", AmongCustomerCurrent },
+            { "GetSalesDeliveryProfit", SalesDeliveryProfit },
+            { "GetDeliveryProfitReport", DeliveryProfit },
+            { "GetRoastedGoodsProfitReport", RoastedGoodsProfit },
+            { "GetInventoryAssetsLossReport", AssetsLoss },
+            { "GetOweInventoryAmountReport", OweInventory },
+            { "GetInventorySettlement", Settlement },
+            { "GetInventoryTurnoverReportData", Turnover },
+        };
+
+        /// <summary>The reports answering several tables, by the name of their operation.</summary>
+        private static readonly Dictionary<string, Func<DataStore, Ask, DataTable[]>> Sets = new Dictionary<string, Func<DataStore, Ask, DataTable[]>>
+        {
+            { "GetSalesAnalysisSort", (store, ask) => Periods(store, ask, SalesLines(store, ask), false) },
+            { "GetSalesProfitAnalysisData", (store, ask) => Periods(store, ask, SalesLines(store, ask), true) },
+            { "GetOutWarehouseAnalysis", (store, ask) => Periods(store, ask, DeliveryLines(store, ask), false) },
+            { "GetDeliveryWarehouseAnlysisSort", (store, ask) => Periods(store, ask, DeliveryLines(store, ask), false) },
+            { "GetSalesCategoryAnalysisData", (store, ask) => Categories(store, ask, SalesLines(store, ask), false, "Amount") },
+            { "GetSalesProfitCategoryAnalysisData", (store, ask) => Categories(store, ask, SalesLines(store, ask), false, "Amount", "CostAmount", "ProfitAmount") },
+            { "GetDeliveryWarehouseAnalysisData", (store, ask) => Categories(store, ask, DeliveryLines(store, ask), true, "DeliveryQuantity", "DeliveryAmount") },
+            { "GetDeliveryWarehouseProfitAnalysis", (store, ask) => Categories(store, ask, DeliveryLines(store, ask), true, "DeliveryAmount", "CostAmount", "ProfitAmount") },
+            { "GetSalesPriceDiscountAnalysisData", (store, ask) => new[] { PriceBands(store, ask) } },
+            { "GetOrganizationAnalysis", OrganizationItems },
+            { "GetOrganizationProfitAnalysis", OrganizationProfit },
+            { "GetSupplierCategoryData", SupplierCategories },
+            { "GetCustomServiceSummarysData", CustomServices },
         };
 
         // ---- the documents' lines ----------------------------------------------------------
@@ -392,6 +445,1669 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return answer;
         }
 
+        // ---- sales tracking (21010204, 21010301, 21010302, 21010303) ----------------------
+
+        /// <summary>Kinds of the request's TrackingType / InvoicesType: 1 orders, 2 sales, else both.</summary>
+        private static int[] Kinds(int type)
+        {
+            return type == 1 ? new[] { 1 } : type == 2 ? new[] { 2 } : new[] { 1, 2 };
+        }
+
+        /// <summary>A line of a grade ticked (",1,3,"); a line without grade is not limited by grade.</summary>
+        private static bool OfGrades(DocLine l, Ask ask, string name)
+        {
+            List<string> grades = ask.List(name);
+            return grades.Count == 0 || RequestValues.IsDefault(l.Any("GradeID")) || grades.Contains(RequestValues.Normalize(l.Any("GradeID")));
+        }
+
+        /// <summary>
+        /// The sales lines made from an order line (OrderDetailID) and their quantity.
+        /// </summary>
+        private static decimal ToSales(List<DocLine> sales, DocLine order)
+        {
+            return sales.Where(s => Same(s.H("OrderID"), order.H("OrderID")) && (RequestValues.IsDefault(Cell(s.Line, "OrderDetailID")) ? Same(s.Any("CodeID"), order.Any("CodeID")) : Same(Cell(s.Line, "OrderDetailID"), Cell(order.Line, "DetailID"))))
+                .Sum(s => s.Quantity);
+        }
+
+        /// <summary>The quantity delivered of a sales line (the deliveries' lines naming it).</summary>
+        private static decimal Delivered(List<DocLine> deliveries, DocLine sale)
+        {
+            return deliveries.Where(d => Same(Cell(d.Line, "SourceDetailID"), Cell(sale.Line, "DetailID")) && !RequestValues.IsDefault(Cell(d.Line, "SourceDetailID"))).Sum(d => d.Quantity);
+        }
+
+        /// <summary>
+        /// GetSalesQuantityTracking (销售数量跟踪, 21010204): the goods lines of the orders (TrackingType 1),
+        /// sales (2) or both (0): DocType, DocNo, Quantity, Price, Amount; an order line's quantity gone
+        /// to sales and the rest (NoToSalesQuantity, NoToSalesAmount); a sales line's quantity out.
+        /// </summary>
+        private static DataTable SalesQuantityTracking(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "OrganizationName", "StaffName", "Code", "OnlyCode", "BrandName", "KindName",
+                "VarietyName", "SeriesName", "GradeName", "Specification", "ColorNo", "DecimalPlaces", "DocType", "DocNo" };
+            DataTable answer = Columns("SalesQuantityTracking", texts, new[] { "Quantity", "Price", "Amount", "ToSalesQuantity", "NoToSalesQuantity", "NoToSalesAmount", "OccupyQuantity",
+                "OutQuantity", "DeliveryQuantity", "DeliveryReceiptQuantity", "ReturnQuantity", "InstallationQuantity", "InstallationFinishQuantity" });
+            List<DocLine> sales = Ledger(store, 2);
+            List<DocLine> deliveries = Ledger(store, 3);
+            foreach (DocLine l in Select(Ledger(store, Kinds(ask.Int("TrackingType"))), ask).Where(l => OfGrades(l, ask, "Grades")))
+            {
+                DataRow row = Texts(answer, l, texts);
+                row["ColorNo"] = Convert.ToString(l.Any("ColorNumber"), CultureInfo.InvariantCulture);
+                row["DocType"] = l.DocType;
+                row["DocNo"] = l.DocNo;
+                row["Quantity"] = l.Quantity;
+                row["Price"] = l.Price;
+                row["Amount"] = l.Amount;
+                decimal toSales = l.Kind == 1 ? ToSales(sales, l) : l.Quantity;
+                row["ToSalesQuantity"] = toSales;
+                row["NoToSalesQuantity"] = l.Quantity - toSales;
+                row["NoToSalesAmount"] = (l.Quantity - toSales) * l.Price;
+                row["OccupyQuantity"] = Number(l.Line, "OccupyQuantity");
+                decimal delivered = l.Kind == 2 ? Delivered(deliveries, l) : 0m;
+                row["OutQuantity"] = delivered;
+                row["DeliveryQuantity"] = delivered;
+                row["DeliveryReceiptQuantity"] = 0m;
+                row["ReturnQuantity"] = Number(l.Line, "ReturnQuantity");
+                row["InstallationQuantity"] = 0m;
+                row["InstallationFinishQuantity"] = 0m;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>An order's earnest registered (Earnest rows not taken by a sale).</summary>
+        private static decimal Earnest(DataStore store, DataRow order)
+        {
+            return Live(store.Find("Earnest")).Where(e => Same(Cell(e, "OrderID"), Cell(order, "OrderID")) && RequestValues.IsDefault(Cell(e, "SalesID"))).Sum(e => Number(e, "EarnestAmount"));
+        }
+
+        /// <summary>A sale's receipts (its SalesReceivable lines).</summary>
+        private static decimal Received(DataStore store, DataRow sale)
+        {
+            return Live(store.Find("SalesReceivable")).Where(r => Same(Cell(r, "SalesID"), Cell(sale, "SalesID"))).Sum(r => Number(r, "ReceivableSum"));
+        }
+
+        /// <summary>The heads of the documents of a kind the request's conditions select.</summary>
+        private static List<DataRow> Heads(DataStore store, int kind, Ask ask)
+        {
+            DataTable heads = Named(store, Sources[kind][0]);
+            return heads == null ? new List<DataRow>() : heads.Rows.Cast<DataRow>().Where(h => Selected(new DocLine { Kind = kind, Head = h, Date = DateOf(h) }, ask)).ToList();
+        }
+
+        /// <summary>
+        /// GetSalesAmountTracking (销售金额跟踪, 21010301): each order (TrackingType 1), sale (2) or both (0)
+        /// with its amount (货款总额); an order's earnest registered (定金, 存定金); a sale's earnest used
+        /// (使用定金), deposit used (使用预存) and receipts (收款), and the rate they make of its amount.
+        /// </summary>
+        private static DataTable SalesAmountTracking(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "OrganizationName", "StaffName", "DocType", "DocNo" };
+            DataTable answer = Columns("SalesAmountTracking", texts, new[] { "Amount", "Earnest", "InEarnest", "OutEarnest", "ToDeposited", "ToEarnest", "ToSales", "DepositReceivedAmount",
+                "ReceivableAmount", "ReceivableSum", "ReturnedMoneyRate" });
+            foreach (int kind in Kinds(ask.Int("TrackingType")))
+            {
+                foreach (DataRow head in Heads(store, kind, ask))
+                {
+                    DocLine l = new DocLine { Kind = kind, Head = head, DocType = Sources[kind][5] };
+                    DataRow row = Texts(answer, l, texts);
+                    row["DocType"] = l.DocType;
+                    row["DocNo"] = l.DocNo;
+                    decimal amount = Number(head, "TotalAmount");
+                    decimal earnest = kind == 1 ? Earnest(store, head) : 0m;
+                    decimal used = kind == 2 ? Number(head, "EarnestAmount") : 0m;
+                    decimal deposit = kind == 2 ? Number(head, "DepositReceivedAmount") : 0m;
+                    decimal received = kind == 2 ? Received(store, head) : 0m;
+                    row["Amount"] = amount;
+                    row["Earnest"] = earnest;
+                    row["InEarnest"] = earnest;
+                    row["OutEarnest"] = 0m;
+                    row["ToDeposited"] = 0m;
+                    row["ToEarnest"] = 0m;
+                    row["ToSales"] = used;
+                    row["DepositReceivedAmount"] = deposit;
+                    row["ReceivableAmount"] = received;
+                    row["ReceivableSum"] = 0m;
+                    row["ReturnedMoneyRate"] = amount == 0m ? 0m : Math.Round((earnest + used + deposit + received) / amount * 100m, 2);
+                    answer.Rows.Add(row);
+                }
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetCustomerAmountTracking (客户金额跟踪, 21010303): per customer, the orders' amount (订单金额), the
+        /// discounts (舍零), the sales' amount, what of the orders went to sales and what not, what was
+        /// delivered, the sales' receipts (销售收款), the earnest (定金), the deposits (预收款: Prestore), the
+        /// receivables repaid (应收回款: ReceivablesPay) and their sum (合计收款); what the sales leave to
+        /// receive (应收金额), what repayments verified (账款核销) and the balance (应收余额).
+        /// </summary>
+        private static DataTable CustomerAmountTracking(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "Telephone", "Address", "CustomerTypeName", "TrackingStatus" };
+            string[] sums = { "GoodsAmountSum", "DiscountAmountSum", "SalesAmount", "ToSalesAmountSum", "NoToSalesAmountSum", "DeliveryAmountSum", "NoDeliveryAmountSum", "FeeSum",
+                "DistributionAmountSum", "ManufactureSum", "CustomerServiceAmountSum", "ReceivableAmountSum", "EarnestSum", "AdvancesAmountSum", "ReceivableSum", "FeeSumS", "TotalReceivable",
+                "AccountSum", "ReceivableAmountS", "VerificationSum", "ReceivableBalance", "CustomerID" };
+            DataTable answer = Columns("CustomerAmountTracking", texts, sums);
+            List<DataRow> orders = Heads(store, 1, ask);
+            List<DataRow> sales = Heads(store, 2, ask);
+            List<DocLine> deliveries = Ledger(store, 3);
+            List<DataRow> pays = Live(Named(store, "ReceivablesPay")).Where(p => RequestValues.Normalize(Cell(p, "ValueFlag")) != "0").ToList();
+            List<DataRow> prestores = Live(Named(store, "Prestore")).Where(p => RequestValues.Normalize(Cell(p, "ValueFlag")) != "0").ToList();
+            foreach (string customer in orders.Concat(sales).Select(h => RequestValues.Normalize(Cell(h, "CustomerCode"))).Distinct())
+            {
+                List<DataRow> ownOrders = orders.Where(h => RequestValues.Normalize(Cell(h, "CustomerCode")) == customer).ToList();
+                List<DataRow> ownSales = sales.Where(h => RequestValues.Normalize(Cell(h, "CustomerCode")) == customer).ToList();
+                List<DataRow> ownPays = pays.Where(p => RequestValues.Normalize(First(p, "CustomerCode", "CustomsCode")) == customer).ToList();
+                DataRow row = Texts(answer, new DocLine { Head = ownOrders.Concat(ownSales).First() }, texts);
+                decimal ordered = ownOrders.Sum(o => Number(o, "TotalAmount"));
+                decimal toSales = ownSales.Where(s => !RequestValues.IsDefault(Cell(s, "OrderID"))).Sum(s => Number(s, "TotalAmount"));
+                decimal salesAmount = ownSales.Sum(s => Number(s, "TotalAmount"));
+                decimal delivered = deliveries.Where(d => ownSales.Any(s => Same(d.Any("SalesID"), Cell(s, "SalesID")))).Sum(d => d.Amount);
+                decimal salesReceived = ownSales.Sum(s => Received(store, s));
+                decimal earnest = ownOrders.Sum(o => Earnest(store, o));
+                decimal advances = prestores.Where(p => RequestValues.Normalize(Cell(p, "CustomerCode")) == customer).Sum(p => Number(p, "AccountSum"));
+                decimal repaid = ownPays.Sum(p => Number(p, "PaySum"));
+                decimal receivable = salesAmount - salesReceived - ownSales.Sum(s => Number(s, "EarnestAmount") + Number(s, "DepositReceivedAmount"));
+                decimal verified = ownPays.Sum(p => Number(p, "VerificationSum"));
+                row["GoodsAmountSum"] = ordered;
+                row["DiscountAmountSum"] = ownOrders.Concat(ownSales).Sum(h => Number(h, "DiscountAmount"));
+                row["SalesAmount"] = salesAmount;
+                row["ToSalesAmountSum"] = toSales;
+                row["NoToSalesAmountSum"] = ordered - toSales;
+                row["DeliveryAmountSum"] = delivered;
+                row["NoDeliveryAmountSum"] = salesAmount - delivered;
+                row["FeeSum"] = ownOrders.Concat(ownSales).Sum(h => Number(h, "FeeAmount"));
+                row["DistributionAmountSum"] = 0m;
+                row["ManufactureSum"] = 0m;
+                row["CustomerServiceAmountSum"] = 0m;
+                row["ReceivableAmountSum"] = salesReceived;
+                row["EarnestSum"] = earnest;
+                row["AdvancesAmountSum"] = advances;
+                row["ReceivableSum"] = repaid;
+                row["FeeSumS"] = 0m;
+                row["TotalReceivable"] = salesReceived + earnest + advances + repaid;
+                row["AccountSum"] = 0m;
+                row["ReceivableAmountS"] = receivable;
+                row["VerificationSum"] = verified;
+                row["ReceivableBalance"] = receivable - verified;
+                row["CustomerID"] = Number(ownOrders.Concat(ownSales).First(), "CustomerID");
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetOrderFundFollowingReportData (客户收款跟踪, 21010302): each order with its amount, the earnest
+        /// registered on it, its sales' amount and receipts, and what is still to receive.
+        /// </summary>
+        private static DataTable OrderFundFollowing(DataStore store, Ask ask)
+        {
+            string[] texts = { "OrderNo", "CustomerCode", "CustomerName", "Telephone", "OrganizationName", "StaffName" };
+            DataTable answer = Columns("OrderFundFollowing", texts, new[] { "TotalAmount", "EarnestAmount", "SalesAmount", "ReceivableSum", "NoReceivableAmount" }, "AccountDate");
+            DataTable sales = Named(store, "Sales");
+            foreach (DataRow order in Heads(store, 1, ask))
+            {
+                DataRow row = Texts(answer, new DocLine { Head = order }, texts);
+                List<DataRow> ofOrder = Live(sales).Where(s => Same(Cell(s, "OrderID"), Cell(order, "OrderID"))).ToList();
+                decimal earnest = Earnest(store, order);
+                decimal received = ofOrder.Sum(s => Received(store, s));
+                row["AccountDate"] = DateOf(order).Date;
+                row["TotalAmount"] = Number(order, "TotalAmount");
+                row["EarnestAmount"] = earnest;
+                row["SalesAmount"] = ofOrder.Sum(s => Number(s, "TotalAmount"));
+                row["ReceivableSum"] = received;
+                row["NoReceivableAmount"] = Number(order, "TotalAmount") - earnest - received;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        // ---- rankings (21030202, 21040202-21040208, 21040301) --------------------------------
+
+        /// <summary>
+        /// GetTopBestsellersNoBySales (畅销商品排名, 21030202): the sales lines summed by goods (SalesNumber,
+        /// SalesTimes, SalesAmount, CostAmount at the goods' enter price, profitAmount, the goods' stock
+        /// BalanceQuantity), ranked by quantity (OrderSort).
+        /// </summary>
+        private static DataTable TopBestsellers(DataStore store, Ask ask)
+        {
+            string[] texts = { "Code", "OnlyCode", "BrandName", "GoodsName", "Specification", "ColorNumber", "GradeName", "KindName", "VarietyName", "SeriesName", "UnitName", "SalesTypeName",
+                "PromotionDetailName", "PromotionName", "PromotionsTypeName", "ExpandAttribute", "ExpandAttribute2", "DecimalPlaces" };
+            DataTable answer = Columns("TopBestsellers", texts, new[] { "OrderSort", "SalesNumber", "SalesMeters", "SalesAmount", "CostAmount", "profitAmount", "FactSalesAmount", "FactprofitAmount",
+                "SalesTimes", "BalanceQuantity", "SalesQuantity", "BoxNumber", "PieceNumber", "CodeID", "GradeID", "PromotionsTypeID", "PromotionDetailID", "PromotionID" });
+            DataTable stock = store.Find(Stock.TableName);
+            decimal from = ask.Has("QuantityFrom") ? Convert.ToDecimal(ask.Value("QuantityFrom"), CultureInfo.InvariantCulture) : decimal.MinValue;
+            decimal to = ask.Has("QuantityTo") ? Convert.ToDecimal(ask.Value("QuantityTo"), CultureInfo.InvariantCulture) : decimal.MaxValue;
+            Ask dated = ask;
+            var goods = Select(Ledger(store, 2), dated).Where(l => OfGrades(l, ask, "Grades") && InRange(l.Date, ask.Date("OperateDateFrom"), ask.Date("OperateDateTo")))
+                .GroupBy(l => RequestValues.Normalize(l.Any("CodeID")))
+                .Select(g => new { Lines = g.ToList(), Quantity = g.Sum(l => l.Quantity) })
+                .Where(g => g.Quantity >= from && g.Quantity <= to)
+                .OrderByDescending(g => g.Quantity).ToList();
+            int sort = 0;
+            foreach (var g in goods)
+            {
+                DocLine l = g.Lines[0];
+                DataRow row = Texts(answer, l, texts);
+                decimal amount = g.Lines.Sum(x => x.Amount);
+                decimal cost = g.Lines.Sum(x => x.CostAmount);
+                row["OrderSort"] = ++sort;
+                row["SalesNumber"] = g.Quantity;
+                row["SalesQuantity"] = g.Quantity;
+                row["SalesMeters"] = g.Lines.Sum(x => x.Quantity * Number(x.Goods ?? x.Line, "Acreage"));
+                row["SalesAmount"] = amount;
+                row["CostAmount"] = cost;
+                row["profitAmount"] = amount - cost;
+                row["FactSalesAmount"] = amount;
+                row["FactprofitAmount"] = amount - cost;
+                row["SalesTimes"] = g.Lines.Select(x => RequestValues.Normalize(x.H("SalesID"))).Distinct().Count();
+                row["BalanceQuantity"] = Live(stock).Where(i => Same(Cell(i, "CodeID"), l.Any("CodeID"))).Sum(i => Number(i, "BalanceQuantity"));
+                row["BoxNumber"] = 0m;
+                row["PieceNumber"] = 0m;
+                row["CodeID"] = Number(l.Goods ?? l.Line, "CodeID");
+                row["GradeID"] = Number(l.Line, "GradeID");
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>Sales types of returns: 订单退货 27, 退货 29, 样品退货 32.</summary>
+        private static readonly string[] ReturnTypes = { "27", "29", "32" };
+
+        /// <summary>A line returned: of a return sale, or a negative quantity.</summary>
+        private static bool IsReturn(DocLine l)
+        {
+            return l.Quantity < 0m || l.Kind == 2 && ReturnTypes.Contains(RequestValues.Normalize(l.H("SalesType")));
+        }
+
+        /// <summary>The lines of the ranking screens: the orders (InvoicesType 1), sales (2) or both (3) dated in the range.</summary>
+        private static List<DocLine> RankingLines(DataStore store, Ask ask)
+        {
+            return Select(Ledger(store, Kinds(ask.Int("InvoicesType", 3))), ask);
+        }
+
+        /// <summary>
+        /// The salesmen ranked (Ranking, StaffName, OrganizationName, InvoiceCount, Quantity, Amount,
+        /// CostAmount at the enter price, ProfitAmount, ProfitRate %): GetSalesBackAmountRanking (销售退单,
+        /// 21040202) the returns by amount, GetSalesProfitRanking (销售毛利排名, 21040205) the sales by profit,
+        /// GetOutWarehouseProfitRanking (退货毛利排名, 21040301) the returns by profit.
+        /// </summary>
+        private static DataTable StaffRanking(DataStore store, Ask ask, bool returns, bool byProfit)
+        {
+            DataTable answer = Columns("Ranking", new[] { "StaffName", "OrganizationName" }, new[] { "Ranking", "InvoiceCount", "Quantity", "Amount", "CostAmount", "ProfitAmount", "ProfitRate" });
+            var staff = RankingLines(store, ask).Where(l => IsReturn(l) == returns)
+                .GroupBy(l => Tuple.Create(Convert.ToString(l.H("StaffName"), CultureInfo.InvariantCulture), Convert.ToString(l.H("OrganizationName"), CultureInfo.InvariantCulture)))
+                .Select(g => new
+                {
+                    g.Key, Count = g.Select(l => l.Kind + ":" + RequestValues.Normalize(l.DocNo)).Distinct().Count(),
+                    Quantity = g.Sum(l => Math.Abs(l.Quantity)), Amount = g.Sum(l => Math.Abs(l.Amount)), Cost = g.Sum(l => Math.Abs(l.CostAmount)),
+                })
+                .OrderByDescending(g => byProfit ? g.Amount - g.Cost : g.Amount).ToList();
+            for (int i = 0; i < staff.Count; i++)
+            {
+                decimal profit = staff[i].Amount - staff[i].Cost;
+                answer.Rows.Add(staff[i].Key.Item1, staff[i].Key.Item2, i + 1, staff[i].Count, staff[i].Quantity, staff[i].Amount, staff[i].Cost, profit,
+                    staff[i].Amount == 0m ? 0m : Math.Round(profit / staff[i].Amount * 100m, 2));
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetSalesAnalysisOverall (经营情况统计, 21040203): per organization, the documents, quantity,
+        /// amount, returns, cost and profit of the orders and sales dated in the range.
+        /// </summary>
+        private static DataTable OrganizationOverall(DataStore store, Ask ask)
+        {
+            DataTable answer = Columns("AnalysisOverall", new[] { "OrganizationName" }, new[] { "InvoiceCount", "Quantity", "Amount", "ReturnAmount", "CostAmount", "ProfitAmount", "ProfitRate" });
+            foreach (var organization in RankingLines(store, ask).GroupBy(l => Convert.ToString(l.H("OrganizationName"), CultureInfo.InvariantCulture)).OrderBy(g => g.Key))
+            {
+                decimal amount = organization.Where(l => !IsReturn(l)).Sum(l => l.Amount);
+                decimal returned = organization.Where(IsReturn).Sum(l => Math.Abs(l.Amount));
+                decimal cost = organization.Where(l => !IsReturn(l)).Sum(l => l.CostAmount) - organization.Where(IsReturn).Sum(l => Math.Abs(l.CostAmount));
+                decimal profit = amount - returned - cost;
+                answer.Rows.Add(organization.Key, organization.Select(l => l.Kind + ":" + RequestValues.Normalize(l.DocNo)).Distinct().Count(), organization.Sum(l => l.Quantity),
+                    amount, returned, cost, profit, amount - returned == 0m ? 0m : Math.Round(profit / (amount - returned) * 100m, 2));
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetSalesLinkAnalysisOverall (销售利润统计, 21040208): per goods, the quantity, amount, cost at the
+        /// enter price, profit and profit rate of the orders and sales dated in the range.
+        /// </summary>
+        private static DataTable GoodsProfitOverall(DataStore store, Ask ask)
+        {
+            string[] texts = { "Code", "GoodsName", "BrandName", "KindName", "UnitName" };
+            DataTable answer = Columns("LinkAnalysisOverall", texts, new[] { "Quantity", "Amount", "CostAmount", "ProfitAmount", "ProfitRate" });
+            foreach (var goods in RankingLines(store, ask).GroupBy(l => RequestValues.Normalize(l.Any("CodeID"))).OrderByDescending(g => g.Sum(l => l.Profit)))
+            {
+                DataRow row = Texts(answer, goods.First(), texts);
+                decimal amount = goods.Sum(l => l.Amount);
+                decimal cost = goods.Sum(l => l.CostAmount);
+                row["Quantity"] = goods.Sum(l => l.Quantity);
+                row["Amount"] = amount;
+                row["CostAmount"] = cost;
+                row["ProfitAmount"] = amount - cost;
+                row["ProfitRate"] = amount == 0m ? 0m : Math.Round((amount - cost) / amount * 100m, 2);
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        // ---- analyses by a template's objects (21040204-21040211, 21040303-21040306) -----------
+
+        /// <summary>
+        /// The objects ticked in the request's template (CustomerReportTemplateObject by TemplateID):
+        /// ReportObjectCode, ReportObjectName.
+        /// </summary>
+        private static DataTable TemplateObjects(DataStore store, Ask ask)
+        {
+            DataTable objects = store.Find("CustomerReportTemplateObject");
+            DataTable fields = new DataTable("CustomerReportTemplateObject");
+            fields.Columns.Add("ReportObjectCode");
+            fields.Columns.Add("ReportObjectName");
+            foreach (DataRow row in Live(objects).Where(r => Same(Cell(r, "TemplateID"), ask.Value("TemplateID"))))
+            {
+                fields.Rows.Add(Cell(row, "ReportObjectCode"), Cell(row, "ReportObjectName"));
+            }
+            return fields;
+        }
+
+        /// <summary>A line's value of a template object (the names the report objects give the line's columns).</summary>
+        private static string Field(DocLine l, string code)
+        {
+            string[][] names =
+            {
+                new[] { "GoodsCode", "Code" }, new[] { "GoodsOnlyCode", "OnlyCode" }, new[] { "GoodsBrand", "BrandName" }, new[] { "GoodsVariety", "VarietyName" }, new[] { "GoodsKind", "KindName" },
+                new[] { "GoodsSeries", "SeriesName" }, new[] { "GoodsGrade", "GradeName" }, new[] { "GoodsWarehouse", "WarehouseName" }, new[] { "CustomerChannel", "ChannelName" },
+            };
+            if (code == "DocType")
+            {
+                return l.DocType;
+            }
+            if (code == "AccountDate")
+            {
+                return l.Date.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+            }
+            string column = names.Where(n => n[0] == code).Select(n => n[1]).FirstOrDefault() ?? code;
+            return Convert.ToString(l.Any(column), CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The orders (InvoicesType 1), sales (2) or both (3) of an analysis.</summary>
+        private static List<DocLine> SalesLines(DataStore store, Ask ask)
+        {
+            return Ledger(store, Kinds(ask.Int("InvoicesType", 3))).Where(l => !IsReturn(l)).ToList();
+        }
+
+        /// <summary>The deliveries' lines of an analysis, at their price.</summary>
+        private static List<DocLine> DeliveryLines(DataStore store, Ask ask)
+        {
+            return Ledger(store, 3);
+        }
+
+        /// <summary>
+        /// A table of the template's objects (named by ReportObjectName, as the screens' headers and
+        /// charts read them) and an ID per group of values; the groups of the lines.
+        /// </summary>
+        private static List<IGrouping<string, DocLine>> Groups(DataTable fields, IEnumerable<DocLine> lines)
+        {
+            List<string> codes = fields.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["ReportObjectCode"], CultureInfo.InvariantCulture)).ToList();
+            return lines.GroupBy(l => string.Join("\u0001", codes.Select(c => Field(l, c)))).OrderBy(g => g.Key, StringComparer.Ordinal).ToList();
+        }
+
+        private static DataTable GroupColumns(string name, DataTable fields, IEnumerable<string> numbers)
+        {
+            DataTable table = new DataTable(name);
+            table.Columns.Add("ID", typeof(int));
+            foreach (DataRow field in fields.Rows)
+            {
+                DataColumn column = table.Columns.Add(Convert.ToString(field["ReportObjectName"], CultureInfo.InvariantCulture));
+                column.Caption = column.ColumnName;
+            }
+            foreach (string number in numbers)
+            {
+                table.Columns.Add(number, typeof(decimal));
+            }
+            return table;
+        }
+
+        private static DataRow GroupRow(DataTable table, DataTable fields, int id, DocLine line)
+        {
+            DataRow row = table.NewRow();
+            row["ID"] = id;
+            foreach (DataRow field in fields.Rows)
+            {
+                row[Convert.ToString(field["ReportObjectName"], CultureInfo.InvariantCulture)] = Field(line, Convert.ToString(field["ReportObjectCode"], CultureInfo.InvariantCulture));
+            }
+            return row;
+        }
+
+        private static decimal Rate(decimal current, decimal same)
+        {
+            return same == 0m ? 0m : Math.Round((current - same) / same * 100m, 2);
+        }
+
+        /// <summary>
+        /// The year-on-year analyses: the lines of the request's Year and of the year before, grouped by
+        /// the template's objects, per quarter (Granularity 1) or month: Quarters, ID, the objects,
+        /// CurrentAmount, SameAmount, Increase (%) — with profit (GetSalesProfitAnalysisData, 21040209)
+        /// also the cost at the enter price and the profit of both years and the profit's increase —
+        /// then the template's objects (without profit) and the year's totals per ID.
+        /// </summary>
+        private static DataTable[] Periods(DataStore store, Ask ask, List<DocLine> lines, bool profit)
+        {
+            int year = ask.Int("Year", DateTime.Today.Year);
+            bool quarters = ask.Int("Granularity", 1) == 1;
+            Func<DateTime, int> period = d => quarters ? (d.Month - 1) / 3 + 1 : d.Month;
+            DataTable fields = TemplateObjects(store, ask);
+            string[] measures = profit ? new[] { "CurrentAmount", "CurrentCostAmount", "CurrentProfitAmount", "SameAmount", "SameCostAmount", "SameProfitAmount", "ProfitIncrease" }
+                : new[] { "CurrentAmount", "SameAmount", "Increase" };
+            DataTable detail = GroupColumns("Periods", fields, measures);
+            detail.Columns.Add("Quarters", typeof(int)).SetOrdinal(0);
+            DataTable totals = new DataTable("Totals");
+            totals.Columns.Add("ID", typeof(int));
+            foreach (string total in profit ? new[] { "TCurrentAmount", "TCurrentCostAmount", "TCurrentProfitAmount", "TSameAmount", "TSameCostAmount", "TSameProfitAmount", "TProfitIncrease" }
+                : new[] { "TotalCurrentAmount", "TotalSameAmount", "TotalIncrease" })
+            {
+                totals.Columns.Add(total, typeof(decimal));
+            }
+            int id = 0;
+            foreach (var group in Groups(fields, lines.Where(l => l.Date.Year == year || l.Date.Year == year - 1)))
+            {
+                id++;
+                foreach (var inPeriod in group.GroupBy(l => period(l.Date)).OrderBy(g => g.Key))
+                {
+                    DataRow row = GroupRow(detail, fields, id, inPeriod.First());
+                    row["Quarters"] = inPeriod.Key;
+                    Measures(row, inPeriod.Where(l => l.Date.Year == year).ToList(), inPeriod.Where(l => l.Date.Year == year - 1).ToList(), profit, "");
+                    detail.Rows.Add(row);
+                }
+                DataRow sum = totals.NewRow();
+                sum["ID"] = id;
+                Measures(sum, group.Where(l => l.Date.Year == year).ToList(), group.Where(l => l.Date.Year == year - 1).ToList(), profit, profit ? "T" : "Total");
+                totals.Rows.Add(sum);
+            }
+            return profit ? new[] { detail, totals } : new[] { detail, fields, totals };
+        }
+
+        private static void Measures(DataRow row, List<DocLine> current, List<DocLine> same, bool profit, string prefix)
+        {
+            decimal amount = current.Sum(l => l.Amount);
+            decimal before = same.Sum(l => l.Amount);
+            row[prefix + "CurrentAmount"] = amount;
+            row[prefix + "SameAmount"] = before;
+            if (!profit)
+            {
+                row[prefix + "Increase"] = Rate(amount, before);
+                return;
+            }
+            decimal cost = current.Sum(l => l.CostAmount);
+            decimal costBefore = same.Sum(l => l.CostAmount);
+            row[prefix + "CurrentCostAmount"] = cost;
+            row[prefix + "CurrentProfitAmount"] = amount - cost;
+            row[prefix + "SameCostAmount"] = costBefore;
+            row[prefix + "SameProfitAmount"] = before - costBefore;
+            row[prefix + "ProfitIncrease"] = Rate(amount - cost, before - costBefore);
+        }
+
+        /// <summary>
+        /// The analyses by goods category (CategoryFlag 1 kind, 2 series, 3 brand; the categories chosen
+        /// in CategoryTable): the lines dated in the range grouped by the template's objects, one row per
+        /// group and category chosen (the objects, KindID/SeriesID/BrandID, the sums), then per group
+        /// the other categories' sums and the group's totals (keyed by the objects; the deliveries'
+        /// analyses also by an ID).
+        /// </summary>
+        private static DataTable[] Categories(DataStore store, Ask ask, List<DocLine> lines, bool withID, params string[] sums)
+        {
+            int flag = ask.Int("CategoryFlag", 1);
+            string key = flag == 2 ? "SeriesID" : flag == 3 ? "BrandID" : "KindID";
+            DataTable chosen = ask.Value("CategoryTable") as DataTable;
+            HashSet<string> categories = new HashSet<string>(chosen == null || !chosen.Columns.Contains(key) ? Enumerable.Empty<string>()
+                : chosen.Rows.Cast<DataRow>().Select(r => RequestValues.Normalize(r[key])));
+            DataTable fields = TemplateObjects(store, ask);
+            DataTable detail = GroupColumns("Categories", fields, sums);
+            detail.Columns.Add(key, typeof(int)).SetOrdinal(fields.Rows.Count + 1);
+            DataTable other = GroupColumns("Other", fields, sums);
+            DataTable total = GroupColumns("Total", fields, sums);
+            int id = 0;
+            foreach (var group in Groups(fields, lines.Where(l => InRange(l.Date, ask.Date("AccountDateFrom"), ask.Date("AccountDateTo")))))
+            {
+                id++;
+                foreach (var category in group.Where(l => categories.Contains(RequestValues.Normalize(l.Any(key)))).GroupBy(l => RequestValues.Normalize(l.Any(key))))
+                {
+                    DataRow row = GroupRow(detail, fields, id, category.First());
+                    row[key] = Convert.ToInt32(category.Key, CultureInfo.InvariantCulture);
+                    Sums(row, category, sums);
+                    detail.Rows.Add(row);
+                }
+                List<DocLine> rest = group.Where(l => !categories.Contains(RequestValues.Normalize(l.Any(key)))).ToList();
+                if (rest.Count == group.Count())
+                {
+                    // A group of other categories only is listed too (without a category).
+                    DataRow row = GroupRow(detail, fields, id, rest[0]);
+                    Sums(row, rest.Take(0), sums);
+                    detail.Rows.Add(row);
+                }
+                if (rest.Count > 0)
+                {
+                    DataRow row = GroupRow(other, fields, id, rest[0]);
+                    Sums(row, rest, sums);
+                    other.Rows.Add(row);
+                }
+                DataRow all = GroupRow(total, fields, id, group.First());
+                Sums(all, group, sums);
+                total.Rows.Add(all);
+            }
+            foreach (DataTable table in new[] { detail, other, total }.Where(t => !withID))
+            {
+                table.Columns.Remove("ID");
+            }
+            return new[] { detail, other, total };
+        }
+
+        private static void Sums(DataRow row, IEnumerable<DocLine> lines, string[] sums)
+        {
+            foreach (string sum in sums)
+            {
+                row[sum] = sum.EndsWith("Quantity", StringComparison.Ordinal) ? lines.Sum(l => l.Quantity)
+                    : sum == "CostAmount" ? lines.Sum(l => l.CostAmount) : sum == "ProfitAmount" ? lines.Sum(l => l.Profit) : lines.Sum(l => l.Amount);
+            }
+        }
+
+        /// <summary>
+        /// GetSalesPriceDiscountAnalysisData (价格/折扣分析, 21040206): the sales dated in the range grouped by
+        /// the template's objects, their number (Sale), amount, largest, smallest and average amount and
+        /// shares (%) in all (suffix 0) and in the bands of SalesPriceSetupValue (AnalysisType 1: the
+        /// sale's amount, below 0, five bands, above; 2: its discount in 折, five bands, above), the
+        /// bands' defaults 0-2000…10000 元 and 0-1…9 折.
+        /// </summary>
+        private static DataTable PriceBands(DataStore store, Ask ask)
+        {
+            int type = ask.Int("AnalysisType", 1);
+            List<decimal[]> bands = Live(store.Find("SalesPriceSetupValue")).Where(r => Number(r, "ValueType") == type || !r.Table.Columns.Contains("ValueType"))
+                .OrderBy(r => Number(r, "PeriodGrade")).Select(r => new[] { Number(r, "StartValue"), Number(r, "EndValue") }).Take(5).ToList();
+            if (bands.Count < 5)
+            {
+                bands = type == 1 ? new[] { 0m, 2000m, 4000m, 6000m, 8000m }.Select(v => new[] { v, v + 2000m }).ToList()
+                    : new List<decimal[]> { new[] { 0m, 1m }, new[] { 1m, 3m }, new[] { 3m, 5m }, new[] { 5m, 7m }, new[] { 7m, 9m } };
+            }
+            int count = type == 1 ? 8 : 7;
+            DataTable fields = TemplateObjects(store, ask);
+            string[] measures = { "Sale", "SaleProportion", "Amount", "AmountProportion", "MAXAmount", "MINAmount", "ArgAmount" };
+            DataTable answer = GroupColumns("PriceDiscount", fields, Enumerable.Range(0, count).SelectMany(i => measures.Select(m => m + i)));
+            List<DocLine> lines = Select(Ledger(store, 2), ask).Where(l => !IsReturn(l)).ToList();
+            int id = 0;
+            foreach (var group in Groups(fields, lines))
+            {
+                var sales = group.GroupBy(l => l.Head).Select(g => new
+                {
+                    Amount = g.Sum(l => l.Amount),
+                    Value = type == 1 ? g.Sum(l => l.Amount) : (Number(g.Key, "Discount") == 0m ? 100m : Number(g.Key, "Discount")) / 10m,
+                }).ToList();
+                DataRow row = GroupRow(answer, fields, ++id, group.First());
+                decimal number = sales.Count;
+                decimal amount = sales.Sum(x => x.Amount);
+                for (int i = 0; i < count; i++)
+                {
+                    int band = i;
+                    var own = sales.Where(x => band == 0 || (type == 1 && band == 1 ? x.Value < 0m
+                        : band == count - 1 ? x.Value >= bands[4][1] : x.Value >= bands[band - (type == 1 ? 2 : 1)][0] && x.Value < bands[band - (type == 1 ? 2 : 1)][1])).ToList();
+                    row["Sale" + i] = own.Count;
+                    row["Amount" + i] = own.Sum(x => x.Amount);
+                    row["MAXAmount" + i] = own.Count == 0 ? 0m : own.Max(x => x.Amount);
+                    row["MINAmount" + i] = own.Count == 0 ? 0m : own.Min(x => x.Amount);
+                    row["ArgAmount" + i] = own.Count == 0 ? 0m : Math.Round(own.Average(x => x.Amount), 2);
+                    row["SaleProportion" + i] = number == 0m ? 0m : Math.Round(own.Count / number * 100m, 2);
+                    row["AmountProportion" + i] = amount == 0m ? 0m : Math.Round(own.Sum(x => x.Amount) / amount * 100m, 2);
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        // ---- profit by document, organization, period, performance (21040212-21040215, 21030406) ----
+
+        /// <summary>The profit items of a document's lines (收入 … 利润), by their column names.</summary>
+        private static readonly string[][] ProfitItems =
+        {
+            new[] { "Amount", "收入", "1000" }, new[] { "CostAmount", "成本", "2000" }, new[] { "MarginAmount", "毛利", "3000" }, new[] { "CustomerAmount", "中间客户业绩", "2100" },
+            new[] { "StaffAmount", "业务员业绩", "2200" }, new[] { "ServiceAmount", "服务人员业绩", "2300" }, new[] { "CustomerRebateAmount", "客户返利结算", "2400" },
+            new[] { "FeeAmount", "费用", "2500" }, new[] { "ProfitAmount", "利润", "4000" },
+        };
+
+        /// <summary>
+        /// The profit items of lines: their amount, cost at the enter price, margin, their documents'
+        /// fees (each document once), and the profit (margin - fees); performances are not paid here.
+        /// </summary>
+        private static Dictionary<string, decimal> Profit(IEnumerable<DocLine> lines)
+        {
+            List<DocLine> all = lines.ToList();
+            decimal amount = all.Sum(l => l.Amount);
+            decimal cost = all.Sum(l => l.CostAmount);
+            decimal fee = all.GroupBy(l => l.Head).Sum(g => Number(g.Key, "FeeAmount"));
+            return new Dictionary<string, decimal>
+            {
+                { "Amount", amount }, { "CostAmount", cost }, { "MarginAmount", amount - cost }, { "CustomerAmount", 0m }, { "StaffAmount", 0m }, { "ServiceAmount", 0m },
+                { "CustomerRebateAmount", 0m }, { "FeeAmount", fee }, { "ProfitAmount", amount - cost - fee },
+            };
+        }
+
+        /// <summary>The organizations chosen (OrganizationCode "001,002,"), by their IDs.</summary>
+        private static HashSet<string> Organizations(DataStore store, Ask ask)
+        {
+            List<string> codes = ask.List("OrganizationCode");
+            return new HashSet<string>(Live(store.Find("Organization")).Where(o => codes.Contains(RequestValues.Normalize(Cell(o, "OrganizationCode")))).Select(o => RequestValues.Normalize(Cell(o, "OrganizationID"))));
+        }
+
+        /// <summary>
+        /// GetSalesProfitAnalysisOverall (销售利润分析, 21040212): the orders (InvoicesType 1), sales (2) or both (3)
+        /// of the request's Year per quarter (Granularity 1) or month, with the year before: AccountName,
+        /// Quarters, CurrentAmount, cost at the enter price and profit, SameAmount, cost and profit, the
+        /// profit's increase (%).
+        /// </summary>
+        private static DataTable ProfitOverall(DataStore store, Ask ask)
+        {
+            int year = ask.Int("Year", DateTime.Today.Year);
+            bool quarters = ask.Int("Granularity", 1) == 1;
+            DataTable answer = Columns("ProfitOverall", new[] { "AccountName", "Quarters" }, new[] { "CurrentAmount", "CurrentCostAmount", "CurrentProfitAmount", "SameAmount", "SameCostAmount",
+                "SameProfitAmount", "ProfitIncrease", "Increase" });
+            object account = Live(store.Find("Account")).Select(a => Cell(a, "AccountName")).FirstOrDefault() ?? DBNull.Value;
+            foreach (var inPeriod in SalesLines(store, ask).Where(l => l.Date.Year == year || l.Date.Year == year - 1)
+                .GroupBy(l => quarters ? (l.Date.Month - 1) / 3 + 1 : l.Date.Month).OrderBy(g => g.Key))
+            {
+                DataRow row = answer.NewRow();
+                row["AccountName"] = account;
+                row["Quarters"] = inPeriod.Key.ToString(CultureInfo.InvariantCulture);
+                Measures(row, inPeriod.Where(l => l.Date.Year == year).ToList(), inPeriod.Where(l => l.Date.Year == year - 1).ToList(), true, "");
+                row["Increase"] = row["ProfitIncrease"];
+                answer.Rows.Add(row);
+            }
+            answer.Columns.Remove("ProfitIncrease");
+            return answer;
+        }
+
+        /// <summary>
+        /// GetInvoiceProfitAnalysis (单据利润分析, 21040215): each sale dated in the range with its income,
+        /// cost at the enter price, margin and margin rate, fees and profit and profit rate (%).
+        /// </summary>
+        private static DataTable InvoiceProfit(DataStore store, Ask ask)
+        {
+            string[] texts = { "InvoiceTypeName", "SalesTypeName", "InvoiceNo", "OrganizationCode", "OrganizationName", "StaffName", "CustomerName", "CustomerCode", "Telephone",
+                "CustomerTypeName", "CustomerAddress", "ChannelName", "Remarks" };
+            DataTable answer = Columns("InvoiceProfit", texts, ProfitItems.Select(i => i[0]).Concat(new[] { "MarginAmount_bfb", "ProfitAmount_bfb", "SalesType" }), "AccountDate");
+            HashSet<string> organizations = Organizations(store, ask);
+            foreach (var sale in Select(Ledger(store, 2), ask).Where(l => organizations.Count == 0 || organizations.Contains(RequestValues.Normalize(l.H("OrganizationID")))).GroupBy(l => l.Head))
+            {
+                DocLine l = sale.First();
+                DataRow row = Texts(answer, l, texts);
+                row["InvoiceTypeName"] = l.DocType;
+                row["InvoiceNo"] = l.DocNo;
+                row["CustomerAddress"] = Convert.ToString(l.H("Address"), CultureInfo.InvariantCulture);
+                row["AccountDate"] = l.Date.Date;
+                row["SalesType"] = Number(l.Head, "SalesType");
+                Dictionary<string, decimal> items = Profit(sale);
+                foreach (KeyValuePair<string, decimal> item in items)
+                {
+                    row[item.Key] = item.Value;
+                }
+                row["MarginAmount_bfb"] = items["Amount"] == 0m ? 0m : Math.Round(items["MarginAmount"] / items["Amount"] * 100m, 2);
+                row["ProfitAmount_bfb"] = items["Amount"] == 0m ? 0m : Math.Round(items["ProfitAmount"] / items["Amount"] * 100m, 2);
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetOrganizationAnalysis (部门分析, 21040214): the profit items (ItemID, Item) of the sales dated in
+        /// the range of each organization chosen (OrganizationID, Amount), then each item's amount of the
+        /// other organizations and in all (ItemID, Amount).
+        /// </summary>
+        private static DataTable[] OrganizationItems(DataStore store, Ask ask)
+        {
+            HashSet<string> chosen = Organizations(store, ask);
+            List<DocLine> lines = SalesLines(store, ask).Where(l => InRange(l.Date, ask.Date("AccountDateFrom"), ask.Date("AccountDateTo"))).ToList();
+            DataTable detail = Columns("Items", new[] { "Item" }, new[] { "ItemID", "OrganizationID", "Amount" });
+            DataTable other = Columns("Other", new[] { "Item" }, new[] { "ItemID", "Amount" });
+            DataTable total = Columns("Total", new[] { "Item" }, new[] { "ItemID", "Amount" });
+            var byOrganization = lines.Where(l => chosen.Contains(RequestValues.Normalize(l.H("OrganizationID")))).GroupBy(l => RequestValues.Normalize(l.H("OrganizationID"))).ToList();
+            Dictionary<string, decimal> rest = Profit(lines.Where(l => !chosen.Contains(RequestValues.Normalize(l.H("OrganizationID")))));
+            Dictionary<string, decimal> all = Profit(lines);
+            if (lines.Count == 0)
+            {
+                return new[] { detail, other, total };
+            }
+            foreach (string[] item in ProfitItems)
+            {
+                foreach (var organization in byOrganization)
+                {
+                    detail.Rows.Add(item[1], Convert.ToDecimal(item[2], CultureInfo.InvariantCulture), Convert.ToDecimal(organization.Key, CultureInfo.InvariantCulture), Profit(organization)[item[0]]);
+                }
+                if (lines.Any(l => !chosen.Contains(RequestValues.Normalize(l.H("OrganizationID")))))
+                {
+                    other.Rows.Add(item[1], Convert.ToDecimal(item[2], CultureInfo.InvariantCulture), rest[item[0]]);
+                }
+                total.Rows.Add(item[1], Convert.ToDecimal(item[2], CultureInfo.InvariantCulture), all[item[0]]);
+            }
+            return new[] { detail, other, total };
+        }
+
+        /// <summary>
+        /// GetOrganizationProfitAnalysis (部门利润分析, 21040213): per organization chosen (OrganizationID,
+        /// OrganizationName) and goods category chosen (CategoryFlag 1 kind, 2 series, 3 brand;
+        /// CategoryID), the nine profit items of its sales dated in the range, then per organization
+        /// the other categories' items and its totals.
+        /// </summary>
+        private static DataTable[] OrganizationProfit(DataStore store, Ask ask)
+        {
+            int flag = ask.Int("CategoryFlag", 1);
+            string key = flag == 2 ? "SeriesID" : flag == 3 ? "BrandID" : "KindID";
+            DataTable chosenCategories = ask.Value("CategoryTable") as DataTable;
+            HashSet<string> categories = new HashSet<string>(chosenCategories == null || !chosenCategories.Columns.Contains(key) ? Enumerable.Empty<string>()
+                : chosenCategories.Rows.Cast<DataRow>().Select(r => RequestValues.Normalize(r[key])));
+            HashSet<string> chosen = Organizations(store, ask);
+            string[] items = ProfitItems.Select(i => i[0]).ToArray();
+            DataTable detail = Columns("Detail", new[] { "OrganizationName" }, new[] { "OrganizationID", "CategoryID" }.Concat(items));
+            DataTable other = Columns("Other", new[] { "OrganizationName" }, new[] { "OrganizationID" }.Concat(items));
+            DataTable total = Columns("Total", new[] { "OrganizationName" }, new[] { "OrganizationID" }.Concat(items));
+            foreach (var organization in SalesLines(store, ask).Where(l => InRange(l.Date, ask.Date("AccountDateFrom"), ask.Date("AccountDateTo")) && chosen.Contains(RequestValues.Normalize(l.H("OrganizationID"))))
+                .GroupBy(l => RequestValues.Normalize(l.H("OrganizationID"))))
+            {
+                object name = organization.First().H("OrganizationName");
+                decimal id = Convert.ToDecimal(organization.Key, CultureInfo.InvariantCulture);
+                foreach (var category in organization.Where(l => categories.Contains(RequestValues.Normalize(l.Any(key)))).GroupBy(l => RequestValues.Normalize(l.Any(key))))
+                {
+                    Dictionary<string, decimal> sums = Profit(category);
+                    detail.Rows.Add(new object[] { name, id, Convert.ToDecimal(category.Key, CultureInfo.InvariantCulture) }.Concat(items.Select(i => (object)sums[i])).ToArray());
+                }
+                List<DocLine> rest = organization.Where(l => !categories.Contains(RequestValues.Normalize(l.Any(key)))).ToList();
+                if (rest.Count > 0)
+                {
+                    Dictionary<string, decimal> sums = Profit(rest);
+                    other.Rows.Add(new object[] { name, id }.Concat(items.Select(i => (object)sums[i])).ToArray());
+                }
+                Dictionary<string, decimal> all = Profit(organization);
+                total.Rows.Add(new object[] { name, id }.Concat(items.Select(i => (object)all[i])).ToArray());
+            }
+            return new[] { detail, other, total };
+        }
+
+        /// <summary>
+        /// GetPerformanceData (订单销售业绩, 21030406): the performances saved with the orders (InvoiceType 0)
+        /// or sales (1) of the type chosen (PerformanceType 2 salesman, 3 intermediate customer; ObjectID),
+        /// each with its document (IID, MappingNo, customer) and the document's amounts (marked price,
+        /// goods, cost at the enter price, profit, earnest, receipts).
+        /// </summary>
+        private static DataTable Performances(DataStore store, Ask ask)
+        {
+            string[] texts = { "InvoiceType", "MappingNo", "InvoiceStatus", "CustomerName", "CustomerCode", "Telephone", "CustomerAddress", "PerformanceTypeName", "PerformanceObjectName",
+                "SettlementStatusName", "Remark" };
+            DataTable answer = Columns("Performance", texts, new[] { "IID", "MarkedPriceAmount", "GoodsAmount", "PrimeCost", "SalProfit", "Discount", "Promotion", "EarnestAmount", "ReceiveAmount",
+                "Commission", "DiscountAmount" });
+            int kind = ask.Int("InvoiceType") == 1 ? 2 : 1;
+            DataTable performances = Named(store, kind == 1 ? "OrderPerformance" : "SalesPerformance");
+            DataTable types = store.Find("OrderPerformanceType");
+            List<DocLine> lines = Ledger(store, kind);
+            foreach (DataRow head in Heads(store, kind, ask).Where(h => ask.Text("OrderOrSalesNo").Length == 0 || Convert.ToString(First(h, "OrderNo", "SalesNo"), CultureInfo.InvariantCulture).Contains(ask.Text("OrderOrSalesNo"))))
+            {
+                string key = Sources[kind][2];
+                List<DocLine> own = lines.Where(l => Same(l.H(key), Cell(head, key))).ToList();
+                foreach (DataRow performance in Live(performances).Where(p => Same(Cell(p, key), Cell(head, key))
+                    && (ask.Int("PerformanceType") == 0 ? Number(p, "PerformanceType") != 1m : Same(Cell(p, "PerformanceType"), ask.Value("PerformanceType")))
+                    && (ask.Int("ObjectID") <= 0 || Same(Cell(p, "StaffID"), ask.Value("ObjectID")))))
+                {
+                    DocLine l = new DocLine { Kind = kind, Head = head, DocType = Sources[kind][5] };
+                    DataRow row = Texts(answer, l, texts);
+                    row["IID"] = Number(head, key);
+                    row["InvoiceType"] = l.DocType;
+                    row["MappingNo"] = l.DocNo;
+                    row["InvoiceStatus"] = Convert.ToString(First(head, "StatusName", "InvoiceStatusName"), CultureInfo.InvariantCulture);
+                    row["CustomerAddress"] = Convert.ToString(l.H("Address"), CultureInfo.InvariantCulture);
+                    row["PerformanceTypeName"] = Live(types).Where(t => Same(Cell(t, "OrderPerformanceTypeID"), Cell(performance, "PerformanceType"))).Select(t => Convert.ToString(Cell(t, "OrderPerformanceTypeName"), CultureInfo.InvariantCulture)).FirstOrDefault();
+                    row["PerformanceObjectName"] = Convert.ToString(First(performance, "StaffName", "OrganizationName"), CultureInfo.InvariantCulture);
+                    decimal goods = own.Sum(x => x.Amount);
+                    decimal cost = own.Sum(x => x.CostAmount);
+                    row["MarkedPriceAmount"] = Number(head, "MarkedPriceAmount");
+                    row["GoodsAmount"] = goods;
+                    row["PrimeCost"] = cost;
+                    row["SalProfit"] = goods - cost;
+                    row["Discount"] = Number(head, "Discount");
+                    row["Promotion"] = 0m;
+                    row["EarnestAmount"] = kind == 1 ? Earnest(store, head) : Number(head, "EarnestAmount");
+                    row["ReceiveAmount"] = kind == 2 ? Received(store, head) : 0m;
+                    row["Commission"] = 0m;
+                    row["DiscountAmount"] = Number(head, "DiscountAmount");
+                    answer.Rows.Add(row);
+                }
+            }
+            return answer;
+        }
+
+        // ---- current accounts (210202-210210) -------------------------------------------------
+
+        /// <summary>
+        /// One movement of an object's account: what it owes (Receivable: a sale's amount not received
+        /// at once, less what a repayment collects; an initial receivable), what it paid in advance
+        /// (Deposit: deposits, earnest, less what sales and repayments use), what is owed to it
+        /// (Payable: a staff's performance) and what it was paid in advance (Advance).
+        /// </summary>
+        private sealed class Entry
+        {
+            public string ObjectType;
+            public string Key;
+            public DataRow Object;
+            public DataRow Head;
+            public DateTime Date;
+            public string TypeName;
+            public string OperationName;
+            public object SettlementName = DBNull.Value;
+            public decimal Receivable;
+            public decimal Deposit;
+            public decimal Payable;
+            public decimal Advance;
+        }
+
+        /// <summary>Object types of the accounts: customers 2, staff 8, intermediate customers 4.</summary>
+        private const string CustomerObject = "2";
+        private const string StaffObject = "8";
+
+        private static bool Live(DataRow head)
+        {
+            return RequestValues.Normalize(Cell(head, "ValueFlag")) != "0";
+        }
+
+        /// <summary>
+        /// The accounts' movements of the saved documents: initial receivables (InitialData of
+        /// customers), sales, repayments (ReceivablesPay), deposits (Prestore), earnest (Earnest of
+        /// orders), staff performance paid (PerformancePay), reversed ones left out.
+        /// </summary>
+        private static List<Entry> Entries(DataStore store)
+        {
+            List<Entry> entries = new List<Entry>();
+            Dictionary<string, DataRow> customers = Live(store.Find("Customers")).GroupBy(c => RequestValues.Normalize(Cell(c, "CustomerCode"))).ToDictionary(g => g.Key, g => g.First());
+            Func<object, DataRow> customer = code => { DataRow row; customers.TryGetValue(RequestValues.Normalize(code), out row); return row; };
+            foreach (DataRow initial in Live(Named(store, "InitialData")).Where(i => Live(i) && Same(Cell(i, "ObjectType"), CustomerObject)))
+            {
+                object code = First(initial, "CustomerCode", "ObjectCode");
+                entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(code), Object = customer(code), Head = initial, Date = DateOf(initial), TypeName = "应收期初", OperationName = "期初",
+                    SettlementName = Cell(initial, "SettlementTypeName"), Receivable = Number(initial, "AccountSum") });
+            }
+            foreach (DataRow sale in Live(Named(store, "Sales")))
+            {
+                decimal received = Received(store, sale);
+                decimal used = Number(sale, "EarnestAmount") + Number(sale, "DepositReceivedAmount");
+                entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(Cell(sale, "CustomerCode")), Object = customer(Cell(sale, "CustomerCode")), Head = sale, Date = DateOf(sale),
+                    TypeName = "销售单", OperationName = "应收", Receivable = Number(sale, "TotalAmount") - received - used, Deposit = -used });
+            }
+            foreach (DataRow pay in Live(Named(store, "ReceivablesPay")).Where(Live))
+            {
+                object code = First(pay, "CustomerCode", "CustomsCode");
+                decimal deposit = Number(pay, "UseDepositSum") != 0m ? Number(pay, "UseDepositSum") : Number(pay, "UseDepositAmount");
+                entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(code), Object = customer(code), Head = pay, Date = DateOf(pay), TypeName = "应收还款", OperationName = "收款",
+                    SettlementName = Cell(pay, "SettlementTypeName"), Receivable = -(Number(pay, "PaySum") + deposit), Deposit = Number(pay, "PreStoreSum") - deposit });
+            }
+            foreach (DataRow prestore in Live(Named(store, "Prestore")).Where(Live))
+            {
+                entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(Cell(prestore, "CustomerCode")), Object = customer(Cell(prestore, "CustomerCode")), Head = prestore,
+                    Date = DateOf(prestore), TypeName = "预存", OperationName = "预收", Deposit = Number(prestore, "AccountSum") });
+            }
+            DataTable orders = Named(store, "Order");
+            foreach (DataRow earnest in Live(store.Find("Earnest")).Where(e => RequestValues.IsDefault(Cell(e, "SalesID"))))
+            {
+                DataRow order = Live(orders).FirstOrDefault(o => Same(Cell(o, "OrderID"), Cell(earnest, "OrderID")));
+                if (order != null)
+                {
+                    entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(Cell(order, "CustomerCode")), Object = customer(Cell(order, "CustomerCode")), Head = order,
+                        Date = RequestValues.DateOf(Cell(earnest, "AccountDate")) ?? DateOf(order), TypeName = "定金", OperationName = "预收",
+                        Deposit = Number(earnest, "EarnestAmount") != 0m ? Number(earnest, "EarnestAmount") : Number(earnest, "EarnestSum") });
+                }
+            }
+            Dictionary<string, DataRow> staff = Live(Named(store, "Staff")).GroupBy(r => RequestValues.Normalize(Cell(r, "StaffID"))).ToDictionary(g => g.Key, g => g.First());
+            foreach (DataRow pay in Live(Named(store, "PerformancePay")).Where(Live))
+            {
+                DataRow person;
+                staff.TryGetValue(RequestValues.Normalize(Cell(pay, "ObjectID")), out person);
+                entries.Add(new Entry { ObjectType = StaffObject, Key = RequestValues.Normalize(Cell(pay, "ObjectID")), Object = person, Head = pay, Date = DateOf(pay), TypeName = "业绩提成支付", OperationName = "付款",
+                    SettlementName = Cell(pay, "SettlementTypeName"), Advance = Number(pay, "PayPerformanceSum") });
+            }
+            return entries.Where(e => e.Key.Length > 0).ToList();
+        }
+
+        /// <summary>The range of a current-account request: AccountMonthFrom..To (yyyyMM), AccountMonth, or AccountDateFrom..To.</summary>
+        private static Tuple<DateTime, DateTime> Range(Ask ask)
+        {
+            int from = Month(ask.Text("AccountMonthFrom"), 0);
+            int to = Month(ask.Text("AccountMonthTo"), 0);
+            if (from > 0 && to > 0)
+            {
+                return Tuple.Create(new DateTime(from / 100, from % 100, 1), new DateTime(to / 100, to % 100, 1).AddMonths(1).AddDays(-1));
+            }
+            DateTime? month = ask.Date("AccountMonth");
+            if (month == null && Month(ask.Text("AccountMonth"), 0) > 0)
+            {
+                int m = Month(ask.Text("AccountMonth"), 0);
+                month = new DateTime(m / 100, m % 100, 1);
+            }
+            if (month != null)
+            {
+                DateTime first = new DateTime(month.Value.Year, month.Value.Month, 1);
+                return Tuple.Create(first, first.AddMonths(1).AddDays(-1));
+            }
+            return Tuple.Create(ask.Date("AccountDateFrom") ?? DateTime.MinValue, ask.Date("AccountDateTo") ?? DateTime.MaxValue);
+        }
+
+        /// <summary>Sets Last/this/Next columns of the sums of movements before, in and up to the end of the range.</summary>
+        private static void Balances(DataRow row, List<Entry> entries, Tuple<DateTime, DateTime> range, params Tuple<string, Func<Entry, decimal>>[] sums)
+        {
+            foreach (Tuple<string, Func<Entry, decimal>> sum in sums)
+            {
+                decimal before = entries.Where(e => e.Date.Date < range.Item1.Date).Sum(sum.Item2);
+                decimal within = entries.Where(e => e.Date.Date >= range.Item1.Date && e.Date.Date <= range.Item2.Date).Sum(sum.Item2);
+                row["Last" + sum.Item1] = before;
+                row[sum.Item1] = within;
+                row["Next" + sum.Item1] = before + within;
+            }
+        }
+
+        private static readonly string[] BalanceColumns = { "AccountReceivable", "AccountPayable", "DepositReceived", "AdvanceMoney", "SumAmount" };
+
+        /// <summary>
+        /// GetCustomerCurrent (客户往来, 210203): per customer, its receivable, deposit and their sum
+        /// (receivable - deposit) before the range (Last…), in it and at its end (Next…); customers
+        /// without movements only with NotHasData.
+        /// </summary>
+        private static DataTable CustomerCurrent(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "Contacts", "Telephone", "OtherContact", "CustomerType", "Address", "ChannelName" };
+            DataTable answer = Columns("CustomerCurrent", texts, BalanceColumns.SelectMany(c => new[] { "Last" + c, c, "Next" + c }).Concat(new[] { "CustomerID" }));
+            Tuple<DateTime, DateTime> range = Range(ask);
+            List<Entry> entries = Entries(store).Where(e => e.ObjectType == CustomerObject && e.Date.Date <= range.Item2.Date).ToList();
+            DataTable customers = Named(store, "Customers");
+            foreach (DataRow customer in Live(customers))
+            {
+                List<Entry> own = entries.Where(e => e.Key == RequestValues.Normalize(Cell(customer, "CustomerCode"))).ToList();
+                DocLine l = new DocLine { Head = customer };
+                if (own.Count == 0 && !Convert.ToBoolean(ask.Value("NotHasData") ?? false) || !Selected(l, ask))
+                {
+                    continue;
+                }
+                DataRow row = Texts(answer, l, texts);
+                Balances(row, own, range, Tuple.Create<string, Func<Entry, decimal>>("AccountReceivable", e => e.Receivable), Tuple.Create<string, Func<Entry, decimal>>("DepositReceived", e => e.Deposit),
+                    Tuple.Create<string, Func<Entry, decimal>>("SumAmount", e => e.Receivable - e.Deposit), Tuple.Create<string, Func<Entry, decimal>>("AccountPayable", e => 0m),
+                    Tuple.Create<string, Func<Entry, decimal>>("AdvanceMoney", e => 0m));
+                row["CustomerID"] = Number(customer, "CustomerID");
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// The movements of one object's account in the range (GetCustomerSupplierCurrentDetail,
+        /// GetCurrentAccountDetail, GetContactsAgingDetail): AccountObjectType (0 customers, 8 staff),
+        /// AccountObjectID (a customer's CustomerID, a staff's StaffID).
+        /// </summary>
+        private static DataTable CurrentDetail(DataStore store, Ask ask)
+        {
+            string[] texts = { "OrganizationName", "OrganizationFullName", "StaffName", "AccountInvoiceTypeName", "OperationTypeName", "SettlementTypeName", "InvoiceNo", "InvoiceStatusName", "Remarks",
+                "CustomerCode", "CustomerName" };
+            DataTable answer = Columns("CurrentDetail", texts, new[] { "AccountReceivableAmount", "AccountSum" }, "AccountDate");
+            answer.Columns.Add("CheckStatus", typeof(bool));
+            Tuple<DateTime, DateTime> range = ask.Has("AgingFlag") || ask.Value("AccountMonth") is DateTime && !ask.Has("AccountMonthFrom")
+                ? Tuple.Create(DateTime.MinValue, ask.Date("AccountMonth") ?? DateTime.MaxValue) : Range(ask);
+            string type = ask.Int("AccountObjectType") == 0 ? CustomerObject : ask.Int("AccountObjectType") == 8 ? StaffObject : RequestValues.Normalize(ask.Value("AccountObjectType"));
+            foreach (Entry e in Entries(store).Where(e => e.ObjectType == type && e.Date.Date >= range.Item1.Date && e.Date.Date <= range.Item2.Date
+                && (ask.Int("AccountObjectID") == 0 || Same(Cell(e.Object, e.ObjectType == StaffObject ? "StaffID" : "CustomerID"), ask.Value("AccountObjectID")))))
+            {
+                DataRow row = answer.NewRow();
+                row["AccountDate"] = e.Date.Date;
+                row["OrganizationName"] = Convert.ToString(First(e.Head, "OrganizationName", "AccountOrganizationName", "CreateOrganizationName"), CultureInfo.InvariantCulture);
+                row["StaffName"] = Convert.ToString(First(e.Head, "StaffName", "Salesman"), CultureInfo.InvariantCulture);
+                row["AccountInvoiceTypeName"] = e.TypeName;
+                row["OperationTypeName"] = e.OperationName;
+                row["SettlementTypeName"] = Convert.ToString(e.SettlementName, CultureInfo.InvariantCulture);
+                row["InvoiceNo"] = Convert.ToString(First(e.Head, "SalesNo", "OrderNo", "PayNo", "PrestoreNo", "AccountNo"), CultureInfo.InvariantCulture);
+                row["Remarks"] = Convert.ToString(Cell(e.Head, "Remarks"), CultureInfo.InvariantCulture);
+                row["CustomerCode"] = Convert.ToString(Cell(e.Object, "CustomerCode"), CultureInfo.InvariantCulture);
+                row["CustomerName"] = Convert.ToString(Cell(e.Object, "CustomerName"), CultureInfo.InvariantCulture);
+                row["AccountReceivableAmount"] = e.Receivable;
+                row["AccountSum"] = e.Receivable != 0m ? e.Receivable : e.Deposit != 0m ? e.Deposit : e.Advance;
+                row["CheckStatus"] = false;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetContactsAging (往来账龄, 210209): per customer (and its sales' organization), what it owes at
+        /// AccountDateTo (ReceivableTotalAmount), what it paid in advance (UpfrontTotalAmount) and the
+        /// difference, and the same of the movements by their age in days (0-30, 31-60, 61-90, 91-120,
+        /// 121-180, more).
+        /// </summary>
+        private static DataTable ContactsAging(DataStore store, Ask ask)
+        {
+            string[] texts = { "OrganizationName", "CustomerCode", "CustomerName", "CustomerAddress", "CustomerTelephone" };
+            string[] periods = { "First", "Second", "Third", "Fourth", "Fifth", "More" };
+            DataTable answer = Columns("ContactsAging", texts, new[] { "ReceivableTotalAmount", "UpfrontTotalAmount", "DifferentTotalAmount", "CustomerID", "OrganizationID" }
+                .Concat(periods.SelectMany(p => new[] { p + "PeriodReceivable", p + "PeriodUpfront", p + (p == "More" ? "AmountDifferent" : "AmountDifferent") })));
+            DateTime at = ask.Date("AccountDateTo") ?? DateTime.Today;
+            int[] ends = { 30, 60, 90, 120, 180 };
+            foreach (var customer in Entries(store).Where(e => e.ObjectType == CustomerObject && e.Date.Date <= at.Date && e.Object != null).GroupBy(e => e.Key))
+            {
+                DataRow c = customer.First().Object;
+                if (ask.Text("CustomerCode").Length > 0 && !Convert.ToString(Cell(c, "CustomerCode"), CultureInfo.InvariantCulture).Contains(ask.Text("CustomerCode"))
+                    || ask.Text("CustomerName").Length > 0 && !Convert.ToString(Cell(c, "CustomerName"), CultureInfo.InvariantCulture).Contains(ask.Text("CustomerName")))
+                {
+                    continue;
+                }
+                decimal receivable = customer.Sum(e => e.Receivable);
+                decimal upfront = customer.Sum(e => e.Deposit);
+                if (receivable == 0m && upfront == 0m)
+                {
+                    continue;
+                }
+                DataRow row = answer.NewRow();
+                DataRow organization = customer.Select(e => e.Head).FirstOrDefault(h => !RequestValues.IsDefault(Cell(h, "OrganizationID")));
+                row["OrganizationName"] = Convert.ToString(Cell(organization, "OrganizationName"), CultureInfo.InvariantCulture);
+                row["OrganizationID"] = Number(organization, "OrganizationID");
+                row["CustomerCode"] = Convert.ToString(Cell(c, "CustomerCode"), CultureInfo.InvariantCulture);
+                row["CustomerName"] = Convert.ToString(Cell(c, "CustomerName"), CultureInfo.InvariantCulture);
+                row["CustomerAddress"] = Convert.ToString(Cell(c, "Address"), CultureInfo.InvariantCulture);
+                row["CustomerTelephone"] = Convert.ToString(First(c, "Telephone", "MobileNumber"), CultureInfo.InvariantCulture);
+                row["CustomerID"] = Number(c, "CustomerID");
+                row["ReceivableTotalAmount"] = receivable;
+                row["UpfrontTotalAmount"] = upfront;
+                row["DifferentTotalAmount"] = receivable - upfront;
+                for (int p = 0; p < periods.Length; p++)
+                {
+                    int band = p;
+                    var own = customer.Where(e => { int days = (at.Date - e.Date.Date).Days; return band == 5 ? days > ends[4] : days <= ends[band] && (band == 0 || days > ends[band - 1]); }).ToList();
+                    row[periods[p] + "PeriodReceivable"] = own.Sum(e => e.Receivable);
+                    row[periods[p] + "PeriodUpfront"] = own.Sum(e => e.Deposit);
+                    row[periods[p] + "AmountDifferent"] = own.Sum(e => e.Receivable - e.Deposit);
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetCompanyCurrent (单位往来, 210202): per kind of object (ObjectTypeID 1 customers, 8 staff), its receivables,
+        /// payables, deposits, advances and their sum before the month (AccountMonth), in it and at its end.
+        /// </summary>
+        private static DataTable CompanyCurrent(DataStore store, Ask ask)
+        {
+            DataTable answer = Columns("CompanyCurrent", new[] { "ObjectTypeName" }, BalanceColumns.SelectMany(c => new[] { "Last" + c, c, "Next" + c }).Concat(new[] { "ObjectTypeID" }));
+            Tuple<DateTime, DateTime> range = Range(ask);
+            foreach (var kind in Entries(store).Where(e => e.Date.Date <= range.Item2.Date).GroupBy(e => e.ObjectType).OrderBy(g => g.Key))
+            {
+                // The screen's object types: 1 客户, 8 员工.
+                int typeID = kind.Key == CustomerObject ? 1 : 8;
+                if (ask.Int("AccountObjectType") != 0 && ask.Int("AccountObjectType") != typeID)
+                {
+                    continue;
+                }
+                DataRow row = answer.NewRow();
+                row["ObjectTypeName"] = kind.Key == CustomerObject ? "客户" : "员工";
+                row["ObjectTypeID"] = typeID;
+                Balances(row, kind.ToList(), range, Tuple.Create<string, Func<Entry, decimal>>("AccountReceivable", e => e.Receivable), Tuple.Create<string, Func<Entry, decimal>>("AccountPayable", e => e.Payable),
+                    Tuple.Create<string, Func<Entry, decimal>>("DepositReceived", e => e.Deposit), Tuple.Create<string, Func<Entry, decimal>>("AdvanceMoney", e => e.Advance),
+                    Tuple.Create<string, Func<Entry, decimal>>("SumAmount", e => e.Receivable - e.Payable - e.Deposit + e.Advance));
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetStaffCurrent (员工往来, 210208): per staff, its payables (performance owed) and advances
+        /// (performance paid, PerformancePay) before the month, in it and at its end.
+        /// </summary>
+        private static DataTable StaffCurrent(DataStore store, Ask ask)
+        {
+            string[] texts = { "StaffCode", "StaffName", "OrganizationCode", "OrganizationName", "OrganizationFullName" };
+            DataTable answer = Columns("StaffCurrent", texts, new[] { "AccountPayable", "AdvanceMoney", "SumAmount" }.SelectMany(c => new[] { "Last" + c, c, "Next" + c }).Concat(new[] { "StaffID" }));
+            Tuple<DateTime, DateTime> range = Range(ask);
+            List<Entry> entries = Entries(store).Where(e => e.ObjectType == StaffObject && e.Date.Date <= range.Item2.Date).ToList();
+            foreach (DataRow person in Live(Named(store, "Staff")))
+            {
+                List<Entry> own = entries.Where(e => e.Key == RequestValues.Normalize(Cell(person, "StaffID"))).ToList();
+                if (own.Count == 0 && !Convert.ToBoolean(ask.Value("NotHasData") ?? false)
+                    || ask.Text("StaffCode").Length > 0 && !Convert.ToString(Cell(person, "StaffCode"), CultureInfo.InvariantCulture).Contains(ask.Text("StaffCode"))
+                    || ask.Text("StaffName").Length > 0 && !Convert.ToString(Cell(person, "StaffName"), CultureInfo.InvariantCulture).Contains(ask.Text("StaffName")))
+                {
+                    continue;
+                }
+                DataRow row = Texts(answer, new DocLine { Head = person }, texts);
+                Balances(row, own, range, Tuple.Create<string, Func<Entry, decimal>>("AccountPayable", e => e.Payable), Tuple.Create<string, Func<Entry, decimal>>("AdvanceMoney", e => e.Advance),
+                    Tuple.Create<string, Func<Entry, decimal>>("SumAmount", e => e.Payable - e.Advance));
+                row["StaffID"] = Number(person, "StaffID");
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetAmongCustomerCurrent (中间客户往来, 210207): the intermediate customers' payables (their
+        /// performance owed) and advances; none has movements here unless paid (PerformancePay of
+        /// intermediate customers), and without NotHasData only those with movements are listed.
+        /// </summary>
+        private static DataTable AmongCustomerCurrent(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "Address", "Contacts", "Telephone", "StaffName" };
+            DataTable answer = Columns("AmongCustomerCurrent", texts, new[] { "AccountPayable", "AdvanceMoney", "SumAmount" }.SelectMany(c => new[] { "Last" + c, c, "Next" + c }).Concat(new[] { "ObjectID", "ObjectType" }));
+            if (!Convert.ToBoolean(ask.Value("NotHasData") ?? false))
+            {
+                return answer;
+            }
+            foreach (DataRow customer in Live(Named(store, "IntermediateCustomers")))
+            {
+                DataRow row = Texts(answer, new DocLine { Head = customer }, texts);
+                foreach (string column in new[] { "AccountPayable", "AdvanceMoney", "SumAmount" }.SelectMany(c => new[] { "Last" + c, c, "Next" + c }))
+                {
+                    row[column] = 0m;
+                }
+                row["ObjectID"] = Number(customer, "IntermediateCustomerID") != 0m ? Number(customer, "IntermediateCustomerID") : Number(customer, "CustomerID");
+                row["ObjectType"] = 4m;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetCustomerReconciliation (客户对账单, 210210): each movement of a customer's account dated in the
+        /// range, in order, with the document's amounts (goods, delivered, fees, discount, earnest and
+        /// deposit used, received) and the change of what it owes (AccountReceivableAmount); the first
+        /// row of a customer carries what it owed before (LastAccountReceivable).
+        /// </summary>
+        private static DataTable CustomerReconciliation(DataStore store, Ask ask)
+        {
+            string[] texts = { "CustomerCode", "CustomerName", "ChannelName", "BusinessTypeName", "InvoiceNo", "RelationInvoiceNo", "BusinessOrganizationName", "SalesManName", "CustomerTelephone",
+                "CustomerAddress", "Contacts", "OtherContact", "ContractNumber", "CreateUserName", "OperationOrganizationName", "Remarks" };
+            string[] sums = { "GoodsAmount", "OutGoodsAmount", "NoOutGoodsAmount", "SaleFeeAmount", "DiscountAmount", "FeeAmount", "DistributionAmount", "CustomerServiceAmount",
+                "ReceivableVerificationAmount", "AdvanceVerificationAmount", "UseEarnest", "UsePrestore", "EarnestToPrestore", "PrestoreToEarnest", "ReceivableSum", "InitialReceivable",
+                "AccountReceivableAmount", "LastAccountReceivable", "NextAccountReceivable", "BusinessType", "InvoiceID", "CustomerID", "SalesType" };
+            DataTable answer = Columns("CustomerReconciliation", texts, sums, "AccountDate");
+            DateTime from = ask.Date("AccountDateFrom") ?? DateTime.MinValue;
+            DateTime to = ask.Date("AccountDateTo") ?? DateTime.MaxValue;
+            foreach (var customer in Entries(store).Where(e => e.ObjectType == CustomerObject && e.Date.Date <= to.Date).GroupBy(e => e.Key).OrderBy(g => g.Key))
+            {
+                DataRow c = customer.First().Object;
+                if (ask.Text("CustomerCode").Length > 0 && customer.Key != RequestValues.Normalize(ask.Text("CustomerCode"))
+                    || ask.Text("CustomerName").Length > 0 && !Convert.ToString(Cell(c, "CustomerName") ?? customer.First().Head["CustomerName"], CultureInfo.InvariantCulture).Contains(ask.Text("CustomerName")))
+                {
+                    continue;
+                }
+                decimal before = customer.Where(e => e.Date.Date < from.Date).Sum(e => e.Receivable);
+                bool first = true;
+                foreach (Entry e in customer.Where(e => e.Date.Date >= from.Date).OrderBy(e => e.Date))
+                {
+                    DataRow row = answer.NewRow();
+                    row["CustomerCode"] = Convert.ToString(First(e.Head, "CustomerCode", "CustomsCode"), CultureInfo.InvariantCulture);
+                    row["CustomerName"] = Convert.ToString(c != null ? Cell(c, "CustomerName") : First(e.Head, "CustomerName", "ObjectName"), CultureInfo.InvariantCulture);
+                    row["ChannelName"] = Convert.ToString(Cell(e.Head, "ChannelName"), CultureInfo.InvariantCulture);
+                    row["BusinessTypeName"] = e.TypeName;
+                    row["InvoiceNo"] = Convert.ToString(First(e.Head, "SalesNo", "OrderNo", "PayNo", "PrestoreNo", "AccountNo"), CultureInfo.InvariantCulture);
+                    row["BusinessOrganizationName"] = Convert.ToString(First(e.Head, "OrganizationName", "AccountOrganizationName"), CultureInfo.InvariantCulture);
+                    row["SalesManName"] = Convert.ToString(Cell(e.Head, "StaffName"), CultureInfo.InvariantCulture);
+                    row["CustomerTelephone"] = Convert.ToString(Cell(e.Head, "Telephone"), CultureInfo.InvariantCulture);
+                    row["CustomerAddress"] = Convert.ToString(Cell(e.Head, "Address"), CultureInfo.InvariantCulture);
+                    row["Remarks"] = Convert.ToString(Cell(e.Head, "Remarks"), CultureInfo.InvariantCulture);
+                    row["AccountDate"] = e.Date.Date;
+                    bool sale = e.TypeName == "销售单";
+                    row["GoodsAmount"] = sale ? Number(e.Head, "GoodsAmount") : 0m;
+                    row["DiscountAmount"] = sale ? Number(e.Head, "DiscountAmount") : 0m;
+                    row["FeeAmount"] = sale ? Number(e.Head, "FeeAmount") : 0m;
+                    row["UseEarnest"] = sale ? Number(e.Head, "EarnestAmount") : 0m;
+                    row["UsePrestore"] = sale ? Number(e.Head, "DepositReceivedAmount") : 0m;
+                    row["ReceivableSum"] = sale ? Received(store, e.Head) : e.TypeName == "应收还款" ? Number(e.Head, "PaySum") : 0m;
+                    row["ReceivableVerificationAmount"] = e.TypeName == "应收还款" ? -e.Receivable : 0m;
+                    row["InitialReceivable"] = e.TypeName == "应收期初" ? e.Receivable : 0m;
+                    row["AccountReceivableAmount"] = e.Receivable;
+                    row["LastAccountReceivable"] = first ? before : 0m;
+                    row["CustomerID"] = Number(c, "CustomerID");
+                    answer.Rows.Add(row);
+                    first = false;
+                }
+            }
+            return answer;
+        }
+
+        // ---- deliveries' profit (21030205-21030207) and stock reports (21030304-21030306) -----
+
+        /// <summary>The sales line a delivery line delivers (its SourceDetailID), or null.</summary>
+        private static DocLine SaleOf(List<DocLine> sales, DocLine delivery)
+        {
+            return RequestValues.IsDefault(Cell(delivery.Line, "SourceDetailID")) ? null : sales.FirstOrDefault(l => Same(Cell(l.Line, "DetailID"), Cell(delivery.Line, "SourceDetailID")));
+        }
+
+        /// <summary>
+        /// GetSalesDeliveryProfit (销售出库利润, 21030207): each delivery line of a sale with the sale's
+        /// line: sold and delivered quantity, the sales price, the cost at the enter price and the
+        /// profit of what was delivered.
+        /// </summary>
+        private static DataTable SalesDeliveryProfit(DataStore store, Ask ask)
+        {
+            string[] texts = { "SalesNo", "ContractNumber", "DeliveryNo", "CustomerCode", "CustomerName", "DistrictName", "Contacts", "OtherContact", "SalesTypeName", "ChannelName",
+                "OrganizationName", "StaffName", "OutStatus", "OnlyCode", "Code", "BrandName", "Specification", "VarietyName", "ColorNumber", "GradeName", "PositionNumber", "KindName",
+                "SeriesName", "WarehouseCode", "WarehouseName", "WarehouseFullName", "UnitName", "Remarks", "DecimalPlaces" };
+            DataTable answer = Columns("SalesDeliveryProfit", texts, new[] { "SalesQuantity", "OutQuantity", "Box", "Piece", "SalesPrice", "CostPrice", "ProfitAmount", "SalesAmount", "CostAmount",
+                "Discount", "GoodsSettlementPrice", "GoodsSettlementAmount", "PriceMargin", "GoodsSettlementPrice2", "GoodsSettlementAmount2", "Weight", "Package", "MarkedPrice", "CirculateType",
+                "Acreage" }, "CreateDate", "AccountDate", "DeliveryDate");
+            List<DocLine> sales = Ledger(store, 2);
+            foreach (DocLine d in Select(Ledger(store, 3), ask))
+            {
+                DocLine sale = SaleOf(sales, d);
+                if (sale == null)
+                {
+                    continue;
+                }
+                DataRow row = Texts(answer, sale, texts);
+                row["SalesNo"] = sale.DocNo;
+                row["DeliveryNo"] = d.DocNo;
+                row["OutStatus"] = "已出库";
+                row["WarehouseName"] = Convert.ToString(d.Any("WarehouseName"), CultureInfo.InvariantCulture);
+                row["SalesQuantity"] = sale.Quantity;
+                row["OutQuantity"] = d.Quantity;
+                row["SalesPrice"] = sale.Price;
+                row["MarkedPrice"] = Number(sale.Line, "MarkedPrice");
+                row["Discount"] = Number(sale.Line, "Discount");
+                row["CostPrice"] = d.CostPrice;
+                row["SalesAmount"] = sale.Price * d.Quantity;
+                row["CostAmount"] = d.CostAmount;
+                row["ProfitAmount"] = sale.Price * d.Quantity - d.CostAmount;
+                row["CreateDate"] = RequestValues.DateOf(sale.H("CreateTime")) ?? sale.Date;
+                row["AccountDate"] = sale.Date.Date;
+                row["DeliveryDate"] = d.Date.Date;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetDeliveryProfitReport (出库利润, 21030205): each delivery line with its price, cost at the enter
+        /// price, the sum delivered and its profit.
+        /// </summary>
+        private static DataTable DeliveryProfit(DataStore store, Ask ask)
+        {
+            string[] texts = { "DeliveryNo", "DeliveryTypeName", "ContractNumber", "SourceOrderNo", "SalesTypeName", "Code", "OnlyCode", "BrandName", "VarietyName", "KindName", "SeriesName",
+                "Specification", "GradeName", "ColorNumber", "UnitName", "WarehouseName", "PositionNumber", "CustomerCode", "CustomerName", "Contacts", "Telephone", "Address", "ChannelName",
+                "OrganizationName", "StaffName", "GoodsName", "ExpandAttribute", "ExpandAttribute2", "Remarks", "DecimalPlaces" };
+            DataTable answer = Columns("DeliveryProfit", texts, new[] { "SalesPrice", "FactSalesPrice", "CostPrice", "CostAmount", "GoodsSettlementPrice", "GoodsSettlementAmount", "PriceMargin",
+                "PriceMargin2", "GoodsSettlementPrice2", "GoodsSettlementAmount2", "DeliveryQuantity", "Box", "Piece", "DelievrySumTotal", "FactDelievrySumTotal", "ProfitSum", "FactProfitSum",
+                "Package", "Weight", "Discount", "GradeID", "KindID", "WarehouseID", "VarietyID", "SeriesID", "UnitID", "InventoryID", "M2", "CirculateType", "Acreage" });
+            List<DocLine> sales = Ledger(store, 2);
+            foreach (DocLine d in Select(Ledger(store, 3), ask))
+            {
+                DocLine sale = SaleOf(sales, d);
+                decimal price = sale != null ? sale.Price : d.Price;
+                DataRow row = Texts(answer, d, texts);
+                row["DeliveryNo"] = d.DocNo;
+                row["DeliveryTypeName"] = Convert.ToString(First(d.Head, "StrDeliveryType", "DeliveryTypeName"), CultureInfo.InvariantCulture);
+                row["SourceOrderNo"] = sale == null ? string.Empty : Convert.ToString(sale.DocNo, CultureInfo.InvariantCulture);
+                row["SalesPrice"] = price;
+                row["FactSalesPrice"] = price;
+                row["CostPrice"] = d.CostPrice;
+                row["CostAmount"] = d.CostAmount;
+                row["DeliveryQuantity"] = d.Quantity;
+                row["DelievrySumTotal"] = price * d.Quantity;
+                row["FactDelievrySumTotal"] = price * d.Quantity;
+                row["ProfitSum"] = price * d.Quantity - d.CostAmount;
+                row["FactProfitSum"] = price * d.Quantity - d.CostAmount;
+                foreach (string column in new[] { "GradeID", "KindID", "WarehouseID", "VarietyID", "SeriesID", "UnitID", "InventoryID", "Package", "Weight", "CirculateType", "Acreage" })
+                {
+                    row[column] = Number(d.Goods ?? d.Line, column) != 0m ? Number(d.Goods ?? d.Line, column) : Number(d.Line, column);
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetRoastedGoodsProfitReport (代销商品利润, 21030206): the sales lines of goods a supplier supplies
+        /// (the line's SupplierID), at their price, cost at the enter price and profit.
+        /// </summary>
+        private static DataTable RoastedGoodsProfit(DataStore store, Ask ask)
+        {
+            string[] texts = { "SalesNo", "SupplierName", "OrganizationName", "StaffName", "Code", "OnlyCode", "BrandName", "VarietyName", "KindName", "SeriesName", "UnitName", "GradeName",
+                "Specification", "ColorNumber", "CustomerCode", "CustomerName", "Contacts", "Telephone", "Remarks", "Address", "Supplier" };
+            DataTable answer = Columns("RoastedGoodsProfit", texts, new[] { "Package", "Weight", "SalesPrice", "PriceMarginSalesPrice", "SalesQuantity", "CostPrice", "MarkedPrice", "SalesSumTotal",
+                "FactSalesAmount", "ProfitSum", "FactProfitSum" }, "AccountDate");
+            DataTable suppliers = store.Find("Suppliers");
+            foreach (DocLine l in Select(Ledger(store, 2), ask).Where(l => !RequestValues.IsDefault(Cell(l.Line, "SupplierID"))))
+            {
+                DataRow row = Texts(answer, l, texts);
+                row["SalesNo"] = l.DocNo;
+                row["SupplierName"] = Live(suppliers).Where(x => Same(Cell(x, "SupplierID"), Cell(l.Line, "SupplierID"))).Select(x => Convert.ToString(Cell(x, "SupplierName"), CultureInfo.InvariantCulture)).FirstOrDefault();
+                row["SalesPrice"] = l.Price;
+                row["PriceMarginSalesPrice"] = l.Price;
+                row["SalesQuantity"] = l.Quantity;
+                row["CostPrice"] = l.CostPrice;
+                row["MarkedPrice"] = Number(l.Line, "MarkedPrice");
+                row["SalesSumTotal"] = l.Amount;
+                row["FactSalesAmount"] = l.Amount;
+                row["ProfitSum"] = l.Profit;
+                row["FactProfitSum"] = l.Profit;
+                row["AccountDate"] = l.Date.Date;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetInventoryAssetsLossReport (库存资产损失, 21030304): the breakages' lines (Breakage,
+        /// BreakageDetailDataTable) by goods: samples, breakage and gifts (the breakage's type), their
+        /// quantity and sum at the goods' enter price.
+        /// </summary>
+        private static DataTable AssetsLoss(DataStore store, Ask ask)
+        {
+            string[] texts = { "OrganizationName", "StaffName", "BrandName", "GoodsCode", "GoodsOnlyCode", "Specification", "ColorNumber", "GradeName", "WarehouseName", "KindName", "SeriesName",
+                "VarietyName", "GoodsName", "ExpandAttribute", "ExpandAttribute2", "LossType", "DecimalPlaces" };
+            DataTable answer = Columns("AssetsLoss", texts, new[] { "SampleNumber", "SampleSum", "BreakageNumber", "BreakageSum", "GiftNumber", "GiftSum", "TotalSum" });
+            DataTable heads = Named(store, "Breakage");
+            DataTable lines = Named(store, "BreakageDetailDataTable");
+            Dictionary<string, DataRow> goods = GoodsByID(store);
+            Dictionary<string, decimal> costs = CostPrices(store);
+            foreach (DataRow line in Live(lines))
+            {
+                DataRow head = Live(heads).FirstOrDefault(h => Same(Cell(h, "BreakageID"), Cell(line, "BreakageID")));
+                if (head == null || !Live(head))
+                {
+                    continue;
+                }
+                DataRow item;
+                goods.TryGetValue(RequestValues.Normalize(Cell(line, "CodeID")), out item);
+                decimal cost;
+                costs.TryGetValue(RequestValues.Normalize(Cell(line, "CodeID")), out cost);
+                DocLine l = new DocLine { Head = head, Line = line, Goods = item, Date = DateOf(head) };
+                decimal quantity = Number(line, "BreakageQuantity") != 0m ? Number(line, "BreakageQuantity") : Number(line, "Quantity");
+                string type = Convert.ToString(First(head, "BreakageTypeName", "LossTypeName"), CultureInfo.InvariantCulture);
+                string kind = type.Contains("样品") ? "Sample" : type.Contains("赠") ? "Gift" : "Breakage";
+                DataRow row = Texts(answer, l, texts);
+                row["GoodsCode"] = Convert.ToString(l.Any("Code"), CultureInfo.InvariantCulture);
+                row["GoodsOnlyCode"] = Convert.ToString(l.Any("OnlyCode"), CultureInfo.InvariantCulture);
+                row["LossType"] = type.Length > 0 ? type : "报损";
+                foreach (string sum in new[] { "SampleNumber", "SampleSum", "BreakageNumber", "BreakageSum", "GiftNumber", "GiftSum" })
+                {
+                    row[sum] = 0m;
+                }
+                row[kind + "Number"] = quantity;
+                row[kind + "Sum"] = Math.Round(quantity * cost, 2);
+                row["TotalSum"] = Math.Round(quantity * cost, 2);
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetOweInventoryAmountReport (欠库存金额, 21030306): the goods sold and not delivered beyond their
+        /// stock: the quantity owed and its amount at the sales price.
+        /// </summary>
+        private static DataTable OweInventory(DataStore store, Ask ask)
+        {
+            DataTable answer = Columns("OweInventory", new[] { "Code", "GoodsName", "BrandName", "KindName", "UnitName" }, new[] { "InventoryQuantity", "NoDeliveryQuantity", "OweQuantity", "OweAmount" });
+            List<DocLine> deliveries = Ledger(store, 3);
+            DataTable stock = store.Find(Stock.TableName);
+            foreach (var goods in Ledger(store, 2).Where(l => ask.Text("Code").Length == 0 || Convert.ToString(l.Any("Code"), CultureInfo.InvariantCulture).Contains(ask.Text("Code")))
+                .GroupBy(l => RequestValues.Normalize(l.Any("CodeID"))))
+            {
+                decimal undelivered = goods.Sum(l => l.Quantity - Delivered(deliveries, l));
+                decimal inStock = Live(stock).Where(i => RequestValues.Normalize(Cell(i, "CodeID")) == goods.Key).Sum(i => Number(i, "InventoryQuantity"));
+                decimal owed = undelivered - inStock;
+                if (owed <= 0m)
+                {
+                    continue;
+                }
+                DataRow row = Texts(answer, goods.First(), new[] { "Code", "GoodsName", "BrandName", "KindName", "UnitName" });
+                row["InventoryQuantity"] = inStock;
+                row["NoDeliveryQuantity"] = undelivered;
+                row["OweQuantity"] = owed;
+                row["OweAmount"] = Math.Round(owed * goods.Sum(l => l.Amount) / Math.Max(1m, goods.Sum(l => l.Quantity)), 2);
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetInventorySettlement (库存结算, 21030305): per stock row, its stock and value at the start of the
+        /// months AccountMonthFrom..To (yyyyMM), what entered and went out in them and what is left, at
+        /// the goods' enter price (UnitCost); with Flag 1 the enters of one stock row (InventoryID) by
+        /// kind (初始入库, 采购入库…), with Flag 2 its deliveries.
+        /// </summary>
+        private static DataTable Settlement(DataStore store, Ask ask)
+        {
+            int from = Month(ask.Text("AccountMonthFrom"), int.MinValue);
+            int to = Month(ask.Text("AccountMonthTo"), int.MaxValue);
+            Func<DocLine, int> month = l => l.Date.Year * 100 + l.Date.Month;
+            string[] texts = StockTexts.Select(c => c == "BrandName" ? "GoodsBrandName" : c == "GradeName" ? "GoodsGradeName" : c == "Code" ? "GoodsCode" : c == "OnlyCode" ? "GoodsOnlyCode" : c)
+                .Concat(new[] { "StartAccountYear", "EndAccountYear" }).ToArray();
+            string[] enterKinds = { "InitialEnter", "ProcurementEnter", "InventoryReturn", "InventoryRecover", "ExchangeWarehouse", "ExchangeColor", "ExchangeSpecification", "ExchangeGrade", "Check",
+                "PackageAssemble", "PackageSplit", "ReversedDelivery", "ReversedReturn" };
+            string[] outKinds = { "SalesDelivery", "ProcurementReturn", "ExchangeWarehouse", "ExchangeColor", "ExchangeSpecification", "ExchangeGrade", "Check", "PackageAssemble", "PackageSplit",
+                "Breakage", "Other" };
+            int flag = ask.Int("Flag");
+            IEnumerable<string> sums = flag == 1 ? enterKinds.SelectMany(k => new[] { k + "Quantity", k + "Amount" }).Concat(new[] { "EnterQuantity", "EnterSum" })
+                : flag == 2 ? outKinds.SelectMany(k => new[] { k + "Quantity", k + "Amount" }).Concat(new[] { "DeliveryQuantity", "DeliverySum" })
+                : new[] { "UnitCost", "OpeningNumber", "OpeningSum", "CurrentEnteringNumber", "CurrentEnteringSum", "CurrentDeliveryNumber", "CurrentDeliverySum", "EndingNumber", "EndingSum",
+                    "InventoryID", "GoodsBrandID", "WarehouseID", "GoodsGradeID", "SeriesID", "VarietyID", "KindID", "GoodsCodeID" };
+            DataTable answer = Columns("Settlement", texts, sums);
+            foreach (var stock in Movements(store, ask).Where(l => month(l) <= to).GroupBy(StockKey))
+            {
+                DataRow stockRow = StockRow(store, stock.First());
+                if (flag != 0 && (stockRow == null || !Same(Cell(stockRow, "InventoryID"), ask.Value("InventoryID"))))
+                {
+                    continue;
+                }
+                DocLine l = stock.First();
+                decimal cost = l.CostPrice;
+                List<DocLine> before = stock.Where(x => month(x) < from).ToList();
+                List<DocLine> within = stock.Where(x => month(x) >= from).ToList();
+                DataRow row = Texts(answer, l, StockTexts.Where(c => answer.Columns.Contains(c)));
+                row["GoodsBrandName"] = Convert.ToString(l.Any("BrandName"), CultureInfo.InvariantCulture);
+                row["GoodsGradeName"] = Convert.ToString(l.Any("GradeName"), CultureInfo.InvariantCulture);
+                row["GoodsCode"] = Convert.ToString(l.Any("Code"), CultureInfo.InvariantCulture);
+                row["GoodsOnlyCode"] = Convert.ToString(l.Any("OnlyCode"), CultureInfo.InvariantCulture);
+                row["StartAccountYear"] = ask.Text("AccountMonthFrom");
+                row["EndAccountYear"] = ask.Text("AccountMonthTo");
+                if (flag == 1 || flag == 2)
+                {
+                    foreach (DataColumn column in answer.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(decimal)))
+                    {
+                        row[column] = 0m;
+                    }
+                    foreach (DocLine x in within.Where(x => x.Kind == (flag == 1 ? 4 : 3)))
+                    {
+                        string name = Convert.ToString(First(x.Head, "StrEnterType", "StrDeliveryType"), CultureInfo.InvariantCulture);
+                        string kind = flag == 1 ? (name.Contains("初") ? "InitialEnter" : name.Contains("采购") ? "ProcurementEnter" : name.Contains("退") ? "InventoryReturn" : name.Contains("回收") ? "InventoryRecover" : "InitialEnter")
+                            : (name.Contains("销售") ? "SalesDelivery" : name.Contains("退") ? "ProcurementReturn" : name.Contains("报损") ? "Breakage" : "Other");
+                        row[kind + "Quantity"] = (decimal)row[kind + "Quantity"] + x.Quantity;
+                        row[kind + "Amount"] = (decimal)row[kind + "Amount"] + Math.Round(x.Quantity * (flag == 1 ? x.Price : cost), 2);
+                        row[flag == 1 ? "EnterQuantity" : "DeliveryQuantity"] = (decimal)row[flag == 1 ? "EnterQuantity" : "DeliveryQuantity"] + x.Quantity;
+                        row[flag == 1 ? "EnterSum" : "DeliverySum"] = (decimal)row[flag == 1 ? "EnterSum" : "DeliverySum"] + Math.Round(x.Quantity * (flag == 1 ? x.Price : cost), 2);
+                    }
+                    answer.Rows.Add(row);
+                    continue;
+                }
+                decimal opening = before.Sum(x => x.Kind == 4 ? x.Quantity : -x.Quantity);
+                decimal entered = within.Where(x => x.Kind == 4).Sum(x => x.Quantity);
+                decimal delivered = within.Where(x => x.Kind == 3).Sum(x => x.Quantity);
+                row["UnitCost"] = cost;
+                row["OpeningNumber"] = opening;
+                row["OpeningSum"] = Math.Round(opening * cost, 2);
+                row["CurrentEnteringNumber"] = entered;
+                row["CurrentEnteringSum"] = within.Where(x => x.Kind == 4).Sum(x => Math.Round(x.Quantity * x.Price, 2));
+                row["CurrentDeliveryNumber"] = delivered;
+                row["CurrentDeliverySum"] = Math.Round(delivered * cost, 2);
+                row["EndingNumber"] = opening + entered - delivered;
+                row["EndingSum"] = Math.Round((opening + entered - delivered) * cost, 2);
+                row["InventoryID"] = stockRow == null ? 0m : Number(stockRow, "InventoryID");
+                foreach (string[] key in new[] { new[] { "GoodsBrandID", "BrandID" }, new[] { "WarehouseID", "WarehouseID" }, new[] { "GoodsGradeID", "GradeID" }, new[] { "SeriesID", "SeriesID" },
+                    new[] { "VarietyID", "VarietyID" }, new[] { "KindID", "KindID" }, new[] { "GoodsCodeID", "CodeID" } })
+                {
+                    row[key[0]] = Number(l.Goods, key[1]) != 0m ? Number(l.Goods, key[1]) : Number(l.Line, key[1]);
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetSupplierCategoryData (供应商类别分析, 21040101): the procurement orders' lines dated in the range
+        /// per supplier (SupplierID, SupplierName) and goods category chosen (CategoryFlag 1 kind, 2 series,
+        /// 3 brand; CategoryID): OrderQuantity, Amount; then per supplier the other categories' and its totals.
+        /// </summary>
+        private static DataTable[] SupplierCategories(DataStore store, Ask ask)
+        {
+            int flag = ask.Int("CategoryFlag", 1);
+            string key = flag == 2 ? "SeriesID" : flag == 3 ? "BrandID" : "KindID";
+            DataTable chosenCategories = ask.Value("CategoryTable") as DataTable;
+            HashSet<string> categories = new HashSet<string>(chosenCategories == null || !chosenCategories.Columns.Contains(key) ? Enumerable.Empty<string>()
+                : chosenCategories.Rows.Cast<DataRow>().Select(r => RequestValues.Normalize(r[key])));
+            DataTable detail = Columns("Detail", new[] { "SupplierName" }, new[] { "SupplierID", "CategoryID", "OrderQuantity", "Amount" });
+            DataTable other = Columns("Other", new[] { "SupplierName" }, new[] { "SupplierID", "OrderQuantity", "Amount" });
+            DataTable total = Columns("Total", new[] { "SupplierName" }, new[] { "SupplierID", "OrderQuantity", "Amount" });
+            DataTable heads = Named(store, "ProcurementOrder");
+            DataTable lines = Named(store, "ProcurementOrderDetail");
+            Dictionary<string, DataRow> goods = GoodsByID(store);
+            if (heads == null || lines == null || !lines.Columns.Contains("ProcurementOrderID"))
+            {
+                return new[] { detail, other, total };
+            }
+            List<DocLine> ordered = new List<DocLine>();
+            foreach (DataRow line in lines.Rows)
+            {
+                DataRow head = heads.Rows.Cast<DataRow>().FirstOrDefault(h => Same(Cell(h, "ProcurementOrderID"), line["ProcurementOrderID"]));
+                DataRow item;
+                goods.TryGetValue(RequestValues.Normalize(Cell(line, "CodeID")), out item);
+                if (head != null && InRange(DateOf(head), ask.Date("AccountDateFrom"), ask.Date("AccountDateTo")) && (ask.Int("SupplierID") == 0 || Same(Cell(head, "SupplierID"), ask.Value("SupplierID"))))
+                {
+                    decimal quantity = Number(line, "OrderQuantity");
+                    ordered.Add(new DocLine { Head = head, Line = line, Goods = item, Quantity = quantity, Amount = Number(line, "Amount") != 0m ? Number(line, "Amount") : quantity * Number(line, "OrderPrice") });
+                }
+            }
+            foreach (var supplier in ordered.GroupBy(l => RequestValues.Normalize(l.H("SupplierID"))))
+            {
+                object name = supplier.First().H("SupplierName");
+                decimal id = Number(supplier.First().Head, "SupplierID");
+                foreach (var category in supplier.Where(l => categories.Contains(RequestValues.Normalize(l.Any(key)))).GroupBy(l => RequestValues.Normalize(l.Any(key))))
+                {
+                    detail.Rows.Add(name, id, Convert.ToDecimal(category.Key, CultureInfo.InvariantCulture), category.Sum(l => l.Quantity), category.Sum(l => l.Amount));
+                }
+                List<DocLine> rest = supplier.Where(l => !categories.Contains(RequestValues.Normalize(l.Any(key)))).ToList();
+                if (rest.Count > 0)
+                {
+                    other.Rows.Add(name, id, rest.Sum(l => l.Quantity), rest.Sum(l => l.Amount));
+                }
+                total.Rows.Add(name, id, supplier.Sum(l => l.Quantity), supplier.Sum(l => l.Amount));
+            }
+            return new[] { detail, other, total };
+        }
+
+        /// <summary>
+        /// GetInventoryTurnoverReportData (库存周转分析, 21040308): with the months AccountMonthFrom and
+        /// AccountMonthTo carried over (InventoryCarryover), per stock row its value at the start and at the
+        /// end (at the goods' enter price), the cost of what went out between, the turnover (cost / the
+        /// average value) and the days it takes; the answer's index is the rows' count, -1 when the first
+        /// month is not carried over, -2 the last.
+        /// </summary>
+        private static DataTable Turnover(DataStore store, Ask ask)
+        {
+            string[] texts = { "BrandName", "Code", "OnlyCode", "KindName", "VarietyName", "SeriesName", "UnitName", "Specification", "GradeName", "ColorNumber", "WarehouseName", "PositionNumber",
+                "GoodsName", "ExpandAttribute", "ExpandAttribute2" };
+            DataTable answer = Columns("Turnover", texts, new[] { "StartPeriodAmount", "EndPeriodAmount", "SalesCost", "TurnoverRate", "CycleTime", "BrandID", "KindID", "VarietyID", "SeriesID",
+                "UnitID", "GradeID", "WarehouseID" });
+            answer.Columns.Add("index", typeof(int));
+            int from = Month(ask.Text("AccountMonthFrom"), 0);
+            int to = Month(ask.Text("AccountMonthTo"), 0);
+            HashSet<int> carried = new HashSet<int>(Live(store.Find("InventoryCarryover")).Where(Live).Select(c =>
+            {
+                DateTime? date = RequestValues.DateOf(Cell(c, "AccountMonth"));
+                return date != null ? date.Value.Year * 100 + date.Value.Month : Month(Convert.ToString(Cell(c, "AccountMonth"), CultureInfo.InvariantCulture).Replace("-", string.Empty), 0);
+            }));
+            int index = !carried.Contains(from) ? -1 : !carried.Contains(to) ? -2 : 0;
+            if (index < 0)
+            {
+                DataRow refused = answer.NewRow();
+                refused["index"] = index;
+                answer.Rows.Add(refused);
+                return answer;
+            }
+            DateTime start = new DateTime(from / 100, from % 100, 1);
+            DateTime end = new DateTime(to / 100, to % 100, 1).AddMonths(1).AddDays(-1);
+            foreach (var stock in Movements(store, ask).Where(l => l.Date.Date <= end.Date).GroupBy(StockKey))
+            {
+                DocLine l = stock.First();
+                decimal opening = stock.Where(x => x.Date.Date < start.Date).Sum(x => x.Kind == 4 ? x.Quantity : -x.Quantity) * l.CostPrice;
+                decimal closing = stock.Sum(x => x.Kind == 4 ? x.Quantity : -x.Quantity) * l.CostPrice;
+                decimal cost = stock.Where(x => x.Kind == 3 && x.Date.Date >= start.Date).Sum(x => x.CostAmount);
+                decimal average = (opening + closing) / 2m;
+                DataRow row = Texts(answer, l, texts);
+                row["StartPeriodAmount"] = Math.Round(opening, 2);
+                row["EndPeriodAmount"] = Math.Round(closing, 2);
+                row["SalesCost"] = cost;
+                row["TurnoverRate"] = average == 0m ? 0m : Math.Round(cost / average, 4);
+                row["CycleTime"] = cost == 0m ? 0m : Math.Round((end.Date - start.Date).Days * average / cost, 2);
+                foreach (string key in new[] { "BrandID", "KindID", "VarietyID", "SeriesID", "UnitID", "GradeID", "WarehouseID" })
+                {
+                    row[key] = Number(l.Goods, key) != 0m ? Number(l.Goods, key) : Number(l.Line, key);
+                }
+                answer.Rows.Add(row);
+            }
+            foreach (DataRow row in answer.Rows)
+            {
+                row["index"] = answer.Rows.Count;
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetCustomServiceSummarysData (客服汇总表, 21030701): the objects of the request's template, then the
+        /// installations' and repairs' goods lines dated in the range (CustomerServiceType, InvoiceNo,
+        /// customer, organization, staff, goods): the quantity arranged, finished and not yet finished.
+        /// </summary>
+        private static DataTable[] CustomServices(DataStore store, Ask ask)
+        {
+            DataTable fields = TemplateObjects(store, ask);
+            string[] texts = { "CustomerServiceType", "InvoiceNo", "CustomerCode", "CustomerName", "Contacts", "Telephone", "CustomerChannel", "CustomerType", "CustomerAddress", "OrganizationName",
+                "StaffName", "GoodsCode", "GoodsOnlyCode", "GoodsName", "GoodsBrand", "GoodsVariety", "GoodsKind", "GoodsSeries", "ReceiptFlag", "Remarks", "ReceiptRemarks", "DecimalPlaces" };
+            DataTable lines = Columns("CustomServices", texts, new[] { "Package", "Weight", "Acreage", "Quantity", "FinishQuantity", "NoFinishQuantity" });
+            foreach (string[] kind in new[] { new[] { "Installation", "InstallDetailDT", "InstallationID", "InstallationNo", "安装", "InstallationQuantity", "SalesMan" },
+                new[] { "Repair", "RepairDetail", "RepairID", "RepairNo", "维修", "RepairQuantity", "SalesManName" } })
+            {
+                DataTable heads = Named(store, kind[0]);
+                DataTable details = Named(store, kind[1]);
+                foreach (DataRow head in Live(heads).Where(h => InRange(DateOf(h), ask.Date("AccountDateFrom"), ask.Date("AccountDateTo"))))
+                {
+                    foreach (DataRow line in Live(details).Where(d => Same(Cell(d, kind[2]), Cell(head, kind[2]))))
+                    {
+                        decimal quantity = Number(line, kind[5]);
+                        decimal finished = Number(line, "FinishQuantity") != 0m ? Number(line, "FinishQuantity") : Number(line, "ReceiptQuantity");
+                        DataRow row = lines.NewRow();
+                        row["CustomerServiceType"] = kind[4];
+                        row["InvoiceNo"] = Convert.ToString(Cell(head, kind[3]), CultureInfo.InvariantCulture);
+                        foreach (string[] pair in new[] { new[] { "CustomerCode", "CustomerCode" }, new[] { "CustomerName", "CustomerName" }, new[] { "Contacts", "Contacts" },
+                            new[] { "Telephone", "Telephone" }, new[] { "CustomerAddress", "Address" }, new[] { "OrganizationName", "OrganizationName" }, new[] { "Remarks", "Remarks" } })
+                        {
+                            row[pair[0]] = Convert.ToString(Cell(head, pair[1]), CultureInfo.InvariantCulture);
+                        }
+                        row["OrganizationName"] = Convert.ToString(First(head, "OrganizationName", "BusinessOrganizationName"), CultureInfo.InvariantCulture);
+                        row["StaffName"] = Convert.ToString(Cell(head, kind[6]), CultureInfo.InvariantCulture);
+                        row["ReceiptFlag"] = Convert.ToString(Cell(head, "ReceiptFlag"), CultureInfo.InvariantCulture);
+                        foreach (string[] pair in new[] { new[] { "GoodsCode", "Code" }, new[] { "GoodsOnlyCode", "OnlyCode" }, new[] { "GoodsName", "GoodsName" }, new[] { "GoodsBrand", "BrandName" },
+                            new[] { "GoodsVariety", "VarietyName" }, new[] { "GoodsKind", "KindName" }, new[] { "GoodsSeries", "SeriesName" }, new[] { "ReceiptRemarks", "ReceiptRemarks" },
+                            new[] { "DecimalPlaces", "DecimalPlaces" } })
+                        {
+                            row[pair[0]] = Convert.ToString(Cell(line, pair[1]), CultureInfo.InvariantCulture);
+                        }
+                        row["Package"] = Number(line, "Package");
+                        row["Weight"] = Number(line, "Weight");
+                        row["Acreage"] = Number(line, "Acreage");
+                        row["Quantity"] = quantity;
+                        row["FinishQuantity"] = finished;
+                        row["NoFinishQuantity"] = quantity - finished;
+                        lines.Rows.Add(row);
+                    }
+                }
+            }
+            return new[] { fields, lines };
+        }
+
         // ---- stock: enters and deliveries -------------------------------------------------
 
         /// <summary>
@@ -400,7 +2116,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         internal static List<DocLine> Movements(DataStore store, Ask ask)
         {
-            List<string> grades = ask.Text("GradeIDs").Split('^').Where(g => g.Length > 0).Select(g => RequestValues.Normalize(g)).ToList();
+            List<string> grades = ask.Text("GradeIDs").Split('^', ',').Where(g => g.Length > 0).Select(g => RequestValues.Normalize(g)).ToList();
             return Select(Ledger(store, 4, 3), ask)
                 .Where(l => (ask.Int("WarehouseID") == 0 || Same(l.Any("WarehouseID"), ask.Value("WarehouseID")))
                     && (grades.Count == 0 || RequestValues.IsDefault(l.Any("GradeID")) || grades.Contains(RequestValues.Normalize(l.Any("GradeID")))))
