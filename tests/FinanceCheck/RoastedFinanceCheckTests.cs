@@ -37,7 +37,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvRoastedCheck");
             foreach (int row in rows)
             {
-                grid.Rows[row].Cells["Sel"].Value = "1";
+                grid.Rows[row].Cells["Sel"].Value = true;
             }
             return screen;
         }
