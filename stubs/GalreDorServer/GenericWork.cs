@@ -524,7 +524,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // user, not the user's own row of the owner table.
                 conditions.AddRange(extra.Where(c => key == null || !string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase)));
             }
-            DataTable answer = Select(table, conditions);
+            for (int i = 0; i < conditions.Count; i++)
+            {
+                // A list of IDs (Enter.IDList: the documents a screen just saved) names rows by the
+                // table's key.
+                if (key != null && !conditions[i].IsRange && conditions[i].Column == "ID" && !table.Columns.Contains("ID"))
+                {
+                    conditions[i] = new Condition(key.ColumnName, conditions[i].Values);
+                }
+            }
+            conditions.AddRange(Facts(table, inputs));
+            DataTable answer = key == null ? Select(table, conditions) : ByLines(table, key, conditions);
             Names.Fill(_store, answer);
             result.Answer.Add(answer);
 
@@ -565,6 +575,44 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 result.Answer.Add(new DataTable(table.TableName + "Audit"));
             }
+        }
+
+        /// <summary>
+        /// The rows of a document table the conditions select, where a document that holds no
+        /// value of a condition's column itself (0 or empty: a performance pay's PerformanceType) is
+        /// selected by the values its lines hold (its PerformancePayDetail's PerformanceType).
+        /// </summary>
+        private DataTable ByLines(DataTable table, DataColumn key, List<Condition> conditions)
+        {
+            List<DataTable> lines = Children(table, key).ToList();
+            DataTable answer = table.Clone();
+            foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                string owner = RequestValues.Normalize(row[key]);
+                if (conditions.All(c => RequestValues.Matches(row, new[] { c })
+                    || !c.IsRange && table.Columns.Contains(c.Column) && RequestValues.IsDefault(row[c.Column])
+                        && lines.Any(t => t.Columns.Contains(c.Column) && t.Rows.Cast<DataRow>().Any(l => l.RowState != DataRowState.Deleted
+                            && RequestValues.Normalize(l[key.ColumnName]) == owner && c.Values.Contains(RequestValues.Normalize(l[c.Column]))))))
+                {
+                    answer.ImportRow(row);
+                }
+            }
+            answer.AcceptChanges();
+            return answer;
+        }
+
+        /// <summary>
+        /// A true "Is…" flag of the request entity that the table keeps as a fact of its rows (a
+        /// Boolean column the seed declares with its default: Order.IsSupplement, 补单) selects the
+        /// rows holding it; any other "Is…" flag says what the read is for and selects nothing.
+        /// </summary>
+        private static IEnumerable<Condition> Facts(DataTable table, IList<KeyValuePair<string, object>> inputs)
+        {
+            return RequestEntities(inputs).SelectMany(RequestValues.Members)
+                .Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("Is", StringComparison.Ordinal)
+                    && table.Columns.Contains(m.Item1) && table.Columns[m.Item1].DataType == typeof(bool) && table.Columns[m.Item1].DefaultValue is bool)
+                .Select(m => new Condition(m.Item1, new object[] { true }))
+                .ToList();
         }
 
         /// <summary>

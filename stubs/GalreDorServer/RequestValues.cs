@@ -10,6 +10,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Xml;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 {
@@ -24,13 +25,42 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         public Condition(string column, IEnumerable<object> values)
         {
             Column = column;
+            Names = new[] { column };
             Values = new HashSet<string>(values.Select(RequestValues.Normalize));
+        }
+
+        /// <summary>
+        /// Creates a condition on the first of several names that a table has a column of (a list
+        /// sent as "ArrangementStatus" or "SalesTypes": ArrangementStatus, SalesType); column is the
+        /// name other work looks the condition up by.
+        /// </summary>
+        public Condition(string column, IEnumerable<string> names, IEnumerable<object> values)
+            : this(column, values)
+        {
+            Names = names.ToArray();
         }
 
         /// <summary>
         /// Column name (matched without regard to case).
         /// </summary>
         public string Column { get; private set; }
+
+        /// <summary>
+        /// The names the condition's column may have in a table, first found first.
+        /// </summary>
+        public IList<string> Names { get; private set; }
+
+        /// <summary>
+        /// What an empty cell is read as (a list of states: a flag or status left unset is 0,
+        /// a ValueFlag left unset is 1, in use), null when an empty cell is only empty.
+        /// </summary>
+        public string EmptyAs { get; internal set; }
+
+        /// <summary>
+        /// A list of statuses: a row given no status yet (0 or empty: its save names none in
+        /// StatusChange.xml) is not told apart by it.
+        /// </summary>
+        public bool OfStatuses { get; internal set; }
 
         /// <summary>
         /// Accepted values, normalized.
@@ -44,6 +74,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         public Condition(string column, DateTime? from, DateTime? until)
         {
             Column = column;
+            Names = new[] { column };
             Values = new HashSet<string>();
             IsRange = true;
             From = from;
@@ -243,11 +274,27 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             IEnumerable list = value as IEnumerable;
             if (list != null && !(value is string) && !(value is DataTable) && !(value is DataSet))
             {
-                string column = Singular(name);
-                List<object> items = list.Cast<object>().Where(v => v != null && IsSimple(v.GetType())).ToList();
-                if (column != null && IsKeyName(column) && items.Count > 0)
+                // The items of a list of any type (object[]: statuses, flags) come as the text of
+                // their elements.
+                List<object> items = list.Cast<object>().Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).OfType<XmlText>().Select(n => n.Value)) : v)
+                    .Where(v => v != null && IsSimple(v.GetType())).ToList();
+                // A list names the column of its own name (ArrangementStatus, InvoiceStatus) or of
+                // its name without the endings of a list (StatusList: Status; SalesTypes, SalesTypess:
+                // SalesType; ValueFlagStatus: ValueFlag; IDList: ID, the key of the table read).
+                List<string> names = new List<string>();
+                for (string column = name; column != null; column = Singular(column))
                 {
-                    conditions.Add(new Condition(column, items));
+                    if (IsKeyName(column) || column.EndsWith("Status", StringComparison.Ordinal))
+                    {
+                        names.Add(column);
+                    }
+                }
+                if (names.Count > 0 && items.Count > 0)
+                {
+                    Condition states = new Condition(Singular(name) != null && names.Contains(Singular(name)) ? Singular(name) : names[0], names, items);
+                    states.EmptyAs = names.Any(n => n.Equals("ValueFlag", StringComparison.OrdinalIgnoreCase)) ? "1" : names.Any(n => n.EndsWith("Flag", StringComparison.OrdinalIgnoreCase) || n.EndsWith("Type", StringComparison.OrdinalIgnoreCase)) ? "0" : null;
+                    states.OfStatuses = names.All(n => n.EndsWith("Status", StringComparison.OrdinalIgnoreCase));
+                    conditions.Add(states);
                 }
                 return;
             }
@@ -320,7 +367,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             Condition range;
             if (!ranges.TryGetValue(column, out range))
             {
-                range = new Condition(column, null, null);
+                range = new Condition(column, (DateTime?)null, null);
                 ranges.Add(column, range);
             }
             if (lower.Contains(ending))
@@ -369,13 +416,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         private static string Singular(string name)
         {
-            string[] endings = { "List", "Array", "s" };
+            string[] endings = { "List", "Array", "int", "s" };
             foreach (string ending in endings)
             {
-                if (name.EndsWith(ending, StringComparison.Ordinal) && name.Length > ending.Length)
+                if (name.EndsWith(ending, StringComparison.Ordinal) && name.Length > ending.Length && !name.EndsWith("Status", StringComparison.Ordinal))
                 {
                     return name.Substring(0, name.Length - ending.Length);
                 }
+            }
+            if (name.EndsWith("FlagStatus", StringComparison.Ordinal))
+            {
+                return name.Substring(0, name.Length - "Status".Length);
             }
             return null;
         }
@@ -387,7 +438,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             foreach (Condition condition in conditions)
             {
-                DataColumn column = row.Table.Columns[condition.Column];
+                DataColumn column = condition.Names.Select(n => row.Table.Columns[n]).FirstOrDefault(c => c != null);
                 if (column != null && condition.IsRange)
                 {
                     // A row holding no date (a column a later save added) is not bounded.
@@ -398,7 +449,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                     continue;
                 }
-                if (column != null && !condition.Values.Contains(Normalize(row[column])))
+                string value = column == null ? null : Normalize(row[column]);
+                if (column != null && !(condition.OfStatuses && (value.Length == 0 || value == "0"))
+                    && !condition.Values.Contains(value.Length == 0 && condition.EmptyAs != null ? condition.EmptyAs : value))
                 {
                     return false;
                 }

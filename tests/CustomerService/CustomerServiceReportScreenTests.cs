@@ -45,10 +45,11 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         [InlineData(typeof(FrmVisitsRegisterReport), "dgvCustomerVisits", "CustomerVisits", "VisitsID", "CustomerName", "Staff VisitsType DictionaryData Organization Customer")]
         public void SearchListsTheStoredDocument(Type screenType, string grid, string table, string idColumn, string noColumn, string cacheKeys)
         {
-            // One document of today, as its add screen leaves it in the store (not reversed).
+            // One document of today, as its add screen leaves it in the store (not reversed, given
+            // no status yet: a report's status list does not tell such a document apart).
             using (CustomerServiceSession session = new CustomerServiceSession(CachedLists(cacheKeys).Concat(new[] {
                 Table(table, new[] { idColumn, noColumn, "Reversed" + idColumn, "SourceNo", "Remarks", "Status", "ReceiptFlag", "ArrangementDate", "AccountDate", "CreateTime", "ValueFlag" },
-                    new object[] { 1, "DOC-0001", null, "", "", (int)Constant.InvoiceStatus.Saved, 0, DateTime.Today, DateTime.Today, DateTime.Now, 1 }) }).ToArray()))
+                    new object[] { 1, "DOC-0001", null, "", "", 0, 0, DateTime.Today, DateTime.Today, DateTime.Now, 1 }) }).ToArray()))
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 Form screen = (Form)screenType.GetMethod("Instance", BindingFlags.Static | BindingFlags.Public).Invoke(null, null);

@@ -66,11 +66,14 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             return screen;
         }
 
-        private static int SaveOrder()
+        private static int SaveOrder(bool supplement = false)
         {
             int orderID = 0;
             string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
-            Assert.Equal(1, OrderManageLogic.Instance.SaveOrder(NewOrder(), ref orderID, ref errorMsg, ref orderNo, ref remarks));
+            Order order = NewOrder();
+            // A supplementary order is saved as FrmAddEditOrder saves one that 040103 opened.
+            order.IsSupplement = supplement;
+            Assert.Equal(1, OrderManageLogic.Instance.SaveOrder(order, ref orderID, ref errorMsg, ref orderNo, ref remarks));
             return orderID;
         }
 
@@ -339,6 +342,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 SaveOrder();
+                SaveOrder(true);
                 FrmOrderSupplement screen = Show(FrmOrderSupplement.Instance());
                 OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
                 Application.DoEvents();
