@@ -1575,6 +1575,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return Tuple.Create(value.Item1, value.Item2, moved);
             }
+            // An empty reference (a new layout's items, sent before their layout had a key) is to
+            // the row added before it without a key.
+            if (RequestValues.IsDefault(value.Item3) && renumbered.TryGetValue(value.Item1, out map)
+                && (map.TryGetValue(string.Empty, out moved) || map.TryGetValue("0", out moved)))
+            {
+                return Tuple.Create(value.Item1, value.Item2, moved);
+            }
             return value;
         }
 
@@ -1728,6 +1735,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     notKeys.Add(rowKey.ColumnName);
                 }
             }
+            // A line sent with the key of another document's line (the sales spread sends the
+            // chosen sale's DetailIDs) is a new line of this one: that document keeps its own.
+            HashSet<string> others = rowKey == null || !table.Columns.Contains(parentKey) ? new HashSet<string>()
+                : new HashSet<string>(table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && !RequestValues.IsDefault(r[parentKey])
+                    && RequestValues.Normalize(r[parentKey]) != RequestValues.Normalize(parentValue)).Select(r => RequestValues.Normalize(r[rowKey])));
             foreach (DataRow source in rows.Rows)
             {
                 if (source.RowState == DataRowState.Deleted)
@@ -1735,7 +1747,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     continue;
                 }
                 List<Tuple<string, Type, object>> values = rows.Columns.Cast<DataColumn>()
-                    .Select(c => Tuple.Create(c.ColumnName, c.DataType, source[c] == DBNull.Value ? null : source[c]))
+                    .Select(c => Tuple.Create(c.ColumnName, c.DataType, source[c] == DBNull.Value ? null
+                        : rowKey != null && string.Equals(c.ColumnName, rowKey.ColumnName, StringComparison.OrdinalIgnoreCase) && others.Contains(RequestValues.Normalize(source[c])) ? null : source[c]))
                     .Where(v => !string.Equals(v.Item1, parentKey, StringComparison.OrdinalIgnoreCase)).ToList();
                 values.Add(Tuple.Create(parentKey, typeof(object), parentValue));
                 foreach (DataRow type in types.Where(t => !values.Any(v => string.Equals(v.Item1, Convert.ToString(t["TypeColumn"]), StringComparison.OrdinalIgnoreCase) && !RequestValues.IsDefault(v.Item3))))
