@@ -123,6 +123,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// What aliases.txt names for a name, as written ("PrintTimes = InvoicePrint"); null when none.
+        /// </summary>
+        public string Alias(string name)
+        {
+            string target;
+            return !string.IsNullOrEmpty(name) && _aliases.TryGetValue(name, out target) ? target : null;
+        }
+
+        /// <summary>
         /// The tables an alias of several ("A + B") names, in order; null for any other name.
         /// </summary>
         public string[] Parts(string name)

@@ -19,8 +19,12 @@
 //   values, and answers the rows changed;
 // - delete (Delete/Del/Remove/…) removes those rows, mark (Cancel/Reverse/Revoke/…) sets their
 //   ValueFlag to 0;
-// - move (Move…) puts a row of a tree table under another row (see TreeMove).
-// Then each answer member takes the operation's declared type (see Shape).
+// - move (Move…) puts a row of a tree table under another row (see TreeMove);
+// - count ("Update…Times": UpdatePrintTimes) raises the count of the document it names.
+// A read's lists of states (ArrangementStatus, StatusList, SalesTypes) and IDs (IDList) select
+// rows, as does a true "Is…" flag the table keeps as a fact (Order.IsSupplement); lines sent with
+// another document's line keys are new lines. Then each answer member takes the operation's
+// declared type (see Shape), its tick column (Sel) a Boolean one (see WorkResult.Ticks).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -185,6 +189,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             result.Kind = kind;
             lock (_store.SyncRoot)
             {
+                if (kind == WorkKind.Save && !carriesData && RaiseCount(name, inputs, result))
+                {
+                    return result;
+                }
                 if (kind == WorkKind.Read && SetFlag(name, inputs, result))
                 {
                     return result;
@@ -889,6 +897,40 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             conditions.RemoveAll(c => string.Equals(c.Column, "ValueFlag", StringComparison.OrdinalIgnoreCase));
             conditions.Add(new Condition("ValueFlag", new object[] { 2 }));
+        }
+
+        /// <summary>
+        /// An update of a count ("Update…Times": UpdatePrintTimes(invoiceID, businessType,
+        /// invoiceLayoutID), 打印后记录打印次数) raises that column (PrintTimes) by one in the
+        /// document it names: the head of the parts aliases.txt lists for its kind of document
+        /// under the read it names for the count ("PrintTimes = InvoicePrint": InvoicePrint.2 =
+        /// Order + OrderDetail), the row whose key is the ID sent. False when the name is no such
+        /// update or nothing names the document.
+        /// </summary>
+        private bool RaiseCount(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            string column = name.Candidates.FirstOrDefault();
+            string reading = column == null || !column.EndsWith("Times", StringComparison.Ordinal) ? null : _store.Alias(column);
+            string kindOf = inputs.Select(i => i.Value as string).FirstOrDefault(t => !RequestValues.IsDefault(t));
+            string parts = reading == null || kindOf == null ? null : _store.Alias(reading + "." + kindOf.Trim());
+            DataTable head = parts == null ? null : _store.Find(parts.Split('+')[0].Trim());
+            DataColumn key = head == null ? null : DataStore.KeyColumn(head, head.TableName);
+            object id = inputs.Select(i => i.Value).FirstOrDefault(v => v != null && !(v is string) && RequestValues.IsSimple(v.GetType()) && !RequestValues.IsDefault(v));
+            if (key == null || id == null || !head.Columns.Contains(column))
+            {
+                return false;
+            }
+            DataTable saved = head.Clone();
+            foreach (DataRow row in head.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key]) == RequestValues.Normalize(id)))
+            {
+                int times = RequestValues.IsDefault(row[column]) ? 0 : Convert.ToInt32(row[column], CultureInfo.InvariantCulture);
+                RequestValues.SetCell(row, head.Columns[column], times + 1);
+                saved.ImportRow(row);
+                result.Affected++;
+            }
+            result.Answer.Add(saved);
+            _store.Save(head);
+            return true;
         }
 
         /// <summary>

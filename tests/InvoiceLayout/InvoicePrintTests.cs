@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.InvoiceLayout;
 using Xunit;
@@ -45,20 +46,24 @@ namespace Brisalin.LANLEVO.Tests.InvoiceLayout
         /// <summary>
         /// The print window as FrmOrder sets it up.
         /// </summary>
-        private static FrmInvoicePrint PrintWindow(int invoiceLayoutID)
+        private static FrmInvoicePrint PrintWindow(int invoiceLayoutID, int orderID = 7)
         {
             FrmInvoicePrint print = FrmInvoicePrint.Instance();
             print.InvoiceLayoutID = invoiceLayoutID;
             print.BusinessType = "2";
             print.DataSource = Order(5);
-            print.InvoiceID = 7;
+            print.InvoiceID = orderID;
             return print;
         }
 
         [Fact]
         public void OrderPrintsThroughItsLayoutToAFileAndCountsThePrint()
         {
-            FrmInvoicePrint print = PrintWindow(1);
+            // The order printed, as its screen saves it.
+            int orderID = 0;
+            string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
+            Brisalin.LANLEVO.Framework.BusinessLogic.OrderManageLogic.Instance.SaveOrder(new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.Order { CustomerCode = "C001", OrderDetail = Order(5).Tables[1].Copy() }, ref orderID, ref errorMsg, ref orderNo, ref remarks);
+            FrmInvoicePrint print = PrintWindow(1, orderID);
             print.Show();
             Application.DoEvents();
             LayoutBox box = InvoiceSession.Control<LayoutBox>(print, "lbxPrint");
@@ -78,10 +83,9 @@ namespace Brisalin.LANLEVO.Tests.InvoiceLayout
             Assert.Equal(3, pages);
             Assert.StartsWith("%!PS", File.ReadAllText(_file));
             Assert.Contains("%%Pages: 3", File.ReadAllText(_file));
-            DataRow counted = _session.Stored("PrintTimes").Rows[0];
-            Assert.Equal("7", counted["InvoiceID"].ToString());
-            Assert.Equal("2", counted["BusinessType"].ToString());
-            Assert.Equal("1", counted["InvoiceLayoutID"].ToString());
+            // The print is counted on the order printed (FrmOrder enables 打印 by its PrintTimes).
+            DataRow counted = _session.Stored("Order").Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["OrderID"]) == orderID);
+            Assert.Equal(1, Convert.ToInt32(counted["PrintTimes"]));
         }
 
         [Fact]

@@ -90,8 +90,9 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             // The order's three goods, two rows a page.
             Assert.Equal(2, pages);
             Assert.Contains("%%Pages: 2", File.ReadAllText(file));
-            DataRow counted = _session.StoredTable("PrintTimes").Rows.Cast<DataRow>().Single();
-            Assert.Equal(new[] { orderID.ToString(), "2", "1" }, new[] { counted["InvoiceID"].ToString(), counted["BusinessType"].ToString(), counted["InvoiceLayoutID"].ToString() });
+            // The print is counted on the order printed (PrintTimes, by which FrmOrder enables 打印).
+            DataRow counted = _session.StoredTable("Order").Rows.Cast<DataRow>().Single(r => Convert.ToInt32(r["OrderID"]) == orderID);
+            Assert.Equal(1, Convert.ToInt32(counted["PrintTimes"]));
         }
 
         [Fact]
