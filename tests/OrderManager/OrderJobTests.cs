@@ -333,6 +333,9 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 DataRow saved = _session.StoredTable("Sales").Select("SalesID <> " + salesID).Single();
                 Assert.Equal(-50m, Convert.ToDecimal(saved["GoodsAmount"]));
                 Assert.Contains(listed.Rows.Cast<DataRow>(), r => r["SalesID"].Equals(saved["SalesID"]) && Convert.ToDecimal(r["GoodsAmount"]) == -50m);
+                // The chosen sale keeps its two lines; the spread has two of its own.
+                Assert.Equal(2, _session.StoredTable("SalesDetail").Select("SalesID = " + salesID).Length);
+                Assert.Equal(2, _session.StoredTable("SalesDetail").Select("SalesID = " + saved["SalesID"]).Length);
             }
         }
 
