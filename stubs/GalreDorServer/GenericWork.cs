@@ -19,8 +19,12 @@
 //   values, and answers the rows changed;
 // - delete (Delete/Del/Remove/…) removes those rows, mark (Cancel/Reverse/Revoke/…) sets their
 //   ValueFlag to 0;
-// - move (Move…) puts a row of a tree table under another row (see TreeMove).
-// Then each answer member takes the operation's declared type (see Shape).
+// - move (Move…) puts a row of a tree table under another row (see TreeMove);
+// - count ("Update…Times": UpdatePrintTimes) raises the count of the document it names.
+// A read's lists of states (ArrangementStatus, StatusList, SalesTypes) and IDs (IDList) select
+// rows, as does a true "Is…" flag the table keeps as a fact (Order.IsSupplement); lines sent with
+// another document's line keys are new lines. Then each answer member takes the operation's
+// declared type (see Shape), its tick column (Sel) a Boolean one (see WorkResult.Ticks).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -186,6 +190,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             lock (_store.SyncRoot)
             {
                 if (Members.Answer(_store, name, inputs, result))
+                {
+                    return result;
+                }
+                if (kind == WorkKind.Save && !carriesData && RaiseCount(name, inputs, result))
                 {
                     return result;
                 }
@@ -528,7 +536,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // user, not the user's own row of the owner table.
                 conditions.AddRange(extra.Where(c => key == null || !string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase)));
             }
-            DataTable answer = Select(table, conditions);
+            for (int i = 0; i < conditions.Count; i++)
+            {
+                // A list of IDs (Enter.IDList: the documents a screen just saved) names rows by the
+                // table's key.
+                if (key != null && !conditions[i].IsRange && conditions[i].Column == "ID" && !table.Columns.Contains("ID"))
+                {
+                    conditions[i] = new Condition(key.ColumnName, conditions[i].Values);
+                }
+            }
+            conditions.AddRange(Facts(table, inputs));
+            DataTable answer = key == null ? Select(table, conditions) : ByLines(table, key, conditions);
             Names.Fill(_store, answer);
             result.Answer.Add(answer);
 
@@ -569,6 +587,44 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 result.Answer.Add(new DataTable(table.TableName + "Audit"));
             }
+        }
+
+        /// <summary>
+        /// The rows of a document table the conditions select, where a document that holds no
+        /// value of a condition's column itself (0 or empty: a performance pay's PerformanceType) is
+        /// selected by the values its lines hold (its PerformancePayDetail's PerformanceType).
+        /// </summary>
+        private DataTable ByLines(DataTable table, DataColumn key, List<Condition> conditions)
+        {
+            List<DataTable> lines = Children(table, key).ToList();
+            DataTable answer = table.Clone();
+            foreach (DataRow row in table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                string owner = RequestValues.Normalize(row[key]);
+                if (conditions.All(c => RequestValues.Matches(row, new[] { c })
+                    || !c.IsRange && table.Columns.Contains(c.Column) && RequestValues.IsDefault(row[c.Column])
+                        && lines.Any(t => t.Columns.Contains(c.Column) && t.Rows.Cast<DataRow>().Any(l => l.RowState != DataRowState.Deleted
+                            && RequestValues.Normalize(l[key.ColumnName]) == owner && c.Values.Contains(RequestValues.Normalize(l[c.Column]))))))
+                {
+                    answer.ImportRow(row);
+                }
+            }
+            answer.AcceptChanges();
+            return answer;
+        }
+
+        /// <summary>
+        /// A true "Is…" flag of the request entity that the table keeps as a fact of its rows (a
+        /// Boolean column the seed declares with its default: Order.IsSupplement, 补单) selects the
+        /// rows holding it; any other "Is…" flag says what the read is for and selects nothing.
+        /// </summary>
+        private static IEnumerable<Condition> Facts(DataTable table, IList<KeyValuePair<string, object>> inputs)
+        {
+            return RequestEntities(inputs).SelectMany(RequestValues.Members)
+                .Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("Is", StringComparison.Ordinal)
+                    && table.Columns.Contains(m.Item1) && table.Columns[m.Item1].DataType == typeof(bool) && table.Columns[m.Item1].DefaultValue is bool)
+                .Select(m => new Condition(m.Item1, new object[] { true }))
+                .ToList();
         }
 
         /// <summary>
@@ -845,6 +901,40 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             conditions.RemoveAll(c => string.Equals(c.Column, "ValueFlag", StringComparison.OrdinalIgnoreCase));
             conditions.Add(new Condition("ValueFlag", new object[] { 2 }));
+        }
+
+        /// <summary>
+        /// An update of a count ("Update…Times": UpdatePrintTimes(invoiceID, businessType,
+        /// invoiceLayoutID), 打印后记录打印次数) raises that column (PrintTimes) by one in the
+        /// document it names: the head of the parts aliases.txt lists for its kind of document
+        /// under the read it names for the count ("PrintTimes = InvoicePrint": InvoicePrint.2 =
+        /// Order + OrderDetail), the row whose key is the ID sent. False when the name is no such
+        /// update or nothing names the document.
+        /// </summary>
+        private bool RaiseCount(OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            string column = name.Candidates.FirstOrDefault();
+            string reading = column == null || !column.EndsWith("Times", StringComparison.Ordinal) ? null : _store.Alias(column);
+            string kindOf = inputs.Select(i => i.Value as string).FirstOrDefault(t => !RequestValues.IsDefault(t));
+            string parts = reading == null || kindOf == null ? null : _store.Alias(reading + "." + kindOf.Trim());
+            DataTable head = parts == null ? null : _store.Find(parts.Split('+')[0].Trim());
+            DataColumn key = head == null ? null : DataStore.KeyColumn(head, head.TableName);
+            object id = inputs.Select(i => i.Value).FirstOrDefault(v => v != null && !(v is string) && RequestValues.IsSimple(v.GetType()) && !RequestValues.IsDefault(v));
+            if (key == null || id == null || !head.Columns.Contains(column))
+            {
+                return false;
+            }
+            DataTable saved = head.Clone();
+            foreach (DataRow row in head.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key]) == RequestValues.Normalize(id)))
+            {
+                int times = RequestValues.IsDefault(row[column]) ? 0 : Convert.ToInt32(row[column], CultureInfo.InvariantCulture);
+                RequestValues.SetCell(row, head.Columns[column], times + 1);
+                saved.ImportRow(row);
+                result.Affected++;
+            }
+            result.Answer.Add(saved);
+            _store.Save(head);
+            return true;
         }
 
         /// <summary>
@@ -1533,6 +1623,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return Tuple.Create(value.Item1, value.Item2, moved);
             }
+            // An empty reference (a new layout's items, sent before their layout had a key) is to
+            // the row added before it without a key.
+            if (RequestValues.IsDefault(value.Item3) && renumbered.TryGetValue(value.Item1, out map)
+                && (map.TryGetValue(string.Empty, out moved) || map.TryGetValue("0", out moved)))
+            {
+                return Tuple.Create(value.Item1, value.Item2, moved);
+            }
             return value;
         }
 
@@ -1686,6 +1783,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     notKeys.Add(rowKey.ColumnName);
                 }
             }
+            // A line sent with the key of another document's line (the sales spread sends the
+            // chosen sale's DetailIDs) is a new line of this one: that document keeps its own.
+            HashSet<string> others = rowKey == null || !table.Columns.Contains(parentKey) ? new HashSet<string>()
+                : new HashSet<string>(table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && !RequestValues.IsDefault(r[parentKey])
+                    && RequestValues.Normalize(r[parentKey]) != RequestValues.Normalize(parentValue)).Select(r => RequestValues.Normalize(r[rowKey])));
             foreach (DataRow source in rows.Rows)
             {
                 if (source.RowState == DataRowState.Deleted)
@@ -1693,7 +1795,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     continue;
                 }
                 List<Tuple<string, Type, object>> values = rows.Columns.Cast<DataColumn>()
-                    .Select(c => Tuple.Create(c.ColumnName, c.DataType, source[c] == DBNull.Value ? null : source[c]))
+                    .Select(c => Tuple.Create(c.ColumnName, c.DataType, source[c] == DBNull.Value ? null
+                        : rowKey != null && string.Equals(c.ColumnName, rowKey.ColumnName, StringComparison.OrdinalIgnoreCase) && others.Contains(RequestValues.Normalize(source[c])) ? null : source[c]))
                     .Where(v => !string.Equals(v.Item1, parentKey, StringComparison.OrdinalIgnoreCase)).ToList();
                 values.Add(Tuple.Create(parentKey, typeof(object), parentValue));
                 foreach (DataRow type in types.Where(t => !values.Any(v => string.Equals(v.Item1, Convert.ToString(t["TypeColumn"]), StringComparison.OrdinalIgnoreCase) && !RequestValues.IsDefault(v.Item3))))

@@ -66,11 +66,14 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             return screen;
         }
 
-        private static int SaveOrder()
+        private static int SaveOrder(bool supplement = false)
         {
             int orderID = 0;
             string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
-            Assert.Equal(1, OrderManageLogic.Instance.SaveOrder(NewOrder(), ref orderID, ref errorMsg, ref orderNo, ref remarks));
+            Order order = NewOrder();
+            // A supplementary order is saved as FrmAddEditOrder saves one that 040103 opened.
+            order.IsSupplement = supplement;
+            Assert.Equal(1, OrderManageLogic.Instance.SaveOrder(order, ref orderID, ref errorMsg, ref orderNo, ref remarks));
             return orderID;
         }
 
@@ -330,6 +333,9 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 DataRow saved = _session.StoredTable("Sales").Select("SalesID <> " + salesID).Single();
                 Assert.Equal(-50m, Convert.ToDecimal(saved["GoodsAmount"]));
                 Assert.Contains(listed.Rows.Cast<DataRow>(), r => r["SalesID"].Equals(saved["SalesID"]) && Convert.ToDecimal(r["GoodsAmount"]) == -50m);
+                // The chosen sale keeps its two lines; the spread has two of its own.
+                Assert.Equal(2, _session.StoredTable("SalesDetail").Select("SalesID = " + salesID).Length);
+                Assert.Equal(2, _session.StoredTable("SalesDetail").Select("SalesID = " + saved["SalesID"]).Length);
             }
         }
 
@@ -339,6 +345,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 SaveOrder();
+                SaveOrder(true);
                 FrmOrderSupplement screen = Show(FrmOrderSupplement.Instance());
                 OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
                 Application.DoEvents();
