@@ -75,7 +75,21 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             Tuple<Constant.AccountOperationType, string> kind;
             if (name.Candidates.Count > 0 && InitialKinds.TryGetValue(name.Candidates[0], out kind))
             {
-                result.Answer.Add(Initials(store, kind, inputs));
+                result.Answer.Add(Accounts(store, "InitialData", r => IsKind(r, kind.Item1), r => kind.Item2, inputs));
+                return true;
+            }
+            if (name.Name == "GetPrepaidData")
+            {
+                result.Answer.Add(Accounts(store, "NonBusinessAccount", r => true, r => Cell(r, "IsGetPrepaid") == "1" ? "取预付" : "预付款", inputs));
+                return true;
+            }
+            if (name.Name == "CetReceivablesPayData" && Wanted(values, "PayID") != null)
+            {
+                // A pay chosen in the list (its PayID) is read for its lines.
+                DataTable lines = store.Find("ReceivablesPayDetail");
+                DataTable answer = lines == null ? new DataTable("ReceivablesPayDetail") : GenericWork.Select(lines, new[] { new Condition("PayID", new object[] { Wanted(values, "PayID") }) });
+                Names.Fill(store, answer);
+                result.Answer.Add(answer);
                 return true;
             }
             if (name.Name == "GetObjectGetPrestore")
@@ -112,6 +126,33 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             Initial(store, name, entities);
             Prestores(store, name, entities);
+            if (name.Name == "SavePrepaidManagerData")
+            {
+                // A new prepaid (1603: 预付款, or 取预付 with IsGetPrepaid) is in use and numbered.
+                foreach (object entity in entities.Where(e => RequestValues.IsDefault(Member(e, "FinacialID"))))
+                {
+                    if (RequestValues.IsDefault(Member(entity, "ValueFlag")))
+                    {
+                        SetMember(entity, "ValueFlag", 1);
+                    }
+                    if (RequestValues.IsDefault(Member(entity, "AccountNo")))
+                    {
+                        SetMember(entity, "AccountNo", NextNumber(store, "NonBusinessAccount", "AccountNo"));
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// A new number of a table's number column: the day and a running number of the day.
+        /// </summary>
+        private static string NextNumber(DataStore store, string table, string column)
+        {
+            string day = DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+            int last = Rows(store, table).Select(r => Cell(r, column)).Where(n => n.StartsWith(day, StringComparison.Ordinal))
+                .Select(n => { int i; return int.TryParse(n.Substring(day.Length), NumberStyles.None, CultureInfo.InvariantCulture, out i) ? i : 0; })
+                .DefaultIfEmpty(0).Max();
+            return day + (last + 1).ToString("0000", CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -215,11 +256,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 type.SetValue(entity, Convert.ChangeType(kind.Item1, type.PropertyType, CultureInfo.InvariantCulture), null);
                 if (RequestValues.IsDefault(number.GetValue(entity, null)))
                 {
-                    string day = DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
-                    int last = Rows(store, "InitialData").Select(r => Cell(r, "AccountNo")).Where(n => n.StartsWith(day, StringComparison.Ordinal))
-                        .Select(n => { int i; return int.TryParse(n.Substring(day.Length), NumberStyles.None, CultureInfo.InvariantCulture, out i) ? i : 0; })
-                        .DefaultIfEmpty(0).Max();
-                    number.SetValue(entity, day + (last + 1).ToString("0000", CultureInfo.InvariantCulture), null);
+                    number.SetValue(entity, NextNumber(store, "InitialData", "AccountNo"), null);
                 }
             }
         }
@@ -230,14 +267,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// The initial entries of a kind the request selects (its keys, its IDList of entries, its
-        /// days, its texts), read with the names of their object, object type, kind, flags and
-        /// the entry they reverse.
+        /// The account entries of a table (the initial entries of a kind, the prepaids) the request
+        /// selects (its keys, its IDList of entries, its days, its texts), read with the names of
+        /// their object, object type, operation, flags and the entry they reverse.
         /// </summary>
-        private static DataTable Initials(DataStore store, Tuple<Constant.AccountOperationType, string> kind, IList<KeyValuePair<string, object>> inputs)
+        private static DataTable Accounts(DataStore store, string table, Func<DataRow, bool> own, Func<DataRow, string> operation, IList<KeyValuePair<string, object>> inputs)
         {
-            DataTable stored = store.Find("InitialData");
-            DataTable answer = stored == null ? new DataTable("InitialData") : stored.Clone();
+            DataTable stored = store.Find(table);
+            DataTable answer = stored == null ? new DataTable(table) : stored.Clone();
             foreach (string column in new[] { "ObjectName", "ObjectTypeName", "OperationTypeName", "PayFlagName", "ValueFlagName", "ReversedFinacialNo", "SourceNo", "ObjectCode", "Address", "StaffName", "OrganizationName" })
             {
                 if (!answer.Columns.Contains(column))
@@ -252,7 +289,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             List<Condition> conditions = RequestValues.Conditions(inputs).Select(c => c.Column == "ID" ? new Condition("FinacialID", c.Values) : c)
                 .Where(c => stored.Columns.Contains(c.Column) && stored.Columns[c.Column].DataType != typeof(string) && c.Column != "AccountOperationType").ToList();
             conditions.AddRange(RequestValues.Ranges(inputs));
-            foreach (DataRow row in Rows(store, "InitialData").Where(r => IsKind(r, kind.Item1) && RequestValues.Matches(r, conditions)))
+            foreach (DataRow row in Rows(store, table).Where(r => own(r) && RequestValues.Matches(r, conditions)))
             {
                 answer.ImportRow(row);
             }
@@ -270,10 +307,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 string typeName;
                 row["ObjectTypeName"] = types.TryGetValue(Cell(row, "ObjectType"), out typeName) ? typeName : null;
-                row["OperationTypeName"] = kind.Item2;
+                row["OperationTypeName"] = operation(row);
                 row["PayFlagName"] = Cell(row, "PayFlag") == "1" ? "已付" : "未付";
                 row["ValueFlagName"] = Cell(row, "ValueFlag") == "0" ? "冲正" : "正常";
-                DataRow reversed = Rows(store, "InitialData").FirstOrDefault(r => Cell(r, "FinacialID") == Cell(row, "ReversedFinacialID") && Cell(row, "ReversedFinacialID").Length > 0);
+                DataRow reversed = Rows(store, table).FirstOrDefault(r => Cell(r, "FinacialID") == Cell(row, "ReversedFinacialID") && Cell(row, "ReversedFinacialID").Length > 0);
                 row["ReversedFinacialNo"] = reversed != null ? Value(reversed, "AccountNo") : DBNull.Value;
                 DataRow staff = Rows(store, "Staff").FirstOrDefault(r => Cell(r, "StaffID") == Cell(row, "Salesman") && Cell(row, "Salesman").Length > 0);
                 if (staff != null)
@@ -387,13 +424,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             List<Tuple<string, DataRow, string, decimal>> entries = new List<Tuple<string, DataRow, string, decimal>>();
             if (prepaid)
             {
-                entries.AddRange(Rows(store, "NonBusinessAccount").Where(r => Cell(r, "ObjectType") == Supplier)
-                    .Select(r => Tuple.Create(Cell(r, "Object"), r, "预付款", Amount(r, "AccountSum"))));
-                entries.AddRange(Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Supplier && IsKind(r, Constant.AccountOperationType.InitialPaymentInpour))
+                entries.AddRange(Rows(store, "NonBusinessAccount").Where(r => Cell(r, "ObjectType") == Supplier && Cell(r, "ValueFlag") != "0")
+                    .Select(r => Cell(r, "IsGetPrepaid") == "1" ? Tuple.Create(Cell(r, "Object"), r, "取预付", -Amount(r, "AccountSum")) : Tuple.Create(Cell(r, "Object"), r, "预付款", Amount(r, "AccountSum"))));
+                entries.AddRange(Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Supplier && Cell(r, "ValueFlag") != "0" && IsKind(r, Constant.AccountOperationType.InitialPaymentInpour))
                     .Select(r => Tuple.Create(Cell(r, "Object"), r, "初始预付", Amount(r, "AccountSum"))));
                 return entries;
             }
-            entries.AddRange(Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Supplier && IsKind(r, Constant.AccountOperationType.InitialAccountPayable))
+            entries.AddRange(Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Supplier && Cell(r, "ValueFlag") != "0" && IsKind(r, Constant.AccountOperationType.InitialAccountPayable))
                 .Select(r => Tuple.Create(Cell(r, "Object"), r, "初始应付", Amount(r, "AccountSum"))));
             entries.AddRange(Rows(store, FinanceCheck.TableName).Where(r => Cell(r, "ValueFlag") == "1")
                 .Select(r => Tuple.Create(Cell(r, "SupplierID"), r, Cell(r, "CheckTypeName"), Amount(r, "FactGoodsAmountSum"))));

@@ -112,6 +112,8 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 });
                 Assert.Equal(new[] { 800m }, offered);
                 Assert.Equal(new[] { 800m }, Amounts(pays, "dgvReceivablesPay", "PaySum"));
+                // The pay shown with its line: the receivable it collected.
+                Assert.Equal(new[] { 800m }, Amounts(pays, "dgvReceivablesPayDetail", "DetailPaySum"));
                 pays.Close();
 
                 // Collected, it is no longer offered.
@@ -255,6 +257,12 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                     Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
                     ((TextBox)Field(f, "txtAccountSum")).Text = "400";
                 });
+                // 取预付: 100 of it taken back.
+                Press(prepaids, "tsbtnGetPrepaid", "FrmSetPrepaid", f =>
+                {
+                    Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "100";
+                });
                 prepaids.Close();
 
                 FrmSuppliersCurrentAccount account = FrmSuppliersCurrentAccount.Instance();
@@ -263,7 +271,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 ((ToolStripButton)Field(account, "tsbtnSearch")).PerformClick();
                 Application.DoEvents();
                 DataGridViewRow supplier = OrderManagerSession.Find<DataGridView>(account, "dgvSupplier").Rows.Cast<DataGridViewRow>().Single();
-                Assert.Equal(new[] { 1000m, 400m, 600m }, new[] { "AccountPayable", "AdvanceMoney", "Balance" }.Select(c => Convert.ToDecimal(supplier.Cells[c].Value)).ToArray());
+                Assert.Equal(new[] { 1000m, 300m, 700m }, new[] { "AccountPayable", "AdvanceMoney", "Balance" }.Select(c => Convert.ToDecimal(supplier.Cells[c].Value)).ToArray());
                 account.Close();
             }
         }
