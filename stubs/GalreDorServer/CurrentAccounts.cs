@@ -37,6 +37,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
     {
         private const string Customer = "1";
         private const string Supplier = "4";
+        private const string IntermediateStaff = "2";
+        private const string IntermediateCustomer = "5";
+        private const string Payable = "Payable";
+        private const string Prepaid = "Prepaid";
+        private const string Receivable = "Receivable";
+        private const string Deposit = "Deposit";
 
         /// <summary>
         /// The initial entries (期初) the operations name: InitialPayable, InitialReceivable,
@@ -102,10 +108,28 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 result.Answer.Add(Receivables(store, values));
                 return true;
             }
+            bool detail = values.ContainsKey("IsSearchDetail") && Equals(values["IsSearchDetail"], true);
+            switch (name.Name)
+            {
+                case "GetIntermediateCustomersAccountData":
+                    result.Answer.Add(detail ? IntermediateEntries(store, values) : Intermediates(store, values));
+                    return true;
+                case "GetSalesCustomersAccountData":
+                    result.Answer.AddRange(detail ? CustomerEntries(store, values) : new[] { Customers(store, values) });
+                    return true;
+                case "GetStaffAccountData":
+                    result.Answer.Add(detail ? StaffEntries(store, values) : StaffAccounts(store, values));
+                    return true;
+                case "GetDailyAccountStatement":
+                    result.Answer.Add(Statement(store, values));
+                    return true;
+                case "GetSuppliersAccountPayableReport":
+                    result.Answer.Add(SupplierPayables(store, values));
+                    return true;
+            }
             if (name.Name == "GetSuppliersCurrentAccountData")
             {
-                object detail;
-                if (values.TryGetValue("IsSearchDetail", out detail) && detail is bool && (bool)detail)
+                if (detail)
                 {
                     result.Answer.AddRange(SupplierEntries(store, values));
                 }
@@ -417,31 +441,58 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// A supplier's payables and prepaids: (supplier, entry, kind name, amount).
+        /// The entries of one side of the accounts of an object type: (object, entry, kind name,
+        /// amount). Payable: the initial payables, a supplier's finance checks in use, less what the
+        /// initial payable pays (InitialPay) and a supplier's pays (SupplierPay) paid; Prepaid: the
+        /// prepaids (NonBusinessAccount, less those taken back: 取预付) and the initial prepaids;
+        /// Receivable: the initial receivables less the pays' lines that collected them; Deposit:
+        /// the prestores (less those taken: 取预存) and the initial prestores. Reversed entries
+        /// (ValueFlag 0) are left out.
         /// </summary>
-        private static List<Tuple<string, DataRow, string, decimal>> Entries(DataStore store, bool prepaid)
+        private static List<Tuple<string, DataRow, string, decimal>> Entries(DataStore store, string objectType, string side)
         {
+            Func<DataRow, bool> live = r => Cell(r, "ValueFlag") != "0";
+            Func<Constant.AccountOperationType, IEnumerable<DataRow>> initial = kind => Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == objectType && live(r) && IsKind(r, kind));
             List<Tuple<string, DataRow, string, decimal>> entries = new List<Tuple<string, DataRow, string, decimal>>();
-            if (prepaid)
+            switch (side)
             {
-                entries.AddRange(Rows(store, "NonBusinessAccount").Where(r => Cell(r, "ObjectType") == Supplier && Cell(r, "ValueFlag") != "0")
-                    .Select(r => Cell(r, "IsGetPrepaid") == "1" ? Tuple.Create(Cell(r, "Object"), r, "取预付", -Amount(r, "AccountSum")) : Tuple.Create(Cell(r, "Object"), r, "预付款", Amount(r, "AccountSum"))));
-                entries.AddRange(Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Supplier && Cell(r, "ValueFlag") != "0" && IsKind(r, Constant.AccountOperationType.InitialPaymentInpour))
-                    .Select(r => Tuple.Create(Cell(r, "Object"), r, "初始预付", Amount(r, "AccountSum"))));
-                return entries;
+                case Prepaid:
+                    entries.AddRange(Rows(store, "NonBusinessAccount").Where(r => Cell(r, "ObjectType") == objectType && live(r))
+                        .Select(r => Cell(r, "IsGetPrepaid") == "1" ? Tuple.Create(Cell(r, "Object"), r, "取预付", -Amount(r, "AccountSum")) : Tuple.Create(Cell(r, "Object"), r, "预付款", Amount(r, "AccountSum"))));
+                    entries.AddRange(initial(Constant.AccountOperationType.InitialPaymentInpour).Select(r => Tuple.Create(Cell(r, "Object"), r, "初始预付", Amount(r, "AccountSum"))));
+                    break;
+                case Receivable:
+                    entries.AddRange(initial(Constant.AccountOperationType.InitialAccountReceivable).Select(r => Tuple.Create(Cell(r, "Object"), r, "初始应收", Amount(r, "AccountSum"))));
+                    Dictionary<string, DataRow> pays = Rows(store, "ReceivablesPay").Where(r => Cell(r, "ValueFlag") == "1" && Cell(r, "ObjectType") == objectType).GroupBy(r => Cell(r, "PayID")).ToDictionary(g => g.Key, g => g.First());
+                    entries.AddRange(Rows(store, "ReceivablesPayDetail").Where(r => pays.ContainsKey(Cell(r, "PayID")))
+                        .Select(r => Tuple.Create(Cell(pays[Cell(r, "PayID")], "ObjectID"), pays[Cell(r, "PayID")], "应收还款", -Amount(r, "DetailPaySum"))));
+                    break;
+                case Deposit:
+                    entries.AddRange(Rows(store, "Prestore").Where(r => Cell(r, "ObjectType") == objectType && live(r))
+                        .Select(r => Cell(r, "PrestoreType") == "1" ? Tuple.Create(Cell(r, "Object"), r, "取预存", -Amount(r, "AccountSum")) : Tuple.Create(Cell(r, "Object"), r, "存预存", Amount(r, "AccountSum"))));
+                    entries.AddRange(initial(Constant.AccountOperationType.InitialReceivableInpour).Select(r => Tuple.Create(Cell(r, "Object"), r, "初始预收", Amount(r, "AccountSum"))));
+                    break;
+                default:
+                    entries.AddRange(initial(Constant.AccountOperationType.InitialAccountPayable).Select(r => Tuple.Create(Cell(r, "Object"), r, "初始应付", Amount(r, "AccountSum"))));
+                    entries.AddRange(Rows(store, "InitialPay").Where(r => Cell(r, "ObjectType") == objectType && live(r))
+                        .Select(r => Tuple.Create(Cell(r, "Object"), r, "应付付款", -Amount(r, "PayAccountPayable"))));
+                    if (objectType == Supplier)
+                    {
+                        entries.AddRange(Rows(store, FinanceCheck.TableName).Where(r => Cell(r, "ValueFlag") == "1")
+                            .Select(r => Tuple.Create(Cell(r, "SupplierID"), r, Cell(r, "CheckTypeName"), Amount(r, "FactGoodsAmountSum"))));
+                        entries.AddRange(Rows(store, "SupplierPay").Where(live)
+                            .Select(r => Tuple.Create(Cell(r, "SupplierID"), r, "供应商付款", -Amount(r, "PayAccountPayable"))));
+                    }
+                    break;
             }
-            entries.AddRange(Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Supplier && Cell(r, "ValueFlag") != "0" && IsKind(r, Constant.AccountOperationType.InitialAccountPayable))
-                .Select(r => Tuple.Create(Cell(r, "Object"), r, "初始应付", Amount(r, "AccountSum"))));
-            entries.AddRange(Rows(store, FinanceCheck.TableName).Where(r => Cell(r, "ValueFlag") == "1")
-                .Select(r => Tuple.Create(Cell(r, "SupplierID"), r, Cell(r, "CheckTypeName"), Amount(r, "FactGoodsAmountSum"))));
             return entries;
         }
 
         private static DataTable Suppliers(DataStore store, Dictionary<string, object> values)
         {
             string supplierID = Wanted(values, "SupplierID");
-            List<Tuple<string, DataRow, string, decimal>> payables = Entries(store, false).Where(e => InDays(e.Item2, values)).ToList();
-            List<Tuple<string, DataRow, string, decimal>> prepaids = Entries(store, true).Where(e => InDays(e.Item2, values)).ToList();
+            List<Tuple<string, DataRow, string, decimal>> payables = Entries(store, Supplier, Payable).Where(e => InDays(e.Item2, values)).ToList();
+            List<Tuple<string, DataRow, string, decimal>> prepaids = Entries(store, Supplier, Prepaid).Where(e => InDays(e.Item2, values)).ToList();
             DataTable answer = new DataTable("Suppliers");
             foreach (string column in new[] { "SupplierID", "FinacialID", "SupplierCode", "SupplierName", "Contacts", "Telephone", "Address", "OpeningBank", "BankAccount", "CreditLine", "AccountPayable", "AdvanceMoney", "FeeSum", "Balance", "OverdraftStatus" })
             {
@@ -472,7 +523,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     answer.Columns.Add(column, column == "SupplierID" ? typeof(int) : column == "AccountDate" ? typeof(DateTime)
                         : column.EndsWith("Sum", StringComparison.Ordinal) ? typeof(decimal) : typeof(string));
                 }
-                foreach (Tuple<string, DataRow, string, decimal> entry in Entries(store, prepaid).Where(e => e.Item1 == supplierID && InDays(e.Item2, values)))
+                foreach (Tuple<string, DataRow, string, decimal> entry in Entries(store, Supplier, prepaid ? Prepaid : Payable).Where(e => e.Item1 == supplierID && InDays(e.Item2, values)))
                 {
                     DataRow row = entry.Item2;
                     string number = Cell(row, "CheckNo");
@@ -486,6 +537,413 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 yield return answer;
             }
+        }
+
+        /// <summary>
+        /// A table of the named columns: amounts ("…Sum", "Account…", "…Money", "Balance", "Earnest",
+        /// "DepositReceived") decimal, "AccountDate" a date, IDs int, the rest text.
+        /// </summary>
+        private static DataTable Table(string name, params string[] columns)
+        {
+            DataTable table = new DataTable(name);
+            foreach (string column in columns)
+            {
+                bool amount = column.EndsWith("Sum", StringComparison.Ordinal) || column.EndsWith("Money", StringComparison.Ordinal) || column == "AccountPayable" || column == "AccountReceivable"
+                    || column == "Balance" || column == "Earnest" || column == "DepositReceived" || column == "CreditLine" || column == "TotalAmount";
+                table.Columns.Add(column, amount ? typeof(decimal) : column == "AccountDate" ? typeof(DateTime) : column.EndsWith("ID", StringComparison.Ordinal) ? typeof(int) : typeof(string));
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// Whether a row holds each text the request searches by (CustomerCode, StaffName …) in its
+        /// own cell of that name, or of the name the request's name maps to.
+        /// </summary>
+        private static bool HoldsTexts(DataRow row, Dictionary<string, object> values, params string[] members)
+        {
+            return members.All(m => Wanted(values, m) == null || !(values[m] is string) || Cell(row, m).Contains(Wanted(values, m)));
+        }
+
+        /// <summary>
+        /// An entry as a row of a current account's detail grid: its date, kind, number, organization,
+        /// salesman, settlement type, amount and remarks, in the columns the grid has.
+        /// </summary>
+        private static DataRow EntryRow(DataTable answer, Tuple<string, DataRow, string, decimal> entry)
+        {
+            DataRow row = answer.NewRow();
+            DataRow source = entry.Item2;
+            string number = new[] { "CheckNo", "AccountNo", "PayNo", "PrestoreNo", "SettlementNo" }.Select(c => Cell(source, c)).FirstOrDefault(n => n.Length > 0) ?? string.Empty;
+            Dictionary<string, object> cells = new Dictionary<string, object>
+            {
+                { "AccountDate", RequestValues.DateOf(Value(source, "AccountDate")) ?? (object)DBNull.Value },
+                { "AccountInvoiceTypeName", entry.Item3 },
+                { "OperationTypeName", entry.Item3 },
+                { "InvoiceNo", number },
+                { "BillNo", number },
+                { "OrganizationName", Value(source, "OrganizationName") },
+                { "Salesman", Value(source, "StaffName") },
+                { "SalesManName", Value(source, "StaffName") },
+                { "SettlementTypeName", Value(source, "SettlementTypeName") },
+                { "AccountSum", entry.Item4 },
+                { "CanVerificationSum", entry.Item4 },
+                { "Remarks", Value(source, "Remarks") },
+                { "CreateUserName", Value(source, "CreateUser") },
+            };
+            foreach (KeyValuePair<string, object> cell in cells.Where(c => answer.Columns.Contains(c.Key) && c.Value != null))
+            {
+                RequestValues.SetCell(row, answer.Columns[cell.Key], cell.Value);
+            }
+            answer.Rows.Add(row);
+            return row;
+        }
+
+        /// <summary>
+        /// 中介顾客往来账 (160805): a row per intermediate customer (ObjectType 5) and per intermediate
+        /// staff (ObjectType 2, under the customer it belongs to; AccountType 中间客户员工 only those)
+        /// with its payables, prepaids and their balance in the request's days; FinacialID is the
+        /// customer's ID, by which (with the staff's name) the detail asks for its entries.
+        /// </summary>
+        private static DataTable Intermediates(DataStore store, Dictionary<string, object> values)
+        {
+            DataTable answer = Table("IntermediateCustomers", "CustomerID", "FinacialID", "StaffID", "CustomerCode", "CustomerName", "Telephone", "Address", "StaffName", "IDCardNo", "AccountType",
+                "AccountPayable", "AdvanceMoney", "Balance", "OverdraftStatus");
+            string accountType = Wanted(values, "AccountType");
+            foreach (DataRow customer in Rows(store, "IntermediateCustomers").Where(r => HoldsTexts(r, values, "CustomerCode", "CustomerName", "Telephone", "Address")))
+            {
+                List<DataRow> staff = Rows(store, "IntermediateStaff").Where(r => Cell(r, "CustomerID") == Cell(customer, "CustomerID") && HoldsTexts(r, values, "StaffName")).ToList();
+                if (accountType == null && Wanted(values, "StaffName") == null)
+                {
+                    AddIntermediate(store, answer, values, customer, null);
+                }
+                foreach (DataRow one in staff)
+                {
+                    AddIntermediate(store, answer, values, customer, one);
+                }
+            }
+            return answer;
+        }
+
+        private static void AddIntermediate(DataStore store, DataTable answer, Dictionary<string, object> values, DataRow customer, DataRow staff)
+        {
+            string type = staff == null ? IntermediateCustomer : IntermediateStaff;
+            string id = staff == null ? Cell(customer, "CustomerID") : Cell(staff, "StaffID");
+            decimal payable = Entries(store, type, Payable).Where(e => e.Item1 == id && InDays(e.Item2, values)).Sum(e => e.Item4);
+            decimal advance = Entries(store, type, Prepaid).Where(e => e.Item1 == id && InDays(e.Item2, values)).Sum(e => e.Item4);
+            answer.Rows.Add(customer["CustomerID"], customer["CustomerID"], staff == null ? DBNull.Value : staff["StaffID"], Value(customer, "CustomerCode"), Value(customer, "CustomerName"),
+                Value(customer, "Telephone"), Value(customer, "Address"), staff == null ? DBNull.Value : Value(staff, "StaffName"), staff == null ? DBNull.Value : Value(staff, "IDCardNo"),
+                staff == null ? "中间客户" : "中间客户员工", payable, advance, payable - advance, string.Empty);
+        }
+
+        /// <summary>
+        /// The entries of one intermediate customer (CustomerID) or, with a StaffName, of that staff
+        /// of it, in the request's days: its payables, then its prepaids.
+        /// </summary>
+        private static DataTable IntermediateEntries(DataStore store, Dictionary<string, object> values)
+        {
+            DataTable answer = Table("IntermediateCustomersAccountDetail", "CustomerCode", "CustomerName", "StaffName", "IDCardNo", "AccountDate", "AccountInvoiceTypeName", "OperationTypeName",
+                "OrganizationName", "Salesman", "SettlementTypeName", "AccountSum", "Remarks");
+            string customerID = Wanted(values, "CustomerID");
+            string staffName = Wanted(values, "StaffName");
+            DataRow customer = Rows(store, "IntermediateCustomers").FirstOrDefault(r => Cell(r, "CustomerID") == customerID);
+            DataRow staff = staffName == null ? null : Rows(store, "IntermediateStaff").FirstOrDefault(r => Cell(r, "CustomerID") == customerID && Cell(r, "StaffName") == staffName);
+            if (customer == null || staffName != null && staff == null)
+            {
+                return answer;
+            }
+            string type = staff == null ? IntermediateCustomer : IntermediateStaff;
+            string id = staff == null ? customerID : Cell(staff, "StaffID");
+            foreach (Tuple<string, DataRow, string, decimal> entry in Entries(store, type, Payable).Concat(Entries(store, type, Prepaid)).Where(e => e.Item1 == id && InDays(e.Item2, values)))
+            {
+                DataRow row = EntryRow(answer, entry);
+                row["CustomerCode"] = Value(customer, "CustomerCode");
+                row["CustomerName"] = Value(customer, "CustomerName");
+                row["StaffName"] = staff == null ? DBNull.Value : Value(staff, "StaffName");
+                row["IDCardNo"] = staff == null ? DBNull.Value : Value(staff, "IDCardNo");
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// 终端顾客往来账 (160803): a row per customer (ObjectType 1; in use only with ValueFlag 1) the
+        /// request's texts select, with what it owes (its receivables less what was collected), its
+        /// deposits (prestores less those taken) and earnest, and the rest (FinacialID: the customer's
+        /// ID, by which the detail asks); IsBalance leaves out those whose rest is 0.
+        /// </summary>
+        private static DataTable Customers(DataStore store, Dictionary<string, object> values)
+        {
+            DataTable answer = Table("Customers", "CustomerID", "FinacialID", "OrganizationID", "SalesMan", "CustomerCode", "CustomerName", "ChannelName", "DictionaryValue", "AccountOrganizationName",
+                "OrganizationName", "SalesManName", "CreditLine", "Telephone", "Address", "DistrictName", "AccountReceivable", "DepositReceived", "Earnest", "OverdraftStatus", "Balance", "SortNo");
+            List<Tuple<string, DataRow, string, decimal>> receivables = Entries(store, Customer, Receivable);
+            List<Tuple<string, DataRow, string, decimal>> deposits = Entries(store, Customer, Deposit);
+            bool inUse = Wanted(values, "ValueFlag") == "1";
+            bool withRest = values.ContainsKey("IsBalance") && Equals(values["IsBalance"], true);
+            foreach (DataRow customer in Rows(store, "Customers").Where(r => (!inUse || Cell(r, "ValueFlag") != "0") && HoldsTexts(r, values, "CustomerCode", "CustomerName", "Telephone", "Address")))
+            {
+                string id = Cell(customer, "CustomerID");
+                decimal receivable = receivables.Where(e => e.Item1 == id).Sum(e => e.Item4);
+                decimal deposit = deposits.Where(e => e.Item1 == id).Sum(e => e.Item4);
+                if (withRest && receivable - deposit == 0m)
+                {
+                    continue;
+                }
+                DataRow reporter = Rows(store, "Staff").FirstOrDefault(r => Cell(r, "StaffID") == Cell(customer, "ReporterID") && Cell(customer, "ReporterID").Length > 0);
+                answer.Rows.Add(customer["CustomerID"], customer["CustomerID"], Value(customer, "OrganizationID"), Value(customer, "ReporterID"), Value(customer, "CustomerCode"), Value(customer, "CustomerName"),
+                    Value(customer, "ChannelName"), Value(customer, "CustomerTypeName"), DBNull.Value, Value(customer, "OrganizationName"), reporter != null ? Value(reporter, "StaffName") : DBNull.Value, 0m,
+                    Value(customer, "Telephone"), Value(customer, "Address"), Value(customer, "DistrictName"), receivable, deposit, 0m, string.Empty, receivable - deposit, DBNull.Value);
+            }
+            Names.Fill(store, answer);
+            return answer;
+        }
+
+        /// <summary>
+        /// One customer's entries (CustomerID): its receivables and what collected them, then its
+        /// deposits, each with the running total after it, then its earnest (none kept here).
+        /// </summary>
+        private static IEnumerable<DataTable> CustomerEntries(DataStore store, Dictionary<string, object> values)
+        {
+            string customerID = Wanted(values, "CustomerID");
+            DataRow customer = Rows(store, "Customers").FirstOrDefault(r => Cell(r, "CustomerID") == customerID);
+            foreach (string side in new[] { Receivable, Deposit, "Earnest" })
+            {
+                DataTable answer = Table(side, "CustomerCode", "CustomerName", "AccountDate", "AccountInvoiceTypeName", "InvoiceNo", "OperationTypeName", "OrganizationName", "SalesManName",
+                    "SettlementTypeName", "TotalAmount", "AccountSum", side == Receivable ? "TotalReceiveSum" : "TotalDepositSum", "DetailAddress", "Remarks", "CreateUserName");
+                decimal total = 0m;
+                foreach (Tuple<string, DataRow, string, decimal> entry in side == "Earnest" || customer == null ? Enumerable.Empty<Tuple<string, DataRow, string, decimal>>()
+                    : Entries(store, Customer, side).Where(e => e.Item1 == customerID))
+                {
+                    DataRow row = EntryRow(answer, entry);
+                    total += entry.Item4;
+                    row[side == Receivable ? "TotalReceiveSum" : "TotalDepositSum"] = total;
+                    row["CustomerCode"] = Value(customer, "CustomerCode");
+                    row["CustomerName"] = Value(customer, "CustomerName");
+                    row["DetailAddress"] = Value(customer, "Address");
+                }
+                yield return answer;
+            }
+        }
+
+        /// <summary>
+        /// A staff's performance entries (业绩往来账): the performance settlements made to it
+        /// (PerformanceSettlement of PerformanceType 2, its ObjectID) and, taken off, what the
+        /// lines of the performance pays paid of them (PerformancePayDetail: NowPaySum of a
+        /// settlement); reversed ones (ValueFlag 0) left out.
+        /// </summary>
+        private static List<Tuple<string, DataRow, string, decimal>> Performance(DataStore store)
+        {
+            const string Staff = "2";
+            Dictionary<string, DataRow> settlements = Rows(store, "PerformanceSettlement").Where(r => Cell(r, "PerformanceType") == Staff && Cell(r, "ValueFlag") != "0")
+                .GroupBy(r => Cell(r, "SettlementID")).ToDictionary(g => g.Key, g => g.First());
+            Dictionary<string, DataRow> pays = Rows(store, "PerformancePay").Where(r => Cell(r, "ValueFlag") != "0").GroupBy(r => Cell(r, "PayID")).ToDictionary(g => g.Key, g => g.First());
+            return settlements.Values.Select(r => Tuple.Create(Cell(r, "ObjectID"), r, "业绩结算", Amount(r, "PerformanceSum")))
+                .Concat(Rows(store, "PerformancePayDetail").Where(l => pays.ContainsKey(Cell(l, "PayID")) && settlements.ContainsKey(Cell(l, "SettlementID")))
+                    .Select(l => Tuple.Create(Cell(settlements[Cell(l, "SettlementID")], "ObjectID"), pays[Cell(l, "PayID")], "业绩支付", -Amount(l, "NowPaySum")))).ToList();
+        }
+
+        /// <summary>
+        /// 业绩往来账 (160809): a row per staff the request selects (its code, name, organization)
+        /// with the performance still owed to it in the request's days (FinacialID: its StaffID).
+        /// </summary>
+        private static DataTable StaffAccounts(DataStore store, Dictionary<string, object> values)
+        {
+            DataTable answer = Table("Staff", "StaffID", "FinacialID", "OrganizationID", "StaffCode", "StaffName", "OrganizationName", "IDCardNo", "Telephone", "AccountPayable", "AdvanceMoney", "Balance", "OverdraftStatus");
+            List<Tuple<string, DataRow, string, decimal>> entries = Performance(store).Where(e => InDays(e.Item2, values)).ToList();
+            string organizationID = Wanted(values, "OrganizationID");
+            foreach (DataRow staff in Rows(store, "Staff").Where(r => (organizationID == null || Cell(r, "OrganizationID") == organizationID) && HoldsTexts(r, values, "StaffCode", "StaffName")))
+            {
+                decimal payable = entries.Where(e => e.Item1 == Cell(staff, "StaffID")).Sum(e => e.Item4);
+                answer.Rows.Add(staff["StaffID"], staff["StaffID"], Value(staff, "OrganizationID"), Value(staff, "StaffCode"), Value(staff, "StaffName"), Value(staff, "OrganizationName"),
+                    Value(staff, "IDCardNo"), Value(staff, "Telephone"), payable, 0m, payable, string.Empty);
+            }
+            Names.Fill(store, answer);
+            return answer;
+        }
+
+        /// <summary>
+        /// One staff's performance entries (StaffID) in the request's days.
+        /// </summary>
+        private static DataTable StaffEntries(DataStore store, Dictionary<string, object> values)
+        {
+            DataTable answer = Table("StaffAccountDetail", "StaffCode", "StaffName", "AccountDate", "AccountInvoiceTypeName", "OperationTypeName", "OrganizationName", "Salesman", "SettlementTypeName",
+                "AccountSum", "CanVerificationSum", "Remarks");
+            string staffID = Wanted(values, "StaffID");
+            DataRow staff = Rows(store, "Staff").FirstOrDefault(r => Cell(r, "StaffID") == staffID);
+            foreach (Tuple<string, DataRow, string, decimal> entry in Performance(store).Where(e => staff != null && e.Item1 == staffID && InDays(e.Item2, values)))
+            {
+                DataRow row = EntryRow(answer, entry);
+                row["StaffCode"] = Value(staff, "StaffCode");
+                row["StaffName"] = Value(staff, "StaffName");
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// 供应商应付款报表 (160813): the suppliers' payables (their initial payables and finance checks
+        /// in use), one row each with the supplier as its object, its organization, amount, what was
+        /// verified of it and whether it is settled; as far as the request's check number, check type
+        /// and organization select; FilterPayableSettled 1: the unsettled only.
+        /// </summary>
+        private static DataTable SupplierPayables(DataStore store, Dictionary<string, object> values)
+        {
+            DataTable answer = Table("SuppliersAccountPayable", "ObjectTypeName", "OrganizationName", "AccountSum", "VerificationSum", "CheckNo", "CheckTypeName", "PayableSettledFlag", "AccountDate", "CreateTime");
+            Dictionary<string, DataRow> suppliers = Rows(store, "Suppliers").GroupBy(r => Cell(r, "SupplierID")).ToDictionary(g => g.Key, g => g.First());
+            string checkType = Wanted(values, "CheckType");
+            string organization = Wanted(values, "OrganizationCode");
+            foreach (Tuple<string, DataRow, string, decimal> entry in Entries(store, Supplier, Payable).Where(e => e.Item4 > 0m))
+            {
+                DataRow source = entry.Item2;
+                string settled = Cell(source, "PayableSettledFlag") == "1" ? "1" : "0";
+                if (checkType != null && Cell(source, "CheckType") != checkType || Wanted(values, "CheckNo") != null && !Cell(source, "CheckNo").Contains(Wanted(values, "CheckNo"))
+                    || organization != null && !Cell(source, "OrganizationCode").StartsWith(organization, StringComparison.Ordinal) || Wanted(values, "FilterPayableSettled") == "1" && settled == "1")
+                {
+                    continue;
+                }
+                DataRow supplier;
+                suppliers.TryGetValue(entry.Item1, out supplier);
+                DataRow row = EntryRow(answer, entry);
+                row["ObjectTypeName"] = supplier != null ? Value(supplier, "SupplierName") : DBNull.Value;
+                row["VerificationSum"] = Amount(source, "VerificationSum");
+                row["CheckNo"] = Cell(source, "CheckNo").Length > 0 ? Value(source, "CheckNo") : Value(source, "AccountNo");
+                row["CheckTypeName"] = entry.Item3;
+                row["PayableSettledFlag"] = settled;
+                row["CreateTime"] = Value(source, "CreateTime");
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// 销售交账单 (160801): a row per document dated in the request's days (AccountDate, and
+        /// OperateDate by its CreateTime): the orders and sales with their goods, fee, discount and
+        /// total amounts, the earnest and deposit they use and what the sale leaves receivable; the
+        /// receivables repaid (ReceivablesPay in use, taken off what is receivable) and the prestores
+        /// (a 取预存 negative); each with what it received by settlement type (SettlementType{ID},
+        /// SettlementTypeSum); as far as the request's number, customer, organization and salesman
+        /// select. A subtotal row (TempID int.MaxValue - 1) closes each group of its SortType (1
+        /// business type, 2 business organization, 3 operating organization), a total row (TempID
+        /// int.MaxValue) the statement.
+        /// </summary>
+        private static DataTable Statement(DataStore store, Dictionary<string, object> values)
+        {
+            string[] amounts = { "OrderGoodsAmount", "OrderFeeAmount", "OrderDiscountAmount", "OrderTotalAmount", "SalesGoodsAmount", "SalesFeeAmount", "SalesDiscountAmount", "SalesTotalAmount",
+                "EarnestAmount", "DepositReceivedAmount", "AccountReceivableAmount", "VerificationSum", "SettlementTypeSum" };
+            List<string> settlements = Rows(store, "SettlementType").Select(r => "SettlementType" + Cell(r, "SettlementTypeID")).ToList();
+            DataTable answer = new DataTable("DailyAccountStatement");
+            foreach (string column in new[] { "TempID", "BusinessType", "ReverseID", "AccountDetailID", "SettlementType", "AccountDate", "BusinessOrganizationName", "BusinessTypeName", "InvoiceNo", "RelationInvoiceNo",
+                "CustomerCode", "CustomerName", "CustomerTelephone", "CustomerAddress", "SalesManName", "BusinessOrganizationNames", "SalesManNames", "IntermediateCustomer", "IntermediateCustomerName",
+                "ContractNumber", "OperationOrganizationName", "CreateUser", "CheckStatus", "Remarks", "DocumentationClerk", "CheckUserName" }.Concat(amounts).Concat(settlements))
+            {
+                answer.Columns.Add(column, column == "TempID" || column == "BusinessType" || column == "ReverseID" || column == "AccountDetailID" ? typeof(int)
+                    : column == "AccountDate" ? typeof(DateTime) : amounts.Contains(column) || settlements.Contains(column) ? typeof(decimal) : typeof(string));
+            }
+            DateTime? from = RequestValues.DateOf(values.ContainsKey("AccountDateFrom") ? values["AccountDateFrom"] : null);
+            DateTime? to = RequestValues.DateOf(values.ContainsKey("AccountDateTo") ? values["AccountDateTo"] : null);
+            DateTime? madeFrom = RequestValues.DateOf(values.ContainsKey("OperateDateFrom") ? values["OperateDateFrom"] : null);
+            DateTime? madeTo = RequestValues.DateOf(values.ContainsKey("OperateDateTo") ? values["OperateDateTo"] : null);
+            Func<DataRow, DataRow, string, int, Dictionary<string, decimal>, IEnumerable<Tuple<string, decimal>>, DataRow> add = (head, customer, typeName, type, sums, receipts) =>
+            {
+                DateTime day = RequestValues.DateOf(Value(head, "AccountDate")) ?? RequestValues.DateOf(Value(head, "CreateTime")) ?? DateTime.Today;
+                DateTime made = RequestValues.DateOf(Value(head, "CreateTime")) ?? day;
+                if (from != null && day < from.Value.Date || to != null && day > to.Value.Date || madeFrom != null && made < madeFrom.Value.Date || madeTo != null && made > madeTo.Value.Date)
+                {
+                    return null;
+                }
+                DataRow row = answer.NewRow();
+                row["TempID"] = answer.Rows.Count + 1;
+                row["BusinessType"] = type;
+                row["BusinessTypeName"] = typeName;
+                row["AccountDate"] = day;
+                row["InvoiceNo"] = new[] { "SalesNo", "OrderNo", "PayNo", "PrestoreNo" }.Select(c => Cell(head, c)).FirstOrDefault(n => n.Length > 0) ?? string.Empty;
+                row["BusinessOrganizationName"] = Value(head, "OrganizationName");
+                row["OperationOrganizationName"] = Cell(head, "CreateOrganizationName").Length > 0 ? Value(head, "CreateOrganizationName") : Value(head, "OrganizationName");
+                row["SalesManName"] = Value(head, "StaffName");
+                row["CreateUser"] = Value(head, "CreateUser");
+                row["Remarks"] = Value(head, "Remarks");
+                row["CustomerCode"] = customer != null ? Value(customer, "CustomerCode") : Value(head, "CustomerCode");
+                row["CustomerName"] = customer != null ? Value(customer, "CustomerName") : Value(head, "CustomerName");
+                row["CustomerTelephone"] = customer != null ? Value(customer, "Telephone") : Value(head, "Telephone");
+                row["CustomerAddress"] = customer != null ? Value(customer, "Address") : Value(head, "Address");
+                foreach (string column in amounts.Concat(settlements))
+                {
+                    decimal amount;
+                    row[column] = sums.TryGetValue(column, out amount) ? amount : 0m;
+                }
+                foreach (Tuple<string, decimal> receipt in receipts.Where(r => settlements.Contains("SettlementType" + r.Item1)))
+                {
+                    row["SettlementType" + receipt.Item1] = (decimal)row["SettlementType" + receipt.Item1] + receipt.Item2;
+                    row["SettlementTypeSum"] = (decimal)row["SettlementTypeSum"] + receipt.Item2;
+                }
+                bool held = (Wanted(values, "InvoiceNo") == null || Cell(row, "InvoiceNo").Contains(Wanted(values, "InvoiceNo")))
+                    && HoldsTexts(row, values, "CustomerCode", "CustomerName")
+                    && (Wanted(values, "BusinessOrganizationID") == null || Cell(head, "OrganizationID") == Wanted(values, "BusinessOrganizationID"))
+                    && (Wanted(values, "StaffID") == null || Cell(head, "StaffID") == Wanted(values, "StaffID"));
+                if (held)
+                {
+                    answer.Rows.Add(row);
+                }
+                return row;
+            };
+            Func<DataRow, DataRow> customerOf = head => Rows(store, "Customers").FirstOrDefault(c => Cell(head, "CustomerID").Length > 0 ? Cell(c, "CustomerID") == Cell(head, "CustomerID") : Cell(c, "CustomerCode") == Cell(head, "CustomerCode") && Cell(head, "CustomerCode").Length > 0);
+            Func<DataRow, string, decimal> number = (row, column) => Amount(row, column);
+            foreach (DataRow order in Rows(store, "Order").Where(r => Cell(r, "ValueFlag") != "0"))
+            {
+                add(order, customerOf(order), "销售订单", 1, new Dictionary<string, decimal>
+                {
+                    { "OrderGoodsAmount", number(order, "GoodsAmount") }, { "OrderFeeAmount", number(order, "FeeAmount") }, { "OrderDiscountAmount", number(order, "DiscountAmount") },
+                    { "OrderTotalAmount", number(order, "TotalAmount") }, { "EarnestAmount", number(order, "EarnestAmount") }, { "DepositReceivedAmount", number(order, "UseDepositAmount") },
+                }, Rows(store, "Earnest").Where(e => Cell(e, "OrderID") == Cell(order, "OrderID") && Cell(e, "SalesID").Length == 0)
+                    .Select(e => Tuple.Create(Cell(e, "SettlementTypeID").Length > 0 ? Cell(e, "SettlementTypeID") : Cell(e, "SettlementType"), number(e, "EarnestAmount"))));
+            }
+            foreach (DataRow sale in Rows(store, "Sales").Where(r => Cell(r, "ValueFlag") != "0"))
+            {
+                add(sale, customerOf(sale), "销售单", 2, new Dictionary<string, decimal>
+                {
+                    { "SalesGoodsAmount", number(sale, "GoodsAmount") }, { "SalesFeeAmount", number(sale, "FeeAmount") }, { "SalesDiscountAmount", number(sale, "DiscountAmount") },
+                    { "SalesTotalAmount", number(sale, "TotalAmount") }, { "EarnestAmount", number(sale, "EarnestAmount") }, { "DepositReceivedAmount", number(sale, "DepositReceivedAmount") },
+                    { "AccountReceivableAmount", number(sale, "AccountReceivableAmount") },
+                }, Rows(store, "SalesReceivable").Where(r => Cell(r, "SalesID") == Cell(sale, "SalesID")).Select(r => Tuple.Create(Cell(r, "SettlementTypeID"), number(r, "ReceivableSum"))));
+            }
+            foreach (DataRow pay in Rows(store, "ReceivablesPay").Where(r => Cell(r, "ValueFlag") == "1"))
+            {
+                DataRow customer = Cell(pay, "ObjectType") == Customer ? Rows(store, "Customers").FirstOrDefault(c => Cell(c, "CustomerID") == Cell(pay, "ObjectID")) : null;
+                add(pay, customer, "应收还款", 3, new Dictionary<string, decimal> { { "AccountReceivableAmount", -number(pay, "PaySum") }, { "VerificationSum", number(pay, "PaySum") } },
+                    new[] { Tuple.Create(Cell(pay, "SettlementType"), number(pay, "PaySum")) });
+            }
+            foreach (DataRow prestore in Rows(store, "Prestore").Where(r => Cell(r, "ValueFlag") != "0"))
+            {
+                decimal sign = Cell(prestore, "PrestoreType") == "1" ? -1m : 1m;
+                List<DataRow> lines = Rows(store, "PrestoreDetail").Where(l => Cell(l, "PrestoreID") == Cell(prestore, "PrestoreID")).ToList();
+                DataRow customer = Cell(prestore, "ObjectType") == Customer ? Rows(store, "Customers").FirstOrDefault(c => Cell(c, "CustomerID") == Cell(prestore, "Object")) : null;
+                add(prestore, customer, sign < 0m ? "取预存" : "存预存", 4, new Dictionary<string, decimal>(),
+                    (lines.Count > 0 ? lines : new List<DataRow> { prestore }).Select(l => Tuple.Create(Cell(l, "SettlementType"), sign * number(l, "AccountSum"))));
+            }
+            // Grouped by the request's SortType, each group closed by its subtotal, then the total.
+            string sortType = Wanted(values, "SortType");
+            string groupBy = sortType == "1" ? "BusinessTypeName" : sortType == "2" ? "BusinessOrganizationName" : sortType == "3" ? "OperationOrganizationName" : null;
+            List<DataRow> documents = answer.Rows.Cast<DataRow>().OrderBy(r => groupBy == null ? string.Empty : Cell(r, groupBy)).ThenBy(r => (DateTime)r["AccountDate"]).ToList();
+            DataTable sorted = answer.Clone();
+            Action<IEnumerable<DataRow>, int, string> close = (rows, tempID, label) =>
+            {
+                DataRow sum = sorted.NewRow();
+                sum["TempID"] = tempID;
+                sum[groupBy ?? "BusinessOrganizationName"] = label;
+                foreach (string column in amounts.Concat(settlements))
+                {
+                    sum[column] = rows.Sum(r => (decimal)r[column]);
+                }
+                sorted.Rows.Add(sum);
+            };
+            foreach (IGrouping<string, DataRow> group in documents.GroupBy(r => groupBy == null ? string.Empty : Cell(r, groupBy)))
+            {
+                foreach (DataRow row in group)
+                {
+                    sorted.ImportRow(row);
+                }
+                if (groupBy != null)
+                {
+                    close(group, int.MaxValue - 1, "小计");
+                }
+            }
+            close(documents, int.MaxValue, "合计");
+            return sorted;
         }
     }
 }

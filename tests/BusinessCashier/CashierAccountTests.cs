@@ -77,6 +77,28 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
             }
         }
 
+        /// <summary>
+        /// Shows a current account screen, presses its 查询 and answers the rows of its grid.
+        /// </summary>
+        private static DataGridViewRow[] Search(Form screen, string grid)
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                screen.Show();
+                Application.DoEvents();
+                ((ToolStripButton)Field(screen, "tsbtnSearch")).PerformClick();
+                Application.DoEvents();
+                // No message: neither "nothing found" nor a failure.
+                Assert.Empty(watcher.Messages);
+                return OrderManagerSession.Find<DataGridView>(screen, grid).Rows.Cast<DataGridViewRow>().ToArray();
+            }
+        }
+
+        private static decimal[] Cells(DataGridViewRow row, params string[] columns)
+        {
+            return columns.Select(c => Convert.ToDecimal(row.Cells[c].Value)).ToArray();
+        }
+
         private static decimal[] Amounts(Form list, string grid, string column)
         {
             return OrderManagerSession.Find<DataGridView>(list, grid).Rows.Cast<DataGridViewRow>()
@@ -190,7 +212,8 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 // (010xxx, 16xxxx) save with.
                 Assert.True(SystemManageLogic.Instance.SaveSettlementTypeData(new SettlementType { SettlementTypeName = "现金", ValueFlag = 1 }) > 0);
                 int settlementID = 0;
-                Assert.True(FinanceSettlementLogic.Instance.SavePerformanceSettlementData(new PerformanceSettlement { ObjectID = 1, PerformanceType = 2, PerformanceSum = 120m, ValueFlag = 1 }, ref settlementID) > 0);
+                int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
+                Assert.True(FinanceSettlementLogic.Instance.SavePerformanceSettlementData(new PerformanceSettlement { ObjectID = staffID, PerformanceType = 2, PerformanceSum = 200m, ValueFlag = 1 }, ref settlementID) > 0);
 
                 FrmPerformancePay list = FrmPerformancePay.Instance();
                 using (DialogWatcher watcher = new DialogWatcher(f =>
@@ -235,6 +258,11 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                     Assert.Equal(new[] { 120m }, Amounts(list, "dgvPerformancePay", "PayPerformanceSum"));
                 }
                 list.Close();
+
+                // 业绩往来账 (160809): what is still owed to the staff.
+                FrmStaffAccount account = FrmStaffAccount.Instance();
+                Assert.Equal(new[] { 80m }, Cells(Search(account, "dgvStaff").Single(), "AccountPayable"));
+                account.Close();
             }
         }
 
@@ -272,6 +300,96 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 Application.DoEvents();
                 DataGridViewRow supplier = OrderManagerSession.Find<DataGridView>(account, "dgvSupplier").Rows.Cast<DataGridViewRow>().Single();
                 Assert.Equal(new[] { 1000m, 300m, 700m }, new[] { "AccountPayable", "AdvanceMoney", "Balance" }.Select(c => Convert.ToDecimal(supplier.Cells[c].Value)).ToArray());
+                account.Close();
+
+                // 供应商应付款报表 (160813): the payable, of the supplier.
+                Brisalin.LANLEVO.View.ReportManager.FrmSuppliersAccountPayable report = new Brisalin.LANLEVO.View.ReportManager.FrmSuppliersAccountPayable();
+                DataGridViewRow payable = Search(report, "dgvSuppliersAccountPayable").Single();
+                Assert.Equal(new object[] { "默认供应商", 1000m }, new object[] { payable.Cells["ObjectTypeName"].Value, Convert.ToDecimal(payable.Cells["AccountSum"].Value) });
+                report.Close();
+            }
+        }
+
+        [Fact]
+        public void CustomersCurrentAccountAndStatementShowWhatIsOwedCollectedAndDeposited()
+        {
+            using (new OrderManagerSession())
+            {
+                int customerID = SystemManageLogic.Instance.SaveCustomers(new CustomersEntity { CustomerCode = "C001", CustomerName = "王五", ValueFlag = 1 });
+                Action<Form> customer = f =>
+                {
+                    dkCustomerSearchBox box = (dkCustomerSearchBox)(Field(f, "sbxCustomer"));
+                    box.CustomerID = customerID;
+                    box.Text = "C001";
+                };
+                FrmInitialReceivable receivables = FrmInitialReceivable.Instance();
+                Press(receivables, "tsbtnAdd", "FrmAddInitialReceivable", f =>
+                {
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 1;
+                    customer(f);
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "800";
+                });
+                receivables.Close();
+                // 500 of it collected, 200 deposited.
+                FrmReceivablesPay pays = FrmReceivablesPay.Instance();
+                Press(pays, "tsbtnAdd", "FrmAddReceivablesPay", f =>
+                {
+                    DataRow line = ((DataTable)((DataGridView)Field(f, "dgvDetail")).DataSource).Rows[0];
+                    line["Select"] = true;
+                    line["DetailPaySum"] = 500m;
+                });
+                pays.Close();
+                FrmPrestoreManager prestores = FrmPrestoreManager.Instance();
+                Press(prestores, "tsbtnSetPrestore", "FrmSetPrestore", f =>
+                {
+                    customer(f);
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "200";
+                });
+                prestores.Close();
+
+                // The user's organization code, as the login leaves it (the screen opens on it).
+                StaticEntity.UserEntity.OrganizationCode = "001";
+                FrmSalesCustomersAccount account = FrmSalesCustomersAccount.Instance();
+                DataGridViewRow owed = Search(account, "dgvCustomer").Single();
+                Assert.Equal(new[] { 300m, 200m, 100m }, Cells(owed, "AccountReceivable", "DepositReceived", "Balance"));
+                account.Close();
+
+                // 销售交账单 (160801): the repayment and the deposit, closed by the total row.
+                FrmSalesDailyReconciliationStatement statement = FrmSalesDailyReconciliationStatement.Instance();
+                DataGridViewRow[] rows = Search(statement, "dgvStatement");
+                Assert.Equal(new[] { "存预存", "应收还款" }, rows.Where(r => Convert.ToInt32(r.Cells["TempID"].Value) < int.MaxValue - 1).Select(r => Convert.ToString(r.Cells["BusinessTypeName"].Value)).OrderBy(n => n).ToArray());
+                Assert.Equal(-500m, Convert.ToDecimal(rows.Last().Cells["AccountReceivableAmount"].Value));
+                statement.Close();
+            }
+        }
+
+        [Fact]
+        public void IntermediateStaffCurrentAccountShowsItsPayableLessItsPrepaid()
+        {
+            using (new OrderManagerSession())
+            {
+                int customerID = SystemManageLogic.Instance.SaveIntermediateCustomersData(new IntermediateCustomers { CustomerCode = "ZJ01", CustomerName = "王中介", ValueFlag = 1 });
+                Assert.True(SystemManageLogic.Instance.SaveIntermediateStaff(new IntermediateStaff { StaffName = "王中介员工", CustomerID = customerID, ValueFlag = 1 }) > 0);
+                FrmInitialPayable payables = FrmInitialPayable.Instance();
+                Press(payables, "tsbtnAdd", "FrmAddInitialPayable", f =>
+                {
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 2;
+                    Type((SearchBoxBase)Field(f, "sbxIntermediateStaff"), "王中介员工");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "70";
+                });
+                payables.Close();
+                FrmInitialPrepaid prepaids = FrmInitialPrepaid.Instance();
+                Press(prepaids, "tsbtnAdd", "FrmAddInitialPrepaid", f =>
+                {
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 2;
+                    Type((SearchBoxBase)Field(f, "sbxIntermediateStaff"), "王中介员工");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "60";
+                });
+                prepaids.Close();
+
+                FrmIntermediateCustomersCurrentAccount account = FrmIntermediateCustomersCurrentAccount.Instance();
+                DataGridViewRow staff = Search(account, "dgvCustomer").Single(r => Convert.ToString(r.Cells["StaffName"].Value) == "王中介员工");
+                Assert.Equal(new[] { 70m, 60m, 10m }, Cells(staff, "AccountPayable", "AdvanceMoney", "Balance"));
                 account.Close();
             }
         }
