@@ -19,7 +19,13 @@
 //   payables (its initial payables, ObjectType 4, and its finance checks in use, PurchaseCheck), its
 //   prepaids (NonBusinessAccount rows of ObjectType 4, and its initial prepaids) and their balance;
 //   with IsSearchDetail true, the payables and the prepaids of the supplier it names (its SupplierID),
-//   dated in the request's days.
+//   dated in the request's days;
+// - the other current accounts from the same entries (Entries): the customers' (160803,
+//   GetSalesCustomersAccountData), the intermediate customers' and their staff's (160805,
+//   GetIntermediateCustomersAccountData), the staff's performance (160809, GetStaffAccountData), the
+//   suppliers' payables (160813, GetSuppliersAccountPayableReport) and the sales hand-over statement
+//   (160801, GetDailyAccountStatement); the prepaids of 1603 (GetPrepaidData) and a pay's lines
+//   (CetReceivablesPayData with its PayID) are read here too.
 using System;
 using System.Collections.Generic;
 using System.Data;

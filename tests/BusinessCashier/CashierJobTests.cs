@@ -35,7 +35,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         [Fact]
         public void ReceivablesPayIsSavedFoundAndReversed()
         {
-            ReceivablesPayEntity pay = new ReceivablesPayEntity { ObjectType = 2, ObjectID = 1, PaySum = 350m, ValueFlag = 1, ReceivablesPayDetail = Detail("ReceivablesPayDetail") };
+            ReceivablesPayEntity pay = new ReceivablesPayEntity { ObjectType = 1, ObjectID = 1, PaySum = 350m, ValueFlag = 1, ReceivablesPayDetail = Detail("ReceivablesPayDetail") };
             Assert.True(BusinessCashierLogic.Instance.SaveReceivablesPay(pay) > 0);
 
             DataSet found = BusinessCashierLogic.Instance.CetReceivablesPayData(new ReceivablesPayEntity { ObjectID = 1 });
@@ -64,15 +64,15 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         {
             int prestoreID = 0;
             string finacialIDs = string.Empty;
-            NonBusinessAccount prestore = new NonBusinessAccount { ObjectType = 2, Object = 1, AccountSum = 500m, ValueFlag = 1, PrestoreType = "1" };
+            NonBusinessAccount prestore = new NonBusinessAccount { ObjectType = 1, Object = 1, AccountSum = 500m, ValueFlag = 1, PrestoreType = "1" };
             Assert.True(BusinessCashierLogic.Instance.SavePrestoreManagerData(prestore, new List<NonBusinessAccount>(), ref prestoreID, ref finacialIDs) > 0);
-            DataSet prestores = BusinessCashierLogic.Instance.GetPrestoreManager(new NonBusinessAccount { ObjectType = 2 });
+            DataSet prestores = BusinessCashierLogic.Instance.GetPrestoreManager(new NonBusinessAccount { ObjectType = 1 });
             Assert.Equal(500m, Convert.ToDecimal(prestores.Tables[0].Rows.Cast<DataRow>().Single()["AccountSum"]));
 
             int finacialID = 0;
-            NonBusinessAccount prepaid = new NonBusinessAccount { ObjectType = 16, Object = 2, AccountSum = 300m, ValueFlag = 1 };
+            NonBusinessAccount prepaid = new NonBusinessAccount { ObjectType = 4, Object = 2, AccountSum = 300m, ValueFlag = 1 };
             Assert.True(BusinessCashierLogic.Instance.SavePrepaidManagerData(prepaid, ref finacialID) > 0);
-            DataSet prepaids = BusinessCashierLogic.Instance.GetPrepaidData(new NonBusinessAccount { ObjectType = 16 });
+            DataSet prepaids = BusinessCashierLogic.Instance.GetPrepaidData(new NonBusinessAccount { ObjectType = 4 });
             Assert.Equal(300m, Convert.ToDecimal(prepaids.Tables[0].Rows.Cast<DataRow>().Single()["AccountSum"]));
         }
 
