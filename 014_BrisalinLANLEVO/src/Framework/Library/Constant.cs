@@ -1773,7 +1773,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			StatusRejected = 185,
 			StatusToCreate = 186,
 			Usable = 187,
-			WaitPay = 188,
+			// 待收款: the status 4 that the expenditure list (170202) offers and a new expenditure is saved with.
+			WaitPay = 4,
 			保存 = 189,
 			冲红 = 190,
 			悬起 = 191,
