@@ -20,7 +20,8 @@
 //   summary (GetMemberIntegralSummary, 080802; its in/out by operation type,
 //   GetMemberIntegralSummaryDetail Flag 1/2) are summed from the movements; the points report
 //   (GetIntegralReport, 080803) sums each member's movements by operation type, asked with an
-//   IsSearch… flag and a member it lists that member's movements of that type.
+//   IsSearch… flag and a member it lists that member's movements of that type;
+// - the points exchanges are answered by IntegralExchanges.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -58,6 +59,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
             Dictionary<string, object> card = Values(inputs);
+            if (IntegralExchanges.Answer(store, name, card, inputs, result))
+            {
+                return true;
+            }
             switch (name.Name)
             {
                 case "SaveAdjuisIntegral":
@@ -85,7 +90,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     result.Answer.Add(AuditList(store, card, Int(card, "type")));
                     return true;
                 case "SaveCustomersAudit":
-                    result.Affected = Audit(store, inputs.Select(i => i.Value).OfType<DataTable>().FirstOrDefault());
+                    DataTable audit = inputs.Select(i => i.Value).OfType<DataTable>().FirstOrDefault();
+                    result.Affected = audit != null && audit.Columns.Contains("Type") && audit.Rows.Count > 0 && Convert.ToInt32(audit.Rows[0]["Type"], CultureInfo.InvariantCulture) == (int)Constant.CustomersAuditType.IntegralExchange
+                        ? IntegralExchanges.Audit(store, audit) : Audit(store, audit);
                     return true;
                 case "SaveIntegralTransfer":
                     result.Affected = Transfer(store, Text(card, "accountMonth"), Int(card, "carryoverType"));
@@ -168,18 +175,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return values;
         }
 
-        private static int Int(IDictionary<string, object> values, string name)
+        internal static int Int(IDictionary<string, object> values, string name)
         {
             object value;
             return values.TryGetValue(name, out value) && value != null && !RequestValues.IsDefault(value) ? Convert.ToInt32(value, CultureInfo.InvariantCulture) : 0;
         }
 
-        private static decimal Dec(object value)
+        internal static decimal Dec(object value)
         {
             return value == null || value == DBNull.Value || Convert.ToString(value, CultureInfo.InvariantCulture).Length == 0 ? 0m : Convert.ToDecimal(value, CultureInfo.InvariantCulture);
         }
 
-        private static string Text(IDictionary<string, object> values, string name)
+        internal static string Text(IDictionary<string, object> values, string name)
         {
             object value;
             return values.TryGetValue(name, out value) && value != null ? Convert.ToString(value, CultureInfo.InvariantCulture).Trim() : string.Empty;
@@ -215,7 +222,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 "Remarks", typeof(string), "CreateTime", typeof(DateTime));
         }
 
-        private static DataRow Member(DataStore store, int memberID)
+        internal static DataRow Member(DataStore store, int memberID)
         {
             DataTable members = store.Find("MemberCard");
             return members == null || memberID == 0 ? null : members.Rows.Cast<DataRow>()
@@ -351,7 +358,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// The values of a list the request ticks (object[]; each arrives as the nodes of its element),
         /// null when it ticks none.
         /// </summary>
-        private static HashSet<string> Ticked(IDictionary<string, object> values, string name)
+        internal static HashSet<string> Ticked(IDictionary<string, object> values, string name)
         {
             object list;
             if (!values.TryGetValue(name, out list) || !(list is object[]) || ((object[])list).Length == 0)
@@ -807,6 +814,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
             }
             Names.Fill(store, answer);
+        }
+
+        /// <summary>
+        /// Takes points from a member for a document (an exchange checked): its points less, and a
+        /// movement out of that operation type naming the document.
+        /// </summary>
+        internal static void Use(DataStore store, DataRow member, int operation, decimal points, string remarks, object sourceID, string sourceNo)
+        {
+            DataTable moves = Movements(store);
+            member["Integral"] = Dec(member["Integral"]) - points;
+            Move(moves, member, operation, -points, remarks, sourceID);
+            moves.Rows[moves.Rows.Count - 1]["SourceNo"] = sourceNo;
+            store.Save(moves);
+            store.Save(member.Table);
         }
 
         /// <summary>

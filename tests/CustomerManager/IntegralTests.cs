@@ -16,8 +16,9 @@ using static Brisalin.LANLEVO.Tests.OrderManager.OrderManagerSession;
 namespace Brisalin.LANLEVO.Tests.CustomerManager
 {
     /// <summary>
-    /// Integral behind the login: an exchange slip saved as FrmAddEditExchang saves it, listed
-    /// and sent for approval in FrmExchang; a member's points reset in FrmIntegralReset.
+    /// Integral behind the login: an exchange slip entered in FrmAddEditExchang, sent for approval
+    /// in FrmExchang, audited (FrmExchangeAudit) and checked (FrmExchangeCheck); a member's points
+    /// reset in FrmIntegralReset.
     /// </summary>
     [Collection("WebServiceManager")]
     public class IntegralTests : IDisposable
@@ -63,39 +64,96 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
         }
 
         [Fact]
-        public void ExchangeIsListedAndSentForApprovalAndPointsAreReset()
+        public void AnExchangeOfTwoLinesIsSavedAuditedAndCheckedAndTakesItsPoints()
         {
-            // As FrmAddEditExchang.GetExchangeInfo builds a new slip (2 x 50 points), in the status
-            // the server gives a new one.
-            DataTable detail = Table("IntegralExchangeDetail", new[] { "MaterialCode", "ExchangeQuantity", "Integral" }, new object[] { "M001", 2m, 50m });
-            IntegralExchange exchange = new IntegralExchange { ExchangeNo = "DH0001", MemberID = 5, OrganizationID = 1, SalerID = 1, Status = (int)Constant.InvoiceStatus.REINQUIRY, detailTable = detail };
             string remark = string.Empty;
-            int exchangeID = CustomerManagerLogic.Instance.SaveExchangeData(exchange, ref remark);
-            // Member 5's card, as FrmAddEditCard issues it.
+            // Member 5's card with 300 points, as FrmAddEditCard issues it; the salesman as 010204 saves him.
             CustomerManagerLogic.Instance.SaveMemberICCard(new MemberCard { IsAddCard = true, MemberID = 5, MemberTypeID = 1, CustomerName = "张三", CardNumber = "VIP0005", Integral = 300m }, ref remark);
+            int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
 
-            using (DialogWatcher watcher = new DialogWatcher())
+            using (DialogWatcher watcher = new DialogWatcher(form => form is FrmAddEditExchang && form.Visible && Find<dkDataGridView>(form, "dgvExchangeDetail").DataSource != null && Enter((FrmAddEditExchang)form, staffID)
+                || form is FrmCustomerAudit && form.Visible && Pass((FrmCustomerAudit)form)))
             {
                 FrmExchang exchangeScreen = Open(FrmExchang.Instance());
+                Call(exchangeScreen, "tsbtnAdd_Click", null, EventArgs.Empty);
                 Call(exchangeScreen, "btnSearch_Click", null, EventArgs.Empty);
-                DataGridView slips = Find<dkDataGridView>(exchangeScreen, "dgvExchange");
-                string listed = Convert.ToString(slips.Rows[0].Cells["ExchangeNo"].Value);
+                DataTable slips = (DataTable)Find<dkDataGridView>(exchangeScreen, "dgvExchange").DataSource;
+                Assert.Equal(130m, Convert.ToDecimal(slips.Rows[0]["IntegralTotal"]));
                 Call(exchangeScreen, "tsbtnToApproval_Click", null, EventArgs.Empty);
+                exchangeScreen.Close();
 
+                FrmExchangeAudit auditScreen = Open(FrmExchangeAudit.Instance());
+                Call(auditScreen, "btnSearch_Click", null, EventArgs.Empty);
+                ((DataTable)Find<dkDataGridView>(auditScreen, "dgvExchange").DataSource).Rows[0]["Sel"] = true;
+                Call(auditScreen, "tsbtnAudit_Click", null, EventArgs.Empty);
+                auditScreen.Close();
+                FrmExchangeCheck checkScreen = Open(FrmExchangeCheck.Instance());
+                Call(checkScreen, "btnSearch_Click", null, EventArgs.Empty);
+                ((DataTable)Find<dkDataGridView>(checkScreen, "dgvExchange").DataSource).Rows[0]["Sel"] = true;
+                Call(checkScreen, "tsbtnAudit_Click", null, EventArgs.Empty);
+                checkScreen.Close();
+
+                Assert.Equal(new[] { "积分兑换保存成功！", "确定要对积分兑换单进行送审批操作吗？", "积分兑换单送审批成功！", "单据审批保存成功！", "没有找到符合条件的数据！", "单据审核保存成功！", "没有找到符合条件的数据！" }, watcher.Messages);
+                DataRow member = CustomerManagerLogic.Instance.GetMemberInfo(new MemberCard { MemberID = 5 }).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(170m, Convert.ToDecimal(member["Integral"]));
+            }
+        }
+
+        /// <summary>
+        /// Fills the new slip as a user does: its member, salesman and department, two lines typed in
+        /// the lines grid (2 x 50 and 1 x 30 points); saves and closes it.
+        /// </summary>
+        private static bool Enter(FrmAddEditExchang dialog, int staffID)
+        {
+            dialog.BeginInvoke((Action)(() =>
+            {
+                Find<dkMemberInfoSearchBox>(dialog, "dkMemberInfo").MemberID = 5;
+                Find<dkStaffSearchBox>(dialog, "sbxStaff").StaffID = staffID;
+                Find<dkOrganizationSearchBox>(dialog, "sbxOrganization").OrganizationID = 1;
+                DataTable lines = (DataTable)Find<dkDataGridView>(dialog, "dgvExchangeDetail").DataSource;
+                lines.Rows.Add(lines.NewRow().ItemArray.Select((v, i) => Line(lines.Columns[i].ColumnName, "LP001", 2m, 50m)).ToArray());
+                lines.Rows.Add(lines.NewRow().ItemArray.Select((v, i) => Line(lines.Columns[i].ColumnName, "LP002", 1m, 30m)).ToArray());
+                Call(dialog, "btnSave_Click", null, EventArgs.Empty);
+                dialog.Close();
+            }));
+            return true;
+        }
+
+        private static object Line(string column, string code, decimal quantity, decimal points)
+        {
+            return column == "MaterialCode" ? code : column == "ExchangeQuantity" ? (object)quantity : column == "Integral" ? (object)points : DBNull.Value;
+        }
+
+        private static bool Pass(FrmCustomerAudit dialog)
+        {
+            dialog.BeginInvoke((Action)(() =>
+            {
+                Find<TextBox>(dialog, "txtSuggestion").Text = "同意";
+                Find<RadioButton>(dialog, "rbtnAuditResultPass").Checked = true;
+                Call(dialog, "btnSave_Click", null, EventArgs.Empty);
+            }));
+            return true;
+        }
+
+        [Fact]
+        public void ATickedMemberIsResetAsARequestWaitingForItsAudit()
+        {
+            // Member 5's card, as FrmAddEditCard issues it.
+            string remark = string.Empty;
+            CustomerManagerLogic.Instance.SaveMemberICCard(new MemberCard { IsAddCard = true, MemberID = 5, MemberTypeID = 1, CustomerName = "张三", CardNumber = "VIP0005", Integral = 300m }, ref remark);
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
                 FrmIntegralReset resetScreen = Open(FrmIntegralReset.Instance());
                 Call(resetScreen, "btnSearch_Click", null, EventArgs.Empty);
                 DataGridView members = Find<dkDataGridView>(resetScreen, "dgvCard");
                 members.Rows[0].Cells["Sel"].Value = true;
                 Call(resetScreen, "tsbtnAdd_Click", null, EventArgs.Empty);
+                resetScreen.Close();
 
-                Assert.True(exchangeID > 0);
-                Assert.Equal("DH0001", listed);
-                Assert.Equal(new[] { "确定要对积分兑换单进行送审批操作吗？", "积分兑换单送审批成功！", "积分清零保存成功！" }, watcher.Messages);
+                Assert.Equal(new[] { "积分清零保存成功！" }, watcher.Messages);
                 // The reset waits for its audit (080702) as a request of the member.
                 DataRow reset = _session.StoredTable("MemberAdjust").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { "5", "0" }, new[] { Convert.ToString(reset["MemberID"]), Convert.ToDecimal(reset["Integral"]).ToString("0") });
-                exchangeScreen.Close();
-                resetScreen.Close();
             }
         }
 
