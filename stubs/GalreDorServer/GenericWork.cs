@@ -149,7 +149,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             result.Kind = kind;
             lock (_store.SyncRoot)
             {
-                if (Members.Answer(_store, name, inputs, result))
+                if (Members.Answer(_store, name, inputs, result) || CustomerReports.Answer(_store, name, inputs, result))
                 {
                     return result;
                 }

@@ -100,6 +100,10 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
                 DataGridView toCheck = Find<dkDataGridView>(checkScreen, "dgvCustomersFiling");
                 Select(toCheck, toCheck.Rows.Cast<DataGridViewRow>().First(r => "李四".Equals(r.Cells["CustomerName"].Value)).Index);
                 Call(checkScreen, "tsbtnCheck_Click", null, EventArgs.Empty);
+                // Listed again, 李四 reads checked: it can be unchecked, not checked again.
+                Select(toCheck, toCheck.Rows.Cast<DataGridViewRow>().First(r => "李四".Equals(r.Cells["CustomerName"].Value)).Index);
+                ToolStrip checkBar = Find<ToolStrip>(checkScreen, "tsrOperate");
+                bool[] checkAndUncheck = { checkBar.Items["tsbtnCheck"].Enabled, checkBar.Items["tsbtnCancelCheck"].Enabled };
 
                 Assert.Equal(new[] { "张三", "李四" }, filings.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["CustomerName"].Value));
                 Assert.Equal("电话回访", followed.Rows[0].Cells["FollowRemarks"].Value);
@@ -107,6 +111,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
                 Assert.Equal(li.ToString(), Convert.ToString(checkedRow["FilingID"]));
                 Assert.True(Convert.ToBoolean(checkedRow["CheckStatus"]));
                 Assert.Contains("客户报备核对成功！", watcher.Messages);
+                Assert.Equal(new[] { false, true }, checkAndUncheck);
             }
         }
 

@@ -70,8 +70,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
                 Assert.True(Convert.ToInt32(filed["FilingID"]) > 0);
                 CustomersFiling filings = new CustomersFiling { IsSearchCustomersFiling = true };
                 Assert.Equal(new object[] { "王五" }, CustomerManagerLogic.Instance.GetCustomersFilingByCondition(filings).Tables[0].Rows.Cast<DataRow>().Select(r => r["CustomerName"]));
-                Assert.Equal(1, reported.Rows.Count);
-                Assert.Equal("王五", reported.Rows[0].Cells["CustomerName"].Value);
+                // 进店顾客分析 counts the visit of its channel (none set up) and that it was filed.
+                Assert.Equal(new[] { "|1|1", "合计|1|1" }, reported.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["渠道"].Value + "|" + r.Cells["进店人数"].Value + "|" + r.Cells["转报备人数"].Value));
                 flowScreen.Close();
                 report.Close();
             }
