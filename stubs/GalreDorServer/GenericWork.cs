@@ -149,7 +149,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             result.Kind = kind;
             lock (_store.SyncRoot)
             {
-                if (Members.Answer(_store, name, inputs, result) || CustomerReports.Answer(_store, name, inputs, result))
+                if (Members.Answer(_store, name, inputs, result) || CustomerReports.Answer(_store, name, inputs, result) || ServiceReceipts.Answer(_store, name, inputs, result))
                 {
                     return result;
                 }
@@ -1304,6 +1304,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // Enter and delivery lines move the stock (see Stock).
                 Stock.Keep(_store, table);
                 Members.Keep(_store, table);
+                ServiceReceipts.Keep(_store, table);
                 _store.Save(table);
             }
         }

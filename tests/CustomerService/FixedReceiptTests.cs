@@ -145,6 +145,9 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 // A receipt of the arrangement, not yet audited, is recorded.
                 DataRow recorded = _session.StoredTable("FixedReceipt").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "1", "2", "" }, new object[] { recorded["ArrangementID"].ToString(), recorded["AuditStatus"].ToString(), recorded["Status"].ToString() });
+                // The arrangement is receipted (no longer offered to receipt), its pre-sale too.
+                Assert.Equal(((int)Constant.InvoiceStatus.RECEIPT).ToString(), _session.StoredTable("FixedArrangement").Rows.Cast<DataRow>().Single()["Status"].ToString());
+                Assert.Equal("1", _session.StoredTable("Fixed").Rows.Cast<DataRow>().Single()["ReceiptFlag"].ToString());
                 // The arrangement's service staff are its own, not the staff list.
                 Assert.Equal("李四", _session.StoredTable("FixedArrangementStaff").Rows.Cast<DataRow>().Single()["StaffName"]);
                 Assert.Equal(0, _session.StoredTable("Staff").Rows.Count);

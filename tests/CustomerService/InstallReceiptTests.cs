@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
@@ -106,6 +107,11 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(new[] { arranged["ArrangementID"].ToString(), "已安装" }, new[] { stored["ArrangementID"].ToString(), stored["Remarks"].ToString() });
                 DataRow line = _session.StoredTable("InstallReceiptDetail").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { "11", "12" }, new[] { line["SalesDetailID"].ToString(), Convert.ToDecimal(line["ReceiptQuantity"]).ToString("0") });
+                // The receipt moves what it receipts on: the line finished, the installation
+                // receipted (no longer to be arranged), the arrangement closed.
+                Assert.Equal("12", Convert.ToDecimal(_session.StoredTable("InstallDetailDT").Rows.Cast<DataRow>().Single()["FinishQuantity"]).ToString("0"));
+                Assert.Equal("1", _session.StoredTable("Installation").Rows.Cast<DataRow>().Single()["ReceiptFlag"].ToString());
+                Assert.Equal(((int)Constant.InvoiceStatus.Close).ToString(), _session.StoredTable("InstallArrange").Rows.Cast<DataRow>().Single()["Status"].ToString());
             }
         }
     }

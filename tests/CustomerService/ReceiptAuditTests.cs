@@ -21,8 +21,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         public ReceiptAuditTests()
         {
             _session = new CustomerServiceSession(
-                Table("FixedReceipt", new[] { "ReceiptID", "ReceiptNo", "ArrangementID", "AuditResult", "Suggestion" },
-                    new object[] { 4, "HZ0004", 7, 0, null }, new object[] { 5, "HZ0005", 7, 0, null }, new object[] { 6, "HZ0006", 8, 0, null }));
+                Table("FixedReceipt", new[] { "ReceiptID", "ReceiptNo", "ArrangementID", "AuditStatus", "AuditResult", "Suggestion" },
+                    new object[] { 4, "HZ0004", 7, 2, 0, null }, new object[] { 5, "HZ0005", 7, 2, 0, null }, new object[] { 6, "HZ0006", 8, 2, 0, null }));
         }
 
         public void Dispose()
@@ -52,8 +52,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 
                 Assert.Equal(new[] { "定制品售前回执审核保存成功！" }, watcher.Messages);
                 DataTable stored = _session.StoredTable("FixedReceipt");
-                Assert.Equal(new object[] { "1:资料齐全", "1:资料齐全", "0:" },
-                    stored.Rows.Cast<DataRow>().OrderBy(r => r["ReceiptNo"]).Select(r => r["AuditResult"] + ":" + r["Suggestion"]).ToArray());
+                Assert.Equal(new object[] { "1:资料齐全:1", "1:资料齐全:1", "0::2" },
+                    stored.Rows.Cast<DataRow>().OrderBy(r => r["ReceiptNo"]).Select(r => r["AuditResult"] + ":" + r["Suggestion"] + ":" + r["AuditStatus"]).ToArray());
             }
         }
 

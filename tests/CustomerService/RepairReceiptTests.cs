@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
@@ -122,6 +123,11 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(arranged["ArrangementID"].ToString(), _session.StoredTable("RepairReceipt").Rows.Cast<DataRow>().Single()["ArrangementID"].ToString());
                 DataRow line = _session.StoredTable("RepairReceiptGoods").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { "A-100", "2" }, new[] { line["Code"].ToString(), Convert.ToDecimal(line["ReceiptQuantity"]).ToString("0") });
+                // The receipt moves what it receipts on: the goods line finished, the repair
+                // receipted, the arrangement carried out.
+                Assert.Equal("2", Convert.ToDecimal(_session.StoredTable("RepairDetail").Rows.Cast<DataRow>().Single()["FinishQuantity"]).ToString("0"));
+                Assert.True(Convert.ToBoolean(_session.StoredTable("Repair").Rows.Cast<DataRow>().Single()["ReceiptFlag"]));
+                Assert.Equal(((int)Constant.InvoiceStatus.Implementation).ToString(), _session.StoredTable("RepairArrangement").Rows.Cast<DataRow>().Single()["Status"].ToString());
             }
         }
     }

@@ -1,0 +1,199 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// What a customer service receipt does to what it receipts (客服管理 07), as the screens that list
+// them read it. After a save, of the receipt's rows saved new:
+// - its goods lines (InstallReceiptDetail, RepairReceiptGoods) add their ReceiptQuantity to the
+//   FinishQuantity of the installation's or repair's line they receipt (InstallDetailDT, RepairDetail);
+// - its installations or repairs (InstallReceiptInstallation, RepairReceiptRepair) receipted as
+//   finished (ReceiptType 1; 3 推迟安装 and 0 再次安排 leave them to be arranged again) get ReceiptFlag
+//   1, on themselves and on their arrangement's lines;
+// - the receipt (InstallReceipt, RepairReceipt) moves its arrangement on: an installation
+//   arrangement is closed (Close), a repair arrangement carried out (Implementation);
+// - a fixed (定制品) receipt of an arrangement (FixedReceipt) moves it to 回执 (RECEIPT), and each of
+//   its pre-sales receipted finished (PreSaleArrangementDetail.ReceiptStatus 1) gets ReceiptFlag 1.
+// An audit of fixed receipts (AuditReceipt: ReceiptID, AuditResult, Suggestion) gives each its
+// AuditStatus (1 通过, 0 未通过); revoking it (RevokeAuditReceipt) puts it back to 2 (未审核) without
+// its result.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using Brisalin.LANLEVO.Framework.Library;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// Moves the documents a receipt receipts.
+    /// </summary>
+    public static class ServiceReceipts
+    {
+        private const int NotAudited = 2;
+
+        /// <summary>
+        /// Answers the audit of fixed receipts and its revoking; false for any other operation.
+        /// </summary>
+        public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            if (name.Name != "AuditReceipt" && name.Name != "RevokeAuditReceipt")
+            {
+                return false;
+            }
+            DataTable audit = inputs.Select(i => i.Value).OfType<DataTable>().FirstOrDefault();
+            DataTable receipts = store.Find("FixedReceipt");
+            if (audit == null || receipts == null || !audit.Columns.Contains("ReceiptID"))
+            {
+                return false;
+            }
+            bool revoke = name.Name == "RevokeAuditReceipt";
+            foreach (DataRow line in audit.Rows)
+            {
+                DataRow receipt = Row(receipts, "ReceiptID", line["ReceiptID"]);
+                if (receipt == null)
+                {
+                    continue;
+                }
+                RequestValues.SetCell(receipt, receipts.Columns["AuditStatus"], revoke ? NotAudited : Convert.ToInt32(line["AuditResult"], CultureInfo.InvariantCulture));
+                foreach (string column in new[] { "AuditResult", "Suggestion" }.Where(c => receipts.Columns.Contains(c)))
+                {
+                    receipt[column] = revoke || !audit.Columns.Contains(column) ? DBNull.Value : line[column];
+                }
+                result.Affected++;
+            }
+            store.Save(receipts);
+            return true;
+        }
+
+        /// <summary>
+        /// After a save (called before the table's changes are accepted): moves what the receipt rows
+        /// saved new receipt; any other table is left alone.
+        /// </summary>
+        public static void Keep(DataStore store, DataTable saved)
+        {
+            List<DataRow> added = saved.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added).ToList();
+            if (added.Count == 0)
+            {
+                return;
+            }
+            switch (saved.TableName)
+            {
+                case "InstallReceiptDetail":
+                    Finish(store, added, "InstallDetailDT", "InstallationDetailID", "InstallationID");
+                    break;
+                case "RepairReceiptGoods":
+                    Finish(store, added, "RepairDetail", "RepairDetailID", "RepairID");
+                    break;
+                case "InstallReceiptInstallation":
+                    Receipted(store, added, "Installation", "InstallationID", "InstallArrangeDetail", 1);
+                    break;
+                case "RepairReceiptRepair":
+                    Receipted(store, added, "Repair", "RepairID", "RepairArrangementDetail", 1);
+                    break;
+                case "InstallReceipt":
+                    Arrangement(store, added, "InstallArrange", (int)Constant.InvoiceStatus.Close);
+                    break;
+                case "RepairReceipt":
+                    Arrangement(store, added, "RepairArrangement", (int)Constant.InvoiceStatus.Implementation);
+                    break;
+                case "FixedReceipt":
+                    Arrangement(store, added, "FixedArrangement", (int)Constant.InvoiceStatus.RECEIPT);
+                    FixedReceipted(store, added);
+                    break;
+            }
+        }
+
+        private static DataRow Row(DataTable table, string key, object value)
+        {
+            return table == null || !table.Columns.Contains(key) || value == null || value == DBNull.Value ? null : table.Rows.Cast<DataRow>()
+                .FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key]) == RequestValues.Normalize(value));
+        }
+
+        /// <summary>
+        /// The receipted quantity of each line added to the finished quantity of the source line it
+        /// names by its key (or by its document and sale line).
+        /// </summary>
+        private static void Finish(DataStore store, List<DataRow> lines, string sourceName, string key, string documentKey)
+        {
+            DataTable sources = store.Find(sourceName);
+            if (sources == null || !sources.Columns.Contains("FinishQuantity") || !lines[0].Table.Columns.Contains("ReceiptQuantity"))
+            {
+                return;
+            }
+            foreach (DataRow line in lines)
+            {
+                DataRow source = line.Table.Columns.Contains(key) ? Row(sources, key, line[key]) : null;
+                if (source == null && line.Table.Columns.Contains(documentKey) && line.Table.Columns.Contains("SalesDetailID") && sources.Columns.Contains("SalesDetailID"))
+                {
+                    source = sources.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
+                        && RequestValues.Normalize(r[documentKey]) == RequestValues.Normalize(line[documentKey]) && RequestValues.Normalize(r["SalesDetailID"]) == RequestValues.Normalize(line["SalesDetailID"]));
+                }
+                if (source != null)
+                {
+                    source["FinishQuantity"] = Members.Dec(source["FinishQuantity"]) + Members.Dec(line["ReceiptQuantity"]);
+                }
+            }
+            store.Save(sources);
+        }
+
+        /// <summary>
+        /// The documents receipted finished (ReceiptType done) get ReceiptFlag 1, on themselves and
+        /// on the lines of the arrangements that hold them.
+        /// </summary>
+        private static void Receipted(DataStore store, List<DataRow> rows, string documentName, string key, string arrangementLines, int done)
+        {
+            DataTable documents = store.Find(documentName);
+            DataTable arranged = store.Find(arrangementLines);
+            foreach (DataRow row in rows.Where(r => !r.Table.Columns.Contains("ReceiptType") || RequestValues.Normalize(r["ReceiptType"]) == RequestValues.Normalize(done)))
+            {
+                foreach (DataRow target in new[] { Row(documents, key, row[key]) }.Concat(arranged == null || !arranged.Columns.Contains(key) ? Enumerable.Empty<DataRow>()
+                    : arranged.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key]) == RequestValues.Normalize(row[key]))).Where(t => t != null))
+                {
+                    if (!target.Table.Columns.Contains("ReceiptFlag"))
+                    {
+                        target.Table.Columns.Add("ReceiptFlag", typeof(int));
+                    }
+                    RequestValues.SetCell(target, target.Table.Columns["ReceiptFlag"], 1);
+                }
+            }
+            if (documents != null)
+            {
+                store.Save(documents);
+            }
+            if (arranged != null)
+            {
+                store.Save(arranged);
+            }
+        }
+
+        /// <summary>
+        /// The arrangements the receipts name move to the status of a receipted one.
+        /// </summary>
+        private static void Arrangement(DataStore store, List<DataRow> receipts, string arrangementName, int status)
+        {
+            DataTable arrangements = store.Find(arrangementName);
+            if (arrangements == null || !arrangements.Columns.Contains("Status") || !receipts[0].Table.Columns.Contains("ArrangementID"))
+            {
+                return;
+            }
+            foreach (DataRow arrangement in receipts.Select(r => Row(arrangements, "ArrangementID", r["ArrangementID"])).Where(a => a != null))
+            {
+                RequestValues.SetCell(arrangement, arrangements.Columns["Status"], status);
+            }
+            store.Save(arrangements);
+        }
+
+        /// <summary>
+        /// The pre-sales of a receipted fixed arrangement that its lines hold receipted finished get ReceiptFlag 1.
+        /// </summary>
+        private static void FixedReceipted(DataStore store, List<DataRow> receipts)
+        {
+            DataTable lines = store.Find("PreSaleArrangementDetail");
+            if (lines == null || !lines.Columns.Contains("ReceiptStatus") || !lines.Columns.Contains("FixedID"))
+            {
+                return;
+            }
+            List<DataRow> finished = receipts.SelectMany(r => lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted
+                && RequestValues.Normalize(l["ArrangementID"]) == RequestValues.Normalize(r["ArrangementID"]) && RequestValues.Normalize(l["ReceiptStatus"]) == "1")).ToList();
+            Receipted(store, finished.Select(l => l).ToList(), "Fixed", "FixedID", "PreSaleArrangementDetail", 1);
+        }
+    }
+}
