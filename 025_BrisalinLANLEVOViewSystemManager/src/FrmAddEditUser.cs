@@ -429,11 +429,33 @@ namespace Brisalin.LANLEVO.View.SystemManager
             user.Remarks = txtRemarks.Text.Trim();
             user.ValueFlag = chkValueFlag.Checked ? 1 : 0;
             user.CanPCLogin = true;
+            if (!IsEdit)
+            {
+                user.Password = Encryption.GetMD5String(DefaultPassword());
+            }
             if (StaticEntity.UserEntity != null)
             {
                 user.AccountID = StaticEntity.UserEntity.AccountID;
             }
             return user;
+        }
+
+        /// <summary>
+        /// 默认密码：系统参数 SS_CMN_03 的值（没有时为 Constant.STAFF_PASSWORD_DEFAULT），与重置密码相同
+        /// </summary>
+        /// <returns>明文的默认密码</returns>
+        private static string DefaultPassword()
+        {
+            DataSet ds = CacheManager.GetCacheData(new CacheKey[] { CacheKey.TB_PF_SYSTEMSETTING });
+            if (ds != null && ds.Tables.Contains(CacheKey.TB_PF_SYSTEMSETTING.ToString()))
+            {
+                DataRow[] rows = ds.Tables[CacheKey.TB_PF_SYSTEMSETTING.ToString()].Select("SettingType = 'SS_CMN_03'");
+                if (rows.Length > 0)
+                {
+                    return Convert.ToString(rows[0]["SettingValues"]);
+                }
+            }
+            return Constant.STAFF_PASSWORD_DEFAULT;
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 int accountID = NextId(accounts, "AccountID");
                 string accountCode = NextCode(accounts);
                 AddRow(accounts, "AccountID", accountID, "AccountCode", accountCode, "AccountName", accountName,
-                    "Telephone", telephone, "ValueFlag", 1, "CreateTime", now);
+                    "Telephone", telephone, "ValueFlag", 1, "CreateTime", now, "DefaultPassword", Encryption.GetMD5String(RegisteredUserPassword));
 
                 DataTable organizations = _store.GetOrCreate("Organization");
                 int organizationID = NextId(organizations, "OrganizationID");

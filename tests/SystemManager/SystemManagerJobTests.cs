@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
@@ -116,6 +117,23 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new[] { "li" }, listed.Rows.Cast<DataRow>().Select(r => (string)r["UserCode"]));
             Assert.Contains(string.Format(Messages.MESSAGE_I001, "用户", "解锁"), _watcher.Messages);
             Assert.Equal("1", Convert.ToString(_session.StoredTable("User").Select("UserID = " + userID)[0]["ValueFlag"]));
+            // Unlocked, he signs in with the account's default password (the right login ends at the licence check, 21).
+            Assert.Equal(21, ValriLinLogic.Instance.DoLogin("100001", "li", Encryption.GetMD5String("123456")));
+        }
+
+        [Fact]
+        public void AUserAddedOnTheUserDialogSignsInWithTheDefaultPassword()
+        {
+            FrmAddEditUser dialog = Show(new FrmAddEditUser(Constant.EditStatus.NEW));
+            ((TextBox)typeof(FrmAddEditUser).GetField("txtUserCode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = "wang";
+            ((TextBox)typeof(FrmAddEditUser).GetField("txtUserName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = "王五";
+            Find<dkOrganizationSearchBox>(dialog, "sbxOrganization").OrganizationID = 1;
+            Find<ComboBox>(dialog, "cboRole").SelectedIndex = 0;
+            Call(dialog, "btnSave_Click", null, EventArgs.Empty);
+            dialog.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "用户", "保存") }, _watcher.Messages);
+            Assert.Equal(21, ValriLinLogic.Instance.DoLogin("100001", "wang", Encryption.GetMD5String("123456")));
         }
 
         [Fact]
