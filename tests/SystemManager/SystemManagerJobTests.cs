@@ -164,6 +164,26 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void SuppliersAddedOnTheSupplierScreenTakeTheirOwnPlacesInItsTree()
+        {
+            // Two beside the seed's 默认供应商 (001001), one under it, as 新建 and 新建子供应商 open the dialog.
+            foreach (string[] added in new[] { new[] { "001", "GYS002", "华东陶瓷" }, new[] { "001", "GYS003", "佛山建材" }, new[] { "001001", "GYS004", "默认供应商分号" } })
+            {
+                FrmAddEditSuppliers dialog = Show(new FrmAddEditSuppliers(Constant.EditStatus.NEW, Constant.INT_IS_NULL, added[0], added[0] != "001"));
+                ((TextBox)typeof(FrmAddEditSuppliers).GetField("txtSupplierCode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = added[1];
+                ((TextBox)typeof(FrmAddEditSuppliers).GetField("txtSupplierName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = added[2];
+                Call(dialog, "btnSave_Click", null, EventArgs.Empty);
+                dialog.Close();
+            }
+            FrmSuppliers screen = Show(FrmSuppliers.Instance());
+            TreeNode root = Find<TreeView>(screen, "tvwSuppliers").Nodes[0];
+            string[] tree = root.Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).Select(n => n.Name + " " + n.Text).ToArray();
+            screen.Close();
+
+            Assert.Equal(new[] { "001001 默认供应商", "001001001 默认供应商分号", "001002 华东陶瓷", "001003 佛山建材" }, tree);
+        }
+
+        [Fact]
         public void ATruckIsAddedOnTheTruckScreen()
         {
             FrmAddEditTruck screen = Show(new FrmAddEditTruck(Constant.EditStatus.AddIn));
