@@ -89,13 +89,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         chkValueFlag.Checked = Convert.ToBoolean(drTNInfo["ValueFlag"]);
                         sbxSupplier.SuppliersID = Convert.ToInt32(drTNInfo["SupplierID"].ToString());
                         sbxSupplier.Text = drTNInfo["SupplierName"].ToString();
-                        dtpStartDate.Text = drTNInfo["StartDate"].ToString();
+                        // The dates go in as values: Mono's DateTimePicker reads Text by its own format only.
+                        dtpStartDate.Value = Convert.ToDateTime(drTNInfo["StartDate"]);
                         // An empty EndDate in the row means the policy is open-ended, so the check
                         // box is left unchecked and the picker stays disabled.
                         if (!string.IsNullOrEmpty(drTNInfo["EndDate"].ToString()))
                         {
                             chkEndDate.Checked = true;
-                            dtpEndDate.Text = drTNInfo["EndDate"].ToString();
+                            dtpEndDate.Value = Convert.ToDateTime(drTNInfo["EndDate"]);
                         }
                         txtRemarks.Text = drTNInfo["Remarks"].ToString();
                     }

@@ -138,6 +138,9 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             TacticsSession.Click(header, "btnSave");
             int tacticID = header.ProcurementPriceIDList.Single();
             header.Close();
+            FrmAddEditProcurementPrice edit = Open(new FrmAddEditProcurementPrice(Constant.EditStatus.EDIT, tacticID));
+            string named = TacticsSession.Control<TextBox>(edit, "txtTacticsName").Text;
+            edit.Close();
 
             // The lines as the detail dialog's generate gives them for the goods chosen (the
             // stand-in cannot make them), prices typed in; then its save.
@@ -155,6 +158,7 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
 
             Assert.Equal(new[] { "采购价策略保存成功！", "采购基价策略明细保存成功！" }, _session.Messages);
             Assert.Equal(1, Convert.ToInt32(tactic["SupplierID"]));
+            Assert.Equal("圣象采购价", named);
             Assert.Equal(new[] { 25.5m, 39m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["ProcurementPrice"])));
             Assert.All(listed.Rows.Cast<DataRow>(), r => Assert.Equal(tacticID, Convert.ToInt32(r["ProcurementPriceID"])));
         }
