@@ -235,6 +235,38 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
         }
 
         [Fact]
+        public void EachIntegralStrategyListsOnlyItsOwnRules()
+        {
+            // A 会员抵现 rule (020602) and a 会员促销 policy (020604) saved on the shipped seed ...
+            FrmAddEditMembersIntegral integral = Open(new FrmAddEditMembersIntegral());
+            TacticsSession.Control<TextBox>(integral, "txtName").Text = "百元一分";
+            TacticsSession.Control<ComboBoxEx>(integral, "cbLevel").SelectedValue = 1;
+            TacticsSession.Control<TextBox>(integral, "txtSalesAmount").Text = "100";
+            TacticsSession.Control<TextBox>(integral, "txtIntegral").Text = "1";
+            TacticsSession.Click(integral, "btnSave");
+            integral.Close();
+            FrmAddEditMembersPromotion promotion = Open(new FrmAddEditMembersPromotion());
+            TacticsSession.Control<TextBox>(promotion, "txtName").Text = "店庆促销";
+            TacticsSession.Control<ComboBoxEx>(promotion, "cbLevel").SelectedValue = 2;
+            TacticsSession.Click(promotion, "btnSave");
+            promotion.Close();
+
+            // ... are listed by none of the other strategies (020601, 020603, 020605).
+            int[] listed = new Form[] { FrmIntegralUpgrade.Instance(), FrmIntegralToPay.Instance(), FrmIntegralExchange.Instance() }.Select(screen =>
+            {
+                Open(screen);
+                TacticsSession.Click(screen, "btnSearch");
+                int rows = screen.Controls.Find("dgvIntegralToPay", true).Concat(screen.Controls.Find("dgvIntegralExchange", true)).Concat(screen.Controls.Find("dgvIntegral", true))
+                    .OfType<DataGridView>().Single().Rows.Count;
+                screen.Close();
+                return rows;
+            }).ToArray();
+
+            Assert.Equal(new[] { "积分策略保存成功！", "会员促销策略保存成功！" }, _session.Messages.Take(2));
+            Assert.Equal(new[] { 0, 0, 0 }, listed);
+        }
+
+        [Fact]
         public void AuditedToPayRuleKeepsItsFormerPointsAsOriginal()
         {
             _session.Seed(TacticsSession.Table("IntegralToPay",
