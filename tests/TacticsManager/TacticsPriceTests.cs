@@ -128,6 +128,30 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
         }
 
         [Fact]
+        public void AStandardPriceChangedOnItsEditScreenIsSaved()
+        {
+            // A goods code (010307) and a grade (010304) of the shipped seed's lists, its price made by 生成 and saved.
+            GoodsBaseDataLogic.Instance.SaveGradeData(TacticsSession.Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32", new object[] { 0, "优等品", 1 }));
+            GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "SX-001", GoodsName = "强化地板", BrandID = 1, ValueFlag = 1 });
+            FrmAddStandardPrice add = Open(new FrmAddStandardPrice());
+            TacticsSession.Control<TextBox>(add, "txtPrice").Text = "120";
+            TacticsSession.Click(add, "btnCreate");
+            TacticsSession.Click(add, "btnSave");
+            add.Close();
+
+            FrmEditStandardPrice edit = Open(new FrmEditStandardPrice());
+            TacticsSession.Click(edit, "btnSearch");
+            ((DataTable)TacticsSession.Control<DataGridView>(edit, "dgvStandardPrice").DataSource).Rows[0]["StandardPrice"] = 135m;
+            TacticsSession.Click(edit, "btnSave");
+            edit.Close();
+
+            DataTable saved = TacticsManageLogic.Instance.GetStandardPriceByCondition(new StandardPriceEntity()).Tables[0];
+
+            Assert.Equal(new[] { "商品基准标价保存成功！", "编辑商品基准价保存成功！" }, _session.Messages);
+            Assert.Equal(new[] { 135m }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["StandardPrice"])));
+        }
+
+        [Fact]
         public void ProcurementPriceOfASupplierIsSavedWithItsLines()
         {
             FrmAddEditProcurementPrice header = Open(new FrmAddEditProcurementPrice(Constant.EditStatus.AddNew));
