@@ -1176,7 +1176,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Where(c => c.Values.Count == 1).ToList();
             List<object> entities = inputs.Select(i => i.Value).SelectMany(EntitiesOf).ToList();
 
-            if (entities.Count > 0 && FinanceCheck.Save(_store, name, entities, result))
+            if (entities.Count > 0 && (FinanceCheck.Save(_store, name, entities, result) || Tactics.BindChannels(_store, name, entities, result)))
             {
                 return;
             }

@@ -1,6 +1,7 @@
 ﻿using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
@@ -140,13 +141,48 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             generated.Rows[1]["ChannelPrice"] = 32m;
             TacticsSession.Click(dialog, "btnSave");
             dialog.Close();
+            // SX-002's price changed on 编辑渠道标价策略明细.
+            FrmEditChannelPriceDetail edit = Open(new FrmEditChannelPriceDetail(id));
+            TacticsSession.Click(edit, "btnSearch");
+            DataTable editing = (DataTable)TacticsSession.Control<DataGridView>(edit, "dgvChannelDetailPrice").DataSource;
+            editing.Select("Code = 'SX-002'")[0]["ChannelPrice"] = 35m;
+            typeof(FrmEditChannelPriceDetail).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edit, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            edit.Close();
             FrmChannelPriceDetail screen = Open(new FrmChannelPriceDetail(id, "华东渠道价"));
             TacticsSession.Click(screen, "btnSearch");
             DataTable listed = (DataTable)TacticsSession.Control<DataGridView>(screen, "dgvChannelDetailPrice").DataSource;
             screen.Close();
 
-            Assert.Equal(new[] { "渠道标价策略保存成功！", "渠道标价策略明细保存成功！" }, _session.Messages);
-            Assert.Equal(new[] { "SX-001 30 27", "SX-002 0 32" }, listed.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["StandardPrice"]).ToString("0") + " " + Convert.ToDecimal(r["ChannelPrice"]).ToString("0")));
+            Assert.Equal(new[] { "渠道标价策略保存成功！", "渠道标价策略明细保存成功！", "渠道标价策略明细保存成功！" }, _session.Messages);
+            Assert.Equal(new[] { "SX-001 30 27", "SX-002 0 35" }, listed.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["StandardPrice"]).ToString("0") + " " + Convert.ToDecimal(r["ChannelPrice"]).ToString("0")));
+            Assert.Equal(new[] { "华东渠道价" }, TacticsManageLogic.Instance.GetChannelPriceByCondition(new ChannelPrice()).Tables[0].Rows.Cast<DataRow>().Select(r => r["ChannelPriceName"]));
+        }
+
+        [Fact]
+        public void ChannelsBoundToAChannelPriceAreTickedWhenItsBindingOpensAgain()
+        {
+            // Two channels saved as 010605 saves them, and a channel price.
+            SystemManageLogic.Instance.SaveChannelData(TacticsSession.Table("Channel", "ChannelID:Int32,ChannelName,ValueFlag:Int32", new object[] { 0, "零售", 1 }, new object[] { 0, "工程", 1 }));
+            FrmAddEditChannelPrice header = Open(new FrmAddEditChannelPrice());
+            TacticsSession.Control<TextBox>(header, "txtName").Text = "零售渠道价";
+            TacticsSession.Click(header, "btnSave");
+            int id = header.ChannelPriceIDList.Single();
+            header.Close();
+
+            // 绑定渠道 of FrmChannelPrice: 零售 ticked and confirmed, then the dialog opened again.
+            Func<S_CMN_061> binding = () => Open(new S_CMN_061 { _ChannelPriceID = id, _DataSource = SystemManageLogic.Instance.GetChannelData((byte)Constant.ChannelBelongDeptTypeID.All).Tables[0] });
+            S_CMN_061 dialog = binding();
+            DataTable offered = ((DataView)TacticsSession.Control<DataGridView>(dialog, "dgvList").DataSource).Table;
+            offered.Select("ChannelName = '零售'")[0][S_CMN_061.SelectColumnName] = 1;
+            TacticsSession.Click(dialog, "btnOK");
+            dialog.Close();
+            S_CMN_061 again = binding();
+            DataTable ticked = ((DataView)TacticsSession.Control<DataGridView>(again, "dgvList").DataSource).Table;
+            again.Close();
+
+            Assert.Equal(new[] { "零售=1", "工程=0" }, ticked.Rows.Cast<DataRow>().Select(r => r["ChannelName"] + "=" + r[S_CMN_061.SelectColumnName]));
+            Assert.Equal(new[] { "零售渠道价" }, TacticsManageLogic.Instance.GetChannelPriceByCondition(new ChannelPrice()).Tables[0].Rows.Cast<DataRow>().Select(r => r["ChannelPriceName"]));
         }
 
         [Fact]
