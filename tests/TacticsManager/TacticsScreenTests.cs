@@ -378,7 +378,9 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
 
             Assert.Equal(new[] { "参数设置保存成功！" }, _session.Messages);
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
-            Assert.Equal("45", listed.Rows.Cast<DataRow>().Single(r => "SS_ORD_04".Equals(r["SettingType"]))["SettingValues"]);
+            // The list shows the value as SettingValuesName.
+            DataRow setting = listed.Rows.Cast<DataRow>().Single(r => "SS_ORD_04".Equals(r["SettingType"]));
+            Assert.Equal(new object[] { "45", "45" }, new[] { setting["SettingValues"], setting["SettingValuesName"] });
         }
     }
 }
