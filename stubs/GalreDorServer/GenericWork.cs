@@ -176,6 +176,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 WithDisabledRows(name, inputs, conditions);
                 WithLockedRows(name, conditions);
+                Suppliers.UnderLevelCode(_store, conditions);
                 // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
                 conditions.AddRange(RequestValues.Ranges(inputs));
                 if (resultType == typeof(bool))
@@ -1306,7 +1307,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             List<object> entities = inputs.Select(i => i.Value).SelectMany(EntitiesOf).ToList();
 
             CurrentAccounts.Prepare(_store, name, entities);
-            if (entities.Count > 0 && FinanceCheck.Save(_store, name, entities, result))
+            if (entities.Count > 0 && (FinanceCheck.Save(_store, name, entities, result) || Tactics.BindChannels(_store, name, entities, result)))
             {
                 return;
             }

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
@@ -116,6 +117,23 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new[] { "li" }, listed.Rows.Cast<DataRow>().Select(r => (string)r["UserCode"]));
             Assert.Contains(string.Format(Messages.MESSAGE_I001, "用户", "解锁"), _watcher.Messages);
             Assert.Equal("1", Convert.ToString(_session.StoredTable("User").Select("UserID = " + userID)[0]["ValueFlag"]));
+            // Unlocked, he signs in with the account's default password (the right login ends at the licence check, 21).
+            Assert.Equal(21, ValriLinLogic.Instance.DoLogin("100001", "li", Encryption.GetMD5String("123456")));
+        }
+
+        [Fact]
+        public void AUserAddedOnTheUserDialogSignsInWithTheDefaultPassword()
+        {
+            FrmAddEditUser dialog = Show(new FrmAddEditUser(Constant.EditStatus.NEW));
+            ((TextBox)typeof(FrmAddEditUser).GetField("txtUserCode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = "wang";
+            ((TextBox)typeof(FrmAddEditUser).GetField("txtUserName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = "王五";
+            Find<dkOrganizationSearchBox>(dialog, "sbxOrganization").OrganizationID = 1;
+            Find<ComboBox>(dialog, "cboRole").SelectedIndex = 0;
+            Call(dialog, "btnSave_Click", null, EventArgs.Empty);
+            dialog.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "用户", "保存") }, _watcher.Messages);
+            Assert.Equal(21, ValriLinLogic.Instance.DoLogin("100001", "wang", Encryption.GetMD5String("123456")));
         }
 
         [Fact]
@@ -143,6 +161,26 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Contains(string.Format(Messages.MESSAGE_I001, "数据字典", "保存"), _watcher.Messages);
             Assert.Equal(new[] { "厢式货车", "平板货车", "冷藏车" }, listed);
             Assert.Equal(new[] { "厢式货车", "平板货车", "冷藏车" }, offered.Rows.Cast<DataRow>().Select(r => (string)r["DictionaryValue"]));
+        }
+
+        [Fact]
+        public void SuppliersAddedOnTheSupplierScreenTakeTheirOwnPlacesInItsTree()
+        {
+            // Two beside the seed's 默认供应商 (001001), one under it, as 新建 and 新建子供应商 open the dialog.
+            foreach (string[] added in new[] { new[] { "001", "GYS002", "华东陶瓷" }, new[] { "001", "GYS003", "佛山建材" }, new[] { "001001", "GYS004", "默认供应商分号" } })
+            {
+                FrmAddEditSuppliers dialog = Show(new FrmAddEditSuppliers(Constant.EditStatus.NEW, Constant.INT_IS_NULL, added[0], added[0] != "001"));
+                ((TextBox)typeof(FrmAddEditSuppliers).GetField("txtSupplierCode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = added[1];
+                ((TextBox)typeof(FrmAddEditSuppliers).GetField("txtSupplierName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = added[2];
+                Call(dialog, "btnSave_Click", null, EventArgs.Empty);
+                dialog.Close();
+            }
+            FrmSuppliers screen = Show(FrmSuppliers.Instance());
+            TreeNode root = Find<TreeView>(screen, "tvwSuppliers").Nodes[0];
+            string[] tree = root.Nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(n.Nodes.Cast<TreeNode>())).Select(n => n.Name + " " + n.Text).ToArray();
+            screen.Close();
+
+            Assert.Equal(new[] { "001001 默认供应商", "001001001 默认供应商分号", "001002 华东陶瓷", "001003 佛山建材" }, tree);
         }
 
         [Fact]

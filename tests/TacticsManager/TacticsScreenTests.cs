@@ -1,6 +1,7 @@
 ﻿using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
@@ -140,13 +141,48 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             generated.Rows[1]["ChannelPrice"] = 32m;
             TacticsSession.Click(dialog, "btnSave");
             dialog.Close();
+            // SX-002's price changed on 编辑渠道标价策略明细.
+            FrmEditChannelPriceDetail edit = Open(new FrmEditChannelPriceDetail(id));
+            TacticsSession.Click(edit, "btnSearch");
+            DataTable editing = (DataTable)TacticsSession.Control<DataGridView>(edit, "dgvChannelDetailPrice").DataSource;
+            editing.Select("Code = 'SX-002'")[0]["ChannelPrice"] = 35m;
+            typeof(FrmEditChannelPriceDetail).GetMethod("btnSave_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(edit, new object[] { null, EventArgs.Empty });
+            Application.DoEvents();
+            edit.Close();
             FrmChannelPriceDetail screen = Open(new FrmChannelPriceDetail(id, "华东渠道价"));
             TacticsSession.Click(screen, "btnSearch");
             DataTable listed = (DataTable)TacticsSession.Control<DataGridView>(screen, "dgvChannelDetailPrice").DataSource;
             screen.Close();
 
-            Assert.Equal(new[] { "渠道标价策略保存成功！", "渠道标价策略明细保存成功！" }, _session.Messages);
-            Assert.Equal(new[] { "SX-001 30 27", "SX-002 0 32" }, listed.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["StandardPrice"]).ToString("0") + " " + Convert.ToDecimal(r["ChannelPrice"]).ToString("0")));
+            Assert.Equal(new[] { "渠道标价策略保存成功！", "渠道标价策略明细保存成功！", "渠道标价策略明细保存成功！" }, _session.Messages);
+            Assert.Equal(new[] { "SX-001 30 27", "SX-002 0 35" }, listed.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["StandardPrice"]).ToString("0") + " " + Convert.ToDecimal(r["ChannelPrice"]).ToString("0")));
+            Assert.Equal(new[] { "华东渠道价" }, TacticsManageLogic.Instance.GetChannelPriceByCondition(new ChannelPrice()).Tables[0].Rows.Cast<DataRow>().Select(r => r["ChannelPriceName"]));
+        }
+
+        [Fact]
+        public void ChannelsBoundToAChannelPriceAreTickedWhenItsBindingOpensAgain()
+        {
+            // Two channels saved as 010605 saves them, and a channel price.
+            SystemManageLogic.Instance.SaveChannelData(TacticsSession.Table("Channel", "ChannelID:Int32,ChannelName,ValueFlag:Int32", new object[] { 0, "零售", 1 }, new object[] { 0, "工程", 1 }));
+            FrmAddEditChannelPrice header = Open(new FrmAddEditChannelPrice());
+            TacticsSession.Control<TextBox>(header, "txtName").Text = "零售渠道价";
+            TacticsSession.Click(header, "btnSave");
+            int id = header.ChannelPriceIDList.Single();
+            header.Close();
+
+            // 绑定渠道 of FrmChannelPrice: 零售 ticked and confirmed, then the dialog opened again.
+            Func<S_CMN_061> binding = () => Open(new S_CMN_061 { _ChannelPriceID = id, _DataSource = SystemManageLogic.Instance.GetChannelData((byte)Constant.ChannelBelongDeptTypeID.All).Tables[0] });
+            S_CMN_061 dialog = binding();
+            DataTable offered = ((DataView)TacticsSession.Control<DataGridView>(dialog, "dgvList").DataSource).Table;
+            offered.Select("ChannelName = '零售'")[0][S_CMN_061.SelectColumnName] = 1;
+            TacticsSession.Click(dialog, "btnOK");
+            dialog.Close();
+            S_CMN_061 again = binding();
+            DataTable ticked = ((DataView)TacticsSession.Control<DataGridView>(again, "dgvList").DataSource).Table;
+            again.Close();
+
+            Assert.Equal(new[] { "零售=1", "工程=0" }, ticked.Rows.Cast<DataRow>().Select(r => r["ChannelName"] + "=" + r[S_CMN_061.SelectColumnName]));
+            Assert.Equal(new[] { "零售渠道价" }, TacticsManageLogic.Instance.GetChannelPriceByCondition(new ChannelPrice()).Tables[0].Rows.Cast<DataRow>().Select(r => r["ChannelPriceName"]));
         }
 
         [Fact]
@@ -235,6 +271,38 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
         }
 
         [Fact]
+        public void EachIntegralStrategyListsOnlyItsOwnRules()
+        {
+            // A 会员抵现 rule (020602) and a 会员促销 policy (020604) saved on the shipped seed ...
+            FrmAddEditMembersIntegral integral = Open(new FrmAddEditMembersIntegral());
+            TacticsSession.Control<TextBox>(integral, "txtName").Text = "百元一分";
+            TacticsSession.Control<ComboBoxEx>(integral, "cbLevel").SelectedValue = 1;
+            TacticsSession.Control<TextBox>(integral, "txtSalesAmount").Text = "100";
+            TacticsSession.Control<TextBox>(integral, "txtIntegral").Text = "1";
+            TacticsSession.Click(integral, "btnSave");
+            integral.Close();
+            FrmAddEditMembersPromotion promotion = Open(new FrmAddEditMembersPromotion());
+            TacticsSession.Control<TextBox>(promotion, "txtName").Text = "店庆促销";
+            TacticsSession.Control<ComboBoxEx>(promotion, "cbLevel").SelectedValue = 2;
+            TacticsSession.Click(promotion, "btnSave");
+            promotion.Close();
+
+            // ... are listed by none of the other strategies (020601, 020603, 020605).
+            int[] listed = new Form[] { FrmIntegralUpgrade.Instance(), FrmIntegralToPay.Instance(), FrmIntegralExchange.Instance() }.Select(screen =>
+            {
+                Open(screen);
+                TacticsSession.Click(screen, "btnSearch");
+                int rows = screen.Controls.Find("dgvIntegralToPay", true).Concat(screen.Controls.Find("dgvIntegralExchange", true)).Concat(screen.Controls.Find("dgvIntegral", true))
+                    .OfType<DataGridView>().Single().Rows.Count;
+                screen.Close();
+                return rows;
+            }).ToArray();
+
+            Assert.Equal(new[] { "积分策略保存成功！", "会员促销策略保存成功！" }, _session.Messages.Take(2));
+            Assert.Equal(new[] { 0, 0, 0 }, listed);
+        }
+
+        [Fact]
         public void AuditedToPayRuleKeepsItsFormerPointsAsOriginal()
         {
             _session.Seed(TacticsSession.Table("IntegralToPay",
@@ -310,7 +378,9 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
 
             Assert.Equal(new[] { "参数设置保存成功！" }, _session.Messages);
             Assert.Equal(DialogResult.OK, dialog.DialogResult);
-            Assert.Equal("45", listed.Rows.Cast<DataRow>().Single(r => "SS_ORD_04".Equals(r["SettingType"]))["SettingValues"]);
+            // The list shows the value as SettingValuesName.
+            DataRow setting = listed.Rows.Cast<DataRow>().Single(r => "SS_ORD_04".Equals(r["SettingType"]));
+            Assert.Equal(new object[] { "45", "45" }, new[] { setting["SettingValues"], setting["SettingValuesName"] });
         }
     }
 }
