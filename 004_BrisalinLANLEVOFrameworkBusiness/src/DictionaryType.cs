@@ -51,8 +51,13 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         public const string CTS004 = "CTS004";
 
         /// <summary>
+        /// 破损原因（库存报损）
+        /// </summary>
+        public const string STO002 = "STO002";
+
+        /// <summary>
         /// 画面读取的字典类别：新账套还没有值时也可在数据字典中录入
         /// </summary>
-        public static readonly string[] All = { LTC001, SAL001, SAL002, SAL003, SAL004, SAL005, SAL006, SAL007, CTS004 };
+        public static readonly string[] All = { LTC001, SAL001, SAL002, SAL003, SAL004, SAL005, SAL006, SAL007, CTS004, STO002 };
     }
 }

@@ -39,10 +39,19 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             FrmAddEditBreakage screen = new FrmAddEditBreakage(Constant.EditStatus.AddNew);
             screen.Show();
             Application.DoEvents();
-            DataTable lines = OrderManagerSession.Table("BreakageDetail",
-                new[] { "CodeID", "Code", "InventoryID", "WarehouseID", "BalanceQuantity", "BreakageQuantity", "BreakageReason", "StaffName", "ResponsiblePerson", "CirculateType", "DecimalPlaces" },
-                new object[] { 11, "SX-001", 7, 1, 20, breakageQuantity, reason, "张三", 2, (byte)2, (byte)0 });
-            OrderManagerSession.Find<DataGridView>(screen, "dgvBreakageDetail").DataSource = lines;
+            // The line in the lines the dialog reads for a new breakage (GetBreakageDetailData), bound
+            // with it (Mono's grid does not show a first row added to an empty bound table).
+            DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvBreakageDetail");
+            DataTable lines = ((DataTable)grid.DataSource).Clone();
+            string[] columns = { "CodeID", "Code", "InventoryID", "WarehouseID", "BalanceQuantity", "BreakageQuantity", "BreakageReason", "StaffName", "ResponsiblePerson", "CirculateType", "DecimalPlaces" };
+            object[] values = { 11, "SX-001", 7, 1, 20, breakageQuantity, reason, "张三", 2, (byte)2, (byte)0 };
+            DataRow line = lines.NewRow();
+            for (int i = 0; i < columns.Length; i++)
+            {
+                line[columns[i]] = values[i] ?? DBNull.Value;
+            }
+            lines.Rows.Add(line);
+            grid.DataSource = lines;
             Application.DoEvents();
             return screen;
         }
@@ -64,6 +73,19 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { Convert.ToInt32(breakage["BreakageID"]) }, saved);
                 DataRow line = Assert.Single(session.StoredTable("BreakageDetailDataTable").Rows.Cast<DataRow>());
                 Assert.Equal(3, Convert.ToInt32(line["BreakageQuantity"]));
+
+                // Found again in the list (its statuses 待审批, 已处理) with its line.
+                FrmBreakage list = new FrmBreakage();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                string[] listed = OrderManagerSession.Find<DataGridView>(list, "dgvBreakage").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["BreakageNo"].Value)).ToArray();
+                string[] codes = OrderManagerSession.Find<DataGridView>(list, "dgvBreakageDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["Code"].Value)).ToArray();
+                list.Close();
+                Assert.Equal(new[] { Convert.ToString(breakage["BreakageNo"]) }, listed);
+                Assert.Equal(new[] { "SX-001" }, codes);
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库存破损", "保存") }, watcher.Messages);
             }
         }
 
