@@ -870,7 +870,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 if (balanceQuantity < breakageQuantity)
                                 {
                                     MessageBox.Show(string.Format(Messages.MESSAGE_W013, "破损数量", "可售量"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                    dgvBreakageDetail.CurrentRow.Cells[gColName].Value = null; 
+                                    dgvBreakageDetail.CurrentRow.Cells[gColName].Value = DBNull.Value; 
                                     return false;
                                 }
                             }

@@ -885,7 +885,7 @@ namespace Brisalin.LANLEVO.View.Inventory {
                                 if ((balanceQuantity + inventoryOperatQuantity) < exchangeQuantity) {
                                     //这里只是单纯的提交exchangeQuantity没有验证根据包装、箱片做乘法
                                     MessageBox.Show(string.Format(Messages.MESSAGE_W013, "调整数量", "可售量"), Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                                    dgvExchangeWarehouseDetail.CurrentRow.Cells[currentColumnName].Value = null;
+                                    dgvExchangeWarehouseDetail.CurrentRow.Cells[currentColumnName].Value = DBNull.Value;
                                     return false;
                                 }
                             }

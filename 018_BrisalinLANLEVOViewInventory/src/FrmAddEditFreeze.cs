@@ -1025,7 +1025,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                     MessageBox.Show(string.Format(Messages.MESSAGE_W013, "冻结量", "可售量"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     // The offending quantity is cleared, so the user has to enter
                                     // it again.
-                                    dgvInventoryFreeze.Rows[dgvIndex].Cells[colName].Value = null;
+                                    dgvInventoryFreeze.Rows[dgvIndex].Cells[colName].Value = DBNull.Value;
                                     return false;
                                 }
                                 // Zero and negative quantities are rejected, even though box and
@@ -1033,7 +1033,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 if (freezeQuantity <= 0)
                                 {
                                     MessageBox.Show(string.Format(Messages.MESSAGE_W015, "冻结量", "0"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                    dgvInventoryFreeze.Rows[dgvIndex].Cells[colName].Value = null;
+                                    dgvInventoryFreeze.Rows[dgvIndex].Cells[colName].Value = DBNull.Value;
                                     return false;
                                 }
                             }

@@ -1187,7 +1187,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                                    MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                    // The failing quantity is cleared, so the user must enter it
                                    // again.
-                                   dgvPackageDetail.Rows[i].Cells[currentColumn].Value = null;
+                                   dgvPackageDetail.Rows[i].Cells[currentColumn].Value = DBNull.Value;
                                    return false;
                                }
                            }

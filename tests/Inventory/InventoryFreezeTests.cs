@@ -67,6 +67,50 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void FreezeOfNoQuantityIsRefusedAndItsQuantityCleared()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                DataRow inStock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.New);
+                screen.Show();
+                Application.DoEvents();
+                // A line of 0 in the lines the dialog reads, bound with it (Mono's grid does not show
+                // a first row added to an empty bound table).
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvInventoryFreeze");
+                DataTable lines = ((DataTable)grid.DataSource).Clone();
+                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "BalanceQuantity");
+                line["OnlyCode"] = "SX-001";
+                lines.Rows.Add(line);
+                grid.DataSource = lines;
+                Application.DoEvents();
+                // The quantity typed: 0.
+                grid.CurrentCell = grid.Rows[0].Cells["FreezeQuantitys"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = "0";
+                grid.EndEdit();
+                dkCustomerSearchBox customer = OrderManagerSession.Find<dkCustomerSearchBox>(screen, "sbxCustomer");
+                customer.CustomerID = 3;
+                customer.CustomerCode = "C003";
+                customer.CustomerName = "张三";
+                dkStaffSearchBox salesman = OrderManagerSession.Find<dkStaffSearchBox>(screen, "sbxSalesman");
+                salesman.StaffID = 1;
+                salesman.Text = "李四";
+                Application.DoEvents();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                object quantity = lines.Rows[0]["FreezeQuantity"];
+                screen.Close();
+
+                // Refused with its message (no error on clearing the quantity), nothing saved.
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存"), string.Format(Messages.MESSAGE_W015, "冻结量", "0") }, watcher.Messages);
+                Assert.Equal(DBNull.Value, quantity);
+                Assert.Empty(session.StoredTable("Freeze").Rows);
+            }
+        }
+
+        [Fact]
         public void FreezeIsSavedForItsCustomerAndHoldsBackSellableStock()
         {
             using (OrderManagerSession session = new OrderManagerSession())
