@@ -4,7 +4,7 @@
 // the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) lower it,
 // by what a save changed in them (a new line counts whole, a changed one its difference, a
 // removed one is given back), so a document saved again with the same lines leaves the stock as it
-// was; the lines of a freeze or an unfreeze lower or raise the sellable quantity only, the lines
+// was; the lines of a freeze or an unfreeze move quantity between sellable and frozen, the lines
 // of an exchange ("ExchangeQuantity" beside "NewWarehouseID"…) move it from one stock row to
 // another. The stock is the store's "Inventory" table (what the goods pickers, GetInventoryData, and
 // the timely inventory report, GetInventoryTimely, read): one row per goods (CodeID), grade
@@ -107,10 +107,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The lines of a freeze (FreezeDetailDataTable: FreezeQuantity) lower the sellable quantity
-        /// (BalanceQuantity) of the stock rows they name, those of an unfreeze (UnFreezeDetail:
+        /// (BalanceQuantity) of the stock rows they name and raise their frozen quantity (FreezeQuantity),
+        /// those of an unfreeze (UnFreezeDetail:
         /// UnFreezeQuantity, which takes the quantity the screen released, OKUnFreezeQuantity, where
-        /// the lines carry it) raise it again, by what the save changed in them; the quantity in
-        /// stock stays. False when the table holds no such lines.
+        /// the lines carry it) do the other way round, by what the save changed in them; the quantity
+        /// in stock stays. False when the table holds no such lines.
         /// </summary>
         private static bool Hold(DataStore store, DataTable lines)
         {
@@ -135,6 +136,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 if (row != null)
                 {
                     RequestValues.SetCell(row, stock.Columns["BalanceQuantity"], Number(row["BalanceQuantity"]) + hold.Value * (now - before));
+                    RequestValues.SetCell(row, stock.Columns["FreezeQuantity"], Number(row["FreezeQuantity"]) - hold.Value * (now - before));
                 }
             }
             if (stock != null)
