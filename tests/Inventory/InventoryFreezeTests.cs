@@ -137,6 +137,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             using (OrderManagerSession session = new OrderManagerSession())
             {
                 FrmUnFreeze list = new FrmUnFreeze();
+                object searched = null;
                 using (DialogWatcher watcher = new DialogWatcher(f =>
                 {
                     // Once loaded: the unfreeze dialog's lines are bound at the end of its Load.
@@ -152,6 +153,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                             // The freeze found, its line ticked and taken.
                             OrderManagerSession.Find<Button>(f, "btnSearch").PerformClick();
                             Application.DoEvents();
+                            searched = OrderManagerSession.Find<DataGridView>(f, "dgvFreeze").Rows[0].Cells["FreezeNo"].Value;
                             foreach (DataRow frozen in ((DataTable)OrderManagerSession.Find<DataGridView>(f, "dgvFreezeDetail").DataSource).Rows)
                             {
                                 frozen["Sel"] = 1;
@@ -180,6 +182,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                     list.Close();
 
                     Assert.Equal(string.Format(Messages.MESSAGE_I001, "库存解冻", "保存"), watcher.Messages.Last());
+                    // The freeze search listed the freeze (its head, not its lines).
+                    Assert.Equal(session.StoredTable("Freeze").Rows[0]["FreezeNo"], searched);
                     Assert.Equal(1, listed);
                     Assert.Equal(new[] { 4m }, detail.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["UnFreezeQuantity"])));
                     // 20 in stock, 6 frozen, 4 of them released: 18 sellable.
