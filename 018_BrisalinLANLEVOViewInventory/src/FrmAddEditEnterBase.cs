@@ -407,7 +407,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         }
 
         /// <summary>
-        /// 画面的输入做成入库单：明细金额为数量乘单价，货物金额与入库金额为明细金额之和
+        /// 画面的输入做成入库单（明细带商品编码、名称、规格）：明细金额为数量乘单价，货物金额与入库金额为明细金额之和
         /// </summary>
         /// <returns>入库单</returns>
         private Enter GetEnterEntity()
@@ -422,6 +422,9 @@ namespace Brisalin.LANLEVO.View.Inventory
 
             DataTable detail = new DataTable("EnterDetailData");
             detail.Columns.Add("CodeID", typeof(int));
+            detail.Columns.Add("Code", typeof(string));
+            detail.Columns.Add("GoodsName", typeof(string));
+            detail.Columns.Add("Specification", typeof(string));
             detail.Columns.Add("WarehouseID", typeof(int));
             detail.Columns.Add("EnterQuantity", typeof(decimal));
             detail.Columns.Add("EnterPrice", typeof(decimal));
@@ -434,7 +437,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 decimal price = Convert.ToDecimal(row["EnterPrice"]);
                 decimal sum = quantity * price;
                 row["EnterSum"] = sum;
-                detail.Rows.Add(Convert.ToInt32(row["CodeID"]), Convert.ToInt32(row["WarehouseID"]), quantity, price, sum, Convert.ToString(row["Remarks"]));
+                detail.Rows.Add(Convert.ToInt32(row["CodeID"]), row["Code"], row["GoodsName"], row["Specification"], Convert.ToInt32(row["WarehouseID"]), quantity, price, sum, Convert.ToString(row["Remarks"]));
                 total += sum;
             }
             enter.EnterDetailData = detail;
