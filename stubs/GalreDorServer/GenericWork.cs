@@ -1101,7 +1101,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             List<Tuple<string, Type, object>> members = RequestValues.Members(request).ToList();
             object goodsRequest = members.Select(m => m.Item3).FirstOrDefault(v => v != null && RequestValues.IsEntity(v) && RequestValues.EntityName(v.GetType()) == "GoodsCode");
             List<Condition> goodsConditions = RequestValues.Conditions(new[] { new KeyValuePair<string, object>("goods", goodsRequest ?? request) })
-                .Where(c => goods.Columns.Contains(c.Column) && !c.Column.EndsWith("Flag", StringComparison.Ordinal)).ToList();
+                .Where(c => goods.Columns.Contains(c.Column) && !c.Column.EndsWith("Flag", StringComparison.Ordinal) && c.Column != "GradeID").ToList();
             List<DataRow> codes = goods.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) != "0"
                 && RequestValues.Matches(r, goodsConditions.Where(c => r[c.Column] != DBNull.Value))).ToList();
             if (codes.Count == 0)
