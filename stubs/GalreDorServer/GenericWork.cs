@@ -24,7 +24,8 @@
 // A read's lists of states (ArrangementStatus, StatusList, SalesTypes) and IDs (IDList) select
 // rows, as does a true "Is…" flag the table keeps as a fact (Order.IsSupplement); lines sent with
 // another document's line keys are new lines. Then each answer member takes the operation's
-// declared type (see Shape), its tick column (Sel) a Boolean one (see WorkResult.Ticks).
+// declared type (see Shape), its tick column (Sel) a Boolean one (see WorkResult.Ticks), a read's
+// the names of its keys (see Names).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -48,6 +49,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>Kind of work done.</summary>
         public WorkKind Kind { get; internal set; }
+
+        /// <summary>Read: fills the names of an answered table's keys (see Names); null otherwise.</summary>
+        internal Action<DataTable> Named { get; set; }
 
         /// <summary>Read: the answered rows (main table first); save: the saved rows.</summary>
         public List<DataTable> Answer { get; private set; }
@@ -85,7 +89,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataSet ds = new DataSet("NewDataSet");
             foreach (DataTable table in Answer)
             {
-                DataTable copy = Ticks(table.Copy());
+                DataTable copy = Answered(table);
                 if (ds.Tables.Contains(copy.TableName))
                 {
                     copy.TableName = copy.TableName + ds.Tables.Count;
@@ -93,6 +97,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 ds.Tables.Add(copy);
             }
             return ds;
+        }
+
+        /// <summary>
+        /// An answered table as it goes out: a copy, its ticks Boolean, a read's with the names of
+        /// its keys (every read answer, the tables other rules compute too).
+        /// </summary>
+        internal DataTable Answered(DataTable table)
+        {
+            DataTable copy = Ticks(table.Copy());
+            if (Named != null)
+            {
+                Named(copy);
+            }
+            return copy;
         }
 
         /// <summary>
@@ -187,6 +205,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
             WorkResult result = new WorkResult();
             result.Kind = kind;
+            if (kind == WorkKind.Read)
+            {
+                result.Named = table =>
+                {
+                    lock (_store.SyncRoot)
+                    {
+                        Names.Fill(_store, table);
+                    }
+                };
+            }
             lock (_store.SyncRoot)
             {
                 if (Members.Answer(_store, name, inputs, result))
@@ -1943,7 +1971,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             if (type == typeof(DataTable))
             {
-                return work.Answer.Count > 0 ? WorkResult.Ticks(work.Answer[0].Copy()) : new DataTable("Table");
+                return work.Answer.Count > 0 ? work.Answered(work.Answer[0]) : new DataTable("Table");
             }
             if (!isResult)
             {

@@ -1,12 +1,26 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The names of the keys a read answers: a row saved with the keys of other things only (a
 // settlement-type account: SettlementTypeID, CapitalAccountID) is read with their names, as the
-// server joins them: an empty "XName" cell of an answered row whose "XID" names a row of the
-// store's X table (SettlementType, CapitalAccount) takes that row's XName; one whose "X" holds the
-// key of X's table (FeeDirection: a FeeDirectionID) or of the table aliases.txt names for X
-// (DeliveryArea = District) takes that table's name of it (DistrictName of its DistrictID); a key
-// of a kind of thing (ServiceStaffID) is read in the table of its last word (Staff: StaffName).
+// server joins them: an empty "XName" cell (or "XNo", "XValue": a receipt's ArrangementNo, a
+// visit's DictionaryValue) of an answered row is read from the row of the thing its key names, by
+// the first key of the row that names one:
+// - "XID", else "X", in X's table (SettlementType; the table aliases.txt names for X: DeliveryArea =
+//   District; else the table of X's last word: ServiceStaffID, StaffName of Staff), else in the
+//   table keyed by "XID" that holds the cell's column and whose name shares the answered table's
+//   first words (an InstallReceipt's ArrangementID: InstallArrange);
+// - a column that aliases.txt names "Name.<column> = <table>" as holding that table's keys (a
+//   document's Status: InvoiceStatus, its InvoiceStatusName; a visit's VisitsWayID: Dictionary,
+//   its DictionaryValue);
+// - a column named after a table that starts with X and holds the cell's column (an invoice
+//   layout's InvoiceType: InvoiceType, its InvoiceName).
+// The key names its thing's row by the thing's ID (XID, else its table's own); a key held as text
+// under its table's name, first by the table's text codes (InvoiceType's BeginLetterCode). The
+// cell takes the thing's column of its own name, else the thing's own name ("InvoiceStatusName"
+// for a StatusName). A key held under its thing's table name (a fee item's FeeCategory) or named
+// by aliases.txt ("Name.Status") comes with that thing's name beside it (FeeCategoryName;
+// StatusName and InvoiceStatusName).
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
@@ -17,6 +31,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
     /// </summary>
     public static class Names
     {
+        /// <summary>
+        /// The endings of the columns that name a thing (its name, its number, a dictionary's value).
+        /// </summary>
+        private static readonly string[] Endings = { "Name", "No", "Value" };
+
         /// <summary>
         /// Fills the empty "…Name" cells of the rows of the answered tables.
         /// </summary>
@@ -34,36 +53,144 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     answer.Columns.Add(held.ColumnName + "Name", typeof(string));
                 }
             }
-            foreach (DataColumn name in answer.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("Name", StringComparison.Ordinal) && c.DataType == typeof(string)).ToList())
+            // So does a key aliases.txt names as another table's (a document's Status: StatusName
+            // and InvoiceStatusName).
+            foreach (DataColumn held in answer.Columns.Cast<DataColumn>().ToList())
             {
-                string thing = name.ColumnName.Substring(0, name.ColumnName.Length - "Name".Length);
-                // X's table is the one of its name (or aliases.txt's for it), else the one of its
-                // last word (ServiceStaff: Staff).
-                DataTable source = thing.Length == 0 ? null : store.Find(thing) ?? store.Find(OperationName.Split(thing).LastOrDefault());
-                // The key is XID, else X (FeeDirection, DeliveryArea = District: the key of X's
-                // table held under X's own name); X's table keys its rows by XID, else by its own
-                // ID, and names them XName, else by its own name (StaffName of a ServiceStaffID).
-                string[] keyColumns = new[] { thing + "ID", thing }.Where(answer.Columns.Contains).ToArray();
-                string sourceKey = source != null && source.Columns.Contains(thing + "ID") ? thing + "ID" : source != null ? source.TableName + "ID" : null;
-                string sourceName = source != null && source.Columns.Contains(name.ColumnName) ? name.ColumnName : source != null ? source.TableName + "Name" : null;
-                if (source == null || source == answer || keyColumns.Length == 0 || !source.Columns.Contains(sourceKey) || !source.Columns.Contains(sourceName))
+                DataTable thing = KeyedBy(store, held.ColumnName);
+                if (thing == null || thing == answer || !thing.Columns.Contains(thing.TableName + "Name"))
+                {
+                    continue;
+                }
+                foreach (string name in new[] { held.ColumnName.EndsWith("ID", StringComparison.Ordinal) ? null : held.ColumnName + "Name", thing.TableName + "Name" })
+                {
+                    if (name != null && !answer.Columns.Contains(name))
+                    {
+                        answer.Columns.Add(name, typeof(string));
+                    }
+                }
+            }
+            foreach (DataColumn name in answer.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string)).ToList())
+            {
+                string ending = Endings.FirstOrDefault(e => name.ColumnName.EndsWith(e, StringComparison.Ordinal) && name.ColumnName.Length > e.Length);
+                if (ending == null)
+                {
+                    continue;
+                }
+                string thing = name.ColumnName.Substring(0, name.ColumnName.Length - ending.Length);
+                List<Tuple<DataColumn, DataTable>> keys = Keys(store, answer, thing, name.ColumnName);
+                if (keys.Count == 0)
                 {
                     continue;
                 }
                 foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.IsDefault(r[name])))
                 {
-                    // The first key the row holds that names a row of X's table (a sale's
-                    // DeliveryArea where its DeliveryAreaID is empty).
-                    DataRow found = keyColumns.Where(c => row[c] != DBNull.Value).Select(c => RequestValues.Normalize(row[c]))
-                        .Select(key => source.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[sourceKey]) == key))
-                        .FirstOrDefault(r => r != null);
-                    if (found != null && found[sourceName] != DBNull.Value)
+                    foreach (Tuple<DataColumn, DataTable> key in keys.Where(k => row[k.Item1] != DBNull.Value))
                     {
-                        row[name] = found[sourceName];
+                        DataTable source = key.Item2;
+                        string sourceName = source.Columns.Contains(name.ColumnName) ? name.ColumnName : source.TableName + ending;
+                        DataRow found = Named(source, thing, key.Item1, row[key.Item1]);
+                        if (found != null && source.Columns.Contains(sourceName) && found[sourceName] != DBNull.Value)
+                        {
+                            row[name] = found[sourceName];
+                            break;
+                        }
                     }
                 }
                 answer.AcceptChanges();
             }
+        }
+
+        /// <summary>
+        /// The keys of an answered table that name the thing of a name column, each with the
+        /// table of the thing it names, first tried first.
+        /// </summary>
+        private static List<Tuple<DataColumn, DataTable>> Keys(DataStore store, DataTable answer, string thing, string name)
+        {
+            List<Tuple<DataColumn, DataTable>> keys = new List<Tuple<DataColumn, DataTable>>();
+            if (thing.Length == 0)
+            {
+                return keys;
+            }
+            // X's table is the one of its name (or aliases.txt's for it), else the one of its
+            // last word (ServiceStaff: Staff).
+            DataTable own = store.Find(thing) ?? store.Find(OperationName.Split(thing).LastOrDefault());
+            Action<string, DataTable> add = (column, table) =>
+            {
+                if (table != null && table != answer && answer.Columns.Contains(column) && !keys.Any(k => k.Item1.ColumnName == column))
+                {
+                    keys.Add(Tuple.Create(answer.Columns[column], table));
+                }
+            };
+            add(thing + "ID", own ?? Kin(store, answer, thing + "ID", name));
+            add(thing, KeyedBy(store, thing) ?? own);
+            foreach (DataColumn column in answer.Columns)
+            {
+                DataTable keyed = KeyedBy(store, column.ColumnName);
+                if (keyed != null && (keyed == own || keyed.Columns.Contains(name)))
+                {
+                    add(column.ColumnName, keyed);
+                }
+            }
+            foreach (DataColumn column in answer.Columns.Cast<DataColumn>().Where(c => c.ColumnName != name && c.ColumnName.StartsWith(thing, StringComparison.Ordinal)))
+            {
+                DataTable named = store.Find(column.ColumnName);
+                if (named != null && named.TableName == column.ColumnName && named.Columns.Contains(name))
+                {
+                    add(column.ColumnName, named);
+                }
+            }
+            return keys;
+        }
+
+        /// <summary>
+        /// The table aliases.txt names a column as keying ("Name.Status = InvoiceStatus": a
+        /// document's status; "Name.VisitsWayID = Dictionary"); null when none.
+        /// </summary>
+        private static DataTable KeyedBy(DataStore store, string column)
+        {
+            string target = store.Alias("Name." + column);
+            return target == null ? null : store.Find(target);
+        }
+
+        /// <summary>
+        /// The table keyed by a key that holds a name column, of those whose names share the most
+        /// first words with the answered table's (an InstallReceipt's ArrangementID: InstallArrange,
+        /// not RepairArrangement); null when none or no one shares more than the others.
+        /// </summary>
+        private static DataTable Kin(DataStore store, DataTable answer, string key, string name)
+        {
+            List<string> words = OperationName.Split(answer.TableName);
+            List<Tuple<DataTable, int>> kin = store.Tables
+                .Where(t => t != answer && t.Columns.Contains(name) && DataStore.KeyColumn(t, null) == t.Columns[key])
+                .Select(t => Tuple.Create(t, OperationName.Split(t.TableName).Zip(words, (a, b) => a == b).TakeWhile(same => same).Count()))
+                .OrderByDescending(t => t.Item2).ToList();
+            return kin.Count == 1 || kin.Count > 1 && kin[0].Item2 > kin[1].Item2 ? kin[0].Item1 : null;
+        }
+
+        /// <summary>
+        /// The row of a thing's table a key value names: by the thing's own ID column (XID) where
+        /// the table has it, else the table's own; a key held as text under the table's name first
+        /// by the table's text codes (a layout's InvoiceType: BeginLetterCode). Null when none.
+        /// </summary>
+        private static DataRow Named(DataTable source, string thing, DataColumn key, object value)
+        {
+            string wanted = RequestValues.Normalize(value);
+            List<string> columns = new List<string>();
+            if (key.DataType == typeof(string) && key.ColumnName == source.TableName)
+            {
+                columns.AddRange(source.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && c.ColumnName.EndsWith("Code", StringComparison.Ordinal)).Select(c => c.ColumnName));
+            }
+            columns.Add(source.Columns.Contains(thing + "ID") ? thing + "ID" : source.TableName + "ID");
+            foreach (string column in columns.Where(source.Columns.Contains))
+            {
+                DataRow found = source.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[column]) == wanted);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
         }
     }
 }

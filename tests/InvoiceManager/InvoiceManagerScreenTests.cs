@@ -149,7 +149,7 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
         public void NewLayoutOfASeedInvoiceTypeIsDesignedAndSaved()
         {
             // FrmInvoice's 新建 offers the seed's invoice types, then opens the designer for the
-            // chosen type, department and name as FrmNewInvoice's 确定 does.
+            // chosen type, department and name as FrmNewInvoice's 确定 does; 010609 lists the layout.
             FrmNewInvoice dialog = new FrmNewInvoice();
             dialog.Show();
             Application.DoEvents();
@@ -165,8 +165,19 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
             Application.DoEvents();
             designer.Close();
             DataTable stored = _session.Stored("InvoiceLayout");
+            // Listed under its type with the type's name (the layout keeps the type's code).
+            FrmInvoice screen = FrmInvoice.Instance();
+            screen.Show();
+            Application.DoEvents();
+            InvoiceSession.Control<Framework.Controls.ComboBoxEx>(screen, "cbxInvoiceType").SelectedValue = "SalesInvoice";
+            InvoiceSession.Control<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            string[] listed = InvoiceSession.Control<DataGridView>(screen, "dgvInvoice").Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells["InvoiceLayoutName"].Value + " " + r.Cells["InvoiceTypeName"].Value).ToArray();
+            screen.Close();
 
             Assert.Equal("销售单(SalesInvoice)", typeShown);
+            Assert.Equal(new[] { "销售单格式 销售单(SalesInvoice)" }, listed);
             Assert.Equal(new[] { "新建票据格式保存成功！" }, _session.Messages.ToArray());
             DataRow saved = stored.Rows.Cast<DataRow>().Single(r => "销售单格式".Equals(r["InvoiceLayoutName"]));
             Assert.Equal(new object[] { "SalesInvoice", "1" }, new object[] { saved["InvoiceType"], saved["OrganizationID"].ToString() });
