@@ -37,7 +37,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         /// <summary>
         /// A new freeze as FrmInventoryFreeze's 新建 opens it, saved with 6 of the stock for a customer.
         /// </summary>
-        private static int[] Freeze(DataRow inStock)
+        internal static int[] Freeze(DataRow inStock)
         {
             FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.New);
             screen.Show();

@@ -1,0 +1,105 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.View.Inventory;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Inventory
+{
+    /// <summary>
+    /// The inventory reports' two tabs (总表, 明细表) against the GalreDor stand-in on its seed, in a
+    /// signed-in session: the documents saved through their dialogs, then their lines.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class InventoryReportDetailTests
+    {
+        /// <summary>
+        /// Searches a report screen on each of its tabs; answers the values of a column of the
+        /// tab's grid, per tab.
+        /// </summary>
+        public static string[][] SearchBothTabs(Form screen, string search, string[] grids, string[] columns)
+        {
+            screen.Show();
+            Application.DoEvents();
+            TabControl tabs = OrderManagerSession.Find<TabControl>(screen, "tabDetail");
+            string[][] shown = new string[2][];
+            for (int tab = 0; tab < 2; tab++)
+            {
+                tabs.SelectedIndex = tab;
+                Application.DoEvents();
+                OrderManagerSession.Call(screen, search, null, EventArgs.Empty);
+                Application.DoEvents();
+                shown[tab] = OrderManagerSession.Find<DataGridView>(screen, grids[tab]).Rows.Cast<DataGridViewRow>()
+                    .Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[columns[tab]].Value)).ToArray();
+            }
+            screen.Close();
+            return shown;
+        }
+
+        [Fact]
+        public void EnterReportListsTheEnterThenItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // A grade, through the call its screen (010304) saves with: the detail tab searches by grade.
+                Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
+                InventoryEnteredStock.Enter(20m);
+                FrmEnterReport report = FrmEnterReport.Instance();
+                string[][] shown = SearchBothTabs(report, "bstnSearch_Click", new[] { "dgvEnter", "dgvEnterDetail" }, new[] { "EnterNo", "Code" });
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存") }, watcher.Messages);
+                Assert.Equal(new[] { Convert.ToString(session.StoredTable("Enter").Rows[0]["EnterNo"]) }, shown[0]);
+                Assert.Equal(new[] { "SX-001" }, shown[1]);
+            }
+        }
+
+        [Fact]
+        public void FreezeReportListsTheFreezeThenItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
+                InventoryFreezeTests.Freeze(InventoryEnteredStock.Enter(20m));
+                string[][] shown = SearchBothTabs(FrmInventoryFreezeReport.Instance(), "tsbtnSearch_Click", new[] { "dgvFreeze", "dgvFreezeDetail" }, new[] { "FreezeNo", "Code" });
+
+                Assert.Equal(2, watcher.Messages.Count);
+                Assert.Equal(new[] { Convert.ToString(session.StoredTable("Freeze").Rows[0]["FreezeNo"]) }, shown[0]);
+                Assert.Equal(new[] { "SX-001" }, shown[1]);
+            }
+        }
+
+        [Fact]
+        public void DeliveryReportListsTheDeliveryThenItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
+                DataRow inStock = InventoryEnteredStock.Enter(20m);
+                // 其他出库 of 12 of that stock, the line as the grid's goods picker fills it.
+                FrmAddOtherDelivery delivery = new FrmAddOtherDelivery();
+                delivery.Show();
+                Application.DoEvents();
+                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(delivery, "dgvOtherDeliveryDetail").DataSource;
+                DataRow line = InventoryEnteredStock.Line(lines, inStock, "CodeID", "Code", "InventoryID", "WarehouseID", "BalanceQuantity");
+                line["OnlyCode"] = "SX-001";
+                line["DeliveryQuantity"] = 12m;
+                lines.Rows.Add(line);
+                OrderManagerSession.Find<Button>(delivery, "btnSave").PerformClick();
+                Application.DoEvents();
+                delivery.Close();
+                string[][] shown = SearchBothTabs(FrmDeliveryReport.Instance(), "tsbtnSearch_Click", new[] { "dgvDelivery", "dgvDeliveryDetail" }, new[] { "DeliveryNo", "Code" });
+
+                Assert.Equal(2, watcher.Messages.Count);
+                Assert.Equal(new[] { Convert.ToString(session.StoredTable("Delivery").Rows[0]["DeliveryNo"]) }, shown[0]);
+                Assert.Equal(new[] { "SX-001" }, shown[1]);
+            }
+        }
+    }
+}
