@@ -21,7 +21,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         /// A new check (the screen's EditStatus.New), with one counted line of goods in
         /// stock (the lines the goods search puts in its grid).
         /// </summary>
-        private static FrmAddEditInventoryCheck OpenCheck(decimal inventoryQuantity, decimal checkQuantity)
+        internal static FrmAddEditInventoryCheck OpenCheck(decimal inventoryQuantity, decimal checkQuantity)
         {
             FrmAddEditInventoryCheck screen = new FrmAddEditInventoryCheck(Constant.EditStatus.New);
             screen.Show();

@@ -75,6 +75,26 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void CheckReportListsTheCheckThenItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
+                FrmAddEditInventoryCheck check = InventoryCheckTests.OpenCheck(100m, 104m);
+                OrderManagerSession.Find<Button>(check, "btnSave").PerformClick();
+                Application.DoEvents();
+                check.Close();
+                // (Its status list is the one its cache key Dictionary_List names.)
+                string[][] shown = SearchBothTabs(FrmInventoryCheckReport.Instance(), "bstnSearch_Click", new[] { "dgvCheck", "dgvCheckDetail" }, new[] { "CheckNo", "Code" });
+
+                Assert.Equal(1, watcher.Messages.Count);
+                Assert.Equal(new[] { Convert.ToString(session.StoredTable("Check").Rows[0]["CheckNo"]) }, shown[0]);
+                Assert.Equal(new[] { "SX-001" }, shown[1]);
+            }
+        }
+
+        [Fact]
         public void DeliveryReportListsTheDeliveryThenItsLines()
         {
             using (OrderManagerSession session = new OrderManagerSession())
