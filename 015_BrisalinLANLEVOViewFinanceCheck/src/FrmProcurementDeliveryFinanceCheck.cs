@@ -643,6 +643,12 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                             dgvPurchaseCheckDetail.DataSource = dsRequisitionDetail.Tables[0];
                             foreach (DataGridViewRow dataGridViewRow in dgvPurchaseCheckDetail.Rows)
                             {
+                                // The grid's new row (dkDataGridView adds it when the lines are taller than the grid)
+                                // holds no line.
+                                if (dataGridViewRow.IsNewRow)
+                                {
+                                    continue;
+                                }
                                 // The quantity cells are rewritten as rounded strings before
                                 // SetBoxAndPiece reads OrderQuantity back, so box and piece come
                                 // from the displayed value. With DecimalPlaces 2, the format is

@@ -569,6 +569,12 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                             // unit's decimal places.
                             foreach (DataGridViewRow row in this.dgvPurchaseCheckDetail.Rows)
                             {
+                                // The grid's new row (dkDataGridView adds it when the lines are taller than the grid)
+                                // holds no line.
+                                if (row.IsNewRow)
+                                {
+                                    continue;
+                                }
                                 // The format is "F" plus the row's DecimalPlaces. Example: 2 gives
                                 // "F2", which turns 12.346 into "12.35".
                                 string decimalPlaces = "F" + row.Cells["DecimalPlaces"].Value;

@@ -641,6 +641,12 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                             dgvPurchaseCheckDetail.DataSource = dsDetail.Tables[0];
                             foreach (DataGridViewRow rowItem in dgvPurchaseCheckDetail.Rows)
                             {
+                                // The grid's new row (dkDataGridView adds it when the lines are taller than the grid)
+                                // holds no line.
+                                if (rowItem.IsNewRow)
+                                {
+                                    continue;
+                                }
                                 // DecimalPlaces 2 gives "F2", which turns 12.5 into "12.50". An
                                 // empty value gives plain "F", which uses the culture's default
                                 // number of decimals.

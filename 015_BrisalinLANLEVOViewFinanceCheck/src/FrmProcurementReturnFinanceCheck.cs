@@ -695,6 +695,12 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                             this.dgvPurchaseCheckDetail.DataSource = ds.Tables[0];
                             foreach (DataGridViewRow rowItem in this.dgvPurchaseCheckDetail.Rows)
                             {
+                                // The grid's new row (dkDataGridView adds it when the lines are taller than the grid)
+                                // holds no line.
+                                if (rowItem.IsNewRow)
+                                {
+                                    continue;
+                                }
                                 // Each line's DecimalPlaces builds the format, e.g. 3 gives "F3"
                                 // and 12.5 shows as 12.500. The cell then holds a string rather
                                 // than a number.
