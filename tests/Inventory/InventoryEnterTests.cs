@@ -54,7 +54,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(DialogResult.OK, screen.DialogResult);
                 DataRow enter = Assert.Single(session.StoredTable("Enter").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(enter["EnterID"]) }, saved);
-                Assert.Equal(new[] { 2m, 0m, 222m }, new[] { enter["SupplierID"], enter["EnterType"], enter["GoodsAmount"] }.Select(Convert.ToDecimal));
+                Assert.Equal(new[] { 2m, 2m, 222m }, new[] { enter["SupplierID"], enter["EnterType"], enter["GoodsAmount"] }.Select(Convert.ToDecimal));
                 DataTable lines = session.StoredTable("EnterDetailData");
                 // Each line's amount is its quantity times its price.
                 Assert.Equal(new[] { 210m, 12m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["EnterSum"])));

@@ -1554,7 +1554,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum InventoryEnterType
 		{
-			PurchaseEnter = 0
+			PurchaseEnter = 2
 		}
 
 		public enum InvoiceBusinessType
