@@ -8,6 +8,8 @@
 // amounts and remarks), and in "PurchaseCheckDetail" the lines of the documents checked (the lines
 // the request sends with a document, else the stored ones of its "…Detail" table), with the
 // document's numbers.
+// The stock cost check (库存成本核对, 140201) reads the procurement enters' lines (GetEnterReport
+// with IsCostCheckFlag) and checks their prices (SaveEnterFinanceCheck with the lines ticked).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -35,6 +37,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             if (!name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal) || entities.Count == 0 || types == null || checks == null)
             {
                 return false;
+            }
+            if (CostCheck(store, entities, result))
+            {
+                return true;
             }
             string entityName = RequestValues.EntityName(entities[0].GetType());
             DataTable documents = store.Find(entityName);
@@ -183,9 +189,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// InvoiceNo, its type as AccountDetailType, its amount after adjustment as AccountPayable,
         /// as far as the request's supplier, type, dates and number select; false for other reads and
         /// for the outsourced (外协, OutsourcingFlag 1: roasted) payables, which are no procurement checks.
+        /// (Any read asking for the cost check's lines is answered by CostCheckLines first.)
         /// </summary>
         public static bool Payables(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
+            if (CostCheckLines(store, inputs, result))
+            {
+                return true;
+            }
             object request = name.Candidates.Contains("SupplierSettlement") ? inputs.Select(i => i.Value).FirstOrDefault(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>)) : null;
             Dictionary<string, object> values = request == null ? null : RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
             object wanted;
@@ -225,6 +236,139 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     check["FactGoodsAmountSum"], check["AccountDate"], DBNull.Value, DBNull.Value, check["Remarks"], check["CheckID"], 1, DBNull.Value, DBNull.Value);
             }
             result.Answer.Add(answer);
+            return true;
+        }
+
+        /// <summary>
+        /// A read for 库存成本核对 (its Enter request has a true IsCostCheckFlag: 140201's
+        /// GetEnterReport) answers the lines of the procurement enters, one row each, with their
+        /// enter's number, type, date, bill number, status and supplier, their goods' code and names,
+        /// their warehouse's name, PriceCheckFlag (the line's cost check, 0 until checked) also as
+        /// PriceCheckFlagOriginal, and Box, Piece and M2 for the screen to work out; as far as the
+        /// request's enter number, bill number, type, payable check flag (99: either), account dates
+        /// and goods code select. False for any other read.
+        /// </summary>
+        public static bool CostCheckLines(DataStore store, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            object request = inputs.Select(i => i.Value).FirstOrDefault(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>));
+            Dictionary<string, object> values = request == null ? null : RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
+            object wanted;
+            DataTable heads = store.Find("Enter");
+            DataTable lines = store.Find("EnterDetail");
+            if (values == null || !values.TryGetValue("IsCostCheckFlag", out wanted) || !(wanted is bool) || !(bool)wanted || heads == null)
+            {
+                return false;
+            }
+            List<Condition> conditions = new List<Condition>();
+            foreach (string column in new[] { "EnterType", "PayableCheckFlag" })
+            {
+                object value;
+                if (values.TryGetValue(column, out value) && value != null && (column != "PayableCheckFlag" || RequestValues.Normalize(value) != "99")
+                    && (column == "PayableCheckFlag" || !RequestValues.IsDefault(value)))
+                {
+                    conditions.Add(new Condition(column, new[] { value }));
+                }
+            }
+            conditions.AddRange(RequestValues.Ranges(new[] { new KeyValuePair<string, object>("request", request) }));
+            object goods;
+            values.TryGetValue("GoodsCode", out goods);
+            Dictionary<string, object> goodsValues = goods == null || !RequestValues.IsEntity(goods) ? new Dictionary<string, object>()
+                : RequestValues.Members(goods).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
+            DataTable codes = store.Find("GoodsCode");
+            DataTable warehouses = store.Find("WarehouseSetting") ?? store.Find("Warehouse");
+            DataTable answer = new DataTable("EnterReport");
+            foreach (string column in new[] { "EnterID", "DetailID", "EnterNo", "EnterType", "InventoryEnterTypeName", "BillNo", "AccountDate", "Status", "SupplierID", "SupplierName", "PayableCheckFlag",
+                "CodeID", "Code", "OnlyCode", "GoodsName", "BrandName", "KindName", "VarietyName", "SeriesName", "UnitName", "Specification", "GradeName", "ColorNumber", "CirculateType", "Package", "Acreage", "Weight", "DecimalPlaces",
+                "WarehouseID", "WarehouseName", "PositionNumber", "OrderPrice", "OrderPriceShare", "EnterPrice", "EnterQuantity", "EnterSum", "Box", "Piece", "M2", "PriceCheckFlag", "PriceCheckFlagOriginal", "ExpandAttribute", "Remarks" })
+            {
+                answer.Columns.Add(column, column == "AccountDate" ? typeof(DateTime)
+                    : new[] { "OrderPrice", "OrderPriceShare", "EnterPrice", "EnterSum", "Acreage", "Weight" }.Contains(column) ? typeof(decimal)
+                    : column.EndsWith("ID", StringComparison.Ordinal) || column.EndsWith("Flag", StringComparison.Ordinal) || new[] { "EnterType", "Status", "CirculateType", "Package", "DecimalPlaces", "Box", "Piece" }.Contains(column) ? typeof(long)
+                    : typeof(string));
+            }
+            string number = Convert.ToString(values.ContainsKey("EnterNo") ? values["EnterNo"] : null, CultureInfo.InvariantCulture).Trim();
+            string bill = Convert.ToString(values.ContainsKey("BillNo") ? values["BillNo"] : null, CultureInfo.InvariantCulture).Trim();
+            string code = Convert.ToString(goodsValues.ContainsKey("Code") ? goodsValues["Code"] : null, CultureInfo.InvariantCulture).Trim();
+            foreach (DataRow head in heads.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Matches(r, conditions)
+                && (number.Length == 0 || Convert.ToString(r["EnterNo"], CultureInfo.InvariantCulture).Contains(number))
+                && (bill.Length == 0 || heads.Columns.Contains("BillNo") && Convert.ToString(r["BillNo"], CultureInfo.InvariantCulture).Contains(bill))))
+            {
+                IEnumerable<DataRow> own = lines == null || !lines.Columns.Contains("EnterID") ? Enumerable.Empty<DataRow>()
+                    : lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["EnterID"]) == RequestValues.Normalize(head["EnterID"]));
+                foreach (DataRow line in own)
+                {
+                    DataRow goodsRow = codes == null || !lines.Columns.Contains("CodeID") ? null
+                        : codes.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["CodeID"]) == RequestValues.Normalize(line["CodeID"]));
+                    if (code.Length > 0 && (goodsRow == null || !Convert.ToString(goodsRow["Code"], CultureInfo.InvariantCulture).Contains(code)))
+                    {
+                        continue;
+                    }
+                    DataRow warehouse = warehouses == null || !lines.Columns.Contains("WarehouseID") || !warehouses.Columns.Contains("WarehouseID") ? null
+                        : warehouses.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["WarehouseID"]) == RequestValues.Normalize(line["WarehouseID"]));
+                    DataRow row = answer.NewRow();
+                    foreach (DataColumn column in answer.Columns)
+                    {
+                        foreach (DataRow source in new[] { line, head, goodsRow, warehouse })
+                        {
+                            if (source != null && source.Table.Columns.Contains(column.ColumnName) && source[column.ColumnName] != DBNull.Value && row[column] == DBNull.Value)
+                            {
+                                RequestValues.SetCell(row, column, source[column.ColumnName]);
+                            }
+                        }
+                    }
+                    RequestValues.SetCell(row, answer.Columns["EnterSum"], line.Table.Columns.Contains("EnterSum") ? line["EnterSum"] : null);
+                    if (row["PriceCheckFlag"] == DBNull.Value)
+                    {
+                        row["PriceCheckFlag"] = 0;
+                    }
+                    row["PriceCheckFlagOriginal"] = row["PriceCheckFlag"];
+                    answer.Rows.Add(row);
+                }
+            }
+            Names.Fill(store, answer);
+            result.Answer.Add(answer);
+            return true;
+        }
+
+        /// <summary>
+        /// SaveEnterFinanceCheck (库存成本核对's 确定): an Enter sent without a key, with the lines it
+        /// checks (its EnterDetailData, each with its DetailID, its ticked PriceCheckFlag and the price
+        /// checked): each stored line named takes the price, its amount (quantity times price) and
+        /// PriceCheckFlag 1. False when the entities are no such check.
+        /// </summary>
+        private static bool CostCheck(DataStore store, IList<object> entities, WorkResult result)
+        {
+            List<Tuple<string, Type, object>> members = entities.Count == 1 ? RequestValues.Members(entities[0]).ToList() : null;
+            DataTable sent = members == null || !RequestValues.IsDefault(members.Where(m => m.Item1 == "EnterID").Select(m => m.Item3).FirstOrDefault()) ? null
+                : members.Where(m => m.Item1 == "EnterDetailData").Select(m => m.Item3 as DataTable).FirstOrDefault();
+            DataTable lines = store.Find("EnterDetail");
+            if (sent == null || lines == null || !sent.Columns.Contains("DetailID") || !sent.Columns.Contains("PriceCheckFlag") || !lines.Columns.Contains("DetailID"))
+            {
+                return false;
+            }
+            RequestValues.EnsureColumns(lines, new[] { Tuple.Create("PriceCheckFlag", typeof(int), (object)0) });
+            foreach (DataRow checkedLine in sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["PriceCheckFlag"]) == "1"))
+            {
+                DataRow stored = lines.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["DetailID"]) == RequestValues.Normalize(checkedLine["DetailID"]));
+                if (stored == null)
+                {
+                    continue;
+                }
+                decimal price;
+                if (sent.Columns.Contains("EnterPrice") && decimal.TryParse(Convert.ToString(checkedLine["EnterPrice"], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out price))
+                {
+                    decimal quantity;
+                    decimal.TryParse(Convert.ToString(stored["EnterQuantity"], CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out quantity);
+                    RequestValues.SetCell(stored, lines.Columns["EnterPrice"], price);
+                    if (lines.Columns.Contains("EnterSum"))
+                    {
+                        RequestValues.SetCell(stored, lines.Columns["EnterSum"], quantity * price);
+                    }
+                }
+                RequestValues.SetCell(stored, lines.Columns["PriceCheckFlag"], 1);
+                result.Affected++;
+            }
+            store.Save(lines);
             return true;
         }
 
