@@ -10,13 +10,23 @@
 //   it (a reversed document's, ValueFlag 0, come again with their amounts negated), then the totals
 //   of the months and the closing balance;
 // - GetAccountInExReport(SimpleAccountInEx): SearchType 1 the income and expenditure documents, one
-//   row each (Direction its name, InExNo, InExSum, ...), SearchType 2 their lines (one document's,
-//   by InEXID and Direction), as far as the request's direction, dates, sums and number select.
+//   row each (Direction its name, InExNo, InExSum, its status's name, ...), SearchType 2 their lines (one document's,
+//   by InEXID and Direction), as far as the request's direction, dates, sums and number select;
+// - GetAccountIncomeReport(SimpleAccountIncome) and GetAccountExpenditureReport(SimpleAccountExpenditure)
+//   (170303, 170304): the same for one direction, under the names of its documents (IncomeNo,
+//   IncomeSum / ExpenditureNo, ExpenditureSum; a line's amount is IncomeSum in both), of the
+//   statuses the request lists (StatusList / Status), each with its status's name;
+// - GetGetProfitLossDataMultiOrganization(organizationCodes, accountMonthBegin, accountMonthEnd)
+//   (170302): the profit and loss of the departments named, in the months: one row per income type
+//   and per fee item with the department's sums in a column each and their total, then the totals
+//   of income and expenditure and the profit.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Xml;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 {
@@ -50,6 +60,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             if (name.Candidates.Contains("CashJournal"))
             {
                 result.Answer.Add(Journal(store, kinds, inputs));
+                return true;
+            }
+            if (name.Candidates.Contains("AccountIncomeReport") || name.Candidates.Contains("AccountExpenditureReport"))
+            {
+                object request = inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity);
+                Dictionary<string, object> values = request == null ? new Dictionary<string, object>()
+                    : RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
+                result.Answer.Add(DocumentReport(store, kinds, values, name.Candidates.Contains("AccountIncomeReport")));
+                return true;
+            }
+            if (name.Candidates.Contains("ProfitLossDataMultiOrganization"))
+            {
+                result.Answer.Add(ProfitLoss(store, kinds, inputs));
                 return true;
             }
             if (name.Candidates.Contains("AccountInExReport"))
@@ -156,6 +179,128 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return answer;
         }
 
+        /// <summary>
+        /// 170303 / 170304: the report of one direction, asked under its documents' names.
+        /// </summary>
+        private static DataTable DocumentReport(DataStore store, DataTable kinds, Dictionary<string, object> request, bool income)
+        {
+            string document = income ? "Income" : "Expenditure";
+            Dictionary<string, object> asked = new Dictionary<string, object>
+            {
+                { "SearchType", Value(request, "SearchType") },
+                { "Direction", income ? 1 : 2 },
+                { "InEXID", Value(request, document + "ID") },
+                { "InEXNo", Value(request, document + "No") },
+                { "AccountDateFrom", Value(request, "AccountDateFrom") },
+                { "AccountDateTo", Value(request, "AccountDateTo") },
+            };
+            foreach (string bound in new[] { "From", "To" })
+            {
+                // The entity's sums are no nullables: 0 is a bound not typed.
+                object sum = Value(request, document + "Sum" + bound);
+                if (!RequestValues.IsDefault(sum))
+                {
+                    asked.Add("InExSum" + bound, sum);
+                }
+            }
+            IEnumerable statuses = (Value(request, "StatusList") ?? Value(request, "Status")) as IEnumerable;
+            // An object[] member comes as the XML text of each of its items.
+            HashSet<string> wanted = statuses == null || statuses is string ? null : new HashSet<string>(statuses.Cast<object>()
+                .Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).Where(n => n is XmlText).Select(n => n.Value)) : RequestValues.Normalize(v)));
+            DataTable answer = Report(store, kinds, asked);
+            answer.TableName = income ? "AccountIncome" : "AccountExpenditure";
+            foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => wanted != null && !wanted.Contains(RequestValues.Normalize(r["Status"]))).ToList())
+            {
+                answer.Rows.Remove(row);
+            }
+            answer.Columns["InExID"].ColumnName = document + "ID";
+            answer.Columns["InExNo"].ColumnName = document + "No";
+            // IncomeSum holds the sum already (the detail grids of both read it).
+            if (income)
+            {
+                answer.Columns.Remove("InExSum");
+            }
+            else
+            {
+                answer.Columns["InExSum"].ColumnName = document + "Sum";
+                answer.Columns.Add("SettlementType", typeof(int), "SettlementTypeID");
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// 170302: the profit and loss of the departments (their codes, comma separated) in the
+        /// months ("yyyy-MM"), from the income and expenditure lines of the cash book that name them.
+        /// </summary>
+        private static DataTable ProfitLoss(DataStore store, DataTable kinds, IList<KeyValuePair<string, object>> inputs)
+        {
+            Func<string, string> input = key => inputs.Where(i => string.Equals(i.Key, key, StringComparison.OrdinalIgnoreCase)).Select(i => Convert.ToString(i.Value, CultureInfo.InvariantCulture)).FirstOrDefault() ?? string.Empty;
+            List<string> codes = input("organizationCodes").Split(',').Select(c => c.Trim()).Where(c => c.Length > 0).ToList();
+            DateTime? from = Month(inputs, "accountMonthBegin");
+            DateTime? to = Month(inputs, "accountMonthEnd");
+            DataTable organizations = store.Find("Organization");
+            Func<DataRow, string> codeOf = line =>
+            {
+                object code = Cell(line, "OrganizationCode");
+                if (code != null || organizations == null || Cell(line, "OrganizationID") == null)
+                {
+                    return Convert.ToString(code, CultureInfo.InvariantCulture);
+                }
+                DataRow organization = organizations.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Same(r["OrganizationID"], line["OrganizationID"]));
+                return organization == null ? string.Empty : Convert.ToString(organization["OrganizationCode"], CultureInfo.InvariantCulture);
+            };
+            List<Movement> movements = Movements(store, kinds).Where(m => Convert.ToBoolean(m.Kind["InReport"], CultureInfo.InvariantCulture)
+                && (from == null || m.Date >= from) && (to == null || m.Date < to.Value.AddMonths(1)) && codes.Contains(codeOf(m.Line))).ToList();
+            DataTable answer = new DataTable("ProfitLoss");
+            answer.Columns.Add("项目", typeof(string));
+            Dictionary<string, DataColumn> columns = new Dictionary<string, DataColumn>();
+            foreach (string code in codes)
+            {
+                DataRow organization = organizations == null ? null : organizations.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Convert.ToString(r["OrganizationCode"], CultureInfo.InvariantCulture) == code);
+                string title = organization == null ? code : Convert.ToString(organization["OrganizationName"], CultureInfo.InvariantCulture);
+                columns[code] = answer.Columns.Add(answer.Columns.Contains(title) ? title + "(" + code + ")" : title, typeof(decimal));
+            }
+            answer.Columns.Add("合计", typeof(decimal));
+            Func<string, IEnumerable<Movement>, DataRow> add = (item, of) =>
+            {
+                DataRow row = answer.NewRow();
+                row["项目"] = item;
+                foreach (KeyValuePair<string, DataColumn> column in columns)
+                {
+                    row[column.Value] = of.Where(m => codeOf(m.Line) == column.Key).Sum(m => m.Amount);
+                }
+                row["合计"] = of.Sum(m => m.Amount);
+                answer.Rows.Add(row);
+                return row;
+            };
+            List<Movement> incomes = movements.Where(m => m.Direction == 1).ToList();
+            List<Movement> expenses = movements.Where(m => m.Direction == 2).ToList();
+            foreach (IGrouping<string, Movement> type in incomes.GroupBy(m => Text(m.Line, "IncomeTypeName").Length > 0 ? Text(m.Line, "IncomeTypeName") : IncomeTypeName(Text(m.Line, "IncomeType"))))
+            {
+                add(type.Key, type);
+            }
+            DataRow incomeTotal = add("收入合计", incomes);
+            foreach (IGrouping<string, Movement> item in expenses.GroupBy(m => Text(m.Line, "FeeItemName")))
+            {
+                add(item.Key.Length == 0 ? "其他支出" : item.Key, item);
+            }
+            DataRow expenseTotal = add("支出合计", expenses);
+            DataRow profit = answer.NewRow();
+            profit["项目"] = "利润";
+            foreach (DataColumn column in columns.Values.Concat(new[] { answer.Columns["合计"] }))
+            {
+                profit[column] = (decimal)incomeTotal[column] - (decimal)expenseTotal[column];
+            }
+            answer.Rows.Add(profit);
+            return answer;
+        }
+
+        /// <summary>The income types FrmAddAccountIncome offers.</summary>
+        private static string IncomeTypeName(string type)
+        {
+            return type == "1" ? "销售收款" : type == "2" ? "营业外收入" : type == "3" ? "其他业务利润" : "其他收入";
+        }
+
         private static DataTable Report(DataStore store, DataTable kinds, Dictionary<string, object> request)
         {
             bool lines = Convert.ToInt32(Value(request, "SearchType") ?? 1, CultureInfo.InvariantCulture) == 2;
@@ -177,6 +322,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 && (!lines || RequestValues.IsDefault(document) || Same(m.Head[Text(m.Kind, "HeadKey")], document))
                 && (number.Length == 0 || Convert.ToString(Cell(m.Head, Text(m.Kind, "HeadNo")), CultureInfo.InvariantCulture).Contains(number))
                 && (from == null || m.Date >= from.Value.Date) && (to == null || m.Date < to.Value.Date.AddDays(1)));
+            DataTable statuses = store.Find("InvoiceStatus");
             foreach (IGrouping<DataRow, Movement> group in selected.GroupBy(m => lines ? m.Line : m.Head))
             {
                 Movement m = group.First();
@@ -194,6 +340,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         RequestValues.SetCell(row, column, cell);
                     }
                 }
+                if ((row["SettlementTypeID"] == DBNull.Value || Convert.ToInt32(row["SettlementTypeID"], CultureInfo.InvariantCulture) == 0) && Cell(m.Line, "SettlementType") != null)
+                {
+                    // An expenditure's line keeps its settlement type as SettlementType.
+                    RequestValues.SetCell(row, answer.Columns["SettlementTypeID"], m.Line["SettlementType"]);
+                }
                 row["InExID"] = m.Head[Text(m.Kind, "HeadKey")];
                 row["InExNo"] = Cell(m.Head, Text(m.Kind, "HeadNo")) ?? DBNull.Value;
                 row["Direction"] = Text(m.Kind, "DirectionName");
@@ -205,6 +356,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     Name(store, row, named, named + "Name");
                 }
                 Name(store, row, "SimpleFeeItem", "FeeItemName");
+                DataRow status = statuses == null ? null : statuses.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Same(r["InvoiceStatusID"], row["Status"]));
+                if (status != null)
+                {
+                    row["StatusName"] = status["InvoiceStatusName"];
+                }
                 answer.Rows.Add(row);
             }
             return answer;

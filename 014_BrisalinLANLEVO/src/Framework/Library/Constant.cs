@@ -1630,7 +1630,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Entering = 47,
 			Exchange = 48,
 			Executed = 49,
-			F10 = 50,
+			F10 = 112,
 			FINISHININVENTORY = 51,
 			FINISH_CHECK = 52,
 			Finalized = 53,
@@ -1697,7 +1697,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			REVERSED = 112,
 			Reversed = 112,
 			RecoverableInvoice = 113,
-			Red = 114,
+			Red = 112,
 			Reversal = 10,
 			reversal = 115,
 			Reverse = 116,
@@ -1763,8 +1763,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			系统待确认 = 175,
 			部分签收 = 176,
 			BaseNewlyBuilt = 177,
-			Ending = 178,
-			F4 = 179,
+			Ending = 188,
+			F4 = 29,
 			HadRejected = 180,
 			Obsolete = 181,
 			Refused = 182,
@@ -2432,8 +2432,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum SearchType
 		{
-			F1 = 0,
-			F2 = 1,
+			F1 = 1,
+			F2 = 2,
 			QUERY = 2
 		}
 
