@@ -165,7 +165,7 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
         }
 
         [Fact]
-        public void TurnedOverIsSavedForItsAccountAndStaff()
+        public void TurnedOverIsSavedForItsAccountAndStaffAndListed()
         {
             FrmAddAccountTurnedOver dialog = Open(new FrmAddAccountTurnedOver());
             S.Field<ComboBoxEx>(dialog, "cboCapitalAccount").SelectedValue = 2;
@@ -175,10 +175,16 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             staff.StaffID = 1;
             Click(dialog, "btnSave");
             dialog.Close();
+            FrmAccountTurnedOver list = Open(FrmAccountTurnedOver.Instance());
+            Click(list, "btnSearch");
+            DataTable listed = (DataTable)S.Find<DataGridView>(list, "dgvAccountTurnedOver").DataSource;
+            list.Close();
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "资金上缴", "保存") }, _session.Messages);
             DataRow turnedOver = Assert.Single(_session.Stored("SimpleAccountTurnedOver").Rows.Cast<DataRow>());
             Assert.Equal(new object[] { 2, 300m, 1 }, new object[] { Convert.ToInt32(turnedOver["TurnedoverAccount"]), Convert.ToDecimal(turnedOver["TurnedoverSum"]), Convert.ToInt32(turnedOver["StaffID"]) });
+            DataRow row = Assert.Single(listed.Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { "工行", 300m }, new object[] { row["CapitalAccountName"], Convert.ToDecimal(row["TurnedoverSum"]) });
         }
 
         [Fact]
