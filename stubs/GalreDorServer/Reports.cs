@@ -20,7 +20,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
     /// </summary>
     internal sealed class DocLine
     {
-        /// <summary>Kind of document: 1 order, 2 sale, 3 delivery, 4 enter.</summary>
+        /// <summary>Kind of document: 1 order, 2 sale, 3 delivery, 4 enter, 5 procurement order, 6 apply,
+        /// 7 procurement delivery, 8 procurement return, 9 procurement enter.</summary>
         public int Kind;
         public string DocType;
         public DataRow Head;
@@ -199,6 +200,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetOweInventoryAmountReport", OweInventory },
             { "GetInventorySettlement", Settlement },
             { "GetInventoryTurnoverReportData", Turnover },
+            { "GetDocPurTracking", DocPurTracking },
+            { "GetApplyQuantityTracking", ApplyQuantityTracking },
+            { "GetProcurementQuantityTracking", ProcurementQuantityTracking },
+            { "GetProcurementSummaryReport", ProcurementSummary },
+            { "GetSupplierCurrent", SupplierCurrent },
+            { "GetInvoiceFollowingReport", InvoiceFollowing },
         };
 
         /// <summary>The reports answering several tables, by the name of their operation.</summary>
@@ -217,12 +224,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetOrganizationProfitAnalysis", OrganizationProfit },
             { "GetSupplierCategoryData", SupplierCategories },
             { "GetCustomServiceSummarysData", CustomServices },
+            { "GetProcurementSummarysData", ProcurementSummarys },
+            { "GetProcurementAnalysisSort", ProcurementAnalysisSort },
+            { "GetWarehouseCategoryData", WarehouseCategories },
         };
 
         // ---- the documents' lines ----------------------------------------------------------
 
         /// <summary>
-        /// The lines of the saved orders (kind 1) and sales (kind 2).
+        /// The lines of the saved documents of the kinds (DocLine.Kind).
         /// </summary>
         internal static List<DocLine> Ledger(DataStore store, params int[] kinds)
         {
@@ -238,7 +248,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     continue;
                 }
-                foreach (DataRow head in heads.Rows)
+                foreach (DataRow head in heads.Rows.Cast<DataRow>().Where(h => OfKind(kind, h)))
                 {
                     foreach (DataRow line in Live(details).Where(l => Same(l[source[2]], head[source[2]])))
                     {
@@ -266,7 +276,33 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { 2, new[] { "Sales", "SalesDetail", "SalesID", "SalesQuantity", "SalesPrice", "销售单", "Amount" } },
             { 3, new[] { "Delivery", "DeliveryDetailData", "DeliveryID", "DeliveryQuantity", "DeliveryPrice", "出库单", "DeliverySum" } },
             { 4, new[] { "Enter", "EnterDetailData", "EnterID", "EnterQuantity", "EnterPrice", "入库单", "EnterSum" } },
+            { 5, new[] { "ProcurementOrder", "ProcurementOrderDetail", "OrderID", "OrderQuantity", "OrderPrice", "采购订单", "Amount" } },
+            { 6, new[] { "Apply", "ApplyDetail", "ApplyID", "ApplyQuantity", "ApplyPrice", "采购请购", "Amount" } },
+            { 7, new[] { "Delivery", "DeliveryDetailData", "DeliveryID", "OrderQuantity", "OrderPrice", "采购发货", "Amount" } },
+            { 8, new[] { "ProcurementReturn", "ReturnDetail", "ReturnID", "ReturnQuantity", "OrderPrice", "采购退货", "ReturnAmount" } },
+            { 9, new[] { "Enter", "EnterDetailData", "EnterID", "EnterQuantity", "EnterPrice", "采购入库", "EnterSum" } },
         };
+
+        /// <summary>
+        /// Whether a head belongs to the kind of document: the procurement deliveries (a supplier's, no
+        /// business function) share the Delivery table with the deliveries out of stock (kind 3, 7); the
+        /// procurement enters (kind 9) are the enters of a supplier of EnterType 0 (采购入库).
+        /// </summary>
+        private static bool OfKind(int kind, DataRow head)
+        {
+            bool procurementDelivery = Number(head, "SupplierID") != 0m && RequestValues.IsDefault(Cell(head, "BusinessFunction"));
+            switch (kind)
+            {
+                case 3:
+                    return !procurementDelivery;
+                case 7:
+                    return procurementDelivery;
+                case 9:
+                    return Number(head, "SupplierID") != 0m && Number(head, "EnterType") == (int)Brisalin.LANLEVO.Framework.Library.Constant.InventoryEnterType.PurchaseEnter;
+                default:
+                    return true;
+            }
+        }
 
         /// <summary>
         /// The lines the request's conditions select: dates, document number, customer, goods,
@@ -1965,14 +2001,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataTable heads = Named(store, "ProcurementOrder");
             DataTable lines = Named(store, "ProcurementOrderDetail");
             Dictionary<string, DataRow> goods = GoodsByID(store);
-            if (heads == null || lines == null || !lines.Columns.Contains("ProcurementOrderID"))
+            if (heads == null || lines == null || !lines.Columns.Contains("OrderID"))
             {
                 return new[] { detail, other, total };
             }
             List<DocLine> ordered = new List<DocLine>();
             foreach (DataRow line in lines.Rows)
             {
-                DataRow head = heads.Rows.Cast<DataRow>().FirstOrDefault(h => Same(Cell(h, "ProcurementOrderID"), line["ProcurementOrderID"]));
+                DataRow head = heads.Rows.Cast<DataRow>().FirstOrDefault(h => Same(Cell(h, "OrderID"), line["OrderID"]));
                 DataRow item;
                 goods.TryGetValue(RequestValues.Normalize(Cell(line, "CodeID")), out item);
                 if (head != null && InRange(DateOf(head), ask.Date("AccountDateFrom"), ask.Date("AccountDateTo")) && (ask.Int("SupplierID") == 0 || Same(Cell(head, "SupplierID"), ask.Value("SupplierID"))))
@@ -1983,7 +2019,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             foreach (var supplier in ordered.GroupBy(l => RequestValues.Normalize(l.H("SupplierID"))))
             {
-                object name = supplier.First().H("SupplierName");
+                object name = RequestValues.IsDefault(supplier.First().H("SupplierName")) ? Lookup(store, "Suppliers", "SupplierID", supplier.First().H("SupplierID"), "SupplierName") : supplier.First().H("SupplierName");
                 decimal id = Number(supplier.First().Head, "SupplierID");
                 foreach (var category in supplier.Where(l => categories.Contains(RequestValues.Normalize(l.Any(key)))).GroupBy(l => RequestValues.Normalize(l.Any(key))))
                 {
@@ -2106,6 +2142,750 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
             }
             return new[] { fields, lines };
+        }
+
+        // ---- procurement: applies, orders, deliveries, enters, returns --------------------
+
+        /// <summary>
+        /// One procurement order line and what came of it: the apply line it was made from (its
+        /// SourceFrom an apply, its InvoiceDetailID the apply line), the procurement deliveries' lines
+        /// naming it (OrderDetailID), the returns' lines naming it (InvoiceDetailID, as the return takes
+        /// it from the delivery line) and the procurement enters' quantities it took (an enter names no
+        /// delivery: the enters of its supplier and goods go to its orders' lines oldest first, each as
+        /// far as it was delivered and not returned).
+        /// </summary>
+        private sealed class Purchase
+        {
+            public DocLine Order;
+            public DocLine Apply;
+            public List<DocLine> Deliveries = new List<DocLine>();
+            public List<DocLine> Returns = new List<DocLine>();
+            public List<Tuple<DocLine, decimal>> Enters = new List<Tuple<DocLine, decimal>>();
+
+            public decimal Delivered
+            {
+                get { return Deliveries.Sum(d => d.Quantity); }
+            }
+
+            public decimal Returned
+            {
+                get { return Returns.Sum(r => r.Quantity); }
+            }
+
+            public decimal Entered
+            {
+                get { return Enters.Sum(e => e.Item2); }
+            }
+
+            /// <summary>The order line's checked price (CheckOrderPrice), else its price.</summary>
+            public decimal CheckPrice
+            {
+                get { return Number(Order.Line, "CheckOrderPrice") != 0m ? Number(Order.Line, "CheckOrderPrice") : Order.Price; }
+            }
+
+            /// <summary>All the lines of the chain.</summary>
+            public IEnumerable<DocLine> Lines
+            {
+                get { return new[] { Order, Apply }.Where(l => l != null).Concat(Deliveries).Concat(Returns).Concat(Enters.Select(e => e.Item1)); }
+            }
+        }
+
+        /// <summary>The apply sources of an order line (Constant.ProcurementSourceFrom PROCUREMENTAPPLY, ProcurementApply).</summary>
+        private static readonly string[] ApplySources = { "1", "4" };
+
+        /// <summary>
+        /// The procurement order lines with their applies, deliveries, returns and enters.
+        /// </summary>
+        private static List<Purchase> Purchases(DataStore store)
+        {
+            List<DocLine> applies = Ledger(store, 6);
+            List<DocLine> deliveries = Ledger(store, 7);
+            List<DocLine> returns = Ledger(store, 8);
+            List<Purchase> purchases = new List<Purchase>();
+            foreach (DocLine order in Ledger(store, 5).OrderBy(l => l.Date).ThenBy(l => Number(l.Line, "DetailID")))
+            {
+                Purchase p = new Purchase { Order = order };
+                if (ApplySources.Contains(RequestValues.Normalize(order.Line["SourceFrom"])))
+                {
+                    p.Apply = applies.FirstOrDefault(a => Same(a.Line["DetailID"], Cell(order.Line, "InvoiceDetailID")) && Same(a.Line["CodeID"], order.Line["CodeID"]));
+                }
+                p.Deliveries = deliveries.Where(d => Same(Cell(d.Line, "OrderDetailID"), order.Line["DetailID"]) && Same(d.H("SupplierID"), order.H("SupplierID"))).ToList();
+                p.Returns = returns.Where(r => Same(Cell(r.Line, "InvoiceDetailID"), order.Line["DetailID"]) && Same(r.H("SupplierID"), order.H("SupplierID"))
+                    && Same(r.Line["CodeID"], order.Line["CodeID"])).ToList();
+                purchases.Add(p);
+            }
+            foreach (var goods in Ledger(store, 9).GroupBy(e => RequestValues.Normalize(e.H("SupplierID")) + "|" + RequestValues.Normalize(e.Line["CodeID"])))
+            {
+                List<Purchase> open = purchases.Where(p => RequestValues.Normalize(p.Order.H("SupplierID")) + "|" + RequestValues.Normalize(p.Order.Line["CodeID"]) == goods.Key).ToList();
+                foreach (DocLine enter in goods.OrderBy(e => e.Date).ThenBy(e => Number(e.Line, "DetailID")))
+                {
+                    decimal left = enter.Quantity;
+                    foreach (Purchase p in open.Where(x => x.Delivered - x.Returned - x.Entered > 0m))
+                    {
+                        decimal taken = Math.Min(left, p.Delivered - p.Returned - p.Entered);
+                        p.Enters.Add(Tuple.Create(enter, taken));
+                        left -= taken;
+                        if (left <= 0m)
+                        {
+                            break;
+                        }
+                    }
+                }
+            }
+            return purchases;
+        }
+
+        /// <summary>The name of a document's status (InvoiceStatus).</summary>
+        private static string StatusName(DataStore store, object status)
+        {
+            DataRow row = Live(store.Find("InvoiceStatus")).FirstOrDefault(r => Same(Cell(r, "InvoiceStatusID"), status));
+            return row == null ? string.Empty : Convert.ToString(Cell(row, "InvoiceStatusName"), CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>A column of the row of a table whose key column holds the value.</summary>
+        private static object Lookup(DataStore store, string table, string key, object value, string column)
+        {
+            DataRow row = RequestValues.IsDefault(value) ? null : Live(store.Find(table)).FirstOrDefault(r => Same(Cell(r, key), value));
+            return row == null ? DBNull.Value : Cell(row, column);
+        }
+
+        /// <summary>
+        /// Whether a line's goods are those the request names: codes and texts typed (GoodsCode, OnlyCode,
+        /// ColorNumber, Specification, GoodsName, KindCode), the grades ticked (Grades ",1,3,", GradeIDs
+        /// "1,3"), the brand, variety, series and kind chosen.
+        /// </summary>
+        private static bool GoodsSelected(DocLine l, Ask ask)
+        {
+            string[][] texts = { new[] { "GoodsCode", "Code" }, new[] { "Code", "Code" }, new[] { "OnlyCode", "OnlyCode" }, new[] { "ColorNumber", "ColorNo", "ColorNumber" }, new[] { "Color", "ColorNo", "ColorNumber" },
+                new[] { "Specification", "Specification" }, new[] { "GoodsName", "GoodsName" }, new[] { "ExpandAttribute", "ExpandAttribute" }, new[] { "ExpandAttribute2", "ExpandAttribute2" } };
+            foreach (string[] text in texts.Where(t => ask.Value(t[0]) is string && ask.Has(t[0])))
+            {
+                if (!text.Skip(1).Any(c => Convert.ToString(l.Any(c), CultureInfo.InvariantCulture).IndexOf(ask.Text(text[0]), StringComparison.OrdinalIgnoreCase) >= 0))
+                {
+                    return false;
+                }
+            }
+            if (ask.Has("KindCode") && !Convert.ToString(l.Any("KindCode"), CultureInfo.InvariantCulture).StartsWith(ask.Text("KindCode"), StringComparison.Ordinal))
+            {
+                return false;
+            }
+            foreach (string[] key in new[] { new[] { "Brand", "BrandID" }, new[] { "BrandID", "BrandID" }, new[] { "Variety", "VarietyID" }, new[] { "VarietyID", "VarietyID" },
+                new[] { "Series", "SeriesID" }, new[] { "SeriesID", "SeriesID" }, new[] { "KindID", "KindID" } }.Where(k => ask.Has(k[0]) && !(ask.Value(k[0]) is string)))
+            {
+                if (!Same(l.Any(key[1]), ask.Value(key[0])))
+                {
+                    return false;
+                }
+            }
+            List<string> grades = ask.List("Grades").Concat(ask.List("GradeIDs")).ToList();
+            return grades.Count == 0 || grades.Contains(RequestValues.IsDefault(l.Any("GradeID")) ? "0" : RequestValues.Normalize(l.Any("GradeID")));
+        }
+
+        /// <summary>Whether a value is among a comma list the request sends (",28,31," / "28,31"); no list: any.</summary>
+        private static bool Listed(Ask ask, string name, object value)
+        {
+            List<string> listed = ask.List(name);
+            return listed.Count == 0 || listed.Contains(RequestValues.IsDefault(value) ? "0" : RequestValues.Normalize(value));
+        }
+
+        private static readonly string[] ChainColumns = { "Plan", "Apply", "Order", "Delivery", "Enter" };
+
+        /// <summary>
+        /// GetDocPurTracking (采购单据跟踪, 21010101): the chains apply → order → delivery → enter of the
+        /// documents of the type chosen (InvoiceType 2 apply, 3 order, 4 delivery, 5 enter) dated in the
+        /// range, numbered as typed (InvoiceNo), of the supplier chosen, with remarks as typed, holding
+        /// goods the request names: one row per chain, each stage's number, status (its name) and ID.
+        /// </summary>
+        private static DataTable DocPurTracking(DataStore store, Ask ask)
+        {
+            DataTable answer = Columns("DocPurTracking", ChainColumns.SelectMany(c => new[] { c + "No", c + "Status" }), Enumerable.Empty<string>());
+            foreach (string stage in ChainColumns)
+            {
+                answer.Columns.Add(stage + "ID", typeof(int));
+            }
+            // Each chain: its stages' lines (null where it has none).
+            List<DocLine[]> chains = new List<DocLine[]>();
+            List<Purchase> purchases = Purchases(store);
+            foreach (Purchase p in purchases)
+            {
+                foreach (DocLine delivery in p.Deliveries.DefaultIfEmpty())
+                {
+                    foreach (DocLine enter in p.Enters.Select(e => e.Item1).DefaultIfEmpty())
+                    {
+                        chains.Add(new[] { null, p.Apply, p.Order, delivery, enter });
+                    }
+                }
+            }
+            HashSet<string> ordered = new HashSet<string>(purchases.Where(p => p.Apply != null).Select(p => RequestValues.Normalize(p.Apply.Line["DetailID"])));
+            chains.AddRange(Ledger(store, 6).Where(a => !ordered.Contains(RequestValues.Normalize(a.Line["DetailID"]))).Select(a => new[] { null, a, null, null, null }));
+            HashSet<string> entered = new HashSet<string>(purchases.SelectMany(p => p.Enters).Select(e => RequestValues.Normalize(e.Item1.Line["DetailID"])));
+            chains.AddRange(Ledger(store, 9).Where(e => !entered.Contains(RequestValues.Normalize(e.Line["DetailID"]))).Select(e => new[] { null, null, null, null, e }));
+            int stageOf = Math.Max(1, Math.Min(4, ask.Int("InvoiceType", 3) - 1));
+            string[] numbers = { "PlanNo", "ApplyNo", "OrderNo", "DeliveryNo", "EnterNo" };
+            HashSet<string> listed = new HashSet<string>();
+            foreach (DocLine[] chain in chains)
+            {
+                DocLine own = chain[stageOf];
+                if (own == null || !InRange(own.Date, ask.Date("AccountDateFrom"), ask.Date("AccountDateTo"))
+                    || (ask.Has("InvoiceNo") && Convert.ToString(own.H(numbers[stageOf]), CultureInfo.InvariantCulture).IndexOf(ask.Text("InvoiceNo"), StringComparison.OrdinalIgnoreCase) < 0)
+                    || (ask.Has("Remarks") && Convert.ToString(own.H("Remarks"), CultureInfo.InvariantCulture).IndexOf(ask.Text("Remarks"), StringComparison.OrdinalIgnoreCase) < 0)
+                    || (ask.Has("Supplier") && !chain.Any(l => l != null && Same(l.H("SupplierID"), ask.Value("Supplier"))))
+                    || !chain.Any(l => l != null && GoodsSelected(l, ask)))
+                {
+                    continue;
+                }
+                string key = string.Join("|", chain.Select(l => l == null ? string.Empty : RequestValues.Normalize(l.Head[Sources[l.Kind][2]])));
+                if (!listed.Add(key))
+                {
+                    continue;
+                }
+                DataRow row = answer.NewRow();
+                for (int i = 1; i < ChainColumns.Length; i++)
+                {
+                    if (chain[i] != null)
+                    {
+                        row[ChainColumns[i] + "No"] = Convert.ToString(chain[i].H(numbers[i]), CultureInfo.InvariantCulture);
+                        row[ChainColumns[i] + "Status"] = StatusName(store, chain[i].H("Status"));
+                        row[ChainColumns[i] + "ID"] = Convert.ToInt32(Number(chain[i].Head, Sources[chain[i].Kind][2]));
+                    }
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>A new row holding the line's goods texts, its grade's name where the line names none.</summary>
+        private static DataRow GoodsRow(DataStore store, DataTable answer, DocLine line, IEnumerable<string> texts)
+        {
+            DataRow row = Texts(answer, line, texts);
+            if (answer.Columns.Contains("GradeName") && RequestValues.IsDefault(row["GradeName"]))
+            {
+                row["GradeName"] = Convert.ToString(Lookup(store, "Grade", "GradeID", line.Any("GradeID"), "GradeName"), CultureInfo.InvariantCulture);
+            }
+            return row;
+        }
+
+        private static readonly string[] PurchaseGoodsTexts = { "Code", "OnlyCode", "BrandName", "KindName", "VarietyName", "SeriesName", "GradeName", "Specification", "ColorNo", "DecimalPlaces" };
+
+        /// <summary>
+        /// The tracking status of a line of which a quantity was asked and a quantity followed: 19 (待处理)
+        /// nothing yet, 94 (部分完成) a part, 26 (全部完成) all of it.
+        /// </summary>
+        private static int TrackingStatus(decimal asked, decimal followed)
+        {
+            return followed <= 0m ? (int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.BillPending
+                : followed < asked ? (int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.PartComplete : (int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.Complete;
+        }
+
+        /// <summary>
+        /// GetApplyQuantityTracking (采购请购数量跟踪, 21010201): the applies' lines (TrackingType 1 those
+        /// made from a sales order, 2 any, 0 any) dated in the range, numbered as typed (the sales order's
+        /// number with TrackingType 1, else the apply's), of the customer typed, holding goods the request
+        /// names and of a tracking status listed (Status: as far as they were ordered): the apply's
+        /// customer, organization and applicant, its quantities, and what the orders made from it ordered,
+        /// delivered, entered and returned.
+        /// </summary>
+        private static DataTable ApplyQuantityTracking(DataStore store, Ask ask)
+        {
+            string[] texts = new[] { "CustomerCode", "CustomerName", "Telephone", "Address", "ChannelName", "OrganizationName", "StaffName", "ApplicantName" }.Concat(PurchaseGoodsTexts)
+                .Concat(new[] { "OrderNo", "ApplyNo" }).ToArray();
+            DataTable answer = Columns("ApplyQuantityTracking", texts, new[] { "ApplyQuantity", "ApplyApprovedQuantity", "ApplyBOMQuantity", "ApplyVerificationQuantity", "OrderQuantity",
+                "OrderApprovedQuantity", "OrderBOMQuantity", "OrderVerificationQuantity", "DeliveryQuantity", "EnterQuantity", "ReturnQuantity" });
+            List<Purchase> purchases = Purchases(store);
+            int type = ask.Int("TrackingType");
+            foreach (DocLine apply in Ledger(store, 6).Where(a => InRange(a.Date, ask.Date("AccountDateFrom"), ask.Date("AccountDateTo")) && GoodsSelected(a, ask)))
+            {
+                DataRow salesOrder = Number(apply.Head, "OrderID") == 0m ? null : Live(store.Find("Order")).FirstOrDefault(o => Same(Cell(o, "OrderID"), apply.H("OrderID")));
+                DataRow customer = Live(store.Find("Customers")).FirstOrDefault(c => Same(Cell(c, "CustomerID"), salesOrder != null ? Cell(salesOrder, "CustomerID") : apply.H("CustomerID")));
+                string number = Convert.ToString(type == 1 ? Cell(salesOrder, "OrderNo") : apply.H("ApplyNo"), CultureInfo.InvariantCulture);
+                List<Purchase> made = purchases.Where(p => p.Apply != null && Same(p.Apply.Line["DetailID"], apply.Line["DetailID"])).ToList();
+                decimal approved = Number(apply.Line, "ApprovedQuantity") != 0m ? Number(apply.Line, "ApprovedQuantity") : apply.Quantity;
+                if ((type == 1 && salesOrder == null) || (ask.Has("InvoiceNo") && number.IndexOf(ask.Text("InvoiceNo"), StringComparison.OrdinalIgnoreCase) < 0)
+                    || !Listed(ask, "Status", TrackingStatus(approved, made.Sum(p => p.Order.Quantity))))
+                {
+                    continue;
+                }
+                string[][] customerTexts = { new[] { "CustomerCode", "CustomerCode" }, new[] { "CustomerName", "CustomerName" }, new[] { "Telephone", "Telephone" }, new[] { "Address", "Address" } };
+                if (customerTexts.Any(t => ask.Has(t[0]) && Convert.ToString(Cell(customer, t[1]), CultureInfo.InvariantCulture).IndexOf(ask.Text(t[0]), StringComparison.OrdinalIgnoreCase) < 0))
+                {
+                    continue;
+                }
+                DataRow row = GoodsRow(store, answer, apply, PurchaseGoodsTexts);
+                foreach (string[] t in customerTexts)
+                {
+                    row[t[0]] = Convert.ToString(Cell(customer, t[1]), CultureInfo.InvariantCulture);
+                }
+                row["ChannelName"] = Convert.ToString(Lookup(store, "Channel", "ChannelID", salesOrder != null ? Cell(salesOrder, "ChannelID") : Cell(customer, "ChannelID"), "ChannelName"), CultureInfo.InvariantCulture);
+                row["OrganizationName"] = Convert.ToString(Lookup(store, "Organization", "OrganizationID", salesOrder != null ? Cell(salesOrder, "OrganizationID") : apply.H("ApplyOrganization"), "OrganizationName"), CultureInfo.InvariantCulture);
+                row["StaffName"] = Convert.ToString(Cell(salesOrder, "StaffName"), CultureInfo.InvariantCulture);
+                row["ApplicantName"] = Convert.ToString(First(apply.Line, "ApplicantName", "StaffName"), CultureInfo.InvariantCulture);
+                row["OrderNo"] = Convert.ToString(Cell(salesOrder, "OrderNo"), CultureInfo.InvariantCulture);
+                row["ApplyNo"] = Convert.ToString(apply.H("ApplyNo"), CultureInfo.InvariantCulture);
+                row["ApplyQuantity"] = apply.Quantity;
+                row["ApplyApprovedQuantity"] = approved;
+                row["ApplyBOMQuantity"] = Number(apply.Line, "BOMQuantity");
+                row["ApplyVerificationQuantity"] = Number(apply.Line, "VerificationQuantity");
+                row["OrderQuantity"] = made.Sum(p => p.Order.Quantity);
+                row["OrderApprovedQuantity"] = made.Sum(p => Number(p.Order.Line, "ApprovedQuantity"));
+                row["OrderBOMQuantity"] = made.Sum(p => Number(p.Order.Line, "BOMQuantity"));
+                row["OrderVerificationQuantity"] = made.Sum(p => Number(p.Order.Line, "VerificationQuantity"));
+                row["DeliveryQuantity"] = made.Sum(p => p.Delivered);
+                row["EnterQuantity"] = made.Sum(p => p.Entered);
+                row["ReturnQuantity"] = made.Sum(p => p.Returned);
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetProcurementQuantityTracking (采购数量跟踪, 21010202): with TrackingType 2 the procurement
+        /// orders' lines dated in the range, numbered as typed, of an order status listed (Status), of the
+        /// supplier chosen, holding goods the request names: the order's quantities and checked price,
+        /// what was delivered, entered and returned of it (TrackingType 1, the plans: none are kept).
+        /// </summary>
+        private static DataTable ProcurementQuantityTracking(DataStore store, Ask ask)
+        {
+            DataTable answer = Columns("ProcurementQuantityTracking", new[] { "SupplierName" }.Concat(PurchaseGoodsTexts).Concat(new[] { "OrderNo" }),
+                new[] { "OrderQuantity", "ApprovedQuantity", "BOMQuantity", "BOMPrice", "VerificationQuantity", "CheckOrderPrice", "DeliveryQuantity", "EnterQuantity", "ReturnQuantity" });
+            if (ask.Int("TrackingType", 2) != 2)
+            {
+                return answer;
+            }
+            foreach (Purchase p in Purchases(store).Where(x => InRange(x.Order.Date, ask.Date("AccountDateFrom"), ask.Date("AccountDateTo")) && GoodsSelected(x.Order, ask)
+                && Listed(ask, "Status", x.Order.H("Status")) && (!ask.Has("Supplier") || Same(x.Order.H("SupplierID"), ask.Value("Supplier")))
+                && (!ask.Has("InvoiceNo") || Convert.ToString(x.Order.H("OrderNo"), CultureInfo.InvariantCulture).IndexOf(ask.Text("InvoiceNo"), StringComparison.OrdinalIgnoreCase) >= 0)))
+            {
+                DataRow row = GoodsRow(store, answer, p.Order, PurchaseGoodsTexts);
+                row["SupplierName"] = Convert.ToString(Lookup(store, "Suppliers", "SupplierID", p.Order.H("SupplierID"), "SupplierName"), CultureInfo.InvariantCulture);
+                row["OrderNo"] = Convert.ToString(p.Order.H("OrderNo"), CultureInfo.InvariantCulture);
+                row["OrderQuantity"] = p.Order.Quantity;
+                foreach (string column in new[] { "ApprovedQuantity", "BOMQuantity", "BOMPrice", "VerificationQuantity" })
+                {
+                    row[column] = Number(p.Order.Line, column);
+                }
+                row["CheckOrderPrice"] = p.CheckPrice;
+                row["DeliveryQuantity"] = p.Delivered;
+                row["EnterQuantity"] = p.Entered;
+                row["ReturnQuantity"] = p.Returned;
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetProcurementSummaryReport (采购汇总, 21010203): the procurement orders' lines (of the order,
+        /// delivery and enter dates ticked, of an order status listed, of the supplier chosen, holding the
+        /// goods of the request's GoodsCode and its grades), summed per supplier, goods and checked price
+        /// (and grade, colour, procurement category, specification where the request tells them apart):
+        /// approved, delivered (ToDeliveryQuantity), not delivered, entered, not entered (delivered less
+        /// entered and returned), returned, each also at the checked price.
+        /// </summary>
+        private static DataTable ProcurementSummary(DataStore store, Ask ask)
+        {
+            string[] texts = { "ProcurementCategoryName", "BrandName", "Code", "OnlyCode", "ColorNo", "GradeName", "Specification", "SupplierName", "KindName", "VarietyName", "SeriesName",
+                "UnitName", "GoodsName", "ExpandAttribute", "ExpandAttribute2", "DecimalPlaces" };
+            string[] quantities = { "ApprovedQuantity", "ToDeliveryQuantity", "NoDeliveryQuantity", "EnterQuantity", "NoEnterQuantity", "ReturnQuantity" };
+            DataTable answer = Columns("ProcurementSummary", texts, new[] { "CheckOrderPrice" }.Concat(quantities).Concat(quantities.Select(q => q + "Amount")));
+            object goods = ask.Value("GoodsCode");
+            Ask goodsAsk = goods != null && RequestValues.IsEntity(goods) ? new Ask(new List<KeyValuePair<string, object>> { new KeyValuePair<string, object>("GoodsCode", goods) }) : null;
+            List<Purchase> chosen = Purchases(store).Where(p =>
+                (ask.Int("ChkProcurementDate") != 1 || InRange(p.Order.Date, ask.Date("OrderDateFrom"), ask.Date("OrderDateTo")))
+                && (ask.Int("ChkDeliveryDate") != 1 || p.Deliveries.Any(d => InRange(d.Date, ask.Date("DeliveryDateFrom"), ask.Date("DeliveryDateTo"))))
+                && (ask.Int("ChkEnterDate") != 1 || p.Enters.Any(e => InRange(e.Item1.Date, ask.Date("EnterDateFrom"), ask.Date("EnterDateTo"))))
+                && Listed(ask, "InvoiceStatus", p.Order.H("Status")) && (ask.Int("SupplierID") == 0 || Same(p.Order.H("SupplierID"), ask.Value("SupplierID")))
+                && (goodsAsk == null || GoodsSelected(p.Order, goodsAsk)) && Listed(ask, "GradeIDs", RequestValues.IsDefault(p.Order.Any("GradeID")) ? 0 : p.Order.Any("GradeID"))).ToList();
+            Func<Purchase, string> key = p => string.Join("|", new[]
+            {
+                RequestValues.Normalize(p.Order.H("SupplierID")), RequestValues.Normalize(p.Order.Line["CodeID"]), p.CheckPrice.ToString(CultureInfo.InvariantCulture),
+                ask.Int("DistinguishGradeFlag") == 1 ? RequestValues.Normalize(p.Order.Any("GradeID")) : string.Empty,
+                ask.Int("DistinguishColorNoFlag") == 1 ? RequestValues.Normalize(p.Order.Any("ColorNo")) : string.Empty,
+                ask.Int("DistinguishProcurementCategoryFlag") == 1 ? RequestValues.Normalize(p.Order.Any("ProcurementCategory")) : string.Empty,
+                ask.Int("DistinguishSpecificationFlag") == 1 ? RequestValues.Normalize(p.Order.Any("Specification")) : string.Empty,
+            });
+            foreach (var group in chosen.GroupBy(key))
+            {
+                Purchase first = group.First();
+                DataRow row = GoodsRow(store, answer, first.Order, texts);
+                row["SupplierName"] = Convert.ToString(Lookup(store, "Suppliers", "SupplierID", first.Order.H("SupplierID"), "SupplierName"), CultureInfo.InvariantCulture);
+                row["ProcurementCategoryName"] = Convert.ToString(Lookup(store, "Dictionary", "DictionaryID", first.Order.Any("ProcurementCategory"), "DictionaryValue"), CultureInfo.InvariantCulture);
+                row["CheckOrderPrice"] = first.CheckPrice;
+                decimal approved = group.Sum(p => Number(p.Order.Line, "ApprovedQuantity") != 0m ? Number(p.Order.Line, "ApprovedQuantity") : p.Order.Quantity);
+                decimal delivered = group.Sum(p => p.Delivered);
+                decimal entered = group.Sum(p => p.Entered);
+                decimal returned = group.Sum(p => p.Returned);
+                decimal[] values = { approved, delivered, approved - delivered, entered, delivered - entered - returned, returned };
+                for (int i = 0; i < quantities.Length; i++)
+                {
+                    row[quantities[i]] = values[i];
+                    row[quantities[i] + "Amount"] = Math.Round(values[i] * first.CheckPrice, 2);
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// GetProcurementSummarysData (采购汇总表, 21030101): the objects of the request's template, then
+        /// the procurement orders' lines dated in the range with their order, supplier and goods (under
+        /// the names the report objects give them), quantities, prices and amounts.
+        /// </summary>
+        private static DataTable[] ProcurementSummarys(DataStore store, Ask ask)
+        {
+            string[] texts = { "OrderNo", "SupplierCode", "SupplierName", "GoodsCode", "GoodsOnlyCode", "GoodsName", "GoodsBrand", "GoodsVariety", "GoodsKind", "GoodsSeries", "GoodsGrade",
+                "GoodsColorNumber", "GoodsSpecification", "ApplicantName", "ProcurementCategory", "InvoiceStatus", "Remarks", "AccountDate", "DecimalPlaces" };
+            string[] numbers = { "OrderQuantity", "ApprovedQuantity", "VerificationQuantity", "ToDeliveryQuantity", "BOMQuantity", "BOMPrice", "OrderPrice", "CheckOrderPrice", "BaseOrderPrice", "Amount" };
+            DataTable lines = Columns("ProcurementSummarys", texts, numbers);
+            foreach (Purchase p in Purchases(store).Where(x => InRange(x.Order.Date, ask.Date("AccountDateFrom"), ask.Date("AccountDateTo"))))
+            {
+                DataRow row = lines.NewRow();
+                foreach (string code in texts)
+                {
+                    row[code] = Field(p.Order, code);
+                }
+                if (RequestValues.IsDefault(row["GoodsGrade"]))
+                {
+                    row["GoodsGrade"] = Convert.ToString(Lookup(store, "Grade", "GradeID", p.Order.Any("GradeID"), "GradeName"), CultureInfo.InvariantCulture);
+                }
+                row["SupplierCode"] = Convert.ToString(Lookup(store, "Suppliers", "SupplierID", p.Order.H("SupplierID"), "SupplierCode"), CultureInfo.InvariantCulture);
+                row["SupplierName"] = Convert.ToString(Lookup(store, "Suppliers", "SupplierID", p.Order.H("SupplierID"), "SupplierName"), CultureInfo.InvariantCulture);
+                row["GoodsColorNumber"] = Convert.ToString(p.Order.Any("ColorNo"), CultureInfo.InvariantCulture);
+                row["GoodsSpecification"] = Convert.ToString(p.Order.Any("Specification"), CultureInfo.InvariantCulture);
+                row["ProcurementCategory"] = Convert.ToString(Lookup(store, "Dictionary", "DictionaryID", p.Order.Any("ProcurementCategory"), "DictionaryValue"), CultureInfo.InvariantCulture);
+                row["InvoiceStatus"] = StatusName(store, p.Order.H("Status"));
+                row["Remarks"] = Convert.ToString(p.Order.Line["Remarks"] is DBNull ? p.Order.H("Remarks") : p.Order.Line["Remarks"], CultureInfo.InvariantCulture);
+                foreach (string number in numbers)
+                {
+                    row[number] = Number(p.Order.Line, number);
+                }
+                row["OrderQuantity"] = p.Order.Quantity;
+                row["ToDeliveryQuantity"] = p.Delivered;
+                row["CheckOrderPrice"] = p.CheckPrice;
+                row["Amount"] = p.Order.Amount;
+                lines.Rows.Add(row);
+            }
+            return new[] { TemplateObjects(store, ask), lines };
+        }
+
+        /// <summary>
+        /// GetProcurementAnalysisSort (采购执行分析, 21040102): the procurement orders' lines of the
+        /// request's Year and the year before (of the supplier chosen) per supplier and quarter
+        /// (Granularity 1) or month: Quarters, SupplierName, the quantity and amount of both years and
+        /// their increase (%); then the year's totals per supplier.
+        /// </summary>
+        private static DataTable[] ProcurementAnalysisSort(DataStore store, Ask ask)
+        {
+            int year = ask.Int("Year", DateTime.Today.Year);
+            bool quarters = ask.Int("Granularity", 1) == 1;
+            DataTable detail = Columns("ProcurementAnalysis", new[] { "SupplierName" }, new[] { "CurrentQuantity", "CurrentAmount", "SameQuantity", "SameAmount", "IncreaseQuantity", "IncreaseAmount" });
+            detail.Columns.Add("Quarters", typeof(int)).SetOrdinal(0);
+            DataTable totals = Columns("ProcurementAnalysisTotal", new[] { "SupplierName" }, new[] { "TCurrentQuantity", "TCurrentAmount", "TSameQuantity", "TSameAmount", "TIncreaseQuantity", "TIncreaseAmount" });
+            foreach (DataTable table in new[] { detail, totals })
+            {
+                foreach (DataColumn column in table.Columns)
+                {
+                    column.Caption = column.ColumnName == "SupplierName" ? "供应商" : column.ColumnName.Contains("Quantity") ? "数量" : column.ColumnName.Contains("Amount") ? "金额" : column.ColumnName;
+                }
+            }
+            Action<DataRow, IEnumerable<DocLine>, string> measures = (row, lines, prefix) =>
+            {
+                List<DocLine> current = lines.Where(l => l.Date.Year == year).ToList();
+                List<DocLine> same = lines.Where(l => l.Date.Year == year - 1).ToList();
+                row[prefix + "CurrentQuantity"] = current.Sum(l => l.Quantity);
+                row[prefix + "CurrentAmount"] = current.Sum(l => l.Amount);
+                row[prefix + "SameQuantity"] = same.Sum(l => l.Quantity);
+                row[prefix + "SameAmount"] = same.Sum(l => l.Amount);
+                row[prefix + "IncreaseQuantity"] = Rate(current.Sum(l => l.Quantity), same.Sum(l => l.Quantity));
+                row[prefix + "IncreaseAmount"] = Rate(current.Sum(l => l.Amount), same.Sum(l => l.Amount));
+            };
+            foreach (var supplier in Ledger(store, 5).Where(l => (l.Date.Year == year || l.Date.Year == year - 1) && (ask.Int("SupplierID") == 0 || Same(l.H("SupplierID"), ask.Value("SupplierID"))))
+                .GroupBy(l => Convert.ToString(Lookup(store, "Suppliers", "SupplierID", l.H("SupplierID"), "SupplierName"), CultureInfo.InvariantCulture)).OrderBy(g => g.Key, StringComparer.Ordinal))
+            {
+                foreach (var period in supplier.GroupBy(l => quarters ? (l.Date.Month - 1) / 3 + 1 : l.Date.Month).OrderBy(g => g.Key))
+                {
+                    DataRow row = detail.NewRow();
+                    row["Quarters"] = period.Key;
+                    row["SupplierName"] = supplier.Key;
+                    measures(row, period, string.Empty);
+                    detail.Rows.Add(row);
+                }
+                DataRow total = totals.NewRow();
+                total["SupplierName"] = supplier.Key;
+                measures(total, supplier, "T");
+                totals.Rows.Add(total);
+            }
+            return new[] { detail, totals };
+        }
+
+        /// <summary>
+        /// GetWarehouseCategoryData (库区类别分析, 21040302): the stock of the month AccountMonth (yyyyMM)
+        /// per warehouse (of the warehouse chosen) and goods category (CategoryFlag 1 kind, 2 series, 3
+        /// brand) chosen (CategoryTable): at its start (KindTypeFlag 1), entered (2), gone out (3) or at its
+        /// end (4), in quantity and at the goods' cost price (WarehouseName, WarehouseID, CategoryID,
+        /// InventoryQuantity, InventoryAmount); then per warehouse its total, and the other categories'.
+        /// </summary>
+        private static DataTable[] WarehouseCategories(DataStore store, Ask ask)
+        {
+            int flag = ask.Int("CategoryFlag", 1);
+            string key = flag == 2 ? "SeriesID" : flag == 3 ? "BrandID" : "KindID";
+            DataTable chosen = ask.Value("CategoryTable") as DataTable;
+            HashSet<string> categories = new HashSet<string>(chosen == null || !chosen.Columns.Contains(key) ? Enumerable.Empty<string>()
+                : chosen.Rows.Cast<DataRow>().Select(r => RequestValues.Normalize(r[key])));
+            int month = Month(ask.Text("AccountMonth"), DateTime.Today.Year * 100 + DateTime.Today.Month);
+            DateTime start = new DateTime(month / 100, month % 100, 1);
+            DateTime end = start.AddMonths(1);
+            int kind = ask.Int("KindTypeFlag", 4);
+            Func<DocLine, decimal> counted = l =>
+            {
+                decimal signed = l.Kind == 4 ? l.Quantity : -l.Quantity;
+                switch (kind)
+                {
+                    case 1:
+                        return l.Date.Date < start ? signed : 0m;
+                    case 2:
+                        return l.Kind == 4 && l.Date.Date >= start && l.Date.Date < end ? l.Quantity : 0m;
+                    case 3:
+                        return l.Kind == 3 && l.Date.Date >= start && l.Date.Date < end ? l.Quantity : 0m;
+                    default:
+                        return l.Date.Date < end ? signed : 0m;
+                }
+            };
+            DataTable detail = Columns("WarehouseCategory", new[] { "WarehouseName" }, new[] { "WarehouseID", "CategoryID", "InventoryQuantity", "InventoryAmount" });
+            DataTable total = Columns("WarehouseTotal", new[] { "WarehouseName" }, new[] { "WarehouseID", "InventoryQuantity", "InventoryAmount" });
+            DataTable other = Columns("WarehouseOther", new[] { "WarehouseName" }, new[] { "WarehouseID", "InventoryQuantity", "InventoryAmount" });
+            List<DocLine> moves = Movements(store, new Ask(new List<KeyValuePair<string, object>>())).Where(l => ask.Int("WarehouseID") == 0 || Same(l.Any("WarehouseID"), ask.Value("WarehouseID"))).ToList();
+            foreach (var warehouse in moves.GroupBy(l => RequestValues.Normalize(l.Any("WarehouseID"))).OrderBy(g => g.Key, StringComparer.Ordinal))
+            {
+                object name = Lookup(store, "WareHouse", "WarehouseID", warehouse.Key, "WarehouseName");
+                decimal id = Number(warehouse.First().Line, "WarehouseID");
+                foreach (var category in warehouse.Where(l => categories.Contains(RequestValues.Normalize(l.Any(key)))).GroupBy(l => RequestValues.Normalize(l.Any(key))))
+                {
+                    detail.Rows.Add(name, id, Convert.ToDecimal(category.Key, CultureInfo.InvariantCulture), category.Sum(counted), Math.Round(category.Sum(l => counted(l) * l.CostPrice), 2));
+                }
+                List<DocLine> rest = warehouse.Where(l => !categories.Contains(RequestValues.Normalize(l.Any(key)))).ToList();
+                if (rest.Count > 0)
+                {
+                    other.Rows.Add(name, id, rest.Sum(counted), Math.Round(rest.Sum(l => counted(l) * l.CostPrice), 2));
+                }
+                total.Rows.Add(name, id, warehouse.Sum(counted), Math.Round(warehouse.Sum(l => counted(l) * l.CostPrice), 2));
+            }
+            return new[] { detail, total, other };
+        }
+
+        /// <summary>
+        /// GetSupplierCurrent (供应商往来, 210205): per supplier (of the one chosen) its payables (its
+        /// initial payables, InitialData of ObjectType 4, and its finance checks in use, PurchaseCheck) and
+        /// prepaids (NonBusinessAccount rows of ObjectType 4, its initial prepaids) before the month
+        /// AccountMonth (Last…), in it and at its end (Next…), the total being the payable less the
+        /// prepaid; with NotHasData, only the suppliers that moved in the month.
+        /// </summary>
+        private static DataTable SupplierCurrent(DataStore store, Ask ask)
+        {
+            string[] texts = { "SupplierCode", "SupplierName", "SupplierFlag", "Contacts", "Telephone", "Address", "OpeningBank", "BankAccount", "ProcurementSettlemenName" };
+            string[] sums = { "AccountPayable", "AdvanceMoney", "SumAmount" };
+            DataTable answer = Columns("SupplierCurrent", texts, new[] { "SupplierID", "CreditLine" }.Concat(new[] { "Last", string.Empty, "Next" }.SelectMany(p => sums.Select(s => p + s))));
+            DateTime month = ask.Date("AccountMonth") ?? DateTime.Today;
+            DateTime start = new DateTime(month.Year, month.Month, 1);
+            DateTime end = start.AddMonths(1);
+            // (supplier, date, payable, prepaid)
+            List<Tuple<string, DateTime, decimal, decimal>> entries = new List<Tuple<string, DateTime, decimal, decimal>>();
+            // The object type of a supplier's entries (as the current accounts keep them).
+            const string supplier = "4";
+            foreach (DataRow initial in Live(store.Find("InitialData")).Where(r => Same(Cell(r, "ObjectType"), supplier)))
+            {
+                decimal sum = Number(initial, "AccountSum");
+                int operation = (int)Number(initial, "AccountOperationType");
+                if (operation == (int)Brisalin.LANLEVO.Framework.Library.Constant.AccountOperationType.InitialAccountPayable
+                    || operation == (int)Brisalin.LANLEVO.Framework.Library.Constant.AccountOperationType.InitialPaymentInpour)
+                {
+                    bool payable = operation == (int)Brisalin.LANLEVO.Framework.Library.Constant.AccountOperationType.InitialAccountPayable;
+                    entries.Add(Tuple.Create(RequestValues.Normalize(Cell(initial, "Object")), DateOf(initial), payable ? sum : 0m, payable ? 0m : sum));
+                }
+            }
+            entries.AddRange(Live(store.Find(FinanceCheck.TableName)).Where(r => Same(Cell(r, "ValueFlag"), 1))
+                .Select(r => Tuple.Create(RequestValues.Normalize(Cell(r, "SupplierID")), DateOf(r), Number(r, "FactGoodsAmountSum"), 0m)));
+            entries.AddRange(Live(store.Find("NonBusinessAccount")).Where(r => Same(Cell(r, "ObjectType"), supplier))
+                .Select(r => Tuple.Create(RequestValues.Normalize(Cell(r, "Object")), DateOf(r), 0m, Number(r, "AccountSum"))));
+            foreach (DataRow row in Live(store.Find("Suppliers")).Where(r => !ask.Has("SupplierID") || Same(Cell(r, "SupplierID"), ask.Value("SupplierID"))))
+            {
+                string id = RequestValues.Normalize(Cell(row, "SupplierID"));
+                List<Tuple<string, DateTime, decimal, decimal>> own = entries.Where(e => e.Item1 == id).ToList();
+                List<Tuple<string, DateTime, decimal, decimal>> before = own.Where(e => e.Item2.Date < start).ToList();
+                List<Tuple<string, DateTime, decimal, decimal>> within = own.Where(e => e.Item2.Date >= start && e.Item2.Date < end).ToList();
+                if (true.Equals(ask.Value("NotHasData")) && within.Count == 0)
+                {
+                    continue;
+                }
+                DataRow current = answer.NewRow();
+                foreach (string text in texts)
+                {
+                    current[text] = Convert.ToString(Cell(row, text), CultureInfo.InvariantCulture);
+                }
+                current["SupplierID"] = Number(row, "SupplierID");
+                current["CreditLine"] = Number(row, "CreditLine");
+                foreach (var part in new[] { Tuple.Create("Last", before), Tuple.Create(string.Empty, within), Tuple.Create("Next", before.Concat(within).ToList()) })
+                {
+                    decimal payable = part.Item2.Sum(e => e.Item3);
+                    decimal prepaid = part.Item2.Sum(e => e.Item4);
+                    current[part.Item1 + "AccountPayable"] = payable;
+                    current[part.Item1 + "AdvanceMoney"] = prepaid;
+                    current[part.Item1 + "SumAmount"] = payable - prepaid;
+                }
+                answer.Rows.Add(current);
+            }
+            return answer;
+        }
+
+        /// <summary>The stages of 21010102's rows: column prefix, head table, key, number column.</summary>
+        private static readonly string[][] FollowingStages =
+        {
+            new[] { "Order", "Order", "OrderID", "OrderNo" }, new[] { "Sales", "Sales", "SalesID", "SalesNo" }, new[] { "InventoryOut", "Delivery", "DeliveryID", "DeliveryNo" },
+            new[] { "Installation", "Installation", "InstallationID", "InstallationNo" }, new[] { "Repair", "Repair", "RepairID", "RepairNo" },
+            new[] { "Return", "InventoryReturn", "ReturnID", "ReturnNo" }, new[] { "OrderApply", "Apply", "ApplyID", "ApplyNo" },
+            new[] { "Apply", "Apply", "ApplyID", "ApplyNo" }, new[] { "ApplyOrder", "ProcurementOrder", "OrderID", "OrderNo" }, new[] { "ApplyDelivery", "Delivery", "DeliveryID", "DeliveryNo" },
+            new[] { "ApplyReturn", "ProcurementReturn", "ReturnID", "ReturnNo" }, new[] { "ApplyEnter", "Enter", "EnterID", "EnterNo" },
+        };
+
+        /// <summary>The stage each InvoiceType of 21010102 lists (1 sales order … 14 procurement enter).</summary>
+        private static readonly Dictionary<int, string> FollowingTypes = new Dictionary<int, string>
+        {
+            { 1, "Order" }, { 2, "Sales" }, { 3, "InventoryOut" }, { 9, "Return" }, { 10, "Apply" }, { 11, "ApplyOrder" }, { 12, "ApplyDelivery" }, { 13, "ApplyReturn" }, { 14, "ApplyEnter" },
+        };
+
+        /// <summary>
+        /// GetInvoiceFollowingReport (单据跟踪, 21010102): the chains of the documents of the type chosen
+        /// (InvoiceType) dated in the range, numbered as typed, of the customer, organization and staff
+        /// chosen, holding the goods typed: a sales order → its sales (by OrderID or number) → their
+        /// deliveries out of stock, installations, repairs and warehouse returns (by the sale's number),
+        /// with the applies made from the order; an apply → its procurement orders → their deliveries,
+        /// returns and enters. One row per chain: each stage's number, status (its name) and ID, and the
+        /// customer.
+        /// </summary>
+        private static DataTable InvoiceFollowing(DataStore store, Ask ask)
+        {
+            DataTable answer = Columns("InvoiceFollowing", FollowingStages.SelectMany(s => new[] { s[0] + "No", s[0] + "Status" }).Concat(new[] { "CustomerCode", "CustomerName", "Address", "Telephone" }),
+                Enumerable.Empty<string>());
+            foreach (string[] stage in FollowingStages)
+            {
+                answer.Columns.Add(stage[0] == "Return" ? "ReturnID" : stage[0] + "ID", typeof(int));
+            }
+            string wanted;
+            if (!FollowingTypes.TryGetValue(ask.Int("InvoiceType", 1), out wanted))
+            {
+                return answer;
+            }
+            int at = Array.FindIndex(FollowingStages, s => s[0] == wanted);
+            List<DataRow[]> chains = new List<DataRow[]>();
+            Func<string, IEnumerable<DataRow>> heads = table => Live(store.Find(table));
+            if (at < 7)
+            {
+                List<DataRow> sales = heads("Sales").ToList();
+                List<DataRow> outs = Ledger(store, 3).Select(l => l.Head).Distinct().ToList();
+                foreach (DataRow order in heads("Order").Cast<DataRow>().Concat(new DataRow[] { null }))
+                {
+                    List<DataRow> ofOrder = order == null
+                        ? sales.Where(s => !heads("Order").Any(o => Same(Cell(o, "OrderID"), Cell(s, "OrderID")) || Same(Cell(o, "OrderNo"), Cell(s, "SourceNo")))).ToList()
+                        : sales.Where(s => (Number(s, "OrderID") != 0m && Same(Cell(s, "OrderID"), Cell(order, "OrderID"))) || Same(Cell(s, "SourceNo"), Cell(order, "OrderNo"))).ToList();
+                    List<DataRow> applies = order == null ? new List<DataRow>() : heads("Apply").Where(a => Number(a, "OrderID") != 0m && Same(Cell(a, "OrderID"), Cell(order, "OrderID"))).ToList();
+                    foreach (DataRow sale in ofOrder.Count > 0 ? ofOrder : order != null ? new DataRow[] { null }.ToList() : new List<DataRow>())
+                    {
+                        Func<DataRow, string, bool> ofSale = (row, column) => sale != null && !RequestValues.IsDefault(Cell(row, column)) && Same(Cell(row, column), Cell(sale, "SalesNo"));
+                        foreach (DataRow delivery in outs.Where(d => ofSale(d, "SalesNo") || ofSale(d, "SourceNo") || (sale != null && Number(d, "SalesID") != 0m && Same(Cell(d, "SalesID"), Cell(sale, "SalesID")))).DefaultIfEmpty())
+                        {
+                            foreach (DataRow installation in heads("Installation").Where(i => ofSale(i, "SalesNo") || ofSale(i, "SourceNo")).DefaultIfEmpty())
+                            {
+                                foreach (DataRow repair in heads("Repair").Where(r => ofSale(r, "OrderNo") || ofSale(r, "SourceNo")).DefaultIfEmpty())
+                                {
+                                    foreach (DataRow back in heads("InventoryReturn").Where(r => ofSale(r, "SalesNo") || ofSale(r, "SourceNo")).DefaultIfEmpty())
+                                    {
+                                        foreach (DataRow apply in applies.DefaultIfEmpty())
+                                        {
+                                            chains.Add(new[] { order, sale, delivery, installation, repair, back, apply, null, null, null, null, null });
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                // The deliveries out, installations, repairs and warehouse returns of no sale.
+                foreach (int stage in new[] { 2, 3, 4, 5 })
+                {
+                    IEnumerable<DataRow> own = stage == 2 ? outs : heads(FollowingStages[stage][1]);
+                    foreach (DataRow row in own.Where(r => !chains.Any(c => c[stage] != null && Same(Cell(c[stage], FollowingStages[stage][2]), Cell(r, FollowingStages[stage][2])))))
+                    {
+                        DataRow[] chain = new DataRow[FollowingStages.Length];
+                        chain[stage] = row;
+                        chains.Add(chain);
+                    }
+                }
+            }
+            else
+            {
+                List<Purchase> purchases = Purchases(store);
+                foreach (Purchase p in purchases)
+                {
+                    foreach (DocLine delivery in p.Deliveries.DefaultIfEmpty())
+                    {
+                        foreach (DocLine back in p.Returns.DefaultIfEmpty())
+                        {
+                            foreach (DocLine enter in p.Enters.Select(e => e.Item1).DefaultIfEmpty())
+                            {
+                                chains.Add(new[] { null, null, null, null, null, null, null, p.Apply == null ? null : p.Apply.Head, p.Order.Head, delivery == null ? null : delivery.Head,
+                                    back == null ? null : back.Head, enter == null ? null : enter.Head });
+                            }
+                        }
+                    }
+                }
+                HashSet<string> ordered = new HashSet<string>(purchases.Where(p => p.Apply != null).Select(p => RequestValues.Normalize(p.Apply.H("ApplyID"))));
+                chains.AddRange(heads("Apply").Where(a => !ordered.Contains(RequestValues.Normalize(Cell(a, "ApplyID"))))
+                    .Select(a => new[] { null, null, null, null, null, null, null, a, null, null, null, null }));
+            }
+            // The goods lines of each document, by its table and key.
+            Func<string, object, string> keyOf = (table, id) => table + ":" + RequestValues.Normalize(id);
+            Dictionary<string, List<DocLine>> lines = Ledger(store, 1, 2, 3, 5, 6, 7, 8, 9).GroupBy(l => keyOf(Sources[l.Kind][0], l.H(Sources[l.Kind][2])))
+                .ToDictionary(g => g.Key, g => g.ToList());
+            Func<DataRow[], int, string> stageKey = (chain, i) => chain[i] == null ? string.Empty : keyOf(FollowingStages[i][1], Cell(chain[i], FollowingStages[i][2]));
+            HashSet<string> listed = new HashSet<string>();
+            foreach (DataRow[] chain in chains)
+            {
+                DataRow own = chain[at];
+                DataRow customer = chain.FirstOrDefault(r => r != null && !RequestValues.IsDefault(Cell(r, "CustomerCode")))
+                    ?? Live(store.Find("Customers")).FirstOrDefault(c => chain.Any(r => r != null && Number(r, "CustomerID") != 0m && Same(Cell(r, "CustomerID"), Cell(c, "CustomerID"))));
+                List<DocLine> goods = Enumerable.Range(0, chain.Length).Select(i => stageKey(chain, i)).Where(lines.ContainsKey).SelectMany(k => lines[k]).ToList();
+                string[][] typed = { new[] { "CustomerCode", "CustomerCode" }, new[] { "CustomerName", "CustomerName" }, new[] { "Telephone", "Telephone" }, new[] { "Contacts", "Contacts" },
+                    new[] { "Address", "Address" }, new[] { "ContractNumber", "ContractNumber" }, new[] { "Remarks", "Remarks" } };
+                if (own == null || !InRange(DateOf(own), ask.Date("AccountDateFrom"), ask.Date("AccountDateTo"))
+                    || (ask.Has("InvoiceNo") && Convert.ToString(Cell(own, FollowingStages[at][3]), CultureInfo.InvariantCulture).IndexOf(ask.Text("InvoiceNo"), StringComparison.OrdinalIgnoreCase) < 0)
+                    || typed.Any(t => ask.Has(t[0]) && Convert.ToString(t[0] == "Remarks" ? Cell(own, t[1]) : Cell(customer, t[1]), CultureInfo.InvariantCulture).IndexOf(ask.Text(t[0]), StringComparison.OrdinalIgnoreCase) < 0)
+                    || (ask.Int("OrganizationID") != 0 && !chain.Any(r => r != null && Same(Cell(r, "OrganizationID"), ask.Value("OrganizationID"))))
+                    || (ask.Int("StaffID") != 0 && !chain.Any(r => r != null && Same(Cell(r, "StaffID"), ask.Value("StaffID"))))
+                    || ((ask.Has("Code") || ask.Int("BrandID") != 0 || ask.Has("Specification") || ask.Has("ColorNumber")) && !goods.Any(l => GoodsSelected(l, ask))))
+                {
+                    continue;
+                }
+                string key = string.Join("|", Enumerable.Range(0, chain.Length).Select(i => stageKey(chain, i)));
+                if (!listed.Add(key))
+                {
+                    continue;
+                }
+                DataRow row = answer.NewRow();
+                for (int i = 0; i < FollowingStages.Length; i++)
+                {
+                    if (chain[i] != null)
+                    {
+                        string[] stage = FollowingStages[i];
+                        row[stage[0] + "No"] = Convert.ToString(Cell(chain[i], stage[3]), CultureInfo.InvariantCulture);
+                        row[stage[0] + "Status"] = StatusName(store, Cell(chain[i], "Status"));
+                        row[stage[0] == "Return" ? "ReturnID" : stage[0] + "ID"] = Convert.ToInt32(Number(chain[i], stage[2]));
+                    }
+                }
+                foreach (string column in new[] { "CustomerCode", "CustomerName", "Address", "Telephone" })
+                {
+                    row[column] = Convert.ToString(Cell(customer, column), CultureInfo.InvariantCulture);
+                }
+                answer.Rows.Add(row);
+            }
+            return answer;
         }
 
         // ---- stock: enters and deliveries -------------------------------------------------

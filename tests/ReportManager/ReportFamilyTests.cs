@@ -47,26 +47,27 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             Assert.Equal(new object[] { "销售单", 350m, 300m }, new[] { sale["DocType"], sale["Amount"], sale["ReceivableAmount"] });
         }
 
+        /// <summary>
+        /// 采购数量跟踪 (21010202): a saved procurement order's lines with what its delivery took of them;
+        /// the order is listed under its own status only.
+        /// </summary>
         [Fact]
-        public void ProcurementTrackingListsTheOrdersInTheRangeWithTheirLines()
+        public void ProcurementTrackingFollowsTheOrderedLinesToTheirDeliveryByTheOrdersStatus()
         {
-            _session.Seed(
-                ReportSession.Table("ProcurementOrder", new[] { "ProcurementOrderID", "InvoiceNo", "AccountDate", "SupplierID", "Amount" },
-                    new object[] { 1, "CG0001", Day, 1, 500m },
-                    new object[] { 2, "CG0002", Day.AddDays(2), 1, 70m }),
-                ReportSession.Table("ProcurementOrderDetail", new[] { "ProcurementOrderDetailID", "ProcurementOrderID", "Code", "OrderQuantity", "Amount" },
-                    new object[] { 1, 1, "G001", 10m, 500m },
-                    new object[] { 2, 2, "G001", 7m, 70m }));
-
-            DataSet report = ReportManagerLogic.Instance.GetProcurementQuantityTracking(new ProcurementQuantityTrkEntity
+            int orderID = ReportSession.SaveProcurementOrder(new object[] { 1, "G001", 10m, 50m }, new object[] { 2, "G002", 4m, 20m });
+            int firstLine = Convert.ToInt32(ProcurementLogic.Instance.GetProcurementOrderDetail(new[] { orderID }, false, true).Tables[0].Rows[0]["DetailID"]);
+            ReportSession.SaveProcurementDelivery(orderID, new object[] { firstLine, 1, 6m, 50m });
+            Func<string, DataTable> tracking = statuses => ReportManagerLogic.Instance.GetProcurementQuantityTracking(new ProcurementQuantityTrkEntity
             {
-                AccountDateFrom = Day, AccountDateTo = Day.AddDays(1),
-            });
+                TrackingType = 2, AccountDateFrom = DateTime.Today, AccountDateTo = DateTime.Today, Grades = ",", Status = statuses,
+            }).Tables[0];
 
-            Assert.Equal(1, report.Tables[0].Rows.Count);
-            Assert.Equal("CG0001", report.Tables[0].Rows[0]["InvoiceNo"]);
-            Assert.Equal(1, report.Tables[1].Rows.Count);
-            Assert.Equal(10m, Convert.ToDecimal(report.Tables[1].Rows[0]["OrderQuantity"]));
+            // 28 (确认): the status a saved order takes.
+            DataTable lines = tracking(",28,");
+            DataTable otherStatus = tracking(",75,");
+
+            Assert.Equal(new object[] { "G001", 10m, 6m, "G002", 4m, 0m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], r["OrderQuantity"], r["DeliveryQuantity"] }));
+            Assert.Empty(otherStatus.Rows);
         }
 
         /// <summary>

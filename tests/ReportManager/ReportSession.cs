@@ -101,6 +101,36 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         }
 
         /// <summary>
+        /// Saves a procurement order of supplier 1 as the order dialog does
+        /// (ProcurementLogic.SaveProcurementOrder): goods lines (CodeID, code, quantity, price); its OrderID.
+        /// </summary>
+        public static int SaveProcurementOrder(params object[][] lines)
+        {
+            DataTable detail = Table("OrderDetail", new[] { "CodeID", "Code", "OrderQuantity", "ApprovedQuantity", "OrderPrice", "Amount" },
+                lines.Select(l => new[] { l[0], l[1], l[2], l[2], l[3], (decimal)l[2] * (decimal)l[3] }).ToArray());
+            int orderID = 0;
+            string orderNo = string.Empty, errorMsg = string.Empty;
+            ProcurementLogic.Instance.SaveProcurementOrder(new ProcurementOrder
+            {
+                SupplierID = 1, OrderDate = DateTime.Today, GoodsAmount = detail.Rows.Cast<DataRow>().Sum(r => (decimal)r["Amount"]), OrderDetail = detail,
+            }, ref orderID, ref orderNo, ref errorMsg);
+            return orderID;
+        }
+
+        /// <summary>
+        /// Saves a procurement delivery of an order's lines as its 转送货 dialog does
+        /// (ProcurementLogic.SaveDelivery): lines (the order line's DetailID, CodeID, quantity delivered, price).
+        /// </summary>
+        public static void SaveProcurementDelivery(int orderID, params object[][] lines)
+        {
+            DataTable detail = Table("DeliveryDetail", new[] { "OrderID", "OrderDetailID", "CodeID", "OrderQuantity", "OrderPrice", "SupplierID" },
+                lines.Select(l => new[] { orderID, l[0], l[1], l[2], l[3], 1 }).ToArray());
+            int deliveryID = 0;
+            string infos = string.Empty;
+            ProcurementLogic.Instance.SaveDelivery(new Delivery { SupplierID = 1, DeliveryDate = DateTime.Today }, detail, new DataTable("DeliveryFee"), ref deliveryID, ref infos);
+        }
+
+        /// <summary>
         /// Saves goods as 商品编码 (010307) does (GoodsBaseDataLogic.SaveGoodsCode); their CodeID.
         /// </summary>
         public static int SaveGoods(string code, int kindID)

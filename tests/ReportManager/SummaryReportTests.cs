@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.DockPanel;
@@ -22,19 +23,6 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
     public class SummaryReportTests : IDisposable
     {
         private readonly ReportSession _session = new ReportSession();
-
-        public SummaryReportTests()
-        {
-            _session.Seed(
-                ReportSession.Table("CustomerReportTemplateObject", new[] { "TemplateObjectID", "TemplateID", "ReportObjectCode", "ReportObjectName" },
-                    new object[] { 1, 1, "Code", "商品编码" }),
-                ReportSession.Table("ProcurementOrderDetail", new[] { "ProcurementOrderDetailID", "ProcurementOrderID", "Code", "DecimalPlaces", "OrderQuantity",
-                    "ApprovedQuantity", "VerificationQuantity", "ToDeliveryQuantity", "BOMQuantity", "BOMAmount", "Amount" },
-                    new object[] { 1, 1, "G001", 2, 10m, 10m, 0m, 10m, 0m, 0m, 500m }));
-            // The template of the procurement summary, as 自定义单据模板 (010610) saves it (TemplateID 1),
-            // with its grouping field above (the seed's ReportObject offers 010610 none of its objects).
-            InvoiceManagerLogic.Instance.SaveCustomReportTemplates(new CustomReportTemplates { TemplateName = "按商品", ReportCode = "H0000001" });
-        }
 
         public void Dispose()
         {
@@ -69,7 +57,14 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         [Fact]
         public void ProcurementSummaryListsTheOrderLinesAndThePivotIsRefusedOutsideVALRILIN()
         {
-            AssertPivotRefused(Search(FrmProcurementSummarys.Instance(), "dgvProcurementDetail", "dgvProcurement"), 1);
+            ReportTemplateTests.SaveTemplate("H0000001", "按供应商", "供应商名称");
+            _session.Messages.Clear();
+            ReportSession.SaveProcurementOrder(new object[] { 1, "G001", 10m, 50m }, new object[] { 2, "G002", 4m, 20m });
+
+            DataTable[] grids = Search(FrmProcurementSummarys.Instance(), "dgvProcurementDetail", "dgvProcurement");
+
+            AssertPivotRefused(grids, 2);
+            Assert.Equal(new object[] { "默认供应商", 500m, "默认供应商", 80m }, grids[0].Rows.Cast<DataRow>().SelectMany(r => new[] { r["SupplierName"], r["Amount"] }));
         }
 
         [Fact]
