@@ -1763,7 +1763,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			系统待确认 = 175,
 			部分签收 = 176,
 			BaseNewlyBuilt = 177,
-			Ending = 188,
+			Ending = 4,
 			F4 = 29,
 			HadRejected = 180,
 			Obsolete = 181,
@@ -1773,7 +1773,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			StatusRejected = 185,
 			StatusToCreate = 186,
 			Usable = 187,
-			// 待收款: the status 4 that the expenditure list (170202) offers and a new expenditure is saved with.
+			// 待付款: the status 4 that the expenditure list (170202) offers and a new expenditure is saved with;
+			// the expenditure report (170304) offers it as Ending.
 			WaitPay = 4,
 			保存 = 189,
 			冲红 = 190,
