@@ -265,6 +265,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         }
                         Read(name, entityNames, conditions, extra, result, inputs);
                         Paged(inputs, result);
+                        Tactics.Loaded(name, result);
                         break;
                     case WorkKind.Delete:
                     case WorkKind.Mark:

@@ -3,6 +3,8 @@
 // BindChannels). The channels ticked (ChannelPrice.Channels) take the channel price's ID as their
 // ChannelPriceID, the ones unticked (CancelChannels) lose it, as the binding dialog reads them back
 // from the channels; the channel price itself is left as it is.
+// The standard prices' edit screens (02010201, 02010101) compare a line's price with the price it
+// was read with (StandardPrices, StandardProcurementPriceTemp): their reads answer it beside it.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -15,6 +17,25 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
     /// </summary>
     public static class Tactics
     {
+        /// <summary>
+        /// Adds to a standard price read the price each line was read with.
+        /// </summary>
+        public static void Loaded(OperationName name, WorkResult result)
+        {
+            string price = name.Name == "GetStandardPriceByCondition" ? "StandardPrice"
+                : name.Name == "GetStandardProcurementPriceByCondition" ? "StandardProcurementPrice" : null;
+            foreach (DataTable table in price == null ? new DataTable[0] : result.Answer.Where(t => t.Columns.Contains(price)).ToArray())
+            {
+                string read = price == "StandardPrice" ? "StandardPrices" : "StandardProcurementPriceTemp";
+                DataColumn column = table.Columns[read] ?? table.Columns.Add(read, table.Columns[price].DataType);
+                foreach (DataRow row in table.Rows)
+                {
+                    row[column] = row[price];
+                }
+                table.AcceptChanges();
+            }
+        }
+
         /// <summary>
         /// Binds and releases the channels of a channel price; false for any other save.
         /// </summary>

@@ -635,18 +635,18 @@ namespace Brisalin.LANLEVO.Framework.Library
 		public enum AuditFlagStatus
 		{
 			AUDITPASS = 1,
-			Audited = 2,
-			Auditing = 3,
-			ManuEffictive = 4,
-			Modify = 5,
-			NONE = 6,
-			Normal = 7,
-			NotPass = 8,
-			Pass = 9,
-			UN_ADUIT = 10,
-			Update = 11,
-			WAITAUDIT = 12,
-			审批成功 = 13
+			Audited = 1,
+			Auditing = 2,
+			ManuEffictive = 1,
+			Modify = 1,
+			NONE = 0,
+			Normal = 0,
+			NotPass = 0,
+			Pass = 1,
+			UN_ADUIT = 1,
+			Update = 2,
+			WAITAUDIT = 2,
+			审批成功 = 1
 		}
 
 		public enum BorrowingDirection
