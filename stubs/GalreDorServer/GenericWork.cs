@@ -246,7 +246,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
-                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result) || CurrentAccounts.Answer(_store, name, inputs, result) || SalesReports.Answer(_store, name, inputs, result) || ProcurementReports.Answer(_store, name, inputs, result) || TypedDocuments.Answer(_store, name, inputs, result) || InventoryReports.Answer(_store, name, inputs, result)))
+                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result) || CurrentAccounts.Answer(_store, name, inputs, result) || SalesReports.Answer(_store, name, inputs, result) || ProcurementReports.Answer(_store, name, inputs, result) || TypedDocuments.Answer(_store, name, inputs, result) || InventoryReports.Answer(_store, name, inputs, result) || Tactics.Answer(_store, name, inputs, result)))
                 {
                     return result;
                 }
@@ -1336,7 +1336,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             List<object> entities = inputs.Select(i => i.Value).SelectMany(EntitiesOf).ToList();
 
             CurrentAccounts.Prepare(_store, name, entities);
-            if (entities.Count > 0 && (FinanceCheck.Save(_store, name, entities, result) || Tactics.BindChannels(_store, name, entities, result)))
+            if (entities.Count > 0 && (FinanceCheck.Save(_store, name, entities, result) || Tactics.Save(_store, name, entities, result)))
             {
                 return;
             }

@@ -5,6 +5,12 @@
 // from the channels; the channel price itself is left as it is.
 // The standard prices' edit screens (02010201, 02010101) compare a line's price with the price it
 // was read with (StandardPrices, StandardProcurementPriceTemp): their reads answer it beside it.
+// Follow-up tasks (顾客联系定时提醒 020801): a user's task is the staff whose customers he is
+// reminded to follow up, kept as FollowTask rows (UserID, StaffID). GetFilingFollowUserData answers
+// the users in use (their codes and names) to give tasks to; SaveFilingFollowTask replaces a
+// user's rows by the staff it is given; GetFilingFollowStaffData(userID) answers the staff with
+// IsSelected for those of his task; GetFillingFollowData(userID) the customer filings
+// (CustomersFiling) whose salesman or follower is one of them.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -37,9 +43,98 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// Saves a channel binding or a follow-up task; false for any other save.
+        /// </summary>
+        public static bool Save(DataStore store, OperationName name, IList<object> entities, WorkResult result)
+        {
+            return BindChannels(store, name, entities, result) || SaveFollowTask(store, name, entities, result);
+        }
+
+        /// <summary>
+        /// Answers the staff and the customer filings of a user's follow-up task; false for any other read.
+        /// </summary>
+        public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            if (name.Name == "GetFilingFollowUserData")
+            {
+                DataTable users = store.Find("User");
+                DataTable listed = new DataTable("User");
+                foreach (string column in new[] { "UserID", "UserCode", "UserName" })
+                {
+                    listed.Columns.Add(column, users != null && users.Columns.Contains(column) ? users.Columns[column].DataType : typeof(string));
+                }
+                foreach (DataRow row in users == null ? new DataRow[0] : users.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
+                    && (!users.Columns.Contains("ValueFlag") || RequestValues.Normalize(r["ValueFlag"]) == "1")))
+                {
+                    listed.Rows.Add(row["UserID"], row["UserCode"], row["UserName"]);
+                }
+                result.Answer.Add(listed);
+                return true;
+            }
+            if (name.Name != "GetFilingFollowStaffData" && name.Name != "GetFillingFollowData")
+            {
+                return false;
+            }
+            string user = RequestValues.Normalize(inputs.Where(i => string.Equals(i.Key, "userID", StringComparison.OrdinalIgnoreCase)).Select(i => i.Value).FirstOrDefault());
+            DataTable tasks = store.Find("FollowTask");
+            HashSet<string> staffIDs = new HashSet<string>(tasks == null ? new string[0] : tasks.Rows.Cast<DataRow>()
+                .Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["UserID"]) == user).Select(r => RequestValues.Normalize(r["StaffID"])));
+            DataTable source = store.Find(name.Name == "GetFilingFollowStaffData" ? "Staff" : "CustomersFiling");
+            DataTable answer = source == null ? new DataTable("Table") : source.Clone();
+            if (name.Name == "GetFilingFollowStaffData")
+            {
+                answer.Columns.Add("IsSelected", typeof(bool));
+            }
+            foreach (DataRow row in source == null ? new DataRow[0] : source.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
+                && (!source.Columns.Contains("ValueFlag") || RequestValues.Normalize(r["ValueFlag"]) != "0")))
+            {
+                if (name.Name == "GetFilingFollowStaffData")
+                {
+                    DataRow staff = answer.Rows.Add(row.ItemArray);
+                    staff["IsSelected"] = staffIDs.Contains(RequestValues.Normalize(row["StaffID"]));
+                }
+                else if (new[] { "SalesMan", "FollowerID" }.Any(c => source.Columns.Contains(c) && staffIDs.Contains(RequestValues.Normalize(row[c]))))
+                {
+                    answer.ImportRow(row);
+                }
+            }
+            answer.AcceptChanges();
+            Names.Fill(store, answer);
+            result.Answer.Add(answer);
+            return true;
+        }
+
+        private static bool SaveFollowTask(DataStore store, OperationName name, IList<object> entities, WorkResult result)
+        {
+            object entity = name.Name == "SaveFilingFollowTask" ? entities.FirstOrDefault() : null;
+            DataTable tasks = entity == null ? null : store.Find("FollowTask");
+            if (tasks == null)
+            {
+                return false;
+            }
+            List<Tuple<string, Type, object>> members = RequestValues.Members(entity).ToList();
+            object userID = members.Where(m => m.Item1 == "UserID").Select(m => m.Item3).FirstOrDefault();
+            DataTable staff = members.Where(m => m.Item1 == "Staff").Select(m => m.Item3).FirstOrDefault() as DataTable;
+            foreach (DataRow old in tasks.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["UserID"]) == RequestValues.Normalize(userID)).ToList())
+            {
+                old.Delete();
+            }
+            foreach (DataRow row in staff == null || !staff.Columns.Contains("StaffID") ? new DataRow[0] : staff.Rows.Cast<DataRow>().ToArray())
+            {
+                DataRow task = tasks.NewRow();
+                RequestValues.SetCell(task, tasks.Columns["UserID"], userID);
+                RequestValues.SetCell(task, tasks.Columns["StaffID"], row["StaffID"]);
+                tasks.Rows.Add(task);
+            }
+            store.Save(tasks);
+            result.Affected = 1;
+            return true;
+        }
+
+        /// <summary>
         /// Binds and releases the channels of a channel price; false for any other save.
         /// </summary>
-        public static bool BindChannels(DataStore store, OperationName name, IList<object> entities, WorkResult result)
+        private static bool BindChannels(DataStore store, OperationName name, IList<object> entities, WorkResult result)
         {
             object entity = name.Name == "BindChannels" ? entities.FirstOrDefault() : null;
             DataTable channels = store.Find("Channel");

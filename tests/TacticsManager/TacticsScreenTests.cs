@@ -303,6 +303,28 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
         }
 
         [Fact]
+        public void AFollowUpTaskGivesTheUserTheStaffTickedForHim()
+        {
+            // Two staff members saved as 010204 saves them; 020801 opens on the seed's first user (admin).
+            SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
+            SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S02", StaffName = "王业务", OrganizationID = 1, ValueFlag = 1 }, null);
+            Brisalin.LANLEVO.View.CustomerManager.FrmFilingFowwlwTask screen = Open(Brisalin.LANLEVO.View.CustomerManager.FrmFilingFowwlwTask.Instance());
+            DataTable staff = (DataTable)TacticsSession.Control<DataGridView>(screen, "dgvStaff").DataSource;
+            staff.Select("StaffName = '李业务'")[0]["IsSelected"] = true;
+            TacticsSession.Field<ToolStripButton>(screen, "tsbtnSave").PerformClick();
+            Application.DoEvents();
+            screen.Close();
+            screen = Open(Brisalin.LANLEVO.View.CustomerManager.FrmFilingFowwlwTask.Instance());
+            string user = Convert.ToString(TacticsSession.Control<DataGridView>(screen, "dgvUser").CurrentRow.Cells["UserCode"].Value);
+            DataTable ticked = (DataTable)TacticsSession.Control<DataGridView>(screen, "dgvStaff").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { "顾客联系定时提醒保存成功！" }, _session.Messages);
+            Assert.Equal("admin", user);
+            Assert.Equal(new[] { "李业务=True", "王业务=False" }, ticked.Rows.Cast<DataRow>().Select(r => r["StaffName"] + "=" + r["IsSelected"]));
+        }
+
+        [Fact]
         public void AuditedToPayRuleKeepsItsFormerPointsAsOriginal()
         {
             _session.Seed(TacticsSession.Table("IntegralToPay",
