@@ -455,7 +455,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// the prestores (less those taken: 取预存) and the initial prestores. Reversed entries
         /// (ValueFlag 0) are left out.
         /// </summary>
-        private static List<Tuple<string, DataRow, string, decimal>> Entries(DataStore store, string objectType, string side)
+        internal static List<Tuple<string, DataRow, string, decimal>> Entries(DataStore store, string objectType, string side)
         {
             Func<DataRow, bool> live = r => Cell(r, "ValueFlag") != "0";
             Func<Constant.AccountOperationType, IEnumerable<DataRow>> initial = kind => Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == objectType && live(r) && IsKind(r, kind));

@@ -2673,8 +2673,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// GetSupplierCurrent (供应商往来, 210205): per supplier (of the one chosen) its payables (its
-        /// initial payables, InitialData of ObjectType 4, and its finance checks in use, PurchaseCheck) and
-        /// prepaids (NonBusinessAccount rows of ObjectType 4, its initial prepaids) before the month
+        /// initial payables and finance checks in use, less its pays) and prepaids (less those taken
+        /// back), as the current accounts keep them (CurrentAccounts.Entries), before the month
         /// AccountMonth (Last…), in it and at its end (Next…), the total being the payable less the
         /// prepaid; with NotHasData, only the suppliers that moved in the month.
         /// </summary>
@@ -2686,25 +2686,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DateTime month = ask.Date("AccountMonth") ?? DateTime.Today;
             DateTime start = new DateTime(month.Year, month.Month, 1);
             DateTime end = start.AddMonths(1);
-            // (supplier, date, payable, prepaid)
-            List<Tuple<string, DateTime, decimal, decimal>> entries = new List<Tuple<string, DateTime, decimal, decimal>>();
-            // The object type of a supplier's entries (as the current accounts keep them).
+            // (supplier, date, payable, prepaid): a supplier's entries as the current accounts keep them
+            // (object type 4): payables less what was paid, prepaids less what was taken back.
             const string supplier = "4";
-            foreach (DataRow initial in Live(store.Find("InitialData")).Where(r => Same(Cell(r, "ObjectType"), supplier)))
-            {
-                decimal sum = Number(initial, "AccountSum");
-                int operation = (int)Number(initial, "AccountOperationType");
-                if (operation == (int)Brisalin.LANLEVO.Framework.Library.Constant.AccountOperationType.InitialAccountPayable
-                    || operation == (int)Brisalin.LANLEVO.Framework.Library.Constant.AccountOperationType.InitialPaymentInpour)
-                {
-                    bool payable = operation == (int)Brisalin.LANLEVO.Framework.Library.Constant.AccountOperationType.InitialAccountPayable;
-                    entries.Add(Tuple.Create(RequestValues.Normalize(Cell(initial, "Object")), DateOf(initial), payable ? sum : 0m, payable ? 0m : sum));
-                }
-            }
-            entries.AddRange(Live(store.Find(FinanceCheck.TableName)).Where(r => Same(Cell(r, "ValueFlag"), 1))
-                .Select(r => Tuple.Create(RequestValues.Normalize(Cell(r, "SupplierID")), DateOf(r), Number(r, "FactGoodsAmountSum"), 0m)));
-            entries.AddRange(Live(store.Find("NonBusinessAccount")).Where(r => Same(Cell(r, "ObjectType"), supplier))
-                .Select(r => Tuple.Create(RequestValues.Normalize(Cell(r, "Object")), DateOf(r), 0m, Number(r, "AccountSum"))));
+            List<Tuple<string, DateTime, decimal, decimal>> entries = CurrentAccounts.Entries(store, supplier, "Payable").Select(e => Tuple.Create(e.Item1, DateOf(e.Item2), e.Item4, 0m))
+                .Concat(CurrentAccounts.Entries(store, supplier, "Prepaid").Select(e => Tuple.Create(e.Item1, DateOf(e.Item2), 0m, e.Item4))).ToList();
             foreach (DataRow row in Live(store.Find("Suppliers")).Where(r => !ask.Has("SupplierID") || Same(Cell(r, "SupplierID"), ask.Value("SupplierID"))))
             {
                 string id = RequestValues.Normalize(Cell(row, "SupplierID"));

@@ -88,5 +88,27 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             DataRow customer = report.Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "C001", 0m, 50m, 50m }, new[] { customer["CustomerCode"], customer["LastAccountReceivable"], customer["AccountReceivable"], customer["NextAccountReceivable"] });
         }
+
+        /// <summary>
+        /// 供应商往来 (210205): the default supplier's initial payable of 1000 less a pay of 200, and a
+        /// prepaid of 400 less 100 taken back (取预付), leave 800 payable and 300 prepaid in the month.
+        /// </summary>
+        [Fact]
+        public void SupplierCurrentNetsThePaysAndThePrepaidsTakenBack()
+        {
+            int id = 0;
+            BusinessCashierLogic.Instance.SaveInitialPayable(new InitialData { ObjectType = 4, Object = 1, AccountSum = 1000m }, ref id);
+            DataTable paid = new DataTable("SupplierPayDetail");
+            paid.Columns.Add("SupplierID", typeof(int));
+            paid.Columns.Add("PayAccountPayable", typeof(decimal));
+            paid.Rows.Add(1, 200m);
+            BusinessCashierLogic.Instance.SaveSupplierPay(new SupplierPay { SupplierID = 1, PayAccountPayable = 200m, ValueFlag = 1, PayDetail = paid }, ref id);
+            BusinessCashierLogic.Instance.SavePrepaidManagerData(new NonBusinessAccount { ObjectType = 4, Object = 1, AccountSum = 400m }, ref id);
+            BusinessCashierLogic.Instance.SavePrepaidManagerData(new NonBusinessAccount { ObjectType = 4, Object = 1, AccountSum = 100m, IsGetPrepaid = true }, ref id);
+
+            DataRow supplier = ReportManagerLogic.Instance.GetSupplierCurrent(new SupplierCurrentEntity { AccountMonth = DateTime.Today, SupplierID = 1 }).Tables[0].Rows.Cast<DataRow>().Single();
+
+            Assert.Equal(new object[] { 800m, 300m, 500m }, new[] { supplier["AccountPayable"], supplier["AdvanceMoney"], supplier["NextSumAmount"] });
+        }
     }
 }
