@@ -5,8 +5,9 @@
 //   IsLoadDeliveryDetail their lines with their delivery's number, supplier and status; a line's
 //   ReturnQuantity is what the saved returns took back of it (ReturnDetail of its delivery and goods),
 //   OrderSum its quantity × price; with DeliveryID only that delivery's lines;
-// - GetProcurementReturnReport (采购退货报表, 030405): the returns, or with IsSeacheDetail their lines
-//   with their return's number, supplier and status; with ReturnID only that return's lines.
+// - GetProcurementReturnReport (采购退货报表, 030405): the returns (with the numbers of the deliveries
+//   they were taken from, SourceNo), or with IsSeacheDetail their lines with their return's number,
+//   supplier and status; with ReturnID only that return's lines.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -34,7 +35,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     result.Answer.Add(Documents(store, values, "Delivery", "DeliveryID", "DeliveryDetailData", "IsLoadDeliveryDetail", DeliveryLine));
                     return true;
                 case "GetProcurementReturnReport":
-                    result.Answer.Add(Documents(store, values, "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", null));
+                    result.Answer.Add(SourceNumbers(store, Documents(store, values, "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", null)));
                     return true;
             }
             return false;
@@ -100,6 +101,34 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
             }
             return detail;
+        }
+
+        /// <summary>
+        /// The returns' SourceNo, which 030405 puts before their remarks: the numbers of the deliveries
+        /// their lines were taken from (a line's InvoiceDetailID is its delivery line's DetailID).
+        /// </summary>
+        private static DataTable SourceNumbers(DataStore store, DataTable returns)
+        {
+            if (returns.Columns.Contains("SourceNo") || !returns.Columns.Contains("ReturnID"))
+            {
+                return returns;
+            }
+            returns.Columns.Add("SourceNo", typeof(string));
+            DataTable lines = store.Find("ReturnDetail");
+            DataTable deliveryLines = store.Find("DeliveryDetailData");
+            DataTable deliveries = store.Find("Delivery");
+            if (lines == null || deliveryLines == null || deliveries == null || !lines.Columns.Contains("InvoiceDetailID"))
+            {
+                return returns;
+            }
+            foreach (DataRow row in returns.Rows)
+            {
+                IEnumerable<object> details = lines.Rows.Cast<DataRow>().Where(l => Same(l["ReturnID"], row["ReturnID"])).Select(l => l["InvoiceDetailID"]);
+                IEnumerable<object> ids = deliveryLines.Rows.Cast<DataRow>().Where(d => details.Any(id => Same(d["DetailID"], id))).Select(d => d["DeliveryID"]);
+                row["SourceNo"] = string.Join(",", deliveries.Rows.Cast<DataRow>().Where(d => ids.Any(id => Same(d["DeliveryID"], id)))
+                    .Select(d => Convert.ToString(d["DeliveryNo"], CultureInfo.InvariantCulture)).Distinct());
+            }
+            return returns;
         }
 
         /// <summary>

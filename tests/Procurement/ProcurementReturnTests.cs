@@ -99,6 +99,16 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 Assert.Contains("采购退货保存成功！", session.Messages);
                 Assert.Equal(250m, Assert.Single(returns.Rows.Cast<DataRow>())["GoodsAmount"]);
                 Assert.Equal(new object[] { "SX-001", 3m, "SX-002", 2m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], System.Convert.ToDecimal(r["ReturnQuantity"]) }));
+
+                // 采购退货报表 (030405) lists it, the number of the delivery it came from before its remarks.
+                FrmProcurementReturnReport report = FrmProcurementReturnReport.Instance();
+                report.Show();
+                Application.DoEvents();
+                ProcurementSession.Field<ToolStripButton>(report, "tsbtnSeach").PerformClick();
+                Application.DoEvents();
+                DataTable reported = (DataTable)ProcurementSession.Find<DataGridView>(report, "dgvReturn").DataSource;
+                report.Close();
+                Assert.Equal(session.StoredTable("Delivery").Rows[0]["DeliveryNo"] + ",", Assert.Single(reported.Rows.Cast<DataRow>())["Remarks"]);
             }
         }
 
