@@ -1,6 +1,6 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The members' points exchanges (积分兑换 080606, 兑换单审核 080704, 兑换单核对 080705), as the server
-// keeps them: a slip (IntegralExchange, its lines IntegralExchangeDetail) saved new is 待送审 (110,
+// keeps them: a slip (IntegralExchange, stored in MemberExchange; its lines IntegralExchangeDetail) saved new is 待送审 (110,
 // StatusChange.xml); sent for approval (SendAuditIntegralExchange) it is submitted (132) when its
 // member has the points its lines use (quantity × points; else RETURN_IS_CTM_NOUSEINTEGRALPAY); the
 // audit (SaveCustomersAudit of CustomersAuditType.IntegralExchange) passes it (2) or refuses it (111);
@@ -61,7 +61,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         private static DataTable Heads(DataStore store)
         {
-            return store.GetOrCreate("IntegralExchange");
+            return store.GetOrCreate("MemberExchange");
         }
 
         private static DataTable Lines(DataStore store)

@@ -2059,7 +2059,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum OrgType
 		{
-			Organization = 0
+			Organization = 1
 		}
 
 		public enum OrganizationFlag
