@@ -1375,7 +1375,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             if (!string.IsNullOrEmpty(txtIntegralTo.Text.Trim()))
             {
-                _memberCard.IntegralFrom = Convert.ToInt32(txtIntegralTo.Text.Trim());
+                _memberCard.IntegralTo = Convert.ToInt32(txtIntegralTo.Text.Trim());
             }
             _memberCard.Remarks = txtRemarks.Text.Trim();
             // Never empty here, because tsbtnSearch_Click returns before calling this when no flag

@@ -779,7 +779,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             if (!string.IsNullOrEmpty(txtIntegralTo.Text.Trim()))
             {
                 //绑定积分
-                _memberCard.IntegralFrom = (decimal)Convert.ToInt32(txtIntegralTo.Text.Trim());
+                _memberCard.IntegralTo = (decimal)Convert.ToInt32(txtIntegralTo.Text.Trim());
             }
             //绑定备注
             _memberCard.Remarks = txtRemarks.Text.Trim();
