@@ -10,6 +10,7 @@
 //   arrangement is closed (Close), a repair arrangement carried out (Implementation);
 // - a fixed (定制品) receipt of an arrangement (FixedReceipt) moves it to 回执 (RECEIPT), and each of
 //   its pre-sales receipted finished (PreSaleArrangementDetail.ReceiptStatus 1) gets ReceiptFlag 1.
+// The arrangements' pickers offer only the installations and repairs not yet receipted finished.
 // An audit of fixed receipts (AuditReceipt: ReceiptID, AuditResult, Suggestion) gives each its
 // AuditStatus (1 通过, 0 未通过); revoking it (RevokeAuditReceipt) puts it back to 2 (未审核) without
 // its result.
@@ -61,6 +62,22 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             store.Save(receipts);
             return true;
+        }
+
+        /// <summary>
+        /// The installations and repairs an arrangement picks from (GetInstallationDataSearch of
+        /// 安装安排's 选择安装单, not a repair's nor one installation's lines; GetRepairByConditionSearch of
+        /// 维修安排's 选择维修单) are those not receipted finished: the read selects ReceiptFlag 0 (unset: 0).
+        /// </summary>
+        public static void ToArrange(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
+        {
+            if (name.Name != "GetInstallationDataSearch" && name.Name != "GetRepairByConditionSearch"
+                || inputs.Select(i => i.Value).Where(v => v != null && RequestValues.IsEntity(v)).SelectMany(RequestValues.Members)
+                    .Any(m => (m.Item1 == "IsSearchDetail" || m.Item1 == "isRepairSearch") && m.Item3 is bool && (bool)m.Item3))
+            {
+                return;
+            }
+            conditions.Add(new Condition("ReceiptFlag", new object[] { 0 }) { EmptyAs = "0" });
         }
 
         /// <summary>

@@ -112,6 +112,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal("12", Convert.ToDecimal(_session.StoredTable("InstallDetailDT").Rows.Cast<DataRow>().Single()["FinishQuantity"]).ToString("0"));
                 Assert.Equal("1", _session.StoredTable("Installation").Rows.Cast<DataRow>().Single()["ReceiptFlag"].ToString());
                 Assert.Equal(((int)Constant.InvoiceStatus.Close).ToString(), _session.StoredTable("InstallArrange").Rows.Cast<DataRow>().Single()["Status"].ToString());
+                // A receipted installation is no longer offered to an arrangement's 选择安装单.
+                Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetInstallationDataSearch(new Installation { Remarks = string.Empty }).Tables[0].Rows.Cast<DataRow>());
             }
         }
     }

@@ -128,6 +128,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal("2", Convert.ToDecimal(_session.StoredTable("RepairDetail").Rows.Cast<DataRow>().Single()["FinishQuantity"]).ToString("0"));
                 Assert.True(Convert.ToBoolean(_session.StoredTable("Repair").Rows.Cast<DataRow>().Single()["ReceiptFlag"]));
                 Assert.Equal(((int)Constant.InvoiceStatus.Implementation).ToString(), _session.StoredTable("RepairArrangement").Rows.Cast<DataRow>().Single()["Status"].ToString());
+                // A receipted repair is no longer offered to an arrangement's 选择维修单.
+                Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairByConditionSearch(new Repair()).Tables[0].Rows.Cast<DataRow>());
             }
         }
     }
