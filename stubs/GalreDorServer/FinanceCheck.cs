@@ -189,11 +189,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// InvoiceNo, its type as AccountDetailType, its amount after adjustment as AccountPayable,
         /// as far as the request's supplier, type, dates and number select; false for other reads and
         /// for the outsourced (外协, OutsourcingFlag 1: roasted) payables, which are no procurement checks.
-        /// (Any read asking for the cost check's lines is answered by CostCheckLines first.)
+        /// (Any read asking for the cost check's lines is answered by CostCheckLines first, and
+        /// CreatePerformanceSettlement by PerformanceSettlements.Invoices.)
         /// </summary>
         public static bool Payables(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            if (CostCheckLines(store, inputs, result))
+            if (CostCheckLines(store, inputs, result) || PerformanceSettlements.Invoices(store, name, inputs, result))
             {
                 return true;
             }

@@ -5,35 +5,68 @@ using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.Tests.Procurement;
+using Brisalin.LANLEVO.View.OrderManager;
 using Brisalin.LANLEVO.View.FinanceSettlement;
 using Xunit;
 
 namespace Brisalin.LANLEVO.Tests.FinanceSettlement
 {
     /// <summary>
-    /// 业绩结算 made in FrmAddPerformanceSettlement (业绩结算's 新建): a salesman's invoices are listed,
-    /// a commission rate gives the settled amount, and the ticked invoices are settled.
+    /// 业绩结算 made in FrmAddPerformanceSettlement (业绩结算's 新建): the orders a salesman shares the
+    /// performance of (an order saved through its dialog, 040102) are listed, a commission rate
+    /// gives the settled amount, and the ticked orders are settled.
     /// </summary>
     [Collection("WebServiceManager")]
     public class PerformanceSettlementTests : IDisposable
     {
-        private readonly ProcurementSession _session = new ProcurementSession(
-            ProcurementSession.Table("OrderPerformanceType", "OrderPerformanceTypeID:Int32,OrderPerformanceTypeName",
-                new object[] { 1, "业务部门" }, new object[] { 2, "业务员" }),
-            Invoices());
+        private readonly OrderManagerSession _session = new OrderManagerSession(
+            OrderManagerSession.Table("Channel", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "零售", 1 }));
 
-        /// <summary>
-        /// The salesman's invoices the stand-in lists for a new settlement (it keeps them in the
-        /// table that the saved settlements go to; a saved one is listed with the default rate).
-        /// </summary>
-        private static DataTable Invoices()
+        private readonly DialogWatcher _watcher = new DialogWatcher();
+
+        private readonly string _orderNo;
+
+        public PerformanceSettlementTests()
         {
-            DataTable invoices = ProcurementSession.Table("PerformanceSettlement", "SettlementID:Int32,Sel:Int32,InvoiceID:Int32,InvoiceNo,InvoiceAmount:Decimal,PerformanceAmount:Decimal,PerformanceSum:Decimal,ReceivablesRate:Decimal,Commission:Decimal,Object,PerformanceType:Int32,ObjectID:Int32,InvoiceType:Int32",
-                new object[] { DBNull.Value, 0, 11, "DD0001", 2000m, 2000m, 0m, 100m, 0m, "", 2, 5, 1 },
-                new object[] { DBNull.Value, 0, 12, "DD0002", 800m, 800m, 0m, 100m, 0m, "", 2, 5, 1 });
-            invoices.Columns["ReceivablesRate"].DefaultValue = 100m;
-            return invoices;
+            // As FrmOrder's 新建 opens the dialog: salesman 1 of the head office, goods of 350.
+            FrmAddEditOrder order = FrmAddEditOrder.Instance();
+            order.FormStatus = Constant.EditStatus.ADD;
+            order.Show();
+            Application.DoEvents();
+            dkMutiOrganizationSearchBox organization = OrderManagerSession.Find<dkMutiOrganizationSearchBox>(order, "sbxOrganization");
+            organization.OrganizationID = 1;
+            organization.Text = "总部";
+            dkMutiStaffSearchBox salesman = OrderManagerSession.Find<dkMutiStaffSearchBox>(order, "sbxStaff");
+            salesman.StaffID = 1;
+            salesman.Text = "张三";
+            OrderManagerSession.Find<Control>(order, "sbxCustomerCode").Text = "C001";
+            OrderManagerSession.Find<Control>(order, "txtCustomerName").Text = "李四";
+            OrderManagerSession.Find<dkChannelComboBox>(order, "cboChannelID").SelectedValue = 1;
+            OrderManagerSession.Find<Control>(order, "txtTelephone").Text = "13800000000";
+            OrderManagerSession.Find<Control>(order, "sbxDeliveryArea").Text = "城区";
+            DataGridView view = OrderManagerSession.Find<DataGridView>(order, "dgvOrderDetail");
+            DataTable lines = (DataTable)view.DataSource;
+            view.AllowUserToAddRows = false;
+            foreach (object[] goods in new[] { new object[] { "G001", 2m, 100m, 1 }, new object[] { "G002", 3m, 50m, 2 } })
+            {
+                DataRow line = lines.NewRow();
+                line["CodeID"] = goods[3];
+                line["Code"] = goods[0];
+                line["OrderQuantity"] = goods[1];
+                line["OrderPrice"] = goods[2];
+                line["MarkedPrice"] = goods[2];
+                line["DecimalPlaces"] = 2;
+                lines.Rows.Add(line);
+                OrderManagerSession.Call(order, "SetAmount", line, string.Empty);
+            }
+            OrderManagerSession.Call(order, "btnSave_Click", order, EventArgs.Empty);
+            Application.DoEvents();
+            order.Close();
+            _orderNo = Convert.ToString(Assert.Single(_session.StoredTable("Order").Rows.Cast<DataRow>())["OrderNo"]);
+            _watcher.Messages.Clear();
         }
 
         /// <summary>
@@ -52,6 +85,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
 
         public void Dispose()
         {
+            _watcher.Dispose();
             _session.Dispose();
         }
 
@@ -60,10 +94,11 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             FrmAddPerformanceSettlement screen = new FrmAddPerformanceSettlement();
             screen.Show();
             Application.DoEvents();
-            ProcurementSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail").Columns["Sel"].CellTemplate = new BooleanCheckBoxCell();
+            OrderManagerSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail").Columns["Sel"].CellTemplate = new BooleanCheckBoxCell();
+            ProcurementSession.Field<RadioButton>(screen, "rdoInvoiceTypeOrder").Checked = true;
             ProcurementSession.Field<dkCommonComboBox>(screen, "cboObjectType").SelectedValue = 2;
             dkStaffSearchBox staff = ProcurementSession.Field<dkStaffSearchBox>(screen, "sbxStaff");
-            staff.StaffID = 5;
+            staff.StaffID = 1;
             staff.StaffName = "张三";
             staff.Text = "张三";
             ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
@@ -73,11 +108,11 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
 
         private static void EnterCommission(FrmAddPerformanceSettlement screen, int row, decimal rate)
         {
-            DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail");
+            DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail");
             DataGridViewCell cell = grid.Rows[row].Cells["Commission"];
             grid.CurrentCell = cell;
             cell.Value = rate;
-            ProcurementSession.Call(screen, "dgvFeeSettlementDetail_CellEndEdit", grid, new DataGridViewCellEventArgs(cell.ColumnIndex, row));
+            OrderManagerSession.Call(screen, "dgvFeeSettlementDetail_CellEndEdit", grid, new DataGridViewCellEventArgs(cell.ColumnIndex, row));
         }
 
         [Fact]
@@ -85,7 +120,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
         {
             FrmAddPerformanceSettlement screen = SearchSalesman();
             EnterCommission(screen, 0, 5m);
-            DataRow listed = ((DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail").DataSource).Rows[0];
+            DataRow listed = ((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail").DataSource).Rows[0];
             decimal settledAmount = Convert.ToDecimal(listed["PerformanceSum"]);
             string total = ProcurementSession.Field<TextBox>(screen, "txtPerformanceSum").Text;
             dkOrganizationSearchBox department = ProcurementSession.Field<dkOrganizationSearchBox>(screen, "sbxOrganizationSettlement");
@@ -96,12 +131,14 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             Application.DoEvents();
             screen.Close();
 
-            Assert.Equal(100m, settledAmount);
-            Assert.Equal("100.00", total);
-            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "保存") }, _session.Messages);
+            // 5% of the order's 350.
+            Assert.Equal(17.5m, settledAmount);
+            Assert.Equal("17.50", total);
+            // The search after the save offers nothing more: the order is settled.
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "保存"), Messages.MESSAGE_W014 }, _watcher.Messages);
             DataRow settled = Assert.Single(_session.StoredTable("PerformanceSettlementDetail").Rows.Cast<DataRow>());
-            Assert.Equal("DD0001", settled["InvoiceNo"]);
-            Assert.Equal(100m, Convert.ToDecimal(settled["PerformanceSum"]));
+            Assert.Equal(_orderNo, settled["InvoiceNo"]);
+            Assert.Equal(17.5m, Convert.ToDecimal(settled["PerformanceSum"]));
         }
 
         [Fact]
@@ -113,7 +150,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             Application.DoEvents();
             screen.Close();
 
-            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "业务部门") }, _session.Messages);
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "业务部门") }, _watcher.Messages);
             Assert.Equal(0, _session.StoredTable("PerformanceSettlementDetail").Rows.Count);
         }
     }

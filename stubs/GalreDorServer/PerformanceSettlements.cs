@@ -1,0 +1,145 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// 业绩结算 (150302): CreatePerformanceSettlement(PerformanceSettlement) answers the documents an
+// object of a performance type (PerformanceType 1 机构: an OrganizationID, 2 业务员 and 3 中介人员: a
+// StaffID, ObjectID) shares the performance of: the saved orders (IsInvoiceType true) or sales of
+// its performance rows (OrderPerformance / SalesPerformance, kept by the order's and the sale's save),
+// dated in the request's account dates, and not yet in a settlement of that object that is in use;
+// one row each with the document's number, customer, amounts (InvoiceAmount and PerformanceAmount
+// its total, ReceivableSum what is still to collect after its earnest, ReceivablesRate the share
+// collected), the object's name and the commission its performance row holds (PerformanceSum that
+// share of the amount).
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// Answers the documents a performance settlement may settle.
+    /// </summary>
+    public static class PerformanceSettlements
+    {
+        /// <summary>
+        /// Answers CreatePerformanceSettlement; false for any other operation.
+        /// </summary>
+        public static bool Invoices(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            object request = name.Name == "CreatePerformanceSettlement" ? inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity) : null;
+            if (request == null)
+            {
+                return false;
+            }
+            Dictionary<string, object> values = RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
+            bool orders = values.ContainsKey("IsInvoiceType") && values["IsInvoiceType"] is bool && (bool)values["IsInvoiceType"];
+            string document = orders ? "Order" : "Sales";
+            string type = RequestValues.Normalize(Value(values, "PerformanceType"));
+            string objectID = RequestValues.Normalize(Value(values, "ObjectID"));
+            DataTable heads = store.Find(document);
+            DataTable shares = store.Find(document + "Performance");
+            DataTable answer = new DataTable("PerformanceSettlement");
+            foreach (string column in new[] { "Sel", "InvoiceID", "InvoiceType", "InvoiceTypeName", "InvoiceNo", "InvoiceStatus", "CustomerName", "Telephone", "InvoiceAddress", "PerformanceType", "PerformanceTypeName",
+                "ObjectID", "Object", "Discount", "GoodsAmount", "ReceivableSum", "InvoiceAmount", "PerformanceAmount", "ReceivablesRate", "Commission", "PerformanceSum", "AccountDate", "Remarks" })
+            {
+                answer.Columns.Add(column, column == "AccountDate" ? typeof(DateTime)
+                    : new[] { "Discount", "GoodsAmount", "ReceivableSum", "InvoiceAmount", "PerformanceAmount", "ReceivablesRate", "Commission", "PerformanceSum" }.Contains(column) ? typeof(decimal)
+                    : new[] { "Sel", "InvoiceID", "InvoiceType", "PerformanceType", "ObjectID" }.Contains(column) ? typeof(int) : typeof(string));
+            }
+            result.Answer.Add(answer);
+            if (heads == null || shares == null || !shares.Columns.Contains("PerformanceType"))
+            {
+                return true;
+            }
+            string key = document + "ID";
+            string objectColumn = type == "1" ? "OrganizationID" : "StaffID";
+            HashSet<string> settled = Settled(store, type, objectID, orders ? "1" : "2");
+            List<Condition> dates = RequestValues.Ranges(new[] { new KeyValuePair<string, object>("request", request) });
+            DataTable types = store.Find("OrderPerformanceType");
+            DataRow typeRow = types == null ? null : types.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["OrderPerformanceTypeID"]) == type);
+            foreach (DataRow share in shares.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["PerformanceType"]) == type
+                && shares.Columns.Contains(objectColumn) && RequestValues.Normalize(r[objectColumn]) == objectID))
+            {
+                DataRow head = heads.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[key]) == RequestValues.Normalize(share[key]));
+                if (head == null || settled.Contains(RequestValues.Normalize(head[key])) || !RequestValues.Matches(head, dates)
+                    || answer.Rows.Cast<DataRow>().Any(r => RequestValues.Normalize(r["InvoiceID"]) == RequestValues.Normalize(head[key])))
+                {
+                    continue;
+                }
+                decimal amount = Number(head, "TotalAmount") != 0m ? Number(head, "TotalAmount") : Number(head, "GoodsAmount");
+                decimal collected = Number(head, "EarnestAmount");
+                decimal commission = Number(share, "Commission");
+                DataRow row = answer.NewRow();
+                row["Sel"] = 0;
+                row["InvoiceID"] = head[key];
+                row["InvoiceType"] = orders ? 1 : 2;
+                row["InvoiceTypeName"] = orders ? "订单" : "销售单";
+                row["InvoiceNo"] = Cell(head, document + "No") ?? DBNull.Value;
+                row["InvoiceStatus"] = Cell(head, "StatusName") ?? DBNull.Value;
+                row["CustomerName"] = Cell(head, "CustomerName") ?? DBNull.Value;
+                row["Telephone"] = Cell(head, "Telephone") ?? DBNull.Value;
+                row["InvoiceAddress"] = Cell(head, "Address") ?? DBNull.Value;
+                row["PerformanceType"] = Convert.ToInt32(type, CultureInfo.InvariantCulture);
+                row["PerformanceTypeName"] = typeRow == null ? (object)DBNull.Value : typeRow["OrderPerformanceTypeName"];
+                row["ObjectID"] = Convert.ToInt32(objectID, CultureInfo.InvariantCulture);
+                row["Object"] = Cell(share, type == "1" ? "OrganizationName" : "StaffName") ?? DBNull.Value;
+                row["Discount"] = Number(head, "Discount");
+                row["GoodsAmount"] = Number(head, "GoodsAmount");
+                row["ReceivableSum"] = amount - collected;
+                row["InvoiceAmount"] = amount;
+                row["PerformanceAmount"] = amount;
+                row["ReceivablesRate"] = amount == 0m ? 0m : Math.Round(collected / amount * 100m, 2);
+                row["Commission"] = commission;
+                row["PerformanceSum"] = Math.Round(commission / 100m * amount, 2);
+                row["AccountDate"] = Cell(head, "AccountDate") ?? DBNull.Value;
+                answer.Rows.Add(row);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// The documents (of the invoice type) already in a settlement in use of the object.
+        /// </summary>
+        private static HashSet<string> Settled(DataStore store, string type, string objectID, string invoiceType)
+        {
+            DataTable settlements = store.Find("PerformanceSettlement");
+            DataTable lines = store.Find("PerformanceSettlementDetail");
+            HashSet<string> settled = new HashSet<string>();
+            if (settlements == null || lines == null || !lines.Columns.Contains("InvoiceID") || !lines.Columns.Contains("SettlementID"))
+            {
+                return settled;
+            }
+            HashSet<string> inUse = new HashSet<string>(settlements.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Text(r, "ValueFlag") != "0"
+                && Text(r, "PerformanceType") == type && Text(r, "ObjectID") == objectID).Select(r => RequestValues.Normalize(r["SettlementID"])));
+            foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && inUse.Contains(RequestValues.Normalize(r["SettlementID"]))
+                && (!lines.Columns.Contains("InvoiceType") || Text(r, "InvoiceType").Length == 0 || Text(r, "InvoiceType") == invoiceType)))
+            {
+                settled.Add(RequestValues.Normalize(line["InvoiceID"]));
+            }
+            return settled;
+        }
+
+        private static object Value(Dictionary<string, object> values, string name)
+        {
+            object value;
+            return values.TryGetValue(name, out value) ? value : null;
+        }
+
+        private static string Text(DataRow row, string column)
+        {
+            return row.Table.Columns.Contains(column) ? RequestValues.Normalize(row[column]) : string.Empty;
+        }
+
+        private static object Cell(DataRow row, string column)
+        {
+            return row.Table.Columns.Contains(column) && row[column] != DBNull.Value && Convert.ToString(row[column], CultureInfo.InvariantCulture).Length > 0 ? row[column] : null;
+        }
+
+        private static decimal Number(DataRow row, string column)
+        {
+            object cell = Cell(row, column);
+            decimal number;
+            return cell != null && decimal.TryParse(Convert.ToString(cell, CultureInfo.InvariantCulture), NumberStyles.Any, CultureInfo.InvariantCulture, out number) ? number : 0m;
+        }
+    }
+}
