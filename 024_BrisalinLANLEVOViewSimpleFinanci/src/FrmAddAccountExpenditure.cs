@@ -309,10 +309,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 // Rows without a paying account are treated as unused lines and dropped before
                 // totalling, validating and saving; only rows with an account above 0 survive.
                 string rowFilter = "CapitalAccountID IS NOT NULL AND CapitalAccountID > 0 ";
-                dt.DefaultView.RowFilter = rowFilter;
                 // ToTable copies the filtered rows into a new table, and the grid is rebound to it
-                // so the grid and the saved table hold the same rows.
-                dt = dt.DefaultView.ToTable();
+                // so the grid and the saved table hold the same rows. The filter works on a view
+                // of its own: the grid's view also holds the new row the grid is adding.
+                dt = new DataView(dt, rowFilter, null, DataViewRowState.CurrentRows).ToTable();
                 dgvAccountExpenditureDetail.DataSource = dt;
 
                 // Recomputed from the filtered rows so the saved total matches the rows actually

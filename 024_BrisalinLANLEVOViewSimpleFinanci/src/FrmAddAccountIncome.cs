@@ -805,10 +805,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     DataTable tb = (DataTable)this.dgvAccountIncomeDetail.DataSource;
                     // Rows without an income type, including unused blank rows, are filtered out.
                     // The grid is rebound to the filtered copy, and the total is recalculated to
-                    // match what will be saved.
+                    // match what will be saved. The filter works on a view of its own: the grid's
+                    // view also holds the new row the grid is adding, whatever the filter.
                     string str = "IncomeType IS NOT NULL ";
-                    tb.DefaultView.RowFilter = str;
-                    tb = tb.DefaultView.ToTable();
+                    tb = new DataView(tb, str, null, DataViewRowState.CurrentRows).ToTable();
                     this.dgvAccountIncomeDetail.DataSource = tb;
                     this.CalculateIncomeSum();
                     if (tb.Rows.Count <= 0)

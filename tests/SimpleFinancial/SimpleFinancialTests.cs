@@ -103,8 +103,7 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
         {
             FrmAddAccountIncome screen = Open(new FrmAddAccountIncome(Constant.EditStatus.ADDNEW));
             DataGridView grid = S.Find<DataGridView>(screen, "dgvAccountIncomeDetail");
-            // Typed lines, without the grid's pending new row (Mono's grid puts it in the view as the user never did).
-            grid.AllowUserToAddRows = false;
+            // Typed lines, with the grid's new row pending below them (in the view, not saved).
             DataTable lines = (DataTable)grid.DataSource;
             foreach (decimal sum in new[] { 300m, 200.5m })
             {
