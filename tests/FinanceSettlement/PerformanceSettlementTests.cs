@@ -142,6 +142,34 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
         }
 
         [Fact]
+        public void SavedSettlementIsCheckedIn150705()
+        {
+            FrmAddPerformanceSettlement screen = SearchSalesman();
+            EnterCommission(screen, 0, 5m);
+            dkOrganizationSearchBox department = ProcurementSession.Field<dkOrganizationSearchBox>(screen, "sbxOrganizationSettlement");
+            department.OrganizationID = 1;
+            department.Text = "总部";
+            ProcurementSession.Field<Button>(screen, "btnSave").PerformClick();
+            Application.DoEvents();
+            screen.Close();
+            _watcher.Messages.Clear();
+
+            FrmPerformanceSettlementCheck check = new FrmPerformanceSettlementCheck();
+            check.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(check, "btnSearch").PerformClick();
+            Application.DoEvents();
+            DataTable listed = (DataTable)OrderManagerSession.Find<DataGridView>(check, "dgvPerformanceSettlement").DataSource;
+            listed.Rows[0]["Sel"] = listed.Columns["Sel"].DataType == typeof(bool) ? (object)true : 1;
+            ProcurementSession.Field<ToolStripButton>(check, "tsbtnCheck").PerformClick();
+            Application.DoEvents();
+            check.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "核对") }, _watcher.Messages);
+            Assert.Equal(1, Convert.ToInt32(Assert.Single(_session.StoredTable("PerformanceSettlement").Rows.Cast<DataRow>())["CheckFlag"]));
+        }
+
+        [Fact]
         public void SettlementWithoutItsDepartmentShowsItsMessageAndSavesNothing()
         {
             FrmAddPerformanceSettlement screen = SearchSalesman();
