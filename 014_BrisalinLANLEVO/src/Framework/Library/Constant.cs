@@ -1697,7 +1697,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			REVERSED = 112,
 			Reversed = 112,
 			RecoverableInvoice = 113,
-			Red = 112,
+			Red = 10,
 			Reversal = 10,
 			reversal = 115,
 			Reverse = 116,
@@ -2047,8 +2047,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			ByOrganization = 1,
 			ByStaff = 2,
 			ORDERPERFORMANCETYPE_INERMEDIATESTAFF = 3,
-			ORDERPERFORMANCETYPE_ORGANIZATION = 4,
-			ORDERPERFORMANCETYPE_STAFF = 5
+			ORDERPERFORMANCETYPE_ORGANIZATION = 1,
+			ORDERPERFORMANCETYPE_STAFF = 2
 		}
 
 		public enum OrderType
