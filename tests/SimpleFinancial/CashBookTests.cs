@@ -134,7 +134,7 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
 
             Assert.Empty(_session.Messages);
             DataRow expenditure = Assert.Single(report[0].Rows.Cast<DataRow>());
-            Assert.Equal(new object[] { "待收款", 200m }, new[] { expenditure["StatusName"], (object)Convert.ToDecimal(expenditure["ExpenditureSum"]) });
+            Assert.Equal(new object[] { "待付款", 200m }, new[] { expenditure["StatusName"], (object)Convert.ToDecimal(expenditure["ExpenditureSum"]) });
             DataRow line = Assert.Single(report[1].Rows.Cast<DataRow>());
             Assert.Equal(new object[] { "房租", 200m }, new[] { line["FeeItemName"], (object)Convert.ToDecimal(line["IncomeSum"]) });
         }
