@@ -1,7 +1,9 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The stand-in's stock keeping: the lines of an enter (入库: a table whose name starts with
-// "Enter" and that has an "EnterQuantity" column, EnterDetailData) raise the stock of their goods,
-// the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) lower it,
+// "Enter" and that has an "EnterQuantity" column, EnterDetailData) and of a warehouse return (库房退货:
+// InventoryReturnDetail, ReturnQuantity) raise the stock of their goods,
+// the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) and of a
+// breakage (库存破损: BreakageDetailDataTable, BreakageQuantity) lower it,
 // by what a save changed in them (a new line counts whole, a changed one its difference, a
 // removed one is given back), so a document saved again with the same lines leaves the stock as it
 // was; the lines of a freeze or an unfreeze move quantity between sellable and frozen, the lines
@@ -31,10 +33,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>The store's stock table.</summary>
         public const string TableName = "Inventory";
 
-        /// <summary>Document words whose lines move stock, and which way.</summary>
+        /// <summary>Document words whose lines move stock, and which way (by the lines table's first
+        /// word; a warehouse return's, InventoryReturnDetail, by its first two: goods taken back).</summary>
         private static readonly Dictionary<string, int> Directions = new Dictionary<string, int>(StringComparer.Ordinal)
         {
-            { "Enter", 1 }, { "Delivery", -1 },
+            { "Enter", 1 }, { "Delivery", -1 }, { "Breakage", -1 }, { "InventoryReturn", 1 },
         };
 
         /// <summary>Documents whose lines hold back sellable stock (冻结) or give it back (解冻), by the
@@ -65,9 +68,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static void Keep(DataStore store, DataTable lines)
         {
-            string word = OperationName.Split(lines.TableName).FirstOrDefault();
-            int direction;
-            if (word == null || !Directions.TryGetValue(word, out direction) || !lines.Columns.Contains(word + "Quantity"))
+            List<string> words = OperationName.Split(lines.TableName);
+            string word = words.FirstOrDefault();
+            int direction = 0;
+            if (words.Count > 1 && Directions.ContainsKey(words[0] + words[1]))
+            {
+                // The quantity is the second word's (InventoryReturn: ReturnQuantity).
+                direction = Directions[words[0] + words[1]];
+                word = words[1];
+            }
+            else if (word == null || !Directions.TryGetValue(word, out direction))
+            {
+                word = null;
+            }
+            if (word == null || !lines.Columns.Contains(word + "Quantity"))
             {
                 if (!Hold(store, lines))
                 {

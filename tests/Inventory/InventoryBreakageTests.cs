@@ -32,9 +32,10 @@ namespace Brisalin.LANLEVO.Tests.Inventory
 
         /// <summary>
         /// A new breakage as FrmBreakage's 新建 opens it, with one line of goods in stock (20
-        /// sellable) of which the given quantity broke for the given reason.
+        /// sellable; the entered stock row's goods where one is given) of which the given quantity broke
+        /// for the given reason.
         /// </summary>
-        private static FrmAddEditBreakage OpenBreakage(int breakageQuantity, object reason)
+        private static FrmAddEditBreakage OpenBreakage(int breakageQuantity, object reason, DataRow stock = null)
         {
             FrmAddEditBreakage screen = new FrmAddEditBreakage(Constant.EditStatus.AddNew);
             screen.Show();
@@ -44,7 +45,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvBreakageDetail");
             DataTable lines = ((DataTable)grid.DataSource).Clone();
             string[] columns = { "CodeID", "Code", "InventoryID", "WarehouseID", "BalanceQuantity", "BreakageQuantity", "BreakageReason", "StaffName", "ResponsiblePerson", "CirculateType", "DecimalPlaces" };
-            object[] values = { 11, "SX-001", 7, 1, 20, breakageQuantity, reason, "张三", 2, (byte)2, (byte)0 };
+            object[] values = { stock == null ? 11 : stock["CodeID"], "SX-001", stock == null ? 7 : stock["InventoryID"], 1, 20, breakageQuantity, reason, "张三", 2, (byte)2, (byte)0 };
             DataRow line = lines.NewRow();
             for (int i = 0; i < columns.Length; i++)
             {
@@ -62,17 +63,20 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             using (OrderManagerSession session = new OrderManagerSession(CacheTables()))
             using (DialogWatcher watcher = new DialogWatcher())
             {
-                FrmAddEditBreakage screen = OpenBreakage(3, 31);
+                DataRow stock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditBreakage screen = OpenBreakage(3, 31, stock);
                 OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
                 Application.DoEvents();
                 int[] saved = screen.BreakageIDList.ToArray();
                 screen.Close();
 
-                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库存破损", "保存") }, watcher.Messages);
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "库存破损", "保存"), watcher.Messages.Last());
                 DataRow breakage = Assert.Single(session.StoredTable("Breakage").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(breakage["BreakageID"]) }, saved);
                 DataRow line = Assert.Single(session.StoredTable("BreakageDetailDataTable").Rows.Cast<DataRow>());
                 Assert.Equal(3, Convert.ToInt32(line["BreakageQuantity"]));
+                // The broken goods have left the stock.
+                Assert.Equal(17m, Convert.ToDecimal(Assert.Single(InventoryEnteredStock.Stock())["InventoryQuantity"]));
 
                 // Found again in the list (its statuses 待审批, 已处理) with its line.
                 FrmBreakage list = new FrmBreakage();
@@ -85,7 +89,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 list.Close();
                 Assert.Equal(new[] { Convert.ToString(breakage["BreakageNo"]) }, listed);
                 Assert.Equal(new[] { "SX-001" }, codes);
-                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库存破损", "保存") }, watcher.Messages);
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "库存破损", "保存"), watcher.Messages.Last());
             }
         }
 

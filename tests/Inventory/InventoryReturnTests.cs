@@ -78,6 +78,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 DataTable listed = InventoryLogic.Instance.GetInventoryReturnData(new InventoryReturn { IDList = screen.ReturnIDList.ToArray(), IsInventoryData = true }).Tables[0];
                 Assert.Equal("SX-001", Assert.Single(session.StoredTable("InventoryReturnDetail").Rows.Cast<DataRow>())["Code"]);
                 Assert.Equal(session.StoredTable("InventoryReturn").Rows[0]["ReturnNo"], Assert.Single(listed.Rows.Cast<DataRow>())["ReturnNo"]);
+                // The goods taken back are in stock again.
+                Assert.Equal(25m, Convert.ToDecimal(Assert.Single(InventoryEnteredStock.Stock())["InventoryQuantity"]));
             }
         }
 
