@@ -95,6 +95,27 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void ReturnReportListsTheReturnThenItsLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
+                DataRow inStock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditInventoryReturn inventoryReturn = InventoryReturnTests.OpenReturn(new object[] { inStock["CodeID"], "SX-001", inStock["WarehouseID"], 20m, 5m });
+                OrderManagerSession.Find<Button>(inventoryReturn, "btnSave").PerformClick();
+                Application.DoEvents();
+                inventoryReturn.Close();
+                // (Its detail tab reads each line's RecoverQuantity.)
+                string[][] shown = SearchBothTabs(FrmInventoryReturnReport.Instance(), "bstnSearch_Click", new[] { "dgvReturn", "dgvReturnDetail" }, new[] { "ReturnNo", "Code" });
+
+                Assert.Equal(2, watcher.Messages.Count);
+                Assert.Equal(new[] { Convert.ToString(session.StoredTable("InventoryReturn").Rows[0]["ReturnNo"]) }, shown[0]);
+                Assert.Equal(new[] { "SX-001" }, shown[1]);
+            }
+        }
+
+        [Fact]
         public void DeliveryReportListsTheDeliveryThenItsLines()
         {
             using (OrderManagerSession session = new OrderManagerSession())

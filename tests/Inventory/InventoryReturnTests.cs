@@ -22,7 +22,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         /// A new return as FrmInventoryReturn's 新建 opens it, with the given lines (goods sold,
         /// 5 coming back to warehouse 1).
         /// </summary>
-        private static FrmAddEditInventoryReturn OpenReturn(params object[][] rows)
+        internal static FrmAddEditInventoryReturn OpenReturn(params object[][] rows)
         {
             FrmAddEditInventoryReturn screen = new FrmAddEditInventoryReturn(Constant.EditStatus.ADDNEW);
             screen.Show();
