@@ -2368,8 +2368,10 @@ namespace Brisalin.LANLEVO.Framework.Library
 			ReceiptFlagAtOrder = 3,
 			ReceiptImportSearch = 4,
 			ReceiptOrder = 5,
-			SALES_SELECT_BYRETURN = 6,
-			SELECT_TYPE_DELIVERY = 7,
+			// The inventory return's sales search (选择销售单) is the search of returnable sales (退货单).
+			SALES_SELECT_BYRETURN = GoodsReturn,
+			// The sales delivery's sales search is the search of sales to deliver (销售订单, IsDeliveryFlag).
+			SELECT_TYPE_DELIVERY = SalesOrder,
 			SalesOrder = 8,
 			SalesVehicle = 9,
 			TurnBackOrder = 10,
