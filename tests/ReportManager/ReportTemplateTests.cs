@@ -86,7 +86,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
 
         /// <summary>
         /// A template of 库存汇总表 made in 010610 with 商品编码 ticked: the summary lists the stock an
-        /// initial enter saved through its dialog (050107) made and pivots it by goods (refused outside
+        /// initial enter saved through its dialog (050107) made, with its goods and warehouse, and pivots it by goods (refused outside
         /// VALRILIN.exe, see SummaryReportTests).
         /// </summary>
         [Fact]
@@ -104,7 +104,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             summary.Close();
 
             Assert.Equal(new[] { Messages.MESSAGE_E001 }, _session.Messages);
-            Assert.Equal(new object[] { "SX-001", 10m }, new[] { listed.Rows[0]["GoodsCode"], listed.Rows[0]["InventoryQuantity"] });
+            Assert.Equal(new object[] { "SX-001", "一号库", 10m }, new[] { listed.Rows[0]["GoodsCode"], listed.Rows[0]["GoodsWarehouse"], listed.Rows[0]["InventoryQuantity"] });
         }
 
         /// <summary>
