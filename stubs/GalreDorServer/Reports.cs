@@ -178,7 +178,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetTopBestsellersNoBySales", TopBestsellers },
             { "GetSalesBackAmountRanking", (store, ask) => StaffRanking(store, ask, true, false) },
             { "GetSalesProfitRanking", (store, ask) => StaffRanking(store, ask, false, true) },
-            { "GetOutWarehouseProfitRanking", (store, ask) => StaffRanking(store, ask, true, true) },
             { "GetSalesAnalysisOverall", OrganizationOverall },
             { "GetSalesLinkAnalysisOverall", GoodsProfitOverall },
             { "GetPerformanceData", Performances },
@@ -764,8 +763,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The salesmen ranked (Ranking, StaffName, OrganizationName, InvoiceCount, Quantity, Amount,
         /// CostAmount at the enter price, ProfitAmount, ProfitRate %): GetSalesBackAmountRanking (销售退单,
-        /// 21040202) the returns by amount, GetSalesProfitRanking (销售毛利排名, 21040205) the sales by profit,
-        /// GetOutWarehouseProfitRanking (退货毛利排名, 21040301) the returns by profit.
+        /// 21040202) the returns by amount, GetSalesProfitRanking (销售毛利排名, 21040205) the sales by profit
+        /// (GetOutWarehouseProfitRanking, 21040301: SalesStockReports.cs).
         /// </summary>
         private static DataTable StaffRanking(DataStore store, Ask ask, bool returns, bool byProfit)
         {
@@ -912,7 +911,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             row["ID"] = id;
             foreach (DataRow field in fields.Rows)
             {
-                row[Convert.ToString(field["ReportObjectName"], CultureInfo.InvariantCulture)] = Field(line, Convert.ToString(field["ReportObjectCode"], CultureInfo.InvariantCulture));
+                // A line holding no value of the object answers none (DBNull): the screens match it with IS NULL.
+                string value = Field(line, Convert.ToString(field["ReportObjectCode"], CultureInfo.InvariantCulture));
+                row[Convert.ToString(field["ReportObjectName"], CultureInfo.InvariantCulture)] = string.IsNullOrEmpty(value) ? (object)DBNull.Value : value;
             }
             return row;
         }
@@ -1786,6 +1787,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 row["FactDelievrySumTotal"] = price * d.Quantity;
                 row["ProfitSum"] = price * d.Quantity - d.CostAmount;
                 row["FactProfitSum"] = price * d.Quantity - d.CostAmount;
+                // The discount of the sale's line (100: none), which the screen formats on every row.
+                row["Discount"] = sale != null && !RequestValues.IsDefault(Cell(sale.Line, "Discount")) ? Number(sale.Line, "Discount") : 100m;
                 foreach (string column in new[] { "GradeID", "KindID", "WarehouseID", "VarietyID", "SeriesID", "UnitID", "InventoryID", "Package", "Weight", "CirculateType", "Acreage" })
                 {
                     row[column] = Number(d.Goods ?? d.Line, column) != 0m ? Number(d.Goods ?? d.Line, column) : Number(d.Line, column);
@@ -2103,6 +2106,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             string[] texts = { "CustomerServiceType", "InvoiceNo", "CustomerCode", "CustomerName", "Contacts", "Telephone", "CustomerChannel", "CustomerType", "CustomerAddress", "OrganizationName",
                 "StaffName", "GoodsCode", "GoodsOnlyCode", "GoodsName", "GoodsBrand", "GoodsVariety", "GoodsKind", "GoodsSeries", "ReceiptFlag", "Remarks", "ReceiptRemarks", "DecimalPlaces" };
             DataTable lines = Columns("CustomServices", texts, new[] { "Package", "Weight", "Acreage", "Quantity", "FinishQuantity", "NoFinishQuantity" });
+            Dictionary<string, DataRow> goods = GoodsByID(store);
             foreach (string[] kind in new[] { new[] { "Installation", "InstallDetailDT", "InstallationID", "InstallationNo", "安装", "InstallationQuantity", "SalesMan" },
                 new[] { "Repair", "RepairDetail", "RepairID", "RepairNo", "维修", "RepairQuantity", "SalesManName" } })
             {
@@ -2122,14 +2126,26 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         {
                             row[pair[0]] = Convert.ToString(Cell(head, pair[1]), CultureInfo.InvariantCulture);
                         }
+                        // An installation holds its organization and salesman by key (BusinessOrganization, SalesManID).
                         row["OrganizationName"] = Convert.ToString(First(head, "OrganizationName", "BusinessOrganizationName"), CultureInfo.InvariantCulture);
+                        if (row["OrganizationName"].ToString().Length == 0)
+                        {
+                            row["OrganizationName"] = Live(store.Find("Organization")).Where(o => Same(Cell(o, "OrganizationID"), First(head, "BusinessOrganization", "OrganizationID"))).Select(o => Convert.ToString(Cell(o, "OrganizationName"), CultureInfo.InvariantCulture)).FirstOrDefault() ?? string.Empty;
+                        }
                         row["StaffName"] = Convert.ToString(Cell(head, kind[6]), CultureInfo.InvariantCulture);
+                        if (row["StaffName"].ToString().Length == 0)
+                        {
+                            row["StaffName"] = Live(store.Find("Staff")).Where(o => Same(Cell(o, "StaffID"), First(head, "SalesManID", "StaffID"))).Select(o => Convert.ToString(Cell(o, "StaffName"), CultureInfo.InvariantCulture)).FirstOrDefault() ?? string.Empty;
+                        }
                         row["ReceiptFlag"] = Convert.ToString(Cell(head, "ReceiptFlag"), CultureInfo.InvariantCulture);
                         foreach (string[] pair in new[] { new[] { "GoodsCode", "Code" }, new[] { "GoodsOnlyCode", "OnlyCode" }, new[] { "GoodsName", "GoodsName" }, new[] { "GoodsBrand", "BrandName" },
                             new[] { "GoodsVariety", "VarietyName" }, new[] { "GoodsKind", "KindName" }, new[] { "GoodsSeries", "SeriesName" }, new[] { "ReceiptRemarks", "ReceiptRemarks" },
                             new[] { "DecimalPlaces", "DecimalPlaces" } })
                         {
-                            row[pair[0]] = Convert.ToString(Cell(line, pair[1]), CultureInfo.InvariantCulture);
+                            // The line's value, else its goods'.
+                            DataRow item;
+                            goods.TryGetValue(RequestValues.Normalize(Cell(line, "CodeID")), out item);
+                            row[pair[0]] = Convert.ToString(RequestValues.IsDefault(Cell(line, pair[1])) ? Cell(item, pair[1]) : Cell(line, pair[1]), CultureInfo.InvariantCulture);
                         }
                         row["Package"] = Number(line, "Package");
                         row["Weight"] = Number(line, "Weight");

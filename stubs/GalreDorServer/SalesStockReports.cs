@@ -1,11 +1,13 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The stock reports of the report manager (023) computed from the stock the saved enters and
-// deliveries keep (Stock.cs):
+// deliveries keep (Stock.cs) and from the saved deliveries:
 // - GetInventorySummaryData (库存汇总表, 21030301): the grouping fields of the request's template
 //   (CustomerReportTemplateObject by TemplateID: ReportObjectCode, ReportObjectName), then the stock
 //   rows in the columns of the screen's detail grid: the goods' code, name, brand, variety, kind,
 //   series, grade, colour number, specification and the warehouse (GoodsCode … GoodsWarehouse, the
-//   names the report objects give them), the row's quantities, the unit's DecimalPlaces.
+//   names the report objects give them), the row's quantities, the unit's DecimalPlaces;
+// - GetOutWarehouseProfitRanking (出库仓库利润排行, 21040301): the deliveries' lines ranked by the
+//   profit of each salesman (DeliveryRanking).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -32,11 +34,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
+            Ask ask = new Ask(inputs);
+            if (name.Name == "GetOutWarehouseProfitRanking")
+            {
+                result.Answer.Add(DeliveryRanking(store, ask));
+                return true;
+            }
             if (name.Name != "GetInventorySummaryData")
             {
                 return false;
             }
-            Ask ask = new Ask(inputs);
             DataTable objects = store.Find("CustomerReportTemplateObject");
             DataTable fields = objects == null ? new DataTable("CustomerReportTemplateObject") : objects.Clone();
             foreach (DataRow row in Reports.Live(objects).Where(r => Reports.Same(Reports.Cell(r, "TemplateID"), ask.Value("TemplateID"))))
@@ -68,6 +75,39 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             result.Answer.Add(fields);
             result.Answer.Add(lines);
             return true;
+        }
+
+        /// <summary>
+        /// GetOutWarehouseProfitRanking (出库仓库利润排行, 21040301): the lines of the deliveries out of stock
+        /// the request selects (dates, numbers…), summed by the delivery's salesman and organization and
+        /// ranked by profit: Ranking, StaffName, OrganizationName, InvoiceCount (deliveries), Quantity,
+        /// Amount (at the price of the sale's line a line delivers, else its own), CostAmount (at the
+        /// goods' enter price), ProfitAmount, ProfitRate (%).
+        /// </summary>
+        private static DataTable DeliveryRanking(DataStore store, Ask ask)
+        {
+            DataTable answer = Reports.Columns("Ranking", new[] { "StaffName", "OrganizationName" }, new[] { "Ranking", "InvoiceCount", "Quantity", "Amount", "CostAmount", "ProfitAmount", "ProfitRate" });
+            List<DocLine> sales = Reports.Ledger(store, 2);
+            var staff = Reports.Select(Reports.Ledger(store, 3), ask)
+                .Select(d =>
+                {
+                    DocLine sale = RequestValues.IsDefault(Reports.Cell(d.Line, "SourceDetailID")) ? null : sales.FirstOrDefault(l => Reports.Same(Reports.Cell(l.Line, "DetailID"), Reports.Cell(d.Line, "SourceDetailID")));
+                    return new { Line = d, Amount = sale != null ? sale.Price * d.Quantity : d.Amount };
+                })
+                .GroupBy(x => Tuple.Create(Convert.ToString(x.Line.H("StaffName")), Convert.ToString(x.Line.H("OrganizationName"))))
+                .Select(g => new
+                {
+                    g.Key, Count = g.Select(x => RequestValues.Normalize(x.Line.DocNo)).Distinct().Count(),
+                    Quantity = g.Sum(x => x.Line.Quantity), Amount = g.Sum(x => x.Amount), Cost = g.Sum(x => x.Line.CostAmount),
+                })
+                .OrderByDescending(g => g.Amount - g.Cost).ToList();
+            for (int i = 0; i < staff.Count; i++)
+            {
+                decimal profit = staff[i].Amount - staff[i].Cost;
+                answer.Rows.Add(staff[i].Key.Item1, staff[i].Key.Item2, i + 1, staff[i].Count, staff[i].Quantity, staff[i].Amount, staff[i].Cost, profit,
+                    staff[i].Amount == 0m ? 0m : Math.Round(profit / staff[i].Amount * 100m, 2));
+            }
+            return answer;
         }
     }
 }

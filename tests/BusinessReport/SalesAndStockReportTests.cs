@@ -2,8 +2,12 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.ReportManager;
 using Brisalin.LANLEVO.View.BusinessReport;
+using Brisalin.LANLEVO.View.ReportManager;
 using Xunit;
 
 namespace Brisalin.LANLEVO.Tests.BusinessReport
@@ -11,7 +15,8 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
     /// <summary>
     /// The business reports (005) computed from documents saved as their screens save them: the
     /// sales margin (21030204) and store sales (21030203) from a sale, the inventory age (21040307)
-    /// and the inventory following (21030303) from an enter.
+    /// and the inventory following (21030303) from an enter, the delivery profit (21030205) and
+    /// ranking (21040301) from a delivery.
     /// </summary>
     [Collection("WebServiceManager")]
     public class SalesAndStockReportTests : IDisposable
@@ -75,6 +80,35 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
             Assert.Equal(new[] { 10m, 400m, 10m }, new[] { stock["Quantityone"], stock["Amountone"], stock["subtotalQuantity"] }.Select(Convert.ToDecimal));
             Assert.Equal(new[] { "G001", "小计" }, following.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"] is DBNull ? r["OnlyCode"] : r["Code"])));
             Assert.Equal(10m, Convert.ToDecimal(following.Rows[0]["InventoryQuantity"]));
+        }
+
+        /// <summary>
+        /// A delivery out of stock (其他出库, saved as its dialog saves it) of 3 at 50, entered at 40:
+        /// the delivery profit lists it undiscounted (100) with 30 profit, the delivery ranking ranks
+        /// its salesman by that profit.
+        /// </summary>
+        [Fact]
+        public void DeliveryReportsListTheSavedDeliveryAtItsCost()
+        {
+            int floor = ReportSession.SaveGoods("G001", 1);
+            ReportSession.SaveEnter(new object[] { floor, 10m, 40m });
+            _session.SaveGrade();
+            DataTable lines = ReportSession.Table("DeliveryDetailData", new[] { "CodeID", "Code", "WarehouseID", "InventoryID", "DeliveryQuantity", "DeliveryPrice", "DeliverySum" },
+                new object[] { floor, "G001", 1, 1, 3m, 50m, 150m });
+            int deliveryID = 0;
+            string error = string.Empty;
+            InventoryLogic.Instance.SaveDeliveryData(new DeliveryEntity
+            {
+                StrDeliveryType = "其他出库", DeliveryType = (int)Constant.DeliveryType.其他出库, BusinessFunction = Constant.BusinessFunction.其他出库.ToString(), StaffID = 1, DeliveryDetailData = lines,
+            }, ref deliveryID, ref error);
+
+            DataTable profit = Search(FrmDeliveryProfitReport.Instance(), "tsrOperate", "dgvDeliveryProfit");
+            DataTable ranking = Search(FrmOutWarehouseProfitRanking.Instance(), "tsrOperate", "dgvReport");
+
+            Assert.Empty(_session.Messages);
+            DataRow line = profit.Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 3m, 100m, 120m, 30m }, new[] { line["DeliveryQuantity"], line["Discount"], line["CostAmount"], line["ProfitSum"] }.Select(Convert.ToDecimal));
+            Assert.Equal(new[] { 150m, 30m }, new[] { ranking.Rows[0]["Amount"], ranking.Rows[0]["ProfitAmount"] }.Select(Convert.ToDecimal));
         }
     }
 }
