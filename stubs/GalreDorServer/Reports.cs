@@ -1383,8 +1383,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             foreach (DataRow prestore in Live(Named(store, "Prestore")).Where(Live))
             {
+                // A 取预存 (PrestoreType 1) takes the deposit back.
+                bool taken = RequestValues.Normalize(Cell(prestore, "PrestoreType")) == "1";
                 entries.Add(new Entry { ObjectType = CustomerObject, Key = RequestValues.Normalize(Cell(prestore, "CustomerCode")), Object = customer(Cell(prestore, "CustomerCode")), Head = prestore,
-                    Date = DateOf(prestore), TypeName = "预存", OperationName = "预收", Deposit = Number(prestore, "AccountSum") });
+                    Date = DateOf(prestore), TypeName = taken ? "取预存" : "预存", OperationName = "预收", Deposit = taken ? -Number(prestore, "AccountSum") : Number(prestore, "AccountSum") });
             }
             DataTable orders = Named(store, "Order");
             foreach (DataRow earnest in Live(store.Find("Earnest")).Where(e => RequestValues.IsDefault(Cell(e, "SalesID"))))
@@ -1693,7 +1695,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     row["FeeAmount"] = sale ? Number(e.Head, "FeeAmount") : 0m;
                     row["UseEarnest"] = sale ? Number(e.Head, "EarnestAmount") : 0m;
                     row["UsePrestore"] = sale ? Number(e.Head, "DepositReceivedAmount") : 0m;
-                    row["ReceivableSum"] = sale ? Received(store, e.Head) : e.TypeName == "应收还款" ? Number(e.Head, "PaySum") : 0m;
+                    row["ReceivableSum"] = sale ? Received(store, e.Head) : e.TypeName == "应收还款" ? Number(e.Head, "PaySum") : e.TypeName == "预存" || e.TypeName == "取预存" ? e.Deposit : 0m;
                     row["ReceivableVerificationAmount"] = e.TypeName == "应收还款" ? -e.Receivable : 0m;
                     row["InitialReceivable"] = e.TypeName == "应收期初" ? e.Receivable : 0m;
                     row["AccountReceivableAmount"] = e.Receivable;
