@@ -22,7 +22,7 @@
 // - move (Move…) puts a row of a tree table under another row (see TreeMove);
 // - count ("Update…Times": UpdatePrintTimes) raises the count of the document it names.
 // A read's lists of states (ArrangementStatus, StatusList, SalesTypes) and IDs (IDList) select
-// rows, as does a true "Is…" flag the table keeps as a fact (Order.IsSupplement); lines sent with
+// rows, as does a true "Is…" flag the table keeps as a fact (Order.IsSupplement, Sales.IsSupplement); lines sent with
 // another document's line keys are new lines. Then each answer member takes the operation's
 // declared type (see Shape), its tick column (Sel) a Boolean one (see WorkResult.Ticks), a read's
 // the names of its keys (see Names).
@@ -644,8 +644,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// A true "Is…" flag of the request entity that the table keeps as a fact of its rows (a
-        /// Boolean column the seed declares with its default: Order.IsSupplement, 补单) selects the
-        /// rows holding it; any other "Is…" flag says what the read is for and selects nothing.
+        /// Boolean column the seed declares with its default: Order.IsSupplement and
+        /// Sales.IsSupplement, 补单: 040103 and 040202 list them) selects the rows holding it; any
+        /// other "Is…" flag, and a false one (the default every other sale picker sends), says what
+        /// the read is for and selects nothing.
         /// </summary>
         private static IEnumerable<Condition> Facts(DataTable table, IList<KeyValuePair<string, object>> inputs)
         {

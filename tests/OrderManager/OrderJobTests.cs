@@ -80,7 +80,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         /// <summary>
         /// The order's two goods lines sold, as a sale of the given type.
         /// </summary>
-        private static int SaveSales(int orderID, Constant.SalesType type, int receivablesType = 0, int deliveryArea = 0)
+        private static int SaveSales(int orderID, Constant.SalesType type, int receivablesType = 0, int deliveryArea = 0, bool supplement = false)
         {
             DataTable lines = GoodsLines("SalesDetail");
             lines.Columns["OrderQuantity"].ColumnName = "SalesQuantity";
@@ -92,6 +92,8 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 OrderID = orderID, SalesType = (int)type, CustomerID = 1, CustomerCode = "C001", CustomerName = "张三", Telephone = "13800000000", ChannelID = 1,
                 OrganizationID = 1, StaffID = 1, GoodsAmount = 350m, TotalAmount = 350m, SalesDetail = lines,
                 ReceivablesType = receivablesType, DeliveryArea = deliveryArea,
+                // As FrmAddEditSales saves one that 040202 opened.
+                IsSupplement = supplement,
             };
             Assert.Equal(1, OrderManageLogic.Instance.SaveSales(sales, ref salesID, ref errorMsg, ref salesNo, ref remarks));
             return salesID;
@@ -354,6 +356,30 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(2, Listed(screen, "dgvOrderDetail"));
                 Assert.Empty(watcher.Messages);
                 screen.Close();
+            }
+        }
+
+        [Fact]
+        public void SalesSupplementListsTheSupplementarySale()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                SaveSales(0, Constant.SalesType.normal);
+                int supplementID = SaveSales(0, Constant.SalesType.normal, supplement: true);
+                FrmSalesSupplement screen = Show(FrmSalesSupplement.Instance());
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                DataGridView sales = OrderManagerSession.Find<DataGridView>(screen, "dgvSales");
+                string[] listed = sales.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["SalesID"].Value)).ToArray();
+                // The supplementary sale chosen: its print buttons follow the print count allowed.
+                sales.CurrentCell = sales.Rows[0].Cells["SalesNo"];
+                OrderManagerSession.Call(screen, "SetButtonStatus");
+                bool printable = ((ToolStripItem)typeof(FrmSalesSupplement).GetField("tsbtnPrint", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen)).Enabled;
+                screen.Close();
+
+                Assert.Equal(new[] { supplementID.ToString() }, listed);
+                Assert.True(printable);
+                Assert.Empty(watcher.Messages);
             }
         }
 
