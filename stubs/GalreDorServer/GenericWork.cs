@@ -1854,7 +1854,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            DataTable table = ResolveTable(name, new string[0]) ?? ColumnOwner(name, values) ?? _store.GetOrCreate(NewTableName(name, new string[0]));
+            DataTable table = ResolveTable(name, new string[0]);
+            if (table == null || !name.Candidates.Any(c => table.Columns.Contains(c)))
+            {
+                // A table its name's first words name (Sales) that lacks the column its name says
+                // (SalesVisitsFlag) is not the one updated.
+                table = ColumnOwner(name, values) ?? table ?? _store.GetOrCreate(NewTableName(name, new string[0]));
+            }
             RequestValues.EnsureColumns(table, values);
             List<Condition> keys = values.Where(v => RequestValues.IsKeyName(v.Item1) && !RequestValues.IsDefault(v.Item3))
                 .Select(v => new Condition(v.Item1, new[] { v.Item3 })).ToList();
@@ -1888,8 +1894,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// An update of one column of a table no name of it says ("UpdateSalesVisitsFlag(detailID,
-        /// visitsFlag)": the SalesVisitsFlag of the SalesDetail row of that SalesDetailID): the table
+        /// An update of one column of a table no name of it says, or says only by its first words
+        /// ("UpdateSalesVisitsFlag(detailID, visitsFlag)": the SalesVisitsFlag of the SalesDetail row
+        /// of that SalesDetailID, not a new row of Sales): the table
         /// holding the column its name says and, for each value, one column of that name or ending
         /// with it (the values are renamed to those columns); null when no table holds them.
         /// </summary>

@@ -57,8 +57,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         public string EmptyAs { get; internal set; }
 
         /// <summary>
-        /// A list of statuses: a row given no status yet (0 or empty: its save names none in
-        /// StatusChange.xml) is not told apart by it.
+        /// A list of statuses: it tells apart the rows of a table that keeps statuses (a row of
+        /// it holding one other than 0); a table none of whose rows holds one (its saves give its
+        /// documents none) is not told apart by it, as one without the column.
         /// </summary>
         public bool OfStatuses { get; internal set; }
 
@@ -450,13 +451,21 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     continue;
                 }
                 string value = column == null ? null : Normalize(row[column]);
-                if (column != null && !(condition.OfStatuses && (value.Length == 0 || value == "0"))
+                if (column != null && !(condition.OfStatuses && !KeepsStatuses(column))
                     && !condition.Values.Contains(value.Length == 0 && condition.EmptyAs != null ? condition.EmptyAs : value))
                 {
                     return false;
                 }
             }
             return true;
+        }
+
+        /// <summary>
+        /// Whether a row of the column's table holds a status (a value other than empty or 0).
+        /// </summary>
+        private static bool KeepsStatuses(DataColumn column)
+        {
+            return column.Table.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && !new[] { string.Empty, "0" }.Contains(Normalize(r[column])));
         }
 
         /// <summary>

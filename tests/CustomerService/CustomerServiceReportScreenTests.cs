@@ -32,24 +32,24 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         }
 
         [Theory]
-        [InlineData(typeof(FrmFixedArrangementReport), "dgvFixedArrangement", "FixedArrangement", "ArrangementID", "ArrangementNo", "GET_ALL_INVOICESTATUS_DATA GET_ALL_GOODSMODELS_DATA GET_ALL_GOODSKINDS_DATA GET_ALL_GOODSVARIETYS_DATA GET_ALL_GOODSSERIES_DATA SELECT_GetPublicSettingValues")]
-        [InlineData(typeof(FrmFixedReceiptReport), "dgvFixedReceipt", "FixedReceipt", "ReceiptID", "ReceiptNo", "GOODSBRAND GOODSKIND GOODSVARIETY GOODSSERIES SYSTEMSETTING")]
-        [InlineData(typeof(FrmFixedReport), "dgvFixed", "Fixed", "FixedID", "FixedNo", "InvoiceStatus GoodsBrand GoodsKind GoodsVariety GoodsSeries SettingVariable")]
-        [InlineData(typeof(FrmInstallArrangeReport), "dgvArrangement", "InstallArrange", "ArrangementID", "ArrangementNo", "GetInvoiceStatus GetAllInvoiceLayout GetBrandData GetKindData GetVarietyData GetSeriesData Dictionary GetSystemSetting")]
-        [InlineData(typeof(FrmInstallReceiptReport), "dgvReceipt", "InstallReceipt", "ReceiptID", "ReceiptNo", "WAREHOUSEAREA BRAND KIND VARIETY SERIES DICTIONARY SYSTEMSETTING")]
-        [InlineData(typeof(FrmPreSaleArrangementReport), "dgvPreSaleArrangement", "PreSaleArrangement", "ArrangementID", "ArrangementNo", "InvoiceStatus SettingInfo BrandInfo KindInfo VarietyInfo SeriesInfo")]
-        [InlineData(typeof(FrmPreSaleReceiptReport), "dgvPreSaleReceipt", "PreSaleReceipt", "ReceiptID", "ReceiptNo", "SettingVariable")]
-        [InlineData(typeof(FrmRepairArrangementReport), "dgvArrangement", "RepairArrangement", "ArrangementID", "ArrangementNo", "InvoiceStatus Brand Kind Variety Series SettingInfo")]
-        [InlineData(typeof(FrmRepairReceiptReport), "dgvReceipt", "RepairReceipt", "ReceiptID", "ReceiptNo", "Cache_Brand CACHE_KINDONLY Cache_Variety Cache_Series CACHE_SETTING")]
-        [InlineData(typeof(FrmRepairReport), "dgvRepair", "Repair", "RepairID", "RepairNo", "InvoiceStatuses GoodsBrands GoodsCategorys GoodsVarietys GoodsSeries SystemSettings")]
-        [InlineData(typeof(FrmVisitsRegisterReport), "dgvCustomerVisits", "CustomerVisits", "VisitsID", "CustomerName", "Staff VisitsType DictionaryData Organization Customer")]
-        public void SearchListsTheStoredDocument(Type screenType, string grid, string table, string idColumn, string noColumn, string cacheKeys)
+        [InlineData(typeof(FrmFixedArrangementReport), "dgvFixedArrangement", "FixedArrangement", "ArrangementID", "ArrangementNo", "GET_ALL_INVOICESTATUS_DATA GET_ALL_GOODSMODELS_DATA GET_ALL_GOODSKINDS_DATA GET_ALL_GOODSVARIETYS_DATA GET_ALL_GOODSSERIES_DATA SELECT_GetPublicSettingValues", (int)Constant.InvoiceStatus.AlreadyCreated)]
+        [InlineData(typeof(FrmFixedReceiptReport), "dgvFixedReceipt", "FixedReceipt", "ReceiptID", "ReceiptNo", "GOODSBRAND GOODSKIND GOODSVARIETY GOODSSERIES SYSTEMSETTING", (int)Constant.InvoiceStatus.Saved)]
+        [InlineData(typeof(FrmFixedReport), "dgvFixed", "Fixed", "FixedID", "FixedNo", "InvoiceStatus GoodsBrand GoodsKind GoodsVariety GoodsSeries SettingVariable", (int)Constant.InvoiceStatus.GenerateTechnology)]
+        [InlineData(typeof(FrmInstallArrangeReport), "dgvArrangement", "InstallArrange", "ArrangementID", "ArrangementNo", "GetInvoiceStatus GetAllInvoiceLayout GetBrandData GetKindData GetVarietyData GetSeriesData Dictionary GetSystemSetting", (int)Constant.InvoiceStatus.ToBeInsure)]
+        [InlineData(typeof(FrmInstallReceiptReport), "dgvReceipt", "InstallReceipt", "ReceiptID", "ReceiptNo", "WAREHOUSEAREA BRAND KIND VARIETY SERIES DICTIONARY SYSTEMSETTING", (int)Constant.InvoiceStatus.Saved)]
+        [InlineData(typeof(FrmPreSaleArrangementReport), "dgvPreSaleArrangement", "PreSaleArrangement", "ArrangementID", "ArrangementNo", "InvoiceStatus SettingInfo BrandInfo KindInfo VarietyInfo SeriesInfo", (int)Constant.InvoiceStatus.Valid)]
+        [InlineData(typeof(FrmPreSaleReceiptReport), "dgvPreSaleReceipt", "PreSaleReceipt", "ReceiptID", "ReceiptNo", "SettingVariable", (int)Constant.InvoiceStatus.Saved)]
+        [InlineData(typeof(FrmRepairArrangementReport), "dgvArrangement", "RepairArrangement", "ArrangementID", "ArrangementNo", "InvoiceStatus Brand Kind Variety Series SettingInfo", (int)Constant.InvoiceStatus.Saved)]
+        [InlineData(typeof(FrmRepairReceiptReport), "dgvReceipt", "RepairReceipt", "ReceiptID", "ReceiptNo", "Cache_Brand CACHE_KINDONLY Cache_Variety Cache_Series CACHE_SETTING", (int)Constant.InvoiceStatus.Saved)]
+        [InlineData(typeof(FrmRepairReport), "dgvRepair", "Repair", "RepairID", "RepairNo", "InvoiceStatuses GoodsBrands GoodsCategorys GoodsVarietys GoodsSeries SystemSettings", (int)Constant.InvoiceStatus.Submited)]
+        [InlineData(typeof(FrmVisitsRegisterReport), "dgvCustomerVisits", "CustomerVisits", "VisitsID", "CustomerName", "Staff VisitsType DictionaryData Organization Customer", (int)Constant.InvoiceStatus.Saved)]
+        public void SearchListsTheStoredDocument(Type screenType, string grid, string table, string idColumn, string noColumn, string cacheKeys, int status)
         {
-            // One document of today, as its add screen leaves it in the store (not reversed, given
-            // no status yet: a report's status list does not tell such a document apart).
+            // One document of today, as its add screen leaves it in the store (not reversed), of a
+            // status the report's status list ticks.
             using (CustomerServiceSession session = new CustomerServiceSession(CachedLists(cacheKeys).Concat(new[] {
                 Table(table, new[] { idColumn, noColumn, "Reversed" + idColumn, "SourceNo", "Remarks", "Status", "ReceiptFlag", "ArrangementDate", "AccountDate", "CreateTime", "ValueFlag" },
-                    new object[] { 1, "DOC-0001", null, "", "", 0, 0, DateTime.Today, DateTime.Today, DateTime.Now, 1 }) }).ToArray()))
+                    new object[] { 1, "DOC-0001", null, "", "", status, 0, DateTime.Today, DateTime.Today, DateTime.Now, 1 }) }).ToArray()))
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 Form screen = (Form)screenType.GetMethod("Instance", BindingFlags.Static | BindingFlags.Public).Invoke(null, null);
