@@ -1637,7 +1637,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Finish = 54,
 			FinishCopeWith = 55,
 			Flushed = 56,
-			GenerateTechnology = 57,
+			GenerateTechnology = 87, // NewUnapprove (新建): the status the fixed report (070604) offers for a saved fixed document
 			Generated = 58,
 			GridViewToolTip = 59,
 			HAVEAUDIT = 60,
