@@ -1897,14 +1897,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// An update of one column of a table no name of it says, or says only by its first words
         /// ("UpdateSalesVisitsFlag(detailID, visitsFlag)": the SalesVisitsFlag of the SalesDetail row
         /// of that SalesDetailID, not a new row of Sales): the table
-        /// holding the column its name says and, for each value, one column of that name or ending
-        /// with it (the values are renamed to those columns); null when no table holds them.
+        /// holding the column its name says and, for each value, the column of that name, else the one
+        /// column ending with it (the values are renamed to those columns: DetailID stays DetailID
+        /// beside OrderDetailID and SalesDetailID); null when no table holds them.
         /// </summary>
         private DataTable ColumnOwner(OperationName name, List<Tuple<string, Type, object>> values)
         {
             foreach (DataTable table in _store.Tables.Where(t => name.Candidates.Any(c => t.Columns.Contains(c))).ToList())
             {
-                List<string> columns = values.Select(v => table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
+                List<string> columns = values.Select(v => table.Columns.Contains(v.Item1) ? new List<string> { table.Columns[v.Item1].ColumnName } : table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
                     .Where(c => c.EndsWith(v.Item1, StringComparison.OrdinalIgnoreCase)).ToList())
                     .Select(found => found.Count == 1 ? found[0] : null).ToList();
                 if (columns.All(c => c != null))
