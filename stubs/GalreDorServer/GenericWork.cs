@@ -22,7 +22,7 @@
 // - move (Move…) puts a row of a tree table under another row (see TreeMove);
 // - count ("Update…Times": UpdatePrintTimes) raises the count of the document it names.
 // A read's lists of states (ArrangementStatus, StatusList, SalesTypes) and IDs (IDList) select
-// rows, as does a true "Is…" flag the table keeps as a fact (Order.IsSupplement); lines sent with
+// rows, as does a true "Is…" flag the table keeps as a fact (Order.IsSupplement, Sales.IsSupplement); lines sent with
 // another document's line keys are new lines. Then each answer member takes the operation's
 // declared type (see Shape), its tick column (Sel) a Boolean one (see WorkResult.Ticks), a read's
 // the names of its keys (see Names).
@@ -646,8 +646,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// A true "Is…" flag of the request entity that the table keeps as a fact of its rows (a
-        /// Boolean column the seed declares with its default: Order.IsSupplement, 补单) selects the
-        /// rows holding it; any other "Is…" flag says what the read is for and selects nothing.
+        /// Boolean column the seed declares with its default: Order.IsSupplement and
+        /// Sales.IsSupplement, 补单: 040103 and 040202 list them) selects the rows holding it; any
+        /// other "Is…" flag, and a false one (the default every other sale picker sends), says what
+        /// the read is for and selects nothing.
         /// </summary>
         private static IEnumerable<Condition> Facts(DataTable table, IList<KeyValuePair<string, object>> inputs)
         {
@@ -1854,7 +1856,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            DataTable table = ResolveTable(name, new string[0]) ?? ColumnOwner(name, values) ?? _store.GetOrCreate(NewTableName(name, new string[0]));
+            DataTable table = ResolveTable(name, new string[0]);
+            if (table == null || !name.Candidates.Any(c => table.Columns.Contains(c)))
+            {
+                // A table its name's first words name (Sales) that lacks the column its name says
+                // (SalesVisitsFlag) is not the one updated.
+                table = ColumnOwner(name, values) ?? table ?? _store.GetOrCreate(NewTableName(name, new string[0]));
+            }
             RequestValues.EnsureColumns(table, values);
             List<Condition> keys = values.Where(v => RequestValues.IsKeyName(v.Item1) && !RequestValues.IsDefault(v.Item3))
                 .Select(v => new Condition(v.Item1, new[] { v.Item3 })).ToList();
@@ -1888,16 +1896,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// An update of one column of a table no name of it says ("UpdateSalesVisitsFlag(detailID,
-        /// visitsFlag)": the SalesVisitsFlag of the SalesDetail row of that SalesDetailID): the table
-        /// holding the column its name says and, for each value, one column of that name or ending
-        /// with it (the values are renamed to those columns); null when no table holds them.
+        /// An update of one column of a table no name of it says, or says only by its first words
+        /// ("UpdateSalesVisitsFlag(detailID, visitsFlag)": the SalesVisitsFlag of the SalesDetail row
+        /// of that SalesDetailID, not a new row of Sales): the table
+        /// holding the column its name says and, for each value, the column of that name, else the one
+        /// column ending with it (the values are renamed to those columns: DetailID stays DetailID
+        /// beside OrderDetailID and SalesDetailID); null when no table holds them.
         /// </summary>
         private DataTable ColumnOwner(OperationName name, List<Tuple<string, Type, object>> values)
         {
             foreach (DataTable table in _store.Tables.Where(t => name.Candidates.Any(c => t.Columns.Contains(c))).ToList())
             {
-                List<string> columns = values.Select(v => table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
+                List<string> columns = values.Select(v => table.Columns.Contains(v.Item1) ? new List<string> { table.Columns[v.Item1].ColumnName } : table.Columns.Cast<DataColumn>().Select(c => c.ColumnName)
                     .Where(c => c.EndsWith(v.Item1, StringComparison.OrdinalIgnoreCase)).ToList())
                     .Select(found => found.Count == 1 ? found[0] : null).ToList();
                 if (columns.All(c => c != null))
