@@ -1461,6 +1461,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 Stock.Keep(_store, table);
                 Members.Keep(_store, table);
                 ServiceReceipts.Keep(_store, table);
+                OrderCustomers.Keep(_store, table);
                 _store.Save(table);
             }
         }

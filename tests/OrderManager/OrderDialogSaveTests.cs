@@ -100,6 +100,35 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
+        public void SaleRepricesItsLinesWithoutAnErrorWhenItsChannelIsPickedAgainAfterAnUnknownCodeIsRefused()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditSales screen = FrmAddEditSales.Instance();
+                screen.FormStatus = Constant.EditStatus.Add;
+                screen.Show();
+                Application.DoEvents();
+                Head(screen);
+                foreach (DataRow line in Lines(screen, "dgvSaleDetail", "SalesQuantity", "SalesPrice").Rows)
+                {
+                    line["GradeID"] = 1;
+                }
+                // An unknown code typed and left: refused, the channel cleared; then picked again.
+                Control code = OrderManagerSession.Find<Control>(screen, "sbxCustomerCode");
+                code.Text = "X999";
+                OrderManagerSession.Call(screen, "sbxCustomerCode_Leave", code, EventArgs.Empty);
+                OrderManagerSession.Find<Framework.Controls.dkChannelComboBox>(screen, "cboChannelID").SelectedValue = 1;
+                Application.DoEvents();
+                string[] shown = watcher.Messages.ToArray();
+                decimal[] prices = ((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvSaleDetail").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["SalesPrice"])).ToArray();
+                screen.Close();
+
+                Assert.DoesNotContain(Framework.VelnoMex.Messages.MESSAGE_E001, shown);
+                Assert.Equal(new[] { 100m, 50m }, prices);
+            }
+        }
+
+        [Fact]
         public void SupplementaryOrderIsSavedOnTheEarlierAccountDateItWasGiven()
         {
             using (DialogWatcher watcher = new DialogWatcher())
@@ -124,6 +153,60 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 DataRow order = _session.StoredTable("Order").Rows.Cast<DataRow>().Single();
                 Assert.Equal(DateTime.Today.AddDays(-1), Convert.ToDateTime(order["AccountDate"]));
                 Assert.Equal(2, _session.StoredTable("OrderDetail").Select("OrderID = " + order["OrderID"]).Length);
+            }
+        }
+
+        [Fact]
+        public void EarnestOfAnOrderSavedForATypedNewCustomerCodeIsSaved()
+        {
+            // 定金 (FrmEarnest): 100 typed and saved, then closed.
+            Func<Form, bool> earnest = f =>
+            {
+                if (!(f is FrmEarnest) || !f.Visible)
+                {
+                    return false;
+                }
+                // Once the watcher is back (it answers the message the save shows).
+                f.BeginInvoke((MethodInvoker)delegate
+                {
+                    OrderManagerSession.Find<Control>(f, "txtEarnestAmount").Text = "100";
+                    OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty);
+                    f.Close();
+                });
+                return true;
+            };
+            using (DialogWatcher watcher = new DialogWatcher(earnest))
+            {
+                // The order of a customer code typed (C001 is no customer yet), as FrmOrder's 新增 opens it.
+                FrmAddEditOrder screen = FrmAddEditOrder.Instance();
+                screen.FormStatus = Constant.EditStatus.ADD;
+                screen.Show();
+                Application.DoEvents();
+                Head(screen);
+                foreach (DataRow line in Lines(screen, "dgvOrderDetail", "OrderQuantity", "OrderPrice").Rows)
+                {
+                    OrderManagerSession.Call(screen, "SetAmount", line, string.Empty);
+                }
+                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                screen.Close();
+                FrmOrder orders = FrmOrder.Instance();
+                orders.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
+                Application.DoEvents();
+                OrderManagerSession.Call(orders, "tsbtnEarnest_Click", orders, EventArgs.Empty);
+                Application.DoEvents();
+                orders.Close();
+
+                Assert.Equal(new[] { string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售订单", "保存"), string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "定金", "保存") }, watcher.Messages);
+                // The customer the order was saved for is filed, and is the earnest's.
+                DataRow customer = Assert.Single(_session.StoredTable("Customers").Rows.Cast<DataRow>().Where(r => Convert.ToString(r["CustomerCode"]) == "C001"));
+                Assert.Equal("张三", customer["CustomerName"]);
+                DataRow order = _session.StoredTable("Order").Rows.Cast<DataRow>().Single();
+                Assert.Equal(customer["CustomerID"], order["CustomerID"]);
+                Assert.Contains(_session.StoredTable("Earnest").Rows.Cast<DataRow>(), r => Convert.ToString(r["EarnestAmount"]) != "" && Convert.ToDecimal(r["EarnestAmount"]) == 100m
+                    && Convert.ToInt32(r["CustomerID"]) == Convert.ToInt32(customer["CustomerID"]));
             }
         }
     }
