@@ -379,7 +379,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                 this.txttotalNumber.Text = string.Empty;
 
                 // Rows are removed from the end so the indexes of the rows still to visit do not
-                // shift. The new-row placeholder cannot be removed and is skipped.
+                // shift. The new-row placeholder cannot be removed and is skipped. The current cell is
+                // let go first: Mono moves it off a removed row to the row before, and throws when the
+                // last row left is removed (no row before it).
+                this.dgvOrderDetail.CurrentCell = null;
                 for (int i = dgvOrderDetail.Rows.Count - 1; i >= 0; i--)
                 {
                     if (!dgvOrderDetail.Rows[i].IsNewRow)

@@ -6,12 +6,18 @@
 //   ReturnQuantity is what the saved returns took back of it (ReturnDetail of its delivery and goods),
 //   OrderSum its quantity × price; with DeliveryID only that delivery's lines;
 // - GetProcurementReturnReport (采购退货报表, 030405): the returns, or with IsSeacheDetail their lines
-//   with their return's number, supplier and status; with ReturnID only that return's lines.
+//   with their return's number, supplier and status; with ReturnID only that return's lines;
+// - GetProcurementFollowingReport (采购跟踪报表, 030406) and GetProcurementApplyFollowingReport
+//   (请购跟踪报表, 030407): each procurement order line (030406) or apply line (030407) followed along
+//   its chain, one row per document line (OrderType: 1 the sales order, 2 the apply, 3 the order,
+//   4 the deliveries, 5 the returns, 6 the enters), with the chain's numbers and each row's quantity.
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Xml;
+using Brisalin.LANLEVO.Framework.Library;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 {
@@ -35,6 +41,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     return true;
                 case "GetProcurementReturnReport":
                     result.Answer.Add(Documents(store, values, "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", null));
+                    return true;
+                case "GetProcurementFollowingReport":
+                    result.Answer.Add(Following(store, new Ask(inputs), false));
+                    return true;
+                case "GetProcurementApplyFollowingReport":
+                    result.Answer.Add(Following(store, new Ask(inputs), true));
                     return true;
             }
             return false;
@@ -114,6 +126,254 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Sum(r => Number(r["ReturnQuantity"]));
             line["ReturnQuantity"] = returned;
             line["OrderSum"] = Number(line["OrderQuantity"]) * Number(line["OrderPrice"]);
+        }
+
+        /// <summary>The goods' texts a following row shows (of the line, else its goods, else its head).</summary>
+        private static readonly string[] GoodsTexts = { "OnlyCode", "Code", "BrandName", "KindName", "VarietyName", "SeriesName", "Specification", "GradeName",
+            "GoodsName", "GoodsRemarks", "ExpandAttribute", "ExpandAttribute2", "UnitName", "DecimalPlaces" };
+
+        /// <summary>The goods' numbers a following row shows (the screens count boxes and pieces by them).</summary>
+        private static readonly string[] GoodsNumbers = { "Weight", "Package", "Acreage", "CirculateType" };
+
+        /// <summary>The quantity column of each OrderType of 030406 (byApply false) and 030407 (true).</summary>
+        private static string QuantityColumn(int type, bool byApply)
+        {
+            return byApply ? new[] { "", "FactOrderQuantity", "ApplyQuantity", "OrderQuantity", "PurDeliveryQuantity", "PurReturnQuantity", "EnterQuantity" }[type]
+                : new[] { "", "ApplyQuantity", "ApplyQuantity", "OrderQuantity", "DeliveryQuantity", "ReturnQuantity", "EnterQuantity" }[type];
+        }
+
+        /// <summary>
+        /// The procurement following (030406) or apply following (030407): the chains of the order
+        /// lines (or apply lines) the request selects, one row per line of each chain, in the order
+        /// sales order, apply, order, deliveries, returns, enters (SortNo numbering the chains). An
+        /// order line follows its apply (SourceFrom 1/4, InvoiceDetailID), its deliveries
+        /// (OrderDetailID), its returns (InvoiceDetailID) and the enters of its supplier and goods, each
+        /// as far as it was delivered and not returned (oldest first), as the procurement tracking
+        /// reports (Reports.cs) join them.
+        /// </summary>
+        private static DataTable Following(DataStore store, Ask ask, bool byApply)
+        {
+            string[] texts = { "ProcurementOrderNo", "OrderTypeName", "ContractNumber", "BillNo", "ProcurementCategory", "SupplierName", "ColorNumber", "OrderNo", "SourceNo",
+                "DeliveryNo", "ReturnNo", "EnterNo", "InvoiceStatusName", "CustomerCode", "CustomerName", "ApplyOrganizationCode", "ApplyOrganizationName", "Applicant", "Remarks" };
+            string[] numbers = new[] { "FactOrderQuantity", "ApplyQuantity", "OrderQuantity", "DeliveryQuantity", "ReturnQuantity", "EnterQuantity", "PurDeliveryQuantity",
+                "PurReturnQuantity", "PurOutQuantity", "SalesQuantity", "SalesReturnQuantity", "IvtReturnQuantity", "IvtRecoverQuantity", "box", "pieces", "M2",
+                "CheckOrderPrice", "Amount", "sourceFromID", "OrderDetailID", "DeliveryDetailID", "ReturnDetailID", "EnterDetailID", "OrderType", "SortNo" }.Concat(GoodsNumbers).ToArray();
+            DataTable answer = Reports.Columns(byApply ? "ProcurementApplyFollowing" : "ProcurementFollowing", texts.Concat(GoodsTexts.Where(t => !texts.Contains(t))), numbers,
+                "ArrivalDate", "OrderDATE", "DeliveryDate", "EstimateArrivalDate", "CreateTime", "AccountDate", "EenterDate");
+            List<DocLine> salesOrders = Reports.Ledger(store, 1);
+            List<DocLine> applies = Reports.Ledger(store, 6);
+            List<DocLine> orders = Reports.Ledger(store, 5).OrderBy(l => l.Date).ThenBy(l => Reports.Number(l.Line, "DetailID")).ToList();
+            List<DocLine> deliveries = Reports.Ledger(store, 7);
+            List<DocLine> returns = Reports.Ledger(store, 8);
+            // The enters' quantities each order line took.
+            Dictionary<DocLine, List<Tuple<DocLine, decimal>>> entered = orders.ToDictionary(o => o, o => new List<Tuple<DocLine, decimal>>());
+            Func<DocLine, List<DocLine>> deliveriesOf = o => deliveries.Where(d => Reports.Same(Reports.Cell(d.Line, "OrderDetailID"), o.Line["DetailID"]) && Reports.Same(d.H("SupplierID"), o.H("SupplierID"))).ToList();
+            Func<DocLine, List<DocLine>> returnsOf = o => returns.Where(r => Reports.Same(Reports.Cell(r.Line, "InvoiceDetailID"), o.Line["DetailID"]) && Reports.Same(r.H("SupplierID"), o.H("SupplierID"))
+                && Reports.Same(r.Line["CodeID"], o.Line["CodeID"])).ToList();
+            foreach (DocLine enter in Reports.Ledger(store, 9).OrderBy(e => e.Date).ThenBy(e => Reports.Number(e.Line, "DetailID")))
+            {
+                decimal left = enter.Quantity;
+                foreach (DocLine order in orders.Where(o => Reports.Same(o.H("SupplierID"), enter.H("SupplierID")) && Reports.Same(o.Line["CodeID"], enter.Line["CodeID"])))
+                {
+                    decimal open = deliveriesOf(order).Sum(d => d.Quantity) - returnsOf(order).Sum(r => r.Quantity) - entered[order].Sum(e => e.Item2);
+                    decimal taken = Math.Min(left, open);
+                    if (taken > 0m)
+                    {
+                        entered[order].Add(Tuple.Create(enter, taken));
+                        left -= taken;
+                    }
+                    if (left <= 0m)
+                    {
+                        break;
+                    }
+                }
+            }
+            Func<DocLine, DocLine> applyOf = o => new[] { "1", "4" }.Contains(RequestValues.Normalize(o.Line["SourceFrom"]))
+                ? applies.FirstOrDefault(a => Reports.Same(a.Line["DetailID"], Reports.Cell(o.Line, "InvoiceDetailID")) && Reports.Same(a.Line["CodeID"], o.Line["CodeID"])) : null;
+            // Each chain: its root (an order line, or an apply line) and its lines with their OrderType and quantity.
+            List<List<Tuple<int, DocLine, decimal>>> chains = new List<List<Tuple<int, DocLine, decimal>>>();
+            Action<List<Tuple<int, DocLine, decimal>>, DocLine> follow = (chain, order) =>
+            {
+                chain.Add(Tuple.Create(3, order, order.Quantity));
+                chain.AddRange(deliveriesOf(order).Select(d => Tuple.Create(4, d, d.Quantity)));
+                chain.AddRange(returnsOf(order).Select(r => Tuple.Create(5, r, r.Quantity)));
+                chain.AddRange(entered[order].Select(e => Tuple.Create(6, e.Item1, e.Item2)));
+            };
+            foreach (DocLine root in byApply ? applies : orders)
+            {
+                List<Tuple<int, DocLine, decimal>> chain = new List<Tuple<int, DocLine, decimal>>();
+                DocLine apply = byApply ? root : applyOf(root);
+                DocLine salesOrder = apply == null ? null : salesOrders.FirstOrDefault(s => Reports.Same(s.Line["DetailID"], Reports.Cell(apply.Line, "SalesOrderDetailID")) && !RequestValues.IsDefault(Reports.Cell(apply.Line, "SalesOrderDetailID")));
+                if (salesOrder != null && byApply)
+                {
+                    chain.Add(Tuple.Create(1, salesOrder, salesOrder.Quantity));
+                }
+                if (apply != null)
+                {
+                    chain.Add(Tuple.Create(2, apply, apply.Quantity));
+                }
+                foreach (DocLine order in byApply ? orders.Where(o => applyOf(o) == root).ToList() : new List<DocLine> { root })
+                {
+                    follow(chain, order);
+                }
+                if (Selected(store, ask, byApply, root, apply, chain))
+                {
+                    chains.Add(chain);
+                }
+            }
+            int sortNo = 0;
+            foreach (List<Tuple<int, DocLine, decimal>> chain in chains)
+            {
+                sortNo++;
+                DocLine order = chain.Where(c => c.Item1 == 3).Select(c => c.Item2).FirstOrDefault();
+                DocLine apply = chain.Where(c => c.Item1 == 2).Select(c => c.Item2).FirstOrDefault();
+                foreach (Tuple<int, DocLine, decimal> item in chain)
+                {
+                    DocLine line = item.Item2;
+                    DataRow row = Reports.Texts(answer, line, GoodsTexts);
+                    row["ColorNumber"] = Convert.ToString(Reports.First(line.Line, "ColorNumber", "ColorNo"), CultureInfo.InvariantCulture);
+                    foreach (string column in GoodsNumbers.Where(c => !RequestValues.IsDefault(line.Any(c))))
+                    {
+                        row[column] = Number(line.Any(column));
+                    }
+                    if (RequestValues.IsDefault(row["GradeName"]))
+                    {
+                        row["GradeName"] = Convert.ToString(Lookup(store, "Grade", "GradeID", line.Any("GradeID"), "GradeName"), CultureInfo.InvariantCulture);
+                    }
+                    row["OrderType"] = item.Item1;
+                    row["OrderTypeName"] = line.DocType;
+                    row["SortNo"] = sortNo;
+                    row[QuantityColumn(item.Item1, byApply)] = item.Item3;
+                    row["OrderNo"] = Convert.ToString(Reports.First(line.Head, "ApplyNo", "OrderNo", "DeliveryNo", "ReturnNO", "EnterNo"), CultureInfo.InvariantCulture);
+                    row["ProcurementOrderNo"] = order == null ? string.Empty : Convert.ToString(order.H("OrderNo"), CultureInfo.InvariantCulture);
+                    row["SourceNo"] = apply == null ? string.Empty : Convert.ToString(apply.H("ApplyNo"), CultureInfo.InvariantCulture);
+                    row["InvoiceStatusName"] = Convert.ToString(Lookup(store, "InvoiceStatus", "InvoiceStatusID", line.H("Status"), "InvoiceStatusName"), CultureInfo.InvariantCulture);
+                    row["SupplierName"] = Convert.ToString(Lookup(store, "Suppliers", "SupplierID", line.H("SupplierID"), "SupplierName"), CultureInfo.InvariantCulture);
+                    row["BillNo"] = Convert.ToString(line.H("BillNo"), CultureInfo.InvariantCulture);
+                    row["Remarks"] = Convert.ToString(line.Line["Remarks"], CultureInfo.InvariantCulture);
+                    row["CreateTime"] = RequestValues.DateOf(line.H("CreateTime")) ?? (object)DBNull.Value;
+                    row["AccountDate"] = line.Date;
+                    if (apply != null)
+                    {
+                        row["ContractNumber"] = Convert.ToString(apply.H("ContractNumber"), CultureInfo.InvariantCulture);
+                        row["ArrivalDate"] = RequestValues.DateOf(apply.H("ArrivalDate")) ?? (object)DBNull.Value;
+                        row["CustomerCode"] = Convert.ToString(apply.H("CustomerCode"), CultureInfo.InvariantCulture);
+                        row["CustomerName"] = Convert.ToString(apply.H("CustomerName"), CultureInfo.InvariantCulture);
+                        row["ApplyOrganizationCode"] = Convert.ToString(apply.H("ApplyOrganizationCode"), CultureInfo.InvariantCulture);
+                        row["ApplyOrganizationName"] = Convert.ToString(apply.H("ApplyOrganizationName"), CultureInfo.InvariantCulture);
+                        row["Applicant"] = Convert.ToString(Reports.First(apply.Head, "ApplicantName"), CultureInfo.InvariantCulture);
+                        row["sourceFromID"] = Reports.Number(apply.Line, "DetailID");
+                    }
+                    if (order != null)
+                    {
+                        row["OrderDATE"] = order.Date;
+                        row["OrderDetailID"] = Reports.Number(order.Line, "DetailID");
+                        row["ProcurementCategory"] = Convert.ToString(order.Line["ProcurementCategory"], CultureInfo.InvariantCulture);
+                    }
+                    switch (item.Item1)
+                    {
+                        case 3:
+                            row["CheckOrderPrice"] = Reports.Number(line.Line, "CheckOrderPrice") != 0m ? Reports.Number(line.Line, "CheckOrderPrice") : line.Price;
+                            row["Amount"] = line.Amount;
+                            break;
+                        case 4:
+                            row["DeliveryNo"] = Convert.ToString(line.H("DeliveryNo"), CultureInfo.InvariantCulture);
+                            row["DeliveryDate"] = RequestValues.DateOf(line.H("DeliveryDate")) ?? (object)DBNull.Value;
+                            row["EstimateArrivalDate"] = RequestValues.DateOf(line.H("EstimateArrivalDate")) ?? (object)DBNull.Value;
+                            row["DeliveryDetailID"] = Reports.Number(line.Line, "DetailID");
+                            break;
+                        case 5:
+                            row["ReturnNo"] = Convert.ToString(line.H("ReturnNO"), CultureInfo.InvariantCulture);
+                            row["ReturnDetailID"] = Reports.Number(line.Line, "DetailID");
+                            break;
+                        case 6:
+                            row["EnterNo"] = Convert.ToString(line.H("EnterNo"), CultureInfo.InvariantCulture);
+                            row["EenterDate"] = line.Date;
+                            row["EnterDetailID"] = Reports.Number(line.Line, "DetailID");
+                            break;
+                    }
+                    answer.Rows.Add(row);
+                }
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// Whether the request selects a chain by its root (the order line of 030406, the apply line of
+        /// 030407): the root's status among those ticked (StatusList), its grade among those ticked
+        /// (GradeList), the numbers and texts typed, the supplier, applicant and organization chosen,
+        /// the dates ticked (the order's, the apply's arrival, a delivery's, 030407's creation and
+        /// account dates of the apply).
+        /// </summary>
+        private static bool Selected(DataStore store, Ask ask, bool byApply, DocLine root, DocLine apply, List<Tuple<int, DocLine, decimal>> chain)
+        {
+            Func<string, object, bool> contains = (name, value) => !ask.Has(name) || Convert.ToString(value, CultureInfo.InvariantCulture).IndexOf(ask.Text(name), StringComparison.OrdinalIgnoreCase) >= 0;
+            Func<string, DateTime?, bool> after = (name, date) => !ask.Has(name) || (date.HasValue && date.Value.Date >= ask.Date(name).Value.Date);
+            Func<string, DateTime?, bool> before = (name, date) => !ask.Has(name) || (date.HasValue && date.Value.Date <= ask.Date(name).Value.Date);
+            List<string> statuses = Items(ask, "StatusList");
+            List<string> grades = Items(ask, "GradeList");
+            DocLine order = chain.Where(c => c.Item1 == 3).Select(c => c.Item2).FirstOrDefault();
+            List<DateTime?> deliveryDates = chain.Where(c => c.Item1 == 4).Select(c => RequestValues.DateOf(c.Item2.H("DeliveryDate")) ?? (DateTime?)c.Item2.Date).ToList();
+            DateTime? arrival = apply == null ? null : RequestValues.DateOf(apply.H("ArrivalDate"));
+            DateTime? created = RequestValues.DateOf(root.H("CreateTime")) ?? root.Date;
+            return (statuses.Count == 0 || statuses.Contains(byApply ? ApplyFollowingStatus(root, chain) : RequestValues.Normalize(root.H("Status"))))
+                && (grades.Count == 0 || RequestValues.IsDefault(root.Any("GradeID")) || grades.Contains(RequestValues.Normalize(root.Any("GradeID"))))
+                && contains("Code", root.Any("Code")) && contains("OnlyCode", root.Any("OnlyCode")) && contains("ColorNumber", Reports.First(root.Line, "ColorNumber", "ColorNo"))
+                && contains("Specification", root.Any("Specification")) && contains("GoodsName", root.Any("GoodsName"))
+                && contains("ExpandAttribute", root.Any("ExpandAttribute")) && contains("ExpandAttribute2", root.Any("ExpandAttribute2"))
+                && (!ask.Has("KindCode") || Convert.ToString(root.Any("KindCode"), CultureInfo.InvariantCulture).StartsWith(ask.Text("KindCode"), StringComparison.Ordinal))
+                && new[] { "BrandID", "SeriesID", "VarietyID" }.All(k => !ask.Has(k) || Reports.Same(root.Any(k), ask.Value(k)))
+                && (!ask.Has("ProcurementCategory") || (order != null && Reports.Same(order.Line["ProcurementCategory"], ask.Value("ProcurementCategory"))))
+                && contains("ApplyNo", apply == null ? string.Empty : apply.H("ApplyNo"))
+                && contains("OrderNo", byApply ? (apply == null ? string.Empty : apply.H("OrderNo")) : root.H("OrderNo"))
+                && contains("SupplierName", Lookup(store, "Suppliers", "SupplierID", root.H("SupplierID"), "SupplierName"))
+                && contains("OrganizationCode", apply == null ? string.Empty : apply.H("ApplyOrganizationCode"))
+                && (!ask.Has("Applicant") || (apply != null && Reports.Same(apply.H("Applicant"), ask.Value("Applicant"))))
+                && contains("CustomerCode", apply == null ? string.Empty : apply.H("CustomerCode")) && contains("CustomerName", apply == null ? string.Empty : apply.H("CustomerName"))
+                && after("OrderDateFrom", order == null ? null : (DateTime?)order.Date) && before("OrderDateTo", order == null ? null : (DateTime?)order.Date)
+                && after("ArrivalDateFrom", arrival) && before("ArrivalDateTo", arrival)
+                && (!ask.Has("DeliveryDateFrom") || deliveryDates.Any(d => after("DeliveryDateFrom", d) && before("DeliveryDateTo", d)))
+                && after("CreateTimeFrom", created) && before("CreateTimeTo", created)
+                && after("AccountDateFrom", root.Date) && before("AccountDateTo", root.Date);
+        }
+
+        /// <summary>
+        /// The status 030407 follows an apply line by (it offers 已保存, 审核通过, 完成, 关闭): Cosummated
+        /// once its orders hold all it applied for, else Saved while it is saved, Closed once closed,
+        /// else (approved, as a saved apply is) Passed.
+        /// </summary>
+        private static string ApplyFollowingStatus(DocLine apply, List<Tuple<int, DocLine, decimal>> chain)
+        {
+            int status = (int)Reports.Number(apply.Head, "Status");
+            Func<Constant.InvoiceStatus, string> code = s => ((int)s).ToString(CultureInfo.InvariantCulture);
+            if (apply.Quantity > 0m && chain.Where(c => c.Item1 == 3).Sum(c => c.Item3) >= apply.Quantity)
+            {
+                return code(Constant.InvoiceStatus.Cosummated);
+            }
+            if (status == (int)Constant.InvoiceStatus.Saved || status == (int)Constant.InvoiceStatus.Closed)
+            {
+                return status.ToString(CultureInfo.InvariantCulture);
+            }
+            return code(Constant.InvoiceStatus.Passed);
+        }
+
+        /// <summary>The values of a list the request sends (an object[] comes as the texts of its XML items).</summary>
+        private static List<string> Items(Ask ask, string name)
+        {
+            System.Collections.IEnumerable many = ask.Value(name) as System.Collections.IEnumerable;
+            if (many == null || ask.Value(name) is string)
+            {
+                return ask.List(name);
+            }
+            return many.Cast<object>().Select(v => v is XmlNode[] ? RequestValues.Normalize(string.Concat(((XmlNode[])v).OfType<XmlText>().Select(n => n.Value))) : RequestValues.Normalize(v))
+                .Where(v => v.Length > 0).ToList();
+        }
+
+        /// <summary>A column of the row of a table whose key column holds the value.</summary>
+        private static object Lookup(DataStore store, string table, string key, object value, string column)
+        {
+            DataRow row = RequestValues.IsDefault(value) ? null : Reports.Live(store.Find(table)).FirstOrDefault(r => Reports.Same(Reports.Cell(r, key), value));
+            return row == null ? DBNull.Value : Reports.Cell(row, column);
         }
 
         private static bool Same(object a, object b)

@@ -181,7 +181,9 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             {
                 SaveOrderFromApply();
 
+                // Saved, then the dialog cleared for the next order (ClearFormData) without an exception.
                 Assert.Contains("采购订单保存成功！", session.Messages);
+                Assert.DoesNotContain(Framework.VelnoMex.Messages.MESSAGE_E001, session.Messages);
                 DataTable lines = ProcurementLogic.Instance.GetProcurementOrderDetail(new[] { 1 }, false, true).Tables[0];
                 Assert.Equal(new object[] { "SX-001", 10m, "SX-002", 6m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], r["OrderQuantity"] }));
             }

@@ -74,5 +74,38 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                     lines.Rows.Cast<DataRow>().SelectMany(r => new object[] { r["Code"], System.Convert.ToDecimal(r["OrderQuantity"]), System.Convert.ToDecimal(r["ReturnQuantity"]), System.Convert.ToDecimal(r["OrderSum"]) }));
             }
         }
+
+        /// <summary>
+        /// Searches a following report with its statuses and grades as they come; answers each row's
+        /// document type, goods code and the quantity of its type's column.
+        /// </summary>
+        private static object[] Follow(Form screen, params string[] quantities)
+        {
+            screen.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<ToolStripButton>(screen, "tsbtnSearch").PerformClick();
+            Application.DoEvents();
+            DataTable rows = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvFollowing").DataSource;
+            screen.Close();
+            return rows == null ? new object[0] : rows.Rows.Cast<DataRow>().SelectMany(r => new object[] { r["OrderTypeName"], r["Code"],
+                System.Convert.ToDecimal(r[quantities[System.Convert.ToInt32(r["OrderType"])]]) }).ToArray();
+        }
+
+        [Fact]
+        public void FollowingReportsFollowEachOrderAndApplyLineToItsDelivery()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                ProcurementApplyTests.SaveDeliveryFromApply();
+
+                object[] orders = Follow(FrmProcurementFollowingReport.Instance(), "", "ApplyQuantity", "ApplyQuantity", "OrderQuantity", "DeliveryQuantity", "ReturnQuantity", "EnterQuantity");
+                object[] applies = Follow(FrmProcurementApplyFollwingReport.Instance(), "", "FactOrderQuantity", "ApplyQuantity", "OrderQuantity", "PurDeliveryQuantity", "PurReturnQuantity", "EnterQuantity");
+
+                object[] followed = { "采购请购", "SX-001", 10m, "采购订单", "SX-001", 10m, "采购发货", "SX-001", 10m, "采购请购", "SX-002", 6m, "采购订单", "SX-002", 6m, "采购发货", "SX-002", 6m };
+                Assert.Equal(followed, orders);
+                Assert.Equal(followed, applies);
+                Assert.DoesNotContain("没有找到符合条件的数据！", session.Messages);
+            }
+        }
     }
 }
