@@ -102,7 +102,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             paid.Columns.Add("SupplierID", typeof(int));
             paid.Columns.Add("PayAccountPayable", typeof(decimal));
             paid.Rows.Add(1, 200m);
-            BusinessCashierLogic.Instance.SaveSupplierPay(new SupplierPay { SupplierID = 1, PayAccountPayable = 200m, ValueFlag = 1, PayDetail = paid }, ref id);
+            BusinessCashierLogic.Instance.SaveSupplierPay(new SupplierPay { SupplierID = 1, PayAccountPayable = 200m, PayDetail = paid }, ref id);
             BusinessCashierLogic.Instance.SavePrepaidManagerData(new NonBusinessAccount { ObjectType = 4, Object = 1, AccountSum = 400m }, ref id);
             BusinessCashierLogic.Instance.SavePrepaidManagerData(new NonBusinessAccount { ObjectType = 4, Object = 1, AccountSum = 100m, IsGetPrepaid = true }, ref id);
 
