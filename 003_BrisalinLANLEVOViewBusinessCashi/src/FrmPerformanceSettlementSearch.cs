@@ -64,6 +64,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             try
             {
                 _entity = new PerformanceSettlement();
+                // 未付款 (PerformanceSumpayFlag 1) only: a paid settlement is not offered again.
+                _entity.PerformanceSumpayFlag = 1;
 
                 EnableControls(false);
                 DataSet ds = (DataSet)DoAsync(new AsyncMethod(GetData));

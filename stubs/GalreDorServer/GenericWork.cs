@@ -1463,6 +1463,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 Stock.Keep(_store, table);
                 Members.Keep(_store, table);
                 ServiceReceipts.Keep(_store, table);
+                PerformanceSettlements.Paid(_store, table);
                 _store.Save(table);
             }
         }

@@ -8,6 +8,10 @@
 // its total, ReceivableSum what is still to collect after its earnest, ReceivablesRate the share
 // collected), the object's name and the commission its performance row holds (PerformanceSum that
 // share of the amount).
+// 业绩支付 (160701): a saved pay moves the settlements its lines pay (PerformancePayDetail: the
+// SettlementID and its NowPaySum) on: their PayperformanceSum is what the pays in use (ValueFlag not 0)
+// paid of them, and their PerformanceSumpayFlag leaves 1 (未支付, what 150705's 核对 and the pay's
+// settlement search ask) for 2 (已支付) once that sum reaches the PerformanceSum less its VerificationSum.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -95,6 +99,44 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 answer.Rows.Add(row);
             }
             return true;
+        }
+
+        /// <summary>
+        /// After a save of a performance pay or its lines, sets each settlement's paid sum and pay flag
+        /// from the lines of the pays in use.
+        /// </summary>
+        public static void Paid(DataStore store, DataTable saved)
+        {
+            if (!string.Equals(saved.TableName, "PerformancePay", StringComparison.OrdinalIgnoreCase) && !string.Equals(saved.TableName, "PerformancePayDetail", StringComparison.OrdinalIgnoreCase))
+            {
+                return;
+            }
+            DataTable settlements = store.Find("PerformanceSettlement");
+            DataTable pays = store.Find("PerformancePay");
+            DataTable lines = store.Find("PerformancePayDetail");
+            if (settlements == null || pays == null || lines == null || !lines.Columns.Contains("SettlementID") || !lines.Columns.Contains("NowPaySum")
+                || !settlements.Columns.Contains("PayperformanceSum") || !settlements.Columns.Contains("PerformanceSumpayFlag"))
+            {
+                return;
+            }
+            bool moved = false;
+            HashSet<string> inUse = new HashSet<string>(pays.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Text(r, "ValueFlag") != "0").Select(r => Text(r, "PayID")));
+            foreach (DataRow settlement in settlements.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                string id = Text(settlement, "SettlementID");
+                decimal paid = lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && Text(l, "SettlementID") == id && inUse.Contains(Text(l, "PayID"))).Sum(l => Number(l, "NowPaySum"));
+                int flag = paid > 0m && paid >= Number(settlement, "PerformanceSum") - Number(settlement, "VerificationSum") ? 2 : 1;
+                if (Number(settlement, "PayperformanceSum") != paid || Text(settlement, "PerformanceSumpayFlag") != flag.ToString(CultureInfo.InvariantCulture))
+                {
+                    settlement["PayperformanceSum"] = paid;
+                    settlement["PerformanceSumpayFlag"] = flag;
+                    moved = true;
+                }
+            }
+            if (moved)
+            {
+                store.Save(settlements);
+            }
         }
 
         /// <summary>
