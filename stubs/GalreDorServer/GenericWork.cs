@@ -1466,6 +1466,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 Members.Keep(_store, table);
                 ServiceReceipts.Keep(_store, table);
                 OrderCustomers.Keep(_store, table);
+                PerformanceSettlements.Paid(_store, table);
                 _store.Save(table);
             }
         }
