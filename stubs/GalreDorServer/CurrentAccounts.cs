@@ -114,6 +114,24 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 result.Answer.Add(Receivables(store, values));
                 return true;
             }
+            if (name.Name == "GetSupplierPayData" && values.ContainsKey("IsSearchSettlement") && Equals(values["IsSearchSettlement"], true))
+            {
+                result.Answer.Add(SettlementsToPay(store, values));
+                return true;
+            }
+            if (name.Name == "GetSupplierSettlementData" && values.ContainsKey("IsGetRebatesSum") && Equals(values["IsGetRebatesSum"], true) && Wanted(values, "SupplierID") != null)
+            {
+                // The pay dialog's supplier: its unused prepaid (AdvanceMoney, as in its current
+                // account) and its rebates (ReservedField1; the stand-in keeps none).
+                DataTable rebates = Table("SupplierSettlement", "SupplierID", "AdvanceMoney", "ReservedField1");
+                DataRow account = Suppliers(store, new Dictionary<string, object> { { "SupplierID", values["SupplierID"] } }).Rows.Cast<DataRow>().FirstOrDefault();
+                if (account != null)
+                {
+                    rebates.Rows.Add(account["SupplierID"], account["AdvanceMoney"], DBNull.Value);
+                }
+                result.Answer.Add(rebates);
+                return true;
+            }
             bool detail = values.ContainsKey("IsSearchDetail") && Equals(values["IsSearchDetail"], true);
             switch (name.Name)
             {
@@ -779,6 +797,44 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 row["StaffCode"] = Value(staff, "StaffCode");
                 row["StaffName"] = Value(staff, "StaffName");
             }
+            return answer;
+        }
+
+        /// <summary>
+        /// 新建供应商应付款支付 (160201, GetSupplierPayData with IsSearchSettlement): the lines of the
+        /// supplier settlements (150101) its SettlementIDList names, one row each with its settlement's
+        /// number, supplier and organization, its amount (AccountPayable), what the lines of the pays
+        /// in use paid of it (PayedAccountPayable, by its DetailID) and its VerificationSum.
+        /// </summary>
+        private static DataTable SettlementsToPay(DataStore store, Dictionary<string, object> values)
+        {
+            DataTable answer = Table("SupplierPay", "SettlementID", "SettlementNo", "DetailID", "AccountDetailID", "AccountDetailType", "AccountDetailTypeName", "InvoiceID", "InvoiceNo",
+                "SupplierID", "SupplierName", "AccountOrganization", "AccountOrganizationCode", "OrganizationName", "AccountPayable", "PayedAccountPayable", "VerificationSum", "PayAccountPayable", "Remarks");
+            answer.Columns["PayedAccountPayable"].DataType = typeof(decimal);
+            answer.Columns["PayAccountPayable"].DataType = typeof(decimal);
+            System.Collections.IEnumerable list = values.ContainsKey("SettlementIDList") ? values["SettlementIDList"] as System.Collections.IEnumerable : null;
+            HashSet<string> wanted = new HashSet<string>(list == null || list is string ? Enumerable.Empty<string>() : list.Cast<object>().Select(RequestValues.Normalize));
+            HashSet<string> paysInUse = new HashSet<string>(Rows(store, "SupplierPay").Where(r => Cell(r, "ValueFlag") != "0").Select(r => Cell(r, "PayID")));
+            Dictionary<string, decimal> paid = Rows(store, "PayDetail").Where(r => paysInUse.Contains(Cell(r, "PayID")) && Cell(r, "DetailID").Length > 0)
+                .GroupBy(r => Cell(r, "DetailID")).ToDictionary(g => g.Key, g => g.Sum(r => Amount(r, "PayAccountPayable")));
+            foreach (DataRow settlement in Rows(store, "SupplierSettlement").Where(r => wanted.Contains(Cell(r, "SettlementID"))))
+            {
+                foreach (DataRow line in Rows(store, "SettlementDetail").Where(r => Cell(r, "SettlementID") == Cell(settlement, "SettlementID")))
+                {
+                    DataRow row = answer.NewRow();
+                    foreach (DataColumn column in answer.Columns)
+                    {
+                        object value = Value(line, column.ColumnName);
+                        RequestValues.SetCell(row, column, value != DBNull.Value ? value : Value(settlement, column.ColumnName));
+                    }
+                    decimal payed;
+                    row["PayedAccountPayable"] = paid.TryGetValue(Cell(line, "DetailID"), out payed) ? payed : 0m;
+                    row["VerificationSum"] = Amount(line, "VerificationSum");
+                    answer.Rows.Add(row);
+                }
+            }
+            Names.Fill(store, answer);
+            answer.AcceptChanges();
             return answer;
         }
 
