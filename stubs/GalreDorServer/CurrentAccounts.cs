@@ -119,6 +119,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 result.Answer.Add(SettlementsToPay(store, values));
                 return true;
             }
+            if (name.Name == "GetSupplierPayData" && values.ContainsKey("IsSearchPayDetail") && Equals(values["IsSearchPayDetail"], true) && Wanted(values, "PayID") != null)
+            {
+                // A pay chosen in 160201's list (its PayID): its lines as the dialog saved them, and
+                // its rebate uses (the stand-in keeps none).
+                DataTable lines = store.Find("PayDetail");
+                DataTable answer = lines == null ? new DataTable("PayDetail") : GenericWork.Select(lines, new[] { new Condition("PayID", new object[] { Wanted(values, "PayID") }) });
+                Names.Fill(store, answer);
+                result.Answer.Add(answer);
+                result.Answer.Add(Table("UseRebate", "UseRebateID", "RebateCategoryID", "RebateCategoryName", "PayAccount", "Remarks", "ValueFlag"));
+                return true;
+            }
             if (name.Name == "GetSupplierSettlementData" && values.ContainsKey("IsGetRebatesSum") && Equals(values["IsGetRebatesSum"], true) && Wanted(values, "SupplierID") != null)
             {
                 // The pay dialog's supplier: its unused prepaid (AdvanceMoney, as in its current
