@@ -10,7 +10,8 @@
 //   arrangement is closed (Close), a repair arrangement carried out (Implementation);
 // - a fixed (定制品) receipt of an arrangement (FixedReceipt) moves it to 回执 (RECEIPT), and each of
 //   its pre-sales receipted finished (PreSaleArrangementDetail.ReceiptStatus 1) gets ReceiptFlag 1.
-// The arrangements' pickers offer only the installations and repairs not yet receipted finished.
+// The arrangements' pickers offer only the installations and repairs not yet receipted finished,
+// the installation receipt's picker only the arrangements not yet closed.
 // An audit of fixed receipts (AuditReceipt: ReceiptID, AuditResult, Suggestion) gives each its
 // AuditStatus (1 通过, 0 未通过); revoking it (RevokeAuditReceipt) puts it back to 2 (未审核) without
 // its result.
@@ -68,9 +69,22 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// The installations and repairs an arrangement picks from (GetInstallationDataSearch of
         /// 安装安排's 选择安装单, not a repair's nor one installation's lines; GetRepairByConditionSearch of
         /// 维修安排's 选择维修单) are those not receipted finished: the read selects ReceiptFlag 0 (unset: 0).
+        /// The arrangements 安装回执 picks from (GetInstallArrangeDataSearch) are those of the sent
+        /// ArrangementStatus, which an installation arrangement keeps as Status.
         /// </summary>
         public static void ToArrange(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
         {
+            if (name.Name == "GetInstallArrangeDataSearch")
+            {
+                // 安装回执's 选择安装安排单 sends ArrangementStatus {5}: the arrangement's Status, so a
+                // closed (receipted) one is no longer offered.
+                Condition states = conditions.FirstOrDefault(c => c.Column == "ArrangementStatus" && !c.IsRange);
+                if (states != null)
+                {
+                    conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { "ArrangementStatus", "Status" }, states.Values) { OfStatuses = true };
+                }
+                return;
+            }
             if (name.Name != "GetInstallationDataSearch" && name.Name != "GetRepairByConditionSearch"
                 || inputs.Select(i => i.Value).Where(v => v != null && RequestValues.IsEntity(v)).SelectMany(RequestValues.Members)
                     .Any(m => (m.Item1 == "IsSearchDetail" || m.Item1 == "isRepairSearch") && m.Item3 is bool && (bool)m.Item3))

@@ -114,6 +114,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(((int)Constant.InvoiceStatus.Close).ToString(), _session.StoredTable("InstallArrange").Rows.Cast<DataRow>().Single()["Status"].ToString());
                 // A receipted installation is no longer offered to an arrangement's 选择安装单.
                 Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetInstallationDataSearch(new Installation { Remarks = string.Empty }).Tables[0].Rows.Cast<DataRow>());
+                // Nor is its closed arrangement offered again to 安装回执's 选择安装安排单 (ArrangementStatus {5}).
+                Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetInstallArrangeDataSearch(new InstallArrange { IsSearchArrangement = true, ArrangementStatus = new object[] { 5 } }).Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()));
             }
         }
     }
