@@ -7,11 +7,12 @@
 //   finished (ReceiptType 1; 3 推迟安装 and 0 再次安排 leave them to be arranged again) get ReceiptFlag
 //   1, on themselves and on their arrangement's lines;
 // - the receipt (InstallReceipt, RepairReceipt) moves its arrangement on: an installation
-//   arrangement is closed (Close), a repair arrangement carried out (Implementation);
+//   arrangement is confirmed (Confirm, the report's ToBeInsure), a repair arrangement carried out
+//   (Implementation);
 // - a fixed (定制品) receipt of an arrangement (FixedReceipt) moves it to 回执 (RECEIPT), and each of
 //   its pre-sales receipted finished (PreSaleArrangementDetail.ReceiptStatus 1) gets ReceiptFlag 1.
 // The arrangements' pickers offer only the installations and repairs not yet receipted finished,
-// the installation receipt's picker only the arrangements not yet closed.
+// the receipts' pickers only the arrangements not yet receipted.
 // An audit of fixed receipts (AuditReceipt: ReceiptID, AuditResult, Suggestion) gives each its
 // AuditStatus (1 通过, 0 未通过); revoking it (RevokeAuditReceipt) puts it back to 2 (未审核) without
 // its result.
@@ -69,15 +70,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// The installations and repairs an arrangement picks from (GetInstallationDataSearch of
         /// 安装安排's 选择安装单, not a repair's nor one installation's lines; GetRepairByConditionSearch of
         /// 维修安排's 选择维修单) are those not receipted finished: the read selects ReceiptFlag 0 (unset: 0).
-        /// The arrangements 安装回执 picks from (GetInstallArrangeDataSearch) are those of the sent
-        /// ArrangementStatus, which an installation arrangement keeps as Status.
+        /// The arrangements 安装回执 and 维修回执 pick from (GetInstallArrangeDataSearch,
+        /// GetRepairArrangementSearch) are those of the sent ArrangementStatus, which an arrangement
+        /// keeps as Status.
         /// </summary>
         public static void ToArrange(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
         {
-            if (name.Name == "GetInstallArrangeDataSearch")
+            if (name.Name == "GetInstallArrangeDataSearch" || name.Name == "GetRepairArrangementSearch")
             {
-                // 安装回执's 选择安装安排单 sends ArrangementStatus {5}: the arrangement's Status, so a
-                // closed (receipted) one is no longer offered.
+                // 安装回执's 选择安装安排单 sends ArrangementStatus {5}, 维修回执's 选择维修安排单 {POST}:
+                // the arrangement's Status, so a receipted one is no longer offered.
                 Condition states = conditions.FirstOrDefault(c => c.Column == "ArrangementStatus" && !c.IsRange);
                 if (states != null)
                 {
@@ -120,7 +122,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     Receipted(store, added, "Repair", "RepairID", "RepairArrangementDetail", 1);
                     break;
                 case "InstallReceipt":
-                    Arrangement(store, added, "InstallArrange", (int)Constant.InvoiceStatus.Close);
+                    Arrangement(store, added, "InstallArrange", (int)Constant.InvoiceStatus.Confirm);
                     break;
                 case "RepairReceipt":
                     Arrangement(store, added, "RepairArrangement", (int)Constant.InvoiceStatus.Implementation);

@@ -108,13 +108,13 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 DataRow line = _session.StoredTable("InstallReceiptDetail").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { "11", "12" }, new[] { line["SalesDetailID"].ToString(), Convert.ToDecimal(line["ReceiptQuantity"]).ToString("0") });
                 // The receipt moves what it receipts on: the line finished, the installation
-                // receipted (no longer to be arranged), the arrangement closed.
+                // receipted (no longer to be arranged), the arrangement confirmed.
                 Assert.Equal("12", Convert.ToDecimal(_session.StoredTable("InstallDetailDT").Rows.Cast<DataRow>().Single()["FinishQuantity"]).ToString("0"));
                 Assert.Equal("1", _session.StoredTable("Installation").Rows.Cast<DataRow>().Single()["ReceiptFlag"].ToString());
-                Assert.Equal(((int)Constant.InvoiceStatus.Close).ToString(), _session.StoredTable("InstallArrange").Rows.Cast<DataRow>().Single()["Status"].ToString());
+                Assert.Equal(((int)Constant.InvoiceStatus.Confirm).ToString(), _session.StoredTable("InstallArrange").Rows.Cast<DataRow>().Single()["Status"].ToString());
                 // A receipted installation is no longer offered to an arrangement's 选择安装单.
                 Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetInstallationDataSearch(new Installation { Remarks = string.Empty }).Tables[0].Rows.Cast<DataRow>());
-                // Nor is its closed arrangement offered again to 安装回执's 选择安装安排单 (ArrangementStatus {5}).
+                // Nor is its receipted arrangement offered again to 安装回执's 选择安装安排单 (ArrangementStatus {5}).
                 Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetInstallArrangeDataSearch(new InstallArrange { IsSearchArrangement = true, ArrangementStatus = new object[] { 5 } }).Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()));
             }
         }

@@ -130,6 +130,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(((int)Constant.InvoiceStatus.Implementation).ToString(), _session.StoredTable("RepairArrangement").Rows.Cast<DataRow>().Single()["Status"].ToString());
                 // A receipted repair is no longer offered to an arrangement's 选择维修单.
                 Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairByConditionSearch(new Repair()).Tables[0].Rows.Cast<DataRow>());
+                // Nor is the receipted arrangement to the receipt's 选择维修安排单 (ArrangementStatus POST).
+                Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairArrangementSearch(new RepairArrangement { ArrangementStatus = new object[] { (byte)Constant.InvoiceStatus.POST } }).Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()));
             }
         }
     }

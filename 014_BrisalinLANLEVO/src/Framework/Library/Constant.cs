@@ -1571,7 +1571,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 		{
 			ADDJUSTING = 0,
 			Effective = 1,
-			Valid = 1,
+			Valid = 126, // SaveAccount: a pre-sale arrangement saved, what the pre-sale arrangement report (070602) offers as 有效
 			Format = 1,
 			APPROVED = 2,
 			Approved = 2,
@@ -1579,11 +1579,11 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Audited = 3,
 			AUDITPASSANDREVERSEDIT = 4,
 			AllOccupy = 5,
-			AlreadyCreated = 6,
+			AlreadyCreated = 127, // the fixed arrangement report (070605) offers a fixed arrangement's statuses as its list (070202): Saved
 			AlreadyMulled = 7,
-			AlreadyPrinted = 8,
+			AlreadyPrinted = 75, // LabelPrinted
 			AlreadyReturned = 9,
-			AlreadyReversed = 10,
+			AlreadyReversed = 112, // Reversed
 			AlreadyStartProduced = 11,
 			AntiAudited = 12,
 			AntiSettled = 13,
@@ -1595,7 +1595,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			BillPending = 19,
 			CANCEL = 20,
 			CANCELLED = 21,
-			CHECK = 22,
+			CHECK = 149, // WAIT_FINISH: an installation saved, what the installation report (070607) offers
 			CLOSED = 23,
 			Closed = 23,
 			COMMERCIALINVOICE = 24,
@@ -1618,7 +1618,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			DRAFT = 36,
 			Draft = 36,
 			Delete = 37,
-			DeleteInvoice = 38,
+			DeleteInvoice = 118, // Reviewed, the pre-sale arrangement's second status (070102)
 			Delivered = 39,
 			Distribute = 40,
 			Distributed = 41,
@@ -1673,7 +1673,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			OPENING = 89,
 			OUT = 90,
 			Outstock = 91,
-			POST = 92,
+			POST = 29, // Confirmed: a repair arrangement saved and not yet receipted, what the repair receipt's picker (070403) asks
 			PartAudit = 93,
 			PartComplete = 94,
 			PartDelivery = 95,
@@ -1696,7 +1696,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Reject = 111,
 			REVERSED = 112,
 			Reversed = 112,
-			RecoverableInvoice = 113,
+			RecoverableInvoice = 112, // Reversed
 			Red = 10,
 			Reversal = 10,
 			reversal = 115,
@@ -1709,7 +1709,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			SHIPPED = 122,
 			STORED = 123,
 			SUBMITTED = 124,
-			SaleReceiptReverse = 125,
+			SaleReceiptReverse = 10, // Reversal: a reversed fixed document, as the fixed report (070604) offers it
 			SaveAccount = 126,
 			Saved = 127,
 			SetOffCompleted = 128,
@@ -1718,11 +1718,11 @@ namespace Brisalin.LANLEVO.Framework.Library
 			StatusEnabled = 131,
 			Subbmited = 132,
 			Submit = 28,
-			Submited = 134,
+			Submited = 2, // APPROVED: a repair saved, what the repair report (070610) offers
 			TO_BE_CONFIRM = 135,
 			TO_WORK_UP = 136,
-			ToBeConfirmReceive = 137,
-			ToBeInsure = 138,
+			ToBeConfirmReceive = 5, // Pass: an installation arrangement saved, waiting for its receipt (070608)
+			ToBeInsure = 28, // Confirm: an installation arrangement receipted (070608)
 			ToDelivery = 139,
 			Transact = 140,
 			UNAUDIT = 141,
@@ -1782,7 +1782,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			拒绝 = 192,
 			提交审核 = 193,
 			Finance_ReceiveBank = 194,
-			Progress = 195
+			Progress = 5 // Pass: an installation arrangement saved, waiting for its receipt (070302 lists Progress, Confirm, Close)
 		}
 
 		public enum InvoiceType
