@@ -13,6 +13,8 @@
 //   its DictionaryValue);
 // - a column named after a table that starts with X and holds the cell's column (an invoice
 //   layout's InvoiceType: InvoiceType, its InvoiceName).
+// A name no such key fills, of things a document holds as lines, is their names joined (an
+// arrangement's ServiceStaffName: its InstallArrangeStaff's StaffName; a receipt's: its arrangement's).
 // The key names its thing's row by the thing's ID (XID, else its table's own); a key held as text
 // under its table's name, first by the table's text codes (InvoiceType's BeginLetterCode). The
 // cell takes the thing's column of its own name, else the thing's own name ("InvoiceStatusName"
@@ -79,10 +81,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 string thing = name.ColumnName.Substring(0, name.ColumnName.Length - ending.Length);
                 List<Tuple<DataColumn, DataTable>> keys = Keys(store, answer, thing, name.ColumnName);
-                if (keys.Count == 0)
-                {
-                    continue;
-                }
                 foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.IsDefault(r[name])))
                 {
                     foreach (Tuple<DataColumn, DataTable> key in keys.Where(k => row[k.Item1] != DBNull.Value))
@@ -97,7 +95,38 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         }
                     }
                 }
+                Held(store, answer, name, thing, ending);
                 answer.AcceptChanges();
+            }
+        }
+
+        /// <summary>
+        /// A name of the things a document holds as its lines (an arrangement's ServiceStaffName: the
+        /// StaffName of its InstallArrangeStaff lines, by ArrangementID), those names joined; read
+        /// through the document a row names where its own table holds no such lines (a receipt's
+        /// ArrangementID: InstallArrange).
+        /// </summary>
+        private static void Held(DataStore store, DataTable answer, DataColumn name, string thing, string ending)
+        {
+            string word = OperationName.Split(thing).LastOrDefault();
+            DataColumn own = DataStore.KeyColumn(answer, null);
+            foreach (DataTable holder in new[] { own == null ? null : answer }.Concat(answer.Columns.Cast<DataColumn>().Where(c => c != own && c.ColumnName.EndsWith("ID", StringComparison.Ordinal))
+                .Select(c => Kin(store, answer, c.ColumnName, name.ColumnName))).Where(t => t != null))
+            {
+                DataTable lines = store.Find(holder.TableName + word);
+                DataColumn key = DataStore.KeyColumn(holder, null);
+                if (lines == null || lines == holder || key == null || !answer.Columns.Contains(key.ColumnName) || !lines.Columns.Contains(key.ColumnName) || !lines.Columns.Contains(word + ending))
+                {
+                    continue;
+                }
+                foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.IsDefault(r[name]) && r[key.ColumnName] != DBNull.Value))
+                {
+                    string wanted = RequestValues.Normalize(row[key.ColumnName]);
+                    row[name] = string.Join(",", lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && RequestValues.Normalize(l[key.ColumnName]) == wanted)
+                        .Select(l => Convert.ToString(l[word + ending])).Where(n => n.Length > 0));
+                }
+                answer.AcceptChanges();
+                return;
             }
         }
 
