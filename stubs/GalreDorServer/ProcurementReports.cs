@@ -17,7 +17,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Xml;
 using Brisalin.LANLEVO.Framework.Library;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
@@ -339,8 +338,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             Func<string, object, bool> contains = (name, value) => !ask.Has(name) || Convert.ToString(value, CultureInfo.InvariantCulture).IndexOf(ask.Text(name), StringComparison.OrdinalIgnoreCase) >= 0;
             Func<string, DateTime?, bool> after = (name, date) => !ask.Has(name) || (date.HasValue && date.Value.Date >= ask.Date(name).Value.Date);
             Func<string, DateTime?, bool> before = (name, date) => !ask.Has(name) || (date.HasValue && date.Value.Date <= ask.Date(name).Value.Date);
-            List<string> statuses = Items(ask, "StatusList");
-            List<string> grades = Items(ask, "GradeList");
+            List<string> statuses = ask.List("StatusList");
+            List<string> grades = ask.List("GradeList");
             DocLine order = chain.Where(c => c.Item1 == 3).Select(c => c.Item2).FirstOrDefault();
             List<DateTime?> deliveryDates = chain.Where(c => c.Item1 == 4).Select(c => RequestValues.DateOf(c.Item2.H("DeliveryDate")) ?? (DateTime?)c.Item2.Date).ToList();
             DateTime? arrival = apply == null ? null : RequestValues.DateOf(apply.H("ArrivalDate"));
@@ -384,18 +383,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return status.ToString(CultureInfo.InvariantCulture);
             }
             return code(Constant.InvoiceStatus.Passed);
-        }
-
-        /// <summary>The values of a list the request sends (an object[] comes as the texts of its XML items).</summary>
-        private static List<string> Items(Ask ask, string name)
-        {
-            System.Collections.IEnumerable many = ask.Value(name) as System.Collections.IEnumerable;
-            if (many == null || ask.Value(name) is string)
-            {
-                return ask.List(name);
-            }
-            return many.Cast<object>().Select(v => v is XmlNode[] ? RequestValues.Normalize(string.Concat(((XmlNode[])v).OfType<XmlText>().Select(n => n.Value))) : RequestValues.Normalize(v))
-                .Where(v => v.Length > 0).ToList();
         }
 
         /// <summary>A column of the row of a table whose key column holds the value.</summary>

@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Xml;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 {
@@ -114,7 +115,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return Has(name) ? RequestValues.DateOf(Value(name)) : null;
         }
 
-        /// <summary>A list of values: an array, or a text ",1,3," / "1,3".</summary>
+        /// <summary>A list of values: an array (an object[] comes as the texts of its XML items), or a text ",1,3," / "1,3".</summary>
         public List<string> List(string name)
         {
             object value = Value(name);
@@ -125,7 +126,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             System.Collections.IEnumerable many = value as System.Collections.IEnumerable;
             if (many != null && !(value is string))
             {
-                return many.Cast<object>().Select(RequestValues.Normalize).Where(v => v.Length > 0).ToList();
+                return many.Cast<object>().Select(v => v is XmlNode[] ? RequestValues.Normalize(string.Concat(((XmlNode[])v).OfType<XmlText>().Select(n => n.Value))) : RequestValues.Normalize(v))
+                    .Where(v => v.Length > 0).ToList();
             }
             return Convert.ToString(value, CultureInfo.InvariantCulture).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(v => RequestValues.Normalize(v)).Where(v => v.Length > 0).ToList();
         }
