@@ -81,12 +81,15 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                 OrderManagerSession.Call(list, "dgvCheck_SelectionChanged", list, EventArgs.Empty);
                 int listed = OrderManagerSession.Find<DataGridView>(list, "dgvCheck").Rows.Count;
+                // Saved approved (its approval is hidden), the status the list and its report (050613, Complete) offer.
+                object status = OrderManagerSession.Find<DataGridView>(list, "dgvCheck").Rows[0].Cells["Status"].Value;
                 DataTable detail = (DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvCheckDetail").DataSource;
                 list.Close();
 
                 // Its counted line is shown, with no error.
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存"), string.Format(Messages.MESSAGE_I001, "库存盘点", "保存") }, watcher.Messages);
                 Assert.Equal(1, listed);
+                Assert.Equal((int)Constant.InvoiceStatus.Complete, Convert.ToInt32(status));
                 Assert.Equal(new[] { 22m }, detail.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["CheckQuantity"])));
             }
         }

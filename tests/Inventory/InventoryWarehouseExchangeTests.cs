@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
@@ -75,12 +76,15 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                 OrderManagerSession.Call(list, "dgvExchangeWareHouse_SelectionChanged", list, EventArgs.Empty);
                 int listed = OrderManagerSession.Find<DataGridView>(list, "dgvExchangeWareHouse").Rows.Count;
+                // Saved reviewed (118), the one status the list and its report (050605, STORED) offer.
+                object status = OrderManagerSession.Find<DataGridView>(list, "dgvExchangeWareHouse").Rows[0].Cells["Status"].Value;
                 DataTable detail = (DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvExchangeWarehouseDetail").DataSource;
                 list.Close();
 
                 // Its line (not the exchange itself) is shown, with no error.
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存"), string.Format(Messages.MESSAGE_I001, "仓位调整", "保存") }, watcher.Messages);
                 Assert.Equal(1, listed);
+                Assert.Equal((int)Constant.InvoiceStatus.STORED, Convert.ToInt32(status));
                 Assert.Equal(new[] { "2:12" }, detail.Rows.Cast<DataRow>().Select(r => r["NewWarehouseID"] + ":" + Convert.ToDecimal(r["ExchangeQuantity"]).ToString("0")));
             }
         }

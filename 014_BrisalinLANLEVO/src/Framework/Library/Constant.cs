@@ -1641,8 +1641,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Generated = 58,
 			GridViewToolTip = 59,
 			HAVEAUDIT = 60,
-			HadClose = 61,
-			HadReversed = 62,
+			HadClose = 81, // NCLOSED: a closed warehouse return, as its report (050603) offers it
+			HadReversed = 84, // NREVERSED: a reversed warehouse return, as its report (050603) offers it
 			HadReview = 63,
 			INIT = 64,
 			INVENTORY = 65,
@@ -1707,7 +1707,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Rushed = 120,
 			SECONDAPPROVED = 121,
 			SHIPPED = 122,
-			STORED = 123,
+			STORED = 118, // Reviewed: a warehouse exchange saved, what its list (050301) offers and prints by, as its report (050605) offers it
 			SUBMITTED = 124,
 			SaleReceiptReverse = 10, // Reversal: a reversed fixed document, as the fixed report (070604) offers it
 			SaveAccount = 126,
@@ -1715,7 +1715,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			SetOffCompleted = 128,
 			Settled = 129,
 			ShutDown = 130,
-			StatusEnabled = 131,
+			StatusEnabled = 26, // Complete: an inventory check saved (its approval is hidden, 050405), as its report (050613) offers it
 			Subbmited = 132,
 			Submit = 28,
 			Submited = 2, // APPROVED: a repair saved, what the repair report (070610) offers
