@@ -57,11 +57,14 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                     int listed = enters.Rows.Count;
                     decimal[] quantities = detail.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["EnterQuantity"].Value)).ToArray();
                     string[] codes = detail.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Code"].Value)).ToArray();
+                    // Searched again by the list's own conditions (its statuses 已生效, 未作废 ticked).
+                    OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                    int searched = enters.Rows.Count;
                     list.Close();
 
                     // Saved, listed and its lines read back, with no error on choosing it.
                     Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存") }, watcher.Messages);
-                    Assert.Equal(1, listed);
+                    Assert.Equal(new[] { 1, 1 }, new[] { listed, searched });
                     Assert.Equal(new[] { 10m, 20m }, quantities);
                     Assert.Equal(new[] { "SX-001", "SX-002" }, codes);
                     DataRow enter = Assert.Single(session.StoredTable("Enter").Rows.Cast<DataRow>());
