@@ -1328,6 +1328,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
             }
             result.Affected = rows.Count;
+            // A pay reversed (SavePerformancePayReversed) moves its settlements back as its save moved them on.
+            PerformanceSettlements.Paid(_store, table);
             _store.Save(table);
         }
 

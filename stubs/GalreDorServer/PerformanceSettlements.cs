@@ -11,7 +11,8 @@
 // 业绩支付 (160701): a saved pay moves the settlements its lines pay (PerformancePayDetail: the
 // SettlementID and its NowPaySum) on: their PayperformanceSum is what the pays in use (ValueFlag not 0)
 // paid of them, and their PerformanceSumpayFlag leaves 1 (未支付, what 150705's 核对 and the pay's
-// settlement search ask) for 2 (已支付) once that sum reaches the PerformanceSum less its VerificationSum.
+// settlement search ask) for 2 (已支付) once that sum reaches the PerformanceSum less its VerificationSum;
+// a pay reversed (SavePerformancePayReversed) moves them back the same way.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -102,7 +103,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// After a save of a performance pay or its lines, sets each settlement's paid sum and pay flag
+        /// After a save or reversal of a performance pay or its lines, sets each settlement's paid sum and pay flag
         /// from the lines of the pays in use.
         /// </summary>
         public static void Paid(DataStore store, DataTable saved)
