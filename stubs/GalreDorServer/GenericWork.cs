@@ -1476,11 +1476,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// What the server gives a new document on insert where the row leaves it empty: its number
         /// in the "…No" column its key names (OrderID: OrderNo), the day and a running number of
-        /// the day ("202612130001"); its CreateTime (now) and its AccountDate (today).
+        /// the day ("202612130001"); its CreateTime (now) and its AccountDate (today). A new goods
+        /// code (CodeID) gets its Code as its unique code (OnlyCode, 唯一编码), which 010307 has no box
+        /// for and the documents' lines need (the procurement order refuses a line without one).
         /// </summary>
         private static void NewDocumentValues(DataTable table, DataRow row, DataColumn key)
         {
             DateTime now = DateTime.Now;
+            if (key != null && key.ColumnName == "CodeID" && table.Columns.Contains("OnlyCode") && table.Columns.Contains("Code") && RequestValues.IsDefault(row["OnlyCode"]))
+            {
+                row["OnlyCode"] = row["Code"];
+            }
             DataColumn number = key != null && key.ColumnName.EndsWith("ID", StringComparison.Ordinal)
                 ? table.Columns[key.ColumnName.Substring(0, key.ColumnName.Length - 2) + "No"] : null;
             if (number != null && number.DataType == typeof(string) && RequestValues.IsDefault(row[number]))

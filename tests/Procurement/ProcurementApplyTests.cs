@@ -61,9 +61,11 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             DataTable typed = (DataTable)grid.DataSource;
             foreach (object[] line in new[] { new object[] { "SX-001", 1, 10m }, new object[] { "SX-002", 2, 6m } })
             {
-                // What the goods code and staff lookups of the grid fill in.
+                // What the goods code and staff lookups of the grid fill in: the goods' OnlyCode as saved.
                 DataRow row = typed.NewRow();
-                row["OnlyCode"] = line[0];
+                GoodsCode saved = new GoodsCode();
+                saved.Code = (string)line[0];
+                row["OnlyCode"] = GoodsBaseDataLogic.Instance.GetGoodsCodeByCondition(saved).Tables[0].Rows[0]["OnlyCode"];
                 row["Code"] = line[0];
                 row["CodeID"] = line[1];
                 row["GradeID"] = 1;
