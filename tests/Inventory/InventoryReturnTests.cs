@@ -57,6 +57,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库房退货", "保存") }, watcher.Messages);
                 DataRow inventoryReturn = Assert.Single(session.StoredTable("InventoryReturn").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(inventoryReturn["ReturnID"]) }, saved);
+                // Closed (已关闭), what its list (050401) and report (050603) offer and its reversal takes.
+                Assert.Equal((int)Constant.InvoiceStatus.HadClose, Convert.ToInt32(inventoryReturn["Status"]));
                 DataRow line = Assert.Single(session.StoredTable("InventoryReturnDetail").Rows.Cast<DataRow>());
                 Assert.Equal(5m, Convert.ToDecimal(line["ReturnQuantity"]));
             }
