@@ -1789,7 +1789,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 		{
 			INVOICE_PACKAGE_DISASSEMBLE_PICK = 0,
 			Sales = 1,
-			OtherDelivery = 2
+			OtherDelivery = 5 // 其他出库: DeliveryType.其他出库, the type an other delivery is saved with, that its list (050207) searches and reverses by
 		}
 
 		public enum InvoiceVersion
