@@ -61,6 +61,9 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal((int)Constant.InvoiceStatus.HadClose, Convert.ToInt32(inventoryReturn["Status"]));
                 DataRow line = Assert.Single(session.StoredTable("InventoryReturnDetail").Rows.Cast<DataRow>());
                 Assert.Equal(5m, Convert.ToDecimal(line["ReturnQuantity"]));
+                // Reversed as 050401's 冲正 sends it: 已冲正 (84).
+                Assert.True(InventoryLogic.Instance.SaveReturnReversed(new InventoryReturn { ReturnID = saved[0], Status = (byte)Constant.InvoiceStatus.HadClose }) > 0);
+                Assert.Equal((int)Constant.InvoiceStatus.HadReversed, Convert.ToInt32(session.StoredTable("InventoryReturn").Rows[0]["Status"]));
             }
         }
 
