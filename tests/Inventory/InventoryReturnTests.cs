@@ -57,8 +57,13 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库房退货", "保存") }, watcher.Messages);
                 DataRow inventoryReturn = Assert.Single(session.StoredTable("InventoryReturn").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(inventoryReturn["ReturnID"]) }, saved);
+                // Closed (已关闭), what its list (050401) and report (050603) offer and its reversal takes.
+                Assert.Equal((int)Constant.InvoiceStatus.HadClose, Convert.ToInt32(inventoryReturn["Status"]));
                 DataRow line = Assert.Single(session.StoredTable("InventoryReturnDetail").Rows.Cast<DataRow>());
                 Assert.Equal(5m, Convert.ToDecimal(line["ReturnQuantity"]));
+                // Reversed as 050401's 冲正 sends it: 已冲正 (84).
+                Assert.True(InventoryLogic.Instance.SaveReturnReversed(new InventoryReturn { ReturnID = saved[0], Status = (byte)Constant.InvoiceStatus.HadClose }) > 0);
+                Assert.Equal((int)Constant.InvoiceStatus.HadReversed, Convert.ToInt32(session.StoredTable("InventoryReturn").Rows[0]["Status"]));
             }
         }
 
