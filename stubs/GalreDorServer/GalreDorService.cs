@@ -88,6 +88,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     break;
                 case "IsExistAccountOrganization":
                     return Answer(op, HasSecondLevelOrganization());
+                case "GetEditUserRightInfo":
+                case "SaveUserRight":
+                case "GetUserPurview":
+                    lock (_store.SyncRoot)
+                    {
+                        int userID = Convert.ToInt32(named.Where(n => n.Key == "userID").Select(n => n.Value).FirstOrDefault() ?? 0, CultureInfo.InvariantCulture);
+                        return Answer(op, op.Name == "GetEditUserRightInfo" ? UserRanges.Edit(_store, userID)
+                            : op.Name == "SaveUserRight" ? (object)UserRanges.Save(_store, named.Select(n => n.Value).OfType<DataSet>().FirstOrDefault(), userID)
+                            : UserRanges.Purview(_store, CurrentUser(op.Name, header, named), Convert.ToByte(named.Single(n => n.Key == "purviewType").Value, CultureInfo.InvariantCulture)));
+                    }
             }
             if (op.Name.Contains("ServerDate") || op.Name.Contains("AccountDate"))
             {

@@ -1,11 +1,15 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.Inventory;
+using Brisalin.LANLEVO.View.SystemManager;
 using Xunit;
 
 namespace Brisalin.LANLEVO.Tests.Inventory
@@ -45,6 +49,37 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 // 8 left in 一号库, 12 in 二号库.
                 Assert.Equal(new[] { "1:8", "2:12" }, InventoryEnteredStock.Stock()
                     .Select(r => r["WarehouseID"] + ":" + Convert.ToDecimal(r["BalanceQuantity"]).ToString("0")));
+            }
+        }
+
+        [Fact]
+        public void AreaPickerOffersTheAreasGivenInTheUsersRanges()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Warehouse 001 with its areas, as 010603 saves them; then 010203 范围权限: every
+                // operated area ticked and saved.
+                foreach (string[] w in new[] { new[] { "001", "一号库" }, new[] { "001001", "甲区" }, new[] { "001002", "乙区" } })
+                {
+                    Assert.True(SystemManageLogic.Instance.SaveAddWareHouseData(new WareHouse { WarehouseCode = w[0], WarehouseName = w[1], WarehouseFullName = w[1], AssetsFlag = 1, ValueFlag = 1 }, new DataTable("WarehousePosition"), false) > 0);
+                }
+                FrmUserRight ranges = new FrmUserRight(1);
+                ranges.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<CheckBox>(ranges, "chkOperationWarehouseChooseAll").Checked = true;
+                OrderManagerSession.Find<Button>(ranges, "btnSave").PerformClick();
+                Application.DoEvents();
+
+                // 050301's area picker offers the two areas (not the warehouse above them).
+                FrmAddEditExchangeWarehouse screen = new FrmAddEditExchangeWarehouse();
+                screen.Show();
+                Application.DoEvents();
+                DataTable areas = (DataTable)typeof(FrmAddEditExchangeWarehouse).GetField("_warehouseData", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "修改用户范围权限", "保存") }, watcher.Messages);
+                Assert.Equal(new[] { "甲区", "乙区" }, areas.Rows.Cast<DataRow>().OrderBy(r => Convert.ToString(r["WarehouseCode"]), StringComparer.Ordinal).Select(r => Convert.ToString(r["WarehouseName"])));
             }
         }
 
