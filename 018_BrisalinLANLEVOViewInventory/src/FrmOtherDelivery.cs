@@ -870,18 +870,18 @@ namespace Brisalin.LANLEVO.View.Inventory
                         dataRow["SendQuantity"] = Convert.ToDecimal(dataRow["SendQuantity"]).ToString(format);
                     }
 
-                    // For CirculateType 1 the area is Acreage × OKDeliveryQuantity, e.g. 0.36 × 10
-                    // = 3.600000. Otherwise the area is OKDeliveryQuantity itself. SetBoxAndPiece
+                    // For CirculateType 1 the area is Acreage × DeliveryQuantity, e.g. 0.36 × 10
+                    // = 3.600000. Otherwise the area is DeliveryQuantity itself. SetBoxAndPiece
                     // later writes the M2 cell again for every displayed row.
                     if (!string.IsNullOrEmpty(dataRow["Acreage"] + string.Empty))
                     {
                         if (Convert.ToInt32(dataRow["CirculateType"]) == 1)
                         {
-                            dataRow["M2"] = (Convert.ToDecimal(dataRow["Acreage"]) * Convert.ToDecimal(dataRow["OKDeliveryQuantity"])).ToString("F6");
+                            dataRow["M2"] = (Convert.ToDecimal(dataRow["Acreage"]) * Convert.ToDecimal(dataRow["DeliveryQuantity"])).ToString("F6");
                         }
                         else
                         {
-                            dataRow["M2"] = Convert.ToDecimal(dataRow["OKDeliveryQuantity"]).ToString("F6");
+                            dataRow["M2"] = Convert.ToDecimal(dataRow["DeliveryQuantity"]).ToString("F6");
                         }
                     }
                 }

@@ -101,8 +101,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                     new object[] { 5, "QT0005", (int)Constant.InvoiceType.OtherDelivery, (byte)Constant.InvoiceStatus.Confirmed, "", "", 0m, 0, 1, 1 },
                     new object[] { 6, "XS0006", (int)Constant.InvoiceType.Sales, (byte)Constant.InvoiceStatus.Confirmed, "", "", 0m, 0, 1, 1 }),
                 OrderManagerSession.Table("DeliveryDetailData",
-                    new[] { "DeliveryID", "CodeID", "Code", "DeliveryQuantity", "SendQuantity", "OKDeliveryQuantity", "CirculateType", "Package", "Acreage", "DecimalPlaces", "M2" },
-                    new object[] { 5, 11, "SX-001", 12m, 12m, 12m, (byte)1, 8, 0.36m, (byte)0, "" })))
+                    new[] { "DeliveryID", "CodeID", "Code", "DeliveryQuantity", "SendQuantity", "CirculateType", "Package", "Acreage", "DecimalPlaces", "M2" },
+                    new object[] { 5, 11, "SX-001", 12m, 12m, (byte)1, 8, 0.36m, (byte)0, "" })))
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 FrmOtherDelivery screen = new FrmOtherDelivery();
