@@ -14,7 +14,8 @@
 // - a column named after a table that starts with X and holds the cell's column (an invoice
 //   layout's InvoiceType: InvoiceType, its InvoiceName).
 // A name no such key fills, of things a document holds as lines, is their names joined (an
-// arrangement's ServiceStaffName: its InstallArrangeStaff's StaffName; a receipt's: its arrangement's).
+// arrangement's ServiceStaffName: its InstallArrangeStaff's StaffName; a receipt's: its arrangement's;
+// an installation's: that of the arrangement holding it as a line).
 // The key names its thing's row by the thing's ID (XID, else its table's own); a key held as text
 // under its table's name, first by the table's text codes (InvoiceType's BeginLetterCode). The
 // cell takes the thing's column of its own name, else the thing's own name ("InvoiceStatusName"
@@ -123,6 +124,27 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     string wanted = RequestValues.Normalize(row[key.ColumnName]);
                     row[name] = string.Join(",", lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && RequestValues.Normalize(l[key.ColumnName]) == wanted)
+                        .Select(l => Convert.ToString(l[word + ending])).Where(n => n.Length > 0));
+                }
+                answer.AcceptChanges();
+                return;
+            }
+            // A document held as another's line (an installation in InstallArrangeDetail, a repair in
+            // RepairArrangementDetail): the names of the documents whose lines hold it.
+            foreach (DataTable held in store.Tables.Where(t => own != null && t != answer && t.Columns.Contains(own.ColumnName)))
+            {
+                DataTable holder = store.Tables.Where(t => t != held && held.TableName.StartsWith(t.TableName, StringComparison.Ordinal)).OrderByDescending(t => t.TableName.Length).FirstOrDefault();
+                DataTable lines = holder == null ? null : store.Find(holder.TableName + word);
+                DataColumn key = holder == null ? null : DataStore.KeyColumn(holder, null);
+                if (lines == null || lines == holder || key == null || !held.Columns.Contains(key.ColumnName) || !lines.Columns.Contains(key.ColumnName) || !lines.Columns.Contains(word + ending))
+                {
+                    continue;
+                }
+                foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.IsDefault(r[name]) && r[own] != DBNull.Value))
+                {
+                    string wanted = RequestValues.Normalize(row[own]);
+                    HashSet<string> holders = new HashSet<string>(held.Rows.Cast<DataRow>().Where(h => h.RowState != DataRowState.Deleted && RequestValues.Normalize(h[own.ColumnName]) == wanted).Select(h => RequestValues.Normalize(h[key.ColumnName])));
+                    row[name] = string.Join(",", lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && holders.Contains(RequestValues.Normalize(l[key.ColumnName])))
                         .Select(l => Convert.ToString(l[word + ending])).Where(n => n.Length > 0));
                 }
                 answer.AcceptChanges();

@@ -72,20 +72,21 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// 维修安排's 选择维修单) are those not receipted finished: the read selects ReceiptFlag 0 (unset: 0).
         /// The arrangements 安装回执 and 维修回执 pick from (GetInstallArrangeDataSearch,
         /// GetRepairArrangementSearch) are those of the sent ArrangementStatus, which an arrangement
-        /// keeps as Status.
+        /// keeps as Status; so do the lists and reports that send their documents' statuses under the
+        /// document's name (ArrangementStatus: 070302, 070402, 070608; RepairStatus: 070401, 070610;
+        /// the installation report's InvoiceStatus: 070607). Not applied: the lists that name none of
+        /// their documents' statuses, the repair arrangement report's (070611, GetRepairArrangementReport:
+        /// Saved, Audited, Flushed; an arrangement is 29, then 67) and 选择维修单's (GetRepairByConditionSearch:
+        /// 已完成; a repair is 2), which offers the repairs not yet receipted finished.
         /// </summary>
         public static void ToArrange(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
         {
-            if (name.Name == "GetInstallArrangeDataSearch" || name.Name == "GetRepairArrangementSearch")
+            // 安装回执's 选择安装安排单 sends ArrangementStatus {5}, 维修回执's 选择维修安排单 {POST}:
+            // the arrangement's Status, so a receipted one is no longer offered.
+            string[] lists = { "ArrangementStatus", "RepairStatus", name.Name == "GetInstallReportData" ? "InvoiceStatus" : null };
+            foreach (Condition states in conditions.Where(c => lists.Contains(c.Column) && !c.IsRange && name.Name != "GetRepairArrangementReport" && name.Name != "GetRepairByConditionSearch").ToList())
             {
-                // 安装回执's 选择安装安排单 sends ArrangementStatus {5}, 维修回执's 选择维修安排单 {POST}:
-                // the arrangement's Status, so a receipted one is no longer offered.
-                Condition states = conditions.FirstOrDefault(c => c.Column == "ArrangementStatus" && !c.IsRange);
-                if (states != null)
-                {
-                    conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { "ArrangementStatus", "Status" }, states.Values) { OfStatuses = true };
-                }
-                return;
+                conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { states.Column, "Status" }, states.Values) { OfStatuses = true };
             }
             if (name.Name != "GetInstallationDataSearch" && name.Name != "GetRepairByConditionSearch"
                 || inputs.Select(i => i.Value).Where(v => v != null && RequestValues.IsEntity(v)).SelectMany(RequestValues.Members)

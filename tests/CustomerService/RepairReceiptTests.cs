@@ -132,6 +132,11 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairByConditionSearch(new Repair()).Tables[0].Rows.Cast<DataRow>());
                 // Nor is the receipted arrangement to the receipt's 选择维修安排单 (ArrangementStatus POST).
                 Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairArrangementSearch(new RepairArrangement { ArrangementStatus = new object[] { (byte)Constant.InvoiceStatus.POST } }).Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()));
+                // 维修报表 (070610) finds the repair by its status (2) only; 维修登记 (070401) lists it with its
+                // arrangement's service staff.
+                Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairReport(new Repair { RepairStatus = new object[] { (byte)Constant.InvoiceStatus.Reversal } }).Tables.Cast<DataTable>().Take(1).SelectMany(t => t.Rows.Cast<DataRow>()));
+                Assert.Single(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairReport(new Repair { RepairStatus = new object[] { (byte)Constant.InvoiceStatus.Submited } }).Tables[0].Rows.Cast<DataRow>());
+                Assert.Equal(new[] { "李四" }, Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairByCondition(new Repair()).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["ServiceStaffName"])));
             }
         }
     }
