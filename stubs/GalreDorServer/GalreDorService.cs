@@ -102,7 +102,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
 
             Type resultType = op.ResultIndex >= 0 ? op.Outputs[op.ResultIndex].Type : null;
-            WorkResult work = _work.Run(op.Name, named, resultType, CurrentUser(op.Name, header, named));
+            WorkResult work = _work.Run(op.Name, named, resultType, CurrentUser(op.Name, header, named), SessionUser(header));
             bool keyGoesOut = op.Outputs.Where((m, i) => i != op.ResultIndex).Any(m => m.Type == typeof(int) && m.Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase));
             object[] outputs = new object[op.Outputs.Count];
             for (int i = 0; i < outputs.Length; i++)
@@ -212,11 +212,23 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         private IList<Condition> CurrentUser(string operationName, IDictionary<string, string> header, List<KeyValuePair<string, object>> named)
         {
+            object user = SessionUser(header);
+            if (!new OperationName(operationName).Words.Contains("User")
+                || RequestValues.Conditions(named).Any(c => string.Equals(c.Column, "UserID", StringComparison.OrdinalIgnoreCase) || string.Equals(c.Column, "UserCode", StringComparison.OrdinalIgnoreCase)))
+            {
+                return null;
+            }
+            return user == null ? null : new[] { new Condition("UserID", new[] { user }) };
+        }
+
+        /// <summary>
+        /// The UserID of the user the SOAP header names (AccountCode, UserCode); null when none.
+        /// </summary>
+        private object SessionUser(IDictionary<string, string> header)
+        {
             string accountCode;
             string userCode;
-            if (!new OperationName(operationName).Words.Contains("User")
-                || RequestValues.Conditions(named).Any(c => string.Equals(c.Column, "UserID", StringComparison.OrdinalIgnoreCase) || string.Equals(c.Column, "UserCode", StringComparison.OrdinalIgnoreCase))
-                || !header.TryGetValue("AccountCode", out accountCode) || !header.TryGetValue("UserCode", out userCode))
+            if (!header.TryGetValue("AccountCode", out accountCode) || !header.TryGetValue("UserCode", out userCode))
             {
                 return null;
             }
@@ -227,7 +239,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 DataRow account = accounts == null ? null : accounts.Rows.Cast<DataRow>().FirstOrDefault(r => SameText(r["AccountCode"], accountCode));
                 DataRow user = users == null || account == null ? null : users.Rows.Cast<DataRow>()
                     .FirstOrDefault(r => SameText(r["UserCode"], userCode) && RequestValues.Normalize(r["AccountID"]) == RequestValues.Normalize(account["AccountID"]));
-                return user == null ? null : new[] { new Condition("UserID", new[] { user["UserID"] }) };
+                return user == null ? null : user["UserID"];
             }
         }
 
@@ -384,7 +396,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 inputs.Add(new KeyValuePair<string, object>("arg" + i, value));
             }
-            WorkResult work = _work.Run(method, inputs, typeof(DataSet), CurrentUser(method, header, inputs));
+            WorkResult work = _work.Run(method, inputs, typeof(DataSet), CurrentUser(method, header, inputs), SessionUser(header));
             ResultEntity result = new ResultEntity();
             result.ReturnDataSet = work.ToDataSet();
             // A table without columns, read by Mono's client, ends its reading of the answer.

@@ -158,6 +158,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private readonly DataStore _store;
 
         /// <summary>
+        /// The UserID of the user whose request runs (under the store's lock), null when none.
+        /// </summary>
+        private object _user;
+
+        /// <summary>
         /// Creates the worker over a store.
         /// </summary>
         public GenericWork(DataStore store)
@@ -167,9 +172,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// Runs an operation. inputs: the request members by name; resultType: the declared type of
-        /// its result (null when none); extra: conditions the caller adds to a read (e.g. the current user).
+        /// its result (null when none); extra: conditions the caller adds to a read (e.g. the current user);
+        /// user: the UserID of the signed-in user, whom a new document is created by.
         /// </summary>
-        public WorkResult Run(string operationName, IList<KeyValuePair<string, object>> inputs, Type resultType, IList<Condition> extra)
+        public WorkResult Run(string operationName, IList<KeyValuePair<string, object>> inputs, Type resultType, IList<Condition> extra, object user = null)
         {
             OperationName name = new OperationName(operationName);
             WorkKind kind = name.Kind;
@@ -219,6 +225,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             lock (_store.SyncRoot)
             {
+                _user = user;
                 if (Members.Answer(_store, name, inputs, result) || CustomerReports.Answer(_store, name, inputs, result) || ServiceReceipts.Answer(_store, name, inputs, result))
                 {
                     return result;
@@ -1382,7 +1389,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     DataColumn key = DataStore.KeyColumn(table, entityName);
                     if (inserted)
                     {
-                        NewDocumentValues(table, row, key);
+                        NewDocumentValues(table, row, key, _user);
                     }
                     DataRow change = ChangeStatus(name, table, row);
                     AddRecord(name, entityName, row, touched);
@@ -1476,9 +1483,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// What the server gives a new document on insert where the row leaves it empty: its number
         /// in the "…No" column its key names (OrderID: OrderNo), the day and a running number of
-        /// the day ("202612130001"); its CreateTime (now) and its AccountDate (today).
+        /// the day ("202612130001"); its CreateTime (now) and its AccountDate (today); its CreateUserID
+        /// (the signed-in user).
         /// </summary>
-        private static void NewDocumentValues(DataTable table, DataRow row, DataColumn key)
+        private static void NewDocumentValues(DataTable table, DataRow row, DataColumn key, object user)
         {
             DateTime now = DateTime.Now;
             DataColumn number = key != null && key.ColumnName.EndsWith("ID", StringComparison.Ordinal)
@@ -1506,6 +1514,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     RequestValues.SetCell(row, column, column.DataType == typeof(string) ? (object)stamp.Item2.ToString(stamp.Item3, CultureInfo.InvariantCulture) : stamp.Item2);
                 }
+            }
+            if (user != null && table.Columns.Contains("CreateUserID") && RequestValues.IsDefault(row["CreateUserID"]))
+            {
+                RequestValues.SetCell(row, table.Columns["CreateUserID"], user);
             }
         }
 
@@ -1557,7 +1569,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 RequestValues.SetCell(row, key, DataStore.NextId(record, key));
             }
             record.Rows.Add(row);
-            NewDocumentValues(record, row, key);
+            NewDocumentValues(record, row, key, _user);
             touched.Add(record);
         }
 

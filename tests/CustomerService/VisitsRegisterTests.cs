@@ -34,7 +34,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Table("ORGANIZATION_DEPARTMENTLIST", new[] { "OrganizationID", "OrganizationName", "ParentID" }, new object[] { 1, "总部", 0 }),
                 Table("CustomerVisitsItem", new[] { "VisitsItemID", "VisitsItemName", "VisitsType", "ValueFlag" }, new object[] { 1, "安装满意度", 5, 1 }),
                 Table("CustomerVisitsItemOptions", new[] { "OptionsID", "VisitsItemID", "OptionsName", "ValueFlag" }, new object[] { 1, 1, "满意", 1 }, new object[] { 2, 1, "不满意", 1 }),
-                Table("CustomerVisits", new[] { "VisitsID", "CustomerID", "CustomerName", "InvoiceID", "VisitsTypeID", "VisitsWayID", "Remarks" }),
+                Table("CustomerVisits", new[] { "VisitsID", "CustomerID", "CustomerName", "InvoiceID", "VisitsTypeID", "VisitsWayID", "Remarks", "CreateUserID" }),
                 Table("CustomerVisitsResultData", new[] { "VisitsID", "VisitsItemID", "VisitsItemName", "OptionsID", "FactVisitesScore", "Remarks" }),
                 Table("SalesDetail", new[] { "SalesDetailID", "SalesVisitsFlag" }, new object[] { 8, 0 }));
         }
@@ -99,7 +99,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "客户回访", "保存") }, watcher.Messages);
                 DataRow visit = _session.StoredTable("CustomerVisits").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { Convert.ToInt32(visit["VisitsID"]) }, add.IDList);
-                Assert.Equal(new object[] { "王五", "9", "5", "1" }, new object[] { visit["CustomerName"], visit["InvoiceID"].ToString(), visit["VisitsTypeID"].ToString(), visit["VisitsWayID"].ToString() });
+                // Created by the signed-in user (admin, 1), whom the visit report (070613) names.
+                Assert.Equal(new object[] { "王五", "9", "5", "1", "1" }, new object[] { visit["CustomerName"], visit["InvoiceID"].ToString(), visit["VisitsTypeID"].ToString(), visit["VisitsWayID"].ToString(), visit["CreateUserID"].ToString() });
                 DataRow result = _session.StoredTable("CustomerVisitsResultData").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { visit["VisitsID"].ToString(), "1", "1", "90" },
                     new object[] { result["VisitsID"].ToString(), result["VisitsItemID"].ToString(), result["OptionsID"].ToString(), result["FactVisitesScore"].ToString() });
