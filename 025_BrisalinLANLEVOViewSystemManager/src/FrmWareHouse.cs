@@ -16,7 +16,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
     /// <summary>
     /// 仓库（库区）设置画面（导航 010603）
     /// Searches the warehouses (SystemManageLogic.GetWareHouseDataByCondition) and adds or edits
-    /// one in the panel under the conditions. A warehouse code is made of three-character levels
+    /// one in the panel under the conditions, with the area's positions (仓位号, GetWarehousePosition) that
+    /// the inventory screens offer; they are saved with it. A warehouse code is made of three-character levels
     /// ("001", "001001", ...); a lower level needs its upper warehouse to exist, which becomes its
     /// parent. A warehouse that still holds stock (CheckInventoryByWareHouse) cannot be stopped.
     /// </summary>
@@ -57,6 +58,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
         private DataGridViewTextBoxColumn Remarks;
         private DataGridViewCheckBoxColumn ValueFlag;
         private DataGridViewTextBoxColumn WarehouseID;
+        private DataGridView dgvPosition;
+        private DataGridViewTextBoxColumn DictionaryValue;
 
         // 查询条件
         private WareHouse _condition = new WareHouse();
@@ -137,6 +140,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.Remarks = new DataGridViewTextBoxColumn();
             this.ValueFlag = new DataGridViewCheckBoxColumn();
             this.WarehouseID = new DataGridViewTextBoxColumn();
+            this.dgvPosition = new DataGridView();
+            this.DictionaryValue = new DataGridViewTextBoxColumn();
             this.tsrOperate.SuspendLayout();
             this.gbxCondition.SuspendLayout();
             this.gbxEdit.SuspendLayout();
@@ -252,6 +257,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.gbxEdit.Controls.Add(this.txtEditRemarks);
             this.gbxEdit.Controls.Add(this.btnSave);
             this.gbxEdit.Controls.Add(this.btnCancel);
+            this.gbxEdit.Controls.Add(this.dgvPosition);
             this.gbxEdit.Dock = DockStyle.Top;
             this.gbxEdit.Enabled = false;
             this.gbxEdit.Name = "gbxEdit";
@@ -342,6 +348,24 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.btnCancel.TabIndex = 6;
             this.btnCancel.Text = "取消";
             this.btnCancel.Click += new EventHandler(this.btnCancel_Click);
+            // 
+            // dgvPosition: the positions (仓位号) of the area in the panel, as GetWarehousePosition answers them
+            // 
+            this.dgvPosition.AutoGenerateColumns = false;
+            this.dgvPosition.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgvPosition.Columns.AddRange(new DataGridViewColumn[] { this.DictionaryValue });
+            this.dgvPosition.Location = new Point(655, 12);
+            this.dgvPosition.Name = "dgvPosition";
+            this.dgvPosition.RowHeadersWidth = 20;
+            this.dgvPosition.RowTemplate.Height = 21;
+            this.dgvPosition.Size = new Size(140, 72);
+            this.dgvPosition.TabIndex = 7;
+            // 
+            // DictionaryValue
+            // 
+            this.DictionaryValue.DataPropertyName = "DictionaryValue";
+            this.DictionaryValue.HeaderText = "仓位号";
+            this.DictionaryValue.Name = "DictionaryValue";
             // 
             // dgvWareHouse
             // 
@@ -477,6 +501,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             chkValueFlag.Checked = true;
             chkValueFlag.Enabled = false;
             gbxEdit.Text = FormTitles.TITLE_LANLEVO_ADDWAREHOUSE;
+            BindPositions();
             gbxEdit.Enabled = true;
             txtEditCode.Focus();
         }
@@ -504,6 +529,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             chkValueFlag.Checked = _editValueFlag;
             chkValueFlag.Enabled = true;
             gbxEdit.Text = FormTitles.TITLE_LANLEVO_EDITWAREHOUSE;
+            BindPositions();
             gbxEdit.Enabled = true;
             txtEditName.Focus();
         }
@@ -546,9 +572,11 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 wareHouse.AssetsFlag = chkAssetsFlag.Checked ? 1 : 0;
                 wareHouse.ValueFlag = chkValueFlag.Checked ? 1 : 0;
                 bool stopping = _editWarehouseID > 0 && _editValueFlag && !chkValueFlag.Checked;
+                dgvPosition.EndEdit();
+                DataTable positions = (DataTable)dgvPosition.DataSource;
 
                 EnableControls(false);
-                int result = Convert.ToInt32(DoAsync(() => { return SaveWareHouse(wareHouse, stopping); }));
+                int result = Convert.ToInt32(DoAsync(() => { return SaveWareHouse(wareHouse, positions, stopping); }));
                 EnableControls(true);
 
                 if (result > 0)
@@ -698,9 +726,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// 保存仓库：新建时找上级库区，停用时检查库存
         /// </summary>
         /// <param name="wareHouse">仓库实体</param>
+        /// <param name="positions">库区的仓位号</param>
         /// <param name="stopping">是否由正常改为停用</param>
         /// <returns>保存结果</returns>
-        private object SaveWareHouse(WareHouse wareHouse, bool stopping)
+        private object SaveWareHouse(WareHouse wareHouse, DataTable positions, bool stopping)
         {
             if (wareHouse.WarehouseID == 0)
             {
@@ -733,14 +762,27 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         wareHouse.WarehouseFullName = Convert.ToString(parent["WarehouseFullName"]) + "-" + wareHouse.WarehouseName;
                     }
                 }
-                return SystemManageLogic.Instance.SaveAddWareHouseData(wareHouse, new DataTable("WarehousePosition"), false);
+                return SystemManageLogic.Instance.SaveAddWareHouseData(wareHouse, positions, false);
             }
 
             if (stopping && SystemManageLogic.Instance.CheckInventoryByWareHouse(wareHouse.WarehouseID))
             {
                 return RESULT_HAS_INVENTORY;
             }
-            return SystemManageLogic.Instance.SaveEditWareHouseData(new DataTable("WarehousePosition"), wareHouse);
+            return SystemManageLogic.Instance.SaveEditWareHouseData(positions, wareHouse);
+        }
+
+        /// <summary>
+        /// 编辑中的库区的仓位号显示到仓位表格（新建时为空）
+        /// </summary>
+        private void BindPositions()
+        {
+            int warehouseID = _editWarehouseID;
+            DataSet ds = (DataSet)DoAsync(() => { return SystemManageLogic.Instance.GetWarehousePosition(warehouseID); });
+            if (ds != null && ds.Tables.Count > 0)
+            {
+                dgvPosition.DataSource = warehouseID == 0 ? ds.Tables[0].Clone() : ds.Tables[0];
+            }
         }
 
         /// <summary>

@@ -216,6 +216,30 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void AWarehouseAreaKeepsThePositionsGivenItOnTheWarehouseScreen()
+        {
+            // 002 二号库 is added with the position A01, then edited to hold B01 as well.
+            FrmWareHouse screen = Show(FrmWareHouse.Instance());
+            Call(screen, "tsbtnAdd_Click", null, EventArgs.Empty);
+            Find<TextBox>(screen, "txtEditCode").Text = "002";
+            Find<TextBox>(screen, "txtEditName").Text = "二号库";
+            foreach (string position in new[] { "A01", "B01" })
+            {
+                DataTable positions = (DataTable)Find<DataGridView>(screen, "dgvPosition").DataSource;
+                DataRow row = positions.NewRow();
+                row["DictionaryValue"] = position;
+                positions.Rows.Add(row);
+                Call(screen, "btnSave_Click", null, EventArgs.Empty);
+                Call(screen, "tsbtnEdit_Click", null, EventArgs.Empty);
+            }
+            int warehouseID = Convert.ToInt32(Find<DataGridView>(screen, "dgvWareHouse").CurrentRow.Cells["WarehouseID"].Value);
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "仓库", "保存"), string.Format(Messages.MESSAGE_I001, "仓库", "保存") }, _watcher.Messages);
+            Assert.Equal(new[] { "A01", "B01" }, SystemManageLogic.Instance.GetWarehousePosition(warehouseID).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["DictionaryValue"])));
+        }
+
+        [Fact]
         public void ASettlementTypeAndAFeeItemAreAddedOnTheirScreens()
         {
             FrmAddEditSettlementType settlementScreen = Show(new FrmAddEditSettlementType(Constant.EditStatus.New, 0));
