@@ -84,7 +84,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
-        public void ExchangeIsFoundInItsListWithItsLines()
+        public void ExchangeIsFoundInItsListAndReportWithItsLines()
         {
             using (OrderManagerSession session = new OrderManagerSession())
             using (DialogWatcher watcher = new DialogWatcher())
@@ -115,12 +115,22 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 object status = OrderManagerSession.Find<DataGridView>(list, "dgvExchangeWareHouse").Rows[0].Cells["Status"].Value;
                 DataTable detail = (DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvExchangeWarehouseDetail").DataSource;
                 list.Close();
+                // Its report (050605) searched, and the exchange double-clicked for its lines (库位移动明细表).
+                FrmExchangeWareHouseReport report = FrmExchangeWareHouseReport.Instance();
+                report.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(report, "tsbtnSearch_Click", null, EventArgs.Empty);
+                OrderManagerSession.Call(report, "dgvExchangeWareHouse_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+                string[] reported = OrderManagerSession.Find<DataGridView>(report, "dgvExchangeWarehouseDetail").Rows.Cast<DataGridViewRow>()
+                    .Where(r => !r.IsNewRow).Select(r => r.Cells["NewWarehouseName"].Value + ":" + r.Cells["ExchangeQuantity"].Value).ToArray();
+                report.Close();
 
                 // Its line (not the exchange itself) is shown, with no error.
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存"), string.Format(Messages.MESSAGE_I001, "仓位调整", "保存") }, watcher.Messages);
                 Assert.Equal(1, listed);
                 Assert.Equal((int)Constant.InvoiceStatus.STORED, Convert.ToInt32(status));
                 Assert.Equal(new[] { "2:12" }, detail.Rows.Cast<DataRow>().Select(r => r["NewWarehouseID"] + ":" + Convert.ToDecimal(r["ExchangeQuantity"]).ToString("0")));
+                Assert.Equal(new[] { "二号库:12.00" }, reported);
             }
         }
     }
