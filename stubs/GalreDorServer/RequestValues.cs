@@ -278,6 +278,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // The items of a list of any type (object[]: statuses, flags) come as the text of
                 // their elements.
                 List<object> items = list.Cast<object>().Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).OfType<XmlText>().Select(n => n.Value)) : v)
+                    // A flag's text (CustomFlags: "false") is the flag, as the column holding it reads.
+                    .Select(v => "true".Equals(v) || "false".Equals(v) ? (object)"true".Equals(v) : v)
                     .Where(v => v != null && IsSimple(v.GetType())).ToList();
                 // A list names the column of its own name (ArrangementStatus, InvoiceStatus) or of
                 // its name without the endings of a list (StatusList: Status; SalesTypes, SalesTypess:

@@ -199,6 +199,16 @@ namespace Brisalin.LANLEVO.Tests.GalreDorServer
         }
 
         [Fact]
+        public void GoodsAreFoundByTheListOfTheirCustomFlag()
+        {
+            // The order's code lookup (Common.BindInventoryDataSourceByOrder) sends CustomFlags { false }.
+            GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "SX-001", ValueFlag = 1 });
+
+            Assert.Equal(1, GoodsBaseDataLogic.Instance.GetGoodsCodeByCondition(new GoodsCode { Code = "SX-001", CustomFlags = new object[] { false } }).Tables[0].Rows.Count);
+            Assert.Equal(0, GoodsBaseDataLogic.Instance.GetGoodsCodeByCondition(new GoodsCode { Code = "SX-001", CustomFlags = new object[] { true } }).Tables[0].Rows.Count);
+        }
+
+        [Fact]
         public void RightsAreThoseOfTheUserTheHeaderNames()
         {
             WebServiceManager.AuthenticationInfo.UserCode = "sales";
