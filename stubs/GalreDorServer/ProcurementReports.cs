@@ -3,7 +3,8 @@
 // returns ProcurementReturn/ReturnDetail):
 // - GetProcurementDeliveryReport (采购发货报表, 030404): the deliveries (one row each), or with
 //   IsLoadDeliveryDetail their lines with their delivery's number, supplier and status; a line's
-//   ReturnQuantity is what the saved returns took back of it (ReturnDetail of its delivery and goods),
+//   ReturnQuantity is what the saved returns took back of it (ReturnDetail taken from the line, its
+//   InvoiceDetailID, or of its delivery and goods),
 //   OrderSum its quantity × price; with DeliveryID only that delivery's lines;
 // - GetProcurementReturnReport (采购退货报表, 030405): the returns (with the numbers of the deliveries
 //   they were taken from, SourceNo), or with IsSeacheDetail their lines with their return's number,
@@ -143,14 +144,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// A delivery line's returned quantity (the saved returns' lines of its delivery and goods) and
+        /// A delivery line's returned quantity (the saved returns' lines taken from it, their InvoiceDetailID,
+        /// or of its delivery and goods) and
         /// its amount (quantity × price).
         /// </summary>
         private static void DeliveryLine(DataStore store, DataRow head, DataRow line)
         {
             DataTable returns = store.Find("ReturnDetail");
             decimal returned = returns == null ? 0m : returns.Rows.Cast<DataRow>()
-                .Where(r => Same(r["DeliveryID"], head["DeliveryID"]) && Same(r["CodeID"], line["CodeID"]) && Same(r["GradeID"], line["GradeID"]))
+                .Where(r => Same(r["InvoiceDetailID"], line["DetailID"])
+                    || Same(r["DeliveryID"], head["DeliveryID"]) && Same(r["CodeID"], line["CodeID"]) && Same(r["GradeID"], line["GradeID"]))
                 .Sum(r => Number(r["ReturnQuantity"]));
             line["ReturnQuantity"] = returned;
             line["OrderSum"] = Number(line["OrderQuantity"]) * Number(line["OrderPrice"]);

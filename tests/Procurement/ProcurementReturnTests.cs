@@ -109,6 +109,17 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 DataTable reported = (DataTable)ProcurementSession.Find<DataGridView>(report, "dgvReturn").DataSource;
                 report.Close();
                 Assert.Equal(session.StoredTable("Delivery").Rows[0]["DeliveryNo"] + ",", Assert.Single(reported.Rows.Cast<DataRow>())["Remarks"]);
+
+                // 采购发货报表 (030404): the delivery's lines show what the return took back of each.
+                FrmProcurementDeliveryReport deliveryReport = FrmProcurementDeliveryReport.Instance();
+                deliveryReport.Show();
+                Application.DoEvents();
+                ProcurementSession.Find<TabControl>(deliveryReport, "tabDetail").SelectedIndex = 1;
+                ProcurementSession.Field<ToolStripButton>(deliveryReport, "tsbtnSearch").PerformClick();
+                Application.DoEvents();
+                DataTable deliveryLines = (DataTable)ProcurementSession.Find<DataGridView>(deliveryReport, "dgvDeliveryDetail").DataSource;
+                deliveryReport.Close();
+                Assert.Equal(new[] { 3m, 2m }, deliveryLines.Rows.Cast<DataRow>().Select(r => System.Convert.ToDecimal(r["ReturnQuantity"])));
             }
         }
 
