@@ -13,7 +13,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
     /// The rows come from DataSource; when none is set, the box fetches them itself through
     /// BusinessLogic (LoadDataSource). With PurviewType set, only rows of organizations the user
     /// may see are kept. The button, or Enter with text that does not match exactly one row,
-    /// opens the choose dialog; a code or name typed and left is looked up directly.
+    /// opens the choose dialog; a code or name typed and left is looked up directly. A row chosen
+    /// either way raises Click.
     /// </summary>
     public class SearchBoxBase : UserControl
     {
@@ -513,6 +514,11 @@ namespace Brisalin.LANLEVO.Framework.Controls
             if (SelectedValueChanged != null)
             {
                 SelectedValueChanged(this, EventArgs.Empty);
+            }
+            if (row != null)
+            {
+                // The screens handle a choice in the box's Click (选择员工时设置结算部门, 供应商选择之后的事件).
+                this.OnClick(EventArgs.Empty);
             }
         }
 
