@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
@@ -23,7 +24,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
     public class PerformanceSettlementTests : IDisposable
     {
         private readonly OrderManagerSession _session = new OrderManagerSession(
-            OrderManagerSession.Table("Channel", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "零售", 1 }));
+            OrderManagerSession.Table("Channel", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "零售", 1 }),
+            OrderManagerSession.Table("Staff", new[] { "StaffID", "StaffCode", "StaffName", "OrganizationID", "OrganizationName", "JobTypes", "ValueFlag" }, new object[] { 1, "S001", "张三", 1, "总部", 1, 1 }));
 
         private readonly DialogWatcher _watcher = new DialogWatcher();
 
@@ -167,6 +169,23 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "核对") }, _watcher.Messages);
             Assert.Equal(1, Convert.ToInt32(Assert.Single(_session.StoredTable("PerformanceSettlement").Rows.Cast<DataRow>())["CheckFlag"]));
+        }
+
+        [Fact]
+        public void ChosenSalesmanGivesTheSettlementDepartment()
+        {
+            FrmAddPerformanceSettlement screen = new FrmAddPerformanceSettlement();
+            screen.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<dkCommonComboBox>(screen, "cboObjectType").SelectedValue = 2;
+            dkStaffSearchBox staff = ProcurementSession.Field<dkStaffSearchBox>(screen, "sbxStaff");
+            TextBox typed = OrderManagerSession.Find<TextBox>(staff, "txtValue");
+            typed.Text = "张三";
+            typeof(SearchBoxBase).GetMethod("txtValue_Validating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(staff, new object[] { typed, new CancelEventArgs() });
+            string department = ProcurementSession.Field<dkOrganizationSearchBox>(screen, "sbxOrganizationSettlement").Text;
+            screen.Close();
+
+            Assert.Equal("总部", department);
         }
 
         [Fact]
