@@ -5,7 +5,9 @@
 // "<Operation>.Lines = Head + Lines" (FreezeReport.Lines = Freeze + FreezeDetailDataTable), answers
 // the lines of the heads the request selects (by its key values and date ranges: all of them for
 // the report's search, the one chosen when it names its key), each line with the columns of its
-// head that it lacks (the document's number, its customer), read with the names of their keys.
+// head that it lacks (the document's number, its customer), read with the names of their keys and
+// under the names aliases.txt gives the report for its saved columns (ExchangeWareHouseReport.Lines.Read:
+// the exchange dialog's source area and position and target position as 050605 reads them).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -53,6 +55,22 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 foreach (DataColumn column in added)
                 {
                     line[column.ColumnName] = owner[column.ColumnName];
+                }
+            }
+            // The saved columns the report reads under other names ("<Operation>.Lines.Read = ReadName:SavedName + ..."),
+            // each from the saved values, before one read name replaces a saved column.
+            string read = name.Candidates.Select(c => store.Alias(c + ".Lines.Read")).FirstOrDefault(a => a != null);
+            List<string[]> pairs = read == null ? new List<string[]>() : read.Split('+').Select(p => p.Split(':').Select(s => s.Trim()).ToArray()).ToList();
+            List<object[]> saved = pairs.Select(p => lines.Rows.Cast<DataRow>().Select(r => r[p[1]]).ToArray()).ToList();
+            for (int i = 0; i < pairs.Count; i++)
+            {
+                if (!lines.Columns.Contains(pairs[i][0]))
+                {
+                    lines.Columns.Add(pairs[i][0], lines.Columns[pairs[i][1]].DataType);
+                }
+                for (int j = 0; j < lines.Rows.Count; j++)
+                {
+                    lines.Rows[j][pairs[i][0]] = saved[i][j];
                 }
             }
             lines.AcceptChanges();

@@ -35,9 +35,12 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 screen.Show();
                 Application.DoEvents();
                 DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvExchangeWarehouseDetail").DataSource;
-                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "BalanceQuantity");
+                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "WarehouseName", "BalanceQuantity");
+                // From a stock row at a position (源仓位号) to one of the target area (目标仓位号).
+                line["PositionNumber"] = "A-01";
                 line["NewWarehouseID"] = 2;
                 line["NewWarehouseName"] = "二号库";
+                line["NewPositionNumber"] = "B-01";
                 line["ExchangeQuantity"] = 12m;
                 lines.Rows.Add(line);
                 Application.DoEvents();
@@ -94,9 +97,12 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 screen.Show();
                 Application.DoEvents();
                 DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvExchangeWarehouseDetail").DataSource;
-                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "BalanceQuantity");
+                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "WarehouseName", "BalanceQuantity");
+                // From a stock row at a position (源仓位号) to one of the target area (目标仓位号).
+                line["PositionNumber"] = "A-01";
                 line["NewWarehouseID"] = 2;
                 line["NewWarehouseName"] = "二号库";
+                line["NewPositionNumber"] = "B-01";
                 line["ExchangeQuantity"] = 12m;
                 lines.Rows.Add(line);
                 Application.DoEvents();
@@ -122,7 +128,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 OrderManagerSession.Call(report, "tsbtnSearch_Click", null, EventArgs.Empty);
                 OrderManagerSession.Call(report, "dgvExchangeWareHouse_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
                 string[] reported = OrderManagerSession.Find<DataGridView>(report, "dgvExchangeWarehouseDetail").Rows.Cast<DataGridViewRow>()
-                    .Where(r => !r.IsNewRow).Select(r => r.Cells["NewWarehouseName"].Value + ":" + r.Cells["ExchangeQuantity"].Value).ToArray();
+                    .Where(r => !r.IsNewRow).Select(r => string.Join(":", new[] { "OriginalWarehouseName", "OriginalPositionNumber", "NewWarehouseName", "PositionNumber", "ExchangeQuantity" }.Select(c => r.Cells[c].Value))).ToArray();
                 report.Close();
 
                 // Its line (not the exchange itself) is shown, with no error.
@@ -130,7 +136,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(1, listed);
                 Assert.Equal((int)Constant.InvoiceStatus.STORED, Convert.ToInt32(status));
                 Assert.Equal(new[] { "2:12" }, detail.Rows.Cast<DataRow>().Select(r => r["NewWarehouseID"] + ":" + Convert.ToDecimal(r["ExchangeQuantity"]).ToString("0")));
-                Assert.Equal(new[] { "二号库:12.00" }, reported);
+                Assert.Equal(new[] { "一号库:A-01:二号库:B-01:12.00" }, reported);
             }
         }
     }
