@@ -122,11 +122,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.IsDefault(r[name]) && r[key.ColumnName] != DBNull.Value))
                 {
-                    string wanted = RequestValues.Normalize(row[key.ColumnName]);
-                    row[name] = string.Join(",", lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && RequestValues.Normalize(l[key.ColumnName]) == wanted)
-                        .Select(l => Convert.ToString(l[word + ending])).Where(n => n.Length > 0));
+                    row[name] = Joined(lines, key.ColumnName, word + ending, new[] { RequestValues.Normalize(row[key.ColumnName]) });
                 }
-                answer.AcceptChanges();
                 return;
             }
             // A document held as another's line (an installation in InstallArrangeDetail, a repair in
@@ -144,12 +141,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     string wanted = RequestValues.Normalize(row[own]);
                     HashSet<string> holders = new HashSet<string>(held.Rows.Cast<DataRow>().Where(h => h.RowState != DataRowState.Deleted && RequestValues.Normalize(h[own.ColumnName]) == wanted).Select(h => RequestValues.Normalize(h[key.ColumnName])));
-                    row[name] = string.Join(",", lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && holders.Contains(RequestValues.Normalize(l[key.ColumnName])))
-                        .Select(l => Convert.ToString(l[word + ending])).Where(n => n.Length > 0));
+                    row[name] = Joined(lines, key.ColumnName, word + ending, holders);
                 }
-                answer.AcceptChanges();
                 return;
             }
+        }
+
+        /// <summary>
+        /// The names (column) of the lines whose key is one of the holders', joined by commas.
+        /// </summary>
+        private static string Joined(DataTable lines, string key, string column, ICollection<string> holders)
+        {
+            return string.Join(",", lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && holders.Contains(RequestValues.Normalize(l[key])))
+                .Select(l => Convert.ToString(l[column])).Where(n => n.Length > 0));
         }
 
         /// <summary>
