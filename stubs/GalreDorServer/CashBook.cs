@@ -206,7 +206,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             IEnumerable statuses = (Value(request, "StatusList") ?? Value(request, "Status")) as IEnumerable;
             // An object[] member comes as the XML text of each of its items.
             HashSet<string> wanted = statuses == null || statuses is string ? null : new HashSet<string>(statuses.Cast<object>()
-                .Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).Where(n => n is XmlText).Select(n => n.Value)) : RequestValues.Normalize(v)));
+                .Select(v => v is XmlNode[] ? (string)RequestValues.Item(v) : RequestValues.Normalize(v)));
             DataTable answer = Report(store, kinds, asked);
             answer.TableName = income ? "AccountIncome" : "AccountExpenditure";
             foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => wanted != null && !wanted.Contains(RequestValues.Normalize(r["Status"]))).ToList())

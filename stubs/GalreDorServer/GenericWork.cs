@@ -1149,7 +1149,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             HashSet<string> gradeIDs = new HashSet<string>(members.Where(m => m.Item1 == "Grade" || m.Item1 == "GradeIDList" || m.Item1 == "GradeID")
                 .SelectMany(m => (m.Item3 as object[]) ?? new object[0])
-                .Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).Where(n => n is XmlText).Select(n => n.Value)) : RequestValues.Normalize(v)));
+                .Select(v => v is XmlNode[] ? (string)RequestValues.Item(v) : RequestValues.Normalize(v)));
             DataTable grades = _store.Find("Grade");
             List<DataRow> gradeRows = grades == null || !table.Columns.Contains("GradeID") ? new List<DataRow> { null }
                 : grades.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && gradeIDs.Contains(RequestValues.Normalize(r["GradeID"]))).ToList();

@@ -27,7 +27,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Xml;
 using Brisalin.LANLEVO.Framework.Library;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
@@ -365,7 +364,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return null;
             }
-            return new HashSet<string>(((object[])list).Select(v => v is XmlNode[] ? RequestValues.Normalize(string.Concat(((XmlNode[])v).Where(n => n is XmlText).Select(n => n.Value))) : RequestValues.Normalize(v)));
+            return new HashSet<string>(((object[])list).Select(v => RequestValues.Normalize(RequestValues.Item(v))));
         }
 
         /// <summary>

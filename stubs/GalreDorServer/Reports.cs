@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
-using System.Xml;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 {
@@ -126,7 +125,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             System.Collections.IEnumerable many = value as System.Collections.IEnumerable;
             if (many != null && !(value is string))
             {
-                return many.Cast<object>().Select(v => v is XmlNode[] ? RequestValues.Normalize(string.Concat(((XmlNode[])v).OfType<XmlText>().Select(n => n.Value))) : RequestValues.Normalize(v))
+                return many.Cast<object>().Select(v => RequestValues.Normalize(RequestValues.Item(v)))
                     .Where(v => v.Length > 0).ToList();
             }
             return Convert.ToString(value, CultureInfo.InvariantCulture).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(v => RequestValues.Normalize(v)).Where(v => v.Length > 0).ToList();

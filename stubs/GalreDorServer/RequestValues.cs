@@ -219,6 +219,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// An item of a list of any type (object[]: statuses, flags) as the request holds it: an XML
+        /// element's text; any other value as it is.
+        /// </summary>
+        public static object Item(object value)
+        {
+            return value is XmlNode[] ? string.Concat(((XmlNode[])value).OfType<XmlText>().Select(n => n.Value)) : value;
+        }
+
+        /// <summary>
         /// A value as comparable text (numbers invariant, bool as 1/0, text trimmed and upper-case).
         /// </summary>
         public static string Normalize(object value)
@@ -277,7 +286,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 // The items of a list of any type (object[]: statuses, flags) come as the text of
                 // their elements.
-                List<object> items = list.Cast<object>().Select(v => v is XmlNode[] ? string.Concat(((XmlNode[])v).OfType<XmlText>().Select(n => n.Value)) : v)
+                List<object> items = list.Cast<object>().Select(Item)
                     // A flag's text (CustomFlags: "false") is the flag, as the column holding it reads.
                     .Select(v => "true".Equals(v) || "false".Equals(v) ? (object)"true".Equals(v) : v)
                     .Where(v => v != null && IsSimple(v.GetType())).ToList();
