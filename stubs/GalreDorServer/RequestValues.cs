@@ -57,13 +57,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         public string EmptyAs { get; internal set; }
 
         /// <summary>
-        /// A list of statuses: it tells apart the rows of a table that keeps statuses (a row of
-        /// it holding one other than 0); a table none of whose rows holds one (its saves give its
-        /// documents none) is not told apart by it, as one without the column.
-        /// </summary>
-        public bool OfStatuses { get; internal set; }
-
-        /// <summary>
         /// Accepted values, normalized.
         /// </summary>
         public HashSet<string> Values { get; private set; }
@@ -305,7 +298,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     Condition states = new Condition(Singular(name) != null && names.Contains(Singular(name)) ? Singular(name) : names[0], names, items);
                     states.EmptyAs = names.Any(n => n.Equals("ValueFlag", StringComparison.OrdinalIgnoreCase)) ? "1" : names.Any(n => n.EndsWith("Flag", StringComparison.OrdinalIgnoreCase) || n.EndsWith("Type", StringComparison.OrdinalIgnoreCase)) ? "0" : null;
-                    states.OfStatuses = names.All(n => n.EndsWith("Status", StringComparison.OrdinalIgnoreCase));
                     conditions.Add(states);
                 }
                 return;
@@ -462,21 +454,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     continue;
                 }
                 string value = column == null ? null : Normalize(row[column]);
-                if (column != null && !(condition.OfStatuses && !KeepsStatuses(column))
-                    && !condition.Values.Contains(value.Length == 0 && condition.EmptyAs != null ? condition.EmptyAs : value))
+                if (column != null && !condition.Values.Contains(value.Length == 0 && condition.EmptyAs != null ? condition.EmptyAs : value))
                 {
                     return false;
                 }
             }
             return true;
-        }
-
-        /// <summary>
-        /// Whether a row of the column's table holds a status (a value other than empty or 0).
-        /// </summary>
-        private static bool KeepsStatuses(DataColumn column)
-        {
-            return column.Table.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && !new[] { string.Empty, "0" }.Contains(Normalize(r[column])));
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             string[] lists = { "ArrangementStatus", "RepairStatus", name.Name == "GetInstallReportData" ? "InvoiceStatus" : null };
             foreach (Condition states in conditions.Where(c => lists.Contains(c.Column) && !c.IsRange && name.Name != "GetRepairArrangementReport" && name.Name != "GetRepairByConditionSearch").ToList())
             {
-                conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { states.Column, "Status" }, states.Values) { OfStatuses = true };
+                conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { states.Column, "Status" }, states.Values);
             }
             if (name.Name != "GetInstallationDataSearch" && name.Name != "GetRepairByConditionSearch"
                 || inputs.Select(i => i.Value).Where(v => v != null && RequestValues.IsEntity(v)).SelectMany(RequestValues.Members)
