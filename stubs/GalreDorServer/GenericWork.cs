@@ -202,6 +202,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 WithLockedRows(name, conditions);
                 ServiceReceipts.ToArrange(name, inputs, conditions);
                 Suppliers.UnderLevelCode(_store, conditions);
+                PerformanceSettlements.Chosen(name, inputs, conditions);
                 // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
                 conditions.AddRange(RequestValues.Ranges(inputs));
                 if (resultType == typeof(bool))
@@ -220,6 +221,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     lock (_store.SyncRoot)
                     {
                         Names.Fill(_store, table);
+                        PerformanceSettlements.Named(_store, table);
                     }
                 };
             }

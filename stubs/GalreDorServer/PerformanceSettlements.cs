@@ -12,7 +12,11 @@
 // SettlementID and its NowPaySum) on: their PayperformanceSum is what the pays in use (ValueFlag not 0)
 // paid of them, and their PerformanceSumpayFlag leaves 1 (未支付, what 150705's 核对 and the pay's
 // settlement search ask) for 2 (已支付) once that sum reaches the PerformanceSum less its VerificationSum;
-// a pay reversed (SavePerformancePayReversed) moves them back the same way.
+// a pay reversed (SavePerformancePayReversed) moves them back the same way. A pay is of the object
+// (PerformanceType, ObjectID) of the settlements it pays: its dialog sends them on its lines only.
+// A read settlement or pay comes with its 业绩对象 (Object: the name of the organization, staff or
+// intermediate staff its ObjectID names) and 单据状态 (ValueName: 正常, or 冲正 for ValueFlag 0);
+// 150302's search selects by 支付状态 已支付 (PerformanceSumpayFlag 2) and 单据状态 冲正 (ValueFlag 0).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -121,6 +125,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return;
             }
             bool moved = false;
+            // A pay is of the object of the settlements it pays: its dialog sends their PerformanceType and ObjectID on its lines only.
+            foreach (DataRow pay in pays.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && (Text(r, "PerformanceType") == "0" || Text(r, "PerformanceType").Length == 0)))
+            {
+                DataRow paid = settlements.Rows.Cast<DataRow>().FirstOrDefault(s => s.RowState != DataRowState.Deleted
+                    && lines.Rows.Cast<DataRow>().Any(l => l.RowState != DataRowState.Deleted && Text(l, "PayID") == Text(pay, "PayID") && Text(l, "SettlementID") == Text(s, "SettlementID")));
+                if (paid != null)
+                {
+                    pay["PerformanceType"] = paid["PerformanceType"];
+                    pay["ObjectID"] = paid["ObjectID"];
+                    store.Save(pays);
+                }
+            }
             HashSet<string> inUse = new HashSet<string>(pays.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && Text(r, "ValueFlag") != "0").Select(r => Text(r, "PayID")));
             foreach (DataRow settlement in settlements.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
             {
@@ -138,6 +154,57 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 store.Save(settlements);
             }
+        }
+
+        /// <summary>
+        /// 150302's search (GetPerformanceSettlementData) selects by its 支付状态 and 单据状态 as chosen: PerformanceSumpayFlag 2
+        /// (已支付, a pay status, not both states of a 0/1 flag) and ValueFlag 0 (冲正, set where a blank choice leaves it null).
+        /// </summary>
+        public static void Chosen(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
+        {
+            object request = name.Name == "GetPerformanceSettlementData" ? inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity) : null;
+            foreach (Tuple<string, Type, object> chosen in request == null ? Enumerable.Empty<Tuple<string, Type, object>>() : RequestValues.Members(request)
+                .Where(m => m.Item1 == "PerformanceSumpayFlag" && RequestValues.Normalize(m.Item3) == "2" || m.Item1 == "ValueFlag" && m.Item3 != null && RequestValues.Normalize(m.Item3) == "0"))
+            {
+                conditions.Add(new Condition(chosen.Item1, new[] { chosen.Item3 }));
+            }
+        }
+
+        /// <summary>
+        /// A read settlement's or pay's 业绩对象 (Object): the name of the organization (PerformanceType 1), staff (2) or
+        /// intermediate staff (3) its ObjectID names; its 单据状态 (ValueName): 正常 (ValueFlag 1) or 冲正 (0), as 150302's
+        /// 单据状态 choice names them.
+        /// </summary>
+        public static void Named(DataStore store, DataTable answer)
+        {
+            if (!answer.TableName.StartsWith("Performance", StringComparison.Ordinal) || !answer.Columns.Contains("PerformanceType") || !answer.Columns.Contains("ObjectID"))
+            {
+                return;
+            }
+            if (!answer.Columns.Contains("Object"))
+            {
+                answer.Columns.Add("Object", typeof(string));
+            }
+            if (answer.Columns.Contains("ValueFlag") && !answer.Columns.Contains("ValueName"))
+            {
+                answer.Columns.Add("ValueName", typeof(string));
+            }
+            foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                string type = Text(row, "PerformanceType");
+                DataTable objects = store.Find(type == "1" ? "Organization" : type == "3" ? "IntermediateStaff" : "Staff");
+                string key = type == "1" ? "OrganizationID" : "StaffID";
+                DataRow named = objects == null || !objects.Columns.Contains(key) ? null : objects.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Text(r, key) == Text(row, "ObjectID"));
+                if (Cell(row, "Object") == null && named != null)
+                {
+                    row["Object"] = Cell(named, type == "1" ? "OrganizationName" : "StaffName") ?? DBNull.Value;
+                }
+                if (answer.Columns.Contains("ValueName") && Cell(row, "ValueName") == null && Text(row, "ValueFlag").Length > 0)
+                {
+                    row["ValueName"] = Text(row, "ValueFlag") == "0" ? "冲正" : "正常";
+                }
+            }
+            answer.AcceptChanges();
         }
 
         /// <summary>

@@ -256,6 +256,8 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                     Assert.Contains("业绩支付保存成功！", watcher.Messages);
                     OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                     Assert.Equal(new[] { 120m }, Amounts(list, "dgvPerformancePay", "PayPerformanceSum"));
+                    // The pay is of the settlement's object.
+                    Assert.Equal("李业务", OrderManagerSession.Find<DataGridView>(list, "dgvPerformancePay").Rows[0].Cells["Object"].Value);
                     // The settlement keeps what was paid of it.
                     Assert.Equal(120m, Convert.ToDecimal(FinanceSettlementLogic.Instance.GetPerformanceSettlementData(new PerformanceSettlement { SettlementID = settlementID }).Tables[0].Rows[0]["PayperformanceSum"]));
                 }

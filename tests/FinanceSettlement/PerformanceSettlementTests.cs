@@ -141,6 +141,21 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             DataRow settled = Assert.Single(_session.StoredTable("PerformanceSettlementDetail").Rows.Cast<DataRow>());
             Assert.Equal(_orderNo, settled["InvoiceNo"]);
             Assert.Equal(17.5m, Convert.ToDecimal(settled["PerformanceSum"]));
+
+            // 150302 lists it with its 业绩对象 and 单据状态, under 支付状态 未支付 and not 已支付.
+            FrmPerformanceSettlement list = FrmPerformanceSettlement.Instance();
+            list.Show();
+            Application.DoEvents();
+            Func<int, DataRow[]> found = status =>
+            {
+                ProcurementSession.Field<dkCommonComboBox>(list, "cboPerformanceSumPayFlag").SelectedValue = status;
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                DataTable shown = (DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvPerformanceSettlement").DataSource;
+                return shown == null ? new DataRow[0] : shown.Rows.Cast<DataRow>().ToArray();
+            };
+            Assert.Equal(new[] { "张三 正常" }, found(1).Select(r => r["Object"] + " " + r["ValueName"]).ToArray());
+            Assert.Empty(found(2));
+            list.Close();
         }
 
         [Fact]
