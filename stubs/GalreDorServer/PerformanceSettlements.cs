@@ -192,7 +192,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
             {
                 string type = Text(row, "PerformanceType");
-                DataTable objects = store.Find(type == "1" ? "Organization" : type == "3" ? "IntermediateStaff" : "Staff");
+                DataTable objects = type == "1" || type == "2" || type == "3" ? store.Find(type == "1" ? "Organization" : type == "2" ? "Staff" : "IntermediateStaff") : null;
                 string key = type == "1" ? "OrganizationID" : "StaffID";
                 DataRow named = objects == null || !objects.Columns.Contains(key) ? null : objects.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Text(r, key) == Text(row, "ObjectID"));
                 if (Cell(row, "Object") == null && named != null)
