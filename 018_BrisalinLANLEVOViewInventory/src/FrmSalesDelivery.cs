@@ -2239,9 +2239,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     _deliveryEntity.DeliveryIDList = intLetterID;
                     _deliveryEntity.IsDeliveryData = true;
                     _deliveryEntity.IsDeliveryDetailData = false;
-                    // The new-document query sets DeliveryType to the literal 1. The search and
-                    // reversal paths use Constant.DeliveryType.Sales instead.
-                    _deliveryEntity.DeliveryType = 1;
+                    _deliveryEntity.DeliveryType = (int) Constant.DeliveryType.Sales;
                     // Controls stay disabled while DoAsync runs, so the user cannot start a second
                     // query or change the entity halfway through.
                     EnableControls(false);

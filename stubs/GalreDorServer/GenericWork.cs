@@ -1530,7 +1530,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The status a document's operation leaves it in (SaveOrder: 2 审核; SendOrderAudit: 3 审核通过;
         /// ConfirmOrder: 4 已完成): the StatusChange row of the operation's name whose FromStatus is
-        /// the row's Status. Nothing when the store has no such row. Returns that row (null when none).
+        /// the row's Status and whose Kind ("DeliveryType=5", when it names one) the row holds: one
+        /// operation saving several kinds (SaveDeliveryData) leaves each in the status of its own list.
+        /// Nothing when the store has no such row. Returns that row (null when none).
         /// </summary>
         private DataRow ChangeStatus(OperationName name, DataTable table, DataRow row)
         {
@@ -1541,12 +1543,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             string status = RequestValues.IsDefault(row["Status"]) ? "0" : RequestValues.Normalize(row["Status"]);
             DataRow change = changes.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
-                && string.Equals(Convert.ToString(r["Operation"]), name.Name, StringComparison.Ordinal) && RequestValues.Normalize(r["FromStatus"]) == status);
+                && string.Equals(Convert.ToString(r["Operation"]), name.Name, StringComparison.Ordinal) && RequestValues.Normalize(r["FromStatus"]) == status
+                && (!changes.Columns.Contains("Kind") || RequestValues.IsDefault(r["Kind"]) || IsKind(row, Convert.ToString(r["Kind"]))));
             if (change != null)
             {
                 RequestValues.SetCell(row, table.Columns["Status"], change["ToStatus"]);
             }
             return change;
+        }
+
+        /// <summary>Whether the row holds the value a kind ("DeliveryType=5") names.</summary>
+        private static bool IsKind(DataRow row, string kind)
+        {
+            string[] parts = kind.Split('=');
+            return row.Table.Columns.Contains(parts[0]) && RequestValues.Normalize(row[parts[0]]) == parts[1];
         }
 
         /// <summary>

@@ -55,6 +55,15 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal("销售出库", delivery["StrDeliveryType"]);
                 DataRow line = Assert.Single(session.StoredTable("DeliveryDetailData").Rows.Cast<DataRow>());
                 Assert.Equal(12m, Convert.ToDecimal(line["DeliveryQuantity"]));
+                // Its list (050201) finds it with its statuses ticked.
+                FrmSalesDelivery list = new FrmSalesDelivery();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                DataTable listed = OrderManagerSession.Find<DataGridView>(list, "dgvSaleDelivery").DataSource as DataTable;
+                list.Close();
+                Assert.Equal(delivery["DeliveryNo"], Assert.Single(listed.Rows.Cast<DataRow>())["DeliveryNo"]);
             }
         }
 

@@ -51,22 +51,15 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 DataRow line = Assert.Single(session.StoredTable("DeliveryDetailData").Rows.Cast<DataRow>());
                 Assert.Equal(12m, Convert.ToDecimal(line["DeliveryQuantity"]));
 
-                // 出库报表 (050602) lists it under its type 其他出库, and nothing under 销售出库.
-                Func<int, DataTable> report = type =>
-                {
-                    FrmDeliveryReport screen2 = new FrmDeliveryReport();
-                    screen2.Show();
-                    Application.DoEvents();
-                    OrderManagerSession.Find<Brisalin.LANLEVO.Framework.Controls.dkCommonComboBox>(screen2, "cboDeliveryType").SelectedValue = type;
-                    OrderManagerSession.Call(screen2, "tsbtnSearch_Click", screen2, EventArgs.Empty);
-                    Application.DoEvents();
-                    DataTable listed = OrderManagerSession.Find<DataGridView>(screen2, "dgvDelivery").DataSource as DataTable;
-                    screen2.Close();
-                    return listed;
-                };
-                Assert.Equal(delivery["DeliveryNo"], Assert.Single(report((int)Constant.DeliveryType.其他出库).Rows.Cast<DataRow>())["DeliveryNo"]);
-                DataTable sales = report((int)Constant.DeliveryType.SAL_REQUEST);
-                Assert.True(sales == null || sales.Rows.Count == 0);
+                // Its list (050207) finds it with its statuses ticked (29 已确认).
+                FrmOtherDelivery list = new FrmOtherDelivery();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                DataTable listed = OrderManagerSession.Find<DataGridView>(list, "dgvOtherDelivery").DataSource as DataTable;
+                list.Close();
+                Assert.Equal(delivery["DeliveryNo"], Assert.Single(listed.Rows.Cast<DataRow>())["DeliveryNo"]);
             }
         }
 

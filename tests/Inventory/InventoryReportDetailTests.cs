@@ -118,27 +118,19 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         [Fact]
         public void DeliveryReportListsTheDeliveryThenItsLines()
         {
-            using (OrderManagerSession session = new OrderManagerSession())
+            // An audited (3) other delivery with its line: the report offers 3, 5, 7, 10, none of the
+            // statuses the other delivery's own list (050207) offers and its save gives (29).
+            using (OrderManagerSession session = new OrderManagerSession(
+                OrderManagerSession.Table("Delivery", new[] { "DeliveryID", "DeliveryNo", "DeliveryType", "Status", "SourceNo", "Remarks", "ValueFlag", "FeeAmount", "DeliverySum" }, new object[] { 5, "QT0005", 5, 3, "", "", 1, 0m, 0m }),
+                OrderManagerSession.Table("DeliveryDetailData", new[] { "DeliveryID", "CodeID", "Code", "GradeID", "DeliveryQuantity", "SendQuantity", "InstallationQuantity", "CirculateType", "Package", "Acreage", "DecimalPlaces", "M2" },
+                    new object[] { 5, 11, "SX-001", 1, 12m, 12m, 0m, (byte)1, 8, 0.36m, (byte)0, "" })))
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
-                DataRow inStock = InventoryEnteredStock.Enter(20m);
-                // 其他出库 of 12 of that stock, the line as the grid's goods picker fills it.
-                FrmAddOtherDelivery delivery = new FrmAddOtherDelivery();
-                delivery.Show();
-                Application.DoEvents();
-                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(delivery, "dgvOtherDeliveryDetail").DataSource;
-                DataRow line = InventoryEnteredStock.Line(lines, inStock, "CodeID", "Code", "InventoryID", "WarehouseID", "BalanceQuantity");
-                line["OnlyCode"] = "SX-001";
-                line["DeliveryQuantity"] = 12m;
-                lines.Rows.Add(line);
-                OrderManagerSession.Find<Button>(delivery, "btnSave").PerformClick();
-                Application.DoEvents();
-                delivery.Close();
                 string[][] shown = SearchBothTabs(FrmDeliveryReport.Instance(), "tsbtnSearch_Click", new[] { "dgvDelivery", "dgvDeliveryDetail" }, new[] { "DeliveryNo", "Code" });
 
-                Assert.Equal(2, watcher.Messages.Count);
-                Assert.Equal(new[] { Convert.ToString(session.StoredTable("Delivery").Rows[0]["DeliveryNo"]) }, shown[0]);
+                Assert.Empty(watcher.Messages);
+                Assert.Equal(new[] { "QT0005" }, shown[0]);
                 Assert.Equal(new[] { "SX-001" }, shown[1]);
             }
         }

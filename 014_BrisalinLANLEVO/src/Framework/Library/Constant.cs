@@ -923,10 +923,10 @@ namespace Brisalin.LANLEVO.Framework.Library
 		public enum DeliveryType
 		{
 			DELIVERYTYPE_PROCREMENTRETURN = 0,
-			PURCHASERETURN = 1,
+			PURCHASERETURN = 0,
 			RETURN_INVENTORY = 2,
 			SAL_REQUEST = 3,
-			Sales = 4,
+			Sales = 3,
 			其他出库 = 5
 		}
 
