@@ -132,11 +132,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // formats at 178 and 182 are still read from it.
                     dataTable = cacheDs.Tables[CacheKey.SettingInfo.ToString()].Copy();
                     DataTable dt = cacheDs.Tables[CacheKey.InvoiceStatus.ToString()].Clone();
-                    // The status checklist offers only the Saved, Audited and Flushed states, and
-                    // all of them start ticked.
-                    string filter = "InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.Saved) + " OR InvoiceStatusID = "
-                                    + Convert.ToByte(Constant.InvoiceStatus.Audited) + " OR InvoiceStatusID = "
-                                    + Convert.ToByte(Constant.InvoiceStatus.Flushed);
+                    // The status checklist offers a repair arrangement's states, as its list (070402)
+                    // does: Confirmed (saved), Implementation (receipted) and Reversed; all start ticked.
+                    string filter = "InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.Confirmed) + " OR InvoiceStatusID = "
+                                    + Convert.ToByte(Constant.InvoiceStatus.Implementation) + " OR InvoiceStatusID = "
+                                    + Convert.ToByte(Constant.InvoiceStatus.Reversed);
 
                     cacheDs.Tables[CacheKey.InvoiceStatus.ToString()].DefaultView.RowFilter = filter;
 
@@ -519,7 +519,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 }
 
                 if (string.IsNullOrEmpty(Convert.ToString(dgvArrangement.Rows[e.RowIndex].Cells["ReversedArrangementID"].Value))
-                        && Convert.ToByte(dgvArrangement.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Flushed))
+                        && Convert.ToByte(dgvArrangement.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Reversed))
                 {
                     dgvArrangement.Rows[e.RowIndex].DefaultCellStyle.ForeColor = ColorTranslator.FromHtml("#DB7093");
                 }
@@ -874,7 +874,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 }
 
                 if (string.IsNullOrEmpty(Convert.ToString(dgvArrangement.Rows[e.RowIndex].Cells["ReversedArrangementID"].Value))
-                        && Convert.ToByte(dgvArrangement.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Flushed))
+                        && Convert.ToByte(dgvArrangement.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Reversed))
                 {
                     e.ToolTipText = "冲正单据";
                 }

@@ -10,7 +10,10 @@
 //   arrangement is confirmed (Confirm, the report's ToBeInsure), a repair arrangement carried out
 //   (Implementation);
 // - a fixed (定制品) receipt of an arrangement (FixedReceipt) moves it to 回执 (RECEIPT), and each of
-//   its pre-sales receipted finished (PreSaleArrangementDetail.ReceiptStatus 1) gets ReceiptFlag 1.
+//   its pre-sales receipted finished (PreSaleArrangementDetail.ReceiptStatus 1) gets ReceiptFlag 1;
+// - a pre-sale arrangement's receipt (PreSaleReceipt) gives the pre-sales it arranged (its
+//   PreSaleArrangementDetail lines) its status as their ReceiptStatus (回执状态, which the pre-sale
+//   report 070601 names and selects by).
 // The arrangements' pickers offer only the installations and repairs not yet receipted finished,
 // the receipts' pickers only the arrangements not yet receipted.
 // An audit of fixed receipts (AuditReceipt: ReceiptID, AuditResult, Suggestion) gives each its
@@ -73,20 +76,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// The arrangements 安装回执 and 维修回执 pick from (GetInstallArrangeDataSearch,
         /// GetRepairArrangementSearch) are those of the sent ArrangementStatus, which an arrangement
         /// keeps as Status; so do the lists and reports that send their documents' statuses under the
-        /// document's name (ArrangementStatus: 070302, 070402, 070608; RepairStatus: 070401, 070610;
-        /// the installation report's InvoiceStatus: 070607). Not applied: the lists that name none of
-        /// their documents' statuses, the repair arrangement report's (070611, GetRepairArrangementReport:
-        /// Saved, Audited, Flushed; an arrangement is 29, then 67) and 选择维修单's (GetRepairByConditionSearch:
-        /// 已完成; a repair is 2), which offers the repairs not yet receipted finished.
+        /// document's name (ArrangementStatus: 070302, 070402, 070608, 070611; RepairStatus: 070401,
+        /// 070610, 选择维修单; the installation report's InvoiceStatus: 070607). The repair receipts'
+        /// 回执/撤销回执 list (ReceiptTypeStatus: 070403, 070612) selects by the receipt's ReceiptType.
         /// </summary>
         public static void ToArrange(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
         {
             // 安装回执's 选择安装安排单 sends ArrangementStatus {5}, 维修回执's 选择维修安排单 {POST}:
             // the arrangement's Status, so a receipted one is no longer offered.
             string[] lists = { "ArrangementStatus", "RepairStatus", name.Name == "GetInstallReportData" ? "InvoiceStatus" : null };
-            foreach (Condition states in conditions.Where(c => lists.Contains(c.Column) && !c.IsRange && name.Name != "GetRepairArrangementReport" && name.Name != "GetRepairByConditionSearch").ToList())
+            foreach (Condition states in conditions.Where(c => (lists.Contains(c.Column) || c.Column == "ReceiptTypeStatus") && !c.IsRange).ToList())
             {
-                conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { states.Column, "Status" }, states.Values);
+                conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { states.Column, states.Column == "ReceiptTypeStatus" ? "ReceiptType" : "Status" }, states.Values);
             }
             if (name.Name != "GetInstallationDataSearch" && name.Name != "GetRepairByConditionSearch"
                 || inputs.Select(i => i.Value).Where(v => v != null && RequestValues.IsEntity(v)).SelectMany(RequestValues.Members)
@@ -131,6 +132,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 case "FixedReceipt":
                     Arrangement(store, added, "FixedArrangement", (int)Constant.InvoiceStatus.RECEIPT);
                     FixedReceipted(store, added);
+                    break;
+                case "PreSaleReceipt":
+                    PreSaleReceipted(store, added);
                     break;
             }
         }
@@ -228,6 +232,28 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             List<DataRow> finished = receipts.SelectMany(r => lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted
                 && RequestValues.Normalize(l["ArrangementID"]) == RequestValues.Normalize(r["ArrangementID"]) && RequestValues.Normalize(l["ReceiptStatus"]) == "1")).ToList();
             Receipted(store, finished.Select(l => l).ToList(), "Fixed", "FixedID", "PreSaleArrangementDetail", 1);
+        }
+
+        /// <summary>
+        /// The pre-sales a receipted pre-sale arrangement's lines hold get the receipt's status as their ReceiptStatus.
+        /// </summary>
+        private static void PreSaleReceipted(DataStore store, List<DataRow> receipts)
+        {
+            DataTable lines = store.Find("PreSaleArrangementDetail");
+            DataTable preSales = store.Find("PreSale");
+            if (lines == null || preSales == null || !lines.Columns.Contains("PreSaleID") || !preSales.Columns.Contains("ReceiptStatus") || !receipts[0].Table.Columns.Contains("Status") || !receipts[0].Table.Columns.Contains("ArrangementID"))
+            {
+                return;
+            }
+            foreach (DataRow receipt in receipts)
+            {
+                foreach (DataRow preSale in lines.Rows.Cast<DataRow>().Where(l => l.RowState != DataRowState.Deleted && RequestValues.Normalize(l["ArrangementID"]) == RequestValues.Normalize(receipt["ArrangementID"]))
+                    .Select(l => Row(preSales, "PreSaleID", l["PreSaleID"])).Where(p => p != null))
+                {
+                    RequestValues.SetCell(preSale, preSales.Columns["ReceiptStatus"], receipt["Status"]);
+                }
+            }
+            store.Save(preSales);
         }
     }
 }

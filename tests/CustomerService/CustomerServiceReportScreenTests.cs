@@ -39,7 +39,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         [InlineData(typeof(FrmInstallReceiptReport), "dgvReceipt", "InstallReceipt", "ReceiptID", "ReceiptNo", "WAREHOUSEAREA BRAND KIND VARIETY SERIES DICTIONARY SYSTEMSETTING", (int)Constant.InvoiceStatus.Saved)]
         [InlineData(typeof(FrmPreSaleArrangementReport), "dgvPreSaleArrangement", "PreSaleArrangement", "ArrangementID", "ArrangementNo", "InvoiceStatus SettingInfo BrandInfo KindInfo VarietyInfo SeriesInfo", (int)Constant.InvoiceStatus.Valid)]
         [InlineData(typeof(FrmPreSaleReceiptReport), "dgvPreSaleReceipt", "PreSaleReceipt", "ReceiptID", "ReceiptNo", "SettingVariable", (int)Constant.InvoiceStatus.Saved)]
-        [InlineData(typeof(FrmRepairArrangementReport), "dgvArrangement", "RepairArrangement", "ArrangementID", "ArrangementNo", "InvoiceStatus Brand Kind Variety Series SettingInfo", (int)Constant.InvoiceStatus.Saved)]
+        [InlineData(typeof(FrmRepairArrangementReport), "dgvArrangement", "RepairArrangement", "ArrangementID", "ArrangementNo", "InvoiceStatus Brand Kind Variety Series SettingInfo", (int)Constant.InvoiceStatus.Confirmed)]
         [InlineData(typeof(FrmRepairReceiptReport), "dgvReceipt", "RepairReceipt", "ReceiptID", "ReceiptNo", "Cache_Brand CACHE_KINDONLY Cache_Variety Cache_Series CACHE_SETTING", (int)Constant.InvoiceStatus.Saved)]
         [InlineData(typeof(FrmRepairReport), "dgvRepair", "Repair", "RepairID", "RepairNo", "InvoiceStatuses GoodsBrands GoodsCategorys GoodsVarietys GoodsSeries SystemSettings", (int)Constant.InvoiceStatus.Submited)]
         [InlineData(typeof(FrmVisitsRegisterReport), "dgvCustomerVisits", "CustomerVisits", "VisitsID", "CustomerName", "Staff VisitsType DictionaryData Organization Customer", (int)Constant.InvoiceStatus.Saved)]

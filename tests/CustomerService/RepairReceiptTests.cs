@@ -136,6 +136,9 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 // arrangement's service staff.
                 Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairReport(new Repair { RepairStatus = new object[] { (byte)Constant.InvoiceStatus.Reversal } }).Tables.Cast<DataTable>().Take(1).SelectMany(t => t.Rows.Cast<DataRow>()));
                 Assert.Single(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairReport(new Repair { RepairStatus = new object[] { (byte)Constant.InvoiceStatus.Submited } }).Tables[0].Rows.Cast<DataRow>());
+                // 维修回执报表 (070612) finds the receipt under 回执 (ReceiptType 0), not under 撤销回执 (1) alone.
+                Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairReceiptReport(new RepairReceipt { IsSearchReceipt = true, ReceiptTypeStatus = new object[] { 1 } }).Tables[0].Rows.Cast<DataRow>());
+                Assert.Single(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairReceiptReport(new RepairReceipt { IsSearchReceipt = true, ReceiptTypeStatus = new object[] { 0 } }).Tables[0].Rows.Cast<DataRow>());
                 Assert.Equal(new[] { "李四" }, Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairByCondition(new Repair()).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["ServiceStaffName"])));
             }
         }
