@@ -201,6 +201,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 WithDisabledRows(name, inputs, conditions);
                 WithLockedRows(name, conditions);
                 ServiceReceipts.ToArrange(name, inputs, conditions);
+                ProcurementReports.ByStatus(name, inputs, conditions);
                 Suppliers.UnderLevelCode(_store, conditions);
                 // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
                 conditions.AddRange(RequestValues.Ranges(inputs));

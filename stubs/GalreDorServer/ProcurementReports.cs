@@ -38,10 +38,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             switch (name.Name)
             {
                 case "GetProcurementDeliveryReport":
-                    result.Answer.Add(Documents(store, values, "Delivery", "DeliveryID", "DeliveryDetailData", "IsLoadDeliveryDetail", DeliveryLine));
+                    result.Answer.Add(Documents(store, values, new Ask(inputs).List("InvoiceStatus"), "Delivery", "DeliveryID", "DeliveryDetailData", "IsLoadDeliveryDetail", DeliveryLine));
                     return true;
                 case "GetProcurementReturnReport":
-                    result.Answer.Add(SourceNumbers(store, Documents(store, values, "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", null)));
+                    result.Answer.Add(SourceNumbers(store, Documents(store, values, new Ask(inputs).List("StatusList"), "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", null)));
                     return true;
                 case "GetProcurementFollowingReport":
                     result.Answer.Add(Following(store, new Ask(inputs), false));
@@ -54,10 +54,37 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// The saved documents of a head table, or (asked for the lines) their lines carrying their
-        /// head's columns; a line's own columns first, then what its head adds.
+        /// The lists that send their documents' statuses under the document's name select by the Status
+        /// the document keeps: 030102 and 030401 (ApplyStatus), 030201 and 030403 (OrderStatus), 030202,
+        /// 030203's 选择采购发货单 and 040201 (InvoiceStatus). Not applied: 140102's delivery check
+        /// (IsCheckFlag), which offers Audited and Distributed, statuses no delivery is saved with.
         /// </summary>
-        private static DataTable Documents(DataStore store, Dictionary<string, object> request, string headTable, string key, string lineTable,
+        public static void ByStatus(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
+        {
+            string list;
+            if (!Lists.TryGetValue(name.Name, out list) || true.Equals(new Ask(inputs).Value("IsCheckFlag")))
+            {
+                return;
+            }
+            foreach (Condition states in conditions.Where(c => c.Column == list && !c.IsRange).ToList())
+            {
+                conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { states.Column, "Status" }, states.Values);
+            }
+        }
+
+        private static readonly Dictionary<string, string> Lists = new Dictionary<string, string>
+        {
+            { "GetProcurementApply", "ApplyStatus" }, { "GetProcurementApplyReport", "ApplyStatus" }, { "GetProcurementOrder", "OrderStatus" },
+            { "GetProcurementOrderReport", "OrderStatus" }, { "GetProcurementDelivery", "InvoiceStatus" }, { "GetProcurementDeliverySearch", "InvoiceStatus" },
+            { "GetSalesList", "InvoiceStatus" },
+        };
+
+        /// <summary>
+        /// The saved documents of a head table of the statuses ticked (030404's InvoiceStatus, 030405's
+        /// StatusList), or (asked for the lines) their lines carrying their head's columns; a line's own
+        /// columns first, then what its head adds.
+        /// </summary>
+        private static DataTable Documents(DataStore store, Dictionary<string, object> request, List<string> statuses, string headTable, string key, string lineTable,
             string linesFlag, Action<DataStore, DataRow, DataRow> completeLine)
         {
             DataTable heads = store.Find(headTable);
@@ -69,7 +96,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return new DataTable(headTable);
             }
             List<DataRow> chosen = heads.Rows.Cast<DataRow>()
-                .Where(h => !oneDocument || Convert.ToString(h[key], CultureInfo.InvariantCulture) == Convert.ToString(asked, CultureInfo.InvariantCulture)).ToList();
+                .Where(h => !oneDocument || Convert.ToString(h[key], CultureInfo.InvariantCulture) == Convert.ToString(asked, CultureInfo.InvariantCulture))
+                .Where(h => statuses.Count == 0 || statuses.Contains(RequestValues.Normalize(h["Status"]))).ToList();
             bool wantLines = request.ContainsKey(linesFlag) && true.Equals(request[linesFlag]) || oneDocument;
             if (!wantLines || lines == null)
             {

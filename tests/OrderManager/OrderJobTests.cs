@@ -194,6 +194,11 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
 
                 Assert.Empty(watcher.Messages);
                 Assert.Equal(new[] { "G001", "G002" }, ((DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvSalesDetail").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])));
+                // The saved sale (制单) is not listed under the other statuses alone.
+                Framework.Controls.dkInvoiceStatusCheckBoxList ticks = (Framework.Controls.dkInvoiceStatusCheckBoxList)typeof(FrmSales).GetField("chklStatus", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(list);
+                ticks.SelectedValues = ticks.SelectedValues.Where(v => Convert.ToInt32(v) != (int)Constant.InvoiceStatus.MAKED).ToArray();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Assert.Equal(new[] { "没有找到符合条件的数据！" }, watcher.Messages);
                 list.Close();
             }
         }

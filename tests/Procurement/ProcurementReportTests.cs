@@ -14,7 +14,8 @@ namespace Brisalin.LANLEVO.Tests.Procurement
     {
         /// <summary>
         /// Searches a report with its statuses as they come; answers its list (dgvName) and whether
-        /// the statuses it searches by hold the listed document's status.
+        /// its statuses select the listed document: those it searches by hold its status, and the
+        /// others it offers, searched alone, list nothing.
         /// </summary>
         private static DataTable Search(Form screen, string grid, out bool statusOffered)
         {
@@ -23,8 +24,13 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             ProcurementSession.Field<ToolStripButton>(screen, "tsbtnSearch").PerformClick();
             Application.DoEvents();
             DataTable rows = (DataTable)ProcurementSession.Find<DataGridView>(screen, grid).DataSource;
-            object[] statuses = ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkInvoiceStatusCheckBoxList>(screen, "chklStatus").SelectedValues;
-            statusOffered = rows != null && rows.Rows.Count > 0 && statuses.Select(System.Convert.ToInt32).Contains(System.Convert.ToInt32(rows.Rows[0]["Status"]));
+            Brisalin.LANLEVO.Framework.Controls.dkInvoiceStatusCheckBoxList ticks = ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkInvoiceStatusCheckBoxList>(screen, "chklStatus");
+            int status = rows != null && rows.Rows.Count > 0 ? System.Convert.ToInt32(rows.Rows[0]["Status"]) : -1;
+            statusOffered = ticks.SelectedValues.Select(System.Convert.ToInt32).Contains(status);
+            ticks.SelectedValues = ticks.SelectedValues.Where(v => System.Convert.ToInt32(v) != status).ToArray();
+            ProcurementSession.Field<ToolStripButton>(screen, "tsbtnSearch").PerformClick();
+            Application.DoEvents();
+            statusOffered = statusOffered && ProcurementSession.Find<DataGridView>(screen, grid).DataSource == null;
             screen.Close();
             return rows;
         }
@@ -40,7 +46,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 DataTable applies = Search(FrmProcurementApplyReport.Instance(), "dgvApply", out applyStatusOffered);
                 DataTable orders = Search(FrmProcurementOrderReport.Instance(), "dgvOrder", out orderStatusOffered);
 
-                Assert.DoesNotContain("没有找到符合条件的数据！", session.Messages);
+                Assert.Equal(2, session.Messages.Count(m => m == "没有找到符合条件的数据！"));
                 Assert.Equal("门店补货", Assert.Single(applies.Rows.Cast<DataRow>())["ApplyTitle"]);
                 Assert.Equal(800m, Assert.Single(orders.Rows.Cast<DataRow>())["GoodsAmount"]);
                 Assert.True(applyStatusOffered);

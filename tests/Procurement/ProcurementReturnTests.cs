@@ -107,8 +107,10 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 ProcurementSession.Field<ToolStripButton>(report, "tsbtnSeach").PerformClick();
                 Application.DoEvents();
                 DataTable reported = (DataTable)ProcurementSession.Find<DataGridView>(report, "dgvReturn").DataSource;
+                object[] ticked = ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkInvoiceStatusCheckBoxList>(report, "chklStatus").SelectedValues;
                 report.Close();
                 Assert.Equal(session.StoredTable("Delivery").Rows[0]["DeliveryNo"] + ",", Assert.Single(reported.Rows.Cast<DataRow>())["Remarks"]);
+                Assert.Contains(System.Convert.ToInt32(reported.Rows[0]["Status"]), ticked.Select(System.Convert.ToInt32));
 
                 // 采购发货报表 (030404): the delivery's lines show what the return took back of each.
                 FrmProcurementDeliveryReport deliveryReport = FrmProcurementDeliveryReport.Instance();
