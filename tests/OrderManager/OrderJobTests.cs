@@ -149,6 +149,11 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal("3", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
                 Assert.Equal(1, OrderManageLogic.Instance.ConfirmOrder(new Order { OrderID = orderID, Status = 3 }));
                 Assert.Equal("4", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
+                // Completed, and of no documentary order, it takes its 定金.
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                orders.CurrentCell = orders.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Application.DoEvents();
+                Assert.True(((ToolStripItem)typeof(FrmOrder).GetField("tsbtnEarnest", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen)).Enabled);
                 Assert.Empty(watcher.Messages);
                 screen.Close();
             }
