@@ -8,7 +8,8 @@
 //   OrderSum its quantity × price; with DeliveryID only that delivery's lines;
 // - GetProcurementReturnReport (采购退货报表, 030405): the returns (with the numbers of the deliveries
 //   they were taken from, SourceNo), or with IsSeacheDetail their lines with their return's number,
-//   supplier and status; with ReturnID only that return's lines;
+//   supplier and status and the number of the delivery each was taken from; with ReturnID only that
+//   return's lines;
 // - GetProcurementFollowingReport (采购跟踪报表, 030406) and GetProcurementApplyFollowingReport
 //   (请购跟踪报表, 030407): each procurement order line (030406) or apply line (030407) followed along
 //   its chain, one row per document line (OrderType: 1 the sales order, 2 the apply, 3 the order,
@@ -41,7 +42,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     result.Answer.Add(Documents(store, values, new Ask(inputs).List("InvoiceStatus"), "Delivery", "DeliveryID", "DeliveryDetailData", "IsLoadDeliveryDetail", DeliveryLine));
                     return true;
                 case "GetProcurementReturnReport":
-                    result.Answer.Add(SourceNumbers(store, Documents(store, values, new Ask(inputs).List("StatusList"), "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", null)));
+                    result.Answer.Add(SourceNumbers(store, Documents(store, values, new Ask(inputs).List("StatusList"), "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", ReturnLine)));
                     return true;
                 case "GetProcurementFollowingReport":
                     result.Answer.Add(Following(store, new Ask(inputs), false));
@@ -112,7 +113,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 detail.Columns.Add(column.ColumnName, column.DataType);
             }
-            foreach (string column in new[] { "OrdersRemarks", "OrderSum" })
+            foreach (string column in new[] { "OrdersRemarks", "OrderSum", "DeliveryNo" })
             {
                 if (!detail.Columns.Contains(column))
                 {
@@ -185,6 +186,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Sum(r => Number(r["ReturnQuantity"]));
             line["ReturnQuantity"] = returned;
             line["OrderSum"] = Number(line["OrderQuantity"]) * Number(line["OrderPrice"]);
+        }
+
+        /// <summary>
+        /// A return line's DeliveryNo, which 030405's 明细 binds (发货单号) and reads for its subtotal rows:
+        /// the number of the delivery its line was taken from (its InvoiceDetailID).
+        /// </summary>
+        private static void ReturnLine(DataStore store, DataRow head, DataRow line)
+        {
+            DataRow taken = !line.Table.Columns.Contains("InvoiceDetailID") ? null
+                : Reports.Live(store.Find("DeliveryDetailData")).FirstOrDefault(d => Same(d["DetailID"], line["InvoiceDetailID"]));
+            line["DeliveryNo"] = taken == null ? DBNull.Value : Lookup(store, "Delivery", "DeliveryID", taken["DeliveryID"], "DeliveryNo");
         }
 
         /// <summary>The goods' texts a following row shows (of the line, else its goods, else its head).</summary>

@@ -108,7 +108,13 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 Application.DoEvents();
                 DataTable reported = (DataTable)ProcurementSession.Find<DataGridView>(report, "dgvReturn").DataSource;
                 object[] ticked = ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkInvoiceStatusCheckBoxList>(report, "chklStatus").SelectedValues;
+                // 明细: its lines with the number of the delivery each was taken from.
+                ProcurementSession.Find<TabControl>(report, "tabDetail").SelectedIndex = 1;
+                ProcurementSession.Field<ToolStripButton>(report, "tsbtnSeach").PerformClick();
+                Application.DoEvents();
+                DataTable reportedLines = (DataTable)ProcurementSession.Find<DataGridView>(report, "dgvReturnDetail").DataSource;
                 report.Close();
+                Assert.Equal(new[] { session.StoredTable("Delivery").Rows[0]["DeliveryNo"], session.StoredTable("Delivery").Rows[0]["DeliveryNo"] }, reportedLines.Rows.Cast<DataRow>().Select(r => r["DeliveryNo"]));
                 Assert.Equal(session.StoredTable("Delivery").Rows[0]["DeliveryNo"] + ",", Assert.Single(reported.Rows.Cast<DataRow>())["Remarks"]);
                 Assert.Contains(System.Convert.ToInt32(reported.Rows[0]["Status"]), ticked.Select(System.Convert.ToInt32));
 
