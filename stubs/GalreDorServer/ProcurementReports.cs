@@ -8,7 +8,8 @@
 //   OrderSum its quantity × price; with DeliveryID only that delivery's lines;
 // - GetProcurementReturnReport (采购退货报表, 030405): the returns (with the numbers of the deliveries
 //   they were taken from, SourceNo), or with IsSeacheDetail their lines with their return's number,
-//   supplier and status; with ReturnID only that return's lines;
+//   supplier and status and the number of the delivery each was taken from; with ReturnID only that
+//   return's lines;
 // - GetProcurementFollowingReport (采购跟踪报表, 030406) and GetProcurementApplyFollowingReport
 //   (请购跟踪报表, 030407): each procurement order line (030406) or apply line (030407) followed along
 //   its chain, one row per document line (OrderType: 1 the sales order, 2 the apply, 3 the order,
@@ -38,10 +39,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             switch (name.Name)
             {
                 case "GetProcurementDeliveryReport":
-                    result.Answer.Add(Documents(store, values, "Delivery", "DeliveryID", "DeliveryDetailData", "IsLoadDeliveryDetail", DeliveryLine));
+                    result.Answer.Add(Documents(store, values, new Ask(inputs).List("InvoiceStatus"), "Delivery", "DeliveryID", "DeliveryDetailData", "IsLoadDeliveryDetail", DeliveryLine));
                     return true;
                 case "GetProcurementReturnReport":
-                    result.Answer.Add(SourceNumbers(store, Documents(store, values, "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", null)));
+                    result.Answer.Add(SourceNumbers(store, Documents(store, values, new Ask(inputs).List("StatusList"), "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", ReturnLine)));
                     return true;
                 case "GetProcurementFollowingReport":
                     result.Answer.Add(Following(store, new Ask(inputs), false));
@@ -54,10 +55,37 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// The saved documents of a head table, or (asked for the lines) their lines carrying their
-        /// head's columns; a line's own columns first, then what its head adds.
+        /// The lists that send their documents' statuses under the document's name select by the Status
+        /// the document keeps: 030102 and 030401 (ApplyStatus), 030201 and 030403 (OrderStatus), 030202,
+        /// 030203's 选择采购发货单 and 040201 (InvoiceStatus). Not applied: 140102's delivery check
+        /// (IsCheckFlag), which offers Audited and Distributed, statuses no delivery is saved with.
         /// </summary>
-        private static DataTable Documents(DataStore store, Dictionary<string, object> request, string headTable, string key, string lineTable,
+        public static void ByStatus(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
+        {
+            string list;
+            if (!Lists.TryGetValue(name.Name, out list) || true.Equals(new Ask(inputs).Value("IsCheckFlag")))
+            {
+                return;
+            }
+            foreach (Condition states in conditions.Where(c => c.Column == list && !c.IsRange).ToList())
+            {
+                conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { states.Column, "Status" }, states.Values);
+            }
+        }
+
+        private static readonly Dictionary<string, string> Lists = new Dictionary<string, string>
+        {
+            { "GetProcurementApply", "ApplyStatus" }, { "GetProcurementApplyReport", "ApplyStatus" }, { "GetProcurementOrder", "OrderStatus" },
+            { "GetProcurementOrderReport", "OrderStatus" }, { "GetProcurementDelivery", "InvoiceStatus" }, { "GetProcurementDeliverySearch", "InvoiceStatus" },
+            { "GetSalesList", "InvoiceStatus" },
+        };
+
+        /// <summary>
+        /// The saved documents of a head table of the statuses ticked (030404's InvoiceStatus, 030405's
+        /// StatusList), or (asked for the lines) their lines carrying their head's columns; a line's own
+        /// columns first, then what its head adds.
+        /// </summary>
+        private static DataTable Documents(DataStore store, Dictionary<string, object> request, List<string> statuses, string headTable, string key, string lineTable,
             string linesFlag, Action<DataStore, DataRow, DataRow> completeLine)
         {
             DataTable heads = store.Find(headTable);
@@ -69,7 +97,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return new DataTable(headTable);
             }
             List<DataRow> chosen = heads.Rows.Cast<DataRow>()
-                .Where(h => !oneDocument || Convert.ToString(h[key], CultureInfo.InvariantCulture) == Convert.ToString(asked, CultureInfo.InvariantCulture)).ToList();
+                .Where(h => !oneDocument || Convert.ToString(h[key], CultureInfo.InvariantCulture) == Convert.ToString(asked, CultureInfo.InvariantCulture))
+                .Where(h => statuses.Count == 0 || statuses.Contains(RequestValues.Normalize(h["Status"]))).ToList();
             bool wantLines = request.ContainsKey(linesFlag) && true.Equals(request[linesFlag]) || oneDocument;
             if (!wantLines || lines == null)
             {
@@ -84,7 +113,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 detail.Columns.Add(column.ColumnName, column.DataType);
             }
-            foreach (string column in new[] { "OrdersRemarks", "OrderSum" })
+            foreach (string column in new[] { "OrdersRemarks", "OrderSum", "DeliveryNo" })
             {
                 if (!detail.Columns.Contains(column))
                 {
@@ -157,6 +186,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Sum(r => Number(r["ReturnQuantity"]));
             line["ReturnQuantity"] = returned;
             line["OrderSum"] = Number(line["OrderQuantity"]) * Number(line["OrderPrice"]);
+        }
+
+        /// <summary>
+        /// A return line's DeliveryNo, which 030405's 明细 binds (发货单号) and reads for its subtotal rows:
+        /// the number of the delivery its line was taken from (its InvoiceDetailID).
+        /// </summary>
+        private static void ReturnLine(DataStore store, DataRow head, DataRow line)
+        {
+            DataRow taken = !line.Table.Columns.Contains("InvoiceDetailID") ? null
+                : Reports.Live(store.Find("DeliveryDetailData")).FirstOrDefault(d => Same(d["DetailID"], line["InvoiceDetailID"]));
+            line["DeliveryNo"] = taken == null ? DBNull.Value : Lookup(store, "Delivery", "DeliveryID", taken["DeliveryID"], "DeliveryNo");
         }
 
         /// <summary>The goods' texts a following row shows (of the line, else its goods, else its head).</summary>

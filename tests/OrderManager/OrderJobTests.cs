@@ -149,6 +149,11 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal("3", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
                 Assert.Equal(1, OrderManageLogic.Instance.ConfirmOrder(new Order { OrderID = orderID, Status = 3 }));
                 Assert.Equal("4", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
+                // Completed, and of no documentary order, it takes its 定金.
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                orders.CurrentCell = orders.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Application.DoEvents();
+                Assert.True(((ToolStripItem)typeof(FrmOrder).GetField("tsbtnEarnest", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen)).Enabled);
                 Assert.Empty(watcher.Messages);
                 screen.Close();
             }
@@ -194,6 +199,11 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
 
                 Assert.Empty(watcher.Messages);
                 Assert.Equal(new[] { "G001", "G002" }, ((DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvSalesDetail").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])));
+                // The saved sale (制单) is not listed under the other statuses alone.
+                Framework.Controls.dkInvoiceStatusCheckBoxList ticks = (Framework.Controls.dkInvoiceStatusCheckBoxList)typeof(FrmSales).GetField("chklStatus", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(list);
+                ticks.SelectedValues = ticks.SelectedValues.Where(v => Convert.ToInt32(v) != (int)Constant.InvoiceStatus.MAKED).ToArray();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Assert.Equal(new[] { "没有找到符合条件的数据！" }, watcher.Messages);
                 list.Close();
             }
         }
