@@ -1313,6 +1313,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 foreach (DataRow row in rows)
                 {
                     RequestValues.SetCell(row, table.Columns["ValueFlag"], 0);
+                    ChangeStatus(name, table, row);
                 }
             }
             else
@@ -1529,7 +1530,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The status a document's operation leaves it in (SaveOrder: 2 审核; SendOrderAudit: 3 审核通过;
-        /// ConfirmOrder: 4 已完成): the StatusChange row of the operation's name whose FromStatus is
+        /// ConfirmOrder: 4 已完成; a reversal, ReversedAccountIncome: 112 已冲正): the StatusChange row of the operation's name whose FromStatus is
         /// the row's Status. Nothing when the store has no such row. Returns that row (null when none).
         /// </summary>
         private DataRow ChangeStatus(OperationName name, DataTable table, DataRow row)

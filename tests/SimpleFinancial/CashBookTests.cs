@@ -79,6 +79,8 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             DataTable rows = JournalOfAccount1();
             Assert.Equal(new[] { 1000m, 1500m, 1000m, 800m, 1200m, 1200m }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["DifferenceAmount"])));
             Assert.Equal(-500m, Convert.ToDecimal(rows.Rows[2]["IncomeAmount"]));
+            // Reversed, the income is 已冲正 (112), as 170201's list offers it.
+            Assert.Equal(112, Convert.ToInt32(_session.Stored("SimpleAccountIncome").Rows[0]["Status"]));
         }
 
         [Fact]

@@ -144,7 +144,8 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_W012, "转出账号和转入账号不能相同！"), string.Format(Messages.MESSAGE_I001, "资金转账", "保存") }, _session.Messages);
             DataRow transfer = Assert.Single(_session.Stored("SimpleAccountTransfer").Rows.Cast<DataRow>());
-            Assert.Equal(new object[] { 2, 1, 150m }, new object[] { Convert.ToInt32(transfer["TransferFrom"]), Convert.ToInt32(transfer["TransferTo"]), Convert.ToDecimal(transfer["TransferSum"]) });
+            // Saved 已审核 (3), the status 170203's list offers beside 已冲正 and reverses from.
+            Assert.Equal(new object[] { 2, 1, 150m, 3 }, new object[] { Convert.ToInt32(transfer["TransferFrom"]), Convert.ToInt32(transfer["TransferTo"]), Convert.ToDecimal(transfer["TransferSum"]), Convert.ToInt32(transfer["Status"]) });
         }
 
         [Fact]

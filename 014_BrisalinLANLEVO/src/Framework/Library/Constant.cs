@@ -1704,7 +1704,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			ReverseInvalid = 117,
 			Reviewed = 118,
 			RushRedDone = 119,
-			Rushed = 120,
+			Rushed = 10, // 已冲正: a reversed capital turnover, as its list (170204) offers it beside 4
 			SECONDAPPROVED = 121,
 			SHIPPED = 122,
 			STORED = 118, // Reviewed: a warehouse exchange saved, what its list (050301) offers and prints by, as its report (050605) offers it
@@ -1769,7 +1769,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Obsolete = 181,
 			Refused = 182,
 			Review = 183,
-			Reworked = 184,
+			Reworked = 4, // 待付款: a capital turnover saved and not reversed, as its list (170204) offers it; its reversal is allowed then
 			StatusRejected = 185,
 			StatusToCreate = 186,
 			Usable = 187,
