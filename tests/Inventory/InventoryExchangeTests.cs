@@ -51,6 +51,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "规格调整", "保存") }, watcher.Messages);
                 DataRow exchange = Assert.Single(session.StoredTable("ExchangeSpecification").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(exchange["ExchangeID"]) }, saved);
+                // 已审核, the one status its list (050303) offers.
+                Assert.Equal(3, Convert.ToInt32(exchange["Status"]));
                 DataRow line = Assert.Single(session.StoredTable("SpecificationDetail").Rows.Cast<DataRow>());
                 Assert.Equal(new object[] { "910*125", 12m }, new object[] { line["NewSpecification"], Convert.ToDecimal(line["ExchangeQuantity"]) });
             }

@@ -208,6 +208,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "库存解冻", "保存") }, watcher.Messages);
                 DataRow unfreeze = Assert.Single(session.StoredTable("UnFreeze").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(unfreeze["UnFreezeID"]) }, saved);
+                // FINISHININVENTORY 51, the one status its list (050404) offers.
+                Assert.Equal(51, Convert.ToInt32(unfreeze["Status"]));
                 DataRow line = Assert.Single(session.StoredTable("UnFreezeDetail").Rows.Cast<DataRow>());
                 Assert.Equal(6m, Convert.ToDecimal(line["OKUnFreezeQuantity"]));
             }
