@@ -1316,6 +1316,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 foreach (DataRow row in rows)
                 {
                     RequestValues.SetCell(row, table.Columns["ValueFlag"], 0);
+                    ChangeStatus(name, table, row);
                 }
             }
             else
@@ -1532,7 +1533,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The status a document's operation leaves it in (SaveOrder: 2 审核; SendOrderAudit: 3 审核通过;
-        /// ConfirmOrder: 4 已完成): the StatusChange row of the operation's name whose FromStatus is
+        /// ConfirmOrder: 4 已完成; a reversal, ReversedAccountIncome: 112 已冲正): the StatusChange row of the operation's name whose FromStatus is
         /// the row's Status and whose Kind ("DeliveryType=5", when it names one) the row holds: one
         /// operation saving several kinds (SaveDeliveryData) leaves each in the status of its own list.
         /// Nothing when the store has no such row. Returns that row (null when none).
