@@ -807,10 +807,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     result.Answer.Add(head);
                 }
+                // Parts asked without the head by a key of 0 and no other condition (DeliveryID 0: a new
+                // document's, FrmAddReturnDelivery) are of no document: their columns only.
+                bool none = !flags.Any(name.Candidates.Contains) && members.Any(m => m.Item1 == owned.Column && RequestValues.IsDefault(m.Item3))
+                    && RequestValues.Conditions(inputs).Count == 0;
                 foreach (string part in parts)
                 {
                     DataTable stored = _store.Find(part);
-                    result.Answer.Add(stored != null && stored.Columns.Contains(owned.Column) ? Select(stored, new[] { owned }) : new DataTable(part));
+                    result.Answer.Add(stored != null && stored.Columns.Contains(owned.Column) ? (none ? stored.Clone() : Select(stored, new[] { owned })) : new DataTable(part));
                 }
                 return true;
             }

@@ -235,6 +235,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     stock.Columns.Add(column, typeof(decimal));
                 }
             }
+            // The lot's colour and position, which the stock picker (FrmUpdateColorNumber) hands on to a line.
+            foreach (string column in new[] { "ColorNumber", "PositionNumber" }.Where(c => !stock.Columns.Contains(c)))
+            {
+                stock.Columns.Add(column, typeof(string));
+            }
             return stock;
         }
 

@@ -60,6 +60,14 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 DataTable listed = OrderManagerSession.Find<DataGridView>(list, "dgvOtherDelivery").DataSource as DataTable;
                 list.Close();
                 Assert.Equal(delivery["DeliveryNo"], Assert.Single(listed.Rows.Cast<DataRow>())["DeliveryNo"]);
+
+                // A new return delivery (050202 新建) starts with no lines, none of this delivery's.
+                FrmAddReturnDelivery returnDelivery = new FrmAddReturnDelivery();
+                returnDelivery.Show();
+                Application.DoEvents();
+                DataTable returnLines = (DataTable)OrderManagerSession.Find<DataGridView>(returnDelivery, "dgvReturnDeliveryDetail").DataSource;
+                returnDelivery.Close();
+                Assert.Empty(returnLines.Rows);
             }
         }
 
