@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
@@ -62,7 +63,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
-        public void SavedProcurementEnterIsListedByItsListsSearch()
+        public void SavedProcurementEnterIsListedByItsListsSearchThenReversed()
         {
             using (OrderManagerSession session = Session())
             using (DialogWatcher watcher = new DialogWatcher())
@@ -78,10 +79,20 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 OrderManagerSession.Find<Button>(list, "btnSearch").PerformClick();
                 Application.DoEvents();
                 DataGridView heads = OrderManagerSession.Find<DataGridView>(list, "dgvProcurementEnter");
+                object listed = Assert.Single(((DataTable)heads.DataSource).Rows.Cast<DataRow>())["EnterNo"];
+                // Reversed (its 冲正 handler, on the listed row), then searched with only the reversal's status ticked.
+                OrderManagerSession.Call(list, "tsbtnReversed_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                Control statuses = OrderManagerSession.Find<Control>(list, "chklStatus");
+                statuses.GetType().GetProperty("SelectedValues").SetValue(statuses, new object[] { (int)Constant.InvoiceStatus.AntiAudited }, null);
+                OrderManagerSession.Find<Button>(list, "btnSearch").PerformClick();
+                Application.DoEvents();
+                DataRow reversed = Assert.Single(((DataTable)heads.DataSource).Rows.Cast<DataRow>());
                 list.Close();
 
-                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "采购入库", "保存") }, watcher.Messages);
-                Assert.Equal(session.StoredTable("Enter").Rows[0]["EnterNo"], Assert.Single(((DataTable)heads.DataSource).Rows.Cast<DataRow>())["EnterNo"]);
+                Assert.Equal(session.StoredTable("Enter").Rows[0]["EnterNo"], listed);
+                Assert.Equal(new[] { listed, (int)Constant.InvoiceStatus.AntiAudited }, new[] { reversed["EnterNo"], Convert.ToInt32(reversed["Status"]) });
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "采购入库", "保存"), string.Format(Messages.MESSAGE_Q003, "采购入库单", "冲正"), string.Format(Messages.MESSAGE_I001, "采购入库", "冲正") }, watcher.Messages);
             }
         }
 

@@ -57,7 +57,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                     int listed = enters.Rows.Count;
                     decimal[] quantities = detail.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["EnterQuantity"].Value)).ToArray();
                     string[] codes = detail.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Code"].Value)).ToArray();
-                    // Searched again by the list's own conditions (its statuses 已生效, 未作废 ticked).
+                    // Searched again by the list's own conditions (its statuses 已入库, 冲正单 ticked).
                     OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                     int searched = enters.Rows.Count;
                     list.Close();

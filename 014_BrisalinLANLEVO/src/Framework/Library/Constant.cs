@@ -1585,7 +1585,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			AlreadyReturned = 9,
 			AlreadyReversed = 112, // Reversed
 			AlreadyStartProduced = 11,
-			AntiAudited = 12,
+			AntiAudited = 66, // INVOICESTR: a procurement enter's reversal (冲正单), as the enter report (050601) offers it
 			AntiSettled = 13,
 			ApprovedBack = 14,
 			Audit = 15,
@@ -1625,7 +1625,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			DocumentationVerified = 42,
 			EDITTED = 43,
 			ENTERSTR = 44,
-			Effected = 45,
+			Effected = 44, // ENTERSTR: an initial enter saved (已入库), as the enter report (050601) offers it
 			End = 46,
 			Entering = 47,
 			Exchange = 48,
@@ -1669,7 +1669,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			NVALID = 85,
 			NegotiatedPriceChecked = 86,
 			NewUnapprove = 87,
-			NotCancel = 88,
+			NotCancel = 66, // INVOICESTR: an initial enter's reversal (冲正单), as the enter report (050601) offers it
 			OPENING = 89,
 			OUT = 90,
 			Outstock = 91,
@@ -1681,7 +1681,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			PartVerification = 97,
 			Pass = 5,
 			Passed = 99,
-			Payed = 100,
+			Payed = 44, // ENTERSTR: a procurement enter saved (已入库), as the enter report (050601) offers it
 			PendingApproval = 101,
 			PerformanceSettled = 102,
 			Picking = 103,
