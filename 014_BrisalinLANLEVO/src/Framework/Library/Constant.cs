@@ -1682,7 +1682,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Pass = 5,
 			Passed = 99,
 			Payed = 100,
-			PendingApproval = 101,
+			PendingApproval = 2, // Approved: a breakage saved, what its list (050406, editable and sent for approval at 2) and its report (050614) offer
 			PerformanceSettled = 102,
 			Picking = 103,
 			Placard = 104,
@@ -1733,7 +1733,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			VALIDING = 145,
 			Validated = 146,
 			Verified = 147,
-			VoidOut = 148,
+			VoidOut = 55, // FinishCopeWith: a handled breakage, as its list (050406) offers and tints it, as its report (050614) does
 			WAIT_FINISH = 149,
 			Waiting = 150,
 			WorkOrderPlaned = 151,
