@@ -1766,7 +1766,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Ending = 4,
 			F4 = 29,
 			HadRejected = 180,
-			Obsolete = 181,
+			Obsolete = 3, // a specification exchange saved, the status 3 its list (050303) offers, as its report offers it
 			Refused = 182,
 			Review = 183,
 			Reworked = 4, // 待付款: a capital turnover saved and not reversed, as its list (170204) offers it; its reversal is allowed then
