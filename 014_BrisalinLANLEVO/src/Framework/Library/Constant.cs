@@ -1653,7 +1653,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			InReverse = 10,
 			Incomplete = 71,
 			Invalid = 72,
-			InventoryAdjust = 73,
+			InventoryAdjust = 51, // FINISHININVENTORY: an unfreeze saved, what its list (050404) offers, as its report offers it
 			InvoiceBilled = 74,
 			LabelPrinted = 75,
 			LetterChecked = 76,
