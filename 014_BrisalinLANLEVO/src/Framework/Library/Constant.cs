@@ -1626,7 +1626,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			EDITTED = 43,
 			ENTERSTR = 44,
 			Effected = 45,
-			End = 46,
+			End = 3, // 审核: a freeze, as the freeze report (050611) offers it beside its list (050403)
 			Entering = 47,
 			Exchange = 48,
 			Executed = 49,
@@ -1745,7 +1745,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			冲正 = 157,
 			完成 = 158,
 			审批不通过 = 159,
-			审核 = 160,
+			审核 = 3, // a freeze the unfreeze can pick (选择冻结单 asks status 3), as the freeze list (050403) offers it
 			审核通过 = 161,
 			已作废 = 162,
 			已关闭 = 163,
