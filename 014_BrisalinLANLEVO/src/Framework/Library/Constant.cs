@@ -1570,7 +1570,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 		public enum InvoiceStatus
 		{
 			ADDJUSTING = 0,
-			Effective = 1,
+			Effective = 3, // Checked: a colour exchange, as its report (050606) offers it beside its list (050302)
 			Valid = 126, // SaveAccount: a pre-sale arrangement saved, what the pre-sale arrangement report (070602) offers as 有效
 			Format = 1,
 			APPROVED = 2,
@@ -1611,7 +1611,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			confirmed = 29,
 			CREATED = 30,
 			CancelAudit = 31,
-			Checked = 32,
+			Checked = 3, // 已审核: a colour exchange, as its list (050302) offers it
 			Close = 33,
 			CloseAudit = 34,
 			Cosummated = 35,
