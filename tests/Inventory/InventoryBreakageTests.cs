@@ -73,12 +73,14 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(string.Format(Messages.MESSAGE_I001, "库存破损", "保存"), watcher.Messages.Last());
                 DataRow breakage = Assert.Single(session.StoredTable("Breakage").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(breakage["BreakageID"]) }, saved);
+                // Saved as the status its list (PendingApproval) and its report (050614, Approved) both offer.
+                Assert.Equal(new[] { (int)Constant.InvoiceStatus.PendingApproval, (int)Constant.InvoiceStatus.Approved }, new[] { Convert.ToInt32(breakage["Status"]), Convert.ToInt32(breakage["Status"]) });
                 DataRow line = Assert.Single(session.StoredTable("BreakageDetailDataTable").Rows.Cast<DataRow>());
                 Assert.Equal(3, Convert.ToInt32(line["BreakageQuantity"]));
                 // The broken goods have left the stock.
                 Assert.Equal(17m, Convert.ToDecimal(Assert.Single(InventoryEnteredStock.Stock())["InventoryQuantity"]));
 
-                // Found again in the list (its statuses 待审批, 已处理) with its line.
+                // Found again in the list (its statuses PendingApproval, FinishCopeWith) with its line.
                 FrmBreakage list = new FrmBreakage();
                 list.Show();
                 Application.DoEvents();
