@@ -1570,7 +1570,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 		public enum InvoiceStatus
 		{
 			ADDJUSTING = 0,
-			Effective = 1,
+			Effective = 3, // Checked: a colour exchange, as its report (050606) offers it beside its list (050302)
 			Valid = 126, // SaveAccount: a pre-sale arrangement saved, what the pre-sale arrangement report (070602) offers as 有效
 			Format = 1,
 			APPROVED = 2,
@@ -1611,7 +1611,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			confirmed = 29,
 			CREATED = 30,
 			CancelAudit = 31,
-			Checked = 32,
+			Checked = 3, // 已审核: a colour exchange, as its list (050302) offers it
 			Close = 33,
 			CloseAudit = 34,
 			Cosummated = 35,
@@ -1626,7 +1626,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			EDITTED = 43,
 			ENTERSTR = 44,
 			Effected = 44, // ENTERSTR: an initial enter saved (已入库), as the enter report (050601) offers it
-			End = 46,
+			End = 3, // 审核: a freeze, as the freeze report (050611) offers it beside its list (050403)
 			Entering = 47,
 			Exchange = 48,
 			Executed = 49,
@@ -1653,7 +1653,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			InReverse = 10,
 			Incomplete = 71,
 			Invalid = 72,
-			InventoryAdjust = 73,
+			InventoryAdjust = 51, // FINISHININVENTORY: an unfreeze saved, what its list (050404) offers, as its report offers it
 			InvoiceBilled = 74,
 			LabelPrinted = 75,
 			LetterChecked = 76,
@@ -1682,7 +1682,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Pass = 5,
 			Passed = 99,
 			Payed = 44, // ENTERSTR: a procurement enter saved (已入库), as the enter report (050601) offers it
-			PendingApproval = 101,
+			PendingApproval = 2, // Approved: a breakage saved, what its list (050406, editable and sent for approval at 2) and its report (050614) offer
 			PerformanceSettled = 102,
 			Picking = 103,
 			Placard = 104,
@@ -1733,7 +1733,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			VALIDING = 145,
 			Validated = 146,
 			Verified = 147,
-			VoidOut = 148,
+			VoidOut = 55, // FinishCopeWith: a handled breakage, as its list (050406) offers and tints it, as its report (050614) does
 			WAIT_FINISH = 149,
 			Waiting = 150,
 			WorkOrderPlaned = 151,
@@ -1745,7 +1745,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			冲正 = 157,
 			完成 = 158,
 			审批不通过 = 159,
-			审核 = 160,
+			审核 = 3, // a freeze the unfreeze can pick (选择冻结单 asks status 3), as the freeze list (050403) offers it
 			审核通过 = 161,
 			已作废 = 162,
 			已关闭 = 163,
@@ -1766,7 +1766,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Ending = 4,
 			F4 = 29,
 			HadRejected = 180,
-			Obsolete = 181,
+			Obsolete = 3, // a specification exchange saved, the status 3 its list (050303) offers, as its report offers it
 			Refused = 182,
 			Review = 183,
 			Reworked = 4, // 待付款: a capital turnover saved and not reversed, as its list (170204) offers it; its reversal is allowed then
