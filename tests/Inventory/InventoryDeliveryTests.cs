@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
@@ -64,6 +65,10 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 DataTable listed = OrderManagerSession.Find<DataGridView>(list, "dgvSaleDelivery").DataSource as DataTable;
                 list.Close();
                 Assert.Equal(delivery["DeliveryNo"], Assert.Single(listed.Rows.Cast<DataRow>())["DeliveryNo"]);
+                // So does the delivery report (050602) with its default ticks.
+                Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
+                string[][] reported = InventoryReportDetailTests.SearchBothTabs(FrmDeliveryReport.Instance(), "tsbtnSearch_Click", new[] { "dgvDelivery", "dgvDeliveryDetail" }, new[] { "DeliveryNo", "Code" });
+                Assert.Equal(new[] { Convert.ToString(delivery["DeliveryNo"]) }, reported[0]);
             }
         }
 

@@ -1572,7 +1572,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			ADDJUSTING = 0,
 			Effective = 1,
 			Valid = 126, // SaveAccount: a pre-sale arrangement saved, what the pre-sale arrangement report (070602) offers as 有效
-			Format = 1,
+			Format = 3, // Audited: a return delivery saved, reversible at 3 (050202), as the delivery report (050602) offers it
 			APPROVED = 2,
 			Approved = 2,
 			AUDITED = 3,
@@ -1732,7 +1732,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			UnderReview = 144,
 			VALIDING = 145,
 			Validated = 146,
-			Verified = 147,
+			Verified = 3, // Audited: a sales delivery saved, reversible (050201), as the delivery report (050602) offers it
 			VoidOut = 148,
 			WAIT_FINISH = 149,
 			Waiting = 150,
