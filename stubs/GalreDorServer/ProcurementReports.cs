@@ -57,19 +57,24 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The lists that send their documents' statuses under the document's name select by the Status
         /// the document keeps: 030102 and 030401 (ApplyStatus), 030201 and 030403 (OrderStatus), 030202,
-        /// 030203's 选择采购发货单 and 040201 (InvoiceStatus). Not applied: 140102's delivery check
-        /// (IsCheckFlag), which offers Audited and Distributed, statuses no delivery is saved with.
+        /// 030203's 选择采购发货单, 140102's delivery check and 040201 (InvoiceStatus); 140102's blank
+        /// 核对 and 入库 choices select any.
         /// </summary>
         public static void ByStatus(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
         {
             string list;
-            if (!Lists.TryGetValue(name.Name, out list) || true.Equals(new Ask(inputs).Value("IsCheckFlag")))
+            if (!Lists.TryGetValue(name.Name, out list))
             {
                 return;
             }
             foreach (Condition states in conditions.Where(c => c.Column == list && !c.IsRange).ToList())
             {
                 conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { states.Column, "Status" }, states.Values);
+            }
+            if (true.Equals(new Ask(inputs).Value("IsCheckFlag")))
+            {
+                // 140102's delivery check sends its blank choices as PayableCheckFlag 99 and EnterFlag 3: any.
+                conditions.RemoveAll(c => c.Column == "PayableCheckFlag" && c.Values.Contains("99") || c.Column == "EnterFlag" && c.Values.Contains("3"));
             }
         }
 

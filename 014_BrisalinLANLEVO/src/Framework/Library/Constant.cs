@@ -1621,7 +1621,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			DeleteInvoice = 118, // Reviewed, the pre-sale arrangement's second status (070102)
 			Delivered = 39,
 			Distribute = 40,
-			Distributed = 41,
+			Distributed = 5, // a procurement delivery saved, as its list (030202) offers it: what 140102's delivery check offers beside Audited
 			DocumentationVerified = 42,
 			EDITTED = 43,
 			ENTERSTR = 44,
