@@ -121,8 +121,17 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
         public void IncomeReportListsTheIncomeWithItsStatusAndLine()
         {
             DataTable[] report = SearchAndOpenFirst(FrmAccountIncomeReport.Instance(), "dgvAccountIncome", "dgvAccountIncomeDetail");
+            // Its list (170201) finds it too, with the statuses it offers from the data dictionary.
+            FrmAccountIncome list = FrmAccountIncome.Instance();
+            list.Show();
+            Application.DoEvents();
+            S.Field<Button>(list, "btnSearch").PerformClick();
+            Application.DoEvents();
+            DataTable listed = (DataTable)S.Find<DataGridView>(list, "dgvAccountIncome").DataSource;
+            list.Close();
 
             Assert.Empty(_session.Messages);
+            Assert.Equal(29, Convert.ToInt32(Assert.Single(listed.Rows.Cast<DataRow>())["Status"]));
             DataRow income = Assert.Single(report[0].Rows.Cast<DataRow>());
             Assert.Equal(new object[] { "已确认", 500m }, new[] { income["StatusName"], (object)Convert.ToDecimal(income["IncomeSum"]) });
             DataRow line = Assert.Single(report[1].Rows.Cast<DataRow>());
