@@ -37,8 +37,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             FrmAddProcurementDeliveryFinanceCheck screen = new FrmAddProcurementDeliveryFinanceCheck();
             screen.Show();
             Application.DoEvents();
-            // The user lists the unchecked deliveries (未核对).
-            ProcurementSession.Find<ComboBox>(screen, "cboPayableCheckFlag").SelectedIndex = 1;
+            // The user lists the deliveries with the screen's defaults (核对 and 入库 blank: any).
             ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
             Application.DoEvents();
             DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvDelivery");
@@ -55,9 +54,6 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
                 screen.Close();
                 sessionWatcher.Start();
 
-                // The list refreshed after the save is not asserted: the stand-in's save adds the
-                // Delivery entity's other members as empty columns, and the search's EnterFlag 3
-                // (进仓 blank) then selects no row ("没有找到符合条件的数据").
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购发货核对"), string.Format(Messages.MESSAGE_I001, "采购发货核对", "保存") }, watcher.Messages.Take(2));
             }
             Assert.Empty(_session.Messages);
