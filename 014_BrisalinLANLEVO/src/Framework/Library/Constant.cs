@@ -1572,7 +1572,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			ADDJUSTING = 0,
 			Effective = 3, // Checked: a colour exchange, as its report (050606) offers it beside its list (050302)
 			Valid = 126, // SaveAccount: a pre-sale arrangement saved, what the pre-sale arrangement report (070602) offers as 有效
-			Format = 1,
+			Format = 3, // Audited: a return delivery saved, reversible at 3 (050202), as the delivery report (050602) offers it
 			APPROVED = 2,
 			Approved = 2,
 			AUDITED = 3,
@@ -1621,7 +1621,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			DeleteInvoice = 118, // Reviewed, the pre-sale arrangement's second status (070102)
 			Delivered = 39,
 			Distribute = 40,
-			Distributed = 41,
+			Distributed = 5, // a procurement delivery saved, as its list (030202) offers it: what 140102's delivery check offers beside Audited
 			DocumentationVerified = 42,
 			EDITTED = 43,
 			ENTERSTR = 44,
@@ -1732,7 +1732,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			UnderReview = 144,
 			VALIDING = 145,
 			Validated = 146,
-			Verified = 147,
+			Verified = 3, // Audited: a sales delivery saved, reversible (050201), as the delivery report (050602) offers it
 			VoidOut = 55, // FinishCopeWith: a handled breakage, as its list (050406) offers and tints it, as its report (050614) does
 			WAIT_FINISH = 149,
 			Waiting = 150,
