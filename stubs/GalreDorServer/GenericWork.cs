@@ -828,8 +828,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// A request entity that names the parts of a document it wants with an "IsLoad…And…" flag
         /// (Enter.IsLoadDetailAndFee: its lines and fees, ExchangeSpecification.IsLoadSpecification
         /// too: its head first; Enter.IsEnterData beside it: the heads first) gets those tables
-        /// ("EnterDetail", "EnterFee"), instead of the head and every child table; false when it
-        /// names none.
+        /// ("EnterDetail", "EnterFee"), instead of the head and every child table, and without the
+        /// head its approval steps (the head's "…Audit" table, which the stand-in keeps none of: the
+        /// third table 050303 binds for a row chosen); false when it names none.
         /// </summary>
         private bool LoadParts(DataTable table, DataTable head, Condition owned, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
@@ -858,6 +859,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     ?? RequestEntities(inputs).SelectMany(RequestValues.Members)
                         .Where(m => m.Item2 == typeof(DataTable) && m.Item1.EndsWith(word, StringComparison.Ordinal)).Select(m => _store.Find(m.Item1)).FirstOrDefault(t => t != null);
                 result.Answer.Add(part != null && part.Columns.Contains(owned.Column) ? Select(part, new[] { owned }) : new DataTable(table.TableName + word));
+            }
+            if (!result.Answer.Contains(head))
+            {
+                result.Answer.Add(new DataTable(table.TableName + "Audit"));
             }
             return true;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
@@ -48,7 +49,20 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 int[] saved = screen.SpecificationIDList.ToArray();
                 screen.Close();
 
+                // Searched in the list (050303) and chosen there: its lines, fees and approval steps
+                // are shown, and it can be printed (below the seed's print limit, dkInvoicePrintTimes).
+                FrmExchangeSpecification list = new FrmExchangeSpecification();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                OrderManagerSession.Call(list, "dgvSpecification_SelectionChanged", list, EventArgs.Empty);
+                object audit = ((DataGridView)typeof(FrmExchangeSpecification).GetField("dgvAuditDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).DataSource;
+                bool printable = ((ToolStripItem)typeof(FrmExchangeSpecification).GetField("tsbtnPrint", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(list)).Enabled;
+                list.Close();
+
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "规格调整", "保存") }, watcher.Messages);
+                Assert.NotNull(audit);
+                Assert.True(printable);
                 DataRow exchange = Assert.Single(session.StoredTable("ExchangeSpecification").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(exchange["ExchangeID"]) }, saved);
                 // 已审核, the one status its list (050303) offers.
