@@ -57,7 +57,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The lists that send their documents' statuses under the document's name select by the Status
         /// the document keeps: 030102 and 030401 (ApplyStatus), 030201 and 030403 (OrderStatus), 030202,
-        /// 030203's 选择采购发货单 and 040201 (InvoiceStatus). Not applied: 140102's delivery check
+        /// 030203's 选择采购发货单, 040201, 040102 and 040401 (InvoiceStatus). Not applied: 140102's delivery check
         /// (IsCheckFlag), which offers Audited and Distributed, statuses no delivery is saved with.
         /// </summary>
         public static void ByStatus(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
@@ -77,7 +77,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             { "GetProcurementApply", "ApplyStatus" }, { "GetProcurementApplyReport", "ApplyStatus" }, { "GetProcurementOrder", "OrderStatus" },
             { "GetProcurementOrderReport", "OrderStatus" }, { "GetProcurementDelivery", "InvoiceStatus" }, { "GetProcurementDeliverySearch", "InvoiceStatus" },
-            { "GetSalesList", "InvoiceStatus" },
+            { "GetSalesList", "InvoiceStatus" }, { "GetOrderList", "InvoiceStatus" }, { "GetOrderReport", "InvoiceStatus" },
         };
 
         /// <summary>

@@ -190,6 +190,10 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
                 Application.DoEvents();
                 screen.Close();
+                // Passed and confirmed (4, 已完成), as the list finds it.
+                int orderID = Convert.ToInt32(_session.StoredTable("Order").Rows[0]["OrderID"]);
+                OrderManageLogic.Instance.SendOrderAudit(new Framework.WebServiceClient.GalreDor.Order { OrderID = orderID, Status = 2 });
+                OrderManageLogic.Instance.ConfirmOrder(new Framework.WebServiceClient.GalreDor.Order { OrderID = orderID, Status = 3 });
                 FrmOrder orders = FrmOrder.Instance();
                 orders.Show();
                 Application.DoEvents();

@@ -48,6 +48,8 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             DataTable goods = OrderManagerSession.Table("OrderDetail", new[] { "DetailID", "CodeID", "GoodsName", "Amount" },
                 new object[] { 0, 1, "瓷砖一", 200m }, new object[] { 0, 2, "瓷砖二", 150m }, new object[] { 0, 3, "瓷砖三", 0m });
             OrderManageLogic.Instance.SaveOrder(new Order { CustomerCode = "C001", Status = 0, OrderDetail = goods }, ref orderID, ref errorMsg, ref orderNo, ref remarks);
+            // Passed (3), what the list offers as 已审核.
+            OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 });
             Form mainForm = new Form { Size = new Size(1024, 700) };
             Framework.DockPanel.DockPanel dockPanel = new Framework.DockPanel.DockPanel { Dock = DockStyle.Fill };
             mainForm.Controls.Add(dockPanel);

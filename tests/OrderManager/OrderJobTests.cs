@@ -128,11 +128,6 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 // Each line gets its own DetailID, by which FrmOrder's 转销售 names the lines chosen.
                 Assert.Equal(new[] { 1, 2 }, _session.StoredTable("OrderDetail").Select("OrderID = " + orderID, "DetailID").Select(r => Convert.ToInt32(r["DetailID"])));
 
-                FrmOrder screen = Show(FrmOrder.Instance());
-                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
-                DataGridView orders = OrderManagerSession.Find<DataGridView>(screen, "dgvOrder");
-                Assert.Equal(orderID, Convert.ToInt32(orders.CurrentRow.Cells["OrderID"].Value));
-                Assert.Equal(2, OrderManagerSession.Find<DataGridView>(screen, "dgvOrderDetail").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
 
                 // Edited: saved again under its ID, with a remark.
                 Order edited = NewOrder();
@@ -143,10 +138,15 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(1, stored.Rows.Count);
                 Assert.Equal("改期送货", stored.Rows[0]["Remarks"]);
 
-                // Saved, it waits for approval (2): 送审批 passes it (3), 确定 completes it (4).
+                // Saved, it waits for approval (2): 送审批 passes it (3), found by the list as 已审核; 确定 completes it (4).
                 Assert.Equal("2", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
                 Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
                 Assert.Equal("3", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
+                FrmOrder screen = Show(FrmOrder.Instance());
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                DataGridView orders = OrderManagerSession.Find<DataGridView>(screen, "dgvOrder");
+                Assert.Equal(orderID, Convert.ToInt32(orders.CurrentRow.Cells["OrderID"].Value));
+                Assert.Equal(2, OrderManagerSession.Find<DataGridView>(screen, "dgvOrderDetail").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 Assert.Equal(1, OrderManageLogic.Instance.ConfirmOrder(new Order { OrderID = orderID, Status = 3 }));
                 Assert.Equal("4", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
                 // Completed, and of no documentary order, it takes its 定金.
@@ -427,11 +427,13 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
-        public void OrderReportListsTheSavedOrder()
+        public void OrderReportListsThePassedOrder()
         {
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 int orderID = SaveOrder();
+                // Passed (3), what the report offers as AlreadyStartProduced.
+                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
                 FrmOrderReport screen = Show(FrmOrderReport.Instance());
                 OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
 

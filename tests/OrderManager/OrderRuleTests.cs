@@ -123,16 +123,19 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             mainForm.Show();
             using (DialogWatcher watcher = new DialogWatcher())
             {
+                System.Collections.Generic.List<int> saved = new System.Collections.Generic.List<int>();
                 foreach (int status in new[] { 1, 2, 3 })
                 {
                     int orderID = 0;
                     string errorMsg = string.Empty, orderNo = string.Empty, remarks = string.Empty;
                     OrderManageLogic.Instance.SaveOrder(new Order { CustomerCode = "C00" + status, Status = status }, ref orderID, ref errorMsg, ref orderNo, ref remarks);
+                    saved.Add(orderID);
                 }
                 FrmOrder screen = FrmOrder.Instance();
                 screen.Show(dockPanel, DockState.Document);
                 Application.DoEvents();
-                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                // As the list shows the orders just saved (its search offers none but 已审核 of these).
+                OrderManagerSession.Call(screen, "BindDataByAdd", saved);
                 DataGridView orders = OrderManagerSession.Find<DataGridView>(screen, "dgvOrder");
                 ToolStripItem edit = Tool(screen, "tsbtnEdit"), toApproval = Tool(screen, "tsbtnToApproval"), confirm = Tool(screen, "tsbtnConfirm");
                 Func<int, bool[]> allowed = row =>

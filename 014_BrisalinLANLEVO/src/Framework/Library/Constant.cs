@@ -1584,7 +1584,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			AlreadyPrinted = 75, // LabelPrinted
 			AlreadyReturned = 9,
 			AlreadyReversed = 112, // Reversed
-			AlreadyStartProduced = 11,
+			AlreadyStartProduced = 3, // 审核通过: an order sent to approval and passed, as the order report (040401) offers it
 			AntiAudited = 12,
 			AntiSettled = 13,
 			ApprovedBack = 14,
@@ -1676,7 +1676,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			POST = 29, // Confirmed: a repair arrangement saved and not yet receipted, what the repair receipt's picker (070403) asks
 			PartAudit = 93,
 			PartComplete = 94,
-			PartDelivery = 95,
+			PartDelivery = 4, // 已完成: a confirmed order, as the order report (040401) offers it
 			PartRelease = 96,
 			PartVerification = 97,
 			Pass = 5,
@@ -1751,8 +1751,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			已关闭 = 163,
 			已反审核 = 10,
 			已回访 = 165,
-			已完成 = 166,
-			已审核 = 167,
+			已完成 = 4, // a confirmed order (FrmOrder's case 4), as the order list (040102) offers it
+			已审核 = 3, // 审核通过: an order passed (FrmOrder's case 3, confirmed from there), as the order list (040102) offers it
 			已提交 = 168,
 			开蓝字已开 = 169,
 			录入 = 170,
