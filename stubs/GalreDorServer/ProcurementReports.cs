@@ -56,9 +56,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The lists that send their documents' statuses under the document's name select by the Status
-        /// the document keeps: 030102 and 030401 (ApplyStatus), 030201 and 030403 (OrderStatus), 030202,
+        /// the document keeps: 030102, 030401 and the 转订单 apply picker (ApplyStatus), 030201 and 030403 (OrderStatus), 030202,
         /// 030203's 选择采购发货单, 040201, 040102 and 040401 (InvoiceStatus). Not applied: 140102's delivery check
-        /// (IsCheckFlag), which offers Audited and Distributed, statuses no delivery is saved with.
+        /// (IsCheckFlag), which offers Audited and Distributed, statuses no delivery is saved with. The apply picker's
+        /// supplier chooses among an apply's lines (GetProcurementApplyDetailSearch), not its applies: an apply names none.
         /// </summary>
         public static void ByStatus(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
         {
@@ -66,6 +67,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             if (!Lists.TryGetValue(name.Name, out list) || true.Equals(new Ask(inputs).Value("IsCheckFlag")))
             {
                 return;
+            }
+            if (name.Name == "GetProcurementApplySearch")
+            {
+                conditions.RemoveAll(c => c.Column == "SupplierID");
             }
             foreach (Condition states in conditions.Where(c => c.Column == list && !c.IsRange).ToList())
             {
@@ -77,7 +82,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             { "GetProcurementApply", "ApplyStatus" }, { "GetProcurementApplyReport", "ApplyStatus" }, { "GetProcurementOrder", "OrderStatus" },
             { "GetProcurementOrderReport", "OrderStatus" }, { "GetProcurementDelivery", "InvoiceStatus" }, { "GetProcurementDeliverySearch", "InvoiceStatus" },
-            { "GetSalesList", "InvoiceStatus" }, { "GetOrderList", "InvoiceStatus" }, { "GetOrderReport", "InvoiceStatus" },
+            { "GetSalesList", "InvoiceStatus" }, { "GetProcurementApplySearch", "ApplyStatus" }, { "GetOrderList", "InvoiceStatus" }, { "GetOrderReport", "InvoiceStatus" },
         };
 
         /// <summary>

@@ -1746,7 +1746,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			完成 = 158,
 			审批不通过 = 159,
 			审核 = 160,
-			审核通过 = 161,
+			审核通过 = 31, // PurchaseApproved: an apply saved, what the 转订单 apply picker (FrmProcurementApplySearch) offers
 			已作废 = 162,
 			已关闭 = 163,
 			已反审核 = 10,
