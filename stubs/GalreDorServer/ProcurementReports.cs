@@ -57,7 +57,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The lists that send their documents' statuses under the document's name select by the Status
         /// the document keeps: 030102, 030401 and the 转订单 apply picker (ApplyStatus), 030201 and 030403 (OrderStatus), 030202,
-        /// 030203's 选择采购发货单, 040201, 040102 and 040401 (InvoiceStatus). Not applied: 140102's delivery check
+        /// 030203's 选择采购发货单, 040201, 040102, 040401 and 040402 (InvoiceStatus). Not applied: 140102's delivery check
         /// (IsCheckFlag), which offers Audited and Distributed, statuses no delivery is saved with. The apply picker's
         /// supplier chooses among an apply's lines (GetProcurementApplyDetailSearch), not its applies: an apply names none.
         /// </summary>
@@ -82,7 +82,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             { "GetProcurementApply", "ApplyStatus" }, { "GetProcurementApplyReport", "ApplyStatus" }, { "GetProcurementOrder", "OrderStatus" },
             { "GetProcurementOrderReport", "OrderStatus" }, { "GetProcurementDelivery", "InvoiceStatus" }, { "GetProcurementDeliverySearch", "InvoiceStatus" },
-            { "GetSalesList", "InvoiceStatus" }, { "GetProcurementApplySearch", "ApplyStatus" }, { "GetOrderList", "InvoiceStatus" }, { "GetOrderReport", "InvoiceStatus" },
+            { "GetSalesList", "InvoiceStatus" }, { "GetProcurementApplySearch", "ApplyStatus" }, { "GetOrderList", "InvoiceStatus" }, { "GetOrderReport", "InvoiceStatus" }, { "GetSalesReport", "InvoiceStatus" },
         };
 
         /// <summary>

@@ -1629,7 +1629,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			End = 46,
 			Entering = 47,
 			Exchange = 48,
-			Executed = 49,
+			Executed = 27, // COMPLETED: a sale confirmed, as the sales report (040402) offers it
 			F10 = 112,
 			FINISHININVENTORY = 51,
 			FINISH_CHECK = 52,
@@ -1684,7 +1684,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Payed = 100,
 			PendingApproval = 101,
 			PerformanceSettled = 102,
-			Picking = 103,
+			Picking = 121, // SECONDAPPROVED: a sale sent to approval, as the sales report (040402) offers it
 			Placard = 104,
 			PreSale = 127,
 			Printed = 106,
@@ -1735,7 +1735,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Verified = 147,
 			VoidOut = 148,
 			WAIT_FINISH = 149,
-			Waiting = 150,
+			Waiting = 78, // MAKED: a sale saved (制单), as the sales report (040402) offers it
 			WorkOrderPlaned = 151,
 			approvalNotThrough = 152,
 			toApprove = 153,
