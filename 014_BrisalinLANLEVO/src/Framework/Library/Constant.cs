@@ -1584,7 +1584,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			AlreadyPrinted = 75, // LabelPrinted
 			AlreadyReturned = 9,
 			AlreadyReversed = 112, // Reversed
-			AlreadyStartProduced = 11,
+			AlreadyStartProduced = 3, // 审核通过: an order sent to approval and passed, as the order report (040401) offers it
 			AntiAudited = 66, // INVOICESTR: a procurement enter's reversal (冲正单), as the enter report (050601) offers it
 			AntiSettled = 13,
 			ApprovedBack = 14,
@@ -1629,7 +1629,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			End = 3, // 审核: a freeze, as the freeze report (050611) offers it beside its list (050403)
 			Entering = 47,
 			Exchange = 48,
-			Executed = 49,
+			Executed = 27, // COMPLETED: a sale confirmed, as the sales report (040402) offers it
 			F10 = 112,
 			FINISHININVENTORY = 51,
 			FINISH_CHECK = 52,
@@ -1676,7 +1676,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			POST = 29, // Confirmed: a repair arrangement saved and not yet receipted, what the repair receipt's picker (070403) asks
 			PartAudit = 93,
 			PartComplete = 94,
-			PartDelivery = 95,
+			PartDelivery = 4, // 已完成: a confirmed order, as the order report (040401) offers it
 			PartRelease = 96,
 			PartVerification = 97,
 			Pass = 5,
@@ -1684,7 +1684,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Payed = 44, // ENTERSTR: a procurement enter saved (已入库), as the enter report (050601) offers it
 			PendingApproval = 2, // Approved: a breakage saved, what its list (050406, editable and sent for approval at 2) and its report (050614) offer
 			PerformanceSettled = 102,
-			Picking = 103,
+			Picking = 121, // SECONDAPPROVED: a sale sent to approval, as the sales report (040402) offers it
 			Placard = 104,
 			PreSale = 127,
 			Printed = 106,
@@ -1735,7 +1735,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Verified = 3, // Audited: a sales delivery saved, reversible (050201), as the delivery report (050602) offers it
 			VoidOut = 55, // FinishCopeWith: a handled breakage, as its list (050406) offers and tints it, as its report (050614) does
 			WAIT_FINISH = 149,
-			Waiting = 150,
+			Waiting = 78, // MAKED: a sale saved (制单), as the sales report (040402) offers it
 			WorkOrderPlaned = 151,
 			approvalNotThrough = 152,
 			toApprove = 153,
@@ -1746,13 +1746,13 @@ namespace Brisalin.LANLEVO.Framework.Library
 			完成 = 158,
 			审批不通过 = 159,
 			审核 = 3, // a freeze the unfreeze can pick (选择冻结单 asks status 3), as the freeze list (050403) offers it
-			审核通过 = 161,
+			审核通过 = 31, // PurchaseApproved: an apply saved, what the 转订单 apply picker (FrmProcurementApplySearch) offers
 			已作废 = 162,
 			已关闭 = 163,
 			已反审核 = 10,
 			已回访 = 165,
-			已完成 = 166,
-			已审核 = 167,
+			已完成 = 4, // a confirmed order (FrmOrder's case 4), as the order list (040102) offers it
+			已审核 = 3, // 审核通过: an order passed (FrmOrder's case 3, confirmed from there), as the order list (040102) offers it
 			已提交 = 168,
 			开蓝字已开 = 169,
 			录入 = 170,
