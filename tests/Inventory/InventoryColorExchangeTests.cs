@@ -42,6 +42,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, title, "保存") }, watcher.Messages);
                 DataRow exchange = Assert.Single(session.StoredTable("ExchangeColor").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(exchange["ExchangeID"]) }, saved);
+                // Saved checked (已审核), the one status its list (050302) and report (050606) offer.
+                Assert.Equal((int)Constant.InvoiceStatus.Checked, Convert.ToInt32(exchange["Status"]));
                 DataRow line = Assert.Single(session.StoredTable("ExchangeColorDetail").Rows.Cast<DataRow>());
                 Assert.Equal(new object[] { "C2", 12m }, new object[] { line["TargetColorNumber"], Convert.ToDecimal(line["ExchangeQuantity"]) });
             }
