@@ -21,7 +21,7 @@
 // cell takes the thing's column of its own name, else the thing's own name ("InvoiceStatusName"
 // for a StatusName). A key held under its thing's table name (a fee item's FeeCategory) or named
 // by aliases.txt ("Name.Status") comes with that thing's name beside it (FeeCategoryName;
-// StatusName and InvoiceStatusName).
+// StatusName and InvoiceStatusName, and InvoiceStatusID where no other column names InvoiceStatus).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -70,6 +70,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     if (name != null && !answer.Columns.Contains(name))
                     {
                         answer.Columns.Add(name, typeof(string));
+                    }
+                }
+                // And with the thing's key name beside it (InvoiceStatusID, which 050302's Status binds)
+                // where no other column names the same thing.
+                string id = thing.TableName + "ID";
+                if (!held.ColumnName.EndsWith("ID", StringComparison.Ordinal) && !answer.Columns.Contains(id) && thing.Columns.Contains(id)
+                    && answer.Columns.Cast<DataColumn>().Count(c => KeyedBy(store, c.ColumnName) == thing) == 1)
+                {
+                    DataColumn key = answer.Columns.Add(id, thing.Columns[id].DataType);
+                    foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                    {
+                        RequestValues.SetCell(row, key, row[held]);
                     }
                 }
             }
