@@ -97,6 +97,31 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void ReversalIsOfferedForAnEnterWhoseFeesAndPayableAreSettled()
+        {
+            // Two saved (44) procurement enters: the first with its fees and payable settled (1), the second not.
+            string[] columns = { "EnterID", "EnterNo", "EnterType", "Status", "SupplierID", "AccountDate", "PrintTimes", "FeeSettledFlag", "PayableSettledFlag", "ValueFlag", "SourceNo" };
+            using (OrderManagerSession session = new OrderManagerSession(OrderManagerSession.Table("Enter", columns,
+                new object[] { 1, "RK0001", 2, (int)Constant.InvoiceStatus.Payed, 1, DateTime.Today, 0, (byte)1, (byte)1, 1, "" },
+                new object[] { 2, "RK0002", 2, (int)Constant.InvoiceStatus.Payed, 1, DateTime.Today, 0, (byte)0, (byte)0, 1, "" })))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmProcurementEnter list = new FrmProcurementEnter();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<Button>(list, "btnSearch").PerformClick();
+                Application.DoEvents();
+                DataGridView heads = OrderManagerSession.Find<DataGridView>(list, "dgvProcurementEnter");
+                ToolStripItem reverse = OrderManagerSession.Find<ToolStrip>(list, "tsrOperate").Items["tsbtnReversed"];
+                bool[] offered = heads.Rows.Cast<DataGridViewRow>().Select(r => { heads.CurrentCell = r.Cells["EnterNo"]; Application.DoEvents(); return reverse.Enabled; }).ToArray();
+                list.Close();
+
+                Assert.Equal(new string[0], watcher.Messages);
+                Assert.Equal(new[] { true, false }, offered);
+            }
+        }
+
+        [Fact]
         public void ProcurementEnterWithoutSupplierShowsItsMessageAndSavesNothing()
         {
             using (OrderManagerSession session = Session())

@@ -2928,7 +2928,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum SettledFlag
 		{
-			Done = 0
+			Done = 1 // FeeSettledFlag 1 (已结清): the enter and delivery lists (050107, 050201/02/07, 050401, 050102) allow 冲正 at the literal 1
 		}
 
 		public enum SettlementStatus
