@@ -95,7 +95,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         public void ConfirmedDeliveryIsReversedFromTheList()
         {
             // A confirmed other delivery (status 29, its fees settled) beside a confirmed sales
-            // delivery, with its line; the list searches the confirmed and reversed (112) ones.
+            // delivery, with its line; the list searches the confirmed and reversed (112) ones, and finds it reversed (112).
             string[] columns = { "DeliveryID", "DeliveryNo", "DeliveryType", "Status", "SourceNo", "Remarks", "FeeAmount", "PrintTimes", "FeeSettledFlag", "ValueFlag" };
             using (OrderManagerSession session = new OrderManagerSession(
                 OrderManagerSession.Table("Delivery", columns,
@@ -123,7 +123,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.True(offered);
                 Assert.Equal(new object[] { "SX-001" }, line);
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "出库单冲正"), string.Format(Messages.MESSAGE_I001, "出库单", "冲正") }, watcher.Messages);
-                Assert.Equal(new object[] { "QT0005", 0 }, new[] { listed["DeliveryNo"], Convert.ToInt32(listed["ValueFlag"]) });
+                Assert.Equal(new object[] { "QT0005", 0, (int)Constant.InvoiceStatus.Reversed }, new[] { listed["DeliveryNo"], Convert.ToInt32(listed["ValueFlag"]), Convert.ToInt32(listed["Status"]) });
                 Assert.Equal(new[] { 0, 1 }, session.StoredTable("Delivery").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ValueFlag"])));
             }
         }
