@@ -41,6 +41,17 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { Convert.ToInt32(exchange["ExchangeID"]) }, saved);
                 DataRow line = Assert.Single(session.StoredTable("ExchangeGradeDetail").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { 2m, 5m }, new[] { line["GradeID"], line["ExchangeQuantity"] }.Select(Convert.ToDecimal));
+
+                // Saved as the one status its list (050304) offers, 所有通过, and found there again.
+                Assert.Equal((int)Constant.InvoiceStatus.所有通过, Convert.ToInt32(exchange["Status"]));
+                FrmExchangeGrade list = new FrmExchangeGrade();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                string[] listed = OrderManagerSession.Find<DataGridView>(list, "dgvExchangeGrade").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["ExchangeNo"].Value)).ToArray();
+                list.Close();
+                Assert.Equal(new[] { Convert.ToString(exchange["ExchangeNo"]) }, listed);
             }
         }
     }

@@ -1756,7 +1756,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			已提交 = 168,
 			开蓝字已开 = 169,
 			录入 = 170,
-			所有通过 = 171,
+			所有通过 = 161, // 审核通过: a grade exchange saved (no approval flow), what its list (050304) offers and prints
 			拆分 = 172,
 			新建 = 173,
 			签收 = 174,
