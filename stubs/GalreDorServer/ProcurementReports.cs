@@ -57,8 +57,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The lists that send their documents' statuses under the document's name select by the Status
         /// the document keeps: 030102, 030401 and the 转订单 apply picker (ApplyStatus), 030201 and 030403 (OrderStatus), 030202,
-        /// 030203's 选择采购发货单, 140102's delivery check, 040201, 040102, 040401, 040402 and the enters' 050101, 050107
-        /// and 050601 (InvoiceStatus); 140102's blank 核对 and 入库 choices select any. The apply picker's
+        /// 030203's 选择采购发货单, 140102's delivery check, 040201, 040102, 040401, 040402, the sale searches of 040202, 040207 and 1404 and the enters'
+        /// 050101, 050107 and 050601 (InvoiceStatus); 140102's blank 核对 and 入库 choices select any. The apply picker's
         /// supplier chooses among an apply's lines (GetProcurementApplyDetailSearch), not its applies: an apply names none.
         /// </summary>
         public static void ByStatus(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
@@ -89,6 +89,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetProcurementOrderReport", "OrderStatus" }, { "GetProcurementDelivery", "InvoiceStatus" }, { "GetProcurementDeliverySearch", "InvoiceStatus" },
             { "GetSalesList", "InvoiceStatus" }, { "GetEnterData", "InvoiceStatus" }, { "GetEnterReport", "InvoiceStatus" },
             { "GetProcurementApplySearch", "ApplyStatus" }, { "GetOrderList", "InvoiceStatus" }, { "GetOrderReport", "InvoiceStatus" }, { "GetSalesReport", "InvoiceStatus" },
+            { "GetSalesData", "InvoiceStatus" },
         };
 
         /// <summary>

@@ -174,14 +174,15 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                 Assert.Equal(2, Listed(list, "dgvSales"));
                 list.Close();
-                // The check takes the sales of orders, the spread normal sales: each screen's
-                // own search condition and fetch.
+                // The check takes the sales of orders at the statuses it offers (单据已核对, 议价已核对,
+                // 业绩已结算, 已开票), which a saved sale (制单) does not hold; the spread normal sales:
+                // each screen's own search condition and fetch.
                 foreach (DockPanelBase screen in new DockPanelBase[] { FrmSalesCheck.Instance(), FrmSalesSpread.Instance() })
                 {
                     Show(screen);
                     OrderManagerSession.Call(screen, "GetSearchCondition");
                     DataSet found = (DataSet)OrderManagerSession.Call(screen, "GetSales");
-                    Assert.Equal(screen is FrmSalesCheck ? salesID : spreadID, Convert.ToInt32(found.Tables[0].Rows.Cast<DataRow>().Single()["SalesID"]));
+                    Assert.Equal(screen is FrmSalesCheck ? new int[0] : new[] { spreadID }, found.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["SalesID"])));
                     screen.Close();
                 }
                 Assert.Empty(watcher.Messages);
