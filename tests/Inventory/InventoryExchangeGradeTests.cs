@@ -52,6 +52,16 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 string[] listed = OrderManagerSession.Find<DataGridView>(list, "dgvExchangeGrade").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["ExchangeNo"].Value)).ToArray();
                 list.Close();
                 Assert.Equal(new[] { Convert.ToString(exchange["ExchangeNo"]) }, listed);
+
+                // And by its report (050608) with its default tick.
+                FrmExchangeGradeReport report = new FrmExchangeGradeReport();
+                report.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(report, "tsbtnSeach_Click", report, EventArgs.Empty);
+                Application.DoEvents();
+                string[] reported = OrderManagerSession.Find<DataGridView>(report, "dgvExchangeGrade").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["ExchangeNo"].Value)).ToArray();
+                report.Close();
+                Assert.Equal(listed, reported);
             }
         }
     }

@@ -1652,7 +1652,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Imports = 69,
 			InReverse = 10,
 			Incomplete = 71,
-			Invalid = 72,
+			Invalid = 161, // 所有通过: a grade exchange saved, as the grade exchange report (050608) offers it beside its list (050304)
 			InventoryAdjust = 51, // FINISHININVENTORY: an unfreeze saved, what its list (050404) offers, as its report offers it
 			InvoiceBilled = 74,
 			LabelPrinted = 75,
