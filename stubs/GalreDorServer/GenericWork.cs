@@ -1545,21 +1545,26 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// ConfirmOrder: 4 已完成; a reversal, ReversedAccountIncome: 112 已冲正): the StatusChange row of the operation's name whose FromStatus is
         /// the row's Status and whose Kind ("DeliveryType=5", when it names one) the row holds: one
         /// operation saving several kinds (SaveDeliveryData) leaves each in the status of its own list.
-        /// Nothing when the store has no such row. Returns that row (null when none).
+        /// Nothing when the store has no such row. A table without a Status column (its entity sends
+        /// none: ExchangeColor) gets one when such a row names the operation. Returns that row (null when none).
         /// </summary>
         private DataRow ChangeStatus(OperationName name, DataTable table, DataRow row)
         {
             DataTable changes = _store.Find("StatusChange");
-            if (changes == null || !table.Columns.Contains("Status"))
+            if (changes == null)
             {
                 return null;
             }
-            string status = RequestValues.IsDefault(row["Status"]) ? "0" : RequestValues.Normalize(row["Status"]);
+            string status = !table.Columns.Contains("Status") || RequestValues.IsDefault(row["Status"]) ? "0" : RequestValues.Normalize(row["Status"]);
             DataRow change = changes.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
                 && string.Equals(Convert.ToString(r["Operation"]), name.Name, StringComparison.Ordinal) && RequestValues.Normalize(r["FromStatus"]) == status
                 && (!changes.Columns.Contains("Kind") || RequestValues.IsDefault(r["Kind"]) || IsKind(row, Convert.ToString(r["Kind"]))));
             if (change != null)
             {
+                if (!table.Columns.Contains("Status"))
+                {
+                    table.Columns.Add("Status", typeof(int));
+                }
                 RequestValues.SetCell(row, table.Columns["Status"], change["ToStatus"]);
             }
             return change;

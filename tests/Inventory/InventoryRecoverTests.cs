@@ -53,6 +53,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 DataRow recover = Assert.Single(session.StoredTable("InventoryRecover").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { Convert.ToInt32(recover["RecoverID"]) }, saved);
                 Assert.Equal("客户退货", recover["Remarks"]);
+                // Saved 已确认 (29), the status its list (050102) and report (050604) offer.
+                Assert.Equal(29, Convert.ToInt32(recover["Status"]));
                 // The sales return's negative quantities come as positive ones.
                 DataRow line = Assert.Single(session.StoredTable("RecoverDetail").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { 31m, 5m, 2m, 3m }, new[] { line["InvoiceDetailID"], line["ReturnQuantity"], line["RecoverQuantity"], line["OKRecoverQuantity"] }.Select(Convert.ToDecimal));

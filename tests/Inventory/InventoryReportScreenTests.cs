@@ -37,7 +37,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         [Theory]
         [InlineData(typeof(FrmBreakageReport), "tsbtnSeach_Click", "dgvBreakage", "Breakage", "InvoiceStatus GoodsGrade GoodsBrand GoodsKind GoodsVariety GoodsSeries LicenseInfo GoodsUnit SystemSetting")]
         [InlineData(typeof(FrmUnFreezeReport), "tsbtnSearch_Click", "dgvUnFreeze", "UnFreeze", "GoodsBrand GoodsGrade GoodsKind GoodsSeries GoodsVariety InvoiceStatus SystemSetting")]
-        [InlineData(typeof(FrmInventoryRecoverReport), "tsbtnSearch_Click", "dgvRecover", "Recover", "GoodsBrand GoodsKind GoodsSeries GoodsUnit GoodsVariety Grade InvoiceStatus RecoverType SystemSetting Warehouse")]
+        [InlineData(typeof(FrmInventoryRecoverReport), "tsbtnSearch_Click", "dgvRecover", "Recover", "GoodsBrand GoodsKind GoodsSeries GoodsUnit GoodsVariety Grade InvoiceStatus RecoverType SystemSetting Warehouse", "InventoryRecover")]
         [InlineData(typeof(FrmPackageAssembleSplitReport), "tsbtnSeach_Click", "dgvAssembleSplit", "AssembleSplit", "enumGoodsBrand enumGoodsCirculateType enumGoodsKind enumGoodsSeries enumGoodsVariety enumGradeDefinition enumInvoiceStatus enumSettingValue enumUnit")]
         [InlineData(typeof(FrmInventoryFreezeReport), "tsbtnSearch_Click", "dgvFreeze", "Freeze", "DkDictSystemSetting DkGoodsBrand DkGoodsCategory DkGoodsGrade DkGoodsSeries DkGoodsVariety DkInvoiceStatus")]
         [InlineData(typeof(FrmEnterReport), "bstnSearch_Click", "dgvEnter", "Enter", "INVENTORYENTERTYPE INVOICESTATUS PAYSTATUS PURVIEWDECKERGOODSBRAND PURVIEWDECKERGOODSGRADE PURVIEWDECKERGOODSKIND PURVIEWDECKERGOODSSERIES PURVIEWDECKERGOODSVARIETY SETTLEMENTSTATUS SYSTEMSETTING")]
@@ -48,11 +48,11 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         [InlineData(typeof(FrmExchangeWareHouseReport), "tsbtnSearch_Click", "dgvExchangeWareHouse", "ExchangeWarehouse", "CA_CODE_003 CA_CODE_005 CA_CODE_007 CA_CODE_011 CA_CODE_017 CA_CODE_018 CA_CODE_019 CA_CODE_020 CA_CODE_021 CA_INTERFACE_S_305")]
         [InlineData(typeof(FrmInventoryCheckReport), "bstnSearch_Click", "dgvCheck", "Check", "Dictionary_List DrugCommoditiesKind GoodsBrand GoodsGrade GoodsSeries GoodsVariety Setting_List SystemSettings_List")]
         [InlineData(typeof(FrmInventoryReturnReport), "bstnSearch_Click", "dgvReturn", "InventoryReturn", "BASECODE_BRAND BASECODE_GRADE BASECODE_INVENTORYRETURNTYPE BASECODE_INVOICESTATUS BASECODE_KIND BASECODE_SERIES BASECODE_VARIETY BASECODE_WAREHOUSE MODUlFORM SYS_SETTING")]
-        public void SearchListsTheStoredDocument(Type screenType, string search, string grid, string table, string cacheKeys)
+        public void SearchListsTheStoredDocument(Type screenType, string search, string grid, string table, string cacheKeys, string stored = null)
         {
             // One document of today, as its add screen leaves it in the store.
             using (OrderManagerSession session = new OrderManagerSession(CachedLists(cacheKeys).Concat(new[] {
-                OrderManagerSession.Table(table, new[] { table + "ID", table + "No", "SourceNo", "StatusID", "AccountDate", "CreateTime", "ValueFlag" },
+                OrderManagerSession.Table(stored ?? table, new[] { table + "ID", table + "No", "SourceNo", "StatusID", "AccountDate", "CreateTime", "ValueFlag" },
                     new object[] { 1, "DOC-0001", "", 2, DateTime.Today, DateTime.Now, 1 }) }).ToArray()))
             using (DialogWatcher watcher = new DialogWatcher())
             {

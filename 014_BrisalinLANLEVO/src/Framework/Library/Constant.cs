@@ -935,10 +935,11 @@ namespace Brisalin.LANLEVO.Framework.Library
 			POSITIVE = 0
 		}
 
-		public enum DocumentStatusValue
+		// Read as numbers in a filter text (the recover's 选择退货单, FrmReturnOrderSearch): constants, not enum names.
+		public static class DocumentStatusValue
 		{
-			DOCUMENT_STATUS_REJECT = 0,
-			DOCUMENT_STATUS_WAIT_REVIEW = 1
+			public const int DOCUMENT_STATUS_REJECT = 0;
+			public const int DOCUMENT_STATUS_WAIT_REVIEW = 81; // NCLOSED: a warehouse return saved (050401), what the recover picks
 		}
 
 		public enum DocumentType
@@ -1609,7 +1610,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			CONFIRMED = 29,
 			Confirmed = 29,
 			confirmed = 29,
-			CREATED = 30,
+			CREATED = 29, // Confirmed: a recover saved (已确认), what its list (050102) offers and reverses by, as its report (050604) offers it
 			CancelAudit = 31,
 			Checked = 3, // 已审核: a colour exchange, as its list (050302) offers it
 			Close = 33,
@@ -1700,7 +1701,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Red = 10,
 			Reversal = 10,
 			reversal = 115,
-			Reverse = 116,
+			Reverse = 112, // Reversed (已冲正): a reversed recover, as its list (050102) offers it, in its report (050604); 050202 offers it as 050201 does
 			ReverseInvalid = 117,
 			Reviewed = 118,
 			RushRedDone = 119,
