@@ -1615,7 +1615,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Close = 33,
 			CloseAudit = 34,
 			Cosummated = 35,
-			DRAFT = 36,
+			DRAFT = 11, // a sale saved as a draft, as the sale dialog (SalesStatus 11) and the sales report (040403) read it
 			Draft = 36,
 			Delete = 37,
 			DeleteInvoice = 118, // Reviewed, the pre-sale arrangement's second status (070102)
