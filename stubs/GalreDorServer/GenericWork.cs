@@ -257,7 +257,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
-                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result) || CurrentAccounts.Answer(_store, name, inputs, result) || SalesReports.Answer(_store, name, inputs, result) || ProcurementReports.Answer(_store, name, inputs, result) || TypedDocuments.Answer(_store, name, inputs, result) || InventoryReports.Answer(_store, name, inputs, result) || Tactics.Answer(_store, name, inputs, result) || SalesStockReports.Answer(_store, name, inputs, result)))
+                if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result) || CurrentAccounts.Answer(_store, name, inputs, result) || SalesReports.Answer(_store, name, inputs, result) || ProcurementReports.Answer(_store, name, inputs, result) || TypedDocuments.Answer(_store, name, inputs, result) || InventoryReports.Answer(_store, name, inputs, result) || Tactics.Answer(_store, name, inputs, result) || SalesStockReports.Answer(_store, name, inputs, result) || OrderSalesReports.Answer(_store, name, inputs, result)))
                 {
                     return result;
                 }

@@ -477,6 +477,11 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
 
             Assert.Equal(new[] { orderID }, orders.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["OrderID"])));
             Assert.Equal(new[] { salesID }, sales.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["SalesID"])));
+            // FrmOrderSalesReport (040403) with 单据类型 订单 (1) or 销售单 (0) ticked alone.
+            Func<int, object[]> both = type => OrderManageLogic.Instance.GetOrderSalesReport(new Sales { InvoiceTypes = new object[] { type } })
+                .Tables[0].Rows.Cast<DataRow>().Select(r => r["InvoicesTypeName"] + " " + r["InvoiceID"]).ToArray<object>();
+            Assert.Equal(new object[] { "订单 " + orderID }, both(1));
+            Assert.Equal(new object[] { "销售单 " + salesID }, both(0));
         }
 
         [Fact]

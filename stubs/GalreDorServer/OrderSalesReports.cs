@@ -1,0 +1,99 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// 订单销售报表 (040403): GetOrderSalesReport(Sales) answers the saved orders (Order) and sales (Sales)
+// of the kinds its InvoiceTypes tick (1 订单, 0 销售单: the screen's 单据类型), one row each under the
+// columns the report's grid binds (InvoiceID, InvoiceNo the OrderNo or SalesNo, InvoiceType,
+// InvoicesTypeName) besides their stored ones, selected by the request's other conditions and date
+// ranges as the generic search selects; the statuses it ticks select nothing (neither document holds
+// them). With SearchType 1 (the detail tab) it answers the lines (OrderDetail, SalesDetail) of those
+// documents instead, each with its document's number and kind.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// Answers the order and sales report from the saved orders and sales.
+    /// </summary>
+    public static class OrderSalesReports
+    {
+        /// <summary>
+        /// Answers GetOrderSalesReport; false for any other operation.
+        /// </summary>
+        public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            object request = name.Name == "GetOrderSalesReport" ? inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity) : null;
+            if (request == null)
+            {
+                return false;
+            }
+            bool lines = RequestValues.Normalize(RequestValues.Members(request).Where(m => m.Item1 == "SearchType").Select(m => m.Item3).FirstOrDefault()) == "1";
+            List<Condition> conditions = RequestValues.Conditions(inputs).Where(c => !c.Names.Contains("InvoiceStatus")).ToList();
+            conditions.AddRange(RequestValues.Ranges(inputs));
+            DataTable answer = new DataTable("OrderSalesReport");
+            foreach (string document in new[] { "Order", "Sales" })
+            {
+                DataTable heads = store.Find(document);
+                if (heads == null)
+                {
+                    continue;
+                }
+                DataTable found = heads.Copy();
+                foreach (string column in new[] { "InvoiceID", "InvoiceNo", "InvoiceType", "InvoicesTypeName" }.Where(c => !found.Columns.Contains(c)))
+                {
+                    found.Columns.Add(column, column.EndsWith("Name", StringComparison.Ordinal) || column.EndsWith("No", StringComparison.Ordinal) ? typeof(string) : typeof(int));
+                }
+                foreach (DataRow head in found.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+                {
+                    RequestValues.SetCell(head, found.Columns["InvoiceID"], head[document + "ID"]);
+                    RequestValues.SetCell(head, found.Columns["InvoiceNo"], head[document + "No"]);
+                    RequestValues.SetCell(head, found.Columns["InvoiceType"], document == "Order" ? 1 : 0);
+                    RequestValues.SetCell(head, found.Columns["InvoicesTypeName"], document == "Order" ? "订单" : "销售单");
+                }
+                found = GenericWork.Select(found, conditions);
+                DataTable details = store.Find(document + "Detail");
+                if (!lines)
+                {
+                    Add(answer, found.Rows.Cast<DataRow>(), null);
+                }
+                else if (details != null && details.Columns.Contains(document + "ID"))
+                {
+                    foreach (DataRow head in found.Rows)
+                    {
+                        Add(answer, details.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
+                            && RequestValues.Normalize(r[document + "ID"]) == RequestValues.Normalize(head[document + "ID"]) && RequestValues.Matches(r, conditions)), head);
+                    }
+                }
+            }
+            result.Answer.Add(answer);
+            return true;
+        }
+
+        // Adds the rows under their own columns, and a line under its document's number and kind.
+        private static void Add(DataTable answer, IEnumerable<DataRow> rows, DataRow head)
+        {
+            foreach (DataRow source in rows)
+            {
+                DataRow row = answer.NewRow();
+                foreach (DataColumn column in source.Table.Columns)
+                {
+                    if (!answer.Columns.Contains(column.ColumnName))
+                    {
+                        answer.Columns.Add(column.ColumnName, column.DataType);
+                    }
+                    RequestValues.SetCell(row, answer.Columns[column.ColumnName], source[column]);
+                }
+                foreach (string column in head == null ? new string[0] : new[] { "InvoiceID", "InvoiceNo", "InvoiceType", "InvoicesTypeName" })
+                {
+                    if (!answer.Columns.Contains(column))
+                    {
+                        answer.Columns.Add(column, head.Table.Columns[column].DataType);
+                    }
+                    row[column] = head[column];
+                }
+                answer.Rows.Add(row);
+            }
+        }
+    }
+}
