@@ -165,7 +165,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 if (!string.IsNullOrEmpty(row.Cells["Code"].Value + string.Empty))
                 {
-                    SetBoxAndPiece(row, string.Empty);
+                    // The grid's quantities are OrderQuantity and SalesQuantity, each with its Box and Piece.
+                    SetBoxAndPiece(row, "订单".Equals(row.Cells["InvoiceTypeName"].Value) ? "OrderQuantity" : "SalesQuantity");
                 }
             }
         }

@@ -3,9 +3,9 @@
 // of the kinds its InvoiceTypes tick (1 订单, 0 销售单: the screen's 单据类型), one row each under the
 // columns the report's grid binds (InvoiceID, InvoiceNo the OrderNo or SalesNo, InvoiceType,
 // InvoicesTypeName) besides their stored ones, selected by the request's other conditions and date
-// ranges as the generic search selects; the statuses it ticks select nothing (neither document holds
-// them). With SearchType 1 (the detail tab) it answers the lines (OrderDetail, SalesDetail) of those
-// documents instead, each with its document's number and kind.
+// ranges as the generic search selects; the statuses it ticks select nothing. With SearchType 1 (the
+// detail tab) it answers the lines (OrderDetail, SalesDetail) of those documents instead, each with
+// its document's number and kind (also as DetailInvoiceNo and InvoiceTypeName, the detail grid's).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -84,13 +84,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                     RequestValues.SetCell(row, answer.Columns[column.ColumnName], source[column]);
                 }
-                foreach (string column in head == null ? new string[0] : new[] { "InvoiceID", "InvoiceNo", "InvoiceType", "InvoicesTypeName" })
+                // The detail tab binds a line's number and kind as DetailInvoiceNo and InvoiceTypeName.
+                foreach (string[] column in head == null ? new string[0][] : new[] { new[] { "InvoiceID", "InvoiceID" }, new[] { "InvoiceNo", "InvoiceNo" }, new[] { "InvoiceType", "InvoiceType" },
+                    new[] { "InvoicesTypeName", "InvoicesTypeName" }, new[] { "DetailInvoiceNo", "InvoiceNo" }, new[] { "InvoiceTypeName", "InvoicesTypeName" } })
                 {
-                    if (!answer.Columns.Contains(column))
+                    if (!answer.Columns.Contains(column[0]))
                     {
-                        answer.Columns.Add(column, head.Table.Columns[column].DataType);
+                        answer.Columns.Add(column[0], head.Table.Columns[column[1]].DataType);
                     }
-                    row[column] = head[column];
+                    row[column[0]] = head[column[1]];
                 }
                 answer.Rows.Add(row);
             }
