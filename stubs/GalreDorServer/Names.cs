@@ -111,6 +111,26 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 Held(store, answer, name, thing, ending);
                 answer.AcceptChanges();
             }
+            // An empty "XOrganizationID" cell beside an "XID" is the OrganizationID of the row XID names (a
+            // warehouse return line's WarehouseOrganizationID: its area's, which 050102 chooses areas by).
+            foreach (DataColumn held in answer.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("OrganizationID", StringComparison.Ordinal)).ToList())
+            {
+                string thing = held.ColumnName.Substring(0, held.ColumnName.Length - "OrganizationID".Length);
+                DataTable source = store.Find(thing);
+                if (source == null || source == answer || !answer.Columns.Contains(thing + "ID") || !source.Columns.Contains(thing + "ID") || !source.Columns.Contains("OrganizationID"))
+                {
+                    continue;
+                }
+                foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[held] == DBNull.Value && r[thing + "ID"] != DBNull.Value))
+                {
+                    DataRow found = Named(source, thing, answer.Columns[thing + "ID"], row[thing + "ID"]);
+                    if (found != null)
+                    {
+                        RequestValues.SetCell(row, held, found["OrganizationID"]);
+                    }
+                }
+                answer.AcceptChanges();
+            }
         }
 
         /// <summary>
