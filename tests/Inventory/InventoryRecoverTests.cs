@@ -1,8 +1,12 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
 using Xunit;
@@ -58,6 +62,42 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 // The sales return's negative quantities come as positive ones.
                 DataRow line = Assert.Single(session.StoredTable("RecoverDetail").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { 31m, 5m, 2m, 3m }, new[] { line["InvoiceDetailID"], line["ReturnQuantity"], line["RecoverQuantity"], line["OKRecoverQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void RecoveryOfAWarehouseReturnIsListedWithItsLine()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                DataRow stock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditInventoryReturn returned = InventoryReturnTests.OpenReturn(new object[] { stock["CodeID"], "SX-001", stock["WarehouseID"], 20m, 5m });
+                OrderManagerSession.Find<Button>(returned, "btnSave").PerformClick();
+                Application.DoEvents();
+                returned.Close();
+                // The lines 选择退货单 hands over, with their area's organization (the area choice filters by it).
+                DataTable lines = InventoryLogic.Instance.GetInventoryReturnDataSeach(new InventoryReturn { ReturnID = returned.ReturnIDList[0], IsOnlySearchReturn = true }).Tables[0];
+                Assert.Equal(0, Convert.ToInt32(Assert.Single(lines.Rows.Cast<DataRow>())["WarehouseOrganizationID"]));
+                FrmAddInventoryRecover screen = new FrmAddInventoryRecover();
+                screen.Show();
+                Application.DoEvents();
+                ((InventoryRecover)typeof(FrmAddInventoryRecover).GetField("_recoverEntity", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen)).RecoverType = (byte)Constant.RecoveryTypes.StockReturnRecovery;
+                OrderManagerSession.Call(screen, "BindDataTableToGridView", lines);
+                OrderManagerSession.Find<DataGridView>(screen, "dgvRecoverDetail").Rows[0].Cells["PositionNumber"].Value = "A-01";
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                // 050102 lists it and shows its line (selecting it threw: no M2 in its lines).
+                FrmInventoryRecover list = new FrmInventoryRecover();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                Assert.Equal(1, OrderManagerSession.Find<DataGridView>(list, "dgvRecoverDetail").Rows.Count);
+                list.Close();
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "退货回收", "保存"), watcher.Messages.Last());
             }
         }
 
