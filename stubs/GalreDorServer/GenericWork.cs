@@ -1485,6 +1485,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 // Enter and delivery lines move the stock (see Stock).
                 Stock.Keep(_store, table);
+                Stock.Recovered(_store, table);
                 Members.Keep(_store, table);
                 ServiceReceipts.Keep(_store, table);
                 OrderCustomers.Keep(_store, table);

@@ -326,6 +326,32 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return row;
         }
 
+        /// <summary>
+        /// A warehouse return's recovery saved (its RecoverDetail lines added, RecoverType 1 库房退货): each
+        /// line's recovered quantity (OKRecoverQuantity, 回收数量) is added to the RecoverQuantity of the
+        /// return line it was taken from (InvoiceDetailID: that line's DetailID), from which the recovery's
+        /// dialog takes what is left to recover, and is the line's own RecoverQuantity, which 050102 reads.
+        /// </summary>
+        public static void Recovered(DataStore store, DataTable lines)
+        {
+            DataTable heads = store.Find("InventoryRecover"), returns = store.Find("InventoryReturnDetail");
+            if (lines.TableName != "RecoverDetail" || heads == null || !heads.Columns.Contains("RecoverType") || returns == null || !lines.Columns.Contains("OKRecoverQuantity"))
+            {
+                return;
+            }
+            foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added))
+            {
+                DataRow head = heads.Rows.Cast<DataRow>().FirstOrDefault(h => h.RowState != DataRowState.Deleted && Number(h["RecoverID"]) == Number(line["RecoverID"]));
+                DataRow source = returns.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Number(r["DetailID"]) == Number(line["InvoiceDetailID"]));
+                if (head != null && Number(head["RecoverType"]) == 1 && source != null)
+                {
+                    RequestValues.SetCell(source, returns.Columns["RecoverQuantity"], Number(source["RecoverQuantity"]) + Number(line["OKRecoverQuantity"]));
+                    RequestValues.SetCell(line, lines.Columns["RecoverQuantity"], line["OKRecoverQuantity"]);
+                }
+            }
+            store.Save(returns);
+        }
+
         private static decimal Number(object value)
         {
             decimal number;
