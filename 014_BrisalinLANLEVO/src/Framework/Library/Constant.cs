@@ -966,7 +966,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			COPY = 12,
 			Copy = 12,
 			COPY_ADD = 13,
-			Change = 14,
+			Change = EDIT,
 			ChangeSales = 15,
 			ChooseReturn = 16,
 			CopyAdd = 17,
