@@ -1404,7 +1404,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         NewDocumentValues(table, row, key, _user);
                     }
-                    DataRow change = ChangeStatus(name, table, row);
+                    DataRow change = ChangeStatus(name, table, row, entity);
                     AddRecord(name, entityName, row, touched);
                     if (name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal))
                     {
@@ -1548,7 +1548,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// Nothing when the store has no such row. A table without a Status column (its entity sends
         /// none: ExchangeColor) gets one when such a row names the operation. Returns that row (null when none).
         /// </summary>
-        private DataRow ChangeStatus(OperationName name, DataTable table, DataRow row)
+        private DataRow ChangeStatus(OperationName name, DataTable table, DataRow row, object entity = null)
         {
             DataTable changes = _store.Find("StatusChange");
             if (changes == null)
@@ -1558,7 +1558,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             string status = !table.Columns.Contains("Status") || RequestValues.IsDefault(row["Status"]) ? "0" : RequestValues.Normalize(row["Status"]);
             DataRow change = changes.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted
                 && string.Equals(Convert.ToString(r["Operation"]), name.Name, StringComparison.Ordinal) && RequestValues.Normalize(r["FromStatus"]) == status
-                && (!changes.Columns.Contains("Kind") || RequestValues.IsDefault(r["Kind"]) || IsKind(row, Convert.ToString(r["Kind"]))));
+                && (!changes.Columns.Contains("Kind") || RequestValues.IsDefault(r["Kind"]) || IsKind(row, Convert.ToString(r["Kind"]), entity)));
             if (change != null)
             {
                 if (!table.Columns.Contains("Status"))
@@ -1570,10 +1570,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return change;
         }
 
-        /// <summary>Whether the row holds the value a kind ("DeliveryType=5") names.</summary>
-        private static bool IsKind(DataRow row, string kind)
+        /// <summary>
+        /// Whether the row holds the value a kind ("DeliveryType=5") names; a kind the saved entity
+        /// sends (SaveSales' IsDraftData) as this save sends it: an update keeps a stored true flag
+        /// it sends false (Upsert), so a draft saved normally would stay a draft.
+        /// </summary>
+        private static bool IsKind(DataRow row, string kind, object entity)
         {
             string[] parts = kind.Split('=');
+            Tuple<string, Type, object> sent = entity == null ? null : RequestValues.Members(entity).FirstOrDefault(m => m.Item1 == parts[0]);
+            if (sent != null)
+            {
+                return RequestValues.Normalize(sent.Item3) == parts[1];
+            }
             return row.Table.Columns.Contains(parts[0]) && RequestValues.Normalize(row[parts[0]]) == parts[1];
         }
 
