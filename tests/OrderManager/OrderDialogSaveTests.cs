@@ -12,13 +12,15 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
     /// <summary>
     /// A new sale (040201) and a supplementary order (040103) entered and saved through their
     /// dialogs, as FrmSales' and FrmOrderSupplement's 新建 open them, on the shipped seed with a
-    /// channel and a receivable way the user entered.
+    /// channel, a staff member, a delivery area and a receivable way the user entered.
     /// </summary>
     [Collection("WebServiceManager")]
     public class OrderDialogSaveTests : IDisposable
     {
         private readonly OrderManagerSession _session = new OrderManagerSession(
-            OrderManagerSession.Table("Channel", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "零售", 1 }));
+            OrderManagerSession.Table("Channel", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "零售", 1 }),
+            OrderManagerSession.Table("Staff", new[] { "StaffID", "StaffName", "ValueFlag" }, new object[] { 1, "业务员", 1 }),
+            OrderManagerSession.Table("District", new[] { "DistrictID", "DistrictName", "ValueFlag" }, new object[] { 1, "城区", 1 }));
 
         public void Dispose()
         {
@@ -96,6 +98,55 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(DateTime.Today.ToString("yyyyMMdd") + "0001", sale["SalesNo"]);
                 Assert.Equal(350m, Convert.ToDecimal(sale["GoodsAmount"]));
                 Assert.Equal(new[] { 200m, 150m }, _session.StoredTable("SalesDetail").Select("SalesID = " + sale["SalesID"], "Code").Select(r => Convert.ToDecimal(r["Amount"])));
+            }
+        }
+
+        [Fact]
+        public void DraftSaleIsEditedWithItsCustomerAndLinesAndSavedNormally()
+        {
+            SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
+            // 存为草稿, then 保存, in the prompt a new sale and a draft's edit ask.
+            string choice = "btnDraft_Click";
+            using (DialogWatcher watcher = new DialogWatcher(f => f is FrmSaveDraft && OrderManagerSession.Call(f, choice, null, EventArgs.Empty) == null))
+            {
+                FrmAddEditSales screen = FrmAddEditSales.Instance();
+                screen.FormStatus = Constant.EditStatus.Add;
+                screen.Show();
+                Application.DoEvents();
+                Head(screen);
+                OrderManagerSession.Find<Framework.Controls.dkDistrictSearchBox>(screen, "sbxDeliveryArea").DistrictID = 1;
+                OrderManagerSession.Find<Framework.Controls.dkDataDictionaryComboBox>(screen, "cboReceivablesType").SelectedIndex = 0;
+                foreach (DataRow line in Lines(screen, "dgvSaleDetail", "SalesQuantity", "SalesPrice").Rows)
+                {
+                    OrderManagerSession.Call(screen, "SetAmount", line);
+                }
+                OrderManagerSession.Call(screen, "SetSalesAmount");
+                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                screen.Close();
+                DataRow sale = _session.StoredTable("Sales").Rows.Cast<DataRow>().Single();
+                Assert.Equal(11, Convert.ToInt32(sale["Status"]));
+
+                // As FrmSales' 编辑 opens the draft.
+                screen = FrmAddEditSales.Instance();
+                screen.FormStatus = Constant.EditStatus.Edit;
+                screen.SaleID = Convert.ToInt32(sale["SalesID"]);
+                screen.CustomerID = Convert.ToInt32(sale["CustomerID"]);
+                screen.SalesStatus = 11;
+                screen.Show();
+                Application.DoEvents();
+                Assert.Equal("C001", OrderManagerSession.Find<Control>(screen, "sbxCustomerCode").Text);
+                Assert.Equal(2, ((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvSaleDetail").DataSource).Rows.Count);
+                choice = "btnSave_Click";
+                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                screen.Close();
+
+                string saved = string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售单", "保存");
+                Assert.Equal(new[] { saved, saved }, watcher.Messages);
+                sale = _session.StoredTable("Sales").Rows.Cast<DataRow>().Single();
+                Assert.Equal(78, Convert.ToInt32(sale["Status"]));
+                Assert.Equal(2, _session.StoredTable("SalesDetail").Select("SalesID = " + sale["SalesID"]).Length);
             }
         }
 
