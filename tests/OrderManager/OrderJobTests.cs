@@ -174,8 +174,8 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                 Assert.Equal(2, Listed(list, "dgvSales"));
                 list.Close();
-                // The check takes the sales of orders at the statuses it offers (单据已核对, 议价已核对,
-                // 业绩已结算, 已开票), which a saved sale (制单) does not hold; the spread normal sales:
+                // The check takes the sales at the statuses it offers (已完成, 议价已核对, 业绩已结算,
+                // 已开票), which a saved sale (制单) does not hold; the spread normal sales:
                 // each screen's own search condition and fetch.
                 foreach (DockPanelBase screen in new DockPanelBase[] { FrmSalesCheck.Instance(), FrmSalesSpread.Instance() })
                 {

@@ -1623,7 +1623,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Delivered = 39,
 			Distribute = 40,
 			Distributed = 5, // a procurement delivery saved, as its list (030202) offers it: what 140102's delivery check offers beside Audited
-			DocumentationVerified = 42,
+			DocumentationVerified = 27, // COMPLETED: a sale confirmed (确定), what the sales check (1404) lists and checks
 			EDITTED = 43,
 			ENTERSTR = 44,
 			Effected = 44, // ENTERSTR: an initial enter saved (已入库), as the enter report (050601) offers it
@@ -2418,7 +2418,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			OTHER = 25,
 			OfficeEquipment = 26,
 			OrderReturn = 27,
-			PointSale = 28,
+			// 直销: a plain sale or an order's, as the sale dialog saves it (Direct); the sales check (1404) lists it.
+			PointSale = 1,
 			ReturnType = 29,
 			// 直销: a plain sale, as the sale dialog saves it (Direct); 040202 lists its supplements.
 			SalesNotDeducted = 1,
