@@ -223,6 +223,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         Names.Fill(_store, table);
                         PerformanceSettlements.Named(_store, table);
+                        Reports.SalesDelivered(_store, table);
                     }
                 };
             }

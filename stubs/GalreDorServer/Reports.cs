@@ -511,6 +511,25 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return deliveries.Where(d => Same(Cell(d.Line, "SourceDetailID"), Cell(sale.Line, "DetailID")) && !RequestValues.IsDefault(Cell(d.Line, "SourceDetailID"))).Sum(d => d.Quantity);
         }
 
+        /// <summary>A sale's lines as read (SalesDetail): DeliveryQuantity, what the deliveries took of each (1404 reads it).</summary>
+        public static void SalesDelivered(DataStore store, DataTable answer)
+        {
+            if (answer.TableName != "SalesDetail" || !answer.Columns.Contains("DetailID"))
+            {
+                return;
+            }
+            if (!answer.Columns.Contains("DeliveryQuantity"))
+            {
+                answer.Columns.Add("DeliveryQuantity", typeof(decimal));
+            }
+            List<DocLine> deliveries = Ledger(store, 3);
+            foreach (DataRow line in Live(answer))
+            {
+                line["DeliveryQuantity"] = Delivered(deliveries, new DocLine { Line = line });
+            }
+            answer.AcceptChanges();
+        }
+
         /// <summary>
         /// GetSalesQuantityTracking (销售数量跟踪, 21010204): the goods lines of the orders (TrackingType 1),
         /// sales (2) or both (0): DocType, DocNo, Quantity, Price, Amount; an order line's quantity gone
