@@ -47,6 +47,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "Freeze", -1 }, { "UnFreeze", 1 },
         };
 
+        /// <summary>The lines of a package assemble or split (AssembleSplit) and their quantity: an assemble's
+        /// (AssembleSplitFlag 0) package lines raise the stock and its component lines lower it, a split's
+        /// (1) the other way round.</summary>
+        private static readonly Dictionary<string, Tuple<string, int>> Packages = new Dictionary<string, Tuple<string, int>>(StringComparer.Ordinal)
+        {
+            { "PackageDetailTable", Tuple.Create("AssembleSplitQuantity", 1) }, { "ComponentDetailTable", Tuple.Create("ComponentQuantity", -1) },
+        };
+
         /// <summary>The columns that tell one stock row from another.</summary>
         private static readonly string[] Identity = { "CodeID", "GradeID", "WarehouseID" };
 
@@ -81,7 +89,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 word = null;
             }
-            if (word == null || !lines.Columns.Contains(word + "Quantity"))
+            DataColumn quantity = word == null ? null : lines.Columns[word + "Quantity"];
+            Tuple<string, int> package;
+            if (Packages.TryGetValue(lines.TableName, out package) && lines.Columns.Contains(package.Item1) && store.Find("AssembleSplit") != null)
+            {
+                DataRow line = lines.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Unchanged && r.RowState != DataRowState.Deleted);
+                DataRow head = line == null ? null : store.Find("AssembleSplit").Rows.Cast<DataRow>()
+                    .FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["AssembleSplitID"]) == RequestValues.Normalize(line["AssembleSplitID"]));
+                word = "AssembleSplit";
+                quantity = lines.Columns[package.Item1];
+                direction = head != null && RequestValues.Normalize(head["AssembleSplitFlag"]) == "1" ? -package.Item2 : package.Item2;
+            }
+            if (quantity == null)
             {
                 if (!Hold(store, lines))
                 {
@@ -89,7 +108,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 return;
             }
-            DataColumn quantity = lines.Columns[word + "Quantity"];
             DataTable stock = null;
             foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
             {

@@ -2154,7 +2154,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			CheckAndNegative = 22,
 			CommodityOfInventory = 23,
 			Consigner = 24,
-			Constant_Purview_WarehouseArea = 25,
+			Constant_Purview_WarehouseArea = 133, // WAREHOUSE: the areas a user is given to operate (010203 操作库区), as the package assemble (05040701) offers them
 			CunstomServicePurview = 26,
 			CurrentOrgUsersAndBelDeletedOrgUsers = 27,
 			CustomerIntegral = 28,
