@@ -3,7 +3,9 @@
 // "Enter" and that has an "EnterQuantity" column, EnterDetailData) and of a warehouse return (库房退货:
 // InventoryReturnDetail, ReturnQuantity) raise the stock of their goods,
 // the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) and of a
-// breakage (库存破损: BreakageDetailDataTable, BreakageQuantity) lower it,
+// breakage (库存破损: BreakageDetailDataTable, BreakageQuantity) lower it, a package assemble's (套件组合:
+// PackageDetailTable, AssembleSplitQuantity) package lines raise it and its component lines (ComponentDetailTable,
+// ComponentQuantity) lower it, a split's (AssembleSplitFlag 1) the other way round,
 // by what a save changed in them (a new line counts whole, a changed one its difference, a
 // removed one is given back), so a document saved again with the same lines leaves the stock as it
 // was; the lines of a freeze or an unfreeze move quantity between sellable and frozen, the lines
