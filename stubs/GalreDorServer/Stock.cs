@@ -3,7 +3,9 @@
 // "Enter" and that has an "EnterQuantity" column, EnterDetailData) and of a warehouse return (库房退货:
 // InventoryReturnDetail, ReturnQuantity) raise the stock of their goods,
 // the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) and of a
-// breakage (库存破损: BreakageDetailDataTable, BreakageQuantity) lower it,
+// breakage (库存破损: BreakageDetailDataTable, BreakageQuantity) lower it, a package assemble's (套件组合:
+// PackageDetailTable, AssembleSplitQuantity) package lines raise it and its component lines (ComponentDetailTable,
+// ComponentQuantity) lower it, a split's (AssembleSplitFlag 1) the other way round,
 // by what a save changed in them (a new line counts whole, a changed one its difference, a
 // removed one is given back), so a document saved again with the same lines leaves the stock as it
 // was; the lines of a freeze or an unfreeze move quantity between sellable and frozen, the lines
@@ -47,6 +49,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "Freeze", -1 }, { "UnFreeze", 1 },
         };
 
+        /// <summary>The lines of a package assemble or split (AssembleSplit) and their quantity: an assemble's
+        /// (AssembleSplitFlag 0) package lines raise the stock and its component lines lower it, a split's
+        /// (1) the other way round.</summary>
+        private static readonly Dictionary<string, Tuple<string, int>> Packages = new Dictionary<string, Tuple<string, int>>(StringComparer.Ordinal)
+        {
+            { "PackageDetailTable", Tuple.Create("AssembleSplitQuantity", 1) }, { "ComponentDetailTable", Tuple.Create("ComponentQuantity", -1) },
+        };
+
         /// <summary>The columns that tell one stock row from another.</summary>
         private static readonly string[] Identity = { "CodeID", "GradeID", "WarehouseID" };
 
@@ -81,7 +91,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 word = null;
             }
-            if (word == null || !lines.Columns.Contains(word + "Quantity"))
+            DataColumn quantity = word == null ? null : lines.Columns[word + "Quantity"];
+            Tuple<string, int> package;
+            if (Packages.TryGetValue(lines.TableName, out package) && lines.Columns.Contains(package.Item1) && store.Find("AssembleSplit") != null)
+            {
+                DataRow line = lines.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Unchanged && r.RowState != DataRowState.Deleted);
+                DataRow head = line == null ? null : store.Find("AssembleSplit").Rows.Cast<DataRow>()
+                    .FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["AssembleSplitID"]) == RequestValues.Normalize(line["AssembleSplitID"]));
+                word = "AssembleSplit";
+                quantity = lines.Columns[package.Item1];
+                direction = head != null && RequestValues.Normalize(head["AssembleSplitFlag"]) == "1" ? -package.Item2 : package.Item2;
+            }
+            if (quantity == null)
             {
                 if (!Hold(store, lines))
                 {
@@ -89,7 +110,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 return;
             }
-            DataColumn quantity = lines.Columns[word + "Quantity"];
             DataTable stock = null;
             foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
             {
