@@ -1032,9 +1032,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                     int invoiceStatus = Convert.ToInt32(currentRow.Cells["Status"].Value);                   //单据状态
                     int feeSettledFlag = Convert.ToInt32(currentRow.Cells["FeeSettledFlag"].Value);          //已确认费用是否生成应付
 
-                    // Reversing needs status 3 with the confirmed fees already turned into
-                    // payables. Status 3 without that still allows printing but not reversing.
-                    if (invoiceStatus == 3 && feeSettledFlag == 1)
+                    // Reversing needs a saved enter (Effected, what the list offers) with the confirmed
+                    // fees already turned into payables. Without that it still allows printing but not reversing.
+                    if (invoiceStatus == (int)Constant.InvoiceStatus.Effected && feeSettledFlag == 1)
                     {
                         //单据状态为正常且已转应付，允许冲正操作
                         this.tsbtnReversed.Enabled = true;
@@ -1046,7 +1046,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                         this.tsbtnReprintReceipt.Enabled = true;
                     }
-                    else if (invoiceStatus == 3 && feeSettledFlag != 1)
+                    else if (invoiceStatus == (int)Constant.InvoiceStatus.Effected && feeSettledFlag != 1)
                     {
                         //已确认费用未生成应付
                         if (printMaxTime > invoicePrintTime)

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.OrderManager;
@@ -70,6 +71,30 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                     DataRow enter = Assert.Single(session.StoredTable("Enter").Rows.Cast<DataRow>());
                     Assert.Equal(new[] { 1m, 200m }, new[] { enter["EnterType"], enter["GoodsAmount"] }.Select(Convert.ToDecimal));
                 }
+            }
+        }
+
+        [Fact]
+        public void ReversalIsOfferedForASavedInitialEnterWhoseFeesAreSettled()
+        {
+            // Two saved (已入库) initial enters: the first with its fees settled (1), the second not.
+            string[] columns = { "EnterID", "EnterNo", "EnterType", "Status", "AccountDate", "PrintTimes", "FeeSettledFlag", "ValueFlag", "SourceNo" };
+            using (OrderManagerSession session = new OrderManagerSession(OrderManagerSession.Table("Enter", columns,
+                new object[] { 1, "RK0001", 1, (int)Constant.InvoiceStatus.Effected, DateTime.Today, 0, (byte)1, 1, "" },
+                new object[] { 2, "RK0002", 1, (int)Constant.InvoiceStatus.Effected, DateTime.Today, 0, (byte)0, 1, "" })))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmInitialEnter list = new FrmInitialEnter();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                DataGridView heads = OrderManagerSession.Find<DataGridView>(list, "dgvInitialEnter");
+                ToolStripItem reverse = OrderManagerSession.Find<ToolStrip>(list, "tsrOperate").Items["tsbtnReversed"];
+                bool[] offered = heads.Rows.Cast<DataGridViewRow>().Select(r => { heads.CurrentCell = r.Cells["EnterNo"]; Application.DoEvents(); return reverse.Enabled; }).ToArray();
+                list.Close();
+
+                Assert.Equal(new string[0], watcher.Messages);
+                Assert.Equal(new[] { true, false }, offered);
             }
         }
     }
