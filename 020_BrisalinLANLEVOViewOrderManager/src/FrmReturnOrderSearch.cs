@@ -96,9 +96,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 if (dsCache != null && dsCache.Tables.Count >= keys.Length)
                 {
                     dtStatus = dsCache.Tables[CacheKey.STATUS.ToString()].Copy();
-                    // The status list holds only the Confirmed status, and every item is checked.
-                    // Searches therefore always filter to confirmed returns.
-                    string strSql = "InvoiceStatusID IN (" + (byte)Constant.InvoiceStatus.Confirmed + ")";//只显示已确认
+                    // The status list holds only the status a warehouse return is saved with (050401,
+                    // HadClose 81), and every item is checked.
+                    string strSql = "InvoiceStatusID IN (" + (byte)Constant.InvoiceStatus.HadClose + ")";
                     DataTable dtInvoiceStatus = dsCache.Tables[CacheKey.V_INVOICESTATUS.ToString()].Copy();
                     dtInvoiceStatus.DefaultView.RowFilter = strSql;
 
