@@ -392,7 +392,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                     sbxDocker.DataSource = dsStaff.Tables[0];
 
                     DataTable dtStatus = ds.Tables[CacheKey.DocStatus.ToString()].Copy();
-                    strFilter = "InvoiceStatusID =3 OR +InvoiceStatusID =10 OR +InvoiceStatusID =5 OR +InvoiceStatusID =7";
+                    // Sales and return deliveries are saved at 3 (Verified, Format); an other delivery at
+                    // Confirmed (29), as its list (050207) offers it.
+                    strFilter = "InvoiceStatusID =3 OR +InvoiceStatusID =10 OR +InvoiceStatusID =5 OR +InvoiceStatusID =7 OR +InvoiceStatusID =" + (byte)Constant.InvoiceStatus.Confirmed;
                     dtStatus.DefaultView.RowFilter = strFilter;
                     // ToTable binds a snapshot of the filtered rows rather than the view itself.
                     chklStatus.DataSource = dtStatus.DefaultView.ToTable();

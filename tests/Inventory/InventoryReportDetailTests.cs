@@ -118,10 +118,10 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         [Fact]
         public void DeliveryReportListsTheDeliveryThenItsLines()
         {
-            // An audited (3) other delivery with its line: the report offers 3, 5, 7, 10, none of the
-            // statuses the other delivery's own list (050207) offers and its save gives (29).
+            // A confirmed (29) other delivery with its line: the status its save gives and its own list
+            // (050207) offers, which the report offers beside 3, 5, 7, 10.
             using (OrderManagerSession session = new OrderManagerSession(
-                OrderManagerSession.Table("Delivery", new[] { "DeliveryID", "DeliveryNo", "DeliveryType", "Status", "SourceNo", "Remarks", "ValueFlag", "FeeAmount", "DeliverySum" }, new object[] { 5, "QT0005", 5, 3, "", "", 1, 0m, 0m }),
+                OrderManagerSession.Table("Delivery", new[] { "DeliveryID", "DeliveryNo", "DeliveryType", "Status", "SourceNo", "Remarks", "ValueFlag", "FeeAmount", "DeliverySum" }, new object[] { 5, "QT0005", 5, 29, "", "", 1, 0m, 0m }),
                 OrderManagerSession.Table("DeliveryDetailData", new[] { "DeliveryID", "CodeID", "Code", "GradeID", "DeliveryQuantity", "SendQuantity", "InstallationQuantity", "CirculateType", "Package", "Acreage", "DecimalPlaces", "M2" },
                     new object[] { 5, 11, "SX-001", 1, 12m, 12m, 0m, (byte)1, 8, 0.36m, (byte)0, "" })))
             using (DialogWatcher watcher = new DialogWatcher())
