@@ -137,9 +137,11 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                     //单据状态
                     DataTable dtInvoiceStatus = ds.Tables[CacheKey.enumInvoiceStatus.ToString()].Copy();
-                    // Only the three InvoiceStatus values named here are offered. Convert.ToByte
-                    // turns each enum member into its numeric ID for the filter.
-                    string sf = "InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.审核) + " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.完成) + " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.拆分);
+                    // Only the statuses the two documents are saved at are offered: an assemble's
+                    // 已审核 (BEDC, as its list 05040701 offers it) and a split's 审核通过 (APPROVED,
+                    // as its list 05040702 offers it). Convert.ToByte turns each enum member into its
+                    // numeric ID for the filter.
+                    string sf = "InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.BEDC) + " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.APPROVED);
                     dtInvoiceStatus.DefaultView.RowFilter = sf;
                     dtInvoiceStatus = dtInvoiceStatus.DefaultView.ToTable();
                     this.chklStatus.DataSource = dtInvoiceStatus;

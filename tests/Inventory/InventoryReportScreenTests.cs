@@ -69,5 +69,27 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { "DOC-0001" }, shown.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[table + "No"])));
             }
         }
+
+        [Fact]
+        public void PackageReportListsAssembleAndSplitAtTheirSavedStatuses()
+        {
+            // An assemble (flag 0) and a split (flag 1) at the statuses their saves leave them (17, 2).
+            using (OrderManagerSession session = new OrderManagerSession(CachedLists("enumGoodsBrand enumGoodsCirculateType enumGoodsKind enumGoodsSeries enumGoodsVariety enumGradeDefinition enumInvoiceStatus enumSettingValue enumUnit").Concat(new[] {
+                OrderManagerSession.Table("AssembleSplit", new[] { "AssemblesplitID", "AssemblesplitNo", "AssembleSplitFlag", "Status", "CreateTime" },
+                    new object[] { 1, "ZH-0001", 0, 17, DateTime.Now }, new object[] { 2, "CF-0001", 1, 2, DateTime.Now }) }).ToArray()))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmPackageAssembleSplitReport screen = FrmPackageAssembleSplitReport.Instance();
+                screen.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(screen, "tsbtnSeach_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                DataTable shown = OrderManagerSession.Find<DataGridView>(screen, "dgvAssembleSplit").DataSource as DataTable;
+                screen.Close();
+
+                Assert.Empty(watcher.Messages);
+                Assert.Equal(new[] { "ZH-0001", "CF-0001" }, shown.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["AssemblesplitNo"])));
+            }
+        }
     }
 }
