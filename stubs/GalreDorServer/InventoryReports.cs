@@ -1,7 +1,7 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The detail tabs of the inventory reports (050611 冻结明细表, 050605 库位移动明细表): a report read
 // whose request has a true "…SearchDetail…" flag (Freeze.IsSearchDetail,
-// ExchangeWarehouse.IsOnlySearchDetailData), where aliases.txt lists the report's documents as
+// ExchangeWarehouse.IsOnlySearchDetailData; 050615's AssembleSplit.IsSeacheDetail), where aliases.txt lists the report's documents as
 // "<Operation>.Lines = Head + Lines" (FreezeReport.Lines = Freeze + FreezeDetailDataTable), answers
 // the lines of the heads the request selects (by its key values and date ranges: all of them for
 // the report's search, the one chosen when it names its key), each line with the columns of its
@@ -29,7 +29,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             object request = inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity);
             string[] parts = name.Candidates.Select(c => store.Parts(c + ".Lines")).FirstOrDefault(p => p != null);
             if (request == null || parts == null || !RequestValues.Members(request).Any(m => m.Item3 is bool && (bool)m.Item3
-                && m.Item1.StartsWith("Is", StringComparison.Ordinal) && m.Item1.IndexOf("SearchDetail", StringComparison.Ordinal) >= 0))
+                && m.Item1.StartsWith("Is", StringComparison.Ordinal) && (m.Item1.IndexOf("SearchDetail", StringComparison.Ordinal) >= 0 || m.Item1 == "IsSeacheDetail")))
             {
                 return false;
             }
@@ -71,6 +71,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 for (int j = 0; j < lines.Rows.Count; j++)
                 {
                     lines.Rows[j][pairs[i][0]] = saved[i][j];
+                }
+            }
+            // Lines saved without their unit's DecimalPlaces (a package's) take their goods' (Reports.GoodsByID).
+            if (!lines.Columns.Contains("DecimalPlaces") && lines.Columns.Contains("CodeID"))
+            {
+                Dictionary<string, DataRow> goods = Reports.GoodsByID(store);
+                lines.Columns.Add("DecimalPlaces");
+                foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(l => goods.ContainsKey(RequestValues.Normalize(l["CodeID"]))))
+                {
+                    line["DecimalPlaces"] = goods[RequestValues.Normalize(line["CodeID"])]["DecimalPlaces"];
                 }
             }
             lines.AcceptChanges();

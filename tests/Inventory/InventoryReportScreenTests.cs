@@ -76,7 +76,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             // An assemble (flag 0) and a split (flag 1) at the statuses their saves leave them (17, 2).
             using (OrderManagerSession session = new OrderManagerSession(CachedLists("enumGoodsBrand enumGoodsCirculateType enumGoodsKind enumGoodsSeries enumGoodsVariety enumGradeDefinition enumInvoiceStatus enumSettingValue enumUnit").Concat(new[] {
                 OrderManagerSession.Table("AssembleSplit", new[] { "AssemblesplitID", "AssemblesplitNo", "AssembleSplitFlag", "Status", "CreateTime" },
-                    new object[] { 1, "ZH-0001", 0, 17, DateTime.Now }, new object[] { 2, "CF-0001", 1, 2, DateTime.Now }) }).ToArray()))
+                    new object[] { 1, "ZH-0001", 0, 17, DateTime.Now }, new object[] { 2, "CF-0001", 1, 2, DateTime.Now }),
+                OrderManagerSession.Table("PackageDetailTable", new[] { "AssemblesplitID", "CodeID", "Code", "AssembleSplitQuantity" }, new object[] { 1, 5, "TJ-001", 2m }, new object[] { 2, 5, "TJ-001", 1m }) }).ToArray()))
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 FrmPackageAssembleSplitReport screen = FrmPackageAssembleSplitReport.Instance();
@@ -85,10 +86,15 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 OrderManagerSession.Call(screen, "tsbtnSeach_Click", null, EventArgs.Empty);
                 Application.DoEvents();
                 DataTable shown = OrderManagerSession.Find<DataGridView>(screen, "dgvAssembleSplit").DataSource as DataTable;
+                // The detail tab (组合拆分明细表) lists their package lines.
+                OrderManagerSession.Find<TabControl>(screen, "tabDetail").SelectedIndex = 1;
+                OrderManagerSession.Call(screen, "tsbtnSeach_Click", null, EventArgs.Empty);
+                DataTable lines = OrderManagerSession.Find<DataGridView>(screen, "dgvAssembleSplitDetail").DataSource as DataTable;
                 screen.Close();
 
                 Assert.Empty(watcher.Messages);
                 Assert.Equal(new[] { "ZH-0001", "CF-0001" }, shown.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["AssemblesplitNo"])));
+                Assert.Equal(new[] { "ZH-0001 2.00", "CF-0001 1.00" }, lines.Rows.Cast<DataRow>().Select(r => r["AssemblesplitNo"] + " " + r["AssembleSplitQuantity"]));
             }
         }
     }
