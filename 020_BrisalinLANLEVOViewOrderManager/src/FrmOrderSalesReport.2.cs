@@ -342,12 +342,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     this.systemSettingTable = cacheDataSet.Tables[CacheKey.SystemSetting.ToString()].Copy();
 
                     DataTable invoiceStatusTable = cacheDataSet.Tables[CacheKey.InvoiceStatus.ToString()].Copy();
-                    // Only these four statuses stay in the status list. The resulting filter reads
-                    // "InvoiceStatusID = a OR InvoiceStatusID = b …", using each status's byte
-                    // value.
-                    string filterExpression = "InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.Draft) +
-                                              " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.Incomplete) +
-                                              " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.RushRedDone) +
+                    // Only the statuses orders and sales are saved with stay in the status list: an
+                    // order's 2 (saved), 3/4 (已审核/已完成, as 040102 offers them), a sale's 78/121/27 (as
+                    // 040201 offers them) and its draft 11 added below. The filter reads "InvoiceStatusID = a OR …".
+                    string filterExpression = "InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.已审核) + " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.已完成) +
+                                              " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.MAKED) + " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.SECONDAPPROVED) +
+                                              " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.COMPLETED) +
                                               " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.Approved);
 
                     invoiceStatusTable.DefaultView.RowFilter = filterExpression;

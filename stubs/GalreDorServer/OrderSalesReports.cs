@@ -3,7 +3,7 @@
 // of the kinds its InvoiceTypes tick (1 订单, 0 销售单: the screen's 单据类型), one row each under the
 // columns the report's grid binds (InvoiceID, InvoiceNo the OrderNo or SalesNo, InvoiceType,
 // InvoicesTypeName) besides their stored ones, selected by the request's other conditions and date
-// ranges as the generic search selects; the statuses it ticks select nothing. With SearchType 1 (the
+// ranges as the generic search selects, and by the statuses it ticks (the Status they keep). With SearchType 1 (the
 // detail tab) it answers the lines (OrderDetail, SalesDetail) of those documents instead, each with
 // its document's number and kind (also as DetailInvoiceNo and InvoiceTypeName, the detail grid's).
 using System;
@@ -29,7 +29,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return false;
             }
             bool lines = RequestValues.Normalize(RequestValues.Members(request).Where(m => m.Item1 == "SearchType").Select(m => m.Item3).FirstOrDefault()) == "1";
-            List<Condition> conditions = RequestValues.Conditions(inputs).Where(c => !c.Names.Contains("InvoiceStatus")).ToList();
+            // The statuses ticked select by the Status an order or a sale keeps.
+            List<Condition> conditions = RequestValues.Conditions(inputs).Select(c => c.Column == "InvoiceStatus" ? new Condition(c.Column, new[] { c.Column, "Status" }, c.Values) : c).ToList();
             conditions.AddRange(RequestValues.Ranges(inputs));
             DataTable answer = new DataTable("OrderSalesReport");
             foreach (string document in new[] { "Order", "Sales" })

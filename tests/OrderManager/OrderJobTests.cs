@@ -446,6 +446,27 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
+        public void OrderSalesReportListsTheConfirmedOrderAndSaleUnderItsDefaultTicks()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Confirmed: the order at 4, the sale at 27.
+                int orderID = SaveOrder();
+                OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 });
+                OrderManageLogic.Instance.ConfirmOrder(new Order { OrderID = orderID, Status = 3 });
+                int salesID = SaveSales(orderID, Constant.SalesType.OrganizationOrderSale);
+                OrderManageLogic.Instance.ConfirmSales(new Sales { SalesID = salesID, Status = 78 });
+                FrmOrderSalesReport screen = Show(FrmOrderSalesReport.Instance());
+                OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
+
+                DataTable found = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvInvoices").DataSource;
+                Assert.Empty(watcher.Messages);
+                Assert.Equal(new[] { "订单 " + orderID + " 4", "销售单 " + salesID + " 27" }, found.Rows.Cast<DataRow>().Select(r => r["InvoicesTypeName"] + " " + r["InvoiceID"] + " " + r["Status"]));
+                screen.Close();
+            }
+        }
+
+        [Fact]
         public void SpreadChoosesAmongTheNormalSales()
         {
             using (DialogWatcher watcher = new DialogWatcher())
