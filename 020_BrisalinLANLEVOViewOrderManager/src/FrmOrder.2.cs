@@ -35,9 +35,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     systemSettingTable = dsCache.Tables[CacheKey.SysSetting.ToString()].Copy();
 
                     DataTable statusTable = dsCache.Tables[CacheKey.ORD_Order_Status.ToString()].Copy();
-                    // Only audited, completed, voided and closed statuses are offered in the
-                    // status filter list, and all of them start checked.
-                    statusTable.DefaultView.RowFilter = " InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.已审核) + " OR InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.已完成) + " OR InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.已作废) + " OR InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.已关闭);
+                    // Only saved (2, waiting for 送审批), audited, completed, voided and closed statuses
+                    // are offered in the status filter list, and all of them start checked.
+                    statusTable.DefaultView.RowFilter = " InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.Approved) + " OR InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.已审核) + " OR InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.已完成) + " OR InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.已作废) + " OR InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.已关闭);
                     statusTable = statusTable.DefaultView.ToTable();
                     chklStatus.DataSource = statusTable;
                     chklStatus.AllItemCheck();

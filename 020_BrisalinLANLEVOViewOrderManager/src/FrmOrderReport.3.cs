@@ -309,9 +309,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     systemSettingTable = dsTmpCache.Tables[CacheKey.sys_SystemSetting.ToString()].Copy(); 
 
                     DataTable dataTable = dsTmpCache.Tables[CacheKey.sal_InvoiceStatus.ToString()].Copy();
-                    // Only these four invoice states are offered in the status list. They are
-                    // joined with OR so that a row matching any one of them stays in the view.
-                    string filterString = " InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.AlreadyStartProduced) + 
+                    // Only these five invoice states (2: an order saved, waiting for 送审批) are offered in
+                    // the status list. They are joined with OR so that a row matching any one of them stays in the view.
+                    string filterString = " InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.Approved) + " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.AlreadyStartProduced) + 
                                           " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.SetOffCompleted) + 
                                           " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.Finish) + 
                                           " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.PartDelivery);
@@ -323,7 +323,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // the full cache copy.
                     dataTable = dataTable.DefaultView.ToTable();
                     this.chklStatus.DataSource = dataTable;
-                    // Every allowed state starts checked, so a first search covers all four states
+                    // Every allowed state starts checked, so a first search covers all five states
                     // unless the user unticks some.
                     this.chklStatus.AllItemCheck();
                     #endregion

@@ -138,13 +138,15 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(1, stored.Rows.Count);
                 Assert.Equal("改期送货", stored.Rows[0]["Remarks"]);
 
-                // Saved, it waits for approval (2): 送审批 passes it (3), found by the list as 已审核; 确定 completes it (4).
+                // Saved, it waits for approval (2), found by the list's default ticks: 送审批 passes it (3), found as 已审核; 确定 completes it (4).
                 Assert.Equal("2", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
-                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
-                Assert.Equal("3", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
                 FrmOrder screen = Show(FrmOrder.Instance());
                 OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
                 DataGridView orders = OrderManagerSession.Find<DataGridView>(screen, "dgvOrder");
+                Assert.Equal(orderID, Convert.ToInt32(orders.CurrentRow.Cells["OrderID"].Value));
+                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
+                Assert.Equal("3", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
                 Assert.Equal(orderID, Convert.ToInt32(orders.CurrentRow.Cells["OrderID"].Value));
                 Assert.Equal(2, OrderManagerSession.Find<DataGridView>(screen, "dgvOrderDetail").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 Assert.Equal(1, OrderManageLogic.Instance.ConfirmOrder(new Order { OrderID = orderID, Status = 3 }));
@@ -433,9 +435,11 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 int orderID = SaveOrder();
-                // Passed (3), what the report offers as AlreadyStartProduced.
-                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
+                // Saved (2), found under the default ticks; passed (3), what the report offers as AlreadyStartProduced.
                 FrmOrderReport screen = Show(FrmOrderReport.Instance());
+                OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
+                Assert.Equal(orderID, Convert.ToInt32(((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvOrder").DataSource).Rows[0]["OrderID"]));
+                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
                 OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
 
                 DataTable found = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvOrder").DataSource;
