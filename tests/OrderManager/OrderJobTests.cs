@@ -138,13 +138,15 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(1, stored.Rows.Count);
                 Assert.Equal("改期送货", stored.Rows[0]["Remarks"]);
 
-                // Saved, it waits for approval (2): 送审批 passes it (3), found by the list as 已审核; 确定 completes it (4).
+                // Saved, it waits for approval (2), found by the list's default ticks: 送审批 passes it (3), found as 已审核; 确定 completes it (4).
                 Assert.Equal("2", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
-                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
-                Assert.Equal("3", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
                 FrmOrder screen = Show(FrmOrder.Instance());
                 OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
                 DataGridView orders = OrderManagerSession.Find<DataGridView>(screen, "dgvOrder");
+                Assert.Equal(orderID, Convert.ToInt32(orders.CurrentRow.Cells["OrderID"].Value));
+                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
+                Assert.Equal("3", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
                 Assert.Equal(orderID, Convert.ToInt32(orders.CurrentRow.Cells["OrderID"].Value));
                 Assert.Equal(2, OrderManagerSession.Find<DataGridView>(screen, "dgvOrderDetail").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
                 Assert.Equal(1, OrderManageLogic.Instance.ConfirmOrder(new Order { OrderID = orderID, Status = 3 }));
@@ -433,14 +435,37 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 int orderID = SaveOrder();
-                // Passed (3), what the report offers as AlreadyStartProduced.
-                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
+                // Saved (2), found under the default ticks; passed (3), what the report offers as AlreadyStartProduced.
                 FrmOrderReport screen = Show(FrmOrderReport.Instance());
+                OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
+                Assert.Equal(orderID, Convert.ToInt32(((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvOrder").DataSource).Rows[0]["OrderID"]));
+                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
                 OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
 
                 DataTable found = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvOrder").DataSource;
                 Assert.Empty(watcher.Messages);
                 Assert.Equal(orderID, Convert.ToInt32(found.Rows[0]["OrderID"]));
+                screen.Close();
+            }
+        }
+
+        [Fact]
+        public void OrderSalesReportListsTheConfirmedOrderAndSaleUnderItsDefaultTicks()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Confirmed: the order at 4, the sale at 27.
+                int orderID = SaveOrder();
+                OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 });
+                OrderManageLogic.Instance.ConfirmOrder(new Order { OrderID = orderID, Status = 3 });
+                int salesID = SaveSales(orderID, Constant.SalesType.OrganizationOrderSale);
+                OrderManageLogic.Instance.ConfirmSales(new Sales { SalesID = salesID, Status = 78 });
+                FrmOrderSalesReport screen = Show(FrmOrderSalesReport.Instance());
+                OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
+
+                DataTable found = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvInvoices").DataSource;
+                Assert.Empty(watcher.Messages);
+                Assert.Equal(new[] { "订单 " + orderID + " 4", "销售单 " + salesID + " 27" }, found.Rows.Cast<DataRow>().Select(r => r["InvoicesTypeName"] + " " + r["InvoiceID"] + " " + r["Status"]));
                 screen.Close();
             }
         }
