@@ -125,9 +125,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 // the status list and fee types stay unbound.
                 if (cacheData != null && cacheData.Tables.Count >= cacheKey.Length)
                 {
-                    // The status list offers only the approved and reversed states, and all of
+                    // The status list offers the states an income (170201: saved 29, reversed
+                    // 112) and an expenditure (170202: saved 4, reversed 10) are in, and all of
                     // them start checked.
-                    string rowFilter = "InvoiceStatusID IN(" + Convert.ToInt32(Library.Constant.InvoiceStatus.Approved) + "," + Convert.ToByte(Library.Constant.InvoiceStatus.Reversed) + ") ";
+                    string rowFilter = "InvoiceStatusID IN(" + Convert.ToInt32(Library.Constant.InvoiceStatus.Confirmed) + "," + Convert.ToInt32(Library.Constant.InvoiceStatus.WaitPay) + "," + Convert.ToByte(Library.Constant.InvoiceStatus.Reversed) + "," + Convert.ToByte(Library.Constant.InvoiceStatus.Red) + ") ";
 
                     // Copy() keeps the row filter off the cached table. ToTable() then gives the
                     // list a new table holding only the filtered rows.

@@ -11,7 +11,7 @@
 //   of the months and the closing balance;
 // - GetAccountInExReport(SimpleAccountInEx): SearchType 1 the income and expenditure documents, one
 //   row each (Direction its name, InExNo, InExSum, its status's name, ...), SearchType 2 their lines (one document's,
-//   by InEXID and Direction), as far as the request's direction, dates, sums and number select;
+//   by InEXID and Direction), as far as the request's direction, dates, sums, number and statuses (StatusList) select;
 // - GetAccountIncomeReport(SimpleAccountIncome) and GetAccountExpenditureReport(SimpleAccountExpenditure)
 //   (170303, 170304): the same for one direction, under the names of its documents (IncomeNo,
 //   IncomeSum / ExpenditureNo, ExpenditureSum; a line's amount is IncomeSum in both), of the
@@ -193,6 +193,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 { "InEXNo", Value(request, document + "No") },
                 { "AccountDateFrom", Value(request, "AccountDateFrom") },
                 { "AccountDateTo", Value(request, "AccountDateTo") },
+                { "StatusList", Value(request, "StatusList") ?? Value(request, "Status") },
             };
             foreach (string bound in new[] { "From", "To" })
             {
@@ -203,16 +204,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     asked.Add("InExSum" + bound, sum);
                 }
             }
-            IEnumerable statuses = (Value(request, "StatusList") ?? Value(request, "Status")) as IEnumerable;
-            // An object[] member comes as the XML text of each of its items.
-            HashSet<string> wanted = statuses == null || statuses is string ? null : new HashSet<string>(statuses.Cast<object>()
-                .Select(v => v is XmlNode[] ? (string)RequestValues.Item(v) : RequestValues.Normalize(v)));
             DataTable answer = Report(store, kinds, asked);
             answer.TableName = income ? "AccountIncome" : "AccountExpenditure";
-            foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => wanted != null && !wanted.Contains(RequestValues.Normalize(r["Status"]))).ToList())
-            {
-                answer.Rows.Remove(row);
-            }
             answer.Columns["InExID"].ColumnName = document + "ID";
             answer.Columns["InExNo"].ColumnName = document + "No";
             // IncomeSum holds the sum already (the detail grids of both read it).
@@ -311,6 +304,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DateTime? to = DateOf(Value(request, "AccountDateTo"));
             decimal? sumFrom = Value(request, "InExSumFrom") as decimal?;
             decimal? sumTo = Value(request, "InExSumTo") as decimal?;
+            IEnumerable listed = Value(request, "StatusList") as IEnumerable;
+            // An object[] member comes as the XML text of each of its items.
+            HashSet<string> wanted = listed == null || listed is string ? null : new HashSet<string>(listed.Cast<object>()
+                .Select(v => v is XmlNode[] ? (string)RequestValues.Item(v) : RequestValues.Normalize(v)));
             DataTable answer = new DataTable(lines ? "AccountInExDetail" : "AccountInEx");
             foreach (string column in new[] { "InExID", "InExNo", "Direction", "InExType", "InExTypeName", "InExSum", "IncomeSum", "AccountDate", "Remarks", "Status", "StatusName", "SummaryContent", "FeeItemID", "FeeItemName", "FeeTypeID", "FeeTypeName",
                 "CapitalAccountID", "CapitalAccountCode", "CapitalAccountName", "SettlementTypeID", "SettlementTypeName", "OrganizationID", "OrganizationCode", "OrganizationName", "StaffID", "StaffName", "InvoiceNo", "DetailID" })
@@ -327,7 +324,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 Movement m = group.First();
                 decimal sum = lines ? m.Amount : m.Head.Table.Columns.Contains(Text(m.Kind, "HeadSum")) ? Number(m.Head, Text(m.Kind, "HeadSum")) : group.Sum(g => g.Amount);
-                if (sumFrom != null && sum < sumFrom || sumTo != null && sum > sumTo)
+                if (sumFrom != null && sum < sumFrom || sumTo != null && sum > sumTo || wanted != null && !wanted.Contains(RequestValues.Normalize(Cell(m.Head, "Status") ?? string.Empty)))
                 {
                     continue;
                 }
