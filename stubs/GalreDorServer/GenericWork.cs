@@ -1310,6 +1310,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 conditions = inputs.Where(i => i.Value != null && RequestValues.IsSimple(i.Value.GetType()) && !RequestValues.IsDefault(i.Value) && table.Columns.Contains(i.Key))
                     .Select(i => new Condition(i.Key, new[] { i.Value })).ToList();
             }
+            if (table != null && kind == WorkKind.Mark && table.Columns.Contains("Status"))
+            {
+                // A mark's StatusID is the Status it reverses from (ResersedAccountExpenditure: the listed
+                // 4 待付款), not the StatusID column its save stored (0, unset).
+                conditions = conditions.Select(c => c.Column == "StatusID" ? new Condition("Status", c.Values.Cast<object>()) : c).ToList();
+            }
             if (table == null || !conditions.Any(c => table.Columns.Contains(c.Column)))
             {
                 // A delete that selects nothing of the table never empties it.

@@ -81,6 +81,9 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
             Assert.Equal(-500m, Convert.ToDecimal(rows.Rows[2]["IncomeAmount"]));
             // Reversed, the income is 已冲正 (112), as 170201's list offers it.
             Assert.Equal(112, Convert.ToInt32(_session.Stored("SimpleAccountIncome").Rows[0]["Status"]));
+            // The expenditure, reversed as 170202 sends it (its listed 4 待付款 as StatusID), is 已冲正 (10).
+            SimpleFinancialLogic.Instance.ResersedAccountExpenditure(new SimpleAccountExpenditure { ExpenditureID = 1, StatusID = 4 });
+            Assert.Equal(10, Convert.ToInt32(_session.Stored("SimpleAccountExpenditure").Rows[0]["Status"]));
         }
 
         [Fact]
