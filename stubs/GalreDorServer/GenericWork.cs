@@ -186,6 +186,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     || RequestValues.IsEntity(SafeInstance(resultType)));
                 kind = answersRows || !carriesData && resultType == typeof(bool) ? WorkKind.Read : WorkKind.Save;
             }
+            DataTable statusChanges = _store.Find("StatusChange");
+            if (kind == WorkKind.Read && carriesData && statusChanges != null && statusChanges.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && Convert.ToString(r["Operation"]) == name.Name))
+            {
+                // A check whose operation moves a status (CheckNegotiatedPrice: a sale's 协议价
+                // checked, 议价已核对) keeps what it sends (its lines' NegotiatedPrice) as a save.
+                kind = WorkKind.Save;
+            }
 
             if (kind == WorkKind.Save && !carriesData && name.Name.StartsWith("Save", StringComparison.Ordinal)
                 && new OperationName(name.Name.Substring("Save".Length)).Kind == WorkKind.Mark)

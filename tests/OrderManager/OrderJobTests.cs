@@ -190,6 +190,29 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
+        public void NegotiatedPriceCheckedInTheSalesCheckIsKeptAndTheSaleIsNegotiatedPriceChecked()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int salesID = SaveSales(0, Constant.SalesType.normal);
+                Assert.Equal(1, OrderManageLogic.Instance.SendSalesAudit(new Sales { SalesID = salesID, Status = 78 }));
+                Assert.Equal(1, OrderManageLogic.Instance.ConfirmSales(new Sales { SalesID = salesID, Status = 121 }));
+                FrmSalesCheck check = Show(FrmSalesCheck.Instance());
+                OrderManagerSession.Call(check, "btnSearch_Click", check, EventArgs.Empty);
+                DataGridView lines = OrderManagerSession.Find<DataGridView>(check, "dgvSalesDetail");
+                // 协议价 90 typed on the first line, then 核对协议价.
+                lines.Rows[0].Cells["NegotiatedPrice"].Value = 90;
+                OrderManagerSession.Call(check, "dgvSalesDetail_CellEndEdit", lines, new DataGridViewCellEventArgs(lines.Columns["NegotiatedPrice"].Index, 0));
+                OrderManagerSession.Call(check, "tsbtnCheckNegotiatedPrice_Click", check, EventArgs.Empty);
+
+                Assert.Equal(new[] { "核对协议价成功！" }, watcher.Messages);
+                Assert.Equal(86, Convert.ToInt32(OrderManagerSession.Find<DataGridView>(check, "dgvSales").Rows[0].Cells["Status"].Value));
+                Assert.Equal(90m, Convert.ToDecimal(OrderManagerSession.Find<DataGridView>(check, "dgvSalesDetail").Rows[0].Cells["NegotiatedPrice"].Value));
+                check.Close();
+            }
+        }
+
+        [Fact]
         public void SaleChosenInTheSalesListShowsItsLines()
         {
             using (DialogWatcher watcher = new DialogWatcher())
