@@ -22,6 +22,7 @@
 // for a StatusName). A key held under its thing's table name (a fee item's FeeCategory) or named
 // by aliases.txt ("Name.Status") comes with that thing's name beside it (FeeCategoryName;
 // StatusName and InvoiceStatusName, and InvoiceStatusID where no other column names InvoiceStatus).
+// A dictionary entry's name is its value (DictionaryValue: a sale's ReceivablesTypeName).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -100,6 +101,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         DataTable source = key.Item2;
                         string sourceName = source.Columns.Contains(name.ColumnName) ? name.ColumnName : source.TableName + ending;
+                        sourceName = ending == "Name" && !source.Columns.Contains(sourceName) ? source.TableName + "Value" : sourceName;
                         DataRow found = Named(source, thing, key.Item1, row[key.Item1]);
                         if (found != null && source.Columns.Contains(sourceName) && found[sourceName] != DBNull.Value)
                         {
