@@ -11,10 +11,12 @@
 //   what was taken (Takeable);
 // - CreateReceivablesPayData(receivablesPay) (新增收款: what is to be collected) answers the
 //   receivables not yet collected: the initial receivables (of customers, ObjectType 1, the object
-//   the initial receivable offers) less what the lines of the pays in use
+//   the initial receivable offers) and the sales in use (what each leaves receivable,
+//   AccountReceivableAmount, of its customer) less what the lines of the pays in use
 //   (ReceivablesPayDetail of ReceivablesPay rows with ValueFlag 1) collected of them (their
-//   InvoiceID), one row each in the columns of a pay's lines, as far as the request's object and
-//   number select;
+//   AccountInvoiceType, 0 initial or 87 sale, and InvoiceID), one row each in the columns of a
+//   pay's lines, as far as the request's object and number select; a customer's pay saved
+//   (SaveReceivablesPay) keeps its customer's code (CustomsCode), by which the reports find it;
 // - GetSuppliersCurrentAccountData(SuppliersEntity) (供应商往来账): one row per supplier with its
 //   payables (its initial payables, ObjectType 4, and its finance checks in use, PurchaseCheck), its
 //   prepaids (NonBusinessAccount rows of ObjectType 4, and its initial prepaids) and their balance;
@@ -185,6 +187,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             Initial(store, name, entities);
             Prestores(store, name, entities);
+            if (name.Name == "SaveReceivablesPay")
+            {
+                // A customer's pay (1604) keeps the customer's code (CustomsCode), by which the reports find it.
+                foreach (object entity in entities.Where(e => Convert.ToString(Member(e, "ObjectType"), CultureInfo.InvariantCulture) == Customer && RequestValues.IsDefault(Member(e, "CustomsCode"))))
+                {
+                    DataRow customer = Rows(store, "Customers").FirstOrDefault(r => Cell(r, "CustomerID") == RequestValues.Normalize(Member(entity, "ObjectID")));
+                    if (customer != null)
+                    {
+                        SetMember(entity, "CustomsCode", Cell(customer, "CustomerCode"));
+                    }
+                }
+            }
             if (name.Name == "SavePrepaidManagerData")
             {
                 // A new prepaid (1603: 预付款, or 取预付 with IsGetPrepaid) is in use and numbered.
@@ -423,8 +437,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static DataTable Receivables(DataStore store, Dictionary<string, object> values)
         {
             HashSet<string> paysInUse = new HashSet<string>(Rows(store, "ReceivablesPay").Where(r => Cell(r, "ValueFlag") == "1").Select(r => Cell(r, "PayID")));
+            // A line collects the receivable of its kind (AccountInvoiceType: 0 an initial one, 87 a sale) and ID.
             Dictionary<string, decimal> collected = Rows(store, "ReceivablesPayDetail").Where(r => paysInUse.Contains(Cell(r, "PayID")))
-                .GroupBy(r => Cell(r, "InvoiceID")).ToDictionary(g => g.Key, g => g.Sum(r => Amount(r, "DetailPaySum")));
+                .GroupBy(r => Cell(r, "AccountInvoiceType") + ":" + Cell(r, "InvoiceID")).ToDictionary(g => g.Key, g => g.Sum(r => Amount(r, "DetailPaySum")));
             Dictionary<string, DataRow> customers = Rows(store, "Customers").GroupBy(r => Cell(r, "CustomerID")).ToDictionary(g => g.Key, g => g.First());
             string objectID = Wanted(values, "ObjectID");
             string number = Wanted(values, "InvoiceNo");
@@ -440,7 +455,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 string no = Cell(initial, "AccountNo");
                 no = no.Length > 0 ? no : id;
                 decimal paid;
-                collected.TryGetValue(id, out paid);
+                collected.TryGetValue("0:" + id, out paid);
                 decimal rest = Amount(initial, "AccountSum") - paid;
                 if (rest <= 0m || number != null && !no.Contains(number))
                 {
@@ -451,6 +466,23 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 answer.Rows.Add(initial["FinacialID"], 0, "初始应收", no, "初始应收", initial["ObjectType"], initial["Object"],
                     customer != null ? Value(customer, "CustomerName") : Value(initial, "CustomerName"), rest, rest,
                     Value(initial, "StaffName"), Value(initial, "BusinessOrganizationName"), Value(initial, "Remarks"));
+            }
+            // The sales in use (of the customer asked for) with what they leave receivable (AccountReceivableAmount).
+            int sales = (int)Constant.AccountInvoiceType.Sales;
+            foreach (DataRow sale in Rows(store, "Sales").Where(r => Cell(r, "ValueFlag") != "0" && (objectID == null || Cell(r, "CustomerID") == objectID)))
+            {
+                decimal paid;
+                collected.TryGetValue(sales + ":" + Cell(sale, "SalesID"), out paid);
+                decimal rest = Amount(sale, "AccountReceivableAmount") - paid;
+                if (rest <= 0m || number != null && !Cell(sale, "SalesNo").Contains(number))
+                {
+                    continue;
+                }
+                DataRow customer;
+                customers.TryGetValue(Cell(sale, "CustomerID"), out customer);
+                DataRow way = Rows(store, "Dictionary").FirstOrDefault(r => Cell(r, "DictionaryID") == Cell(sale, "ReceivablesType") && Cell(sale, "ReceivablesType").Length > 0);
+                answer.Rows.Add(sale["SalesID"], sales, "销售单", Value(sale, "SalesNo"), way != null ? Value(way, "DictionaryValue") : DBNull.Value, Customer, sale["CustomerID"],
+                    customer != null ? Value(customer, "CustomerName") : Value(sale, "CustomerName"), rest, rest, Value(sale, "StaffName"), Value(sale, "OrganizationName"), Value(sale, "Remarks"));
             }
             return answer;
         }
@@ -480,7 +512,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// amount). Payable: the initial payables, a supplier's finance checks in use, less what the
         /// initial payable pays (InitialPay) and a supplier's pays (SupplierPay) paid; Prepaid: the
         /// prepaids (NonBusinessAccount, less those taken back: 取预付) and the initial prepaids;
-        /// Receivable: the initial receivables less the pays' lines that collected them; Deposit:
+        /// Receivable: the initial receivables and a customer's sales' receivables less the pays'
+        /// lines that collected them; Deposit:
         /// the prestores (less those taken: 取预存) and the initial prestores. Reversed entries
         /// (ValueFlag 0) are left out.
         /// </summary>
@@ -498,6 +531,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     break;
                 case Receivable:
                     entries.AddRange(initial(Constant.AccountOperationType.InitialAccountReceivable).Select(r => Tuple.Create(Cell(r, "Object"), r, "初始应收", Amount(r, "AccountSum"))));
+                    if (objectType == Customer)
+                    {
+                        entries.AddRange(Rows(store, "Sales").Where(r => live(r) && Amount(r, "AccountReceivableAmount") != 0m)
+                            .Select(r => Tuple.Create(Cell(r, "CustomerID"), r, "销售单", Amount(r, "AccountReceivableAmount"))));
+                    }
                     Dictionary<string, DataRow> pays = Rows(store, "ReceivablesPay").Where(r => Cell(r, "ValueFlag") == "1" && Cell(r, "ObjectType") == objectType).GroupBy(r => Cell(r, "PayID")).ToDictionary(g => g.Key, g => g.First());
                     entries.AddRange(Rows(store, "ReceivablesPayDetail").Where(r => pays.ContainsKey(Cell(r, "PayID")))
                         .Select(r => Tuple.Create(Cell(pays[Cell(r, "PayID")], "ObjectID"), pays[Cell(r, "PayID")], "应收还款", -Amount(r, "DetailPaySum"))));
@@ -607,7 +645,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             DataRow row = answer.NewRow();
             DataRow source = entry.Item2;
-            string number = new[] { "CheckNo", "AccountNo", "PayNo", "PrestoreNo", "SettlementNo" }.Select(c => Cell(source, c)).FirstOrDefault(n => n.Length > 0) ?? string.Empty;
+            string number = new[] { "CheckNo", "AccountNo", "PayNo", "PrestoreNo", "SettlementNo", "SalesNo" }.Select(c => Cell(source, c)).FirstOrDefault(n => n.Length > 0) ?? string.Empty;
             Dictionary<string, object> cells = new Dictionary<string, object>
             {
                 { "AccountDate", RequestValues.DateOf(Value(source, "AccountDate")) ?? (object)DBNull.Value },

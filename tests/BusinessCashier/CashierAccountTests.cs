@@ -143,6 +143,43 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
             }
         }
 
+        /// <summary>
+        /// A sale's receivable (268.50 AccountReceivableAmount) is offered by 新增收款 (1604); 100 of it
+        /// collected leaves 168.50 offered and owed in 终端顾客往来账 (160803) and 客户往来 (210203).
+        /// </summary>
+        [Fact]
+        public void SaleReceivableIsCollectedAndTheAccountsShowTheRest()
+        {
+            using (new OrderManagerSession())
+            {
+                int customerID = SystemManageLogic.Instance.SaveCustomers(new CustomersEntity { CustomerCode = "C001", CustomerName = "王五", ValueFlag = 1 });
+                int salesID = 0;
+                string error = string.Empty, salesNo = string.Empty, remarks = string.Empty;
+                OrderManageLogic.Instance.SaveSales(new Sales { SalesType = 1, CustomerID = customerID, CustomerCode = "C001", CustomerName = "王五", GoodsAmount = 268.5m, TotalAmount = 268.5m,
+                    AccountReceivableAmount = 268.5m }, ref salesID, ref error, ref salesNo, ref remarks);
+                FrmReceivablesPay pays = FrmReceivablesPay.Instance();
+                decimal[] offered = null;
+                Press(pays, "tsbtnAdd", "FrmAddReceivablesPay", f =>
+                {
+                    DataTable rows = (DataTable)((DataGridView)Field(f, "dgvDetail")).DataSource;
+                    offered = rows.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountReceivable"])).ToArray();
+                    rows.Rows[0]["Select"] = true;
+                    rows.Rows[0]["DetailPaySum"] = 100m;
+                });
+                pays.Close();
+                Assert.Equal(new[] { 268.5m }, offered);
+                Assert.Equal(new[] { 168.5m }, BusinessCashierLogic.Instance.CreateReceivablesPayData(new ReceivablesPayEntity()).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountReceivable"])));
+
+                StaticEntity.UserEntity.OrganizationCode = "001";
+                FrmSalesCustomersAccount account = FrmSalesCustomersAccount.Instance();
+                Assert.Equal(new[] { 168.5m }, Cells(Search(account, "dgvCustomer").Single(), "AccountReceivable"));
+                account.Close();
+                string month = DateTime.Today.ToString("yyyyMM");
+                DataRow current = ReportManagerLogic.Instance.GetCustomerCurrent(new CustomerCurrentEntity { AccountMonthFrom = month, AccountMonthTo = month }).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(168.5m, Convert.ToDecimal(current["NextAccountReceivable"]));
+            }
+        }
+
         [Fact]
         public void PrestoreIsSavedFoundAndTakenOnce()
         {
