@@ -12,11 +12,12 @@ using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 namespace Brisalin.LANLEVO.View.BusinessCashier
 {
     /// <summary>
-    /// 新增收款：列出未收清的销售单据，勾选后按其未收金额收款
+    /// 新增收款：列出未收清的销售单据，勾选后按其未收金额、以所选结算方式收款
     /// </summary>
     public class FrmAddReceivablesPay : FrmAddSelectRowsBase
     {
         private ReceivablesPayEntity _entity;
+        private dkSettlementTypeComboBox cboSettlementType;
 
         /// <summary>
         /// 本次保存的收款单ID
@@ -29,6 +30,39 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         public FrmAddReceivablesPay()
             : base("新增收款", "收款(&S)", "收款单据", "收款")
         {
+            // 结算方式：与其他付款画面相同，取有效的结算方式
+            cboSettlementType = new dkSettlementTypeComboBox();
+            cboSettlementType.DropDownStyle = ComboBoxStyle.DropDownList;
+            cboSettlementType.IsMustInput = true;
+            cboSettlementType.Location = new Point(12, 372);
+            cboSettlementType.Size = new Size(240, 20);
+            Controls.Add(cboSettlementType);
+            Load += new EventHandler(FrmAddReceivablesPay_Load);
+        }
+
+        private void FrmAddReceivablesPay_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                EnableControls(false);
+                DataSet ds = (DataSet)DoAsync(new AsyncMethod(GetSettlementType));
+                EnableControls(true);
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                {
+                    cboSettlementType.DataSource = ds.Tables[0];
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private object GetSettlementType()
+        {
+            SettlementType settlementType = new SettlementType();
+            settlementType.ValueFlags = new object[] { 1 };
+            return SystemManageLogic.Instance.GetSettlementTypeDataByCondition(settlementType);
         }
 
         protected override DataSet GetData()
@@ -43,6 +77,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             _entity.ObjectType = Convert.ToInt32(selected.Rows[0]["ObjectType"]);
             _entity.ObjectID = Convert.ToInt32(selected.Rows[0]["ObjectID"]);
             _entity.PaySum = Convert.ToDecimal(selected.Compute("SUM(DetailPaySum)", string.Empty));
+            _entity.SettlementType = Convert.ToInt32(cboSettlementType.SelectedValue);
             _entity.ValueFlag = 1;
             _entity.ReceivablesPayDetail = selected;
             int result = BusinessCashierLogic.Instance.SaveReceivablesPay(_entity);

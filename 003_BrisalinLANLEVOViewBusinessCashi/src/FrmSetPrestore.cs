@@ -12,11 +12,12 @@ using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 namespace Brisalin.LANLEVO.View.BusinessCashier
 {
     /// <summary>
-    /// 存预存：按客户录入预存金额
+    /// 存预存：按客户录入预存金额及其结算方式
     /// </summary>
     public class FrmSetPrestore : FormBaseA
     {
         private dkCustomerSearchBox sbxCustomer;
+        private dkSettlementTypeComboBox cboSettlementType;
         private TextBox txtAccountSum;
         private TextBox txtRemarks;
         private Button btnSave;
@@ -40,6 +41,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             Label lblAccountSum = new Label();
             Label lblRemarks = new Label();
             sbxCustomer = new dkCustomerSearchBox();
+            cboSettlementType = new dkSettlementTypeComboBox();
             txtAccountSum = new TextBox();
             txtRemarks = new TextBox();
             btnSave = new Button();
@@ -53,19 +55,25 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             lblAccountSum.AutoSize = true;
             txtAccountSum.Location = new Point(100, 44);
             txtAccountSum.Size = new Size(240, 21);
+            // 结算方式：与其他付款画面相同，取有效的结算方式
+            cboSettlementType.DropDownStyle = ComboBoxStyle.DropDownList;
+            cboSettlementType.IsMustInput = true;
+            cboSettlementType.Location = new Point(12, 76);
+            cboSettlementType.Size = new Size(328, 20);
             lblRemarks.Text = "备注";
-            lblRemarks.Location = new Point(12, 80);
+            lblRemarks.Location = new Point(12, 112);
             lblRemarks.AutoSize = true;
-            txtRemarks.Location = new Point(100, 76);
+            txtRemarks.Location = new Point(100, 108);
             txtRemarks.Size = new Size(240, 21);
             btnSave.Text = "保存(&S)";
-            btnSave.Location = new Point(184, 112);
+            btnSave.Location = new Point(184, 144);
             btnSave.Click += new EventHandler(btnSave_Click);
             btnClose.Text = "关闭(&C)";
-            btnClose.Location = new Point(265, 112);
+            btnClose.Location = new Point(265, 144);
             btnClose.Click += new EventHandler(btnClose_Click);
-            ClientSize = new Size(356, 146);
+            ClientSize = new Size(356, 178);
             Controls.Add(sbxCustomer);
+            Controls.Add(cboSettlementType);
             Controls.Add(lblAccountSum);
             Controls.Add(txtAccountSum);
             Controls.Add(lblRemarks);
@@ -74,8 +82,34 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             Controls.Add(btnClose);
             Text = "存预存";
             StartPosition = FormStartPosition.CenterParent;
+            Load += new EventHandler(FrmSetPrestore_Load);
             ResumeLayout(false);
             PerformLayout();
+        }
+
+        private void FrmSetPrestore_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                EnableControls(false);
+                DataSet ds = (DataSet)DoAsync(new AsyncMethod(GetSettlementType));
+                EnableControls(true);
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                {
+                    cboSettlementType.DataSource = ds.Tables[0];
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private object GetSettlementType()
+        {
+            SettlementType settlementType = new SettlementType();
+            settlementType.ValueFlags = new object[] { 1 };
+            return SystemManageLogic.Instance.GetSettlementTypeDataByCondition(settlementType);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
@@ -99,6 +133,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 account.ObjectType = (int)Constant.ObjectType.Customer;
                 account.Object = sbxCustomer.CustomerID.Value;
                 account.AccountSum = accountSum;
+                account.SettlementType = Convert.ToInt32(cboSettlementType.SelectedValue);
                 account.Remarks = txtRemarks.Text.Trim();
                 int prestoreID = 0;
                 string finacialID = string.Empty;

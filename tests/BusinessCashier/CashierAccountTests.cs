@@ -357,6 +357,9 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
             using (new OrderManagerSession())
             {
                 int customerID = SystemManageLogic.Instance.SaveCustomers(new CustomersEntity { CustomerCode = "C001", CustomerName = "王五", ValueFlag = 1 });
+                // Two settlement types; the pay and the prestore are received by the second.
+                SystemManageLogic.Instance.SaveSettlementTypeData(new SettlementType { SettlementTypeName = "现金", ValueFlag = 1 });
+                int card = SystemManageLogic.Instance.SaveSettlementTypeData(new SettlementType { SettlementTypeName = "银行卡", ValueFlag = 1 });
                 Action<Form> customer = f =>
                 {
                     dkCustomerSearchBox box = (dkCustomerSearchBox)(Field(f, "sbxCustomer"));
@@ -378,6 +381,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                     DataRow line = ((DataTable)((DataGridView)Field(f, "dgvDetail")).DataSource).Rows[0];
                     line["Select"] = true;
                     line["DetailPaySum"] = 500m;
+                    ((ComboBoxEx)Field(f, "cboSettlementType")).SelectedValue = card;
                 });
                 pays.Close();
                 FrmPrestoreManager prestores = FrmPrestoreManager.Instance();
@@ -385,6 +389,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 {
                     customer(f);
                     ((TextBox)Field(f, "txtAccountSum")).Text = "200";
+                    ((ComboBoxEx)Field(f, "cboSettlementType")).SelectedValue = card;
                 });
                 prestores.Close();
 
@@ -400,6 +405,9 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 DataGridViewRow[] rows = Search(statement, "dgvStatement");
                 Assert.Equal(new[] { "存预存", "应收还款" }, rows.Where(r => Convert.ToInt32(r.Cells["TempID"].Value) < int.MaxValue - 1).Select(r => Convert.ToString(r.Cells["BusinessTypeName"].Value)).OrderBy(n => n).ToArray());
                 Assert.Equal(-500m, Convert.ToDecimal(rows.Last().Cells["AccountReceivableAmount"].Value));
+                // Both received by their settlement type, in their rows and the total.
+                Assert.Equal(new[] { 700m, 700m }, Cells(rows.Last(), "银行卡", "SettlementTypeSum"));
+                Assert.Equal(new[] { 200m, 500m }, rows.Where(r => Convert.ToInt32(r.Cells["TempID"].Value) < int.MaxValue - 1).Select(r => Convert.ToDecimal(r.Cells["银行卡"].Value)).OrderBy(a => a).ToArray());
                 statement.Close();
             }
         }
