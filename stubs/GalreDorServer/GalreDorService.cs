@@ -381,7 +381,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// DoMethodWithSoap(methodName, args): the named method's generic work, with JSON-object
-        /// arguments read as entities; the answer in a ResultEntity.
+        /// arguments read as entities; the answer in a ResultEntity (DoMethodWithSoapAndRef: a save's
+        /// new key in the first ref slot where a number was sent there).
         /// </summary>
         private object[] DoMethod(SoapOperation op, IDictionary<string, string> header, List<KeyValuePair<string, object>> named)
         {
@@ -407,19 +408,26 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 inputs.Add(new KeyValuePair<string, object>("arg" + i, value));
             }
             WorkResult work = _work.Run(method, inputs, typeof(DataSet), CurrentUser(method, header, inputs), SessionUser(header));
+            // A number sent in the first ref slot is the key the save gives back there
+            // (SaveDistributorSet's settingID, which 010614 then lists); ReturnInt is then the rows saved.
+            object sentKey = named.Where(n => n.Key == "refObj1").Select(n => n.Value).FirstOrDefault();
+            XmlNode[] keyNodes = sentKey as XmlNode[];
+            int key = 0;
+            bool keyGoesOut = work.Kind != WorkKind.Read && int.TryParse(keyNodes != null ? string.Concat(keyNodes.OfType<XmlText>().Select(n => n.Value)) : Convert.ToString(sentKey, CultureInfo.InvariantCulture), NumberStyles.Integer, CultureInfo.InvariantCulture, out key);
             ResultEntity result = new ResultEntity();
             result.ReturnDataSet = work.ToDataSet();
             // A table without columns, read by Mono's client, ends its reading of the answer.
             result.ReturnTable = work.Answer.Count > 0 && work.Answer[0].Columns.Count > 0 ? WorkResult.Ticks(work.Answer[0].Copy()) : null;
             result.ReturnBytes = DataSetZip.Compress(work.ToDataSet());
-            result.ReturnInt = (int)GenericWork.Shape(typeof(int), "ReturnInt", true, work, null, false);
+            result.ReturnInt = (int)GenericWork.Shape(typeof(int), "ReturnInt", true, work, null, keyGoesOut);
             result.ReturnBool = (bool)GenericWork.Shape(typeof(bool), "ReturnBool", true, work, null, false);
             result.ReturnDec = (decimal)GenericWork.Shape(typeof(decimal), "ReturnDec", true, work, null, false);
             result.ReturnString = (string)GenericWork.Shape(typeof(string), "ReturnString", true, work, null, false);
             object[] outputs = new object[op.Outputs.Count];
             for (int i = 0; i < outputs.Length; i++)
             {
-                outputs[i] = i == op.ResultIndex ? result : named.Where(n => n.Key == op.Outputs[i].Name).Select(n => n.Value).FirstOrDefault();
+                outputs[i] = i == op.ResultIndex ? result : keyGoesOut && op.Outputs[i].Name == "refObj1" ? GenericWork.Shape(typeof(int), "ID", false, work, key, true)
+                    : named.Where(n => n.Key == op.Outputs[i].Name).Select(n => n.Value).FirstOrDefault();
             }
             return outputs;
         }

@@ -236,6 +236,45 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new object[] { "转账", "1" }, new object[] { stored["SettlementTypeName"], Convert.ToString(stored["ValueFlag"]) });
         }
 
+        /// <summary>
+        /// 010614: two dealers saved in one add dialog are listed once it closes (the list asks for
+        /// the setting IDs each save gives back).
+        /// </summary>
+        [Fact]
+        public void DealersSavedThroughTheAddDialogAreListedAfterIt()
+        {
+            FrmDistributorSet screen = Show(FrmDistributorSet.Instance());
+            using (Timer filler = new Timer { Interval = 50 })
+            {
+                filler.Tick += (sender, e) =>
+                {
+                    FrmAddEditDistributorSet dialog = Application.OpenForms.OfType<FrmAddEditDistributorSet>().FirstOrDefault(f => f.Visible);
+                    if (dialog != null)
+                    {
+                        filler.Stop();
+                        // The dialog's boxes have no Name: they are found by their fields.
+                        Func<string, TextBox> box = name => (TextBox)typeof(FrmAddEditDistributorSet).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(dialog);
+                        foreach (string code in new[] { "D01", "D02" })
+                        {
+                            box("txtCode").Text = code;
+                            box("txtName").Text = "经销商" + code;
+                            box("txtIP").Text = "127.0.0.1";
+                            box("txtPort").Text = "8090";
+                            Call(dialog, "btnSave_Click", null, EventArgs.Empty);
+                        }
+                        dialog.Close();
+                    }
+                };
+                filler.Start();
+                Call(screen, "tsbtnAddAccount_Click", null, EventArgs.Empty);
+            }
+            DataTable listed = (DataTable)Find<DataGridView>(screen, "dgvAccount").DataSource;
+            screen.Close();
+
+            Assert.Equal(Enumerable.Repeat(string.Format(Messages.MESSAGE_I001, "经销商设置", "保存"), 2), _watcher.Messages);
+            Assert.Equal(new object[] { "D01", "D02" }, listed.Rows.Cast<DataRow>().Select(r => r["Code"]));
+        }
+
         [Fact]
         public void AnOrganizationWithoutANameIsRefusedAndNothingIsSaved()
         {
