@@ -162,7 +162,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 				this.cboKind.ValueMember = "KindFlagID";
 				this.cboKind.DataSource = dt;
 				// Analysis type values run from 1 to 4; 4 is the default here and after clearing.
-				this.cboKind.SelectedValue = 4;
+				this.cboKind.SelectedValue = "4";
 
 				DataSet ds = GoodsBaseDataLogic.Instance.GetAllKindData();
 				if (ds.Tables.Count > 0
@@ -227,7 +227,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 				sbxWarehouseID.WarehouseName = string.Empty;
 				sbxWarehouseID.WarehouseCode = string.Empty;
 				sbxWarehouseID.Text = string.Empty;
-				cboKind.SelectedValue = 4;
+				cboKind.SelectedValue = "4";
 				dtpAccountYear.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
 				dtpAccountMonth.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
 			}

@@ -28,20 +28,7 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         [Fact]
         public void CategoryAnalysisSumsTheSalesOfEachKindPerTemplateObject()
         {
-            FrmGoodsKind kinds = FrmGoodsKind.Instance();
-            kinds.Show();
-            Application.DoEvents();
-            DataTable kindRows = (DataTable)ReportSession.Control<DataGridView>(kinds, "dgvGoodsKind").DataSource;
-            DataRow kind = kindRows.NewRow();
-            kind["KindCode"] = "01";
-            kind["KindName"] = "地板";
-            kind["ValueFlag"] = 1;
-            kindRows.Rows.Add(kind);
-            Button save = ReportSession.Control<Button>(kinds, "btnSave");
-            save.Enabled = true;
-            save.PerformClick();
-            Application.DoEvents();
-            kinds.Close();
+            SaveKind();
             int floor = ReportSession.SaveGoods("G001", 1);
             int other = ReportSession.SaveGoods("G002", 9);
             ReportSession.SaveSales(1, 0m, new object[] { "G001", 4m, 120m, floor }, new object[] { "G002", 6m, 50m, other });
@@ -59,6 +46,49 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             Assert.Equal(new[] { "G001", "G002" }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["商品编码"])));
             Assert.Equal(new object[] { 480m, DBNull.Value, 480m }, new[] { listed.Rows[0]["Amount1"], listed.Rows[0]["OtherAmount"], listed.Rows[0]["TotalAmount"] });
             Assert.Equal(new object[] { DBNull.Value, 300m, 300m }, new[] { listed.Rows[1]["Amount1"], listed.Rows[1]["OtherAmount"], listed.Rows[1]["TotalAmount"] });
+        }
+
+        /// <summary>
+        /// 仓库类别分析 (21040302) queried as it opens (分析类型 期末 chosen, the kinds saved in 010302
+        /// ticked) lists the stock an enter made.
+        /// </summary>
+        [Fact]
+        public void WarehouseCategoryAnalysisQueriesAsItOpens()
+        {
+            SaveKind();
+            ReportSession.SaveEnter(new object[] { ReportSession.SaveGoods("G001", 1), 10m, 40m });
+            _session.Messages.Clear();
+
+            Form screen = View.ReportManager.FrmWarehouseCategoryAnalysis.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            DataTable listed = ReportSession.Control<DataGridView>(screen, "dgvDetail").DataSource as DataTable;
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.NotEmpty(listed.Rows);
+        }
+
+        /// <summary>
+        /// Saves the kind 地板 (KindID 1) in 商品大类 (010302).
+        /// </summary>
+        private static void SaveKind()
+        {
+            FrmGoodsKind kinds = FrmGoodsKind.Instance();
+            kinds.Show();
+            Application.DoEvents();
+            DataTable kindRows = (DataTable)ReportSession.Control<DataGridView>(kinds, "dgvGoodsKind").DataSource;
+            DataRow kind = kindRows.NewRow();
+            kind["KindCode"] = "01";
+            kind["KindName"] = "地板";
+            kind["ValueFlag"] = 1;
+            kindRows.Rows.Add(kind);
+            Button save = ReportSession.Control<Button>(kinds, "btnSave");
+            save.Enabled = true;
+            save.PerformClick();
+            Application.DoEvents();
+            kinds.Close();
         }
     }
 }
