@@ -893,10 +893,24 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return Ledger(store, Kinds(ask.Int("InvoicesType", 3))).Where(l => !IsReturn(l)).ToList();
         }
 
-        /// <summary>The deliveries' lines of an analysis, at their price.</summary>
-        private static List<DocLine> DeliveryLines(DataStore store, Ask ask)
+        /// <summary>
+        /// The deliveries' lines of an analysis: a line that delivers a sale's line (SourceDetailID) at
+        /// that line's price (050201 sends no price of its own), any other at its own.
+        /// </summary>
+        internal static List<DocLine> DeliveryLines(DataStore store, Ask ask)
         {
-            return Ledger(store, 3);
+            List<DocLine> sales = Ledger(store, 2);
+            List<DocLine> lines = Ledger(store, 3);
+            foreach (DocLine d in lines)
+            {
+                DocLine sale = SaleOf(sales, d);
+                if (sale != null)
+                {
+                    d.Price = sale.Price;
+                    d.Amount = sale.Price * d.Quantity;
+                }
+            }
+            return lines;
         }
 
         /// <summary>

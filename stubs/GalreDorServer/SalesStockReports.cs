@@ -87,13 +87,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static DataTable DeliveryRanking(DataStore store, Ask ask)
         {
             DataTable answer = Reports.Columns("Ranking", new[] { "StaffName", "OrganizationName" }, new[] { "Ranking", "InvoiceCount", "Quantity", "Amount", "CostAmount", "ProfitAmount", "ProfitRate" });
-            List<DocLine> sales = Reports.Ledger(store, 2);
-            var staff = Reports.Select(Reports.Ledger(store, 3), ask)
-                .Select(d =>
-                {
-                    DocLine sale = RequestValues.IsDefault(Reports.Cell(d.Line, "SourceDetailID")) ? null : sales.FirstOrDefault(l => Reports.Same(Reports.Cell(l.Line, "DetailID"), Reports.Cell(d.Line, "SourceDetailID")));
-                    return new { Line = d, Amount = sale != null ? sale.Price * d.Quantity : d.Amount };
-                })
+            var staff = Reports.Select(Reports.DeliveryLines(store, ask), ask)
+                .Select(d => new { Line = d, Amount = d.Amount })
                 .GroupBy(x => Tuple.Create(Convert.ToString(x.Line.H("StaffName")), Convert.ToString(x.Line.H("OrganizationName"))))
                 .Select(g => new
                 {

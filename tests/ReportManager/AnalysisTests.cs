@@ -2,6 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.GoodsBaseData;
 using Xunit;
 
@@ -68,6 +71,43 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
 
             Assert.Empty(_session.Messages);
             Assert.NotEmpty(listed.Rows);
+        }
+
+        /// <summary>
+        /// A sale's line of 4 × 120 delivered 3 as 050201 saves it (its sale line, no price of its own):
+        /// 出库仓库分析 (21040303) and 出库仓库分类分析 (21040306), by a template of 商品编码, amount it at
+        /// the sale line's price, as 出库仓库利润排行 (21040301) does.
+        /// </summary>
+        [Fact]
+        public void DeliveryAnalysesAmountASaleDeliveryAsTheProfitRanking()
+        {
+            int floor = ReportSession.SaveGoods("G001", 1);
+            ReportSession.SaveEnter(new object[] { floor, 10m, 40m });
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 4m, 120m, floor });
+            int deliveryID = 0;
+            string error = string.Empty;
+            InventoryLogic.Instance.SaveDeliveryData(new DeliveryEntity
+            {
+                StrDeliveryType = "销售出库", DeliveryType = (int)Constant.DeliveryType.SAL_REQUEST, BusinessFunction = Constant.BusinessFunction.SAL_REQUEST.ToString(), StaffID = 1,
+                DeliveryDetailData = ReportSession.Table("DeliveryDetailData", new[] { "CodeID", "Code", "WarehouseID", "InventoryID", "DeliveryQuantity", "SourceDetailID" }, new object[] { floor, "G001", 1, 1, 3m, 1 }),
+            }, ref deliveryID, ref error);
+            ReportTemplateTests.SaveTemplate("D0000009", "按商品", "商品编码");
+            ReportTemplateTests.SaveTemplate("D0000013", "按商品", "商品编码");
+            _session.Messages.Clear();
+
+            decimal[] amounts = new Form[] { View.ReportManager.FrmOutWarehouseProfitRanking.Instance(), View.ReportManager.FrmOutWarehouseAnalysis.Instance(), View.ReportManager.FrmDeliveryWarehouseAnlysisSort.Instance() }
+                .Select(screen =>
+                {
+                    screen.Show();
+                    Application.DoEvents();
+                    ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+                    DataTable listed = (DataTable)ReportSession.Control<DataGridView>(screen, screen is View.ReportManager.FrmOutWarehouseProfitRanking ? "dgvReport" : "dgvDetail").DataSource;
+                    screen.Close();
+                    return Convert.ToDecimal(listed.Rows[0][listed.Columns.Contains("Amount") ? "Amount" : "TotalCurrentAmount"]);
+                }).ToArray();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(new[] { 360m, 360m, 360m }, amounts);
         }
 
         /// <summary>
