@@ -3038,8 +3038,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// GetInventoryFollowingReport (库存跟踪, 21030303): each stock row's enters and deliveries in the
         /// months OperateTimeFrom..OperateTimeTo (yyyyMM), in their order: BusinessNo, OperatingTime,
-        /// BusinessType, EnterQuantity or DeliveryQuantity and the stock after it (InventoryQuantity),
-        /// then the stock row's subtotal (OnlyCode 小计: what came in and went out, the stock left).
+        /// BusinessType, EnterQuantity or DeliveryQuantity and the stock after it (InventoryQuantity);
+        /// with 小计 ticked (IsSortType) grouped by SortType (1 BusinessNo, 2 BusinessType, 3 BrandName,
+        /// 4 Specification, 5 Code), each group followed by its subtotal (OnlyCode 小计: what came in and
+        /// went out), which the screen's total row then halves (dkDataGridView.IsSubTotalFlag).
         /// </summary>
         private static DataTable InventoryFollowing(DataStore store, Ask ask)
         {
@@ -3051,8 +3053,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             foreach (var stock in Movements(store, ask).GroupBy(StockKey))
             {
                 decimal quantity = 0m;
-                decimal entered = 0m;
-                decimal delivered = 0m;
                 DataRow stockRow = StockRow(store, stock.First());
                 foreach (DocLine l in stock)
                 {
@@ -3081,21 +3081,31 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         row[column] = Number(l.Goods ?? l.Line, column);
                     }
                     answer.Rows.Add(row);
-                    entered += l.Kind == 4 ? l.Quantity : 0m;
-                    delivered += l.Kind == 3 ? l.Quantity : 0m;
-                }
-                if (entered != 0m || delivered != 0m)
-                {
-                    DataRow total = answer.NewRow();
-                    total["OnlyCode"] = "小计";
-                    total["DecimalPlaces"] = Convert.ToString(stock.First().Any("DecimalPlaces"), CultureInfo.InvariantCulture);
-                    total["EnterQuantity"] = entered;
-                    total["DeliveryQuantity"] = delivered;
-                    total["InventoryQuantity"] = quantity;
-                    answer.Rows.Add(total);
                 }
             }
-            return answer;
+            if (!Convert.ToBoolean(ask.Value("IsSortType") ?? false))
+            {
+                return answer;
+            }
+            string[] sortFields = { "BusinessNo", "BusinessType", "BrandName", "Specification", "Code" };
+            string field = sortFields[Math.Max(1, Math.Min(sortFields.Length, ask.Int("SortType", 1))) - 1];
+            DataTable grouped = answer.Clone();
+            foreach (var group in answer.Rows.Cast<DataRow>().GroupBy(r => Convert.ToString(r[field], CultureInfo.InvariantCulture)))
+            {
+                foreach (DataRow row in group)
+                {
+                    grouped.ImportRow(row);
+                }
+                DataRow total = grouped.NewRow();
+                total["OnlyCode"] = "小计";
+                total["DecimalPlaces"] = group.First()["DecimalPlaces"];
+                foreach (string column in new[] { "EnterQuantity", "DeliveryQuantity", "Weight", "WeightSummary", "AcreageSummary", "VolumeSummary" })
+                {
+                    total[column] = group.Sum(r => Number(r, column));
+                }
+                grouped.Rows.Add(total);
+            }
+            return grouped;
         }
 
         /// <summary>yyyyMM as a number, or the fallback.</summary>

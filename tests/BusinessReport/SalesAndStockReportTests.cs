@@ -62,7 +62,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
 
         /// <summary>
         /// An enter of today is stock of the first age band (up to 90 days) at its price, and the
-        /// following lists it with the stock it leaves and the goods' subtotal.
+        /// following lists it with the stock it leaves.
         /// </summary>
         [Fact]
         public void StockReportsAgeAndFollowTheSavedEnter()
@@ -78,8 +78,44 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
             DataRow stock = age.Rows.Cast<DataRow>().Single();
             Assert.Equal("G001", stock["Code"]);
             Assert.Equal(new[] { 10m, 400m, 10m }, new[] { stock["Quantityone"], stock["Amountone"], stock["subtotalQuantity"] }.Select(Convert.ToDecimal));
-            Assert.Equal(new[] { "G001", "小计" }, following.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"] is DBNull ? r["OnlyCode"] : r["Code"])));
+            Assert.Equal(new[] { "G001" }, following.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"] is DBNull ? r["OnlyCode"] : r["Code"])));
             Assert.Equal(10m, Convert.ToDecimal(following.Rows[0]["InventoryQuantity"]));
+        }
+
+        /// <summary>
+        /// 40 lines of 2 (more rows than the grid shows beside its total row, which then adds its row
+        /// for new records): the following and the sales margin list them without an error and total
+        /// the 80 saved; the following with 小计 by 商品编码 adds one subtotal and still totals 80.
+        /// </summary>
+        [Fact]
+        public void FollowingAndMarginTotalTheSavedQuantitiesOfALongList()
+        {
+            int floor = ReportSession.SaveGoods("G001", 1);
+            ReportSession.SaveEnter(Enumerable.Repeat(new object[] { floor, 2m, 40m }, 40).ToArray());
+            ReportSession.SaveSales(1, 0m, Enumerable.Repeat(new object[] { "G001", 2m, 120m, floor }, 40).ToArray());
+            _session.SaveGrade();
+
+            FrmInventoryFollowing following = FrmInventoryFollowing.Instance();
+            following.Show();
+            Application.DoEvents();
+            ReportSession.Click(following, "tsrOperate", "tsbtnSearch");
+            string entered = ReportSession.Control<TextBox>(following, "txtEnterQuantity").Text;
+            ReportSession.Control<CheckBox>(following, "chkSortType").Checked = true;
+            ReportSession.Control<ComboBox>(following, "cboSortType").SelectedIndex = 4;
+            ReportSession.Click(following, "tsrOperate", "tsbtnSearch");
+            DataTable subtotalled = (DataTable)ReportSession.Control<DataGridView>(following, "dgvInventoryDetail").DataSource;
+            string enteredWithSubtotals = ReportSession.Control<TextBox>(following, "txtEnterQuantity").Text;
+            following.Close();
+            FrmSalesMarginReport margin = FrmSalesMarginReport.Instance();
+            margin.Show();
+            Application.DoEvents();
+            ReportSession.Click(margin, "tsrOrderOperate", "tsbtnSearch");
+            string sold = ReportSession.Control<TextBox>(margin, "txtSalesQuantity").Text;
+            margin.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(new[] { "80.00", "80.00", "80.00" }, new[] { entered, enteredWithSubtotals, sold });
+            Assert.Single(subtotalled.Select("OnlyCode = '小计'"));
         }
 
         /// <summary>
