@@ -183,7 +183,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// null, 0, false, empty text, DateTime.MinValue.
+        /// DateTime.MinValue as a JSON argument (DoMethodWithSoap's entities, JsonHelper) arrives: Mono's
+        /// JavaScriptSerializer writes it as 0100-01-01.
+        /// </summary>
+        private static readonly DateTime JsonMinValue = Brisalin.LANLEVO.Framework.Library.JsonHelper.FromJson<DateTime>(
+            Brisalin.LANLEVO.Framework.Library.JsonHelper.GetJsonFromEntity(DateTime.MinValue));
+
+        /// <summary>
+        /// null, 0, false, empty text, DateTime.MinValue (also as a JSON argument holds it: an unset
+        /// date member of an entity, which an update leaves as stored).
         /// </summary>
         public static bool IsDefault(object value)
         {
@@ -198,7 +206,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             if (value is DateTime)
             {
-                return (DateTime)value == DateTime.MinValue;
+                return (DateTime)value == DateTime.MinValue || (DateTime)value == JsonMinValue;
             }
             if (value is bool)
             {

@@ -106,6 +106,8 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             int userID = SystemManageLogic.Instance.SaveAddUserInfo(user, ref overLicense);
             // As FrmLogin logs in (DoLogin): five wrong passwords in a row lock the user.
             int[] answers = Enumerable.Range(0, 6).Select(i => ValriLinLogic.Instance.DoLogin("100001", "li", Encryption.GetMD5String("x" + i))).ToArray();
+            DataRow locked = _session.StoredTable("User").Select("UserID = " + userID)[0];
+            string[] dated = locked.Table.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(DateTime)).Select(c => c.ColumnName).ToArray();
 
             FrmUserUnlock screen = Show(FrmUserUnlock.Instance());
             Call(screen, "btnSearch_Click", null, EventArgs.Empty);
@@ -116,7 +118,11 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new[] { 3, 3, 3, 3, 3, 4 }, answers);
             Assert.Equal(new[] { "li" }, listed.Rows.Cast<DataRow>().Select(r => (string)r["UserCode"]));
             Assert.Contains(string.Format(Messages.MESSAGE_I001, "用户", "解锁"), _watcher.Messages);
-            Assert.Equal("1", Convert.ToString(_session.StoredTable("User").Select("UserID = " + userID)[0]["ValueFlag"]));
+            DataRow unlocked = _session.StoredTable("User").Select("UserID = " + userID)[0];
+            Assert.Equal("1", Convert.ToString(unlocked["ValueFlag"]));
+            // The unlock leaves his dates (CreateTime, LastLoginTime …) as stored: its user's unset dates are no values.
+            Assert.Contains("CreateTime", dated);
+            Assert.Equal(dated.Select(c => locked[c]), dated.Select(c => unlocked[c]));
             // Unlocked, he signs in with the account's default password (the right login ends at the licence check, 21).
             Assert.Equal(21, ValriLinLogic.Instance.DoLogin("100001", "li", Encryption.GetMD5String("123456")));
         }
