@@ -81,6 +81,30 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             Assert.Equal(new object[] { "金卡升级", 2, 5000m }, new[] { rule["IntegralUpgradeName"], Convert.ToInt32(rule["MemberLevelID"]), Convert.ToDecimal(rule["Integral"]) });
         }
 
+        [Fact]
+        public void MembersIntegralRuleIsListedWithItsLevelAndTypeNamed()
+        {
+            FrmAddEditMembersIntegral dialog = Open(new FrmAddEditMembersIntegral());
+            TacticsSession.Control<TextBox>(dialog, "txtName").Text = "金卡抵现";
+            TacticsSession.Control<ComboBoxEx>(dialog, "cbLevel").SelectedValue = 2;
+            TacticsSession.Control<ComboBoxEx>(dialog, "cbType").SelectedValue = 1;
+            TacticsSession.Control<TextBox>(dialog, "txtSalesAmount").Text = "100";
+            TacticsSession.Control<TextBox>(dialog, "txtIntegral").Text = "10";
+            TacticsSession.Click(dialog, "btnSave");
+            dialog.Close();
+
+            FrmMembersIntegral screen = FrmMembersIntegral.Instance();
+            screen.Show();
+            Application.DoEvents();
+            TacticsSession.Click(screen, "btnSearch");
+            DataTable listed = (DataTable)TacticsSession.Control<DataGridView>(screen, "dgvIntegral").DataSource;
+            screen.Close();
+
+            // 020602 names the level and member type the rule keeps by their keys (as 020601, 020603-020605 the level).
+            DataRow rule = Assert.Single(listed.Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { "金卡抵现", "金卡会员", "个人" }, new[] { rule["IntegralName"], rule["MemberLevelName"], rule["MemberTypeName"] });
+        }
+
         /// <summary>
         /// A grade (010304) and two goods codes (010307) saved as their screens save them.
         /// </summary>
@@ -156,6 +180,8 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
 
             Assert.Equal(new[] { "渠道标价策略保存成功！", "渠道标价策略明细保存成功！", "渠道标价策略明细保存成功！" }, _session.Messages);
             Assert.Equal(new[] { "SX-001 30 27", "SX-002 0 35" }, listed.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["StandardPrice"]).ToString("0") + " " + Convert.ToDecimal(r["ChannelPrice"]).ToString("0")));
+            // Each line names the organization it keeps by its key (总部, the one taken when none is chosen).
+            Assert.All(listed.Rows.Cast<DataRow>(), r => Assert.Equal("总部", r["OrganizationName"]));
             Assert.Equal(new[] { "华东渠道价" }, TacticsManageLogic.Instance.GetChannelPriceByCondition(new ChannelPrice()).Tables[0].Rows.Cast<DataRow>().Select(r => r["ChannelPriceName"]));
         }
 
