@@ -5,7 +5,9 @@
 //   FinishQuantity of the installation's or repair's line they receipt (InstallDetailDT, RepairDetail);
 // - its installations or repairs (InstallReceiptInstallation, RepairReceiptRepair) receipted as
 //   finished (ReceiptType 1; 3 推迟安装 and 0 再次安排 leave them to be arranged again) get ReceiptFlag
-//   1, on themselves and on their arrangement's lines;
+//   1, on themselves and on their arrangement's lines; an installation keeps the ReceiptType it was
+//   last receipted with (1 完成, 3 推迟安装; none: 未回执), which 070301's and 070607's 回执状态
+//   (Installation.ReceiptType) select by;
 // - the receipt (InstallReceipt, RepairReceipt) moves its arrangement on: an installation
 //   arrangement is confirmed (Confirm, the report's ToBeInsure), a repair arrangement carried out
 //   (Implementation);
@@ -119,6 +121,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     break;
                 case "InstallReceiptInstallation":
                     Receipted(store, added, "Installation", "InstallationID", "InstallArrangeDetail", 1);
+                    ReceiptState(store, added, "Installation", "InstallationID");
                     break;
                 case "RepairReceiptRepair":
                     Receipted(store, added, "Repair", "RepairID", "RepairArrangementDetail", 1);
@@ -200,6 +203,27 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 store.Save(arranged);
             }
+        }
+
+        /// <summary>
+        /// The documents receipted keep the receipt's ReceiptType as their own where their table holds one.
+        /// </summary>
+        private static void ReceiptState(DataStore store, List<DataRow> rows, string documentName, string key)
+        {
+            DataTable documents = store.Find(documentName);
+            if (documents == null || !documents.Columns.Contains("ReceiptType") || !rows[0].Table.Columns.Contains("ReceiptType") || !rows[0].Table.Columns.Contains(key))
+            {
+                return;
+            }
+            foreach (DataRow row in rows)
+            {
+                DataRow document = Row(documents, key, row[key]);
+                if (document != null)
+                {
+                    RequestValues.SetCell(document, documents.Columns["ReceiptType"], row["ReceiptType"]);
+                }
+            }
+            store.Save(documents);
         }
 
         /// <summary>
