@@ -116,10 +116,12 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetInstallationDataSearch(new Installation { Remarks = string.Empty }).Tables[0].Rows.Cast<DataRow>());
                 // Nor is its receipted arrangement offered again to 安装回执's 选择安装安排单 (ArrangementStatus {5}).
                 Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetInstallArrangeDataSearch(new InstallArrange { IsSearchArrangement = true, ArrangementStatus = new object[] { 5 } }).Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()));
-                // 070301's 回执状态 (ReceiptType) finds it under 完成 (1) alone, not under 未回执 (0) or 推迟安装 (3);
+                // 070301's and 070607's 回执状态 (ReceiptType) find it under 完成 (1) alone, not under 未回执 (0) or 推迟安装 (3);
                 // 070303's list names the receipt 回执 (its ReceiptType 0, what 回执类型 calls 回执).
                 Assert.Equal(new[] { 0, 1, 0 }, new[] { 0, 1, 3 }.Select(type => Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance
                     .GetInstallationData(new Installation { Remarks = string.Empty, ReceiptType = new object[] { type } }).Tables[0].Rows.Count));
+                Assert.Equal(new[] { 0, 1, 0 }, new[] { 0, 1, 3 }.Select(type => Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance
+                    .GetInstallReportData(new Installation { Remarks = string.Empty, ReceiptType = new object[] { type } }).Tables[0].Rows.Count));
                 Assert.Equal(new object[] { "回执" }, Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance
                     .GetInstallReceiptData(new InstallReceipt { IsSearchReceipt = true, ReceiptStatusList = new object[] { 0 } }).Tables[0].Rows.Cast<DataRow>().Select(r => r["ReceiptTypeName"]));
             }
