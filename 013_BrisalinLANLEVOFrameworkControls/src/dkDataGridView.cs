@@ -4420,11 +4420,107 @@ namespace Brisalin.LANLEVO.Framework.Controls
         }
 
         /// <summary>
+        /// Mono's DataGridView, unlike .NET's, adds a row to the bound list as soon as its new row
+        /// becomes current, re-enters that through the list's position change and leaves a blank
+        /// row in the table; and its commit of an edit never raises CellParsing. Under Mono the
+        /// three members below do what .NET does: the new row of a bound grid is added to its
+        /// table only when an edit begins in it, and a committed edit raises CellParsing.
+        /// </summary>
+        private static readonly bool _isMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// The cell (row, column) and the value a CellParsing handler applied to it, which becomes
+        /// the cell's value once Mono has committed its own parse of the text.
+        /// </summary>
+        private object[] _parsedValue;
+
+        /// <summary>
+        /// Under Mono a bound grid adds no row when its new row merely becomes current (see
+        /// BeginEdit).
+        /// </summary>
+        /// <param name="e">数据值。</param>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (_isMono && base.DataSource != null && CurrentDataView() != null)
+            {
+                return;
+            }
+            base.OnUserAddedRow(e);
+        }
+
+        /// <summary>
+        /// Under Mono an edit begun in the new row of a grid bound to a table first adds a row to
+        /// the table and makes the same cell of that row current, as .NET's new row does.
+        /// </summary>
+        /// <param name="selectAll">是否全选。</param>
+        public override bool BeginEdit(bool selectAll)
+        {
+            DataGridViewCell cell = this.CurrentCell;
+            DataView view = CurrentDataView();
+            if (_isMono && view != null && cell != null && cell.RowIndex == this.NewRowIndex && !cell.ReadOnly)
+            {
+                // The new row is taken away while the table's row is added, so the bound row takes
+                // its place and the new row follows it again.
+                int columnIndex = cell.ColumnIndex;
+                this.AllowUserToAddRows = false;
+                view.Table.Rows.Add(view.Table.NewRow());
+                this.AllowUserToAddRows = true;
+                this.CurrentCell = this.Rows[this.Rows.Count - 2].Cells[columnIndex];
+            }
+            return base.BeginEdit(selectAll);
+        }
+
+        /// <summary>
+        /// The DataView the grid is bound through, or null.
+        /// </summary>
+        private DataView CurrentDataView()
+        {
+            if (base.DataSource == null || this.BindingContext == null)
+            {
+                return null;
+            }
+            CurrencyManager manager = this.BindingContext[base.DataSource, this.DataMember] as CurrencyManager;
+            return manager == null ? null : manager.List as DataView;
+        }
+
+        /// <summary>
+        /// Under Mono a committed edit raises CellParsing here with the typed text, after the
+        /// validation passed, as .NET raises it; a value a handler applies is kept for
+        /// OnCellEndEdit.
+        /// </summary>
+        /// <param name="e">数据值。</param>
+        protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+        {
+            base.OnCellValidating(e);
+            _parsedValue = null;
+            DataGridViewCell cell = this.CurrentCell;
+            if (_isMono && !e.Cancel && cell != null && cell.IsInEditMode && cell.RowIndex == e.RowIndex && cell.ColumnIndex == e.ColumnIndex
+                && !Convert.ToString(cell.EditedFormattedValue).Equals(Convert.ToString(cell.FormattedValue)))
+            {
+                DataGridViewCellParsingEventArgs parsing = new DataGridViewCellParsingEventArgs(e.RowIndex, e.ColumnIndex, cell.EditedFormattedValue, cell.ValueType, cell.InheritedStyle);
+                this.OnCellParsing(parsing);
+                // As .NET: the handler's value is taken only when it is of the cell's type.
+                if (parsing.ParsingApplied && parsing.Value != null && cell.ValueType != null && cell.ValueType.IsAssignableFrom(parsing.Value.GetType()))
+                {
+                    _parsedValue = new object[] { e.RowIndex, e.ColumnIndex, parsing.Value };
+                }
+            }
+        }
+
+        /// <summary>
         ///EndEdit事件。
         /// </summary>
         /// <param name="e">データー。</param>
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
         {
+            // Mono has committed its own parse of the text: the value a CellParsing handler applied
+            // is the cell's.
+            if (_parsedValue != null && (int)_parsedValue[0] == e.RowIndex && (int)_parsedValue[1] == e.ColumnIndex)
+            {
+                object value = _parsedValue[2];
+                _parsedValue = null;
+                this.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = value;
+            }
             if (this._isOpenTotalRow && IsAutoCountSum)
             {
                 // Only the edited column's total is recomputed, with F0 as the default format. The
