@@ -4449,6 +4449,24 @@ namespace Brisalin.LANLEVO.Framework.Controls
         }
 
         /// <summary>
+        /// Under Mono making the new row current sets the bound list's position to it; the list
+        /// takes its last row instead and, where that moves the position, the grid makes that row
+        /// current in place of the new row. The position is put on the last row first.
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            if (_isMono && rowIndex >= 0 && rowIndex == this.NewRowIndex && CurrentDataView() != null)
+            {
+                CurrencyManager manager = (CurrencyManager)this.BindingContext[base.DataSource, this.DataMember];
+                if (manager.Count > 0 && manager.Position != manager.Count - 1)
+                {
+                    manager.Position = manager.Count - 1;
+                }
+            }
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+
+        /// <summary>
         /// Under Mono an edit begun in the new row of a grid bound to a table first adds a row to
         /// the table and makes the same cell of that row current, as .NET's new row does.
         /// </summary>

@@ -69,6 +69,89 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             return lines;
         }
 
+        /// <summary>
+        /// A cell edited as a keystroke edit runs: made current, BeginEdit, the editing control's
+        /// text, EndEdit.
+        /// </summary>
+        private static void Type(DataGridView view, int row, string column, string text)
+        {
+            view.CurrentCell = view.Rows[row].Cells[column];
+            view.BeginEdit(true);
+            view.EditingControl.Text = text;
+            view.EndEdit();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Two lines typed into the grid's new row: the code (the grid's lookup fills the goods),
+        /// then quantity and price.
+        /// </summary>
+        private static DataTable Typed(Form screen, string grid, string quantity, string price)
+        {
+            DataGridView view = OrderManagerSession.Find<DataGridView>(screen, grid);
+            foreach (string[] line in new[] { new[] { "G001", "2", "100" }, new[] { "G002", "3", "50" } })
+            {
+                int row = view.NewRowIndex;
+                Type(view, row, "Code", line[0]);
+                Type(view, row, quantity, line[1]);
+                Type(view, row, price, line[2]);
+            }
+            return (DataTable)view.DataSource;
+        }
+
+        [Fact]
+        public void OrderAndSaleLinesTypedInTheGridAreComputedByTheirOwnHandlersAndSavedAlone()
+        {
+            SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
+            using (DialogWatcher watcher = new DialogWatcher(f => f is FrmSaveDraft && OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null))
+            {
+                // A warehouse and the goods G001 and G002 (010603, 010307), entered by an initial enter (050107).
+                Assert.True(SystemManageLogic.Instance.SaveAddWareHouseData(new Framework.WebServiceClient.GalreDor.WareHouse { WarehouseCode = "001", WarehouseName = "一号库", WarehouseFullName = "一号库", AssetsFlag = 1, ValueFlag = 1 }, new DataTable("WarehousePosition"), false) > 0);
+                View.Inventory.FrmAddEditInitialEnter enter = new View.Inventory.FrmAddEditInitialEnter();
+                enter.Show();
+                Application.DoEvents();
+                foreach (string code in new[] { "G001", "G002" })
+                {
+                    int codeID = GoodsBaseDataLogic.Instance.SaveGoodsCode(new Framework.WebServiceClient.GalreDor.GoodsCode { Code = code, ValueFlag = 1 });
+                    ((DataTable)OrderManagerSession.Find<DataGridView>(enter, "dgvEnterDetail").DataSource).Rows.Add(codeID, code, DBNull.Value, DBNull.Value, 1, "100", "5", DBNull.Value, "");
+                }
+                OrderManagerSession.Find<Button>(enter, "btnSave").PerformClick();
+                Application.DoEvents();
+                enter.Close();
+                FrmAddEditOrder order = FrmAddEditOrder.Instance();
+                order.FormStatus = Constant.EditStatus.ADD;
+                order.Show();
+                Application.DoEvents();
+                Head(order);
+                DataTable lines = Typed(order, "dgvOrderDetail", "OrderQuantity", "OrderPrice");
+                // 2 × 100 and 3 × 50, computed by the order's CellParsing handler.
+                Assert.Equal(new[] { 200m, 150m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])));
+                Assert.Equal(350m, Convert.ToDecimal(OrderManagerSession.Find<Control>(order, "txtGoodsAmount").Text));
+                OrderManagerSession.Call(order, "btnSave_Click", order, EventArgs.Empty);
+                Application.DoEvents();
+                order.Close();
+                DataRow savedOrder = _session.StoredTable("Order").Rows.Cast<DataRow>().Single();
+                Assert.Equal(350m, Convert.ToDecimal(savedOrder["GoodsAmount"]));
+                Assert.Equal(new[] { 200m, 150m }, _session.StoredTable("OrderDetail").Select("OrderID = " + savedOrder["OrderID"], "Code").Select(r => Convert.ToDecimal(r["Amount"])));
+
+                FrmAddEditSales sale = FrmAddEditSales.Instance();
+                sale.FormStatus = Constant.EditStatus.Add;
+                sale.Show();
+                Application.DoEvents();
+                Head(sale);
+                OrderManagerSession.Find<Framework.Controls.dkDataDictionaryComboBox>(sale, "cboReceivablesType").SelectedIndex = 0;
+                lines = Typed(sale, "dgvSaleDetail", "SalesQuantity", "SalesPriceA");
+                Assert.Equal(new[] { 200m, 150m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])));
+                Assert.Equal(350m, Convert.ToDecimal(OrderManagerSession.Find<Control>(sale, "txtGoodsAmount").Text));
+                OrderManagerSession.Call(sale, "btnSave_Click", sale, EventArgs.Empty);
+                Application.DoEvents();
+                sale.Close();
+                DataRow savedSale = _session.StoredTable("Sales").Rows.Cast<DataRow>().Single();
+                Assert.Equal(350m, Convert.ToDecimal(savedSale["GoodsAmount"]));
+                Assert.Equal(new[] { 200m, 150m }, _session.StoredTable("SalesDetail").Select("SalesID = " + savedSale["SalesID"], "Code").Select(r => Convert.ToDecimal(r["Amount"])));
+            }
+        }
+
         [Fact]
         public void NewSaleEnteredInItsScreenIsSavedWithItsNumberAndTwoLines()
         {
