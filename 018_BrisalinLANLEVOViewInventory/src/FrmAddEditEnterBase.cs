@@ -94,7 +94,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             this.lblRemarks = new dkLabel();
             this.txtRemarks = new TextBox();
-            this.dgvEnterDetail = new DataGridView();
+            this.dgvEnterDetail = new dkDataGridView();
             this.btnSave = new dkButton();
             this.btnCancel = new dkButton();
             ((System.ComponentModel.ISupportInitialize)(this.dgvEnterDetail)).BeginInit();

@@ -75,6 +75,41 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void InitialEnterTypedInItsGridIsSavedWithTheTypedLinesOnly()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                Assert.True(SystemManageLogic.Instance.SaveAddWareHouseData(new WareHouse { WarehouseCode = "001", WarehouseName = "一号库", WarehouseFullName = "一号库", AssetsFlag = 1, ValueFlag = 1 }, new DataTable("WarehousePosition"), false) > 0);
+                foreach (string code in new[] { "SX-001", "SX-002" })
+                {
+                    GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = code, ValueFlag = 1 });
+                }
+                // As FrmInitialEnter's 新建 opens it; two lines typed into the grid's new row.
+                FrmAddEditInitialEnter screen = new FrmAddEditInitialEnter();
+                screen.Show();
+                Application.DoEvents();
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvEnterDetail");
+                foreach (string[] line in new[] { new[] { "SX-001", "10", "5" }, new[] { "SX-002", "20", "7.5" } })
+                {
+                    int row = grid.NewRowIndex;
+                    OrderManagerSession.Type(grid, row, "Code", line[0]);
+                    // 一号库 as the area list leaves it.
+                    grid.Rows[row].Cells["WarehouseID"].Value = 1;
+                    OrderManagerSession.Type(grid, row, "EnterQuantity", line[1]);
+                    OrderManagerSession.Type(grid, row, "EnterPrice", line[2]);
+                }
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存") }, watcher.Messages);
+                Assert.Equal(new[] { "SX-001", "SX-002" }, session.StoredTable("EnterDetailData").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])));
+                Assert.Equal(200m, Convert.ToDecimal(Assert.Single(session.StoredTable("Enter").Rows.Cast<DataRow>())["GoodsAmount"]));
+            }
+        }
+
+        [Fact]
         public void ReversalIsOfferedForASavedInitialEnterWhoseFeesAreSettled()
         {
             // Two saved (已入库) initial enters: the first with its fees settled (1), the second not.

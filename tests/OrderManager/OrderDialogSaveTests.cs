@@ -70,19 +70,6 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         /// <summary>
-        /// A cell edited as a keystroke edit runs: made current, BeginEdit, the editing control's
-        /// text, EndEdit.
-        /// </summary>
-        private static void Type(DataGridView view, int row, string column, string text)
-        {
-            view.CurrentCell = view.Rows[row].Cells[column];
-            view.BeginEdit(true);
-            view.EditingControl.Text = text;
-            view.EndEdit();
-            Application.DoEvents();
-        }
-
-        /// <summary>
         /// Two lines typed into the grid's new row: the code (the grid's lookup fills the goods),
         /// then quantity and price.
         /// </summary>
@@ -92,9 +79,9 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             foreach (string[] line in new[] { new[] { "G001", "2", "100" }, new[] { "G002", "3", "50" } })
             {
                 int row = view.NewRowIndex;
-                Type(view, row, "Code", line[0]);
-                Type(view, row, quantity, line[1]);
-                Type(view, row, price, line[2]);
+                OrderManagerSession.Type(view, row, "Code", line[0]);
+                OrderManagerSession.Type(view, row, quantity, line[1]);
+                OrderManagerSession.Type(view, row, price, line[2]);
             }
             return (DataTable)view.DataSource;
         }

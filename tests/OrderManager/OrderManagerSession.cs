@@ -152,6 +152,19 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             return (T)screen.Controls.Find(name, true).Single();
         }
 
+        /// <summary>
+        /// A grid cell edited as a keystroke edit runs: made current, BeginEdit, the editing
+        /// control's text, EndEdit.
+        /// </summary>
+        public static void Type(DataGridView view, int row, string column, string text)
+        {
+            view.CurrentCell = view.Rows[row].Cells[column];
+            view.BeginEdit(true);
+            view.EditingControl.Text = text;
+            view.EndEdit();
+            Application.DoEvents();
+        }
+
         public void Dispose()
         {
             CacheManager.CacheDataCollection.Clear();
