@@ -194,6 +194,81 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void FreezeOfTwoTypedLinesIsStoredWithThemAndUnfrozenIn050404()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher(f =>
+            {
+                if (!(f is FrmFreezeOrderSearch || f is FrmAddEditUnFreeze) || !f.Visible
+                    || f is FrmAddEditUnFreeze && OrderManagerSession.Find<DataGridView>(f, "dgvUnFreezeDetail").DataSource == null)
+                {
+                    return false;
+                }
+                f.BeginInvoke((Action)(() =>
+                {
+                    if (f is FrmFreezeOrderSearch)
+                    {
+                        // The freeze found, its lines ticked and taken.
+                        OrderManagerSession.Find<Button>(f, "btnSearch").PerformClick();
+                        Application.DoEvents();
+                        foreach (DataRow frozen in ((DataTable)OrderManagerSession.Find<DataGridView>(f, "dgvFreezeDetail").DataSource).Rows)
+                        {
+                            frozen["Sel"] = 1;
+                        }
+                        OrderManagerSession.Find<Button>(f, "btnOK").PerformClick();
+                        return;
+                    }
+                    // 选择冻结单, then all of both lines released.
+                    OrderManagerSession.Call(f, "tsbtnSelectFreezeOrder_Click", f, EventArgs.Empty);
+                    foreach (DataRow line in ((DataTable)OrderManagerSession.Find<DataGridView>(f, "dgvUnFreezeDetail").DataSource).Rows)
+                    {
+                        line["OKUnFreezeQuantity"] = line["FreezeQuantity"];
+                    }
+                    OrderManagerSession.Find<Button>(f, "btnSave").PerformClick();
+                    f.Close();
+                }));
+                return true;
+            }))
+            {
+                InventoryEnteredStock.Enter(20m);
+                // 050403's new freeze: two lines typed into the grid's new row (the code, which the
+                // grid's lookup fills from the stock, and the quantity).
+                FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.New);
+                screen.Show();
+                Application.DoEvents();
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvInventoryFreeze");
+                foreach (string quantity in new[] { "6", "4" })
+                {
+                    int row = grid.NewRowIndex;
+                    OrderManagerSession.Type(grid, row, "Code", "SX-001");
+                    OrderManagerSession.Type(grid, row, "FreezeQuantitys", quantity);
+                }
+                dkCustomerSearchBox customer = OrderManagerSession.Find<dkCustomerSearchBox>(screen, "sbxCustomer");
+                customer.CustomerID = 3;
+                customer.CustomerCode = "C003";
+                customer.CustomerName = "张三";
+                dkStaffSearchBox salesman = OrderManagerSession.Find<dkStaffSearchBox>(screen, "sbxSalesman");
+                salesman.StaffID = 1;
+                salesman.Text = "李四";
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+                Assert.Equal(new[] { 6m, 4m }, session.StoredTable("FreezeDetailDataTable").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["FreezeQuantity"])));
+
+                // 050404's new unfreeze of that freeze.
+                FrmUnFreeze list = new FrmUnFreeze();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "tsbtnAdd_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                list.Close();
+
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "库存解冻", "保存"), watcher.Messages.Last());
+                Assert.Equal(new[] { 6m, 4m }, session.StoredTable("UnFreezeDetail").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["OKUnFreezeQuantity"])));
+            }
+        }
+
+        [Fact]
         public void UnfreezeIsSavedWithItsLines()
         {
             using (OrderManagerSession session = new OrderManagerSession())
