@@ -46,6 +46,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             // salesman as their search boxes leave them.
             DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvInventoryFreeze").DataSource;
             DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "BalanceQuantity");
+            line["OnlyCode"] = "SX-001";
             line["FreezeQuantity"] = 6m;
             line["CirculateType"] = 1;
             line["Package"] = 8;

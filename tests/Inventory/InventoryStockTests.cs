@@ -57,6 +57,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                     line[column] = inStock[column];
                 }
                 line["OnlyCode"] = "SX-001";
+                // 优等品 as the grade list leaves it (the stock has no grade; the grid checks each line's).
+                line["GradeID"] = session.StoredTable("Grade").Rows[0]["GradeID"];
                 line["DeliveryQuantity"] = 12m;
                 line["CirculateType"] = 2;
                 line["Package"] = 8;
