@@ -104,6 +104,46 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             }
         }
 
+        [Fact]
+        public void ApplyTypedInItsGridIsSavedWithTheTypedLinesOnly()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                foreach (string code in new[] { "SX-001", "SX-002" })
+                {
+                    GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = code, ValueFlag = 1 });
+                }
+                DataTable grades = ProcurementSession.Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32");
+                grades.Rows.Add(null, "优等品", 1);
+                GoodsBaseDataLogic.Instance.SaveGradeData(grades);
+                FrmAddEditProcurementApply dialog = new FrmAddEditProcurementApply(Constant.EditStatus.ADDNEW);
+                dialog.Show();
+                Application.DoEvents();
+                ProcurementSession.Find<TextBox>(dialog, "txtApplyTitle").Text = "门店补货";
+                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkOrganizationSearchBox>(dialog, "sbxApplyOrganization").OrganizationID = 1;
+                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkStaffSearchBox>(dialog, "sbxApplier").StaffID = 1;
+                // Two lines typed into the grid's new row: the code (the grid's lookup fills the
+                // goods) and the quantity; the grade and applicant as their lists leave them.
+                DataGridView grid = ProcurementSession.Find<DataGridView>(dialog, "dgvApplyDetail");
+                foreach (string[] line in new[] { new[] { "SX-001", "10" }, new[] { "SX-002", "6" } })
+                {
+                    int row = grid.NewRowIndex;
+                    OrderManager.OrderManagerSession.Type(grid, row, "Code", line[0]);
+                    OrderManager.OrderManagerSession.Type(grid, row, "ApplyQuantity", line[1]);
+                    DataRow typed = ((DataRowView)grid.Rows[row].DataBoundItem).Row;
+                    typed["GradeID"] = 1;
+                    typed["Applicant"] = 1;
+                    typed["StaffName"] = "张三";
+                }
+                ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                Application.DoEvents();
+                dialog.Close();
+
+                Assert.Equal(new[] { "采购请购保存成功！" }, session.Messages);
+                Assert.Equal(new[] { 10m, 6m }, session.StoredTable("ApplyDetail").Rows.Cast<DataRow>().Select(r => System.Convert.ToDecimal(r["ApplyQuantity"])));
+            }
+        }
+
         /// <summary>
         /// Saves an apply (SaveApply), then turns it into an order through 转采购订单 at 50 a piece.
         /// </summary>
