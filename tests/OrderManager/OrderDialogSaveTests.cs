@@ -87,7 +87,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
-        public void OrderAndSaleLinesTypedInTheGridAreComputedByTheirOwnHandlersAndSavedAlone()
+        public void OrderSaleAndSupplementLinesTypedInTheGridAreComputedByTheirOwnHandlersAndSavedAlone()
         {
             SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
             using (DialogWatcher watcher = new DialogWatcher(f => f is FrmSaveDraft && OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null))
@@ -121,21 +121,29 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(350m, Convert.ToDecimal(savedOrder["GoodsAmount"]));
                 Assert.Equal(new[] { 200m, 150m }, _session.StoredTable("OrderDetail").Select("OrderID = " + savedOrder["OrderID"], "Code").Select(r => Convert.ToDecimal(r["Amount"])));
 
-                FrmAddEditSales sale = FrmAddEditSales.Instance();
-                sale.FormStatus = Constant.EditStatus.Add;
-                sale.Show();
-                Application.DoEvents();
-                Head(sale);
-                OrderManagerSession.Find<Framework.Controls.dkDataDictionaryComboBox>(sale, "cboReceivablesType").SelectedIndex = 0;
-                lines = Typed(sale, "dgvSaleDetail", "SalesQuantity", "SalesPriceA");
-                Assert.Equal(new[] { 200m, 150m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])));
-                Assert.Equal(350m, Convert.ToDecimal(OrderManagerSession.Find<Control>(sale, "txtGoodsAmount").Text));
-                OrderManagerSession.Call(sale, "btnSave_Click", sale, EventArgs.Empty);
-                Application.DoEvents();
-                sale.Close();
-                DataRow savedSale = _session.StoredTable("Sales").Rows.Cast<DataRow>().Single();
-                Assert.Equal(350m, Convert.ToDecimal(savedSale["GoodsAmount"]));
-                Assert.Equal(new[] { 200m, 150m }, _session.StoredTable("SalesDetail").Select("SalesID = " + savedSale["SalesID"], "Code").Select(r => Convert.ToDecimal(r["Amount"])));
+                // A sale (040201) and a supplement (040202), as their 新建 open the sale dialog.
+                foreach (bool supplement in new[] { false, true })
+                {
+                    FrmAddEditSales sale = FrmAddEditSales.Instance();
+                    sale.FormStatus = Constant.EditStatus.Add;
+                    sale.IsSupplement = supplement;
+                    sale.Show();
+                    Application.DoEvents();
+                    Head(sale);
+                    OrderManagerSession.Find<Framework.Controls.dkDataDictionaryComboBox>(sale, "cboReceivablesType").SelectedIndex = 0;
+                    lines = Typed(sale, "dgvSaleDetail", "SalesQuantity", "SalesPriceA");
+                    Assert.Equal(new[] { 200m, 150m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])));
+                    Assert.Equal(350m, Convert.ToDecimal(OrderManagerSession.Find<Control>(sale, "txtGoodsAmount").Text));
+                    OrderManagerSession.Call(sale, "btnSave_Click", sale, EventArgs.Empty);
+                    Application.DoEvents();
+                    sale.Close();
+                }
+                Assert.Equal(2, _session.StoredTable("Sales").Rows.Count);
+                foreach (DataRow savedSale in _session.StoredTable("Sales").Rows)
+                {
+                    Assert.Equal(350m, Convert.ToDecimal(savedSale["GoodsAmount"]));
+                    Assert.Equal(new[] { 200m, 150m }, _session.StoredTable("SalesDetail").Select("SalesID = " + savedSale["SalesID"], "Code").Select(r => Convert.ToDecimal(r["Amount"])));
+                }
             }
         }
 
