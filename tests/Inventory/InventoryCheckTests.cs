@@ -69,6 +69,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvCheckDetail").DataSource;
                 DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "InventoryQuantity");
                 line["CheckQuantity"] = 22m;
+                line["ResponsibleName"] = "张三";
                 lines.Rows.Add(line);
                 OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
                 Application.DoEvents();
