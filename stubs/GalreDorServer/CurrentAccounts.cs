@@ -25,7 +25,10 @@
 //   GetIntermediateCustomersAccountData), the staff's performance (160809, GetStaffAccountData), the
 //   suppliers' payables (160813, GetSuppliersAccountPayableReport) and the sales hand-over statement
 //   (160801, GetDailyAccountStatement); the prepaids of 1603 (GetPrepaidData) and a pay's lines
-//   (CetReceivablesPayData with its PayID) are read here too.
+//   (CetReceivablesPayData with its PayID) are read here too;
+// - a supplier settlement (150101) or pay (160201) saved or reversed moves what they settle and pay
+//   on (SupplierPaid): the settlements' and their lines' paid sums and pay flags, the checks' settled
+//   flag and verified sum.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -562,7 +565,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     DataRow row = entry.Item2;
                     string number = Cell(row, "CheckNo");
-                    number = number.Length > 0 ? number : Cell(row, "AccountNo").Length > 0 ? Cell(row, "AccountNo") : Cell(row, "FinacialID");
+                    number = number.Length > 0 ? number : Cell(row, "AccountNo").Length > 0 ? Cell(row, "AccountNo") : Cell(row, "PayNo").Length > 0 ? Cell(row, "PayNo") : Cell(row, "FinacialID");
                     DateTime date;
                     object day = DateTime.TryParse(Cell(row, "AccountDate"), CultureInfo.InvariantCulture, DateTimeStyles.None, out date) ? (object)date : DBNull.Value;
                     decimal verified = Amount(row, "VerificationSum");
@@ -847,6 +850,69 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             Names.Fill(store, answer);
             answer.AcceptChanges();
             return answer;
+        }
+
+        /// <summary>
+        /// After a save or reversal of a supplier settlement (150101) or pay (160201) or their lines, as
+        /// PerformanceSettlements.Paid for the performance pays: what the lines of the pays in use paid of
+        /// each supplier settlement line (PayDetail's PayAccountPayable by its DetailID) is that line's
+        /// PayAccountPayable, their sum its settlement's (150702's 支付金额); a line or settlement is 已支付
+        /// (AccountPayablePayFlag 2, else 1 未支付) once that reaches its AccountPayable. A finance check a
+        /// line of a settlement in use names (InvoiceID: its CheckID) is settled (PayableSettledFlag 1, else
+        /// 0: what 160813's 过滤出未结算单据 leaves out, and a roasted check's 冲正 refuses) and holds what was paid of
+        /// it as VerificationSum (160813's 核销金额).
+        /// </summary>
+        public static void SupplierPaid(DataStore store, DataTable saved)
+        {
+            DataTable settlements = store.Find("SupplierSettlement");
+            DataTable lines = store.Find("SettlementDetail");
+            if (!new[] { "SupplierPay", "PayDetail", "SupplierSettlement", "SettlementDetail" }.Contains(saved.TableName) || settlements == null || lines == null)
+            {
+                return;
+            }
+            HashSet<string> settlementsInUse = new HashSet<string>(Rows(store, "SupplierSettlement").Where(r => Cell(r, "ValueFlag") != "0").Select(r => Cell(r, "SettlementID")));
+            HashSet<string> paysInUse = new HashSet<string>(Rows(store, "SupplierPay").Where(r => Cell(r, "ValueFlag") != "0").Select(r => Cell(r, "PayID")));
+            Dictionary<string, decimal> paid = Rows(store, "PayDetail").Where(r => paysInUse.Contains(Cell(r, "PayID")) && Cell(r, "DetailID").Length > 0)
+                .GroupBy(r => Cell(r, "DetailID")).ToDictionary(g => g.Key, g => g.Sum(r => Amount(r, "PayAccountPayable")));
+            Func<decimal, decimal, int> flag = (sum, amount) => sum != 0m && Math.Abs(sum) >= Math.Abs(amount) ? 2 : 1;
+            Dictionary<string, decimal> ofSettlement = new Dictionary<string, decimal>();
+            Dictionary<string, decimal> ofCheck = new Dictionary<string, decimal>();
+            foreach (DataRow line in Rows(store, "SettlementDetail").ToList())
+            {
+                decimal sum;
+                paid.TryGetValue(Cell(line, "DetailID"), out sum);
+                Move(line, "PayAccountPayable", sum);
+                Move(line, "AccountPayablePayFlag", flag(sum, Amount(line, "AccountPayable")));
+                ofSettlement[Cell(line, "SettlementID")] = (ofSettlement.ContainsKey(Cell(line, "SettlementID")) ? ofSettlement[Cell(line, "SettlementID")] : 0m) + sum;
+                if (settlementsInUse.Contains(Cell(line, "SettlementID")))
+                {
+                    ofCheck[Cell(line, "InvoiceID")] = (ofCheck.ContainsKey(Cell(line, "InvoiceID")) ? ofCheck[Cell(line, "InvoiceID")] : 0m) + sum;
+                }
+            }
+            foreach (DataRow settlement in Rows(store, "SupplierSettlement").Where(r => ofSettlement.ContainsKey(Cell(r, "SettlementID"))).ToList())
+            {
+                Move(settlement, "PayAccountPayable", ofSettlement[Cell(settlement, "SettlementID")]);
+                Move(settlement, "AccountPayablePayFlag", flag(ofSettlement[Cell(settlement, "SettlementID")], Amount(settlement, "AccountPayable")));
+            }
+            foreach (DataRow check in Rows(store, FinanceCheck.TableName).ToList())
+            {
+                decimal sum;
+                Move(check, "VerificationSum", ofCheck.TryGetValue(Cell(check, "CheckID"), out sum) ? sum : 0m);
+                Move(check, "PayableSettledFlag", ofCheck.ContainsKey(Cell(check, "CheckID")) ? 1 : 0);
+            }
+            foreach (DataTable moved in new[] { lines, settlements, store.Find(FinanceCheck.TableName) }.Where(t => t != null && t.GetChanges() != null))
+            {
+                store.Save(moved);
+            }
+        }
+
+        /// <summary>A cell of a row moved to a value, where its table has the column and it differs.</summary>
+        private static void Move(DataRow row, string column, object value)
+        {
+            if (row.Table.Columns.Contains(column) && Cell(row, column) != RequestValues.Normalize(value))
+            {
+                RequestValues.SetCell(row, row.Table.Columns[column], value);
+            }
         }
 
         /// <summary>

@@ -1364,6 +1364,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             result.Affected = rows.Count;
             // A pay reversed (SavePerformancePayReversed) moves its settlements back as its save moved them on.
             PerformanceSettlements.Paid(_store, table);
+            CurrentAccounts.SupplierPaid(_store, table);
             _store.Save(table);
         }
 
@@ -1504,6 +1505,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 ServiceReceipts.Keep(_store, table);
                 OrderCustomers.Keep(_store, table);
                 PerformanceSettlements.Paid(_store, table);
+                CurrentAccounts.SupplierPaid(_store, table);
                 _store.Save(table);
             }
         }

@@ -16,7 +16,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
     /// <summary>
     /// The cashier's current accounts on the shipped seed, against the server stand-in: a receivable
     /// collected (1604), a prestore and a prepaid managed (1605, 1603), the suppliers' current
-    /// account (160802).
+    /// account (160802), a supplier settlement paid (160201) and what the pay moves (160802, 160813).
     /// </summary>
     [Collection("WebServiceManager")]
     public class CashierAccountTests
@@ -310,6 +310,82 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 Brisalin.LANLEVO.View.ReportManager.FrmSuppliersAccountPayable report = new Brisalin.LANLEVO.View.ReportManager.FrmSuppliersAccountPayable();
                 DataGridViewRow payable = Search(report, "dgvSuppliersAccountPayable").Single();
                 Assert.Equal(new object[] { "默认供应商", 1000m }, new object[] { payable.Cells["ObjectTypeName"].Value, Convert.ToDecimal(payable.Cells["AccountSum"].Value) });
+                report.Close();
+            }
+        }
+
+        [Fact]
+        public void SupplierSettlementPaidInFullIsListedAndVerifiedWithItsPayNumber()
+        {
+            using (new OrderManagerSession())
+            {
+                // A settlement type, a procurement enter of 675 checked (140104) and settled (150101), through
+                // the calls their screens save with.
+                Assert.True(SystemManageLogic.Instance.SaveSettlementTypeData(new SettlementType { SettlementTypeName = "现金", ValueFlag = 1 }) > 0);
+                int enterID = 0, checkID = 0, settlementID = 0;
+                InventoryLogic.Instance.SaveEnterData(new Enter { EnterType = 2, SupplierID = 1, EnterSum = 675m, EnterDetailData = OrderManagerSession.Table("EnterDetailData",
+                    new[] { "Code", "EnterQuantity:Decimal", "EnterPrice:Decimal" }, new object[] { "SX-001", 10m, 67.5m }) }, ref enterID);
+                FinanceCheckLogic.Instance.SaveProcurementEnterFinanceCheck(new[] { new Enter { EnterID = enterID, SupplierID = 1, EnterSum = 675m } }, ref checkID);
+                DataTable payables = FinanceSettlementLogic.Instance.GetSupplierSettlementData(new SupplierSettlement { IsGetAccoutDetail = true, SupplierID = 1 }).Tables[0];
+                FinanceSettlementLogic.Instance.SaveSupplierSettlementData(new SupplierSettlement { SupplierID = 1, AccountPayable = 675m, SettlementDetail = payables }, ref settlementID);
+
+                // 160201 新建: the settlement chosen, 675 paid of it, saved; then the list searched.
+                FrmSupplierPayablePay list = FrmSupplierPayablePay.Instance();
+                using (DialogWatcher watcher = new DialogWatcher(f =>
+                {
+                    if (!f.Visible || Field(f, "btnClose") == null || !((Button)Field(f, "btnClose")).Enabled)
+                    {
+                        return false;
+                    }
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        if (f.GetType().Name == "FrmSupplierPayableSettlementSearch")
+                        {
+                            ((Button)Field(f, "btnSearch")).PerformClick();
+                            ((DataTable)((DataGridView)Field(f, "dgvFeeSettlement")).DataSource).Rows[0]["Sel"] = true;
+                            ((Button)Field(f, "btnOK")).PerformClick();
+                            return;
+                        }
+                        ((ToolStripButton)Field(f, "tsbtnSupplierSettlement")).PerformClick();
+                        TextBox total = (TextBox)Field(f, "txtTotalPaySum");
+                        total.Text = "675";
+                        OrderManagerSession.Call(f, "txtTotalPaySum_Leave", total, EventArgs.Empty);
+                        ((Button)Field(f, "btnSave")).PerformClick();
+                        ((Button)Field(f, "btnClose")).PerformClick();
+                    }));
+                    return f.GetType().Name == "FrmSupplierPayableSettlementSearch" || f.GetType().Name == "FrmAddSupplierPayablePay";
+                }))
+                {
+                    list.Show();
+                    Application.DoEvents();
+                    ((ToolStripButton)Field(list, "tsbtnAdd")).PerformClick();
+                    Application.DoEvents();
+                    OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                    Application.DoEvents();
+                    Assert.Equal(new[] { "供应商应付款支付保存成功！" }, watcher.Messages);
+                }
+                DataRow pay = ((DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvFeePay").DataSource).Rows.Cast<DataRow>().Single();
+                Assert.Equal(675m, Convert.ToDecimal(pay["PayAccountPayable"]));
+                list.Close();
+
+                // 供应商往来账 (160802): the pay's row shows its number.
+                FrmSuppliersCurrentAccount account = FrmSuppliersCurrentAccount.Instance();
+                account.Show();
+                Application.DoEvents();
+                ((ToolStripButton)Field(account, "tsbtnSearch")).PerformClick();
+                Application.DoEvents();
+                OrderManagerSession.Call(account, "dgvSupplier_CellDoubleClick", account, new DataGridViewCellEventArgs(0, 0));
+                Application.DoEvents();
+                Assert.Equal(new[] { "供应商付款" }, ((DataTable)OrderManagerSession.Find<DataGridView>(account, "dgvDetail1").DataSource).Rows.Cast<DataRow>()
+                    .Where(r => Convert.ToString(r["BillNo"]) == Convert.ToString(pay["PayNo"])).Select(r => r["OperationTypeName"]));
+                account.Close();
+
+                // 供应商应付款报表 (160813), 过滤出未结算单据 unticked: the check settled, and verified by what was paid.
+                Brisalin.LANLEVO.View.ReportManager.FrmSuppliersAccountPayable report = new Brisalin.LANLEVO.View.ReportManager.FrmSuppliersAccountPayable();
+                report.Show();
+                OrderManagerSession.Find<CheckBox>(report, "chkPayableSettledFlag").Checked = false;
+                DataGridViewRow check = Search(report, "dgvSuppliersAccountPayable").Single();
+                Assert.Equal(new object[] { 675m, 675m, "1" }, new object[] { Convert.ToDecimal(check.Cells["AccountSum"].Value), Convert.ToDecimal(check.Cells["VerificationSum"].Value), Convert.ToString(check.Cells["PayableSettledFlag"].Value) });
                 report.Close();
             }
         }

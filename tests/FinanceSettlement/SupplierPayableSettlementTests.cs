@@ -85,6 +85,24 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             check.Close();
             Assert.Equal(string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "核对"), _session.Messages.Last());
             Assert.Equal(1, Convert.ToInt32(_session.StoredTable("SupplierSettlement").Rows[0]["CheckFlag"]));
+
+            // Paid in full as 160201's dialog pays it (its lines as read, each paid what it is owed):
+            // 150702 lists it 已支付 with what was paid.
+            DataTable lines = BusinessCashierLogic.Instance.GetSupplierPayData(new SupplierPay { IsSearchSettlement = true, SettlementIDList = new[] { settlementID } }).Tables[0];
+            foreach (DataRow line in lines.Rows)
+            {
+                line["PayAccountPayable"] = line["AccountPayable"];
+            }
+            int payID = 0;
+            Assert.True(BusinessCashierLogic.Instance.SaveSupplierPay(new SupplierPay { SettlementType = 1, SupplierID = 1, PayAccountPayable = 300m, PayDetail = lines }, ref payID) > 0);
+            check = FrmSupplierSettlementCheck.Instance();
+            check.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(check, "btnSearch").PerformClick();
+            Application.DoEvents();
+            DataRow listed = ((DataTable)ProcurementSession.Find<DataGridView>(check, "dgvFeeSettlement").DataSource).Rows[0];
+            check.Close();
+            Assert.Equal(new object[] { 300m, "已支付" }, new object[] { Convert.ToDecimal(listed["PayAccountPayable"]), listed["AccountPayablePayFlagName"] });
         }
 
         [Fact]
