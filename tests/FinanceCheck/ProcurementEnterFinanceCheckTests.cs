@@ -2,7 +2,9 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.Procurement;
 using Brisalin.LANLEVO.View.FinanceCheck;
 using Xunit;
@@ -21,13 +23,19 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             ProcurementSession.Table("CacheCollectionInvoiceStatus", "InvoiceStatusID:Int32,InvoiceStatusName,ValueFlag:Int32",
                 new object[] { 194, "财务已收", 1 }),
             // No print layout set up: the check is saved without printing.
-            ProcurementSession.Table("InvoiceLayout", "InvoiceLayoutID:Int32,InvoiceLayoutName,BusinessType"),
-            ProcurementSession.Table("Enter", "EnterID:Int32,EnterNo,EnterType:Int32,SupplierID:Int32,SupplierName,Status:Int32,EnterSum:Decimal,ExChangeAmount:Decimal,PayableCheckFlag:Int32,PayableCheckFlagOriginal:Int32,Remarks",
-                new object[] { 1, "RK0001", 2, 7, "圣象地板厂", 194, 300m, 0m, 0, 0, "" },
-                new object[] { 2, "RK0002", 2, 9, "大自然地板", 194, 160m, 0m, 0, 0, "" }),
-            ProcurementSession.Table("EnterDetail", "DetailID:Int32,EnterID:Int32,Code,OrderPrice:Decimal,CheckOrderPrice:Decimal,EnterPrice:Decimal,EnterQuantity:Decimal,OrderQuantity:Decimal,DecimalPlaces:Int32",
-                new object[] { 1, 1, "SX-001", 30m, 30m, 30m, 10m, 10m, 2 },
-                new object[] { 2, 2, "DZR-01", 16m, 16m, 16m, 10m, 10m, 2 }));
+            ProcurementSession.Table("InvoiceLayout", "InvoiceLayoutID:Int32,InvoiceLayoutName,BusinessType"));
+
+        public ProcurementEnterFinanceCheckTests()
+        {
+            // Procurement enters of two suppliers, saved as an enter's save sends them (its lines carry no
+            // CheckOrderPrice: the check's user types it).
+            foreach (object[] enter in new[] { new object[] { 7, "SX-001", 30m }, new object[] { 9, "DZR-01", 16m } })
+            {
+                int id = 0;
+                InventoryLogic.Instance.SaveEnterData(new Enter { EnterType = 2, SupplierID = (int)enter[0], EnterSum = 10m * (decimal)enter[2],
+                    EnterDetailData = ProcurementSession.Table("EnterDetailData", "Code,EnterQuantity:Decimal,OrderQuantity:Decimal,EnterPrice:Decimal,DecimalPlaces:Int32", new object[] { enter[1], 10m, 10m, enter[2], 2 }) }, ref id);
+            }
+        }
 
         public void Dispose()
         {
@@ -47,6 +55,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
                 // As the user's click: the row's lines load, then its 核对 box is ticked.
                 grid.CurrentCell = grid.Rows[row].Cells["PayableCheckFlag"];
                 Application.DoEvents();
+                // 核对采购价 typed on its line (into the line grid's rows, as its cell commits each key).
+                ((DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvPurchaseCheckDetail").DataSource).Rows[0]["CheckOrderPrice"] = 28m;
                 grid.Rows[row].Cells["PayableCheckFlag"].Value = 1;
             }
             return screen;
@@ -67,6 +77,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             Assert.Equal(new[] { 1, 0 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["PayableCheckFlag"])));
             Assert.Equal(new[] { 1, 0 }, _session.StoredTable("Enter").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["PayableCheckFlag"])));
             Assert.Equal(300m, Convert.ToDecimal(_session.StoredTable("Enter").Rows[0]["EnterSum"]));
+            // The check keeps the price typed on its line.
+            Assert.Equal(28m, Convert.ToDecimal(Assert.Single(_session.StoredTable("PurchaseCheckDetail").Rows.Cast<DataRow>())["CheckOrderPrice"]));
         }
 
         [Fact]
