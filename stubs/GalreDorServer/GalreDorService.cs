@@ -112,7 +112,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
 
             Type resultType = op.ResultIndex >= 0 ? op.Outputs[op.ResultIndex].Type : null;
-            WorkResult work = _work.Run(op.Name, named, resultType, CurrentUser(op.Name, header, named), SessionUser(header));
+            // A ref entity (SaveOrderEarnest's outOrderEarnest) is what the server fills in and answers,
+            // not a document sent: it is not worked on (saved), only answered back.
+            WorkResult work = _work.Run(op.Name, named.Where(n => !(RequestValues.IsEntity(n.Value) && op.Outputs.Any(o => o.Name == n.Key))).ToList(), resultType, CurrentUser(op.Name, header, named), SessionUser(header));
             bool keyGoesOut = op.Outputs.Where((m, i) => i != op.ResultIndex).Any(m => m.Type == typeof(int) && m.Name.EndsWith("ID", StringComparison.OrdinalIgnoreCase));
             object[] outputs = new object[op.Outputs.Count];
             for (int i = 0; i < outputs.Length; i++)

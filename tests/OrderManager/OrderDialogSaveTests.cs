@@ -260,8 +260,10 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal("张三", customer["CustomerName"]);
                 DataRow order = _session.StoredTable("Order").Rows.Cast<DataRow>().Single();
                 Assert.Equal(customer["CustomerID"], order["CustomerID"]);
-                Assert.Contains(_session.StoredTable("Earnest").Rows.Cast<DataRow>(), r => Convert.ToString(r["EarnestAmount"]) != "" && Convert.ToDecimal(r["EarnestAmount"]) == 100m
-                    && Convert.ToInt32(r["CustomerID"]) == Convert.ToInt32(customer["CustomerID"]));
+                // One earnest row (the save's ref outOrderEarnest is no second one).
+                DataRow saved = Assert.Single(_session.StoredTable("Earnest").Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { 100m, Convert.ToInt32(order["OrderID"]), Convert.ToInt32(customer["CustomerID"]) },
+                    new object[] { Convert.ToDecimal(saved["EarnestAmount"]), Convert.ToInt32(saved["OrderID"]), Convert.ToInt32(saved["CustomerID"]) });
             }
         }
     }
