@@ -10,6 +10,7 @@
 // document's numbers.
 // The stock cost check (库存成本核对, 140201) reads the procurement enters' lines (GetEnterReport
 // with IsCostCheckFlag) and checks their prices (SaveEnterFinanceCheck with the lines ticked).
+// A supplier payable settlement (150101) of a check leaves the enters it checked settled (Settled).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -129,6 +130,41 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             store.Save(lines);
             store.Save(checks);
             return true;
+        }
+
+        /// <summary>
+        /// After a supplier payable settlement (150101, SaveSupplierSettlementData: its lines'
+        /// InvoiceID the CheckID of the check settled) or a change of one (its ValueFlag 0, reversed):
+        /// the enters of the checks a settlement in use settles hold PayableSettledFlag 2 (settled, no
+        /// longer the 1 a saved enter holds, at which 050101 offers 冲正); an enter at 2 whose check
+        /// no settlement in use settles goes back to 1.
+        /// </summary>
+        public static void Settled(DataStore store, DataTable table)
+        {
+            DataTable enters = store.Find("Enter");
+            DataTable settlements = store.Find("SupplierSettlement");
+            DataTable settled = store.Find("SettlementDetail");
+            DataTable checkLines = store.Find(TableName + "Detail");
+            if ((table.TableName != "SettlementDetail" && table.TableName != "SupplierSettlement") || enters == null || !enters.Columns.Contains("PayableSettledFlag")
+                || settlements == null || settled == null || checkLines == null || !checkLines.Columns.Contains("EnterID") || !settled.Columns.Contains("InvoiceID"))
+            {
+                return;
+            }
+            HashSet<string> inUse = new HashSet<string>(settlements.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) != "0")
+                .Select(r => RequestValues.Normalize(r["SettlementID"])));
+            HashSet<string> checks = new HashSet<string>(settled.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && inUse.Contains(RequestValues.Normalize(r["SettlementID"])))
+                .Select(r => RequestValues.Normalize(r["InvoiceID"])));
+            HashSet<string> settledEnters = new HashSet<string>(checkLines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && checks.Contains(RequestValues.Normalize(r["CheckID"])))
+                .Select(r => RequestValues.Normalize(r["EnterID"])));
+            foreach (DataRow enter in enters.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                string flag = settledEnters.Contains(RequestValues.Normalize(enter["EnterID"])) ? "2" : RequestValues.Normalize(enter["PayableSettledFlag"]) == "2" ? "1" : null;
+                if (flag != null && RequestValues.Normalize(enter["PayableSettledFlag"]) != flag)
+                {
+                    RequestValues.SetCell(enter, enters.Columns["PayableSettledFlag"], flag);
+                    store.Save(enters);
+                }
+            }
         }
 
         /// <summary>

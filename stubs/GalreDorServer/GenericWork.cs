@@ -1504,6 +1504,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 ServiceReceipts.Keep(_store, table);
                 OrderCustomers.Keep(_store, table);
                 PerformanceSettlements.Paid(_store, table);
+                FinanceCheck.Settled(_store, table);
                 _store.Save(table);
             }
         }
@@ -1514,11 +1515,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// the day ("202612130001"); its CreateTime (now), its AccountDate (today) and its CreateUserID
         /// (the signed-in user). A new goods code (CodeID) gets its Code as its unique code (OnlyCode,
         /// 唯一编码), which 010307 has no box for and the documents' lines need (the procurement order
-        /// refuses a line without one).
+        /// refuses a line without one). A new enter, delivery, recovery or warehouse return has its
+        /// fees and its goods amount carried to its payables (FeeSettledFlag, PayableSettledFlag 1,
+        /// "已确认费用是否生成应付", FrmInitialEnter; "已审批并且未收款" at 1, FrmInventoryReturn),
+        /// the state in which its list offers 冲正; a settlement of the payable moves an enter on
+        /// (FinanceCheck.Settled).
         /// </summary>
         private static void NewDocumentValues(DataTable table, DataRow row, DataColumn key, object user)
         {
             DateTime now = DateTime.Now;
+            foreach (DataColumn settled in new[] { "FeeSettledFlag", "PayableSettledFlag" }.Where(c => new[] { "Enter", "Delivery", "InventoryRecover", "InventoryReturn" }.Contains(table.TableName)
+                && table.Columns.Contains(c) && RequestValues.IsDefault(row[c])).Select(c => table.Columns[c]))
+            {
+                RequestValues.SetCell(row, settled, 1);
+            }
             if (key != null && key.ColumnName == "CodeID" && table.Columns.Contains("OnlyCode") && table.Columns.Contains("Code") && RequestValues.IsDefault(row["OnlyCode"]))
             {
                 row["OnlyCode"] = row["Code"];

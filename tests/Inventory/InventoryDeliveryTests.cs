@@ -56,15 +56,17 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal("销售出库", delivery["StrDeliveryType"]);
                 DataRow line = Assert.Single(session.StoredTable("DeliveryDetailData").Rows.Cast<DataRow>());
                 Assert.Equal(12m, Convert.ToDecimal(line["DeliveryQuantity"]));
-                // Its list (050201) finds it with its statuses ticked.
+                // Its list (050201) finds it with its statuses ticked and offers its 冲正.
                 FrmSalesDelivery list = new FrmSalesDelivery();
                 list.Show();
                 Application.DoEvents();
                 OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                 Application.DoEvents();
                 DataTable listed = OrderManagerSession.Find<DataGridView>(list, "dgvSaleDelivery").DataSource as DataTable;
+                bool offered = OrderManagerSession.Find<ToolStrip>(list, "tsrApplyOperate").Items["tsbtnReversed"].Enabled;
                 list.Close();
                 Assert.Equal(delivery["DeliveryNo"], Assert.Single(listed.Rows.Cast<DataRow>())["DeliveryNo"]);
+                Assert.True(offered);
                 // So does the delivery report (050602) with its default ticks.
                 Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
                 string[][] reported = InventoryReportDetailTests.SearchBothTabs(FrmDeliveryReport.Instance(), "tsbtnSearch_Click", new[] { "dgvDelivery", "dgvDeliveryDetail" }, new[] { "DeliveryNo", "Code" });

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
 using Xunit;
@@ -93,6 +94,40 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(session.StoredTable("Enter").Rows[0]["EnterNo"], listed);
                 Assert.Equal(new[] { listed, (int)Constant.InvoiceStatus.AntiAudited }, new[] { reversed["EnterNo"], Convert.ToInt32(reversed["Status"]) });
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "采购入库", "保存"), string.Format(Messages.MESSAGE_Q003, "采购入库单", "冲正"), string.Format(Messages.MESSAGE_I001, "采购入库", "冲正") }, watcher.Messages);
+            }
+        }
+
+        [Fact]
+        public void SavedEnterIsOfferedReversalUntilItsPayableIsSettled()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditProcurementEnter screen = OpenProcurementEnter();
+                OrderManagerSession.Find<ComboBox>(screen, "cbxSupplier").SelectedValue = 2;
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int enterID = screen.EnterIDList.Single();
+                screen.Close();
+                FrmProcurementEnter list = new FrmProcurementEnter();
+                list.Show();
+                Func<bool> offered = () =>
+                {
+                    OrderManagerSession.Find<Button>(list, "btnSearch").PerformClick();
+                    Application.DoEvents();
+                    return OrderManagerSession.Find<ToolStrip>(list, "tsrOperate").Items["tsbtnReversed"].Enabled;
+                };
+                bool saved = offered();
+                // Checked as 140104's dialog checks it, then its payable settled as 150101's 新建 saves the ticked payable.
+                int checkID = 0, settlementID = 0;
+                FinanceCheckLogic.Instance.SaveProcurementEnterFinanceCheck(new[] { new Enter { EnterID = enterID, SupplierID = 2, EnterSum = 222m } }, ref checkID);
+                DataTable payables = FinanceSettlementLogic.Instance.GetSupplierSettlementData(new SupplierSettlement { IsGetAccoutDetail = true }).Tables[0];
+                FinanceSettlementLogic.Instance.SaveSupplierSettlementData(new SupplierSettlement { SupplierID = 2, AccountPayable = 222m, SettlementDetail = payables }, ref settlementID);
+                bool settled = offered();
+                list.Close();
+
+                Assert.Equal(new[] { true, false }, new[] { saved, settled });
+                Assert.Single(payables.Rows);
             }
         }
 

@@ -51,15 +51,17 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 DataRow line = Assert.Single(session.StoredTable("DeliveryDetailData").Rows.Cast<DataRow>());
                 Assert.Equal(12m, Convert.ToDecimal(line["DeliveryQuantity"]));
 
-                // Its list (050207) finds it with its statuses ticked (29 已确认).
+                // Its list (050207) finds it with its statuses ticked (29 已确认) and offers its 冲正.
                 FrmOtherDelivery list = new FrmOtherDelivery();
                 list.Show();
                 Application.DoEvents();
                 OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                 Application.DoEvents();
                 DataTable listed = OrderManagerSession.Find<DataGridView>(list, "dgvOtherDelivery").DataSource as DataTable;
+                bool offered = OrderManagerSession.Find<ToolStrip>(list, "tsrOperate").Items["tsbtnReversed"].Enabled;
                 list.Close();
                 Assert.Equal(delivery["DeliveryNo"], Assert.Single(listed.Rows.Cast<DataRow>())["DeliveryNo"]);
+                Assert.True(offered);
 
                 // A new return delivery (050202 新建) starts with no lines, none of this delivery's.
                 FrmAddReturnDelivery returnDelivery = new FrmAddReturnDelivery();
