@@ -1285,6 +1285,23 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return true;
         }
 
+        /// <summary>
+        /// A reversal (冲正: SaveProcurementEnterReversed 44 → 66, ToReversedDelivery 29/3 → 112) gives back
+        /// the stock its document's lines moved (Stock.GiveBack), once: only the status it reverses from
+        /// has the change (a StatusChange row), which a reversed document has left.
+        /// </summary>
+        private void GiveBack(OperationName name, DataTable table, DataRow row, DataColumn key, DataRow change)
+        {
+            if (change == null || key == null || !name.Name.Contains("Reversed"))
+            {
+                return;
+            }
+            foreach (DataTable child in Children(table, key))
+            {
+                Stock.GiveBack(_store, Select(child, new[] { new Condition(key.ColumnName, new[] { row[key] }) }));
+            }
+        }
+
         private IEnumerable<DataTable> Children(DataTable table, DataColumn key)
         {
             return _store.Tables
@@ -1339,7 +1356,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 foreach (DataRow row in rows)
                 {
                     RequestValues.SetCell(row, table.Columns["ValueFlag"], 0);
-                    ChangeStatus(name, table, row);
+                    GiveBack(name, table, row, key, ChangeStatus(name, table, row));
                 }
             }
             else
@@ -1419,6 +1436,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         NewDocumentValues(table, row, key, _user);
                     }
                     DataRow change = ChangeStatus(name, table, row, entity);
+                    GiveBack(name, table, row, key, change);
                     AddRecord(name, entityName, row, touched);
                     if (name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal))
                     {

@@ -8,7 +8,7 @@
 // ComponentQuantity) lower it, a split's (AssembleSplitFlag 1) the other way round,
 // by what a save changed in them (a new line counts whole, a changed one its difference, a
 // removed one is given back), so a document saved again with the same lines leaves the stock as it
-// was; the lines of a freeze or an unfreeze move quantity between sellable and frozen, the lines
+// was; a reversal (冲正) of a document gives back what all its lines moved; the lines of a freeze or an unfreeze move quantity between sellable and frozen, the lines
 // of an exchange ("ExchangeQuantity" beside "NewWarehouseID"…) move it from one stock row to
 // another. The stock is the store's "Inventory" table (what the goods pickers, GetInventoryData, and
 // the timely inventory report, GetInventoryTimely, read): one row per goods (CodeID), grade
@@ -137,6 +137,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 store.Save(stock);
             }
+        }
+
+        /// <summary>
+        /// A reversal (冲正) of a document gives back what its lines moved, as a save removing them
+        /// would (lines: a copy of the document's lines, GenericWork.Select).
+        /// </summary>
+        public static void GiveBack(DataStore store, DataTable lines)
+        {
+            foreach (DataRow line in lines.Rows.Cast<DataRow>().ToList())
+            {
+                line.Delete();
+            }
+            Keep(store, lines);
         }
 
         /// <summary>

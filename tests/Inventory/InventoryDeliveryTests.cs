@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
@@ -71,6 +72,19 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
                 string[][] reported = InventoryReportDetailTests.SearchBothTabs(FrmDeliveryReport.Instance(), "tsbtnSearch_Click", new[] { "dgvDelivery", "dgvDeliveryDetail" }, new[] { "DeliveryNo", "Code" });
                 Assert.Equal(new[] { Convert.ToString(delivery["DeliveryNo"]) }, reported[0]);
+                // Its 冲正 (050201, on the listed row) reverses it (112) and puts its 12 back in stock (-12 after the save).
+                decimal[] quantities = { Convert.ToDecimal(Assert.Single(session.StoredTable("Inventory").Rows.Cast<DataRow>())["InventoryQuantity"]), 0m };
+                list = new FrmSalesDelivery();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "tsbtnReversed_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                list.Close();
+                quantities[1] = Convert.ToDecimal(Assert.Single(session.StoredTable("Inventory").Rows.Cast<DataRow>())["InventoryQuantity"]);
+                Assert.Equal(new[] { -12m, 0m }, quantities);
+                Assert.Equal((int)Constant.InvoiceStatus.Reversed, Convert.ToInt32(Assert.Single(session.StoredTable("Delivery").Rows.Cast<DataRow>())["Status"]));
             }
         }
 

@@ -93,6 +93,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
 
                 Assert.Equal(session.StoredTable("Enter").Rows[0]["EnterNo"], listed);
                 Assert.Equal(new[] { listed, (int)Constant.InvoiceStatus.AntiAudited }, new[] { reversed["EnterNo"], Convert.ToInt32(reversed["Status"]) });
+                // Its lines' stock (20 and 3 entered) is taken off again.
+                Assert.Equal(new[] { 0m, 0m }, session.StoredTable("Inventory").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["InventoryQuantity"])));
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "采购入库", "保存"), string.Format(Messages.MESSAGE_Q003, "采购入库单", "冲正"), string.Format(Messages.MESSAGE_I001, "采购入库", "冲正") }, watcher.Messages);
             }
         }

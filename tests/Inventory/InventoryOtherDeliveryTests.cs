@@ -127,6 +127,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "出库单冲正"), string.Format(Messages.MESSAGE_I001, "出库单", "冲正") }, watcher.Messages);
                 Assert.Equal(new object[] { "QT0005", 0, (int)Constant.InvoiceStatus.Reversed }, new[] { listed["DeliveryNo"], Convert.ToInt32(listed["ValueFlag"]), Convert.ToInt32(listed["Status"]) });
                 Assert.Equal(new[] { 0, 1 }, session.StoredTable("Delivery").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ValueFlag"])));
+                // Its line's 12 are put back in stock.
+                Assert.Equal(12m, Convert.ToDecimal(Assert.Single(session.StoredTable("Inventory").Rows.Cast<DataRow>())["InventoryQuantity"]));
             }
         }
     }
