@@ -1285,6 +1285,23 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return true;
         }
 
+        /// <summary>
+        /// A reversal (冲正: SaveProcurementEnterReversed 44 → 66, ToReversedDelivery 29/3 → 112) gives back
+        /// the stock its document's lines moved (Stock.GiveBack), once: only the status it reverses from
+        /// has the change (a StatusChange row), which a reversed document has left.
+        /// </summary>
+        private void GiveBack(OperationName name, DataTable table, DataRow row, DataColumn key, DataRow change)
+        {
+            if (change == null || key == null || !name.Name.Contains("Reversed"))
+            {
+                return;
+            }
+            foreach (DataTable child in Children(table, key))
+            {
+                Stock.GiveBack(_store, Select(child, new[] { new Condition(key.ColumnName, new[] { row[key] }) }));
+            }
+        }
+
         private IEnumerable<DataTable> Children(DataTable table, DataColumn key)
         {
             return _store.Tables
@@ -1339,7 +1356,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 foreach (DataRow row in rows)
                 {
                     RequestValues.SetCell(row, table.Columns["ValueFlag"], 0);
-                    ChangeStatus(name, table, row);
+                    GiveBack(name, table, row, key, ChangeStatus(name, table, row));
                 }
             }
             else
@@ -1365,6 +1382,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             // A pay reversed (SavePerformancePayReversed) moves its settlements back as its save moved them on.
             PerformanceSettlements.Paid(_store, table);
             CurrentAccounts.SupplierPaid(_store, table);
+            FinanceCheck.Settled(_store, table);
             _store.Save(table);
         }
 
@@ -1420,6 +1438,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         NewDocumentValues(table, row, key, _user);
                     }
                     DataRow change = ChangeStatus(name, table, row, entity);
+                    GiveBack(name, table, row, key, change);
                     AddRecord(name, entityName, row, touched);
                     if (name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal))
                     {
@@ -1506,6 +1525,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 OrderCustomers.Keep(_store, table);
                 PerformanceSettlements.Paid(_store, table);
                 CurrentAccounts.SupplierPaid(_store, table);
+                FinanceCheck.Settled(_store, table);
                 _store.Save(table);
             }
         }
@@ -1516,11 +1536,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// the day ("202612130001"); its CreateTime (now), its AccountDate (today) and its CreateUserID
         /// (the signed-in user). A new goods code (CodeID) gets its Code as its unique code (OnlyCode,
         /// 唯一编码), which 010307 has no box for and the documents' lines need (the procurement order
-        /// refuses a line without one).
+        /// refuses a line without one). A new enter, delivery, recovery or warehouse return has its
+        /// fees and its goods amount carried to its payables (FeeSettledFlag, PayableSettledFlag 1,
+        /// "已确认费用是否生成应付", FrmInitialEnter; "已审批并且未收款" at 1, FrmInventoryReturn),
+        /// the state in which its list offers 冲正; a settlement of the payable moves an enter on
+        /// (FinanceCheck.Settled).
         /// </summary>
         private static void NewDocumentValues(DataTable table, DataRow row, DataColumn key, object user)
         {
             DateTime now = DateTime.Now;
+            foreach (DataColumn settled in new[] { "FeeSettledFlag", "PayableSettledFlag" }.Where(c => new[] { "Enter", "Delivery", "InventoryRecover", "InventoryReturn" }.Contains(table.TableName)
+                && table.Columns.Contains(c) && RequestValues.IsDefault(row[c])).Select(c => table.Columns[c]))
+            {
+                RequestValues.SetCell(row, settled, 1);
+            }
             if (key != null && key.ColumnName == "CodeID" && table.Columns.Contains("OnlyCode") && table.Columns.Contains("Code") && RequestValues.IsDefault(row["OnlyCode"]))
             {
                 row["OnlyCode"] = row["Code"];

@@ -51,15 +51,17 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 DataRow line = Assert.Single(session.StoredTable("DeliveryDetailData").Rows.Cast<DataRow>());
                 Assert.Equal(12m, Convert.ToDecimal(line["DeliveryQuantity"]));
 
-                // Its list (050207) finds it with its statuses ticked (29 已确认).
+                // Its list (050207) finds it with its statuses ticked (29 已确认) and offers its 冲正.
                 FrmOtherDelivery list = new FrmOtherDelivery();
                 list.Show();
                 Application.DoEvents();
                 OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
                 Application.DoEvents();
                 DataTable listed = OrderManagerSession.Find<DataGridView>(list, "dgvOtherDelivery").DataSource as DataTable;
+                bool offered = OrderManagerSession.Find<ToolStrip>(list, "tsrOperate").Items["tsbtnReversed"].Enabled;
                 list.Close();
                 Assert.Equal(delivery["DeliveryNo"], Assert.Single(listed.Rows.Cast<DataRow>())["DeliveryNo"]);
+                Assert.True(offered);
 
                 // A new return delivery (050202 新建) starts with no lines, none of this delivery's.
                 FrmAddReturnDelivery returnDelivery = new FrmAddReturnDelivery();
@@ -125,6 +127,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "出库单冲正"), string.Format(Messages.MESSAGE_I001, "出库单", "冲正") }, watcher.Messages);
                 Assert.Equal(new object[] { "QT0005", 0, (int)Constant.InvoiceStatus.Reversed }, new[] { listed["DeliveryNo"], Convert.ToInt32(listed["ValueFlag"]), Convert.ToInt32(listed["Status"]) });
                 Assert.Equal(new[] { 0, 1 }, session.StoredTable("Delivery").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ValueFlag"])));
+                // Its line's 12 are put back in stock.
+                Assert.Equal(12m, Convert.ToDecimal(Assert.Single(session.StoredTable("Inventory").Rows.Cast<DataRow>())["InventoryQuantity"]));
             }
         }
     }
