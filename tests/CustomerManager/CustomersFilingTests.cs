@@ -191,6 +191,29 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             }
         }
 
+        [Fact]
+        public void GoodsLinesTypedInTheFilingDialogAreComputedByItsOwnHandler()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                SaveChannel();
+                EnterGoods();
+                FrmAddEditCustomersFiling filing = Shown(new FrmAddEditCustomersFiling(), "cboStatus");
+                DataGridView goods = Find<dkDataGridView>(filing, "dgvFillingGoods");
+                foreach (string[] line in new[] { new[] { "G001", "2", "100" }, new[] { "G002", "3", "50" } })
+                {
+                    int row = goods.NewRowIndex;
+                    Type(goods, row, "Code", line[0]);
+                    Type(goods, row, "ApplyQuantity", line[1]);
+                    Type(goods, row, "OrderPrice", line[2]);
+                }
+
+                // 2 × 100 and 3 × 50, computed by the dialog's CellParsing handler.
+                Assert.Equal(new[] { 200m, 150m }, goods.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToDecimal(r.Cells["Amount"].Value)));
+                Assert.Equal(350m, Convert.ToDecimal(Find<TextBox>(filing, "txtOrderAmount").Text));
+            }
+        }
+
         /// <summary>
         /// Shows a dialog and waits until its load has bound the named control's list.
         /// </summary>

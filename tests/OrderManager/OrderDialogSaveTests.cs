@@ -92,19 +92,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
             using (DialogWatcher watcher = new DialogWatcher(f => f is FrmSaveDraft && OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null))
             {
-                // A warehouse and the goods G001 and G002 (010603, 010307), entered by an initial enter (050107).
-                Assert.True(SystemManageLogic.Instance.SaveAddWareHouseData(new Framework.WebServiceClient.GalreDor.WareHouse { WarehouseCode = "001", WarehouseName = "一号库", WarehouseFullName = "一号库", AssetsFlag = 1, ValueFlag = 1 }, new DataTable("WarehousePosition"), false) > 0);
-                View.Inventory.FrmAddEditInitialEnter enter = new View.Inventory.FrmAddEditInitialEnter();
-                enter.Show();
-                Application.DoEvents();
-                foreach (string code in new[] { "G001", "G002" })
-                {
-                    int codeID = GoodsBaseDataLogic.Instance.SaveGoodsCode(new Framework.WebServiceClient.GalreDor.GoodsCode { Code = code, ValueFlag = 1 });
-                    ((DataTable)OrderManagerSession.Find<DataGridView>(enter, "dgvEnterDetail").DataSource).Rows.Add(codeID, code, DBNull.Value, DBNull.Value, 1, "100", "5", DBNull.Value, "");
-                }
-                OrderManagerSession.Find<Button>(enter, "btnSave").PerformClick();
-                Application.DoEvents();
-                enter.Close();
+                OrderManagerSession.EnterGoods();
                 FrmAddEditOrder order = FrmAddEditOrder.Instance();
                 order.FormStatus = Constant.EditStatus.ADD;
                 order.Show();

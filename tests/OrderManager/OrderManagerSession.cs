@@ -153,6 +153,26 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         /// <summary>
+        /// A warehouse and the goods G001 and G002 (010603, 010307), entered by an initial enter
+        /// (050107), for lines typed by code.
+        /// </summary>
+        public static void EnterGoods()
+        {
+            SystemManageLogic.Instance.SaveAddWareHouseData(new Framework.WebServiceClient.GalreDor.WareHouse { WarehouseCode = "001", WarehouseName = "一号库", WarehouseFullName = "一号库", AssetsFlag = 1, ValueFlag = 1 }, new DataTable("WarehousePosition"), false);
+            View.Inventory.FrmAddEditInitialEnter enter = new View.Inventory.FrmAddEditInitialEnter();
+            enter.Show();
+            Application.DoEvents();
+            foreach (string code in new[] { "G001", "G002" })
+            {
+                int codeID = GoodsBaseDataLogic.Instance.SaveGoodsCode(new Framework.WebServiceClient.GalreDor.GoodsCode { Code = code, ValueFlag = 1 });
+                ((DataTable)Find<DataGridView>(enter, "dgvEnterDetail").DataSource).Rows.Add(codeID, code, DBNull.Value, DBNull.Value, 1, "100", "5", DBNull.Value, "");
+            }
+            Find<Button>(enter, "btnSave").PerformClick();
+            Application.DoEvents();
+            enter.Close();
+        }
+
+        /// <summary>
         /// A grid cell edited as a keystroke edit runs: made current, BeginEdit, the editing
         /// control's text, EndEdit.
         /// </summary>
