@@ -87,7 +87,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
-        public void OrderSaleAndSupplementLinesTypedInTheGridAreComputedByTheirOwnHandlersAndSavedAlone()
+        public void OrderSaleSupplementAndSpreadLinesTypedInTheGridAreComputedByTheirOwnHandlersAndSavedAlone()
         {
             SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
             using (DialogWatcher watcher = new DialogWatcher(f => f is FrmSaveDraft && OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null))
@@ -132,6 +132,30 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                     Assert.Equal(350m, Convert.ToDecimal(savedSale["GoodsAmount"]));
                     Assert.Equal(new[] { 200m, 150m }, _session.StoredTable("SalesDetail").Select("SalesID = " + savedSale["SalesID"], "Code").Select(r => Convert.ToDecimal(r["Amount"])));
                 }
+
+                // A spread (040207) of the first sale, chosen as 选择销售单 binds it: 价差价格 typed
+                // into the lines it shows, 2 × 10 and 3 × 20.
+                DataRow first = _session.StoredTable("Sales").Rows[0];
+                FrmAddEditSales spread = FrmAddEditSales.Instance();
+                spread.FormStatus = Constant.EditStatus.AddSpread;
+                spread.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(spread, "BindDataToSpread", OrderManageLogic.Instance.GetSalesDataSearch(new Framework.WebServiceClient.GalreDor.Sales { SalesID = Convert.ToInt32(first["SalesID"]), CustomerID = Convert.ToInt32(first["CustomerID"]), IsSpread = true }));
+                DataGridView view = OrderManagerSession.Find<DataGridView>(spread, "dgvSaleDetail");
+                OrderManagerSession.Type(view, 0, "SalesPriceA", "10");
+                OrderManagerSession.Type(view, 1, "SalesPriceA", "20");
+                lines = (DataTable)view.DataSource;
+                Assert.Equal(new[] { 20m, 60m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])));
+                Assert.Equal(80m, Convert.ToDecimal(OrderManagerSession.Find<Control>(spread, "txtGoodsAmount").Text));
+                // The sales above carry no delivery district (Head types only its name): given here.
+                OrderManagerSession.Find<Framework.Controls.dkDistrictSearchBox>(spread, "sbxDeliveryArea").DistrictID = 1;
+                OrderManagerSession.Find<Control>(spread, "sbxDeliveryArea").Text = "城区";
+                OrderManagerSession.Call(spread, "btnSave_Click", spread, EventArgs.Empty);
+                Application.DoEvents();
+                spread.Close();
+                Assert.True(_session.StoredTable("Sales").Rows.Count > 2, string.Join("|", watcher.Messages));
+                DataRow savedSpread = _session.StoredTable("Sales").Rows[2];
+                Assert.Equal(new[] { 20m, 60m }, _session.StoredTable("SalesDetail").Select("SalesID = " + savedSpread["SalesID"], "Code").Select(r => Convert.ToDecimal(r["Amount"])));
             }
         }
 
