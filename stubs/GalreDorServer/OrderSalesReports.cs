@@ -6,6 +6,8 @@
 // ranges as the generic search selects, and by the statuses it ticks (the Status they keep). With SearchType 1 (the
 // detail tab) it answers the lines (OrderDetail, SalesDetail) of those documents instead, each with
 // its document's number and kind (also as DetailInvoiceNo and InvoiceTypeName, the detail grid's).
+// 订单报表 (040401): its order detail (GetOrderReport with IsSearchDetail and the order's OrderID)
+// answers that order's lines with what the saved sales took of each and the rest.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -14,7 +16,7 @@ using System.Linq;
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 {
     /// <summary>
-    /// Answers the order and sales report from the saved orders and sales.
+    /// Answers the order and sales report from the saved orders and sales, and 040401's order detail.
     /// </summary>
     public static class OrderSalesReports
     {
@@ -23,8 +25,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            object request = name.Name == "GetOrderSalesReport" ? inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity) : null;
-            if (request == null)
+            object request = inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity);
+            if (name.Name == "GetOrderReport" && request != null)
+            {
+                return OrderLines(store, request, inputs, result);
+            }
+            if (name.Name != "GetOrderSalesReport" || request == null)
             {
                 return false;
             }
@@ -67,6 +73,54 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                 }
             }
+            result.Answer.Add(answer);
+            return true;
+        }
+
+        /// <summary>
+        /// 040401's order detail (GetOrderReport with IsSearchDetail, sent with the OrderID of the order
+        /// double-clicked): that order's lines, each with the columns of its order it lacks, what the saved
+        /// sales took of it (ToSalesQuantity, FactToSalesQuantity, the grid's 转销售数量) and the rest
+        /// (NoToSalesQuantity, 未转销售数量), of the 转销售 ticked (1 完成: nothing left, 0 未完成); false for the
+        /// report's orders (the generic search's).
+        /// </summary>
+        private static bool OrderLines(DataStore store, object request, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            Dictionary<string, object> values = RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
+            if (!values.ContainsKey("IsSearchDetail") || !true.Equals(values["IsSearchDetail"]))
+            {
+                return false;
+            }
+            DataTable answer = new DataTable("OrderDetail");
+            answer.Columns.Add("NoToSalesQuantity", typeof(decimal));
+            List<DocLine> sales = Reports.Ledger(store, 2);
+            List<string> ticked = new Ask(inputs).List("ToSalesStatus");
+            foreach (DocLine line in Reports.Ledger(store, 1).Where(l => Reports.Same(l.Head["OrderID"], values["OrderID"])))
+            {
+                foreach (DataColumn column in line.Line.Table.Columns.Cast<DataColumn>().Concat(line.Head.Table.Columns.Cast<DataColumn>()).Where(c => !answer.Columns.Contains(c.ColumnName)))
+                {
+                    answer.Columns.Add(column.ColumnName, column.DataType);
+                }
+                DataRow row = answer.NewRow();
+                foreach (DataColumn column in line.Head.Table.Columns)
+                {
+                    row[column.ColumnName] = line.Head[column];
+                }
+                foreach (DataColumn column in line.Line.Table.Columns)
+                {
+                    row[column.ColumnName] = line.Line[column];
+                }
+                decimal sold = Reports.ToSales(sales, line);
+                if (ticked.Count > 0 && !ticked.Contains(line.Quantity - sold == 0m ? "1" : "0"))
+                {
+                    continue;
+                }
+                RequestValues.SetCell(row, answer.Columns["ToSalesQuantity"], sold);
+                RequestValues.SetCell(row, answer.Columns["FactToSalesQuantity"], sold);
+                row["NoToSalesQuantity"] = line.Quantity - sold;
+                answer.Rows.Add(row);
+            }
+            answer.AcceptChanges();
             result.Answer.Add(answer);
             return true;
         }

@@ -10,6 +10,10 @@
 //   they were taken from, SourceNo), or with IsSeacheDetail their lines with their return's number,
 //   supplier and status and the number of the delivery each was taken from; with ReturnID only that
 //   return's lines;
+// - GetProcurementApplyReport (请购明细表, 030401) with IsSearchDetail and GetProcurementOrderReport
+//   (采购订单明细表, 030403) with IsOnlySearchDetailData (their 明细 tabs): the lines of the applies
+//   (ApplyDetail, with the remarks of the sales order line each was made from, OrdersRemarks) or orders
+//   (ProcurementOrderDetail) of the statuses ticked, with their head's number and columns;
 // - GetProcurementFollowingReport (采购跟踪报表, 030406) and GetProcurementApplyFollowingReport
 //   (请购跟踪报表, 030407): each procurement order line (030406) or apply line (030407) followed along
 //   its chain, one row per document line (OrderType: 1 the sales order, 2 the apply, 3 the order,
@@ -43,6 +47,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     return true;
                 case "GetProcurementReturnReport":
                     result.Answer.Add(SourceNumbers(store, Documents(store, values, new Ask(inputs).List("StatusList"), "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", ReturnLine)));
+                    return true;
+                case "GetProcurementApplyReport":
+                case "GetProcurementOrderReport":
+                    // The 明细 tabs of 030401 (IsSearchDetail) and 030403 (IsOnlySearchDetailData); their lists are the generic search's.
+                    bool apply = name.Name == "GetProcurementApplyReport";
+                    string flag = apply ? "IsSearchDetail" : "IsOnlySearchDetailData";
+                    if (!values.ContainsKey(flag) || !true.Equals(values[flag]))
+                    {
+                        return false;
+                    }
+                    result.Answer.Add(Documents(store, values, new Ask(inputs).List(apply ? "ApplyStatus" : "OrderStatus"), apply ? "Apply" : "ProcurementOrder", apply ? "ApplyID" : "OrderID",
+                        apply ? "ApplyDetail" : "ProcurementOrderDetail", flag, apply ? (Action<DataStore, DataRow, DataRow>)ApplyLine : null));
                     return true;
                 case "GetProcurementFollowingReport":
                     result.Answer.Add(Following(store, new Ask(inputs), false));
@@ -94,7 +110,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The saved documents of a head table of the statuses ticked (030404's InvoiceStatus, 030405's
-        /// StatusList), or (asked for the lines) their lines carrying their head's columns; a line's own
+        /// StatusList, 030401's ApplyStatus, 030403's OrderStatus), or (asked for the lines) their lines carrying their head's columns; a line's own
         /// columns first, then what its head adds.
         /// </summary>
         private static DataTable Documents(DataStore store, Dictionary<string, object> request, List<string> statuses, string headTable, string key, string lineTable,
@@ -125,11 +141,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 detail.Columns.Add(column.ColumnName, column.DataType);
             }
-            foreach (string column in new[] { "OrdersRemarks", "OrderSum", "DeliveryNo" })
+            foreach (string column in new[] { "OrdersRemarks", "ORemarks", "OrderSum", "M2", "DeliveryNo" })
             {
                 if (!detail.Columns.Contains(column))
                 {
-                    detail.Columns.Add(column, column == "OrderSum" ? typeof(decimal) : typeof(string));
+                    detail.Columns.Add(column, column == "OrderSum" || column == "M2" ? typeof(decimal) : typeof(string));
                 }
             }
             foreach (DataRow head in chosen)
@@ -209,6 +225,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataRow taken = !line.Table.Columns.Contains("InvoiceDetailID") ? null
                 : Reports.Live(store.Find("DeliveryDetailData")).FirstOrDefault(d => Same(d["DetailID"], line["InvoiceDetailID"]));
             line["DeliveryNo"] = taken == null ? DBNull.Value : Lookup(store, "Delivery", "DeliveryID", taken["DeliveryID"], "DeliveryNo");
+        }
+
+        /// <summary>
+        /// An apply line's OrdersRemarks, which 030401's 明细 puts after its remarks: the remarks of the sales
+        /// order line it was made from, as the apply saved them (OrderRemarks).
+        /// </summary>
+        private static void ApplyLine(DataStore store, DataRow head, DataRow line)
+        {
+            line["OrdersRemarks"] = line.Table.Columns.Contains("OrderRemarks") ? line["OrderRemarks"] : DBNull.Value;
         }
 
         /// <summary>The goods' texts a following row shows (of the line, else its goods, else its head).</summary>

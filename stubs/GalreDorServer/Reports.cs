@@ -499,7 +499,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The sales lines made from an order line (OrderDetailID) and their quantity.
         /// </summary>
-        private static decimal ToSales(List<DocLine> sales, DocLine order)
+        internal static decimal ToSales(List<DocLine> sales, DocLine order)
         {
             return sales.Where(s => Same(s.H("OrderID"), order.H("OrderID")) && (RequestValues.IsDefault(Cell(s.Line, "OrderDetailID")) ? Same(s.Any("CodeID"), order.Any("CodeID")) : Same(Cell(s.Line, "OrderDetailID"), Cell(order.Line, "DetailID"))))
                 .Sum(s => s.Quantity);

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -51,6 +52,49 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 Assert.Equal(800m, Assert.Single(orders.Rows.Cast<DataRow>())["GoodsAmount"]);
                 Assert.True(applyStatusOffered);
                 Assert.True(orderStatusOffered);
+            }
+        }
+
+        /// <summary>
+        /// The 明细 tabs of 030401 and 030403 list the lines of the apply and the order made from it, and
+        /// 040401's order detail (double-clicking an order) the lines of that sales order.
+        /// </summary>
+        [Fact]
+        public void ApplyOrderAndSalesOrderReportsShowTheirLinesOnDetail()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                ProcurementApplyTests.SaveOrderFromApply();
+                int orderID = 0;
+                string none = string.Empty, orderNo = string.Empty, remarks = string.Empty;
+                Brisalin.LANLEVO.Framework.BusinessLogic.OrderManageLogic.Instance.SaveOrder(new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.Order { CustomerCode = "C001", CustomerName = "张三", OrganizationID = 1, StaffID = 1,
+                    OrderDetail = OrderManager.OrderManagerSession.Table("OrderDetail", new[] { "Code", "CodeID", "OrderQuantity", "OrderPrice" }, new object[] { "SX-002", 2, 4m, 60m }) }, ref orderID, ref none, ref orderNo, ref remarks);
+                session.Messages.Clear();
+                var details = new[] { Tuple.Create((Form)FrmProcurementApplyReport.Instance(), "tabDetail", "dgvApplyDetail"), Tuple.Create((Form)FrmProcurementOrderReport.Instance(), "tctlOrderData", "dgvOrderDetail") }.Select(d =>
+                {
+                    d.Item1.Show();
+                    Application.DoEvents();
+                    ProcurementSession.Find<TabControl>(d.Item1, d.Item2).SelectedIndex = 1;
+                    ProcurementSession.Field<ToolStripButton>(d.Item1, "tsbtnSearch").PerformClick();
+                    Application.DoEvents();
+                    DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(d.Item1, d.Item3).DataSource;
+                    d.Item1.Close();
+                    return lines;
+                }).ToList();
+                Brisalin.LANLEVO.View.OrderManager.FrmOrderReport orders = Brisalin.LANLEVO.View.OrderManager.FrmOrderReport.Instance();
+                orders.Show();
+                Application.DoEvents();
+                ProcurementSession.Call(orders, "tsbtnSearch_Click", orders, EventArgs.Empty);
+                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkStatusCheckBox>(orders, "chklToSalesStatus").AllItemCheck();
+                DataGridView list = ProcurementSession.Find<DataGridView>(orders, "dgvOrder");
+                list.CurrentCell = list.Rows[0].Cells["OrderNo"];
+                ProcurementSession.Call(orders, "dgvOrder_CellDoubleClick", list, new DataGridViewCellEventArgs(0, 0));
+                details.Add((DataTable)ProcurementSession.Find<DataGridView>(orders, "dgvOrderDetail").DataSource);
+                orders.Close();
+
+                Assert.Empty(session.Messages);
+                Assert.Equal(new object[] { "SX-001", 10m, "SX-002", 6m, "SX-001", 10m, "SX-002", 6m, "SX-002", 4m }, details.SelectMany(t => t.Rows.Cast<DataRow>())
+                    .SelectMany(r => new[] { r["Code"], System.Convert.ToDecimal(r[r.Table.TableName == "ApplyDetail" ? "ApplyQuantity" : "OrderQuantity"]) }));
             }
         }
 
