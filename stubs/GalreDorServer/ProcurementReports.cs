@@ -43,10 +43,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             switch (name.Name)
             {
                 case "GetProcurementDeliveryReport":
-                    result.Answer.Add(Documents(store, values, new Ask(inputs).List("InvoiceStatus"), "Delivery", "DeliveryID", "DeliveryDetailData", "IsLoadDeliveryDetail", DeliveryLine));
+                    DataTable deliveries = Documents(store, values, new Ask(inputs).List("InvoiceStatus"), "Delivery", "DeliveryID", "DeliveryDetailData", "IsLoadDeliveryDetail", DeliveryLine);
+                    result.Answer.Add(deliveries.TableName == "Delivery"
+                        ? Subtotalled(deliveries, values, "IsEnableDeliverySortType", "DeliverySortType", "DeliveryNo", HeadGroups, HeadSums)
+                        : Subtotalled(deliveries, values, "IsEnableDeliveryDetailSortType", "DeliveryDetailSortType", "OnlyCode",
+                            new[] { "DeliveryNo", "BrandName", "Specification", "Code", "KindName", "SeriesName" }, "OrderQuantity", "DeliveryQuantity", "ReturnQuantity", "OrderSum", "DeliverySum", "ApprovedAmount"));
                     return true;
                 case "GetProcurementReturnReport":
-                    result.Answer.Add(SourceNumbers(store, Documents(store, values, new Ask(inputs).List("StatusList"), "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", ReturnLine)));
+                    DataTable returns = SourceNumbers(store, Documents(store, values, new Ask(inputs).List("StatusList"), "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", ReturnLine));
+                    result.Answer.Add(returns.TableName == "ProcurementReturn"
+                        ? Subtotalled(returns, values, "IsEnableReturnSortType", "ReturnSortType", "ReturnNo", HeadGroups, HeadSums)
+                        : Subtotalled(returns, values, "IsEnableReturnDetailSortType", "ReturnDetailSortType", "DeliveryNo",
+                            new[] { "ReturnNo", "BrandName", "Specification", "Code", "KindName", "BrandName", "SeriesName" }, "ReturnQuantity", "OutQuantity", "GoodsAmountDetail", "ApprovedAmount"));
                     return true;
                 case "GetProcurementApplyReport":
                 case "GetProcurementOrderReport":
@@ -170,6 +178,26 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
             }
             return detail;
+        }
+
+        /// <summary>The 汇总类型 of 030404's and 030405's lists (1 供应商, 2 账务日期) and the columns their total rows sum.</summary>
+        private static readonly string[] HeadGroups = { "SupplierID", "AccountDate" };
+
+        private static readonly string[] HeadSums = { "GoodsAmount", "ExChangeAmount", "FactGoodsAmount", "FeeAmount", "PaySum", "PayablePaySum" };
+
+        /// <summary>
+        /// With 小计 ticked (the request's flag) the rows grouped by the column of the 汇总类型 chosen (sortType,
+        /// 1 the first of groups), each group followed by its 小计 row, marked in the column the screen reads,
+        /// with the group's sums of the columns its total row sums (Reports.Subtotals); else the rows.
+        /// </summary>
+        private static DataTable Subtotalled(DataTable rows, Dictionary<string, object> request, string flag, string sortType, string marker, string[] groups, params string[] sums)
+        {
+            if (!request.ContainsKey(flag) || !true.Equals(request[flag]))
+            {
+                return rows;
+            }
+            int chosen = request.ContainsKey(sortType) ? Convert.ToInt32(request[sortType], CultureInfo.InvariantCulture) : 1;
+            return Reports.Subtotals(rows, groups[Math.Max(1, Math.Min(groups.Length, chosen)) - 1], marker, sums);
         }
 
         /// <summary>

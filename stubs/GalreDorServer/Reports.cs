@@ -370,7 +370,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// GetSalesProfit (销售毛利报表, 21030204): each sales line with its sale and goods, sold at
-        /// its price, costing its goods' cost price: cost, profit (amount - cost).
+        /// its price, costing its goods' cost price: cost, profit (amount - cost); with 小计 ticked
+        /// (IsSortType) grouped by SortType, each group followed by its subtotal (ContractNumber 小计).
         /// </summary>
         private static DataTable SalesProfit(DataStore store, Ask ask)
         {
@@ -399,7 +400,44 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 row["CreateDate"] = RequestValues.DateOf(l.H("CreateTime")) ?? l.Date;
                 answer.Rows.Add(row);
             }
-            return answer;
+            if (!Convert.ToBoolean(ask.Value("IsSortType") ?? false))
+            {
+                return answer;
+            }
+            // With 小计 ticked: grouped by the 汇总类型 the screen offers (1 销售号 … 11 业务类型), its 小计 rows marked in ContractNumber.
+            string[] sortFields = { "SalesNo", "OrganizationName", "StaffName", "CustomerCode", "ChannelName", "DistrictName", "BrandName", "Code", "KindName", "SeriesName", "SalesTypeName" };
+            return Subtotals(answer, sortFields[Math.Max(1, Math.Min(sortFields.Length, ask.Int("SortType", 1))) - 1], "ContractNumber", "SalesQuantity", "SalesAmount", "CostAmount",
+                "ProfitAmount", "PriceMarginSalesAmount", "GoodsSettlementAmount", "PriceMargin", "GoodsSettlementAmount2", "FactProfitAmount");
+        }
+
+        /// <summary>
+        /// The rows grouped by a column (a date by its day), each group followed by its 小计 row: "小计" in
+        /// the column the screen marks it by, the group's DecimalPlaces and its sums of the columns given
+        /// (those the screen's total row sums, which the grid then halves: dkDataGridView.IsSubTotalFlag);
+        /// 21030204's and 030404's and 030405's answers with 小计 ticked.
+        /// </summary>
+        internal static DataTable Subtotals(DataTable rows, string field, string marker, params string[] sums)
+        {
+            DataTable grouped = rows.Clone();
+            foreach (var group in rows.Rows.Cast<DataRow>().GroupBy(r => r[field] is DateTime ? ((DateTime)r[field]).Date.ToString("yyyy-MM-dd") : Convert.ToString(r[field], CultureInfo.InvariantCulture)))
+            {
+                foreach (DataRow row in group)
+                {
+                    grouped.ImportRow(row);
+                }
+                DataRow total = grouped.NewRow();
+                total[marker] = "小计";
+                if (grouped.Columns.Contains("DecimalPlaces"))
+                {
+                    total["DecimalPlaces"] = group.First()["DecimalPlaces"];
+                }
+                foreach (string column in sums.Where(grouped.Columns.Contains))
+                {
+                    total[column] = group.Sum(r => Number(r, column));
+                }
+                grouped.Rows.Add(total);
+            }
+            return grouped;
         }
 
         // ---- 21030203 门店销售统计 --------------------------------------------------------

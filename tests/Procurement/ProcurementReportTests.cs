@@ -98,6 +98,56 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             }
         }
 
+        /// <summary>
+        /// 小计 ticked by 商品编码 (and searched) adds a 小计 row after each goods' rows and keeps each 合计:
+        /// 21030204's sales of SX-001 (4 and 6), 030404's delivery lines (10, 6) and 030405's return lines (3, 2).
+        /// </summary>
+        [Fact]
+        public void SubtotalsTickedKeepTheTotalsAndAddSubtotalRows()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                ProcurementApplyTests.SaveDeliveryFromApply();
+                ReportManager.ReportSession.SaveSales(1, 0m, new object[] { "SX-001", 4m, 100m, 1 }, new object[] { "SX-001", 6m, 100m, 1 });
+                DataTable returned = OrderManager.OrderManagerSession.Table("ReturnDetail", new[] { "DeliveryID", "InvoiceDetailID", "CodeID", "Code", "ReturnQuantity", "OrderPrice" });
+                foreach (DataRow line in session.StoredTable("DeliveryDetailData").Rows)
+                {
+                    returned.Rows.Add(line["DeliveryID"], line["DetailID"], line["CodeID"], line["Code"], returned.Rows.Count == 0 ? 3m : 2m, 50m);
+                }
+                string message = string.Empty;
+                Brisalin.LANLEVO.Framework.BusinessLogic.ProcurementLogic.Instance.SaveProcurementReturn(new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.ProcurementReturn { SupplierID = 1, GoodsAmount = 250m },
+                    returned, new DataTable("ReturnFee"), false, ref message);
+                session.Messages.Clear();
+                var screens = new[]
+                {
+                    new object[] { Brisalin.LANLEVO.View.BusinessReport.FrmSalesMarginReport.Instance(), null, "chkSortType", "cboSortType", 7, "tsbtnSearch", "dgvSalesMargin", "ContractNumber", "txtSalesQuantity" },
+                    new object[] { FrmProcurementDeliveryReport.Instance(), "tabDetail", "chkDeliveryDetailSortType", "cboDeliveryDetailSortType", 3, "tsbtnSearch", "dgvDeliveryDetail", "OnlyCode", "txtOrderQuantity" },
+                    new object[] { FrmProcurementReturnReport.Instance(), "tabDetail", "chkReturnDetailSortType", "cboReturnDetailSortType", 3, "tsbtnSeach", "dgvReturnDetail", "DeliveryNo", "txtReturnQuantity" },
+                };
+                object[] found = screens.SelectMany(s =>
+                {
+                    Form screen = (Form)s[0];
+                    screen.Show();
+                    Application.DoEvents();
+                    if (s[1] != null)
+                    {
+                        ProcurementSession.Find<TabControl>(screen, (string)s[1]).SelectedIndex = 1;
+                    }
+                    ProcurementSession.Find<CheckBox>(screen, (string)s[2]).Checked = true;
+                    ProcurementSession.Find<ComboBox>(screen, (string)s[3]).SelectedIndex = (int)s[4];
+                    ProcurementSession.Field<ToolStripButton>(screen, (string)s[5]).PerformClick();
+                    Application.DoEvents();
+                    DataTable rows = (DataTable)ProcurementSession.Find<DataGridView>(screen, (string)s[6]).DataSource;
+                    string total = ProcurementSession.Find<TextBox>(screen, (string)s[8]).Text;
+                    screen.Close();
+                    return new object[] { rows.Select((string)s[7] + " = '小计'").Length, System.Convert.ToDecimal(total) };
+                }).ToArray();
+
+                Assert.Empty(session.Messages);
+                Assert.Equal(new object[] { 1, 10m, 2, 16m, 2, 5m }, found);
+            }
+        }
+
         [Fact]
         public void DeliveryReportListsTheSavedDeliveryAndItsLinesWithTheirQuantities()
         {
