@@ -68,6 +68,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>Move: the result code (see TreeMove).</summary>
         public int MoveResult { get; internal set; }
 
+        /// <summary>A save refused: its result code (Constant.RETURN_IS_…), else 0.</summary>
+        public int Refused { get; internal set; }
+
         /// <summary>A "Valid…" check: its answer (see ValidCheck); null for any other work.</summary>
         public bool? Valid { get; internal set; }
 
@@ -1288,18 +1291,25 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// A reversal (冲正: SaveProcurementEnterReversed 44 → 66, ToReversedDelivery 29/3 → 112) gives back
         /// the stock its document's lines moved (Stock.GiveBack), once: only the status it reverses from
-        /// has the change (a StatusChange row), which a reversed document has left.
+        /// has the change (a StatusChange row), which a reversed document has left. Where that would take
+        /// more than is sellable, the reversal is refused (库存的可售量不足, -35) and the document left as it was.
         /// </summary>
-        private void GiveBack(OperationName name, DataTable table, DataRow row, DataColumn key, DataRow change)
+        private bool GiveBack(OperationName name, DataTable table, DataRow row, DataColumn key, DataRow change, WorkResult result)
         {
             if (change == null || key == null || !name.Name.Contains("Reversed"))
             {
-                return;
+                return true;
             }
             foreach (DataTable child in Children(table, key))
             {
-                Stock.GiveBack(_store, Select(child, new[] { new Condition(key.ColumnName, new[] { row[key] }) }));
+                if (!Stock.GiveBack(_store, Select(child, new[] { new Condition(key.ColumnName, new[] { row[key] }) })))
+                {
+                    row.RejectChanges();
+                    result.Refused = Constant.RETURN_IS_IVT_BALANCEQUANTITYUNENGOUGN;
+                    return false;
+                }
             }
+            return true;
         }
 
         private IEnumerable<DataTable> Children(DataTable table, DataColumn key)
@@ -1356,7 +1366,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 foreach (DataRow row in rows)
                 {
                     RequestValues.SetCell(row, table.Columns["ValueFlag"], 0);
-                    GiveBack(name, table, row, key, ChangeStatus(name, table, row));
+                    if (!GiveBack(name, table, row, key, ChangeStatus(name, table, row), result))
+                    {
+                        return;
+                    }
                 }
             }
             else
@@ -1438,7 +1451,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         NewDocumentValues(table, row, key, _user);
                     }
                     DataRow change = ChangeStatus(name, table, row, entity);
-                    GiveBack(name, table, row, key, change);
+                    if (!GiveBack(name, table, row, key, change, result))
+                    {
+                        return;
+                    }
                     AddRecord(name, entityName, row, touched);
                     if (name.Name.EndsWith("FinanceCheck", StringComparison.Ordinal))
                     {
@@ -2121,9 +2137,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 return requestValue;
             }
-            if (IsInteger(type) && work.Kind == WorkKind.Move)
+            if (IsInteger(type) && (work.Kind == WorkKind.Move || work.Refused != 0))
             {
-                return Convert.ChangeType(work.MoveResult, type, CultureInfo.InvariantCulture);
+                return Convert.ChangeType(work.Kind == WorkKind.Move ? work.MoveResult : work.Refused, type, CultureInfo.InvariantCulture);
             }
             if (IsInteger(type))
             {

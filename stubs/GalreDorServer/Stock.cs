@@ -8,7 +8,8 @@
 // ComponentQuantity) lower it, a split's (AssembleSplitFlag 1) the other way round,
 // by what a save changed in them (a new line counts whole, a changed one its difference, a
 // removed one is given back), so a document saved again with the same lines leaves the stock as it
-// was; a reversal (冲正) of a document gives back what all its lines moved; the lines of a freeze or an unfreeze move quantity between sellable and frozen, the lines
+// was; a reversal (冲正) of a document gives back what all its lines moved, and is refused where that
+// would leave less than nothing sellable; the lines of a freeze or an unfreeze move quantity between sellable and frozen, the lines
 // of an exchange ("ExchangeQuantity" beside "NewWarehouseID"…) move it from one stock row to
 // another. The stock is the store's "Inventory" table (what the goods pickers, GetInventoryData, and
 // the timely inventory report, GetInventoryTimely, read): one row per goods (CodeID), grade
@@ -74,9 +75,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// Moves the stock by the changes a save made in a table of enter or delivery lines (called
-        /// before the table's changes are accepted); any other table is left alone.
+        /// before the table's changes are accepted); any other table is left alone. refuseShort: a stock
+        /// row's sellable quantity lowered below 0 refuses the whole move (false, nothing moved).
         /// </summary>
-        public static void Keep(DataStore store, DataTable lines)
+        public static bool Keep(DataStore store, DataTable lines, bool refuseShort = false)
         {
             List<string> words = OperationName.Split(lines.TableName);
             string word = words.FirstOrDefault();
@@ -108,7 +110,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     Exchange(store, lines);
                 }
-                return;
+                return true;
             }
             DataTable stock = null;
             foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
@@ -133,23 +135,31 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     RequestValues.SetCell(row, stock.Columns[column], Number(row[column]) + direction * (now - before));
                 }
             }
+            if (stock != null && refuseShort && stock.Rows.Cast<DataRow>().Any(r => r.RowState != DataRowState.Deleted && Number(r["BalanceQuantity"]) < 0m
+                && Number(r["BalanceQuantity"]) < (r.HasVersion(DataRowVersion.Original) ? Number(r["BalanceQuantity", DataRowVersion.Original]) : 0m)))
+            {
+                stock.RejectChanges();
+                return false;
+            }
             if (stock != null)
             {
                 store.Save(stock);
             }
+            return true;
         }
 
         /// <summary>
         /// A reversal (冲正) of a document gives back what its lines moved, as a save removing them
-        /// would (lines: a copy of the document's lines, GenericWork.Select).
+        /// would (lines: a copy of the document's lines, GenericWork.Select); false, moving nothing,
+        /// where that would take more than is sellable (an enter's goods partly frozen or delivered).
         /// </summary>
-        public static void GiveBack(DataStore store, DataTable lines)
+        public static bool GiveBack(DataStore store, DataTable lines)
         {
             foreach (DataRow line in lines.Rows.Cast<DataRow>().ToList())
             {
                 line.Delete();
             }
-            Keep(store, lines);
+            return Keep(store, lines, true);
         }
 
         /// <summary>

@@ -132,5 +132,27 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { true, false }, offered);
             }
         }
+
+        [Fact]
+        public void ReversalOfAnEnterPartlyFrozenIsRefused()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // 20 entered, 6 of them frozen; 冲正 of the enter from its list.
+                InventoryFreezeTests.Freeze(InventoryEnteredStock.Enter(20m));
+                FrmInitialEnter list = new FrmInitialEnter();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                OrderManagerSession.Call(list, "tsbtnReversed_Click", list, EventArgs.Empty);
+                list.Close();
+
+                Assert.Equal(string.Format(Messages.MESSAGE_W012, "库存的可售量不足！"), watcher.Messages.Last());
+                Assert.Equal((int)Constant.InvoiceStatus.Effected, Convert.ToInt32(Assert.Single(session.StoredTable("Enter").Rows.Cast<DataRow>())["Status"]));
+                DataRow stock = Assert.Single(InventoryEnteredStock.Stock());
+                Assert.Equal(new[] { 20m, 14m }, new[] { stock["InventoryQuantity"], stock["BalanceQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
     }
 }

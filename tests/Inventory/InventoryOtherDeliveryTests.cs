@@ -2,8 +2,10 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
 using Xunit;
@@ -129,6 +131,27 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { 0, 1 }, session.StoredTable("Delivery").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["ValueFlag"])));
                 // Its line's 12 are put back in stock.
                 Assert.Equal(12m, Convert.ToDecimal(Assert.Single(session.StoredTable("Inventory").Rows.Cast<DataRow>())["InventoryQuantity"]));
+            }
+        }
+
+        [Fact]
+        public void CodeOfNoStockTypedIsAnsweredAsNotFound()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods saved (010307), none in stock; its code typed into 050207's new delivery.
+                GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "G003", ValueFlag = 1 });
+                FrmAddOtherDelivery screen = new FrmAddOtherDelivery();
+                screen.Show();
+                Application.DoEvents();
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvOtherDeliveryDetail");
+                OrderManagerSession.Type(grid, grid.NewRowIndex, "Code", "G003");
+                object code = grid.Rows[0].Cells["Code"].Value;
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_W002, "商品编码【G003】") }, watcher.Messages);
+                Assert.Equal("", Convert.ToString(code));
             }
         }
     }
