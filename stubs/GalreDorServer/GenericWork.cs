@@ -1291,16 +1291,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// A reversal (冲正: SaveProcurementEnterReversed 44 → 66, ToReversedDelivery 29/3 → 112) gives back
         /// the stock its document's lines moved (Stock.GiveBack), once: only the status it reverses from
-        /// has the change (a StatusChange row), which a reversed document has left. Where that would take
+        /// has the change (a StatusChange row), which a reversed document has left. Its lines are those of its
+        /// Children and of its entity's DataTable members (InventoryRecover.RecoverDetail). Where that would take
         /// more than is sellable, the reversal is refused (库存的可售量不足, -35) and the document left as it was.
         /// </summary>
-        private bool GiveBack(OperationName name, DataTable table, DataRow row, DataColumn key, DataRow change, WorkResult result)
+        private bool GiveBack(OperationName name, DataTable table, DataRow row, DataColumn key, DataRow change, WorkResult result, IEnumerable<object> entities)
         {
             if (change == null || key == null || !name.Name.Contains("Reversed"))
             {
                 return true;
             }
-            foreach (DataTable child in Children(table, key))
+            IEnumerable<DataTable> members = entities.Where(e => RequestValues.EntityName(e.GetType()) == table.TableName).SelectMany(RequestValues.Members)
+                .Where(m => m.Item2 == typeof(DataTable)).Select(m => _store.Find(LinesTable(table.TableName, m.Item1))).Where(t => t != null && t != table && t.Columns.Contains(key.ColumnName));
+            foreach (DataTable child in Children(table, key).Concat(members).Distinct().ToList())
             {
                 if (!Stock.GiveBack(_store, Select(child, new[] { new Condition(key.ColumnName, new[] { row[key] }) })))
                 {
@@ -1366,7 +1369,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 foreach (DataRow row in rows)
                 {
                     RequestValues.SetCell(row, table.Columns["ValueFlag"], 0);
-                    if (!GiveBack(name, table, row, key, ChangeStatus(name, table, row), result))
+                    if (!GiveBack(name, table, row, key, ChangeStatus(name, table, row), result, RequestEntities(inputs)))
                     {
                         return;
                     }
@@ -1451,7 +1454,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         NewDocumentValues(table, row, key, _user);
                     }
                     DataRow change = ChangeStatus(name, table, row, entity);
-                    if (!GiveBack(name, table, row, key, change, result))
+                    if (!GiveBack(name, table, row, key, change, result, new[] { entity }))
                     {
                         return;
                     }

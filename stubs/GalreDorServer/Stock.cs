@@ -1,7 +1,10 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The stand-in's stock keeping: the lines of an enter (入库: a table whose name starts with
-// "Enter" and that has an "EnterQuantity" column, EnterDetailData) and of a warehouse return (库房退货:
-// InventoryReturnDetail, ReturnQuantity) raise the stock of their goods,
+// "Enter" and that has an "EnterQuantity" column, EnterDetailData) and of a return recovery (退货回收:
+// RecoverDetail, OKRecoverQuantity) raise the stock of their goods; a warehouse return's lines (库房退货:
+// InventoryReturnDetail, ReturnQuantity) raise its 退货未入库数量 (NoEnterQuantity) and a sales return's
+// (SalesDetail, negative SalesQuantity) its 未回收数量 (NoRecoverQuantity), which the recovery of that
+// return (RecoverType 1, 0) lowers again;
 // the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) and of a
 // breakage (库存破损: BreakageDetailDataTable, BreakageQuantity) lower it, a package assemble's (套件组合:
 // PackageDetailTable, AssembleSplitQuantity) package lines raise it and its component lines (ComponentDetailTable,
@@ -25,6 +28,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using Brisalin.LANLEVO.Framework.Library;
 
 namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 {
@@ -37,10 +41,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         public const string TableName = "Inventory";
 
         /// <summary>Document words whose lines move stock, and which way (by the lines table's first
-        /// word; a warehouse return's, InventoryReturnDetail, by its first two: goods taken back).</summary>
+        /// word; a recovery's, RecoverDetail, by what it takes back now, OKRecoverQuantity).</summary>
         private static readonly Dictionary<string, int> Directions = new Dictionary<string, int>(StringComparer.Ordinal)
         {
-            { "Enter", 1 }, { "Delivery", -1 }, { "Breakage", -1 }, { "InventoryReturn", 1 },
+            { "Enter", 1 }, { "Delivery", -1 }, { "Breakage", -1 }, { "Recover", 1 },
+        };
+
+        /// <summary>Lines of goods returned and not yet taken back into stock, their quantity and the stock
+        /// column that holds it: a warehouse return's (库房退货) 退货未入库数量, a sales return's (a sale's lines
+        /// of negative SalesQuantity: 订单退货, 跟单退货) 未回收数量; a recovery's (回收) lower the one of the
+        /// return its RecoverType names (1 库房退货, 0 销售退货) as they raise the stock.</summary>
+        private static readonly Dictionary<string, Tuple<string, string>> Awaiting = new Dictionary<string, Tuple<string, string>>(StringComparer.Ordinal)
+        {
+            { "InventoryReturnDetail", Tuple.Create("ReturnQuantity", "NoEnterQuantity") }, { "SalesDetail", Tuple.Create("SalesQuantity", "NoRecoverQuantity") },
+            { "RecoverDetail", Tuple.Create("OKRecoverQuantity", (string)null) },
         };
 
         /// <summary>Documents whose lines hold back sellable stock (冻结) or give it back (解冻), by the
@@ -80,20 +94,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static bool Keep(DataStore store, DataTable lines, bool refuseShort = false)
         {
-            List<string> words = OperationName.Split(lines.TableName);
-            string word = words.FirstOrDefault();
+            string word = OperationName.Split(lines.TableName).FirstOrDefault();
             int direction = 0;
-            if (words.Count > 1 && Directions.ContainsKey(words[0] + words[1]))
-            {
-                // The quantity is the second word's (InventoryReturn: ReturnQuantity).
-                direction = Directions[words[0] + words[1]];
-                word = words[1];
-            }
-            else if (word == null || !Directions.TryGetValue(word, out direction))
+            if (word == null || !Directions.TryGetValue(word, out direction))
             {
                 word = null;
             }
-            DataColumn quantity = word == null ? null : lines.Columns[word + "Quantity"];
+            DataColumn quantity = word == null ? null : lines.Columns[(word == "Recover" ? "OK" : string.Empty) + word + "Quantity"];
+            DataTable stock = Awaited(store, lines);
             Tuple<string, int> package;
             if (Packages.TryGetValue(lines.TableName, out package) && lines.Columns.Contains(package.Item1) && store.Find("AssembleSplit") != null)
             {
@@ -106,13 +114,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             if (quantity == null)
             {
+                if (stock != null)
+                {
+                    store.Save(stock);
+                }
                 if (!Hold(store, lines))
                 {
                     Exchange(store, lines);
                 }
                 return true;
             }
-            DataTable stock = null;
             foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
             {
                 decimal now = line.RowState == DataRowState.Deleted ? 0m : Number(line[quantity]);
@@ -159,7 +170,56 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 line.Delete();
             }
-            return Keep(store, lines, true);
+            if (!Keep(store, lines, true))
+            {
+                return false;
+            }
+            Recovered(store, lines);
+            return true;
+        }
+
+        /// <summary>
+        /// What the lines of a return or a recovery (Awaiting) changed in the stock rows' quantity of goods
+        /// returned and not yet taken back, by what the save changed in them; the stock table where a row
+        /// moved (its changes not yet saved), else null.
+        /// </summary>
+        private static DataTable Awaited(DataStore store, DataTable lines)
+        {
+            Tuple<string, string> awaiting;
+            DataTable heads = store.Find("InventoryRecover");
+            if (!Awaiting.TryGetValue(lines.TableName, out awaiting) || !lines.Columns.Contains(awaiting.Item1))
+            {
+                return null;
+            }
+            DataTable stock = null;
+            foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
+            {
+                DataRowVersion version = line.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                decimal now = line.RowState == DataRowState.Deleted ? 0m : Number(line[awaiting.Item1]);
+                decimal before = line.HasVersion(DataRowVersion.Original) ? Number(line[awaiting.Item1, DataRowVersion.Original]) : 0m;
+                string column = awaiting.Item2;
+                if (column == null)
+                {
+                    // A recovery takes back what its RecoverType's return left awaiting.
+                    DataRow head = heads == null ? null : heads.Rows.Cast<DataRow>().FirstOrDefault(h => h.RowState != DataRowState.Deleted && Number(h["RecoverID"]) == Number(line["RecoverID", version]));
+                    column = head != null && Number(head["RecoverType"]) == (int)Constant.RecoveryTypes.StockReturnRecovery ? "NoEnterQuantity" : "NoRecoverQuantity";
+                    now = -now;
+                    before = -before;
+                }
+                else if (awaiting.Item2 == "NoRecoverQuantity")
+                {
+                    // Only a sale's returned (negative) quantities await a recovery.
+                    now = Math.Max(-now, 0m);
+                    before = Math.Max(-before, 0m);
+                }
+                stock = now == before ? stock : stock ?? Prepare(store);
+                DataRow row = now == before ? null : Find(stock, line, version);
+                if (row != null)
+                {
+                    RequestValues.SetCell(row, stock.Columns[column], Number(row[column]) + now - before);
+                }
+            }
+            return stock;
         }
 
         /// <summary>
@@ -373,7 +433,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// A warehouse return's recovery saved (its RecoverDetail lines added, RecoverType 1 库房退货): each
         /// line's recovered quantity (OKRecoverQuantity, 回收数量) is added to the RecoverQuantity of the
         /// return line it was taken from (InvoiceDetailID: that line's DetailID), from which the recovery's
-        /// dialog takes what is left to recover, and is the line's own RecoverQuantity, which 050102 reads.
+        /// dialog takes what is left to recover, and is the line's own RecoverQuantity, which 050102 reads;
+        /// its lines given back (冲正, GiveBack: removed) take it off again.
         /// </summary>
         public static void Recovered(DataStore store, DataTable lines)
         {
@@ -382,14 +443,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added))
+            foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Deleted))
             {
-                DataRow head = heads.Rows.Cast<DataRow>().FirstOrDefault(h => h.RowState != DataRowState.Deleted && Number(h["RecoverID"]) == Number(line["RecoverID"]));
-                DataRow source = returns.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Number(r["DetailID"]) == Number(line["InvoiceDetailID"]));
+                DataRowVersion version = line.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
+                DataRow head = heads.Rows.Cast<DataRow>().FirstOrDefault(h => h.RowState != DataRowState.Deleted && Number(h["RecoverID"]) == Number(line["RecoverID", version]));
+                DataRow source = returns.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Number(r["DetailID"]) == Number(line["InvoiceDetailID", version]));
                 if (head != null && Number(head["RecoverType"]) == 1 && source != null)
                 {
-                    RequestValues.SetCell(source, returns.Columns["RecoverQuantity"], Number(source["RecoverQuantity"]) + Number(line["OKRecoverQuantity"]));
-                    RequestValues.SetCell(line, lines.Columns["RecoverQuantity"], line["OKRecoverQuantity"]);
+                    decimal taken = Number(line["OKRecoverQuantity", version]) * (line.RowState == DataRowState.Deleted ? -1 : 1);
+                    RequestValues.SetCell(source, returns.Columns["RecoverQuantity"], Number(source["RecoverQuantity"]) + taken);
+                    if (line.RowState != DataRowState.Deleted)
+                    {
+                        RequestValues.SetCell(line, lines.Columns["RecoverQuantity"], line["OKRecoverQuantity"]);
+                    }
                 }
             }
             store.Save(returns);

@@ -41,6 +41,13 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             return screen;
         }
 
+        /// <summary>The stock row's quantity, sellable quantity and 退货未入库数量.</summary>
+        private static decimal[] StockAndAwaited()
+        {
+            DataRow stock = Assert.Single(InventoryEnteredStock.Stock());
+            return new[] { stock["InventoryQuantity"], stock["BalanceQuantity"], stock["NoEnterQuantity"] }.Select(Convert.ToDecimal).ToArray();
+        }
+
         [Fact]
         public void RecoveryOfASalesReturnIsSavedWithItsLines()
         {
@@ -89,6 +96,9 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Application.DoEvents();
                 screen.Close();
 
+                // The return awaited entering (退货未入库 5), the recovery took it into stock: 25.
+                decimal[] recovered = StockAndAwaited();
+
                 // 050102 lists it and shows its line (selecting it threw: no M2 in its lines).
                 FrmInventoryRecover list = new FrmInventoryRecover();
                 list.Show();
@@ -96,8 +106,17 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 OrderManagerSession.Call(list, "btnSearch_Click", null, EventArgs.Empty);
                 Application.DoEvents();
                 Assert.Equal(1, OrderManagerSession.Find<DataGridView>(list, "dgvRecoverDetail").Rows.Count);
-                list.Close();
                 Assert.Equal(string.Format(Messages.MESSAGE_I001, "退货回收", "保存"), watcher.Messages.Last());
+                // Its 冲正 is offered and gives back what it moved, the return's 5 awaiting again.
+                ToolStripItem reverse = OrderManagerSession.Find<ToolStrip>(list, "tsrApplyOperate").Items["tsbtnReversed"];
+                Assert.True(reverse.Enabled);
+                reverse.PerformClick();
+                Application.DoEvents();
+                list.Close();
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "退货回收", "冲正"), watcher.Messages.Last());
+                Assert.Equal(new[] { 25m, 25m, 0m, 20m, 20m, 5m }, recovered.Concat(StockAndAwaited()));
+                Assert.Equal((int)Constant.InvoiceStatus.Reversed, Convert.ToInt32(session.StoredTable("InventoryRecover").Rows[0]["Status"]));
+                Assert.Equal(0m, Convert.ToDecimal(session.StoredTable("InventoryReturnDetail").Rows[0]["RecoverQuantity"]));
             }
         }
 

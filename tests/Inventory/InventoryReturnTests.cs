@@ -73,8 +73,8 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             using (OrderManagerSession session = new OrderManagerSession())
             using (DialogWatcher watcher = new DialogWatcher())
             {
-                DataRow stock = InventoryEnteredStock.Enter(20m);
-                FrmAddEditInventoryReturn screen = OpenReturn(new object[] { stock["CodeID"], "SX-001", stock["WarehouseID"], 20m, 5m });
+                DataRow entered = InventoryEnteredStock.Enter(20m);
+                FrmAddEditInventoryReturn screen = OpenReturn(new object[] { entered["CodeID"], "SX-001", entered["WarehouseID"], 20m, 5m });
                 OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
                 Application.DoEvents();
                 screen.Close();
@@ -83,8 +83,9 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 DataTable listed = InventoryLogic.Instance.GetInventoryReturnData(new InventoryReturn { IDList = screen.ReturnIDList.ToArray(), IsInventoryData = true }).Tables[0];
                 Assert.Equal("SX-001", Assert.Single(session.StoredTable("InventoryReturnDetail").Rows.Cast<DataRow>())["Code"]);
                 Assert.Equal(session.StoredTable("InventoryReturn").Rows[0]["ReturnNo"], Assert.Single(listed.Rows.Cast<DataRow>())["ReturnNo"]);
-                // The goods taken back are in stock again.
-                Assert.Equal(25m, Convert.ToDecimal(Assert.Single(InventoryEnteredStock.Stock())["InventoryQuantity"]));
+                // The goods taken back await entering (退货未入库), until their recovery (050102) takes them into stock.
+                DataRow stock = Assert.Single(InventoryEnteredStock.Stock());
+                Assert.Equal(new[] { 20m, 5m }, new[] { stock["InventoryQuantity"], stock["NoEnterQuantity"] }.Select(Convert.ToDecimal));
             }
         }
 
