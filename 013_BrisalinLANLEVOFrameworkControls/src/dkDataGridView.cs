@@ -3029,8 +3029,87 @@ namespace Brisalin.LANLEVO.Framework.Controls
             {
                 this._expandableColumn = (TreeGridColumn)e.Column;
             }
+            UseMonoComboBoxCell(e.Column);
             base.OnColumnAdded(e);
             e.Column.HeaderCell.Style.WrapMode = DataGridViewTriState.False;
+        }
+
+        /// <summary>
+        /// Mono's combo cell maps neither way between a value and the DisplayMember text of its
+        /// list item: a value is shown as itself, a picked item's text is committed as the value
+        /// (which a typed column refuses), and an edit begins on the list's first item. Under Mono
+        /// a combo column's cells are made MonoComboBoxCell, which maps them as .NET's cell does.
+        /// </summary>
+        /// <param name="column">追加された列。</param>
+        private static void UseMonoComboBoxCell(DataGridViewColumn column)
+        {
+            DataGridViewComboBoxColumn combo = column as DataGridViewComboBoxColumn;
+            if (!_isMono || combo == null || combo.CellTemplate == null || combo.CellTemplate.GetType() != typeof(DataGridViewComboBoxCell))
+            {
+                return;
+            }
+            // Mono keeps these in the column's template cell, so the new template takes them over.
+            DataGridViewComboBoxCell template = (DataGridViewComboBoxCell)combo.CellTemplate;
+            MonoComboBoxCell cell = new MonoComboBoxCell();
+            cell.DataSource = template.DataSource;
+            cell.DisplayMember = template.DisplayMember;
+            cell.ValueMember = template.ValueMember;
+            cell.DropDownWidth = template.DropDownWidth;
+            cell.MaxDropDownItems = template.MaxDropDownItems;
+            cell.Sorted = template.Sorted;
+            cell.Items.AddRange(template.Items);
+            combo.CellTemplate = cell;
+        }
+
+        /// <summary>
+        /// A combo cell bound to a list (DataSource, DisplayMember, ValueMember) that shows a value
+        /// as its item's DisplayMember text, commits a picked item's text as its ValueMember value
+        /// and begins an edit on the item of its value, as .NET's cell does.
+        /// </summary>
+        private sealed class MonoComboBoxCell : DataGridViewComboBoxCell
+        {
+            /// <summary>
+            /// The member "to" of the list item whose member "from" equals key, or null.
+            /// </summary>
+            private object Map(object key, string from, string to)
+            {
+                if (this.DataSource == null || this.DataGridView == null || string.IsNullOrEmpty(this.DisplayMember) || string.IsNullOrEmpty(this.ValueMember)
+                    || key == null || key == DBNull.Value)
+                {
+                    return null;
+                }
+                foreach (object item in this.Items)
+                {
+                    PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(item);
+                    if (Convert.ToString(properties[from].GetValue(item)) == Convert.ToString(key))
+                    {
+                        return properties[to].GetValue(item);
+                    }
+                }
+                return null;
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                object value = Map(formattedValue, this.DisplayMember, this.ValueMember);
+                return value ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                object text = Map(value, this.ValueMember, this.DisplayMember);
+                return text != null ? Convert.ToString(text) : base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox box = this.DataGridView.EditingControl as ComboBox;
+                if (box != null && this.DataSource != null)
+                {
+                    box.SelectedIndex = box.FindStringExact(Convert.ToString(initialFormattedValue));
+                }
+            }
         }
 
         /// <summary>

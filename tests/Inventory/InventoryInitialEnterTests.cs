@@ -110,6 +110,45 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void AreasPickedInTheLinesComboAreSavedAndShownByName()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                foreach (string name in new[] { "一号库", "R4甲区" })
+                {
+                    Assert.True(SystemManageLogic.Instance.SaveAddWareHouseData(new WareHouse { WarehouseCode = name, WarehouseName = name, WarehouseFullName = name, AssetsFlag = 1, ValueFlag = 1 }, new DataTable("WarehousePosition"), false) > 0);
+                }
+                foreach (string code in new[] { "SX-001", "SX-002" })
+                {
+                    GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = code, ValueFlag = 1 });
+                }
+                FrmAddEditInitialEnter screen = new FrmAddEditInitialEnter();
+                screen.Show();
+                Application.DoEvents();
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvEnterDetail");
+                // Each line's 库区 picked in its combo cell by the area's name.
+                foreach (string[] line in new[] { new[] { "SX-001", "10", "5" }, new[] { "SX-002", "20", "7.5" } })
+                {
+                    int row = grid.NewRowIndex;
+                    OrderManagerSession.Type(grid, row, "Code", line[0]);
+                    OrderManagerSession.Type(grid, row, "WarehouseID", "R4甲区");
+                    OrderManagerSession.Type(grid, row, "EnterQuantity", line[1]);
+                    OrderManagerSession.Type(grid, row, "EnterPrice", line[2]);
+                }
+                string[] shown = grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells["WarehouseID"].FormattedValue)).ToArray();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "期初入库", "保存") }, watcher.Messages);
+                Assert.Equal(new[] { "R4甲区", "R4甲区" }, shown);
+                object area = session.StoredTable("WareHouse").Rows.Cast<DataRow>().Single(r => Convert.ToString(r["WarehouseName"]) == "R4甲区")["WarehouseID"];
+                Assert.Equal(new[] { area, area }.Select(Convert.ToInt32), session.StoredTable("EnterDetailData").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["WarehouseID"])));
+            }
+        }
+
+        [Fact]
         public void ReversalIsOfferedForASavedInitialEnterWhoseFeesAreSettled()
         {
             // Two saved (已入库) initial enters: the first with its fees settled (1), the second not.
