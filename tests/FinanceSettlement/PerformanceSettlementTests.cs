@@ -159,6 +159,23 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
         }
 
         [Fact]
+        public void CommissionRateTypedInItsCellIsSettled()
+        {
+            FrmAddPerformanceSettlement screen = SearchSalesman();
+            OrderManagerSession.Type(OrderManagerSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail"), 0, "Commission", "3");
+            dkOrganizationSearchBox department = ProcurementSession.Field<dkOrganizationSearchBox>(screen, "sbxOrganizationSettlement");
+            department.OrganizationID = 1;
+            department.Text = "总部";
+            ProcurementSession.Field<Button>(screen, "btnSave").PerformClick();
+            Application.DoEvents();
+            screen.Close();
+
+            // 3% of the order's 350, as the screen's CellEndEdit computes it.
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "保存"), Messages.MESSAGE_W014 }, _watcher.Messages);
+            Assert.Equal(10.5m, Convert.ToDecimal(Assert.Single(_session.StoredTable("PerformanceSettlementDetail").Rows.Cast<DataRow>())["PerformanceSum"]));
+        }
+
+        [Fact]
         public void SavedSettlementIsCheckedIn150705()
         {
             FrmAddPerformanceSettlement screen = SearchSalesman();
