@@ -3081,7 +3081,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 foreach (object item in this.Items)
                 {
                     PropertyDescriptorCollection properties = TypeDescriptor.GetProperties(item);
-                    if (Convert.ToString(properties[from].GetValue(item)) == Convert.ToString(key))
+                    if (properties[from] != null && properties[to] != null && Convert.ToString(properties[from].GetValue(item)) == Convert.ToString(key))
                     {
                         return properties[to].GetValue(item);
                     }
