@@ -166,6 +166,13 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                     rows.Rows[0]["Select"] = true;
                     rows.Rows[0]["DetailPaySum"] = 100m;
                 });
+                // 查询 lists the collection.
+                using (DialogWatcher watcher = new DialogWatcher())
+                {
+                    OrderManagerSession.Call(pays, "btnSearch_Click", pays, EventArgs.Empty);
+                    Assert.Empty(watcher.Messages);
+                }
+                Assert.Equal(new[] { 100m }, Amounts(pays, "dgvReceivablesPay", "PaySum"));
                 pays.Close();
                 Assert.Equal(new[] { 268.5m }, offered);
                 Assert.Equal(new[] { 168.5m }, BusinessCashierLogic.Instance.CreateReceivablesPayData(new ReceivablesPayEntity()).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountReceivable"])));
