@@ -23,6 +23,8 @@
 // by aliases.txt ("Name.Status") comes with that thing's name beside it (FeeCategoryName;
 // StatusName and InvoiceStatusName, and InvoiceStatusID where no other column names InvoiceStatus).
 // A dictionary entry's name is its value (DictionaryValue: a sale's ReceivablesTypeName).
+// An empty "XID" cell beside a number held under the name of X's table is that number (a filing's
+// InvoiceTypeID: the InvoiceType its save sent).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -130,6 +132,22 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         RequestValues.SetCell(row, held, found["OrganizationID"]);
                     }
+                }
+                answer.AcceptChanges();
+            }
+            // An empty "XID" cell beside a number held under the name of X's table, keyed by XID, is that
+            // number (a filing's InvoiceTypeID, which 080102's 编辑 reads, is the InvoiceType its save sent).
+            foreach (DataColumn held in answer.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(int) && answer.Columns.Contains(c.ColumnName + "ID")).ToList())
+            {
+                DataTable thing = store.Find(held.ColumnName);
+                DataColumn key = answer.Columns[held.ColumnName + "ID"];
+                if (thing == null || thing == answer || !thing.Columns.Contains(key.ColumnName))
+                {
+                    continue;
+                }
+                foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[key] == DBNull.Value && r[held] != DBNull.Value))
+                {
+                    RequestValues.SetCell(row, key, row[held]);
                 }
                 answer.AcceptChanges();
             }

@@ -192,12 +192,14 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
         }
 
         [Fact]
-        public void GoodsLinesTypedInTheFilingDialogAreComputedByItsOwnHandler()
+        public void GoodsLinesTypedInTheFilingDialogAreComputedSavedAndShownOnEdit()
         {
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 SaveChannel();
                 EnterGoods();
+                CustomerManagerLogic.Instance.SaveStatusInfo(Table("Status", new[] { "StatusName" }, new object[] { "意向客户" }));
+                int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
                 FrmAddEditCustomersFiling filing = Shown(new FrmAddEditCustomersFiling(), "cboStatus");
                 DataGridView goods = Find<dkDataGridView>(filing, "dgvFillingGoods");
                 foreach (string[] line in new[] { new[] { "G001", "2", "100" }, new[] { "G002", "3", "50" } })
@@ -211,6 +213,18 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
                 // 2 × 100 and 3 × 50, computed by the dialog's CellParsing handler.
                 Assert.Equal(new[] { 200m, 150m }, goods.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToDecimal(r.Cells["Amount"].Value)));
                 Assert.Equal(350m, Convert.ToDecimal(Find<TextBox>(filing, "txtOrderAmount").Text));
+
+                // 保存, then 编辑 (the list's dialog opened with the saved filing) shows the two lines.
+                Find<TextBox>(filing, "txtCustomerName").Text = "王五";
+                Find<TextBox>(filing, "txtTelephone").Text = "13900000000";
+                Find<dkStaffSearchBox>(filing, "sbxSalesMan").StaffID = staffID;
+                Find<dkStaffSearchBox>(filing, "sbxSalesMan").Text = "李业务";
+                Call(filing, "btnSave_Click", null, EventArgs.Empty);
+                int filingID = Convert.ToInt32(_session.StoredTable("CustomersFiling").Rows[0]["FilingID"]);
+                DataGridView edited = Find<dkDataGridView>(Shown(new FrmAddEditCustomersFiling(filingID), "cboStatus"), "dgvFillingGoods");
+
+                Assert.Equal(new[] { "期初入库保存成功！", "客户报备保存成功！" }, watcher.Messages);
+                Assert.Equal(new[] { "G001:200.00", "G002:150.00" }, edited.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["Code"].Value + ":" + Convert.ToDecimal(r.Cells["Amount"].Value)));
             }
         }
 
