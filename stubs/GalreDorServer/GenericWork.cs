@@ -437,13 +437,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// The tables aliases.txt lists for an operation asked with one of its request entity's
         /// members set (a true flag, a value or a list of values given): "Operation.Member = A + B"
         /// (SalesData.IsEditOnlySearchDetail: a sale's lines first; OrderData.OrderDetailIDs: an
-        /// order's lines chosen to turn into a sale); null when none.
+        /// order's lines chosen to turn into a sale); a true flag's before a value's (SalesData.IsReturn,
+        /// a sale opened to return, before its CustomerID); null when none.
         /// </summary>
         private string[] VariantParts(OperationName name, IList<KeyValuePair<string, object>> inputs)
         {
             List<Tuple<string, Type, object>> set = RequestEntities(inputs).SelectMany(RequestValues.Members)
                 .Where(m => m.Item3 is bool ? (bool)m.Item3 : m.Item3 != null && (RequestValues.IsSimple(m.Item3.GetType()) && !RequestValues.IsDefault(m.Item3)
-                    || m.Item3 is Array && ((Array)m.Item3).Length > 0)).ToList();
+                    || m.Item3 is Array && ((Array)m.Item3).Length > 0)).OrderBy(m => m.Item3 is bool ? 0 : 1).ToList();
             return name.Candidates.SelectMany(c => set.Select(m => _store.Parts(c + "." + m.Item1))).FirstOrDefault(p => p != null);
         }
 

@@ -511,21 +511,41 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return deliveries.Where(d => Same(Cell(d.Line, "SourceDetailID"), Cell(sale.Line, "DetailID")) && !RequestValues.IsDefault(Cell(d.Line, "SourceDetailID"))).Sum(d => d.Quantity);
         }
 
-        /// <summary>A sale's lines as read (SalesDetail): DeliveryQuantity, what the deliveries took of each (1404 reads it).</summary>
+        /// <summary>
+        /// A sale's lines as read (SalesDetail): DeliveryQuantity and OutQuantity, what the deliveries took of each
+        /// (1404, 040201's 退货 and 050401's 选择销售单 read them); ReturnQuantity, what the returns took of it: the
+        /// sales returns' lines naming it (SalesDetailID, their negative quantity) and the lines the warehouse
+        /// returns in use took of it (InvoiceDetailID); AllowToReturnQuantity, what is left to return (of OutQuantity,
+        /// of a 辅料 line, type 2, of its SalesQuantity, as 040201's 退货 lists its grids); its PriceMarginSalesPrice,
+        /// the price 退货 takes back at, is its SalesPrice where none is kept (a spread, 040207, names no line).
+        /// </summary>
         public static void SalesDelivered(DataStore store, DataTable answer)
         {
             if (answer.TableName != "SalesDetail" || !answer.Columns.Contains("DetailID"))
             {
                 return;
             }
-            if (!answer.Columns.Contains("DeliveryQuantity"))
+            foreach (string column in new[] { "DeliveryQuantity", "OutQuantity", "ReturnQuantity", "AllowToReturnQuantity" }.Where(c => !answer.Columns.Contains(c)))
             {
-                answer.Columns.Add("DeliveryQuantity", typeof(decimal));
+                answer.Columns.Add(column, typeof(decimal));
             }
             List<DocLine> deliveries = Ledger(store, 3);
+            List<DocLine> returns = Ledger(store, 2).Where(s => s.Quantity < 0m && !RequestValues.IsDefault(Cell(s.Line, "SalesDetailID"))).ToList();
+            List<DataRow> returned = Live(store.Find("InventoryReturnDetail")).Where(r => Live(store.Find("InventoryReturn"))
+                .Any(h => Same(Cell(h, "ReturnID"), Cell(r, "ReturnID")) && Number(h, "Status") != (int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.HadReversed)).ToList();
             foreach (DataRow line in Live(answer))
             {
-                line["DeliveryQuantity"] = Delivered(deliveries, new DocLine { Line = line });
+                decimal delivered = Delivered(deliveries, new DocLine { Line = line });
+                decimal back = -returns.Where(s => Same(Cell(s.Line, "SalesDetailID"), Cell(line, "DetailID"))).Sum(s => s.Quantity)
+                    + returned.Where(r => Same(Cell(r, "InvoiceDetailID"), Cell(line, "DetailID"))).Sum(r => Number(r, "ReturnQuantity"));
+                line["DeliveryQuantity"] = delivered;
+                line["OutQuantity"] = delivered;
+                line["ReturnQuantity"] = back;
+                line["AllowToReturnQuantity"] = (Number(line, "SalesDetailType") == 2m ? Number(line, "SalesQuantity") : delivered) - back;
+                if (answer.Columns.Contains("PriceMarginSalesPrice") && RequestValues.IsDefault(Cell(line, "PriceMarginSalesPrice")))
+                {
+                    line["PriceMarginSalesPrice"] = Cell(line, "SalesPrice");
+                }
             }
             answer.AcceptChanges();
         }

@@ -159,6 +159,117 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             }
         }
 
+        /// <summary>
+        /// A session on the shipped seed with the channel, staff member and delivery area the user entered.
+        /// </summary>
+        internal static OrderManagerSession NewSession()
+        {
+            return new OrderManagerSession(
+                OrderManagerSession.Table("Channel", new[] { "ChannelID", "ChannelName", "ValueFlag" }, new object[] { 1, "零售", 1 }),
+                OrderManagerSession.Table("Staff", new[] { "StaffID", "StaffName", "ValueFlag" }, new object[] { 1, "业务员", 1 }),
+                OrderManagerSession.Table("District", new[] { "DistrictID", "DistrictName", "ValueFlag" }, new object[] { 1, "城区", 1 }));
+        }
+
+        /// <summary>
+        /// A sale of G001 2 × 100 and G002 3 × 50 typed into 040201's dialog (its draft prompt answered
+        /// 保存 by the caller's watcher), sent and confirmed (已完成), and delivered whole by 050201 through
+        /// its 选择销售单; its SalesID.
+        /// </summary>
+        internal static int DeliveredSale()
+        {
+            SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
+            OrderManagerSession.EnterGoods();
+            FrmAddEditSales sale = FrmAddEditSales.Instance();
+            sale.FormStatus = Constant.EditStatus.Add;
+            sale.Show();
+            Application.DoEvents();
+            Head(sale);
+            OrderManagerSession.Find<Framework.Controls.dkDataDictionaryComboBox>(sale, "cboReceivablesType").SelectedIndex = 0;
+            OrderManagerSession.Find<Framework.Controls.dkDistrictSearchBox>(sale, "sbxDeliveryArea").DistrictID = 1;
+            Typed(sale, "dgvSaleDetail", "SalesQuantity", "SalesPriceA");
+            OrderManagerSession.Call(sale, "btnSave_Click", sale, EventArgs.Empty);
+            Application.DoEvents();
+            sale.Close();
+            int salesID = sale.SalesIDs.Single();
+            OrderManageLogic.Instance.SendSalesAudit(new Framework.WebServiceClient.GalreDor.Sales { SalesID = salesID, Status = 78 });
+            OrderManageLogic.Instance.ConfirmSales(new Framework.WebServiceClient.GalreDor.Sales { SalesID = salesID, Status = 121 });
+            FrmSalesSearch search = new FrmSalesSearch(Constant.SalesSelectType.SELECT_TYPE_DELIVERY);
+            search.Show();
+            Application.DoEvents();
+            OrderManagerSession.Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            Application.DoEvents();
+            foreach (DataRow line in ((DataTable)OrderManagerSession.Find<DataGridView>(search, "dgvSalesDetail").DataSource).Rows)
+            {
+                line["Sel"] = true;
+            }
+            OrderManagerSession.Call(search, "Commit");
+            search.Close();
+            View.Inventory.FrmAddEditSalesDelivery delivery = new View.Inventory.FrmAddEditSalesDelivery();
+            delivery.Show();
+            Application.DoEvents();
+            OrderManagerSession.Call(delivery, "BindDataTableToGridView", search.SalesDetailTable);
+            OrderManagerSession.Find<Button>(delivery, "btnSave").PerformClick();
+            Application.DoEvents();
+            delivery.Close();
+            return salesID;
+        }
+
+        /// <summary>
+        /// 040201's list searched with its default ticks: the SalesNo of its rows; open, when asked.
+        /// </summary>
+        private static FrmSales Listed(out string[] numbers)
+        {
+            FrmSales list = FrmSales.Instance();
+            list.Show();
+            Application.DoEvents();
+            OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+            Application.DoEvents();
+            numbers = ((DataTable)OrderManagerSession.Find<DataGridView>(list, "dgvSales").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["SalesNo"])).ToArray();
+            return list;
+        }
+
+        [Fact]
+        public void DeliveredSaleIsReturnedInPartThroughItsReturnDialog()
+        {
+            using (OrderManagerSession session = NewSession())
+            using (DialogWatcher watcher = new DialogWatcher(f => f is FrmSaveDraft && OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null))
+            {
+                DeliveredSale();
+                // 退货 on the listed sale: its two delivered lines, 1 of G001 and 2 of G002 typed back.
+                string[] listed;
+                FrmSales list = Listed(out listed);
+                OrderManagerSession.Call(list, "tsbtnReturn_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                FrmAddEditSales screen = FrmAddEditSales.Instance();
+                DataGridView view = OrderManagerSession.Find<DataGridView>(screen, "dgvSaleDetail");
+                Assert.Equal(2, view.Rows.Count);
+                OrderManagerSession.Type(view, 0, "SalesQuantity", "-1");
+                OrderManagerSession.Type(view, 1, "SalesQuantity", "-2");
+                Assert.Equal(new[] { -100m, -100m }, ((DataTable)view.DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Amount"])));
+                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                list.Close();
+
+                string saved = string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售单", "保存");
+                Assert.Equal(saved, watcher.Messages.Last());
+                Assert.DoesNotContain(Framework.VelnoMex.Messages.MESSAGE_E001, watcher.Messages);
+                DataRow sale = session.StoredTable("Sales").Rows[0], back = session.StoredTable("Sales").Rows[1];
+                Assert.Equal(new object[] { (int)Constant.SalesType.ReturnType, -200m }, new object[] { Convert.ToInt32(back["SalesType"]), Convert.ToDecimal(back["GoodsAmount"]) });
+                Assert.Equal(new[] { -1m, -2m }, session.StoredTable("SalesDetail").Select("SalesID = " + back["SalesID"], "Code").Select(r => Convert.ToDecimal(r["SalesQuantity"])));
+                // Listed in 040201 beside the sale, and offered to 050102's 选择销售退货单.
+                Listed(out listed).Close();
+                Assert.Equal(new[] { sale["SalesNo"], back["SalesNo"] }.Select(Convert.ToString).OrderBy(n => n), listed.OrderBy(n => n));
+                FrmSalesSearch search = new FrmSalesSearch(Constant.SalesSelectType.TurnBackOrder);
+                search.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(search, "btnSearch_Click", search, EventArgs.Empty);
+                Application.DoEvents();
+                DataTable offered = (DataTable)OrderManagerSession.Find<DataGridView>(search, "dgvSales").DataSource;
+                search.Close();
+                Assert.Contains(back["SalesNo"], offered.Rows.Cast<DataRow>().Select(r => r["SalesNo"]));
+            }
+        }
+
         [Fact]
         public void NewSaleEnteredInItsScreenIsSavedWithItsNumberAndTwoLines()
         {

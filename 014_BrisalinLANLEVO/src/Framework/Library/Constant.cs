@@ -2925,7 +2925,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			零售价小数位数 = 433,
 			SHOW_MATCHING_PRODUCT = 434,
 			ISSEND_ORDERMESSAGE = 435,
-			ISPRINT_MODEL = 436
+			ISPRINT_MODEL = 436,
+			AddMode_MarkedPrice = 437
 		}
 
 		public enum SettledFlag
