@@ -3031,6 +3031,11 @@ namespace Brisalin.LANLEVO.Framework.Controls
             }
             base.OnColumnAdded(e);
             e.Column.HeaderCell.Style.WrapMode = DataGridViewTriState.False;
+            // Under Mono a text cell of the new row keeps a value set on it (see NewRowTextBoxCell).
+            if (_isMono && e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
+            {
+                e.Column.CellTemplate = new NewRowTextBoxCell();
+            }
         }
 
         /// <summary>
@@ -4486,6 +4491,37 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 this.CurrentCell = this.Rows[this.Rows.Count - 2].Cells[columnIndex];
             }
             return base.BeginEdit(selectAll);
+        }
+
+        /// <summary>
+        /// Under Mono a value set on a bound cell of the new row is pushed to the row's bound item,
+        /// which the new row does not have (NullReferenceException); as .NET does, the cell keeps it
+        /// until the row is added to the table.
+        /// </summary>
+        private class NewRowTextBoxCell : DataGridViewTextBoxCell
+        {
+            private object _newRowValue;
+
+            private bool IsUnboundNewRow(int rowIndex)
+            {
+                return this.DataGridView != null && this.DataGridView.DataSource != null && rowIndex >= 0 && rowIndex == this.DataGridView.NewRowIndex
+                    && this.OwningRow != null && this.OwningRow.DataBoundItem == null && !string.IsNullOrEmpty(this.OwningColumn.DataPropertyName);
+            }
+
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                if (IsUnboundNewRow(rowIndex))
+                {
+                    _newRowValue = value;
+                    return true;
+                }
+                return base.SetValue(rowIndex, value);
+            }
+
+            protected override object GetValue(int rowIndex)
+            {
+                return _newRowValue != null && IsUnboundNewRow(rowIndex) ? _newRowValue : base.GetValue(rowIndex);
+            }
         }
 
         /// <summary>

@@ -89,6 +89,55 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void DeliveredSaleIsReturnedInPartThroughItsSalesSearch()
+        {
+            // 选择销售单's dialog: the sale listed, its lines ticked, 确定.
+            Func<Form, bool> choose = f =>
+            {
+                if (!(f is View.OrderManager.FrmSalesSearch) || !f.Visible || !f.Modal)
+                {
+                    return false;
+                }
+                f.BeginInvoke((MethodInvoker)delegate
+                {
+                    OrderManagerSession.Call(f, "btnSearch_Click", f, EventArgs.Empty);
+                    Application.DoEvents();
+                    foreach (DataRow line in ((DataTable)OrderManagerSession.Find<DataGridView>(f, "dgvSalesDetail").DataSource).Rows)
+                    {
+                        line["Sel"] = true;
+                    }
+                    OrderManagerSession.Call(f, "Commit");
+                });
+                return true;
+            };
+            using (OrderManagerSession session = OrderDialogSaveTests.NewSession())
+            using (DialogWatcher watcher = new DialogWatcher(f => f is View.OrderManager.FrmSaveDraft ? OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null : choose(f)))
+            {
+                OrderDialogSaveTests.DeliveredSale();
+                FrmAddEditInventoryReturn screen = new FrmAddEditInventoryReturn(Constant.EditStatus.ADDNEW);
+                screen.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(screen, "tsbtnSale_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                // The two lines taken with what is left to return (2 and 3 delivered); 1 and 2 typed.
+                DataGridView view = OrderManagerSession.Find<DataGridView>(screen, "dgvReturnDetail");
+                Assert.Equal(new[] { 2m, 3m }, ((DataTable)view.DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["ReturnQuantity"])));
+                OrderManagerSession.Type(view, 0, "ReturnQuantity", "1");
+                OrderManagerSession.Type(view, 1, "ReturnQuantity", "2");
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "库房退货", "保存"), watcher.Messages.Last());
+                Assert.DoesNotContain(Messages.MESSAGE_E001, watcher.Messages);
+                // 选择销售单's return (ReturnType 2), of the sale's lines; their goods back in stock (98 and 97 after the delivery).
+                Assert.Equal(2, Convert.ToInt32(Assert.Single(session.StoredTable("InventoryReturn").Rows.Cast<DataRow>())["ReturnType"]));
+                Assert.Equal(new[] { 1m, 2m }, session.StoredTable("InventoryReturnDetail").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["ReturnQuantity"])));
+                Assert.Equal(new[] { 99m, 99m }, InventoryEnteredStock.Stock().Select(r => Convert.ToDecimal(r["InventoryQuantity"])));
+            }
+        }
+
+        [Fact]
         public void ReturnWithoutGoodsShowsItsMessageAndSavesNothing()
         {
             using (OrderManagerSession session = new OrderManagerSession())
