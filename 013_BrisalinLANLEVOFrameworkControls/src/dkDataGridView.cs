@@ -3023,10 +3023,6 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// </remarks>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
-            if (_isMono && e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
-            {
-                e.Column.CellTemplate = new NewRowTextBoxCell();
-            }
             // Only the first TreeGridColumn added becomes the expandable column; later ones do not
             // replace it.
             if (typeof(TreeGridColumn).IsAssignableFrom(e.Column.GetType()) && this._expandableColumn == null)
@@ -4579,7 +4575,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <summary>
         /// Under Mono a value set on a bound cell of the new row is pushed to the row's bound item,
         /// which the new row does not have (NullReferenceException); as .NET does, the cell keeps it
-        /// until the row is added to the table.
+        /// until the row is added to the table (080102's 编辑 and 050401's 选择销售单 set the
+        /// quantities of every row they list, the new row's too).
         /// </summary>
         private class NewRowTextBoxCell : DataGridViewTextBoxCell
         {
@@ -4618,37 +4615,6 @@ namespace Brisalin.LANLEVO.Framework.Controls
             }
             CurrencyManager manager = this.BindingContext[base.DataSource, this.DataMember] as CurrencyManager;
             return manager == null ? null : manager.List as DataView;
-        }
-
-        /// <summary>
-        /// Under Mono a value set by code in a cell of a bound grid's new row is pushed to the bound
-        /// item that row does not have yet (NullReferenceException); .NET keeps it in the cell. The
-        /// grid's text cells (OnColumnAdded) keep it under Mono, as 080102's 编辑 sets 箱, 片 and
-        /// 平米 of every row it lists, the new row's too.
-        /// </summary>
-        private sealed class NewRowTextBoxCell : DataGridViewTextBoxCell
-        {
-            private object _newRowValue;
-
-            private bool InBoundNewRow
-            {
-                get { return this.OwningRow != null && this.OwningRow.IsNewRow && this.OwningRow.DataBoundItem == null && this.DataGridView.DataSource != null; }
-            }
-
-            protected override bool SetValue(int rowIndex, object value)
-            {
-                if (this.InBoundNewRow)
-                {
-                    _newRowValue = value;
-                    return true;
-                }
-                return base.SetValue(rowIndex, value);
-            }
-
-            protected override object GetValue(int rowIndex)
-            {
-                return _newRowValue != null && this.InBoundNewRow ? _newRowValue : base.GetValue(rowIndex);
-            }
         }
 
         /// <summary>

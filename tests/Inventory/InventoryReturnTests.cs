@@ -131,10 +131,12 @@ namespace Brisalin.LANLEVO.Tests.Inventory
 
                 Assert.Equal(string.Format(Messages.MESSAGE_I001, "库房退货", "保存"), watcher.Messages.Last());
                 Assert.DoesNotContain(Messages.MESSAGE_E001, watcher.Messages);
-                // 选择销售单's return (ReturnType 2), of the sale's lines; their goods back in stock (98 and 97 after the delivery).
+                // 选择销售单's return (ReturnType 2), of the sale's lines; their goods wait for their recovery as 退货未入库
+                // (stock 98 and 97 after the delivery).
                 Assert.Equal(2, Convert.ToInt32(Assert.Single(session.StoredTable("InventoryReturn").Rows.Cast<DataRow>())["ReturnType"]));
                 Assert.Equal(new[] { 1m, 2m }, session.StoredTable("InventoryReturnDetail").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["ReturnQuantity"])));
-                Assert.Equal(new[] { 99m, 99m }, InventoryEnteredStock.Stock().Select(r => Convert.ToDecimal(r["InventoryQuantity"])));
+                Assert.Equal(new[] { 98m, 97m, 1m, 2m }, InventoryEnteredStock.Stock().Select(r => Convert.ToDecimal(r["InventoryQuantity"]))
+                    .Concat(InventoryEnteredStock.Stock().Select(r => Convert.ToDecimal(r["NoEnterQuantity"]))));
             }
         }
 
