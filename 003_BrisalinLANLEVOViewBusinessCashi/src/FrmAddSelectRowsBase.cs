@@ -16,7 +16,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
     /// </summary>
     public abstract class FrmAddSelectRowsBase : FormBaseA
     {
-        private DataGridView dgvDetail;
+        private dkDataGridView dgvDetail;
         private Button btnSave;
         private Button btnClose;
         private DataTable _table;
@@ -52,7 +52,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
         private void InitializeComponent(string title, string saveText)
         {
-            dgvDetail = new DataGridView();
+            dgvDetail = new dkDataGridView();
             btnSave = new Button();
             btnClose = new Button();
             SuspendLayout();

@@ -348,14 +348,12 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     foreach (DataGridViewRow rowItem in dgvInventoryDetail.Rows)
                     {
                         // Rows without a goods code, such as subtotal rows, get empty Box and
-                        // Piece instead of computed figures. The row for new records (the grid adds
-                        // it below the rows when they outgrow the view beside its total row) holds
-                        // no data and is left as it is: under Mono setting its bound cells throws.
+                        // Piece instead of computed figures.
                         if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Code"].Value)))
                         {
                             SetBoxAndPiece(rowItem);
                         }
-                        else if (!rowItem.IsNewRow)
+                        else
                         {
                             rowItem.Cells["Box"].Value = DBNull.Value;
                             rowItem.Cells["Piece"].Value = DBNull.Value;

@@ -228,17 +228,14 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         //合并销售数量产生数量箱和数量件两列的处理
                         dgvSalesMargin.DataSource = dataResult;
                         // Rows without a goods code, such as subtotal rows, get empty Box and
-                        // Piece cells instead of a converted value. The row for new records (the
-                        // grid adds it below the rows when they outgrow the view beside its total
-                        // row) holds no data and is left as it is: under Mono setting its bound
-                        // cells throws.
+                        // Piece cells instead of a converted value.
                         foreach (DataGridViewRow rowItem in dgvSalesMargin.Rows)
                         {
                             if (!string.IsNullOrEmpty(rowItem.Cells["Code"].Value + string.Empty))
                             {
                                 SetBoxAndPiece(rowItem);
                             }
-                            else if (!rowItem.IsNewRow)
+                            else
                             {
                                 rowItem.Cells["Box"].Value = DBNull.Value;
                                 rowItem.Cells["Piece"].Value = DBNull.Value;

@@ -145,7 +145,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
 
         /// <summary>
         /// A sale's receivable (268.50 AccountReceivableAmount) is offered by 新增收款 (1604); 100 of it
-        /// collected leaves 168.50 offered and owed in 终端顾客往来账 (160803) and 客户往来 (210203).
+        /// typed in its grid and collected leaves 168.50 offered and owed in 终端顾客往来账 (160803) and 客户往来 (210203).
         /// </summary>
         [Fact]
         public void SaleReceivableIsCollectedAndTheAccountsShowTheRest()
@@ -161,10 +161,13 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 decimal[] offered = null;
                 Press(pays, "tsbtnAdd", "FrmAddReceivablesPay", f =>
                 {
-                    DataTable rows = (DataTable)((DataGridView)Field(f, "dgvDetail")).DataSource;
-                    offered = rows.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountReceivable"])).ToArray();
-                    rows.Rows[0]["Select"] = true;
-                    rows.Rows[0]["DetailPaySum"] = 100m;
+                    DataGridView grid = (DataGridView)Field(f, "dgvDetail");
+                    offered = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountReceivable"])).ToArray();
+                    // Ticked and typed in the grid; the click on 保存 takes the focus from it.
+                    grid.Focus();
+                    grid.Rows[0].Cells["Select"].Value = true;
+                    OrderManagerSession.Type(grid, 0, "DetailPaySum", "100");
+                    ((Button)Field(f, "btnSave")).Focus();
                 });
                 pays.Close();
                 Assert.Equal(new[] { 268.5m }, offered);
