@@ -85,7 +85,8 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
         /// <summary>
         /// 40 lines of 2 (more rows than the grid shows beside its total row, which then adds its row
         /// for new records): the following and the sales margin list them without an error and total
-        /// the 80 saved; the following with 小计 by 商品编码 adds one subtotal and still totals 80.
+        /// the 80 saved; the following with 小计 by 商品编码 adds one subtotal and still totals 80; the
+        /// sale delivery profit (21030207) lists the 40 lines delivered.
         /// </summary>
         [Fact]
         public void FollowingAndMarginTotalTheSavedQuantitiesOfALongList()
@@ -94,6 +95,15 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
             ReportSession.SaveEnter(Enumerable.Repeat(new object[] { floor, 2m, 40m }, 40).ToArray());
             ReportSession.SaveSales(1, 0m, Enumerable.Repeat(new object[] { "G001", 2m, 120m, floor }, 40).ToArray());
             _session.SaveGrade();
+            // The sale's lines delivered, as 050201 saves them.
+            int deliveryID = 0;
+            string error = string.Empty;
+            InventoryLogic.Instance.SaveDeliveryData(new DeliveryEntity
+            {
+                StrDeliveryType = "销售出库", DeliveryType = (int)Constant.DeliveryType.SAL_REQUEST, BusinessFunction = Constant.BusinessFunction.SAL_REQUEST.ToString(), StaffID = 1,
+                DeliveryDetailData = ReportSession.Table("DeliveryDetailData", new[] { "CodeID", "Code", "WarehouseID", "InventoryID", "DeliveryQuantity", "SourceDetailID" },
+                    Enumerable.Range(1, 40).Select(i => new object[] { floor, "G001", 1, 1, 1m, i }).ToArray()),
+            }, ref deliveryID, ref error);
 
             FrmInventoryFollowing following = FrmInventoryFollowing.Instance();
             following.Show();
@@ -112,8 +122,10 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
             ReportSession.Click(margin, "tsrOrderOperate", "tsbtnSearch");
             string sold = ReportSession.Control<TextBox>(margin, "txtSalesQuantity").Text;
             margin.Close();
+            DataTable delivered = Search(FrmSaleDeliveryProfit.Instance(), "tsrOrderOperate", "dgvSaleDeliveryProfit");
 
             Assert.Empty(_session.Messages);
+            Assert.Equal(40, delivered.Rows.Count);
             Assert.Equal(new[] { "80.00", "80.00", "80.00" }, new[] { entered, enteredWithSubtotals, sold });
             Assert.Single(subtotalled.Select("OnlyCode = '小计'"));
         }
