@@ -4633,54 +4633,6 @@ namespace Brisalin.LANLEVO.Framework.Controls
         }
 
         /// <summary>
-        /// Under Mono a value set on a bound cell of the row for new records is set on the row's
-        /// data item, which that row does not have yet, and throws; .NET keeps such a value in the
-        /// cell. The text cells of that row are given ones that leave the data alone.
-        /// </summary>
-        private void KeepNewRowValues()
-        {
-            if (_isMono && base.DataSource != null && this.NewRowIndex >= 0)
-            {
-                DataGridViewCellCollection cells = this.Rows[this.NewRowIndex].Cells;
-                for (int i = 0; i < cells.Count; i++)
-                {
-                    if (cells[i].GetType() == typeof(DataGridViewTextBoxCell))
-                    {
-                        // Mono's indexer inserts; the cell is replaced in place.
-                        cells.RemoveAt(i);
-                        cells.Insert(i, new NewRowTextBoxCell());
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// A text cell of the row for new records, whose value Mono shows as the default new row
-        /// value: a value set before the row has a data item is not pushed to the data.
-        /// </summary>
-        private class NewRowTextBoxCell : DataGridViewTextBoxCell
-        {
-            protected override bool SetValue(int rowIndex, object value)
-            {
-                if (this.DataGridView != null && rowIndex == this.DataGridView.NewRowIndex && this.OwningRow.DataBoundItem == null)
-                {
-                    return false;
-                }
-                return base.SetValue(rowIndex, value);
-            }
-        }
-
-        /// <summary>
-        /// Mono makes a new row for new records when the rows are allowed to be added.
-        /// </summary>
-        /// <param name="e">事件参数。</param>
-        protected override void OnAllowUserToAddRowsChanged(EventArgs e)
-        {
-            base.OnAllowUserToAddRowsChanged(e);
-            KeepNewRowValues();
-        }
-
-        /// <summary>
         /// Under Mono a committed edit raises CellParsing here with the typed text, after the
         /// validation passed, as .NET raises it; a value a handler applies is kept for
         /// OnCellEndEdit.
@@ -4793,7 +4745,6 @@ namespace Brisalin.LANLEVO.Framework.Controls
             try
             {
                 base.OnDataSourceChanged(e);
-                KeepNewRowValues();
                 if (this._isOpenTotalRow)
                 {
                     if (this.dt != null && this._columnInfos != null)
