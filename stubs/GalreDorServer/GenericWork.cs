@@ -231,6 +231,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         Names.Fill(_store, table);
                         PerformanceSettlements.Named(_store, table);
                         Reports.SalesDelivered(_store, table);
+                        ServiceReceipts.Named(name, table);
                     }
                 };
             }

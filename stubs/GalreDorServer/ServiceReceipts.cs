@@ -16,6 +16,13 @@
 // - a pre-sale arrangement's receipt (PreSaleReceipt) gives the pre-sales it arranged (its
 //   PreSaleArrangementDetail lines) its status as their ReceiptStatus (回执状态, which the pre-sale
 //   report 070601 names and selects by).
+// 撤销回执 of an installation receipt (CancelInstallReceipt(receiptID), which 070303 offers on a
+// receipt of ReceiptType 0) moves back what it moved: its lines' quantities leave the finished ones,
+// its installations (and their arrangement lines) keep the ReceiptType and ReceiptFlag their other
+// receipts give them (none: 未回执, not receipted), its arrangement is again to be receipted (its
+// saved Status); the receipt itself becomes one of ReceiptType 1, what 070303's 回执类型 calls 撤销回执.
+// 安装报表 (070607) shows an installation's 回执类型 in its ReceiptType column: its answer holds
+// the type's name there.
 // The arrangements' pickers offer only the installations and repairs not yet receipted finished,
 // the receipts' pickers only the arrangements not yet receipted.
 // An audit of fixed receipts (AuditReceipt: ReceiptID, AuditResult, Suggestion) gives each its
@@ -42,6 +49,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
+            if (name.Name == "CancelInstallReceipt")
+            {
+                CancelInstall(store, inputs.Where(i => string.Equals(i.Key, "receiptID", StringComparison.OrdinalIgnoreCase)).Select(i => i.Value).FirstOrDefault(), result);
+                return true;
+            }
             if (name.Name != "AuditReceipt" && name.Name != "RevokeAuditReceipt")
             {
                 return false;
@@ -114,10 +126,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             switch (saved.TableName)
             {
                 case "InstallReceiptDetail":
-                    Finish(store, added, "InstallDetailDT", "InstallationDetailID", "InstallationID");
+                    Finish(store, added, "InstallDetailDT", "InstallationDetailID", "InstallationID", 1);
                     break;
                 case "RepairReceiptGoods":
-                    Finish(store, added, "RepairDetail", "RepairDetailID", "RepairID");
+                    Finish(store, added, "RepairDetail", "RepairDetailID", "RepairID", 1);
                     break;
                 case "InstallReceiptInstallation":
                     Receipted(store, added, "Installation", "InstallationID", "InstallArrangeDetail", 1);
@@ -142,6 +154,83 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
         }
 
+        /// <summary>
+        /// 撤销回执 of the installation receipt receiptID names, when it is not cancelled yet.
+        /// </summary>
+        private static void CancelInstall(DataStore store, object receiptID, WorkResult result)
+        {
+            DataTable receipts = store.Find("InstallReceipt");
+            DataRow receipt = Row(receipts, "ReceiptID", receiptID);
+            if (receipt == null || RequestValues.Normalize(receipt["ReceiptType"]) != "0")
+            {
+                return;
+            }
+            RequestValues.SetCell(receipt, receipts.Columns["ReceiptType"], 1);
+            // The seed's ReceiptType 1 names an installation's 完成; a cancelled receipt is 撤销回执 (FrmInstallReceipt's 回执类型).
+            receipt["ReceiptTypeName"] = "撤销回执";
+            store.Save(receipts);
+            List<DataRow> lines = Of(store.Find("InstallReceiptDetail"), receiptID);
+            if (lines.Count > 0)
+            {
+                Finish(store, lines, "InstallDetailDT", "InstallationDetailID", "InstallationID", -1);
+            }
+            DataTable receipted = store.Find("InstallReceiptInstallation");
+            DataTable installations = store.Find("Installation");
+            DataTable arranged = store.Find("InstallArrangeDetail");
+            foreach (DataRow installation in Of(receipted, receiptID).Select(r => Row(installations, "InstallationID", r["InstallationID"])).Where(i => i != null))
+            {
+                string id = RequestValues.Normalize(installation["InstallationID"]);
+                List<DataRow> others = receipted.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["InstallationID"]) == id
+                    && RequestValues.Normalize((Row(receipts, "ReceiptID", r["ReceiptID"]) ?? receipt)["ReceiptType"]) == "0").OrderBy(r => Members.Dec(r["ReceiptID"])).ToList();
+                RequestValues.SetCell(installation, installations.Columns["ReceiptType"], others.Count == 0 ? null : others.Last()["ReceiptType"]);
+                int flag = others.Any(r => RequestValues.Normalize(r["ReceiptType"]) == "1") ? 1 : 0;
+                foreach (DataRow target in new[] { installation }.Concat(arranged == null ? Enumerable.Empty<DataRow>() : arranged.Rows.Cast<DataRow>()
+                    .Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["InstallationID"]) == id)).Where(t => t.Table.Columns.Contains("ReceiptFlag")))
+                {
+                    RequestValues.SetCell(target, target.Table.Columns["ReceiptFlag"], flag);
+                }
+            }
+            store.Save(installations);
+            if (arranged != null)
+            {
+                store.Save(arranged);
+            }
+            DataTable arrangements = store.Find("InstallArrange");
+            DataRow arrangement = Row(arrangements, "ArrangementID", receipt["ArrangementID"]);
+            if (arrangement != null)
+            {
+                RequestValues.SetCell(arrangement, arrangements.Columns["Status"], arrangements.Columns["Status"].DefaultValue);
+                store.Save(arrangements);
+            }
+            result.Affected = 1;
+        }
+
+        /// <summary>
+        /// 安装报表's answer (GetInstallReportData) holds each installation's ReceiptTypeName in its
+        /// ReceiptType column, which the report's 回执类型 binds.
+        /// </summary>
+        public static void Named(OperationName name, DataTable answer)
+        {
+            if (name.Name != "GetInstallReportData" || !answer.Columns.Contains("ReceiptType") || !answer.Columns.Contains("ReceiptTypeName"))
+            {
+                return;
+            }
+            int ordinal = answer.Columns["ReceiptType"].Ordinal;
+            answer.Columns.Remove("ReceiptType");
+            answer.Columns.Add("ReceiptType", typeof(string)).SetOrdinal(ordinal);
+            foreach (DataRow row in answer.Rows)
+            {
+                row["ReceiptType"] = row["ReceiptTypeName"];
+            }
+            answer.AcceptChanges();
+        }
+
+        private static List<DataRow> Of(DataTable table, object receiptID)
+        {
+            return table == null ? new List<DataRow>() : table.Rows.Cast<DataRow>()
+                .Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ReceiptID"]) == RequestValues.Normalize(receiptID)).ToList();
+        }
+
         private static DataRow Row(DataTable table, string key, object value)
         {
             return table == null || !table.Columns.Contains(key) || value == null || value == DBNull.Value ? null : table.Rows.Cast<DataRow>()
@@ -149,10 +238,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// The receipted quantity of each line added to the finished quantity of the source line it
-        /// names by its key (or by its document and sale line).
+        /// The receipted quantity of each line added to (sign -1: taken from) the finished quantity of
+        /// the source line it names by its key (or by its document and sale line).
         /// </summary>
-        private static void Finish(DataStore store, List<DataRow> lines, string sourceName, string key, string documentKey)
+        private static void Finish(DataStore store, List<DataRow> lines, string sourceName, string key, string documentKey, int sign)
         {
             DataTable sources = store.Find(sourceName);
             if (sources == null || !sources.Columns.Contains("FinishQuantity") || !lines[0].Table.Columns.Contains("ReceiptQuantity"))
@@ -169,7 +258,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 if (source != null)
                 {
-                    source["FinishQuantity"] = Members.Dec(source["FinishQuantity"]) + Members.Dec(line["ReceiptQuantity"]);
+                    source["FinishQuantity"] = Members.Dec(source["FinishQuantity"]) + sign * Members.Dec(line["ReceiptQuantity"]);
                 }
             }
             store.Save(sources);

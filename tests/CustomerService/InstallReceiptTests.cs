@@ -66,38 +66,47 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             return true;
         }
 
+        /// <summary>
+        /// A sale's installation of 12 saved, arranged and receipted whole (完成); the arrangement's number.
+        /// </summary>
+        private static string Receipt()
+        {
+            FrmAddEditInstall install = new FrmAddEditInstall(true);
+            install.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
+            install.SalesDetailTable = Table("SalesDetail", new[] { "SalesDetailID", "SalesNo", "Code", "OnlyCode", "SalesQuantity", "HaveInstallatedQuantity", "PastInstallationQuantity", "InstallationQuantity", "DecimalPlaces" },
+                new object[] { 11, "XS0001", "A-100", "A-100", 20m, 0m, 0m, 12m, 2 });
+            install.Show();
+            Application.DoEvents();
+            Call(install, "btnSave_Click", null, EventArgs.Empty);
+            install.Close();
+
+            FrmAddEditInstallArrange arrange = new FrmAddEditInstallArrange(0);
+            arrange.Show();
+            Application.DoEvents();
+            Call(arrange, "tsbtnInstall_Click", null, EventArgs.Empty);
+            // The 客服人员 picker's choice.
+            Find<dkMutiIntermediateStaffSearchBox>(arrange, "sbxServiceStaff").Staff = Table("Staff", new[] { "StaffID", "StaffName" }, new object[] { 2, "李四" });
+            Call(arrange, "btnSave_Click", null, EventArgs.Empty);
+            arrange.Close();
+
+            FrmAddInstallReceipt receipt = new FrmAddInstallReceipt();
+            receipt.Show();
+            Application.DoEvents();
+            Call(receipt, "tsbtnArrangement_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+            string arrangementNo = Find<TextBox>(receipt, "txtArrangementNo").Text;
+            Find<TextBox>(receipt, "txtReceiptRemarks").Text = "已安装";
+            Call(receipt, "btnSave_Click", null, EventArgs.Empty);
+            receipt.Close();
+            return arrangementNo;
+        }
+
         [Fact]
         public void ArrangedInstallationIsReceiptedWithItsLines()
         {
             using (DialogWatcher watcher = new DialogWatcher(Answer))
             {
-                FrmAddEditInstall install = new FrmAddEditInstall(true);
-                install.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
-                install.SalesDetailTable = Table("SalesDetail", new[] { "SalesDetailID", "SalesNo", "Code", "OnlyCode", "SalesQuantity", "HaveInstallatedQuantity", "PastInstallationQuantity", "InstallationQuantity", "DecimalPlaces" },
-                    new object[] { 11, "XS0001", "A-100", "A-100", 20m, 0m, 0m, 12m, 2 });
-                install.Show();
-                Application.DoEvents();
-                Call(install, "btnSave_Click", null, EventArgs.Empty);
-                install.Close();
-
-                FrmAddEditInstallArrange arrange = new FrmAddEditInstallArrange(0);
-                arrange.Show();
-                Application.DoEvents();
-                Call(arrange, "tsbtnInstall_Click", null, EventArgs.Empty);
-                // The 客服人员 picker's choice.
-                Find<dkMutiIntermediateStaffSearchBox>(arrange, "sbxServiceStaff").Staff = Table("Staff", new[] { "StaffID", "StaffName" }, new object[] { 2, "李四" });
-                Call(arrange, "btnSave_Click", null, EventArgs.Empty);
-                arrange.Close();
-
-                FrmAddInstallReceipt receipt = new FrmAddInstallReceipt();
-                receipt.Show();
-                Application.DoEvents();
-                Call(receipt, "tsbtnArrangement_Click", null, EventArgs.Empty);
-                Application.DoEvents();
-                string arrangementNo = Find<TextBox>(receipt, "txtArrangementNo").Text;
-                Find<TextBox>(receipt, "txtReceiptRemarks").Text = "已安装";
-                Call(receipt, "btnSave_Click", null, EventArgs.Empty);
-                receipt.Close();
+                string arrangementNo = Receipt();
 
                 Assert.Equal(new[] { "安装单保存成功！", string.Format(Messages.MESSAGE_I001, "安装安排单", "保存"), string.Format(Messages.MESSAGE_I001, "安装回执", "保存") }, watcher.Messages);
                 DataRow arranged = _session.StoredTable("InstallArrange").Rows.Cast<DataRow>().Single();
@@ -124,6 +133,40 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                     .GetInstallReportData(new Installation { Remarks = string.Empty, ReceiptType = new object[] { type } }).Tables[0].Rows.Count));
                 Assert.Equal(new object[] { "回执" }, Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance
                     .GetInstallReceiptData(new InstallReceipt { IsSearchReceipt = true, ReceiptStatusList = new object[] { 0 } }).Tables[0].Rows.Cast<DataRow>().Select(r => r["ReceiptTypeName"]));
+            }
+        }
+
+        [Fact]
+        public void ReceiptCancelledOn070303IsNoLongerReceipted()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(Answer))
+            {
+                Receipt();
+                // 070607 names the receipt's type.
+                FrmInstallReport report = new FrmInstallReport();
+                report.Show();
+                Application.DoEvents();
+                Call(report, "tsbtnSearch_Click", null, EventArgs.Empty);
+                Assert.Equal("完成", Find<DataGridView>(report, "dgvInstall").Rows[0].Cells["ReceiptType"].FormattedValue);
+                report.Close();
+                // 070303: 查询, 撤销回执 on the receipt listed (Yes).
+                FrmInstallReceipt receipts = new FrmInstallReceipt();
+                receipts.Show();
+                Application.DoEvents();
+                Call(receipts, "btnSearch_Click", null, EventArgs.Empty);
+                Call(receipts, "tsbtnCancelReceipt_Click", null, EventArgs.Empty);
+                Assert.Equal(new object[] { "撤销回执" }, ((DataTable)Find<DataGridView>(receipts, "dgvReceipt").DataSource).Rows.Cast<DataRow>().Select(r => r["ReceiptTypeName"]));
+                receipts.Close();
+
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "安装回执单", "撤销回执"), watcher.Messages.Last());
+                // What the receipt moved is moved back: the line unfinished, the installation not
+                // receipted (070301's and 070607's 未回执), the arrangement to be receipted again.
+                Assert.Equal(0m, Convert.ToDecimal(_session.StoredTable("InstallDetailDT").Rows[0]["FinishQuantity"]));
+                Assert.Equal(new[] { "0", "0", "5" }, new[] { _session.StoredTable("Installation").Rows[0]["ReceiptFlag"], _session.StoredTable("InstallArrangeDetail").Rows[0]["ReceiptFlag"], _session.StoredTable("InstallArrange").Rows[0]["Status"] }.Select(v => v.ToString()));
+                Assert.Equal(new[] { 1, 0, 0 }, new[] { 0, 1, 3 }.Select(type => Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance
+                    .GetInstallationData(new Installation { Remarks = string.Empty, ReceiptType = new object[] { type } }).Tables[0].Rows.Count));
+                Assert.Equal(new[] { 1, 0, 0 }, new[] { 0, 1, 3 }.Select(type => Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance
+                    .GetInstallReportData(new Installation { Remarks = string.Empty, ReceiptType = new object[] { type } }).Tables[0].Rows.Count));
             }
         }
     }
