@@ -232,6 +232,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         PerformanceSettlements.Named(_store, table);
                         Reports.SalesDelivered(_store, table);
                         ServiceReceipts.Named(name, table);
+                        Earnests.Unused(_store, name, table);
                     }
                 };
             }

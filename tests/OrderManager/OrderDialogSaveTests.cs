@@ -298,7 +298,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
-        public void EarnestOfAnOrderSavedForATypedNewCustomerCodeIsSaved()
+        public void EarnestOfAnOrderSavedForATypedNewCustomerCodeIsSavedAndOfferedToTheCustomersSale()
         {
             // 定金 (FrmEarnest): 100 typed and saved, then closed.
             Func<Form, bool> earnest = f =>
@@ -354,6 +354,16 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 DataRow saved = Assert.Single(_session.StoredTable("Earnest").Rows.Cast<DataRow>());
                 Assert.Equal(new object[] { 100m, Convert.ToInt32(order["OrderID"]), Convert.ToInt32(customer["CustomerID"]) },
                     new object[] { Convert.ToDecimal(saved["EarnestAmount"]), Convert.ToInt32(saved["OrderID"]), Convert.ToInt32(saved["CustomerID"]) });
+                // The customer entered in a new sale (040202, its code typed): no error, the earnest offered unused.
+                FrmAddEditSales sale = FrmAddEditSales.Instance();
+                sale.FormStatus = Constant.EditStatus.Add;
+                sale.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<Control>(sale, "sbxCustomerCode").Text = "C001";
+                OrderManagerSession.Call(sale, "sbxCustomerCode_Leave", sale, EventArgs.Empty);
+                Assert.Equal(2, watcher.Messages.Count);
+                Assert.Equal(100m, Convert.ToDecimal(OrderManagerSession.Find<Control>(sale, "txtUnUsedDepositReceivedAmount").Text));
+                sale.Close();
             }
         }
     }
