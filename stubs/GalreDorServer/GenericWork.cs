@@ -234,6 +234,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         Names.Fill(_store, table);
                         PerformanceSettlements.Named(_store, table);
                         Reports.SalesDelivered(_store, table);
+                        ServiceReceipts.Named(name, table);
+                        Earnests.Unused(_store, name, table);
                     }
                 };
             }
