@@ -48,13 +48,17 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
             Application.DoEvents();
             DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvSettlementDetail");
-            // Ticked in the listed rows themselves: under Mono a check box cell's EditedFormattedValue
-            // is a CheckState, which the screen's running total (Convert.ToBoolean of its text)
-            // cannot read.
+            // Ticked in the grid's 选择 cells as a click ticks them; 保存 takes the focus as a click does.
+            grid.Focus();
             foreach (int row in rows)
             {
-                ((DataTable)grid.DataSource).Rows[row]["Sel"] = 1;
+                grid.CurrentCell = grid.Rows[row].Cells["Sel"];
+                Assert.True(grid.BeginEdit(false));
+                ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
+                grid.NotifyCurrentCellDirty(true);
+                Application.DoEvents();
             }
+            ProcurementSession.Field<Button>(screen, "btnSave").Focus();
             return screen;
         }
 
