@@ -414,7 +414,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// The rows grouped by a column (a date by its day), each group followed by its 小计 row: "小计" in
         /// the column the screen marks it by, the group's DecimalPlaces and its sums of the columns given
         /// (those the screen's total row sums, which the grid then halves: dkDataGridView.IsSubTotalFlag);
-        /// 21030204's and 030404's and 030405's answers with 小计 ticked.
+        /// 21030303's, 21030204's and 030404's and 030405's answers with 小计 ticked.
         /// </summary>
         internal static DataTable Subtotals(DataTable rows, string field, string marker, params string[] sums)
         {
@@ -3146,24 +3146,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return answer;
             }
             string[] sortFields = { "BusinessNo", "BusinessType", "BrandName", "Specification", "Code" };
-            string field = sortFields[Math.Max(1, Math.Min(sortFields.Length, ask.Int("SortType", 1))) - 1];
-            DataTable grouped = answer.Clone();
-            foreach (var group in answer.Rows.Cast<DataRow>().GroupBy(r => Convert.ToString(r[field], CultureInfo.InvariantCulture)))
-            {
-                foreach (DataRow row in group)
-                {
-                    grouped.ImportRow(row);
-                }
-                DataRow total = grouped.NewRow();
-                total["OnlyCode"] = "小计";
-                total["DecimalPlaces"] = group.First()["DecimalPlaces"];
-                foreach (string column in new[] { "EnterQuantity", "DeliveryQuantity", "Weight", "WeightSummary", "AcreageSummary", "VolumeSummary" })
-                {
-                    total[column] = group.Sum(r => Number(r, column));
-                }
-                grouped.Rows.Add(total);
-            }
-            return grouped;
+            return Subtotals(answer, sortFields[Math.Max(1, Math.Min(sortFields.Length, ask.Int("SortType", 1))) - 1], "OnlyCode",
+                "EnterQuantity", "DeliveryQuantity", "Weight", "WeightSummary", "AcreageSummary", "VolumeSummary");
         }
 
         /// <summary>yyyyMM as a number, or the fallback.</summary>
