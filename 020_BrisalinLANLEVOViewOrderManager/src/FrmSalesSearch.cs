@@ -422,10 +422,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #endregion
 
                     #region 入库单
-                    else if (_salesSelectType == SalesSelectType.ReceiptImportSearch || _salesSelectType == SalesSelectType.AddInstallationCertificates || _salesSelectType == SalesSelectType.CustomerServiceRepair)
+                    else if (_salesSelectType == SalesSelectType.ReceiptImportSearch || _salesSelectType == SalesSelectType.AddInstallationCertificates || _salesSelectType == SalesSelectType.CustomerServiceRepair || _salesSelectType == SalesSelectType.TurnBackOrder)
                     {
-                        // Import receipts, and the sales an installation or a repair is registered
-                        // against, are not stored, and no lock rule is applied to their lines.
+                        // Import receipts, the sales an installation or a repair is registered
+                        // against, and the sales returns a recovery takes (050102), are not stored,
+                        // and no lock rule is applied to their lines.
                         _sales = new Sales();
                         _saleID = Convert.ToInt32(selectedRow.Cells["SalesID"].Value);
                         _sales.SalesID = _saleID;

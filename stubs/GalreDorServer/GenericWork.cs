@@ -601,6 +601,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
             }
             conditions.AddRange(Facts(table, inputs));
+            conditions.AddRange(Picked(table, inputs));
             DataTable answer = key == null ? Select(table, conditions) : ByLines(table, key, conditions);
             Names.Fill(_store, answer);
             result.Answer.Add(answer);
@@ -681,6 +682,19 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Where(m => m.Item3 is bool && (bool)m.Item3 && m.Item1.StartsWith("Is", StringComparison.Ordinal)
                     && table.Columns.Contains(m.Item1) && table.Columns[m.Item1].DataType == typeof(bool) && table.Columns[m.Item1].DefaultValue is bool)
                 .Select(m => new Condition(m.Item1, new object[] { true }))
+                .ToList();
+        }
+
+        /// <summary>
+        /// What a sale picker is for (Sales.SalesSelectType): 050102's 选择销售退货单 (TurnBackOrder)
+        /// picks among the sales returns (SalesType of Reports.ReturnTypes), whose lines it recovers.
+        /// </summary>
+        private static IEnumerable<Condition> Picked(DataTable table, IList<KeyValuePair<string, object>> inputs)
+        {
+            return RequestEntities(inputs).SelectMany(RequestValues.Members)
+                .Where(m => m.Item1 == "SalesSelectType" && table.Columns.Contains("SalesType")
+                    && RequestValues.Normalize(m.Item3) == ((int)Constant.SalesSelectType.TurnBackOrder).ToString(CultureInfo.InvariantCulture))
+                .Select(m => new Condition("SalesType", Reports.ReturnTypes))
                 .ToList();
         }
 

@@ -556,6 +556,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// returns in use took of it (InvoiceDetailID); AllowToReturnQuantity, what is left to return (of OutQuantity,
         /// of a 辅料 line, type 2, of its SalesQuantity, as 040201's 退货 lists its grids); its PriceMarginSalesPrice,
         /// the price 退货 takes back at, is its SalesPrice where none is kept (a spread, 040207, names no line).
+        /// A sales return's line (negative) is taken out by its recoveries (050102, RecoverType 0, not reversed:
+        /// their lines name it by InvoiceDetailID): its OutQuantity is minus what they took, as 050102 reads it;
+        /// SalesRemarks, its sale's Remarks, which 050102 takes into the recovery's.
         /// </summary>
         public static void SalesDelivered(DataStore store, DataTable answer)
         {
@@ -567,16 +570,25 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 answer.Columns.Add(column, typeof(decimal));
             }
+            if (!answer.Columns.Contains("SalesRemarks"))
+            {
+                answer.Columns.Add("SalesRemarks", typeof(string));
+            }
             List<DocLine> deliveries = Ledger(store, 3);
             List<DocLine> returns = Ledger(store, 2).Where(s => s.Quantity < 0m && !RequestValues.IsDefault(Cell(s.Line, "SalesDetailID"))).ToList();
             List<DataRow> returned = Live(store.Find("InventoryReturnDetail")).Where(r => Live(store.Find("InventoryReturn"))
                 .Any(h => Same(Cell(h, "ReturnID"), Cell(r, "ReturnID")) && Number(h, "Status") != (int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.HadReversed)).ToList();
+            List<DataRow> recovered = Live(store.Find("RecoverDetail")).Where(r => Live(store.Find("InventoryRecover")).Any(h => Same(Cell(h, "RecoverID"), Cell(r, "RecoverID"))
+                && Number(h, "RecoverType") == (int)Brisalin.LANLEVO.Framework.Library.Constant.RecoveryTypes.SaleReturnRecovery
+                && Number(h, "Status") != (int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.Reversed)).ToList();
             foreach (DataRow line in Live(answer))
             {
-                decimal delivered = Delivered(deliveries, new DocLine { Line = line });
+                decimal delivered = Delivered(deliveries, new DocLine { Line = line })
+                    - recovered.Where(r => Number(line, "SalesQuantity") < 0m && Same(Cell(r, "InvoiceDetailID"), Cell(line, "DetailID"))).Sum(r => Number(r, "OKRecoverQuantity"));
                 decimal back = -returns.Where(s => Same(Cell(s.Line, "SalesDetailID"), Cell(line, "DetailID"))).Sum(s => s.Quantity)
                     + returned.Where(r => Same(Cell(r, "InvoiceDetailID"), Cell(line, "DetailID"))).Sum(r => Number(r, "ReturnQuantity"));
                 line["DeliveryQuantity"] = delivered;
+                line["SalesRemarks"] = Cell(Live(store.Find("Sales")).FirstOrDefault(h => Same(Cell(h, "SalesID"), Cell(line, "SalesID"))), "Remarks");
                 line["OutQuantity"] = delivered;
                 line["ReturnQuantity"] = back;
                 line["AllowToReturnQuantity"] = (Number(line, "SalesDetailType") == 2m ? Number(line, "SalesQuantity") : delivered) - back;
@@ -824,7 +836,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>Sales types of returns: 订单退货 27, 退货 29, 样品退货 32.</summary>
-        private static readonly string[] ReturnTypes = { "27", "29", "32" };
+        internal static readonly string[] ReturnTypes = { "27", "29", "32" };
 
         /// <summary>A line returned: of a return sale, or a negative quantity.</summary>
         private static bool IsReturn(DocLine l)

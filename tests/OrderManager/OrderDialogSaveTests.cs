@@ -231,8 +231,10 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         [Fact]
         public void DeliveredSaleIsReturnedInPartThroughItsReturnDialog()
         {
+            DataTable offered = null;
             using (OrderManagerSession session = NewSession())
-            using (DialogWatcher watcher = new DialogWatcher(f => f is FrmSaveDraft && OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null))
+            using (DialogWatcher watcher = new DialogWatcher(f => f is FrmSaveDraft && OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null
+                || f is FrmSalesSearch && f.Visible && f.Modal && (offered = PickAll((FrmSalesSearch)f)) != null))
             {
                 DeliveredSale();
                 // 退货 on the listed sale: its two delivered lines, 1 of G001 and 2 of G002 typed back.
@@ -256,18 +258,36 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 DataRow sale = session.StoredTable("Sales").Rows[0], back = session.StoredTable("Sales").Rows[1];
                 Assert.Equal(new object[] { (int)Constant.SalesType.ReturnType, -200m }, new object[] { Convert.ToInt32(back["SalesType"]), Convert.ToDecimal(back["GoodsAmount"]) });
                 Assert.Equal(new[] { -1m, -2m }, session.StoredTable("SalesDetail").Select("SalesID = " + back["SalesID"], "Code").Select(r => Convert.ToDecimal(r["SalesQuantity"])));
-                // Listed in 040201 beside the sale, and offered to 050102's 选择销售退货单.
+                // Listed in 040201 beside the sale; 050102's 选择销售退货单 offers the return alone and takes its
+                // lines, 1 and 2 to recover.
                 Listed(out listed).Close();
                 Assert.Equal(new[] { sale["SalesNo"], back["SalesNo"] }.Select(Convert.ToString).OrderBy(n => n), listed.OrderBy(n => n));
-                FrmSalesSearch search = new FrmSalesSearch(Constant.SalesSelectType.TurnBackOrder);
-                search.Show();
+                View.Inventory.FrmAddInventoryRecover recover = new View.Inventory.FrmAddInventoryRecover();
+                recover.Show();
                 Application.DoEvents();
-                OrderManagerSession.Call(search, "btnSearch_Click", search, EventArgs.Empty);
-                Application.DoEvents();
-                DataTable offered = (DataTable)OrderManagerSession.Find<DataGridView>(search, "dgvSales").DataSource;
-                search.Close();
-                Assert.Contains(back["SalesNo"], offered.Rows.Cast<DataRow>().Select(r => r["SalesNo"]));
+                OrderManagerSession.Call(recover, "tsbtnSelectSalesOrder_Click", null, EventArgs.Empty);
+                DataGridViewRow[] taken = OrderManagerSession.Find<DataGridView>(recover, "dgvRecoverDetail").Rows.Cast<DataGridViewRow>().OrderBy(r => r.Cells["Code"].Value + string.Empty).ToArray();
+                decimal[] quantities = taken.Select(r => r.Cells["ReturnQuantity"].Value).Concat(taken.Select(r => r.Cells["OKRecoverQuantity"].Value)).Select(Convert.ToDecimal).ToArray();
+                recover.Close();
+                Assert.Equal(new[] { back["SalesNo"] }, offered.Rows.Cast<DataRow>().Select(r => r["SalesNo"]));
+                Assert.Equal(new[] { 1m, 2m, 1m, 2m }, quantities);
             }
+        }
+
+        /// <summary>
+        /// A sale picker as its user answers it: 查询 with its default ticks, every line of the sale shown
+        /// ticked, 确定; what it listed.
+        /// </summary>
+        private static DataTable PickAll(FrmSalesSearch search)
+        {
+            OrderManagerSession.Call(search, "btnSearch_Click", search, EventArgs.Empty);
+            DataTable listed = (DataTable)OrderManagerSession.Find<DataGridView>(search, "dgvSales").DataSource;
+            foreach (DataRow line in ((DataTable)OrderManagerSession.Find<DataGridView>(search, "dgvSalesDetail").DataSource).Rows)
+            {
+                line["Sel"] = true;
+            }
+            OrderManagerSession.Call(search, "Commit");
+            return listed;
         }
 
         [Fact]
