@@ -2094,11 +2094,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataRow row = table.NewRow();
             // A value left unset (0) keeps the default the store's column gives a new row (a new
             // supplier settlement is unpaid: AccountPayablePayFlag 1); a link to another document of
-            // the table left 0 (an order's DocumentaryOrderID, ReversedOrderID; not a tree's parent,
-            // ParentOrganizationID 0: the top) is none, left empty as the lists read it (040102 enables
-            // 定金 only for an order without a DocumentaryOrderID).
+            // the table left 0 (an order's DocumentaryOrderID, ReversedOrderID; a recovery's ReversedRecoverID,
+            // named by its key; not a tree's parent, ParentOrganizationID 0: the top) is none, left empty as the
+            // lists read it (040102 enables 定金 only for an order without a DocumentaryOrderID; 050102 and 050401
+            // draw red a row whose Reversed… link is set).
             foreach (Tuple<string, Type, object> value in values.Where(v => !RequestValues.IsDefault(v.Item3) || table.Columns[v.Item1].DefaultValue == DBNull.Value
-                && !(v.Item1.EndsWith(table.TableName + "ID", StringComparison.Ordinal) && v.Item1.Length > table.TableName.Length + 2 && !v.Item1.StartsWith("Parent", StringComparison.Ordinal))))
+                && !(v.Item1.EndsWith(table.TableName + "ID", StringComparison.Ordinal) && v.Item1.Length > table.TableName.Length + 2 && !v.Item1.StartsWith("Parent", StringComparison.Ordinal))
+                && !(key != null && v.Item1 == "Reversed" + key.ColumnName)))
             {
                 RequestValues.SetCell(row, table.Columns[value.Item1], value.Item3);
             }
