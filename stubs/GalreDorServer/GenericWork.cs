@@ -616,7 +616,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            if (LoadParts(table, answer, owned, inputs, result))
+            if (LoadParts(table, answer, conditions.Count > 0 ? owned : null, inputs, result))
             {
                 return;
             }
@@ -858,7 +858,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// too: its head first; Enter.IsEnterData beside it: the heads first) gets those tables
         /// ("EnterDetail", "EnterFee"), instead of the head and every child table, and without the
         /// head its approval steps (the head's "…Audit" table, which the stand-in keeps none of: the
-        /// third table 050303 binds for a row chosen); false when it names none.
+        /// third table 050303 binds for a row chosen); false when it names none. A request that names
+        /// no document (owned null: no key, no condition; 050102's 新建 sends RecoverID 0) is a new
+        /// document's: its parts come without rows.
         /// </summary>
         private bool LoadParts(DataTable table, DataTable head, Condition owned, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
@@ -886,7 +888,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 DataTable part = _store.Find(table.TableName + word)
                     ?? RequestEntities(inputs).SelectMany(RequestValues.Members)
                         .Where(m => m.Item2 == typeof(DataTable) && m.Item1.EndsWith(word, StringComparison.Ordinal)).Select(m => _store.Find(m.Item1)).FirstOrDefault(t => t != null);
-                result.Answer.Add(part != null && part.Columns.Contains(owned.Column) ? Select(part, new[] { owned }) : new DataTable(table.TableName + word));
+                result.Answer.Add(part != null && owned == null ? part.Clone() : part != null && part.Columns.Contains(owned.Column) ? Select(part, new[] { owned }) : new DataTable(table.TableName + word));
             }
             if (!result.Answer.Contains(head))
             {

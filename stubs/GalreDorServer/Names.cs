@@ -116,7 +116,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 answer.AcceptChanges();
             }
             // An empty "XOrganizationID" cell beside an "XID" is the OrganizationID of the row XID names (a
-            // warehouse return line's WarehouseOrganizationID: its area's, which 050102 chooses areas by).
+            // warehouse or sales return line's WarehouseOrganizationID: its area's, which 050102 chooses areas by).
             foreach (DataColumn held in answer.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("OrganizationID", StringComparison.Ordinal)).ToList())
             {
                 string thing = held.ColumnName.Substring(0, held.ColumnName.Length - "OrganizationID".Length);

@@ -430,10 +430,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// A warehouse return's recovery saved (its RecoverDetail lines added, RecoverType 1 库房退货): each
-        /// line's recovered quantity (OKRecoverQuantity, 回收数量) is added to the RecoverQuantity of the
-        /// return line it was taken from (InvoiceDetailID: that line's DetailID), from which the recovery's
-        /// dialog takes what is left to recover, and is the line's own RecoverQuantity, which 050102 reads;
+        /// A recovery saved (its RecoverDetail lines added): each line's recovered quantity (OKRecoverQuantity,
+        /// 回收数量) is the line's own RecoverQuantity, which 050102 reads; of a warehouse return's (RecoverType 1
+        /// 库房退货) it is added to the RecoverQuantity of the return line it was taken from (InvoiceDetailID:
+        /// that line's DetailID), from which the recovery's dialog takes what is left to recover (a sales
+        /// return's line reads it from its recoveries, Reports.SalesDelivered);
         /// its lines given back (冲正, GiveBack: removed) take it off again.
         /// </summary>
         public static void Recovered(DataStore store, DataTable lines)
@@ -452,10 +453,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     decimal taken = Number(line["OKRecoverQuantity", version]) * (line.RowState == DataRowState.Deleted ? -1 : 1);
                     RequestValues.SetCell(source, returns.Columns["RecoverQuantity"], Number(source["RecoverQuantity"]) + taken);
-                    if (line.RowState != DataRowState.Deleted)
-                    {
-                        RequestValues.SetCell(line, lines.Columns["RecoverQuantity"], line["OKRecoverQuantity"]);
-                    }
+                }
+                if (head != null && line.RowState != DataRowState.Deleted && lines.Columns.Contains("RecoverQuantity"))
+                {
+                    RequestValues.SetCell(line, lines.Columns["RecoverQuantity"], line["OKRecoverQuantity"]);
                 }
             }
             store.Save(returns);

@@ -66,9 +66,16 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal("客户退货", recover["Remarks"]);
                 // Saved 已确认 (29), the status its list (050102) and report (050604) offer.
                 Assert.Equal(29, Convert.ToInt32(recover["Status"]));
-                // The sales return's negative quantities come as positive ones.
+                // The sales return's negative quantities come as positive ones; 回收数量 is what it recovers.
                 DataRow line = Assert.Single(session.StoredTable("RecoverDetail").Rows.Cast<DataRow>());
-                Assert.Equal(new[] { 31m, 5m, 2m, 3m }, new[] { line["InvoiceDetailID"], line["ReturnQuantity"], line["RecoverQuantity"], line["OKRecoverQuantity"] }.Select(Convert.ToDecimal));
+                Assert.Equal(new[] { 31m, 5m, 3m, 3m }, new[] { line["InvoiceDetailID"], line["ReturnQuantity"], line["RecoverQuantity"], line["OKRecoverQuantity"] }.Select(Convert.ToDecimal));
+                // The next 新建 starts with no lines (it showed every saved recovery's).
+                FrmAddInventoryRecover next = new FrmAddInventoryRecover();
+                next.Show();
+                Application.DoEvents();
+                int shown = OrderManagerSession.Find<DataGridView>(next, "dgvRecoverDetail").Rows.Count;
+                next.Close();
+                Assert.Equal(0, shown);
             }
         }
 

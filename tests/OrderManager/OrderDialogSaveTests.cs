@@ -268,6 +268,8 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 OrderManagerSession.Call(recover, "tsbtnSelectSalesOrder_Click", null, EventArgs.Empty);
                 DataGridViewRow[] taken = OrderManagerSession.Find<DataGridView>(recover, "dgvRecoverDetail").Rows.Cast<DataGridViewRow>().OrderBy(r => r.Cells["Code"].Value + string.Empty).ToArray();
                 decimal[] quantities = taken.Select(r => r.Cells["ReturnQuantity"].Value).Concat(taken.Select(r => r.Cells["OKRecoverQuantity"].Value)).Select(Convert.ToDecimal).ToArray();
+                // The area picker filters by the line's area's organization (it threw on an empty one).
+                Assert.All(taken, r => Assert.NotEqual(DBNull.Value, r.Cells["WarehouseOrganizationID"].Value));
                 recover.Close();
                 Assert.Equal(new[] { back["SalesNo"] }, offered.Rows.Cast<DataRow>().Select(r => r["SalesNo"]));
                 Assert.Equal(new[] { 1m, 2m, 1m, 2m }, quantities);
