@@ -576,11 +576,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             List<DocLine> deliveries = Ledger(store, 3);
             List<DocLine> returns = Ledger(store, 2).Where(s => s.Quantity < 0m && !RequestValues.IsDefault(Cell(s.Line, "SalesDetailID"))).ToList();
-            List<DataRow> returned = Live(store.Find("InventoryReturnDetail")).Where(r => Live(store.Find("InventoryReturn"))
-                .Any(h => Same(Cell(h, "ReturnID"), Cell(r, "ReturnID")) && Number(h, "Status") != (int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.HadReversed)).ToList();
-            List<DataRow> recovered = Live(store.Find("RecoverDetail")).Where(r => Live(store.Find("InventoryRecover")).Any(h => Same(Cell(h, "RecoverID"), Cell(r, "RecoverID"))
-                && Number(h, "RecoverType") == (int)Brisalin.LANLEVO.Framework.Library.Constant.RecoveryTypes.SaleReturnRecovery
-                && Number(h, "Status") != (int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.Reversed)).ToList();
+            // The heads are read once: the returns not reversed, the sales-return recoveries not reversed, the sales.
+            List<DataRow> returnHeads = Live(store.Find("InventoryReturn")).Where(h => Number(h, "Status") != (int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.HadReversed).ToList();
+            List<DataRow> recoverHeads = Live(store.Find("InventoryRecover")).Where(h => Number(h, "RecoverType") == (int)Brisalin.LANLEVO.Framework.Library.Constant.RecoveryTypes.SaleReturnRecovery
+                && Number(h, "Status") != (int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.Reversed).ToList();
+            List<DataRow> sales = Live(store.Find("Sales")).ToList();
+            List<DataRow> returned = Live(store.Find("InventoryReturnDetail")).Where(r => returnHeads.Any(h => Same(Cell(h, "ReturnID"), Cell(r, "ReturnID")))).ToList();
+            List<DataRow> recovered = Live(store.Find("RecoverDetail")).Where(r => recoverHeads.Any(h => Same(Cell(h, "RecoverID"), Cell(r, "RecoverID")))).ToList();
             foreach (DataRow line in Live(answer))
             {
                 decimal delivered = Delivered(deliveries, new DocLine { Line = line })
@@ -588,7 +590,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 decimal back = -returns.Where(s => Same(Cell(s.Line, "SalesDetailID"), Cell(line, "DetailID"))).Sum(s => s.Quantity)
                     + returned.Where(r => Same(Cell(r, "InvoiceDetailID"), Cell(line, "DetailID"))).Sum(r => Number(r, "ReturnQuantity"));
                 line["DeliveryQuantity"] = delivered;
-                line["SalesRemarks"] = Cell(Live(store.Find("Sales")).FirstOrDefault(h => Same(Cell(h, "SalesID"), Cell(line, "SalesID"))), "Remarks");
+                line["SalesRemarks"] = Cell(sales.FirstOrDefault(h => Same(Cell(h, "SalesID"), Cell(line, "SalesID"))), "Remarks");
                 line["OutQuantity"] = delivered;
                 line["ReturnQuantity"] = back;
                 line["AllowToReturnQuantity"] = (Number(line, "SalesDetailType") == 2m ? Number(line, "SalesQuantity") : delivered) - back;

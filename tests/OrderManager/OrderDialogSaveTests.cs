@@ -196,13 +196,7 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             FrmSalesSearch search = new FrmSalesSearch(Constant.SalesSelectType.SELECT_TYPE_DELIVERY);
             search.Show();
             Application.DoEvents();
-            OrderManagerSession.Call(search, "btnSearch_Click", search, EventArgs.Empty);
-            Application.DoEvents();
-            foreach (DataRow line in ((DataTable)OrderManagerSession.Find<DataGridView>(search, "dgvSalesDetail").DataSource).Rows)
-            {
-                line["Sel"] = true;
-            }
-            OrderManagerSession.Call(search, "Commit");
+            PickAll(search);
             search.Close();
             View.Inventory.FrmAddEditSalesDelivery delivery = new View.Inventory.FrmAddEditSalesDelivery();
             delivery.Show();
