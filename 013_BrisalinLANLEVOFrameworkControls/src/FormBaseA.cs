@@ -179,7 +179,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <summary>
         /// 设置画面上控件的可用状态。
         /// Containers are walked through and every other control is enabled or disabled; the
-        /// status strip is left as it is.
+        /// status strip is left as it is. EnableControls(true) also makes grids and search boxes
+        /// editable again, as DockPanelBase's does.
         /// </summary>
         /// <param name="enabled">true 可用，false 不可用。</param>
         public void EnableControls(bool enabled)
@@ -203,7 +204,20 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 else
                 {
                     control.Enabled = enabled;
+                    if (enabled)
+                    {
+                        SetEditable(control);
+                    }
                 }
+            }
+        }
+
+        private static void SetEditable(Control control)
+        {
+            var readOnly = control is TextBoxBase ? null : control.GetType().GetProperty("ReadOnly", typeof(bool));
+            if (readOnly != null && readOnly.CanWrite)
+            {
+                readOnly.SetValue(control, false, null);
             }
         }
 

@@ -497,7 +497,9 @@ namespace Brisalin.LANLEVO.Framework.DockPanel
         /// <summary>
         /// 设置画面上控件的可用状态。
         /// Containers are walked through and every other control is enabled or disabled, so a
-        /// control switched off by hand comes back on with EnableControls(true).
+        /// control switched off by hand comes back on with EnableControls(true); that also makes
+        /// grids and search boxes editable again (not plain text boxes), and the screens set read-only
+        /// again afterwards the ones that are to stay so.
         /// </summary>
         /// <param name="enabled">true 可用，false 不可用。</param>
         public void EnableControls(bool enabled)
@@ -516,7 +518,24 @@ namespace Brisalin.LANLEVO.Framework.DockPanel
                 else
                 {
                     control.Enabled = enabled;
+                    if (enabled)
+                    {
+                        SetEditable(control);
+                    }
                 }
+            }
+        }
+
+        /// <summary>
+        /// Switches a grid's or search box's ReadOnly off (the boxes are in a later layer, so found
+        /// by their ReadOnly property); plain text boxes keep theirs.
+        /// </summary>
+        private static void SetEditable(Control control)
+        {
+            var readOnly = control is TextBoxBase ? null : control.GetType().GetProperty("ReadOnly", typeof(bool));
+            if (readOnly != null && readOnly.CanWrite)
+            {
+                readOnly.SetValue(control, false, null);
             }
         }
 
