@@ -473,6 +473,17 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
+        public void OrderReportOffersTheKeysItsListAndLinesAreSummedBy()
+        {
+            FrmOrderReport screen = Show(FrmOrderReport.Instance());
+            Func<string, string[]> offered = box => OrderManagerSession.Find<ComboBox>(screen, box).Items.Cast<DataRowView>().Select(r => (string)r["SortTypeName"]).ToArray();
+
+            Assert.Equal(new[] { "业务部门", "业务员", "客户编码", "渠道", "客户区域", "订单业务类型" }, offered("cboSortType"));
+            Assert.Equal(new[] { "业务员", "客户编码", "商品品牌", "商品编码", "商品种类", "商品系列" }, offered("cboSortTypeDetail"));
+            screen.Close();
+        }
+
+        [Fact]
         public void OrderSalesReportListsTheConfirmedOrderAndSaleUnderItsDefaultTicks()
         {
             using (DialogWatcher watcher = new DialogWatcher())
