@@ -212,6 +212,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 WithLockedRows(name, conditions);
                 ServiceReceipts.ToArrange(name, inputs, conditions);
                 ProcurementReports.ByStatus(name, inputs, conditions);
+                ProcurementReports.NotBySortType(name, conditions);
                 Suppliers.UnderLevelCode(_store, conditions);
                 PerformanceSettlements.Chosen(name, inputs, conditions);
                 // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
@@ -288,6 +289,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                             break;
                         }
                         Read(name, entityNames, conditions, extra, result, inputs);
+                        ProcurementReports.Listed(_store, name, inputs, result);
                         Paged(inputs, result);
                         Tactics.Loaded(name, result);
                         break;

@@ -7,7 +7,8 @@
 // detail tab) it answers the lines (OrderDetail, SalesDetail) of those documents instead, each with
 // its document's number and kind (also as DetailInvoiceNo and InvoiceTypeName, the detail grid's).
 // 订单报表 (040401): its order detail (GetOrderReport with IsSearchDetail and the order's OrderID)
-// answers that order's lines with what the saved sales took of each and the rest.
+// answers that order's lines with what the saved sales took of each and the rest; its list (the generic
+// search) and this detail with 小计 ticked add 小计 rows by the 汇总类型 chosen (ProcurementReports.Subtotalled).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -121,7 +122,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 answer.Rows.Add(row);
             }
             answer.AcceptChanges();
-            result.Answer.Add(answer);
+            // 明细表汇总 ticked: 小计 rows (marked in SupplierName) by the 汇总类型 chosen, 1 业务员 … 6 商品系列.
+            result.Answer.Add(ProcurementReports.Subtotalled(store, answer, values, "IsSortTypeDetail", "SortTypeDetail", "SupplierName",
+                new[] { "StaffName", "CustomerCode", "BrandName", "Code", "KindName", "SeriesName" },
+                "BomQuantity", "Weight", "Volume", "OrderQuantity", "OccupyQuantity", "FactOccupyQuantity", "FactToSalesQuantity", "NoToSalesQuantity", "Amount"));
             return true;
         }
 

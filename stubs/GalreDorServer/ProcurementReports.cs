@@ -13,7 +13,8 @@
 // - GetProcurementApplyReport (请购明细表, 030401) with IsSearchDetail and GetProcurementOrderReport
 //   (采购订单明细表, 030403) with IsOnlySearchDetailData (their 明细 tabs): the lines of the applies
 //   (ApplyDetail, with the remarks of the sales order line each was made from, OrdersRemarks) or orders
-//   (ProcurementOrderDetail) of the statuses ticked, with their head's number and columns;
+//   (ProcurementOrderDetail) of the statuses ticked, with their head's number and columns; these, 030403's
+//   list and 040401's list and detail add 小计 rows with 小计 ticked, as 030404's and 030405's do (Subtotalled);
 // - GetProcurementFollowingReport (采购跟踪报表, 030406) and GetProcurementApplyFollowingReport
 //   (请购跟踪报表, 030407): each procurement order line (030406) or apply line (030407) followed along
 //   its chain, one row per document line (OrderType: 1 the sales order, 2 the apply, 3 the order,
@@ -45,15 +46,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 case "GetProcurementDeliveryReport":
                     DataTable deliveries = Documents(store, values, new Ask(inputs).List("InvoiceStatus"), "Delivery", "DeliveryID", "DeliveryDetailData", "IsLoadDeliveryDetail", DeliveryLine);
                     result.Answer.Add(deliveries.TableName == "Delivery"
-                        ? Subtotalled(deliveries, values, "IsEnableDeliverySortType", "DeliverySortType", "DeliveryNo", HeadGroups, HeadSums)
-                        : Subtotalled(deliveries, values, "IsEnableDeliveryDetailSortType", "DeliveryDetailSortType", "OnlyCode",
+                        ? Subtotalled(store, deliveries, values, "IsEnableDeliverySortType", "DeliverySortType", "DeliveryNo", HeadGroups, HeadSums)
+                        : Subtotalled(store, deliveries, values, "IsEnableDeliveryDetailSortType", "DeliveryDetailSortType", "OnlyCode",
                             new[] { "DeliveryNo", "BrandName", "Specification", "Code", "KindName", "SeriesName" }, "OrderQuantity", "DeliveryQuantity", "ReturnQuantity", "OrderSum", "DeliverySum", "ApprovedAmount"));
                     return true;
                 case "GetProcurementReturnReport":
                     DataTable returns = SourceNumbers(store, Documents(store, values, new Ask(inputs).List("StatusList"), "ProcurementReturn", "ReturnID", "ReturnDetail", "IsSeacheDetail", ReturnLine));
                     result.Answer.Add(returns.TableName == "ProcurementReturn"
-                        ? Subtotalled(returns, values, "IsEnableReturnSortType", "ReturnSortType", "ReturnNo", HeadGroups, HeadSums)
-                        : Subtotalled(returns, values, "IsEnableReturnDetailSortType", "ReturnDetailSortType", "DeliveryNo",
+                        ? Subtotalled(store, returns, values, "IsEnableReturnSortType", "ReturnSortType", "ReturnNo", HeadGroups, HeadSums)
+                        : Subtotalled(store, returns, values, "IsEnableReturnDetailSortType", "ReturnDetailSortType", "DeliveryNo",
                             new[] { "ReturnNo", "BrandName", "Specification", "Code", "KindName", "BrandName", "SeriesName" }, "ReturnQuantity", "OutQuantity", "GoodsAmountDetail", "ApprovedAmount"));
                     return true;
                 case "GetProcurementApplyReport":
@@ -65,8 +66,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         return false;
                     }
-                    result.Answer.Add(Documents(store, values, new Ask(inputs).List(apply ? "ApplyStatus" : "OrderStatus"), apply ? "Apply" : "ProcurementOrder", apply ? "ApplyID" : "OrderID",
-                        apply ? "ApplyDetail" : "ProcurementOrderDetail", flag, apply ? (Action<DataStore, DataRow, DataRow>)ApplyLine : null));
+                    DataTable lines = Documents(store, values, new Ask(inputs).List(apply ? "ApplyStatus" : "OrderStatus"), apply ? "Apply" : "ProcurementOrder", apply ? "ApplyID" : "OrderID",
+                        apply ? "ApplyDetail" : "ProcurementOrderDetail", flag, apply ? (Action<DataStore, DataRow, DataRow>)ApplyLine : null);
+                    result.Answer.Add(apply
+                        ? Subtotalled(store, lines, values, "IsEnableSortType", "SortType", "OrderNo", new[] { "ApplyNo", "OrderNo", "BrandName", "Specification", "Code", "KindName", "SeriesName", "ApplicantName" },
+                            "BOMQuantity", "AllowSalesQuantity", "ApplyQuantity", "ApprovedQuantity", "ToOrderQuantity", "VerificationQuantity")
+                        : Subtotalled(store, lines, values, "IsEnableOrderDetailSortType", "OrderDetailSortType", "OnlyCode", new[] { "OrderNo", "BrandName", "Specification", "Code", "KindName", "SeriesName", "ApplicantName" },
+                            "BOMQuantity", "OrderQuantity", "ApprovedQuantity", "OKDeliveryQuantity", "VerificationQuantity", "Amount", "NoTaxAmount", "TaxAmount", "ApprovedAmount"));
                     return true;
                 case "GetProcurementFollowingReport":
                     result.Answer.Add(Following(store, new Ask(inputs), false));
@@ -186,18 +192,65 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static readonly string[] HeadSums = { "GoodsAmount", "ExChangeAmount", "FactGoodsAmount", "FeeAmount", "PaySum", "PayablePaySum" };
 
         /// <summary>
-        /// With 小计 ticked (the request's flag) the rows grouped by the column of the 汇总类型 chosen (sortType,
-        /// 1 the first of groups), each group followed by its 小计 row, marked in the column the screen reads,
-        /// with the group's sums of the columns its total row sums (Reports.Subtotals); else the rows.
+        /// With 小计 ticked (the request's flag) the rows, named as they are answered (Names), grouped by the column
+        /// of the 汇总类型 chosen (sortType, 1 the first of groups), each group followed by its 小计 row, marked in the
+        /// column the screen reads, with the group's sums of the columns its total row sums (Reports.Subtotals); else the rows.
         /// </summary>
-        private static DataTable Subtotalled(DataTable rows, Dictionary<string, object> request, string flag, string sortType, string marker, string[] groups, params string[] sums)
+        internal static DataTable Subtotalled(DataStore store, DataTable rows, Dictionary<string, object> request, string flag, string sortType, string marker, string[] groups, params string[] sums)
         {
             if (!request.ContainsKey(flag) || !true.Equals(request[flag]))
             {
                 return rows;
             }
+            Names.Fill(store, rows);
+            if (!rows.Columns.Contains(marker))
+            {
+                rows.Columns.Add(marker, typeof(string));
+            }
             int chosen = request.ContainsKey(sortType) ? Convert.ToInt32(request[sortType], CultureInfo.InvariantCulture) : 1;
             return Reports.Subtotals(rows, groups[Math.Max(1, Math.Min(groups.Length, chosen)) - 1], marker, sums);
+        }
+
+        /// <summary>
+        /// The lists the generic search answers that add 小计 rows with 小计 ticked: 030403's orders (供应商, 账务日期;
+        /// marked in OrderNo) and 040401's (业务部门, 业务员, 客户编码, 渠道, 客户区域, 订单业务类型; marked in OrderNo),
+        /// by their flag, 汇总类型, marker, groups and the columns their total rows sum.
+        /// </summary>
+        private static readonly Dictionary<string, string[][]> SubtotalLists = new Dictionary<string, string[][]>
+        {
+            { "GetProcurementOrderReport", new[] { new[] { "IsEnableOrderSortType", "OrderSortType", "OrderNo" }, HeadGroups,
+                new[] { "GoodsAmount", "NoTaxGoodsAmount", "TaxTotalAmount", "FactGoodsAmount", "ExChangeAmount", "PaySum", "PayablePaySum" } } },
+            { "GetOrderReport", new[] { new[] { "IsSortType", "SortType", "OrderNo" },
+                new[] { "OrganizationName", "StaffName", "CustomerCode", "ChannelName", "DeliveryAreaName", "OrderTypeName" },
+                new[] { "GoodsAmount", "DiscountAmount", "MarkedPriceAmount", "EarnestAmount", "TotalEarnestAmount", "TotalAmount", "TotalVolume", "ToSalesAmount", "UnToSalesAmount", "UseEarnestAmount", "Weight" } } },
+        };
+
+        /// <summary>
+        /// The 汇总类型 a list of SubtotalLists sends (OrderSortType, SortType, columns its stored orders declare) groups
+        /// its rows (Listed); it selects none.
+        /// </summary>
+        public static void NotBySortType(OperationName name, List<Condition> conditions)
+        {
+            if (SubtotalLists.ContainsKey(name.Name))
+            {
+                string[] sortType = SubtotalLists[name.Name][0];
+                conditions.RemoveAll(c => c.Column == sortType[1]);
+            }
+        }
+
+        /// <summary>
+        /// A list of SubtotalLists as the generic search answered it, with its 小计 rows where 小计 is ticked (Subtotalled).
+        /// </summary>
+        public static void Listed(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            string[][] list;
+            object request = inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity);
+            if (result.Answer.Count == 0 || request == null || !SubtotalLists.TryGetValue(name.Name, out list))
+            {
+                return;
+            }
+            Dictionary<string, object> values = RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
+            result.Answer[0] = Subtotalled(store, result.Answer[0], values, list[0][0], list[0][1], list[0][2], list[1], list[2]);
         }
 
         /// <summary>

@@ -414,7 +414,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// The rows grouped by a column (a date by its day), each group followed by its 小计 row: "小计" in
         /// the column the screen marks it by, the group's DecimalPlaces and its sums of the columns given
         /// (those the screen's total row sums, which the grid then halves: dkDataGridView.IsSubTotalFlag);
-        /// 21030303's, 21030204's and 030404's and 030405's answers with 小计 ticked.
+        /// 21030303's, 21030204's and 030401's, 030403's, 030404's, 030405's and 040401's answers with 小计 ticked.
         /// </summary>
         internal static DataTable Subtotals(DataTable rows, string field, string marker, params string[] sums)
         {

@@ -100,7 +100,9 @@ namespace Brisalin.LANLEVO.Tests.Procurement
 
         /// <summary>
         /// 小计 ticked by 商品编码 (and searched) adds a 小计 row after each goods' rows and keeps each 合计:
-        /// 21030204's sales of SX-001 (4 and 6), 030404's delivery lines (10, 6) and 030405's return lines (3, 2).
+        /// 21030204's sales of SX-001 (4 and 6), 030404's delivery lines (10, 6), 030405's return lines (3, 2),
+        /// 030401's apply lines and 030403's order lines (10, 6) and 040401's order lines (double-clicked: 4, 2);
+        /// by 供应商 030403's order (800) and by 客户编码 040401's (360).
         /// </summary>
         [Fact]
         public void SubtotalsTickedKeepTheTotalsAndAddSubtotalRows()
@@ -117,16 +119,25 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 string message = string.Empty;
                 Brisalin.LANLEVO.Framework.BusinessLogic.ProcurementLogic.Instance.SaveProcurementReturn(new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.ProcurementReturn { SupplierID = 1, GoodsAmount = 250m },
                     returned, new DataTable("ReturnFee"), false, ref message);
+                int orderID = 0;
+                string none = string.Empty, orderNo = string.Empty, remarks = string.Empty;
+                Brisalin.LANLEVO.Framework.BusinessLogic.OrderManageLogic.Instance.SaveOrder(new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.Order { CustomerCode = "C001", CustomerName = "张三", OrganizationID = 1, StaffID = 1, GoodsAmount = 360m,
+                    OrderDetail = OrderManager.OrderManagerSession.Table("OrderDetail", new[] { "Code", "CodeID", "OrderQuantity", "OrderPrice" }, new object[] { "SX-001", 1, 4m, 60m }, new object[] { "SX-002", 2, 2m, 60m }) },
+                    ref orderID, ref none, ref orderNo, ref remarks);
                 session.Messages.Clear();
                 var screens = new[]
                 {
-                    new object[] { Brisalin.LANLEVO.View.BusinessReport.FrmSalesMarginReport.Instance(), null, "chkSortType", "cboSortType", 7, "tsbtnSearch", "dgvSalesMargin", "ContractNumber", "txtSalesQuantity" },
-                    new object[] { FrmProcurementDeliveryReport.Instance(), "tabDetail", "chkDeliveryDetailSortType", "cboDeliveryDetailSortType", 3, "tsbtnSearch", "dgvDeliveryDetail", "OnlyCode", "txtOrderQuantity" },
-                    new object[] { FrmProcurementReturnReport.Instance(), "tabDetail", "chkReturnDetailSortType", "cboReturnDetailSortType", 3, "tsbtnSeach", "dgvReturnDetail", "DeliveryNo", "txtReturnQuantity" },
+                    new object[] { (Func<Form>)Brisalin.LANLEVO.View.BusinessReport.FrmSalesMarginReport.Instance, null, "chkSortType", "cboSortType", 7, "tsbtnSearch", "dgvSalesMargin", "ContractNumber", "txtSalesQuantity" },
+                    new object[] { (Func<Form>)FrmProcurementDeliveryReport.Instance, "tabDetail", "chkDeliveryDetailSortType", "cboDeliveryDetailSortType", 3, "tsbtnSearch", "dgvDeliveryDetail", "OnlyCode", "txtOrderQuantity" },
+                    new object[] { (Func<Form>)FrmProcurementReturnReport.Instance, "tabDetail", "chkReturnDetailSortType", "cboReturnDetailSortType", 3, "tsbtnSeach", "dgvReturnDetail", "DeliveryNo", "txtReturnQuantity" },
+                    new object[] { (Func<Form>)FrmProcurementApplyReport.Instance, "tabDetail", "chkApplyDetailSortType", "cboSortType", 4, "tsbtnSearch", "dgvApplyDetail", "OrderNo", "txtApplyQuantity" },
+                    new object[] { (Func<Form>)FrmProcurementOrderReport.Instance, "tctlOrderData", "chkOrderDetailSortType", "cboOrderDetailSortType", 3, "tsbtnSearch", "dgvOrderDetail", "OnlyCode", "txtOrderQuantity" },
+                    new object[] { (Func<Form>)FrmProcurementOrderReport.Instance, null, "chkOrderSortType", "cboOrderSortType", 0, "tsbtnSearch", "dgvOrder", "OrderNo", "txtGoodsAmount" },
+                    new object[] { (Func<Form>)Brisalin.LANLEVO.View.OrderManager.FrmOrderReport.Instance, null, "chkSortType", "cboSortType", 2, "tsbtnSearch", "dgvOrder", "OrderNo", "txtGoodsAmount" },
                 };
                 object[] found = screens.SelectMany(s =>
                 {
-                    Form screen = (Form)s[0];
+                    Form screen = ((Func<Form>)s[0])();
                     screen.Show();
                     Application.DoEvents();
                     if (s[1] != null)
@@ -138,13 +149,25 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                     ProcurementSession.Field<ToolStripButton>(screen, (string)s[5]).PerformClick();
                     Application.DoEvents();
                     DataTable rows = (DataTable)ProcurementSession.Find<DataGridView>(screen, (string)s[6]).DataSource;
-                    string total = ProcurementSession.Find<TextBox>(screen, (string)s[8]).Text;
+                    object[] seen = { rows.Select((string)s[7] + " = '小计'").Length, System.Convert.ToDecimal(ProcurementSession.Find<TextBox>(screen, (string)s[8]).Text) };
+                    if (screen is Brisalin.LANLEVO.View.OrderManager.FrmOrderReport)
+                    {
+                        // 040401's lines: 明细表汇总 by 商品编码, the order double-clicked.
+                        ProcurementSession.Find<CheckBox>(screen, "chkSortTypeDetail").Checked = true;
+                        ProcurementSession.Find<ComboBox>(screen, "cboSortTypeDetail").SelectedIndex = 3;
+                        ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkStatusCheckBox>(screen, "chklToSalesStatus").AllItemCheck();
+                        DataGridView list = ProcurementSession.Find<DataGridView>(screen, "dgvOrder");
+                        list.CurrentCell = list.Rows[0].Cells["OrderNo"];
+                        ProcurementSession.Call(screen, "dgvOrder_CellDoubleClick", list, new DataGridViewCellEventArgs(0, 0));
+                        DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvOrderDetail").DataSource;
+                        seen = seen.Concat(new object[] { lines.Select("SupplierName = '小计'").Length, System.Convert.ToDecimal(ProcurementSession.Find<TextBox>(screen, "txtOrderQuantity").Text) }).ToArray();
+                    }
                     screen.Close();
-                    return new object[] { rows.Select((string)s[7] + " = '小计'").Length, System.Convert.ToDecimal(total) };
+                    return seen;
                 }).ToArray();
 
                 Assert.Empty(session.Messages);
-                Assert.Equal(new object[] { 1, 10m, 2, 16m, 2, 5m }, found);
+                Assert.Equal(new object[] { 1, 10m, 2, 16m, 2, 5m, 2, 16m, 2, 16m, 1, 800m, 1, 360m, 2, 6m }, found);
             }
         }
 
