@@ -4552,7 +4552,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
         /// <summary>
         /// Under Mono an edit begun in the new row of a grid bound to a table first adds a row to
-        /// the table and makes the same cell of that row current, as .NET's new row does.
+        /// the table and makes the same cell of that row current, as .NET's new row does. Mono
+        /// never raises DefaultValuesNeeded: it is raised here for the row before it is added, so
+        /// the row takes the screen's defaults as .NET's row for new records does.
         /// </summary>
         /// <param name="selectAll">是否全选。</param>
         public override bool BeginEdit(bool selectAll)
@@ -4562,12 +4564,33 @@ namespace Brisalin.LANLEVO.Framework.Controls
             if (_isMono && view != null && cell != null && cell.RowIndex == this.NewRowIndex && !cell.ReadOnly)
             {
                 // The new row is taken away while the table's row is added, so the bound row takes
-                // its place and the new row follows it again.
+                // its place and the new row follows it again. The defaults are given to a row the
+                // view adds last whatever its sort and filter (a filtered view, 010601's, shows a
+                // row only once it has them); Mono's grid counts that row twice when the view
+                // commits it, so its values go to the table in a row of their own.
                 int columnIndex = cell.ColumnIndex;
                 this.AllowUserToAddRows = false;
-                view.Table.Rows.Add(view.Table.NewRow());
+                DataRowView added = view.AddNew();
+                this.OnDefaultValuesNeeded(new DataGridViewRowEventArgs(this.Rows[view.Count - 1]));
+                DataRow row = view.Table.NewRow();
+                foreach (DataColumn column in view.Table.Columns)
+                {
+                    if (column.Expression.Length == 0)
+                    {
+                        row[column] = added.Row[column];
+                    }
+                }
+                added.CancelEdit();
+                view.Table.Rows.Add(row);
                 this.AllowUserToAddRows = true;
-                this.CurrentCell = this.Rows[this.Rows.Count - 2].Cells[columnIndex];
+                for (int i = 0; i < view.Count; i++)
+                {
+                    if (view[i].Row == row)
+                    {
+                        this.CurrentCell = this.Rows[i].Cells[columnIndex];
+                        break;
+                    }
+                }
             }
             return base.BeginEdit(selectAll);
         }

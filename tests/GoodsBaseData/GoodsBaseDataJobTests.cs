@@ -82,5 +82,39 @@ namespace Brisalin.LANLEVO.Tests.GoodsBaseData
             Assert.Equal("SX-001", byKind.Rows.Cast<DataRow>().Single()["Code"]);
             Assert.Empty(byOtherKind.Rows.Cast<DataRow>());
         }
+
+        [Fact]
+        public void UnitsTypedIntoTheGridAreSavedNormalWithTheirDefaultDecimals()
+        {
+            FrmMeasurementUnit screen = FrmMeasurementUnit.Instance();
+            screen.Show();
+            Application.DoEvents();
+            DataGridView grid = GoodsBaseDataSession.Control<DataGridView>(screen, "dgvMeasurementUnit");
+            // Its Load leaves the grid read-only until EnableControls(true) switches it back (issue 69, point 1).
+            grid.ReadOnly = false;
+            foreach (string name in new[] { "个", "箱" })
+            {
+                // Typed as a user types it: made current, BeginEdit, the editing control's text, EndEdit.
+                grid.Focus();
+                grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["UnitName"];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = name;
+                grid.EndEdit();
+            }
+            Button save = GoodsBaseDataSession.Control<Button>(screen, "btnSave");
+            save.Focus();
+            save.PerformClick();
+            Application.DoEvents();
+            screen.Close();
+            screen = FrmMeasurementUnit.Instance();
+            screen.Show();
+            Application.DoEvents();
+            DataTable listed = (DataTable)GoodsBaseDataSession.Control<DataGridView>(screen, "dgvMeasurementUnit").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { "计量单位保存成功！" }, _session.Messages);
+            // 正常 (ValueFlag 1) and 0 decimals, the screen's DefaultValuesNeeded.
+            Assert.Equal(new[] { "个:0:1", "箱:0:1" }, listed.Rows.Cast<DataRow>().Select(r => r["UnitName"] + ":" + r["DecimalPlaces"] + ":" + r["ValueFlag"]));
+        }
     }
 }
