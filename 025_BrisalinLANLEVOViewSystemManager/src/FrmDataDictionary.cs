@@ -72,7 +72,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
         private void InitializeComponent()
         {
-            this.dgvDictionary = new DataGridView();
+            // The line grid of the first commit's screens (013), which takes typed rows under Mono;
+            // it is bound through DataGridView.DataSource, to a DataView.
+            this.dgvDictionary = new dkDataGridView();
             this.DictionaryValue = new DataGridViewTextBoxColumn();
             this.Remarks = new DataGridViewTextBoxColumn();
             this.ValueFlag = new DataGridViewCheckBoxColumn();

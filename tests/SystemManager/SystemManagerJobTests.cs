@@ -170,6 +170,45 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void ValuesTypedIntoTheDataDictionaryAreSavedUnderTheirTypeAndAValueLeftEmptyIsRefused()
+        {
+            // Cells typed as a user types them (made current, BeginEdit, the editing control's
+            // text, EndEdit); 保存 focused before its click, as a click moves the focus.
+            FrmDataDictionary screen = Show(FrmDataDictionary.Instance());
+            Find<ComboBox>(screen, "cboDictionaryType").SelectedItem = "SAL005";
+            DataGridView grid = Find<DataGridView>(screen, "dgvDictionary");
+            Action<int, string, string> type = (row, column, text) =>
+            {
+                grid.Focus();
+                grid.CurrentCell = grid.Rows[row].Cells[column];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = text;
+                grid.EndEdit();
+            };
+            Action save = () =>
+            {
+                Find<Button>(screen, "btnSave").Focus();
+                Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+            };
+            type(grid.NewRowIndex, "Remarks", "收现");
+            save();
+            type(0, "DictionaryValue", "现金");
+            type(grid.NewRowIndex, "DictionaryValue", "转账");
+            save();
+            screen.Close();
+            screen = Show(FrmDataDictionary.Instance());
+            Find<ComboBox>(screen, "cboDictionaryType").SelectedItem = "SAL005";
+            Application.DoEvents();
+            string[] listed = Find<DataGridView>(screen, "dgvDictionary").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => r.Cells["DictionaryValue"].Value + ":" + r.Cells["Remarks"].Value + ":" + r.Cells["ValueFlag"].Value).ToArray();
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "字典值"), string.Format(Messages.MESSAGE_I001, "数据字典", "保存") }, _watcher.Messages);
+            Assert.Equal(new[] { "现金:收现:1", "转账::1" }, listed);
+        }
+
+        [Fact]
         public void SuppliersAddedOnTheSupplierScreenTakeTheirOwnPlacesInItsTree()
         {
             // Two beside the seed's 默认供应商 (001001), one under it, as 新建 and 新建子供应商 open the dialog.
