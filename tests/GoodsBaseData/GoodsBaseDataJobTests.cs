@@ -90,8 +90,6 @@ namespace Brisalin.LANLEVO.Tests.GoodsBaseData
             screen.Show();
             Application.DoEvents();
             DataGridView grid = GoodsBaseDataSession.Control<DataGridView>(screen, "dgvMeasurementUnit");
-            // Its Load leaves the grid read-only until EnableControls(true) switches it back (issue 69, point 1).
-            grid.ReadOnly = false;
             foreach (string name in new[] { "个", "箱" })
             {
                 // Typed as a user types it: made current, BeginEdit, the editing control's text, EndEdit.
