@@ -424,52 +424,64 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             }
         }
 
+        /// <summary>
+        /// 定金 (FrmEarnest): the amount typed and saved, then closed.
+        /// </summary>
+        private static bool Earnest(Form f, string amount)
+        {
+            if (!(f is FrmEarnest) || !f.Visible)
+            {
+                return false;
+            }
+            // Once the watcher is back (it answers the message the save shows).
+            f.BeginInvoke((MethodInvoker)delegate
+            {
+                OrderManagerSession.Find<Control>(f, "txtEarnestAmount").Text = amount;
+                OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty);
+                f.Close();
+            });
+            return true;
+        }
+
+        /// <summary>
+        /// The order of a customer code typed (C001 is no customer yet), as FrmOrder's 新增 opens
+        /// it, passed and confirmed, and its 定金 pressed in FrmOrder (the watcher types it).
+        /// </summary>
+        private int OrderWithEarnest()
+        {
+            FrmAddEditOrder screen = FrmAddEditOrder.Instance();
+            screen.FormStatus = Constant.EditStatus.ADD;
+            screen.Show();
+            Application.DoEvents();
+            Head(screen);
+            foreach (DataRow line in Lines(screen, "dgvOrderDetail", "OrderQuantity", "OrderPrice").Rows)
+            {
+                OrderManagerSession.Call(screen, "SetAmount", line, string.Empty);
+            }
+            OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+            Application.DoEvents();
+            screen.Close();
+            // Passed and confirmed (4, 已完成), as the list finds it.
+            int orderID = Convert.ToInt32(_session.StoredTable("Order").Rows[0]["OrderID"]);
+            OrderManageLogic.Instance.SendOrderAudit(new Framework.WebServiceClient.GalreDor.Order { OrderID = orderID, Status = 2 });
+            OrderManageLogic.Instance.ConfirmOrder(new Framework.WebServiceClient.GalreDor.Order { OrderID = orderID, Status = 3 });
+            FrmOrder orders = FrmOrder.Instance();
+            orders.Show();
+            Application.DoEvents();
+            OrderManagerSession.Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
+            Application.DoEvents();
+            OrderManagerSession.Call(orders, "tsbtnEarnest_Click", orders, EventArgs.Empty);
+            Application.DoEvents();
+            orders.Close();
+            return orderID;
+        }
+
         [Fact]
         public void EarnestOfAnOrderSavedForATypedNewCustomerCodeIsSavedAndOfferedToTheCustomersSale()
         {
-            // 定金 (FrmEarnest): 100 typed and saved, then closed.
-            Func<Form, bool> earnest = f =>
+            using (DialogWatcher watcher = new DialogWatcher(f => Earnest(f, "100")))
             {
-                if (!(f is FrmEarnest) || !f.Visible)
-                {
-                    return false;
-                }
-                // Once the watcher is back (it answers the message the save shows).
-                f.BeginInvoke((MethodInvoker)delegate
-                {
-                    OrderManagerSession.Find<Control>(f, "txtEarnestAmount").Text = "100";
-                    OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty);
-                    f.Close();
-                });
-                return true;
-            };
-            using (DialogWatcher watcher = new DialogWatcher(earnest))
-            {
-                // The order of a customer code typed (C001 is no customer yet), as FrmOrder's 新增 opens it.
-                FrmAddEditOrder screen = FrmAddEditOrder.Instance();
-                screen.FormStatus = Constant.EditStatus.ADD;
-                screen.Show();
-                Application.DoEvents();
-                Head(screen);
-                foreach (DataRow line in Lines(screen, "dgvOrderDetail", "OrderQuantity", "OrderPrice").Rows)
-                {
-                    OrderManagerSession.Call(screen, "SetAmount", line, string.Empty);
-                }
-                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
-                Application.DoEvents();
-                screen.Close();
-                // Passed and confirmed (4, 已完成), as the list finds it.
-                int orderID = Convert.ToInt32(_session.StoredTable("Order").Rows[0]["OrderID"]);
-                OrderManageLogic.Instance.SendOrderAudit(new Framework.WebServiceClient.GalreDor.Order { OrderID = orderID, Status = 2 });
-                OrderManageLogic.Instance.ConfirmOrder(new Framework.WebServiceClient.GalreDor.Order { OrderID = orderID, Status = 3 });
-                FrmOrder orders = FrmOrder.Instance();
-                orders.Show();
-                Application.DoEvents();
-                OrderManagerSession.Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
-                Application.DoEvents();
-                OrderManagerSession.Call(orders, "tsbtnEarnest_Click", orders, EventArgs.Empty);
-                Application.DoEvents();
-                orders.Close();
+                OrderWithEarnest();
 
                 Assert.Equal(new[] { string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售订单", "保存"), string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "定金", "保存") }, watcher.Messages);
                 // The customer the order was saved for is filed, and is the earnest's.
@@ -491,6 +503,75 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(2, watcher.Messages.Count);
                 Assert.Equal(100m, Convert.ToDecimal(OrderManagerSession.Find<Control>(sale, "txtUnUsedDepositReceivedAmount").Text));
                 sale.Close();
+            }
+        }
+
+        /// <summary>
+        /// 保存 in the draft prompt a sale asks.
+        /// </summary>
+        private static bool Draft(Form f)
+        {
+            return f is FrmSaveDraft && OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null;
+        }
+
+        [Fact]
+        public void EarnestTypedInTheSalesPrestoreDialogIsSavedAsUsedAndNotOfferedAgain()
+        {
+            SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
+            // 使用预存's dialog: 80 typed as the earnest's 使用金额, 确定 clicked.
+            Func<Form, bool> use = f =>
+            {
+                if (!(f is Framework.Controls.AmountItemsDialog) || !f.Visible)
+                {
+                    return false;
+                }
+                OrderManagerSession.Type(OrderManagerSession.Find<DataGridView>(f, "dgvItems"), 0, "EarnestSum", "80");
+                Button ok = OrderManagerSession.Find<Button>(f, "btnOK");
+                ok.Focus();
+                ok.PerformClick();
+                return true;
+            };
+            using (DialogWatcher watcher = new DialogWatcher(f => Earnest(f, "80") || use(f) || Draft(f)))
+            {
+                OrderWithEarnest();
+                // A new sale (040202) of the customer, its code typed, with two lines.
+                FrmAddEditSales sale = FrmAddEditSales.Instance();
+                sale.FormStatus = Constant.EditStatus.Add;
+                sale.Show();
+                Application.DoEvents();
+                Head(sale);
+                OrderManagerSession.Call(sale, "sbxCustomerCode_Leave", sale, EventArgs.Empty);
+                OrderManagerSession.Find<Framework.Controls.dkDataDictionaryComboBox>(sale, "cboReceivablesType").SelectedIndex = 0;
+                foreach (DataRow line in Lines(sale, "dgvSaleDetail", "SalesQuantity", "SalesPrice").Rows)
+                {
+                    OrderManagerSession.Call(sale, "SetAmount", line);
+                }
+                OrderManagerSession.Call(sale, "SetSalesAmount");
+                Control box = OrderManagerSession.Find<Control>(sale, "sbxDepositReceivedAmount");
+                Button search = OrderManagerSession.Find<Button>(box, "btnSearch");
+                search.Focus();
+                search.PerformClick();
+                Application.DoEvents();
+                string used = box.Text;
+                OrderManagerSession.Call(sale, "btnSave_Click", sale, EventArgs.Empty);
+                Application.DoEvents();
+                sale.Close();
+
+                Assert.Equal("80.00", used);
+                Assert.Contains(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售单", "保存"), watcher.Messages);
+                DataRow earnest = _session.StoredTable("Earnest").Rows[0];
+                DataRow row = Assert.Single(_session.StoredTable("UseDepositReceivedDeposit").Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { 80m, Convert.ToInt32(earnest["EarnestID"]) }, new object[] { Convert.ToDecimal(row["EarnestSum"]), Convert.ToInt32(row["EarnestID"]) });
+                // The customer's next sale offers none left.
+                sale = FrmAddEditSales.Instance();
+                sale.FormStatus = Constant.EditStatus.Add;
+                sale.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<Control>(sale, "sbxCustomerCode").Text = "C001";
+                OrderManagerSession.Call(sale, "sbxCustomerCode_Leave", sale, EventArgs.Empty);
+                string left = OrderManagerSession.Find<Control>(sale, "txtUnUsedDepositReceivedAmount").Text;
+                sale.Close();
+                Assert.Equal(string.Empty, left);
             }
         }
     }

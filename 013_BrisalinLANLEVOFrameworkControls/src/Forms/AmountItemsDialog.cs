@@ -289,6 +289,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
             {
                 return;
             }
+            // The cell's value is still the row's pending edit; a copy of the row takes it once ended.
+            this.BindingContext[_dataSource].EndCurrentEdit();
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
