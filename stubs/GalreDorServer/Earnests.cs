@@ -4,7 +4,9 @@
 // and department it sends): an earnest saved on an order (040102 定金, SaveOrderEarnest: its
 // EarnestAmount, OrderNo, CustomerID) is answered with its UnusedEarnest, that amount less what the
 // saved sales used of it (the EarnestSum of their UseDepositReceivedDeposit and UseDepositReceivedCash
-// rows naming its EarnestID), and with the order's number as its InvoiceNo (单据号).
+// rows naming its EarnestID), and with the order's number as its InvoiceNo (单据号). The order's
+// earnests that GetOrderData answers (its 转销售: the sale's 使用定金 offers those not used up) are
+// answered so too.
 using System;
 using System.Data;
 using System.Linq;
@@ -19,11 +21,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static readonly string[] Used = { "UseDepositReceivedDeposit", "UseDepositReceivedCash" };
 
         /// <summary>
-        /// GetAccountPrestore's earnests: each one's UnusedEarnest and InvoiceNo, where not held.
+        /// GetAccountPrestore's and GetOrderData's earnests: each one's UnusedEarnest and InvoiceNo, where not held.
         /// </summary>
         public static void Unused(DataStore store, OperationName name, DataTable answer)
         {
-            if (name.Name != "GetAccountPrestore" || !answer.Columns.Contains("UnusedEarnest") || !answer.Columns.Contains("EarnestID") || !answer.Columns.Contains("EarnestAmount"))
+            if (name.Name != "GetAccountPrestore" && name.Name != "GetOrderData" || !answer.Columns.Contains("UnusedEarnest") || !answer.Columns.Contains("EarnestID") || !answer.Columns.Contains("EarnestAmount"))
             {
                 return;
             }

@@ -574,5 +574,54 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(string.Empty, left);
             }
         }
+
+        /// <summary>
+        /// 转销售 of the order's lines, as FrmOrder's opens it with them ticked.
+        /// </summary>
+        private FrmAddEditSales ToSale(int orderID)
+        {
+            FrmAddEditSales sale = FrmAddEditSales.Instance();
+            sale.FormStatus = Constant.EditStatus.OrderToSales;
+            sale.OrderID = orderID;
+            sale.CustomerID = Convert.ToInt32(_session.StoredTable("Order").Rows[0]["CustomerID"]);
+            sale.OrderDetailIDs = _session.StoredTable("OrderDetail").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["DetailID"])).ToList();
+            sale.Show();
+            Application.DoEvents();
+            return sale;
+        }
+
+        [Fact]
+        public void OrdersEarnestIsOfferedWhenItTurnsIntoASaleAndUsedUpByIt()
+        {
+            SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
+            using (DialogWatcher watcher = new DialogWatcher(f => Earnest(f, "80") || Draft(f)))
+            {
+                int orderID = OrderWithEarnest();
+                FrmAddEditSales sale = ToSale(orderID);
+                string[] offered = { OrderManagerSession.Find<Control>(sale, "txtUnUsedEarnestAmount").Text, OrderManagerSession.Find<Control>(sale, "sbxEarnestAmount").Text };
+                // The quantities to sell typed, the delivery area picked.
+                DataGridView lines = OrderManagerSession.Find<DataGridView>(sale, "dgvSaleDetail");
+                OrderManagerSession.Type(lines, 0, "SalesQuantity", "2");
+                OrderManagerSession.Type(lines, 1, "SalesQuantity", "3");
+                Framework.Controls.dkDistrictSearchBox area = OrderManagerSession.Find<Framework.Controls.dkDistrictSearchBox>(sale, "sbxDeliveryArea");
+                area.DistrictID = 1;
+                area.Text = "城区";
+                OrderManagerSession.Find<Framework.Controls.dkDataDictionaryComboBox>(sale, "cboReceivablesType").SelectedIndex = 0;
+                OrderManagerSession.Call(sale, "btnSave_Click", sale, EventArgs.Empty);
+                Application.DoEvents();
+                sale.Close();
+
+                // Offered unused and taken whole (the goods are 350).
+                Assert.Equal(new[] { "80.00", "80.00" }, offered);
+                Assert.Contains(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售单", "保存"), watcher.Messages);
+                DataRow row = Assert.Single(_session.StoredTable("UseDepositReceivedCash").Rows.Cast<DataRow>());
+                Assert.Equal(80m, Convert.ToDecimal(row["EarnestSum"]));
+                // The order turned into a sale again: none left.
+                sale = ToSale(orderID);
+                string left = OrderManagerSession.Find<Control>(sale, "txtUnUsedEarnestAmount").Text;
+                sale.Close();
+                Assert.Equal(string.Empty, left);
+            }
+        }
     }
 }
