@@ -329,7 +329,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             if (IsSimple(value.GetType()) && IsKeyName(name) && !IsDefault(value))
             {
-                conditions.Add(new Condition(name, new[] { value }));
+                // The settlements' 核对 choice (FeeCheckFlag, 1 已核对: 150702, 150704, 150705 and their
+                // lists) selects by their CheckFlag (a saved settlement keeps the FeeCheckFlag its save sent).
+                conditions.Add(name == "FeeCheckFlag" ? new Condition(name, new[] { "CheckFlag" }, new[] { value }) : new Condition(name, new[] { value }));
             }
         }
 
