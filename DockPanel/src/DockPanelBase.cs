@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace Brisalin.LANLEVO.Framework.DockPanel
@@ -441,7 +442,82 @@ namespace Brisalin.LANLEVO.Framework.DockPanel
                 StartPosition = FormStartPosition.Manual;
                 Location = location;
             }
+            PrepareGrids(Controls);
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// Mono's grid field behind IsCurrentCellDirty, which Mono never sets (null on .NET).
+        /// </summary>
+        private static readonly FieldInfo _monoCurrentCellDirty = typeof(DataGridView).GetField("isCurrentCellDirty", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>
+        /// Makes the screen's grids behave under Mono as on .NET before the screen's Load:
+        /// on .NET a column's ReadOnly set while its grid is read-only does not take (the designer
+        /// sets the columns after the grid), so those columns open with the grid on
+        /// EnableControls(true), where Mono keeps them read-only; and a click on a check box cell
+        /// marks the current cell dirty and raises CurrentCellDirtyStateChanged, where the screens
+        /// commit the tick (150702's 选择, which 核对 reads from the table), which Mono does not.
+        /// </summary>
+        private static void PrepareGrids(Control.ControlCollection controls)
+        {
+            foreach (Control control in controls)
+            {
+                DataGridView grid = control as DataGridView;
+                if (grid != null)
+                {
+                    if (grid.ReadOnly)
+                    {
+                        foreach (DataGridViewColumn column in grid.Columns)
+                        {
+                            column.ReadOnly = false;
+                        }
+                    }
+                    if (_monoCurrentCellDirty != null)
+                    {
+                        grid.CellContentClick += new DataGridViewCellEventHandler(Grid_CellContentClick);
+                        grid.CellValueChanged += new DataGridViewCellEventHandler(Grid_CellCommitted);
+                        grid.CellEndEdit += new DataGridViewCellEventHandler(Grid_CellCommitted);
+                    }
+                }
+                PrepareGrids(control.Controls);
+            }
+        }
+
+        /// <summary>
+        /// Under Mono a check box cell toggled by a click is dirty, as on .NET.
+        /// </summary>
+        private static void Grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView grid = (DataGridView)sender;
+            DataGridViewCell cell = grid.CurrentCell;
+            if (cell is DataGridViewCheckBoxCell && cell.IsInEditMode && cell.RowIndex == e.RowIndex && cell.ColumnIndex == e.ColumnIndex)
+            {
+                SetCurrentCellDirty(grid, true);
+            }
+        }
+
+        /// <summary>
+        /// Under Mono the current cell is clean again once its edit is committed or ended.
+        /// </summary>
+        private static void Grid_CellCommitted(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView grid = (DataGridView)sender;
+            DataGridViewCell cell = grid.CurrentCell;
+            if (cell != null && cell.RowIndex == e.RowIndex && cell.ColumnIndex == e.ColumnIndex)
+            {
+                SetCurrentCellDirty(grid, false);
+            }
+        }
+
+        private static void SetCurrentCellDirty(DataGridView grid, bool dirty)
+        {
+            if (grid.IsCurrentCellDirty != dirty)
+            {
+                _monoCurrentCellDirty.SetValue(grid, dirty);
+                typeof(DataGridView).GetMethod("OnCurrentCellDirtyStateChanged", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grid, new object[] { EventArgs.Empty });
+            }
         }
 
         /// <summary>

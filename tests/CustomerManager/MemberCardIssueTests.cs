@@ -105,7 +105,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
                 Call(audit, "btnSearch_Click", null, EventArgs.Empty);
                 DataTable waiting = (DataTable)Find<dkDataGridView>(audit, "dgvCard").DataSource;
                 Assert.Equal(new object[] { "王五", 100m, 250m }, new[] { waiting.Rows[0]["CustomerName"], waiting.Rows[0]["MemberIntegral"], waiting.Rows[0]["Integral"] });
-                waiting.Rows[0]["Sel"] = true;
+                Procurement.ProcurementSession.ClickCell(Find<dkDataGridView>(audit, "dgvCard"), 0, "Sel");
                 using (DialogWatcher passed = new DialogWatcher(form =>
                 {
                     if (!(form is FrmCustomerAudit) || !form.Visible)

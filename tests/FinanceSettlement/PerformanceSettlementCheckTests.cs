@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.Procurement;
 using Brisalin.LANLEVO.View.FinanceSettlement;
@@ -10,8 +11,9 @@ using Xunit;
 namespace Brisalin.LANLEVO.Tests.FinanceSettlement
 {
     /// <summary>
-    /// 业绩结算核对 (FrmPerformanceSettlementCheck): ticked settlements are checked on the server and
-    /// the list shows them checked; a settlement already checked is refused.
+    /// 业绩结算核对 (FrmPerformanceSettlementCheck): settlements ticked in their 选择 cells are checked on
+    /// the server, the list shows them checked and the check is undone; a settlement already checked
+    /// is refused.
     /// </summary>
     [Collection("WebServiceManager")]
     public class PerformanceSettlementCheckTests : IDisposable
@@ -26,7 +28,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             _session.Dispose();
         }
 
-        private DataTable CheckTicked(int row)
+        private DataTable CheckTicked(int row, bool undo = false)
         {
             FrmPerformanceSettlementCheck screen = FrmPerformanceSettlementCheck.Instance();
             screen.Show();
@@ -34,22 +36,32 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
             Application.DoEvents();
             DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvPerformanceSettlement");
-            ((DataTable)grid.DataSource).Rows[row]["Sel"] = 1;
+            ProcurementSession.ClickCell(grid, row, "Sel");
             ProcurementSession.Field<ToolStripButton>(screen, "tsbtnCheck").PerformClick();
             Application.DoEvents();
             DataTable listed = (DataTable)grid.DataSource;
+            if (undo)
+            {
+                // 已核对 listed, the check undone.
+                ProcurementSession.Field<ComboBoxEx>(screen, "cboSettlementCheckFlag").SelectedIndex = 1;
+                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+                Application.DoEvents();
+                ProcurementSession.ClickCell(grid, row, "Sel");
+                ProcurementSession.Field<ToolStripButton>(screen, "tsbtnRevrseCheck").PerformClick();
+                Application.DoEvents();
+            }
             screen.Close();
             return listed;
         }
 
         [Fact]
-        public void TickedSettlementIsCheckedAndListedAsChecked()
+        public void TickedSettlementIsCheckedAndListedAsCheckedAndTheCheckUndone()
         {
-            DataTable listed = CheckTicked(0);
+            DataTable listed = CheckTicked(0, true);
 
-            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "核对") }, _session.Messages);
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "核对"), string.Format(Messages.MESSAGE_I001, "业绩结算", "撤销核对") }, _session.Messages);
             Assert.Equal(new[] { 1, 1 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
-            Assert.Equal(new[] { 1, 1 }, _session.StoredTable("PerformanceSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
+            Assert.Equal(new[] { 0, 1 }, _session.StoredTable("PerformanceSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.Procurement;
 using Brisalin.LANLEVO.View.FinanceSettlement;
@@ -11,7 +12,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
 {
     /// <summary>
     /// 外协结算核对 (FrmRoastedSettlementCheck): the outsourced settlements are listed with their
-    /// amounts, a ticked one is checked on the server and listed as checked; a paid one is refused.
+    /// amounts, one ticked in its 选择 cell is checked on the server, listed as checked and its check
+    /// undone; a paid one is refused.
     /// </summary>
     [Collection("WebServiceManager")]
     public class RoastedSettlementCheckTests : IDisposable
@@ -27,7 +29,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             _session.Dispose();
         }
 
-        private DataTable CheckTicked(int row)
+        private DataTable CheckTicked(int row, bool undo = false)
         {
             FrmRoastedSettlementCheck screen = FrmRoastedSettlementCheck.Instance();
             screen.Show();
@@ -35,24 +37,34 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
             Application.DoEvents();
             DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvRoastedSettlement");
-            ((DataTable)grid.DataSource).Rows[row]["Sel"] = 1;
+            ProcurementSession.ClickCell(grid, row, "Sel");
             ProcurementSession.Field<ToolStripButton>(screen, "tsbtnCheck").PerformClick();
             Application.DoEvents();
             DataTable listed = (DataTable)grid.DataSource;
+            if (undo)
+            {
+                // 已核对 listed, the check undone.
+                ProcurementSession.Field<ComboBoxEx>(screen, "cboSettlementCheckFlag").SelectedIndex = 1;
+                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+                Application.DoEvents();
+                ProcurementSession.ClickCell(grid, row, "Sel");
+                ProcurementSession.Field<ToolStripButton>(screen, "tsbtnRevrseCheck").PerformClick();
+                Application.DoEvents();
+            }
             screen.Close();
             return listed;
         }
 
         [Fact]
-        public void TickedSettlementIsCheckedAndListedAsChecked()
+        public void TickedSettlementIsCheckedAndListedAsCheckedAndTheCheckUndone()
         {
-            DataTable listed = CheckTicked(0);
+            DataTable listed = CheckTicked(0, true);
 
-            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "外协结算", "核对") }, _session.Messages);
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "外协结算", "核对"), string.Format(Messages.MESSAGE_I001, "外协结算", "撤销核对"), Messages.MESSAGE_W014 }, _session.Messages);
             // The outsourced settlements only, with their amounts.
             Assert.Equal(new[] { 420.5m, 80m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountPayable"])));
             Assert.Equal(new[] { 1, 0 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
-            Assert.Equal(new[] { 1, 0, 0 }, _session.StoredTable("SupplierSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
+            Assert.Equal(new[] { 0, 0, 0 }, _session.StoredTable("SupplierSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
         }
 
         [Fact]

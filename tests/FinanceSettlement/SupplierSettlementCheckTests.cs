@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.Procurement;
 using Brisalin.LANLEVO.View.FinanceSettlement;
@@ -11,8 +12,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
 {
     /// <summary>
     /// 供应商应付款结算核对 (FrmSupplierSettlementCheck): the settlements are listed with their amounts,
-    /// a ticked one is checked on the server, and the list shows it checked with the lines of the
-    /// settlement selected.
+    /// one ticked in its 选择 cell is checked on the server, with the lines of the settlement
+    /// selected, and its check is undone.
     /// </summary>
     [Collection("WebServiceManager")]
     public class SupplierSettlementCheckTests : IDisposable
@@ -32,7 +33,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
         }
 
         [Fact]
-        public void TickedSettlementIsCheckedAndListedWithItsLines()
+        public void TickedSettlementIsCheckedAndListedWithItsLinesAndTheCheckUndone()
         {
             FrmSupplierSettlementCheck screen = FrmSupplierSettlementCheck.Instance();
             screen.Show();
@@ -40,17 +41,25 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
             Application.DoEvents();
             DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvFeeSettlement");
-            ((DataTable)grid.DataSource).Rows[0]["Sel"] = 1;
+            ProcurementSession.ClickCell(grid, 0, "Sel");
             ProcurementSession.Field<ToolStripButton>(screen, "tsbtnCheck").PerformClick();
             Application.DoEvents();
             DataTable listed = (DataTable)grid.DataSource;
             DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail").DataSource;
+            int[] checkedFlags = _session.StoredTable("SupplierSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])).ToArray();
+            // 已核对 listed, the check undone (its refresh under 已核对 then finds none).
+            ProcurementSession.Field<ComboBoxEx>(screen, "cboSettlementCheckFlag").SelectedIndex = 1;
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            ProcurementSession.ClickCell(grid, 0, "Sel");
+            ProcurementSession.Field<ToolStripButton>(screen, "tsbtnRevrseCheck").PerformClick();
+            Application.DoEvents();
             screen.Close();
 
-            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "核对") }, _session.Messages);
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "核对"), string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "撤销核对"), Messages.MESSAGE_W014 }, _session.Messages);
             Assert.Equal(new[] { 1049.5m, 800m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountPayable"])));
-            Assert.Equal(new[] { 1, 0 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
-            Assert.Equal(new[] { 1, 0 }, _session.StoredTable("SupplierSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
+            Assert.Equal(new[] { 1, 0 }, checkedFlags);
+            Assert.Equal(new[] { 0, 0 }, _session.StoredTable("SupplierSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
             // The first settlement stays selected: the detail grid shows its lines.
             Assert.Equal(new[] { "RK0001", "TH0001" }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
         }

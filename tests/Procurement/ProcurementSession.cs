@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -163,6 +164,22 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         public static T Field<T>(object screen, string name) where T : class
         {
             return screen.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen) as T;
+        }
+
+        /// <summary>
+        /// A left click in the middle of a grid's cell as the mouse gives it (the grid focused; down,
+        /// up, click): a check box cell is ticked as a user's click ticks it.
+        /// </summary>
+        public static void ClickCell(DataGridView grid, int row, string column)
+        {
+            grid.Focus();
+            Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns[column].Index, row, false);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+            foreach (string raise in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+            {
+                typeof(DataGridView).GetMethod(raise, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(MouseEventArgs) }, null).Invoke(grid, new object[] { click });
+            }
+            Application.DoEvents();
         }
 
         /// <summary>
