@@ -377,11 +377,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             DataTable answer = Columns("SalesProfit", SalesProfitTexts, SalesProfitSums, "AccountDate", "CreateDate");
             List<string> types = ask.List("SalesTypess");
+            List<DocLine> deliveries = Ledger(store, 3);
             foreach (DocLine l in Select(Ledger(store, 2), ask).Where(l => types.Count == 0 || types.Contains(RequestValues.Normalize(l.H("SalesType")))))
             {
                 DataRow row = Texts(answer, l, SalesProfitTexts);
                 row["SalesNo"] = l.DocNo;
-                row["OutStatus"] = Number(l.Line, "OutQuantity") >= l.Quantity && l.Quantity > 0 ? "已出库" : Number(l.Line, "OutQuantity") > 0 ? "部分出库" : "未出库";
+                // Out: what the deliveries took of the line, as a sale's lines are read (SalesDelivered).
+                decimal delivered = Delivered(deliveries, l);
+                row["OutStatus"] = delivered >= l.Quantity && l.Quantity > 0 ? "已出库" : delivered > 0 ? "部分出库" : "未出库";
                 row["SalesQuantity"] = l.Quantity;
                 row["SalesPrice"] = l.Price;
                 row["SalesAmount"] = l.Amount;

@@ -86,7 +86,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
         /// 40 lines of 2 (more rows than the grid shows beside its total row, which then adds its row
         /// for new records): the following and the sales margin list them without an error and total
         /// the 80 saved; the following with 小计 by 商品编码 adds one subtotal and still totals 80; the
-        /// sale delivery profit (21030207) lists the 40 lines delivered.
+        /// sale delivery profit (21030207) lists the 40 lines delivered, the sales margin each 部分出库 (1 of 2 out).
         /// </summary>
         [Fact]
         public void FollowingAndMarginTotalTheSavedQuantitiesOfALongList()
@@ -121,6 +121,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
             Application.DoEvents();
             ReportSession.Click(margin, "tsrOrderOperate", "tsbtnSearch");
             string sold = ReportSession.Control<TextBox>(margin, "txtSalesQuantity").Text;
+            DataTable margins = (DataTable)ReportSession.Control<DataGridView>(margin, "dgvSalesMargin").DataSource;
             margin.Close();
             DataTable delivered = Search(FrmSaleDeliveryProfit.Instance(), "tsrOrderOperate", "dgvSaleDeliveryProfit");
 
@@ -128,6 +129,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
             Assert.Equal(40, delivered.Rows.Count);
             Assert.Equal(new[] { "80.00", "80.00", "80.00" }, new[] { entered, enteredWithSubtotals, sold });
             Assert.Single(subtotalled.Select("OnlyCode = '小计'"));
+            Assert.Equal(new[] { "部分出库" }, margins.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["OutStatus"])).Distinct());
         }
 
         /// <summary>
