@@ -24,7 +24,8 @@
 // StatusName and InvoiceStatusName, and InvoiceStatusID where no other column names InvoiceStatus).
 // A dictionary entry's name is its value (DictionaryValue: a sale's ReceivablesTypeName).
 // An empty "XID" cell beside a number held under the name of X's table is that number (a filing's
-// InvoiceTypeID: the InvoiceType its save sent).
+// InvoiceTypeID: the InvoiceType its save sent); where X is aliases.txt's name for a table keyed
+// otherwise, X is answered as the named row's name (a filing's DeliveryArea, DeliveryAreaID its key).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -141,6 +142,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 DataTable thing = store.Find(held.ColumnName);
                 DataColumn key = answer.Columns[held.ColumnName + "ID"];
+                if (thing != null && thing != answer && !thing.Columns.Contains(key.ColumnName) && store.Alias(held.ColumnName) != null)
+                {
+                    AliasedKey(answer, held, key, thing);
+                    continue;
+                }
                 if (thing == null || thing == answer || !thing.Columns.Contains(key.ColumnName))
                 {
                     continue;
@@ -151,6 +157,37 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 answer.AcceptChanges();
             }
+        }
+
+        /// <summary>
+        /// A number held under a name aliases.txt gives a table keyed by its own ID (DeliveryArea =
+        /// District), beside an "XID" cell left empty or 0: the number is the key of X's row, answered as
+        /// XID, and X its row's name (a filing's DeliveryArea: 080102's 编辑 and the filing lists read
+        /// DeliveryArea as the area's name, DeliveryAreaID as its key; its save sends the key as DeliveryArea).
+        /// </summary>
+        private static void AliasedKey(DataTable answer, DataColumn held, DataColumn key, DataTable thing)
+        {
+            string name = thing.TableName + "Name";
+            if (DataStore.KeyColumn(thing, null) == null || !thing.Columns.Contains(name) || !answer.Columns.CanRemove(held))
+            {
+                return;
+            }
+            DataColumn text = answer.Columns.Add(Guid.NewGuid().ToString("N"), typeof(string));
+            foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r[held] != DBNull.Value))
+            {
+                DataRow found = RequestValues.IsDefault(row[key]) ? Named(thing, held.ColumnName, held, row[held]) : null;
+                if (found != null)
+                {
+                    RequestValues.SetCell(row, key, row[held]);
+                }
+                row[text] = found != null ? found[name] : row[held];
+            }
+            int ordinal = held.Ordinal;
+            string column = held.ColumnName;
+            answer.Columns.Remove(held);
+            text.ColumnName = column;
+            text.SetOrdinal(ordinal);
+            answer.AcceptChanges();
         }
 
         /// <summary>

@@ -229,6 +229,41 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
         }
 
         /// <summary>
+        /// A filing saved with its 客户区域 (a district of 010607) shows on 编辑 the area's name and key,
+        /// and 编辑's 保存 keeps the area it had.
+        /// </summary>
+        [Fact]
+        public void DeliveryAreaIsShownByNameOnEditAndSavedAgainUnchanged()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                SaveChannel();
+                CustomerManagerLogic.Instance.SaveStatusInfo(Table("Status", new[] { "StatusName" }, new object[] { "意向客户" }));
+                SystemManageLogic.Instance.SaveDistrictData(Table("District", new[] { "DistrictCode", "DistrictName", "ValueFlag" }, new object[] { "01", "城区", 1 }));
+                int districtID = Convert.ToInt32(_session.StoredTable("District").Rows[0]["DistrictID"]);
+                int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
+                FrmAddEditCustomersFiling filing = Shown(new FrmAddEditCustomersFiling(), "cboStatus");
+                Find<TextBox>(filing, "txtCustomerName").Text = "王五";
+                Find<TextBox>(filing, "txtTelephone").Text = "13900000000";
+                Find<dkStaffSearchBox>(filing, "sbxSalesMan").StaffID = staffID;
+                Find<dkStaffSearchBox>(filing, "sbxSalesMan").Text = "李业务";
+                // The 客户区域 picker's choice.
+                Find<dkDistrictSearchBox>(filing, "sbxDeliveryArea").DistrictID = districtID;
+                Find<dkDistrictSearchBox>(filing, "sbxDeliveryArea").Text = "城区";
+                Call(filing, "btnSave_Click", null, EventArgs.Empty);
+                int filingID = Convert.ToInt32(_session.StoredTable("CustomersFiling").Rows[0]["FilingID"]);
+                FrmAddEditCustomersFiling edit = Shown(new FrmAddEditCustomersFiling(filingID), "cboStatus");
+                dkDistrictSearchBox area = Find<dkDistrictSearchBox>(edit, "sbxDeliveryArea");
+                object[] shown = { area.Text, area.DistrictID };
+                Call(edit, "btnSave_Click", null, EventArgs.Empty);
+
+                Assert.Equal(new object[] { "城区", districtID }, shown);
+                Assert.Equal(new[] { "客户报备保存成功！", "客户报备保存成功！" }, watcher.Messages);
+                Assert.Equal(districtID, Convert.ToInt32(_session.StoredTable("CustomersFiling").Rows[0]["DeliveryArea"]));
+            }
+        }
+
+        /// <summary>
         /// Shows a dialog and waits until its load has bound the named control's list.
         /// </summary>
         private T Shown<T>(T dialog, string boundControl) where T : Form
