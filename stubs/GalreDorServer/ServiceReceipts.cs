@@ -16,11 +16,12 @@
 // - a pre-sale arrangement's receipt (PreSaleReceipt) gives the pre-sales it arranged (its
 //   PreSaleArrangementDetail lines) its status as their ReceiptStatus (回执状态, which the pre-sale
 //   report 070601 names and selects by).
-// 撤销回执 of an installation receipt (CancelInstallReceipt(receiptID), which 070303 offers on a
-// receipt of ReceiptType 0) moves back what it moved: its lines' quantities leave the finished ones,
-// its installations (and their arrangement lines) keep the ReceiptType and ReceiptFlag their other
-// receipts give them (none: 未回执, not receipted), its arrangement is again to be receipted (its
-// saved Status); the receipt itself becomes one of ReceiptType 1, what 070303's 回执类型 calls 撤销回执.
+// 撤销回执 of an installation or repair receipt (CancelInstallReceipt(receiptID), CancelRepairReceipt(receiptID),
+// which 070303 and 070403 offer on a receipt of ReceiptType 0) moves back what it moved: its lines' quantities
+// leave the finished ones, its installations or repairs (and their arrangement lines) keep the ReceiptType and
+// ReceiptFlag their other receipts give them (none: 未回执, not receipted), its arrangement is again to be
+// receipted (an installation's saved Status, a repair's POST); the receipt itself becomes one of ReceiptType 1,
+// what 070303's and 070403's 回执类型 call 撤销回执.
 // 安装报表 (070607) shows an installation's 回执类型 in its ReceiptType column: its answer holds
 // the type's name there.
 // The arrangements' pickers offer only the installations and repairs not yet receipted finished,
@@ -49,9 +50,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            if (name.Name == "CancelInstallReceipt")
+            if (name.Name == "CancelInstallReceipt" || name.Name == "CancelRepairReceipt")
             {
-                CancelInstall(store, inputs.Where(i => string.Equals(i.Key, "receiptID", StringComparison.OrdinalIgnoreCase)).Select(i => i.Value).FirstOrDefault(), result);
+                object receiptID = inputs.Where(i => string.Equals(i.Key, "receiptID", StringComparison.OrdinalIgnoreCase)).Select(i => i.Value).FirstOrDefault();
+                if (name.Name == "CancelInstallReceipt")
+                {
+                    Cancel(store, receiptID, result, "InstallReceipt", "InstallReceiptDetail", "InstallDetailDT", "InstallationDetailID", "Installation", "InstallArrange", null);
+                }
+                else
+                {
+                    Cancel(store, receiptID, result, "RepairReceipt", "RepairReceiptGoods", "RepairDetail", "RepairDetailID", "Repair", "RepairArrangement", (int)Constant.InvoiceStatus.POST);
+                }
                 return true;
             }
             if (name.Name != "AuditReceipt" && name.Name != "RevokeAuditReceipt")
@@ -155,51 +164,60 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// 撤销回执 of the installation receipt receiptID names, when it is not cancelled yet.
+        /// 撤销回执 of the installation or repair receipt receiptID names, when it is not cancelled yet:
+        /// its lines leave the finished quantities of the document lines they receipted, its documents
+        /// (InstallReceiptInstallation, RepairReceiptRepair) and their arrangement lines keep what their
+        /// other receipts give them, its arrangement is again to be receipted (an installation's: its saved
+        /// Status; a repair's: the status given, POST, what 维修回执's picker offers).
         /// </summary>
-        private static void CancelInstall(DataStore store, object receiptID, WorkResult result)
+        private static void Cancel(DataStore store, object receiptID, WorkResult result, string receiptName, string linesName, string sourceName, string sourceKey,
+            string documentName, string arrangementName, object arrangedStatus)
         {
-            DataTable receipts = store.Find("InstallReceipt");
+            DataTable receipts = store.Find(receiptName);
             DataRow receipt = Row(receipts, "ReceiptID", receiptID);
             if (receipt == null || RequestValues.Normalize(receipt["ReceiptType"]) != "0")
             {
                 return;
             }
-            RequestValues.SetCell(receipt, receipts.Columns["ReceiptType"], 1);
-            // The seed's ReceiptType 1 names an installation's 完成; a cancelled receipt is 撤销回执 (FrmInstallReceipt's 回执类型).
+            RequestValues.SetCell(receipt, receipts.Columns["ReceiptType"], true);
+            // The seed's ReceiptType 1 names an installation's 完成; a cancelled receipt is 撤销回执 (FrmInstallReceipt's, FrmRepairReceipt's 回执类型).
             receipt["ReceiptTypeName"] = "撤销回执";
             store.Save(receipts);
-            List<DataRow> lines = Of(store.Find("InstallReceiptDetail"), receiptID);
+            string documentKey = documentName + "ID";
+            List<DataRow> lines = Of(store.Find(linesName), receiptID);
             if (lines.Count > 0)
             {
-                Finish(store, lines, "InstallDetailDT", "InstallationDetailID", "InstallationID", -1);
+                Finish(store, lines, sourceName, sourceKey, documentKey, -1);
             }
-            DataTable receipted = store.Find("InstallReceiptInstallation");
-            DataTable installations = store.Find("Installation");
-            DataTable arranged = store.Find("InstallArrangeDetail");
-            foreach (DataRow installation in Of(receipted, receiptID).Select(r => Row(installations, "InstallationID", r["InstallationID"])).Where(i => i != null))
+            DataTable receipted = store.Find(receiptName + documentName);
+            DataTable documents = store.Find(documentName);
+            DataTable arranged = store.Find(arrangementName + "Detail");
+            foreach (DataRow document in Of(receipted, receiptID).Select(r => Row(documents, documentKey, r[documentKey])).Where(i => i != null))
             {
-                string id = RequestValues.Normalize(installation["InstallationID"]);
-                List<DataRow> others = receipted.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["InstallationID"]) == id
+                string id = RequestValues.Normalize(document[documentKey]);
+                List<DataRow> others = receipted.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[documentKey]) == id
                     && RequestValues.Normalize((Row(receipts, "ReceiptID", r["ReceiptID"]) ?? receipt)["ReceiptType"]) == "0").OrderBy(r => Members.Dec(r["ReceiptID"])).ToList();
-                RequestValues.SetCell(installation, installations.Columns["ReceiptType"], others.Count == 0 ? null : others.Last()["ReceiptType"]);
+                if (documents.Columns.Contains("ReceiptType"))
+                {
+                    RequestValues.SetCell(document, documents.Columns["ReceiptType"], others.Count == 0 ? null : others.Last()["ReceiptType"]);
+                }
                 int flag = others.Any(r => RequestValues.Normalize(r["ReceiptType"]) == "1") ? 1 : 0;
-                foreach (DataRow target in new[] { installation }.Concat(arranged == null ? Enumerable.Empty<DataRow>() : arranged.Rows.Cast<DataRow>()
-                    .Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["InstallationID"]) == id)).Where(t => t.Table.Columns.Contains("ReceiptFlag")))
+                foreach (DataRow target in new[] { document }.Concat(arranged == null || !arranged.Columns.Contains(documentKey) ? Enumerable.Empty<DataRow>() : arranged.Rows.Cast<DataRow>()
+                    .Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[documentKey]) == id)).Where(t => t.Table.Columns.Contains("ReceiptFlag")))
                 {
                     RequestValues.SetCell(target, target.Table.Columns["ReceiptFlag"], flag);
                 }
             }
-            store.Save(installations);
+            store.Save(documents);
             if (arranged != null)
             {
                 store.Save(arranged);
             }
-            DataTable arrangements = store.Find("InstallArrange");
+            DataTable arrangements = store.Find(arrangementName);
             DataRow arrangement = Row(arrangements, "ArrangementID", receipt["ArrangementID"]);
             if (arrangement != null)
             {
-                RequestValues.SetCell(arrangement, arrangements.Columns["Status"], arrangements.Columns["Status"].DefaultValue);
+                RequestValues.SetCell(arrangement, arrangements.Columns["Status"], arrangedStatus ?? arrangements.Columns["Status"].DefaultValue);
                 store.Save(arrangements);
             }
             result.Affected = 1;

@@ -76,47 +76,55 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             return true;
         }
 
+        /// <summary>
+        /// A sale's repair of 2 saved, arranged and receipted whole (070401, 070402, 070403's 新增).
+        /// </summary>
+        private static void Receipt()
+        {
+            FrmAddEditRepair repair = new FrmAddEditRepair();
+            repair.Show();
+            Application.DoEvents();
+            Call(repair, "tsbtnSalesDetail_Click", null, EventArgs.Empty);
+            foreach (DataGridViewRow row in Find<DataGridView>(repair, "dgvRepairDetail").Rows)
+            {
+                row.Cells["RepairQuantity"].Value = 2m;
+                row.Cells["WarrantyDate"].Value = DateTime.Today.AddYears(1).ToString("yyyy-MM-dd");
+            }
+            Call(repair, "btnSave_Click", null, EventArgs.Empty);
+            repair.Close();
+
+            FrmAddEditRepairArrangement arrangement = new FrmAddEditRepairArrangement();
+            arrangement.Show();
+            Application.DoEvents();
+            Call(arrangement, "tstbtnRepair_Click", null, EventArgs.Empty);
+            // The 客服人员 picker's choice.
+            Find<dkMutiIntermediateStaffSearchBox>(arrangement, "sbxServiceStaff").Staff = Table("Staff", new[] { "StaffID", "StaffName" }, new object[] { 2, "李四" });
+            Call(arrangement, "btnSave_Click", null, EventArgs.Empty);
+            arrangement.Close();
+
+            FrmAddRepairReceipt receipt = new FrmAddRepairReceipt();
+            receipt.Show();
+            Application.DoEvents();
+            Call(receipt, "tsbtnArrangement_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+            Assert.Equal(new[] { "王五" }, ((DataTable)Find<DataGridView>(receipt, "dgvRepair").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["CustomerName"])));
+            DataGridView goods = Find<DataGridView>(receipt, "dgvRepairDetail");
+            foreach (DataGridViewRow row in goods.Rows)
+            {
+                row.Cells["ReceiptQuantity"].Value = 2m;
+            }
+            // As the grid commits its row when the focus leaves it for 保存.
+            goods.BindingContext[goods.DataSource].EndCurrentEdit();
+            Call(receipt, "btnSave_Click", null, EventArgs.Empty);
+            receipt.Close();
+        }
+
         [Fact]
         public void ArrangedRepairIsReceiptedWithItsGoodsLines()
         {
             using (DialogWatcher watcher = new DialogWatcher(Answer))
             {
-                FrmAddEditRepair repair = new FrmAddEditRepair();
-                repair.Show();
-                Application.DoEvents();
-                Call(repair, "tsbtnSalesDetail_Click", null, EventArgs.Empty);
-                foreach (DataGridViewRow row in Find<DataGridView>(repair, "dgvRepairDetail").Rows)
-                {
-                    row.Cells["RepairQuantity"].Value = 2m;
-                    row.Cells["WarrantyDate"].Value = DateTime.Today.AddYears(1).ToString("yyyy-MM-dd");
-                }
-                Call(repair, "btnSave_Click", null, EventArgs.Empty);
-                repair.Close();
-
-                FrmAddEditRepairArrangement arrangement = new FrmAddEditRepairArrangement();
-                arrangement.Show();
-                Application.DoEvents();
-                Call(arrangement, "tstbtnRepair_Click", null, EventArgs.Empty);
-                // The 客服人员 picker's choice.
-                Find<dkMutiIntermediateStaffSearchBox>(arrangement, "sbxServiceStaff").Staff = Table("Staff", new[] { "StaffID", "StaffName" }, new object[] { 2, "李四" });
-                Call(arrangement, "btnSave_Click", null, EventArgs.Empty);
-                arrangement.Close();
-
-                FrmAddRepairReceipt receipt = new FrmAddRepairReceipt();
-                receipt.Show();
-                Application.DoEvents();
-                Call(receipt, "tsbtnArrangement_Click", null, EventArgs.Empty);
-                Application.DoEvents();
-                Assert.Equal(new[] { "王五" }, ((DataTable)Find<DataGridView>(receipt, "dgvRepair").DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["CustomerName"])));
-                DataGridView goods = Find<DataGridView>(receipt, "dgvRepairDetail");
-                foreach (DataGridViewRow row in goods.Rows)
-                {
-                    row.Cells["ReceiptQuantity"].Value = 2m;
-                }
-                // As the grid commits its row when the focus leaves it for 保存.
-                goods.BindingContext[goods.DataSource].EndCurrentEdit();
-                Call(receipt, "btnSave_Click", null, EventArgs.Empty);
-                receipt.Close();
+                Receipt();
 
                 Assert.Equal(new[] { "维修单保存成功！", string.Format(Messages.MESSAGE_I001, "维修安排单", "保存"), string.Format(Messages.MESSAGE_I001, "维修单回执", "保存") }, watcher.Messages);
                 DataRow arranged = _session.StoredTable("RepairArrangement").Rows.Cast<DataRow>().Single();
@@ -140,6 +148,35 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Empty(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairReceiptReport(new RepairReceipt { IsSearchReceipt = true, ReceiptTypeStatus = new object[] { 1 } }).Tables[0].Rows.Cast<DataRow>());
                 Assert.Single(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairReceiptReport(new RepairReceipt { IsSearchReceipt = true, ReceiptTypeStatus = new object[] { 0 } }).Tables[0].Rows.Cast<DataRow>());
                 Assert.Equal(new[] { "李四" }, Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairByCondition(new Repair()).Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["ServiceStaffName"])));
+            }
+        }
+
+        [Fact]
+        public void ReceiptCancelledOn070403IsNoLongerReceipted()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(Answer))
+            {
+                Receipt();
+                // 070403: 查询, 撤销回执 on the receipt listed (Yes).
+                FrmRepairReceipt receipts = new FrmRepairReceipt();
+                receipts.Show();
+                Application.DoEvents();
+                Call(receipts, "btnSearch_Click", null, EventArgs.Empty);
+                Call(receipts, "tsbtnCancel_Click", null, EventArgs.Empty);
+                Assert.Equal(new object[] { "撤销回执" }, ((DataTable)Find<DataGridView>(receipts, "dgvReceipt").DataSource).Rows.Cast<DataRow>().Select(r => r["ReceiptTypeName"]));
+                Assert.False(Find<ToolStrip>(receipts, "tsrOperate").Items["tsbtnCancel"].Enabled);
+                receipts.Close();
+
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "维修回执单", "撤销"), watcher.Messages.Last());
+                // What the receipt moved is moved back: the goods line unfinished, the repair and its
+                // arrangement line not receipted, the arrangement to be receipted again (POST).
+                Assert.Equal(0m, Convert.ToDecimal(_session.StoredTable("RepairDetail").Rows[0]["FinishQuantity"]));
+                Assert.Equal(new[] { "False", "False", ((int)Constant.InvoiceStatus.POST).ToString() }, new[] { _session.StoredTable("Repair").Rows[0]["ReceiptFlag"],
+                    _session.StoredTable("RepairArrangementDetail").Rows[0]["ReceiptFlag"], _session.StoredTable("RepairArrangement").Rows[0]["Status"] }.Select(v => v.ToString()));
+                // 070402's 选择维修单 offers the repair again; 070612 finds the receipt under 撤销回执 (1) alone.
+                Assert.Single(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairByConditionSearch(new Repair()).Tables[0].Rows.Cast<DataRow>());
+                Assert.Equal(new[] { 0, 1 }, new[] { 0, 1 }.Select(type => Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance
+                    .GetRepairReceiptReport(new RepairReceipt { IsSearchReceipt = true, ReceiptTypeStatus = new object[] { type } }).Tables[0].Rows.Count));
             }
         }
     }
