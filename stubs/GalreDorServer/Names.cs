@@ -25,7 +25,8 @@
 // A dictionary entry's name is its value (DictionaryValue: a sale's ReceivablesTypeName).
 // An empty "XID" cell beside a number held under the name of X's table is that number (a filing's
 // InvoiceTypeID: the InvoiceType its save sent); where X is aliases.txt's name for a table keyed
-// otherwise, X is answered as the named row's name (a filing's DeliveryArea, DeliveryAreaID its key).
+// otherwise and the seed declares XID with a default, X is answered as the named row's name (a filing's
+// DeliveryArea, DeliveryAreaID its key; a customer's DeliveryArea stays the number the sale dialog reads).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -142,7 +143,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 DataTable thing = store.Find(held.ColumnName);
                 DataColumn key = answer.Columns[held.ColumnName + "ID"];
-                if (thing != null && thing != answer && !thing.Columns.Contains(key.ColumnName) && store.Alias(held.ColumnName) != null)
+                if (thing != null && thing != answer && !thing.Columns.Contains(key.ColumnName) && store.Alias(held.ColumnName) != null && key.DefaultValue != DBNull.Value)
                 {
                     AliasedKey(answer, held, key, thing);
                     continue;
