@@ -237,6 +237,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         Reports.SalesDelivered(_store, table);
                         ServiceReceipts.Named(name, table);
                         Earnests.Unused(_store, name, table);
+                        Units.InUse(_store, name, table);
                     }
                 };
             }

@@ -70,6 +70,32 @@ namespace Brisalin.LANLEVO.Tests.GoodsBaseData
         }
 
         [Fact]
+        public void UnitInUseKeepsItsDecimalsLocked()
+        {
+            // 平米 is the unit of a goods code, 块 of none (both stored without a Flag): 010306 locks
+            // 平米's 小数位数 only.
+            _session.Seed(GoodsBaseDataSession.Table("MeasurementUnit", "UnitID:Int32,UnitName,DecimalPlaces:Int32,Remarks,ValueFlag:Byte,Flag:Int32",
+                    new object[] { 1, "平米", 6, "", 1, DBNull.Value }, new object[] { 2, "块", 0, "", 1, DBNull.Value }),
+                GoodsBaseDataSession.Table("GoodsCode", "CodeID:Int32,Code,UnitID:Int32,ValueFlag:Byte", new object[] { 1, "SX-001", 1, 1 }));
+            FrmMeasurementUnit screen = FrmMeasurementUnit.Instance();
+            screen.Show();
+            Application.DoEvents();
+            DataGridView grid = GoodsBaseDataSession.Control<DataGridView>(screen, "dgvMeasurementUnit");
+            grid.Focus();
+            bool[] editable = new[] { 0, 1 }.Select(row =>
+            {
+                grid.CurrentCell = grid.Rows[row].Cells["DecimalPlaces"];
+                bool began = grid.BeginEdit(true);
+                grid.CancelEdit();
+                return began;
+            }).ToArray();
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(new[] { false, true }, editable);
+        }
+
+        [Fact]
         public void BrandScreenSavesTwoNewBrandsAndAnEditAndListsThem()
         {
             FrmGoodsBrand screen = FrmGoodsBrand.Instance();
