@@ -527,6 +527,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             this.dgvFeeSettlementDetail.MultiSelect = false;
             this.dgvFeeSettlementDetail.Name = "dgvFeeSettlementDetail";
             this.dgvFeeSettlementDetail.NodeColumnName = "";
+            this.dgvFeeSettlementDetail.ReadOnly = true;
             this.dgvFeeSettlementDetail.RefreshAtHscroll = false;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Control;

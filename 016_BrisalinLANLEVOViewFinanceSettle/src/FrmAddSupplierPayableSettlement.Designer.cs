@@ -265,6 +265,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             this.dgvSettlementDetail.MultiSelect = false;
             this.dgvSettlementDetail.Name = "dgvSettlementDetail";
             this.dgvSettlementDetail.NodeColumnName = "";
+            this.dgvSettlementDetail.ReadOnly = true;
             this.dgvSettlementDetail.RefreshAtHscroll = false;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
