@@ -3067,6 +3067,24 @@ namespace Brisalin.LANLEVO.Framework.Controls
         }
 
         /// <summary>
+        /// Mono's DateTimePicker raises no TextChanged when its Value changes (.NET's raises
+        /// ValueChanged, then TextChanged). Under Mono a picker laid over a cell of this grid raises
+        /// TextChanged on ValueChanged, on which the screens write its date into the cell (070303's
+        /// and 070403's 再次安排日期, 070401's 保修日期).
+        /// </summary>
+        /// <param name="e">追加されたコントロール。</param>
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            DateTimePicker picker = e.Control as DateTimePicker;
+            if (_isMono && picker != null)
+            {
+                System.Reflection.MethodInfo textChanged = typeof(Control).GetMethod("OnTextChanged", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                picker.ValueChanged += delegate { textChanged.Invoke(picker, new object[] { EventArgs.Empty }); };
+            }
+        }
+
+        /// <summary>
         /// A combo cell bound to a list (DataSource, DisplayMember, ValueMember) that shows a value
         /// as its item's DisplayMember text, commits a picked item's text as its ValueMember value
         /// and begins an edit on the item of its value, as .NET's cell does.

@@ -67,9 +67,9 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         }
 
         /// <summary>
-        /// A sale's installation of 12 saved, arranged and receipted whole (完成); the arrangement's number.
+        /// A sale's installation of 12 saved, arranged and receipted whole (完成) or postponed (推迟安装); the arrangement's number.
         /// </summary>
-        private static string Receipt()
+        private static string Receipt(bool postpone = false)
         {
             FrmAddEditInstall install = new FrmAddEditInstall(true);
             install.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
@@ -96,6 +96,22 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             Application.DoEvents();
             string arrangementNo = Find<TextBox>(receipt, "txtArrangementNo").Text;
             Find<TextBox>(receipt, "txtReceiptRemarks").Text = "已安装";
+            if (postpone)
+            {
+                // 回执类型 推迟安装 chosen in its cell; 再次安排日期 clicked and a date picked on the picker laid over it.
+                DataGridView installs = Find<DataGridView>(receipt, "dgvInstall");
+                installs.Focus();
+                installs.CurrentCell = installs.Rows[0].Cells["ReceiptType"];
+                Assert.True(installs.BeginEdit(true));
+                ((ComboBox)installs.EditingControl).SelectedIndex = 1;
+                installs.EndEdit();
+                installs.CurrentCell = installs.Rows[0].Cells["NextInstallDate"];
+                Call(receipt, "dgvInstall_CellMouseClick", installs, new DataGridViewCellMouseEventArgs(installs.CurrentCell.ColumnIndex, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)));
+                DateTimePicker picker = installs.Controls.OfType<DateTimePicker>().Single();
+                picker.Value = DateTime.Today.AddDays(3);
+                installs.CurrentCell = installs.Rows[0].Cells["InstallRemarks"];
+                Application.DoEvents();
+            }
             Call(receipt, "btnSave_Click", null, EventArgs.Empty);
             receipt.Close();
             return arrangementNo;
@@ -133,6 +149,25 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                     .GetInstallReportData(new Installation { Remarks = string.Empty, ReceiptType = new object[] { type } }).Tables[0].Rows.Count));
                 Assert.Equal(new object[] { "回执" }, Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance
                     .GetInstallReceiptData(new InstallReceipt { IsSearchReceipt = true, ReceiptStatusList = new object[] { 0 } }).Tables[0].Rows.Cast<DataRow>().Select(r => r["ReceiptTypeName"]));
+            }
+        }
+
+        [Fact]
+        public void ReceiptPostponedInItsCellIsShownIn070607()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(Answer))
+            {
+                Receipt(true);
+                FrmInstallReport report = new FrmInstallReport();
+                report.Show();
+                Application.DoEvents();
+                Call(report, "tsbtnSearch_Click", null, EventArgs.Empty);
+                object shown = Find<DataGridView>(report, "dgvInstall").Rows[0].Cells["ReceiptType"].FormattedValue;
+                report.Close();
+
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "安装回执", "保存"), watcher.Messages.Last());
+                Assert.Equal("推迟安装", shown);
+                Assert.Equal(0m, Convert.ToDecimal(_session.StoredTable("InstallReceiptDetail").Rows.Cast<DataRow>().Single()["ReceiptQuantity"]));
             }
         }
 
