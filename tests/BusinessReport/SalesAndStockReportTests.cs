@@ -133,6 +133,40 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
         }
 
         /// <summary>
+        /// 21030207 sets its grid and its staff and organization boxes read-only again after the
+        /// EnableControls(true) of its 查询: a delivered line's 销售单号 takes no edit, the boxes no typing.
+        /// </summary>
+        [Fact]
+        public void SaleDeliveryProfitTakesNoTypingAfterItsSearch()
+        {
+            int floor = ReportSession.SaveGoods("G001", 1);
+            ReportSession.SaveEnter(new object[] { floor, 2m, 40m });
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 120m, floor });
+            int deliveryID = 0;
+            string error = string.Empty;
+            InventoryLogic.Instance.SaveDeliveryData(new DeliveryEntity
+            {
+                StrDeliveryType = "销售出库", DeliveryType = (int)Constant.DeliveryType.SAL_REQUEST, BusinessFunction = Constant.BusinessFunction.SAL_REQUEST.ToString(), StaffID = 1,
+                DeliveryDetailData = ReportSession.Table("DeliveryDetailData", new[] { "CodeID", "Code", "WarehouseID", "InventoryID", "DeliveryQuantity", "SourceDetailID" }, new object[] { floor, "G001", 1, 1, 2m, 1 }),
+            }, ref deliveryID, ref error);
+
+            FrmSaleDeliveryProfit screen = FrmSaleDeliveryProfit.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ReportSession.Click(screen, "tsrOrderOperate", "tsbtnSearch");
+            DataGridView grid = ReportSession.Control<DataGridView>(screen, "dgvSaleDeliveryProfit");
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[0].Cells["SalesNo"];
+            bool edited = grid.BeginEdit(true);
+            bool[] boxes = new[] { "sbxStaff", "sbxOrganization", "sbxOperateOrganization" }.Select(name => ReportSession.Control<TextBox>(ReportSession.Control<Control>(screen, name), "txtValue").ReadOnly).ToArray();
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.False(edited);
+            Assert.Equal(new[] { true, true, true }, boxes);
+        }
+
+        /// <summary>
         /// A delivery out of stock (其他出库, saved as its dialog saves it) of 3 at 50, entered at 40:
         /// the delivery profit lists it undiscounted (100) with 30 profit, the delivery ranking ranks
         /// its salesman by that profit.

@@ -63,5 +63,22 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             // The first settlement stays selected: the detail grid shows its lines.
             Assert.Equal(new[] { "RK0001", "TH0001" }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
         }
+
+        [Fact]
+        public void DetailAndSupplierBoxTakeNoTypingAfterTheSearch()
+        {
+            // 查询 (and the settlement it selects) sets the detail grid and the 供应商 box read-only again
+            // after its EnableControls(true).
+            FrmSupplierSettlementCheck screen = FrmSupplierSettlementCheck.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            bool[] readOnly = { ProcurementSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail").ReadOnly,
+                ProcurementSession.Find<TextBox>(ProcurementSession.Find<Control>(screen, "sbxSupplier"), "txtValue").ReadOnly };
+            screen.Close();
+
+            Assert.Equal(new[] { true, true }, readOnly);
+        }
     }
 }
