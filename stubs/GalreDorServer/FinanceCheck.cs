@@ -11,6 +11,10 @@
 // The stock cost check (库存成本核对, 140201) reads the procurement enters' lines (GetEnterReport
 // with IsCostCheckFlag) and checks their prices (SaveEnterFinanceCheck with the lines ticked).
 // A supplier payable settlement (150101) of a check leaves the enters it checked settled (Settled).
+// The roasted check (外协核对, 140105): GetRoastedCheckData answers the sales' roasted lines
+// (SalesDetailType 2, the sale's 外购 grid, with their supplier), SaveRoasteCheck checks the lines
+// ticked as a check of type 5 (外协核对), which 150102 settles as an outsourced payable and which
+// makes its settlement an outsourced one (OutsourcingFlag 1, 150704).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -26,6 +30,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
     {
         /// <summary>The check documents.</summary>
         public const string TableName = "PurchaseCheck";
+
+        /// <summary>The check type of the roasted checks (外协核对, 140105's CheckType.SUPPLIESCHECK).</summary>
+        private const string RoastedType = "5";
 
         /// <summary>
         /// Saves a check of the documents the entities name; false when the operation is no finance
@@ -98,6 +105,25 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return true;
             }
+            Fill(store, check, checkID, type, amount, exchange);
+            checks.Rows.Add(check);
+            DataTable saved = checks.Clone();
+            saved.ImportRow(check);
+            result.Answer.Add(saved);
+            result.SavedKeys.Add(checkID);
+            result.Inserted = true;
+            store.Save(documents);
+            store.Save(lines);
+            store.Save(checks);
+            return true;
+        }
+
+        /// <summary>
+        /// A new check's number, type, amounts, date, flags and supplier's name.
+        /// </summary>
+        private static void Fill(DataStore store, DataRow check, int checkID, DataRow type, decimal amount, decimal exchange)
+        {
+            DataTable checks = check.Table;
             RequestValues.SetCell(check, checks.Columns["CheckID"], checkID);
             RequestValues.SetCell(check, checks.Columns["CheckNo"], "HD" + DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + checkID.ToString("0000", CultureInfo.InvariantCulture));
             RequestValues.SetCell(check, checks.Columns["CheckType"], type["CheckType"]);
@@ -120,16 +146,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     RequestValues.SetCell(check, checks.Columns["SupplierName"], supplier["SupplierName"]);
                 }
             }
-            checks.Rows.Add(check);
-            DataTable saved = checks.Clone();
-            saved.ImportRow(check);
-            result.Answer.Add(saved);
-            result.SavedKeys.Add(checkID);
-            result.Inserted = true;
-            store.Save(documents);
-            store.Save(lines);
-            store.Save(checks);
-            return true;
         }
 
         /// <summary>
@@ -141,6 +157,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static void Settled(DataStore store, DataTable table)
         {
+            Outsourced(store, table);
             DataTable enters = store.Find("Enter");
             DataTable settlements = store.Find("SupplierSettlement");
             DataTable settled = store.Find("SettlementDetail");
@@ -219,18 +236,170 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// GetRoastedCheckData (140105's 新建, FrmAddRoastedFinanceCheck): the sales' roasted lines
+        /// (SalesDetailType 2) with their sale's number, customer and staff, their supplier (the 外购
+        /// grid's Supplier) and its name, their cost price and checked cost price (CheckCostPrice,
+        /// the cost price until checked) and PayableCheckFlag (0 until checked), as far as the
+        /// request's check flag (99: either), supplier and sale number select. False for other reads.
+        /// </summary>
+        public static bool RoastedLines(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            if (name.Name != "GetRoastedCheckData")
+            {
+                return false;
+            }
+            Ask ask = new Ask(inputs);
+            string[] texts = { "SalesNo", "CustomerCode", "CustomerName", "Address", "StaffName", "SupplierName", "BrandName", "OnlyCode", "Code", "Specification", "GradeName", "UnitName",
+                "ColorNumber", "KindName", "VarietyName", "SeriesName", "UsePosition", "Remarks" };
+            string[] numbers = { "Sel", "CostPrice", "CheckCostPrice", "SalesQuantity", "Package", "SalesPrice", "MarkedPrice", "Discount", "PayableCheckFlag", "DeliveryFlag", "InstallationFlag",
+                "Supplier", "DetailID", "StaffID", "SalesDetailID" };
+            DataTable answer = new DataTable("RoastedCheck");
+            foreach (string column in texts)
+            {
+                answer.Columns.Add(column, typeof(string));
+            }
+            foreach (string column in numbers)
+            {
+                answer.Columns.Add(column, typeof(decimal));
+            }
+            DataTable suppliers = store.Find("Suppliers");
+            foreach (DocLine l in Reports.Ledger(store, 2).Where(x => Reports.Number(x.Line, "SalesDetailType") == 2m))
+            {
+                object supplier = Reports.First(l.Line, "Supplier", "SupplierID");
+                string flag = Reports.Number(l.Line, "PayableCheckFlag") == 1m ? "1" : "0";
+                if ((ask.Int("PayableCheckFlag", 99) != 99 && ask.Int("PayableCheckFlag", 99).ToString(CultureInfo.InvariantCulture) != flag)
+                    || (ask.Has("SupplierID") && !Reports.Same(ask.Value("SupplierID"), supplier))
+                    || (ask.Has("SalesNo") && !Convert.ToString(l.DocNo, CultureInfo.InvariantCulture).Contains(ask.Text("SalesNo"))))
+                {
+                    continue;
+                }
+                DataRow row = answer.NewRow();
+                foreach (string column in texts.Concat(numbers).Where(c => !RequestValues.IsDefault(l.Any(c))))
+                {
+                    row[column] = l.Any(column);
+                }
+                row["SalesNo"] = l.DocNo;
+                row["SupplierName"] = Reports.Live(suppliers).Where(x => Reports.Same(Reports.Cell(x, "SupplierID"), supplier)).Select(x => Reports.Cell(x, "SupplierName")).FirstOrDefault() ?? DBNull.Value;
+                row["Supplier"] = RequestValues.IsDefault(supplier) ? (object)DBNull.Value : supplier;
+                row["Sel"] = 0m;
+                row["CostPrice"] = Reports.Cell(l.Line, "CostPrice") == DBNull.Value ? l.CostPrice : Reports.Number(l.Line, "CostPrice");
+                row["CheckCostPrice"] = flag == "1" ? Reports.Number(l.Line, "CheckCostPrice") : row["CostPrice"];
+                row["PayableCheckFlag"] = flag;
+                row["StaffID"] = l.Any("StaffID");
+                answer.Rows.Add(row);
+            }
+            result.Answer.Add(answer);
+            return true;
+        }
+
+        /// <summary>
+        /// SaveRoasteCheck(tempTable, ref checkID) (140105's 保存): the ticked roasted lines (their
+        /// DetailID) are checked (PayableCheckFlag 1, their CheckCostPrice kept) and make one check of
+        /// type 5 of their supplier, its amount their checked cost (CheckCostPrice × SalesQuantity),
+        /// its lines the rows sent; its CheckID goes out as checkID. False for other saves.
+        /// </summary>
+        public static bool SaveRoasted(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            DataTable sent = inputs.Select(i => i.Value).OfType<DataTable>().FirstOrDefault();
+            DataTable types = store.Find(TableName + "Type");
+            DataTable checks = store.Find(TableName);
+            DataTable lines = store.Find("SalesDetail");
+            DataRow type = types == null ? null : types.Rows.Cast<DataRow>().FirstOrDefault(r => RequestValues.Normalize(r["CheckType"]) == RoastedType);
+            if (name.Name != "SaveRoasteCheck" || sent == null || checks == null || lines == null || type == null)
+            {
+                return false;
+            }
+            DataTable checkLines = store.GetOrCreate(TableName + "Detail");
+            int checkID = DataStore.NextId(checks, checks.Columns["CheckID"]);
+            DataRow check = checks.NewRow();
+            decimal amount = 0m;
+            foreach (DataRow ticked in sent.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted))
+            {
+                DataRow line = lines.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Reports.Same(r["DetailID"], ticked["DetailID"]));
+                if (line == null)
+                {
+                    continue;
+                }
+                decimal price = Reports.Number(ticked, "CheckCostPrice");
+                RequestValues.EnsureColumns(lines, new[] { Tuple.Create("PayableCheckFlag", typeof(int), (object)1), Tuple.Create("CheckCostPrice", typeof(decimal), (object)price) });
+                RequestValues.SetCell(line, lines.Columns["PayableCheckFlag"], 1);
+                RequestValues.SetCell(line, lines.Columns["CheckCostPrice"], price);
+                amount += Math.Round(price * Reports.Number(ticked, "SalesQuantity"), 2);
+                if (check["SupplierID"] == DBNull.Value)
+                {
+                    RequestValues.SetCell(check, checks.Columns["SupplierID"], ticked["Supplier"]);
+                }
+                check["SourceNo"] = check["SourceNo"] == DBNull.Value ? ticked["SalesNo"] : check["SourceNo"] + "," + ticked["SalesNo"];
+                List<Tuple<string, Type, object>> values = ticked.Table.Columns.Cast<DataColumn>().Where(c => c.ColumnName != "Sel")
+                    .Select(c => Tuple.Create(c.ColumnName, c.DataType, ticked[c] == DBNull.Value ? null : ticked[c])).ToList();
+                values.Add(Tuple.Create("CheckID", typeof(int), (object)checkID));
+                values.Add(Tuple.Create("CheckType", typeof(int), type["CheckType"]));
+                RequestValues.EnsureColumns(checkLines, values);
+                DataRow checkLine = checkLines.NewRow();
+                foreach (Tuple<string, Type, object> value in values)
+                {
+                    RequestValues.SetCell(checkLine, checkLines.Columns[value.Item1], value.Item3);
+                }
+                RequestValues.SetCell(checkLine, checkLines.Columns["CheckDetailID"], DataStore.NextId(checkLines, checkLines.Columns["CheckDetailID"]));
+                checkLines.Rows.Add(checkLine);
+                result.Affected++;
+            }
+            if (result.Affected > 0)
+            {
+                Fill(store, check, checkID, type, amount, 0m);
+                checks.Rows.Add(check);
+                DataTable saved = checks.Clone();
+                saved.ImportRow(check);
+                result.Answer.Add(saved);
+                result.SavedKeys.Add(checkID);
+                result.Inserted = true;
+                store.Save(lines);
+                store.Save(checkLines);
+                store.Save(checks);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// A supplier settlement whose lines settle roasted checks (their InvoiceID a check of type 5,
+        /// 150102) is an outsourced one (OutsourcingFlag 1), which 150704 lists.
+        /// </summary>
+        private static void Outsourced(DataStore store, DataTable table)
+        {
+            DataTable settlements = store.Find("SupplierSettlement");
+            DataTable settled = store.Find("SettlementDetail");
+            DataTable checks = store.Find(TableName);
+            if ((table.TableName != "SettlementDetail" && table.TableName != "SupplierSettlement") || settlements == null || settled == null || checks == null || !settled.Columns.Contains("InvoiceID"))
+            {
+                return;
+            }
+            HashSet<string> roasted = new HashSet<string>(checks.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["CheckType"]) == RoastedType)
+                .Select(r => RequestValues.Normalize(r["CheckID"])));
+            HashSet<string> outsourced = new HashSet<string>(settled.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && roasted.Contains(RequestValues.Normalize(r["InvoiceID"])))
+                .Select(r => RequestValues.Normalize(r["SettlementID"])));
+            foreach (DataRow settlement in settlements.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && outsourced.Contains(RequestValues.Normalize(r["SettlementID"]))
+                && (!r.Table.Columns.Contains("OutsourcingFlag") || RequestValues.Normalize(r["OutsourcingFlag"]) != "1")))
+            {
+                RequestValues.EnsureColumns(settlements, new[] { Tuple.Create("OutsourcingFlag", typeof(int), (object)1) });
+                RequestValues.SetCell(settlement, settlements.Columns["OutsourcingFlag"], 1);
+                store.Save(settlements);
+            }
+        }
+
+        /// <summary>
         /// GetSupplierSettlementData with a true IsGetAccoutDetail (应付明细: what can be settled)
         /// answers the supplier's payables: one row per check in use that no saved settlement line
         /// names yet (its InvoiceID), its CheckID as InvoiceID and AccountDetailID, its number as
         /// InvoiceNo, its type as AccountDetailType, its amount after adjustment as AccountPayable,
-        /// as far as the request's supplier, type, dates and number select; false for other reads and
-        /// for the outsourced (外协, OutsourcingFlag 1: roasted) payables, which are no procurement checks.
+        /// as far as the request's supplier, type, dates and number select; the outsourced (外协,
+        /// OutsourcingFlag 1) payables are the roasted checks (type 5), the others the procurement
+        /// checks. False for other reads.
         /// (Any read asking for the cost check's lines is answered by CostCheckLines first, and
         /// CreatePerformanceSettlement by PerformanceSettlements.Invoices.)
         /// </summary>
         public static bool Payables(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
-            if (CostCheckLines(store, inputs, result) || PerformanceSettlements.Invoices(store, name, inputs, result))
+            if (CostCheckLines(store, inputs, result) || PerformanceSettlements.Invoices(store, name, inputs, result) || RoastedLines(store, name, inputs, result))
             {
                 return true;
             }
@@ -239,11 +408,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             object wanted;
             DataTable checks = store.Find(TableName);
             object outsourced;
-            if (!name.Candidates.Contains("SupplierSettlement") || values == null || !values.TryGetValue("IsGetAccoutDetail", out wanted) || !(wanted is bool) || !(bool)wanted || checks == null
-                || values.TryGetValue("OutsourcingFlag", out outsourced) && RequestValues.Normalize(outsourced) == "1")
+            if (!name.Candidates.Contains("SupplierSettlement") || values == null || !values.TryGetValue("IsGetAccoutDetail", out wanted) || !(wanted is bool) || !(bool)wanted || checks == null)
             {
                 return false;
             }
+            bool roasted = values.TryGetValue("OutsourcingFlag", out outsourced) && RequestValues.Normalize(outsourced) == "1";
             DataTable settled = store.Find("SettlementDetail");
             HashSet<string> taken = new HashSet<string>(settled == null || !settled.Columns.Contains("InvoiceID") ? Enumerable.Empty<string>()
                 : settled.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => RequestValues.Normalize(r["InvoiceID"])));
@@ -266,6 +435,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     : column.EndsWith("Name", StringComparison.Ordinal) || column.EndsWith("No", StringComparison.Ordinal) || column == "Remarks" ? typeof(string) : typeof(int));
             }
             foreach (DataRow check in checks.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["ValueFlag"]) == "1"
+                && (RequestValues.Normalize(r["CheckType"]) == RoastedType) == roasted
                 && !taken.Contains(RequestValues.Normalize(r["CheckID"])) && RequestValues.Matches(r, conditions)
                 && (RequestValues.IsDefault(number) || Convert.ToString(r["CheckNo"]).Contains(Convert.ToString(number).Trim()))))
             {

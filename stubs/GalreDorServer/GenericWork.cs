@@ -1431,6 +1431,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Where(c => c.Values.Count == 1).ToList();
             List<object> entities = inputs.Select(i => i.Value).SelectMany(EntitiesOf).ToList();
 
+            if (FinanceCheck.SaveRoasted(_store, name, inputs, result))
+            {
+                return;
+            }
             CurrentAccounts.Prepare(_store, name, entities);
             if (entities.Count > 0 && (FinanceCheck.Save(_store, name, entities, result) || Tactics.Save(_store, name, entities, result)))
             {

@@ -16,11 +16,14 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
     [Collection("WebServiceManager")]
     public class RoastedFinanceCheckTests : IDisposable
     {
+        // Two sales; their roasted lines (外购, SalesDetailType 2) of suppliers 7 and 9, and a goods line.
         private readonly ProcurementSession _session = new ProcurementSession(
-            ProcurementSession.Table("RoastedCheck", "Sel:Int32,SalesNo,SupplierName,Supplier:Int32,CostPrice:Decimal,CheckCostPrice:Decimal,SalesQuantity:Decimal,PayableCheckFlag:Int32,DetailID:Int32",
-                new object[] { 0, "XS0001", "一号外协厂", 7, 30m, 30m, 2m, 0, 1 },
-                new object[] { 0, "XS0002", "一号外协厂", 7, 12.5m, 12.5m, 4m, 0, 2 },
-                new object[] { 0, "XS0003", "二号外协厂", 9, 8m, 8m, 1m, 0, 3 }));
+            ProcurementSession.Table("Sales", "SalesID:Int32,SalesNo", new object[] { 1, "XS0001" }, new object[] { 2, "XS0002" }),
+            ProcurementSession.Table("SalesDetail", "DetailID:Int32,SalesID:Int32,SalesDetailType:Int32,Supplier:Int32,CostPrice:Decimal,SalesQuantity:Decimal",
+                new object[] { 1, 1, 2, 7, 30m, 2m },
+                new object[] { 2, 2, 2, 7, 12.5m, 4m },
+                new object[] { 3, 2, 2, 9, 8m, 1m },
+                new object[] { 4, 2, 1, DBNull.Value, 20m, 1m }));
 
         public void Dispose()
         {
@@ -55,9 +58,10 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "外协供应商核对", "保存") }, _session.Messages);
             Assert.Equal(DialogResult.OK, screen.DialogResult);
-            DataRow[] saved = _session.StoredTable("RoasteCheck").Rows.Cast<DataRow>().ToArray();
-            Assert.Equal(new[] { "XS0001", "XS0002" }, saved.Select(r => Convert.ToString(r["SalesNo"])));
-            Assert.Equal(new[] { 30m, 11m }, saved.Select(r => Convert.ToDecimal(r["CheckCostPrice"])));
+            // One check of supplier 7 (外协核对) of the two lines at their checked cost, which are checked.
+            DataRow check = Assert.Single(_session.StoredTable("PurchaseCheck").Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { "5", "7", 104m }, new object[] { Convert.ToString(check["CheckType"]), Convert.ToString(check["SupplierID"]), Convert.ToDecimal(check["FactGoodsAmountSum"]) });
+            Assert.Equal(new[] { "1", "1", "", "" }, _session.StoredTable("SalesDetail").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PayableCheckFlag"])));
         }
 
         [Fact]
@@ -69,7 +73,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             screen.Close();
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_W012, "只能选择同一供应商的采购订单") }, _session.Messages);
-            Assert.Equal(0, _session.StoredTable("RoasteCheck").Rows.Count);
+            Assert.Equal(0, _session.StoredTable("PurchaseCheck").Rows.Count);
         }
     }
 }

@@ -5,37 +5,30 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.Tests.Procurement;
+using Brisalin.LANLEVO.View.FinanceCheck;
 using Brisalin.LANLEVO.View.FinanceSettlement;
 using Xunit;
 
 namespace Brisalin.LANLEVO.Tests.FinanceSettlement
 {
     /// <summary>
-    /// 外协供应商应付款结算 (FrmRoastedSettlement): its 新建 (FrmAddRoastedSettlement) chooses checked
-    /// outsourced payables in FrmSelectRoastedSettlement, saves them as one settlement of their sum,
+    /// 外协供应商应付款结算 (FrmRoastedSettlement): its 新建 (FrmAddRoastedSettlement) chooses the roasted
+    /// check made in 140105 (an outsourced payable) in FrmSelectRoastedSettlement, saves them as one settlement of their sum,
     /// and the list shows the settlement saved, with its lines.
     /// </summary>
     [Collection("WebServiceManager")]
     public class RoastedSettlementTests : IDisposable
     {
-        // The stand-in keeps the payables to settle in the table the saved settlements go to.
+        // Two sales' roasted lines (外购, SalesDetailType 2) of supplier 7, checked in 140105 first.
         private readonly ProcurementSession _session = new ProcurementSession(
-            Payables(),
+            ProcurementSession.Table("Sales", "SalesID:Int32,SalesNo", new object[] { 1, "XS0001" }, new object[] { 2, "XS0002" }),
+            ProcurementSession.Table("SalesDetail", "DetailID:Int32,SalesID:Int32,SalesDetailType:Int32,Supplier:Int32,CostPrice:Decimal,SalesQuantity:Decimal",
+                new object[] { 1, 1, 2, 7, 30m, 10m },
+                new object[] { 2, 2, 2, 7, 120.5m, 1m }),
             // The cached list the list screen reads on opening (its pay status box; with it its settings).
             ProcurementSession.Table("E_PAY_STATUS_SET", "PayStatusID:Int32,PayStatusName", new object[] { 1, "未支付" }, new object[] { 3, "已支付" }));
 
         private Exception _failure;
-
-        private static DataTable Payables()
-        {
-            DataTable payables = ProcurementSession.Table("SupplierSettlement", "SettlementID:Int32,Sel:Int32,SupplierID:Int32,SupplierName,InvoiceNo,AccountPayable:Decimal,AccountDetailID:Int32,PayableCheckFlag:Int32,OutsourcingFlag:Int32,Remarks,PrintTimes:Int32",
-                new object[] { DBNull.Value, 0, 7, "烘焙加工厂", "HB0001", 300m, 1, 1, 1, "", 0 },
-                new object[] { DBNull.Value, 0, 7, "烘焙加工厂", "HB0002", 120.5m, 2, 1, 1, "", 0 },
-                new object[] { DBNull.Value, 0, 9, "大自然地板", "RK0002", 800m, 3, 1, 0, "", 0 });
-            // A new settlement has not been printed yet (the list reads its PrintTimes as a number).
-            payables.Columns["PrintTimes"].DefaultValue = 0;
-            return payables;
-        }
 
         public void Dispose()
         {
@@ -87,6 +80,19 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
         public void ChosenPayablesAreSettledWithTheirSumAndListed()
         {
             string total = null;
+            // 140105 新建: both roasted lines ticked and checked.
+            FrmAddRoastedFinanceCheck check = new FrmAddRoastedFinanceCheck();
+            check.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(check, "btnSearch").PerformClick();
+            Application.DoEvents();
+            foreach (DataGridViewRow row in ProcurementSession.Find<DataGridView>(check, "dgvRoastedCheck").Rows)
+            {
+                row.Cells["Sel"].Value = true;
+            }
+            ProcurementSession.Field<Button>(check, "btnSave").PerformClick();
+            Application.DoEvents();
+            check.Close();
             FrmRoastedSettlement screen = FrmRoastedSettlement.Instance();
             screen.Show();
             Application.DoEvents();
@@ -104,7 +110,6 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
                     ProcurementSession.Field<Button>(select, "btnSearch").PerformClick();
                     DataTable payables = (DataTable)ProcurementSession.Find<DataGridView>(select, "dgvRoastedSettlement").DataSource;
                     payables.Rows[0]["Sel"] = 1;
-                    payables.Rows[1]["Sel"] = 1;
                     ProcurementSession.Field<Button>(select, "btnOK").PerformClick();
                 })))
             {
@@ -119,15 +124,16 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvRoastedSettlementDetail").DataSource;
             screen.Close();
 
-            // The outsourced payables only (OutsourcingFlag 1) are offered; the two ticked make 420.50.
+            // The roasted check only is offered (OutsourcingFlag 1): its two lines make 420.50.
             Assert.Equal("420.50", total);
             DataRow settlement = Assert.Single(listed.Rows.Cast<DataRow>());
             Assert.Equal(7, Convert.ToInt32(settlement["SupplierID"]));
             Assert.Equal(420.5m, Convert.ToDecimal(settlement["AccountPayable"]));
-            Assert.Equal(new[] { "HB0001", "HB0002" }, _session.StoredTable("SettlementDetail").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
+            string checkNo = Convert.ToString(_session.StoredTable("PurchaseCheck").Rows[0]["CheckNo"]);
+            Assert.Equal(new[] { checkNo }, _session.StoredTable("SettlementDetail").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
             // The new settlement is selected: its detail grid shows its lines.
-            Assert.Equal(new[] { "HB0001", "HB0002" }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
-            Assert.Empty(_session.Messages);
+            Assert.Equal(new[] { checkNo }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "外协供应商核对", "保存") }, _session.Messages);
         }
     }
 }
