@@ -93,12 +93,15 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             Call(repair, "btnSave_Click", null, EventArgs.Empty);
             repair.Close();
 
+            // A 客服人员 as 010204 saves one: the arrangement's 客服人员 offers it (the valid service staff) and it is chosen.
+            Brisalin.LANLEVO.Framework.BusinessLogic.SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S02", StaffName = "李四", OrganizationID = 1, JobTypes = (int)Constant.JobTypes.ServiceStaff, ValueFlag = 1 }, null);
             FrmAddEditRepairArrangement arrangement = new FrmAddEditRepairArrangement();
             arrangement.Show();
             Application.DoEvents();
             Call(arrangement, "tstbtnRepair_Click", null, EventArgs.Empty);
-            // The 客服人员 picker's choice.
-            Find<dkMutiIntermediateStaffSearchBox>(arrangement, "sbxServiceStaff").Staff = Table("Staff", new[] { "StaffID", "StaffName" }, new object[] { 2, "李四" });
+            dkMutiIntermediateStaffSearchBox staff = Find<dkMutiIntermediateStaffSearchBox>(arrangement, "sbxServiceStaff");
+            staff.Staff = ((DataTable)staff.DataSource).Copy();
+            Assert.Equal(new[] { "李四" }, staff.Staff.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["StaffName"])));
             Call(arrangement, "btnSave_Click", null, EventArgs.Empty);
             arrangement.Close();
 

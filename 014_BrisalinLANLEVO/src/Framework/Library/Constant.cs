@@ -3039,7 +3039,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum YesNoStatus
 		{
-			YesStatusValue = 0,
+			YesStatusValue = 1, // the valid flag (ValueFlag 1): 070402's 客服人员 lists the service staff of that flag
 			Yes = 1
 		}
 
