@@ -105,13 +105,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return true;
             }
-            Fill(store, check, checkID, type, amount, exchange);
-            checks.Rows.Add(check);
-            DataTable saved = checks.Clone();
-            saved.ImportRow(check);
-            result.Answer.Add(saved);
-            result.SavedKeys.Add(checkID);
-            result.Inserted = true;
+            AddCheck(store, check, checkID, type, amount, exchange, result);
             store.Save(documents);
             store.Save(lines);
             store.Save(checks);
@@ -119,9 +113,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// A new check's number, type, amounts, date, flags and supplier's name.
+        /// A new check with its number, type, amounts, date, flags and supplier's name, added to the checks
+        /// and answered as saved (the caller stores the tables).
         /// </summary>
-        private static void Fill(DataStore store, DataRow check, int checkID, DataRow type, decimal amount, decimal exchange)
+        private static void AddCheck(DataStore store, DataRow check, int checkID, DataRow type, decimal amount, decimal exchange, WorkResult result)
         {
             DataTable checks = check.Table;
             RequestValues.SetCell(check, checks.Columns["CheckID"], checkID);
@@ -146,6 +141,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     RequestValues.SetCell(check, checks.Columns["SupplierName"], supplier["SupplierName"]);
                 }
             }
+            checks.Rows.Add(check);
+            DataTable saved = checks.Clone();
+            saved.ImportRow(check);
+            result.Answer.Add(saved);
+            result.SavedKeys.Add(checkID);
+            result.Inserted = true;
         }
 
         /// <summary>
@@ -346,13 +347,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             if (result.Affected > 0)
             {
-                Fill(store, check, checkID, type, amount, 0m);
-                checks.Rows.Add(check);
-                DataTable saved = checks.Clone();
-                saved.ImportRow(check);
-                result.Answer.Add(saved);
-                result.SavedKeys.Add(checkID);
-                result.Inserted = true;
+                AddCheck(store, check, checkID, type, amount, 0m, result);
                 store.Save(lines);
                 store.Save(checkLines);
                 store.Save(checks);
@@ -377,13 +372,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Select(r => RequestValues.Normalize(r["CheckID"])));
             HashSet<string> outsourced = new HashSet<string>(settled.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && roasted.Contains(RequestValues.Normalize(r["InvoiceID"])))
                 .Select(r => RequestValues.Normalize(r["SettlementID"])));
-            foreach (DataRow settlement in settlements.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && outsourced.Contains(RequestValues.Normalize(r["SettlementID"]))
-                && (!r.Table.Columns.Contains("OutsourcingFlag") || RequestValues.Normalize(r["OutsourcingFlag"]) != "1")))
+            List<DataRow> unmarked = settlements.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && outsourced.Contains(RequestValues.Normalize(r["SettlementID"]))
+                && (!r.Table.Columns.Contains("OutsourcingFlag") || RequestValues.Normalize(r["OutsourcingFlag"]) != "1")).ToList();
+            if (unmarked.Count == 0)
             {
-                RequestValues.EnsureColumns(settlements, new[] { Tuple.Create("OutsourcingFlag", typeof(int), (object)1) });
-                RequestValues.SetCell(settlement, settlements.Columns["OutsourcingFlag"], 1);
-                store.Save(settlements);
+                return;
             }
+            RequestValues.EnsureColumns(settlements, new[] { Tuple.Create("OutsourcingFlag", typeof(int), (object)1) });
+            foreach (DataRow settlement in unmarked)
+            {
+                RequestValues.SetCell(settlement, settlements.Columns["OutsourcingFlag"], 1);
+            }
+            store.Save(settlements);
         }
 
         /// <summary>
