@@ -452,6 +452,11 @@ namespace Brisalin.LANLEVO.Framework.DockPanel
         private static readonly FieldInfo _monoCurrentCellDirty = typeof(DataGridView).GetField("isCurrentCellDirty", BindingFlags.NonPublic | BindingFlags.Instance);
 
         /// <summary>
+        /// The grid's OnCurrentCellDirtyStateChanged, which raises CurrentCellDirtyStateChanged.
+        /// </summary>
+        private static readonly MethodInfo _onCurrentCellDirtyStateChanged = typeof(DataGridView).GetMethod("OnCurrentCellDirtyStateChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>
         /// Makes the screen's grids behave under Mono as on .NET before the screen's Load:
         /// on .NET a column's ReadOnly set while its grid is read-only does not take (the designer
         /// sets the columns after the grid), so those columns open with the grid on
@@ -515,8 +520,7 @@ namespace Brisalin.LANLEVO.Framework.DockPanel
             if (grid.IsCurrentCellDirty != dirty)
             {
                 _monoCurrentCellDirty.SetValue(grid, dirty);
-                typeof(DataGridView).GetMethod("OnCurrentCellDirtyStateChanged", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(grid, new object[] { EventArgs.Empty });
+                _onCurrentCellDirtyStateChanged.Invoke(grid, new object[] { EventArgs.Empty });
             }
         }
 
