@@ -66,7 +66,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
         private void InitializeComponent()
         {
-            this.dgvChannel = new DataGridView();
+            // The line grid of the first commit's screens (013), which takes typed rows under Mono.
+            this.dgvChannel = new dkDataGridView();
             this.ChannelName = new DataGridViewTextBoxColumn();
             this.Remarks = new DataGridViewTextBoxColumn();
             this.ValueFlag = new DataGridViewCheckBoxColumn();

@@ -69,7 +69,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
         private void InitializeComponent()
         {
-            this.dgvDistrict = new DataGridView();
+            // The line grid of the first commit's screens (013), which takes typed rows under Mono.
+            this.dgvDistrict = new dkDataGridView();
             this.DistrictCode = new DataGridViewTextBoxColumn();
             this.DistrictName = new DataGridViewTextBoxColumn();
             this.Remarks = new DataGridViewTextBoxColumn();
@@ -331,7 +332,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             ScreenHelper.EnsureColumn(table, "ValueFlag", typeof(int));
             ScreenHelper.SetFlagValues(ValueFlag, table.Columns["ValueFlag"].DataType);
             table.AcceptChanges();
-            DataView view = new DataView(table, string.Empty, "DistrictCode", DataViewRowState.CurrentRows);
+            // By ID, as 010601: a typed code then moves no row while Mono's grid commits it.
+            DataView view = new DataView(table, string.Empty, "DistrictID", DataViewRowState.CurrentRows);
             SetRowFilter(view);
             dgvDistrict.DataSource = view;
             btnSave.Enabled = false;

@@ -209,6 +209,63 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void ChannelsAndDistrictsTypedIntoTheirGridsAreSavedNormalAndARowWithoutItsNameOrCodeIsRefused()
+        {
+            string[] channels = TypedAndListedAgain(FrmChannel.Instance, "dgvChannel", new[] { "ChannelName", "Remarks" }, new[] { "零售", "门店" }, new[] { "批发", "大客户" });
+            string[] districts = TypedAndListedAgain(FrmDistrict.Instance, "dgvDistrict", new[] { "DistrictCode", "DistrictName", "Remarks" }, new[] { "01", "城区", "市内" }, new[] { "02", "郊区", "市外" });
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_W001, "渠道名称"), string.Format(Messages.MESSAGE_I001, "交易渠道", "保存"),
+                string.Format(Messages.MESSAGE_W001, "区域编码"), string.Format(Messages.MESSAGE_I001, "发运区域", "保存") }, _watcher.Messages);
+            Assert.Equal(new[] { "零售:门店:1", "批发:大客户:1" }, channels);
+            Assert.Equal(new[] { "01:城区:市内:1", "02:郊区:市外:1" }, districts);
+        }
+
+        /// <summary>
+        /// Types two rows into a screen's grid as a user does (cells made current, BeginEdit, the
+        /// editing control's text, EndEdit; the next cell of a row made current as Tab does): the
+        /// first without its first column, 保存, then that cell; the second cell by cell; 保存.
+        /// Returns the rows listed when the screen is opened again (its columns and 正常).
+        /// </summary>
+        private static string[] TypedAndListedAgain(Func<Form> open, string gridName, string[] columns, string[] first, string[] second)
+        {
+            Form screen = Show(open());
+            DataGridView grid = Find<DataGridView>(screen, gridName);
+            Action<int, int, string> type = (row, column, text) =>
+            {
+                grid.Focus();
+                grid.CurrentCell = grid.Rows[row].Cells[columns[column]];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = text;
+                grid.EndEdit();
+            };
+            Action save = () =>
+            {
+                Find<Button>(screen, "btnSave").Focus();
+                Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+            };
+            type(grid.NewRowIndex, 1, first[1]);
+            for (int i = 2; i < columns.Length; i++)
+            {
+                type(0, i, first[i]);
+            }
+            save();
+            type(0, 0, first[0]);
+            type(grid.NewRowIndex, 0, second[0]);
+            for (int i = 1; i < columns.Length; i++)
+            {
+                type(1, i, second[i]);
+            }
+            save();
+            screen.Close();
+            screen = Show(open());
+            string[] listed = Find<DataGridView>(screen, gridName).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => string.Join(":", columns.Select(c => r.Cells[c].Value).Concat(new[] { r.Cells["ValueFlag"].Value }))).ToArray();
+            screen.Close();
+            return listed;
+        }
+
+        [Fact]
         public void SuppliersAddedOnTheSupplierScreenTakeTheirOwnPlacesInItsTree()
         {
             // Two beside the seed's 默认供应商 (001001), one under it, as 新建 and 新建子供应商 open the dialog.
