@@ -12,7 +12,9 @@
 //   document's Status: InvoiceStatus, its InvoiceStatusName; a visit's VisitsWayID: Dictionary,
 //   its DictionaryValue);
 // - a column named after a table that starts with X and holds the cell's column (an invoice
-//   layout's InvoiceType: InvoiceType, its InvoiceName).
+//   layout's InvoiceType: InvoiceType, its InvoiceName);
+// - the key of X's first word, in that word's table where it holds the cell's column (a user's
+//   OrganizationFullName: OrganizationID, Organization).
 // A name no such key fills, of things a document holds as lines, is their names joined (an
 // arrangement's ServiceStaffName: its InstallArrangeStaff's StaffName; a receipt's: its arrangement's;
 // an installation's: that of the arrangement holding it as a line).
@@ -285,6 +287,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     add(column.ColumnName, named);
                 }
             }
+            // Last, the key of X's first word, whose table holds the cell's column (a user's OrganizationFullName: Organization's, by OrganizationID).
+            string first = OperationName.Split(thing).FirstOrDefault();
+            DataTable whole = store.Find(first);
+            add(first + "ID", whole != null && whole.Columns.Contains(name) ? whole : null);
             return keys;
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
@@ -303,6 +304,39 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
 
             DataRow stored = SystemManageLogic.Instance.GetUserInfo(userID).Tables[0].Rows[0];
             Assert.Equal(new object[] { "张三", roleID, Encryption.GetMD5String("123456") }, new[] { stored["UserName"], Convert.ToInt32(stored["RoleID"]), stored["Password"] });
+        }
+
+        [Fact]
+        public void UsersAreListedWithTheirDepartmentAndRole()
+        {
+            // 010201 新增 under 总部 with its 部门全称, 010202 a new role, 010203 新增 a user of both.
+            FrmAddEditOrganization organization = Show(new FrmAddEditOrganization { ParentOrganizationID = 1 });
+            Find<TextBox>(organization, "txtOrganizationName").Text = "审核部";
+            Find<TextBox>(organization, "txtOrganizationFullName").Text = "总部审核部";
+            Find<TextBox>(organization, "txtLetterMarket").Text = "SH";
+            Call(organization, "btnSave_Click", null, EventArgs.Empty);
+            organization.Close();
+            FrmRole role = Show(new FrmRole());
+            DataTable roles = (DataTable)Find<DataGridView>(role, "dgvRole").DataSource;
+            roles.Rows.Add(roles.NewRow().ItemArray.Select((v, i) => roles.Columns[i].ColumnName == "RoleName" ? "审核员" : v).ToArray());
+            Call(role, "btnSave_Click", null, EventArgs.Empty);
+            role.Close();
+            FrmAddEditUser user = Show(new FrmAddEditUser(Constant.EditStatus.NEW));
+            ((TextBox)typeof(FrmAddEditUser).GetField("txtUserCode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(user)).Text = "r7u1";
+            ((TextBox)typeof(FrmAddEditUser).GetField("txtUserName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(user)).Text = "审核甲";
+            Find<dkOrganizationSearchBox>(user, "sbxOrganization").OrganizationID = Convert.ToInt32(_session.StoredTable("Organization").Select("OrganizationName = '审核部'")[0]["OrganizationID"]);
+            ComboBox roleBox = Find<ComboBox>(user, "cboRole");
+            roleBox.SelectedIndex = roleBox.FindStringExact("审核员");
+            Call(user, "btnSave_Click", null, EventArgs.Empty);
+            user.Close();
+
+            FrmUser screen = Show(FrmUser.Instance());
+            Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+            // 用户编号, 所属部门, 部门全称, 所属角色 as the list shows them (the seed's admin has RoleID 0, no role).
+            string[] listed = Find<DataGridView>(screen, "dgvUser").Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", new[] { "UserCode", "OrganizationName", "OrganizationFullName", "RoleName" }
+                .Select(c => Convert.ToString(r.Cells[c].FormattedValue)).Where(v => v.Length > 0))).ToArray();
+            screen.Close();
+            Assert.Equal(new[] { "admin 总部 总部", "r7u1 审核部 总部审核部 审核员" }, listed.Where(u => new[] { "admin", "r7u1" }.Contains(u.Split(' ')[0])));
         }
 
         [Fact]
