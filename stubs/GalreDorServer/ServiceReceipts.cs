@@ -59,7 +59,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 else
                 {
-                    Cancel(store, receiptID, result, "RepairReceipt", "RepairReceiptGoods", "RepairDetail", "RepairDetailID", "Repair", "RepairArrangement", (int)Constant.InvoiceStatus.POST);
+                    Cancel(store, receiptID, result, "RepairReceipt", "RepairReceiptGoods", "RepairDetail", "DetailID", "Repair", "RepairArrangement", (int)Constant.InvoiceStatus.POST);
                 }
                 return true;
             }
@@ -138,7 +138,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     Finish(store, added, "InstallDetailDT", "InstallationDetailID", "InstallationID", 1);
                     break;
                 case "RepairReceiptGoods":
-                    Finish(store, added, "RepairDetail", "RepairDetailID", "RepairID", 1);
+                    Finish(store, added, "RepairDetail", "DetailID", "RepairID", 1);
                     break;
                 case "InstallReceiptInstallation":
                     Receipted(store, added, "Installation", "InstallationID", "InstallArrangeDetail", 1);

@@ -25,6 +25,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
     {
         private readonly CustomerServiceSession _session;
         private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+        // The sale's lines the repair takes (DetailID, CodeID, Code, SalesQuantity, DecimalPlaces).
+        private object[][] _salesLines = { new object[] { 11, 3, "A-100", 2m, 2 } };
 
         public RepairReceiptTests()
         {
@@ -46,14 +48,14 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         /// Answers the pickers: the sale's line to repair; after the tick that found them, searches
         /// and ticks the repairs listed (选择维修单) or takes the arrangement listed (选择维修安排单).
         /// </summary>
-        private static bool Answer(Form dialog)
+        private bool Answer(Form dialog)
         {
             FrmSalesSearch sales = dialog as FrmSalesSearch;
             if (sales != null && sales.Visible)
             {
                 // As FrmSalesSearch answers once a line of a sale is ticked.
                 sales.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
-                sales.SalesDetailTable = Table("SalesDetail", new[] { "DetailID", "CodeID", "Code", "SalesQuantity", "DecimalPlaces" }, new object[] { 11, 3, "A-100", 2m, 2 });
+                sales.SalesDetailTable = Table("SalesDetail", new[] { "DetailID", "CodeID", "Code", "SalesQuantity", "DecimalPlaces" }, _salesLines);
                 sales.DialogResult = DialogResult.Yes;
                 return true;
             }
@@ -77,9 +79,10 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         }
 
         /// <summary>
-        /// A sale's repair of 2 saved, arranged and receipted whole (070401, 070402, 070403's 新增).
+        /// A sale's repair of its lines' quantities saved, arranged and receipted (070401, 070402, 070403's 新增),
+        /// each line of the quantity given.
         /// </summary>
-        private static void Receipt()
+        private static void Receipt(params decimal[] receipted)
         {
             FrmAddEditRepair repair = new FrmAddEditRepair();
             repair.Show();
@@ -87,7 +90,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             Call(repair, "tsbtnSalesDetail_Click", null, EventArgs.Empty);
             foreach (DataGridViewRow row in Find<DataGridView>(repair, "dgvRepairDetail").Rows)
             {
-                row.Cells["RepairQuantity"].Value = 2m;
+                row.Cells["RepairQuantity"].Value = row.Cells["SalesQuantity"].Value;
                 row.Cells["WarrantyDate"].Value = DateTime.Today.AddYears(1).ToString("yyyy-MM-dd");
             }
             Call(repair, "btnSave_Click", null, EventArgs.Empty);
@@ -114,7 +117,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             DataGridView goods = Find<DataGridView>(receipt, "dgvRepairDetail");
             foreach (DataGridViewRow row in goods.Rows)
             {
-                row.Cells["ReceiptQuantity"].Value = 2m;
+                row.Cells["ReceiptQuantity"].Value = receipted[row.Index];
             }
             // As the grid commits its row when the focus leaves it for 保存.
             goods.BindingContext[goods.DataSource].EndCurrentEdit();
@@ -127,7 +130,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         {
             using (DialogWatcher watcher = new DialogWatcher(Answer))
             {
-                Receipt();
+                Receipt(2m);
 
                 Assert.Equal(new[] { "维修单保存成功！", string.Format(Messages.MESSAGE_I001, "维修安排单", "保存"), string.Format(Messages.MESSAGE_I001, "维修单回执", "保存") }, watcher.Messages);
                 DataRow arranged = _session.StoredTable("RepairArrangement").Rows.Cast<DataRow>().Single();
@@ -159,7 +162,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         {
             using (DialogWatcher watcher = new DialogWatcher(Answer))
             {
-                Receipt();
+                Receipt(2m);
                 // 070403: 查询, 撤销回执 on the receipt listed (Yes).
                 FrmRepairReceipt receipts = new FrmRepairReceipt();
                 receipts.Show();
@@ -180,6 +183,26 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Single(Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance.GetRepairByConditionSearch(new Repair()).Tables[0].Rows.Cast<DataRow>());
                 Assert.Equal(new[] { 0, 1 }, new[] { 0, 1 }.Select(type => Brisalin.LANLEVO.Framework.BusinessLogic.CustomerServiceLogic.Instance
                     .GetRepairReceiptReport(new RepairReceipt { IsSearchReceipt = true, ReceiptTypeStatus = new object[] { type } }).Tables[0].Rows.Count));
+            }
+        }
+
+        [Fact]
+        public void TwoLineRepairIsFinishedOnItsOwnLinesAndCancelledFromThem()
+        {
+            _salesLines = new[] { new object[] { 11, 3, "A-100", 2m, 2 }, new object[] { 12, 4, "B-200", 3m, 2 } };
+            using (DialogWatcher watcher = new DialogWatcher(Answer))
+            {
+                Receipt(2m, 1m);
+                Func<string[]> finished = () => _session.StoredTable("RepairDetail").Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["FinishQuantity"]).ToString("0")).ToArray();
+                Assert.Equal(new[] { "A-100 2", "B-200 1" }, finished());
+                // 070403: 查询, 撤销回执 on the receipt listed (Yes).
+                FrmRepairReceipt receipts = new FrmRepairReceipt();
+                receipts.Show();
+                Application.DoEvents();
+                Call(receipts, "btnSearch_Click", null, EventArgs.Empty);
+                Call(receipts, "tsbtnCancel_Click", null, EventArgs.Empty);
+                receipts.Close();
+                Assert.Equal(new[] { "A-100 0", "B-200 0" }, finished());
             }
         }
     }
