@@ -60,6 +60,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 dgvSalesDetail.AutoGenerateColumns = false;
                 SetDateStatus();
                 LoadDataSource();
+                LoadSortTypes();
                 SetButtonVisible();
                 SetPrintBarcodeLayout();
                 SetButtonByVersion();
@@ -69,6 +70,32 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
+        }
+
+        /// <summary>
+        /// 汇总类型: the keys 总表汇总 groups the sales by and 明细表汇总 their lines by (SortType and
+        /// SortTypeDetail, 1 the first), as 040401 fills its boxes.
+        /// </summary>
+        private void LoadSortTypes()
+        {
+            cboSortType.ValueMember = "SortType";
+            cboSortType.DisplayMember = "SortTypeName";
+            cboSortType.DataSource = SortTypes("业务部门", "业务员", "客户编码", "渠道", "送货区域", "销售业务类型");
+            cboSortTypeDetail.ValueMember = "SortType";
+            cboSortTypeDetail.DisplayMember = "SortTypeName";
+            cboSortTypeDetail.DataSource = SortTypes("商品品牌", "商品编码", "商品种类", "商品系列");
+        }
+
+        private static DataTable SortTypes(params string[] names)
+        {
+            DataTable sortTypes = new DataTable("SortTypeTable");
+            sortTypes.Columns.Add("SortType", typeof(byte));
+            sortTypes.Columns.Add("SortTypeName", typeof(string));
+            for (int i = 0; i < names.Length; i++)
+            {
+                sortTypes.Rows.Add((byte)(i + 1), names[i]);
+            }
+            return sortTypes;
         }
 
         private void FrmSalesReport_FormClosed(object sender, FormClosedEventArgs e)

@@ -14,7 +14,7 @@
 //   (采购订单明细表, 030403) with IsOnlySearchDetailData (their 明细 tabs): the lines of the applies
 //   (ApplyDetail, with the remarks of the sales order line each was made from, OrdersRemarks) or orders
 //   (ProcurementOrderDetail) of the statuses ticked, with their head's number and columns; these, 030403's
-//   list and 040401's list and detail add 小计 rows with 小计 ticked, as 030404's and 030405's do (Subtotalled);
+//   list, 040401's and 040402's lists and details add 小计 rows with 小计 ticked, as 030404's and 030405's do (Subtotalled);
 // - GetProcurementFollowingReport (采购跟踪报表, 030406) and GetProcurementApplyFollowingReport
 //   (请购跟踪报表, 030407): each procurement order line (030406) or apply line (030407) followed along
 //   its chain, one row per document line (OrderType: 1 the sales order, 2 the apply, 3 the order,
@@ -213,8 +213,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The lists the generic search answers that add 小计 rows with 小计 ticked: 030403's orders (供应商, 账务日期;
-        /// marked in OrderNo) and 040401's (业务部门, 业务员, 客户编码, 渠道, 客户区域, 订单业务类型; marked in OrderNo),
-        /// by their flag, 汇总类型, marker, groups and the columns their total rows sum.
+        /// marked in OrderNo), 040401's (业务部门, 业务员, 客户编码, 渠道, 客户区域, 订单业务类型; marked in OrderNo) and 040402's
+        /// (业务部门, 业务员, 客户编码, 渠道, 送货区域, 销售业务类型; marked in SalesNo) and its lines (…Detail: 商品品牌, 商品编码,
+        /// 商品种类, 商品系列; marked in DetailSalesNo), by their flag, 汇总类型, marker, groups and the columns their total rows sum.
         /// </summary>
         private static readonly Dictionary<string, string[][]> SubtotalLists = new Dictionary<string, string[][]>
         {
@@ -223,6 +224,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             { "GetOrderReport", new[] { new[] { "IsSortType", "SortType", "OrderNo" },
                 new[] { "OrganizationName", "StaffName", "CustomerCode", "ChannelName", "DeliveryAreaName", "OrderTypeName" },
                 new[] { "GoodsAmount", "DiscountAmount", "MarkedPriceAmount", "EarnestAmount", "TotalEarnestAmount", "TotalAmount", "TotalVolume", "ToSalesAmount", "UnToSalesAmount", "UseEarnestAmount", "Weight" } } },
+            { "GetSalesReport", new[] { new[] { "IsSortType", "SortType", "SalesNo" },
+                new[] { "OrganizationName", "StaffName", "CustomerCode", "ChannelName", "DeliveryAreaName", "SalesTypeName" },
+                new[] { "GoodsAmount", "DiscountAmount", "MarkedPriceAmount", "FeeAmount", "EarnestAmount", "DepositReceivedAmount", "ReceivableAmount", "TotalAmount", "TotalVolume",
+                    "AccountReceivableAmount", "ReceivableSum", "ActualAmountReceivable", "Weight" } } },
+            { "GetSalesReportDetail", new[] { new[] { "IsSortTypeDetail", "SortTypeDetail", "DetailSalesNo" }, new[] { "BrandName", "Code", "KindName", "SeriesName" },
+                new[] { "Weight", "Acreage", "Volume", "BOMQuantity", "SalesQuantity", "OutQuantity", "DeliveryQuantity", "ReturnQuantity", "GoodsSettlementAmount", "PriceMargin",
+                    "GoodsSettlementAmount2", "Amount" } } },
         };
 
         /// <summary>
@@ -231,10 +239,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         public static void NotBySortType(OperationName name, List<Condition> conditions)
         {
-            if (SubtotalLists.ContainsKey(name.Name))
+            foreach (string list in new[] { name.Name, name.Name + "Detail" }.Where(SubtotalLists.ContainsKey))
             {
-                string[] sortType = SubtotalLists[name.Name][0];
-                conditions.RemoveAll(c => c.Column == sortType[1]);
+                conditions.RemoveAll(c => c.Column == SubtotalLists[list][0][1]);
             }
         }
 
@@ -245,11 +252,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         {
             string[][] list;
             object request = inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity);
-            if (result.Answer.Count == 0 || request == null || !SubtotalLists.TryGetValue(name.Name, out list))
+            if (result.Answer.Count == 0 || request == null || !SubtotalLists.ContainsKey(name.Name))
             {
                 return;
             }
             Dictionary<string, object> values = RequestValues.Members(request).GroupBy(m => m.Item1).ToDictionary(g => g.Key, g => g.First().Item3);
+            // The lines a report's detail tab asks (IsOnlySearchDetail) are summed by its own 汇总类型.
+            if (!SubtotalLists.TryGetValue(name.Name + (values.ContainsKey("IsOnlySearchDetail") && true.Equals(values["IsOnlySearchDetail"]) ? "Detail" : string.Empty), out list))
+            {
+                return;
+            }
             result.Answer[0] = Subtotalled(store, result.Answer[0], values, list[0][0], list[0][1], list[0][2], list[1], list[2]);
         }
 

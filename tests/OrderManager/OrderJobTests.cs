@@ -483,6 +483,38 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             screen.Close();
         }
 
+        /// <summary>
+        /// 040402's 汇总类型 boxes offer their keys; 小计 by 客户编码 (two sales of C001) and, on the detail tab, by
+        /// 商品编码 (G001 2+2, G002 3+3) keeps each 合计 and adds a 小计 row after each group.
+        /// </summary>
+        [Fact]
+        public void SalesReportSubtotalsByTheKeysItsBoxesOffer()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                SaveSales(0, Constant.SalesType.normal);
+                SaveSales(0, Constant.SalesType.normal);
+                FrmSalesReport screen = Show(FrmSalesReport.Instance());
+                Func<string, string[]> offered = box => OrderManagerSession.Find<ComboBox>(screen, box).Items.Cast<DataRowView>().Select(r => (string)r["SortTypeName"]).ToArray();
+                Func<string, string, int, string, string, string, object[]> summed = (check, box, key, grid, marker, total) =>
+                {
+                    OrderManagerSession.Find<CheckBox>(screen, check).Checked = true;
+                    OrderManagerSession.Find<ComboBox>(screen, box).SelectedIndex = key;
+                    OrderManagerSession.Call(screen, "tsbtnSearch_Click", screen, EventArgs.Empty);
+                    DataTable rows = (DataTable)OrderManagerSession.Find<DataGridView>(screen, grid).DataSource;
+                    return new object[] { rows.Select(marker + " = '小计'").Length, Convert.ToDecimal(OrderManagerSession.Find<TextBox>(screen, total).Text) };
+                };
+
+                Assert.Equal(new[] { "业务部门", "业务员", "客户编码", "渠道", "送货区域", "销售业务类型" }, offered("cboSortType"));
+                Assert.Equal(new[] { "商品品牌", "商品编码", "商品种类", "商品系列" }, offered("cboSortTypeDetail"));
+                Assert.Equal(new object[] { 1, 700m }, summed("chkSortType", "cboSortType", 2, "dgvSales", "SalesNo", "txtGoodsAmount"));
+                OrderManagerSession.Find<TabControl>(screen, "tabDetail").SelectedIndex = 1;
+                Assert.Equal(new object[] { 2, 10m }, summed("chkSortTypeDetail", "cboSortTypeDetail", 1, "dgvSalesDetail", "DetailSalesNo", "txtSalesQuantity"));
+                Assert.Empty(watcher.Messages);
+                screen.Close();
+            }
+        }
+
         [Fact]
         public void OrderSalesReportListsTheConfirmedOrderAndSaleUnderItsDefaultTicks()
         {
