@@ -3030,6 +3030,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 this._expandableColumn = (TreeGridColumn)e.Column;
             }
             UseMonoComboBoxCell(e.Column);
+            UseMonoCheckBoxCell(e.Column);
             base.OnColumnAdded(e);
             e.Column.HeaderCell.Style.WrapMode = DataGridViewTriState.False;
             // Under Mono a text cell of the new row keeps a value set on it (see NewRowTextBoxCell).
@@ -3064,6 +3065,30 @@ namespace Brisalin.LANLEVO.Framework.Controls
             cell.Sorted = template.Sorted;
             cell.Items.AddRange(template.Items);
             combo.CellTemplate = cell;
+        }
+
+        /// <summary>
+        /// Mono's check box cell takes only a bool or CheckState value as ticked or not: a cell
+        /// holding its TrueValue or FalseValue of another type (the 正常 columns' 1 or 0) is drawn
+        /// unticked, a click ticks it whatever it holds, and a tick is committed as the bool
+        /// converted. Under Mono a check box column's cells are made MonoCheckBoxCell, which maps
+        /// them as .NET's cell does.
+        /// </summary>
+        /// <param name="column">追加された列。</param>
+        private static void UseMonoCheckBoxCell(DataGridViewColumn column)
+        {
+            DataGridViewCheckBoxColumn check = column as DataGridViewCheckBoxColumn;
+            if (!_isMono || check == null || check.CellTemplate == null || check.CellTemplate.GetType() != typeof(DataGridViewCheckBoxCell))
+            {
+                return;
+            }
+            DataGridViewCheckBoxCell template = (DataGridViewCheckBoxCell)check.CellTemplate;
+            MonoCheckBoxCell cell = new MonoCheckBoxCell();
+            cell.TrueValue = template.TrueValue;
+            cell.FalseValue = template.FalseValue;
+            cell.IndeterminateValue = template.IndeterminateValue;
+            cell.ThreeState = template.ThreeState;
+            check.CellTemplate = cell;
         }
 
         /// <summary>
@@ -3132,6 +3157,81 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 {
                     box.SelectedIndex = box.FindStringExact(Convert.ToString(initialFormattedValue));
                 }
+            }
+        }
+
+        /// <summary>
+        /// A check box cell drawn, switched by a click and committed by its TrueValue and
+        /// FalseValue, as .NET's cell is. Mono's cell draws and switches by its edited value once
+        /// EditingCellValueChanged is set, else by its Value: the tick of a Value equal to TrueValue
+        /// or FalseValue becomes its edited value, except while a click's switch is pending.
+        /// </summary>
+        private sealed class MonoCheckBoxCell : DataGridViewCheckBoxCell
+        {
+            /// <summary>
+            /// true or false for a value (not a bool) equal to TrueValue or FalseValue, else null.
+            /// </summary>
+            private object Tick(object value)
+            {
+                if (this.ThreeState || value == null || value is bool)
+                {
+                    return null;
+                }
+                if (this.TrueValue != null && Convert.ToString(value) == Convert.ToString(this.TrueValue))
+                {
+                    return true;
+                }
+                if (this.FalseValue != null && Convert.ToString(value) == Convert.ToString(this.FalseValue))
+                {
+                    return false;
+                }
+                return null;
+            }
+
+            /// <summary>
+            /// The tick of the Value is the edited value, unless keepSwitch and a click switched it.
+            /// </summary>
+            private void ShowValue(bool keepSwitch)
+            {
+                if (keepSwitch && this.EditingCellValueChanged)
+                {
+                    return;
+                }
+                object tick = Tick(this.Value);
+                if (tick != null)
+                {
+                    this.EditingCellFormattedValue = tick;
+                }
+                this.EditingCellValueChanged = tick != null;
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                return Tick(value) ?? base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                object value = formattedValue is bool && this.ValueType != typeof(bool) ? ((bool)formattedValue ? this.TrueValue : this.FalseValue) : null;
+                return value != null ? Convert.ChangeType(value, this.ValueType) : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            public override void PrepareEditingCellForEdit(bool selectAll)
+            {
+                ShowValue(false);
+                base.PrepareEditingCellForEdit(selectAll);
+            }
+
+            protected override void OnContentClick(DataGridViewCellEventArgs e)
+            {
+                ShowValue(this.IsInEditMode);
+                base.OnContentClick(e);
+            }
+
+            protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+            {
+                ShowValue(this.IsInEditMode);
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -113,6 +114,40 @@ namespace Brisalin.LANLEVO.Tests.GoodsBaseData
             Assert.Equal(new[] { "计量单位保存成功！" }, _session.Messages);
             // 正常 (ValueFlag 1) and 0 decimals, the screen's DefaultValuesNeeded.
             Assert.Equal(new[] { "个:0:1", "箱:0:1" }, listed.Rows.Cast<DataRow>().Select(r => r["UnitName"] + ":" + r["DecimalPlaces"] + ":" + r["ValueFlag"]));
+        }
+
+        [Fact]
+        public void ASavedUnitIsStoppedByAClickOnItsNormalCellAndStartedAgainByAnother()
+        {
+            EnterRows(FrmMeasurementUnit.Instance(), "dgvMeasurementUnit", r => { r["UnitName"] = "个"; r["DecimalPlaces"] = 0; r["ValueFlag"] = 1; });
+            List<string> seen = new List<string>();
+            for (int i = 0; i < 3; i++)
+            {
+                FrmMeasurementUnit screen = FrmMeasurementUnit.Instance();
+                screen.Show();
+                Application.DoEvents();
+                DataGridView grid = GoodsBaseDataSession.Control<DataGridView>(screen, "dgvMeasurementUnit");
+                // 显示停用记录 ticked where the unit is not listed without it (the stopped unit).
+                GoodsBaseDataSession.Control<CheckBox>(screen, "chkDisplayDisabledData").Checked = ((DataTable)grid.DataSource).Rows.Count == 0;
+                DataGridViewCell normal = grid.Rows[0].Cells["ValueFlag"];
+                seen.Add(normal.Value + ">" + normal.FormattedValue);
+                if (i < 2)
+                {
+                    Procurement.ProcurementSession.ClickCell(grid, 0, "ValueFlag");
+                    seen.Add(Convert.ToString(normal.EditedFormattedValue));
+                    // 保存 focused (which ends the edit) and clicked, enabled as in GoodsBaseDataScreenTests.Save.
+                    Button save = GoodsBaseDataSession.Control<Button>(screen, "btnSave");
+                    save.Focus();
+                    save.Enabled = true;
+                    save.PerformClick();
+                    Application.DoEvents();
+                }
+                screen.Close();
+            }
+
+            Assert.Equal(new[] { "计量单位保存成功！", "计量单位保存成功！", "计量单位保存成功！" }, _session.Messages);
+            // Saved 1 and drawn ticked, unticked by a click; saved 0 and drawn unticked, ticked by a click; saved 1.
+            Assert.Equal(new[] { "1>True", "False", "0>False", "True", "1>True" }, seen);
         }
     }
 }
