@@ -4654,6 +4654,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// Under Mono making the new row current sets the bound list's position to it; the list
         /// takes its last row instead and, where that moves the position, the grid makes that row
         /// current in place of the new row. The position is put on the last row first.
+        /// Mono never raises RowValidated: as .NET does, a bound row left for another ends its
+        /// edit in the table, then RowValidated is raised for it, once the click or key that left
+        /// it is done with the rows (a row its edit takes out of a filtered view, 010601's stopped
+        /// value, moves the rows under it).
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
@@ -4665,7 +4669,25 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     manager.Position = manager.Count - 1;
                 }
             }
-            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            Point left = this.CurrentCellAddress;
+            DataRowView leftRow = _isMono && this.IsHandleCreated && rowIndex >= 0 && left.Y >= 0 && left.Y != rowIndex && left.Y < this.Rows.Count && CurrentDataView() != null
+                ? this.Rows[left.Y].DataBoundItem as DataRowView : null;
+            if (!base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick))
+            {
+                return false;
+            }
+            if (leftRow != null)
+            {
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (!this.IsDisposed)
+                    {
+                        leftRow.EndEdit();
+                        this.OnRowValidated(new DataGridViewCellEventArgs(left.X, left.Y));
+                    }
+                });
+            }
+            return true;
         }
 
         /// <summary>
@@ -4761,7 +4783,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <summary>
         /// Under Mono leaving the grid ends the cell's edit but not the row's: the values stay
         /// proposed in the table's row, where a copy, filter or sum of the table does not see them.
-        /// .NET ends the current row's edit as the grid loses the focus; so does this.
+        /// .NET ends the current row's edit as the grid loses the focus, then raises RowValidated;
+        /// so does this.
         /// </summary>
         /// <param name="e">事件参数。</param>
         protected override void OnValidating(CancelEventArgs e)
@@ -4770,6 +4793,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
             if (_isMono && !e.Cancel && CurrentDataView() != null)
             {
                 this.BindingContext[base.DataSource, this.DataMember].EndCurrentEdit();
+                if (this.CurrentCell != null)
+                {
+                    this.OnRowValidated(new DataGridViewCellEventArgs(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex));
+                }
             }
         }
 

@@ -135,10 +135,10 @@ namespace Brisalin.LANLEVO.Tests.GoodsBaseData
                 {
                     Procurement.ProcurementSession.ClickCell(grid, 0, "ValueFlag");
                     seen.Add(Convert.ToString(normal.EditedFormattedValue));
-                    // 保存 focused (which ends the edit) and clicked, enabled as in GoodsBaseDataScreenTests.Save.
+                    // The row left for the new row, then 保存 clicked.
+                    Procurement.ProcurementSession.ClickCell(grid, grid.NewRowIndex, "UnitName");
                     Button save = GoodsBaseDataSession.Control<Button>(screen, "btnSave");
-                    save.Focus();
-                    save.Enabled = true;
+                    seen.Add("保存 " + save.Enabled);
                     save.PerformClick();
                     Application.DoEvents();
                 }
@@ -146,8 +146,9 @@ namespace Brisalin.LANLEVO.Tests.GoodsBaseData
             }
 
             Assert.Equal(new[] { "计量单位保存成功！", "计量单位保存成功！", "计量单位保存成功！" }, _session.Messages);
-            // Saved 1 and drawn ticked, unticked by a click; saved 0 and drawn unticked, ticked by a click; saved 1.
-            Assert.Equal(new[] { "1>True", "False", "0>False", "True", "1>True" }, seen);
+            // Saved 1 and drawn ticked, unticked by a click, 保存 enabled once the row is left; saved 0 and
+            // drawn unticked, ticked by a click; saved 1.
+            Assert.Equal(new[] { "1>True", "False", "保存 True", "0>False", "True", "保存 True", "1>True" }, seen);
         }
     }
 }
