@@ -3030,6 +3030,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 this._expandableColumn = (TreeGridColumn)e.Column;
             }
             UseMonoComboBoxCell(e.Column);
+            UseMonoCheckBoxCell(e.Column);
             base.OnColumnAdded(e);
             e.Column.HeaderCell.Style.WrapMode = DataGridViewTriState.False;
             // Under Mono a text cell of the new row keeps a value set on it (see NewRowTextBoxCell).
@@ -3064,6 +3065,30 @@ namespace Brisalin.LANLEVO.Framework.Controls
             cell.Sorted = template.Sorted;
             cell.Items.AddRange(template.Items);
             combo.CellTemplate = cell;
+        }
+
+        /// <summary>
+        /// Mono's check box cell takes only a bool or CheckState value as ticked or not: a cell
+        /// holding its TrueValue or FalseValue of another type (the 正常 columns' 1 or 0) is drawn
+        /// unticked, a click ticks it whatever it holds, and a tick is committed as the bool
+        /// converted. Under Mono a check box column's cells are made MonoCheckBoxCell, which maps
+        /// them as .NET's cell does.
+        /// </summary>
+        /// <param name="column">追加された列。</param>
+        private static void UseMonoCheckBoxCell(DataGridViewColumn column)
+        {
+            DataGridViewCheckBoxColumn check = column as DataGridViewCheckBoxColumn;
+            if (!_isMono || check == null || check.CellTemplate == null || check.CellTemplate.GetType() != typeof(DataGridViewCheckBoxCell))
+            {
+                return;
+            }
+            DataGridViewCheckBoxCell template = (DataGridViewCheckBoxCell)check.CellTemplate;
+            MonoCheckBoxCell cell = new MonoCheckBoxCell();
+            cell.TrueValue = template.TrueValue;
+            cell.FalseValue = template.FalseValue;
+            cell.IndeterminateValue = template.IndeterminateValue;
+            cell.ThreeState = template.ThreeState;
+            check.CellTemplate = cell;
         }
 
         /// <summary>
@@ -3132,6 +3157,81 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 {
                     box.SelectedIndex = box.FindStringExact(Convert.ToString(initialFormattedValue));
                 }
+            }
+        }
+
+        /// <summary>
+        /// A check box cell drawn, switched by a click and committed by its TrueValue and
+        /// FalseValue, as .NET's cell is. Mono's cell draws and switches by its edited value once
+        /// EditingCellValueChanged is set, else by its Value: the tick of a Value equal to TrueValue
+        /// or FalseValue becomes its edited value, except while a click's switch is pending.
+        /// </summary>
+        private sealed class MonoCheckBoxCell : DataGridViewCheckBoxCell
+        {
+            /// <summary>
+            /// true or false for a value (not a bool) equal to TrueValue or FalseValue, else null.
+            /// </summary>
+            private object Tick(object value)
+            {
+                if (this.ThreeState || value == null || value is bool)
+                {
+                    return null;
+                }
+                if (this.TrueValue != null && Convert.ToString(value) == Convert.ToString(this.TrueValue))
+                {
+                    return true;
+                }
+                if (this.FalseValue != null && Convert.ToString(value) == Convert.ToString(this.FalseValue))
+                {
+                    return false;
+                }
+                return null;
+            }
+
+            /// <summary>
+            /// The tick of the Value is the edited value, unless keepSwitch and a click switched it.
+            /// </summary>
+            private void ShowValue(bool keepSwitch)
+            {
+                if (keepSwitch && this.EditingCellValueChanged)
+                {
+                    return;
+                }
+                object tick = Tick(this.Value);
+                if (tick != null)
+                {
+                    this.EditingCellFormattedValue = tick;
+                }
+                this.EditingCellValueChanged = tick != null;
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                return Tick(value) ?? base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                object value = formattedValue is bool && this.ValueType != typeof(bool) ? ((bool)formattedValue ? this.TrueValue : this.FalseValue) : null;
+                return value != null ? Convert.ChangeType(value, this.ValueType) : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            public override void PrepareEditingCellForEdit(bool selectAll)
+            {
+                ShowValue(false);
+                base.PrepareEditingCellForEdit(selectAll);
+            }
+
+            protected override void OnContentClick(DataGridViewCellEventArgs e)
+            {
+                ShowValue(this.IsInEditMode);
+                base.OnContentClick(e);
+            }
+
+            protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates elementState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
+            {
+                ShowValue(this.IsInEditMode);
+                base.Paint(graphics, clipBounds, cellBounds, rowIndex, elementState, value, formattedValue, errorText, cellStyle, advancedBorderStyle, paintParts);
             }
         }
 
@@ -4554,6 +4654,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// Under Mono making the new row current sets the bound list's position to it; the list
         /// takes its last row instead and, where that moves the position, the grid makes that row
         /// current in place of the new row. The position is put on the last row first.
+        /// Mono never raises RowValidated: as .NET does, a bound row left for another ends its
+        /// edit in the table, then RowValidated is raised for it, once the click or key that left
+        /// it is done with the rows (a row its edit takes out of a filtered view, 010601's stopped
+        /// value, moves the rows under it).
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
@@ -4565,7 +4669,25 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     manager.Position = manager.Count - 1;
                 }
             }
-            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            Point left = this.CurrentCellAddress;
+            DataRowView leftRow = _isMono && this.IsHandleCreated && rowIndex >= 0 && left.Y >= 0 && left.Y != rowIndex && left.Y < this.Rows.Count && CurrentDataView() != null
+                ? this.Rows[left.Y].DataBoundItem as DataRowView : null;
+            if (!base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick))
+            {
+                return false;
+            }
+            if (leftRow != null)
+            {
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (!this.IsDisposed)
+                    {
+                        leftRow.EndEdit();
+                        this.OnRowValidated(new DataGridViewCellEventArgs(left.X, left.Y));
+                    }
+                });
+            }
+            return true;
         }
 
         /// <summary>
@@ -4661,7 +4783,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <summary>
         /// Under Mono leaving the grid ends the cell's edit but not the row's: the values stay
         /// proposed in the table's row, where a copy, filter or sum of the table does not see them.
-        /// .NET ends the current row's edit as the grid loses the focus; so does this.
+        /// .NET ends the current row's edit as the grid loses the focus, then raises RowValidated;
+        /// so does this.
         /// </summary>
         /// <param name="e">事件参数。</param>
         protected override void OnValidating(CancelEventArgs e)
@@ -4670,6 +4793,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
             if (_isMono && !e.Cancel && CurrentDataView() != null)
             {
                 this.BindingContext[base.DataSource, this.DataMember].EndCurrentEdit();
+                if (this.CurrentCell != null)
+                {
+                    this.OnRowValidated(new DataGridViewCellEventArgs(this.CurrentCell.ColumnIndex, this.CurrentCell.RowIndex));
+                }
             }
         }
 
