@@ -953,18 +953,21 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// A read "By ValueFlag" (GetBrandDataByvalueFlag: "取有效或所有品牌") takes its byte valueFlag as
-        /// whether the disabled rows come too, as the screens send their "显示停用记录" tick: 0 answers
-        /// the rows in use (ValueFlag 1 or not set), 1 all rows; other values select literally.
+        /// A read "By ValueFlag" (GetBrandDataByvalueFlag: "取有效或所有品牌"), or another whose screen sends
+        /// its "显示停用记录" tick as its byte valueFlag (010306's units, 010304's grades, 010302's kinds,
+        /// FrmAccount's accounts, 010605's channels, 010604's tonnages, 010611's member levels: valueFlage), takes it as
+        /// whether the disabled rows come too: 0 answers the rows in use (ValueFlag 1 or not set), 1 all
+        /// rows; other values select literally.
         /// </summary>
         private static void WithDisabledRows(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
         {
-            if (!name.Name.EndsWith("ByValueFlag", StringComparison.OrdinalIgnoreCase))
+            string[] ticked = { "GetMeasurementUnitData", "GetGradeData", "GetGoodsKindByKindCode", "GetAccount", "GetChannelData", "GetTonnageData", "GetMemberLevelData" };
+            if (!name.Name.EndsWith("ByValueFlag", StringComparison.OrdinalIgnoreCase) && !ticked.Contains(name.Name))
             {
                 return;
             }
             foreach (KeyValuePair<string, object> input in inputs.Where(i => i.Value is byte && (byte)i.Value <= 1
-                && string.Equals(i.Key, "valueFlag", StringComparison.OrdinalIgnoreCase)))
+                && (string.Equals(i.Key, "valueFlag", StringComparison.OrdinalIgnoreCase) || i.Key == "valueFlage")))
             {
                 conditions.RemoveAll(c => string.Equals(c.Column, input.Key, StringComparison.OrdinalIgnoreCase));
                 if ((byte)input.Value == 0)

@@ -96,6 +96,27 @@ namespace Brisalin.LANLEVO.Tests.GoodsBaseData
         }
 
         [Fact]
+        public void StoppedUnitIsListedOnlyWithDisplayStoppedTicked()
+        {
+            // 010306: 块 is stopped (ValueFlag 0); 显示停用记录 unticked lists 平米 only, ticked both.
+            _session.Seed(GoodsBaseDataSession.Table("MeasurementUnit", "UnitID:Int32,UnitName,DecimalPlaces:Int32,Remarks,ValueFlag:Byte,Flag:Int32",
+                new object[] { 1, "平米", 6, "", 1, 0 }, new object[] { 2, "块", 0, "", 0, 0 }));
+            FrmMeasurementUnit screen = FrmMeasurementUnit.Instance();
+            screen.Show();
+            Application.DoEvents();
+            DataGridView grid = GoodsBaseDataSession.Control<DataGridView>(screen, "dgvMeasurementUnit");
+            string[] unticked = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r["UnitName"].ToString()).ToArray();
+            GoodsBaseDataSession.Control<CheckBox>(screen, "chkDisplayDisabledData").Checked = true;
+            Application.DoEvents();
+            string[] ticked = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r["UnitName"].ToString()).ToArray();
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(new[] { "平米" }, unticked);
+            Assert.Equal(new[] { "平米", "块" }, ticked);
+        }
+
+        [Fact]
         public void BrandScreenSavesTwoNewBrandsAndAnEditAndListsThem()
         {
             FrmGoodsBrand screen = FrmGoodsBrand.Instance();
