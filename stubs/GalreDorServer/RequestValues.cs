@@ -267,6 +267,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         AddCondition(conditions, member.Item1, member.Item3);
                     }
+                    // A search's 核对 choice sent beside its 单据状态 (150702, 150704, 150705 and the
+                    // 150101/150102/150302 lists send ValueFlag; the pay pickers and reversals none): 0 is 未核对.
+                    if (Members(input.Value).Any(m => m.Item1 == "FeeCheckFlag" && IsDefault(m.Item3)) && Members(input.Value).Any(m => m.Item1 == "ValueFlag" && !IsDefault(m.Item3)))
+                    {
+                        conditions.Add(new Condition("FeeCheckFlag", new[] { "CheckFlag" }, new object[] { 0 }) { EmptyAs = "0" });
+                    }
                 }
                 else
                 {
@@ -330,7 +336,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             if (IsSimple(value.GetType()) && IsKeyName(name) && !IsDefault(value))
             {
                 // The settlements' 核对 choice (FeeCheckFlag, 1 已核对: 150702, 150704, 150705 and their
-                // lists) selects by their CheckFlag (a saved settlement keeps the FeeCheckFlag its save sent).
+                // lists; 0 未核对 above) selects by their CheckFlag (a saved settlement keeps the FeeCheckFlag its save sent).
                 conditions.Add(name == "FeeCheckFlag" ? new Condition(name, new[] { "CheckFlag" }, new[] { value }) : new Condition(name, new[] { value }));
             }
         }

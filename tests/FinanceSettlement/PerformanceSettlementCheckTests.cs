@@ -28,11 +28,12 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             _session.Dispose();
         }
 
-        private DataTable CheckTicked(int row, bool undo = false)
+        private DataTable CheckTicked(int row, bool undo = false, int choice = 0)
         {
             FrmPerformanceSettlementCheck screen = FrmPerformanceSettlementCheck.Instance();
             screen.Show();
             Application.DoEvents();
+            ProcurementSession.Field<ComboBoxEx>(screen, "cboSettlementCheckFlag").SelectedIndex = choice;
             ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
             Application.DoEvents();
             DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvPerformanceSettlement");
@@ -57,17 +58,17 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
         [Fact]
         public void TickedSettlementIsCheckedAndListedAsCheckedAndTheCheckUndone()
         {
-            DataTable listed = CheckTicked(0, true);
+            CheckTicked(0, true);
 
-            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "核对"), string.Format(Messages.MESSAGE_I001, "业绩结算", "撤销核对") }, _session.Messages);
-            Assert.Equal(new[] { 1, 1 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
+            // The refresh under 未核对 finds none left.
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "核对"), Messages.MESSAGE_W014, string.Format(Messages.MESSAGE_I001, "业绩结算", "撤销核对") }, _session.Messages);
             Assert.Equal(new[] { 0, 1 }, _session.StoredTable("PerformanceSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
         }
 
         [Fact]
         public void CheckedSettlementIsRefusedAndNothingChanges()
         {
-            CheckTicked(1);
+            CheckTicked(1, false, 2);
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_W012, "所选数据存在已核对或已支付的情况") }, _session.Messages);
             Assert.Equal(new[] { 0, 1 }, _session.StoredTable("PerformanceSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));

@@ -199,7 +199,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             Application.DoEvents();
             check.Close();
 
-            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "核对") }, _watcher.Messages);
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "业绩结算", "核对"), Messages.MESSAGE_W014 }, _watcher.Messages);
             Assert.Equal(1, Convert.ToInt32(Assert.Single(_session.StoredTable("PerformanceSettlement").Rows.Cast<DataRow>())["CheckFlag"]));
         }
 

@@ -61,9 +61,9 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             DataTable listed = CheckTicked(0, true);
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "外协结算", "核对"), string.Format(Messages.MESSAGE_I001, "外协结算", "撤销核对"), Messages.MESSAGE_W014 }, _session.Messages);
-            // The outsourced settlements only, with their amounts.
-            Assert.Equal(new[] { 420.5m, 80m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountPayable"])));
-            Assert.Equal(new[] { 1, 0 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
+            // The outsourced settlements only, with their amounts; the checked one leaves 未核对.
+            Assert.Equal(new[] { 80m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountPayable"])));
+            Assert.Equal(new[] { 0 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
             Assert.Equal(new[] { 0, 0, 0 }, _session.StoredTable("SupplierSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
         }
 

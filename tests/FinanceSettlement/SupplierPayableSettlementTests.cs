@@ -87,7 +87,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             ProcurementSession.Field<ToolStripButton>(check, "tsbtnCheck").PerformClick();
             Application.DoEvents();
             check.Close();
-            Assert.Equal(string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "核对"), _session.Messages.Last());
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "核对"), Messages.MESSAGE_W014 }, _session.Messages.Skip(_session.Messages.Count - 2));
             Assert.Equal(1, Convert.ToInt32(_session.StoredTable("SupplierSettlement").Rows[0]["CheckFlag"]));
 
             // Paid in full as 160201's dialog pays it (its lines as read, each paid what it is owed):
@@ -102,6 +102,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             check = FrmSupplierSettlementCheck.Instance();
             check.Show();
             Application.DoEvents();
+            ProcurementSession.Field<Framework.Controls.ComboBoxEx>(check, "cboSettlementCheckFlag").SelectedIndex = 1;
             ProcurementSession.Field<Button>(check, "btnSearch").PerformClick();
             Application.DoEvents();
             DataRow listed = ((DataTable)ProcurementSession.Find<DataGridView>(check, "dgvFeeSettlement").DataSource).Rows[0];

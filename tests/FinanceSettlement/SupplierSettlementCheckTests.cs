@@ -57,11 +57,35 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             screen.Close();
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "核对"), string.Format(Messages.MESSAGE_I001, "供应商应付款结算", "撤销核对"), Messages.MESSAGE_W014 }, _session.Messages);
-            Assert.Equal(new[] { 1049.5m, 800m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountPayable"])));
+            Assert.Equal(new[] { 800m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["AccountPayable"])));
             Assert.Equal(new[] { 1, 0 }, checkedFlags);
             Assert.Equal(new[] { 0, 0 }, _session.StoredTable("SupplierSettlement").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckFlag"])));
-            // The first settlement stays selected: the detail grid shows its lines.
-            Assert.Equal(new[] { "RK0001", "TH0001" }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
+            // The settlement left under 未核对 is selected: the detail grid shows its lines.
+            Assert.Equal(new[] { "RK0002" }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
+        }
+
+        [Fact]
+        public void CheckedSettlementLeavesTheUncheckedListAndReadsChecked()
+        {
+            // 未核对 (the default) after 核对 lists the other settlement only; 核对状态 names each one's state.
+            FrmSupplierSettlementCheck screen = FrmSupplierSettlementCheck.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvFeeSettlement");
+            ProcurementSession.ClickCell(grid, 0, "Sel");
+            ProcurementSession.Field<ToolStripButton>(screen, "tsbtnCheck").PerformClick();
+            Application.DoEvents();
+            string[] uncheckedOnes = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r["SettlementNo"] + " " + r["CheckFlagName"]).ToArray();
+            ProcurementSession.Field<ComboBoxEx>(screen, "cboSettlementCheckFlag").SelectedIndex = 1;
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            string[] checkedOnes = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => r["SettlementNo"] + " " + r["CheckFlagName"]).ToArray();
+            screen.Close();
+
+            Assert.Equal(new[] { "JS0002 未核对" }, uncheckedOnes);
+            Assert.Equal(new[] { "JS0001 已核对" }, checkedOnes);
         }
 
         [Fact]
