@@ -356,7 +356,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
         private void LoadDictionaryData()
         {
             EnableControls(false);
-            DataSet ds = (DataSet)DoAsync(() => { return SystemManageLogic.Instance.GetDictionaryDate(string.Empty, 1); });
+            // valueFlag 1 reads the valid values only (the pickers' read); 0 sets no condition, so stopped
+            // values are listed too and SetRowFilter shows them when 显示停用记录 is ticked.
+            DataSet ds = (DataSet)DoAsync(() => { return SystemManageLogic.Instance.GetDictionaryDate(string.Empty, 0); });
             EnableControls(true);
 
             DataTable table = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : new DataTable("DataDictionary");
