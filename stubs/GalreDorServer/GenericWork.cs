@@ -552,7 +552,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                             }
                             rows.AcceptChanges();
                         }
-                        result.Answer.Add(rows);
+                        // 转销售's order lines with what is left of them, its sale's lines without rows.
+                        result.Answer.Add(OrderSalesReports.ToSale(_store, name, rows));
                         continue;
                     }
                     result.Answer.Add(partTable != null ? Select(partTable, conditions) : today);

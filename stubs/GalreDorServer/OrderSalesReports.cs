@@ -9,6 +9,7 @@
 // 订单报表 (040401): its order detail (GetOrderReport with IsSearchDetail and the order's OrderID)
 // answers that order's lines with what the saved sales took of each and the rest; its list (the generic
 // search) and this detail with 小计 ticked add 小计 rows by the 汇总类型 chosen (ProcurementReports.Subtotalled).
+// 040102's 转销售 (GetOrderData with the order's lines chosen): those lines with what is left of them, as this detail counts it.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -111,14 +112,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     row[column.ColumnName] = line.Line[column];
                 }
-                decimal sold = Reports.ToSales(sales, line);
-                if (ticked.Count > 0 && !ticked.Contains(line.Quantity - sold == 0m ? "1" : "0"))
+                decimal left = Sold(row, sales, line);
+                if (ticked.Count > 0 && !ticked.Contains(left == 0m ? "1" : "0"))
                 {
                     continue;
                 }
-                RequestValues.SetCell(row, answer.Columns["ToSalesQuantity"], sold);
-                RequestValues.SetCell(row, answer.Columns["FactToSalesQuantity"], sold);
-                row["NoToSalesQuantity"] = line.Quantity - sold;
+                row["NoToSalesQuantity"] = left;
                 answer.Rows.Add(row);
             }
             answer.AcceptChanges();
@@ -127,6 +126,48 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 new[] { "StaffName", "CustomerCode", "BrandName", "Code", "KindName", "SeriesName" },
                 "BomQuantity", "Weight", "Volume", "OrderQuantity", "OccupyQuantity", "FactOccupyQuantity", "FactToSalesQuantity", "NoToSalesQuantity", "Amount"));
             return true;
+        }
+
+        /// <summary>
+        /// An order line's row with what the saved sales took of it (ToSalesQuantity, FactToSalesQuantity); what is left of it.
+        /// </summary>
+        private static decimal Sold(DataRow row, List<DocLine> sales, DocLine line)
+        {
+            decimal sold = Reports.ToSales(sales, line);
+            RequestValues.SetCell(row, row.Table.Columns["ToSalesQuantity"], sold);
+            RequestValues.SetCell(row, row.Table.Columns["FactToSalesQuantity"], sold);
+            return line.Quantity - sold;
+        }
+
+        /// <summary>
+        /// A part of GetOrderData's answer to 040102's 转销售 (OrderData.OrderDetailIDs): the sale's lines (SalesDetail) are
+        /// the sales grids' structure, to which the screen adds the order's lines chosen, without the saved sales' lines;
+        /// each order line (OrderDetail) comes with its FactOrderQuantity, what the saved sales took of it
+        /// (FactToSalesQuantity) and the rest as its FactOccupyQuantity, none in manufacture (HiddenManufactureQuantity 0):
+        /// the stand-in keeps an order's rest for it, which the sale offers. Any other part as it is.
+        /// </summary>
+        internal static DataTable ToSale(DataStore store, OperationName name, DataTable part)
+        {
+            if (name.Name != "GetOrderData" || part.TableName != "OrderDetail")
+            {
+                return name.Name == "GetOrderData" && part.TableName == "SalesDetail" ? part.Clone() : part;
+            }
+            if (!part.Columns.Contains("HiddenManufactureQuantity"))
+            {
+                part.Columns.Add("HiddenManufactureQuantity", typeof(decimal));
+            }
+            List<DocLine> sales = Reports.Ledger(store, 2);
+            foreach (DocLine line in Reports.Ledger(store, 1))
+            {
+                foreach (DataRow row in part.Rows.Cast<DataRow>().Where(r => Reports.Same(r["DetailID"], line.Line["DetailID"])))
+                {
+                    row["FactOrderQuantity"] = line.Quantity;
+                    row["FactOccupyQuantity"] = Sold(row, sales, line);
+                    row["HiddenManufactureQuantity"] = 0m;
+                }
+            }
+            part.AcceptChanges();
+            return part;
         }
 
         // Adds the rows under their own columns, and a line under its document's number and kind.

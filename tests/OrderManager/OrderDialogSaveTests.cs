@@ -578,13 +578,13 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         /// <summary>
         /// 转销售 of the order's lines, as FrmOrder's opens it with them ticked.
         /// </summary>
-        private FrmAddEditSales ToSale(int orderID)
+        private FrmAddEditSales ToSale(int orderID, int lines = 2)
         {
             FrmAddEditSales sale = FrmAddEditSales.Instance();
             sale.FormStatus = Constant.EditStatus.OrderToSales;
             sale.OrderID = orderID;
             sale.CustomerID = Convert.ToInt32(_session.StoredTable("Order").Rows[0]["CustomerID"]);
-            sale.OrderDetailIDs = _session.StoredTable("OrderDetail").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["DetailID"])).ToList();
+            sale.OrderDetailIDs = _session.StoredTable("OrderDetail").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["DetailID"])).Take(lines).ToList();
             sale.Show();
             Application.DoEvents();
             return sale;
@@ -621,6 +621,38 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 string left = OrderManagerSession.Find<Control>(sale, "txtUnUsedEarnestAmount").Text;
                 sale.Close();
                 Assert.Equal(string.Empty, left);
+            }
+        }
+
+        [Fact]
+        public void OrderTurnedIntoASaleOffersWhatIsLeftOfItsLines()
+        {
+            SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
+            using (DialogWatcher watcher = new DialogWatcher(f => Earnest(f, "80") || Draft(f)))
+            {
+                int orderID = OrderWithEarnest();
+                Func<FrmAddEditSales, string> offer = s => string.Join(" ", ((DataTable)OrderManagerSession.Find<DataGridView>(s, "dgvSaleDetail").DataSource).Rows.Cast<DataRow>()
+                    .Select(r => string.Format("{0:F2}×{1:F2}", r["SalesQuantity"], r["SalesPrice"]))) + " " + OrderManagerSession.Find<Control>(s, "txtGoodsAmount").Text;
+                FrmAddEditSales sale = ToSale(orderID);
+                string first = offer(sale);
+                sale.Close();
+                // 转销售 of line 1 only, 1 of its 2 sold.
+                sale = ToSale(orderID, 1);
+                OrderManagerSession.Type(OrderManagerSession.Find<DataGridView>(sale, "dgvSaleDetail"), 0, "SalesQuantity", "1");
+                Framework.Controls.dkDistrictSearchBox area = OrderManagerSession.Find<Framework.Controls.dkDistrictSearchBox>(sale, "sbxDeliveryArea");
+                area.DistrictID = 1;
+                area.Text = "城区";
+                OrderManagerSession.Find<Framework.Controls.dkDataDictionaryComboBox>(sale, "cboReceivablesType").SelectedIndex = 0;
+                OrderManagerSession.Call(sale, "btnSave_Click", sale, EventArgs.Empty);
+                Application.DoEvents();
+                sale.Close();
+                sale = ToSale(orderID);
+                string second = offer(sale);
+                sale.Close();
+
+                Assert.Equal("2.00×100.00 3.00×50.00 350.00", first);
+                Assert.Contains(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售单", "保存"), watcher.Messages);
+                Assert.Equal("1.00×100.00 3.00×50.00 250.00", second);
             }
         }
     }
