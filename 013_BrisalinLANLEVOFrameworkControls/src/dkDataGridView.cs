@@ -4781,6 +4781,45 @@ namespace Brisalin.LANLEVO.Framework.Controls
         }
 
         /// <summary>
+        /// Mono's field behind IsCurrentCellDirty, which Mono's check box cell never sets (null on .NET).
+        /// </summary>
+        private static readonly System.Reflection.FieldInfo _monoCurrentCellDirty = typeof(DataGridView).GetField("isCurrentCellDirty", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+        /// <summary>
+        /// Under Mono a click on a check box cell in edit marks the current cell dirty and raises
+        /// CurrentCellDirtyStateChanged, where the screens and dialogs commit the tick, as on .NET.
+        /// </summary>
+        /// <param name="e">事件参数。</param>
+        protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+        {
+            base.OnCellContentClick(e);
+            if (this.CurrentCell is DataGridViewCheckBoxCell && this.CurrentCell.IsInEditMode)
+            {
+                SetMonoCurrentCellDirty(e, true);
+            }
+        }
+
+        /// <summary>
+        /// Under Mono the current cell is clean again once its edit is committed (or ended, OnCellEndEdit).
+        /// </summary>
+        /// <param name="e">事件参数。</param>
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            SetMonoCurrentCellDirty(e, false);
+        }
+
+        private void SetMonoCurrentCellDirty(DataGridViewCellEventArgs e, bool dirty)
+        {
+            DataGridViewCell cell = this.CurrentCell;
+            if (_monoCurrentCellDirty != null && cell != null && cell.RowIndex == e.RowIndex && cell.ColumnIndex == e.ColumnIndex && this.IsCurrentCellDirty != dirty)
+            {
+                _monoCurrentCellDirty.SetValue(this, dirty);
+                this.OnCurrentCellDirtyStateChanged(EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
         /// Under Mono leaving the grid ends the cell's edit but not the row's: the values stay
         /// proposed in the table's row, where a copy, filter or sum of the table does not see them.
         /// .NET ends the current row's edit as the grid loses the focus, then raises RowValidated;
@@ -4830,6 +4869,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <param name="e">データー。</param>
         protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
         {
+            SetMonoCurrentCellDirty(e, false);
             // Mono has committed its own parse of the text: the value a CellParsing handler applied
             // is the cell's.
             if (_parsedValue != null && (int)_parsedValue[0] == e.RowIndex && (int)_parsedValue[1] == e.ColumnIndex)

@@ -462,7 +462,8 @@ namespace Brisalin.LANLEVO.Framework.DockPanel
         /// sets the columns after the grid), so those columns open with the grid on
         /// EnableControls(true), where Mono keeps them read-only; and a click on a check box cell
         /// marks the current cell dirty and raises CurrentCellDirtyStateChanged, where the screens
-        /// commit the tick (150702's 选择, which 核对 reads from the table), which Mono does not.
+        /// commit the tick (150702's 选择, which 核对 reads from the table), which Mono does not
+        /// (dkDataGridView does so itself, so only a plain DataGridView is helped here).
         /// </summary>
         private static void PrepareGrids(Control.ControlCollection controls)
         {
@@ -478,7 +479,7 @@ namespace Brisalin.LANLEVO.Framework.DockPanel
                             column.ReadOnly = false;
                         }
                     }
-                    if (_monoCurrentCellDirty != null)
+                    if (_monoCurrentCellDirty != null && grid.GetType() == typeof(DataGridView))
                     {
                         grid.CellContentClick += new DataGridViewCellEventHandler(Grid_CellContentClick);
                         grid.CellValueChanged += new DataGridViewCellEventHandler(Grid_CellCommitted);

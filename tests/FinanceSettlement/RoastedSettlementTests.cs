@@ -108,8 +108,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
                 select =>
                 {
                     ProcurementSession.Field<Button>(select, "btnSearch").PerformClick();
-                    DataTable payables = (DataTable)ProcurementSession.Find<DataGridView>(select, "dgvRoastedSettlement").DataSource;
-                    payables.Rows[0]["Sel"] = 1;
+                    // 选择 ticked by a click, which the dialog commits on CurrentCellDirtyStateChanged.
+                    ProcurementSession.ClickCell(ProcurementSession.Find<DataGridView>(select, "dgvRoastedSettlement"), 0, "Sel");
                     ProcurementSession.Field<Button>(select, "btnOK").PerformClick();
                 })))
             {
