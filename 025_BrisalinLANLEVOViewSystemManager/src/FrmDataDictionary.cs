@@ -415,7 +415,14 @@ namespace Brisalin.LANLEVO.View.SystemManager
             string filter = string.Format("DictionaryType = '{0}'", Convert.ToString(cboDictionaryType.SelectedItem).Replace("'", "''"));
             if (!chkDisplayDisabledData.Checked)
             {
-                filter += " AND (ValueFlag IS NULL OR ValueFlag <> " + (ValueFlag.FalseValue is bool ? "false" : "0") + ")";
+                // The values stopped now are hidden by their ID, not by ValueFlag itself: a value unticked
+                // stays listed until the filter is set again (the row would leave the grid under the click).
+                List<string> stopped = new List<string>();
+                foreach (DataRow row in view.Table.Select(filter + " AND ValueFlag = " + (ValueFlag.FalseValue is bool ? "false" : "0") + " AND DictionaryID IS NOT NULL"))
+                {
+                    stopped.Add(Convert.ToString(row["DictionaryID"]));
+                }
+                filter += stopped.Count == 0 ? string.Empty : " AND (DictionaryID IS NULL OR DictionaryID NOT IN (" + string.Join(",", stopped.ToArray()) + "))";
             }
             dgvDictionary.DataSource = new DataView(view.Table, filter, view.Sort, DataViewRowState.CurrentRows);
             // New rows need a type to belong to.

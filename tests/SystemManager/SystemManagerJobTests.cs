@@ -209,6 +209,36 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void ASavedValueUntickedWhileStoppedOnesAreHiddenStaysListedUntilSavedAndIsListedAgainWithThem()
+        {
+            // 显示停用记录 unticked, as the screen opens: 厢式货车's 正常 unticked by a click, the row left
+            // for the new row, then 保存 clicked.
+            FrmDataDictionary screen = Show(FrmDataDictionary.Instance());
+            Find<ComboBox>(screen, "cboDictionaryType").SelectedItem = "LTC001";
+            Application.DoEvents();
+            DataGridView grid = Find<DataGridView>(screen, "dgvDictionary");
+            Func<string> listed = () => string.Join(",", grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => r.Cells["DictionaryValue"].Value + ":" + r.Cells["ValueFlag"].Value));
+            Procurement.ProcurementSession.ClickCell(grid, 0, "ValueFlag");
+            Procurement.ProcurementSession.ClickCell(grid, grid.NewRowIndex, "DictionaryValue");
+            Button save = Find<Button>(screen, "btnSave");
+            string seen = listed() + " 保存 " + save.Enabled;
+            save.Focus();
+            save.PerformClick();
+            Application.DoEvents();
+            seen += " | " + listed();
+            Find<CheckBox>(screen, "chkDisplayDisabledData").Checked = true;
+            Application.DoEvents();
+            seen += " | " + listed();
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "数据字典", "保存") }, _watcher.Messages);
+            // Listed unticked until saved, hidden after it, listed again with the stopped values.
+            Assert.Equal("厢式货车:0,平板货车:1 保存 True | 平板货车:1 | 厢式货车:0,平板货车:1", seen);
+            Assert.Equal("0", _session.StoredTable("Dictionary").Select("DictionaryID = 7")[0]["ValueFlag"].ToString());
+        }
+
+        [Fact]
         public void ChannelsAndDistrictsTypedIntoTheirGridsAreSavedNormalAndARowWithoutItsNameOrCodeIsRefused()
         {
             string[] channels = TypedAndListedAgain(FrmChannel.Instance, "dgvChannel", new[] { "ChannelName", "Remarks" }, new[] { "零售", "门店" }, new[] { "批发", "大客户" });
