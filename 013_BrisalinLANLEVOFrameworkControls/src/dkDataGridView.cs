@@ -3164,7 +3164,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// A check box cell drawn, switched by a click and committed by its TrueValue and
         /// FalseValue, as .NET's cell is. Mono's cell draws and switches by its edited value once
         /// EditingCellValueChanged is set, else by its Value: the tick of a Value equal to TrueValue
-        /// or FalseValue becomes its edited value, except while a click's switch is pending.
+        /// or FalseValue becomes its edited value, except while a click's switch is pending; a value
+        /// that code sets on the cell in edit becomes its edited value at once (SetValue).
         /// </summary>
         private sealed class MonoCheckBoxCell : DataGridViewCheckBoxCell
         {
@@ -3214,6 +3215,21 @@ namespace Brisalin.LANLEVO.Framework.Controls
             {
                 object value = formattedValue is bool && this.ValueType != typeof(bool) ? ((bool)formattedValue ? this.TrueValue : this.FalseValue) : null;
                 return value != null ? Convert.ChangeType(value, this.ValueType) : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            /// <summary>
+            /// Mono's cell in edit answers its edited value whatever Value is set: a CellValueChanged
+            /// handler that resets the tick (140104's, 140102's, 140103's 核对 before its prices)
+            /// would read it still ticked and set it again, endlessly.
+            /// </summary>
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                object tick = value is bool && !this.ThreeState ? value : Tick(value);
+                if (this.IsInEditMode && tick != null)
+                {
+                    this.EditingCellFormattedValue = tick;
+                }
+                return base.SetValue(rowIndex, value);
             }
 
             public override void PrepareEditingCellForEdit(bool selectAll)
