@@ -268,7 +268,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 object supplier = Reports.First(l.Line, "Supplier", "SupplierID");
                 string flag = Reports.Number(l.Line, "PayableCheckFlag") == 1m ? "1" : "0";
-                if ((ask.Int("PayableCheckFlag", 99) != 99 && ask.Int("PayableCheckFlag", 99).ToString(CultureInfo.InvariantCulture) != flag)
+                // 未核对 is sent as 0, which Ask.Int reads as not sent.
+                string asked = RequestValues.Normalize(ask.Value("PayableCheckFlag") ?? 99);
+                if ((asked != "99" && asked != flag)
                     || (ask.Has("SupplierID") && !Reports.Same(ask.Value("SupplierID"), supplier))
                     || (ask.Has("SalesNo") && !Convert.ToString(l.DocNo, CultureInfo.InvariantCulture).Contains(ask.Text("SalesNo"))))
                 {

@@ -88,11 +88,22 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// The lists that send their documents' statuses under the document's name select by the Status
         /// the document keeps: 030102, 030401 and the 转订单 apply picker (ApplyStatus), 030201 and 030403 (OrderStatus), 030202,
         /// 030203's 选择采购发货单, 140102's delivery check, 040201, 040102, 040401, 040402, the sale searches of 040202, 040207 and 1404 and the enters'
-        /// 050101, 050107 and 050601 (InvoiceStatus); 140102's blank 核对 and 入库 choices select any. The apply picker's
+        /// 050101, 050107 and 050601 (InvoiceStatus); the check dialogs' (140102, 140103, 140104) blank 核对 and 入库 choices select any, 未核对 the documents not checked. The apply picker's
         /// supplier chooses among an apply's lines (GetProcurementApplyDetailSearch), not its applies: an apply names none.
         /// </summary>
         public static void ByStatus(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
         {
+            Ask ask = new Ask(inputs);
+            if (true.Equals(ask.Value("IsCheckFlag")))
+            {
+                // The check dialogs (140102, 140103, 140104) send their blank choices as PayableCheckFlag 99 and EnterFlag 3: any;
+                // 未核对 as PayableCheckFlag 0 (a default the conditions leave out): the documents not checked.
+                conditions.RemoveAll(c => c.Column == "PayableCheckFlag" && c.Values.Contains("99") || c.Column == "EnterFlag" && c.Values.Contains("3"));
+                if (RequestValues.Normalize(ask.Value("PayableCheckFlag")) == "0")
+                {
+                    conditions.Add(new Condition("PayableCheckFlag", new object[] { 0 }) { EmptyAs = "0" });
+                }
+            }
             string list;
             if (!Lists.TryGetValue(name.Name, out list))
             {
@@ -105,11 +116,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             foreach (Condition states in conditions.Where(c => c.Column == list && !c.IsRange).ToList())
             {
                 conditions[conditions.IndexOf(states)] = new Condition(states.Column, new[] { states.Column, "Status" }, states.Values);
-            }
-            if (true.Equals(new Ask(inputs).Value("IsCheckFlag")))
-            {
-                // 140102's delivery check sends its blank choices as PayableCheckFlag 99 and EnterFlag 3: any.
-                conditions.RemoveAll(c => c.Column == "PayableCheckFlag" && c.Values.Contains("99") || c.Column == "EnterFlag" && c.Values.Contains("3"));
             }
         }
 

@@ -72,9 +72,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             screen.Close();
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "采购入库核对", "保存") }, _session.Messages);
-            // The refreshed list (未核对 sends PayableCheckFlag 0, which the stand-in reads as no filter)
-            // shows RK0001 checked.
-            Assert.Equal(new[] { 1, 0 }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["PayableCheckFlag"])));
+            // The refreshed list (未核对, PayableCheckFlag 0) shows only the enter not checked.
+            Assert.Equal(new[] { "2:0" }, listed.Rows.Cast<DataRow>().Select(r => r["EnterID"] + ":" + r["PayableCheckFlag"]));
             Assert.Equal(new[] { 1, 0 }, _session.StoredTable("Enter").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["PayableCheckFlag"])));
             Assert.Equal(300m, Convert.ToDecimal(_session.StoredTable("Enter").Rows[0]["EnterSum"]));
             // The check keeps the price typed on its line.

@@ -65,6 +65,35 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
         }
 
         [Fact]
+        public void CheckFlagChoiceListsTheLinesNotCheckedOrChecked()
+        {
+            // The first line is checked by a saved check.
+            FrmAddRoastedFinanceCheck screen = SearchAndTick(0);
+            ProcurementSession.Field<Button>(screen, "btnSave").PerformClick();
+            Application.DoEvents();
+            screen.Close();
+            screen = new FrmAddRoastedFinanceCheck();
+            screen.Show();
+            Application.DoEvents();
+            Func<string, string[]> listed = choice =>
+            {
+                ProcurementSession.Find<ComboBox>(screen, "cboPayableCheckFlag").SelectedItem = choice;
+                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+                Application.DoEvents();
+                return ((DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvRoastedCheck").DataSource).Rows.Cast<DataRow>()
+                    .Select(r => r["DetailID"] + ":" + r["PayableCheckFlag"]).ToArray();
+            };
+            string[] notChecked = listed("未核对");
+            string[] checkedLines = listed("核对");
+            string[] all = listed("");
+            screen.Close();
+
+            Assert.Equal(new[] { "2:0", "3:0" }, notChecked);
+            Assert.Equal(new[] { "1:1" }, checkedLines);
+            Assert.Equal(new[] { "1:1", "2:0", "3:0" }, all);
+        }
+
+        [Fact]
         public void LinesOfTwoSuppliersShowTheScreensMessageAndSaveNothing()
         {
             FrmAddRoastedFinanceCheck screen = SearchAndTick(0, 2);
