@@ -61,5 +61,53 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             Assert.Equal(1, Convert.ToInt32(stored["PayableCheckFlag"]));
             Assert.Equal(250m, Convert.ToDecimal(stored["GoodsAmount"]));
         }
+
+        [Fact]
+        public void CheckSavedFromTheListIsListedAndOffersPrint()
+        {
+            // 140102's 新建: the user lists the deliveries, ticks one, saves (确定) and closes the dialog.
+            bool acted = false;
+            Func<Form, bool> user = form =>
+            {
+                FrmAddProcurementDeliveryFinanceCheck dialog = form as FrmAddProcurementDeliveryFinanceCheck;
+                if (dialog == null || acted || !dialog.Visible || !ProcurementSession.Loaded(dialog))
+                {
+                    return false;
+                }
+                acted = true;
+                dialog.BeginInvoke((Action)(() =>
+                {
+                    ProcurementSession.Field<Button>(dialog, "btnSearch").PerformClick();
+                    Application.DoEvents();
+                    DataGridView grid = ProcurementSession.Find<DataGridView>(dialog, "dgvDelivery");
+                    grid.CurrentCell = grid.Rows[0].Cells["PayableCheckFlag"];
+                    Application.DoEvents();
+                    grid.Rows[0].Cells["PayableCheckFlag"].Value = 1;
+                    ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    dialog.Close();
+                }));
+                return true;
+            };
+            Timer sessionWatcher = ProcurementSession.Field<Timer>(_session, "_messageBoxes");
+            sessionWatcher.Stop();
+            using (DialogWatcher watcher = new DialogWatcher(user))
+            {
+                FrmProcurementDeliveryFinanceCheck screen = new FrmProcurementDeliveryFinanceCheck();
+                screen.Show();
+                Application.DoEvents();
+                ProcurementSession.Call(screen, "tsbtnAdd_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                DataTable listed = (DataTable)ProcurementSession.Field<DataGridView>(screen, "dgv_PurchaseCheck").DataSource;
+                bool print = ProcurementSession.Field<ToolStripItem>(screen, "tsbtnPrint").Enabled;
+                screen.Close();
+                sessionWatcher.Start();
+
+                // No 程序发生未知异常: the list shows the new check, whose print is offered.
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购发货核对"), string.Format(Messages.MESSAGE_I001, "采购发货核对", "保存") }, watcher.Messages);
+                Assert.Equal(new[] { "FH0001" }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["SourceNo"])));
+                Assert.True(print);
+            }
+        }
     }
 }
