@@ -60,7 +60,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
                 screen.Close();
                 sessionWatcher.Start();
 
-                Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购退货核对"), string.Format(Messages.MESSAGE_I001, "采购退货核对", "保存") }, watcher.Messages);
+                // The list refreshed after the save (未核对) has no return left.
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购退货核对"), string.Format(Messages.MESSAGE_I001, "采购退货核对", "保存"), Messages.MESSAGE_W014 }, watcher.Messages);
             }
             Assert.Empty(_session.Messages);
             DataRow stored = Assert.Single(_session.StoredTable("ProcurementReturn").Rows.Cast<DataRow>());

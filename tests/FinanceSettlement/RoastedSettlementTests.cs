@@ -133,7 +133,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
             Assert.Equal(new[] { checkNo }, _session.StoredTable("SettlementDetail").Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
             // The new settlement is selected: its detail grid shows its lines.
             Assert.Equal(new[] { checkNo }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["InvoiceNo"])));
-            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "外协供应商核对", "保存") }, _session.Messages);
+            // 140105's list refreshed after its save (未核对) has no line left.
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "外协供应商核对", "保存"), Messages.MESSAGE_W014 }, _session.Messages);
         }
     }
 }
