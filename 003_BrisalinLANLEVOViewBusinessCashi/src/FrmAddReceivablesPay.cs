@@ -71,6 +71,34 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             return BusinessCashierLogic.Instance.CreateReceivablesPayData(_entity);
         }
 
+        protected override void SetColumns(DataGridView grid)
+        {
+            // 与收款画面的明细相同的标题，其余的列不显示
+            Dictionary<string, string> titles = new Dictionary<string, string>
+            {
+                { "Select", "选择" },
+                { "AccountInvoiceTypeName", "单据类型" },
+                { "InvoiceNo", "来源单号" },
+                { "AccountReceivable", "应收款金额" },
+                { "DetailPaySum", "还款金额" },
+                { "SalesManName", "业务员" },
+                { "BusinessOrganizationName", "业务部门" },
+                { "DetailRemarks", "备注" }
+            };
+            foreach (DataGridViewColumn column in grid.Columns)
+            {
+                string title;
+                if (titles.TryGetValue(column.DataPropertyName, out title))
+                {
+                    column.HeaderText = title;
+                }
+                else
+                {
+                    column.Visible = false;
+                }
+            }
+        }
+
         protected override int Save(DataTable selected)
         {
             // The pay collects the chosen receivables of their object: its sum is their amounts to pay.

@@ -50,6 +50,13 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         /// </summary>
         protected abstract int Save(DataTable selected);
 
+        /// <summary>
+        /// 设定明细绑定后的列（标题、是否显示）；默认按字段名显示全部
+        /// </summary>
+        protected virtual void SetColumns(DataGridView grid)
+        {
+        }
+
         private void InitializeComponent(string title, string saveText)
         {
             dgvDetail = new dkDataGridView();
@@ -62,9 +69,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             dgvDetail.AllowUserToDeleteRows = false;
             btnSave.Text = saveText;
             btnSave.Location = new Point(520, 372);
+            btnSave.Size = new Size(85, 30);
             btnSave.Click += new EventHandler(btnSave_Click);
             btnClose.Text = "关闭(&C)";
             btnClose.Location = new Point(610, 372);
+            btnClose.Size = new Size(85, 30);
             btnClose.Click += new EventHandler(btnClose_Click);
             ClientSize = new Size(700, 404);
             Controls.Add(dgvDetail);
@@ -95,6 +104,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         row["Select"] = false;
                     }
                     dgvDetail.DataSource = _table;
+                    SetColumns(dgvDetail);
                 }
             }
             catch (Exception ex)

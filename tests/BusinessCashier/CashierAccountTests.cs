@@ -190,6 +190,70 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
             }
         }
 
+        /// <summary>
+        /// The pixels of a button drawn darker than its face: its caption, where it is drawn.
+        /// </summary>
+        private static int Ink(Button button)
+        {
+            using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(button.Width, button.Height))
+            {
+                button.DrawToBitmap(shot, new System.Drawing.Rectangle(0, 0, button.Width, button.Height));
+                int ink = 0;
+                // Inside its 3 pixel border.
+                for (int x = 3; x < shot.Width - 3; x++)
+                {
+                    for (int y = 3; y < shot.Height - 3; y++)
+                    {
+                        ink += shot.GetPixel(x, y).GetBrightness() < 0.5f ? 1 : 0;
+                    }
+                }
+                return ink;
+            }
+        }
+
+        /// <summary>
+        /// 新增收款 (1604) draws its buttons' captions (under Mono not in the default 75x23 in the
+        /// form's font) and shows a receivable under the titles of 1604's detail grid, the other fields
+        /// hidden; the amount typed under 还款金额 is collected.
+        /// </summary>
+        [Fact]
+        public void ReceivablesPayDialogShowsItsCaptionsAndTheDetailTitles()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            {
+                int customerID = SystemManageLogic.Instance.SaveCustomers(new CustomersEntity { CustomerCode = "C001", CustomerName = "王五", ValueFlag = 1 });
+                int salesID = 0;
+                string error = string.Empty, salesNo = string.Empty, remarks = string.Empty;
+                OrderManageLogic.Instance.SaveSales(new Sales { SalesType = 1, CustomerID = customerID, CustomerCode = "C001", CustomerName = "王五", GoodsAmount = 268.5m, TotalAmount = 268.5m,
+                    AccountReceivableAmount = 268.5m }, ref salesID, ref error, ref salesNo, ref remarks);
+                FrmReceivablesPay pays = FrmReceivablesPay.Instance();
+                int[] ink = null;
+                string[] titles = null;
+                Press(pays, "tsbtnAdd", "FrmAddReceivablesPay", f =>
+                {
+                    ink = new[] { "btnSave", "btnClose" }.Select(b => Ink((Button)Field(f, b))).ToArray();
+                    DataGridView grid = (DataGridView)Field(f, "dgvDetail");
+                    DataGridViewColumn[] shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToArray();
+                    titles = shown.Select(c => c.HeaderText).ToArray();
+                    // Ticked and typed under 还款金额; the click on 收款 takes the focus from the grid.
+                    grid.Focus();
+                    grid.Rows[0].Cells["Select"].Value = true;
+                    DataGridViewColumn amount = shown.FirstOrDefault(c => c.HeaderText == "还款金额");
+                    if (amount != null)
+                    {
+                        OrderManagerSession.Type(grid, 0, amount.Name, "100");
+                    }
+                    ((Button)Field(f, "btnSave")).Focus();
+                });
+                pays.Close();
+                Assert.All(ink, i => Assert.True(i > 0));
+                Assert.Equal(new[] { "选择", "单据类型", "来源单号", "应收款金额", "还款金额", "业务员", "业务部门", "备注" }, titles);
+                DataRow line = Assert.Single(session.StoredTable("ReceivablesPayDetail").Rows.Cast<DataRow>());
+                Assert.Equal(salesNo, Convert.ToString(line["InvoiceNo"]));
+                Assert.Equal(100m, Convert.ToDecimal(line["DetailPaySum"]));
+            }
+        }
+
         [Fact]
         public void PrestoreIsSavedFoundAndTakenOnce()
         {
