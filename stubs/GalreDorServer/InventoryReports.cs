@@ -1,9 +1,11 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
-// The detail tabs of the inventory reports (050611 冻结明细表, 050605 库位移动明细表): a report read
-// whose request has a true "…SearchDetail…" flag (Freeze.IsSearchDetail,
+// The detail tabs of the inventory reports (050611 冻结明细表, 050605 库位移动明细表) and of the customer
+// service reports (070607, 070608, 070610): a report read
+// whose request has a true "…SearchDetail…" flag (Freeze.IsSearchDetail, Installation.IsSearchDetail,
 // ExchangeWarehouse.IsOnlySearchDetailData; 050615's AssembleSplit.IsSeacheDetail), where aliases.txt lists the report's documents as
-// "<Operation>.Lines = Head + Lines" (FreezeReport.Lines = Freeze + FreezeDetailDataTable), answers
-// the lines of the heads the request selects (by its key values and date ranges: all of them for
+// "<Operation>.Lines = Head + Lines" (FreezeReport.Lines = Freeze + FreezeDetailDataTable; InstallArrangeReport.Lines =
+// InstallArrange + InstallArrangeDetail + InstallDetailDT, the lines of the lines), answers
+// the lines of the heads the request selects (by its key values, statuses and date ranges: all of them for
 // the report's search, the one chosen when it names its key), each line with the columns of its
 // head that it lacks (the document's number, its customer), read with the names of their keys and
 // under the names aliases.txt gives the report for its saved columns (ExchangeWareHouseReport.Lines.Read:
@@ -34,28 +36,40 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return false;
             }
             DataTable head = store.Find(parts[0]);
-            DataTable stored = store.Find(parts[1]);
             DataColumn key = head == null ? null : DataStore.KeyColumn(head, parts[0]);
-            if (key == null || stored == null || !stored.Columns.Contains(key.ColumnName))
+            // The heads are those the report's list selects (its documents' statuses: ServiceReceipts.ToArrange).
+            List<Condition> conditions = RequestValues.Conditions(inputs);
+            ServiceReceipts.ToArrange(name, inputs, conditions);
+            DataTable lines = key == null ? null : GenericWork.Select(head, conditions.Concat(RequestValues.Ranges(inputs)));
+            for (int i = 1; i < parts.Length; i++)
             {
-                result.Answer.Add(stored != null ? stored.Clone() : new DataTable(parts[1]));
-                return true;
-            }
-            DataTable heads = GenericWork.Select(head, RequestValues.Conditions(inputs).Concat(RequestValues.Ranges(inputs)));
-            Dictionary<string, DataRow> byKey = heads.Rows.Cast<DataRow>().GroupBy(r => RequestValues.Normalize(r[key.ColumnName])).ToDictionary(g => g.Key, g => g.First());
-            DataTable lines = GenericWork.Select(stored, new[] { new Condition(key.ColumnName, heads.Rows.Cast<DataRow>().Select(r => r[key.ColumnName])) });
-            List<DataColumn> added = heads.Columns.Cast<DataColumn>().Where(c => !lines.Columns.Contains(c.ColumnName)).ToList();
-            foreach (DataColumn column in added)
-            {
-                lines.Columns.Add(column.ColumnName, column.DataType);
-            }
-            foreach (DataRow line in lines.Rows)
-            {
-                DataRow owner = byKey[RequestValues.Normalize(line[key.ColumnName])];
+                // Each further part holds the lines of the rows before it, by their key, else by the first "…ID"
+                // column they share (070608: an arrangement's installations by ArrangementID, their goods lines by InstallationID).
+                DataTable stored = store.Find(parts[i]);
+                DataTable owners = lines;
+                DataColumn link = owners == null || stored == null ? null : key != null && stored.Columns.Contains(key.ColumnName) ? key
+                    : owners.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal) && stored.Columns.Contains(c.ColumnName));
+                if (link == null)
+                {
+                    stored = store.Find(parts[parts.Length - 1]);
+                    result.Answer.Add(stored != null ? stored.Clone() : new DataTable(parts[parts.Length - 1]));
+                    return true;
+                }
+                ILookup<string, DataRow> owned = GenericWork.Select(stored, new Condition[0]).Rows.Cast<DataRow>().ToLookup(r => RequestValues.Normalize(r[link.ColumnName]));
+                lines = stored.Clone();
+                List<DataColumn> added = owners.Columns.Cast<DataColumn>().Where(c => !lines.Columns.Contains(c.ColumnName)).ToList();
                 foreach (DataColumn column in added)
                 {
-                    line[column.ColumnName] = owner[column.ColumnName];
+                    lines.Columns.Add(column.ColumnName, column.DataType);
                 }
+                foreach (DataRow owner in owners.Rows)
+                {
+                    foreach (DataRow line in owned[RequestValues.Normalize(owner[link.ColumnName])])
+                    {
+                        lines.Rows.Add(line.ItemArray.Concat(added.Select(c => owner[c.ColumnName])).ToArray());
+                    }
+                }
+                key = DataStore.KeyColumn(stored, parts[i]);
             }
             // The saved columns the report reads under other names ("<Operation>.Lines.Read = ReadName:SavedName + ..."),
             // each from the saved values, before one read name replaces a saved column.
