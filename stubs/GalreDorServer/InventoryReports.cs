@@ -1,6 +1,6 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The detail tabs of the inventory reports (050611 冻结明细表, 050605 库位移动明细表) and of the customer
-// service reports (070607, 070608, 070610): a report read
+// service reports (070606, 070607, 070608, 070610): a report read
 // whose request has a true "…SearchDetail…" flag (Freeze.IsSearchDetail, Installation.IsSearchDetail,
 // ExchangeWarehouse.IsOnlySearchDetailData; 050615's AssembleSplit.IsSeacheDetail), where aliases.txt lists the report's documents as
 // "<Operation>.Lines = Head + Lines" (FreezeReport.Lines = Freeze + FreezeDetailDataTable; InstallArrangeReport.Lines =

@@ -151,6 +151,20 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 // The arrangement's service staff are its own, not the staff list.
                 Assert.Equal("李四", _session.StoredTable("FixedArrangementStaff").Rows.Cast<DataRow>().Single()["StaffName"]);
                 Assert.Equal(0, _session.StoredTable("Staff").Rows.Count);
+                // 070606 shows the receipt's goods line on a double-click on the receipt and on the 明细 tab's 查询.
+                FrmFixedReceiptReport report = FrmFixedReceiptReport.Instance();
+                report.Show();
+                Application.DoEvents();
+                Call(report, "tsbtnSearch_Click", null, EventArgs.Empty);
+                DataGridView receipts = Find<DataGridView>(report, "dgvFixedReceipt");
+                receipts.CurrentCell = receipts.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Call(report, "dgvFixedReceipt_CellMouseDoubleClick", receipts, new DataGridViewCellMouseEventArgs(receipts.CurrentCell.ColumnIndex, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
+                Func<string[]> shown = () => ((DataTable)Find<DataGridView>(report, "dgvFixedDetail").DataSource).Rows.Cast<DataRow>().Select(r => r["Code"] + ":" + r["ReceiptSpecification"]).ToArray();
+                string[] clicked = shown();
+                Call(report, "tsbtnSearch_Click", null, EventArgs.Empty);
+                string[] searched = shown();
+                report.Close();
+                Assert.Equal(new[] { new[] { "A-100:按图安装完成" }, new[] { "A-100:按图安装完成" } }, new[] { clicked, searched });
             }
         }
 
