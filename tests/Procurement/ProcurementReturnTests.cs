@@ -21,75 +21,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 FrmProcurementReturn screen = FrmProcurementReturn.Instance();
                 screen.Show();
                 Application.DoEvents();
-                // 新建 opens the return dialog; its 选择发货单 opens the delivery picker, where the
-                // delivery and both its lines are picked; 3 and 2 pieces go back. Each dialog is
-                // handled once loaded and closed whatever happens in it.
-                bool picking = false, picked = false;
-                Timer user = new Timer { Interval = 200 };
-                user.Tick += delegate
-                {
-                    FrmProcurementDeliverySearch search = Application.OpenForms.OfType<FrmProcurementDeliverySearch>().FirstOrDefault(f => f.Visible);
-                    FrmAddProcurementReturn dialog = Application.OpenForms.OfType<FrmAddProcurementReturn>().FirstOrDefault(f => f.Visible);
-                    if (search != null && !picked && ProcurementSession.Loaded(search))
-                    {
-                        picked = true;
-                        search.BeginInvoke((MethodInvoker)delegate
-                        {
-                            try
-                            {
-                                ProcurementSession.Field<Button>(search, "btnSearch").PerformClick();
-                                DataGridView deliveries = ProcurementSession.Find<DataGridView>(search, "dgvDelivery");
-                                deliveries.CurrentCell = deliveries.Rows[0].Cells["DeliveryNo"];
-                                Application.DoEvents();
-                                foreach (DataRow line in ((DataTable)ProcurementSession.Find<DataGridView>(search, "dgvDeliveryDetail").DataSource).Rows)
-                                {
-                                    line["Sel"] = 1;
-                                }
-                                ProcurementSession.Field<Button>(search, "btnOK").PerformClick();
-                            }
-                            finally
-                            {
-                                search.Close();
-                            }
-                        });
-                    }
-                    else if (search == null && dialog != null && !picking && ProcurementSession.Loaded(dialog))
-                    {
-                        picking = true;
-                        dialog.BeginInvoke((MethodInvoker)delegate
-                        {
-                            ProcurementSession.Field<ToolStripButton>(dialog, "tsbtnSelectDelivery").PerformClick();
-                            if (!picked)
-                            {
-                                dialog.Close();
-                            }
-                            dialog.BeginInvoke((MethodInvoker)delegate
-                            {
-                                try
-                                {
-                                    DataGridView grid = ProcurementSession.Find<DataGridView>(dialog, "dgvReturnDetail");
-                                    foreach (DataGridViewRow line in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow))
-                                    {
-                                        grid.CurrentCell = line.Cells["ReturnQuantity"];
-                                        grid.BeginEdit(true);
-                                        grid.EditingControl.Text = line.Index == 0 ? "3" : "2";
-                                        grid.EndEdit();
-                                    }
-                                    ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.SortedComboBoxEx>(dialog, "cboFreightPayType").SelectedIndex = 0;
-                                    ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.SortedComboBoxEx>(dialog, "cboTransportType").SelectedIndex = 0;
-                                    ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
-                                }
-                                finally
-                                {
-                                    dialog.Close();
-                                }
-                            });
-                        });
-                    }
-                };
-                user.Start();
-                ProcurementSession.Field<ToolStripButton>(screen, "tsbtnAdd").PerformClick();
-                user.Dispose();
+                SaveReturnOfDelivery(screen);
                 ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
                 Application.DoEvents();
                 DataTable returns = (DataTable)ProcurementSession.Find<DataGridView>(screen, "dgvReturn").DataSource;
@@ -129,6 +61,83 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 deliveryReport.Close();
                 Assert.Equal(new[] { 3m, 2m }, deliveryLines.Rows.Cast<DataRow>().Select(r => System.Convert.ToDecimal(r["ReturnQuantity"])));
             }
+        }
+
+        /// <summary>
+        /// 030203's 新建: the return dialog's 选择发货单 picks the saved delivery and both its lines, 3 and 2
+        /// pieces go back, and the return is saved.
+        /// </summary>
+        internal static void SaveReturnOfDelivery(FrmProcurementReturn screen)
+        {
+            // 新建 opens the return dialog; its 选择发货单 opens the delivery picker, where the
+            // delivery and both its lines are picked; 3 and 2 pieces go back. Each dialog is
+            // handled once loaded and closed whatever happens in it.
+            bool picking = false, picked = false;
+            Timer user = new Timer { Interval = 200 };
+            user.Tick += delegate
+            {
+                FrmProcurementDeliverySearch search = Application.OpenForms.OfType<FrmProcurementDeliverySearch>().FirstOrDefault(f => f.Visible);
+                FrmAddProcurementReturn dialog = Application.OpenForms.OfType<FrmAddProcurementReturn>().FirstOrDefault(f => f.Visible);
+                if (search != null && !picked && ProcurementSession.Loaded(search))
+                {
+                    picked = true;
+                    search.BeginInvoke((MethodInvoker)delegate
+                    {
+                        try
+                        {
+                            ProcurementSession.Field<Button>(search, "btnSearch").PerformClick();
+                            DataGridView deliveries = ProcurementSession.Find<DataGridView>(search, "dgvDelivery");
+                            deliveries.CurrentCell = deliveries.Rows[0].Cells["DeliveryNo"];
+                            Application.DoEvents();
+                            foreach (DataRow line in ((DataTable)ProcurementSession.Find<DataGridView>(search, "dgvDeliveryDetail").DataSource).Rows)
+                            {
+                                line["Sel"] = 1;
+                            }
+                            ProcurementSession.Field<Button>(search, "btnOK").PerformClick();
+                        }
+                        finally
+                        {
+                            search.Close();
+                        }
+                    });
+                }
+                else if (search == null && dialog != null && !picking && ProcurementSession.Loaded(dialog))
+                {
+                    picking = true;
+                    dialog.BeginInvoke((MethodInvoker)delegate
+                    {
+                        ProcurementSession.Field<ToolStripButton>(dialog, "tsbtnSelectDelivery").PerformClick();
+                        if (!picked)
+                        {
+                            dialog.Close();
+                        }
+                        dialog.BeginInvoke((MethodInvoker)delegate
+                        {
+                            try
+                            {
+                                DataGridView grid = ProcurementSession.Find<DataGridView>(dialog, "dgvReturnDetail");
+                                foreach (DataGridViewRow line in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow))
+                                {
+                                    grid.CurrentCell = line.Cells["ReturnQuantity"];
+                                    grid.BeginEdit(true);
+                                    grid.EditingControl.Text = line.Index == 0 ? "3" : "2";
+                                    grid.EndEdit();
+                                }
+                                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.SortedComboBoxEx>(dialog, "cboFreightPayType").SelectedIndex = 0;
+                                ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.SortedComboBoxEx>(dialog, "cboTransportType").SelectedIndex = 0;
+                                ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                            }
+                            finally
+                            {
+                                dialog.Close();
+                            }
+                        });
+                    });
+                }
+            };
+            user.Start();
+            ProcurementSession.Field<ToolStripButton>(screen, "tsbtnAdd").PerformClick();
+            user.Dispose();
         }
 
         [Fact]

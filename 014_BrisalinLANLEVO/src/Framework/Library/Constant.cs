@@ -1600,7 +1600,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			CLOSED = 23,
 			Closed = 23,
 			COMMERCIALINVOICE = 24,
-			COMMERCIALINVOICECONFIRM = 25,
+			COMMERCIALINVOICECONFIRM = 26, // COMPLETE: a procurement return saved (030203), as its report (030405) offers it: what 140103's return check offers
 			COMPLETE = 26,
 			Complete = 26,
 			COMPLETED = 27,

@@ -1,0 +1,66 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.Tests.Procurement;
+using Brisalin.LANLEVO.View.FinanceCheck;
+using Brisalin.LANLEVO.View.Procurement;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.FinanceCheck
+{
+    /// <summary>
+    /// 采购退货核对 (140103's FrmAddProcurementReturnFinanceCheck) on the shipped seed: a procurement return
+    /// saved in 030203 is of a status its list offers, and is listed, checked and saved there.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class ProcurementReturnCheckStatusTests
+    {
+        [Fact]
+        public void ReturnSavedIn030203IsListedAndCheckedIn140103()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                ProcurementApplyTests.SaveDeliveryFromApply();
+                FrmProcurementReturn returns = FrmProcurementReturn.Instance();
+                returns.Show();
+                Application.DoEvents();
+                ProcurementReturnTests.SaveReturnOfDelivery(returns);
+                returns.Close();
+
+                FrmAddProcurementReturnFinanceCheck screen = new FrmAddProcurementReturnFinanceCheck();
+                screen.Show();
+                Application.DoEvents();
+                // The user lists the unchecked returns (未核对) under the statuses the list offers, all ticked.
+                object[] ticked = ProcurementSession.Field<dkInvoiceStatusCheckBoxList>(screen, "chklStatus").SelectedValues;
+                ProcurementSession.Find<ComboBox>(screen, "cboPayableCheckFlag").SelectedIndex = 1;
+                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+                Application.DoEvents();
+                DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvReturn");
+                object[] listed = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ReturnNo"].Value).ToArray();
+                Assert.Equal(new[] { session.StoredTable("ProcurementReturn").Rows[0]["ReturnNo"] }, listed);
+                Assert.Contains(Convert.ToInt32(session.StoredTable("ProcurementReturn").Rows[0]["Status"]), ticked.Select(Convert.ToInt32));
+                grid.CurrentCell = grid.Rows[0].Cells["PayableCheckFlag"];
+                Application.DoEvents();
+                grid.Rows[0].Cells["PayableCheckFlag"].Value = 1;
+                // The user answers 确定 to the screen's question (the session's watcher would cancel it).
+                Timer sessionWatcher = ProcurementSession.Field<Timer>(session, "_messageBoxes");
+                sessionWatcher.Stop();
+                using (DialogWatcher watcher = new DialogWatcher())
+                {
+                    ProcurementSession.Field<Button>(screen, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    screen.Close();
+                    sessionWatcher.Start();
+
+                    Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购退货核对"), string.Format(Messages.MESSAGE_I001, "采购退货核对", "保存") }, watcher.Messages);
+                }
+                DataRow stored = Assert.Single(session.StoredTable("ProcurementReturn").Rows.Cast<DataRow>());
+                Assert.Equal(1, Convert.ToInt32(stored["PayableCheckFlag"]));
+            }
+        }
+    }
+}
