@@ -14,7 +14,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
 {
     /// <summary>
     /// 采购退货核对 (140103's FrmAddProcurementReturnFinanceCheck) on the shipped seed: a procurement return
-    /// saved in 030203 is of a status its list offers, and is listed, checked and saved there.
+    /// saved in 030203 is of a status its list offers, and is listed, checked and saved there as a check.
     /// </summary>
     [Collection("WebServiceManager")]
     public class ProcurementReturnCheckStatusTests
@@ -60,6 +60,9 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
                 }
                 DataRow stored = Assert.Single(session.StoredTable("ProcurementReturn").Rows.Cast<DataRow>());
                 Assert.Equal(1, Convert.ToInt32(stored["PayableCheckFlag"]));
+                // The check is a document of its own, 采购退货核对 (type 4), of the return's goods amount.
+                DataRow check = Assert.Single(session.StoredTable("PurchaseCheck").Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { 4, 250m }, new object[] { Convert.ToInt32(check["CheckType"]), Convert.ToDecimal(check["GoodsAmountSum"]) });
             }
         }
     }
