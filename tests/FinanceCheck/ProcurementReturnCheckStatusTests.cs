@@ -56,7 +56,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
                     screen.Close();
                     sessionWatcher.Start();
 
-                    Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购退货核对"), string.Format(Messages.MESSAGE_I001, "采购退货核对", "保存") }, watcher.Messages);
+                    // The list is then searched again under 未核对, whose answer is the 核对标识 tests' concern.
+                    Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购退货核对"), string.Format(Messages.MESSAGE_I001, "采购退货核对", "保存") }, watcher.Messages.Take(2));
                 }
                 DataRow stored = Assert.Single(session.StoredTable("ProcurementReturn").Rows.Cast<DataRow>());
                 Assert.Equal(1, Convert.ToInt32(stored["PayableCheckFlag"]));
