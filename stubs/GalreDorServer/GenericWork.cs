@@ -363,11 +363,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// "IsSearch…" flags (RepairArrangement.IsSearchFee, InstallArrange.IsSearchFeeAndStaff): a
         /// flag's word names the part of that name (without "Table": FeeTable), else the part whose
         /// last word its own last word ends in or starts with (Staff: ServiceStaffTable,
-        /// Arrangement: InstallArrange); the parts a false flag names are left out. The first part
-        /// (the document's head) answers the rows the request selects; any other the rows of the
-        /// documents selected (by the request's key values it has a column for), else the rows that
-        /// belong to the rows of an earlier part (a "…ID" column they share: a repair's lines by
-        /// RepairID), else none. False when no flag names a part.
+        /// Arrangement: InstallArrange); the parts a false flag names are read but left out of the
+        /// answer. The first part (the document's head) answers the rows the request selects; any
+        /// other the rows that belong to the rows of the first earlier part it shares a "…ID"
+        /// column with (an arrangement's fees by ArrangementID, a repair's lines by RepairID of the
+        /// arrangement's lines; 070612's 明细, IsSearchReceipt false: the goods of the receipts
+        /// selected) and match the request's values for its columns that the head has not (a status
+        /// or a date selects heads), else the rows of the request's values it has a column for,
+        /// else none. False when no flag names a part.
         /// </summary>
         private bool FlaggedParts(string[] parts, List<Condition> conditions, IList<KeyValuePair<string, object>> inputs, WorkResult result)
         {
@@ -407,26 +410,31 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return false;
             }
+            List<DataTable> read = new List<DataTable>();
             for (int i = 0; i < parts.Length; i++)
             {
                 Tuple<string, bool> flag = flagOf(parts[i]);
-                if (flag != null && !flag.Item2)
+                Action<DataTable> add = part =>
                 {
-                    continue;
-                }
+                    read.Add(part);
+                    if (flag == null || flag.Item2)
+                    {
+                        result.Answer.Add(part);
+                    }
+                };
                 DataTable table = _store.Find(parts[i]);
                 if (table == null)
                 {
-                    result.Answer.Add(new DataTable(parts[i]));
+                    add(new DataTable(parts[i]));
                     continue;
                 }
-                if (i == 0 || conditions.Any(c => table.Columns.Contains(c.Column)))
+                if (i == 0)
                 {
-                    result.Answer.Add(Select(table, conditions));
+                    add(Select(table, conditions));
                     continue;
                 }
                 Condition owned = null;
-                foreach (DataTable earlier in Enumerable.Reverse(result.Answer))
+                foreach (DataTable earlier in read)
                 {
                     DataColumn shared = earlier.Columns.Cast<DataColumn>()
                         .FirstOrDefault(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal) && table.Columns.Contains(c.ColumnName));
@@ -436,7 +444,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         break;
                     }
                 }
-                result.Answer.Add(owned != null ? Select(table, new[] { owned }) : table.Clone());
+                List<Condition> own = conditions.Where(c => !c.Names.Any(read[0].Columns.Contains)).ToList();
+                add(owned != null ? Select(table, own.Concat(new[] { owned })) : conditions.Any(c => table.Columns.Contains(c.Column)) ? Select(table, conditions) : table.Clone());
             }
             return true;
         }
@@ -538,10 +547,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     {
                         // A variant's part answers the rows of the request's values it has a
                         // column for (a "…Detail" table's own "…DetailID": its key, DetailID, the
-                        // lines the program sends the IDs of, and answers them there too), none
+                        // lines the program sends the IDs of, and answers them there too), else
+                        // the rows of the documents that the request's values for the operation's
+                        // own table select (070609's 明细: the receipts listed, their lines), none
                         // when it has no such column.
                         List<Condition> own = conditions.Select(c => OwnKey(partTable, c)).ToList();
-                        DataTable rows = own.Any(c => !c.IsRange && partTable.Columns.Contains(c.Column)) ? Select(partTable, own) : partTable.Clone();
+                        DataTable head = ResolveTable(name, entityNames);
+                        DataColumn headKey = head == null || head == partTable ? null : DataStore.KeyColumn(head, entityNames.FirstOrDefault());
+                        DataTable rows = own.Any(c => !c.IsRange && partTable.Columns.Contains(c.Column)) ? Select(partTable, own)
+                            : headKey != null && partTable.Columns.Contains(headKey.ColumnName) && conditions.Any(c => c.Names.Any(head.Columns.Contains))
+                            ? Select(partTable, new[] { new Condition(headKey.ColumnName, Select(head, conditions).Rows.Cast<DataRow>().Select(r => r[headKey.ColumnName])) }) : partTable.Clone();
                         DataColumn partKey = DataStore.KeyColumn(rows, null);
                         DataColumn ownID = rows.Columns[rows.TableName + "ID"];
                         if (partKey != null && ownID != null && partKey != ownID)
