@@ -20,12 +20,12 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
     /// receipted, on the shipped seed: a double-click on the document listed and the 明细 tab's 查询.
     /// </summary>
     [Collection("WebServiceManager")]
-    public class ServiceReportDetailTests : IDisposable
+    public class ServiceReceiptReportDetailTests : IDisposable
     {
         private readonly CustomerServiceSession _session;
         private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
 
-        public ServiceReportDetailTests()
+        public ServiceReceiptReportDetailTests()
         {
             // As RepairTests: the screens' date pickers take ToShortDateString under Mono only in
             // their CustomFormat (a Chinese desktop with that short date).
