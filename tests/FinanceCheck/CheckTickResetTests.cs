@@ -75,7 +75,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             Application.DoEvents();
             screen.Close();
 
-            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "采购入库核对", "保存") }, _session.Messages);
+            // The refreshed 未核对 list holds no enter now (没有找到符合条件的数据).
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "采购入库核对", "保存"), Messages.MESSAGE_W014 }, _session.Messages);
             Assert.Equal(1, Convert.ToInt32(Assert.Single(_session.StoredTable("Enter").Rows.Cast<DataRow>())["PayableCheckFlag"]));
             Assert.Equal(28m, Convert.ToDecimal(Assert.Single(_session.StoredTable("PurchaseCheckDetail").Rows.Cast<DataRow>())["CheckOrderPrice"]));
 
@@ -94,7 +95,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             Assert.Equal("核对采购订单价不能为空", error);
             Assert.Equal(false, ticked);
             // No message since the save's (no unknown error).
-            Assert.Single(_session.Messages);
+            Assert.Equal(2, _session.Messages.Count);
         }
     }
 }
