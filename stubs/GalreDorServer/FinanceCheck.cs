@@ -264,12 +264,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 answer.Columns.Add(column, typeof(decimal));
             }
             DataTable suppliers = store.Find("Suppliers");
+            // 未核对 is sent as 0, which Ask.Int reads as not sent.
+            string asked = RequestValues.Normalize(ask.Value("PayableCheckFlag") ?? 99);
             foreach (DocLine l in Reports.Ledger(store, 2).Where(x => Reports.Number(x.Line, "SalesDetailType") == 2m))
             {
                 object supplier = Reports.First(l.Line, "Supplier", "SupplierID");
                 string flag = Reports.Number(l.Line, "PayableCheckFlag") == 1m ? "1" : "0";
-                // 未核对 is sent as 0, which Ask.Int reads as not sent.
-                string asked = RequestValues.Normalize(ask.Value("PayableCheckFlag") ?? 99);
                 if ((asked != "99" && asked != flag)
                     || (ask.Has("SupplierID") && !Reports.Same(ask.Value("SupplierID"), supplier))
                     || (ask.Has("SalesNo") && !Convert.ToString(l.DocNo, CultureInfo.InvariantCulture).Contains(ask.Text("SalesNo"))))
