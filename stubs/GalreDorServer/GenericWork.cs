@@ -238,6 +238,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         ServiceReceipts.Named(name, table);
                         Earnests.Unused(_store, name, table);
                         Units.InUse(_store, name, table);
+                        Sms.Named(_store, name, table);
                     }
                 };
             }
@@ -245,6 +246,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 _user = user;
                 if (Members.Answer(_store, name, inputs, result) || CustomerReports.Answer(_store, name, inputs, result) || ServiceReceipts.Answer(_store, name, inputs, result))
+                {
+                    return result;
+                }
+                if (Sms.Answer(_store, name, inputs, result))
                 {
                     return result;
                 }

@@ -16,7 +16,7 @@ namespace Brisalin.LANLEVO.Tests.VALRILIN
 {
     /// <summary>
     /// The online registration as the user runs it: the program's settings with OnlineVersion 1,
-    /// the login's 注册, the code the stand-in keeps as sent (its SmsMsg table), the new account, and
+    /// the login's 注册, the code the stand-in keeps as sent (its SMS table), the new account, and
     /// the login with its first user. One registration per test process: under Mono, in a test
     /// host's AppDomain, RSA.FromXmlString fails (XmlSyntaxException) once WSHelper has compiled and
     /// called a proxy.
@@ -73,8 +73,8 @@ namespace Brisalin.LANLEVO.Tests.VALRILIN
                         ProgramSession.Control<TextBox>(form, "txtTelephone").Text = "13800000000";
                         ProgramSession.Control<Button>(form, "btnSendCode").PerformClick();
                         DataSet sms = new DataSet();
-                        sms.ReadXml(Path.Combine(_online.DataFolder, "tables", "SmsMsg.xml"));
-                        sent = Convert.ToString(sms.Tables[0].Rows[0]["Content"]);
+                        sms.ReadXml(Path.Combine(_online.DataFolder, "tables", "SMS.xml"));
+                        sent = Convert.ToString(sms.Tables[0].Rows[0]["SendContent"]);
                         ProgramSession.Control<TextBox>(form, "txtTelephoneCode").Text = sent;
                         ProgramSession.Control<TextBox>(form, "txtOrganizationName").Text = "新帐套";
                         ProgramSession.Control<Button>(form, "btnSave").PerformClick();
