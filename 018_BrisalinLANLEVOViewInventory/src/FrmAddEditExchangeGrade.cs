@@ -995,9 +995,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 if (BalanceQuantity < ExchangeQuantity)
                                 {
                                     MessageBox.Show(string.Format(Messages.MESSAGE_W013, "调整数量", "可售量"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                    // The rejected value is cleared on CurrentRow, which is the
-                                    // selected row; it may differ from row i.
-                                    this.dgvExchangeGradeDetail.CurrentRow.Cells[columnName].Value = DBNull.Value;
+                                    this.dgvExchangeGradeDetail.Rows[i].Cells[columnName].Value = DBNull.Value;
                                     return false;
                                 }
                             }
@@ -1009,7 +1007,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 if (dgvExchangeGradeDetail.Rows[i].Cells["GradeName"].EditedFormattedValue.ToString() == dgvExchangeGradeDetail.Rows[i].Cells["OriginalGradeName"].EditedFormattedValue.ToString())
                                 {
                                     MessageBox.Show(string.Format(Messages.MESSAGE_W018, "目标等级", "源等级"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                    this.dgvExchangeGradeDetail.CurrentRow.Cells[columnName].Value = DBNull.Value;
+                                    this.dgvExchangeGradeDetail.Rows[i].Cells[columnName].Value = DBNull.Value;
                                     return false;
                                 }
                             }

@@ -64,5 +64,32 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(listed, reported);
             }
         }
+
+        [Fact]
+        public void QuantityOverTheSellableStockIsClearedOnTheRowChecked()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Two lines of 20 sellable: 999 typed on the first, 2 on the second, which stays current.
+                FrmAddEditExchangeGrade screen = new FrmAddEditExchangeGrade(Constant.EditStatus.添加);
+                screen.Show();
+                Application.DoEvents();
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvExchangeGradeDetail");
+                grid.DataSource = OrderManagerSession.Table("ExchangeGradeDetail",
+                    new[] { "CodeID", "Code", "InventoryID", "WarehouseID", "BalanceQuantity", "OriginalGradeID", "OriginalGradeName", "GradeID", "GradeName", "ExchangeQuantity" },
+                    new object[] { 11, "SX-001", 7, 1, 20m, 1, "优等品", 2, "一等品", 999m }, new object[] { 12, "SX-002", 8, 1, 20m, 1, "优等品", 2, "一等品", 2m });
+                Application.DoEvents();
+                grid.CurrentCell = grid.Rows[1].Cells["Code"];
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                object[] quantities = { grid.Rows[0].Cells["ExchangeQuantity"].Value, grid.Rows[1].Cells["ExchangeQuantity"].Value };
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_W013, "调整数量", "可售量") }, watcher.Messages);
+                Assert.Equal(new object[] { DBNull.Value, 2m }, quantities);
+                Assert.Equal(0, session.StoredTable("ExchangeGrade").Rows.Count);
+            }
+        }
     }
 }
