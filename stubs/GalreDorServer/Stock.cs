@@ -21,7 +21,7 @@
 // sellable quantity (BalanceQuantity), this period's movement (ThisInventoryQuantity) beside the
 // last period's stock (LastInventoryQuantity), and the goods' values the line carries (its codes
 // and those of the store's tables of its goods, warehouse and grade, the codes also under the
-// names the reports read: GoodsCode, GoodsOnlyCode), and the columns the inventory report
+// names the reports read: GoodsCode, GoodsOnlyCode, GoodsGradeName), and the columns the inventory report
 // (GetInventoryReport) reads and fills in (its other quantities, the goods' package and area, boxes).
 using System;
 using System.Collections.Generic;
@@ -74,6 +74,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>The columns that tell one stock row from another.</summary>
         private static readonly string[] Identity = { "CodeID", "GradeID", "WarehouseID" };
+
+        /// <summary>The columns that tell an exchange's new stock row (Exchange) beside those: its lot's colour,
+        /// specification and position.</summary>
+        private static readonly string[] Lot = { "ColorNumber", "Specification", "PositionNumber" };
 
         private static readonly string[] Quantities = { "InventoryQuantity", "BalanceQuantity", "ThisInventoryQuantity" };
 
@@ -264,20 +268,24 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// The lines of an exchange (转仓, 转等级: an "ExchangeQuantity" column beside a "New…" column
-        /// of a goods', grade's or warehouse's ID, ExChangeWareHouseDetail.NewWarehouseID) move that
-        /// quantity from the stock row of the line to the one it names with its "New…" values (its
-        /// "New…" name and position too), by what the save changed in them.
+        /// The lines of an exchange (an "ExchangeQuantity" column beside a "New…" or "Target…" column of
+        /// the stock row's value it changes: 转仓 ExChangeWareHouseDetail.NewWarehouseID, 转色号
+        /// ExchangeColorDetail.TargetColorNumber, 转小规格 SpecificationDetail.NewSpecification; or an
+        /// "Original…" one of the value it had: 转等级 ExchangeGradeDetail.OriginalGradeID, its GradeID the
+        /// new one) move that quantity from the stock row of the line to the one of its new values (its
+        /// new name and position too; the same goods, warehouse, grade, colour, specification and position
+        /// otherwise), by what the save changed in them.
         /// </summary>
         private static void Exchange(DataStore store, DataTable lines)
         {
             DataColumn quantity = lines.Columns["ExchangeQuantity"];
-            if (quantity == null || !Identity.Any(c => lines.Columns.Contains("New" + c)))
+            Dictionary<DataColumn, string> renamed = lines.Columns.Cast<DataColumn>()
+                .Select(c => Tuple.Create(c, new[] { "New", "Target", "Original" }.FirstOrDefault(p => c.ColumnName.StartsWith(p, StringComparison.Ordinal) && lines.Columns.Contains(c.ColumnName.Substring(p.Length)))))
+                .Where(c => c.Item2 != null).ToDictionary(c => c.Item1, c => c.Item2);
+            if (quantity == null || !renamed.Any(c => Identity.Concat(Lot).Contains(c.Key.ColumnName.Substring(c.Value.Length))))
             {
                 return;
             }
-            List<DataColumn> renamed = lines.Columns.Cast<DataColumn>()
-                .Where(c => c.ColumnName.StartsWith("New", StringComparison.Ordinal) && lines.Columns.Contains(c.ColumnName.Substring(3))).ToList();
             DataTable stock = null;
             foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Unchanged).ToList())
             {
@@ -289,23 +297,24 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 DataRowVersion version = line.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
                 stock = stock ?? Prepare(store);
-                // The line as it would read in the stock it goes to.
+                // The line as it would read in the stock it goes to, and in the one it comes from.
                 DataTable target = lines.Clone();
                 DataRow to = target.Rows.Add(lines.Columns.Cast<DataColumn>().Select(c => line[c, version]).ToArray());
-                foreach (DataColumn column in renamed.Where(c => !RequestValues.IsDefault(line[c, version])))
+                DataRow source = target.Rows.Add(to.ItemArray);
+                foreach (KeyValuePair<DataColumn, string> column in renamed.Where(c => !RequestValues.IsDefault(line[c.Key, version])))
                 {
-                    to[column.ColumnName.Substring(3)] = line[column, version];
+                    (column.Value == "Original" ? source : to)[column.Key.ColumnName.Substring(column.Value.Length)] = line[column.Key, version];
                 }
                 if (target.Columns.Contains("InventoryID"))
                 {
                     to["InventoryID"] = DBNull.Value;
                 }
-                foreach (DataColumn column in renamed)
+                foreach (DataColumn column in renamed.Keys)
                 {
                     target.Columns.Remove(column.ColumnName);
                 }
-                DataRow from = Find(stock, line, version);
-                DataRow into = Find(stock, to, DataRowVersion.Current)
+                DataRow from = Find(stock, source, DataRowVersion.Current);
+                DataRow into = Find(stock, to, DataRowVersion.Current, Lot)
                     ?? (target.Columns.Contains("CodeID") && !RequestValues.IsDefault(to["CodeID"]) ? Add(store, stock, to, DataRowVersion.Current, "Exchange") : null);
                 foreach (Tuple<DataRow, decimal> move in new[] { Tuple.Create(from, before - now), Tuple.Create(into, now - before) }.Where(m => m.Item1 != null))
                 {
@@ -348,9 +357,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The stock row a line names by its InventoryID, else the one of its goods, grade and
-        /// warehouse (those of them the line names; an empty one and 0 name none alike); null when none.
+        /// warehouse (those of them the line names; an empty one and 0 name none alike) and of its lot
+        /// where asked (lot: an exchange's new row, a column the stock lacks reads empty); null when none.
         /// </summary>
-        private static DataRow Find(DataTable stock, DataRow line, DataRowVersion version)
+        private static DataRow Find(DataTable stock, DataRow line, DataRowVersion version, params string[] lot)
         {
             List<DataRow> rows = stock.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
             if (line.Table.Columns.Contains("InventoryID") && !RequestValues.IsDefault(line["InventoryID", version]))
@@ -362,14 +372,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     return named;
                 }
             }
-            string[] identity = Identity.Where(c => line.Table.Columns.Contains(c)).ToArray();
+            string[] identity = Identity.Concat(lot).Where(c => line.Table.Columns.Contains(c)).ToArray();
             if (!identity.Contains("CodeID"))
             {
                 return null;
             }
             // A line of no grade (its GradeID empty) is of the stock row of none (0), and the other way round.
-            return rows.FirstOrDefault(r => identity.All(c => RequestValues.IsDefault(r[c]) && RequestValues.IsDefault(line[c, version])
-                || RequestValues.Normalize(r[c]) == RequestValues.Normalize(line[c, version])));
+            return rows.FirstOrDefault(r => identity.All(c => RequestValues.IsDefault(stock.Columns.Contains(c) ? r[c] : null) && RequestValues.IsDefault(line[c, version])
+                || stock.Columns.Contains(c) && RequestValues.Normalize(r[c]) == RequestValues.Normalize(line[c, version])));
         }
 
         /// <summary>
@@ -410,7 +420,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     values.Add(Tuple.Create(column.ColumnName, column.DataType, known[column]));
                 }
             }
-            foreach (Tuple<string, Type, object> code in values.Where(v => (v.Item1 == "Code" || v.Item1 == "OnlyCode") && !values.Any(g => g.Item1 == "Goods" + v.Item1)).ToList())
+            foreach (Tuple<string, Type, object> code in values.Where(v => (v.Item1 == "Code" || v.Item1 == "OnlyCode" || v.Item1 == "GradeName") && !values.Any(g => g.Item1 == "Goods" + v.Item1)).ToList())
             {
                 values.Add(Tuple.Create("Goods" + code.Item1, typeof(string), code.Item3));
             }
