@@ -14,7 +14,10 @@
 //   of 备龄设置 (FilingAgingPeriod: PeriodGrade, StartDay, EndDay; else 0-30, 31-60, 61-90,
 //   91-180, 181 days and more);
 //   登记周期 (GetCustomersFilingCycleReport): by salesman, the filings, their follow-ups and their
-//   days from filing to the last follow-up (or today).
+//   days from filing to the last follow-up (or today);
+// - 顾客状态属性设置 (SaveCustomerStatusWithAttribute, 080105): the attributes ticked (AttributeTable)
+//   are the status's StatusWithAttribute rows (GetStatusWithAttributeData), those unticked
+//   (CancelAttributeTable) lose theirs.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -46,6 +49,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 case "SaveCustomersFilingCheck":
                     result.Affected = Check(store, values.ContainsKey("CustomersFilingCheck") ? values["CustomersFilingCheck"] as DataTable : null);
                     return true;
+                case "SaveCustomerStatusWithAttribute":
+                    result.Affected = StatusAttributes(store, values);
+                    return true;
                 case "GetPassengerFlowReport":
                     result.Answer.Add(ByChannel(store, values));
                     return true;
@@ -63,6 +69,37 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// Keeps a status's ticked attributes and drops its unticked ones (080105's 保存).
+        /// </summary>
+        private static int StatusAttributes(DataStore store, Dictionary<string, object> values)
+        {
+            DataTable kept = store.Find("StatusWithAttribute");
+            object statusID = values.ContainsKey("StatusID") ? values["StatusID"] : null;
+            foreach (string part in new[] { "CancelAttributeTable", "AttributeTable" })
+            {
+                DataTable rows = values.ContainsKey(part) ? values[part] as DataTable : null;
+                foreach (DataRow row in rows == null || !rows.Columns.Contains("AttributeName") ? new DataRow[0] : rows.Rows.Cast<DataRow>().ToArray())
+                {
+                    string attribute = Convert.ToString(row["AttributeName"], CultureInfo.InvariantCulture);
+                    foreach (DataRow old in kept.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["StatusID"]) == RequestValues.Normalize(statusID)
+                        && Convert.ToString(r["AttributeName"], CultureInfo.InvariantCulture) == attribute).ToList())
+                    {
+                        old.Delete();
+                    }
+                    if (part == "AttributeTable")
+                    {
+                        DataRow added = kept.NewRow();
+                        RequestValues.SetCell(added, kept.Columns["StatusID"], statusID);
+                        added["AttributeName"] = attribute;
+                        kept.Rows.Add(added);
+                    }
+                }
+            }
+            store.Save(kept);
+            return 1;
         }
 
         private static int Check(DataStore store, DataTable checks)
