@@ -103,6 +103,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.dgvDictionary.TabIndex = 0;
             this.dgvDictionary.DefaultValuesNeeded += new DataGridViewRowEventHandler(this.dgvDictionary_DefaultValuesNeeded);
             this.dgvDictionary.CellValueChanged += new DataGridViewCellEventHandler(this.dgvDictionary_CellValueChanged);
+            this.dgvDictionary.CurrentCellDirtyStateChanged += new EventHandler(this.dgvDictionary_CurrentCellDirtyStateChanged);
             // 
             // DictionaryValue
             // 
@@ -275,6 +276,19 @@ namespace Brisalin.LANLEVO.View.SystemManager
         private void dgvDictionary_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             btnSave.Enabled = true;
+        }
+
+        /// <summary>
+        /// 正常的勾选立即提交，单击后保存按钮即可用
+        /// </summary>
+        /// <param name="sender">触发本事件的对象</param>
+        /// <param name="e">事件参数</param>
+        private void dgvDictionary_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (dgvDictionary.IsCurrentCellDirty && "ValueFlag".Equals(dgvDictionary.Columns[dgvDictionary.CurrentCell.ColumnIndex].Name))
+            {
+                dgvDictionary.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            }
         }
 
         /// <summary>
