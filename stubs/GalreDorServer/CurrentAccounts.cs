@@ -484,8 +484,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 DataRow customer;
                 customers.TryGetValue(Cell(sale, "CustomerID"), out customer);
                 DataRow way = Rows(store, "Dictionary").FirstOrDefault(r => Cell(r, "DictionaryID") == Cell(sale, "ReceivablesType") && Cell(sale, "ReceivablesType").Length > 0);
+                // The sale stores its StaffID and OrganizationID; their names come from Staff and Organization.
+                DataRow staff = Rows(store, "Staff").FirstOrDefault(r => Cell(r, "StaffID") == Cell(sale, "StaffID") && Cell(sale, "StaffID").Length > 0);
+                DataRow organization = Rows(store, "Organization").FirstOrDefault(r => Cell(r, "OrganizationID") == Cell(sale, "OrganizationID") && Cell(sale, "OrganizationID").Length > 0);
                 answer.Rows.Add(sale["SalesID"], sales, "销售单", Value(sale, "SalesNo"), way != null ? Value(way, "DictionaryValue") : DBNull.Value, Customer, sale["CustomerID"],
-                    customer != null ? Value(customer, "CustomerName") : Value(sale, "CustomerName"), rest, rest, Value(sale, "StaffName"), Value(sale, "OrganizationName"), Value(sale, "Remarks"));
+                    customer != null ? Value(customer, "CustomerName") : Value(sale, "CustomerName"), rest, rest, staff != null ? Value(staff, "StaffName") : DBNull.Value,
+                    organization != null ? Value(organization, "OrganizationName") : DBNull.Value, Value(sale, "Remarks"));
             }
             return answer;
         }
