@@ -12,7 +12,8 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
 {
     /// <summary>
     /// 采购退货核对 in FrmAddProcurementReturnFinanceCheck: an unchecked procurement return is
-    /// listed, ticked, and after the confirmation checked on the server with its goods amount.
+    /// listed, ticked, and after the confirmation checked on the server with its goods amount;
+    /// 140103's list then shows the check.
     /// </summary>
     [Collection("WebServiceManager")]
     public class ProcurementReturnFinanceCheckTests : IDisposable
@@ -63,6 +64,14 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
                 // The list refreshed after the save (未核对) has no return left.
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_Q002, "采购退货核对"), string.Format(Messages.MESSAGE_I001, "采购退货核对", "保存"), Messages.MESSAGE_W014 }, watcher.Messages);
             }
+            // 140103's 查询 lists the check with its 实际金额.
+            FrmProcurementReturnFinanceCheck list = new FrmProcurementReturnFinanceCheck();
+            list.Show();
+            Application.DoEvents();
+            ProcurementSession.Call(list, "btnSearch_Click", null, EventArgs.Empty);
+            object fact = ProcurementSession.Find<DataGridView>(list, "dgvPurchaseCheck").Rows[0].Cells["FactGoodsAmount"].Value;
+            list.Close();
+            Assert.Equal(120m, Convert.ToDecimal(fact));
             Assert.Empty(_session.Messages);
             DataRow stored = Assert.Single(_session.StoredTable("ProcurementReturn").Rows.Cast<DataRow>());
             Assert.Equal(1, Convert.ToInt32(stored["PayableCheckFlag"]));
