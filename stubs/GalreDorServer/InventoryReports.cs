@@ -1,7 +1,7 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The detail tabs of the inventory reports (050611 冻结明细表, 050605 库位移动明细表) and of the customer
-// service reports (070606, 070607, 070608, 070610): a report read
-// whose request has a true "…SearchDetail…" flag (Freeze.IsSearchDetail, Installation.IsSearchDetail,
+// service reports (070606, 070607, 070608, 070610, 070611): a report read
+// whose request has a true "…SearchDetail…" flag (Freeze.IsSearchDetail, Installation.IsSearchDetail, RepairArrangement.IsSearchRepairDetail,
 // ExchangeWarehouse.IsOnlySearchDetailData; 050615's AssembleSplit.IsSeacheDetail), where aliases.txt lists the report's documents as
 // "<Operation>.Lines = Head + Lines" (FreezeReport.Lines = Freeze + FreezeDetailDataTable; InstallArrangeReport.Lines =
 // InstallArrange + InstallArrangeDetail + InstallDetailDT, the lines of the lines), answers
@@ -31,7 +31,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             object request = inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity);
             string[] parts = name.Candidates.Select(c => store.Parts(c + ".Lines")).FirstOrDefault(p => p != null);
             if (request == null || parts == null || !RequestValues.Members(request).Any(m => m.Item3 is bool && (bool)m.Item3
-                && m.Item1.StartsWith("Is", StringComparison.Ordinal) && (m.Item1.IndexOf("SearchDetail", StringComparison.Ordinal) >= 0 || m.Item1 == "IsSeacheDetail")))
+                && m.Item1.StartsWith("Is", StringComparison.Ordinal) && (m.Item1.IndexOf("SearchDetail", StringComparison.Ordinal) >= 0 || m.Item1 == "IsSeacheDetail" || m.Item1 == "IsSearchRepairDetail")))
             {
                 return false;
             }
