@@ -239,6 +239,24 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void OneClickOnNormalThenSaveStoresTheStop()
+        {
+            // 厢式货车's 正常 unticked by one click, the cell not left; 保存 clicked at once.
+            FrmDataDictionary screen = Show(FrmDataDictionary.Instance());
+            Find<ComboBox>(screen, "cboDictionaryType").SelectedItem = "LTC001";
+            Application.DoEvents();
+            Procurement.ProcurementSession.ClickCell(Find<DataGridView>(screen, "dgvDictionary"), 0, "ValueFlag");
+            Button save = Find<Button>(screen, "btnSave");
+            save.Focus();
+            save.PerformClick();
+            Application.DoEvents();
+            screen.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "数据字典", "保存") }, _watcher.Messages);
+            Assert.Equal("0", _session.StoredTable("Dictionary").Select("DictionaryID = 7")[0]["ValueFlag"].ToString());
+        }
+
+        [Fact]
         public void ChannelsAndDistrictsTypedIntoTheirGridsAreSavedNormalAndARowWithoutItsNameOrCodeIsRefused()
         {
             string[] channels = TypedAndListedAgain(FrmChannel.Instance, "dgvChannel", new[] { "ChannelName", "Remarks" }, new[] { "零售", "门店" }, new[] { "批发", "大客户" });
