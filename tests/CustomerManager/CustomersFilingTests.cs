@@ -146,6 +146,35 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             }
         }
 
+        /// <summary>
+        /// 080105 lists the filing's fields for a status saved in 080104; 联系电话 ticked by a click and
+        /// saved is read back ticked on reopen.
+        /// </summary>
+        [Fact]
+        public void StatusAttributesAreTheFilingsFieldsAndATickedOneIsReadBack()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmCustomerStatus statuses = Shown(new FrmCustomerStatus(), "dgvStatus");
+                DataTable table = (DataTable)Find<dkDataGridView>(statuses, "dgvStatus").DataSource;
+                DataRow status = table.NewRow();
+                status["StatusName"] = "意向客户";
+                table.Rows.Add(status);
+                Call(statuses, "btnSave_Click", null, EventArgs.Empty);
+
+                DataGridView grid = Find<dkDataGridView>(Open(new FrmCustomerStatusWithAttribute()), "dgvAttribute");
+                string[] listed = grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["AttributeName"].Value).ToArray();
+                Procurement.ProcurementSession.ClickCell(grid, Array.IndexOf(listed, "联系电话"), "IsMust");
+                Call(grid.FindForm(), "tsbtnSave_Click", null, EventArgs.Empty);
+                grid = Find<dkDataGridView>(Open(new FrmCustomerStatusWithAttribute()), "dgvAttribute");
+
+                Assert.Equal(31, listed.Length);
+                Assert.Equal(new[] { "客户名称", "报备费用", "客户性质" }, listed.Take(3));
+                Assert.Equal(new[] { "联系电话" }, grid.Rows.Cast<DataGridViewRow>().Where(r => true.Equals(r.Cells["IsMust"].Value)).Select(r => r.Cells["AttributeName"].Value));
+                Assert.Equal(new[] { "客户状态保存成功！", "顾客状态属性保存成功！" }, watcher.Messages);
+            }
+        }
+
         [Fact]
         public void FollowUpTypedInItsDialogIsListedUnderTheFiling()
         {
