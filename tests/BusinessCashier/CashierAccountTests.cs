@@ -214,7 +214,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         /// <summary>
         /// 新增收款 (1604) draws its buttons' captions (under Mono not in the default 75x23 in the
         /// form's font) and shows a receivable under the titles of 1604's detail grid, the other fields
-        /// hidden; the amount typed under 还款金额 is collected.
+        /// hidden, with the sale's 业务员 and 业务部门; the amount typed under 还款金额 is collected.
         /// </summary>
         [Fact]
         public void ReceivablesPayDialogShowsItsCaptionsAndTheDetailTitles()
@@ -222,19 +222,21 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
             using (OrderManagerSession session = new OrderManagerSession())
             {
                 int customerID = SystemManageLogic.Instance.SaveCustomers(new CustomersEntity { CustomerCode = "C001", CustomerName = "王五", ValueFlag = 1 });
+                int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
                 int salesID = 0;
                 string error = string.Empty, salesNo = string.Empty, remarks = string.Empty;
                 OrderManageLogic.Instance.SaveSales(new Sales { SalesType = 1, CustomerID = customerID, CustomerCode = "C001", CustomerName = "王五", GoodsAmount = 268.5m, TotalAmount = 268.5m,
-                    AccountReceivableAmount = 268.5m }, ref salesID, ref error, ref salesNo, ref remarks);
+                    AccountReceivableAmount = 268.5m, StaffID = staffID, OrganizationID = 1 }, ref salesID, ref error, ref salesNo, ref remarks);
                 FrmReceivablesPay pays = FrmReceivablesPay.Instance();
                 int[] ink = null;
-                string[] titles = null;
+                string[] titles = null, names = null;
                 Press(pays, "tsbtnAdd", "FrmAddReceivablesPay", f =>
                 {
                     ink = new[] { "btnSave", "btnClose" }.Select(b => Ink((Button)Field(f, b))).ToArray();
                     DataGridView grid = (DataGridView)Field(f, "dgvDetail");
                     DataGridViewColumn[] shown = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToArray();
                     titles = shown.Select(c => c.HeaderText).ToArray();
+                    names = shown.Where(c => c.HeaderText.StartsWith("业务")).Select(c => Convert.ToString(grid.Rows[0].Cells[c.Index].Value)).ToArray();
                     // Ticked and typed under 还款金额; the click on 收款 takes the focus from the grid.
                     grid.Focus();
                     grid.Rows[0].Cells["Select"].Value = true;
@@ -248,6 +250,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 pays.Close();
                 Assert.All(ink, i => Assert.True(i > 0));
                 Assert.Equal(new[] { "选择", "单据类型", "来源单号", "应收款金额", "还款金额", "业务员", "业务部门", "备注" }, titles);
+                Assert.Equal(new[] { "李业务", "总部" }, names);
                 DataRow line = Assert.Single(session.StoredTable("ReceivablesPayDetail").Rows.Cast<DataRow>());
                 Assert.Equal(salesNo, Convert.ToString(line["InvoiceNo"]));
                 Assert.Equal(100m, Convert.ToDecimal(line["DetailPaySum"]));
