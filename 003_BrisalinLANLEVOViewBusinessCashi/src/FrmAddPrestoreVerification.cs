@@ -37,6 +37,34 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             return BusinessCashierLogic.Instance.GetPrestoreVerificationData(_entity);
         }
 
+        protected override void SetColumns(DataGridView grid)
+        {
+            // 与预存核销画面的列表相同的标题，其余的列不显示
+            Dictionary<string, string> titles = new Dictionary<string, string>
+            {
+                { "Select", "选择" },
+                { "AccountNo", "账款单号" },
+                { "VerificationSum", "核销金额" },
+                { "CustomerName", "客户名称" },
+                { "CustomerCode", "客户编码" },
+                { "BusiOrganizationName", "业务部门" },
+                { "AccountDate", "账务日期" },
+                { "Remarks", "备注" }
+            };
+            foreach (DataGridViewColumn column in grid.Columns)
+            {
+                string title;
+                if (titles.TryGetValue(column.DataPropertyName, out title))
+                {
+                    column.HeaderText = title;
+                }
+                else
+                {
+                    column.Visible = false;
+                }
+            }
+        }
+
         protected override int Save(DataTable selected)
         {
             int[] ids = null;

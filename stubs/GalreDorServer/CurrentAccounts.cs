@@ -28,6 +28,9 @@
 //   suppliers' payables (160813, GetSuppliersAccountPayableReport) and the sales hand-over statement
 //   (160801, GetDailyAccountStatement); the prepaids of 1603 (GetPrepaidData) and a pay's lines
 //   (CetReceivablesPayData with its PayID) are read here too;
+// - the verifications (往来核销 1606, 预存核销 1612; see Verifications, Verify): the dialogs' lines are the
+//   receivables not yet collected nor verified (1606) and the customers' prestores not yet set against
+//   them (1612); a 核销 keeps a row per line verified, a 撤销 a reversing row;
 // - a supplier settlement (150101) or pay (160201) saved or reversed moves what they settle and pay
 //   on (SupplierPaid): the settlements' and their lines' paid sums and pay flags, the checks' settled
 //   flag and verified sum.
@@ -107,6 +110,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 DataTable answer = lines == null ? new DataTable("ReceivablesPayDetail") : GenericWork.Select(lines, new[] { new Condition("PayID", new object[] { Wanted(values, "PayID") }) });
                 Names.Fill(store, answer);
                 result.Answer.Add(answer);
+                return true;
+            }
+            if (name.Name == "GetAccountDetailVerificationData" || name.Name == "GetPrestoreVerificationData")
+            {
+                result.Answer.Add(Verifications(store, name.Name == "GetPrestoreVerificationData", values));
                 return true;
             }
             if (name.Name == "GetObjectGetPrestore")
@@ -440,9 +448,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static DataTable Receivables(DataStore store, Dictionary<string, object> values)
         {
             HashSet<string> paysInUse = new HashSet<string>(Rows(store, "ReceivablesPay").Where(r => Cell(r, "ValueFlag") == "1").Select(r => Cell(r, "PayID")));
-            // A line collects the receivable of its kind (AccountInvoiceType: 0 an initial one, 87 a sale) and ID.
+            // A line collects the receivable of its kind (AccountInvoiceType: 0 an initial one, 87 a sale) and ID;
+            // a verification (1606, 1612) verifies it by its AccountDetailType and AccountDetailID.
             Dictionary<string, decimal> collected = Rows(store, "ReceivablesPayDetail").Where(r => paysInUse.Contains(Cell(r, "PayID")))
-                .GroupBy(r => Cell(r, "AccountInvoiceType") + ":" + Cell(r, "InvoiceID")).ToDictionary(g => g.Key, g => g.Sum(r => Amount(r, "DetailPaySum")));
+                .Select(r => Tuple.Create(Cell(r, "AccountInvoiceType") + ":" + Cell(r, "InvoiceID"), Amount(r, "DetailPaySum")))
+                .Concat(Rows(store, AccountVerifications).Concat(Rows(store, PrestoreVerifications)).Select(r => Tuple.Create(Cell(r, "AccountDetailType") + ":" + Cell(r, "AccountDetailID"), Amount(r, "VerificationSum"))))
+                .GroupBy(t => t.Item1).ToDictionary(g => g.Key, g => g.Sum(t => t.Item2));
             Dictionary<string, DataRow> customers = Rows(store, "Customers").GroupBy(r => Cell(r, "CustomerID")).ToDictionary(g => g.Key, g => g.First());
             string objectID = Wanted(values, "ObjectID");
             string number = Wanted(values, "InvoiceNo");
@@ -1121,6 +1132,161 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             close(documents, int.MaxValue, "合计");
             return sorted;
+        }
+
+        private const string AccountVerifications = "AccountDetailVerification";
+        private const string PrestoreVerifications = "PrestoreVerification";
+
+        /// <summary>The columns of a verification (1606, 1612) and of a line offered to verify.</summary>
+        private static readonly string[] VerificationColumns = { "Sel", "VerificationID", "AccountDetailID", "AccountDetailType", "AccountNo", "AccountDetailTypeName", "InvoiceNo", "AccountSum", "VerificationSum",
+            "CustomerID", "CustomerName", "CustomerCode", "Address", "OrganizationNames", "StaffName", "BusiOrganizationID", "BusiOrganizationName", "PrestoreID", "AccountDate",
+            "OriginalVerificationID", "OriginalAccountNo", "ValueFlag", "ValueFlagName", "Remarks" };
+
+        /// <summary>
+        /// GetAccountDetailVerificationData (1606), GetPrestoreVerificationData (1612). With
+        /// IsSearchVerification: the verifications kept, those of its IDList, else as far as its
+        /// number, texts, type, flag (1 核销, 2 撤销核销, 3 被撤销) and days select. Else what the dialog
+        /// offers: 1606 the receivables not yet collected nor verified (as 新增收款 reads them), with
+        /// their amount (AccountSum) and what is left to verify (VerificationSum); 1612 the customers'
+        /// prestores in use (存预存) with what is left of them, as far as their customer still owes.
+        /// </summary>
+        private static DataTable Verifications(DataStore store, bool prestore, Dictionary<string, object> values)
+        {
+            DataTable answer = Table(prestore ? PrestoreVerifications : AccountVerifications, VerificationColumns);
+            DataTable owed = Receivables(store, new Dictionary<string, object>());
+            if (values.ContainsKey("IsSearchVerification") && Equals(values["IsSearchVerification"], true))
+            {
+                System.Collections.IEnumerable list = values.ContainsKey("IDList") ? values["IDList"] as System.Collections.IEnumerable : null;
+                List<string> ids = list == null ? new List<string>() : list.Cast<object>().Select(RequestValues.Normalize).ToList();
+                string flag = Wanted(values, "ValueFlag");
+                foreach (DataRow kept in Rows(store, answer.TableName).Where(r => ids.Count > 0 ? ids.Contains(Cell(r, "VerificationID"))
+                    : HoldsTexts(r, values, "AccountNo", "Remarks", "CustomerCode", "CustomerName", "Address") && InDays(r, values)
+                        && (Wanted(values, "AccountDetailType") == null || Cell(r, "AccountDetailType") == Wanted(values, "AccountDetailType")) && (flag == null || flag == "-1" || Cell(r, "ValueFlag") == flag)))
+                {
+                    DataRow row = answer.NewRow();
+                    foreach (DataColumn column in answer.Columns.Cast<DataColumn>().Where(c => kept.Table.Columns.Contains(c.ColumnName)))
+                    {
+                        RequestValues.SetCell(row, column, kept[column.ColumnName]);
+                    }
+                    row["Sel"] = "0";
+                    row["ValueFlagName"] = Cell(kept, "ValueFlag") == "1" ? "核销" : Cell(kept, "ValueFlag") == "2" ? "撤销核销" : "被撤销";
+                    answer.Rows.Add(row);
+                }
+                return answer;
+            }
+            if (!prestore)
+            {
+                foreach (DataRow line in owed.Rows)
+                {
+                    bool initial = Cell(line, "AccountInvoiceType") == "0";
+                    DataRow source = initial ? Rows(store, "InitialData").FirstOrDefault(r => Cell(r, "FinacialID") == Cell(line, "InvoiceID"))
+                        : Rows(store, "Sales").FirstOrDefault(r => Cell(r, "SalesID") == Cell(line, "InvoiceID"));
+                    DataRow customer = Rows(store, "Customers").FirstOrDefault(r => Cell(r, "CustomerID") == Cell(line, "ObjectID"));
+                    answer.Rows.Add("0", DBNull.Value, line["InvoiceID"], line["AccountInvoiceType"], line["InvoiceNo"], line["AccountInvoiceTypeName"], line["InvoiceNo"],
+                        source != null ? Amount(source, initial ? "AccountSum" : "AccountReceivableAmount") : line["AccountReceivable"], line["AccountReceivable"], line["ObjectID"], line["ObjectName"],
+                        customer != null ? Value(customer, "CustomerCode") : DBNull.Value, customer != null ? Value(customer, "Address") : DBNull.Value, line["BusinessOrganizationName"], line["SalesManName"],
+                        DBNull.Value, DBNull.Value, DBNull.Value, source != null ? RequestValues.DateOf(Value(source, "AccountDate")) ?? (object)DBNull.Value : DBNull.Value,
+                        DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, line["DetailRemarks"]);
+                }
+                return answer;
+            }
+            Dictionary<string, decimal> owes = owed.Rows.Cast<DataRow>().GroupBy(r => Cell(r, "ObjectID")).ToDictionary(g => g.Key, g => g.Sum(r => Amount(r, "AccountReceivable")));
+            foreach (DataRow kept in Rows(store, "Prestore").Where(r => Cell(r, "ValueFlag") != "0" && Cell(r, "PrestoreType") != "1" && Cell(r, "ObjectType") == Customer))
+            {
+                decimal owing;
+                owes.TryGetValue(Cell(kept, "Object"), out owing);
+                decimal rest = Math.Min(owing, Amount(kept, "AccountSum") - Rows(store, PrestoreVerifications).Where(r => Cell(r, "PrestoreID") == Cell(kept, "PrestoreID")).Sum(r => Amount(r, "VerificationSum")));
+                if (rest <= 0m)
+                {
+                    continue;
+                }
+                owes[Cell(kept, "Object")] = owing - rest;
+                DataRow customer = Rows(store, "Customers").FirstOrDefault(r => Cell(r, "CustomerID") == Cell(kept, "Object"));
+                answer.Rows.Add("0", DBNull.Value, DBNull.Value, DBNull.Value, kept["PrestoreNo"], DBNull.Value, DBNull.Value, kept["AccountSum"], rest, kept["Object"],
+                    customer != null ? Value(customer, "CustomerName") : Value(kept, "CustomerName"), customer != null ? Value(customer, "CustomerCode") : Value(kept, "CustomerCode"),
+                    customer != null ? Value(customer, "Address") : Value(kept, "Address"), DBNull.Value, DBNull.Value, Value(kept, "CreateOrganizationID"), Value(kept, "CreateOrganizationName"),
+                    kept["PrestoreID"], RequestValues.DateOf(Value(kept, "AccountDate")) ?? (object)DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, DBNull.Value, Value(kept, "Remarks"));
+            }
+            return answer;
+        }
+
+        /// <summary>
+        /// A verification saved or reversed: SaveAccountDetailVerification keeps a row per line sent
+        /// (核销 1, its VerificationSum as sent, dated today); SavePrestoreVerification sets each
+        /// prestore sent (its VerificationSum) against what its customer still owes, a row per line
+        /// it covers; ReverseVerification, ReversePrestoreVerification mark each verification sent
+        /// 被撤销 (3) and keep its reversing row (撤销核销 2, the sum negated, with the original's ID
+        /// and number); one not in force refuses the whole (-49). False for any other operation.
+        /// </summary>
+        public static bool Verify(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            bool reverse = name.Name == "ReverseVerification" || name.Name == "ReversePrestoreVerification";
+            if (!reverse && name.Name != "SaveAccountDetailVerification" && name.Name != "SavePrestoreVerification")
+            {
+                return false;
+            }
+            bool prestore = name.Name.Contains("Prestore");
+            DataTable sent = inputs.Select(i => i.Value).OfType<DataTable>().FirstOrDefault() ?? new DataTable();
+            DataTable stored = store.GetOrCreate(prestore ? PrestoreVerifications : AccountVerifications);
+            foreach (DataColumn column in Table(stored.TableName, VerificationColumns.Where(c => c != "Sel" && c != "ValueFlagName").ToArray()).Columns)
+            {
+                if (!stored.Columns.Contains(column.ColumnName))
+                {
+                    stored.Columns.Add(column.ColumnName, column.DataType);
+                }
+            }
+            Func<DataRow, DataRow> add = from =>
+            {
+                DataRow row = stored.NewRow();
+                foreach (DataColumn column in stored.Columns.Cast<DataColumn>().Where(c => from.Table.Columns.Contains(c.ColumnName)))
+                {
+                    RequestValues.SetCell(row, column, from[column.ColumnName]);
+                }
+                row["VerificationID"] = DataStore.NextId(stored, stored.Columns["VerificationID"]);
+                row["AccountDate"] = DateTime.Today;
+                row["ValueFlag"] = 1;
+                stored.Rows.Add(row);
+                result.SavedKeys.Add(row["VerificationID"]);
+                result.Affected++;
+                return row;
+            };
+            List<DataRow> originals = sent.Rows.Cast<DataRow>().Select(s => Rows(store, stored.TableName).FirstOrDefault(r => Cell(r, "VerificationID") == Cell(s, "VerificationID"))).ToList();
+            if (reverse && originals.Any(r => r == null || Cell(r, "ValueFlag") != "1"))
+            {
+                result.Refused = -49;
+                return true;
+            }
+            for (int i = 0; i < sent.Rows.Count; i++)
+            {
+                if (reverse)
+                {
+                    DataRow back = add(originals[i]);
+                    back["VerificationSum"] = -Amount(originals[i], "VerificationSum");
+                    back["ValueFlag"] = 2;
+                    back["OriginalVerificationID"] = originals[i]["VerificationID"];
+                    back["OriginalAccountNo"] = originals[i]["AccountNo"];
+                    originals[i]["ValueFlag"] = 3;
+                    continue;
+                }
+                if (!prestore)
+                {
+                    add(sent.Rows[i]);
+                    continue;
+                }
+                decimal left = Amount(sent.Rows[i], "VerificationSum");
+                foreach (DataRow line in Receivables(store, new Dictionary<string, object> { { "ObjectID", sent.Rows[i]["CustomerID"] } }).Rows.Cast<DataRow>().ToList().TakeWhile(l => left > 0m))
+                {
+                    DataRow covered = add(sent.Rows[i]);
+                    covered["AccountDetailID"] = line["InvoiceID"];
+                    covered["AccountDetailType"] = line["AccountInvoiceType"];
+                    covered["AccountDetailTypeName"] = line["AccountInvoiceTypeName"];
+                    covered["InvoiceNo"] = line["InvoiceNo"];
+                    covered["VerificationSum"] = Math.Min(left, Amount(line, "AccountReceivable"));
+                    left -= (decimal)covered["VerificationSum"];
+                }
+            }
+            store.Save(stored);
+            return true;
         }
     }
 }
