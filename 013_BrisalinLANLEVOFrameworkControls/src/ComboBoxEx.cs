@@ -246,6 +246,15 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     }
                     return;
                 }
+                // Mono's list looks the value up as given, .NET's converted to the type of the value
+                // column (a cell's text "8" finds the item of value 8, a short 1 that of int 1): it is
+                // converted here first.
+                PropertyDescriptor member = this.cboItems.Items.Count > 0 && !string.IsNullOrEmpty(this.ValueMember)
+                    ? TypeDescriptor.GetProperties(this.cboItems.Items[0]).Find(this.ValueMember, true) : null;
+                if (member != null && value is IConvertible && member.PropertyType != value.GetType() && typeof(IConvertible).IsAssignableFrom(member.PropertyType))
+                {
+                    value = Convert.ChangeType(value, member.PropertyType, System.Globalization.CultureInfo.InvariantCulture);
+                }
                 this.cboItems.SelectedValue = value;
             }
         }

@@ -217,6 +217,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 PerformanceSettlements.Chosen(name, inputs, conditions);
                 // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
                 conditions.AddRange(RequestValues.Ranges(inputs));
+                conditions.AddRange(TextConditions(name, inputs));
                 if (resultType == typeof(bool))
                 {
                     conditions.AddRange(NameConditions(ResolveTable(name, new string[0]), inputs));
@@ -1268,6 +1269,21 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             answer.AcceptChanges();
             result.Answer.Add(answer);
             return true;
+        }
+
+        /// <summary>
+        /// The texts a truck's repeat check (IsRepeat: 010606's 车牌号, 行驶证号, 车架号, each sent alone)
+        /// and 010606's 查询 (GetTruckDataByCondition: 车牌号 …) send in their entity select the rows holding them.
+        /// </summary>
+        private static IEnumerable<Condition> TextConditions(OperationName name, IList<KeyValuePair<string, object>> inputs)
+        {
+            if (name.Name != "IsRepeat" && name.Name != "GetTruckDataByCondition")
+            {
+                return new Condition[0];
+            }
+            return inputs.Where(i => RequestValues.IsEntity(i.Value)).SelectMany(i => RequestValues.Members(i.Value))
+                .Where(m => m.Item3 is string && !RequestValues.IsDefault(m.Item3) && !RequestValues.IsKeyName(m.Item1))
+                .Select(m => new Condition(m.Item1, new[] { m.Item3 })).ToList();
         }
 
         /// <summary>

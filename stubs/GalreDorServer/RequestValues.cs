@@ -359,6 +359,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     AddBound(ranges, member.Item1, member.Item3);
                 }
+                // A range its "…Check" member leaves unticked (010101's LicenseDateCheck: 授权日期) bounds nothing.
+                foreach (Tuple<string, Type, object> check in members.Where(m => false.Equals(m.Item3) && m.Item1.EndsWith("Check", StringComparison.Ordinal)))
+                {
+                    ranges.Remove(check.Item1.Substring(0, check.Item1.Length - "Check".Length));
+                }
             }
             return ranges.Values.ToList();
         }
