@@ -248,6 +248,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
+                if (SystemTools.Answer(_store, name, inputs, result))
+                {
+                    return result;
+                }
                 if (kind == WorkKind.Save && !carriesData && RaiseCount(name, inputs, result))
                 {
                     return result;
