@@ -1,7 +1,7 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The system tools of the SaaS operator (01):
 // - 0110 数据清理 (ClearBusinessData, ClearStockData, ClearBasicsData(accountID)): each removes, from
-//   the tables of its kind, the rows of that account (all rows of a table without AccountID):
+//   the tables of its kind, the rows of that account (and those saved without one):
 //   业务数据 the business documents (orders, sales, procurement, service, receipts, payments, settlements),
 //   仓储数据 the stock and the warehouse documents (stock rows, enters, exchanges, freezes, breakages,
 //   recoveries, assembles), 基础数据 the base data (goods and their brands, kinds, grades …, customers,
@@ -13,9 +13,8 @@
 //   (GetCP13SAASCustomerCode, GetCP14SAASCustomerCode); the lines listed for a code
 //   (GetFactoryDataProcessingOrder, GetFactoryDataProcessingDelivery) are those of the procurement
 //   orders (ProcurementOrder/ProcurementOrderDetail) and procurement deliveries
-//   (Delivery/DeliveryDetailData) of the accounts of that code, as the factory's data processing has
-//   taken them (FactoryFlag of the document not 0), selected by 厂家票号 (BillNo), document number and
-//   account date; 重置标识 (ResetPurOrderStatus, ResetPurDeliveryStatus) sets the FactoryFlag of the
+//   (Delivery/DeliveryDetailData) of the accounts of that code, selected by 厂家票号 (BillNo), document
+//   number and account date; 重置标识 (ResetPurOrderStatus, ResetPurDeliveryStatus) sets the FactoryFlag of the
 //   documents of the lines sent (resetAutoIDs) to 0 and answers the number of those lines found.
 using System;
 using System.Collections;
@@ -104,9 +103,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     result.Answer.Add(Factory(store, Request(inputs), "Delivery", "DeliveryID", "DeliveryNo", "DeliveryDetailData", "autoid", "DeliveryQuantity", "DeliveryPrice", "DeliverySum", "ColorNumber", "DeliveryNo"));
                     return true;
                 case "ResetPurOrderStatus":
+                    // A save (its verb says none): ReturnInt is the lines reset.
+                    result.Kind = WorkKind.Save;
                     result.Affected = Reset(store, Request(inputs), "ProcurementOrder", "OrderID", "ProcurementOrderDetail");
                     return true;
                 case "ResetPurDeliveryStatus":
+                    result.Kind = WorkKind.Save;
                     result.Affected = Reset(store, Request(inputs), "Delivery", "DeliveryID", "DeliveryDetailData");
                     return true;
             }
@@ -134,7 +136,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     continue;
                 }
-                List<DataRow> rows = Live(table).Where(r => !table.Columns.Contains("AccountID") || Same(r["AccountID"], accountID)).ToList();
+                List<DataRow> rows = Live(table).Where(r => Ours(Cell(r, "AccountID"), accountID)).ToList();
                 if (rows.Count > 0)
                 {
                     rows.ForEach(r => r.Delete());
@@ -168,12 +170,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return answer;
             }
-            HashSet<string> ofCode = new HashSet<string>(Live(accounts).Where(r => Same(r["FactoryCustomerCode"], code)).Select(r => RequestValues.Normalize(r["AccountID"])));
+            List<object> ofCode = Live(accounts).Where(r => Same(r["FactoryCustomerCode"], code)).Select(r => r["AccountID"]).ToList();
             DateTime from, to;
             bool dated = DateTime.TryParse(Text(request, "AccountDateFrom"), out from) & DateTime.TryParse(Text(request, "AccountDateTo"), out to);
             string billNo = Text(request, "BillNo");
             string documentNo = Text(request, head == "Delivery" ? "DeliveryNo" : "OrderNo");
-            foreach (DataRow document in Live(heads).Where(h => ofCode.Contains(RequestValues.Normalize(Cell(h, "AccountID"))) && !Same(Cell(h, "FactoryFlag"), 0)))
+            foreach (DataRow document in Live(heads).Where(h => ofCode.Any(a => Ours(Cell(h, "AccountID"), a))))
             {
                 DateTime date;
                 if (billNo.Length > 0 && !Contains(Cell(document, "BillNo"), billNo) || documentNo.Length > 0 && !Contains(Cell(document, headNo), documentNo)
@@ -192,8 +194,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// Marks the documents of the lines sent (resetAutoIDs) as not taken by the factory's data
-        /// processing; the number of those lines found.
+        /// Resets the factory flag (FactoryFlag 0) of the documents of the lines sent (resetAutoIDs);
+        /// the number of those lines found.
         /// </summary>
         private static int Reset(DataStore store, Dictionary<string, object> request, string head, string headKey, string lines)
         {
@@ -236,6 +238,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static bool Same(object cell, object value)
         {
             return cell != null && cell != DBNull.Value && value != null && RequestValues.Normalize(cell) == RequestValues.Normalize(value);
+        }
+
+        /// <summary>
+        /// Whether a row belongs to the account: its AccountID, or none (the documents the program
+        /// saves without one are the signed-in account's).
+        /// </summary>
+        private static bool Ours(object cell, object accountID)
+        {
+            return RequestValues.IsDefault(cell) || Same(cell, accountID);
         }
 
         private static bool Contains(object cell, string text)

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.DockPanel;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.View.SystemManager;
 using Xunit;
@@ -100,6 +101,32 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
 
             Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "参数设置", "保存") }, _watcher.Messages);
             Assert.Equal("0", listed);
+        }
+
+        [Fact]
+        public void TheFactoryDataOf011201And011202ListTheLinesOfAnAccountsCustomerCodeAndResetTheirMark()
+        {
+            Func<DockPanelBase, string[]> listAndReset = screen =>
+            {
+                screen.Show();
+                Application.DoEvents();
+                DropDownListControl code = Find<DropDownListControl>(screen, "ddlCustomerCode");
+                string offered = string.Join(",", code.DataSource.Rows.Cast<DataRow>().Select(r => r["CustomerCode"]));
+                code.Text = "LL001A";
+                Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = Find<DataGridView>(screen, "dgvSynchronousProcessing");
+                string listed = string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["BillNO"].Value + " " + r.Cells["sl"].Value + " " + r.Cells["je"].Value));
+                grid.Rows[0].Cells["Selected"].Value = true;
+                Call(screen, "tsbtnResetMarks_Click", null, EventArgs.Empty);
+                screen.Close();
+                return new[] { offered, listed };
+            };
+
+            Assert.Equal(new[] { "LL001A", "FP001 10 25" }, listAndReset(FrmFactoryDataProcessingOrder.Instance()));
+            Assert.Equal(new[] { "LL001A", "FP002 4 10" }, listAndReset(FrmFactoryDataProcessingDelivery.Instance()));
+            Assert.Equal(2, _watcher.Messages.Count(m => m == "重置成功"));
+            Assert.Equal("0", Convert.ToString(_session.StoredTable("ProcurementOrder").Rows[0]["FactoryFlag"]));
+            Assert.Equal("0", Convert.ToString(_session.StoredTable("Delivery").Rows[0]["FactoryFlag"]));
         }
     }
 }
