@@ -254,6 +254,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
+                if (SystemTools.Answer(_store, name, inputs, result))
+                {
+                    return result;
+                }
                 if (kind != WorkKind.Read && CurrentAccounts.Verify(_store, name, inputs, result))
                 {
                     return result;
