@@ -272,6 +272,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return result;
                 }
+                if (kind == WorkKind.Read && CashierPays.Answer(_store, name, inputs, result))
+                {
+                    return result;
+                }
                 if (kind == WorkKind.Read && (CashBook.Answer(_store, name, inputs, result) || FinanceCheck.Payables(_store, name, inputs, result) || CurrentAccounts.Answer(_store, name, inputs, result) || SalesReports.Answer(_store, name, inputs, result) || ProcurementReports.Answer(_store, name, inputs, result) || TypedDocuments.Answer(_store, name, inputs, result) || InventoryReports.Answer(_store, name, inputs, result) || Tactics.Answer(_store, name, inputs, result) || SalesStockReports.Answer(_store, name, inputs, result) || OrderSalesReports.Answer(_store, name, inputs, result)))
                 {
                     return result;
@@ -621,6 +625,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             conditions.AddRange(Facts(table, inputs));
             conditions.AddRange(Picked(table, inputs));
+            conditions = conditions.Select(c => CashierPays.OnSupplier(_store, table, c)).ToList();
             DataTable answer = key == null ? Select(table, conditions) : ByLines(table, key, conditions);
             Names.Fill(_store, answer);
             result.Answer.Add(answer);
@@ -1455,6 +1460,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return;
             }
             CurrentAccounts.Prepare(_store, name, entities);
+            CashierPays.Prepare(_store, name, entities);
             if (entities.Count > 0 && (FinanceCheck.Save(_store, name, entities, result) || Tactics.Save(_store, name, entities, result)))
             {
                 return;

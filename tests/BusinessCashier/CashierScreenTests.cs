@@ -19,14 +19,10 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
     {
         private readonly OrderManagerSession _session = new OrderManagerSession(
             T.Table("SettlementType", "SettlementTypeID:Int32,SettlementTypeName,ValueFlag:Int32", new object[] { 1, "现金", 1 }),
-            T.Table("ReceivablesPay", "PayID:Int32,PayNo,ObjectType:Int32,ObjectID:Int32,ObjectName,PaySum:Decimal,SourceNo,Remarks,PrintTimes:Int32,ValueFlag:Int32",
-                new object[] { 1, "SK0001", 1, 1, "王五", 350m, "XS0001", "", 0, 1 },
-                new object[] { 2, "SK0002", 7, 1, "总部", 80m, "", "", 0, 1 }),
-            // Two documents to check, and what each took by settlement type (1 现金, 2 刷卡).
-            T.Table("FundsCheck", "InvoiceID:Int32,InvoiceNo,BusinessType:Int32,TempID:Int32,Sel:Int32,CheckStatus:Int32,OperationOrganizationName",
-                new object[] { 1, "XS0001", 1, 1, 0, 0, "总部" }, new object[] { 2, "XS0002", 1, 2, 0, 0, "总部" }),
-            T.Table("FundsCheckDetail", "InvoiceID:Int32,InvoiceNo,BusinessType:Int32,SettlementType:Int32,ReceivableSum:Decimal",
-                new object[] { 1, "XS0001", 1, 1, 300m }, new object[] { 1, "XS0001", 1, 2, 50.5m }, new object[] { 2, "XS0002", 1, 1, 80m }));
+            // Two pays, the documents the funds check lists, each by its settlement type (1 现金, 2 刷卡).
+            T.Table("ReceivablesPay", "PayID:Int32,PayNo,ObjectType:Int32,ObjectID:Int32,ObjectName,PaySum:Decimal,SettlementType:Int32,SourceNo,Remarks,PrintTimes:Int32,ValueFlag:Int32",
+                new object[] { 1, "SK0001", 1, 1, "王五", 350m, 1, "XS0001", "", 0, 1 },
+                new object[] { 2, "SK0002", 7, 1, "总部", 80m, 2, "", "", 0, 1 }));
 
         public void Dispose()
         {
@@ -100,8 +96,8 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 screen.Close();
 
                 Assert.Empty(watcher.Messages);
-                Assert.Equal(new[] { 350.5m, 80m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["SettlementTypeSum"])));
-                Assert.Equal(new object[] { 300m, 50.5m }, new object[] { Convert.ToDecimal(listed.Rows[0]["SettlementType1"]), Convert.ToDecimal(listed.Rows[0]["SettlementType2"]) });
+                Assert.Equal(new[] { 350m, 80m }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["SettlementTypeSum"])));
+                Assert.Equal(new object[] { 350m, 80m }, new object[] { Convert.ToDecimal(listed.Rows[0]["SettlementType1"]), Convert.ToDecimal(listed.Rows[1]["SettlementType2"]) });
             }
         }
 

@@ -2023,7 +2023,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			BranchOffice = 7,
 			CUSTOMER = 1,
 			Customer = 1,
-			EMPLOYEEORGANIZATION = 3,
+			EMPLOYEEORGANIZATION = 2,
 			Franchiser = 4,
 			INTERMEDIARIES = 2,
 			InMiddleCustomer = 5,

@@ -1,0 +1,235 @@
+// Stand-in for the GalreDor application server (not part of this project, cannot be had).
+// The cashier's pays of openings and its funds check, from the saved documents:
+// - 160203's list (GetSupplierPayData with OutsourcingFlag): the flag is its supplier's (Suppliers),
+//   not the pay's own (OnSupplier);
+// - 160210 初始应付支付 (GetInitialPayablePayData): with IsSearchSettlement, the initial payables in use
+//   (InitialData, as CurrentAccounts reads GetInitialPayable) of the chosen object type, each with what
+//   the pays in use paid of it (their InitialPayDetail lines' PaySum by FinacialID) and what is left
+//   (CanPaySum), those left unpaid, and its organization as its accounting one (AccountOrganization); with IsSearchPayDetail, a pay's lines; else the pays (InitialPay,
+//   with PaySum their PayAccountPayable and their object's names); a pay saved (SaveInitialPayablePay)
+//   is in use (ValueFlag 1) and numbered (PayNo);
+// - 1609 资金核对 (GetFundsCheckData): the collections (ReceivablesPay, 收款) and prestores (Prestore:
+//   存预存, 取预存) in use, one row each with its settlement type's sum as a second table, and their
+//   check state kept in FundsCheck (by InvoiceID and TempID), which CheckFundsData flips.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+
+namespace Brisalin.LANLEVO.Stubs.GalreDorServer
+{
+    /// <summary>
+    /// Answers the cashier's pays of openings and its funds check.
+    /// </summary>
+    public static class CashierPays
+    {
+        /// <summary>
+        /// A condition on OutsourcingFlag of a table that keeps suppliers by SupplierID (SupplierPay)
+        /// selects by its supplier's flag, as the suppliers are read by it (GetSuppliersBySuppliersEntity).
+        /// </summary>
+        public static Condition OnSupplier(DataStore store, DataTable table, Condition condition)
+        {
+            if (condition.Column != "OutsourcingFlag" || table.TableName != "SupplierPay")
+            {
+                return condition;
+            }
+            return new Condition("SupplierID", Rows(store, "Suppliers").Where(r => RequestValues.Matches(r, new[] { condition })).Select(r => r["SupplierID"]));
+        }
+
+        /// <summary>
+        /// Answers 160210's and 1609's reads; false for any other operation.
+        /// </summary>
+        public static bool Answer(DataStore store, OperationName name, IList<KeyValuePair<string, object>> inputs, WorkResult result)
+        {
+            object request = inputs.Select(i => i.Value).FirstOrDefault(v => RequestValues.IsEntity(v) && !(v is IDictionary<string, object>));
+            if (name.Name == "GetFundsCheckData")
+            {
+                result.Answer.AddRange(Funds(store, inputs));
+                return true;
+            }
+            if (name.Name != "GetInitialPayablePayData" || request == null)
+            {
+                return false;
+            }
+            if (Equals(Member(request, "IsSearchSettlement"), true))
+            {
+                result.Answer.Add(Openings(store, inputs));
+                return true;
+            }
+            if (Equals(Member(request, "IsSearchPayDetail"), true))
+            {
+                DataTable lines = store.Find("InitialPayDetail");
+                result.Answer.Add(lines == null ? new DataTable("InitialPayDetail") : GenericWork.Select(lines, new[] { new Condition("PayID", new[] { Member(request, "PayID") }) }));
+                return true;
+            }
+            DataTable pays = store.Find("InitialPay");
+            DataTable answer = pays == null ? new DataTable("InitialPay") : GenericWork.Select(pays, RequestValues.Conditions(inputs).Where(c => pays.Columns.Contains(c.Column) && pays.Columns[c.Column].DataType != typeof(string)).Concat(RequestValues.Ranges(inputs)));
+            Named(store, answer);
+            answer.Columns.Add("PaySum", typeof(decimal));
+            RequestValues.EnsureColumns(answer, new[] { Tuple.Create("PrintTimes", typeof(int), (object)0), Tuple.Create("ValueFlagName", typeof(string), (object)null) });
+            foreach (DataRow row in answer.Rows)
+            {
+                // Its sum, its state's name, and its prints (none yet: a pay is saved unprinted).
+                row["PaySum"] = Amount(row, "PayAccountPayable");
+                row["ValueFlagName"] = Cell(row, "ValueFlag") == "0" ? "冲正" : "正常";
+                row["PrintTimes"] = Amount(row, "PrintTimes");
+            }
+            answer.AcceptChanges();
+            result.Answer.Add(answer);
+            return true;
+        }
+
+        /// <summary>
+        /// A new initial payable pay (SaveInitialPayablePay) is in use (its ValueFlag, an int, is sent 0) and gets its number.
+        /// </summary>
+        public static void Prepare(DataStore store, OperationName name, List<object> entities)
+        {
+            foreach (object entity in entities.Where(e => name.Name == "SaveInitialPayablePay" && RequestValues.IsDefault(Member(e, "PayNo")) && e.GetType().GetProperty("PayNo") != null))
+            {
+                entity.GetType().GetProperty("ValueFlag").SetValue(entity, 1, null);
+                string day = DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+                entity.GetType().GetProperty("PayNo").SetValue(entity, "FK" + day + (Rows(store, "InitialPay").Count(r => Cell(r, "PayNo").Contains(day)) + 1).ToString("0000", CultureInfo.InvariantCulture), null);
+            }
+        }
+
+        /// <summary>
+        /// The initial payables the request selects, with what was paid and what is left; the paid up left out.
+        /// </summary>
+        private static DataTable Openings(DataStore store, IList<KeyValuePair<string, object>> inputs)
+        {
+            WorkResult read = new WorkResult();
+            CurrentAccounts.Answer(store, new OperationName("GetInitialPayable"), inputs, read);
+            DataTable answer = read.Answer[0];
+            HashSet<string> live = new HashSet<string>(Rows(store, "InitialPay").Where(r => Cell(r, "ValueFlag") != "0").Select(r => Cell(r, "PayID")));
+            Dictionary<string, decimal> paid = Rows(store, "InitialPayDetail").Where(r => live.Contains(Cell(r, "PayID")))
+                .GroupBy(r => Cell(r, "FinacialID")).ToDictionary(g => g.Key, g => g.Sum(r => Amount(r, "PaySum")));
+            foreach (string column in new[] { "Sel", "AccountOrganization", "AccountOrganizationCode", "VerificationSum", "PayedSum", "CanPaySum", "PaySum" }.Where(c => !answer.Columns.Contains(c)))
+            {
+                answer.Columns.Add(column, column == "Sel" || column == "AccountOrganization" ? typeof(int) : column == "AccountOrganizationCode" ? typeof(string) : typeof(decimal));
+            }
+            foreach (DataRow row in answer.Rows.Cast<DataRow>().ToList())
+            {
+                decimal payed;
+                paid.TryGetValue(Cell(row, "FinacialID"), out payed);
+                // Its accounting organization (核算机构) is the organization it was entered for.
+                DataRow organization = Rows(store, "Organization").FirstOrDefault(r => Cell(r, "OrganizationID") == Cell(row, "OrganizationID"));
+                row["Sel"] = 0;
+                row["AccountOrganization"] = Amount(row, "OrganizationID");
+                row["AccountOrganizationCode"] = organization == null ? string.Empty : Cell(organization, "OrganizationCode");
+                row["OrganizationName"] = organization == null ? DBNull.Value : Value(organization, "OrganizationName");
+                row["PayedSum"] = payed;
+                row["CanPaySum"] = Amount(row, "AccountSum") - Amount(row, "VerificationSum") - payed;
+                if (Cell(row, "ValueFlag") == "0" || Amount(row, "CanPaySum") == 0m)
+                {
+                    row.Delete();
+                }
+            }
+            answer.AcceptChanges();
+            return answer;
+        }
+
+        /// <summary>
+        /// The funds check's documents and their sums by settlement type.
+        /// </summary>
+        private static IEnumerable<DataTable> Funds(DataStore store, IList<KeyValuePair<string, object>> inputs)
+        {
+            DataTable answer = new DataTable("FundsCheck");
+            foreach (string column in new[] { "Sel", "TempID", "InvoiceID", "BusinessType", "SettlementType", "CheckStatus", "InvoiceNo", "BusinessTypeName", "OperationTypeName", "RelationInvoiceNo", "AccountDate", "ObjectName", "CustomerCode", "CustomerTelephone", "CustomerAddress",
+                "OperationOrganizationName", "CreateUser", "CreateUserName", "Remarks", "SettlementTypeName", "CheckUserName", "CheckTime", "CheckRemarks", "Amount", "ReceivableSum" })
+            {
+                answer.Columns.Add(column, answer.Columns.Count < 6 ? typeof(int) : column == "Amount" || column == "ReceivableSum" ? typeof(decimal) : typeof(string));
+            }
+            Dictionary<string, string> types = Rows(store, "SettlementType").GroupBy(r => Cell(r, "SettlementTypeID")).ToDictionary(g => g.Key, g => Cell(g.First(), "SettlementTypeName"));
+            DataTable state = store.GetOrCreate("FundsCheck");
+            RequestValues.EnsureColumns(state, new[] { Tuple.Create("TempID", typeof(int), (object)0), Tuple.Create("InvoiceID", typeof(int), (object)0), Tuple.Create("CheckStatus", typeof(int), (object)0),
+                Tuple.Create("CheckUserName", typeof(string), (object)null), Tuple.Create("CheckTime", typeof(string), (object)null), Tuple.Create("CheckRemarks", typeof(string), (object)null) });
+            Action<DataRow, string, int, string, decimal> add = (document, id, type, typeName, sum) =>
+            {
+                int tempID = type * 1000000 + int.Parse(Cell(document, id), CultureInfo.InvariantCulture);
+                DataRow check = state.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Cell(r, "TempID") == tempID.ToString(CultureInfo.InvariantCulture));
+                if (check == null)
+                {
+                    check = state.Rows.Add();
+                    check["TempID"] = tempID;
+                    check["InvoiceID"] = document[id];
+                    check["CheckStatus"] = 0;
+                }
+                string settlementType;
+                types.TryGetValue(Cell(document, "SettlementType"), out settlementType);
+                // A customer's document is read with its customer's code, name, telephone and address; its day as yyyy-MM-dd.
+                DataRow customer = Cell(document, "ObjectType") == "1" ? Rows(store, "Customers").FirstOrDefault(r => Cell(r, "CustomerID") == Cell(document, id == "PayID" ? "ObjectID" : "Object")) : null;
+                DataRow named = customer ?? document;
+                DateTime? day = RequestValues.DateOf(Value(document, "AccountDate"));
+                answer.Rows.Add(0, tempID, document[id], type, Value(document, "SettlementType"), check["CheckStatus"], Value(document, id == "PayID" ? "PayNo" : "PrestoreNo"), typeName, typeName, Value(document, "SourceNo"),
+                    day.HasValue ? day.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) : null, customer != null ? customer["CustomerName"] : Value(document, "ObjectName"), Value(named, "CustomerCode"), Value(named, "Telephone"), Value(named, "Address"),
+                    Value(document, "CreateOrganizationName"), Value(document, "CreateUser"), Value(document, "CreateUser"),
+                    Value(document, "Remarks"), settlementType, check["CheckUserName"], check["CheckTime"], check["CheckRemarks"], sum, sum);
+            };
+            foreach (DataRow pay in Rows(store, "ReceivablesPay").Where(r => Cell(r, "ValueFlag") != "0"))
+            {
+                add(pay, "PayID", 57, "收款", Amount(pay, "PaySum"));
+            }
+            foreach (DataRow prestore in Rows(store, "Prestore").Where(r => Cell(r, "ValueFlag") != "0"))
+            {
+                bool taken = Cell(prestore, "PrestoreType") == "1";
+                add(prestore, "PrestoreID", taken ? 2 : 3, taken ? "取预存" : "存预存", taken ? -Amount(prestore, "AccountSum") : Amount(prestore, "AccountSum"));
+            }
+            store.Save(state);
+            List<Condition> conditions = RequestValues.Conditions(inputs).Where(c => c.Column == "BusinessType" || c.Column == "CheckStatus" && !c.Values.Contains("2")).Concat(RequestValues.Ranges(inputs).Where(c => c.Column == "AccountDate")).ToList();
+            DataTable listed = GenericWork.Select(answer, conditions);
+            DataTable detail = listed.DefaultView.ToTable("FundsCheckDetail", false, "InvoiceID", "InvoiceNo", "BusinessType", "SettlementType", "ReceivableSum");
+            return new[] { listed, detail };
+        }
+
+        /// <summary>
+        /// Fills the names of the pays' object type and object (客户, 中介员工).
+        /// </summary>
+        private static void Named(DataStore store, DataTable answer)
+        {
+            Names.Fill(store, answer);
+            foreach (string column in new[] { "ObjectTypeName", "ObjectName" }.Where(c => !answer.Columns.Contains(c)))
+            {
+                answer.Columns.Add(column, typeof(string));
+            }
+            foreach (DataRow row in answer.Rows)
+            {
+                DataRow type = Rows(store, "ObjectType").FirstOrDefault(r => Cell(r, "ObjectTypeID") == Cell(row, "ObjectType"));
+                DataRow thing = Cell(row, "ObjectType") == "1" ? Rows(store, "Customers").FirstOrDefault(r => Cell(r, "CustomerID") == Cell(row, "Object"))
+                    : Cell(row, "ObjectType") == "2" ? Rows(store, "IntermediateStaff").FirstOrDefault(r => Cell(r, "StaffID") == Cell(row, "Object")) : null;
+                row["ObjectTypeName"] = type == null ? DBNull.Value : type["ObjectTypeName"];
+                row["ObjectName"] = thing == null ? DBNull.Value : Value(thing, Cell(row, "ObjectType") == "1" ? "CustomerName" : "StaffName");
+            }
+            answer.AcceptChanges();
+        }
+
+        private static object Member(object entity, string member)
+        {
+            PropertyInfo property = entity.GetType().GetProperty(member);
+            return property == null ? null : property.GetValue(entity, null);
+        }
+
+        private static IEnumerable<DataRow> Rows(DataStore store, string table)
+        {
+            DataTable found = store.Find(table);
+            return found == null ? Enumerable.Empty<DataRow>() : found.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
+        }
+
+        private static string Cell(DataRow row, string column)
+        {
+            return row.Table.Columns.Contains(column) ? RequestValues.Normalize(row[column]) : string.Empty;
+        }
+
+        private static object Value(DataRow row, string column)
+        {
+            return row.Table.Columns.Contains(column) ? row[column] : DBNull.Value;
+        }
+
+        private static decimal Amount(DataRow row, string column)
+        {
+            decimal amount;
+            return decimal.TryParse(Cell(row, column), NumberStyles.Any, CultureInfo.InvariantCulture, out amount) ? amount : 0m;
+        }
+    }
+}
