@@ -3600,7 +3600,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
             if (CurrentCell != null
                 && CurrentRow.IsNewRow
                 && CurrentRow.ReadOnly) return;
-            if (_isDisposing) return;
+            if (_isDisposing || _placingNewRow) return;
             base.OnSelectionChanged(e);
         }
 
@@ -4653,6 +4653,11 @@ namespace Brisalin.LANLEVO.Framework.Controls
         private object[] _parsedValue;
 
         /// <summary>
+        /// Under Mono BeginEdit is putting the table's row in place of the new row (see BeginEdit).
+        /// </summary>
+        private bool _placingNewRow;
+
+        /// <summary>
         /// Under Mono a bound grid adds no row when its new row merely becomes current (see
         /// BeginEdit).
         /// </summary>
@@ -4710,7 +4715,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// Under Mono an edit begun in the new row of a grid bound to a table first adds a row to
         /// the table and makes the same cell of that row current, as .NET's new row does. Mono
         /// never raises DefaultValuesNeeded: it is raised here for the row before it is added, so
-        /// the row takes the screen's defaults as .NET's row for new records does.
+        /// the row takes the screen's defaults as .NET's row for new records does. The cell stays
+        /// where it was, so no SelectionChanged is raised meanwhile (as none is on .NET: 05040702's
+        /// handler reads the CodeID of the row not yet typed).
         /// </summary>
         /// <param name="selectAll">是否全选。</param>
         public override bool BeginEdit(bool selectAll)
@@ -4725,6 +4732,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 // row only once it has them); Mono's grid counts that row twice when the view
                 // commits it, so its values go to the table in a row of their own.
                 int columnIndex = cell.ColumnIndex;
+                _placingNewRow = true;
                 this.AllowUserToAddRows = false;
                 DataRowView added = view.AddNew();
                 this.OnDefaultValuesNeeded(new DataGridViewRowEventArgs(this.Rows[view.Count - 1]));
@@ -4747,6 +4755,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         break;
                     }
                 }
+                _placingNewRow = false;
             }
             return base.BeginEdit(selectAll);
         }

@@ -505,7 +505,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // next search reuses it.
                         _exChangeWareHouseData = new ExchangeWarehouse();
                         _exChangeWareHouseData.ExchangeID = Convert.ToInt32(row.Cells["ExchangeID"].Value);
-                        _exChangeWareHouseData.ExchangeNo = Convert.ToString(dgvExchangeWareHouse.CurrentRow.Cells["ExChangeNo"].Value);
+                        _exChangeWareHouseData.ExchangeNo = Convert.ToString(dgvExchangeWareHouse.CurrentRow.Cells["ExchangeNo"].Value);
                         // The detail table sent is the one bound to the lower grid.
                         // ExchangeQuantity is already rounded there, and Box, Piece and M2 are
                         // filled by SetBoxAndPiece.

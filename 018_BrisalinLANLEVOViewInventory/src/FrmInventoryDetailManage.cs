@@ -1059,7 +1059,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     col.ReadOnly = true;
                 }
             }
-            this.dgvInventoryDetail.Columns["Sel"].ReadOnly = false;
+            this.dgvInventoryDetail.Columns["sel"].ReadOnly = false;
         }
 
         /// <summary>

@@ -238,13 +238,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         ServiceReceipts.Named(name, table);
                         Earnests.Unused(_store, name, table);
                         Units.InUse(_store, name, table);
+                        StockDetails.Ticked(name, table);
                     }
                 };
             }
             lock (_store.SyncRoot)
             {
                 _user = user;
-                if (Members.Answer(_store, name, inputs, result) || CustomerReports.Answer(_store, name, inputs, result) || ServiceReceipts.Answer(_store, name, inputs, result))
+                if (Members.Answer(_store, name, inputs, result) || CustomerReports.Answer(_store, name, inputs, result) || ServiceReceipts.Answer(_store, name, inputs, result) || StockDetails.Answer(_store, name, inputs, result))
                 {
                     return result;
                 }
