@@ -93,8 +93,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The stock rows GetInventoryDetail answers (050408 库存详情管理) come with their tick (Sel), not ticked,
-        /// their remark and their valid flag (1 where none was set), and the names of their goods' series and
-        /// grade that its 修改备注 reads (empty where none).
+        /// their remark and their valid flag (1 where none was set), and the goods' names and values that its
+        /// 修改备注 reads (empty where none).
         /// </summary>
         public static void Ticked(OperationName name, DataTable table)
         {
@@ -102,8 +102,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return;
             }
-            RequestValues.EnsureColumns(table, new[] { Tuple.Create("Sel", typeof(bool), (object)null), Tuple.Create("Remarks", typeof(string), (object)null), Tuple.Create("ValueFlag", typeof(int), (object)null),
-                Tuple.Create("SeriesName", typeof(string), (object)null), Tuple.Create("GradeName", typeof(string), (object)null) });
+            RequestValues.EnsureColumns(table, new[]
+            {
+                Tuple.Create("Sel", typeof(bool), (object)null), Tuple.Create("Remarks", typeof(string), (object)null), Tuple.Create("ValueFlag", typeof(int), (object)null),
+            }.Concat(new[] { "BrandName", "KindName", "SeriesName", "VarietyName", "Specification", "GradeName", "ColorNumber" }.Select(c => Tuple.Create(c, typeof(string), (object)null))));
             foreach (DataRow row in table.Rows)
             {
                 row["Sel"] = row["Sel"] == DBNull.Value ? (object)false : row["Sel"];

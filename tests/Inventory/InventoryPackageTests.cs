@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
@@ -24,7 +25,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         /// </summary>
         private static OrderManagerSession Session()
         {
-            return new OrderManagerSession(
+            OrderManagerSession session = new OrderManagerSession(
                 OrderManagerSession.Table("CONST_CACHE_KEY_GRADECODE", new[] { "GradeID", "GradeCode" }, new object[] { 1, "01" }),
                 OrderManagerSession.Table("CONST_CACHE_KEY_GRADENAME", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 1, "优等品", 1 }),
                 OrderManagerSession.Table("CONST_CACHE_KEY_WAREHOUSEINFORMATION", new[] { "WarehouseID", "WarehouseCode", "WarehouseName", "ValueFlag" }, new object[] { 1, "K0101", "一号库", 1 }),
@@ -33,11 +34,15 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 1, "优等品", 1 }),
                 OrderManagerSession.Table("dwarehouse", new[] { "WarehouseID", "WarehouseCode", "WarehouseName", "ValueFlag" }, new object[] { 1, "K0101", "一号库", 1 }),
                 OrderManagerSession.Table("dsubjectcode", new[] { "SubjectCodeID", "SubjectCode" }),
-                // The package TJ-001's components (GetComponentDataByCodeIDSplit): 3 boards a package.
-                OrderManagerSession.Table("Component",
-                    new[] { "CodeID", "FittingsID", "FittingsCount", "OnlyCode", "Code", "Specification", "GradeID", "WarehouseID", "WarehouseName", "PositionNumber", "InventoryID", "ComponentQuantity" },
-                    new object[] { 21, 31, 3, "U0031", "SX-031", "1218*198", 1, 1, "一号库", "A-01", 9, 0m }),
+                // The stock of the package TJ-001 (5) and of its board SX-031 (10).
+                OrderManagerSession.Table("Inventory",
+                    new[] { "InventoryID", "CodeID", "OnlyCode", "Code", "Specification", "GradeID", "WarehouseID", "WarehouseName", "PositionNumber", "InventoryQuantity", "BalanceQuantity", "ThisInventoryQuantity" },
+                    new object[] { 7, 21, "U0021", "TJ-001", "套", 1, 1, "一号库", "A-01", 5m, 5m, 5m },
+                    new object[] { 9, 31, "U0031", "SX-031", "1218*198", 1, 1, "一号库", "A-01", 10m, 10m, 10m }),
                 OrderManagerSession.Table("WarehousePosition", new[] { "WarehouseID", "DictionaryValue" }, new object[] { 1, "A-01" }));
+            // TJ-001's components, as the program's logic stores them (no screen does): 3 boards a package.
+            GoodsBaseDataLogic.Instance.SaveGoodsComponents(OrderManagerSession.Table("GoodsComponents", new[] { "PackagesID", "FittingsID", "FittingsCount" }, new object[] { 21, 31, 3 }), 21);
+            return session;
         }
 
         /// <summary>
@@ -100,6 +105,33 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             }
         }
 
+        [Fact]
+        public void AssembleAndSplitMoveTheStoredComponentsStock()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // 2 packages assembled take 6 boards off; 1 split gives 3 back.
+                FrmAddEditPackageAssemble screen = OpenAssemble("2");
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvPackageDetail");
+                grid.CurrentCell = grid.Rows[0].Cells["AssembleSplitQuantity"];
+                OrderManagerSession.Call(screen, "dgvPackageDetail_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+                Func<decimal[]> stock = () => session.StoredTable("Inventory").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["BalanceQuantity"])).ToArray();
+                decimal[] assembled = stock();
+                FrmAddEditPackageSplit split = OpenSplit(1);
+                OrderManagerSession.Find<Button>(split, "btnSave").PerformClick();
+                Application.DoEvents();
+                split.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "套件组合", "保存"), string.Format(Messages.MESSAGE_I001, "套件拆分", "保存") }, watcher.Messages);
+                Assert.Equal(new[] { 7m, 4m }, assembled);
+                Assert.Equal(new[] { 6m, 7m }, stock());
+            }
+        }
+
         /// <summary>
         /// A new package split (FrmPackageSplit's 新建), with one package in stock (5 sellable) of
         /// which the given quantity is split, as the user enters it in the quantity cell.
@@ -112,7 +144,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvPackageDetail");
             grid.DataSource = OrderManagerSession.Table("PackageDetailTable",
                 new[] { "CodeID", "OnlyCode", "Code", "InventoryID", "GradeID", "GradeName", "ColorNumber", "WarehouseID", "PositionNumber", "BalanceQuantity", "AssembleSplitQuantity" },
-                new object[] { 21, "U0021", "TJ-001", 7, 1, "优等品", "C1", 1, "A-01", 5, quantity });
+                new object[] { 21, "U0021", "TJ-001", 7, 1, "优等品", "C1", 1, "A-01", 5m, quantity });
             dkFeeSearchBox fee = (dkFeeSearchBox)typeof(FrmAddEditPackageSplit).GetField("dgvSplitFee", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
             fee.DataSource = OrderManagerSession.Table("FeeTable", new[] { "FeeCategoryID", "FeeSum" });
             grid.CurrentCell = grid.Rows[0].Cells["AssembleSplitQuantity"];
