@@ -240,13 +240,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         Earnests.Unused(_store, name, table);
                         Units.InUse(_store, name, table);
                         Sms.Named(_store, name, table);
+                        StockDetails.Ticked(name, table);
                     }
                 };
             }
             lock (_store.SyncRoot)
             {
                 _user = user;
-                if (Members.Answer(_store, name, inputs, result) || CustomerReports.Answer(_store, name, inputs, result) || ServiceReceipts.Answer(_store, name, inputs, result))
+                if (Members.Answer(_store, name, inputs, result) || CustomerReports.Answer(_store, name, inputs, result) || ServiceReceipts.Answer(_store, name, inputs, result) || StockDetails.Answer(_store, name, inputs, result))
                 {
                     return result;
                 }
