@@ -549,7 +549,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         dgvOrderDetail.Columns["BOMCode"].Visible = true;
                         dgvOrderDetail.Columns["BomQuantity"].Visible = true;
-                        dgvOrderDetail.Columns["BomPrice"].Visible = true;
+                        dgvOrderDetail.Columns["BOMPrice"].Visible = true;
                         dgvOrderDetail.Columns["BOMMarkedPrice"].Visible = true;
                     }
 

@@ -187,7 +187,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         this.dgvSaleDetail.Columns["BOMCode"].Visible = true;
                         this.dgvSaleDetail.Columns["BomQuantity"].Visible = true;
-                        this.dgvSaleDetail.Columns["BomPrice"].Visible = true;
+                        this.dgvSaleDetail.Columns["BOMPrice"].Visible = true;
                     }
                     string[] decimaColumns = { "SalesQuantity" };
                     // The loop stops at the first row whose CodeID is empty. With

@@ -96,7 +96,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     dgvSaleDetail.Columns["BOMCode"].Visible = true;
                     dgvSaleDetail.Columns["BomQuantity"].Visible = true;
-                    dgvSaleDetail.Columns["BomPrice"].Visible = true;
+                    dgvSaleDetail.Columns["BOMPrice"].Visible = true;
                 }
                 // New sale lines are appended to the grid's existing DataTable. Rows already in
                 // the grid are kept, so calling this twice duplicates lines.

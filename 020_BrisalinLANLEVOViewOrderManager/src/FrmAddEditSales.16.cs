@@ -271,7 +271,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             dgvSaleDetail.Columns[BOMCode.Name].Visible = true;
                             dgvSaleDetail.Columns[BomQuantity.Name].Visible = true;
-                            dgvSaleDetail.Columns["BomPrice"].Visible = true;
+                            dgvSaleDetail.Columns["BOMPrice"].Visible = true;
                             dgvSaleDetail.Columns[BOMMarkedPrice.Name].Visible = true;
                         }
                         string[] str = { SalesQuantity.Name };

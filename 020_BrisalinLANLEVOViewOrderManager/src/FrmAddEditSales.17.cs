@@ -872,7 +872,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             dgvSaleDetail.Columns["BOMCode"].Visible = false;
                             dgvSaleDetail.Columns["BomQuantity"].Visible = false;
-                            dgvSaleDetail.Columns["BomPrice"].Visible = false;
+                            dgvSaleDetail.Columns["BOMPrice"].Visible = false;
                         }
                     }
                 }
