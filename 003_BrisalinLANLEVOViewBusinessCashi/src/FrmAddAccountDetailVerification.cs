@@ -55,18 +55,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 { "AccountDate", "账务日期" },
                 { "Remarks", "备注" }
             };
-            foreach (DataGridViewColumn column in grid.Columns)
-            {
-                string title;
-                if (titles.TryGetValue(column.DataPropertyName, out title))
-                {
-                    column.HeaderText = title;
-                }
-                else
-                {
-                    column.Visible = false;
-                }
-            }
+            ShowColumns(grid, titles);
         }
 
         protected override int Save(DataTable selected)

@@ -85,18 +85,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 { "BusinessOrganizationName", "业务部门" },
                 { "DetailRemarks", "备注" }
             };
-            foreach (DataGridViewColumn column in grid.Columns)
-            {
-                string title;
-                if (titles.TryGetValue(column.DataPropertyName, out title))
-                {
-                    column.HeaderText = title;
-                }
-                else
-                {
-                    column.Visible = false;
-                }
-            }
+            ShowColumns(grid, titles);
         }
 
         protected override int Save(DataTable selected)

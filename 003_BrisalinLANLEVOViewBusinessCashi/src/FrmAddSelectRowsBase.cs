@@ -57,6 +57,25 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
         }
 
+        /// <summary>
+        /// 按字段名给列标题；不在 titles 中的列不显示
+        /// </summary>
+        protected static void ShowColumns(DataGridView grid, Dictionary<string, string> titles)
+        {
+            foreach (DataGridViewColumn column in grid.Columns)
+            {
+                string title;
+                if (titles.TryGetValue(column.DataPropertyName, out title))
+                {
+                    column.HeaderText = title;
+                }
+                else
+                {
+                    column.Visible = false;
+                }
+            }
+        }
+
         private void InitializeComponent(string title, string saveText)
         {
             dgvDetail = new dkDataGridView();
