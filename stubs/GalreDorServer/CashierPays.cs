@@ -35,7 +35,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return condition;
             }
-            return new Condition("SupplierID", Rows(store, "Suppliers").Where(r => RequestValues.Matches(r, new[] { condition })).Select(r => r["SupplierID"]));
+            return new Condition("SupplierID", CurrentAccounts.Rows(store, "Suppliers").Where(r => RequestValues.Matches(r, new[] { condition })).Select(r => r["SupplierID"]));
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 // Its sum, its state's name, and its prints (none yet: a pay is saved unprinted).
                 row["PaySum"] = Amount(row, "PayAccountPayable");
-                row["ValueFlagName"] = Cell(row, "ValueFlag") == "0" ? "冲正" : "正常";
+                row["ValueFlagName"] = CurrentAccounts.Cell(row, "ValueFlag") == "0" ? "冲正" : "正常";
                 row["PrintTimes"] = Amount(row, "PrintTimes");
             }
             answer.AcceptChanges();
@@ -90,7 +90,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 entity.GetType().GetProperty("ValueFlag").SetValue(entity, 1, null);
                 string day = DateTime.Today.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
-                entity.GetType().GetProperty("PayNo").SetValue(entity, "FK" + day + (Rows(store, "InitialPay").Count(r => Cell(r, "PayNo").Contains(day)) + 1).ToString("0000", CultureInfo.InvariantCulture), null);
+                entity.GetType().GetProperty("PayNo").SetValue(entity, "FK" + day + (CurrentAccounts.Rows(store, "InitialPay").Count(r => CurrentAccounts.Cell(r, "PayNo").Contains(day)) + 1).ToString("0000", CultureInfo.InvariantCulture), null);
             }
         }
 
@@ -102,9 +102,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             WorkResult read = new WorkResult();
             CurrentAccounts.Answer(store, new OperationName("GetInitialPayable"), inputs, read);
             DataTable answer = read.Answer[0];
-            HashSet<string> live = new HashSet<string>(Rows(store, "InitialPay").Where(r => Cell(r, "ValueFlag") != "0").Select(r => Cell(r, "PayID")));
-            Dictionary<string, decimal> paid = Rows(store, "InitialPayDetail").Where(r => live.Contains(Cell(r, "PayID")))
-                .GroupBy(r => Cell(r, "FinacialID")).ToDictionary(g => g.Key, g => g.Sum(r => Amount(r, "PaySum")));
+            HashSet<string> live = new HashSet<string>(CurrentAccounts.Rows(store, "InitialPay").Where(r => CurrentAccounts.Cell(r, "ValueFlag") != "0").Select(r => CurrentAccounts.Cell(r, "PayID")));
+            Dictionary<string, decimal> paid = CurrentAccounts.Rows(store, "InitialPayDetail").Where(r => live.Contains(CurrentAccounts.Cell(r, "PayID")))
+                .GroupBy(r => CurrentAccounts.Cell(r, "FinacialID")).ToDictionary(g => g.Key, g => g.Sum(r => Amount(r, "PaySum")));
             foreach (string column in new[] { "Sel", "AccountOrganization", "AccountOrganizationCode", "VerificationSum", "PayedSum", "CanPaySum", "PaySum" }.Where(c => !answer.Columns.Contains(c)))
             {
                 answer.Columns.Add(column, column == "Sel" || column == "AccountOrganization" ? typeof(int) : column == "AccountOrganizationCode" ? typeof(string) : typeof(decimal));
@@ -112,16 +112,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             foreach (DataRow row in answer.Rows.Cast<DataRow>().ToList())
             {
                 decimal payed;
-                paid.TryGetValue(Cell(row, "FinacialID"), out payed);
+                paid.TryGetValue(CurrentAccounts.Cell(row, "FinacialID"), out payed);
                 // Its accounting organization (核算机构) is the organization it was entered for.
-                DataRow organization = Rows(store, "Organization").FirstOrDefault(r => Cell(r, "OrganizationID") == Cell(row, "OrganizationID"));
+                DataRow organization = CurrentAccounts.Rows(store, "Organization").FirstOrDefault(r => CurrentAccounts.Cell(r, "OrganizationID") == CurrentAccounts.Cell(row, "OrganizationID"));
                 row["Sel"] = 0;
                 row["AccountOrganization"] = Amount(row, "OrganizationID");
-                row["AccountOrganizationCode"] = organization == null ? string.Empty : Cell(organization, "OrganizationCode");
+                row["AccountOrganizationCode"] = organization == null ? string.Empty : CurrentAccounts.Cell(organization, "OrganizationCode");
                 row["OrganizationName"] = organization == null ? DBNull.Value : Value(organization, "OrganizationName");
                 row["PayedSum"] = payed;
                 row["CanPaySum"] = Amount(row, "AccountSum") - Amount(row, "VerificationSum") - payed;
-                if (Cell(row, "ValueFlag") == "0" || Amount(row, "CanPaySum") == 0m)
+                if (CurrentAccounts.Cell(row, "ValueFlag") == "0" || Amount(row, "CanPaySum") == 0m)
                 {
                     row.Delete();
                 }
@@ -141,14 +141,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 answer.Columns.Add(column, answer.Columns.Count < 6 ? typeof(int) : column == "Amount" || column == "ReceivableSum" ? typeof(decimal) : typeof(string));
             }
-            Dictionary<string, string> types = Rows(store, "SettlementType").GroupBy(r => Cell(r, "SettlementTypeID")).ToDictionary(g => g.Key, g => Cell(g.First(), "SettlementTypeName"));
+            Dictionary<string, string> types = CurrentAccounts.Rows(store, "SettlementType").GroupBy(r => CurrentAccounts.Cell(r, "SettlementTypeID")).ToDictionary(g => g.Key, g => CurrentAccounts.Cell(g.First(), "SettlementTypeName"));
             DataTable state = store.GetOrCreate("FundsCheck");
             RequestValues.EnsureColumns(state, new[] { Tuple.Create("TempID", typeof(int), (object)0), Tuple.Create("InvoiceID", typeof(int), (object)0), Tuple.Create("CheckStatus", typeof(int), (object)0),
                 Tuple.Create("CheckUserName", typeof(string), (object)null), Tuple.Create("CheckTime", typeof(string), (object)null), Tuple.Create("CheckRemarks", typeof(string), (object)null) });
             Action<DataRow, string, int, string, decimal> add = (document, id, type, typeName, sum) =>
             {
-                int tempID = type * 1000000 + int.Parse(Cell(document, id), CultureInfo.InvariantCulture);
-                DataRow check = state.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && Cell(r, "TempID") == tempID.ToString(CultureInfo.InvariantCulture));
+                int tempID = type * 1000000 + int.Parse(CurrentAccounts.Cell(document, id), CultureInfo.InvariantCulture);
+                DataRow check = state.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && CurrentAccounts.Cell(r, "TempID") == tempID.ToString(CultureInfo.InvariantCulture));
                 if (check == null)
                 {
                     check = state.Rows.Add();
@@ -157,9 +157,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     check["CheckStatus"] = 0;
                 }
                 string settlementType;
-                types.TryGetValue(Cell(document, "SettlementType"), out settlementType);
+                types.TryGetValue(CurrentAccounts.Cell(document, "SettlementType"), out settlementType);
                 // A customer's document is read with its customer's code, name, telephone and address; its day as yyyy-MM-dd.
-                DataRow customer = Cell(document, "ObjectType") == "1" ? Rows(store, "Customers").FirstOrDefault(r => Cell(r, "CustomerID") == Cell(document, id == "PayID" ? "ObjectID" : "Object")) : null;
+                DataRow customer = CurrentAccounts.Cell(document, "ObjectType") == "1" ? CurrentAccounts.Rows(store, "Customers").FirstOrDefault(r => CurrentAccounts.Cell(r, "CustomerID") == CurrentAccounts.Cell(document, id == "PayID" ? "ObjectID" : "Object")) : null;
                 DataRow named = customer ?? document;
                 DateTime? day = RequestValues.DateOf(Value(document, "AccountDate"));
                 answer.Rows.Add(0, tempID, document[id], type, Value(document, "SettlementType"), check["CheckStatus"], Value(document, id == "PayID" ? "PayNo" : "PrestoreNo"), typeName, typeName, Value(document, "SourceNo"),
@@ -167,13 +167,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     Value(document, "CreateOrganizationName"), Value(document, "CreateUser"), Value(document, "CreateUser"),
                     Value(document, "Remarks"), settlementType, check["CheckUserName"], check["CheckTime"], check["CheckRemarks"], sum, sum);
             };
-            foreach (DataRow pay in Rows(store, "ReceivablesPay").Where(r => Cell(r, "ValueFlag") != "0"))
+            foreach (DataRow pay in CurrentAccounts.Rows(store, "ReceivablesPay").Where(r => CurrentAccounts.Cell(r, "ValueFlag") != "0"))
             {
                 add(pay, "PayID", 57, "收款", Amount(pay, "PaySum"));
             }
-            foreach (DataRow prestore in Rows(store, "Prestore").Where(r => Cell(r, "ValueFlag") != "0"))
+            foreach (DataRow prestore in CurrentAccounts.Rows(store, "Prestore").Where(r => CurrentAccounts.Cell(r, "ValueFlag") != "0"))
             {
-                bool taken = Cell(prestore, "PrestoreType") == "1";
+                bool taken = CurrentAccounts.Cell(prestore, "PrestoreType") == "1";
                 add(prestore, "PrestoreID", taken ? 2 : 3, taken ? "取预存" : "存预存", taken ? -Amount(prestore, "AccountSum") : Amount(prestore, "AccountSum"));
             }
             store.Save(state);
@@ -195,11 +195,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             foreach (DataRow row in answer.Rows)
             {
-                DataRow type = Rows(store, "ObjectType").FirstOrDefault(r => Cell(r, "ObjectTypeID") == Cell(row, "ObjectType"));
-                DataRow thing = Cell(row, "ObjectType") == "1" ? Rows(store, "Customers").FirstOrDefault(r => Cell(r, "CustomerID") == Cell(row, "Object"))
-                    : Cell(row, "ObjectType") == "2" ? Rows(store, "IntermediateStaff").FirstOrDefault(r => Cell(r, "StaffID") == Cell(row, "Object")) : null;
+                DataRow type = CurrentAccounts.Rows(store, "ObjectType").FirstOrDefault(r => CurrentAccounts.Cell(r, "ObjectTypeID") == CurrentAccounts.Cell(row, "ObjectType"));
+                DataRow thing = CurrentAccounts.Cell(row, "ObjectType") == "1" ? CurrentAccounts.Rows(store, "Customers").FirstOrDefault(r => CurrentAccounts.Cell(r, "CustomerID") == CurrentAccounts.Cell(row, "Object"))
+                    : CurrentAccounts.Cell(row, "ObjectType") == "2" ? CurrentAccounts.Rows(store, "IntermediateStaff").FirstOrDefault(r => CurrentAccounts.Cell(r, "StaffID") == CurrentAccounts.Cell(row, "Object")) : null;
                 row["ObjectTypeName"] = type == null ? DBNull.Value : type["ObjectTypeName"];
-                row["ObjectName"] = thing == null ? DBNull.Value : Value(thing, Cell(row, "ObjectType") == "1" ? "CustomerName" : "StaffName");
+                row["ObjectName"] = thing == null ? DBNull.Value : Value(thing, CurrentAccounts.Cell(row, "ObjectType") == "1" ? "CustomerName" : "StaffName");
             }
             answer.AcceptChanges();
         }
@@ -210,17 +210,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return property == null ? null : property.GetValue(entity, null);
         }
 
-        private static IEnumerable<DataRow> Rows(DataStore store, string table)
-        {
-            DataTable found = store.Find(table);
-            return found == null ? Enumerable.Empty<DataRow>() : found.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
-        }
-
-        private static string Cell(DataRow row, string column)
-        {
-            return row.Table.Columns.Contains(column) ? RequestValues.Normalize(row[column]) : string.Empty;
-        }
-
         private static object Value(DataRow row, string column)
         {
             return row.Table.Columns.Contains(column) ? row[column] : DBNull.Value;
@@ -229,7 +218,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static decimal Amount(DataRow row, string column)
         {
             decimal amount;
-            return decimal.TryParse(Cell(row, column), NumberStyles.Any, CultureInfo.InvariantCulture, out amount) ? amount : 0m;
+            return decimal.TryParse(CurrentAccounts.Cell(row, column), NumberStyles.Any, CultureInfo.InvariantCulture, out amount) ? amount : 0m;
         }
     }
 }

@@ -418,13 +418,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             return answer;
         }
 
-        private static IEnumerable<DataRow> Rows(DataStore store, string table)
+        internal static IEnumerable<DataRow> Rows(DataStore store, string table)
         {
             DataTable found = store.Find(table);
             return found == null ? Enumerable.Empty<DataRow>() : found.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
         }
 
-        private static string Cell(DataRow row, string column)
+        internal static string Cell(DataRow row, string column)
         {
             return row.Table.Columns.Contains(column) ? RequestValues.Normalize(row[column]) : string.Empty;
         }

@@ -74,7 +74,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     return true;
                 case "SaveSystemSettingDataByMaster":
                     DataTable settings = store.Find("SystemSetting");
-                    List<DataRow> rows = settings == null ? new List<DataRow>() : Live(settings).Where(r => Same(r["SettingType"], arg(1)) && Same(r["AccountID"], arg(2))).ToList();
+                    List<DataRow> rows = settings == null ? new List<DataRow>() : Reports.Live(settings).Where(r => Same(r["SettingType"], arg(1)) && Same(r["AccountID"], arg(2))).ToList();
                     rows.ForEach(r => r["SettingValues"] = Convert.ToString(arg(0), CultureInfo.InvariantCulture));
                     if (rows.Count > 0)
                     {
@@ -89,7 +89,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     DataTable accounts = store.Find("Account");
                     if (accounts != null && accounts.Columns.Contains("FactoryCustomerCode"))
                     {
-                        foreach (string code in Live(accounts).Select(r => Convert.ToString(r["FactoryCustomerCode"], CultureInfo.InvariantCulture).Trim()).Where(c => c.Length > 0).Distinct())
+                        foreach (string code in Reports.Live(accounts).Select(r => Convert.ToString(r["FactoryCustomerCode"], CultureInfo.InvariantCulture).Trim()).Where(c => c.Length > 0).Distinct())
                         {
                             codes.Rows.Add(code);
                         }
@@ -123,7 +123,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static int Clear(DataStore store, string[] kind, string[] others, int accountID)
         {
             DataTable users = store.Find("User");
-            if (users == null || !Live(users).Any(r => !users.Columns.Contains("AccountID") || Same(r["AccountID"], accountID)))
+            if (users == null || !Reports.Live(users).Any(r => !users.Columns.Contains("AccountID") || Same(r["AccountID"], accountID)))
             {
                 return 0;
             }
@@ -136,7 +136,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     continue;
                 }
-                List<DataRow> rows = Live(table).Where(r => Ours(Cell(r, "AccountID"), accountID)).ToList();
+                List<DataRow> rows = Reports.Live(table).Where(r => Ours(Reports.Cell(r, "AccountID"), accountID)).ToList();
                 if (rows.Count > 0)
                 {
                     rows.ForEach(r => r.Delete());
@@ -170,24 +170,24 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return answer;
             }
-            List<object> ofCode = Live(accounts).Where(r => Same(r["FactoryCustomerCode"], code)).Select(r => r["AccountID"]).ToList();
+            List<object> ofCode = Reports.Live(accounts).Where(r => Same(r["FactoryCustomerCode"], code)).Select(r => r["AccountID"]).ToList();
             DateTime from, to;
             bool dated = DateTime.TryParse(Text(request, "AccountDateFrom"), out from) & DateTime.TryParse(Text(request, "AccountDateTo"), out to);
             string billNo = Text(request, "BillNo");
             string documentNo = Text(request, head == "Delivery" ? "DeliveryNo" : "OrderNo");
-            foreach (DataRow document in Live(heads).Where(h => ofCode.Any(a => Ours(Cell(h, "AccountID"), a))))
+            foreach (DataRow document in Reports.Live(heads).Where(h => ofCode.Any(a => Ours(Reports.Cell(h, "AccountID"), a))))
             {
                 DateTime date;
-                if (billNo.Length > 0 && !Contains(Cell(document, "BillNo"), billNo) || documentNo.Length > 0 && !Contains(Cell(document, headNo), documentNo)
-                    || dated && (!DateTime.TryParse(Convert.ToString(Cell(document, "AccountDate"), CultureInfo.InvariantCulture), out date) || date.Date < from.Date || date.Date > to.Date))
+                if (billNo.Length > 0 && !Contains(Reports.Cell(document, "BillNo"), billNo) || documentNo.Length > 0 && !Contains(Reports.Cell(document, headNo), documentNo)
+                    || dated && (!DateTime.TryParse(Convert.ToString(Reports.Cell(document, "AccountDate"), CultureInfo.InvariantCulture), out date) || date.Date < from.Date || date.Date > to.Date))
                 {
                     continue;
                 }
-                foreach (DataRow line in Live(details).Where(l => Same(Cell(l, headKey), document[headKey])))
+                foreach (DataRow line in Reports.Live(details).Where(l => Same(Reports.Cell(l, headKey), document[headKey])))
                 {
-                    answer.Rows.Add(Cell(line, "DetailID"), code, Cell(document, "BillNo"), Cell(document, headNo), Cell(line, "Specification"), Cell(line, "Code"),
-                        Cell(line, "GradeName"), Cell(line, color), Cell(line, "UnitName"), Cell(line, "Package"),
-                        Members.Dec(Cell(line, quantity)), Members.Dec(Cell(line, price)), Members.Dec(Cell(line, sum)));
+                    answer.Rows.Add(Reports.Cell(line, "DetailID"), code, Reports.Cell(document, "BillNo"), Reports.Cell(document, headNo), Reports.Cell(line, "Specification"), Reports.Cell(line, "Code"),
+                        Reports.Cell(line, "GradeName"), Reports.Cell(line, color), Reports.Cell(line, "UnitName"), Reports.Cell(line, "Package"),
+                        Members.Dec(Reports.Cell(line, quantity)), Members.Dec(Reports.Cell(line, price)), Members.Dec(Reports.Cell(line, sum)));
                 }
             }
             return answer;
@@ -207,12 +207,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 return 0;
             }
-            List<DataRow> found = Live(details).Where(l => ids.Cast<object>().Any(id => Same(Cell(l, "DetailID"), id))).ToList();
+            List<DataRow> found = Reports.Live(details).Where(l => ids.Cast<object>().Any(id => Same(Reports.Cell(l, "DetailID"), id))).ToList();
             if (!heads.Columns.Contains("FactoryFlag"))
             {
                 heads.Columns.Add("FactoryFlag", typeof(int));
             }
-            foreach (DataRow document in Live(heads).Where(h => found.Any(l => Same(l[headKey], h[headKey]))))
+            foreach (DataRow document in Reports.Live(heads).Where(h => found.Any(l => Same(l[headKey], h[headKey]))))
             {
                 document["FactoryFlag"] = 0;
             }
@@ -223,16 +223,6 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private static Dictionary<string, object> Request(IList<KeyValuePair<string, object>> inputs)
         {
             return inputs.Select(i => i.Value).OfType<Dictionary<string, object>>().FirstOrDefault() ?? new Dictionary<string, object>();
-        }
-
-        private static IEnumerable<DataRow> Live(DataTable table)
-        {
-            return table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted);
-        }
-
-        private static object Cell(DataRow row, string column)
-        {
-            return row.Table.Columns.Contains(column) ? row[column] : DBNull.Value;
         }
 
         private static bool Same(object cell, object value)
