@@ -91,6 +91,39 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             }
         }
 
+        /// <summary>
+        /// Issue 86 point 2: 编辑 of the seed's own account opens with its values and saves.
+        /// </summary>
+        [Fact]
+        public void TheSeedsAccountIsEditedWithItsValues()
+        {
+            using (Form mainForm = new Form())
+            {
+                Framework.DockPanel.DockPanel dockPanel = new Framework.DockPanel.DockPanel { Dock = DockStyle.Fill };
+                mainForm.Controls.Add(dockPanel);
+                mainForm.Show();
+                FrmAccountSaaS screen = FrmAccountSaaS.Instance();
+                screen.Show(dockPanel, Framework.DockPanel.DockState.Document);
+                Application.DoEvents();
+                Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = Find<DataGridView>(screen, "dgvAccount");
+                grid.CurrentCell = grid.Rows[0].Cells["AccountCode"];
+                string[] opened = null;
+                OnDialog<FrmAddEditAccountSaaS>(d => Find<TextBox>(d, "txtAccountName").Text.Length > 0, d =>
+                {
+                    opened = new[] { "txtCustomerCode", "txtCustomerName", "txtCity", "txtPCLicense", "txtPort" }.Select(n => Find<TextBox>(d, n).Text).ToArray();
+                    Find<TextBox>(d, "txtRemarks").Text = "演示备注";
+                    Call(d, "btnSave_Click", null, EventArgs.Empty);
+                }, () => Call(screen, "tsbtnEditAccount_Click", null, EventArgs.Empty));
+                DataRow listed = Bound(grid).Rows.Cast<DataRow>().Single();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "帐套管理", "保存") }, _watcher.Messages);
+                Assert.Equal(new[] { "100001", "演示帐套", "南京", "10", "8090" }, opened);
+                Assert.Equal("100001 演示备注", listed["AccountCode"] + " " + listed["Remarks"]);
+            }
+        }
+
         [Fact]
         public void ATonnageKeepsItsRangeAndRemarksOnReopen()
         {
