@@ -8,7 +8,8 @@
 // the lines of a delivery (出库: "Delivery…" with "DeliveryQuantity", DeliveryDetailData) and of a
 // breakage (库存破损: BreakageDetailDataTable, BreakageQuantity) lower it, a package assemble's (套件组合:
 // PackageDetailTable, AssembleSplitQuantity) package lines raise it and its component lines (ComponentDetailTable,
-// ComponentQuantity) lower it, a split's (AssembleSplitFlag 1) the other way round,
+// ComponentQuantity) lower it, a split's (AssembleSplitFlag 1) the other way round (its components onto the stock row
+// of the area, position, colour and specification chosen for them, made where none),
 // by what a save changed in them (a new line counts whole, a changed one its difference, a
 // removed one is given back), so a document saved again with the same lines leaves the stock as it
 // was; a reversal (冲正) of a document gives back what all its lines moved, and is refused where that
@@ -66,7 +67,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>The lines of a package assemble or split (AssembleSplit) and their quantity: an assemble's
         /// (AssembleSplitFlag 0) package lines raise the stock and its component lines lower it, a split's
-        /// (1) the other way round.</summary>
+        /// (1) the other way round (its components those of their lot, Lot).</summary>
         private static readonly Dictionary<string, Tuple<string, int>> Packages = new Dictionary<string, Tuple<string, int>>(StringComparer.Ordinal)
         {
             { "PackageDetailTable", Tuple.Create("AssembleSplitQuantity", 1) }, { "ComponentDetailTable", Tuple.Create("ComponentQuantity", -1) },
@@ -75,7 +76,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>The columns that tell one stock row from another.</summary>
         private static readonly string[] Identity = { "CodeID", "GradeID", "WarehouseID" };
 
-        /// <summary>The columns that tell an exchange's new stock row (Exchange) beside those: its lot's colour,
+        /// <summary>The columns that tell an exchange's new stock row (Exchange) and a split's component's beside those: its lot's colour,
         /// specification and position.</summary>
         private static readonly string[] Lot = { "ColorNumber", "Specification", "PositionNumber" };
 
@@ -107,6 +108,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataColumn quantity = word == null ? null : lines.Columns[(word == "Recover" ? "OK" : string.Empty) + word + "Quantity"];
             DataTable stock = Awaited(store, lines);
             Tuple<string, int> package;
+            string[] lot = new string[0];
             if (Packages.TryGetValue(lines.TableName, out package) && lines.Columns.Contains(package.Item1) && store.Find("AssembleSplit") != null)
             {
                 DataRow line = lines.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Unchanged && r.RowState != DataRowState.Deleted);
@@ -115,6 +117,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 word = "AssembleSplit";
                 quantity = lines.Columns[package.Item1];
                 direction = head != null && RequestValues.Normalize(head["AssembleSplitFlag"]) == "1" ? -package.Item2 : package.Item2;
+                // A split's components go back to the stock row of the area, position, colour and specification chosen for them.
+                lot = direction > 0 && package.Item2 < 0 ? Lot : lot;
             }
             if (quantity == null)
             {
@@ -138,7 +142,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 DataRowVersion version = line.RowState == DataRowState.Deleted ? DataRowVersion.Original : DataRowVersion.Current;
                 stock = stock ?? Prepare(store);
-                DataRow row = Find(stock, line, version)
+                DataRow row = Find(stock, line, version, lot)
                     ?? (line.Table.Columns.Contains("CodeID") && !RequestValues.IsDefault(line["CodeID", version]) ? Add(store, stock, line, version, word) : null);
                 if (row == null)
                 {
@@ -356,14 +360,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
-        /// The stock row a line names by its InventoryID, else the one of its goods, grade and
+        /// The stock row a line names by its InventoryID (where no lot is asked), else the one of its goods, grade and
         /// warehouse (those of them the line names; an empty one and 0 name none alike) and of its lot
-        /// where asked (lot: an exchange's new row, a column the stock lacks reads empty); null when none.
+        /// where asked (lot: an exchange's new row, a split's component, a column the stock lacks reads empty); null when none.
         /// </summary>
         private static DataRow Find(DataTable stock, DataRow line, DataRowVersion version, params string[] lot)
         {
             List<DataRow> rows = stock.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
-            if (line.Table.Columns.Contains("InventoryID") && !RequestValues.IsDefault(line["InventoryID", version]))
+            if (lot.Length == 0 && line.Table.Columns.Contains("InventoryID") && !RequestValues.IsDefault(line["InventoryID", version]))
             {
                 string id = RequestValues.Normalize(line["InventoryID", version]);
                 DataRow named = rows.FirstOrDefault(r => RequestValues.Normalize(r["InventoryID"]) == id);

@@ -4,8 +4,9 @@
 //   SaveGoodsComponents stored (GoodsComponents: PackagesID, FittingsID, FittingsCount, as
 //   GetGoodsComponentsByPackagesID reads them back), each with the stock rows of its goods (CodeID =
 //   FittingsID) to take it from; GetComponentDataByCodeIDSplit (05040702 套件拆分) each component once,
-//   to give back to the first stock row of its goods where the stock holds one (its InventoryID, area and
-//   position); Stock.cs moves the stock by the component lines saved (their key, DetailID, first);
+//   with the area and position of the first stock row of its goods where the stock holds one, which the
+//   user may change; Stock.cs moves the stock by the component lines saved (a split's onto the stock row
+//   of the area and position chosen);
 // - GetInventoryDetail (050408 库存详情管理, and a line dialog's goods code typed) answers the stock rows
 //   with their tick (Sel); UpdateInvoentoryDetail(remarks, invoentoryIDs, valueFlag) sets the valid flag
 //   of the stock rows of those InventoryIDs, and their remark where one is sent.
@@ -65,7 +66,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 List<DataRow> held = stock == null ? new List<DataRow>() : stock.Rows.Cast<DataRow>()
                     .Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["CodeID"]) == fitting && (!stock.Columns.Contains("ValueFlag") || RequestValues.Normalize(r["ValueFlag"]) != "0")).ToList();
                 DataRow of = goods.ContainsKey(fitting) ? goods[fitting] : null;
-                // A split gives back to the first stock row of the goods (where none, to the area the user picks).
+                // A split offers the first stock row of the goods' area and position (where none, the user picks them).
                 foreach (DataRow row in split ? new[] { held.FirstOrDefault() } : held.ToArray())
                 {
                     List<Tuple<string, Type, object>> values = new List<Tuple<string, Type, object>>();

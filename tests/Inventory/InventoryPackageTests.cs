@@ -111,7 +111,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             using (OrderManagerSession session = Session())
             using (DialogWatcher watcher = new DialogWatcher())
             {
-                // 2 packages assembled take 6 boards off; 1 split gives 3 back.
+                // 2 packages assembled take 6 boards off; 1 split gives 3 back, of the package's colour C1 at A-01 (a new stock row).
                 FrmAddEditPackageAssemble screen = OpenAssemble("2");
                 DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvPackageDetail");
                 grid.CurrentCell = grid.Rows[0].Cells["AssembleSplitQuantity"];
@@ -128,7 +128,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
 
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "套件组合", "保存"), string.Format(Messages.MESSAGE_I001, "套件拆分", "保存") }, watcher.Messages);
                 Assert.Equal(new[] { 7m, 4m }, assembled);
-                Assert.Equal(new[] { 6m, 7m }, stock());
+                Assert.Equal(new[] { 6m, 4m, 3m }, stock());
             }
         }
 
@@ -176,6 +176,27 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 // Each component's quantity is the split quantity times its count in a package.
                 DataRow component = Assert.Single(session.StoredTable("ComponentDetailTable").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { 31m, 6m }, new[] { component["FittingsID"], component["ComponentQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void SplitGivesTheComponentsBackToThePositionChosen()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // The 3 boards of 1 package split go to position B-02 of area 1, not to the board's stock row at A-01.
+                FrmAddEditPackageSplit screen = OpenSplit(1);
+                DataGridView components = OrderManagerSession.Find<DataGridView>(screen, "dgvComponentDetail");
+                components.Rows[0].Cells["PositionNumber"].Value = "B-02";
+                screen.BindingContext[components.DataSource].EndCurrentEdit();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "套件拆分", "保存") }, watcher.Messages);
+                Assert.Equal(new[] { "A-01:10", "B-02:3" }, session.StoredTable("Inventory").Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["CodeID"]) == 31)
+                    .Select(r => r["PositionNumber"] + ":" + Convert.ToDecimal(r["BalanceQuantity"]).ToString("0")));
             }
         }
 
