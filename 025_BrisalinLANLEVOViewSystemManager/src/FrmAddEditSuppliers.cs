@@ -60,6 +60,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         private TextBox txtAddress;
         private TextBox txtRemarks;
         private dkCheckBox chkValueFlag;
+        private dkCheckBox chkOutsourcingFlag;
         private dkButton btnSave;
         private dkButton btnClose;
 
@@ -149,6 +150,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.txtAddress = new TextBox();
             this.txtRemarks = new TextBox();
             this.chkValueFlag = new dkCheckBox();
+            this.chkOutsourcingFlag = new dkCheckBox();
             this.btnSave = new dkButton();
             this.btnClose = new dkButton();
             this.SuspendLayout();
@@ -182,6 +184,13 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.chkValueFlag.Name = "chkValueFlag";
             this.chkValueFlag.Text = "正常";
             // 
+            // chkOutsourcingFlag
+            // 
+            this.chkOutsourcingFlag.AutoSize = true;
+            this.chkOutsourcingFlag.Location = new Point(380, 255);
+            this.chkOutsourcingFlag.Name = "chkOutsourcingFlag";
+            this.chkOutsourcingFlag.Text = "外协厂商";
+            // 
             // btnSave
             // 
             this.btnSave.ForeColor = Color.White;
@@ -210,7 +219,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 this.lblFax, this.txtFax, this.lblEmail, this.txtEmail, this.lblZipCode, this.txtZipCode, this.lblHttp, this.txtHttp,
                 this.lblLegalPerson, this.txtLegalPerson, this.lblTaxNumber, this.txtTaxNumber, this.lblTaxRate, this.txtTaxRate,
                 this.lblOpeningBank, this.txtOpeningBank, this.lblBankAccount, this.txtBankAccount, this.lblCreditLine, this.txtCreditLine,
-                this.chkValueFlag, this.lblAddress, this.txtAddress, this.lblRemarks, this.txtRemarks, this.btnSave, this.btnClose });
+                this.chkValueFlag, this.chkOutsourcingFlag, this.lblAddress, this.txtAddress, this.lblRemarks, this.txtRemarks, this.btnSave, this.btnClose });
             this.Font = new Font("宋体", 9F);
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.FormMaximizeBox = false;
@@ -411,6 +420,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             txtRemarks.Text = ScreenHelper.Value(row, "Remarks");
             string valueFlag = ScreenHelper.Value(row, "ValueFlag");
             chkValueFlag.Checked = "1".Equals(valueFlag) || "True".Equals(valueFlag, StringComparison.OrdinalIgnoreCase);
+            chkOutsourcingFlag.Checked = "1".Equals(ScreenHelper.Value(row, "OutsourcingFlag"));
         }
 
         /// <summary>
@@ -489,6 +499,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             supplier.Address = txtAddress.Text.Trim();
             supplier.Remarks = txtRemarks.Text.Trim();
             supplier.ValueFlag = chkValueFlag.Checked ? 1 : 0;
+            supplier.OutsourcingFlag = chkOutsourcingFlag.Checked ? 1 : 0;
             if (StaticEntity.UserEntity != null)
             {
                 supplier.AccountID = StaticEntity.UserEntity.AccountID;

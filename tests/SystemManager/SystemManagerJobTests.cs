@@ -334,6 +334,31 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void ASupplierTickedAsOutsourcingIsReadBackTickedAndOfferedInTheRoastedPaySupplierBox()
+        {
+            // 烤房甲 is ticked 外协厂商 in 新建's dialog, 华东陶瓷 is not; 160203 offers only the ticked one.
+            foreach (string[] added in new[] { new[] { "WX001", "烤房甲", "1" }, new[] { "GYS002", "华东陶瓷", "0" } })
+            {
+                FrmAddEditSuppliers dialog = Show(new FrmAddEditSuppliers(Constant.EditStatus.NEW, Constant.INT_IS_NULL, "001", false));
+                ((TextBox)typeof(FrmAddEditSuppliers).GetField("txtSupplierCode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = added[0];
+                ((TextBox)typeof(FrmAddEditSuppliers).GetField("txtSupplierName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = added[1];
+                Find<dkCheckBox>(dialog, "chkOutsourcingFlag").Checked = added[2] == "1";
+                Call(dialog, "btnSave_Click", null, EventArgs.Empty);
+                dialog.Close();
+            }
+            DataRow saved = _session.StoredTable("Suppliers").Select("SupplierCode = 'WX001'").Single();
+            FrmAddEditSuppliers edit = Show(new FrmAddEditSuppliers(Constant.EditStatus.EDIT, Convert.ToInt32(saved["SupplierID"]), Convert.ToString(saved["SupplierLevelCode"]), false));
+            bool readBack = Find<dkCheckBox>(edit, "chkOutsourcingFlag").Checked;
+            edit.Close();
+            Form pay = Show(Brisalin.LANLEVO.View.BusinessCashier.FrmRoastedPay.Instance());
+            DataTable offered = (DataTable)Find<dkSuppliersSearchBox>(pay, "sbxSupplier").DataSource;
+            pay.Close();
+
+            Assert.True(readBack);
+            Assert.Equal(new[] { "烤房甲" }, offered.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["SupplierName"])));
+        }
+
+        [Fact]
         public void ATruckIsAddedOnTheTruckScreen()
         {
             FrmAddEditTruck screen = Show(new FrmAddEditTruck(Constant.EditStatus.AddIn));
