@@ -1,7 +1,7 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The cashier's pays of openings and its funds check, from the saved documents:
-// - 160203's list (GetSupplierPayData with OutsourcingFlag): the flag is its supplier's (Suppliers),
-//   not the pay's own (OnSupplier);
+// - 160203's list (GetSupplierPayData with OutsourcingFlag and the supplier chosen's SuppliersLevelCode):
+//   the flag and level code are its supplier's (Suppliers), not the pay's own (OnSupplier);
 // - 160210 初始应付支付 (GetInitialPayablePayData): with IsSearchSettlement, the initial payables in use
 //   (InitialData, as CurrentAccounts reads GetInitialPayable) of the chosen object type, each with what
 //   the pays in use paid of it (their InitialPayDetail lines' PaySum by FinacialID) and what is left
@@ -26,16 +26,18 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
     public static class CashierPays
     {
         /// <summary>
-        /// A condition on OutsourcingFlag of a table that keeps suppliers by SupplierID (SupplierPay)
-        /// selects by its supplier's flag, as the suppliers are read by it (GetSuppliersBySuppliersEntity).
+        /// A condition on OutsourcingFlag or SuppliersLevelCode (the supplier chosen) of a table that
+        /// keeps suppliers by SupplierID (SupplierPay) selects by its supplier's flag or level code, as
+        /// the suppliers are read by it (GetSuppliersBySuppliersEntity).
         /// </summary>
         public static Condition OnSupplier(DataStore store, DataTable table, Condition condition)
         {
-            if (condition.Column != "OutsourcingFlag" || table.TableName != "SupplierPay")
+            if (condition.Column != "OutsourcingFlag" && condition.Column != "SuppliersLevelCode" || table.TableName != "SupplierPay")
             {
                 return condition;
             }
-            return new Condition("SupplierID", CurrentAccounts.Rows(store, "Suppliers").Where(r => RequestValues.Matches(r, new[] { condition })).Select(r => r["SupplierID"]));
+            Condition onSupplier = condition.Column == "OutsourcingFlag" ? condition : new Condition("SupplierLevelCode", condition.Values);
+            return new Condition("SupplierID", CurrentAccounts.Rows(store, "Suppliers").Where(r => RequestValues.Matches(r, new[] { onSupplier })).Select(r => r["SupplierID"]));
         }
 
         /// <summary>

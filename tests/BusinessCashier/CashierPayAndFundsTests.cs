@@ -33,15 +33,23 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         {
             using (new OrderManagerSession(
                 T.Table("Suppliers", "SupplierID:Int32,SupplierCode,SupplierName,SupplierLevelCode,OutsourcingFlag:Int32,ValueFlag:Int32", new object[] { 7, "WX001", "烤房甲", "001001", 1, 1 }),
-                // As 160203's 新建 saves it: the pay's own OutsourcingFlag is left 0.
-                T.Table("SupplierPay", "PayID:Int32,PayNo,SupplierID:Int32,PayAccountPayable:Decimal,AccountDate,ValueFlag:Int32,PrintTimes:Int32,SourceNo,OutsourcingFlag:Int32",
-                    new object[] { 1, "FK0001", 7, 50m, DateTime.Today.ToString("yyyy-MM-dd"), 1, 0, "", 0 })))
+                // As 160203's 新建 saves it: the pay's own OutsourcingFlag is left 0, its SuppliersLevelCode empty.
+                T.Table("SupplierPay", "PayID:Int32,PayNo,SupplierID:Int32,PayAccountPayable:Decimal,AccountDate,ValueFlag:Int32,PrintTimes:Int32,SourceNo,OutsourcingFlag:Int32,SuppliersLevelCode",
+                    new object[] { 1, "FK0001", 7, 50m, DateTime.Today.ToString("yyyy-MM-dd"), 1, 0, "", 0, null })))
             using (DialogWatcher watcher = new DialogWatcher())
             {
                 DataTable listed = Listed(FrmRoastedPay.Instance(), "btnSearch_Click", "dgvRoastedPay");
+                // Again with 烤房甲 chosen in the supplier box (the list sends its SuppliersLevelCode).
+                FrmRoastedPay chosen = FrmRoastedPay.Instance();
+                chosen.Show();
+                Application.DoEvents();
+                dkSuppliersSearchBox supplier = OrderManagerSession.Find<dkSuppliersSearchBox>(chosen, "sbxSupplier");
+                OrderManagerSession.Call(supplier, "Choose", supplier.DataSource.Rows[0]);
+                DataTable listedForSupplier = Listed(chosen, "btnSearch_Click", "dgvRoastedPay");
 
                 Assert.Equal(new string[0], watcher.Messages);
                 Assert.Equal(new[] { "FK0001" }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PayNo"])));
+                Assert.Equal(new[] { "FK0001" }, listedForSupplier.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PayNo"])));
             }
         }
 
