@@ -1,10 +1,11 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // The detail tabs of the inventory reports (050611 冻结明细表, 050605 库位移动明细表) and of the customer
-// service reports (070606, 070607, 070608, 070610, 070611): a report read
-// whose request has a true "…SearchDetail…" flag (Freeze.IsSearchDetail, Installation.IsSearchDetail, RepairArrangement.IsSearchRepairDetail,
+// service reports (070606, 070607, 070608, 070609, 070610, 070611, 070612): a report read
+// whose request has a true "…SearchDetail…" flag (Freeze.IsSearchDetail, Installation.IsSearchDetail, RepairArrangement.IsSearchRepairDetail, InstallReceipt.IsSearchReceiptDetail,
 // ExchangeWarehouse.IsOnlySearchDetailData; 050615's AssembleSplit.IsSeacheDetail), where aliases.txt lists the report's documents as
 // "<Operation>.Lines = Head + Lines" (FreezeReport.Lines = Freeze + FreezeDetailDataTable; InstallArrangeReport.Lines =
-// InstallArrange + InstallArrangeDetail + InstallDetailDT, the lines of the lines), answers
+// InstallArrange + InstallArrangeDetail + InstallDetailDT, the lines of the lines; RepairReceiptReport.Lines =
+// RepairReceipt + RepairReceiptGoods + Repair, the repair each line belongs to), answers
 // the lines of the heads the request selects (by its key values, statuses and date ranges: all of them for
 // the report's search, the one chosen when it names its key), each line with the columns of its
 // head that it lacks (the document's number, its customer), read with the names of their keys and
@@ -31,7 +32,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             object request = inputs.Select(i => i.Value).FirstOrDefault(RequestValues.IsEntity);
             string[] parts = name.Candidates.Select(c => store.Parts(c + ".Lines")).FirstOrDefault(p => p != null);
             if (request == null || parts == null || !RequestValues.Members(request).Any(m => m.Item3 is bool && (bool)m.Item3
-                && m.Item1.StartsWith("Is", StringComparison.Ordinal) && (m.Item1.IndexOf("SearchDetail", StringComparison.Ordinal) >= 0 || m.Item1 == "IsSeacheDetail" || m.Item1 == "IsSearchRepairDetail")))
+                && m.Item1.StartsWith("Is", StringComparison.Ordinal) && (m.Item1.IndexOf("SearchDetail", StringComparison.Ordinal) >= 0 || m.Item1 == "IsSeacheDetail" || m.Item1 == "IsSearchRepairDetail" || m.Item1 == "IsSearchReceiptDetail")))
             {
                 return false;
             }
@@ -47,6 +48,26 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 // column they share (070608: an arrangement's installations by ArrangementID, their goods lines by InstallationID).
                 DataTable stored = store.Find(parts[i]);
                 DataTable owners = lines;
+                // A part keyed by a column the lines hold is the row each line belongs to (070609: its installation,
+                // 070612: its repair): the lines take its columns they lack and its values for those they hold empty.
+                DataColumn own = owners == null || stored == null ? null : DataStore.KeyColumn(stored, parts[i]);
+                if (own != null && owners.Columns.Contains(own.ColumnName))
+                {
+                    Dictionary<string, DataRow> belong = GenericWork.Select(stored, new Condition[0]).Rows.Cast<DataRow>()
+                        .GroupBy(r => RequestValues.Normalize(r[own.ColumnName])).ToDictionary(g => g.Key, g => g.First());
+                    foreach (DataColumn column in stored.Columns.Cast<DataColumn>().Where(c => !lines.Columns.Contains(c.ColumnName)))
+                    {
+                        lines.Columns.Add(column.ColumnName, column.DataType);
+                    }
+                    foreach (DataRow line in lines.Rows.Cast<DataRow>().Where(l => belong.ContainsKey(RequestValues.Normalize(l[own.ColumnName]))))
+                    {
+                        foreach (DataColumn column in stored.Columns.Cast<DataColumn>().Where(c => Convert.ToString(line[c.ColumnName]).Trim().Length == 0))
+                        {
+                            RequestValues.SetCell(line, lines.Columns[column.ColumnName], belong[RequestValues.Normalize(line[own.ColumnName])][column.ColumnName]);
+                        }
+                    }
+                    continue;
+                }
                 DataColumn link = owners == null || stored == null ? null : key != null && stored.Columns.Contains(key.ColumnName) ? key
                     : owners.Columns.Cast<DataColumn>().FirstOrDefault(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal) && stored.Columns.Contains(c.ColumnName));
                 if (link == null)

@@ -78,8 +78,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 
         /// <summary>
         /// A report's list 查询, a double-click on the document listed, then the 明细 tab's 查询: each
-        /// time the lines the detail grid shows, as code and quantity (070611's also with 客户名称 and
-        /// whether 维修单号 is shown).
+        /// time the lines the detail grid shows, as code, quantity and 客户名称 (the repair reports' also
+        /// with whether 维修单号 is shown).
         /// </summary>
         private static string[][] Details(Form report, string list, string detail, string quantity)
         {
@@ -91,8 +91,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             Call(report, documents.Name + "_CellMouseDoubleClick", documents,
                 new DataGridViewCellMouseEventArgs(documents.CurrentCell.ColumnIndex, 0, 1, 1, new MouseEventArgs(MouseButtons.Left, 2, 1, 1, 0)));
             Func<string[]> shown = () => ((DataTable)Find<DataGridView>(report, detail).DataSource ?? new DataTable()).Rows.Cast<DataRow>()
-                .Select(r => r["Code"] + " " + Convert.ToDecimal(r[quantity]).ToString("0")
-                    + (detail == "dgvRepairDetail" ? " " + r["CustomerName"] + " " + (Convert.ToString(r["RepairNo"]).Length > 0) : "")).OrderBy(s => s).ToArray();
+                .Select(r => r["Code"] + " " + Convert.ToDecimal(r[quantity]).ToString("0") + " " + r["CustomerName"]
+                    + (detail == "dgvReceiptDetail" ? "" : " " + (Convert.ToString(r["RepairNo"]).Length > 0))).OrderBy(s => s).ToArray();
             string[] doubleClicked = shown();
             Call(report, "tsbtnSearch_Click", null, EventArgs.Empty);
             string[] searched = shown();
@@ -169,9 +169,9 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 string[][] repairArrangements = Details(new FrmRepairArrangementReport(), "dgvArrangement", "dgvRepairDetail", "RepairQuantity");
                 string[][] repairReceipts = Details(new FrmRepairReceiptReport(), "dgvReceipt", "dgvDetail", "ReceiptQuantity");
 
-                Assert.Equal(new[] { new[] { "A-100 12", "B-200 5" }, new[] { "A-100 12", "B-200 5" } }, installReceipts);
+                Assert.Equal(new[] { new[] { "A-100 12 王五", "B-200 5 王五" }, new[] { "A-100 12 王五", "B-200 5 王五" } }, installReceipts);
                 Assert.Equal(new[] { new[] { "A-100 2 王五 True", "B-200 3 王五 True" }, new[] { "A-100 2 王五 True", "B-200 3 王五 True" } }, repairArrangements);
-                Assert.Equal(new[] { new[] { "A-100 2", "B-200 1" }, new[] { "A-100 2", "B-200 1" } }, repairReceipts);
+                Assert.Equal(new[] { new[] { "A-100 2 王五 True", "B-200 1 王五 True" }, new[] { "A-100 2 王五 True", "B-200 1 王五 True" } }, repairReceipts);
             }
         }
     }
