@@ -72,6 +72,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
                     {
                         Find<TextBox>(d, box[0]).Text = box[1];
                     }
+                    Find<ComboBoxEx>(d, "cboAccountType").SelectedValue = 1;
                     Call(d, "btnSave_Click", null, EventArgs.Empty);
                 }, () => Call(screen, "tsbtnAddAccount_Click", null, EventArgs.Empty));
                 Find<CheckBox>(screen, "chkLicenseDate").Checked = false;
@@ -87,7 +88,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
                 screen.Close();
 
                 Assert.Equal(Enumerable.Repeat(string.Format(Messages.MESSAGE_I001, "帐套管理", "保存"), 2), _watcher.Messages);
-                Assert.Equal(new[] { "100001 演示帐套", "200001 试用帐套改" }, listed.Rows.Cast<DataRow>().Select(r => r["AccountCode"] + " " + r["AccountName"]));
+                Assert.Equal(new[] { "100001 演示帐套 正常版", "200001 试用帐套改 普及版" }, listed.Rows.Cast<DataRow>().Select(r => r["AccountCode"] + " " + r["AccountName"] + " " + r["AccountTypeName"]));
             }
         }
 
