@@ -214,6 +214,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 ProcurementReports.ByStatus(name, inputs, conditions);
                 ProcurementReports.NotBySortType(name, conditions);
                 Suppliers.UnderLevelCode(_store, conditions);
+                Suppliers.OthersByCode(_store, name, conditions);
                 PerformanceSettlements.Chosen(name, inputs, conditions);
                 // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
                 conditions.AddRange(RequestValues.Ranges(inputs));

@@ -41,5 +41,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 .Where(c => c.StartsWith(code, StringComparison.Ordinal));
             conditions.Add(new Condition("SupplierLevelCode", under.Concat(new object[] { code })));
         }
+
+        /// <summary>
+        /// 010401's duplicate check (GetSuppliersBySupplierCode(code, supplierID)) sends the saved supplier's
+        /// own ID (0 when new) beside the code: it asks for the other suppliers holding the code.
+        /// </summary>
+        public static void OthersByCode(DataStore store, OperationName name, List<Condition> conditions)
+        {
+            Condition own = name.Name != "GetSuppliersBySupplierCode" ? null : conditions.FirstOrDefault(c => string.Equals(c.Column, "SupplierID", StringComparison.OrdinalIgnoreCase));
+            DataTable suppliers = own == null ? null : store.Find("Suppliers");
+            if (suppliers != null)
+            {
+                conditions.Remove(own);
+                conditions.Add(new Condition("SupplierID", suppliers.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && !own.Values.Contains(RequestValues.Normalize(r["SupplierID"]))).Select(r => r["SupplierID"])));
+            }
+        }
     }
 }

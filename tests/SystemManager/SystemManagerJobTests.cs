@@ -359,6 +359,28 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void AnEditedSupplierIsSavedTickedAsOutsourcingAndANewOneWithItsCodeIsRefused()
+        {
+            // 编辑 of the seed's 默认供应商 (GYS001) ticks 外协厂商; 新建 with GYS001 is refused.
+            FrmAddEditSuppliers edit = Show(new FrmAddEditSuppliers(Constant.EditStatus.EDIT, 1, "001001", false));
+            Find<dkCheckBox>(edit, "chkOutsourcingFlag").Checked = true;
+            Call(edit, "btnSave_Click", null, EventArgs.Empty);
+            edit.Close();
+            FrmAddEditSuppliers added = Show(new FrmAddEditSuppliers(Constant.EditStatus.NEW, Constant.INT_IS_NULL, "001", false));
+            ((TextBox)typeof(FrmAddEditSuppliers).GetField("txtSupplierCode", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(added)).Text = "GYS001";
+            ((TextBox)typeof(FrmAddEditSuppliers).GetField("txtSupplierName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(added)).Text = "重复供应商";
+            Call(added, "btnSave_Click", null, EventArgs.Empty);
+            added.Close();
+            FrmAddEditSuppliers again = Show(new FrmAddEditSuppliers(Constant.EditStatus.EDIT, 1, "001001", false));
+            bool readBack = Find<dkCheckBox>(again, "chkOutsourcingFlag").Checked;
+            again.Close();
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "供应商", "保存"), string.Format(Messages.MESSAGE_W006, "供应商编码") }, _watcher.Messages);
+            Assert.True(readBack);
+            Assert.Single(_session.StoredTable("Suppliers").Select("SupplierCode = 'GYS001'"));
+        }
+
+        [Fact]
         public void ATruckIsAddedOnTheTruckScreen()
         {
             FrmAddEditTruck screen = Show(new FrmAddEditTruck(Constant.EditStatus.AddIn));
