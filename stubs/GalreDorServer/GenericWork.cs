@@ -215,6 +215,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 ProcurementReports.NotBySortType(name, conditions);
                 Suppliers.UnderLevelCode(_store, conditions);
                 Suppliers.OthersByCode(_store, name, conditions);
+                string byKey = name.Name.Contains("By") && name.Name.EndsWith("ID", StringComparison.Ordinal) ? name.Name.Substring(name.Name.LastIndexOf("By", StringComparison.Ordinal) + 2) : null;
+                if (byKey != null && string.Concat(name.Words).StartsWith(byKey.Substring(0, byKey.Length - 2), StringComparison.OrdinalIgnoreCase) && inputs.Count == 1 && inputs[0].Value is int && (int)inputs[0].Value == 0)
+                {
+                    // A read by the key of what it reads (or of its head), sent as 0 (a new repair's
+                    // GetRepairDetailByRepairID(0)), answers no rows.
+                    conditions.Add(new Condition(inputs[0].Key, new object[] { 0 }));
+                }
                 PerformanceSettlements.Chosen(name, inputs, conditions);
                 // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
                 conditions.AddRange(RequestValues.Ranges(inputs));

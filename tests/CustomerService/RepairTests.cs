@@ -79,6 +79,40 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         }
 
         [Fact]
+        public void ASecondNewRepairOpensWithNoLinesAndSavesItsOwn()
+        {
+            Func<Form, bool> picker = f =>
+            {
+                FrmSalesSearch search = f as FrmSalesSearch;
+                if (search == null || !search.Visible)
+                {
+                    return false;
+                }
+                search.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
+                search.SalesDetailTable = Table("SalesDetail", new[] { "DetailID", "CodeID", "Code", "SalesQuantity", "DecimalPlaces" }, new object[] { 12, 4, "B-200", 4m, 2 });
+                search.DialogResult = DialogResult.Yes;
+                return true;
+            };
+            using (DialogWatcher watcher = new DialogWatcher(picker))
+            {
+                Call(FromSale(6m), "btnSave_Click", null, EventArgs.Empty);
+                FrmAddEditRepair second = new FrmAddEditRepair();
+                second.Show();
+                Application.DoEvents();
+                DataGridView lines = Find<DataGridView>(second, "dgvRepairDetail");
+                int opened = lines.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                Call(second, "tsbtnSalesDetail_Click", null, EventArgs.Empty);
+                lines.Rows[0].Cells["RepairQuantity"].Value = 1m;
+                lines.Rows[0].Cells["WarrantyDate"].Value = DateTime.Today.AddYears(1).ToString("yyyy-MM-dd");
+                Call(second, "btnSave_Click", null, EventArgs.Empty);
+
+                Assert.Equal(0, opened);
+                Assert.Equal(new[] { "维修单保存成功！", "维修单保存成功！" }, watcher.Messages);
+                Assert.Equal(2, _session.StoredTable("RepairDetail").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void EveryLinePickedFromASaleIsShownAndSaved()
         {
             // As FrmSalesSearch answers once two lines of a sale are ticked.
