@@ -1036,7 +1036,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 foreach (DataGridViewColumn column in dgvComponentDetail.Columns)
                 {
                     if ("GradeIDSplit".Equals(column.Name) || "ColorNumberSplit".Equals(column.Name)
-                        ||"WarehouseNameSplit".Equals(column.Name)||"PositionNumberSplit".Equals(column.Name)
+                        ||"WarehouseNameSplit".Equals(column.Name)||"PositionNumber".Equals(column.Name)
                         ||"SpecificationSplit".Equals(column.Name)||"RemarksSplit".Equals(column.Name))
                     {
                         column.ReadOnly = false;

@@ -8,7 +8,9 @@ using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.Inventory;
+using Brisalin.LANLEVO.View.SystemManager;
 using Xunit;
 
 namespace Brisalin.LANLEVO.Tests.Inventory
@@ -32,7 +34,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 OrderManagerSession.Table("CONST_CACHE_KEY_POSITIONINFORMATION", new[] { "WarehouseID", "PositionNumber" }, new object[] { 1, "A-01" }),
                 OrderManagerSession.Table("dccarrivalquantityof", new[] { "SettingType", "SettingValues" }),
                 OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 1, "优等品", 1 }),
-                OrderManagerSession.Table("dwarehouse", new[] { "WarehouseID", "WarehouseCode", "WarehouseName", "ValueFlag" }, new object[] { 1, "K0101", "一号库", 1 }),
+                OrderManagerSession.Table("WareHouse", new[] { "WarehouseID", "WarehouseCode", "WarehouseName", "ValueFlag" }, new object[] { 1, "K0101", "一号库", 1 }),
                 OrderManagerSession.Table("dsubjectcode", new[] { "SubjectCodeID", "SubjectCode" }),
                 // The stock of the package TJ-001 (5) and of its board SX-031 (10).
                 OrderManagerSession.Table("Inventory",
@@ -197,6 +199,64 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "套件拆分", "保存") }, watcher.Messages);
                 Assert.Equal(new[] { "A-01:10", "B-02:3" }, session.StoredTable("Inventory").Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["CodeID"]) == 31)
                     .Select(r => r["PositionNumber"] + ":" + Convert.ToDecimal(r["BalanceQuantity"]).ToString("0")));
+            }
+        }
+
+        [Fact]
+        public void SplitComponentGoesToTheAreaAndPositionPickedFromTheUsersRanges()
+        {
+            string[] offered = null;
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher(f =>
+            {
+                // The area picker: the user chooses 乙区 and presses 确定.
+                DataGridView list = f.Name == "S_CMN_013" ? OrderManagerSession.Find<DataGridView>(f, "dgvList") : null;
+                if (list == null || list.Rows.Count == 0) return false;
+                offered = list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["WarehouseName"].Value)).ToArray();
+                list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => "乙区".Equals(r.Cells["WarehouseName"].Value)).Cells["WarehouseName"];
+                OrderManagerSession.Find<Button>(f, "btnOK").PerformClick();
+                return true;
+            }))
+            {
+                // 二号库's areas 甲区 (J1) and 乙区 (B1, B2), as 010603 saves them; 010203 范围权限 ticks both in 操作库区.
+                foreach (string[] w in new[] { new[] { "002", "二号库" }, new[] { "002001", "甲区", "J1" }, new[] { "002002", "乙区", "B1", "B2" } })
+                {
+                    DataTable positions = OrderManagerSession.Table("WarehousePosition", new[] { "DictionaryValue" }, w.Skip(2).Select(p => new object[] { p }).ToArray());
+                    Assert.True(SystemManageLogic.Instance.SaveAddWareHouseData(new WareHouse { WarehouseCode = w[0], WarehouseName = w[1], WarehouseFullName = w[1], AssetsFlag = 1, ValueFlag = 1 }, positions, false) > 0);
+                }
+                FrmUserRight ranges = new FrmUserRight(1);
+                ranges.Show();
+                Application.DoEvents();
+                foreach (TreeNode area in OrderManagerSession.Find<TreeView>(ranges, "tvwOperationWarehouse").Nodes.Cast<TreeNode>().SelectMany(n => n.Nodes.Cast<TreeNode>()))
+                {
+                    area.Checked = true;
+                }
+                OrderManagerSession.Find<Button>(ranges, "btnSave").PerformClick();
+                Application.DoEvents();
+                ranges.Close();
+
+                // The split's board line: 库区名称 clicked (the picker), then 仓位号 edited, offered the area's positions.
+                FrmAddEditPackageSplit screen = OpenSplit(1);
+                DataGridView components = OrderManagerSession.Find<DataGridView>(screen, "dgvComponentDetail");
+                components.CurrentCell = components.Rows[0].Cells["WarehouseNameSplit"];
+                OrderManagerSession.Call(screen, "dgvComponentDetail_CellMouseClick", components, new DataGridViewCellMouseEventArgs(components.CurrentCell.ColumnIndex, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                components.CurrentCell = components.Rows[0].Cells["PositionNumber"];
+                Assert.True(components.BeginEdit(true));
+                // (Under Mono the cell edits in a plain text box: its text box cell puts its own editing control in place of the drop-down.)
+                string[] dropped = ((DataGridViewDropDownListColumn)components.Columns["PositionNumber"]).DataSource.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PositionNumber"])).ToArray();
+                components.EditingControl.Text = "B1";
+                components.EndEdit();
+                screen.BindingContext[components.DataSource].EndCurrentEdit();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "修改用户范围权限", "保存"), string.Format(Messages.MESSAGE_I001, "套件拆分", "保存") }, watcher.Messages);
+                // (一号库: area 1 is the session's own UserPurview row; 二号库 is no area.)
+                Assert.Equal(new[] { "一号库", "甲区", "乙区" }, offered);
+                Assert.Equal(new[] { "B1", "B2" }, dropped);
+                Assert.Equal(new[] { "一号库:A-01:10", "乙区:B1:3" }, session.StoredTable("Inventory").Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["CodeID"]) == 31)
+                    .Select(r => r["WarehouseName"] + ":" + r["PositionNumber"] + ":" + Convert.ToDecimal(r["BalanceQuantity"]).ToString("0")));
             }
         }
 

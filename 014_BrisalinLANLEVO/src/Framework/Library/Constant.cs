@@ -2271,7 +2271,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Warehouse = 133,
 			WHOLECOMPANY = 134,
 			WarehouseName = 135,
-			WarehousePosition = 136,
+			WarehousePosition = 133, // WAREHOUSE: the areas a user is given to operate (010203 操作库区), as the package split (05040702) offers them
 			WithoutDetail = 137,
 			三角色查看全部 = 138,
 			业务员 = 139,
