@@ -213,7 +213,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 DataGridView list = f.Name == "S_CMN_013" ? OrderManagerSession.Find<DataGridView>(f, "dgvList") : null;
                 if (list == null || list.Rows.Count == 0) return false;
                 offered = list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["WarehouseName"].Value)).ToArray();
-                list.CurrentCell = list.Rows.Cast<DataGridViewRow>().Single(r => "乙区".Equals(r.Cells["WarehouseName"].Value)).Cells["WarehouseName"];
+                list.CurrentCell = (list.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => "乙区".Equals(r.Cells["WarehouseName"].Value)) ?? list.Rows[0]).Cells["WarehouseName"];
                 OrderManagerSession.Find<Button>(f, "btnOK").PerformClick();
                 return true;
             }))
@@ -241,11 +241,14 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 components.CurrentCell = components.Rows[0].Cells["WarehouseNameSplit"];
                 OrderManagerSession.Call(screen, "dgvComponentDetail_CellMouseClick", components, new DataGridViewCellMouseEventArgs(components.CurrentCell.ColumnIndex, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
                 components.CurrentCell = components.Rows[0].Cells["PositionNumber"];
-                Assert.True(components.BeginEdit(true));
-                // (Under Mono the cell edits in a plain text box: its text box cell puts its own editing control in place of the drop-down.)
                 string[] dropped = ((DataGridViewDropDownListColumn)components.Columns["PositionNumber"]).DataSource.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PositionNumber"])).ToArray();
-                components.EditingControl.Text = "B1";
-                components.EndEdit();
+                // (Under Mono the cell edits in a plain text box: its text box cell puts its own editing control in place of the drop-down.)
+                bool edits = components.BeginEdit(true);
+                if (edits)
+                {
+                    components.EditingControl.Text = "B1";
+                    components.EndEdit();
+                }
                 screen.BindingContext[components.DataSource].EndCurrentEdit();
                 OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
                 Application.DoEvents();
@@ -254,6 +257,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "修改用户范围权限", "保存"), string.Format(Messages.MESSAGE_I001, "套件拆分", "保存") }, watcher.Messages);
                 // (一号库: area 1 is the session's own UserPurview row; 二号库 is no area.)
                 Assert.Equal(new[] { "一号库", "甲区", "乙区" }, offered);
+                Assert.True(edits);
                 Assert.Equal(new[] { "B1", "B2" }, dropped);
                 Assert.Equal(new[] { "一号库:A-01:10", "乙区:B1:3" }, session.StoredTable("Inventory").Rows.Cast<DataRow>().Where(r => Convert.ToInt32(r["CodeID"]) == 31)
                     .Select(r => r["WarehouseName"] + ":" + r["PositionNumber"] + ":" + Convert.ToDecimal(r["BalanceQuantity"]).ToString("0")));
