@@ -145,6 +145,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
     /// </summary>
     public class DataGridViewDropDownListCell : DataGridViewTextBoxCell
     {
+        private static readonly bool _isMono = Type.GetType("Mono.Runtime") != null;
+
         public override Type EditType
         {
             get { return typeof(DataGridViewDropDownListEditingControl); }
@@ -160,7 +162,12 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// </summary>
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
         {
-            base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            // Mono's text box cell would put its own text box in place of (and dispose) the control
+            // BeginEdit made; Mono's BeginEdit styles and prepares the control itself.
+            if (!_isMono)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+            }
             DataGridViewDropDownListEditingControl control = this.DataGridView.EditingControl as DataGridViewDropDownListEditingControl;
             DataGridViewDropDownListColumn column = this.OwningColumn as DataGridViewDropDownListColumn;
             if (control != null && column != null)

@@ -241,12 +241,13 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 components.CurrentCell = components.Rows[0].Cells["WarehouseNameSplit"];
                 OrderManagerSession.Call(screen, "dgvComponentDetail_CellMouseClick", components, new DataGridViewCellMouseEventArgs(components.CurrentCell.ColumnIndex, 0, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
                 components.CurrentCell = components.Rows[0].Cells["PositionNumber"];
-                string[] dropped = ((DataGridViewDropDownListColumn)components.Columns["PositionNumber"]).DataSource.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PositionNumber"])).ToArray();
-                // (Under Mono the cell edits in a plain text box: its text box cell puts its own editing control in place of the drop-down.)
                 bool edits = components.BeginEdit(true);
-                if (edits)
+                // The cell edits in its drop-down, which offers the area's positions; B1 is picked from it.
+                DataGridViewDropDownListEditingControl drop = components.EditingControl as DataGridViewDropDownListEditingControl;
+                string[] dropped = drop == null ? null : drop.DataSource.Rows.Cast<DataRow>().Select(r => Convert.ToString(r[drop.DisplayMember])).ToArray();
+                if (drop != null)
                 {
-                    components.EditingControl.Text = "B1";
+                    drop.SelectedValue = "B1";
                     components.EndEdit();
                 }
                 screen.BindingContext[components.DataSource].EndCurrentEdit();
