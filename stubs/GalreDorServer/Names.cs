@@ -17,7 +17,8 @@
 //   OrganizationFullName: OrganizationID, Organization).
 // A name no such key fills, of things a document holds as lines, is their names joined (an
 // arrangement's ServiceStaffName: its InstallArrangeStaff's StaffName; a receipt's: its arrangement's;
-// an installation's: that of the arrangement holding it as a line).
+// an installation's: that of the arrangement holding it as a line); not a longer name of the thing a row
+// names by its own ID (an installation's ReversedInstallationNo), which stays as stored.
 // The key names its thing's row by the thing's ID (XID, else its table's own); a key held as text
 // under its table's name, first by the table's text codes (InvoiceType's BeginLetterCode). The
 // cell takes the thing's column of its own name, else the thing's own name ("InvoiceStatusName"
@@ -197,11 +198,17 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// A name of the things a document holds as its lines (an arrangement's ServiceStaffName: the
         /// StaffName of its InstallArrangeStaff lines, by ArrangementID), those names joined; read
         /// through the document a row names where its own table holds no such lines (a receipt's
-        /// ArrangementID: InstallArrange).
+        /// ArrangementID: InstallArrange). A row naming one such thing itself (an installation's or its lines'
+        /// InstallationID) names another of its kind by a longer name (ReversedInstallationNo: the installation
+        /// a reversing one reverses), kept as stored.
         /// </summary>
         private static void Held(DataStore store, DataTable answer, DataColumn name, string thing, string ending)
         {
             string word = OperationName.Split(thing).LastOrDefault();
+            if (thing != word && answer.Columns.Contains(word + "ID"))
+            {
+                return;
+            }
             DataColumn own = DataStore.KeyColumn(answer, null);
             foreach (DataTable holder in new[] { own == null ? null : answer }.Concat(answer.Columns.Cast<DataColumn>().Where(c => c != own && c.ColumnName.EndsWith("ID", StringComparison.Ordinal))
                 .Select(c => Kin(store, answer, c.ColumnName, name.ColumnName))).Where(t => t != null))

@@ -183,6 +183,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Application.DoEvents();
                 Call(report, "tsbtnSearch_Click", null, EventArgs.Empty);
                 Assert.Equal("完成", Find<DataGridView>(report, "dgvInstall").Rows[0].Cells["ReceiptType"].FormattedValue);
+                // Its 冲正安装单号 is empty, as stored: the installation was never reversed.
+                Assert.Equal("", Find<DataGridView>(report, "dgvInstall").Rows[0].Cells["ReversedInstallationNo"].FormattedValue);
                 report.Close();
                 // 070303: 查询, 撤销回执 on the receipt listed (Yes).
                 FrmInstallReceipt receipts = new FrmInstallReceipt();
