@@ -215,13 +215,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 ProcurementReports.NotBySortType(name, conditions);
                 Suppliers.UnderLevelCode(_store, conditions);
                 Suppliers.OthersByCode(_store, name, conditions);
-                string byKey = name.Name.Contains("By") && name.Name.EndsWith("ID", StringComparison.Ordinal) ? name.Name.Substring(name.Name.LastIndexOf("By", StringComparison.Ordinal) + 2) : null;
-                if (byKey != null && string.Concat(name.Words).StartsWith(byKey.Substring(0, byKey.Length - 2), StringComparison.OrdinalIgnoreCase) && inputs.Count == 1 && inputs[0].Value is int && (int)inputs[0].Value == 0)
-                {
-                    // A read by the key of what it reads (or of its head), sent as 0 (a new repair's
-                    // GetRepairDetailByRepairID(0)), answers no rows.
-                    conditions.Add(new Condition(inputs[0].Key, new object[] { 0 }));
-                }
+                NoneByNewKey(name, inputs, conditions);
                 PerformanceSettlements.Chosen(name, inputs, conditions);
                 // A read over a date range (AccountDateFrom/AccountDateTo …) answers the rows dated in it.
                 conditions.AddRange(RequestValues.Ranges(inputs));
@@ -1018,6 +1012,25 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     conditions.Add(new Condition("ValueFlag", new object[] { 1, null }));
                 }
+            }
+        }
+
+        /// <summary>
+        /// A read by the key of what it reads (or of its head), sent as 0 (a new repair's
+        /// GetRepairDetailByRepairID(0)), answers no rows: its one int input stays a condition on 0.
+        /// Reads where 0 means any other thing (GetAttachmentByStaffID) are left as they are.
+        /// </summary>
+        private static void NoneByNewKey(OperationName name, IList<KeyValuePair<string, object>> inputs, List<Condition> conditions)
+        {
+            int by = name.Name.LastIndexOf("By", StringComparison.Ordinal);
+            if (by < 0 || !name.Name.EndsWith("ID", StringComparison.Ordinal) || inputs.Count != 1 || !(inputs[0].Value is int) || (int)inputs[0].Value != 0)
+            {
+                return;
+            }
+            string keyOf = name.Name.Substring(by + "By".Length, name.Name.Length - by - "By".Length - "ID".Length);
+            if (string.Concat(name.Words).StartsWith(keyOf, StringComparison.OrdinalIgnoreCase))
+            {
+                conditions.Add(new Condition(inputs[0].Key, new object[] { 0 }));
             }
         }
 
