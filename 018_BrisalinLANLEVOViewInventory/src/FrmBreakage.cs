@@ -507,8 +507,8 @@ namespace Brisalin.LANLEVO.View.Inventory
 				}
 				_breakage = new Breakage();
 				_breakage.StatusID = Convert.ToInt32(currentRow.Cells["StatusID"].Value);
-				if (_statusID == Convert.ToInt32(Constant.InvoiceStatus.Draft) || _statusID == Convert.ToInt32(Constant.InvoiceStatus.Refused) ||
-				    _statusID == Convert.ToInt32(Constant.InvoiceStatus.PendingApproval))
+				if (_breakage.StatusID == Convert.ToInt32(Constant.InvoiceStatus.Draft) || _breakage.StatusID == Convert.ToInt32(Constant.InvoiceStatus.Refused) ||
+				    _breakage.StatusID == Convert.ToInt32(Constant.InvoiceStatus.PendingApproval))
 				{
 					_breakage.BreakageID = Convert.ToInt32(currentRow.Cells["BreakageID"].Value);
 					var dialogResult = MessageBox.Show(string.Format(Messages.MESSAGE_Q003, "库存破损", "冲正"), Text, MessageBoxButtons.OKCancel,

@@ -1625,7 +1625,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     DataTable dt = input.Value as DataTable;
                     if (dt != null)
                     {
-                        touched.Add(SaveRows(TableFor(name), dt, scalarKeys, result, renumbered));
+                        // A table whose parameter aliases.txt names (UpdateBreakage's breakageDetailTable: the
+                        // breakage's lines) is kept in that table, not in the operation's.
+                        touched.Add(SaveRows(_store.Find(_store.Alias(Capitalize(input.Key))) ?? TableFor(name), dt, scalarKeys, result, renumbered));
                     }
                     else if (ds != null)
                     {

@@ -96,6 +96,45 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void BreakageSentForApprovalIsReversedInAnotherListAndGivesItsStockBack()
+        {
+            using (OrderManagerSession session = new OrderManagerSession(CacheTables()))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditBreakage screen = OpenBreakage(3, 31, InventoryEnteredStock.Enter(20m));
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+                FrmBreakage list = new FrmBreakage();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                OrderManagerSession.Call(list, "tsbtnToApproval_Click", list, EventArgs.Empty);
+                list.Close();
+                // Sent again with its lines, the breakage takes no more stock than its save did.
+                decimal sent = Convert.ToDecimal(Assert.Single(InventoryEnteredStock.Stock())["InventoryQuantity"]);
+
+                // 冲正 in a list opened later, where 送审批 was not pressed.
+                list = new FrmBreakage();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                OrderManagerSession.Call(list, "tsbtnReversed_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                DataGridViewRow row = OrderManagerSession.Find<DataGridView>(list, "dgvBreakage").Rows[0];
+                ToolStrip tools = OrderManagerSession.Find<ToolStrip>(list, "tsrOperate");
+                object[] shown = { Convert.ToInt32(row.Cells["StatusID"].Value), Convert.ToString(row.Cells["ReversedBreakageID"].Value), tools.Items["tsbtnReversed"].Enabled, tools.Items["tsbtnEdit"].Enabled };
+                list.Close();
+
+                Assert.Equal(17m, sent);
+                Assert.Equal(string.Format(Messages.MESSAGE_I001, "库存破损", "冲正"), watcher.Messages.Last());
+                // Reversed as the list draws it (FinishCopeWith without a reversing breakage: pink), nothing more offered.
+                Assert.Equal(new object[] { (int)Constant.InvoiceStatus.FinishCopeWith, string.Empty, false, false }, shown);
+                Assert.Equal(20m, Convert.ToDecimal(Assert.Single(InventoryEnteredStock.Stock())["InventoryQuantity"]));
+            }
+        }
+
+        [Fact]
         public void BreakageWithoutReasonIsMarkedAndSavesNothing()
         {
             using (OrderManagerSession session = new OrderManagerSession(CacheTables()))
