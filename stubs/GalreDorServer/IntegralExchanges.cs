@@ -5,7 +5,8 @@
 // member has the points its lines use (quantity × points; else RETURN_IS_CTM_NOUSEINTEGRALPAY); the
 // audit (SaveCustomersAudit of CustomersAuditType.IntegralExchange) passes it (2) or refuses it (111);
 // the check (SaveExchangeAudit) of a passed one finishes it (60), taking its points from the member
-// (a movement 兑换积分 out, Members), or refuses it (111). Each audit and check is kept in its
+// (a movement 兑换积分 out, Members), or refuses it (111). A submitted or passed slip, its points not yet taken,
+// is reversed by 080606's 冲正 (ReverseExchange, StatusChange.xml: 112 已冲正). Each audit and check is kept in its
 // history (ExchangeAudit). The reads (GetIntegralExchange, GetIntegralExchangeAudit) answer: asked
 // with ExchangeID -1, the lines' columns a new slip is entered in; with DetailSearch, a slip's lines
 // (quantities they leave empty 0) and its history; with EditSearch, the slip and its lines; else the slips the search selects (its

@@ -99,6 +99,47 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             }
         }
 
+        [Fact]
+        public void ASlipSentOrPassedIsOfferedItsReversalAndReversedTakesNoPoints()
+        {
+            string remark = string.Empty;
+            CustomerManagerLogic.Instance.SaveMemberICCard(new MemberCard { IsAddCard = true, MemberID = 5, MemberTypeID = 1, CustomerName = "张三", CardNumber = "VIP0005", Integral = 300m }, ref remark);
+            int staffID = SystemManageLogic.Instance.SaveStaffData(new Staff { StaffCode = "S01", StaffName = "李业务", OrganizationID = 1, ValueFlag = 1 }, null);
+
+            using (DialogWatcher watcher = new DialogWatcher(form => form is FrmAddEditExchang && form.Visible && Find<dkDataGridView>(form, "dgvExchangeDetail").DataSource != null && Enter((FrmAddEditExchang)form, staffID)
+                || form is FrmCustomerAudit && form.Visible && Pass((FrmCustomerAudit)form)))
+            {
+                FrmExchang exchangeScreen = Open(FrmExchang.Instance());
+                ToolStripItem reversal = Find<ToolStrip>(exchangeScreen, "tsrExchange").Items["tsbtnReversed"];
+                ToolStripItem edit = Find<ToolStrip>(exchangeScreen, "tsrExchange").Items["tsbtnEdit"];
+                Call(exchangeScreen, "tsbtnAdd_Click", null, EventArgs.Empty);
+                Call(exchangeScreen, "btnSearch_Click", null, EventArgs.Empty);
+                Call(exchangeScreen, "tsbtnToApproval_Click", null, EventArgs.Empty);
+                // Sent for approval (已送审), not yet audited: 冲正 is offered.
+                bool offeredSent = reversal.Enabled;
+                FrmExchangeAudit auditScreen = Open(FrmExchangeAudit.Instance());
+                Call(auditScreen, "btnSearch_Click", null, EventArgs.Empty);
+                ((DataTable)Find<dkDataGridView>(auditScreen, "dgvExchange").DataSource).Rows[0]["Sel"] = true;
+                Call(auditScreen, "tsbtnAudit_Click", null, EventArgs.Empty);
+                auditScreen.Close();
+                // Passed (审核通过), not yet checked: still offered, and reversed.
+                Call(exchangeScreen, "btnSearch_Click", null, EventArgs.Empty);
+                bool offeredPassed = reversal.Enabled;
+                Call(exchangeScreen, "tsbtnReversed_Click", null, EventArgs.Empty);
+                DataGridViewRow slip = Find<dkDataGridView>(exchangeScreen, "dgvExchange").Rows[0];
+                object[] shown = { Convert.ToInt32(slip.Cells["Status"].Value), Convert.ToString(slip.Cells["ReversedExchangeID"].Value), reversal.Enabled, edit.Enabled };
+                exchangeScreen.Close();
+
+                Assert.Equal(new[] { true, true }, new[] { offeredSent, offeredPassed });
+                Assert.Equal("积分兑换冲正成功！", watcher.Messages.Last());
+                // Reversed as the list draws it (已冲正 without a reversing slip: pink), nothing more offered.
+                Assert.Equal(new object[] { (int)Constant.InvoiceStatus.REVERSED, string.Empty, false, false }, shown);
+                // The points were never taken: the member keeps them.
+                DataRow member = CustomerManagerLogic.Instance.GetMemberInfo(new MemberCard { MemberID = 5 }).Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(300m, Convert.ToDecimal(member["Integral"]));
+            }
+        }
+
         /// <summary>
         /// Fills the new slip as a user does: its member, salesman and department, two lines typed in
         /// the lines grid (2 x 50 and 1 x 30 points); saves and closes it.

@@ -1665,7 +1665,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			NCLOSED = 81,
 			NOTAPPROVED = 82,
 			notApproved = 82,
-			NOTDELIVERED = 83,
+			NOTDELIVERED = 2, // APPROVED: a points exchange passed by its audit and not yet checked (080705 offers it), editable and reversible on its list (080606)
 			NREVERSED = 84,
 			NVALID = 85,
 			NegotiatedPriceChecked = 86,
@@ -1726,7 +1726,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			ToBeInsure = 28, // Confirm: an installation arrangement receipted (070608)
 			ToDelivery = 139,
 			Transact = 140,
-			UNAUDIT = 141,
+			UNAUDIT = 132, // Subbmited: a points exchange sent for approval and not yet audited (080704 offers it), editable and reversible on its list (080606)
 			UnAudit = 141,
 			Unaudited = 142,
 			UnderReExamine = 143,
