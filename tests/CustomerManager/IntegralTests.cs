@@ -110,28 +110,34 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
                 || form is FrmCustomerAudit && form.Visible && Pass((FrmCustomerAudit)form)))
             {
                 FrmExchang exchangeScreen = Open(FrmExchang.Instance());
+                DataGridView slips = Find<dkDataGridView>(exchangeScreen, "dgvExchange");
                 ToolStripItem reversal = Find<ToolStrip>(exchangeScreen, "tsrExchange").Items["tsbtnReversed"];
                 ToolStripItem edit = Find<ToolStrip>(exchangeScreen, "tsrExchange").Items["tsbtnEdit"];
                 Call(exchangeScreen, "tsbtnAdd_Click", null, EventArgs.Empty);
+                Call(exchangeScreen, "tsbtnAdd_Click", null, EventArgs.Empty);
                 Call(exchangeScreen, "btnSearch_Click", null, EventArgs.Empty);
+                Func<int, bool> choose = i => { slips.CurrentCell = slips.Rows[i].Cells["ExchangeNo"]; Application.DoEvents(); return reversal.Enabled; };
+                choose(1);
                 Call(exchangeScreen, "tsbtnToApproval_Click", null, EventArgs.Empty);
-                // Sent for approval (已送审), not yet audited: 冲正 is offered.
-                bool offeredSent = reversal.Enabled;
+                choose(0);
+                Call(exchangeScreen, "tsbtnToApproval_Click", null, EventArgs.Empty);
+                // The first, sent for approval (已送审) and not yet audited, is offered 冲正 and reversed.
+                bool offeredSent = choose(0);
+                Call(exchangeScreen, "tsbtnReversed_Click", null, EventArgs.Empty);
+                choose(0);
+                object[] shown = { Convert.ToInt32(slips.Rows[0].Cells["Status"].Value), Convert.ToString(slips.Rows[0].Cells["ReversedExchangeID"].Value), reversal.Enabled, edit.Enabled };
+                // The second, passed by its audit (审核通过) and not yet checked, is offered 冲正.
                 FrmExchangeAudit auditScreen = Open(FrmExchangeAudit.Instance());
                 Call(auditScreen, "btnSearch_Click", null, EventArgs.Empty);
                 ((DataTable)Find<dkDataGridView>(auditScreen, "dgvExchange").DataSource).Rows[0]["Sel"] = true;
                 Call(auditScreen, "tsbtnAudit_Click", null, EventArgs.Empty);
                 auditScreen.Close();
-                // Passed (审核通过), not yet checked: still offered, and reversed.
                 Call(exchangeScreen, "btnSearch_Click", null, EventArgs.Empty);
-                bool offeredPassed = reversal.Enabled;
-                Call(exchangeScreen, "tsbtnReversed_Click", null, EventArgs.Empty);
-                DataGridViewRow slip = Find<dkDataGridView>(exchangeScreen, "dgvExchange").Rows[0];
-                object[] shown = { Convert.ToInt32(slip.Cells["Status"].Value), Convert.ToString(slip.Cells["ReversedExchangeID"].Value), reversal.Enabled, edit.Enabled };
+                bool offeredPassed = choose(1);
                 exchangeScreen.Close();
 
                 Assert.Equal(new[] { true, true }, new[] { offeredSent, offeredPassed });
-                Assert.Equal("积分兑换冲正成功！", watcher.Messages.Last());
+                Assert.Contains("积分兑换冲正成功！", watcher.Messages);
                 // Reversed as the list draws it (已冲正 without a reversing slip: pink), nothing more offered.
                 Assert.Equal(new object[] { (int)Constant.InvoiceStatus.REVERSED, string.Empty, false, false }, shown);
                 // The points were never taken: the member keeps them.
