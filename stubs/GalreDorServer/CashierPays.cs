@@ -7,7 +7,8 @@
 //   the pays in use paid of it (their InitialPayDetail lines' PaySum by FinacialID) and what is left
 //   (CanPaySum), those left unpaid, and its organization as its accounting one (AccountOrganization); with IsSearchPayDetail, a pay's lines; else the pays (InitialPay,
 //   with PaySum their PayAccountPayable and their object's names); a pay saved (SaveInitialPayablePay)
-//   is in use (ValueFlag 1) and numbered (PayNo);
+//   is in use (ValueFlag 1) and numbered (PayNo); its 冲正 (SaveInitialPayablePayReversed, aliases.txt)
+//   marks it, and what it paid is offered again (CurrentAccounts.InitialPaid moves the payables' PayFlag);
 // - 1609 资金核对 (GetFundsCheckData): the collections (ReceivablesPay, 收款) and prestores (Prestore:
 //   存预存, 取预存) in use, one row each with its settlement type's sum as a second table, and their
 //   check state kept in FundsCheck (by InvoiceID and TempID), which CheckFundsData flips.

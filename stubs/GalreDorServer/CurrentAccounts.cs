@@ -3,8 +3,9 @@
 // saved documents:
 // - the initial entries (期初, 160101-160104) are InitialData rows: a save (SaveInitialPayable,
 //   SaveInitialReceivable, SaveInitialPreStore, SaveInitialPrePaid) gives its entry the operation
-//   type of its kind and a number (Initial); a read of a kind (GetInitialPayable …) answers its
-//   entries the request selects, with the names of their object and kind;
+//   type of its kind and a number (Initial), a payable or receivable PayFlag 1 未支付, 2 已支付 once
+//   its pays (160210) or collections (1604) in use paid it in full (InitialPaid); a read of a kind
+//   (GetInitialPayable …) answers its entries the request selects, with the names of their object and kind;
 // - a customer's prestores (1605) are Prestore rows: a 存预存 (SavePrestoreManagerData) of PrestoreType 0,
 //   a 取预存 (SaveGetPrestore) one row of PrestoreType 1 per account it takes (Prestores); what a 取预存
 //   may take (GetObjectGetPrestore) is what each object's prestores and initial prestores hold beyond
@@ -57,6 +58,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         private const string Prepaid = "Prepaid";
         private const string Receivable = "Receivable";
         private const string Deposit = "Deposit";
+        // An initial payable's or receivable's PayFlag (PayStatus): 1 未支付, 2 已支付.
+        private const string Unpaid = "1";
+        private const string Paid = "2";
 
         /// <summary>
         /// The initial entries (期初) the operations name: InitialPayable, InitialReceivable,
@@ -324,7 +328,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// What the server gives a new initial entry (SaveInitialPayable …): the operation type of
-        /// its kind and, where it has none, its number (the day and a running number of the day).
+        /// its kind and, where it has none, its number (the day and a running number of the day);
+        /// a payable or a receivable, where it sends no PayFlag, 1 未支付 (PayStatus), which a pay
+        /// moves on (InitialPaid).
         /// </summary>
         private static void Initial(DataStore store, OperationName name, IEnumerable<object> entities)
         {
@@ -341,6 +347,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 if (RequestValues.IsDefault(number.GetValue(entity, null)))
                 {
                     number.SetValue(entity, NextNumber(store, "InitialData", "AccountNo"), null);
+                }
+                if ((name.Candidates[0] == "InitialPayable" || name.Candidates[0] == "InitialReceivable") && RequestValues.IsDefault(Member(entity, "PayFlag")))
+                {
+                    SetMember(entity, "PayFlag", Unpaid);
                 }
             }
         }
@@ -392,7 +402,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 string typeName;
                 row["ObjectTypeName"] = types.TryGetValue(Cell(row, "ObjectType"), out typeName) ? typeName : null;
                 row["OperationTypeName"] = operation(row);
-                row["PayFlagName"] = Cell(row, "PayFlag") == "1" ? "已付" : "未付";
+                row["PayFlagName"] = Cell(row, "PayFlag") == Paid ? "已付" : "未付";
                 row["ValueFlagName"] = Cell(row, "ValueFlag") == "0" ? "冲正" : "正常";
                 DataRow reversed = Rows(store, table).FirstOrDefault(r => Cell(r, "FinacialID") == Cell(row, "ReversedFinacialID") && Cell(row, "ReversedFinacialID").Length > 0);
                 row["ReversedFinacialNo"] = reversed != null ? Value(reversed, "AccountNo") : DBNull.Value;
@@ -956,6 +966,36 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             foreach (DataTable moved in new[] { lines, settlements, store.Find(FinanceCheck.TableName) }.Where(t => t != null && t.GetChanges() != null))
             {
                 store.Save(moved);
+            }
+        }
+
+        /// <summary>
+        /// An initial payable's pay (160210) or a collection (1604) saved or reversed moves what it
+        /// pays on: an initial payable or receivable is 2 已支付 (PayFlag) where the pays in use paid
+        /// it in full (their InitialPayDetail lines' PaySum, or the collections' lines of
+        /// AccountInvoiceType 0 their DetailPaySum, by its FinacialID), else 1 未支付.
+        /// </summary>
+        public static void InitialPaid(DataStore store, DataTable saved)
+        {
+            DataTable initial = store.Find("InitialData");
+            if (!new[] { "InitialPay", "InitialPayDetail", "ReceivablesPay", "ReceivablesPayDetail" }.Contains(saved.TableName) || initial == null)
+            {
+                return;
+            }
+            HashSet<string> paysInUse = new HashSet<string>(Rows(store, "InitialPay").Where(r => Cell(r, "ValueFlag") != "0").Select(r => Cell(r, "PayID")));
+            HashSet<string> collectionsInUse = new HashSet<string>(Rows(store, "ReceivablesPay").Where(r => Cell(r, "ValueFlag") == "1").Select(r => Cell(r, "PayID")));
+            Dictionary<string, decimal> paid = Rows(store, "InitialPayDetail").Where(r => paysInUse.Contains(Cell(r, "PayID"))).Select(r => Tuple.Create(Cell(r, "FinacialID"), Amount(r, "PaySum")))
+                .Concat(Rows(store, "ReceivablesPayDetail").Where(r => collectionsInUse.Contains(Cell(r, "PayID")) && Cell(r, "AccountInvoiceType") == "0").Select(r => Tuple.Create(Cell(r, "InvoiceID"), Amount(r, "DetailPaySum"))))
+                .GroupBy(t => t.Item1).ToDictionary(g => g.Key, g => g.Sum(t => t.Item2));
+            foreach (DataRow row in Rows(store, "InitialData").Where(r => IsKind(r, Constant.AccountOperationType.InitialAccountPayable) || IsKind(r, Constant.AccountOperationType.InitialAccountReceivable)).ToList())
+            {
+                decimal sum;
+                paid.TryGetValue(Cell(row, "FinacialID"), out sum);
+                Move(row, "PayFlag", sum != 0m && Math.Abs(sum) >= Math.Abs(Amount(row, "AccountSum")) ? Paid : Unpaid);
+            }
+            if (initial.GetChanges() != null)
+            {
+                store.Save(initial);
             }
         }
 

@@ -1495,6 +1495,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             // A pay reversed (SavePerformancePayReversed) moves its settlements back as its save moved them on.
             PerformanceSettlements.Paid(_store, table);
             CurrentAccounts.SupplierPaid(_store, table);
+            CurrentAccounts.InitialPaid(_store, table);
             FinanceCheck.Settled(_store, table);
             _store.Save(table);
         }
@@ -1646,6 +1647,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 OrderCustomers.Keep(_store, table);
                 PerformanceSettlements.Paid(_store, table);
                 CurrentAccounts.SupplierPaid(_store, table);
+                CurrentAccounts.InitialPaid(_store, table);
                 FinanceCheck.Settled(_store, table);
                 _store.Save(table);
             }

@@ -94,6 +94,25 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
             }
         }
 
+        /// <summary>
+        /// Shows a list, presses its 查询 and answers each row's ValueFlag, with " 冲正" where its
+        /// toolbar button offers 冲正 on it.
+        /// </summary>
+        private static string[] Offered(Form list, string grid, string button)
+        {
+            list.Show();
+            Application.DoEvents();
+            ((Button)Field(list, "btnSearch")).PerformClick();
+            Application.DoEvents();
+            DataGridView view = OrderManagerSession.Find<DataGridView>(list, grid);
+            return view.Rows.Cast<DataGridViewRow>().Select(r =>
+            {
+                view.CurrentCell = r.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Application.DoEvents();
+                return Convert.ToString(r.Cells["ValueFlag"].Value) + (((ToolStripButton)Field(list, button)).Enabled ? " 冲正" : string.Empty);
+            }).ToArray();
+        }
+
         private static decimal[] Cells(DataGridViewRow row, params string[] columns)
         {
             return columns.Select(c => Convert.ToDecimal(row.Cells[c].Value)).ToArray();
@@ -562,6 +581,84 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 Assert.Equal(new[] { 700m, 700m }, Cells(rows.Last(), "银行卡", "SettlementTypeSum"));
                 Assert.Equal(new[] { 200m, 500m }, rows.Where(r => Convert.ToInt32(r.Cells["TempID"].Value) < int.MaxValue - 1).Select(r => Convert.ToDecimal(r.Cells["银行卡"].Value)).OrderBy(a => a).ToArray());
                 statement.Close();
+            }
+        }
+
+        /// <summary>
+        /// 冲正 is offered on a normal initial payable (160101, 1 未支付), on its pay (160210) and on a roasted
+        /// pay (160203, ValueFlag 1 正常), and on an initial receivable collected in full (160103, 2 已支付);
+        /// reversed, each is no longer offered, and a reversed pay gives its payable back (issue 94 points
+        /// 6-8, issue 93 point 2).
+        /// </summary>
+        [Fact]
+        public void InitialEntriesAndPaysAreOfferedReversalWhileNormalAndNotOnceReversed()
+        {
+            using (new OrderManagerSession(
+                OrderManagerSession.Table("Suppliers", new[] { "SupplierID", "SupplierCode", "SupplierName", "SupplierLevelCode", "OutsourcingFlag", "ValueFlag" }, new object[] { 7, "WX001", "烤房甲", "001001", 1, 1 }),
+                // A roasted pay as 160203's 新建 saves it.
+                OrderManagerSession.Table("SupplierPay", new[] { "PayID", "PayNo", "SupplierID", "PayAccountPayable", "AccountDate", "ValueFlag", "PrintTimes", "SourceNo" },
+                    new object[] { 1, "FK0001", 7, 50m, DateTime.Today.ToString("yyyy-MM-dd"), 1, 0, "" })))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int customerID = SystemManageLogic.Instance.SaveIntermediateCustomersData(new IntermediateCustomers { CustomerCode = "ZJ01", CustomerName = "王中介", ValueFlag = 1 });
+                SystemManageLogic.Instance.SaveIntermediateStaff(new IntermediateStaff { StaffName = "李四", CustomerID = customerID, ValueFlag = 1 });
+                FrmInitialPayable payables = FrmInitialPayable.Instance();
+                Press(payables, "tsbtnAdd", "FrmAddInitialPayable", f =>
+                {
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 2;
+                    Type((SearchBoxBase)Field(f, "sbxIntermediateStaff"), "李四");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "600";
+                });
+                Assert.Equal(new[] { "1 冲正" }, Offered(payables, "dgvInitial", "tsbtnReverse"));
+                // 160210: paid in full, the payable is no longer offered, its pay is.
+                FrmInitialPayablePay pays = FrmInitialPayablePay.Instance();
+                Press(pays, "tsbtnAdd", "FrmAddInitialPayablePay", f =>
+                {
+                    ((dkCommonComboBox)Field(f, "cboObjectType")).SelectedValue = 2;
+                    OrderManagerSession.Call(f, "btnSearch_Click", f, EventArgs.Empty);
+                    DataGridView grid = (DataGridView)Field(f, "dgvInitial");
+                    grid.CurrentCell = grid.Rows[0].Cells["PaySum"];
+                    grid.Rows[0].Cells["PaySum"].Value = 600m;
+                    OrderManagerSession.Call(f, "dgvInitial_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.Columns["PaySum"].Index, 0));
+                });
+                Assert.Equal(new[] { "1" }, Offered(payables, "dgvInitial", "tsbtnReverse"));
+                Assert.Equal(new[] { "1 冲正" }, Offered(pays, "dgvRoastedPay", "tsbtnReversed"));
+                // The pay reversed gives its payable back; the payable reversed is no longer offered.
+                ((ToolStripButton)Field(pays, "tsbtnReversed")).PerformClick();
+                Assert.Equal(new[] { "0" }, Offered(pays, "dgvRoastedPay", "tsbtnReversed"));
+                Assert.Equal(new[] { "1 冲正" }, Offered(payables, "dgvInitial", "tsbtnReverse"));
+                ((ToolStripButton)Field(payables, "tsbtnReverse")).PerformClick();
+                Assert.Equal(new[] { "0" }, Offered(payables, "dgvInitial", "tsbtnReverse"));
+                pays.Close();
+                payables.Close();
+
+                // 160103: offered once collected in full (1604).
+                SystemManageLogic.Instance.SaveCustomers(new CustomersEntity { CustomerCode = "C001", CustomerName = "王五", ValueFlag = 1 });
+                FrmInitialReceivable receivables = FrmInitialReceivable.Instance();
+                Press(receivables, "tsbtnAdd", "FrmAddInitialReceivable", f =>
+                {
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 1;
+                    dkCustomerSearchBox customer = (dkCustomerSearchBox)Field(f, "sbxCustomer");
+                    customer.CustomerID = 1;
+                    customer.Text = "C001";
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "800";
+                });
+                Assert.Equal(new[] { "1" }, Offered(receivables, "dgvInitial", "tsbtnReverse"));
+                FrmReceivablesPay collections = FrmReceivablesPay.Instance();
+                Press(collections, "tsbtnAdd", "FrmAddReceivablesPay", f => ((DataTable)((DataGridView)Field(f, "dgvDetail")).DataSource).Rows[0]["Select"] = true);
+                collections.Close();
+                Assert.Equal(new[] { "1 冲正" }, Offered(receivables, "dgvInitial", "tsbtnReverse"));
+                ((ToolStripButton)Field(receivables, "tsbtnReverse")).PerformClick();
+                Assert.Equal(new[] { "0" }, Offered(receivables, "dgvInitial", "tsbtnReverse"));
+                receivables.Close();
+
+                // 160203: the roasted pay.
+                FrmRoastedPay roasted = FrmRoastedPay.Instance();
+                Assert.Equal(new[] { "1 冲正" }, Offered(roasted, "dgvRoastedPay", "tsbtnReversed"));
+                ((ToolStripButton)Field(roasted, "tsbtnReversed")).PerformClick();
+                Assert.Equal(new[] { "0" }, Offered(roasted, "dgvRoastedPay", "tsbtnReversed"));
+                roasted.Close();
+                Assert.Equal(new[] { "初始应付支付单冲正成功！", "冲正初始应付保存成功！", "冲正初始应收保存成功！", "外协供应商应付款支付单冲正成功！" }, watcher.Messages.Where(m => m.Contains("冲正") && m.EndsWith("成功！", StringComparison.Ordinal)));
             }
         }
 

@@ -2082,7 +2082,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			PAYSTATUS_NONE = 3,
 			PAYSTATUS_PAY = 4,
 			PAYSTATUS_REFUSE = 5,
-			Payed = 6,
+			Payed = 2, // 已支付: an initial receivable collected in full (1604), as the seed's PayStatus names it; 160103 offers 冲正 on it
 			UNDONE = 7,
 			已对账 = 8,
 			已支付 = 9,
@@ -3002,8 +3002,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 			Valid = 1,
 			Yes = 1,
 			yes = 1,
-			NORMAL = 2,
-			Normal = 2,
+			NORMAL = 1, // 正常: a saved pay, as 160203's and 160210's 单据状态 lists name it (0 冲正)
+			Normal = 1, // 正常: as NORMAL
 			Standard = 3
 		}
 
