@@ -11,6 +11,8 @@
 // - a column that aliases.txt names "Name.<column> = <table>" as holding that table's keys (a
 //   document's Status: InvoiceStatus, its InvoiceStatusName; a visit's VisitsWayID: Dictionary,
 //   its DictionaryValue);
+// - a key held under a name aliases.txt gives X's table (a repair's BusinessOrganization = Organization, its
+//   OrganizationName; SalesMan = Staff, its StaffName);
 // - a column named after a table that starts with X and holds the cell's column (an invoice
 //   layout's InvoiceType: InvoiceType, its InvoiceName);
 // - the key of X's first word, in that word's table where it holds the cell's column (a user's
@@ -29,7 +31,9 @@
 // An empty "XID" cell beside a number held under the name of X's table is that number (a filing's
 // InvoiceTypeID: the InvoiceType its save sent); where X is aliases.txt's name for a table keyed
 // otherwise and the seed declares XID with a default, X is answered as the named row's name (a filing's
-// DeliveryArea, DeliveryAreaID its key; a customer's DeliveryArea stays the number the sale dialog reads).
+// DeliveryArea, DeliveryAreaID its key; an installation's BusinessOrganization, BusinessOrganizationID its key;
+// a customer's DeliveryArea stays the number the sale dialog reads). An empty text "X" cell beside an "XID", X
+// aliases.txt's name for a table, is the name of XID's row (an installation's SalesMan: its SalesManID's StaffName).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -161,6 +165,34 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 answer.AcceptChanges();
             }
+            TextNames(store, answer);
+        }
+
+        /// <summary>
+        /// An empty text "X" cell beside an "XID", X aliases.txt's name for a table (SalesMan = Staff), is the
+        /// name of the row XID names (an installation's SalesMan, which 070301, 070607 and the installation
+        /// picker bind: its SalesManID's StaffName).
+        /// </summary>
+        private static void TextNames(DataStore store, DataTable answer)
+        {
+            foreach (DataColumn text in answer.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && answer.Columns.Contains(c.ColumnName + "ID") && store.Alias(c.ColumnName) != null).ToList())
+            {
+                DataTable thing = store.Find(text.ColumnName);
+                DataColumn key = answer.Columns[text.ColumnName + "ID"];
+                if (thing == null || thing == answer || !thing.Columns.Contains(thing.TableName + "Name"))
+                {
+                    continue;
+                }
+                foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.IsDefault(r[text]) && r[key] != DBNull.Value))
+                {
+                    DataRow found = Named(thing, text.ColumnName, key, row[key]);
+                    if (found != null)
+                    {
+                        row[text] = found[thing.TableName + "Name"];
+                    }
+                }
+                answer.AcceptChanges();
+            }
         }
 
         /// <summary>
@@ -285,6 +317,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     add(column.ColumnName, keyed);
                 }
+            }
+            // A key held under a name aliases.txt gives X's table (a repair's BusinessOrganization = Organization: its
+            // OrganizationName; its SalesMan = Staff: its StaffName).
+            foreach (DataColumn column in answer.Columns.Cast<DataColumn>().Where(c => own != null && c.DataType != typeof(string) && !c.ColumnName.EndsWith("ID", StringComparison.Ordinal)
+                && store.Alias(c.ColumnName) != null && store.Find(c.ColumnName) == own))
+            {
+                add(column.ColumnName, own);
             }
             foreach (DataColumn column in answer.Columns.Cast<DataColumn>().Where(c => c.ColumnName != name && c.ColumnName.StartsWith(thing, StringComparison.Ordinal)))
             {

@@ -54,18 +54,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 heads.Columns.Add(column, column == "ProfessionNo" ? typeof(string) : typeof(int));
             }
-            // The columns of the request's values the heads lack come empty (SalesManName); an empty
-            // "X" whose "XID" holds a value takes it (SalesMan: SalesManID).
+            // The columns of the request's values the heads lack come empty (SalesManName).
             foreach (Tuple<string, Type, object> member in members.Where(m => RequestValues.IsSimple(m.Item2) && !heads.Columns.Contains(m.Item1)))
             {
                 heads.Columns.Add(member.Item1, RequestValues.ColumnType(member.Item2));
             }
             foreach (DataRow row in heads.Rows)
             {
-                foreach (DataColumn column in heads.Columns.Cast<DataColumn>().Where(c => heads.Columns.Contains(c.ColumnName + "ID") && row[c] == DBNull.Value).ToList())
-                {
-                    RequestValues.SetCell(row, column, row[column.ColumnName + "ID"]);
-                }
                 row["InvoiceID"] = row[key.ColumnName];
                 row[typeColumn] = type.Item3;
                 if (heads.Columns.Contains(number))
@@ -75,6 +70,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             heads.AcceptChanges();
             Names.Fill(store, heads);
+            // Read with their names, an "X" whose "XID" holds a value is that key, as the visit register reads
+            // it (an installation's SalesMan and BusinessOrganization: SalesManID, BusinessOrganizationID).
+            foreach (DataRow row in heads.Rows)
+            {
+                foreach (DataColumn column in heads.Columns.Cast<DataColumn>().Where(c => heads.Columns.Contains(c.ColumnName + "ID") && row[c.ColumnName + "ID"] != DBNull.Value).ToList())
+                {
+                    RequestValues.SetCell(row, column, row[column.ColumnName + "ID"]);
+                }
+            }
+            heads.AcceptChanges();
             if (invoice == null)
             {
                 result.Answer.Add(heads);

@@ -3,6 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.CustomerService;
@@ -13,7 +14,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 {
     /// <summary>
     /// Installations made from a sale (FrmAddEditInstall, as the business console opens it): saved
-    /// with their lines; a line asking more than the sale has left to install (sold less installed) is refused.
+    /// with their lines, listed (070301) with their department and salesman by name and opened by 编辑 with
+    /// them and their lines; a line asking more than the sale has left to install (sold less installed) is refused.
     /// </summary>
     [Collection("WebServiceManager")]
     public class InstallTests : IDisposable
@@ -22,7 +24,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 
         public InstallTests()
         {
-            _session = new CustomerServiceSession();
+            // The sale's salesman (StaffID 2) of the department 总部 (OrganizationID 1 of the seed).
+            _session = new CustomerServiceSession(Table("Staff", new[] { "StaffID", "StaffCode", "StaffName", "OrganizationID", "ValueFlag" }, new object[] { 2, "S002", "钱七", 1, 1 }));
         }
 
         public void Dispose()
@@ -76,6 +79,40 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(new[] { "安装单保存成功！" }, watcher.Messages);
                 Assert.Equal(new[] { "王五:" + (int)Constant.InvoiceStatus.WAIT_FINISH }, listed);
                 Assert.True(editable);
+            }
+        }
+
+        [Fact]
+        public void SavedInstallationIsListedByNamesAndEditedWithItsDepartmentSalesmanAndLines()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                Call(FromSale(12m), "btnSave_Click", null, EventArgs.Empty);
+                // 070301's list, then 编辑 of the installation listed: the dialog its row opens.
+                FrmInstallation list = new FrmInstallation();
+                list.Show();
+                Application.DoEvents();
+                Call(list, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridViewRow listed = Find<DataGridView>(list, "dgvInstall").Rows[0];
+                string[] names = { listed.Cells["BusinessOrganization"].Value + "", listed.Cells["SalesMan"].Value + "" };
+                FrmAddEditInstall edit = new FrmAddEditInstall(Convert.ToInt32(listed.Cells["InstallationID"].Value));
+                edit.Show();
+                Application.DoEvents();
+                string[] opened = { Find<TextBox>(edit, "txtInstallNo").Text, Find<Control>(edit, "sbxBusinessOrganization").Text, Find<dkStaffSearchBox>(edit, "sbxSalesMan").StaffID + "" };
+                DataGridView lines = Find<DataGridView>(edit, "dgvInstallDetail");
+                string[] openedLines = lines.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["Code"].Value + ":" + Convert.ToDecimal(r.Cells["InstallationQuantity"].Value).ToString("0")).ToArray();
+                Find<TextBox>(edit, "txtRemarks").Text = "改约下午";
+                Call(edit, "btnSave_Click", null, EventArgs.Empty);
+                edit.Close();
+                list.Close();
+
+                Assert.Equal(new[] { "总部", "钱七" }, names);
+                Assert.Equal(new[] { "总部", "2" }, opened.Skip(1));
+                Assert.Equal(new[] { "A-100:12" }, openedLines);
+                Assert.Equal(new[] { "安装单保存成功！", "安装单保存成功！" }, watcher.Messages);
+                DataRow stored = Assert.Single(_session.StoredTable("Installation").Rows.Cast<DataRow>());
+                Assert.Equal(new[] { opened[0], "改约下午", "1", "2" }, new[] { stored["InstallationNo"], stored["Remarks"], stored["BusinessOrganization"], stored["SalesManID"] }.Select(Convert.ToString));
+                Assert.Equal(1, _session.StoredTable("InstallDetailDT").Rows.Count);
             }
         }
 

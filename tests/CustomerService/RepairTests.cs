@@ -14,7 +14,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 {
     /// <summary>
     /// Repairs made from a sale (FrmAddEditRepair, as the visit register's 维修登记 opens it): saved
-    /// with their lines; a line repairing more than was installed is refused.
+    /// with their lines, listed (070401) with their department and salesman by name and opened by 编辑 with
+    /// their lines; a line repairing more than was installed is refused.
     /// </summary>
     [Collection("WebServiceManager")]
     public class RepairTests : IDisposable
@@ -29,7 +30,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             CultureInfo chinese = (CultureInfo)CultureInfo.GetCultureInfo("zh-CN").Clone();
             chinese.DateTimeFormat.ShortDatePattern = "yyyy-MM-dd";
             Thread.CurrentThread.CurrentCulture = chinese;
-            _session = new CustomerServiceSession();
+            // The sale's salesman (StaffID 2) of the department 总部 (OrganizationID 1 of the seed).
+            _session = new CustomerServiceSession(Table("Staff", new[] { "StaffID", "StaffCode", "StaffName", "OrganizationID", "ValueFlag" }, new object[] { 2, "S002", "钱七", 1, 1 }));
         }
 
         public void Dispose()
@@ -61,6 +63,39 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(DialogResult.OK, add.DialogResult);
                 DataTable stored = _session.StoredTable("Repair");
                 Assert.Equal(new object[] { "王五" }, stored.Rows.Cast<DataRow>().Select(r => r["CustomerName"]).ToArray());
+            }
+        }
+
+        [Fact]
+        public void SavedRepairIsListedWithItsDepartmentAndEditedWithItsLines()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                Call(FromSale(6m), "btnSave_Click", null, EventArgs.Empty);
+                // 070401's list, then 编辑 of the repair listed: the dialog its row opens.
+                FrmRepair list = new FrmRepair();
+                list.Show();
+                Application.DoEvents();
+                Call(list, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridViewRow listed = Find<DataGridView>(list, "dgvRepair").Rows[0];
+                string[] names = { listed.Cells["BusinessOrganizationName"].Value + "", listed.Cells["SalesManName"].Value + "" };
+                FrmAddEditRepair edit = new FrmAddEditRepair(Convert.ToInt32(listed.Cells["RepairID"].Value), false);
+                edit.Show();
+                Application.DoEvents();
+                string opened = Find<Control>(edit, "sbxBusinessOrganization").Text;
+                string[] openedLines = Find<DataGridView>(edit, "dgvRepairDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                    .Select(r => r.Cells["Code"].Value + ":" + Convert.ToDecimal(r.Cells["RepairQuantity"].Value).ToString("0")).ToArray();
+                Find<TextBox>(edit, "txtReply").Text = "已更换";
+                Call(edit, "btnSave_Click", null, EventArgs.Empty);
+                edit.Close();
+                list.Close();
+
+                Assert.Equal(new[] { "总部", "钱七" }, names);
+                Assert.Equal("总部", opened);
+                Assert.Equal(new[] { "A-100:6" }, openedLines);
+                Assert.Equal(new[] { "维修单保存成功！", "维修单保存成功！" }, watcher.Messages);
+                Assert.Equal("已更换", Assert.Single(_session.StoredTable("Repair").Rows.Cast<DataRow>())["Reply"]);
+                Assert.Equal(1, _session.StoredTable("RepairDetail").Rows.Count);
             }
         }
 
