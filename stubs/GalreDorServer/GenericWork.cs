@@ -827,7 +827,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     continue;
                 }
                 bool named = conditions.Any(c => string.Equals(c.Column, key.ColumnName, StringComparison.OrdinalIgnoreCase));
-                result.Answer.Add(Select(stored, named ? (IEnumerable<Condition>)conditions : new[] { owned }));
+                DataTable lines = Select(stored, named ? (IEnumerable<Condition>)conditions : new[] { owned });
+                // Each line with its document's number where the lines keep none (a sale's lines: SalesNo, which
+                // 070301's 选择销售单 hands its installation), read by their key (Names).
+                string number = table.TableName + "No";
+                if (table.Columns.Contains(number) && !lines.Columns.Contains(number))
+                {
+                    lines.Columns.Add(number, table.Columns[number].DataType);
+                }
+                result.Answer.Add(lines);
             }
             return true;
         }

@@ -7,6 +7,7 @@ using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.CustomerService;
+using Brisalin.LANLEVO.View.OrderManager;
 using Xunit;
 using static Brisalin.LANLEVO.Tests.CustomerService.CustomerServiceSession;
 
@@ -15,7 +16,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
     /// <summary>
     /// Installations made from a sale (FrmAddEditInstall, as the business console opens it): saved
     /// with their lines, listed (070301) with their department and salesman by name and opened by 编辑 with
-    /// them and their lines; a line asking more than the sale has left to install (sold less installed) is refused.
+    /// them and their lines; lines picked by 选择销售单 show the sale's number; a line asking more than the sale has
+    /// left to install (sold less installed) is refused.
     /// </summary>
     [Collection("WebServiceManager")]
     public class InstallTests : IDisposable
@@ -24,8 +26,13 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 
         public InstallTests()
         {
-            // The sale's salesman (StaffID 2) of the department 总部 (OrganizationID 1 of the seed).
-            _session = new CustomerServiceSession(Table("Staff", new[] { "StaffID", "StaffCode", "StaffName", "OrganizationID", "ValueFlag" }, new object[] { 2, "S002", "钱七", 1, 1 }));
+            // The sale's salesman (StaffID 2) of the department 总部 (OrganizationID 1 of the seed), and sale
+            // XS0007 of customer 王五 with its line, as saved (its lines keep no number).
+            _session = new CustomerServiceSession(Table("Staff", new[] { "StaffID", "StaffCode", "StaffName", "OrganizationID", "ValueFlag" }, new object[] { 2, "S002", "钱七", 1, 1 }),
+                Table("Sales", new[] { "SalesID", "SalesNo", "CustomerID", "CustomerCode", "CustomerName", "OrganizationID", "OrganizationCode", "OrganizationName", "StaffID", "StaffName", "Status" },
+                    new object[] { 7, "XS0007", 5, "C005", "王五", 1, "001", "总部", 2, "钱七", 27 }),
+                Table("SalesDetail", new[] { "Sel", "DetailID", "SalesID", "CodeID", "Code", "OnlyCode", "SalesQuantity", "OutQuantity", "SalesDetailType", "DecimalPlaces" },
+                    new object[] { 0, 71, 7, 3, "A-100", "A-100", 20m, 0m, 1, 2 }));
         }
 
         public void Dispose()
@@ -113,6 +120,55 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 DataRow stored = Assert.Single(_session.StoredTable("Installation").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { opened[0], "改约下午", "1", "2" }, new[] { stored["InstallationNo"], stored["Remarks"], stored["BusinessOrganization"], stored["SalesManID"] }.Select(Convert.ToString));
                 Assert.Equal(1, _session.StoredTable("InstallDetailDT").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void LinesPickedFromASaleShowItsNumber()
+        {
+            string[] offered = null;
+            // 选择销售单: 查询, the sale's lines shown ticked, 确定.
+            Func<Form, bool> pick = f =>
+            {
+                if (!(f is FrmSalesSearch) || !f.Visible || !f.Modal)
+                {
+                    return false;
+                }
+                f.BeginInvoke((MethodInvoker)delegate
+                {
+                    try
+                    {
+                        Call(f, "btnSearch_Click", f, EventArgs.Empty);
+                        Application.DoEvents();
+                        DataGridView detail = Find<DataGridView>(f, "dgvSalesDetail");
+                        offered = detail.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["DetailSalesNo"].Value + "").ToArray();
+                        foreach (DataRow line in ((DataTable)detail.DataSource).Rows)
+                        {
+                            line["Sel"] = true;
+                        }
+                        Call(f, "Commit");
+                    }
+                    finally
+                    {
+                        f.Close();
+                    }
+                });
+                return true;
+            };
+            using (DialogWatcher watcher = new DialogWatcher(pick))
+            {
+                FrmAddEditInstall add = new FrmAddEditInstall(Constant.EditStatus.ADDNEW);
+                add.Show();
+                Application.DoEvents();
+                Call(add, "tsbtnSale_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                string[] taken = Find<DataGridView>(add, "dgvInstallDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                    .Select(r => r.Cells["Code"].Value + ":" + r.Cells["SalesNo"].Value).ToArray();
+                add.Close();
+
+                Assert.Equal(new string[0], watcher.Messages);
+                Assert.Equal(new[] { "XS0007" }, offered);
+                Assert.Equal(new[] { "A-100:XS0007" }, taken);
             }
         }
 
