@@ -197,11 +197,12 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 kind = WorkKind.Save;
             }
 
-            if (kind == WorkKind.Save && !carriesData && name.Name.StartsWith("Save", StringComparison.Ordinal)
+            if (kind == WorkKind.Save && !inputs.Any(i => RequestValues.IsEntity(i.Value) || i.Value is DataSet || IsEntityArray(i.Value)) && name.Name.StartsWith("Save", StringComparison.Ordinal)
                 && new OperationName(name.Name.Substring("Save".Length)).Kind == WorkKind.Mark)
             {
                 // A "Save…Reversed…" sending simple values only (SaveInventoryReversedCarryover(accountMonth),
-                // SavePerformancePayReversed(payID)) reverses the rows they name.
+                // SavePerformancePayReversed(payID)) or the listed rows as a table (SaveProcurementReturnReversed)
+                // reverses the rows they name.
                 name = new OperationName(name.Name.Substring("Save".Length));
                 kind = WorkKind.Mark;
             }
@@ -1440,9 +1441,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             if (table != null && kind == WorkKind.Mark && !conditions.Any(c => table.Columns.Contains(c.Column)))
             {
                 // A mark that names no key of the table selects by the simple values it sends for
-                // its columns (SaveInventoryReversedCarryover(accountMonth): that month's carryover).
+                // its columns (SaveInventoryReversedCarryover(accountMonth): that month's carryover),
+                // or by the keys of the rows it sends as a table (ReversedProcurementDelivery(deliveryData): the listed delivery).
+                DataColumn sentKey = DataStore.KeyColumn(table, entityNames.FirstOrDefault());
                 conditions = inputs.Where(i => i.Value != null && RequestValues.IsSimple(i.Value.GetType()) && !RequestValues.IsDefault(i.Value) && table.Columns.Contains(i.Key))
-                    .Select(i => new Condition(i.Key, new[] { i.Value })).ToList();
+                    .Select(i => new Condition(i.Key, new[] { i.Value }))
+                    .Concat(inputs.Select(i => i.Value).OfType<DataTable>().Where(t => sentKey != null && t.Columns.Contains(sentKey.ColumnName))
+                        .Select(t => new Condition(sentKey.ColumnName, t.Rows.Cast<DataRow>().Select(r => r[sentKey.ColumnName])))).ToList();
             }
             if (table != null && kind == WorkKind.Mark && table.Columns.Contains("Status"))
             {
@@ -1733,6 +1738,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     table.Columns.Add("Status", typeof(int));
                 }
                 RequestValues.SetCell(row, table.Columns["Status"], change["ToStatus"]);
+                // A change that names two columns of the document itself (LineFrom, LineTo) fills the other
+                // where it is empty, as CopyOnLines does on lines: a procurement return reversed keeps its
+                // number as its 冲正单号 (ReversedreturnNo), by which 030203 tells it reversed.
+                string from = changes.Columns.Contains("LineFrom") ? Convert.ToString(change["LineFrom"]) : null;
+                string to = changes.Columns.Contains("LineTo") ? Convert.ToString(change["LineTo"]) : null;
+                if (!string.IsNullOrEmpty(from) && table.Columns.Contains(from) && !string.IsNullOrEmpty(to) && table.Columns.Contains(to) && RequestValues.IsDefault(row[to]))
+                {
+                    RequestValues.SetCell(row, table.Columns[to], row[from]);
+                }
             }
             return change;
         }

@@ -3,7 +3,7 @@
 // returns ProcurementReturn/ReturnDetail):
 // - GetProcurementDeliveryReport (采购发货报表, 030404): the deliveries (one row each), or with
 //   IsLoadDeliveryDetail their lines with their delivery's number, supplier and status; a line's
-//   ReturnQuantity is what the saved returns took back of it (ReturnDetail taken from the line, its
+//   ReturnQuantity is what the saved returns not reversed took back of it (ReturnDetail taken from the line, its
 //   InvoiceDetailID, or of its delivery and goods),
 //   OrderSum its quantity × price; with DeliveryID only that delivery's lines;
 // - GetProcurementReturnReport (采购退货报表, 030405): the returns (with the numbers of the deliveries
@@ -301,13 +301,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// A delivery line's returned quantity (the saved returns' lines taken from it, their InvoiceDetailID,
-        /// or of its delivery and goods) and
+        /// or of its delivery and goods; not those of a return reversed, whose 冲正单号 030203 shows) and
         /// its amount (quantity × price).
         /// </summary>
         private static void DeliveryLine(DataStore store, DataRow head, DataRow line)
         {
             DataTable returns = store.Find("ReturnDetail");
+            DataTable reversed = store.Find("ProcurementReturn");
             decimal returned = returns == null ? 0m : returns.Rows.Cast<DataRow>()
+                .Where(r => reversed == null || !reversed.Columns.Contains("ReversedreturnNo")
+                    || !Reports.Live(reversed).Any(h => Same(h["ReturnID"], r["ReturnID"]) && !RequestValues.IsDefault(h["ReversedreturnNo"])))
                 .Where(r => Same(r["InvoiceDetailID"], line["DetailID"])
                     || Same(r["DeliveryID"], head["DeliveryID"]) && Same(r["CodeID"], line["CodeID"]) && Same(r["GradeID"], line["GradeID"]))
                 .Sum(r => Number(r["ReturnQuantity"]));

@@ -63,6 +63,74 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             }
         }
 
+        [Fact]
+        public void ReturnDeliveryOrderAndApplyAreEachReversedOnTheirOwnScreen()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                ProcurementApplyTests.SaveDeliveryFromApply();
+                FrmProcurementReturn screen = FrmProcurementReturn.Instance();
+                screen.Show();
+                Application.DoEvents();
+                SaveReturnOfDelivery(screen);
+                screen.Close();
+
+                // 冲正 pressed on each list, the return first, its question answered yes.
+                object[] returned = Reverse(FrmProcurementReturn.Instance(), "dgvReturn", "ReversedreturnNo");
+                object[] delivered = Reverse(FrmProcurementDelivery.Instance(), "dgvDelivery", "InvoiceStatusName");
+                object[] ordered = Reverse(FrmProcurementOrder.Instance(), "dgvOrder", "InvoiceStatusName");
+                object[] applied = Reverse(FrmProcurementApply.Instance(), "dgvApply", "InvoiceStatusName");
+
+                Assert.Equal(new[] { "采购退货冲正成功！", "采购发货冲正成功！", "采购订单冲正成功！", "采购请购冲正成功！" }, session.Messages.Where(m => m.Contains("冲正成功")));
+                // Offered before; after, 030203 shows its 冲正单号 and offers no 冲正 (it has no 编辑); the
+                // others are drawn as reversing documents (#DB7093) in the status their lists offer, 冲正 and 编辑 off.
+                Assert.Equal(new object[] { true, session.StoredTable("ProcurementReturn").Rows[0]["ReturnNO"], false, null }, returned);
+                System.Drawing.Color reversing = System.Drawing.ColorTranslator.FromHtml("#DB7093");
+                Assert.Equal(new object[] { true, "已冲正", false, false, reversing }, delivered);
+                Assert.Equal(new object[] { true, "已关闭", false, false, reversing }, ordered);
+                Assert.Equal(new object[] { true, "已冲正", false, false, reversing }, applied);
+                // The delivery's lines are no longer returned (030404).
+                FrmProcurementDeliveryReport report = FrmProcurementDeliveryReport.Instance();
+                report.Show();
+                Application.DoEvents();
+                ProcurementSession.Find<TabControl>(report, "tabDetail").SelectedIndex = 1;
+                ProcurementSession.Field<ToolStripButton>(report, "tsbtnSearch").PerformClick();
+                Application.DoEvents();
+                DataTable lines = (DataTable)ProcurementSession.Find<DataGridView>(report, "dgvDeliveryDetail").DataSource;
+                report.Close();
+                Assert.Equal(new[] { 0m, 0m }, lines.Rows.Cast<DataRow>().Select(r => System.Convert.ToDecimal(r["ReturnQuantity"])));
+            }
+        }
+
+        /// <summary>
+        /// A list's 查询, its first row chosen and 冲正 pressed: whether 冲正 was offered, then the row's
+        /// value of the column named, whether 冲正 and 编辑 are offered and the colour it is drawn in.
+        /// </summary>
+        private static object[] Reverse(Form screen, string grid, string column)
+        {
+            screen.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            DataGridView list = ProcurementSession.Find<DataGridView>(screen, grid);
+            list.CurrentCell = list.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            Application.DoEvents();
+            ToolStripButton reverse = ProcurementSession.Field<ToolStripButton>(screen, "tsbtnReversed");
+            ToolStripButton edit = screen.GetType().GetField("tsbtnEdit", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance) == null ? null
+                : ProcurementSession.Field<ToolStripButton>(screen, "tsbtnEdit");
+            bool offered = reverse.Enabled;
+            reverse.PerformClick();
+            Application.DoEvents();
+            list.CurrentCell = list.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            list.Refresh();
+            Application.DoEvents();
+            DataRow row = ((DataRowView)list.Rows[0].DataBoundItem).Row;
+            object[] seen = edit == null ? new[] { offered, row[column], reverse.Enabled, null }
+                : new[] { offered, row[column], reverse.Enabled, edit.Enabled, list.Rows[0].DefaultCellStyle.ForeColor };
+            screen.Close();
+            return seen;
+        }
+
         /// <summary>
         /// 030203's 新建: the return dialog's 选择发货单 picks the saved delivery and both its lines, 3 and 2
         /// pieces go back, and the return is saved.

@@ -233,7 +233,17 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                     // Mono's message box keeps its text in msgbox_text.
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Messages.Add(text != null ? Convert.ToString(text.GetValue(form)) : form.Text);
-                    form.Close();
+                    // A question (冲正's 确定要…吗？) is answered yes, as the user who asked for it does.
+                    FieldInfo buttons = form.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Button yes = buttons == null ? null : ((Button[])buttons.GetValue(form)).FirstOrDefault(b => b != null);
+                    if (yes != null)
+                    {
+                        yes.PerformClick();
+                    }
+                    else
+                    {
+                        form.Close();
+                    }
                     return;
                 }
             }

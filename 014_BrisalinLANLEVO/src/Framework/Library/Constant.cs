@@ -1686,11 +1686,11 @@ namespace Brisalin.LANLEVO.Framework.Library
 			PendingApproval = 2, // Approved: a breakage saved, what its list (050406, editable and sent for approval at 2) and its report (050614) offer
 			PerformanceSettled = 102,
 			Picking = 121, // SECONDAPPROVED: a sale sent to approval, as the sales report (040402) offers it
-			Placard = 104,
+			Placard = 10, // Reversal (已冲正): a reversed apply, as its list (030102) tints and offers it, as its report (030401) does
 			PreSale = 127,
 			Printed = 106,
 			PurchaseApproved = 31,
-			PurchaseBillRedBlue = 108,
+			PurchaseBillRedBlue = 10, // 已冲正: a reversed procurement delivery (DeliveryStatus.ReversedChecked), as its list (030202) offers and tints it
 			RECEIPT = 109,
 			REINQUIRY = 110,
 			REJECT = 111,
