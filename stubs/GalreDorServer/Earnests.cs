@@ -6,7 +6,7 @@
 // saved sales used of it (the EarnestSum of their UseDepositReceivedDeposit and UseDepositReceivedCash
 // rows naming its EarnestID), and with the order's number as its InvoiceNo (单据号). The order's
 // earnests that GetOrderData answers (its 转销售: the sale's 使用定金 offers those not used up) are
-// answered so too.
+// answered so too. An earnest of an order reversed (040102's 冲正: 已作废) went back with it: none is left.
 using System;
 using System.Data;
 using System.Linq;
@@ -34,7 +34,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 string id = RequestValues.Normalize(earnest["EarnestID"]);
                 decimal used = Used.Select(store.Find).Where(t => t != null && t.Columns.Contains("EarnestID") && t.Columns.Contains("EarnestSum"))
                     .SelectMany(t => t.Rows.Cast<DataRow>()).Where(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["EarnestID"]) == id).Sum(r => Members.Dec(r["EarnestSum"]));
-                earnest["UnusedEarnest"] = Members.Dec(earnest["EarnestAmount"]) - used;
+                DataTable orders = store.Find("Order");
+                bool released = orders != null && answer.Columns.Contains("OrderID") && orders.Rows.Cast<DataRow>().Any(o => o.RowState != DataRowState.Deleted
+                    && RequestValues.Normalize(o["OrderID"]) == RequestValues.Normalize(earnest["OrderID"]) && RequestValues.Normalize(o["Status"]) == RequestValues.Normalize((int)Brisalin.LANLEVO.Framework.Library.Constant.InvoiceStatus.已作废));
+                earnest["UnusedEarnest"] = released ? 0m : Members.Dec(earnest["EarnestAmount"]) - used;
                 if (answer.Columns.Contains("InvoiceNo") && answer.Columns.Contains("OrderNo") && RequestValues.IsDefault(earnest["InvoiceNo"]))
                 {
                     earnest["InvoiceNo"] = earnest["OrderNo"];

@@ -506,6 +506,49 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             }
         }
 
+        [Fact]
+        public void ConfirmedOrderReversedIn040102IsShownReversedAndItsEarnestGoesBack()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(f => Earnest(f, "80")))
+            {
+                OrderWithEarnest();
+                FrmOrder orders = FrmOrder.Instance();
+                orders.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
+                Func<string, bool> offered = button => ((ToolStripItem)typeof(FrmOrder).GetField(button, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(orders)).Enabled;
+                bool reversible = offered("tsbtnReversed");
+                // 冲正, answered 确定: the list found again.
+                OrderManagerSession.Call(orders, "tsbtnReversed_Click", orders, EventArgs.Empty);
+                Application.DoEvents();
+                DataGridView list = OrderManagerSession.Find<DataGridView>(orders, "dgvOrder");
+                DataGridViewRow row = list.Rows[0];
+                list.Refresh();
+                Application.DoEvents();
+                bool[] after = { offered("tsbtnReversed"), offered("tsbtnEdit"), offered("tsbtnEarnest") };
+                object status = row.Cells["Status"].Value;
+                System.Drawing.Color color = row.DefaultCellStyle.ForeColor;
+                orders.Close();
+
+                Assert.True(reversible);
+                Assert.Equal(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售订单", "冲正"), watcher.Messages.Last());
+                // 已作废, drawn as a reversing document (粉红), neither reversed, edited nor given 定金 again.
+                Assert.Equal((int)Constant.InvoiceStatus.已作废, Convert.ToInt32(status));
+                Assert.Equal(System.Drawing.ColorTranslator.FromHtml("#DB7093"), color);
+                Assert.Equal(new[] { false, false, false }, after);
+                // Its earnest went back: the customer's new sale offers none.
+                FrmAddEditSales sale = FrmAddEditSales.Instance();
+                sale.FormStatus = Constant.EditStatus.Add;
+                sale.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<Control>(sale, "sbxCustomerCode").Text = "C001";
+                OrderManagerSession.Call(sale, "sbxCustomerCode_Leave", sale, EventArgs.Empty);
+                string left = OrderManagerSession.Find<Control>(sale, "txtUnUsedDepositReceivedAmount").Text;
+                sale.Close();
+                Assert.Equal(string.Empty, left);
+            }
+        }
+
         /// <summary>
         /// 保存 in the draft prompt a sale asks.
         /// </summary>
