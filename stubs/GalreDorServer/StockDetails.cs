@@ -6,7 +6,8 @@
 //   FittingsID) to take it from; GetComponentDataByCodeIDSplit (05040702 套件拆分) each component once,
 //   with the area and position of the first stock row of its goods where the stock holds one, which the
 //   user may change; Stock.cs moves the stock by the component lines saved (a split's onto the stock row
-//   of the area and position chosen);
+//   of the area and position chosen); GetComponentData (the lower grid of 05040701's and 05040702's lists), and
+//   those two with the DetailID of a saved kit line (a split's 编辑), the components that line's document saved;
 // - GetInventoryDetail (050408 库存详情管理, and a line dialog's goods code typed) answers the stock rows
 //   with their tick (Sel); UpdateInvoentoryDetail(remarks, invoentoryIDs, valueFlag) sets the valid flag
 //   of the stock rows of those InventoryIDs, and their remark where one is sent.
@@ -50,9 +51,20 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 return true;
             }
-            if (name.Name != "GetComponentDataByCodeID" && name.Name != "GetComponentDataByCodeIDSplit")
+            if (name.Name != "GetComponentData" && name.Name != "GetComponentDataByCodeID" && name.Name != "GetComponentDataByCodeIDSplit")
             {
                 return false;
+            }
+            DataTable saved = Saved(store, input("packageDetailID"));
+            if (saved != null || name.Name == "GetComponentData")
+            {
+                // A saved kit line's components (05040701's and 05040702's lower grid, a split's 编辑), else a new
+                // dialog's structure as before.
+                if (saved != null)
+                {
+                    result.Answer.Add(saved);
+                }
+                return saved != null;
             }
             bool split = name.Name.EndsWith("Split", StringComparison.Ordinal);
             DataTable components = store.Find("GoodsComponents");
@@ -90,6 +102,35 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             answer.AcceptChanges();
             result.Answer.Add(answer);
             return true;
+        }
+
+        /// <summary>
+        /// The components saved with a kit line (the PackageDetailTable row of that DetailID): the
+        /// ComponentDetailTable rows of its document (AssembleSplitID) whose PackagesID is its kit's CodeID, with
+        /// their area, position and quantity, which an edit also reads as their former quantity
+        /// (OriComponentQuantity); null when no saved line has that DetailID.
+        /// </summary>
+        private static DataTable Saved(DataStore store, object detailID)
+        {
+            DataTable packages = store.Find("PackageDetailTable");
+            DataTable components = store.Find("ComponentDetailTable");
+            DataRow line = packages == null || components == null || !components.Columns.Contains("AssembleSplitID") || !components.Columns.Contains("PackagesID") || RequestValues.IsDefault(detailID) ? null : packages.Rows.Cast<DataRow>()
+                .FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["DetailID"]) == RequestValues.Normalize(detailID));
+            if (line == null)
+            {
+                return null;
+            }
+            DataTable answer = components.Clone();
+            answer.TableName = "Component";
+            RequestValues.EnsureColumns(answer, new[] { Tuple.Create("OriComponentQuantity", typeof(decimal), (object)null) });
+            foreach (DataRow row in components.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted
+                && RequestValues.Normalize(r["AssembleSplitID"]) == RequestValues.Normalize(line["AssembleSplitID"]) && RequestValues.Normalize(r["PackagesID"]) == RequestValues.Normalize(line["CodeID"])))
+            {
+                answer.ImportRow(row);
+                RequestValues.SetCell(answer.Rows[answer.Rows.Count - 1], answer.Columns["OriComponentQuantity"], row["ComponentQuantity"]);
+            }
+            answer.AcceptChanges();
+            return answer;
         }
 
         /// <summary>

@@ -266,6 +266,46 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void SavedAssembleAndSplitShowTheirComponentsWithTheirAreaAndPosition()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // 2 packages assembled (their 6 boards taken from A-01), then 1 split (its 3 boards to B-02).
+                FrmAddEditPackageAssemble assemble = OpenAssemble("2");
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(assemble, "dgvPackageDetail");
+                grid.CurrentCell = grid.Rows[0].Cells["AssembleSplitQuantity"];
+                OrderManagerSession.Call(assemble, "dgvPackageDetail_CellEndEdit", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, 0));
+                OrderManagerSession.Find<Button>(assemble, "btnSave").PerformClick();
+                Application.DoEvents();
+                assemble.Close();
+                FrmAddEditPackageSplit split = OpenSplit(1);
+                DataGridView components = OrderManagerSession.Find<DataGridView>(split, "dgvComponentDetail");
+                components.Rows[0].Cells["PositionNumber"].Value = "B-02";
+                split.BindingContext[components.DataSource].EndCurrentEdit();
+                OrderManagerSession.Find<Button>(split, "btnSave").PerformClick();
+                Application.DoEvents();
+                split.Close();
+
+                // 05040701 and 05040702: 查询, the document's kit line, its components.
+                string[] shown = new Form[] { FrmPackageAssemble.Instance(), FrmPackageSplit.Instance() }.Select(screen =>
+                {
+                    screen.Show();
+                    Application.DoEvents();
+                    OrderManagerSession.Find<Button>(screen, "btnSearch").PerformClick();
+                    Application.DoEvents();
+                    DataGridView lines = OrderManagerSession.Find<DataGridView>(screen, "dgvComponentDetail");
+                    string text = string.Join(",", lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["CodeSplit"].Value + ":" + r.Cells["WarehouseIDSplit"].Value + ":" + r.Cells["PositionNumberSplit"].Value + ":" + Convert.ToDecimal(r.Cells["ComponentQuantity"].Value).ToString("0")));
+                    screen.Close();
+                    return text;
+                }).ToArray();
+
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "套件组合", "保存"), string.Format(Messages.MESSAGE_I001, "套件拆分", "保存") }, watcher.Messages);
+                Assert.Equal(new[] { "SX-031:1:A-01:6", "SX-031:1:B-02:3" }, shown);
+            }
+        }
+
+        [Fact]
         public void SplitOverTheSellableQuantityShowsItsMessageAndSavesNothing()
         {
             using (OrderManagerSession session = Session())
