@@ -391,6 +391,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             string method = Text(named, "methodName");
             object[] args = named.Where(n => n.Key == "args").Select(n => n.Value as object[]).FirstOrDefault() ?? new object[0];
             List<KeyValuePair<string, object>> inputs = new List<KeyValuePair<string, object>>();
+            // The args come by position (arg0, arg1 …); aliases.txt names those the method selects by
+            // ("GetProcurementApplyInitData.Arguments = arg0, applyID").
+            string[] argumentNames = (_store.Alias(method + ".Arguments") ?? string.Empty).Split(',').Select(a => a.Trim()).ToArray();
             for (int i = 0; i < args.Length; i++)
             {
                 // A simple argument arrives as the nodes of its element (its xsi:type attribute, its
@@ -407,7 +410,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     // DataTable rows (JsonHelper.GetJsonFromEntity of a DataTable).
                     value = JsonHelper.FromJson<Dictionary<string, object>[]>(text);
                 }
-                inputs.Add(new KeyValuePair<string, object>("arg" + i, value));
+                inputs.Add(new KeyValuePair<string, object>(i < argumentNames.Length && argumentNames[i].Length > 0 ? argumentNames[i] : "arg" + i, value));
             }
             WorkResult work = _work.Run(method, inputs, typeof(DataSet), CurrentUser(method, header, inputs), SessionUser(header));
             // A number sent in the first ref slot is the key the save gives back there

@@ -155,6 +155,16 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             Application.DoEvents();
             ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
             Application.DoEvents();
+            SaveOrder(screen);
+            screen.Close();
+        }
+
+        /// <summary>
+        /// 030102's 转采购订单 of the apply chosen in its list: the order dialog it opens, with the
+        /// apply's lines, saved at 50 a piece and closed. The codes and quantities it opened with.
+        /// </summary>
+        private static string SaveOrder(FrmProcurementApply screen)
+        {
             // 转采购订单 opens the order dialog with the apply's lines.
             ProcurementSession.Field<ToolStripButton>(screen, "tsbtnToOrder").PerformClick();
             Application.DoEvents();
@@ -162,6 +172,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkSuppliersSearchBox>(order, "sbxSupplier").SuppliersID = 1;
             ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.ComboBoxEx>(order, "cboReceiveType").SelectedIndex = 0;
             DataGridView grid = ProcurementSession.Find<DataGridView>(order, "dgvOrderDetail");
+            string lines = string.Join(",", grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["Code"].Value + ":" + System.Convert.ToDecimal(r.Cells["OrderQuantity"].Value).ToString("0")));
             foreach (DataGridViewRow line in grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow))
             {
                 // The price typed into each line.
@@ -173,7 +184,59 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             ProcurementSession.Field<Button>(order, "btnSave").PerformClick();
             Application.DoEvents();
             order.Close();
-            screen.Close();
+            return lines;
+        }
+
+        [Fact]
+        public void SecondAndThirdNewApplyOpenWithoutLinesAndEachTurnsIntoAnOrderOfItsOwnLines()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                SaveApply();
+                FrmProcurementApply screen = FrmProcurementApply.Instance();
+                screen.Show();
+                Application.DoEvents();
+                // 新建 twice more, each with one line typed: the lines each dialog opens with.
+                int[] opened = new[] { new[] { "SX-002", "3" }, new[] { "SX-001", "4" } }.Select(line =>
+                {
+                    FrmAddEditProcurementApply dialog = new FrmAddEditProcurementApply(Constant.EditStatus.ADDNEW);
+                    dialog.Show();
+                    Application.DoEvents();
+                    DataGridView grid = ProcurementSession.Find<DataGridView>(dialog, "dgvApplyDetail");
+                    int count = grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
+                    ProcurementSession.Find<TextBox>(dialog, "txtApplyTitle").Text = "门店补货";
+                    ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkOrganizationSearchBox>(dialog, "sbxApplyOrganization").OrganizationID = 1;
+                    ProcurementSession.Field<Brisalin.LANLEVO.Framework.Controls.dkStaffSearchBox>(dialog, "sbxApplier").StaffID = 1;
+                    int row = grid.NewRowIndex;
+                    OrderManager.OrderManagerSession.Type(grid, row, "Code", line[0]);
+                    OrderManager.OrderManagerSession.Type(grid, row, "ApplyQuantity", line[1]);
+                    DataRow typed = ((DataRowView)grid.Rows[row].DataBoundItem).Row;
+                    typed["GradeID"] = 1;
+                    typed["Applicant"] = 1;
+                    typed["StaffName"] = "张三";
+                    ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    dialog.Close();
+                    return count;
+                }).ToArray();
+                // 查询, then 转采购订单 of each apply listed.
+                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+                Application.DoEvents();
+                DataGridView applies = ProcurementSession.Find<DataGridView>(screen, "dgvApply");
+                string[] ordered = Enumerable.Range(0, applies.Rows.Count).Select(i =>
+                {
+                    applies.CurrentCell = applies.Rows[i].Cells["ApplyNo"];
+                    Application.DoEvents();
+                    return SaveOrder(screen);
+                }).OrderBy(l => l).ToArray();
+                screen.Close();
+
+                Assert.Equal(new[] { 0, 0 }, opened);
+                Assert.Equal(new[] { "SX-001:10,SX-002:6", "SX-001:4", "SX-002:3" }.OrderBy(l => l), ordered);
+                Assert.Equal(3, session.Messages.Count(m => m == "采购订单保存成功！"));
+                Assert.Equal(new[] { "SX-001:10,SX-002:6", "SX-001:4", "SX-002:3" }.OrderBy(l => l), session.StoredTable("ProcurementOrderDetail").Rows.Cast<DataRow>()
+                    .GroupBy(r => System.Convert.ToInt32(r["OrderID"])).Select(g => string.Join(",", g.Select(r => r["Code"] + ":" + System.Convert.ToDecimal(r["OrderQuantity"]).ToString("0")))).OrderBy(l => l));
+            }
         }
 
         /// <summary>
