@@ -186,6 +186,57 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         }
 
         /// <summary>
+        /// After a check reversed (冲正: Reversed…FinanceCheck(checkID), ReversedRoasteCheck(checkID), which
+        /// aliases.txt leads to the checks; the mark leaves it ValueFlag 0): it is named 冲正, as the lists'
+        /// 单据状态 names ValueFlag 0, and what its save moved is given back where no check in use holds it:
+        /// the documents its lines name (by its type's document key; a roasted check's: the sales lines, by
+        /// DetailID) hold their "…CheckFlag" columns 0 again (未核对).
+        /// </summary>
+        public static void Reversed(DataStore store, DataTable table)
+        {
+            DataTable types = store.Find(TableName + "Type");
+            DataTable lines = store.Find(TableName + "Detail");
+            if (table.TableName != TableName || types == null || lines == null || !lines.Columns.Contains("CheckID"))
+            {
+                return;
+            }
+            List<DataRow> checks = table.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToList();
+            HashSet<string> inUse = new HashSet<string>(checks.Where(r => RequestValues.Normalize(r["ValueFlag"]) != "0").Select(r => RequestValues.Normalize(r["CheckID"])));
+            foreach (DataRow check in checks.Where(r => RequestValues.Normalize(r["ValueFlag"]) == "0"))
+            {
+                if (table.Columns.Contains("ValueFlagName") && Convert.ToString(check["ValueFlagName"]) != "冲正")
+                {
+                    RequestValues.SetCell(check, table.Columns["ValueFlagName"], "冲正");
+                }
+                string type = RequestValues.Normalize(check["CheckType"]);
+                string documentName = type == RoastedType ? "SalesDetail" : types.Rows.Cast<DataRow>().Where(r => RequestValues.Normalize(r["CheckType"]) == type)
+                    .Select(r => Convert.ToString(r["DocumentName"])).FirstOrDefault();
+                DataTable documents = store.Find(documentName);
+                DataColumn key = documents == null ? null : type == RoastedType ? documents.Columns["DetailID"] : DataStore.KeyColumn(documents, documentName);
+                if (key == null || !lines.Columns.Contains(key.ColumnName))
+                {
+                    continue;
+                }
+                Func<DataRow, bool> ofType = r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r["CheckType"]) == type;
+                HashSet<string> held = new HashSet<string>(lines.Rows.Cast<DataRow>().Where(r => ofType(r) && inUse.Contains(RequestValues.Normalize(r["CheckID"]))).Select(r => RequestValues.Normalize(r[key.ColumnName])));
+                HashSet<string> given = new HashSet<string>(lines.Rows.Cast<DataRow>().Where(r => ofType(r) && RequestValues.Normalize(r["CheckID"]) == RequestValues.Normalize(check["CheckID"]))
+                    .Select(r => RequestValues.Normalize(r[key.ColumnName])).Where(k => !held.Contains(k)));
+                foreach (DataRow document in documents.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && given.Contains(RequestValues.Normalize(r[key]))))
+                {
+                    foreach (DataColumn flag in documents.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("CheckFlag", StringComparison.Ordinal) && c.DataType != typeof(bool)
+                        && RequestValues.Normalize(document[c]) == "1"))
+                    {
+                        RequestValues.SetCell(document, flag, 0);
+                    }
+                }
+                if (documents.GetChanges() != null)
+                {
+                    store.Save(documents);
+                }
+            }
+        }
+
+        /// <summary>
         /// A document's amount: the request's, else the stored one (its goods amount, else its first
         /// "…Sum" value).
         /// </summary>

@@ -1496,6 +1496,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             PerformanceSettlements.Paid(_store, table);
             CurrentAccounts.SupplierPaid(_store, table);
             FinanceCheck.Settled(_store, table);
+            FinanceCheck.Reversed(_store, table);
             _store.Save(table);
         }
 

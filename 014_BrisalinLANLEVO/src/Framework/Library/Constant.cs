@@ -932,7 +932,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum DirectionFlag
 		{
-			POSITIVE = 0
+			POSITIVE = 1
 		}
 
 		// Read as numbers in a filter text (the recover's 选择退货单, FrmReturnOrderSearch): constants, not enum names.
@@ -1521,7 +1521,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum ITEM_VALUE
 		{
-			POSITIVE = 0
+			POSITIVE = 1
 		}
 
 		public enum ImportExcelForm
@@ -3009,7 +3009,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum VerFlag
 		{
-			ALREADYDONE = 0
+			ALREADYDONE = 1
 		}
 
 		public enum Version
