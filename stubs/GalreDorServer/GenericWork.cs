@@ -1510,6 +1510,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             CurrentAccounts.SupplierPaid(_store, table);
             CurrentAccounts.InitialPaid(_store, table);
             FinanceCheck.Settled(_store, table);
+            FinanceCheck.Reversed(_store, table);
             _store.Save(table);
         }
 
