@@ -1024,7 +1024,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                     int printCountMax = Convert.ToInt32(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.BIZSETTING_PERFORMANCESETTLEMENT_PRINTMAXTIMES));
                     int valueStatus = Convert.ToInt32(dr.Cells["ValueFlag"].Value);
                     int paySatus = Convert.ToInt32(dr.Cells["PayStatusID"].Value);
-                    // Reversal is enabled only when the row is paid and its value flag is ON.
+                    // Reversal is enabled only when the row is unpaid (PAYSTATUS_PAY, 未支付) and its value flag is ON.
                     if (paySatus == Convert.ToByte(Constant.PayStatus.PAYSTATUS_PAY) && valueStatus == Convert.ToByte(Constant.FeeStatus.FEE_STATUS_ON))
                     {
                         tsbtnReversed.Enabled = true;

@@ -941,8 +941,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                     int ticketsTimes = Convert.ToInt32(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SYS00111));//可打印票据的次数
                     int settlementCount = Convert.ToInt32(row.Cells["ValueFlag"].Value);
                     int isPaySupplierFlag = Convert.ToInt32(row.Cells["AccountPayablePayFlag"].Value);
-                    // Reversal is enabled only for a fully paid slip whose ValueFlag equals
-                    // FeeStatus.CHECKED. Every other combination leaves it at the false set above.
+                    // Reversal is enabled only for an unpaid slip (PayStatus.FULL, 未支付) whose ValueFlag
+                    // equals FeeStatus.CHECKED (正常). Every other combination leaves it at the false set above.
                     if (isPaySupplierFlag == Convert.ToByte(Constant.PayStatus.FULL) && settlementCount == Convert.ToByte(Constant.FeeStatus.CHECKED))
                     {
                         tsbtnReversed.Enabled = true;

@@ -441,8 +441,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// GetSupplierSettlementData with a true IsGetAccoutDetail (应付明细: what can be settled)
-        /// answers the supplier's payables: one row per check in use that no saved settlement line
-        /// names yet (its InvoiceID), its CheckID as InvoiceID and AccountDetailID, its number as
+        /// answers the supplier's payables: one row per check in use that no line of a saved settlement in use
+        /// (ValueFlag not 0) names yet (its InvoiceID), its CheckID as InvoiceID and AccountDetailID, its number as
         /// InvoiceNo, its type as AccountDetailType, its amount after adjustment as AccountPayable,
         /// as far as the request's supplier, type, dates and number select; the outsourced (外协,
         /// OutsourcingFlag 1) payables are the roasted checks (type 5), the others the procurement
@@ -467,8 +467,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             bool roasted = values.TryGetValue("OutsourcingFlag", out outsourced) && RequestValues.Normalize(outsourced) == "1";
             DataTable settled = store.Find("SettlementDetail");
+            HashSet<string> reversed = new HashSet<string>(CurrentAccounts.Rows(store, "SupplierSettlement").Where(r => CurrentAccounts.Cell(r, "ValueFlag") == "0").Select(r => CurrentAccounts.Cell(r, "SettlementID")));
             HashSet<string> taken = new HashSet<string>(settled == null || !settled.Columns.Contains("InvoiceID") ? Enumerable.Empty<string>()
-                : settled.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => RequestValues.Normalize(r["InvoiceID"])));
+                : settled.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && !reversed.Contains(CurrentAccounts.Cell(r, "SettlementID"))).Select(r => RequestValues.Normalize(r["InvoiceID"])));
             List<Condition> conditions = new List<Condition>();
             foreach (string column in new[] { "SupplierID", "CheckType" })
             {

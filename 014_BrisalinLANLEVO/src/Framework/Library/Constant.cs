@@ -1080,10 +1080,10 @@ namespace Brisalin.LANLEVO.Framework.Library
 		{
 			ANTIRED = 0,
 			CHECKED = 1,
-			FEE_STATUS_OFF = 2,
-			FEE_STATUS_ON = 3,
-			冲正 = 4,
-			正常 = 5
+			FEE_STATUS_OFF = 0, // a settlement's ValueFlag 冲正, as 150302's 单据状态 names it
+			FEE_STATUS_ON = 1, // its ValueFlag 正常; also its CheckFlag 已核对 and PerformanceSumPayFlag 未支付 (150302)
+			冲正 = 0, // a settlement's ValueFlag, as 150101's 单据状态 names it
+			正常 = 1
 		}
 
 		public enum Flag
@@ -2076,17 +2076,17 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum PayStatus
 		{
-			FULL = 0,
+			FULL = 1, // 未支付 (the seed's PayStatus): a roasted settlement not yet paid, which 150102 offers 冲正
 			INITIALPAYABLE_PAYFLAG_UNPAID = 1,
 			PARTFULL = 2,
 			PAYSTATUS_NONE = 3,
-			PAYSTATUS_PAY = 4,
+			PAYSTATUS_PAY = 1, // 未支付: a performance settlement not yet paid, which 150302 offers 冲正
 			PAYSTATUS_REFUSE = 5,
 			Payed = 2, // 已支付: an initial receivable collected in full (1604), as the seed's PayStatus names it; 160103 offers 冲正 on it
 			UNDONE = 7,
 			已对账 = 8,
-			已支付 = 9,
-			未支付 = 10
+			已支付 = 2, // as the seed's PayStatus names a settlement's AccountPayablePayFlag (150101)
+			未支付 = 1
 		}
 
 		public enum PayableSettledFlag
