@@ -332,10 +332,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // 取得安装单与回单的单据状态集合
                     systemSettingTable = ds.Tables[CacheKey.SystemSetting.ToString()].Copy();
                     DataTable tmpTable = ds.Tables[CacheKey.Invoice.ToString()].Copy();
-                    // Only the Progress, Confirm and Close statuses are offered as filters.
+                    // Only the Progress, Confirm and Reversed statuses are offered as filters (a Reversed row is drawn as the reversing entry).
                     string filter = "InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.Progress) +
                         "OR InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.Confirm) +
-                        "OR InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.Close);
+                        "OR InvoiceStatusID = " + Convert.ToByte(InvoiceStatus.Reversed);
                     tmpTable.DefaultView.RowFilter = filter;
                     tmpTable = tmpTable.DefaultView.ToTable();
                     // 安装单状态

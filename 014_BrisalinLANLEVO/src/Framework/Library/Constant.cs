@@ -1783,7 +1783,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			拒绝 = 192,
 			提交审核 = 193,
 			Finance_ReceiveBank = 194,
-			Progress = 5 // Pass: an installation arrangement saved, waiting for its receipt (070302 lists Progress, Confirm, Close)
+			Progress = 5 // Pass: an installation arrangement saved, waiting for its receipt (070302 lists Progress, Confirm, Reversed)
 		}
 
 		public enum InvoiceType
