@@ -1554,7 +1554,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     }
                     DataTable table = _store.GetOrCreate(entityName);
                     bool inserted;
-                    DataRow row = Upsert(table, RequestValues.SimpleMembers(entity, false).ToList(), entityName, null, out inserted);
+                    List<Tuple<string, Type, object>> members = RequestValues.SimpleMembers(entity, false).ToList();
+                    // A set "XFrom" of an entity with no X, X a column of its table, is its X (a pre-sale arrangement's
+                    // PreSaleDateFrom and FeeAmountFrom: the date and fee 070102 and its 编辑 read as PreSaleDate, FeeAmount).
+                    Func<string, string> bounded = m => m.EndsWith("From", StringComparison.Ordinal) ? m.Substring(0, m.Length - 4) : null;
+                    members = members.Select(m => bounded(m.Item1) != null && !RequestValues.IsDefault(m.Item3) && table.Columns.Contains(bounded(m.Item1))
+                        && members.All(o => o.Item1 != bounded(m.Item1)) ? Tuple.Create(bounded(m.Item1), m.Item2, m.Item3) : m).ToList();
+                    DataRow row = Upsert(table, members, entityName, null, out inserted);
                     if (inserted)
                     {
                         TreeMove.PlaceNew(table, row);
