@@ -36,7 +36,7 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         /// <summary>
         /// Saves an apply for SX-001 ×10 and SX-002 ×6 through FrmAddEditProcurementApply.
         /// </summary>
-        private static void SaveApply()
+        internal static void SaveApply()
         {
             // The goods and a grade, as their screens save them first.
             foreach (string code in new[] { "SX-001", "SX-002" })
