@@ -167,6 +167,12 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                     foreach (DataGridViewRow item in this.dgvOrderDetail.Rows)
                     {
+                        // The new-row placeholder holds no values.
+                        if (item.IsNewRow)
+                        {
+                            continue;
+                        }
+
                         // Box and piece counts are filled only for lines with a positive order
                         // quantity; empty or zero quantities are skipped.
                         if (!string.IsNullOrEmpty(item.Cells["OrderQuantity"].Value.ToString()) && Convert.ToDecimal(item.Cells["OrderQuantity"].Value) > 0)
