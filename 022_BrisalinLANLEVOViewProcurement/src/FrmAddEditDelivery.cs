@@ -644,9 +644,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                 this.txtRemarks.Text = Convert.ToString(header["Remarks"]);
             }
             DataSet detailData = (DataSet)this.DoAsync(() => { return ProcurementLogic.Instance.GetProcurementDeliveryDetail(this._deliveryID); });
-            if (detailData != null && detailData.Tables.Count > 0)
+            // Table 0 is the delivery's head, table 1 its lines, table 2 its fees (as 015's check reads them).
+            if (detailData != null && detailData.Tables.Count > 1)
             {
-                DataTable detail = detailData.Tables[0].Copy();
+                DataTable detail = detailData.Tables[1].Copy();
                 this.EnsureColumn(detail, "OrderQuantity", typeof(decimal));
                 this.EnsureColumn(detail, "OrderPrice", typeof(decimal));
                 this.EnsureColumn(detail, "Amount", typeof(decimal));
