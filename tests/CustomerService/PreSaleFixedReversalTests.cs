@@ -63,8 +63,8 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         }
 
         /// <summary>
-        /// 冲正 on the list's only document (all statuses ticked); answers its status, colour and
-        /// whether 冲正 and 编辑 are offered before and after.
+        /// 冲正 on the list's only document (all statuses ticked); answers its status, colour,
+        /// whether 冲正 and 编辑 are offered before and after, and whether its 冲正…单号 is shown.
         /// </summary>
         private static object[] Reverse(DockPanelBase list, Framework.DockPanel.DockPanel dock, string grid, string search)
         {
@@ -82,6 +82,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             {
                 before, Convert.ToInt32(rows.Rows.Cast<DataGridViewRow>().Single().Cells["Status"].Value), rows.Rows[0].DefaultCellStyle.ForeColor,
                 offered("tsbtnReversed"), list.GetType().GetField("tsbtnEdit", BindingFlags.Instance | BindingFlags.NonPublic) != null && offered("tsbtnEdit"),
+                rows.Rows[0].Cells[rows.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName.StartsWith("Reversed") && c.DataPropertyName.EndsWith("No")).Index].Value + "" != "",
             };
             list.Close();
             return after;
@@ -111,10 +112,10 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Color pink = ColorTranslator.FromHtml("#DB7093");
                 int reversed = (int)Constant.InvoiceStatus.Reversed;
 
-                Assert.Equal(new object[] { true, reversed, pink, false, false }, Reverse(FrmPreSaleArrangement.Instance(), dock, "dgvPreSaleArrangement", "btnSearch_Click"));
-                Assert.Equal(new object[] { true, reversed, Color.Empty, false, false }, Reverse(FrmPreSale.Instance(), dock, "dgvPreSale", "tsbtnSearch_Click"));
-                Assert.Equal(new object[] { true, reversed, pink, false, false }, Reverse(FrmFixedArrangement.Instance(), dock, "dgvFixedArrangement", "btnSearch_Click"));
-                Assert.Equal(new object[] { true, (int)Constant.InvoiceStatus.SaleReceiptReverse, pink, false, false }, Reverse(FrmFixed.Instance(), dock, "dgvFixed", "btnSearch_Click"));
+                Assert.Equal(new object[] { true, reversed, pink, false, false, true }, Reverse(FrmPreSaleArrangement.Instance(), dock, "dgvPreSaleArrangement", "btnSearch_Click"));
+                Assert.Equal(new object[] { true, reversed, Color.Empty, false, false, true }, Reverse(FrmPreSale.Instance(), dock, "dgvPreSale", "tsbtnSearch_Click"));
+                Assert.Equal(new object[] { true, reversed, pink, false, false, true }, Reverse(FrmFixedArrangement.Instance(), dock, "dgvFixedArrangement", "btnSearch_Click"));
+                Assert.Equal(new object[] { true, (int)Constant.InvoiceStatus.SaleReceiptReverse, pink, false, false, true }, Reverse(FrmFixed.Instance(), dock, "dgvFixed", "btnSearch_Click"));
                 Assert.Equal(new[] { "售前单保存成功！", "售前安排单保存成功！", "定制品售前单保存成功！", "定制品售前安排单保存成功！" }, watcher.Messages.Take(4));
                 Assert.Equal(new[] { "售前安排单冲正成功！", "售前单冲正成功！", "定制品售前安排单冲正成功！", "定制品售前单冲正成功！" }, watcher.Messages.Where(m => m.Contains("冲正成功")));
             }
