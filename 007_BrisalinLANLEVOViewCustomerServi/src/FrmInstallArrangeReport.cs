@@ -316,13 +316,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     return;
                 }
                 // A row that carries a ReversedArrangementID is drawn red. A row without one whose
-                // Status is Reversal is drawn pink. The two tests exclude each other, so a row
+                // Status is Reversed is drawn pink. The two tests exclude each other, so a row
                 // never takes both colours.
                 if (!string.IsNullOrEmpty(dgvArrangement.Rows[e.RowIndex].Cells["ReversedArrangementID"].Value + ""))
                 {
                     dgvArrangement.Rows[e.RowIndex].DefaultCellStyle.ForeColor = System.Drawing.ColorTranslator.FromHtml("#ED1C24");
                 }
-                if (string.IsNullOrEmpty(dgvArrangement.Rows[e.RowIndex].Cells["ReversedArrangementID"].Value + "") && Convert.ToByte(dgvArrangement.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Reversal))
+                if (string.IsNullOrEmpty(dgvArrangement.Rows[e.RowIndex].Cells["ReversedArrangementID"].Value + "") && Convert.ToByte(dgvArrangement.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Reversed))
                 {
                     dgvArrangement.Rows[e.RowIndex].DefaultCellStyle.ForeColor = System.Drawing.ColorTranslator.FromHtml("#DB7093");
                 }
@@ -758,7 +758,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     e.ToolTipText = "被冲正单据";
                 }
-                if (string.IsNullOrEmpty(dgvArrangement.Rows[e.RowIndex].Cells["ReversedArrangementID"].Value + "") && Convert.ToByte(dgvArrangement.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Reversal))
+                if (string.IsNullOrEmpty(dgvArrangement.Rows[e.RowIndex].Cells["ReversedArrangementID"].Value + "") && Convert.ToByte(dgvArrangement.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Reversed))
                 {
                     e.ToolTipText = "冲正单据";
                 }
@@ -797,7 +797,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // changes covers all three.
                     string filter = string.Concat("InvoiceStatusID = ", Convert.ToByte(Constant.InvoiceStatus.ToBeInsure),
                                                   "OR InvoiceStatusID = ", Convert.ToByte(Constant.InvoiceStatus.ToBeConfirmReceive),
-                                                  "OR InvoiceStatusID = ", Convert.ToByte(Constant.InvoiceStatus.Reversal));
+                                                  "OR InvoiceStatusID = ", Convert.ToByte(Constant.InvoiceStatus.Reversed));
                     dt.DefaultView.RowFilter = filter;
                     dt = dt.DefaultView.ToTable();
                     chklStatus.DataSource = dt;

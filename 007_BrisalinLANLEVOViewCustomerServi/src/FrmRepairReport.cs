@@ -112,7 +112,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     DataTable dt = ds.Tables[CacheKey.InvoiceStatuses.ToString()].Clone();
                     // Only submitted, audited and reversal statuses are offered. All of them start
                     // checked, because a search with none checked is refused.
-                    string strFilter = string.Format("InvoiceStatusID = {0} OR InvoiceStatusID = {1} OR InvoiceStatusID = {2}", Convert.ToByte(Constant.InvoiceStatus.Submited), Convert.ToByte(Constant.InvoiceStatus.Audited), Convert.ToByte(Constant.InvoiceStatus.Reversal));
+                    string strFilter = string.Format("InvoiceStatusID = {0} OR InvoiceStatusID = {1} OR InvoiceStatusID = {2}", Convert.ToByte(Constant.InvoiceStatus.Submited), Convert.ToByte(Constant.InvoiceStatus.Audited), Convert.ToByte(Constant.InvoiceStatus.Reversed));
                     ds.Tables[CacheKey.InvoiceStatuses.ToString()].DefaultView.RowFilter = strFilter;
                     dt = ds.Tables[CacheKey.InvoiceStatuses.ToString()].DefaultView.ToTable();
                     this.chklStatus.DataSource = dt;
@@ -417,7 +417,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     dgvRepair.Rows[e.RowIndex].DefaultCellStyle.ForeColor = System.Drawing.ColorTranslator.FromHtml("#ED1C24");
                 }
                 if (string.IsNullOrEmpty(Convert.ToString(dgvRepair.Rows[e.RowIndex].Cells["ReversedRepairID"].Value))
-                        && Convert.ToByte(dgvRepair.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Reversal))
+                        && Convert.ToByte(dgvRepair.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Reversed))
                 {
                     dgvRepair.Rows[e.RowIndex].DefaultCellStyle.ForeColor = System.Drawing.ColorTranslator.FromHtml("#DB7093");
                 }
@@ -910,7 +910,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     e.ToolTipText = "被冲正单据";
                 }
                 if (string.IsNullOrEmpty(Convert.ToString(dgvRepair.Rows[e.RowIndex].Cells["ReversedRepairID"].Value))
-                        && Convert.ToByte(dgvRepair.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Reversal))
+                        && Convert.ToByte(dgvRepair.Rows[e.RowIndex].Cells["Status"].Value) == Convert.ToByte(Constant.InvoiceStatus.Reversed))
                 {
                     e.ToolTipText = "冲正单据";
                 }

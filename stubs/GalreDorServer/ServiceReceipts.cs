@@ -95,7 +95,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The installations and repairs an arrangement picks from (GetInstallationDataSearch of
         /// 安装安排's 选择安装单, not a repair's nor one installation's lines; GetRepairByConditionSearch of
-        /// 维修安排's 选择维修单) are those not receipted finished: the read selects ReceiptFlag 0 (unset: 0).
+        /// 维修安排's 选择维修单) are those not receipted finished: the read selects ReceiptFlag 0 (unset: 0);
+        /// 选择安装单, which sends no status, those not reversed (a saved installation's Status, CHECK 149).
         /// The arrangements 安装回执 and 维修回执 pick from (GetInstallArrangeDataSearch,
         /// GetRepairArrangementSearch) are those of the sent ArrangementStatus, which an arrangement
         /// keeps as Status; so do the lists and reports that send their documents' statuses under the
@@ -119,6 +120,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 return;
             }
             conditions.Add(new Condition("ReceiptFlag", new object[] { 0 }) { EmptyAs = "0" });
+            if (name.Name == "GetInstallationDataSearch")
+            {
+                conditions.Add(new Condition("Status", new object[] { (int)Constant.InvoiceStatus.CHECK }));
+            }
         }
 
         /// <summary>

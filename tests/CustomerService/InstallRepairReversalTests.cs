@@ -79,7 +79,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
             }
         }
 
-        private static void Find<T>(Control screen, string name, Action<T> set) where T : Control
+        internal static void Find<T>(Control screen, string name, Action<T> set) where T : Control
         {
             foreach (T control in screen.Controls.Find(name, true).OfType<T>())
             {
@@ -91,7 +91,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         /// A list's 查询, its first row chosen and 冲正 pressed: whether 冲正 was offered, then the row's
         /// status, whether its 冲正…单号 is shown, whether 冲正 and 编辑 are offered and the colour it is drawn in.
         /// </summary>
-        private static object[] Reverse(Form screen, string grid, string button)
+        internal static object[] Reverse(Form screen, string grid, string button)
         {
             screen.Show();
             Application.DoEvents();
