@@ -11,9 +11,9 @@
 //   may take (GetObjectGetPrestore) is what each object's prestores and initial prestores hold beyond
 //   what was taken (Takeable);
 // - CreateReceivablesPayData(receivablesPay) (新增收款: what is to be collected) answers the
-//   receivables not yet collected: the initial receivables (of customers, ObjectType 1, the object
-//   the initial receivable offers) and the sales in use (what each leaves receivable,
-//   AccountReceivableAmount, of its customer) less what the lines of the pays in use
+//   receivables not yet collected: the initial receivables in use (not reversed, ValueFlag 0; of
+//   customers, ObjectType 1, the object the initial receivable offers) and the sales in use (what
+//   each leaves receivable, AccountReceivableAmount, of its customer) less what the lines of the pays in use
 //   (ReceivablesPayDetail of ReceivablesPay rows with ValueFlag 1) collected of them (their
 //   AccountInvoiceType, 0 initial or 87 sale, and InvoiceID), one row each in the columns of a
 //   pay's lines, as far as the request's object and number select; a customer's pay saved
@@ -473,7 +473,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 answer.Columns.Add(column, column == "AccountReceivable" || column == "DetailPaySum" ? typeof(decimal)
                     : column == "InvoiceID" || column == "AccountInvoiceType" || column == "ObjectType" || column == "ObjectID" ? typeof(int) : typeof(string));
             }
-            foreach (DataRow initial in Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Customer && IsKind(r, Constant.AccountOperationType.InitialAccountReceivable) && (objectID == null || Cell(r, "Object") == objectID)))
+            foreach (DataRow initial in Rows(store, "InitialData").Where(r => Cell(r, "ObjectType") == Customer && Cell(r, "ValueFlag") != "0" && IsKind(r, Constant.AccountOperationType.InitialAccountReceivable) && (objectID == null || Cell(r, "Object") == objectID)))
             {
                 string id = Cell(initial, "FinacialID");
                 string no = Cell(initial, "AccountNo");

@@ -21,7 +21,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
     [Collection("WebServiceManager")]
     public class CashierAccountTests
     {
-        private static object Field(object owner, string name)
+        internal static object Field(object owner, string name)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)
             {
@@ -45,7 +45,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         /// Shows the list and presses one of its toolbar buttons; the dialog of that name, once
         /// shown, is filled, saved and closed. Answers the messages shown.
         /// </summary>
-        private static string[] Press(Form list, string button, string dialog, Action<Form> fill)
+        internal static string[] Press(Form list, string button, string dialog, Action<Form> fill)
         {
             using (DialogWatcher watcher = new DialogWatcher(f =>
             {
@@ -98,7 +98,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         /// Shows a list, presses its 查询 and answers each row's ValueFlag, with " 冲正" where its
         /// toolbar button offers 冲正 on it.
         /// </summary>
-        private static string[] Offered(Form list, string grid, string button)
+        internal static string[] Offered(Form list, string grid, string button)
         {
             list.Show();
             Application.DoEvents();
