@@ -10,7 +10,8 @@
 // document's numbers.
 // The stock cost check (库存成本核对, 140201) reads the procurement enters' lines (GetEnterReport
 // with IsCostCheckFlag) and checks their prices (SaveEnterFinanceCheck with the lines ticked).
-// A supplier payable settlement (150101) of a check leaves the enters it checked settled (Settled).
+// A supplier payable settlement (150101) of a check leaves the enters it checked settled (Settled), and
+// the check refused its 冲正 while the settlement is in use (Held).
 // The roasted check (外协核对, 140105): GetRoastedCheckData answers the sales' roasted lines
 // (SalesDetailType 2, the sale's 外购 grid, with their supplier), SaveRoasteCheck checks the lines
 // ticked as a check of type 5 (外协核对), which 150102 settles as an outsourced payable and which
@@ -183,6 +184,15 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     store.Save(enters);
                 }
             }
+        }
+
+        /// <summary>
+        /// A check's 冲正 is refused while a supplier settlement in use holds it (its PayableSettledFlag 1,
+        /// CurrentAccounts.SupplierPaid): 该采购核对单已经结算 (-29), the check left as it was.
+        /// </summary>
+        public static bool Held(DataTable table, IEnumerable<DataRow> rows)
+        {
+            return table.TableName == TableName && table.Columns.Contains("PayableSettledFlag") && rows.Any(r => RequestValues.Normalize(r["PayableSettledFlag"]) == "1");
         }
 
         /// <summary>

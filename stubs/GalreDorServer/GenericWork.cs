@@ -1470,6 +1470,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             List<DataRow> rows = table.Rows.Cast<DataRow>().Where(r => RequestValues.Matches(r, conditions)).ToList();
             DataColumn key = DataStore.KeyColumn(table, entityNames.FirstOrDefault());
+            if (kind == WorkKind.Mark && FinanceCheck.Held(table, rows))
+            {
+                result.Refused = Constant.RETURN_IS_INT_SALESSETTLEMENTCHECKED;
+                return;
+            }
             if (kind == WorkKind.Mark)
             {
                 if (!table.Columns.Contains("ValueFlag"))
