@@ -74,9 +74,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             RequestValues.EnsureColumns(answer, new[] { Tuple.Create("PrintTimes", typeof(int), (object)0), Tuple.Create("ValueFlagName", typeof(string), (object)null) });
             foreach (DataRow row in answer.Rows)
             {
-                // Its sum, its state's name, and its prints (none yet: a pay is saved unprinted).
+                // Its sum and its prints (none yet: a pay is saved unprinted); its state's name is Names.Fill's.
                 row["PaySum"] = Amount(row, "PayAccountPayable");
-                row["ValueFlagName"] = CurrentAccounts.Cell(row, "ValueFlag") == "0" ? "冲正" : "正常";
                 row["PrintTimes"] = Amount(row, "PrintTimes");
             }
             answer.AcceptChanges();

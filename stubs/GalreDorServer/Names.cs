@@ -165,6 +165,14 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 }
                 answer.AcceptChanges();
             }
+            // An empty 单据状态 (ValueFlagName) beside a ValueFlag names it as the lists' 单据状态 choices do: 0 冲正, else
+            // 正常 (150101, 150102's settlements; 160201, 160203's and 160210's pays).
+            foreach (DataRow row in answer.Columns.Contains("ValueFlag") && answer.Columns.Contains("ValueFlagName") ? answer.Rows.Cast<DataRow>()
+                .Where(r => r.RowState != DataRowState.Deleted && RequestValues.IsDefault(r["ValueFlagName"]) && r["ValueFlag"] != DBNull.Value).ToList() : new List<DataRow>())
+            {
+                row["ValueFlagName"] = RequestValues.Normalize(row["ValueFlag"]) == "0" ? "冲正" : "正常";
+            }
+            answer.AcceptChanges();
             TextNames(store, answer);
         }
 
