@@ -681,7 +681,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 result.Answer.Add(Select(child, new[] { owned }));
             }
-            if (linesOnly && !result.Answer.Any(t => t.TableName.EndsWith("Audit", StringComparison.OrdinalIgnoreCase)))
+            // A document's lines read with a false "isLoad…" naming it (isLoadOrder: its head left out,
+            // FrmProcurementOrder's lower grids) come with its approval steps too.
+            bool headLeft = inputs.Any(i => false.Equals(i.Value) && i.Key.StartsWith("isLoad", StringComparison.Ordinal)
+                && table.TableName.EndsWith(i.Key.Substring("isLoad".Length) + "Detail", StringComparison.Ordinal));
+            if ((linesOnly || headLeft) && !result.Answer.Any(t => t.TableName.EndsWith("Audit", StringComparison.OrdinalIgnoreCase)))
             {
                 result.Answer.Add(new DataTable(table.TableName + "Audit"));
             }

@@ -1,0 +1,38 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Brisalin.LANLEVO.View.Procurement;
+using Xunit;
+
+namespace Brisalin.LANLEVO.Tests.Procurement
+{
+    /// <summary>
+    /// 030201's lower grid: the lines of the order chosen in its list.
+    /// </summary>
+    [Collection("WebServiceManager")]
+    public class ProcurementOrderDetailTests
+    {
+        [Fact]
+        public void OrderChosenAfterSearchShowsItsLines()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                ProcurementApplyTests.SaveOrderFromApply();
+                FrmProcurementOrder screen = FrmProcurementOrder.Instance();
+                screen.Show();
+                Application.DoEvents();
+                ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+                Application.DoEvents();
+                DataGridView orders = ProcurementSession.Find<DataGridView>(screen, "dgvOrder");
+                orders.CurrentCell = orders.Rows[0].Cells["OrderNo"];
+                Application.DoEvents();
+                object[] lines = ProcurementSession.Find<DataGridView>(screen, "dgvOrderDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                    .SelectMany(r => new[] { r.Cells["Code"].Value, System.Convert.ToDecimal(r.Cells["OrderQuantity"].Value) }).ToArray();
+                screen.Close();
+
+                Assert.DoesNotContain(Framework.VelnoMex.Messages.MESSAGE_E001, session.Messages);
+                Assert.Equal(new object[] { "SX-001", 10m, "SX-002", 6m }, lines);
+            }
+        }
+    }
+}
