@@ -3595,6 +3595,11 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <param name="e">データー。</param>
         protected override void OnSelectionChanged(EventArgs e)
         {
+            if (_movingCurrentCell > 0)
+            {
+                _selectionChangedHeld = true;
+                return;
+            }
             // SelectionChanged is not raised while the current row is the read-only new-row
             // placeholder.
             if (CurrentCell != null
@@ -4679,6 +4684,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// edit in the table, then RowValidated is raised for it, once the click or key that left
         /// it is done with the rows (a row its edit takes out of a filtered view, 010601's stopped
         /// value, moves the rows under it).
+        /// Mono selects the row while the current cell moves, before CellEnter (the bound list's
+        /// position change, OnRowEnter), and raises SelectionChanged then; .NET raises it once the
+        /// cell has moved, where the lists read the row CellEnter kept (030102's applies). Under
+        /// Mono it is held until the cell has moved, then raised once.
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
@@ -4693,7 +4702,22 @@ namespace Brisalin.LANLEVO.Framework.Controls
             Point left = this.CurrentCellAddress;
             DataRowView leftRow = _isMono && this.IsHandleCreated && rowIndex >= 0 && left.Y >= 0 && left.Y != rowIndex && left.Y < this.Rows.Count && CurrentDataView() != null
                 ? this.Rows[left.Y].DataBoundItem as DataRowView : null;
-            if (!base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick))
+            _movingCurrentCell += _isMono ? 1 : 0;
+            bool moved;
+            try
+            {
+                moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            finally
+            {
+                _movingCurrentCell -= _isMono ? 1 : 0;
+            }
+            if (_movingCurrentCell == 0 && _selectionChangedHeld)
+            {
+                _selectionChangedHeld = false;
+                this.OnSelectionChanged(EventArgs.Empty);
+            }
+            if (!moved)
             {
                 return false;
             }
@@ -4710,6 +4734,13 @@ namespace Brisalin.LANLEVO.Framework.Controls
             }
             return true;
         }
+
+        /// <summary>
+        /// Under Mono: how deep SetCurrentCellAddressCore is, and whether a SelectionChanged is held
+        /// meanwhile.
+        /// </summary>
+        private int _movingCurrentCell;
+        private bool _selectionChangedHeld;
 
         /// <summary>
         /// Under Mono an edit begun in the new row of a grid bound to a table first adds a row to
