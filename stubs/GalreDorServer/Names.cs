@@ -11,8 +11,8 @@
 // - a column that aliases.txt names "Name.<column> = <table>" as holding that table's keys (a
 //   document's Status: InvoiceStatus, its InvoiceStatusName; a visit's VisitsWayID: Dictionary,
 //   its DictionaryValue);
-// - a key held under a name aliases.txt gives X's table (a repair's BusinessOrganization = Organization, its
-//   OrganizationName; SalesMan = Staff, its StaffName);
+// - a key held under a name aliases.txt gives X's table, X that table itself (a repair's BusinessOrganization =
+//   Organization, its OrganizationName; SalesMan = Staff, its StaffName; not a filing's IntCustomerStaffName);
 // - a column named after a table that starts with X and holds the cell's column (an invoice
 //   layout's InvoiceType: InvoiceType, its InvoiceName);
 // - the key of X's first word, in that word's table where it holds the cell's column (a user's
@@ -318,9 +318,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     add(column.ColumnName, keyed);
                 }
             }
-            // A key held under a name aliases.txt gives X's table (a repair's BusinessOrganization = Organization: its
-            // OrganizationName; its SalesMan = Staff: its StaffName).
-            foreach (DataColumn column in answer.Columns.Cast<DataColumn>().Where(c => own != null && c.DataType != typeof(string) && !c.ColumnName.EndsWith("ID", StringComparison.Ordinal)
+            // A key held under a name aliases.txt gives X's table, X that table itself (a repair's BusinessOrganization =
+            // Organization: its OrganizationName; its SalesMan = Staff: its StaffName; not a filing's IntCustomerStaffName).
+            foreach (DataColumn column in answer.Columns.Cast<DataColumn>().Where(c => own != null && own.TableName == thing && c.DataType != typeof(string) && !c.ColumnName.EndsWith("ID", StringComparison.Ordinal)
                 && store.Alias(c.ColumnName) != null && store.Find(c.ColumnName) == own))
             {
                 add(column.ColumnName, own);
