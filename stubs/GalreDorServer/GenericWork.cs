@@ -241,6 +241,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         Reports.SalesDelivered(_store, table);
                         ServiceReceipts.Named(name, table);
                         Earnests.Unused(_store, name, table);
+                        OrderEdits.Commission(_store, name, table);
                         Units.InUse(_store, name, table);
                         Sms.Named(_store, name, table);
                         StockDetails.Ticked(name, table);
@@ -477,14 +478,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// members set (a true flag, a value or a list of values given): "Operation.Member = A + B"
         /// (SalesData.IsEditOnlySearchDetail: a sale's lines first; OrderData.OrderDetailIDs: an
         /// order's lines chosen to turn into a sale); a true flag's before a value's (SalesData.IsReturn,
-        /// a sale opened to return, before its CustomerID); null when none.
+        /// a sale opened to return, before its CustomerID); "Operation.Member.Alone" where that member is
+        /// the only one set (OrderData.OrderID.Alone: an order opened to edit by its key); null when none.
         /// </summary>
         private string[] VariantParts(OperationName name, IList<KeyValuePair<string, object>> inputs)
         {
             List<Tuple<string, Type, object>> set = RequestEntities(inputs).SelectMany(RequestValues.Members)
                 .Where(m => m.Item3 is bool ? (bool)m.Item3 : m.Item3 != null && (RequestValues.IsSimple(m.Item3.GetType()) && !RequestValues.IsDefault(m.Item3)
                     || m.Item3 is Array && ((Array)m.Item3).Length > 0)).OrderBy(m => m.Item3 is bool ? 0 : 1).ToList();
-            return name.Candidates.SelectMany(c => set.Select(m => _store.Parts(c + "." + m.Item1))).FirstOrDefault(p => p != null);
+            return name.Candidates.SelectMany(c => set.Take(set.Count == 1 ? 1 : 0).Select(m => c + "." + m.Item1 + ".Alone").Concat(set.Select(m => c + "." + m.Item1)))
+                .Select(_store.Parts).FirstOrDefault(p => p != null);
         }
 
         /// <summary>

@@ -131,7 +131,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
         }
 
         /// <summary>
-        /// 读取订单：第一个表为订单，第二个表（有时）为商品明细。
+        /// 读取订单：第一个表为订单；商品明细为 OrderDetail 表（答复同时带业绩等表时），否则为第二个表。
         /// </summary>
         private void BindData()
         {
@@ -141,7 +141,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 order.OrderID = this.OrderID;
                 DataSet ds = (DataSet)this.DoAsync(delegate { return OrderManageLogic.Instance.GetOrderData(order); });
                 this.dgvOrder.DataSource = ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
-                this.dgvOrderDetail.DataSource = ds != null && ds.Tables.Count > 1 ? ds.Tables[1] : null;
+                this.dgvOrderDetail.DataSource = ds != null && ds.Tables.Count > 1 ? (ds.Tables.Contains("OrderDetail") ? ds.Tables["OrderDetail"] : ds.Tables[1]) : null;
             }
             catch (Exception ex)
             {
