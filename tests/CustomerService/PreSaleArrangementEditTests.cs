@@ -12,7 +12,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
 {
     /// <summary>
     /// A pre-sale arrangement saved through its 新建 dialog is listed (070102) with its service date and
-    /// opened by 编辑 with its date and lines; 保存 there keeps the change.
+    /// opened by 编辑 with its date and lines (their 业务员); 保存 there keeps the change.
     /// </summary>
     [Collection("WebServiceManager")]
     public class PreSaleArrangementEditTests
@@ -39,7 +39,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         public void SavedArrangementIsListedWithItsDateAndEditedWithItsLines()
         {
             using (CustomerServiceSession session = new CustomerServiceSession(
-                Table("PreSale", new[] { "PreSaleID", "PreSaleNo", "CustomerID", "CustomerCode", "CustomerName", "ValueFlag" }, new object[] { 3, "PS0003", 5, "C005", "王五", 1 })))
+                Table("PreSale", new[] { "PreSaleID", "PreSaleNo", "CustomerID", "CustomerCode", "CustomerName", "SalesMan", "ValueFlag" }, new object[] { 3, "PS0003", 5, "C005", "王五", "周业务", 1 })))
             using (DialogWatcher watcher = new DialogWatcher(Answer))
             {
                 FrmAddEditPreSaleArrangement add = new FrmAddEditPreSaleArrangement(Constant.EditStatus.Add);
@@ -59,14 +59,15 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 FrmAddEditPreSaleArrangement edit = new FrmAddEditPreSaleArrangement(Constant.EditStatus.Edit) { ArrangementRow = listed };
                 edit.Show();
                 Application.DoEvents();
-                object[] opened = { Find<DateTimePicker>(edit, "dtpPreSaleDate").Value.Date, Find<DataGridView>(edit, "dgvPreSale").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["PreSaleNo"].Value).FirstOrDefault() };
+                DataGridViewRow line = Find<DataGridView>(edit, "dgvPreSale").Rows.Cast<DataGridViewRow>().FirstOrDefault();
+                object[] opened = { Find<DateTimePicker>(edit, "dtpPreSaleDate").Value.Date, line?.Cells["PreSaleNo"].Value, line?.Cells["SalesMan"].Value };
                 Find<Control>(edit, "txtRemarks").Text = "改期";
                 Call(edit, "btnSave_Click", null, EventArgs.Empty);
                 edit.Close();
                 list.Close();
 
                 Assert.Equal(DateTime.Today, Convert.ToDateTime(date));
-                Assert.Equal(new object[] { DateTime.Today, "PS0003" }, opened);
+                Assert.Equal(new object[] { DateTime.Today, "PS0003", "周业务" }, opened);
                 Assert.Equal(new[] { "售前安排单保存成功！", "售前安排单保存成功！" }, watcher.Messages);
                 Assert.Equal("改期", Assert.Single(session.StoredTable("PreSaleArrangement").Rows.Cast<DataRow>())["Remarks"]);
             }
