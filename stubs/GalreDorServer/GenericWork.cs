@@ -2276,7 +2276,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     return Convert.ChangeType(read ? work.Count : work.Affected, type, CultureInfo.InvariantCulture);
                 }
-                object cell = CellOf(row, memberName);
+                // A save's row answers only what the server fills in on it, its key and number (SavePrestoreManagerData's
+                // finacialID, SaveOrder's orderNo); another member is as sent: SaveOrder's remarks, the reason the order
+                // needs approval (none here), is not the order's own Remarks.
+                object cell = read || memberName.EndsWith("ID", StringComparison.OrdinalIgnoreCase) || memberName.EndsWith("No", StringComparison.Ordinal) ? CellOf(row, memberName) : null;
                 if (cell != null && cell != DBNull.Value && RequestValues.IsSimple(type))
                 {
                     try

@@ -424,6 +424,43 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             }
         }
 
+        [Fact]
+        public void OrderAndSaleSavedWithARemarkGiveTheirSavedMessageAndNoApprovalNotice()
+        {
+            SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
+            using (DialogWatcher watcher = new DialogWatcher(f => f is FrmSaveDraft && OrderManagerSession.Call(f, "btnSave_Click", null, EventArgs.Empty) == null))
+            {
+                OrderManagerSession.EnterGoods();
+                watcher.Messages.Clear();
+                // As 040102's and 040201's 新建 open them; 备注 typed.
+                Action<Form, string, string, string> save = (screen, grid, quantity, price) =>
+                {
+                    screen.Show();
+                    Application.DoEvents();
+                    Head(screen);
+                    OrderManagerSession.Find<Control>(screen, "txtRemarks").Text = "周六送货";
+                    if (screen is FrmAddEditSales)
+                    {
+                        OrderManagerSession.Find<Framework.Controls.dkDataDictionaryComboBox>(screen, "cboReceivablesType").SelectedIndex = 0;
+                    }
+                    Typed(screen, grid, quantity, price);
+                    OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                    Application.DoEvents();
+                    screen.Close();
+                };
+                FrmAddEditOrder order = FrmAddEditOrder.Instance();
+                order.FormStatus = Constant.EditStatus.ADD;
+                save(order, "dgvOrderDetail", "OrderQuantity", "OrderPrice");
+                FrmAddEditSales sale = FrmAddEditSales.Instance();
+                sale.FormStatus = Constant.EditStatus.Add;
+                save(sale, "dgvSaleDetail", "SalesQuantity", "SalesPriceA");
+
+                Assert.Equal(new[] { string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售订单", "保存"), string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "销售单", "保存") }, watcher.Messages);
+                Assert.Equal("周六送货", _session.StoredTable("Order").Rows[0]["Remarks"]);
+                Assert.Equal("周六送货", _session.StoredTable("Sales").Rows[0]["Remarks"]);
+            }
+        }
+
         /// <summary>
         /// 定金 (FrmEarnest): the amount typed and saved, then closed.
         /// </summary>
