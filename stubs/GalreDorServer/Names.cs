@@ -34,6 +34,8 @@
 // DeliveryArea, DeliveryAreaID its key; an installation's BusinessOrganization, BusinessOrganizationID its key;
 // a customer's DeliveryArea stays the number the sale dialog reads). An empty text "X" cell beside an "XID", X
 // aliases.txt's name for a table, is the name of XID's row (an installation's SalesMan: its SalesManID's StaffName).
+// An empty "XName" cell, X a key aliases.txt names that the row does not hold, is the name of the X of the row its
+// "YID" names (a performance row's PositionName: its StaffID's Position, a dictionary entry, its DictionaryValue).
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -174,6 +176,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             answer.AcceptChanges();
             TextNames(store, answer);
+            HeldByKey(store, answer);
         }
 
         /// <summary>
@@ -197,6 +200,44 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     if (found != null)
                     {
                         row[text] = found[thing.TableName + "Name"];
+                    }
+                }
+                answer.AcceptChanges();
+            }
+        }
+
+        /// <summary>
+        /// An empty "XName" cell, X a key aliases.txt names ("Name.Position = Dictionary") that the answered table does
+        /// not hold, is the name of the X of the row an "YID" of the row names in Y's table (an order's or a sale's
+        /// performance row's PositionName: the Position, a SYS001 dictionary entry, of its StaffID's Staff, its
+        /// DictionaryValue; 040102's and 040201's 业务员[职务]).
+        /// </summary>
+        private static void HeldByKey(DataStore store, DataTable answer)
+        {
+            foreach (DataColumn name in answer.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && c.ColumnName.EndsWith("Name", StringComparison.Ordinal)).ToList())
+            {
+                string thing = name.ColumnName.Substring(0, name.ColumnName.Length - "Name".Length);
+                DataTable keyed = KeyedBy(store, thing);
+                string value = keyed == null ? null : keyed.Columns.Contains(keyed.TableName + "Name") ? keyed.TableName + "Name" : keyed.TableName + "Value";
+                if (keyed == null || answer.Columns.Contains(thing) || !keyed.Columns.Contains(value))
+                {
+                    continue;
+                }
+                foreach (DataColumn key in answer.Columns.Cast<DataColumn>().Where(c => c.ColumnName.EndsWith("ID", StringComparison.Ordinal)).ToList())
+                {
+                    DataTable holder = store.Find(key.ColumnName.Substring(0, key.ColumnName.Length - 2));
+                    if (holder == null || holder == answer || !holder.Columns.Contains(thing))
+                    {
+                        continue;
+                    }
+                    foreach (DataRow row in answer.Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && RequestValues.IsDefault(r[name]) && r[key] != DBNull.Value))
+                    {
+                        DataRow held = Named(holder, holder.TableName, key, row[key]);
+                        DataRow found = held == null || held[thing] == DBNull.Value ? null : Named(keyed, thing, holder.Columns[thing], held[thing]);
+                        if (found != null)
+                        {
+                            row[name] = found[value];
+                        }
                     }
                 }
                 answer.AcceptChanges();

@@ -120,5 +120,76 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(new[] { 4m, 3m }, shown.Select("", "Code").Select(r => Convert.ToDecimal(r["OrderQuantity"])));
             }
         }
+
+        [Fact]
+        public void EditedOrderNamesItsSalesmanWithTheJobSavedOn010204()
+        {
+            // 040102 编辑's dialog: its 业务员 as shown.
+            string shown = null;
+            using (new DialogWatcher(f =>
+            {
+                if (!(f is FrmAddEditOrder) || !f.Visible || !f.Modal || (int)typeof(Framework.Controls.FormBaseA).GetField("_asyncCount", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f) > 0)
+                {
+                    return false;
+                }
+                shown = OrderManagerSession.Find<Control>(f, "sbxStaff").Text;
+                f.BeginInvoke((MethodInvoker)f.Close);
+                return true;
+            }))
+            {
+                // 010204: 钱七 saved with his 职务 销售经理 (SYS001) chosen.
+                Form add = new View.SystemManager.FrmAddEditStaff(Constant.EditStatus.Add);
+                add.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<Control>(add, "txtStaffCode").Text = "S002";
+                OrderManagerSession.Find<Control>(add, "txtStaffName").Text = "钱七";
+                OrderManagerSession.Find<Framework.Controls.ComboBoxEx>(add, "cboGender").SelectedIndex = 0;
+                OrderManagerSession.Find<Framework.Controls.ComboBoxEx>(add, "cboPosition").SelectedIndex = 2;
+                OrderManagerSession.Find<Framework.Controls.ComboBoxEx>(add, "cboJobTypes").SelectedIndex = 0;
+                OrderManagerSession.Find<Framework.Controls.dkOrganizationSearchBox>(add, "sbxOrganization").OrganizationID = 1;
+                OrderManagerSession.Call(add, "btnSave_Click", add, EventArgs.Empty);
+                add.Close();
+                int staffID = Convert.ToInt32(_session.StoredTable("Staff").Select("StaffName = '钱七'").Single()["StaffID"]);
+                // 040102 新增: an order of his, G001 2 × 100, saved.
+                FrmAddEditOrder screen = FrmAddEditOrder.Instance();
+                screen.FormStatus = Constant.EditStatus.ADD;
+                screen.Show();
+                Application.DoEvents();
+                Framework.Controls.dkMutiOrganizationSearchBox organization = OrderManagerSession.Find<Framework.Controls.dkMutiOrganizationSearchBox>(screen, "sbxOrganization");
+                organization.OrganizationID = 1;
+                organization.Text = "总部";
+                Framework.Controls.dkMutiStaffSearchBox staff = OrderManagerSession.Find<Framework.Controls.dkMutiStaffSearchBox>(screen, "sbxStaff");
+                staff.StaffID = staffID;
+                staff.Text = "钱七";
+                OrderManagerSession.Find<Control>(screen, "sbxCustomerCode").Text = "C001";
+                OrderManagerSession.Find<Control>(screen, "txtCustomerName").Text = "张三";
+                OrderManagerSession.Find<Framework.Controls.dkChannelComboBox>(screen, "cboChannelID").SelectedValue = 1;
+                OrderManagerSession.Find<Control>(screen, "txtTelephone").Text = "13800000000";
+                Framework.Controls.dkDistrictSearchBox area = OrderManagerSession.Find<Framework.Controls.dkDistrictSearchBox>(screen, "sbxDeliveryArea");
+                area.DistrictID = 1;
+                area.Text = "城区";
+                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvOrderDetail").DataSource;
+                DataRow line = lines.NewRow();
+                line["CodeID"] = 1;
+                line["Code"] = "G001";
+                line["OrderQuantity"] = 2m;
+                line["OrderPrice"] = line["MarkedPrice"] = 100m;
+                line["DecimalPlaces"] = 2;
+                lines.Rows.Add(line);
+                OrderManagerSession.Call(screen, "SetAmount", line, string.Empty);
+                OrderManagerSession.Call(screen, "btnSave_Click", screen, EventArgs.Empty);
+                screen.Close();
+                // 040102 查询, 编辑.
+                FrmOrder orders = FrmOrder.Instance();
+                orders.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(orders, "btnSearch_Click", orders, EventArgs.Empty);
+                Application.DoEvents();
+                OrderManagerSession.Call(orders, "tsbtnEdit_Click", orders, EventArgs.Empty);
+                orders.Close();
+            }
+
+            Assert.Equal("钱七[销售经理]", shown);
+        }
     }
 }
