@@ -21,11 +21,12 @@
 // arrangement's ServiceStaffName: its InstallArrangeStaff's StaffName; a receipt's: its arrangement's;
 // an installation's: that of the arrangement holding it as a line); not a longer name of the thing a row
 // names by its own ID (an installation's ReversedInstallationNo), which stays as stored.
-// The key names its thing's row by the thing's ID (XID, else its table's own); a key held as text
-// under its table's name, first by the table's text codes (InvoiceType's BeginLetterCode). The
-// cell takes the thing's column of its own name, else the thing's own name ("InvoiceStatusName"
-// for a StatusName). A key held under its thing's table name (a fee item's FeeCategory) or named
-// by aliases.txt ("Name.Status") comes with that thing's name beside it (FeeCategoryName;
+// The key names its thing's row by the thing's ID (XID, else its table's own, else its last word's: a
+// filing's IntCustomerStaff = IntermediateStaff, its StaffID); a key held as text under its table's
+// name, first by the table's text codes (InvoiceType's BeginLetterCode). The cell takes the thing's
+// column of its own name, else the thing's own name ("InvoiceStatusName" for a StatusName), else its
+// last word's (IntCustomerStaffName: StaffName). A key held under its thing's table name (a fee
+// item's FeeCategory) or named by aliases.txt ("Name.Status") comes with that thing's name beside it (FeeCategoryName;
 // StatusName and InvoiceStatusName, and InvoiceStatusID where no other column names InvoiceStatus).
 // A dictionary entry's name is its value (DictionaryValue: a sale's ReceivablesTypeName).
 // An empty "XID" cell beside a number held under the name of X's table is that number (a filing's
@@ -113,6 +114,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         DataTable source = key.Item2;
                         string sourceName = source.Columns.Contains(name.ColumnName) ? name.ColumnName : source.TableName + ending;
                         sourceName = ending == "Name" && !source.Columns.Contains(sourceName) ? source.TableName + "Value" : sourceName;
+                        sourceName = source.Columns.Contains(sourceName) ? sourceName : OperationName.Split(thing).LastOrDefault() + ending;
                         DataRow found = Named(source, thing, key.Item1, row[key.Item1]);
                         if (found != null && source.Columns.Contains(sourceName) && found[sourceName] != DBNull.Value)
                         {
@@ -375,8 +377,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The row of a thing's table a key value names: by the thing's own ID column (XID) where
-        /// the table has it, else the table's own; a key held as text under the table's name first
-        /// by the table's text codes (a layout's InvoiceType: BeginLetterCode). Null when none.
+        /// the table has it, else the table's own, else its last word's (IntCustomerStaff: StaffID); a key
+        /// held as text under the table's name first by the table's text codes (a layout's InvoiceType:
+        /// BeginLetterCode). Null when none.
         /// </summary>
         private static DataRow Named(DataTable source, string thing, DataColumn key, object value)
         {
@@ -386,7 +389,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             {
                 columns.AddRange(source.Columns.Cast<DataColumn>().Where(c => c.DataType == typeof(string) && c.ColumnName.EndsWith("Code", StringComparison.Ordinal)).Select(c => c.ColumnName));
             }
-            columns.Add(source.Columns.Contains(thing + "ID") ? thing + "ID" : source.TableName + "ID");
+            columns.Add(source.Columns.Contains(thing + "ID") ? thing + "ID" : source.Columns.Contains(source.TableName + "ID") ? source.TableName + "ID" : OperationName.Split(thing).LastOrDefault() + "ID");
             foreach (string column in columns.Where(source.Columns.Contains))
             {
                 DataRow found = source.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Deleted && RequestValues.Normalize(r[column]) == wanted);
