@@ -45,7 +45,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                             {
                                 _format = _decimaiplaces;
                             }
-                            else if (string.Compare(_decimaiplaces, _format) > 0)
+                            else if (_decimaiplaces.Length > _format.Length || (_decimaiplaces.Length == _format.Length && string.Compare(_decimaiplaces, _format) > 0))
                             {
                                 _format = _decimaiplaces;
                             }
