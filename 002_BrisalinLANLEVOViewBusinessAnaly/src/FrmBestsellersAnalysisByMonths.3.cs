@@ -24,8 +24,15 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                 this.EnableControls(false);
                 // The range headers are fetched and set before the filter check, so the column
                 // captions reflect the current setup even when the search stops early.
-                DataSet dsTimeSetup = (DataSet)base.DoAsync(new Framework.DockPanel.AsyncMethod(this.GetBestsellersSetupTime));
-                this.EnableControls(true);
+                DataSet dsTimeSetup;
+                try
+                {
+                    dsTimeSetup = (DataSet)base.DoAsync(new Framework.DockPanel.AsyncMethod(this.GetBestsellersSetupTime));
+                }
+                finally
+                {
+                    this.EnableControls(true);
+                }
 
                 if (dsTimeSetup != null && dsTimeSetup.Tables.Count > 0 && dsTimeSetup.Tables[0].Rows.Count > 0)
                 {
@@ -71,8 +78,14 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                 }
                 this.SetSearchEntity();
                 this.EnableControls(false);
-                base.DataSource = (DataSet)base.DoAsync(new Framework.DockPanel.AsyncMethod(this.GetTopBestsellersByMoths));
-                this.EnableControls(true);
+                try
+                {
+                    base.DataSource = (DataSet)base.DoAsync(new Framework.DockPanel.AsyncMethod(this.GetTopBestsellersByMoths));
+                }
+                finally
+                {
+                    this.EnableControls(true);
+                }
                 // The grid's subtotal display follows the Yes/No choice only when sorting is on.
                 // When sorting is off, chkSortType_CheckedChanged has already set it to false.
                 if ((rbNo.Checked && chkSortType.Checked))
