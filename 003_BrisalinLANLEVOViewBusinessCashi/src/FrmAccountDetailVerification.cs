@@ -1010,6 +1010,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
                 LoadCacheData();                
                 SetPrintBarcodeLayout();
+                SetButtonVisible();
                 // Sets the upper date again after the cache and print-layout loading has run.
                 dtpAccountDateTo.Value = DateTime.Now.AddDays(1);
             }
@@ -1079,9 +1080,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                             dgvAccountDetailVerification.DataSource = DataSource.Tables[0];
                         }
                 }
+                frmAddVerification.Dispose();
             }
             catch (Exception per)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, per);
             }
         }
@@ -1170,6 +1173,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             catch (Exception per)
             {
 
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, per);
             }
         }
@@ -1201,6 +1205,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             try
             {              
                 btnSearch.Focus();
+                if (dgvAccountDetailVerification.CurrentRow != null)
+                {
+                    _selectedRowIndex = dgvAccountDetailVerification.CurrentRow.Index;
+                }
                 dgvAccountDetailVerification.DataSource = null;
                 if (this.chkAccountDate.Checked)
                 {
@@ -1278,6 +1286,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception per)
             {
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, per);
@@ -1317,6 +1326,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         string allColumns = cms031.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvAccountDetailVerification, allColumns, currentHideColumns);
                     }
+                    cms031.Dispose();
                 }
             }
             catch (Exception per)
