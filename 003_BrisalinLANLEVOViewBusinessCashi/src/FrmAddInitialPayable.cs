@@ -122,10 +122,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                // IndexOf > 0 only blocks a second '.' when the existing one is past the first
-                // character; ".5." still gets a second dot here, so ValidateData is the real
-                // check.
-                if (e.KeyChar == '.' && txtAccountSum.Text.IndexOf('.') > 0)
+                // Blocks a second '.' wherever the first one stands, also at the first character.
+                if (e.KeyChar == '.' && txtAccountSum.Text.IndexOf('.') >= 0)
                 {
                     e.Handled = true;
                 }
@@ -168,8 +166,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 EnableControls(false);
                 //保存
                 int result = (int)DoAsync((AsyncMethod)SaveInitialPayable);
-                // Controls are re-enabled on every result, but only on this path; the catch below
-                // restores the two buttons and not the other controls.
+                // Controls are re-enabled on every result; the catch below restores them as well.
                 EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
@@ -200,6 +197,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(),
@@ -446,11 +444,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                //账务对象只读
-                sbxSupplier.ReadOnly = true;
-                sbxOrganization.ReadOnly = true;
-                sbxIntermediateStaff.ReadOnly = true;
-                sbxIntermediateCustomer.ReadOnly = true;
+                //账务对象可编辑
+                sbxSupplier.ReadOnly = false;
+                sbxOrganization.ReadOnly = false;
+                sbxIntermediateStaff.ReadOnly = false;
+                sbxIntermediateCustomer.ReadOnly = false;
             }
             catch (Exception ex)
             {
