@@ -119,6 +119,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             } 
         }
@@ -299,6 +300,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
                 this.btnSearch.Focus();
 
+                if (this.dgvInitial.CurrentRow != null)
+                {
+                    _selectedRowIndex = this.dgvInitial.CurrentRow.Index;
+                }
                 this.dgvInitial.DataSource = null;
                 this.txtTotalPaySum.Clear();
                 this.txtTotalAccountSum.Clear();
@@ -322,7 +327,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 btnClear.Enabled = false;
 
                 // Controls stay disabled while DoAsync runs the query. On an exception the catch
-                // re-enables only the two buttons, not the other controls.
+                // re-enables the controls and the two buttons.
                 this.EnableControls(false);
 
                 //查询
@@ -366,6 +371,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             catch (Exception ex)
             {
                 //按钮可用性控制，置可用
+                this.EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
@@ -518,6 +524,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 btnSearch.Enabled = true;
@@ -694,9 +701,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 txtRemarks.Clear();
                 txtTotalAccountSum.Clear();
                 txtTotalPaySum.ReadOnly = true;
-                // After a successful save, the remarks box becomes read-only and stays so until
-                // the form is reopened.
-                txtRemarks.ReadOnly = true;
+                // After a successful save, the remarks box stays editable for the next search or
+                // payment.
+                txtRemarks.ReadOnly = false;
 
                 // Unbinding the grid makes the next save stop at the empty-data check until a new
                 // search is run.
