@@ -183,6 +183,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(ToString()
@@ -408,10 +409,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                sbxSupplier.ReadOnly = true;
-                sbxOrganization.ReadOnly = true;
-                sbxIntermediateStaff.ReadOnly = true;
-                sbxIntermediateCustomer.ReadOnly = true;
+                sbxSupplier.ReadOnly = false;
+                sbxOrganization.ReadOnly = false;
+                sbxIntermediateStaff.ReadOnly = false;
+                sbxIntermediateCustomer.ReadOnly = false;
             }
             catch (Exception ex)
             {
