@@ -131,7 +131,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
                 // Blocks a second decimal point once the text already holds one. The later check
                 // does not clear Handled, so a key blocked here stays blocked.
-                if (e.KeyChar == '.' && txtAccountSum.Text.IndexOf('.') > 0)
+                if (e.KeyChar == '.' && txtAccountSum.Text.IndexOf('.') >= 0)
                 {
                     e.Handled = true;
                 }
@@ -206,8 +206,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
-                // Only the buttons are re-enabled here; the other controls keep whatever state
-                // they had when the exception was thrown.
+                // The buttons and the other controls are re-enabled here, whatever state they had
+                // when the exception was thrown.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
