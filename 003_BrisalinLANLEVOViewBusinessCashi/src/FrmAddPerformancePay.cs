@@ -91,6 +91,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             catch (Exception ex)
             {
 
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
 
@@ -180,6 +181,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             catch (Exception ex)
             {
 
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
 
@@ -187,7 +189,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
         /// <summary>
         /// Spreads the typed total across the listed rows in grid order: each row takes its full
-        /// outstanding amount (PerformanceSum - PayPerformanceSum) until the remainder runs out.
+        /// outstanding amount (PerformanceSum - PayPerformanceSum - VerificationSum) until the remainder runs out.
         /// For example, a total of 150 over outstanding amounts 100 and 80 gives 100 and 50, and 80
         /// and 100 gives 80 and 70. Runs again whenever the payment type changes, and chains into
         /// save when focus left this box for the save button.
@@ -265,10 +267,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                             {
                                 break;
                             }
-                            // The outstanding amount here leaves out VerificationSum, while
-                            // _canPaySum subtracts it. So the rows can together receive more than
-                            // the clamp on the total allowed.
-                            if (Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PayPerformanceSum"].Value) >= canPayCount)
+                            // The outstanding amount here subtracts VerificationSum, as _canPaySum
+                            // does.
+                            if (Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PayPerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["VerificationSum"].Value) >= canPayCount)
                             {
                                 this.dgvPerformanceSettlement.Rows[i].Cells["Sel"].Value = 1;
                                 this.dgvPerformanceSettlement.Rows[i].Cells["NowPaySum"].Value = canPayCount;
@@ -277,11 +278,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                             {
                                 this.dgvPerformanceSettlement.Rows[i].Cells["Sel"].Value = 1;
                                 this.dgvPerformanceSettlement.Rows[i].Cells["NowPaySum"].Value =
-                                    Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PayPerformanceSum"].Value);
+                                    Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PayPerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["VerificationSum"].Value);
                             }
 
 
-                            canPayCount -= Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PayPerformanceSum"].Value);
+                            canPayCount -= Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PayPerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["VerificationSum"].Value);
                         }
 
                         // Rebuilds the total from the row amounts. When the rows could not absorb
@@ -305,6 +306,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
 
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
+            finally
+            {
+                this._isChooseByTotalPay = false;
             }
 
         }
@@ -360,9 +365,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl box = (DataGridViewTextBoxEditingControl)e.Control;
-                    // Hooks the same handler onto each editing textbox that is shown. Nothing
-                    // removes it here, so an editing control that is reused can end up with the
-                    // handler attached more than once.
+                    // Hooks the same handler onto each editing textbox that is shown, removing it
+                    // first so an editing control that is reused has it attached only once.
+                    box.KeyPress -= new KeyPressEventHandler(dgvPerformanceSettlement_KeyPress);
                     box.KeyPress += new KeyPressEventHandler(dgvPerformanceSettlement_KeyPress);
                 }
             }
@@ -390,7 +395,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     {
                         this.dgvPerformanceSettlement.Rows[i].Cells["Sel"].Value = 1;
                         this.dgvPerformanceSettlement.Rows[i].Cells["NowPaySum"].Value =
-                            Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PayPerformanceSum"].Value);
+                            Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["PayPerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["VerificationSum"].Value);
                         sum = sum + Convert.ToDecimal(this.dgvPerformanceSettlement.Rows[i].Cells["NowPaySum"].Value);
                     }
                     else
@@ -437,7 +442,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         if ((bool)this.dgvPerformanceSettlement.CurrentRow.Cells["Sel"].EditedFormattedValue)
                         {
                             this.dgvPerformanceSettlement.CurrentRow.Cells["NowPaySum"].Value =
-                               Convert.ToDecimal(this.dgvPerformanceSettlement.CurrentRow.Cells["PerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.CurrentRow.Cells["PayPerformanceSum"].Value);
+                               Convert.ToDecimal(this.dgvPerformanceSettlement.CurrentRow.Cells["PerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.CurrentRow.Cells["PayPerformanceSum"].Value) - Convert.ToDecimal(this.dgvPerformanceSettlement.CurrentRow.Cells["VerificationSum"].Value);
                         }
                         if (!(bool)this.dgvPerformanceSettlement.CurrentRow.Cells["Sel"].EditedFormattedValue)
                         {
@@ -547,9 +552,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         decimal nowPaySum = 0;
                         nowPaySum = Convert.ToDecimal(row.Cells["NowPaySum"].EditedFormattedValue);
                         row.Cells["Sel"].Value = 1;
-                        if (nowPaySum > Convert.ToDecimal(row.Cells["PerformanceSum"].Value) - Convert.ToDecimal(row.Cells["PayPerformanceSum"].Value))
+                        if (nowPaySum > Convert.ToDecimal(row.Cells["PerformanceSum"].Value) - Convert.ToDecimal(row.Cells["PayPerformanceSum"].Value) - Convert.ToDecimal(row.Cells["VerificationSum"].Value))
                         {
-                            row.Cells["NowPaySum"].Value = Convert.ToDecimal(row.Cells["PerformanceSum"].Value) - Convert.ToDecimal(row.Cells["PayPerformanceSum"].Value);
+                            row.Cells["NowPaySum"].Value = Convert.ToDecimal(row.Cells["PerformanceSum"].Value) - Convert.ToDecimal(row.Cells["PayPerformanceSum"].Value) - Convert.ToDecimal(row.Cells["VerificationSum"].Value);
                         }
                         else
                         {
@@ -672,6 +677,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -698,6 +704,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         string allColumn = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvPerformanceSettlement, allColumn, hideColumn);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
