@@ -82,6 +82,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
 
             }
@@ -125,6 +126,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     _pay.OutsourcingFlag = 1;
                     EnableControls(false);
                     DataSource = (DataSet)DoAsync(GetFeePayData);
+                    EnableControls(true);
                     if (DataSource != null && DataSource.Tables.Count > 0 && DataSource.Tables[0].Rows.Count > 0)
                     {
                         for (int row = 0; row < DataSource.Tables[0].Rows.Count; row++)
@@ -162,12 +164,17 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                             {
                                 txtRebateSum.Text = Convert.ToDecimal(ds.Tables[0].Rows[0]["AdvanceMoney"]).ToString(strThousandFormat);
                             }
+                            else
+                            {
+                                txtRebateSum.Text = string.Empty;
+                            }
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -181,6 +188,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             if (e.Control is DataGridViewTextBoxEditingControl)
             {
                 DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
+                tb.KeyPress -= new KeyPressEventHandler(dgvSupplierSettlementDetail_KeyPress);
                 tb.KeyPress += new KeyPressEventHandler(dgvSupplierSettlementDetail_KeyPress);
             }
         }
@@ -225,7 +233,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         return;
                     }
                 }
-                if (string.IsNullOrEmpty(txtTotalPaySum.Text.Trim()) || string.IsNullOrEmpty(txtRebateSum.Text))
+                if (string.IsNullOrEmpty(txtTotalPaySum.Text.Trim()))
                 {
                     return;
                 }
@@ -302,10 +310,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     {
                         if (Convert.ToDecimal(row.Cells["AccountPayable"].Value) - Convert.ToDecimal(row.Cells["PayedAccountPayable"].Value) - Convert.ToDecimal(row.Cells["VerificationSum"].Value) < decimal.Zero)
                         {
-                            if (inputSum < Convert.ToDecimal(Convert.ToDecimal(row.Cells["AccountPayable"].Value) - Convert.ToDecimal(row.Cells["PayedAccountPayable"].Value)))
+                            if (inputSum < Convert.ToDecimal(Convert.ToDecimal(row.Cells["AccountPayable"].Value) - Convert.ToDecimal(row.Cells["PayedAccountPayable"].Value) - Convert.ToDecimal(row.Cells["VerificationSum"].Value)))
                             {
-                                row.Cells["PayAccountPayable"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["AccountPayable"].Value) - Convert.ToDecimal(row.Cells["PayedAccountPayable"].Value));
-                                inputSum -= Convert.ToDecimal(Convert.ToDecimal(row.Cells["AccountPayable"].Value) - Convert.ToDecimal(row.Cells["PayedAccountPayable"].Value));
+                                row.Cells["PayAccountPayable"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["AccountPayable"].Value) - Convert.ToDecimal(row.Cells["PayedAccountPayable"].Value) - Convert.ToDecimal(row.Cells["VerificationSum"].Value));
+                                inputSum -= Convert.ToDecimal(Convert.ToDecimal(row.Cells["AccountPayable"].Value) - Convert.ToDecimal(row.Cells["PayedAccountPayable"].Value) - Convert.ToDecimal(row.Cells["VerificationSum"].Value));
                             }
                             else
                             {
@@ -315,7 +323,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         }
                         else
                         {
-                            row.Cells["PayAccountPayable"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["AccountPayable"].Value) - Convert.ToDecimal(row.Cells["PayedAccountPayable"].Value));
+                            row.Cells["PayAccountPayable"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["AccountPayable"].Value) - Convert.ToDecimal(row.Cells["PayedAccountPayable"].Value) - Convert.ToDecimal(row.Cells["VerificationSum"].Value));
                             inputSum -= Convert.ToDecimal(Convert.ToDecimal(row.Cells["AccountPayable"].Value) - Convert.ToDecimal(row.Cells["PayedAccountPayable"].Value) - Convert.ToDecimal(row.Cells["VerificationSum"].Value));
                         }
                     }
@@ -437,6 +445,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
