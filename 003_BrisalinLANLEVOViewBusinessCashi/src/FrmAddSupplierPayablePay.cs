@@ -124,6 +124,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception exp)
             {
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, exp);
             }
         }
@@ -255,6 +256,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception exp)
             {
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, exp);
@@ -285,6 +287,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // selection cannot be kept.
                     this.dgvSupplierSettlementDetail.DataSource = null;
                     this.txtTotalPaySum.Clear();
+                    this._advanceMoney = 0;
+                    this._reservedField1 = 0;
+                    if (this.cboSettlementType.Text.Equals("使用预付") || this.cboSettlementType.Text.Equals("使用返利"))
+                    {
+                        this.txtRebateSum.Clear();
+                    }
 
                     List<int> settlementIDList = _form.SettlementIDList;
                     this._pay = new SupplierPay();
@@ -296,6 +304,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
                     this.EnableControls(false);
                     this.DataSource = (DataSet)this.DoAsync(new AsyncMethod(this.GetFeePayData));
+                    this.EnableControls(true);
                     
                     if (this.DataSource != null && this.DataSource.Tables.Count > 0 && this.DataSource.Tables[0].Rows.Count > 0)
                     {
@@ -365,6 +374,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception exp)
             {
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, exp);
             }
         }
@@ -629,7 +639,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 }
 
                 // Checking "全选" marks every row and sets each payment to AccountPayable -
-                // PayedAccountPayable; VerificationSum is not subtracted here. The total becomes
+                // PayedAccountPayable - VerificationSum. The total becomes
                 // the sum of those values. Unchecking blanks the rows and the total.
                 decimal totalPaySum = 0;
                 for (int i = 0; i < this.dgvSupplierSettlementDetail.Rows.Count; i++)
@@ -639,7 +649,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     {
                         this.dgvSupplierSettlementDetail.Rows[i].Cells["Sel"].Value = 1;
                         this.dgvSupplierSettlementDetail.Rows[i].Cells["PayAccountPayable"].Value = Convert.ToDecimal(this.dgvSupplierSettlementDetail.Rows[i].Cells["AccountPayable"].Value) 
-                                                                                                    - Convert.ToDecimal(this.dgvSupplierSettlementDetail.Rows[i].Cells["PayedAccountPayable"].Value);
+                                                                                                    - Convert.ToDecimal(this.dgvSupplierSettlementDetail.Rows[i].Cells["PayedAccountPayable"].Value)
+                                                                                                    - Convert.ToDecimal(this.dgvSupplierSettlementDetail.Rows[i].Cells["VerificationSum"].Value);
 
                         totalPaySum += Convert.ToDecimal(this.dgvSupplierSettlementDetail.Rows[i].Cells["PayAccountPayable"].Value);
                     }
