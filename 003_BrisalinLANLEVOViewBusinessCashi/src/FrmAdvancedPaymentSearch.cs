@@ -70,6 +70,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -96,18 +97,28 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 btnSearch.Focus();
                 // The grid is unbound before the new query so that the old rows are not visible
                 // while the lookup runs.
+                if (dgvAdvancedPayment.CurrentRow != null)
+                {
+                    _selectedRowIndex = dgvAdvancedPayment.CurrentRow.Index;
+                }
                 dgvAdvancedPayment.DataSource = null;
                 //获取账户信息
                 GetNonBusinessAccountEntity();
                 btnSearch.Enabled = false;
                 btnClear.Enabled = false;
                 // The filter controls stay disabled while the lookup runs and are enabled again
-                // after it returns. If it throws, the handler below does not re-enable them.
+                // after it returns, whether or not it throws.
                 EnableControls(false);
-                DataSource = (DataSet)DoAsync(GetAdvancedPayment);
-                EnableControls(true);
-                btnSearch.Enabled = true;
-                btnClear.Enabled = true;
+                try
+                {
+                    DataSource = (DataSet)DoAsync(GetAdvancedPayment);
+                }
+                finally
+                {
+                    EnableControls(true);
+                    btnSearch.Enabled = true;
+                    btnClear.Enabled = true;
+                }
                 dgvAdvancedPayment.ReadOnly = true;
                 sbxOrganization.ReadOnly = true;
                 sbxCustomer.ReadOnly = true;
@@ -487,13 +498,19 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                (dgvAdvancedPayment.DataSource as DataTable).AcceptChanges();
-                AdvancedPaymentDetail = (DataTable)dgvAdvancedPayment.DataSource;
+                DataTable table = dgvAdvancedPayment.DataSource as DataTable;
+                if (table != null)
+                {
+                    table.AcceptChanges();
+                }
+                AdvancedPaymentDetail = table;
                 // Only ticked rows are returned. ToTable gives the caller a separate table, so the
                 // grid's own table keeps all rows.
                 string filter = "Sel = 1";
-                AdvancedPaymentDetail.DefaultView.RowFilter = filter;
-                AdvancedPaymentDetail = AdvancedPaymentDetail.DefaultView.ToTable();
+                if (AdvancedPaymentDetail != null)
+                {
+                    AdvancedPaymentDetail = new DataView(AdvancedPaymentDetail, filter, string.Empty, DataViewRowState.CurrentRows).ToTable();
+                }
                 // With no ticked row the form stays open and shows a warning. Otherwise
                 // DialogResult.Yes tells the caller that AdvancedPaymentDetail holds the
                 // selection.
