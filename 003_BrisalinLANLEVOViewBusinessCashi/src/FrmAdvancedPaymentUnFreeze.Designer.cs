@@ -197,7 +197,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             // 
             // CustomerName
             // 
-            this.CustomerName.DataPropertyName = "ObjectName";
+            this.CustomerName.DataPropertyName = "CustomerName";
             this.CustomerName.HeaderText = "客户名称";
             this.CustomerName.Name = "CustomerName";
             this.CustomerName.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
