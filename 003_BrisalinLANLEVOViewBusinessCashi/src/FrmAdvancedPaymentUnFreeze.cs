@@ -94,6 +94,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -159,6 +160,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 if (string.IsNullOrEmpty(string.Concat(row.Cells["UnFreezeSum"].Value)))
                 {
                     row.Cells["UnFreezeSum"].Value = 0;
+                    this.CalculationPaySum();
                     return;
                 }
 
@@ -447,7 +449,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
                 // Turns the buttons back on when saving throws, because the normal path that
                 // re-enables them is skipped. The grid controls turned off before the save call
-                // are not turned back on here.
+                // are turned back on here as well.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
 
