@@ -344,6 +344,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             CommonLogic.Instance.SetCurrentFormHideColumns(dgvRoastedPay, total, hideColumns);
 
           }
+          frmF12Dialog.Dispose();
         }
       }
       catch (Exception ex)
@@ -405,6 +406,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             CommonLogic.Instance.SetCurrentFormHideColumns(dgvRoastedPayDetail, total, hideColumns);
 
           }
+          frmF12Dialog.Dispose();
         }
       }
       catch (Exception ex)
@@ -523,9 +525,13 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             dgvRoastedPay.DataSource = DataSource.Tables[0];
           }
         }
+        frmAddInitialPayablePay.Dispose();
       }
       catch (Exception ex)
       {
+        EnableControls(true);
+        dgvRoastedPay.ReadOnly = true;
+        dgvRoastedPayDetail.ReadOnly = true;
         ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
       }
     }
@@ -595,6 +601,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
       }
       catch (Exception ex)
       {
+        EnableControls(true);
+        dgvRoastedPay.ReadOnly = true;
+        dgvRoastedPayDetail.ReadOnly = true;
         ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
       }
     }
@@ -713,6 +722,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
       }
       catch (Exception ex)
       {
+        EnableControls(true);
+        dgvRoastedPay.ReadOnly = true;
+        dgvRoastedPayDetail.ReadOnly = true;
         btnSearch.Enabled = true;
         btnClear.Enabled = true;
         ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
