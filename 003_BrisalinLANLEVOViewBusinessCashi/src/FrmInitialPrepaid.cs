@@ -211,9 +211,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         }
                     }
                 }
+                frmAddInitialPrepaid.Dispose();
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -285,6 +288,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -301,6 +306,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 // ReturnData is read before the dialog result is checked. It is only used when the
                 // result is OK.
                 _returnData = s_cmn_032.ReturnData;
+                s_cmn_032.Dispose();
                 if (dialogResult.Equals(DialogResult.OK))
                 {
                     btnClear.Enabled = false;
@@ -486,6 +492,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvInitial, allColumn, currentHideColumn);
                     }
+                    s_cmn_031.Dispose();
                 }
             }
             catch (Exception ex)
@@ -715,6 +722,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 throw ex;
             }
         }
