@@ -233,12 +233,14 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 // applied only when the chooser returns OK.
                 if (e.KeyData == Keys.F12)
                 {
-                    S_CMN_031 s_cmn_ = new S_CMN_031(Constant.HiddenColumns.FrmInitialPrestore.ToString());
-                    if (s_cmn_.ShowDialog() == DialogResult.OK)
+                    using (S_CMN_031 s_cmn_ = new S_CMN_031(Constant.HiddenColumns.FrmInitialPrestore.ToString()))
                     {
-                        string currentHideColumn = s_cmn_.CurrentHideColumn;
-                        string allColumn = s_cmn_.AllColumn;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInitial, allColumn, currentHideColumn);
+                        if (s_cmn_.ShowDialog() == DialogResult.OK)
+                        {
+                            string currentHideColumn = s_cmn_.CurrentHideColumn;
+                            string allColumn = s_cmn_.AllColumn;
+                            CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInitial, allColumn, currentHideColumn);
+                        }
                     }
                 }
             }
@@ -923,6 +925,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception exception)
             {
+                this.EnableControls(true);
+                this.SetControlStatus();
                 throw exception;
             }
         }
@@ -1104,11 +1108,17 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                FrmAddInitialPrestore store = new FrmAddInitialPrestore();
-                if (store.ShowDialog().Equals(DialogResult.OK))
+                int[] numArray = null;
+                using (FrmAddInitialPrestore store = new FrmAddInitialPrestore())
                 {
-                    List<int> iDList = store.IDList;
-                    int[] numArray = iDList.ToArray();
+                    if (store.ShowDialog().Equals(DialogResult.OK))
+                    {
+                        List<int> iDList = store.IDList;
+                        numArray = iDList.ToArray();
+                    }
+                }
+                if (numArray != null)
+                {
                     this.dgvInitial.DataSource = null;
                     // Newly added entries are fetched by their IDs alone. Search criteria are not
                     // applied, and the grid stays empty if nothing comes back.
@@ -1126,6 +1136,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception exception)
             {
+                this.EnableControls(true);
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(base.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exception);
             }
         }
@@ -1144,6 +1156,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 // ReturnData is read even when the dialog was cancelled. It is only used further
                 // on the OK path.
                 this._returnData = s_cmn_.ReturnData;
+                s_cmn_.Dispose();
                 if (result.Equals(DialogResult.OK))
                 {
                     this.btnClear.Enabled = false;
@@ -1242,6 +1255,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception exception)
             {
+                this.EnableControls(true);
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(base.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exception);
             }
         }
