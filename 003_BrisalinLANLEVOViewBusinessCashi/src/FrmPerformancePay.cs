@@ -450,9 +450,13 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         this.dgvPerformancePay_SelectionChanged(sender, e);
                     }
                 }
+                frmAddPerformancePay.Dispose();
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.dgvPerformancePay.ReadOnly = true;
+                this.dgvPerformancePayDetail.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -508,6 +512,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.btnSearch.Enabled = true;
+                this.btnClear.Enabled = true;
+                this.dgvPerformancePay.ReadOnly = true;
+                this.dgvPerformancePayDetail.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -603,9 +612,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
-                // Re-enables the buttons on failure so the condition area is not left locked.
+                // Re-enables the controls and buttons on failure so the form is not left locked.
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
+                this.dgvPerformancePay.ReadOnly = true;
+                this.dgvPerformancePayDetail.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -643,6 +655,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 // load for the clicked row only.
                 this.Tag = false;
                 this.dgvPerformancePay.CurrentRow.Selected = false;
+                this._selectedRowIndex = e.RowIndex;
                 this.Tag = true;
                 this.dgvPerformancePay.Rows[e.RowIndex].Selected = true;
                 this.dgvPerformancePay.CurrentCell = this.dgvPerformancePay.Rows[e.RowIndex].Cells[e.ColumnIndex];
