@@ -101,6 +101,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 // the hidden FinacialID and PrintTimes columns that later code reads by name.
                 dgvPrepaidManager.AutoGenerateColumns = false;
                 //权限控制
+                SetButtonVisible();
                 tsbtnReprintReceipt.Enabled = false;
 
                 // Setting this fires chkAddTotalRow_CheckedChanged, which also turns sorting off.
@@ -448,6 +449,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (System.Exception ex)
             {
+                EnableControls(true);
+                this.SetControlStatus();
                 //记录报错日志
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -525,6 +528,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                this.SetControlStatus();
                 //记录报错日志
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
