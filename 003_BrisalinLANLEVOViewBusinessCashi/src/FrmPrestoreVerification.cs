@@ -108,6 +108,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 dtpAccountDateTo.Value = DateTime.Now.AddDays(1);
                 LoadCacheData();
                 SetPrintBarcodeLayout();
+                SetButtonVisible();
                 dtpAccountDateTo.Value = DateTime.Now.AddDays(1);
             }
             catch (Exception ex)
@@ -200,6 +201,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -291,6 +294,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -411,6 +416,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 // Re-enable search and clear if the query throws.
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
