@@ -459,6 +459,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     DataGridViewTextBoxEditingControl control = (DataGridViewTextBoxEditingControl)e.Control;
                     // While a cell editor has focus, key presses go to the editor and not to the
                     // grid, so the same digit filter is attached to the editor.
+                    control.KeyPress -= dgvReceivableSum_KeyPress;
                     control.KeyPress += dgvReceivableSum_KeyPress;
                 }
             }
@@ -506,7 +507,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // awaiting amounts are checked per row in IsInputValidity.
                     if ("1".Equals(isAllowUseDepositByInsufficientDeposit)
                         && this.EarnestSum.Name.Equals(column.Name)
-                        && Convert.ToDecimal(value) > Convert.ToDecimal(row.Cells[this.UnusedEarnest.Name].Value))
+                        && ToDecimalOrZero(value) > ToDecimalOrZero(row.Cells[this.UnusedEarnest.Name].Value))
                     {
                         this.dgvReceivableSum.CurrentRow.ErrorText = String.Format(Messages.MESSAGE_W013, "金额", "未用金额");
                         e.Cancel = true;
@@ -601,6 +602,16 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         }
 
         /// <summary>
+        /// Converts a cell value to decimal, treating null, DBNull and empty text as 0.
+        /// </summary>
+        private static decimal ToDecimalOrZero(object value)
+        {
+            if (value == null || value == DBNull.Value || String.IsNullOrEmpty(value.ToString()))
+                return 0;
+            return Convert.ToDecimal(value);
+        }
+
+        /// <summary>
         /// 输入合法性验证
         /// </summary>
         private Boolean IsInputValidity()
@@ -615,7 +626,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         // Per-row rule, used only when the setting is "1": the unused balance must
                         // cover the entered amount plus the awaiting and frozen amounts. Example:
                         // 500 unused, 100 awaiting and 50 frozen allow at most 350 on that row.
-                        if (Convert.ToDecimal(row.Cells[this.UnusedEarnest.Name].Value) < (Convert.ToDecimal(row.Cells[this.EarnestSum.Name].Value) + Convert.ToDecimal(row.Cells[this.WaitAuditSum.Name].Value) + Convert.ToDecimal(row.Cells[this.FreezeSum.Name].Value)))
+                        if (ToDecimalOrZero(row.Cells[this.UnusedEarnest.Name].Value) < (ToDecimalOrZero(row.Cells[this.EarnestSum.Name].Value) + ToDecimalOrZero(row.Cells[this.WaitAuditSum.Name].Value) + ToDecimalOrZero(row.Cells[this.FreezeSum.Name].Value)))
                         {
                             this.dgvReceivableSum.Rows[row.Index].ErrorText = String.Format(Messages.MESSAGE_W013, "金额", "可用金额");
                             return false;
