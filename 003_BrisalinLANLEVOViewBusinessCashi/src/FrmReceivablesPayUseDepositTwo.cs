@@ -179,6 +179,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dgvControl = (DataGridViewTextBoxEditingControl)e.Control;
+                    dgvControl.KeyPress -= new KeyPressEventHandler(dgvReceivableSum_KeyPress);
                     dgvControl.KeyPress += new KeyPressEventHandler(dgvReceivableSum_KeyPress);
                 }
             }
