@@ -168,6 +168,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvRoastedPay.ReadOnly = true;
+                dgvRoastedPayDetail.ReadOnly = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -326,6 +329,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 // row's details load once.
                 Tag = false;
                 dgvRoastedPay.CurrentRow.Selected = false;
+                _selectedRowIndex = e.RowIndex;
                 Tag = true;
                 dgvRoastedPay.Rows[e.RowIndex].Selected = true;
                 dgvRoastedPay.CurrentCell = dgvRoastedPay.Rows[e.RowIndex].Cells[e.ColumnIndex];
@@ -416,6 +420,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvRoastedPay.ReadOnly = true;
+                dgvRoastedPayDetail.ReadOnly = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -481,6 +488,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvRoastedPay.ReadOnly = true;
+                dgvRoastedPayDetail.ReadOnly = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -614,6 +624,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvRoastedPay.ReadOnly = true;
+                dgvRoastedPayDetail.ReadOnly = true;
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
