@@ -172,6 +172,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.dgvFeePay.ReadOnly = true;
+                this.dgvFeePayDetail.ReadOnly = true;
+                this.dgvRebate.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -273,9 +277,14 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
                     #endregion
                 }
+                frmAddFeePay.Dispose();
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.dgvFeePay.ReadOnly = true;
+                this.dgvFeePayDetail.ReadOnly = true;
+                this.dgvRebate.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -349,6 +358,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.dgvFeePay.ReadOnly = true;
+                this.dgvFeePayDetail.ReadOnly = true;
+                this.dgvRebate.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -458,6 +471,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.dgvFeePay.ReadOnly = true;
+                this.dgvFeePayDetail.ReadOnly = true;
+                this.dgvRebate.ReadOnly = true;
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
