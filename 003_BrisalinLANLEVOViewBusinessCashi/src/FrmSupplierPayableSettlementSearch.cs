@@ -122,6 +122,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -290,6 +292,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                SetControlStatus();
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 btnClose.Enabled = true;
