@@ -241,7 +241,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                                     // later period checks against _dbServerNow compare like with
                                     // like.
                                     entity.CreationTime = _dbServerNow;
-                                    DataRow[] rows = _lastUpdateTime.Select(string.Format(TABLE_SELECT_WHERE, entity.CacheKey.ToString()));
+                                    DataRow[] rows = _lastUpdateTime == null ? null : _lastUpdateTime.Select(string.Format(TABLE_SELECT_WHERE, entity.CacheKey.ToString()));
                                     if (rows != null && 0 < rows.Length)
                                     {
                                         // Storing the server's last-update time lets a later call
