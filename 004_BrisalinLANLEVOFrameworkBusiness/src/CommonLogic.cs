@@ -549,7 +549,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                                 if (includeFlag == false && theDataGridView.Columns[i].Name.Equals((defaultColumnOrderRemoveSplit[k] ?? ""))) {
                                     theDataGridView.Columns[i].Visible = false;
                                     break;
-                                } else if (includeFlag == true && theDataGridView.Columns[i].Name.Contains((defaultColumnOrderRemoveSplit[k] ?? ""))) {
+                                } else if (includeFlag == true && theDataGridView.Columns[i].Name.ToLower().Contains((defaultColumnOrderRemoveSplit[k] ?? "").ToLower())) {
                                     theDataGridView.Columns[i].Visible = false;
                                     break;
                                 }
@@ -1043,6 +1043,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                     invoiceFieldCodesFlag = invoiceFieldCodesFlag.Trim();
                 }
             }
+            if (returnTable == null) return result;
             // Any kind other than 1 filters items with SMSKind 0. Only kinds 0 and 1 have branches
             // below; any other kind returns empty.
             returnTable.DefaultView.RowFilter = "SMSType = '" + invoiceType + "' AND SMSKind = " + (sMSFomatKind == 1 ? 1 : 0);
@@ -1391,7 +1392,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.CommissionStatement))) {
                             string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
                             string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[1]["ControlCode"]);
+                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
                             result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToDecimal(row[fontAppName2]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToDecimal(row[fontAppName3]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
                         }
                         #endregion
