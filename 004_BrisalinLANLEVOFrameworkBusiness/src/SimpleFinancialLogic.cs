@@ -101,11 +101,12 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             {
                 return WebServiceManager.QUATEREXService.DeleteCapitalAccount(WebServiceManager.AuthenticationInfo, capitalAccountID);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Unlike most methods here, the exception is swallowed without reaching
-                // ExceptionManager. The caller only gets -1, which is distinct from the 0 that
-                // other methods return on failure.
+                // A login rejection is handled by ExceptionManager; any other error is not
+                // rethrown. The caller gets -1, which is distinct from the 0 that other methods
+                // return on failure.
+                try { ExceptionManager.AuthenticateFailRequest(ex); } catch (Exception) { }
                 return -1;
             }
         }
@@ -167,10 +168,11 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 // forwarded unchanged.
                 return WebServiceManager.QUATEREXService.DeletSimpleFeeItem(WebServiceManager.AuthenticationInfo, feeItemID, feeItemCode);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // A failed delete returns -1 without going through ExceptionManager, the same as
+                // A failed delete returns -1 after ExceptionManager has seen it, the same as
                 // DeleteCapitalAccount.
+                try { ExceptionManager.AuthenticateFailRequest(ex); } catch (Exception) { }
                 return -1;
             }
         }
@@ -246,10 +248,11 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             {
                 return WebServiceManager.QUATEREXService.DeleteSettlementTypeAccount(WebServiceManager.AuthenticationInfo, settlementTypeID);
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-                // A failed delete returns -1 without going through ExceptionManager, the same as
-                // the other delete methods.
+                // A failed delete returns -1 after ExceptionManager has seen it, the same as
+                // DeleteSimpleFeeItem.
+                try { ExceptionManager.AuthenticateFailRequest(ex); } catch (Exception) { }
                 return -1;
             }
         }
