@@ -169,7 +169,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                string json =@"{""Telephone"":""" + telephone + @""",""UserName"":""" + userName + @""",""AccountName"":""" + accountName + @"""}";
+                string json =@"{""Telephone"":""" + JsonEscape(telephone) + @""",""UserName"":""" + JsonEscape(userName) + @""",""AccountName"":""" + JsonEscape(accountName) + @"""}";
 
                 string guid = Guid.NewGuid().ToString();
                 string strRsa = Encryption.EncryptRSA(guid, Constant.PublicKey);
@@ -201,6 +201,34 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 ExceptionManager.AuthenticateFailRequest(ex);
             }
             return -1;
+        }
+
+        /// <summary>
+        /// 转义JSON字符串值
+        /// </summary>
+        private static string JsonEscape(string value)
+        {
+            if (value == null)
+            {
+                return "";
+            }
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '"' || c == '\\')
+                {
+                    sb.Append('\\').Append(c);
+                }
+                else if (c < ' ')
+                {
+                    sb.Append("\\u").Append(((int)c).ToString("x4"));
+                }
+                else
+                {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
         }
 
         /// <summary>
