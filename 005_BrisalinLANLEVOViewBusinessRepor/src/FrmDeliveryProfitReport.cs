@@ -163,7 +163,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         dgvDeliveryProfit.Rows[rowIndex].Selected = true;
                         dgvDeliveryProfit.CurrentCell = dgvDeliveryProfit.Rows[rowIndex].Cells["DeliveryNo"];
                     }
-                    else if (rowIndex > 1 && rowIndex > dgvDeliveryProfit.Rows.Count)
+                    else if (rowIndex > 1 && rowIndex >= dgvDeliveryProfit.Rows.Count)
                     {
                         _rowIndex = dgvDeliveryProfit.Rows.Count - 1;
                         dgvDeliveryProfit.Rows[dgvDeliveryProfit.Rows.Count - 1].Selected = true;
@@ -306,6 +306,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvDeliveryProfit, allColumn, currentHideColumn);
                         dgvDeliveryProfit.CountNewTextAndTotalRow();
                     }
+                    mForm.Dispose();
                 }
             }
             catch (Exception ex)
