@@ -78,7 +78,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
 
                 // Both cache keys must have arrived. The tables are then looked up by the key
                 // names rather than by position.
-                if (_cacheDS != null && _cacheDS.Tables.Count > 0 && _cacheDS.Tables[0].Rows.Count >= _cacheKeyList.Length)
+                if (_cacheDS != null && _cacheDS.Tables.Contains(CacheKey.GoodsBrach.ToString()) && _cacheDS.Tables.Contains(CacheKey.ProcurementType.ToString()))
                 {
                     //cboGoodsBrand
                     cboGoodsBrand.DisplayMember = "BrandName";
@@ -273,16 +273,15 @@ namespace Brisalin.LANLEVO.View.BusinessReport
         {
             try
             {
-                // Header cells (-1) and the first data row (0) keep the grid's default painting.
-                if (e.RowIndex < 1)
+                // Header cells (-1) keep the grid's default painting.
+                if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 {
                     return;
                 }
                 int _index = e.RowIndex;
-                // Whether custom painting runs depends on the name of the column at collection
-                // index 2, whichever cell is being painted. Collection indexes do not follow user
-                // column reordering, only DisplayIndex does.
-                DataGridViewColumn _column = dgvFactoryRebate.Columns[2];
+                // Whether custom painting runs depends on the name of the column of the cell
+                // being painted.
+                DataGridViewColumn _column = dgvFactoryRebate.Columns[e.ColumnIndex];
                 DataGridViewRow _row = dgvFactoryRebate.Rows[_index];
 
                 if ("BrandName".Equals(_column.Name) || "KindName".Equals(_column.Name))
