@@ -274,6 +274,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         dgvInventoryDetail.CountNewTextAndTotalRow();
 
                     }
+                    frmSetDgvColumn.Dispose();
                 }
                 return;
                 #endregion
@@ -331,13 +332,20 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 EnableControls(false);
                 // Controls are disabled while the report loads so the filters cannot change
                 // mid-query, and re-enabled afterwards.
-                DataSet dataSourceSet = (DataSet)this.DoAsync(GetInventoryFollowingReport);
-                EnableControls(true);
-                // These are set again because re-enabling controls may change them.
-                sbxKind.ReadOnly = true;
-                dgvInventoryDetail.ReadOnly = true;
-                sbxWarehouseID.ReadOnly = true;
-                cboSortType.Enabled = chkSortType.Checked;
+                DataSet dataSourceSet;
+                try
+                {
+                    dataSourceSet = (DataSet)this.DoAsync(GetInventoryFollowingReport);
+                }
+                finally
+                {
+                    EnableControls(true);
+                    // These are set again because re-enabling controls may change them.
+                    sbxKind.ReadOnly = true;
+                    dgvInventoryDetail.ReadOnly = true;
+                    sbxWarehouseID.ReadOnly = true;
+                    cboSortType.Enabled = chkSortType.Checked;
+                }
                 if (dataSourceSet != null && dataSourceSet.Tables.Count > 0 && dataSourceSet.Tables[0].Rows.Count > 0)
                 {
                     DataTable dataSource = dataSourceSet.Tables[0];
