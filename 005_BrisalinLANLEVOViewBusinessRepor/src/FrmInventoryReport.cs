@@ -70,6 +70,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         //在集合列之前添加新增行和去头加上合计行
                         dgvNoOccupy.CountNewTextAndTotalRow();
                     }
+                    frmIE.Dispose();
                 }
             }
             catch (Exception ex)
@@ -130,6 +131,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         //在集合列之前添加新增行和去头加上合计行
                         dgvFreezeDetail.CountNewTextAndTotalRow();
                     }
+                    frmIE.Dispose();
                 }
             }
             catch (Exception ex)
@@ -189,6 +191,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         //在集合列之前添加新增行和去头加上合计行
                         dgvSales.CountNewTextAndTotalRow();
                     }
+                    frmIE.Dispose();
                 }
             }
             catch (Exception ex)
@@ -248,6 +251,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         //在集合列之前添加新增行和去头加上合计行
                         dgvNoRecover.CountNewTextAndTotalRow();
                     }
+                    frmIE.Dispose();
                 }
             }
             catch (Exception ex)
@@ -345,6 +349,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         //在集合列之前添加新增行和去头加上合计行
                         dgvEarlyWarning.CountNewTextAndTotalRow();
                     }
+                    frmIE.Dispose();
                 }
             }
             catch (Exception ex)
