@@ -161,6 +161,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(),
                                                   MethodBase.GetCurrentMethod().Name,
                                                   this.Text,
@@ -244,8 +246,9 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 // load. The totals row is then recounted for the new layout.
                 if (e.KeyData == Keys.F12)
                 {
-                    S_CMN_031 S_CMN_031 =
-                      new S_CMN_031(string.Concat(Constant.HiddenColumns.GOODSORGANIZATIONCODE));
+                    using (S_CMN_031 S_CMN_031 =
+                      new S_CMN_031(string.Concat(Constant.HiddenColumns.GOODSORGANIZATIONCODE)))
+                    {
                     DialogResult sel = S_CMN_031.ShowDialog();
                     if (sel == DialogResult.OK)
                     {
@@ -253,6 +256,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         string allColNam = S_CMN_031.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvInventoryTurnover, allColNam, selColNam);
                         this.dgvInventoryTurnover.CountNewTextAndTotalRow();
+                    }
                     }
                 }
             }
