@@ -41,7 +41,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             treeNode10,
             treeNode11,
             treeNode12});
-            System.Windows.Forms.TreeNode treeNode14 = new System.Windows.Forms.TreeNode("未入量");
+            System.Windows.Forms.TreeNode treeNode14 = new System.Windows.Forms.TreeNode("入库量");
             System.Windows.Forms.TreeNode treeNode15 = new System.Windows.Forms.TreeNode("未入库量");
             System.Windows.Forms.TreeNode treeNode16 = new System.Windows.Forms.TreeNode("入库", new System.Windows.Forms.TreeNode[] {
             treeNode14,
@@ -395,7 +395,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             treeNode13.Name = "ApprovedQuantity,ToDeliveryQuantity,NoDeliveryQuantity";
             treeNode13.Text = "订货";
             treeNode14.Name = "EnterQuantity";
-            treeNode14.Text = "未入量";
+            treeNode14.Text = "入库量";
             treeNode15.Name = "NoEnterQuantity";
             treeNode15.Text = "未入库量";
             treeNode16.Name = "EnterQuantity,NoEnterQuantity";
