@@ -1628,7 +1628,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             this.TotalEarnestSum.DataPropertyName = "TotalDepositSum";
             dataGridViewCellStyle32.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.TotalEarnestSum.DefaultCellStyle = dataGridViewCellStyle32;
-            this.TotalEarnestSum.HeaderText = "预收款累计金额";
+            this.TotalEarnestSum.HeaderText = "定金累计金额";
             this.TotalEarnestSum.Name = "TotalEarnestSum";
             this.TotalEarnestSum.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
