@@ -453,6 +453,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     else
                     {
                         dgvAccountDetail.DataSource = null;
+                        dgvDepositDetail.DataSource = null;
+                        dgvEarnestDetail.DataSource = null;
                         MessageBox.Show(Messages.MESSAGE_W014, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
@@ -501,6 +503,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         string allColumns = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvCustomer, allColumns, hiddenColumn);
                     }
+                    frm.Dispose();
                     // Footer visibility and grid height are recomputed even when the dialog is
                     // cancelled.
                     List<FlowLayoutPanel> lstFlowLayoutPanel = new List<FlowLayoutPanel>();
@@ -559,6 +562,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         string allColumns = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvAccountDetail, allColumns, hiddenColumn);
                     }
+                    frm.Dispose();
 
                     List<FlowLayoutPanel> lstFlowLayoutPanel = new List<FlowLayoutPanel>();
                     lstFlowLayoutPanel.Add(flp2);
@@ -632,6 +636,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         string allColumns = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvDepositDetail, allColumns, hiddenColumn);
                     }
+                    frm.Dispose();
                     List<FlowLayoutPanel> lstFlowLayoutPanel = new List<FlowLayoutPanel>();
                     lstFlowLayoutPanel.Add(flp2);
                     Framework.Controls.Common.Instance.SetTotalControlVisibale(dgvDepositDetail, lstFlowLayoutPanel);
@@ -734,8 +739,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 else
                 {
                     // Re-queries the detail for the current summary row, so a summary search must
-                    // have filled dgvCustomer first. Here only CustomerID and IsSearchDetail are
-                    // set, and no running totals are filled in.
+                    // have filled dgvCustomer first. The same filters and running totals as the
+                    // double-click path are used.
                     if (dgvCustomer.DataSource != null && dgvCustomer.Rows.Count != 0)
                     {
                         dgvAccountDetail.DataSource = null;
@@ -743,6 +748,22 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         _customersEntity = new CustomersEntity();
                         _customersEntity.CustomerID = Convert.ToInt32(dgvCustomer.CurrentRow.Cells["FinacialID"].Value);
                         _customersEntity.IsSearchDetail = true;
+                        if (string.IsNullOrEmpty(dgvCustomer.CurrentRow.Cells["OrganizationID"] + "") || string.IsNullOrEmpty(dgvCustomer.CurrentRow.Cells["OrganizationID"].Value + ""))
+                        {
+                            _customersEntity.OrganizationID = 0;
+                        }
+                        else
+                        {
+                            _customersEntity.OrganizationID = Convert.ToInt32(dgvCustomer.CurrentRow.Cells["OrganizationID"].Value);
+                        }
+                        if (string.IsNullOrEmpty(dgvCustomer.CurrentRow.Cells["SalesMan"] + "") || string.IsNullOrEmpty(dgvCustomer.CurrentRow.Cells["SalesMan"].Value + ""))
+                        {
+                            _customersEntity.StaffID = 0;
+                        }
+                        else
+                        {
+                            _customersEntity.StaffID = Convert.ToInt32(dgvCustomer.CurrentRow.Cells["SalesMan"].Value);
+                        }
                         EnableControls(false);//设置窗体的主界面控件的可用状态
                         DataSet dsCustomerAccountDetail = (DataSet)DoAsync(GetSalesCustomersAccountData);
                         EnableControls(true);//设置窗体的主界面控件的可用状态
@@ -753,7 +774,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                             dgvAccountDetail.DataSource = null;
                             dgvDepositDetail.DataSource = null;
                             dgvEarnestDetail.DataSource = null;
-                            if (dsCustomerAccountDetail.Tables[0].Rows.Count <= 0 && dsCustomerAccountDetail.Tables[1].Rows.Count <= 0)
+                            if (dsCustomerAccountDetail.Tables[0].Rows.Count <= 0 && dsCustomerAccountDetail.Tables[1].Rows.Count <= 0 && dsCustomerAccountDetail.Tables[2].Rows.Count <= 0)
                             {
                                 MessageBox.Show(Messages.MESSAGE_W014, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 return;
@@ -761,14 +782,32 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                             if (dsCustomerAccountDetail.Tables[0].Rows.Count > 0)
                             {
                                 dgvAccountDetail.DataSource = dsCustomerAccountDetail.Tables[0];
+                                decimal totalDepositSum = new decimal(0);
+                                for (int i = 0; i < dgvAccountDetail.Rows.Count; i++)
+                                {
+                                    totalDepositSum += Convert.ToDecimal(dgvAccountDetail.Rows[i].Cells["AccountSum"].Value);
+                                    dgvAccountDetail.Rows[i].Cells["TotalReceiveSum"].Value = totalDepositSum;
+                                }
                             }
                             if (dsCustomerAccountDetail.Tables[1].Rows.Count > 0)
                             {
                                 dgvDepositDetail.DataSource = dsCustomerAccountDetail.Tables[1];
+                                decimal depositSum = new decimal(0);
+                                for (int i = 0; i < dgvDepositDetail.Rows.Count; i++)
+                                {
+                                    depositSum += Convert.ToDecimal(dgvDepositDetail.Rows[i].Cells["DepositAccountSum"].Value);
+                                    dgvDepositDetail.Rows[i].Cells["TotalDepositSum"].Value = depositSum;
+                                }
                             }
                             if (dsCustomerAccountDetail.Tables[2].Rows.Count > 0)
                             {
                                 dgvEarnestDetail.DataSource = dsCustomerAccountDetail.Tables[2];
+                                decimal earnestSum = new decimal(0);
+                                for (int i = 0; i < dgvEarnestDetail.Rows.Count; i++)
+                                {
+                                    earnestSum += Convert.ToDecimal(dgvEarnestDetail.Rows[i].Cells["EarnestAccountSum"].Value);
+                                    dgvEarnestDetail.Rows[i].Cells["TotalEarnestSum"].Value = earnestSum;
+                                }
                             }
                         }
                         CalculationTotal();
@@ -898,6 +937,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         string allColumns = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvEarnestDetail, allColumns, hiddenColumn);
                     }
+                    frm.Dispose();
                     List<FlowLayoutPanel> lstFlowLayoutPanel = new List<FlowLayoutPanel>();
                     lstFlowLayoutPanel.Add(flp2);
                     Framework.Controls.Common.Instance.SetTotalControlVisibale(dgvEarnestDetail, lstFlowLayoutPanel);
