@@ -204,6 +204,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             }
             catch (Exception err)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name,
                                                           this.Text, err);
             }
@@ -294,6 +296,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         // Amount formats are applied again after the hidden-column change.
                         FormateAmountColumn();
                     }
+                    frmHiddenCoumns.Dispose();
                 }
             }
             catch (Exception err)
@@ -528,6 +531,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     // Cached tables are copied so that the filters and bindings below act on the
                     // form's own tables and leave the cache's tables untouched.
                     systemSettingTable = returnData.Tables[CacheKey.SystemSetting.ToString()].Copy();
+                    _priceDecimal = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FinanceDigit);
 
                     #region 业务类型
                     DataTable accountInvoiceTypeTable = returnData.Tables[CacheKey.AccountInvoiceType.ToString()].Copy();
@@ -1214,7 +1218,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         string[] amountField = new string[] { "OrderGoodsAmount", "OrderFeeAmount", "OrderDiscountAmount", "SalesGoodsAmount", "SalesFeeAmount", "SalesDiscountAmount", "EarnestAmount", "DepositReceivedAmount", "AccountReceivableAmount", "ReceivableSum" };
                         string[] quantityField = new string[] { };
                         string[] priceField = new string[] { };
-                        string AmountDecimal = Convert.ToString((int)(Constant.SettingType.FinanceDigit));
+                        string AmountDecimal = Convert.ToString(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FinanceDigit));
                         Common.Instance.FormatAmountDecimalplaces(amountField, quantityField, priceField, ref dataInvoicePrint, AmountDecimal);
 
                         Brisalin.LANLEVO.Framework.InvoiceLayout.FrmInvoicePrint frmPrint = Brisalin.LANLEVO.Framework.InvoiceLayout.FrmInvoicePrint.Instance();
