@@ -196,7 +196,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 this.flp1.Visible = false;
                 this.flp2.Visible = true;
                 List<FlowLayoutPanel> flps = new List<FlowLayoutPanel>() { this.flp2 };
-                Brisalin.LANLEVO.Framework.Controls.Common.Instance.SetTotalControlVisibale(this.dgvStaff, flps);
+                Brisalin.LANLEVO.Framework.Controls.Common.Instance.SetTotalControlVisibale(this.dgvDetail, flps);
                 SetDataGridViewHeight(this.flp2);
             }
 
@@ -319,6 +319,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         Brisalin.LANLEVO.Framework.Controls.Common.Instance.SetTotalControlVisibale(this.dgvStaff, flps);
                         SetDataGridViewHeight(this.flp1);
                     }
+                    form.Dispose();
                 }
             }
             catch (Exception ex)
@@ -366,9 +367,10 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         string allColumn = form.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvDetail, allColumn, currentHideColumn);
                         List<FlowLayoutPanel> flps = new List<FlowLayoutPanel>() { this.flp2 };
-                        Brisalin.LANLEVO.Framework.Controls.Common.Instance.SetTotalControlVisibale(this.dgvStaff, flps);
+                        Brisalin.LANLEVO.Framework.Controls.Common.Instance.SetTotalControlVisibale(this.dgvDetail, flps);
                         SetDataGridViewHeight(this.flp2);
                     }
+                    form.Dispose();
                 }
             }
             catch (Exception ex)
