@@ -406,6 +406,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     else
                     {
                         this.dgvDetail1.DataSource = null;
+                        this.dgvDetail2.DataSource = null;
                         //提示没有数据
                         MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
