@@ -146,8 +146,9 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
-                // The buttons are turned back on here so a failed save does not leave the dialog
-                // stuck without Save or Cancel.
+                // The buttons and input controls are turned back on here so a failed save does not
+                // leave the dialog stuck without Save or Cancel.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -244,12 +245,12 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 cbType.Focus();
                 return false;
             }
-            // This step only fails when both search boxes are empty. The customer-code message is
-            // shown only when SelectedValue equals "客户", and every other case points at the
-            // intermediary box.
-            if (string.IsNullOrEmpty(sbxCustomerCode.Text.Trim()) && string.IsNullOrEmpty(sbxIntermediateStaff.Text.Trim()))
+            // This step checks only the search box that matches the selected type. The
+            // customer-code message is shown for every type except intermediary customer, which
+            // points at the intermediary box.
+            if (string.IsNullOrEmpty(("中间客户".Equals(cbType.Text) ? sbxIntermediateStaff.Text : sbxCustomerCode.Text).Trim()))
             {
-                if (string.IsNullOrEmpty(sbxCustomerCode.Text.Trim()) && ("客户".Equals(cbType.SelectedValue)))
+                if (!"中间客户".Equals(cbType.Text))
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W001, "客户编码"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     sbxCustomerCode.Focus();
