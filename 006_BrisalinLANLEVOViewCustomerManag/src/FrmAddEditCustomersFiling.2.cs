@@ -111,10 +111,11 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         {
             try
             {
-                // With one row or fewer (typically only the new-row placeholder) there is nothing
-                // to remember.
+                // With one row or fewer (typically only the new-row placeholder) there is no
+                // earlier code, so the remembered code is cleared.
                 if (dgvFillingGoods.Rows.Count <= 1)
                 {
+                    _codeValue = string.Empty;
                     return;
                 }
 
@@ -233,10 +234,9 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dgvtb = (DataGridViewTextBoxEditingControl)e.Control;
-                    // The grid reuses its text editing control, so this handler is attached again
-                    // each time an editor is shown. The same control can therefore end up holding
-                    // several subscriptions. The handler only filters keys, so running it more
-                    // than once has the same effect as running it once.
+                    // The grid reuses its text editing control, so the handler is detached before
+                    // it is attached again, keeping a single subscription on the control.
+                    dgvtb.KeyPress -= new KeyPressEventHandler(dgvFillingGoods_KeyPress);
                     dgvtb.KeyPress += new KeyPressEventHandler(dgvFillingGoods_KeyPress);
                 }
             }
@@ -533,12 +533,12 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             MessageBox.Show(string.Format(Messages.MESSAGE_W003, "客户报备", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                         // When editing an existing filing the form closes after saving. In add
-                        // mode it is cleared for the next entry.
+                        // mode it is cleared for the next entry after a successful save.
                         if (_filingID > 0)
                         {
                             this.Close();
                         }
-                        else
+                        else if (Convert.ToInt32(objReturn) > 0)
                         {
                             ResetFormData();
                             OrderApply orderApply = new OrderApply();
@@ -564,7 +564,12 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             catch(Exception exception)
             {
                 // The buttons are turned back on after an error, so the form does not stay locked.
-                // The other controls keep whatever state they had.
+                // The other controls, disabled only when saving a filing, are turned back on too.
+                if (isStop == false)
+                {
+                    EnableControls(true);
+                    SetControlStatus();
+                }
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exception);
