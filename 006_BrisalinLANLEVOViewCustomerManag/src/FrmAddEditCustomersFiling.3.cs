@@ -295,7 +295,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // The acreage and the amounts are parsed with Convert.ToDecimal under the current
                 // culture. Text that is not a number throws, and the exception is passed on to the
                 // caller.
-                if (!string.IsNullOrEmpty(this.txtAcreage.Text))
+                if (!string.IsNullOrEmpty(this.txtAcreage.Text.Trim()))
                 {
                     customersFiling.Acreage = Convert.ToDecimal(this.txtAcreage.Text.Trim());
                 }
@@ -599,12 +599,11 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         if (row["Photo"] != System.DBNull.Value)
                         {
                             byte[] photo = (byte[])row["photo"];
-                            if (photo == null || photo.Length == 0)
+                            if (photo != null && photo.Length > 0)
                             {
-                                return;
+                                Image image = Utility.BinaryToImage(photo);
+                                this.picPhoto.Image = image;
                             }
-                            Image image = Utility.BinaryToImage(photo);
-                            this.picPhoto.Image = image;
                         }
                         this.txtDecorationCompany.Text = Convert.ToString(row["DecorationCompany"]);
                         this.txtProductDisplay.Text = Convert.ToString(row["ProductDisplay"]);
