@@ -46,7 +46,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         }
                         //统计后的BOM编码
                         DataTable tbBom = ((DataTable)dgvFillingGoods.DataSource).Copy();
-                        string bomCondition = "BOMCode IS NOT NULL OR BOMCode <> ''";
+                        string bomCondition = "BOMCode IS NOT NULL AND BOMCode <> ''";
                         tbBom.DefaultView.RowFilter = bomCondition;
                         tbBom = tbBom.DefaultView.ToTable();
                         //所有BOM都删除掉了，才需要隐藏表格中BOM的Columns
@@ -84,11 +84,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue)))
                 {
-                    decimal.TryParse(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue), out applyQuantity);
-                    // If the text does not parse, nothing on the row changes. Only the literal
-                    // text "0" goes on with a zero quantity; any other text that gives zero
-                    // returns here.
-                    if (!"0".Equals(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue)) && applyQuantity == 0)
+                    bool parsed = decimal.TryParse(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue), out applyQuantity);
+                    // If the text does not parse, nothing on the row changes. A zero quantity,
+                    // such as "0.00", goes on like any other number.
+                    if (!parsed)
                     {
                         return;
                     }
@@ -375,10 +374,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         {
             try
             {
-                // This read throws if the edited row has no BOMID or warehouse. Other rows are
-                // checked for blanks first.
+                // This read throws if the edited row has no BOMID. An edited row without a
+                // warehouse never matches; other rows are checked for blanks first.
                 int bomID = Convert.ToInt32(rowItem.Cells["BOMID" + commonName].Value);
-                int warehouseID = Convert.ToInt32(rowItem.Cells["WarehouseID"].Value);
+                int warehouseID = string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["WarehouseID"].Value)) ? 0 : Convert.ToInt32(rowItem.Cells["WarehouseID"].Value);
                 decimal bomNumber = 0;
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["BomQuantity" + commonName].EditedFormattedValue)))
                 {
