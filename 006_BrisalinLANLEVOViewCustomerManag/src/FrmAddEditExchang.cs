@@ -256,6 +256,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 if (curRow != null && curRow.IsNewRow == false)
                 {
                     dgvExchangeDetail.Rows.RemoveAt(curRow.Index);
+                    CountUseIntegral(dgvExchangeDetail.DataSource as DataTable);
                 }
                 // Once the grid is empty, new-row entry is turned back on so lines can be added
                 // again.
@@ -429,6 +430,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // A new KeyPress handler is attached each time an editor is shown. Because the
                     // grid reuses its text box editing control, the handler can be attached more
                     // than once.
+                    dataGridViewTextBoxEditingControl.KeyPress -= new KeyPressEventHandler(dgvExchangeDetail_KeyPress);
                     dataGridViewTextBoxEditingControl.KeyPress += new KeyPressEventHandler(dgvExchangeDetail_KeyPress);
                 }
             }
@@ -574,10 +576,12 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     this.EnableControls(true);
                     this.btnClose.Enabled = true;
                     this.btnSave.Enabled = true;
-                    // Column read-only flags are reset whatever the result, which reopens the
-                    // code, quantity, points and remark columns that SetControlStatus may have
-                    // locked.
-                    SetColumnsRead();
+                    // Column read-only flags are reset except in single-slip edit mode, where the
+                    // columns locked by SetControlStatus stay locked.
+                    if (_editStatus != Constant.EditStatus.Edit || IsEditAll)
+                    {
+                        SetColumnsRead();
+                    }
                     if (returnCode > 0)
                     {
                         MessageBox.Show(String.Format(Messages.MESSAGE_I001, "积分兑换", "保存"), this.Text,
@@ -634,8 +638,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception exp)
             {
-                // Only the buttons are re-enabled on an exception; the other controls stay as
-                // EnableControls last left them.
+                // The buttons and the other input controls are re-enabled on an exception.
+                this.EnableControls(true);
                 btnClose.Enabled = true;
                 btnSave.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, exp);
@@ -843,6 +847,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                                 if (dtExchange.Rows[0]["MemberID"] != null && !string.IsNullOrEmpty(dtExchange.Rows[0]["MemberID"].ToString()))
                                 {
                                     dkMemberInfo.MemberID = Convert.ToInt32(dtExchange.Rows[0]["MemberID"]);
+                                    this._memberID = Convert.ToInt32(dtExchange.Rows[0]["MemberID"]);
                                     dkMemberInfo.Text = dtExchange.Rows[0]["MemberTypeName"].ToString() + "->" + dtExchange.Rows[0]["CustomerName"].ToString();
                                 }
                                 if (dtExchange.Rows[0]["OrganizationID"] != null && !string.IsNullOrEmpty(dtExchange.Rows[0]["OrganizationID"].ToString()))
@@ -1269,6 +1274,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             decimal itemQuantity = 0;
             foreach (DataRow dr in tmpTable.Rows)
             {
+                if (dr.RowState == DataRowState.Deleted) continue;
                 decimal.TryParse(dr["ExchangeQuantity"] + "", out itemQuantity);
                 decimal.TryParse(dr["Integral"] + "", out itemIntegral);
                 // The running total is the sum over every row of points times quantity, so rows 2
