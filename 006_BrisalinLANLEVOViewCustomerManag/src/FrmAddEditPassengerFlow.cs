@@ -331,9 +331,9 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 if (odlgFile.ShowDialog() == DialogResult.OK)
                 {
                     txtUploadPhoto.Text = odlgFile.FileName;
+                    picPhoto.ImageLocation = odlgFile.FileName;
                 }
 
-                picPhoto.ImageLocation = odlgFile.FileName;
             }
             catch (Exception ex)
             {
@@ -684,13 +684,13 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                     // Every outcome except a duplicate name reaches this point. Edit mode closes
-                    // the dialog. Add mode clears the fields so the next visitor can be entered in
-                    // the same dialog.
+                    // the dialog. Add mode clears the fields after a successful save so the next
+                    // visitor can be entered in the same dialog.
                     if (_flowID > 0)
                     {
                         Close();
                     }
-                    else
+                    else if (Convert.ToInt32(result) > 0)
                     {
                         //清空数据
                         ResetFormData();
@@ -703,8 +703,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                SetControlStatus();
                 ExceptionManager.HandleEventException(ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
