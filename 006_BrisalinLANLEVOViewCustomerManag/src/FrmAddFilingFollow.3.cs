@@ -223,8 +223,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 if (this.odlgFile.ShowDialog() == DialogResult.OK)
                 {
                     this.txtUploadPhoto.Text = odlgFile.FileName;
+                    this.picPhoto.ImageLocation = odlgFile.FileName;
                 }
-                this.picPhoto.ImageLocation = odlgFile.FileName;
             }
             catch (Exception ex)
             {
@@ -612,10 +612,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         {
             try
             {
-                // With one row or fewer, the previous code is not recorded, and _codeValue keeps
-                // whatever it held before.
+                // With one row or fewer, there is no earlier code, so _codeValue is cleared.
                 if (this.dgvFillingGoods.Rows.Count <= 1)
                 {
+                    _codeValue = string.Empty;
                     return;
                 }
 
@@ -742,6 +742,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     DataGridViewTextBoxEditingControl _control = (DataGridViewTextBoxEditingControl)e.Control;
                     // Character filtering for grid cells is attached to the text box editing
                     // control. The handler then works from the current column name.
+                    _control.KeyPress -= new KeyPressEventHandler(this.dgvFillingGoods_KeyPress);
                     _control.KeyPress += new KeyPressEventHandler(this.dgvFillingGoods_KeyPress);
                 }
             }
