@@ -212,10 +212,12 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
-                // The buttons are re-enabled here because an exception from the save skips the
-                // re-enable above.
+                // The form and buttons are re-enabled here because an exception from the save
+                // skips the re-enable above.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -345,7 +347,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 if (sbxOrganization.IsMustInput)
                 {
-                    if (string.IsNullOrEmpty(sbxOrganization.OrganizationID + "") && Convert.ToInt32(sbxOrganization.OrganizationID) <= 0)
+                    if (string.IsNullOrEmpty(sbxOrganization.OrganizationID + "") || Convert.ToInt32(sbxOrganization.OrganizationID) <= 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W001, "业务部门"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         sbxOrganization.Focus();
@@ -355,7 +357,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 if (sbxIntCustomer.IsMustInput)
                 {
-                    if (string.IsNullOrEmpty(sbxIntCustomer.CustomerID + "") && Convert.ToInt32(sbxIntCustomer.CustomerID) <= 0)
+                    if (string.IsNullOrEmpty(sbxIntCustomer.CustomerID + "") || Convert.ToInt32(sbxIntCustomer.CustomerID) <= 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W001, "中间客户"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         sbxIntCustomer.Focus();
@@ -365,7 +367,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 if (this.sbxIntCustomerStaff.IsMustInput)
                 {
-                    if (string.IsNullOrEmpty(sbxIntCustomerStaff.StaffID + "") && Convert.ToInt32(sbxIntCustomerStaff.StaffID) <= 0)
+                    if (string.IsNullOrEmpty(sbxIntCustomerStaff.StaffID + "") || Convert.ToInt32(sbxIntCustomerStaff.StaffID) <= 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W001, "中间员工"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         sbxIntCustomerStaff.Focus();
@@ -375,12 +377,20 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 if (this.sbxDeliveryArea.IsMustInput)
                 {
-                    if (string.IsNullOrEmpty(this.sbxDeliveryArea.DistrictID + "") && Convert.ToInt32(this.sbxDeliveryArea.DistrictID) <= 0)
+                    if (string.IsNullOrEmpty(this.sbxDeliveryArea.DistrictID + "") || Convert.ToInt32(this.sbxDeliveryArea.DistrictID) <= 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W001, "客户区域"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         sbxDeliveryArea.Focus();
                         return false;
                     }
+                }
+
+                decimal acreage;
+                if (!string.IsNullOrEmpty(txtAcreage.Text.Trim()) && !decimal.TryParse(txtAcreage.Text.Trim(), out acreage))
+                {
+                    MessageBox.Show(string.Format(Messages.MESSAGE_W012, "面积必须输入数字"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    txtAcreage.Focus();
+                    return false;
                 }
 
                 // For date pickers, "filled" means the checkbox is ticked, because the Value
@@ -532,9 +542,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     customersFiling.IntCustomerStaff = Convert.ToInt32(sbxIntCustomerStaff.StaffID);
                 }
                 // Convert.ToDecimal throws on text that is not a number. Here the check is against
-                // the raw text before trimming, so whitespace-only input would also reach Convert
-                // and throw.
-                if (!string.IsNullOrEmpty(txtAcreage.Text))
+                // the trimmed text, and non-numeric input is rejected earlier in IsValidData.
+                if (!string.IsNullOrEmpty(txtAcreage.Text.Trim()))
                 {
                     customersFiling.Acreage = Convert.ToDecimal(txtAcreage.Text.Trim());
                 }
