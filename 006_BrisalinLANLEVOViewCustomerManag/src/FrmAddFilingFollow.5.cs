@@ -103,10 +103,11 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         if (row["Photo"] != DBNull.Value)
                         {
                             byte[] fileByte = (byte[])row["photo"];
-                            if (fileByte == null || fileByte.Length == 0)
-                                return;
-                            Image image = Utility.BinaryToImage(fileByte);
-                            this.picPhoto.Image = image;
+                            if (fileByte != null && fileByte.Length > 0)
+                            {
+                                Image image = Utility.BinaryToImage(fileByte);
+                                this.picPhoto.Image = image;
+                            }
 
 
                         }
@@ -277,6 +278,18 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // normal delete.
                     if (!string.IsNullOrEmpty(bomCode))
                     {
+                        for (int j = 0; j < this.dgvFillingGoods.Rows.Count; j++)
+                        {
+                            decimal orderedQuantity;
+                            if (bomCode.Equals(Convert.ToString(this.dgvFillingGoods.Rows[j].Cells["BOMCode"].Value)) && decimal.TryParse(Convert.ToString(this.dgvFillingGoods.Rows[j].Cells["ToOrderQuantity"].Value), out orderedQuantity) && orderedQuantity > 0)
+                            {
+                                if (e != null)
+                                {
+                                    e.Cancel = true;
+                                }
+                                return;
+                            }
+                        }
                         // The loop walks from the end, so RemoveAt(i) never shifts a row that has
                         // not been visited yet.
                         for (int i = this.dgvFillingGoods.Rows.Count - 1; i >= 0; i--)
@@ -317,7 +330,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         // A copy is filtered, so the bound table and its view are left as they
                         // are. When no bundle rows remain, the bundle columns are hidden.
                         DataTable dt = ((DataTable)this.dgvFillingGoods.DataSource).Copy();
-                        string filter = "BOMCode IS NOT NULL OR BOMCode <> ''";
+                        string filter = "BOMCode IS NOT NULL AND BOMCode <> ''";
                         dt.DefaultView.RowFilter = filter;
                         dt = dt.DefaultView.ToTable();
                         if (dt.Rows.Count == 0)
@@ -358,13 +371,13 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue)))
                 {
                     // TryParse leaves applyQantity at 0 when the text cannot be read.
-                    Decimal.TryParse(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue),out applyQantity);
+                    bool parsed = Decimal.TryParse(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue),out applyQantity);
 
 
-                    // When the text is not "0" but parses to 0, as with unreadable input, the
+                    // When the text cannot be read as a number, the
                     // method returns before writing Box, Piece, M2 or ApplyQuantity. The row then
                     // keeps its earlier values.
-                    if (!"0".Equals(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue)) && applyQantity==0)
+                    if (!parsed)
                     {
                         return;
                     }
@@ -648,7 +661,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // The bundle row's BOMID and warehouse decide which rows move together. A row
                 // without a warehouse never matches.
                 int bomID = Convert.ToInt32(rowItem.Cells["BOMID" + commonName].Value);
-                int warehouseid = Convert.ToInt32(rowItem.Cells["WarehouseID" ].Value);
+                int warehouseid = string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["WarehouseID" ].Value)) ? 0 : Convert.ToInt32(rowItem.Cells["WarehouseID" ].Value);
                 decimal bomQuantity = 0;
                 // An empty bundle quantity counts as 0, which sets every matching member quantity
                 // to 0.
