@@ -121,7 +121,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // and never the controls.
                 GetMember();
                 // The buttons and inputs stay disabled while the query runs, so a second search
-                // cannot start. The catch below enables the buttons again if the query throws.
+                // cannot start. The catch below enables the buttons and inputs again if the query throws.
                 this.btnSearch.Enabled = false;
                 this.btnClear.Enabled = false;
                 EnableControls(false);
@@ -175,8 +175,12 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
+                this.sbxOrganization.ReadOnly = true;
+                this.sbxStaff.ReadOnly = true;
+                this.dgvAdjustIntegralDetail.ReadOnly = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -222,6 +226,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // or Convert.ToInt32 throws.
                     FrmSetIntegral dlg = new FrmSetIntegral(Convert.ToInt32(row.Cells["MemberID"].Value));
                     DialogResult dlgrst = dlg.ShowDialog();
+                    dlg.Dispose();
                     if (dlgrst == DialogResult.OK)
                     {
                         // Re-running the search refreshes the points after an accepted adjustment
