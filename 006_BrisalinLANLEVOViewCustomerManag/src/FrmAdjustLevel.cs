@@ -282,10 +282,13 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
-                // The buttons are restored here so a failed search does not leave the form unable
-                // to search again.
+                // The buttons and condition controls are restored here so a failed search does not
+                // leave the form unable to search again.
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                sbxOrganization.ReadOnly = true;
+                dgvAdjustIntegralDetail.ReadOnly = true;
                 BusinessLogic.ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text,
                                                                     ex);
             }
@@ -330,6 +333,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // below handles.
                     var frmSetLevel = new FrmSetLevel(Convert.ToInt32(dgvrow.Cells["MemberID"].Value));
                     DialogResult dialogResult = frmSetLevel.ShowDialog();
+                    frmSetLevel.Dispose();
                     if (dialogResult == DialogResult.OK)
                     {
                         // The refresh reruns the search from the current control values, and the
