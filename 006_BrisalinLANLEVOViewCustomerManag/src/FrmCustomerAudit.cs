@@ -135,15 +135,15 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                     #region 3、保存
                     // The form and both buttons stay disabled until the save returns, so a second
-                    // click cannot submit the same table twice. They are re-enabled only on the
-                    // normal path; the catch re-enables just btnSave and btnClose.
+                    // click cannot submit the same table twice. They are re-enabled on the
+                    // normal path and again in the catch.
                     this.EnableControls(false);
                     this.btnClose.Enabled = false;
                     this.btnSave.Enabled = false;
                     object resultObj = base.DoAsync(SaveAudit);
                     // DoAsync's result is unboxed straight to int, so SaveAudit must always return
                     // an int. A null or non-int result throws here, and the catch below then
-                    // re-enables only the two buttons, not the other controls.
+                    // re-enables the controls and both buttons.
                     int result = (int)resultObj;
                     this.EnableControls(true);
                     this.btnSave.Enabled = true;
@@ -248,8 +248,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
-                // EnableControls is not called here, so other controls may stay disabled after an
-                // exception.
+                // Re-enable the controls so the user can correct the input and retry.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(),
