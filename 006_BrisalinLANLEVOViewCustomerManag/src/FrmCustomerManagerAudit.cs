@@ -398,8 +398,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
-                // Re-enable the buttons on failure, so a failed query does not leave search and
-                // clear stuck.
+                // Re-enable the controls and buttons on failure, so a failed query does not leave
+                // the filters, search and clear stuck.
+                this.EnableControls(true);
+                this.sbxOrganization.ReadOnly = true;
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 ExceptionManager.HandleEventException
@@ -458,6 +460,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 frm.Type = Convert.ToByte(_auditType);
 
                 DialogResult dr = frm.ShowDialog();
+                frm.Dispose();
                 // The list is searched again only when the dialog returns OK. Approved rows can
                 // then drop out under the status filter.
                 if (DialogResult.OK == dr)
