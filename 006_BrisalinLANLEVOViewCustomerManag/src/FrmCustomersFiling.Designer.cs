@@ -2114,7 +2114,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             dataGridViewCellStyle46.Font = new System.Drawing.Font("宋体", 9F);
             this.IntCustomerStaff.DefaultCellStyle = dataGridViewCellStyle46;
             this.IntCustomerStaff.HeaderText = "中间客户员工";
-            this.IntCustomerStaff.MaxInputLength = 2;
+            this.IntCustomerStaff.MaxInputLength = 20;
             this.IntCustomerStaff.Name = "IntCustomerStaff";
             // 
             // MultipleFilingFilingPeriodDate
