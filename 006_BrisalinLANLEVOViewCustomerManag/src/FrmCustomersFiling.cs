@@ -126,10 +126,11 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
-                // Only the two buttons are restored here. The other controls stay in whatever
-                // state they were in when the exception was thrown.
+                // The buttons and the other controls are restored here, as after a normal search.
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClearCondition.Enabled = true;
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
