@@ -376,9 +376,12 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
           }
         }
+        frmAdd.Dispose();
       }
       catch (Exception ex)
       {
+        EnableControls(true);
+        SetControlStatus();
         ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
       }
     }
@@ -415,6 +418,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
 
             DialogResult dr = frmAdd.ShowDialog();
+            frmAdd.Dispose();
             if (dr.Equals(DialogResult.OK))
             {
               // Repeat the search with the current filters so the edited order's new state is
@@ -481,6 +485,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
       }
       catch (Exception ex)
       {
+        EnableControls(true);
+        SetControlStatus();
         ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
       }
     }
@@ -580,6 +586,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
       }
       catch (Exception ex)
       {
+        EnableControls(true);
+        SetControlStatus();
         ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
       }
     }
@@ -680,6 +688,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
       }
       catch (Exception ex)
       {
+        EnableControls(true);
+        SetControlStatus();
         btnClearCondition.Enabled = true;
         btnSearch.Enabled = true;
         ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
