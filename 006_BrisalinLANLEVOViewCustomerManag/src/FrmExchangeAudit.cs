@@ -143,7 +143,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     GetSearchCondition();
                     // Inputs stay disabled while the query runs so the conditions cannot change
-                    // mid-call. The catch block re-enables only the two buttons.
+                    // mid-call. The catch block re-enables them as well.
                     EnableControls(false);
                     btnClearCondition.Enabled = false;
                     btnSearch.Enabled = false;
@@ -198,6 +198,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 btnClearCondition.Enabled = true;
                 btnSearch.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -346,6 +348,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     frm.StepNoList = stepNoList;
                     frm.Type = Convert.ToByte(Constant.CustomersAuditType.IntegralExchange);
                     DialogResult dr = frm.ShowDialog();
+                    frm.Dispose();
                     // Only a confirmed approval refreshes the list. The refresh re-reads the
                     // condition controls as they are now.
                     if (DialogResult.OK == dr)
