@@ -142,6 +142,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 form.IsExchangeCheck = true;
                 form.Type = Convert.ToByte(Constant.CustomersAuditType.EXCHANGEAUDIT);// 1打折审核2积分审核3客户类型变更审核4积分兑换
                 DialogResult dr1 = form.ShowDialog();
+                form.Dispose();
                 // Reload only when the dialog returns OK. The reload reuses the filter values
                 // currently in the condition controls.
                 if (DialogResult.OK == dr1)
@@ -267,6 +268,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 btnClearCondition.Enabled = btnSearch.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
