@@ -171,8 +171,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 // Re-enable these buttons so a failed query doesn't leave the form unable to
                 // search again.
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
+                this.sbxOrganization.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
@@ -189,6 +191,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 FrmAddEditCard card = new FrmAddEditCard();
                 DialogResult result = card.ShowDialog();
+                card.Dispose();
                 if (result == DialogResult.OK)
                 {
                     // A successful dialog re-runs the current search, which refreshes the grid and
@@ -211,6 +214,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     FrmChangPasswords pagerType = new FrmChangPasswords(Convert.ToInt32(row.Cells["CardID"].Value));
                     DialogResult result = pagerType.ShowDialog();
+                    pagerType.Dispose();
                     if (result == DialogResult.OK)
                     {
                         this.btnSearch_Click(sender, e);
@@ -234,6 +238,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
              {
                 FrmImportMember member = new FrmImportMember();
                 DialogResult result = member.ShowDialog();
+                member.Dispose();
                 if (result.Equals(DialogResult.OK))
                 {
                     this.btnSearch_Click(sender, e);
@@ -254,6 +259,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     FrmRemarkCard pagerType = new FrmRemarkCard(Convert.ToInt32(row.Cells["CardID"].Value), Convert.ToInt32(row.Cells["MemberID"].Value));
                     DialogResult result = pagerType.ShowDialog();
+                    pagerType.Dispose();
                     if (result == DialogResult.OK)
                     {
                         this.btnSearch_Click(sender, e);
@@ -275,6 +281,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     FrmReportedLoss userPassword = new FrmReportedLoss(Convert.ToInt32(row.Cells["CardID"].Value), Convert.ToInt32(row.Cells["MemberID"].Value));
                     DialogResult result = userPassword.ShowDialog();
+                    userPassword.Dispose();
                     if (result == DialogResult.OK)
                     {
                         this.btnSearch_Click(sender, e);
@@ -328,6 +335,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     FrmSetValidity userPassword = new FrmSetValidity(Convert.ToInt32(row.Cells["CardID"].Value));
                     DialogResult result = userPassword.ShowDialog();
+                    userPassword.Dispose();
                     if (result == DialogResult.OK)
                     {
                         this.btnSearch_Click(sender, e);
@@ -349,6 +357,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     FrmSetValueFlag userPassword = new FrmSetValueFlag(Convert.ToInt32(row.Cells["CardID"].Value));
                     DialogResult result = userPassword.ShowDialog();
+                    userPassword.Dispose();
                     if (result == DialogResult.OK)
                     {
                         this.btnSearch_Click(sender, e);
