@@ -107,6 +107,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 DialogResult drImportState = objImportInfo.ShowDialog();
                 DataTable dtReturnTableEN = objImportInfo.ReturnTableEn;
                 DataTable dtReturnTable = objImportInfo.ReturnTable;
+                objImportInfo.Dispose();
                 // Every step of parsing, validating and binding happens only when the import
                 // dialog returns OK.
                 if (drImportState.Equals(DialogResult.OK))
@@ -333,7 +334,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             strErrMsg += string.Format("第[{0}]行[其他联系方式:{1}]数据长度超过了{2}个字符！", dtReturnTableEN.Rows[j]["Num"], dtReturnTableEN.Rows[j]["OtherContact"], "100");
                         }
                         if (!string.IsNullOrEmpty(Convert.ToString(dtReturnTableEN.Rows[j]["Address"]))
-                            && dtReturnTableEN.Rows[j]["Address"].ToString().Length > 100)
+                            && dtReturnTableEN.Rows[j]["Address"].ToString().Length > 255)
                         {
                             strErrMsg += string.Format("第[{0}]行[地址:{1}]数据长度超过了{2}个字符！", dtReturnTableEN.Rows[j]["Num"], dtReturnTableEN.Rows[j]["Address"], "255");
                         }
@@ -624,7 +625,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         {
                             //渠道
                             strFilter = " ChannelName = '"
-                                         + dtReturnTableEN.Rows[j]["ChannelName"] + "'";
+                                         + Convert.ToString(dtReturnTableEN.Rows[j]["ChannelName"]).Replace("'", "''") + "'";
                             // "AND ValueFlag = 1" repeats the filter already applied when the
                             // table was built, so only active channels match.
                             strFilter += " AND ValueFlag = 1";
@@ -652,7 +653,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         {
                             // DictionaryValue is matched exactly against the SAL002 subset built
                             // above.
-                            strFilter = string.Concat(" DictionaryValue = '", dtReturnTableEN.Rows[j]["CustomerTypeName"], "'");
+                            strFilter = string.Concat(" DictionaryValue = '", Convert.ToString(dtReturnTableEN.Rows[j]["CustomerTypeName"]).Replace("'", "''"), "'");
                             dtCustomerType.DefaultView.RowFilter = strFilter;
                             dtCloned = dtCustomerType.DefaultView.ToTable();
                             if (dtCloned.Rows.Count == 0)
@@ -673,7 +674,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             // The organization lookup uses the active-only table plus the same
                             // flag.
                             strFilter = " OrganizationName = '"
-                                         + dtReturnTableEN.Rows[j]["OrganizationName"] + "'";
+                                         + Convert.ToString(dtReturnTableEN.Rows[j]["OrganizationName"]).Replace("'", "''") + "'";
                             strFilter += " AND ValueFlag = 1";
                             dtOrganizationData.DefaultView.RowFilter = strFilter;
                             dtCloned = dtOrganizationData.DefaultView.ToTable();
@@ -695,7 +696,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             // Salesman, filer and follower all resolve against the same staff
                             // table. Each one overwrites the view's RowFilter in turn.
                             strFilter = " StaffName = '"
-                                         + dtReturnTableEN.Rows[j]["SalesManName"] + "'";
+                                         + Convert.ToString(dtReturnTableEN.Rows[j]["SalesManName"]).Replace("'", "''") + "'";
                             strFilter += " AND ValueFlag = 1";
                             dtStaffData.DefaultView.RowFilter = strFilter;
                             dtCloned = dtStaffData.DefaultView.ToTable();
@@ -717,7 +718,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             // The intermediate-customer data is fetched once per import and
                             // filtered in place on its own view.
                             DataTable dtInterCustomerData = dsInterCustomerData.Tables[0];
-                            strFilter = string.Concat(" CustomerName = '", dtReturnTableEN.Rows[j]["IntCustomerName"], "'");
+                            strFilter = string.Concat(" CustomerName = '", Convert.ToString(dtReturnTableEN.Rows[j]["IntCustomerName"]).Replace("'", "''"), "'");
                             strFilter += " AND ValueFlag = 1";
                             dtInterCustomerData.DefaultView.RowFilter = strFilter;
                             dtCloned = dtInterCustomerData.DefaultView.ToTable();
@@ -740,7 +741,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         {
                             // Intermediate staff are looked up by name among active entries only.
                             DataTable dtInterCustomerStaff = dsInterCustomerStaffData.Tables[0];
-                            strFilter = string.Concat(" StaffName = '", dtReturnTableEN.Rows[j]["IntCustomerStaffName"], "'");
+                            strFilter = string.Concat(" StaffName = '", Convert.ToString(dtReturnTableEN.Rows[j]["IntCustomerStaffName"]).Replace("'", "''"), "'");
                             strFilter += " AND ValueFlag = 1";
                             dtInterCustomerStaff.DefaultView.RowFilter = strFilter;
                             dtCloned = dtInterCustomerStaff.DefaultView.ToTable();
@@ -760,7 +761,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             && dtEducationalData.Rows.Count > 0)
                         {
                             // Education is matched by name only, with no ValueFlag condition.
-                            strFilter = string.Concat(" EducationalName = '", dtReturnTableEN.Rows[j]["Educational"], "'");
+                            strFilter = string.Concat(" EducationalName = '", Convert.ToString(dtReturnTableEN.Rows[j]["Educational"]).Replace("'", "''"), "'");
                             dtEducationalData.DefaultView.RowFilter = strFilter;
                             dtCloned = dtEducationalData.DefaultView.ToTable();
                             if (dtCloned.Rows.Count == 0)
@@ -781,7 +782,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             // The status data was requested with value flag 1. The filter also
                             // requires ValueFlag = 1.
                             DataTable dtStatusDataMaxMin = dsStatusData.Tables[0];
-                            strFilter = string.Concat(" StatusName = '", dtReturnTableEN.Rows[j]["Status"], "'");
+                            strFilter = string.Concat(" StatusName = '", Convert.ToString(dtReturnTableEN.Rows[j]["Status"]).Replace("'", "''"), "'");
                             strFilter += " AND ValueFlag = 1";
                             dtStatusDataMaxMin.DefaultView.RowFilter = strFilter;
                             dtCloned = dtStatusDataMaxMin.DefaultView.ToTable();
@@ -803,7 +804,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             DataTable dtCustomerLevelDataMaxMin = dsCustomerLevelData.Tables[0];
                             // The level is matched by CustomersTypeName with no ValueFlag
                             // condition.
-                            strFilter = string.Concat(" CustomersTypeName = '", dtReturnTableEN.Rows[j]["CustomersType"], "'");
+                            strFilter = string.Concat(" CustomersTypeName = '", Convert.ToString(dtReturnTableEN.Rows[j]["CustomersType"]).Replace("'", "''"), "'");
                             dtCustomerLevelDataMaxMin.DefaultView.RowFilter = strFilter;
                             dtCloned = dtCustomerLevelDataMaxMin.DefaultView.ToTable();
                             if (dtCloned.Rows.Count == 0)
@@ -824,7 +825,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             // Filer and follower are mandatory above. Here they must also name an
                             // active staff member.
                             strFilter = " StaffName = '"
-                                         + dtReturnTableEN.Rows[j]["Filinger"] + "'";
+                                         + Convert.ToString(dtReturnTableEN.Rows[j]["Filinger"]).Replace("'", "''") + "'";
                             strFilter += " AND ValueFlag = 1";
                             dtStaffData.DefaultView.RowFilter = strFilter;
                             dtCloned = dtStaffData.DefaultView.ToTable();
@@ -844,7 +845,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             && dtStaffData.Rows.Count > 0)
                         {
                             strFilter = " StaffName = '"
-                                         + dtReturnTableEN.Rows[j]["Follower"] + "'";
+                                         + Convert.ToString(dtReturnTableEN.Rows[j]["Follower"]).Replace("'", "''") + "'";
                             strFilter += " AND ValueFlag = 1";
                             dtStaffData.DefaultView.RowFilter = strFilter;
                             dtCloned = dtStaffData.DefaultView.ToTable();
@@ -866,7 +867,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             // Delivery areas are matched by DistrictName among active rows, and
                             // DistrictID is stored.
                             DataTable dtDeliveryAreaData = dsDeliveryAreaData.Tables[0];
-                            strFilter = string.Concat(" DistrictName = '", dtReturnTableEN.Rows[j]["DeliveryArea"], "'");
+                            strFilter = string.Concat(" DistrictName = '", Convert.ToString(dtReturnTableEN.Rows[j]["DeliveryArea"]).Replace("'", "''"), "'");
                             strFilter += " AND ValueFlag = 1";
                             dtDeliveryAreaData.DefaultView.RowFilter = strFilter;
                             dtCloned = dtDeliveryAreaData.DefaultView.ToTable();
@@ -886,7 +887,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                                && dtDecorationProcessData.Rows.Count > 0)
                         {
                             // Decoration progress is matched against the SAL004 subset.
-                            strFilter = string.Concat(" DictionaryValue = '", dtReturnTableEN.Rows[j]["DecorationProcessName"], "'");
+                            strFilter = string.Concat(" DictionaryValue = '", Convert.ToString(dtReturnTableEN.Rows[j]["DecorationProcessName"]).Replace("'", "''"), "'");
                             dtDecorationProcessData.DefaultView.RowFilter = strFilter;
                             dtCloned = dtDecorationProcessData.DefaultView.ToTable();
                             if (dtCloned.Rows.Count == 0)
@@ -989,6 +990,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     }
                     MessageBox.Show("替换完成", "替换字符", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
+                frmRCheck.Dispose();
             }
             catch (Exception ex)
             {
@@ -1148,6 +1150,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.SetButtonEnable(true);
                 MessageBox.Show(string.Format("系统异常出现如下异常：{0}", "\r\n" + ex.Message), Text, MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
