@@ -366,6 +366,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager {
                 // query.
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                EnableControls(true);
+                sbxOrganization.ReadOnly = true;
+                dgvAdjustIntegralDetail.ReadOnly = true;
+                Tag = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
