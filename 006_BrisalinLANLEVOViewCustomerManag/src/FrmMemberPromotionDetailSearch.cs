@@ -244,12 +244,15 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
-                // If the search throws, the buttons are turned back on so the dialog is not left
-                // stuck.
+                // If the search throws, the buttons and input controls are turned back on so the
+                // dialog is not left stuck.
+                this.EnableControls(true);
                 this.btnClearCondition.Enabled = true;
                 this.btnSearch.Enabled = true;
                 this.btnChoose.Enabled = true;
                 this.btnClose.Enabled = true;
+                this.sbxKind.ReadOnly = true;
+                this.dgvPromotionDetail.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -272,6 +275,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 this.cboGoodsVariety.SelectedValue = string.Empty;
                 this.cboGoodsSeries.SelectedValue = string.Empty;
                 this.txtSpecification.Clear();
+                this.txtOnlyCode.Clear();
                 // All grades are ticked again, so a search straight after clearing passes the
                 // at-least-one-grade check.
                 this.chklGradeList.AllItemCheck();
