@@ -141,8 +141,9 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
-                // Controls disabled by EnableControls(false) are not re-enabled here, so after an
-                // exception only the two buttons respond.
+                // Controls disabled by EnableControls(false) are re-enabled here as well, so the
+                // user can correct the entry and retry.
+                EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
@@ -162,7 +163,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             try
             {
                 //验证
-                if (string.IsNullOrEmpty(this.sbxSalesMan.StaffID + string.Empty) || Convert.ToInt32(this.sbxSalesMan.StaffID) < 0)
+                if (string.IsNullOrEmpty(this.sbxSalesMan.StaffID + string.Empty) || Convert.ToInt32(this.sbxSalesMan.StaffID) <= 0)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "业务员作为报备人员必须填写"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     sbxSalesMan.Focus();
