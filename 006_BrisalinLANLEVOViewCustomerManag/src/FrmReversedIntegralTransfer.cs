@@ -282,8 +282,11 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 // On failure, the buttons are restored here so the dialog can still be closed or
                 // retried.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
+                this.dtpAccountDateFrom.Enabled = false;
+                this.dtpAccountDateTo.Enabled = false;
                 ExceptionManager.HandleEventException(base.ToString(), MethodBase.GetCurrentMethod().Name, base.Text, exception);
             }
         }
