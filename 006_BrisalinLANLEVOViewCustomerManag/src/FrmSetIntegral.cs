@@ -371,7 +371,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
-                // The buttons are turned back on after a failure so the user can retry or cancel.
+                // The buttons and inputs are turned back on after a failure so the user can retry or cancel.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(
