@@ -171,10 +171,12 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception exp)
             {
-                // EnableControls(true) is not called on this path, so only the two buttons are
-                // re-enabled here.
+                // The controls and the two buttons are re-enabled here so staff can correct the
+                // entry and retry.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
+                cbOldLevel.Enabled = false;
 
                 //向上层抛出异常
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name
