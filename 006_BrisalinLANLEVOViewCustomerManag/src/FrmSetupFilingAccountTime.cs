@@ -305,6 +305,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 // If the save throws, Save and Close become usable again so the user can retry or
                 // leave.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
