@@ -237,7 +237,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     GetCustomerVisitItem();
 
                     // The buttons stay disabled while DoAsync runs so the same item cannot be
-                    // submitted twice. If the save throws, they are not re-enabled.
+                    // submitted twice. If the save throws, the handler below re-enables them.
                     btnSave.Enabled = false;
                     btnCancel.Enabled = false;
 
@@ -255,7 +255,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // first-level-organization sentinel aborts the save with a warning and keeps
                     // the dialog open with its input intact; any positive value is taken as
                     // success and as the saved item's id; anything else is reported as a failed
-                    // save but still falls through to the steps below.
+                    // save and keeps the dialog open with its input intact.
                     if (idorgnizition == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), this.Text,
@@ -271,6 +271,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W003, "回访项目","保存"), 
                             this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
 
                     if (_editStatus == EditStatus.Update)
@@ -294,6 +295,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                btnSave.Enabled = true;
+                btnCancel.Enabled = true;
+
                 ExceptionManager.HandleEventException(this.ToString(),
                     System.Reflection.MethodBase.GetCurrentMethod().Name,
                     this.Text, ex);
