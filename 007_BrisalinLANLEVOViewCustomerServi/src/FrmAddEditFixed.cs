@@ -611,10 +611,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         else
                         {
                             MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_W003, "定制品售前单", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
                         }
                         // In edit mode the form closes after saving; in add mode the ID is
-                        // collected and the form is reset so another order can be entered. An ID
-                        // of zero or below is still added to the list.
+                        // collected and the form is reset so another order can be entered. A
+                        // failed save returns above, leaving the data as entered.
                         if (this._editStatus == EditStatus.Edit)
                         {
                             // _isCancel set to true makes FormClosed report DialogResult.OK,
@@ -633,6 +634,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -933,6 +935,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 this.sbxSalesMan.ReadOnly = true;
                 this.sbxBusinessOrganization.Text = string.Empty;
                 this.sbxCustomerCode.Text = string.Empty;
+                this.sbxCustomerCode.Enabled = true;
                 this.sbxSalesMan.Text = string.Empty;
                 // Both combo boxes go back to the shared default index, which GetFixedDataSet
                 // treats as nothing chosen when it is 0.
