@@ -313,7 +313,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 _fixedArrangement.ArrangementFee = sbxArrengementFee.DataSource;
                 // An unbound or empty detail grid blocks the save. The grid must hold at least one
                 // pre-sale order.
-                if (_fixedArrangement.ArrangementDetail != null && _fixedArrangement.ArrangementDetail.Rows.Count > 0)
+                if (_fixedArrangement.ArrangementDetail != null && _fixedArrangement.ArrangementDetail.Select(string.Empty, string.Empty, DataViewRowState.CurrentRows).Length > 0)
                 {
                     btnSave.Enabled = false;
                     btnCancel.Enabled = false;
@@ -343,9 +343,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     else
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W003, "定制品售前安排单", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
                     }
-                    // In edit mode the form closes after any return value other than the
-                    // first-organization code, including a failed save.
+                    // In edit mode the form closes after a successful save.
                     if (_editStatus == Constant.EditStatus.EDIT)
                     {
                         _isCancel = true;
@@ -353,8 +353,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     }
                     else
                     {
-                        // Adds returnValue even when the save failed. The failure value is added
-                        // to NewIdList too, and the form is reset either way.
+                        // Adds the saved ID to NewIdList and resets the form for the next
+                        // entry.
                         NewIdList.Add(returnValue);
                         SetDefaultValues();
                         // Marks that the user went through a save, so FormClosed reports OK to the
@@ -369,6 +369,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;                
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
