@@ -492,6 +492,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
 					DataTable dt = (DataTable)dgvInstallDetail.DataSource;
 					if (frm.SalesDetailTable != null && frm.SalesDetailTable.Rows.Count > 0)
 					{
+						int firstImportedIndex = dt.Rows.Count;
 						foreach (DataRow item in frm.SalesDetailTable.Rows)
 						{
 							// Imports only the sales details not already present, so choosing the
@@ -503,11 +504,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
 						}
 
 						// Imported rows carry the sales detail key in DetailID. Copying it into
-						// SalesDetailID for every row gives save and the duplicate check one key
-						// to use.
-						foreach (DataRow item in dt.Rows)
+						// SalesDetailID for every imported row gives save and the duplicate check
+						// one key to use.
+						for (int i = firstImportedIndex; i < dt.Rows.Count; i++)
 						{
-							item["SalesDetailID"] = item["DetailID"];
+							dt.Rows[i]["SalesDetailID"] = dt.Rows[i]["DetailID"];
 						}
 
 						dgvInstallDetail.DataSource = dt;
@@ -916,10 +917,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
 			}
 			catch (Exception ex)
 			{
-				// On an exception only the two buttons come back, and the other controls stay as
-				// they were.
+				// On an exception the controls come back as on the other outcomes.
+				EnableControls(true);
 				btnSave.Enabled = true;
 				btnClose.Enabled = true;
+				SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
 			}
 		}
