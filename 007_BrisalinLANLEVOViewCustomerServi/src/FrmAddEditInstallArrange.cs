@@ -255,7 +255,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 DataGridViewRow dgr = dgvInstall.CurrentRow;
                 if (dgr != null && dgr.IsNewRow == false)
                 {
-                    ((DataTable)dgvInstall.DataSource).Rows.RemoveAt(dgr.Index);
+                    ((DataTable)dgvInstall.DataSource).Rows.Remove(((DataRowView)dgr.DataBoundItem).Row);
                     if (dgvInstall.Rows.Count == 0)
                     {
                         this.tsbtnDelete.Enabled = false;
@@ -338,8 +338,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), "btnSave_Click()", this.Text, ex);
             }
         }
@@ -583,9 +585,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     string[] Numformat11 = { Constant.FEEAMOUNT, Constant.PAYSUM };
                     string[] Numformat12 = { Constant.WEIGHT };
                     string[] Numformat13 = { Constant.REPAIRQUANTITY, Constant.FINISHQUANTITY };
-                    // This passes the numeric value of the setting type itself, not the configured
-                    // decimal count that the grid format reads through GetSystemSettingValues.
-                    string amtdecimal = ((Byte)SettingType.FINA_AMOUNTDECIMALCOUNT).ToString();
+                    // This passes the configured decimal count, read the same way as the grid
+                    // format through GetSystemSettingValues.
+                    string amtdecimal = Convert.ToString(Common.Instance.GetSystemSettingValues(SettingType.FINA_AMOUNTDECIMALCOUNT));
                     Common.Instance.FormatAmountDecimalplaces(Numformat11, Numformat12, Numformat13, ref ds, amtdecimal);
 
                     FrmInvoicePrint frm = FrmInvoicePrint.Instance();
