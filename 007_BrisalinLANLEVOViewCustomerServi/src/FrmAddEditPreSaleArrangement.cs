@@ -141,7 +141,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         this.dgvPreSale.DataSource = dsPreSale.Tables[0];
                     }
 
-                    if (item != null && item.Tables.Count>1 || item.Tables[1].Rows.Count >0) //费用金额表，客服人员表
+                    if (item != null && item.Tables.Count>1) //费用金额表，客服人员表
                     {
                         this.sbxArrengementFee.DataSource = item.Tables[0];
                         this.sbxStaff.Staff = item.Tables[1]; 
@@ -341,10 +341,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     this.dgvPreSale.ReadOnly = true;
 
                     
-                    // When the save returns the first-level department code, Save and Cancel stay
-                    // disabled and the form is not reset or closed.
+                    // When the save returns the first-level department code, Save and Cancel are
+                    // enabled again and the form is not reset or closed.
                     if ( isSuccess == Constant.RETURN_IS_USER_FIRSTORGANIZATION )
                     {
+                        this.btnSave.Enabled = true;
+                        this.btnCancel.Enabled = true;
                         MessageBox.Show( string.Format( Messages.MESSAGE_W012, "操作人所属部门是一级部门" ), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning ); 
                         return;
                     }
@@ -396,6 +398,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch ( Exception ex )
             {
+                this.EnableControls(true);
+                this.dgvPreSale.ReadOnly = true;
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
 
