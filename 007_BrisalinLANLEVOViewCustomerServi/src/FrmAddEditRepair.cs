@@ -405,6 +405,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         if ("WarrantyDate".Equals(columnName))
                         {
                             DataGridViewRow dgvRow = dgvRepairDetail.CurrentRow;
+                            if (!string.IsNullOrEmpty("" + dgvRow.Cells["WarrantyDate"].Value))
+                            {
+                                _dtpWarrantyDate.Value = Convert.ToDateTime(dgvRow.Cells["WarrantyDate"].Value);
+                            }
 
                             _dtpWarrantyDate.Format = DateTimePickerFormat.Custom;
                             // Passing true clips the rectangle to the visible part, so a partly
@@ -482,7 +486,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             {
                 // Header data is only auto-filled from the customer box when department, customer
                 // name and salesperson are all blank. Values already entered are not overwritten.
-                if (string.IsNullOrEmpty(sbxBusinessOrganization.Text) && string.IsNullOrEmpty(sbxCustomer.CustomerName) && string.IsNullOrEmpty(sbxSalesMan.Text))
+                if (string.IsNullOrEmpty(sbxBusinessOrganization.Text) && string.IsNullOrEmpty(txtCustomerName.Text) && string.IsNullOrEmpty(sbxSalesMan.Text))
                 {
                     txtCustomerName.Text = sbxCustomer.CustomerName;
                     txtContacts.Text = sbxCustomer.Contacts;
@@ -1333,10 +1337,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                // Both buttons are re-enabled on an exception, so a failed save cannot leave the
-                // form stuck.
+                // Both buttons and the other controls are re-enabled on an exception, so a failed
+                // save cannot leave the form stuck.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(),
                     System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
