@@ -422,14 +422,16 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), Text,
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
                     else
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W003, "维修安排单", "保存"), Text, MessageBoxButtons.OK,
                                         MessageBoxIcon.Warning);
+                        return;
                     }
-                    // This is reached only when a save failed in edit mode, or after any save in
-                    // add mode; an edit that fails closes the form, while add mode stays open.
+                    // This is reached only after a successful save; a failed or rejected save
+                    // returns earlier and keeps the entered data.
                     if (_arrangementID > 0)
                     {
                         Close();
@@ -443,10 +445,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                // The failure path re-enables only the two buttons; the other controls stay as
-                // EnableControls(false) left them if the exception came from a DoAsync step.
+                // The failure path re-enables the two buttons and the other input controls.
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
