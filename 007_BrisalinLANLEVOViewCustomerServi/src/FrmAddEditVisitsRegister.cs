@@ -210,6 +210,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 dtData = (DataTable)dgvDetail.DataSource;
                                 //格式化保留小数位
                                 SetDecimalPlaces(dtData);
+                                SetToButtonStatus();
                             }
                         }
                         SetControlStatus();
@@ -566,6 +567,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                btnSave.Enabled = true;
+                btnCancel.Enabled = true;
+                SetControlStatus();
                 //异常日志记录
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
