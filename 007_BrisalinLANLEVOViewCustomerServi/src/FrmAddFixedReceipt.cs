@@ -403,7 +403,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             // exclusively.
                             foreach (DataRow dr in _attachmentTable.Rows)
                             {
-                                string fileName = dr["FileName"].ToString();
+                                string fileName = dr["FilePath"].ToString();
                                 bool res = true;
                                 if (File.Exists(fileName))
                                 {
@@ -427,7 +427,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                         // Both buttons and the other controls are disabled around the back-end
                         // call so a second save cannot start meanwhile. The catch block re-enables
-                        // the two buttons if the call throws.
+                        // them if the call throws.
                         this.btnSave.Enabled = false;
                         this.btnCancel.Enabled = false;
                         this.EnableControls(false);
@@ -466,8 +466,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
+                this.SetColumnReadOnly();
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -801,6 +803,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 this.txtArrangementNo.Clear();
                 this.txtRemarks.Clear();
                 this.dtpArrangementDateFrom.Value = date;
+                this.Tag = false;
                 // Clone keeps each table's columns and drops its rows, so the grids and boxes can
                 // be filled again by the next arrangement without new column setup.
                 this.sbxArrengementFee.DataSource = this.sbxArrengementFee.DataSource.Clone();
@@ -811,6 +814,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 this.sbxStaff.DataSource = ((DataTable)this.sbxStaff.DataSource).Clone();
                 // Amounts from the saved arrangement must not carry over to the next one.
                 this._receivable.Clear();
+                this._attachmentTable = null;
                
             }
             catch (Exception e)
