@@ -237,6 +237,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         string columnsArray = dialog.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInstallDetail, columnsArray, filterArray);
                     }
+                    dialog.Dispose();
                 }
             }
             catch (Exception ex)
@@ -265,6 +266,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         string columnsArray = dialog.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInstall, columnsArray, filterArray);
                     }
+                    dialog.Dispose();
                 }
             }
             catch (Exception ex)
@@ -564,6 +566,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         SetBoxAndPiece(rowItem);
                     }
                 }
+                installArrangement.Dispose();
             }
             catch (Exception ex)
             {
@@ -724,9 +727,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // After a successful save, each sales detail whose receipt flag query
                         // returns 1 has its flag updated to 1. Each call is a separate round trip
                         // per row.
-                        foreach (DataGridViewRow row in this.dgvInstallDetail.Rows)
+                        foreach (DataRow row in this._installReceipt.ReceiptDetailTable.Rows)
                         {
-                            int detailID = Convert.ToInt32(row.Cells["SalesDetailID"].Value);
+                            int detailID = Convert.ToInt32(row["SalesDetailID"]);
                             int prem = (int)this.DoAsync(() =>
                             {
                                 return this.GetSalesDetailIDBYSalesReceiptFlag(detailID);
@@ -775,6 +778,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             {
                 // The buttons are re-enabled here because the normal path that re-enables them was
                 // skipped by the exception.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), "btnSave_Click()", this.Text, ex);
@@ -1314,6 +1318,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     }
 
                 }
+                dialog.Dispose();
             }
             catch (Exception ex)
             {
