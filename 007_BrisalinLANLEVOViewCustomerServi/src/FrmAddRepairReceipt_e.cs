@@ -266,6 +266,7 @@ namespace Brisalin.LANLEVO.View.CustomerService {
             try {
                 if (e.Control is DataGridViewTextBoxEditingControl) {
                     DataGridViewTextBoxEditingControl txtText = (DataGridViewTextBoxEditingControl)e.Control;
+                    txtText.KeyPress -= new KeyPressEventHandler(dgvRepairDetail_KeyPress);
                     txtText.KeyPress += new KeyPressEventHandler(dgvRepairDetail_KeyPress);
                 }
             } catch (Exception ex) {
@@ -706,6 +707,7 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                     //清空收款单和维修单存储的的数据
                     _receivable.Clear();
                     _repairDic.Clear();
+                    this.dgvRepairDetail.DataSource = null;
 
                     _arrangementID = Convert.ToInt32(f.ArrangementTable.Rows[0]["ArrangementID"]);
                     _arrangement = new RepairArrangement();
@@ -854,7 +856,7 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                     // The receipt is saved first, then the survey result. The survey is skipped
                     // when GetCustomerVisits found no answered item.
                     int ret = (int)DoAsync(new AsyncMethod(SaveReceipt));
-                    if (_customerVisits != null) {
+                    if (ret > 0 && _customerVisits != null) {
                         DoAsync(new AsyncMethod(SaveCustomerVisits));
                     }
                     this.EnableControls(true);
