@@ -479,7 +479,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 _customerVisitsItem.ValueFlags = chklValueFlag.SelectedValues;
                 // string.Concat turns a null selection into an empty string, so "nothing selected"
                 // and "empty value" are treated the same way.
-                if (!string.IsNullOrEmpty(string.Concat(cboBrandID.SelectedValue)))
+                if (_visitsItemFlag == VisitsItemFlag.PreSaleVisitsItemFlag && !string.IsNullOrEmpty(string.Concat(cboBrandID.SelectedValue)))
                 {
                     _customerVisitsItem.BrandID = Convert.ToInt32(cboBrandID.SelectedValue);
                 }
