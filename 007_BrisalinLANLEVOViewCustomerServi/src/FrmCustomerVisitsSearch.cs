@@ -481,9 +481,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // The detail table is whatever the lower grid currently shows. It may be null
                     // if no lines were loaded.
                     _customerVisits.ReturnDetailTable = (DataTable)this.dgvCustomerVisitsDetail.DataSource;
-                    // The visit type returned comes from the search combo, not from the chosen
-                    // row.
-                    _customerVisits.VisitsTypeID = Convert.ToInt32(cboVisitsType.SelectedValue);
+                    // The visit type returned comes from the chosen row.
+                    _customerVisits.VisitsTypeID = Convert.ToInt32(dgvCustomerVisits.CurrentRow.Cells["VisitsType"].Value);
                     CustomerVisits = _customerVisits;
                     // The caller is expected to check for DialogResult.OK before reading
                     // CustomerVisits.
@@ -527,7 +526,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     tmpRow["MaxInstallationQuantity"] = Convert.ToDecimal(tmpRow["MaxInstallationQuantity"]).ToString(strFormat);
                     tmpRow["Quantity"] = Convert.ToDecimal(tmpRow["Quantity"]).ToString(strFormat);
                     tmpRow["RepairQuantity"] = Convert.ToDecimal(tmpRow["RepairQuantity"]).ToString(strFormat);
-                    tmpRow["FinishQuantity"] = Convert.ToDecimal(tmpRow["RepairQuantity"]).ToString(strFormat);
+                    tmpRow["FinishQuantity"] = Convert.ToDecimal(tmpRow["FinishQuantity"]).ToString(strFormat);
                     tmpRow["OrderQuantity"] = Convert.ToDecimal(tmpRow["OrderQuantity"]).ToString(strFormat);
                     tmpRow["PastInstallationQuantity"] = Convert.ToDecimal(tmpRow["PastInstallationQuantity"]).ToString(strFormat);
                 }
