@@ -552,8 +552,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception err)
             {
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                SetDataGridViewStatus();
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, err);
             }
         }
@@ -698,13 +701,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         EnableControls(true);
                         SetDataGridViewStatus();
                         SetControlStatus();
-                        // The first-organization check is a separate if statement. After its
-                        // message, the chain below is still evaluated for the same result.
+                        // The first-organization check heads the chain, so each result shows
+                        // only one message.
                         if (resultInt == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
-                        if (resultInt == Constant.RETURN_IS_SAL_CUSTOMRECEPITED)
+                        else if (resultInt == Constant.RETURN_IS_SAL_CUSTOMRECEPITED)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "定制品售前单已经做了安排单"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
@@ -1210,7 +1213,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
