@@ -413,9 +413,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // Rows whose ArrangementID is 0 or less are not fetched.
                         if (this._fixedArrangement.ArrangementID > 0)
                         {
-                            // This grid is cleared before the fetch, so an empty table 0 leaves it
-                            // empty rather than showing the previously selected arrangement.
+                            // These grids are cleared before the fetch, so an empty table leaves its
+                            // grid empty rather than showing the previously selected arrangement.
                             this.dgvFixedArrangementDetail.DataSource = null;
+                            this.dgvFixedFee.DataSource = null;
+                            this.dgvServiceStaff.DataSource = null;
+                            this.dgvFixedDetail.DataSource = null;
                             // Both flags ask the logic layer for the full set of tables. The code
                             // below reads four: 0 the linked products, 1 the fees, 2 the service
                             // staff, and 3 the product detail lines. Fewer than four tables loads
@@ -582,8 +585,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
+                this.SetDataGridViewStatus();
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name,
                     this.Text, ex);
             }
@@ -660,6 +666,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 if (dsFixedArrangement.Tables[2].Rows.Count > 0)
                             {
                                 this.dgvServiceStaff.DataSource = dsFixedArrangement.Tables[2];
+                            }
+                            else
+                            {
+                                this.dgvServiceStaff.DataSource = null;
                             }
                         }
                     }
@@ -742,10 +752,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     {
                         // Tag is set to true before binding, so the selection made by binding
                         // loads details for the new row.
+                        this._selectedRowIndex = 0;
                         this.Tag = true;
                         this.dgvFixedArrangement.DataSource = dataSet.Tables[0];
                     }
                 }
+                frmAdd.Dispose();
             }
             catch (Exception ex)
             {
@@ -769,6 +781,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // index.
                     FrmAddEditFixedArrangement frmEdit = new FrmAddEditFixedArrangement(Constant.EditStatus.Edit, Convert.ToInt32(row.Cells["ArrangementID"].Value));
                     DialogResult dResult = frmEdit.ShowDialog();
+                    frmEdit.Dispose();
                     if (dResult.Equals(DialogResult.OK))
                     {
                         btnSearch_Click(sender, e);
@@ -1313,7 +1326,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
         #endregion
