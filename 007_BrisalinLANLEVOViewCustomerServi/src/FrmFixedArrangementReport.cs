@@ -700,7 +700,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             dgvFixedArrangement.Rows[rowIndex].Selected = true;
                             this.dgvFixedArrangement.CurrentCell = dgvFixedArrangement.Rows[rowIndex].Cells["ArrangementNo"];
                         }
-                        else if (rowIndex > 1 && rowIndex > dgvFixedArrangement.Rows.Count)
+                        else if (rowIndex >= 1 && rowIndex >= dgvFixedArrangement.Rows.Count)
                         {
                             // If the previous row lies past the end of a shorter result, selection
                             // falls back to the last row.
@@ -721,7 +721,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             dgvFixedDetail.Rows[rowIndex].Selected = true;
                             this.dgvFixedDetail.CurrentCell = dgvFixedDetail.Rows[rowIndex].Cells["DetailArrangementNo"];
                         }
-                        else if (rowIndex > 1 && rowIndex > dgvFixedDetail.Rows.Count)
+                        else if (rowIndex >= 1 && rowIndex >= dgvFixedDetail.Rows.Count)
                         {
                             _selectRowIndex = dgvFixedDetail.Rows.Count - 1;
 
