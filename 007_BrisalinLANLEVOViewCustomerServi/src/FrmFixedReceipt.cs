@@ -1834,11 +1834,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // records. It does not come from CurrentRow, so CellEnter must fire before
                     // this handler can see the new row.
                     DataGridViewRow selectedRow = this.dgvFixedReceipt.Rows[_selectedRowIndex];
-                    _fixedReceipt.Contacts = this.txtContacts.Text.Trim();
-                    _fixedReceipt.OtherContact = this.txtOtherContact.Text.Trim();
                     if (selectedRow != null)
                     {
                         _fixedReceipt = new FixedReceipt();
+                        _fixedReceipt.Contacts = this.txtContacts.Text.Trim();
+                        _fixedReceipt.OtherContact = this.txtOtherContact.Text.Trim();
                         _fixedReceipt.ReceiptID = Convert.ToInt32(selectedRow.Cells["ReceiptID"].Value);
                         if (_fixedReceipt.ReceiptID > 0)
                         {
@@ -2039,8 +2039,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -2506,7 +2508,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
