@@ -243,8 +243,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -618,6 +620,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W003, "定制品售前单回执的", "撤销审核"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
+                        break;
                     }
                 }
             }
