@@ -318,6 +318,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     this.EnableControls(false);
                     DataSet ds = (DataSet)DoAsync(new AsyncMethod(this.GetFixedReceiptData));
                     this.EnableControls(true);
+                    SetControlStatus();
                     this.dgvFixedReceipt.ReadOnly = true;
                     this.dgvFixedDetail.ReadOnly = true;
                     if (ds != null && ds.Tables.Count > 0)
@@ -326,7 +327,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         this.tsbtnExport.Enabled = true;
                         this.tsbtnPrint.Enabled = true;
                     }
-                    if (ds.Tables[0].Rows.Count == 0)
+                    if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                     {
                         this.dgvFixedDetail.DataSource = null;
                         this.tsbtnExport.Enabled = false;
@@ -577,16 +578,15 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         this.dgvFixedReceipt.DataSource = ds.Tables[0];
                         this.Tag = true;
                         // Reselects the previous row index if it still exists. Otherwise, when the
-                        // old index was above 1 and beyond the new row count, the last row is
-                        // selected. Example: old index 5 with 3 new rows selects index 2. An old
-                        // index equal to the new row count selects nothing.
+                        // old index was 1 or more and not below the new row count, the last row is
+                        // selected. Example: old index 5 with 3 new rows selects index 2.
                         if (dgvFixedReceipt.Rows.Count > rowIndex)
                         {
                             _selectRowIndex = rowIndex;
                             dgvFixedReceipt.Rows[rowIndex].Selected = true;
                             this.dgvFixedReceipt.CurrentCell = dgvFixedReceipt.Rows[rowIndex].Cells["ReceiptNo"];
                         }
-                        else if (rowIndex > 1 && rowIndex > dgvFixedReceipt.Rows.Count)
+                        else if (rowIndex >= 1 && rowIndex >= dgvFixedReceipt.Rows.Count)
                         {
                             _selectRowIndex = dgvFixedReceipt.Rows.Count - 1;
                             dgvFixedReceipt.Rows[dgvFixedReceipt.Rows.Count - 1].Selected = true;
@@ -602,7 +602,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             dgvFixedDetail.Rows[rowIndex].Selected = true;
                             this.dgvFixedDetail.CurrentCell = dgvFixedDetail.Rows[rowIndex].Cells["DetailReceiptNo"];
                         }
-                        else if (rowIndex > 1 && rowIndex > dgvFixedDetail.Rows.Count)
+                        else if (rowIndex >= 1 && rowIndex >= dgvFixedDetail.Rows.Count)
                         {
                             _selectRowIndex = dgvFixedDetail.Rows.Count - 1;
                             dgvFixedDetail.Rows[dgvFixedDetail.Rows.Count - 1].Selected = true;
@@ -614,7 +614,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 }
                 // An empty result clears only the grid of the current tab; the other grid keeps
                 // its earlier rows.
-                if (ds.Tables[0].Rows.Count == 0)
+                if (ds == null || ds.Tables.Count == 0 || ds.Tables[0].Rows.Count == 0)
                 {
                     if (this.tctlReceipt.SelectedIndex == 0)
                     {
