@@ -1698,7 +1698,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             // GoodsName
             // 
             this.GoodsName.DataPropertyName = "GoodsName";
-            this.GoodsName.HeaderText = "客户名称";
+            this.GoodsName.HeaderText = "商品名称";
             this.GoodsName.Name = "GoodsName";
             this.GoodsName.ReadOnly = true;
             // 
