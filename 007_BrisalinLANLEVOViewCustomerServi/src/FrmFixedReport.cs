@@ -511,7 +511,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     // The hidden-column key passed here must be the same one the grid was
                     // registered with in Load.
-                    S_CMN_031 frmColSel = new S_CMN_031(Constant.HiddenColumns.FixedReport.ToString());
+                    using (S_CMN_031 frmColSel = new S_CMN_031(Constant.HiddenColumns.FixedReport.ToString()))
+                    {
                     DialogResult ret = frmColSel.ShowDialog();
                     if (ret == DialogResult.OK)
                     {
@@ -522,6 +523,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // recounted for the new layout.
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvFixed, allColumn, currentHideColumn);
                         dgvFixed.CountNewTextAndTotalRow();
+                    }
                     }
                 }
             }
@@ -559,7 +561,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     // The detail grid uses its own hidden-column key, matching its registration in
                     // Load.
-                    S_CMN_031 frmColSel = new S_CMN_031(Constant.HiddenColumns.FixedReportDetial.ToString());
+                    using (S_CMN_031 frmColSel = new S_CMN_031(Constant.HiddenColumns.FixedReportDetial.ToString()))
+                    {
                     DialogResult ret = frmColSel.ShowDialog();
                     if (ret == DialogResult.OK)
                     {
@@ -568,6 +571,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvFixedDetail, allColumn, currentHideColumn);
                         dgvFixedDetail.CountNewTextAndTotalRow();
+                    }
                     }
                 }
             }
@@ -792,7 +796,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         this.Tag = true;
 
                         // The previous row is reselected when it still exists. Otherwise the last
-                        // row is selected, but only when the old index was above 1 and above the
+                        // row is selected, but only when the old index was above 1 and not below the
                         // row count. Any other case leaves the selection as binding set it.
                         if (dgvFixed.Rows.Count > selectedIndex)
                         {
@@ -802,7 +806,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         }
                         else
                         {
-                            if (selectedIndex > 1 && selectedIndex > dgvFixed.Rows.Count)
+                            if (selectedIndex > 1 && selectedIndex >= dgvFixed.Rows.Count)
                             {
                                 _selectRowIndex = dgvFixed.Rows.Count - 1;
                                 dgvFixed.Rows[dgvFixed.Rows.Count - 1].Selected = true;
@@ -823,7 +827,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         }
                         else
                         {
-                            if (selectedIndex > 1 && selectedIndex > dgvFixedDetail.Rows.Count)
+                            if (selectedIndex > 1 && selectedIndex >= dgvFixedDetail.Rows.Count)
                             {
                                 _selectRowIndex = dgvFixedDetail.Rows.Count - 1;
                                 dgvFixedDetail.Rows[dgvFixedDetail.Rows.Count - 1].Selected = true;
@@ -859,6 +863,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
