@@ -72,6 +72,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -765,7 +767,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     this.tsbtnEdit.Enabled = false;
                     this.tsbtnReversed.Enabled = false;
                     this.tsbtnPrint.Enabled = false;
-                    this.tsbtnReprintReceipt.Enabled = true;
+                    this.tsbtnReprintReceipt.Enabled = false;
                 }
             }
             catch (Exception ex)
