@@ -593,6 +593,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception exc)
             {
+                EnableControls(true);
+                SetControlStatus();
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, exc);
@@ -609,40 +611,44 @@ namespace Brisalin.LANLEVO.View.CustomerService
             try
             {
                 // Add passes 0 where Edit passes the selected row's ArrangementID.
-                FrmAddEditInstallArrange frmAddEditInstallArrange = new FrmAddEditInstallArrange(0);
-                DialogResult dlgResult = frmAddEditInstallArrange.ShowDialog();
-                if (dlgResult.Equals(DialogResult.OK))
+                using (FrmAddEditInstallArrange frmAddEditInstallArrange = new FrmAddEditInstallArrange(0))
                 {
-                    // A new InstallArrange holding only the IDs returned by the dialog replaces
-                    // the current search conditions. The grid then lists just the newly created
-                    // orders instead of the last search result.
-                    List<Int32> arrangementIDList = frmAddEditInstallArrange.ArrangementIDList;
-                    Int32[] arrangementIDs = arrangementIDList.ToArray();
-                    this._installArrange = new InstallArrange();
-                    this._installArrange.IDList = arrangementIDs;
-                    this._installArrange.IsSearchArrangement = true;
-
-                    this.Tag = false;
-                    this.dgvArrangement.DataSource = null;
-                    EnableControls(false);
-                    DataSet ds = (DataSet)this.DoAsync(GetInstallArrangeData);
-                    EnableControls(true);
-                    SetControlStatus();
-                    // Unlike the search path, an empty table is still bound here and Tag still
-                    // becomes true.
-                    if (ds != null && ds.Tables.Count > 0)
+                    DialogResult dlgResult = frmAddEditInstallArrange.ShowDialog();
+                    if (dlgResult.Equals(DialogResult.OK))
                     {
-                        this.dgvArrangement.DataSource = ds.Tables[0];
-                        this.Tag = true;
+                        // A new InstallArrange holding only the IDs returned by the dialog replaces
+                        // the current search conditions. The grid then lists just the newly created
+                        // orders instead of the last search result.
+                        List<Int32> arrangementIDList = frmAddEditInstallArrange.ArrangementIDList;
+                        Int32[] arrangementIDs = arrangementIDList.ToArray();
+                        this._installArrange = new InstallArrange();
+                        this._installArrange.IDList = arrangementIDs;
+                        this._installArrange.IsSearchArrangement = true;
 
-                        // The selection handler is called directly, after Tag is set to true, so
-                        // the dependent grids follow the rows just bound.
-                        dgvArrangement_SelectionChanged(sender, e);
+                        this.Tag = false;
+                        this.dgvArrangement.DataSource = null;
+                        EnableControls(false);
+                        DataSet ds = (DataSet)this.DoAsync(GetInstallArrangeData);
+                        EnableControls(true);
+                        SetControlStatus();
+                        // Unlike the search path, an empty table is still bound here and Tag still
+                        // becomes true.
+                        if (ds != null && ds.Tables.Count > 0)
+                        {
+                            this.dgvArrangement.DataSource = ds.Tables[0];
+                            this.Tag = true;
+
+                            // The selection handler is called directly, after Tag is set to true, so
+                            // the dependent grids follow the rows just bound.
+                            dgvArrangement_SelectionChanged(sender, e);
+                        }
                     }
                 }
             }
             catch (Exception exc)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, exc);
             }
         }
@@ -662,14 +668,16 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // ArrangementID is read from its grid column. A DBNull value makes
                     // Convert.ToInt32 throw, and the catch block handles it without opening the
                     // dialog.
-                    FrmAddEditInstallArrange frmAddEditInstallArrange = new FrmAddEditInstallArrange(Convert.ToInt32(curRow.Cells["ArrangementID"].Value));
-                    DialogResult dlgResult = frmAddEditInstallArrange.ShowDialog();
-                    if (dlgResult.Equals(DialogResult.OK))
+                    using (FrmAddEditInstallArrange frmAddEditInstallArrange = new FrmAddEditInstallArrange(Convert.ToInt32(curRow.Cells["ArrangementID"].Value)))
                     {
-                        // The search is rerun with the filter controls as they are. The edited
-                        // order is listed again only if it still matches them, and the previous
-                        // row index is reused with clamping.
-                        btnSearch_Click(sender, e);
+                        DialogResult dlgResult = frmAddEditInstallArrange.ShowDialog();
+                        if (dlgResult.Equals(DialogResult.OK))
+                        {
+                            // The search is rerun with the filter controls as they are. The edited
+                            // order is listed again only if it still matches them, and the previous
+                            // row index is reused with clamping.
+                            btnSearch_Click(sender, e);
+                        }
                     }
                 }
             }
