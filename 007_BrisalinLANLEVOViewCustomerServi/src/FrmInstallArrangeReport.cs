@@ -362,6 +362,15 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     //获取当前安排单ID
                     int arrangementID = Convert.ToInt32(dgvArrangement.CurrentRow.Cells["ArrangementID"].Value);
 
+                    txtGoodsCode.Clear();
+                    txtOnlyCode.Clear();
+                    cboGoodsBrand.SelectedValue = string.Empty;
+                    sbxKind.KindID = null;
+                    sbxKind.Text = string.Empty;
+                    cboGoodsVariety.SelectedValue = string.Empty;
+                    cboGoodsSeries.SelectedValue = string.Empty;
+                    txtDetailRemarks.Clear();
+
                     // GetSearchCondition replaces _installArrange, so the arrangement ID and the
                     // detail flag must be set after it. IsSearchDetail is set explicitly because
                     // the detail tab is selected only afterwards.
@@ -373,15 +382,6 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                     //切换到明细选项卡
                     tctlArrangement.SelectedIndex = 1;
-
-                    txtGoodsCode.Clear();
-                    txtOnlyCode.Clear();
-                    cboGoodsBrand.SelectedValue = string.Empty;
-                    sbxKind.KindID = null;
-                    sbxKind.Text = string.Empty;
-                    cboGoodsVariety.SelectedValue = string.Empty;
-                    cboGoodsSeries.SelectedValue = string.Empty;
-                    txtDetailRemarks.Clear();
                     EnableControls(false);
                     object ret2 = DoAsync(GetInstallArrangeReportData);
                     EnableControls(true);
@@ -426,7 +426,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             // in those columns are overwritten.
                             foreach (DataGridViewRow rowItem in dgvInstallDetail.Rows)
                             {
-                                if (!string.IsNullOrEmpty(rowItem.Cells["SalesNo"].ToString()))
+                                if (!string.IsNullOrEmpty(rowItem.Cells["SalesNo"].Value + ""))
                                 {
                                     SetBoxAndPiece(rowItem);
                                 }
@@ -569,7 +569,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 dgvArrangement.Rows[currentRowindex].Selected = true;
                                 dgvArrangement.CurrentCell = dgvArrangement.Rows[currentRowindex].Cells["ArrangementNo"];
                             }
-                            else if (currentRowindex > 1 && currentRowindex > dgvArrangement.Rows.Count)
+                            else if (currentRowindex > 1 && currentRowindex >= dgvArrangement.Rows.Count)
                             {
                                 _selectRowIndex = dgvArrangement.Rows.Count-1;
                                 dgvArrangement.Rows[dgvArrangement.Rows.Count - 1].Selected = true;
@@ -596,7 +596,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             // computed only once the rows exist.
                             foreach (DataGridViewRow rowItem in dgvInstallDetail.Rows)
                             {
-                                if (!string.IsNullOrEmpty(rowItem.Cells["SalesNo"].ToString()))
+                                if (!string.IsNullOrEmpty(rowItem.Cells["SalesNo"].Value + ""))
                                 {
                                     SetBoxAndPiece(rowItem);
                                 }
@@ -607,7 +607,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 dgvInstallDetail.Rows[currentRowindex].Selected = true;
                                 dgvInstallDetail.CurrentCell = dgvInstallDetail.Rows[currentRowindex].Cells["InstallationNo"];
                             }
-                            else if (currentRowindex > 1 && currentRowindex > dgvInstallDetail.Rows.Count)
+                            else if (currentRowindex > 1 && currentRowindex >= dgvInstallDetail.Rows.Count)
                             {
                                 _selectRowIndex = dgvInstallDetail.Rows.Count - 1;
                                 dgvInstallDetail.Rows[dgvInstallDetail.Rows.Count - 1].Selected = true;
@@ -619,6 +619,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
