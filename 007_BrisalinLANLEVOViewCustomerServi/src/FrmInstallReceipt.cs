@@ -323,6 +323,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             {
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                EnableControls(true);
+                SetControlStatus();
 
                 ExceptionManager.HandleEventException(this.ToString(), "btnSearch_Click()", this.Text, ex);
             }
@@ -1000,7 +1002,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 // Each layout becomes two menu items, one under Print and one under Reprint. Both
                 // go to Submenu_Click and carry the layout ID in Tag.
                 DataSet ds = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.CUSTOMER_SERVICE.ToString());
-                if (ds != null & ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
@@ -1095,7 +1097,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), "Submenu_Click()", this.Text, ex);
             }
         }
 
