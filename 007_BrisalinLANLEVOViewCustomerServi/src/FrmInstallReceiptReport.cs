@@ -381,16 +381,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && this.dgvReceipt.CurrentCell != null)
                 {
                     int receiptID = Convert.ToInt32(this.dgvReceipt.CurrentRow.Cells["ReceiptID"].Value);
-                    GetSearchCondition();
-                    // Set after GetSearchCondition, because that method builds a fresh
-                    // _installReceipt and would drop these values.
-                    _installReceipt.ReceiptID = receiptID;
-                    _installReceipt.IsSearchReceiptDetail = true;
-
                     //回执明细条件清空
-                    tctlReceipt.SelectedIndex = 1; 
-                    // GetSearchCondition has already read the goods filters, so the ones cleared
-                    // here still apply to this query. Clearing them only affects later searches.
+                    // The goods filters are cleared before GetSearchCondition reads them, so the
+                    // ones cleared here do not apply to this query either.
                     this.txtGoodsCode.Clear();
                     this.txtOnlyCode.Clear();
                     this.cboGoodsBrand.SelectedValue = string.Empty;
@@ -399,6 +392,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     this.cboGoodsVariety.SelectedValue = string.Empty;
                     this.cboGoodsSeries.SelectedValue = string.Empty;
                     this.txtDetailRemarks.Clear();
+                    GetSearchCondition();
+                    // Set after GetSearchCondition, because that method builds a fresh
+                    // _installReceipt and would drop these values.
+                    _installReceipt.ReceiptID = receiptID;
+                    _installReceipt.IsSearchReceiptDetail = true;
+
+                    tctlReceipt.SelectedIndex = 1; 
 
                     EnableControls(false);
                     object obj = DoAsync(new AsyncMethod(GetInstallReceiptReportData));
@@ -444,7 +444,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             // SetBoxAndPiece writes into grid cells.
                             foreach (DataGridViewRow item in this.dgvReceiptDetail.Rows)
                             {
-                                if (!String.IsNullOrEmpty(item.Cells["SalesNo"].ToString()))
+                                if (!String.IsNullOrEmpty(item.Cells["SalesNo"].Value + ""))
                                 {
                                     SetBoxAndPiece(item);
                                 }
@@ -519,7 +519,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 _selectRowIndex = currentIndex;
                                 this.dgvReceipt.Rows[currentIndex].Selected = true;
                                 this.dgvReceipt.CurrentCell = this.dgvReceipt.Rows[currentIndex].Cells["ReceiptNo"];
-                            }else if (currentIndex > 1 && currentIndex > dgvReceipt.Rows.Count)
+                            }else if (currentIndex > 1 && currentIndex >= dgvReceipt.Rows.Count)
                             {
                                 _selectRowIndex = dgvReceipt.Rows.Count - 1;
                                 this.dgvReceipt.Rows[dgvReceipt.Rows.Count - 1].Selected = true;
@@ -550,7 +550,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             // Same as above: the derived cells need the bound rows.
                             foreach (DataGridViewRow item in this.dgvReceiptDetail.Rows)
                             {
-                                if (!String.IsNullOrEmpty(item.Cells["SalesNo"].ToString()))
+                                if (!String.IsNullOrEmpty(item.Cells["SalesNo"].Value + ""))
                                 {
                                     SetBoxAndPiece(item);
                                 }
@@ -563,7 +563,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 this.dgvReceiptDetail.Rows[currentIndex].Selected = true;
                                 this.dgvReceiptDetail.CurrentCell = this.dgvReceiptDetail.Rows[currentIndex].Cells["InstallationNo"];
                             }
-                            else if (currentIndex > 1 && currentIndex > dgvReceiptDetail.Rows.Count)
+                            else if (currentIndex > 1 && currentIndex >= dgvReceiptDetail.Rows.Count)
                             {
                                 _selectRowIndex = dgvReceiptDetail.Rows.Count - 1;
                                 this.dgvReceiptDetail.Rows[dgvReceiptDetail.Rows.Count - 1].Selected = true;
@@ -576,6 +576,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
