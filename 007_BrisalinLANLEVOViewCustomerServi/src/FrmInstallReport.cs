@@ -386,18 +386,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     int installID = Convert.ToInt32(this.dgvInstall.CurrentRow.Cells["InstallationID"].Value);
 
-                    // The form's current conditions are read first and then narrowed to the
-                    // clicked order. GetSearchCondition creates a new Installation on every call,
-                    // so the ID set here is gone by the next search.
-                    this.GetSearchCondition();
-                    this._installation.InstallationID = installID;
-                    // This is set explicitly because the detail tab is not yet selected when
-                    // GetSearchCondition runs, so that method leaves IsSearchDetail unset.
-                    this._installation.IsSearchDetail = true;
-                    // This switches to the detail tab and blanks the goods filter controls. The
-                    // blanking happens after the condition above was read, so it changes what the
-                    // controls show and what later searches use.
-                    this.tctlInstall.SelectedIndex = 1;
+                    // The goods filter controls are blanked first, so the condition read below
+                    // matches what the controls show.
                     this.txtGoodsCode.Clear();
                     this.txtOnlyCode.Clear();
                     this.cboGoodsBrand.SelectedValue = string.Empty;
@@ -406,6 +396,16 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     this.cboGoodsVariety.SelectedValue = string.Empty;
                     this.cboGoodsSeries.SelectedValue = string.Empty;
                     this.txtDetailRemarks.Clear();
+                    // The form's current conditions are read and then narrowed to the
+                    // clicked order. GetSearchCondition creates a new Installation on every call,
+                    // so the ID set here is gone by the next search.
+                    this.GetSearchCondition();
+                    this._installation.InstallationID = installID;
+                    // This is set explicitly because the detail tab is not yet selected when
+                    // GetSearchCondition runs, so that method leaves IsSearchDetail unset.
+                    this._installation.IsSearchDetail = true;
+                    // This switches to the detail tab.
+                    this.tctlInstall.SelectedIndex = 1;
                     this.EnableControls(false);
                     object obj = this.DoAsync(new AsyncMethod(this.GetInstallReportData));
                     this.EnableControls(true);
@@ -443,7 +443,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             this.dgvInstallDetail.DataSource = dt;
                             foreach (DataGridViewRow rowItem in this.dgvInstallDetail.Rows)
                             {
-                                if (!string.IsNullOrEmpty(rowItem.Cells["SalesNo"].ToString()))
+                                if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["SalesNo"].Value)))
                                 {
                                     this.SetBoxAndPiece(rowItem);
                                 }
@@ -584,7 +584,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 this.dgvInstall.Rows[position].Selected = true;
                                 this.dgvInstall.CurrentCell = this.dgvInstall.Rows[position].Cells["InstallationNo"];
                             }
-                            else if (position > 1 && position > this.dgvInstall.Rows.Count)
+                            else if (position > 1 && position >= this.dgvInstall.Rows.Count)
                             {
                                 // When the earlier position lies past the end of the new result,
                                 // selection falls back to the last row.
@@ -618,7 +618,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             // SetBoxAndPiece works on grid cells rather than table rows.
                             foreach (DataGridViewRow rowItem in this.dgvInstallDetail.Rows)
                             {
-                                if (!string.IsNullOrEmpty(rowItem.Cells["SalesNo"].ToString()))
+                                if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["SalesNo"].Value)))
                                 {
                                     this.SetBoxAndPiece(rowItem);
                                 }
@@ -631,7 +631,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 this.dgvInstallDetail.Rows[position].Selected = true;
                                 this.dgvInstallDetail.CurrentCell = this.dgvInstallDetail.Rows[position].Cells["SalesNo"];
                             }
-                            else if (position > 1 && position > this.dgvInstallDetail.Rows.Count)
+                            else if (position > 1 && position >= this.dgvInstallDetail.Rows.Count)
                             {
                                 this._selectRowIndex = this.dgvInstallDetail.Rows.Count - 1;
                                 this.dgvInstallDetail.Rows[this.dgvInstallDetail.Rows.Count - 1].Selected = true;
@@ -643,6 +643,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception exception)
             {
+                this.EnableControls(true);
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(),
                    System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text,
                    exception);
