@@ -1458,7 +1458,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             // 
             // Box
             // 
-            this.Box.DataPropertyName = "CirculateType";
+            this.Box.DataPropertyName = "Box";
             dataGridViewCellStyle22.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.Box.DefaultCellStyle = dataGridViewCellStyle22;
             this.Box.HeaderText = "安装数量箱";
