@@ -372,6 +372,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 // Search and clear are re-enabled here too, so a failed query does not leave them
                 // disabled.
                 btnSearch.Enabled = true;
@@ -509,6 +511,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), "tsbtnReversed_Click", this.Text, ex);
             }
         }
@@ -639,14 +643,15 @@ namespace Brisalin.LANLEVO.View.CustomerService
             //如果是用鼠标右键
             if (e.Button == MouseButtons.Right && e.RowIndex > -1 && e.ColumnIndex > -1)
             {
-                // Tag is false while the old row is deselected, so that change loads no details.
-                // It is true again before the clicked row is selected, so that change does load
-                // the clicked row's details.
+                // Tag is false while the selection and current cell move, so those changes load no
+                // details. Once the current cell is on the clicked row, Tag is set back to true and
+                // the clicked row's details are loaded.
                 Tag = false;
                 dgvInstall.CurrentRow.Selected = false;
-                Tag = true;
                 dgvInstall.Rows[e.RowIndex].Selected = true;
                 dgvInstall.CurrentCell = dgvInstall.Rows[e.RowIndex].Cells[e.ColumnIndex];
+                Tag = true;
+                dgvInstall_SelectionChanged(sender, e);
             }
         }
 
@@ -1207,7 +1212,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), "Submenu_Click()", this.Text, ex);
             }
         }
 
