@@ -228,6 +228,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                SetControlStatus();
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 this.btnCancel.Enabled = true;
@@ -517,11 +519,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                 if (this.dgvInstall.Rows.Count > 0)
                 {
-                    // The table is copied before EndEdit, so a tick still being edited in the
-                    // current cell may not be in the copy; the bound table then has AcceptChanges
-                    // called on it, so the grid shows no pending edits.
-                    DataTable table = ((DataTable)this.dgvInstall.DataSource).Copy();
+                    // The pending edit is committed before the table is copied, so a tick still
+                    // being edited in the current cell is in the copy; the bound table then has
+                    // AcceptChanges called on it, so the grid shows no pending edits.
                     this.dgvInstall.EndEdit();
+                    this.dgvInstall.BindingContext[this.dgvInstall.DataSource].EndCurrentEdit();
+                    DataTable table = ((DataTable)this.dgvInstall.DataSource).Copy();
                     this.Tag = false;
 
                     ((DataTable)this.dgvInstall.DataSource).AcceptChanges();
