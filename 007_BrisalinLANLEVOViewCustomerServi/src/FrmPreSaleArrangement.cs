@@ -534,6 +534,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // This result is checked before the <= 0 test so it gets its own message.
                         if (num == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
                         {
+                            EnableControls(true);
                             MessageBox.Show(String.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), Text, MessageBoxButtons.OK,
                                             MessageBoxIcon.Warning);
                             return;
@@ -556,6 +557,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -644,6 +646,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
@@ -1383,7 +1387,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
 
