@@ -1582,7 +1582,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             // 
             // Piece
             // 
-            this.Piece.DataPropertyName = "Box";
+            this.Piece.DataPropertyName = "Piece";
             dataGridViewCellStyle63.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.Piece.DefaultCellStyle = dataGridViewCellStyle63;
             this.Piece.HeaderText = "订单数量片";
