@@ -239,8 +239,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                // Only the buttons are re-enabled here. EnableControls(true) is not called on this
-                // path.
+                // Controls and buttons are re-enabled here as well, and the control states re-applied.
+                this.EnableControls(true);
+                SetControlStatus();
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 btnCancel.Enabled = true;
@@ -340,6 +341,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                SetControlStatus();
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 btnCancel.Enabled = true;
