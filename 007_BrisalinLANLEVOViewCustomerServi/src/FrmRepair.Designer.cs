@@ -1088,7 +1088,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             // 
             // ExpandAttribute2
             // 
-            this.ExpandAttribute2.DataPropertyName = "ExpandAttribute";
+            this.ExpandAttribute2.DataPropertyName = "ExpandAttribute2";
             this.ExpandAttribute2.HeaderText = "扩展属性二";
             this.ExpandAttribute2.Name = "ExpandAttribute2";
             this.ExpandAttribute2.ReadOnly = true;
