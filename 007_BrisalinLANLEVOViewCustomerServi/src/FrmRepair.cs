@@ -543,6 +543,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -658,6 +660,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         }
                         else if (dgvRepair.Rows.Count <= intold)
                         {
+                            _selectedRowIndex = dgvRepair.Rows.Count - 1;
                             dgvRepair.Rows[dgvRepair.Rows.Count - 1].Selected = true;
                             dgvRepair.CurrentCell = dgvRepair.Rows[dgvRepair.Rows.Count - 1].Cells["RepairNo"];
                         }
@@ -673,6 +676,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
