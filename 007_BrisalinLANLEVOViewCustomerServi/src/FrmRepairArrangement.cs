@@ -676,7 +676,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
 					dgvArrangement.DataSource = null;
 					dgvFee.DataSource = null;
-					dgvFee.DataSource = null;
+					dgvRepair.DataSource = null;
 					dgvServiceStaff.DataSource = null;
 
                     EnableControls(false);
@@ -799,6 +799,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
 			catch (Exception ex)
 			{
+				EnableControls(true);
+				SetControlStatus();
 				ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
 			}
 		}
@@ -1295,7 +1297,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 // must run only once per form.
                 DataSet dsInvoiceLayout = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.PrintBarcodeForRepairArrangement.ToString());
 
-                if (dsInvoiceLayout != null & dsInvoiceLayout.Tables.Count > 0 && dsInvoiceLayout.Tables[0].Rows.Count > 0)
+                if (dsInvoiceLayout != null && dsInvoiceLayout.Tables.Count > 0 && dsInvoiceLayout.Tables[0].Rows.Count > 0)
                 {
                     for (int i = 0; i < dsInvoiceLayout.Tables[0].Rows.Count; i++)
                     {
@@ -1391,7 +1393,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
