@@ -362,7 +362,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         dgvRepairDetail.DataSource = dataTable;
                         foreach (DataGridViewRow rowItem in dgvRepairDetail.Rows)
                         {
-                            if (!string.IsNullOrEmpty(rowItem.Cells["DetailID"].ToString()))
+                            if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["DetailID"].Value)))
                             {
                                 SetBoxAndPiece(rowItem);
                             }
@@ -607,7 +607,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         dgvRepairDetail.DataSource = dataTable;
                         foreach (DataGridViewRow rowItem in dgvRepairDetail.Rows)
                         {
-                            if (!string.IsNullOrEmpty(rowItem.Cells["DetailID"].ToString()))
+                            if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["DetailID"].Value)))
                             {
                                 SetBoxAndPiece(rowItem);
                             }
@@ -619,7 +619,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             dgvRepairDetail.Rows[selectIndex].Selected = true;
                             dgvRepairDetail.CurrentCell = dgvRepairDetail.Rows[selectIndex].Cells["RepairNo"];
                         }
-                        else if (selectIndex > 1 && selectIndex > dgvRepairDetail.Rows.Count)
+                        else if (selectIndex > 1 && selectIndex >= dgvRepairDetail.Rows.Count)
                         {
                             _selectedRowIndex = dgvRepairDetail.Rows.Count - 1;
                             dgvRepairDetail.Rows[dgvRepairDetail.Rows.Count - 1].Selected = true;
@@ -673,7 +673,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             dgvArrangement.Rows[selectIndex].Selected = true;
                             dgvArrangement.CurrentCell = dgvArrangement.Rows[selectIndex].Cells["ArrangementNo"];
                         }
-                        else if (selectIndex > 1 && selectIndex > dgvArrangement.Rows.Count)
+                        else if (selectIndex > 1 && selectIndex >= dgvArrangement.Rows.Count)
                         {
                             _selectedRowIndex = dgvArrangement.Rows.Count - 1;
                             dgvArrangement.Rows[dgvArrangement.Rows.Count - 1].Selected = true;
@@ -689,6 +689,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(),
                                                        System.Reflection.MethodBase.GetCurrentMethod().Name,
                                                        this.Text, ex);
