@@ -1597,6 +1597,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.SetControlStatus();
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 this.btnCancel.Enabled = true;
