@@ -1440,7 +1440,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             switch (isReceipt)
             {
                 case false:
-                    if (!isFeeAudit) { this.tsbtnCancel.Enabled = true; }
+                    this.tsbtnCancel.Enabled = !isFeeAudit;
                     break;
                 case true:
                     if (isReceipt == isSignCancel) { this.tsbtnCancel.Enabled = false; }
@@ -1607,7 +1607,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
@@ -1779,6 +1779,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.SetControlStatus();
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -2048,7 +2050,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             //计算箱数和片数
                             foreach (DataGridViewRow row in this.dgvDetail.Rows)
                             {
-                                if (!string.IsNullOrEmpty(row.Cells["DetailID"].ToString()))
+                                if (!string.IsNullOrEmpty(row.Cells["DetailID"].Value + ""))
                                 {
                                     this.SetBoxAndPiece(row);
                                 }
