@@ -240,6 +240,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -342,6 +344,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                 //// 联系电话
                 this.txtTelephone.Clear();
+
+                //// 备注
+                this.txtRemarks.Clear();
             }
             catch (Exception ex)
             {
