@@ -253,8 +253,11 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                             + "	WHERE a.InvoiceID = b.FinacialID "
                             + "		AND a.AccountDetailType in (30)"
                             + "		AND A.AccountOperationType = 13"
-                            + "		AND A.AccountID = " + webUserInfo.AccountID;
+                            + "		AND A.AccountID = " + webUserInfo.AccountID
+                            + "		AND T_FNC_SMP_AccountIncomeDetail.IncomeID = @incomeID"
+                            + "		AND T_FNC_SMP_AccountIncomeDetail.InvoiceID = a.AccountDetailID";
 
+                        sqlcommand.Parameters.Add(new SqlParameter("@incomeID", accountIncomeID));
                         sqlcommand.CommandText = sql;
                         result += sqlcommand.ExecuteNonQuery();
                         sqlcommand.Parameters.Clear();
@@ -266,8 +269,11 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                             + "		AND (a.AccountDetailType in (7) "
                             + "			OR a.AccountDetailType in (28))"
                             + "		AND A.AccountOperationType = 3"
-                            + "		AND A.AccountID = " + webUserInfo.AccountID;
+                            + "		AND A.AccountID = " + webUserInfo.AccountID
+                            + "		AND T_FNC_SMP_AccountIncomeDetail.IncomeID = @incomeID"
+                            + "		AND T_FNC_SMP_AccountIncomeDetail.InvoiceID = a.AccountDetailID";
 
+                        sqlcommand.Parameters.Add(new SqlParameter("@incomeID", accountIncomeID));
                         sqlcommand.CommandText = sql;
                         result += sqlcommand.ExecuteNonQuery();
                         sqlcommand.Parameters.Clear();
@@ -313,8 +319,11 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 											WHERE a.InvoiceID = b.EarnestID 
 												AND a.AccountDetailType in (46,50)
 												AND A.AccountOperationType = 10
-												AND A.AccountID = " + webUserInfo.AccountID;
+												AND A.AccountID = " + webUserInfo.AccountID
+                            + " AND T_FNC_SMP_AccountIncomeDetail.IncomeID = @incomeID"
+                            + " AND T_FNC_SMP_AccountIncomeDetail.InvoiceID = a.AccountDetailID";
 
+                        sqlcommand.Parameters.Add(new SqlParameter("@incomeID", accountIncomeID));
                         sqlcommand.CommandText = sql;
                         result += sqlcommand.ExecuteNonQuery();
                         sqlcommand.Parameters.Clear();
@@ -482,8 +491,29 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                     });
 
                             sqlcommand.CommandText = sql;
-                            result += sqlcommand.ExecuteNonQuery();
+                            int updatedRows = sqlcommand.ExecuteNonQuery();
+                            result += updatedRows;
                             sqlcommand.Parameters.Clear();
+
+                            if (updatedRows < 1)
+                            {
+                                sql = "INSERT INTO T_FNC_SMP_AccountSum(CapitalAccountID,AccountSum,Remarks,AccountID,CreateUserID,UpdateUserID)"
+                                    + "VALUES(@capitalAccountID,@accountSum,@remarks,@accountID,@createUserID,@updateUserID)";
+
+                                sqlcommand.Parameters.AddRange(new SqlParameter[]
+                                    {
+                                        new SqlParameter("@capitalAccountID",dr["CapitalAccountID"]),
+                                        new SqlParameter("@accountSum",dr["PaymentsSum"]),
+                                        new SqlParameter("@remarks",simpleAccountSum.Remarks),
+                                        new SqlParameter("@accountID",webUserInfo.AccountID),
+                                        new SqlParameter("@createUserID",webUserInfo.UserID),
+                                        new SqlParameter("@updateUserID",webUserInfo.UserID)
+                                    });
+
+                                sqlcommand.CommandText = sql;
+                                result += sqlcommand.ExecuteNonQuery();
+                                sqlcommand.Parameters.Clear();
+                            }
 
                             sql = " SELECT AccountSumID,CapitalAccountID,AccountSum FROM T_FNC_SMP_AccountSum"
                                 + " WHERE CapitalAccountID = @capitalAccountID AND AccountID = @accountID";
