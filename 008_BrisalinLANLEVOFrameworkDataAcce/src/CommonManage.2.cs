@@ -209,11 +209,12 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                                 break;
                                             #endregion
                                             default:
+                                                strSql = string.Empty;
                                                 break;
                                         }
                                         #endregion
                                         parameters = new SqlParameter[] { new SqlParameter("@invoiceID", invoiceID) };
-                                        dsReturn = DataManager.ExecuteDataset(strSql, parameters);
+                                        dsReturn = string.IsNullOrEmpty(strSql) ? null : DataManager.ExecuteDataset(strSql, parameters);
                                         if (dsReturn != null && dsReturn.Tables.Count > 0 && dsReturn.Tables[0].Rows.Count > 0)
                                         {
                                             createUserID = Convert.ToInt32(dsReturn.Tables[0].Rows[0]["CreateUserID"]);
@@ -503,7 +504,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     invoiceNumber = Convert.ToString(dsTemp.Tables[0].Rows[0]["InvoiceNumber"]);
                     int outFlag = Convert.ToInt32(Convert.ToString(dsTemp.Tables[0].Rows[0]["outFlag"]));
                     // outFlag uses the same 1-based message mapping as GetInvoiceNumber; for
-                    // example, 1 shows MESSAGE_W021.
+                    // example, 1 raises MESSAGE_W021.
                     if (outFlag != 0)
                     {
                         string[] errorMessage ={Messages.MESSAGE_W021, Messages.MESSAGE_W022, 
@@ -511,8 +512,9 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                                   Messages.MESSAGE_W025, Messages.MESSAGE_W033};
                         if (outFlag <= errorMessage.Length)
                         {
-                            System.Windows.Forms.MessageBox.Show(errorMessage[outFlag - 1], Messages.MESSAGE_T003, MessageBoxButtons.OK);
+                            throw new Exception(errorMessage[outFlag - 1] + "GetInvoiceNoError");
                         }
+                        invoiceNumber = string.Empty;
                     }
                     return invoiceNumber;
                 }
