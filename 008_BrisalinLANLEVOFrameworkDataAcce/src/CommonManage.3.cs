@@ -278,10 +278,9 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     {
 
                         string returnstr = xmlDo.GetElementsByTagName("message").Item(0).InnerText.ToString();
-                        // The "overage" element is read before the status is checked, so a failure
-                        // reply that has no such element throws rather than returning the
-                        // gateway's message.
-                        string overage = xmlDo.GetElementsByTagName("overage").Item(0).InnerText.ToString();
+                        // The "overage" element is read only when the status is success, so a
+                        // failure reply that has no such element returns the gateway's message.
+                        string overage = returnstr == "操作成功" ? xmlDo.GetElementsByTagName("overage").Item(0).InnerText.ToString() : string.Empty;
                      
                         if (returnstr == "操作成功")
                         {
