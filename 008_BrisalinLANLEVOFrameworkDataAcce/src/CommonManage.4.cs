@@ -215,7 +215,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 								new SqlParameter("@objectType",objectType),
 								new SqlParameter("@accountOrganization",accountOrganization),
 								new SqlParameter("@accountOrganizationCode",accountOrganizationCode),
-								new SqlParameter("@accountPayable",accountSum),
+								new SqlParameter("@accountPayable",AccontValue),
 								new SqlParameter("@remarks",DBNull.Value),
 								new SqlParameter("@accountID",webUserInfo.AccountID),
                                 new SqlParameter("@createUserID",userID),
