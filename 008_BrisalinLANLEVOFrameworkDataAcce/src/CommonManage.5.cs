@@ -56,15 +56,14 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                         #region 设置款号色码条件
                         // Only rows that have both CodeID and GradeID are kept. Every later step
                         // relies on that, so the code/grade list is never empty while rows remain.
-                        order.OrderDetail.DefaultView.RowFilter = "CodeID IS NOT NULL AND GradeID IS NOT NULL";
-                        // This replaces the caller's order.OrderDetail with the filtered copy.
-                        // Rows without CodeID or GradeID are gone from the order after this call.
-                        order.OrderDetail = order.OrderDetail.DefaultView.ToTable();
-                        foreach (DataRow odrow in order.OrderDetail.Rows)
+                        DataTable detail = new DataView(order.OrderDetail, "CodeID IS NOT NULL AND GradeID IS NOT NULL", string.Empty, DataViewRowState.CurrentRows).ToTable();
+                        // The filtered copy is read locally; the caller's order.OrderDetail keeps
+                        // all of its rows.
+                        foreach (DataRow odrow in detail.Rows)
                         {
                             // The BOMID column is optional in the detail table. A blank BOMID adds
                             // no term.
-                            if (order.OrderDetail.Columns.Contains("BOMID") && !string.IsNullOrEmpty("" + odrow["BOMID"]))
+                            if (detail.Columns.Contains("BOMID") && !string.IsNullOrEmpty("" + odrow["BOMID"]))
                             {
                                 strBomInventory = strBomInventory + " (BOMID = " + ToSqlNumber(odrow["BOMID"]) + ") OR ";
                             }
@@ -146,6 +145,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                 // and its own half of the UNION ALL.
                 foreach (DataRow odrow in order.OrderDetail.Rows)
                 {
+                    if (odrow.RowState == DataRowState.Deleted) continue;
                     if (order.OrderDetail.Columns.Contains("BOMID") && !string.IsNullOrEmpty("" + odrow["BOMID"]))
                     {
                         strBomInventory = strBomInventory + " (D.BOMID = " + ToSqlNumber(odrow["BOMID"]) + ") OR ";
