@@ -20,12 +20,13 @@ namespace Brisalin.LANLEVO.Framework.DataAccess {
             try {
                 if (order.OrderDetail != null && order.OrderDetail.Rows.Count > 0) {
                     foreach (DataRow dr in order.OrderDetail.Rows) {
+                        if (dr.RowState == DataRowState.Deleted) continue;
                         if (!string.IsNullOrEmpty(Convert.ToString(dr["CodeID"])) && !string.IsNullOrEmpty(Convert.ToString(dr["GradeID"]))) {
                             long detailCodeID = Convert.ToInt64(dr["CodeID"]);
                             long detailGradeID = Convert.ToInt64(dr["GradeID"]);
                             // Rows with an empty CodeID or GradeID are skipped. If every row is
-                            // skipped, sql and where stay empty, and the query then covers every
-                            // code/grade combination in the account.
+                            // skipped, sql and where become a condition that matches no
+                            // code/grade combination.
                             sql = sql + "(D.CodeID = " + detailCodeID + " AND D.GradeID = " + detailGradeID + ") OR ";
                             where = where + "(A.CodeID = " + detailCodeID + " AND B.GradeID = " + detailGradeID + ") OR ";
                         }
@@ -40,6 +41,9 @@ namespace Brisalin.LANLEVO.Framework.DataAccess {
                         sql += ") ";
                         where = " AND (" + where.Substring(0, where.Length - 4);
                         where += ") ";
+                    } else {
+                        sql = " AND 1 = 0 ";
+                        where = " AND 1 = 0 ";
                     }
 
                     // The organisation code is embedded as a string literal, so single quotes are
@@ -518,7 +522,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess {
                             where = where + "(CodeID = " + Convert.ToInt64(dr["CodeID"]) + " AND GradeID = " + gradeID + ") OR ";
                         }
                     }
-                    where = where.Substring(0, where.Length - 4);
+                    where = where == " AND (" ? where + "1 = 0" : where.Substring(0, where.Length - 4);
                     where += ") ";
 
                     sql = sql + "SELECT a.CodeID,a.GradeID,a.BOMID,a.AuditFlag,b.OrganizationCode,a.OriginalBasePrice,a.BasePrice AS MarkedPrice" +
