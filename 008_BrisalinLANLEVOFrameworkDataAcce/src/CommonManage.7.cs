@@ -646,6 +646,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     foreach (DataRow feeRow in ds.Tables[0].Rows)
                     {
                         feeNo = feeRow["FeeNo"].ToString();
+                        invoiceNoToWrite = string.Empty;
                         feeStatus = Convert.ToByte(feeRow["Status"]);
                         // Reversal rows carry the negated amounts, so the original and its
                         // reversal net to zero. For example, a FeeSum of 150.00 gives a reversal
