@@ -564,13 +564,14 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                         case "SAL003":
                                             sqlText = "SELECT CreateUserID FROM T_SAL_Sales  WHERE SalesID = @invoiceID ";
                                             break;
-                                        // An unlisted flow code leaves sqlText holding the
-                                        // previous query, which then runs with only @invoiceID.
+                                        // An unlisted flow code clears sqlText, so no creator
+                                        // query runs.
                                         default:
+                                            sqlText = string.Empty;
                                             break;
                                     }
 
-                                    dataSet = DataManager.ExecuteDataset(sqlText,
+                                    dataSet = string.IsNullOrEmpty(sqlText) ? null : DataManager.ExecuteDataset(sqlText,
                                                                        new SqlParameter("@invoiceID", invoiceID));
                                     if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
                                     {
