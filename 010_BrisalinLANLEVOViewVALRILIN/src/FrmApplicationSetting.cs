@@ -164,9 +164,19 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 // The endpoint configuration named here must exist in the application config. Only
                 // the address is overridden.
                 GalreDorSoapClient _client = new GalreDorSoapClient("GalreDorSoapClient", remoteAddress);
-                int result = _client.DoTest();
+                try
+                {
+                    int result = _client.DoTest();
 
-                return result;
+                    return result;
+                }
+                finally
+                {
+                    if (_client.State == System.ServiceModel.CommunicationState.Faulted)
+                        _client.Abort();
+                    else
+                        _client.Close();
+                }
             }
             catch (Exception ex)
             {
