@@ -50,7 +50,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             this.txtUserCode.Name = "txtUserCode";
             this.txtUserCode.Size = new System.Drawing.Size(234, 21);
             this.txtUserCode.TabIndex = 11;
-            this.txtUserCode.Text = global::Brisalin.LANLEVO.View.VALRILIN.Properties.Settings.Default.AccountCode;
+            this.txtUserCode.Text = "";
             // 
             // txtTelephone
             // 
@@ -60,7 +60,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             this.txtTelephone.Name = "txtTelephone";
             this.txtTelephone.Size = new System.Drawing.Size(234, 21);
             this.txtTelephone.TabIndex = 13;
-            this.txtTelephone.Text = global::Brisalin.LANLEVO.View.VALRILIN.Properties.Settings.Default.AccountCode;
+            this.txtTelephone.Text = "";
             // 
             // txtTelephoneCode
             // 
@@ -70,7 +70,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             this.txtTelephoneCode.Name = "txtTelephoneCode";
             this.txtTelephoneCode.Size = new System.Drawing.Size(124, 21);
             this.txtTelephoneCode.TabIndex = 15;
-            this.txtTelephoneCode.Text = global::Brisalin.LANLEVO.View.VALRILIN.Properties.Settings.Default.AccountCode;
+            this.txtTelephoneCode.Text = "";
             // 
             // lblInfo
             // 
@@ -153,7 +153,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             this.txtOrganizationName.Name = "txtOrganizationName";
             this.txtOrganizationName.Size = new System.Drawing.Size(234, 105);
             this.txtOrganizationName.TabIndex = 22;
-            this.txtOrganizationName.Text = global::Brisalin.LANLEVO.View.VALRILIN.Properties.Settings.Default.AccountCode;
+            this.txtOrganizationName.Text = "";
             // 
             // btnSave
             // 
