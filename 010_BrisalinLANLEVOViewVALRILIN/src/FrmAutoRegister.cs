@@ -31,6 +31,8 @@ namespace Brisalin.LANLEVO.View.VALRILIN
 
         private string _sendContent = string.Empty;
 
+        private System.Timers.Timer _sendTimer;
+
         /// <summary>
         /// 发送验证码
         /// </summary>
@@ -56,6 +58,8 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 {
                     txtTelephone.ReadOnly = true;
                     System.Timers.Timer myTimer = new System.Timers.Timer(1000);
+                    myTimer.SynchronizingObject = this;
+                    _sendTimer = myTimer;
                     myTimer.Elapsed += new ElapsedEventHandler(timer_Elapsedpl);
                     myTimer.Start();
                 }
@@ -160,6 +164,9 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                btnSave.Enabled = true;
+                btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -172,6 +179,13 @@ namespace Brisalin.LANLEVO.View.VALRILIN
         private void FrmAutoRegister_FormClosed(object sender, FormClosedEventArgs e)
 
         {
+            if (_sendTimer != null)
+            {
+                _sendTimer.Stop();
+                _sendTimer.Dispose();
+                _sendTimer = null;
+            }
+
             if (_isReflesh)
             {
                 this.DialogResult = DialogResult.OK;
