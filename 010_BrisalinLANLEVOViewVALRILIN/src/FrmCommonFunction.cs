@@ -99,7 +99,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 // Filters a copy so _functionTable keeps every row and its selections. Single
                 // quotes are doubled so a name containing one does not break the filter
                 // expression. Blank or whitespace-only text shows the full list.
-                dt.DefaultView.RowFilter = "FunctionName LIKE '%' + '" + txtFunctionName.Text.Trim().Replace("'", "''") + "'+  '%'";
+                dt.DefaultView.RowFilter = "FunctionName LIKE '%' + '" + EscapeLikeValue(txtFunctionName.Text.Trim()).Replace("'", "''") + "'+  '%'";
                 dgvFunction.DataSource = dt;
             }
             else
@@ -298,6 +298,14 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                     string LoseFunctionCode = string.Empty;
                     DataRow[] drs;
 
+                    if (IsChanged == 2)    // 状态
+                    {
+                        // The user cannot leave a row indeterminate. A click that cycles the box
+                        // to 2 is turned back into 0 and unchecks the row like any other.
+                        dgvFunction.CurrentRow.Cells["Sel"].Value = 0;
+                        dgvFunction.EndEdit();
+                        IsChanged = 0;
+                    }
                     if (IsChanged == 1)         // 选中
                     {
                         //勾上下级层的三态状况
@@ -312,7 +320,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                                 // at any depth is still unchecked, and fully checked (1)
                                 // otherwise.
                                 DataRow[] drsNx = dt.Select("FunctionCode LIKE '" + LoseFunctionCode + "' + '%' AND FunctionCode <> '"
-                                            + LoseFunctionCode + "' AND FunctionCode <> '" + functionCode + "' AND Sel = 0");
+                                            + LoseFunctionCode + "' AND NOT (FunctionCode LIKE '" + functionCode + "' + '%') AND Sel = 0");
                                 int changeValue = 1;
                                 if (drsNx.Length > 0)
                                 {
@@ -331,13 +339,6 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                                 dr["Sel"] = 1;
                             }
                         }
-                    }
-                    else if (IsChanged == 2)    // 状态
-                    {
-                        // The user cannot leave a row indeterminate. A click that cycles the box
-                        // to 2 is turned back into 0.
-                        dgvFunction.CurrentRow.Cells["Sel"].Value = 0;
-                        dgvFunction.EndEdit();
                     }
                     else                    // 去
                     {
@@ -585,6 +586,28 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             {
                 throw ex;
             }
+        }
+
+        /// <summary>
+        /// 转义LIKE通配符
+        /// </summary>
+        /// <param name="value"></param>
+        /// <returns></returns>
+        private static string EscapeLikeValue(string value)
+        {
+            var sb = new System.Text.StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '[' || c == ']' || c == '*' || c == '%')
+                {
+                    sb.Append('[').Append(c).Append(']');
+                }
+                else
+                {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
         }
         #endregion
     }
