@@ -431,13 +431,18 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
 
                 // DoAsync returns object; the cast expects the DataSet produced by
                 // BusinessAnalysisLogic.
-                DataSet ds = (DataSet)DoAsync(new Framework.DockPanel.AsyncMethod(GetTopBestsellers));
-                DataSource = ds;
-
-                EnableControls(true);                
-                // Runs after EnableControls(true) so the date pickers and channel box again follow
-                // their checkboxes rather than all being enabled.
-                SetControlStatus();                
+                try
+                {
+                    DataSet ds = (DataSet)DoAsync(new Framework.DockPanel.AsyncMethod(GetTopBestsellers));
+                    DataSource = ds;
+                }
+                finally
+                {
+                    EnableControls(true);                
+                    // Runs after EnableControls(true) so the date pickers and channel box again follow
+                    // their checkboxes rather than all being enabled.
+                    SetControlStatus();                
+                }
                 if (DataSource != null && DataSource.Tables.Count > 0 && DataSource.Tables[0].Rows.Count>0)
                 {                   
 
