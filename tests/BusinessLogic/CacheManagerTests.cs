@@ -91,5 +91,15 @@ namespace Brisalin.LANLEVO.Tests.BusinessLogic
             Assert.Equal(2, _server.CallsOf("GetCacheDataFromDB"));
             Assert.Equal("二号库", (string)second.Tables["MSTWarehouse"].Rows[0]["WarehouseName"]);
         }
+
+        [Fact]
+        public void DataIsReturnedWhenTheServerSendsNoUpdateTimes()
+        {
+            _server.Answer("GetCacheLastUpdateDateTime", body => string.Empty);
+
+            DataSet data = CacheManager.GetCacheData(CacheKey.MSTWarehouse);
+
+            Assert.Equal("一号库", (string)data.Tables["MSTWarehouse"].Rows[0]["WarehouseName"]);
+        }
     }
 }
