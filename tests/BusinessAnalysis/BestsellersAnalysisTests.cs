@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.VelnoMex;
+using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Tests.ReportManager;
 using Brisalin.LANLEVO.View.BusinessAnalysis;
 using Xunit;
@@ -80,6 +81,26 @@ namespace Brisalin.LANLEVO.Tests.BusinessAnalysis
             screen.Close();
 
             Assert.Equal(new object[] { 1 }, ticked);
+        }
+
+        /// <summary>
+        /// A search whose server call fails (the server unreachable) reports the error and leaves
+        /// 按月份 usable for another search.
+        /// </summary>
+        [Fact]
+        public void ByMonthsStaysUsableWhenTheSearchCallFails()
+        {
+            _session.SaveGrade();
+            FrmBestsellersAnalysisByMonths screen = FrmBestsellersAnalysisByMonths.Instance();
+            screen.Show();
+            Application.DoEvents();
+            WebServiceManager.RemoteAddress = "http://127.0.0.1:1/WebService/GalreDor.asmx";
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            bool usable = ReportSession.Control<ToolStrip>(screen, "tsrOperate").Enabled && ReportSession.Control<dkCheckedGradeList>(screen, "chklGrade").Enabled;
+            screen.Close();
+
+            Assert.True(usable);
+            Assert.Single(_session.Messages);
         }
     }
 }
