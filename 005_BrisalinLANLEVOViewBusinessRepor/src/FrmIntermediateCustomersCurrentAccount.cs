@@ -330,6 +330,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvCustomer, strAllColumnNames, strHideColumns);
                     }
+                    setHideColumns.Dispose();
 
                     // The footer visibility and grid height are refreshed even when the dialog is
                     // cancelled.
@@ -398,6 +399,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvDetail, strAllColumnNames, strHideColumns);
                     }
+                    setHideColumns.Dispose();
 
                     List<FlowLayoutPanel> lstPanel = new List<FlowLayoutPanel>();
                     lstPanel.Add(flp2);
