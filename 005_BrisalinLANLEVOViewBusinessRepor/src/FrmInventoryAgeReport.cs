@@ -411,6 +411,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         // does.
                         dgvInventoryAge.CountNewTextAndTotalRow();
                     }
+                    frmHiddenColumns.Dispose();
                     #endregion
                 }
 
@@ -459,6 +460,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         string HideCoumnsIndex = frmHiddenColumns.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvInventoryAgeDetail, HideCoumnsIndex, hiddenColumnIndexes);                        
                     }
+                    frmHiddenColumns.Dispose();
                     #endregion
                 }
 
