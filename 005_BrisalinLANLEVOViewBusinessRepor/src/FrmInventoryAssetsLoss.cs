@@ -287,6 +287,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         dgvAssetsLoss.IsClickF12 = false;
                         dgvAssetsLoss.CountNewTextAndTotalRow();
                     }
+                    frmHiddenColumns.Dispose();
                 }
             }
             catch (Exception excep)
