@@ -421,6 +421,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         // shift the total row.
                         dgvAccount.CountNewTextAndTotalRow();
                     }
+                    frmHelp.Dispose();
                 }
             }
             catch (Exception ex)
@@ -459,6 +460,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         // tree is not rebuilt and its total row is not recounted here.
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvInventoryEnter, allColumn, hideColumn);
                     }
+                    frmHelp.Dispose();
                 }
             }
             catch (Exception ex)
@@ -489,6 +491,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         string allColumn = frmHelp.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvInventoryOut, allColumn, hideColumn);
                     }
+                    frmHelp.Dispose();
                 }
             }
             catch (Exception ex)
