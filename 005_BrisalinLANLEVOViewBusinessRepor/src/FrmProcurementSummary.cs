@@ -321,6 +321,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         SetDataGridViewColumnsPriceCount();
                         dgvProcurementSummary.CountNewTextAndTotalRow();
                     }
+                    frmC.Dispose();
                 }
             }
             catch (Exception ex)
