@@ -334,6 +334,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         // The total row is rebuilt because the set of visible columns changed.
                         dgvSaleDeliveryProfit.CountNewTextAndTotalRow();
                     }
+                    s_CMN_031.Dispose();
                 }
             }
             catch (Exception ex)
