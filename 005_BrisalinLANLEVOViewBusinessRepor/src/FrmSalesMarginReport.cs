@@ -354,6 +354,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvSalesMargin, allColumn, currentHideColumn);
                         dgvSalesMargin.CountNewTextAndTotalRow();
                     }
+                    f.Dispose();
                 }
             }
             catch (Exception ex)
