@@ -388,6 +388,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvVolumeRanking, allColumn, currentHideColumn);
                         dgvVolumeRanking.CountNewTextAndTotalRow();
                     }
+                    f.Dispose();
                 }
             }
             catch (Exception ex)
