@@ -235,6 +235,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvVolumeRanking, strAllColumn, str);
                         dgvVolumeRanking.CountNewTextAndTotalRow();
                     }
+                    f.Dispose();
                 }
             }
             catch (Exception ex)
