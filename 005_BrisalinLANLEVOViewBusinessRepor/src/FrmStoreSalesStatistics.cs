@@ -338,6 +338,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         //F12键处理结束
                         dgvStoreSales.IsClickF12 = false;
                     }
+                    s_cmn_031.Dispose();
 
                 }
             }
