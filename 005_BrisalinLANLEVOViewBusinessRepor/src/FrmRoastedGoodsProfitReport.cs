@@ -290,16 +290,14 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     this.dgvRoastedGoodsProfit.DataSource = dsSalesOutWarehouse.Tables[0];
 
                     // Reselects the previously selected row if it still exists. If that index is
-                    // now past the end and greater than 1, the last row is selected instead. When
-                    // the index equals the new row count, neither branch runs and the grid keeps
-                    // its default selection.
+                    // now at or past the end and greater than 1, the last row is selected instead.
                     if (this.dgvRoastedGoodsProfit.Rows.Count > rowindex)
                     {
                         this._rowIndex = rowindex;
                         this.dgvRoastedGoodsProfit.Rows[rowindex].Selected = true;
                         this.dgvRoastedGoodsProfit.CurrentCell = this.dgvRoastedGoodsProfit.Rows[rowindex].Cells["SalesNo"];
                     }
-                    else if (rowindex > 1 && rowindex > this.dgvRoastedGoodsProfit.Rows.Count)
+                    else if (rowindex > 1 && rowindex >= this.dgvRoastedGoodsProfit.Rows.Count)
                     {
                         this._rowIndex = this.dgvRoastedGoodsProfit.Rows.Count - 1;
                         this.dgvRoastedGoodsProfit.Rows[this.dgvRoastedGoodsProfit.Rows.Count - 1].Selected = true;
@@ -464,6 +462,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         // auto-resize.
                         this.dgvRoastedGoodsProfit.CountNewTextAndTotalRow();
                     }
+                    ss.Dispose();
                 }
             }
             catch (Exception ex)
