@@ -1,9 +1,12 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.ReportManager;
 using Brisalin.LANLEVO.View.BusinessReport;
@@ -193,6 +196,57 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
             DataRow line = profit.Rows.Cast<DataRow>().Single();
             Assert.Equal(new[] { 3m, 100m, 120m, 30m }, new[] { line["DeliveryQuantity"], line["Discount"], line["CostAmount"], line["ProfitSum"] }.Select(Convert.ToDecimal));
             Assert.Equal(new[] { 150m, 30m }, new[] { ranking.Rows[0]["Amount"], ranking.Rows[0]["ProfitAmount"] }.Select(Convert.ToDecimal));
+        }
+
+        /// <summary>
+        /// 库存跟踪 (21030303) whose 查询 cannot reach the server: the error is shown, and its
+        /// conditions and toolbar are usable again for the next 查询, the grid still read-only.
+        /// </summary>
+        [Fact]
+        public void InventoryFollowingIsUsableAgainAfterASearchThatFails()
+        {
+            _session.SaveGrade();
+            FrmInventoryFollowing screen = FrmInventoryFollowing.Instance();
+            screen.Show();
+            Application.DoEvents();
+            string address = WebServiceManager.RemoteAddress;
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int closed = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            WebServiceManager.RemoteAddress = string.Format(Constant.SYSTEM_WEB_ADDRESS, "127.0.0.1", closed);
+            try
+            {
+                ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            }
+            finally
+            {
+                WebServiceManager.RemoteAddress = address;
+            }
+            bool[] usable = { ReportSession.Control<TextBox>(screen, "txtGoodsCode").Enabled, ReportSession.Control<ToolStrip>(screen, "tsrOperate").Enabled };
+            bool readOnly = ReportSession.Control<DataGridView>(screen, "dgvInventoryDetail").ReadOnly;
+            screen.Close();
+
+            Assert.NotEmpty(_session.Messages);
+            Assert.Equal(new[] { true, true }, usable);
+            Assert.True(readOnly);
+        }
+
+        /// <summary>
+        /// 日结对账表 shows its amounts at the 财务小数位 set (2) from its opening, before any F12.
+        /// </summary>
+        [Fact]
+        public void DailyReconciliationFormatsItsAmountsAtTheFinanceDigitsFromItsOpening()
+        {
+            FrmSalesDailyReconciliationStatement screen = FrmSalesDailyReconciliationStatement.Instance();
+            screen.Show();
+            Application.DoEvents();
+            DataGridView grid = ReportSession.Control<DataGridView>(screen, "dgvStatement");
+            string[] formats = { grid.Columns["OrderGoodsAmount"].DefaultCellStyle.Format, grid.Columns["EarnestAmount"].DefaultCellStyle.Format };
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(new[] { "F2", "F2" }, formats);
         }
     }
 }
