@@ -1,9 +1,14 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
+using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.CustomerManager;
 using Xunit;
@@ -136,6 +141,64 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
 
             Assert.Equal(new[] { "调整后积分不能为空！" }, watcher.Messages);
             Assert.Equal(rowsBefore, _session.StoredTable("MemberCard").Rows.Count);
+        }
+
+        /// <summary>
+        /// Runs a step while the server cannot be reached (its address points at a closed port).
+        /// </summary>
+        private static void ServerDown(Action step)
+        {
+            string address = WebServiceManager.RemoteAddress;
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            WebServiceManager.RemoteAddress = string.Format(Constant.SYSTEM_WEB_ADDRESS, "127.0.0.1", port);
+            try
+            {
+                step();
+            }
+            finally
+            {
+                WebServiceManager.RemoteAddress = address;
+            }
+        }
+
+        [Fact]
+        public void ALevelSaveThatFailsLeavesTheNewLevelToBeChosenAgain()
+        {
+            bool[] enabled = null;
+            DialogWatcher watcher = Run(new FrmSetLevel(5), f =>
+            {
+                Find<ComboBoxEx>(f, "cbNewLevel").SelectedValue = 2;
+                ServerDown(() => Call(f, "btnSave_Click", null, EventArgs.Empty));
+                enabled = new[] { Find<ComboBoxEx>(f, "cbNewLevel").Enabled, Find<TextBox>(f, "txtRemarks").Enabled, Find<ComboBoxEx>(f, "cbOldLevel").Enabled };
+            });
+
+            Assert.Single(watcher.Messages);
+            // The new level and the remarks can be changed for a retry; the old level stays display only.
+            Assert.Equal(new[] { true, true, false }, enabled);
+        }
+
+        [Fact]
+        public void ACardSearchThatFailsLeavesItsConditionsToBeChangedAgain()
+        {
+            using (Form main = new Form { Size = new Size(1024, 700) })
+            using (Framework.DockPanel.DockPanel dock = new Framework.DockPanel.DockPanel { Dock = DockStyle.Fill })
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                main.Controls.Add(dock);
+                main.Show();
+                FrmICCard screen = FrmICCard.Instance();
+                screen.Show(dock, Framework.DockPanel.DockState.Document);
+                Application.DoEvents();
+                ServerDown(() => Call(screen, "btnSearch_Click", null, EventArgs.Empty));
+                bool[] enabled = { Find<TextBox>(screen, "txtCustomerName").Enabled, Find<TextBox>(screen, "txtNo").Enabled, Find<ComboBoxEx>(screen, "cbType").Enabled };
+                screen.Close();
+
+                Assert.Single(watcher.Messages);
+                Assert.Equal(new[] { true, true, true }, enabled);
+            }
         }
     }
 }
