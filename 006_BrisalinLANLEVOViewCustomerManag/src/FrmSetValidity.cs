@@ -161,8 +161,9 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
-                // Only the buttons are re-enabled here, not the other controls disabled by
-                // EnableControls(false).
+                // The buttons and the other controls disabled by EnableControls(false) are
+                // re-enabled here.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
