@@ -316,6 +316,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 btnSearch.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -358,6 +360,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     btnSearch_Click(sender, e);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
