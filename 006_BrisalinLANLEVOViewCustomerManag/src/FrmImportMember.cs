@@ -139,6 +139,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 S_CMN_032 objImportInfo = new S_CMN_032("会员信息");
                 DialogResult drImportState = objImportInfo.ShowDialog();
                 DataTable dtReturnTable = objImportInfo.ReturnTable;
+                objImportInfo.Dispose();
                 if (drImportState.Equals(DialogResult.OK) && dtReturnTable != null)
                 {
                     // Cells are trimmed the same way the customer-filing import trims them.
@@ -210,6 +211,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
