@@ -238,6 +238,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 tsbtnSearch.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -273,6 +274,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 tsbtnTransfer.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -287,6 +289,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 FrmReversedIntegralTransfer frm = new FrmReversedIntegralTransfer();
                 frm.ShowDialog();
+                frm.Dispose();
                 SetLastTransferDate();
             }
             catch (Exception ex)
