@@ -288,6 +288,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 btnSearch.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -325,6 +327,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     btnSearch_Click(sender, e);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
@@ -349,6 +352,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     btnSearch_Click(sender, e);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
