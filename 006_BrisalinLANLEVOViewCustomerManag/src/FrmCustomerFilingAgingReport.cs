@@ -62,6 +62,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 FrmSetupFilingAccountTime frm = new FrmSetupFilingAccountTime();
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (Exception ex)
             {
