@@ -177,6 +177,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     RefreshSearch(sender, e);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
@@ -201,6 +202,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     RefreshSearch(sender, e);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
@@ -258,6 +260,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     RefreshSearch(sender, e);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
@@ -282,6 +285,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     RefreshSearch(sender, e);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
@@ -306,6 +310,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     RefreshSearch(sender, e);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
