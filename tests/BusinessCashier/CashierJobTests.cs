@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
@@ -121,6 +122,26 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
 
                 deposits.Rows[1]["EarnestSum"] = 300m;
                 Assert.True((bool)OrderManagerSession.Call(screen, "IsInputValidity"));
+            }
+        }
+
+        [Fact]
+        public void DepositUseWithARowLeftEmptyPassesTheRowCheckWhenTheSettingAsksForIt()
+        {
+            // With ALLOW_USEDEPOSIT_BY_INDEPOSIT "1" every row is checked; the row with no amount
+            // entered counts as 0, so the dialog can be confirmed.
+            DataTable deposits = OrderManagerSession.Table("Deposit", new[] { "SettlementType", "SettlementTypeName", "EarnestSum", "UnusedEarnest", "FreezeSum", "WaitAuditSum", "WaitSetPrestore" },
+                new object[] { 1, "现金", null, 500m, 0m, 0m, 0m },
+                new object[] { 2, "转账", 300m, 400m, 0m, 0m, 0m });
+            using (DialogWatcher watcher = new DialogWatcher())
+            using (FrmReceivablesPayUseDeposit screen = new FrmReceivablesPayUseDeposit(deposits, 1000m))
+            {
+                screen.Show();
+                Application.DoEvents();
+                typeof(FrmReceivablesPayUseDeposit).GetField("systemSettingTable", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .SetValue(screen, OrderManagerSession.Table("SystemSetting", new[] { "SettingType", "SettingValues" }, new object[] { "ALLOW_USEDEPOSIT_BY_INDEPOSIT", "1" }));
+                Assert.True((bool)OrderManagerSession.Call(screen, "IsInputValidity"));
+                Assert.Empty(watcher.Messages);
             }
         }
     }
