@@ -1,7 +1,9 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.BusinessCashier;
@@ -155,6 +157,22 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
                 Assert.Contains(string.Format(Messages.MESSAGE_W003, "资金", "核对"), watcher.Messages);
                 Assert.Equal(new[] { 0, 0 }, _session.StoredTable("FundsCheck").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["CheckStatus"])));
             }
+        }
+
+        [Fact]
+        public void PrepaidManagerShowsOnlyTheButtonsTheUserHasTheRightTo()
+        {
+            // A user other than admin who holds only 存预付 (160301): 取预付 and 补打票据 are hidden.
+            StaticEntity.UserEntity.UserCode = "clerk";
+            StaticEntity.UserEntity.UserRightData = T.Table("UserRight", "FunctionCode", new object[] { "160301" });
+            FrmPrepaidManager screen = FrmPrepaidManager.Instance();
+            screen.Show();
+            Application.DoEvents();
+            Func<string, bool> shown = name => ((ToolStripItem)typeof(FrmPrepaidManager).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen)).Available;
+            bool[] buttons = { shown("tsbtnSetPrepaid"), shown("tsbtnGetPrepaid"), shown("tsbtnReprintReceipt") };
+            screen.Close();
+
+            Assert.Equal(new[] { true, false, false }, buttons);
         }
 
         [Fact]
