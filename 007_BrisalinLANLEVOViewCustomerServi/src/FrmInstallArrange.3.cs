@@ -61,7 +61,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), "Submenu_Click()", this.Text, ex);
             }
         }
         #endregion 票据打印
