@@ -336,8 +336,8 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                 btnOK.Enabled = false;
                 EnableControls(false);
                 // The search buttons and input controls stay disabled while DoAsync runs, so no
-                // second query can change _installArrange mid-request. The catch block turns the
-                // buttons back on if the query throws.
+                // second query can change _installArrange mid-request. The catch block turns them
+                // back on if the query throws.
                 DataSet dataSet = (DataSet)DoAsync(GetInstallArrangeData);
                 EnableControls(true);
                 btnSearch.Enabled = true;
@@ -373,6 +373,8 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                     MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
             } catch (Exception ex) {
+                EnableControls(true);
+                SetControlStatus();
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 btnCancel.Enabled = true;
