@@ -426,6 +426,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception exp)
             {
+                this.EnableControls(true);
+                SetControlStatus();
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
                 this.btnCancel.Enabled = true;
