@@ -249,10 +249,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         else
                         {
                             // The else branch is reached when the old index is at least the row
-                            // count. The last row is selected only if the index is above 1 and
-                            // strictly above the count. An index equal to the count, or of 1,
-                            // leaves the selection as binding set it.
-                            if (selectedRow > 1 && selectedRow > dgvPreSaleArrangementDetail.Rows.Count)
+                            // count. The last row is then selected if the index is 1 or more.
+                            if (selectedRow >= 1 && selectedRow >= dgvPreSaleArrangementDetail.Rows.Count)
                             {
                                 _selectedRowIndex = (dgvPreSaleArrangementDetail.Rows.Count - 1);
                                 dgvPreSaleArrangementDetail.Rows[dgvPreSaleArrangementDetail.Rows.Count - 1].Selected = true;
@@ -303,6 +301,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(),
                     MethodBase.GetCurrentMethod().Name,
                     this.Text, ex);
