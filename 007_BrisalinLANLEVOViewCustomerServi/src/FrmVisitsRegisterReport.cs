@@ -360,6 +360,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 //显示异常信息
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name,
                     this.Text, ex);
