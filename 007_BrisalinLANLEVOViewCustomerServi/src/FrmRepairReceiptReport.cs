@@ -363,7 +363,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         dgvDetail.DataSource = dtSource;
                         foreach (DataGridViewRow rowItem in dgvDetail.Rows)
                         {
-                            if (!String.IsNullOrEmpty(rowItem.Cells["DetailID"].ToString()))
+                            if (!String.IsNullOrEmpty(Convert.ToString(rowItem.Cells["DetailID"].Value)))
                             {
                                 SetBoxAndPiece(rowItem);
                             }
@@ -536,23 +536,22 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         dgvDetail.DataSource = dtSource;
                         foreach (DataGridViewRow rowItem in dgvDetail.Rows)
                         {
-                            if (!String.IsNullOrEmpty(rowItem.Cells["DetailID"].ToString()))
+                            if (!String.IsNullOrEmpty(Convert.ToString(rowItem.Cells["DetailID"].Value)))
                             {
                                 SetBoxAndPiece(rowItem);
                             }
                         }
                         // The same row index is reselected if the new result still has it.
-                        // Otherwise the last row is selected when the old index was above 1 and
-                        // beyond the new count. When the new result has exactly indexOfSelectRow
-                        // rows, neither branch runs.
+                        // Otherwise the last row is selected when the old index was 1 or more and
+                        // not below the new count.
                         if (dgvDetail.Rows.Count > indexOfSelectRow)
                         {
                             _selectRowIndex = indexOfSelectRow;
                             dgvDetail.Rows[indexOfSelectRow].Selected = true;
                             ((DataGridView)dgvDetail).CurrentCell = dgvDetail.Rows[indexOfSelectRow].Cells["RepairNo"];
                         }
-                        else if (indexOfSelectRow > 1
-                            && indexOfSelectRow > dgvDetail.Rows.Count)
+                        else if (indexOfSelectRow >= 1
+                            && indexOfSelectRow >= dgvDetail.Rows.Count)
                         {
                             _selectRowIndex = dgvDetail.Rows.Count - 1;
                             dgvDetail.Rows[dgvDetail.Rows.Count - 1].Selected = true;
@@ -593,8 +592,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             dgvReceipt.Rows[indexOfSelectRow].Selected = true;
                             ((DataGridView)dgvReceipt).CurrentCell = dgvReceipt.Rows[indexOfSelectRow].Cells["ReceiptNo"];
                         }
-                        else if (indexOfSelectRow > 1
-                            && indexOfSelectRow > dgvReceipt.Rows.Count)
+                        else if (indexOfSelectRow >= 1
+                            && indexOfSelectRow >= dgvReceipt.Rows.Count)
                         {
                             _selectRowIndex = dgvReceipt.Rows.Count - 1;
                             dgvReceipt.Rows[dgvReceipt.Rows.Count - 1].Selected = true;
@@ -611,6 +610,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
