@@ -467,7 +467,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // rebinding.
                         foreach (DataGridViewRow rowItem in this.dgvRepairDetail.Rows)
                         {
-                            if (!string.IsNullOrEmpty(rowItem.Cells["DetailID"].ToString()))
+                            if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["DetailID"].Value)))
                             {
                                 SetBoxAndPiece(rowItem);
                             }
@@ -656,7 +656,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             this.dgvRepairDetail.DataSource = dataTable;
                             foreach (DataGridViewRow rowItem in this.dgvRepairDetail.Rows)
                             {
-                                if (!string.IsNullOrEmpty(rowItem.Cells["DetailID"].ToString()))
+                                if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["DetailID"].Value)))
                                 {
                                     SetBoxAndPiece(rowItem);
                                 }
@@ -669,7 +669,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 this.dgvRepairDetail.CurrentCell = this.dgvRepairDetail.Rows[selectRowIndex].Cells["SalesNo"];
 
                             }
-                            else if (selectRowIndex > 1 && selectRowIndex > this.dgvRepairDetail.Rows.Count)
+                            else if (selectRowIndex >= 1 && selectRowIndex >= this.dgvRepairDetail.Rows.Count)
                             {
                                 _selectRowIndex = this.dgvRepairDetail.Rows.Count - 1;
                                 this.dgvRepairDetail.Rows[this.dgvRepairDetail.Rows.Count - 1].Selected = true;
@@ -728,7 +728,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 this.dgvRepair.CurrentCell = this.dgvRepair.Rows[selectRowIndex].Cells["RepairNo"];
 
                             }
-                            else if (selectRowIndex > 1 && selectRowIndex > this.dgvRepair.Rows.Count)
+                            else if (selectRowIndex >= 1 && selectRowIndex >= this.dgvRepair.Rows.Count)
                             {
                                 _selectRowIndex = this.dgvRepair.Rows.Count - 1;
                                 this.dgvRepair.Rows[this.dgvRepair.Rows.Count - 1].Selected = true;
@@ -745,6 +745,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
