@@ -205,5 +205,29 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(new[] { "A-100 0", "B-200 0" }, finished());
             }
         }
+
+        [Fact]
+        public void CancelIsOffOnceTheReceiptsFeesAreAudited()
+        {
+            using (DialogWatcher watcher = new DialogWatcher(Answer))
+            {
+                Receipt(2m);
+                FrmRepairReceipt receipts = new FrmRepairReceipt();
+                receipts.Show();
+                Application.DoEvents();
+                Call(receipts, "btnSearch_Click", null, EventArgs.Empty);
+                ToolStripItem cancel = Find<ToolStrip>(receipts, "tsrOperate").Items["tsbtnCancel"];
+                bool open = cancel.Enabled;
+                // The receipt's fees audited, as the fee audit leaves it, and its row entered again.
+                DataTable listed = (DataTable)Find<DataGridView>(receipts, "dgvReceipt").DataSource;
+                DataColumn audited = listed.Columns["FeeAuditFlag"];
+                listed.Rows[0][audited] = audited.DataType == typeof(string) ? (object)"True" : Convert.ChangeType(1, audited.DataType);
+                Call(receipts, "dgvReceipt_CellEnter", null, new DataGridViewCellEventArgs(0, 0));
+                bool afterAudit = cancel.Enabled;
+                receipts.Close();
+
+                Assert.Equal(new[] { true, false }, new[] { open, afterAudit });
+            }
+        }
     }
 }
