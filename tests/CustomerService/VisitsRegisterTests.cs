@@ -122,5 +122,23 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(0, _session.StoredTable("CustomerVisits").Rows.Count);
             }
         }
+
+        [Fact]
+        public void ClearEmptiesTheRemarksConditionToo()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmVisitsRegister list = new FrmVisitsRegister();
+                list.Show();
+                Application.DoEvents();
+                Find<TextBox>(list, "txtContacts").Text = "王五";
+                Find<TextBox>(list, "txtRemarks").Text = "改约下午";
+                Call(list, "btnClear_Click", null, EventArgs.Empty);
+                string[] left = { Find<TextBox>(list, "txtContacts").Text, Find<TextBox>(list, "txtRemarks").Text };
+                list.Close();
+
+                Assert.Equal(new[] { "", "" }, left);
+            }
+        }
     }
 }
