@@ -366,10 +366,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 odlgFile.RestoreDirectory = true;
                 if (odlgFile.ShowDialog() == DialogResult.OK)
                 {
-                    // The path box is filled only when a file was chosen.
+                    // The path box and the preview are set only when a file was chosen.
                     txtUploadPhoto.Text = odlgFile.FileName;
+                    picPhoto.ImageLocation = odlgFile.FileName;
                 }
-                picPhoto.ImageLocation = odlgFile.FileName;
             }
             catch (Exception ex)
             {
