@@ -330,6 +330,28 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             }
         }
 
+        /// <summary>
+        /// A goods line of the filing dialog set back to 0, which the grid shows as "0.00", is split
+        /// again: its boxes, pieces and m2 become 0 and do not keep the earlier split.
+        /// </summary>
+        [Fact]
+        public void GoodsQuantitySetBackToZeroInTheFilingDialogClearsBoxesAndPieces()
+        {
+            using (new DialogWatcher())
+            {
+                SaveChannel();
+                FrmAddEditCustomersFiling filing = Shown(new FrmAddEditCustomersFiling(), "cboStatus");
+                DataGridView goods = Find<dkDataGridView>(filing, "dgvFillingGoods");
+                goods.DataSource = Table("Goods", new[] { "ApplyQuantity", "CirculateType", "Package", "Acreage", "DecimalPlaces", "Box", "Piece", "M2" },
+                    new object[] { "0.00", (byte)1, 8, 0.36m, 2, 3L, 3L, "9.720000" });
+                Application.DoEvents();
+
+                Call(filing, "SetBoxAndPiece", goods.Rows[0], string.Empty);
+
+                Assert.Equal(new object[] { 0L, 0L, "0.000000" }, new[] { goods.Rows[0].Cells["Box"].Value, goods.Rows[0].Cells["Piece"].Value, goods.Rows[0].Cells["M2"].Value }.Select(v => v is string ? v : (object)Convert.ToInt64(v)));
+            }
+        }
+
         [Theory]
         // By piece: 27 pieces of 8 a box are 3 boxes and 3 pieces, 27 x 0.36 m2.
         [InlineData(1, "27", 3, 3, "9.720000")]
