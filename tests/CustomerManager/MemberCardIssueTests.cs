@@ -129,6 +129,25 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
             Assert.Equal(250m, MemberIntegral(member));
         }
 
+        /// <summary>
+        /// 080601 with the type 客户 and no customer chosen asks for the customer code (the visible
+        /// box), whatever the hidden intermediary box still holds, and saves no card.
+        /// </summary>
+        [Fact]
+        public void CardOfACustomerWithoutACustomerCodeAsksForTheCustomerCode()
+        {
+            int cardsBefore = _session.StoredTable("MemberCard").Rows.Count;
+            DialogWatcher refused = Run(new FrmAddEditCard(), f =>
+            {
+                Find<ComboBoxEx>(f, "cbType").SelectedValue = 1;
+                Find<TextBox>(f, "txtNO").Text = "VIP0002";
+                Call(f, "btnSave_Click", null, EventArgs.Empty);
+            });
+
+            Assert.Equal(new[] { string.Format(Framework.VelnoMex.Messages.MESSAGE_W001, "客户编码") }, refused.Messages);
+            Assert.Equal(cardsBefore, _session.StoredTable("MemberCard").Rows.Count);
+        }
+
         [Fact]
         public void AMonthCarriedOverIsReportedDoneAndSumsThePointsIn()
         {
