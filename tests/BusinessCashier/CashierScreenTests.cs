@@ -85,6 +85,42 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         }
 
         [Fact]
+        public void RoastedPayTotalIsSpreadWhenTheRoasterHasNoPrepaidRecord()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            using (FrmAddRoastedPay screen = RoastedPayOverTwoSettlements())
+            {
+                // No advance-money row came back for the roaster, so the box stays empty.
+                OrderManagerSession.Find<TextBox>(screen, "txtRebateSum").Text = string.Empty;
+                OrderManagerSession.Find<TextBox>(screen, "txtTotalPaySum").Text = "250";
+                OrderManagerSession.Call(screen, "txtTotalPaySum_Leave", screen, EventArgs.Empty);
+
+                Assert.Equal(new object[] { 100m, 150m }, OrderManagerSession.Find<DataGridView>(screen, "dgvSupplierSettlementDetail").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["PayAccountPayable"].Value).ToArray());
+            }
+        }
+
+        [Fact]
+        public void PerformancePayTotalLeavesOutTheWrittenOffSumOfEachSettlement()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            using (FrmAddPerformancePay screen = new FrmAddPerformancePay())
+            {
+                screen.Show();
+                Application.DoEvents();
+                // Two settlements of 100; 30 of the first is written off, so 170 is payable.
+                OrderManagerSession.Find<DataGridView>(screen, "dgvPerformanceSettlement").DataSource = T.Table("PerformanceSettlement",
+                    "SettlementID:Int32,SettlementNo,PerformanceSum:Decimal,VerificationSum:Decimal,PayPerformanceSum:Decimal,NowPaySum:Decimal,Sel:Int32",
+                    new object[] { 1, "YJ0001", 100m, 30m, 0m, null, 0 },
+                    new object[] { 2, "YJ0002", 100m, 0m, 0m, null, 0 });
+                typeof(FrmAddPerformancePay).GetField("_canPaySum", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(screen, 170m);
+                OrderManagerSession.Find<TextBox>(screen, "txtTotalPaySum").Text = "170";
+                OrderManagerSession.Call(screen, "txtTotalPaySum_Leave", screen, EventArgs.Empty);
+
+                Assert.Equal(new[] { 70m, 100m }, OrderManagerSession.Find<DataGridView>(screen, "dgvPerformanceSettlement").Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDecimal(r.Cells["NowPaySum"].Value)).ToArray());
+            }
+        }
+
+        [Fact]
         public void FundsCheckListsEachDocumentWithItsSumPerSettlementType()
         {
             using (DialogWatcher watcher = new DialogWatcher())
