@@ -108,6 +108,29 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         }
 
         [Fact]
+        public void InitialPayableDialogLetsASecondObjectBeChosenAfterASave()
+        {
+            using (new OrderManagerSession())
+            {
+                DialogWatcher[] watcher = new DialogWatcher[1];
+                bool readOnlyAfterSave = true;
+                decimal[] payables = AddFromList(FrmInitialPayable.Instance(), "FrmAddInitialPayable", f =>
+                {
+                    ((ComboBoxEx)Field(f, "cboObjectType")).SelectedValue = 4;
+                    Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "1000";
+                    ((Button)Field(f, "btnSave")).PerformClick();
+                    // The dialog is cleared and stays open for the next payable.
+                    readOnlyAfterSave = ((SearchBoxBase)Field(f, "sbxSupplier")).ReadOnly;
+                    Type((SearchBoxBase)Field(f, "sbxSupplier"), "GYS001");
+                    ((TextBox)Field(f, "txtAccountSum")).Text = "500";
+                }, watcher, true);
+                Assert.False(readOnlyAfterSave);
+                Assert.Equal(new[] { 500m, 1000m }, payables.OrderBy(x => x).ToArray());
+            }
+        }
+
+        [Fact]
         public void InitialPrestoreIsSavedAndListed()
         {
             using (new OrderManagerSession())
