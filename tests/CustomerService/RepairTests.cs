@@ -183,5 +183,24 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 Assert.Equal(2, _session.StoredTable("RepairDetail").Rows.Count);
             }
         }
+
+        [Fact]
+        public void BothExtendedAttributesOfALineAreShown()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditRepair add = new FrmAddEditRepair(0, true);
+                add.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
+                add.SalesDetailTable = Table("SalesDetail", new[] { "SalesDetailID", "SalesNo", "CodeID", "Code", "ExpandAttribute", "ExpandAttribute2", "FinishQuantity", "RepairQuantity" },
+                    new object[] { 11, "XS0001", 3, "A-100", "红色", "大号", 6m, 1m });
+                add.Show();
+                Application.DoEvents();
+                DataGridViewRow line = Find<DataGridView>(add, "dgvRepairDetail").Rows[0];
+                string[] shown = { line.Cells["ExpandAttribute"].Value + "", line.Cells["ExpandAttribute2"].Value + "" };
+                add.Close();
+
+                Assert.Equal(new[] { "红色", "大号" }, shown);
+            }
+        }
     }
 }
