@@ -211,7 +211,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvRecover.Rows[selectedRowIndex].Selected = true;
                             dgvRecover.CurrentCell = dgvRecover.Rows[selectedRowIndex].Cells["RecoverNo"];
                         }
-                        else if (selectedRowIndex > 1 && selectedRowIndex > dgvRecover.Rows.Count)
+                        else if (selectedRowIndex > 1 && selectedRowIndex >= dgvRecover.Rows.Count)
                         {
                             _selectedRowIndex = dgvRecover.Rows.Count - 1;
                             dgvRecover.Rows[dgvRecover.Rows.Count - 1].Selected = true;
@@ -393,7 +393,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         dgvRecover.Rows[selectedRowIndex].Selected = true;
                         dgvRecover.CurrentCell = dgvRecover.Rows[selectedRowIndex].Cells["RecoverNo"];
                     }
-                    else if (selectedRowIndex > 1 && selectedRowIndex > dgvRecover.Rows.Count)
+                    else if (selectedRowIndex > 1 && selectedRowIndex >= dgvRecover.Rows.Count)
                     {
                         _selectedRowIndex = dgvRecover.Rows.Count - 1;
                         dgvRecover.Rows[dgvRecover.Rows.Count - 1].Selected = true;
