@@ -273,7 +273,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         this.dgvOtherDelivery.Rows[rowidex].Selected = true;
                         this.dgvOtherDelivery.CurrentCell = this.dgvOtherDelivery.Rows[rowidex].Cells["DeliveryNo"];
                     }
-                    else if (rowidex > 1 && rowidex > this.dgvOtherDelivery.Rows.Count)
+                    else if (rowidex > 1 && rowidex >= this.dgvOtherDelivery.Rows.Count)
                     {
                         this._rowIndex = this.dgvOtherDelivery.Rows.Count - 1;
                         this.dgvOtherDelivery.Rows[this.dgvOtherDelivery.Rows.Count - 1].Selected = true;
@@ -900,7 +900,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             try
             {
                 DataSet invoiceLayoutInfo = CommonLogic.Instance.GetInvoiceLayout(LetterMarket.InventoryOtherDelivery.ToString());
-                if (invoiceLayoutInfo != null & invoiceLayoutInfo.Tables.Count > 0 && invoiceLayoutInfo.Tables[0].Rows.Count > 0)
+                if (invoiceLayoutInfo != null && invoiceLayoutInfo.Tables.Count > 0 && invoiceLayoutInfo.Tables[0].Rows.Count > 0)
                 {
                     for (int i = 0; i < invoiceLayoutInfo.Tables[0].Rows.Count; i++)
                     {
