@@ -492,7 +492,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         this.dgvReturnDelivery.Rows[tempSelectedRowIndex].Selected = true;
                         this.dgvReturnDelivery.CurrentCell = this.dgvReturnDelivery.Rows[tempSelectedRowIndex].Cells["DeliveryNo"];
                     }
-                    else if (tempSelectedRowIndex > 1 && tempSelectedRowIndex > this.dgvReturnDelivery.Rows.Count)
+                    else if (tempSelectedRowIndex > 1 && tempSelectedRowIndex >= this.dgvReturnDelivery.Rows.Count)
                     {
                         // When the old index is past the end, the last row is selected. For
                         // example, index 7 with 3 rows selects row 2. If the old index equals the
