@@ -2575,7 +2575,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         dgvSaleDelivery.Rows[tempSelectedRow].Selected = true;
                         dgvSaleDelivery.CurrentCell = dgvSaleDelivery.Rows[tempSelectedRow].Cells["DeliveryNo"];
                     }
-                    else if (tempSelectedRow > 1 && tempSelectedRow > dgvSaleDelivery.Rows.Count)
+                    else if (tempSelectedRow > 1 && tempSelectedRow >= dgvSaleDelivery.Rows.Count)
                     {
                         // Reached only when the saved index is above 1 and above the new row
                         // count; the last row is selected instead. An index exactly equal to the
