@@ -398,7 +398,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         dgvUnFreeze.Rows[index].Selected = true;
                         dgvUnFreeze.CurrentCell = dgvUnFreeze.Rows[index].Cells["UnFreezeNo"];
                     }
-                    else if (index > 1 && index > dgvUnFreeze.Rows.Count)
+                    else if (index > 1 && index >= dgvUnFreeze.Rows.Count)
                     {
                         _selectedRowIndex = dgvUnFreeze.Rows.Count - 1;
                         dgvUnFreeze.Rows[dgvUnFreeze.Rows.Count - 1].Selected = true;
