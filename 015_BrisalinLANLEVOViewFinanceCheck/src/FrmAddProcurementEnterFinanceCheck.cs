@@ -160,7 +160,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     DataSet invoiceStyle = CommonLogic.Instance.GetInvoiceLayout(((int)Constant.LetterMarket.PurchaseEnter).ToString());
                     // This uses the non-short-circuit &, so Tables.Count is still read when
                     // invoiceStyle is null.
-                    if (invoiceStyle != null & invoiceStyle.Tables.Count > 0)
+                    if (invoiceStyle != null && invoiceStyle.Tables.Count > 0)
                     {
                         cbxInvoice.DataSource = invoiceStyle.Tables[0];
                     }
