@@ -207,7 +207,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     Convert.ToString(Constant.LetterMarket.SalesPrint));
                 // The single & evaluates both sides, so a null DataSet throws on ds.Tables here
                 // rather than falling through to the else branch.
-                if (ds != null & ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
+                if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                     {
