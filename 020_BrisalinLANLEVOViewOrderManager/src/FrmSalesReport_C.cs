@@ -638,7 +638,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             try
             {
                 DataSet dataSet = CommonLogic.Instance.GetInvoiceLayout(((char)Constant.InvoiceType.Sales).ToString());
-                if (dataSet != null & dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
+                if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
                 {
                     for (int i = 0; i < dataSet.Tables[0].Rows.Count; i++)
                     {
