@@ -538,7 +538,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             try
             {
                 DataSet result = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.销售制单.ToString());
-                if (result != null & result.Tables.Count > 0 && result.Tables[0].Rows.Count > 0)
+                if (result != null && result.Tables.Count > 0 && result.Tables[0].Rows.Count > 0)
                 {
                     for (int i = 0; i < result.Tables[0].Rows.Count; i++)
                     {
