@@ -273,6 +273,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception exp)
             {
+                EnableControls(true);
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
@@ -743,6 +745,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception exp)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
@@ -803,6 +807,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception exp)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
@@ -987,6 +993,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (System.Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 // Exceptions go up to the Load handler, which also skips the date defaults below.
                 throw ex;
             }
