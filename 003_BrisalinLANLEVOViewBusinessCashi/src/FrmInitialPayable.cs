@@ -197,6 +197,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(),
                                    MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -259,6 +261,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(),
                                    MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -588,6 +592,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 throw ex;
             }
         }
