@@ -596,6 +596,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 // Resets the flag on failure so that a skipped detail reload does not carry over
                 // to the next row change.
                 this._nonBusinessAccount.GetPrestore = false;
@@ -647,6 +649,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 this._nonBusinessAccount.GetPrestore = false;
                 ExceptionManager.HandleEventException(ToString(),
                                                       MethodInfo.GetCurrentMethod().Name,
@@ -945,6 +949,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 this._nonBusinessAccount.GetPrestore = false;
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, Text, ex);
             }
@@ -1191,6 +1197,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 throw ex;
             }
         }
