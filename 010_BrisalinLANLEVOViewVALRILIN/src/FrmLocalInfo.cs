@@ -253,13 +253,15 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             {
                 // OpenSubKey gives null when the key is absent, and GetValue gives null for a
                 // missing value; either makes the next call throw, which the catch below takes.
-                RegistryKey reg = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows NT\CurrentVersion");
-                this.txtOSName.Text = reg.GetValue("ProductName").ToString();
-                // Joins three registry values, e.g. "6.1" + "." + "7601" + " 版本 " + "7601" gives
-                // "6.1.7601 版本 7601".
-                this.txtOSVersion.Text = reg.GetValue("CurrentVersion").ToString() + "." +
-                    reg.GetValue("CurrentBuild").ToString()+ " 版本 " +
-                    reg.GetValue("CurrentBuildNumber").ToString();
+                using (RegistryKey reg = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows NT\CurrentVersion"))
+                {
+                    this.txtOSName.Text = reg.GetValue("ProductName").ToString();
+                    // Joins three registry values, e.g. "6.1" + "." + "7601" + " 版本 " + "7601" gives
+                    // "6.1.7601 版本 7601".
+                    this.txtOSVersion.Text = reg.GetValue("CurrentVersion").ToString() + "." +
+                        reg.GetValue("CurrentBuild").ToString()+ " 版本 " +
+                        reg.GetValue("CurrentBuildNumber").ToString();
+                }
                 this.txtCurrentUser.Text = Framework.Library.SystemAPI.UserName;
                 this.txtComputerName.Text = Framework.Library.SystemAPI.ComputerName;
                 this.txtIPAddress.Text = Framework.Library.SystemAPI.IPAddress;
