@@ -717,8 +717,10 @@ namespace Brisalin.LANLEVO.View.VALRILIN
         {
             int hRgn = 0;
             hRgn = CreateRoundRectRgn(0, 0, this.Width + 1, this.Height + 1, rgnRadius, rgnRadius);
-            SetWindowRgn(this.Handle, hRgn, true);
-            DeleteObject(hRgn);
+            if (SetWindowRgn(this.Handle, hRgn, true) == 0)
+            {
+                DeleteObject(hRgn);
+            }
         }
         #endregion
     }
