@@ -175,6 +175,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 System.Timers.Timer timer = new System.Timers.Timer(120000);//实例化Timer类，并设置执行的间隔时间
                 timer.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsed);//到达时间的时候执行事件
                 timer.AutoReset = true;//设置是执行一次（false）还是一直执行(true)
+                timer.SynchronizingObject = this;
                 timer.Enabled = true;//是否执行System.Timers.Timer.Elapsed事件
 
                 // Must run before tsbtnNavigation_Click or tsbtnDesk_Click, which both use
@@ -234,6 +235,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
 
                                 System.Timers.Timer timer1 = new System.Timers.Timer(1000);//实例化Timer类，并设置执行的间隔时间
                                 timer1.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsedpl);//到达时间的时候执行事件
+                                timer1.SynchronizingObject = this;
                                 timer1.Start();
 
                             }
@@ -580,7 +582,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 }
 
                 //显示导航菜单
-                dockpnlMain.Panes[0].SetDockState(DockState.DockLeft);
+                frmNavigation.Show(dockpnlMain, DockState.DockLeft);
 
             }
             catch (Exception ex)
@@ -697,6 +699,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             {
                 _isCloseCancel = true;
                 e.Cancel = true;
+                return;
             }
 
             if (_isCanUseCalling)
@@ -980,9 +983,12 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             {
                 Uri uri = new Uri(url);
                 WebRequest wreq = WebRequest.Create(uri);
-                Stream s = wreq.GetResponse().GetResponseStream();
-                StreamReader sr = new StreamReader(s, encoding);
-                result = sr.ReadToEnd();
+                using (WebResponse wres = wreq.GetResponse())
+                using (Stream s = wres.GetResponseStream())
+                using (StreamReader sr = new StreamReader(s, encoding))
+                {
+                    result = sr.ReadToEnd();
+                }
             }
             catch (Exception ex)
             {
@@ -994,11 +1000,11 @@ namespace Brisalin.LANLEVO.View.VALRILIN
         {
             try
             {
-                // Runs every second on a timer thread. When the pointer is outside the popup and
+                // Runs every second on the UI thread. When the pointer is outside the popup and
                 // its trigger controls, the popup is closed through BeginInvoke, which runs fun on
                 // the UI thread.
                 int x = Control.MousePosition.X, y = Control.MousePosition.Y;
-                if (!this.plWeatherInfo.Bounds.Contains(x, y) && !this.plCityAndWeather.Bounds.Contains(x, y) && !this.lblCity.Bounds.Contains(x, y) && !this.lblWeather.Bounds.Contains(x, y))
+                if (!this.plWeatherInfo.Parent.RectangleToScreen(this.plWeatherInfo.Bounds).Contains(x, y) && !this.plCityAndWeather.Parent.RectangleToScreen(this.plCityAndWeather.Bounds).Contains(x, y) && !this.lblCity.Parent.RectangleToScreen(this.lblCity.Bounds).Contains(x, y) && !this.lblWeather.Parent.RectangleToScreen(this.lblWeather.Bounds).Contains(x, y))
                 {
                     FunEventHandler fnhd = new FunEventHandler(fun);
                     this.BeginInvoke(fnhd);
