@@ -465,7 +465,14 @@ namespace Brisalin.LANLEVO.View.VALRILIN
         {
             plBgSet.Visible = false;
             // Closing saves the tile order and background just as the Save button does.
-            this.SaveMenu();
+            try
+            {
+                this.SaveMenu();
+            }
+            catch (Exception ex)
+            {
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+            }
             // Clearing the instance makes Instance build a fresh form next time, because a closed
             // form cannot be shown again.
             _instance = null;
@@ -702,7 +709,12 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 {
                     //获取文件名path
                     string fileName = openFileDlg.FileName;
+                    System.Drawing.Image oldImage = this.BackgroundImage;
                     this.BackgroundImage = System.Drawing.Image.FromFile(fileName);
+                    if (oldImage != null)
+                    {
+                        oldImage.Dispose();
+                    }
                     this.BackgroundImageLayout = ImageLayout.Stretch;
 
                     // The full path is stored as the background name. On load, SetMenus opens it
