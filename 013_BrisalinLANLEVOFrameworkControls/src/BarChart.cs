@@ -22,9 +22,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     maxNum =Convert.ToSingle(row[0]);
             }
             Bitmap bitmap = new Bitmap(width, height);
+            Graphics g = null;
             try
             {
-                Graphics g = Graphics.FromImage(bitmap);
+                g = Graphics.FromImage(bitmap);
                 // Everything below is drawn in a fixed 400 by 400 unit space and stretched to the
                 // requested size, so an 800 by 600 image scales by 2 horizontally and 1.5
                 // vertically.
@@ -36,13 +37,13 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 //图标边框
                 g.DrawRectangle(Pens.Black, 0, 0, 399, 399);
 
-                g.DrawString(title, new Font("Tahoma", 14), Brushes.Black, new PointF(5, 5));
-                g.DrawString(subTitle, new Font("Tahoma", 12), Brushes.Black, new PointF(7, 35));
+                using (Font font = new Font("Tahoma", 14)) g.DrawString(title, font, Brushes.Black, new PointF(5, 5));
+                using (Font font = new Font("Tahoma", 12)) g.DrawString(subTitle, font, Brushes.Black, new PointF(7, 35));
 
                 //底部基准线，左边基准线，最大值 100/刻度
                 //刻度最大高度为200，宽度为300,每个高度为50
 
-                float columnWidth = 300 / (titleData.Rows.Count * 2);
+                float columnWidth = 300f / (titleData.Rows.Count * 2);
 
                 PointF columPoint = new PointF(50 + columnWidth/2, 0);
                 float columnHeight =titleData.Rows.Count;
@@ -53,29 +54,29 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     // The largest value gets a 200-unit bar that reaches from the baseline at 275
                     // up to 75, the top of the axis. For example, a value of 30 with a largest
                     // value of 60 gives 100 units, with its top at 175.
-                    columnHeight = Convert.ToSingle(titleData.Rows[i][0]) * 200 / maxNum * 1;
+                    columnHeight = maxNum == 0 ? 0 : Convert.ToSingle(titleData.Rows[i][0]) * 200 / maxNum * 1;
                     columPoint.Y = 275 - columnHeight;
-                    g.FillRectangle(new SolidBrush(ChartUtil.GetChartItemColor(i)), columPoint.X, columPoint.Y, columnWidth, columnHeight);
+                    using (SolidBrush brush = new SolidBrush(ChartUtil.GetChartItemColor(i))) g.FillRectangle(brush, columPoint.X, columPoint.Y, columnWidth, columnHeight);
                     // Each bar is followed by a gap of the same width, so the bars spread across
                     // the 300-unit axis.
                     columPoint.X += columnWidth * 2;
                 }
 
-                g.DrawLine(new Pen(Color.Black, 2), new Point(50, 75), new Point(50, 275));
-                g.DrawLine(new Pen(Color.Black, 2), new Point(50, 275), new Point(350, 275));
+                using (Pen pen = new Pen(Color.Black, 2)) g.DrawLine(pen, new Point(50, 75), new Point(50, 275));
+                using (Pen pen = new Pen(Color.Black, 2)) g.DrawLine(pen, new Point(50, 275), new Point(350, 275));
                 for (int i = 0; i < 4; i++)
                 {
-                    g.DrawLine(new Pen(Color.Black, 2), new Point(45, 75 + 50 * i), new Point(50, 75+50*i));
-                    g.DrawString((100 * (4 - i)).ToString(), new Font("Tahoma", 12), Brushes.Black, new PointF(10, 75 + 50 * i - 10));
+                    using (Pen pen = new Pen(Color.Black, 2)) g.DrawLine(pen, new Point(45, 75 + 50 * i), new Point(50, 75+50*i));
+                    using (Font font = new Font("Tahoma", 12)) g.DrawString((maxNum * (4 - i) / 4).ToString(), font, Brushes.Black, new PointF(10, 75 + 50 * i - 10));
                 }
                 //图表说明
-                g.DrawRectangle(new Pen(Color.Black, 1), 200, 300, 199, 99);
-                g.DrawString("图表说明", new Font("Tahoma", 12, FontStyle.Bold), Brushes.Black, new PointF(200, 300));
+                using (Pen pen = new Pen(Color.Black, 1)) g.DrawRectangle(pen, 200, 300, 199, 99);
+                using (Font font = new Font("Tahoma", 12, FontStyle.Bold)) g.DrawString("图表说明", font, Brushes.Black, new PointF(200, 300));
                 PointF colorPoint = new PointF(210, 330);
                 PointF colorTilePoint = new PointF(235, 326);
                 for (int i = 0; i < titleData.Rows.Count; i++)
                 {
-                    g.FillRectangle(new SolidBrush(ChartUtil.GetChartItemColor(i)), colorPoint.X, colorPoint.Y, 20, 10);
+                    using (SolidBrush brush = new SolidBrush(ChartUtil.GetChartItemColor(i))) g.FillRectangle(brush, colorPoint.X, colorPoint.Y, 20, 10);
                     g.DrawRectangle(Pens.Black, colorPoint.X, colorPoint.Y, 20, 10);
 
                     colorPoint.Y += 15;
@@ -89,6 +90,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
             catch
             {
                 // Returns whatever was drawn before the failure.
+                if (g != null) g.Dispose();
                 return bitmap;
             }
         }
