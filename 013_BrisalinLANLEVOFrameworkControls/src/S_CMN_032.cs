@@ -249,6 +249,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         if (dataView.Rows.Count > 0)
                         {
                             MessageBox.Show("序号输入有误，请确认", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            this.btnClose.Enabled = true;
+                            this.btnReadData.Enabled = true;
+                            this.btnUploadFile.Enabled = true;
                             return;
                         }
 
