@@ -48,7 +48,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 }
             }
         }
-        [DefaultValue("客户名称"), Description("获取或者设定Lable标签字符。")]
+        [DefaultValue("客户编码"), Description("获取或者设定Lable标签字符。")]
         public new String Title
         {
             get { return this.lblCustomerCode.Text; }
@@ -355,11 +355,11 @@ namespace Brisalin.LANLEVO.Framework.Controls
             // were.
             if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)
             {
-                // Clearing the text raises CustomerValueChanged.
-                this.txtCustomerCode.Text = "";
                 this._customerID = null;
                 this.CustomerCode = String.Empty;
                 this.CustomerName = String.Empty;
+                // Clearing the text raises CustomerValueChanged.
+                this.txtCustomerCode.Text = "";
             }
         }
         /// <summary>
