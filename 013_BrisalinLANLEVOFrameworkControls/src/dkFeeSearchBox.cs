@@ -228,7 +228,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         strFormat = "F" + Common.Instance.GetSystemSettingValues(SettingType.Persionnel_ManageAmountDecimalDigits);
                         if (!string.IsNullOrEmpty(this.AmountDecimalCount))
                         {
-                            strFormat = "F2";
+                            strFormat = "F" + this.AmountDecimalCount;
                         }
                         this.dgvFee.Columns["FeeSum"].DefaultCellStyle.Format = strFormat;
                         // Goes through the Text property, so FeeValueChanged is raised.
