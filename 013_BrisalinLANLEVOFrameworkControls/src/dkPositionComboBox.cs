@@ -65,6 +65,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 {
                     dt.DefaultView.RowFilter = filter;
                 }
+                else if (dt.DefaultView.RowFilter == filter)
+                {
+                    dt.DefaultView.RowFilter = string.Empty;
+                }
                 dataSource = dt;
             }
 
