@@ -253,11 +253,24 @@ namespace Brisalin.LANLEVO.Framework.Library {
 				return null;
 			StringBuilder sb = new StringBuilder();
 			bool isFirstRow = true;
-			// isHeaderFirstRow is not used; the array is written as a single row of values.
+			// isHeaderFirstRow is not used; a flat array is written as a single row of values,
+			// and an array of arrays is written one row per inner array.
 			object[] list = DataConvert.ToObjectArray(values);
 			foreach(object value in list) {
-				if(value == null)
-					return null;
+				IList rowValues = value as IList;
+				if(rowValues != null) {
+					object[] cells = new object[rowValues.Count];
+					rowValues.CopyTo(cells, 0);
+					sb.Append(ToString(cells, false, delim, quote)).Append(ROW_END);
+					continue;
+				}
+				if(value == null) {
+					if(isFirstRow)
+						isFirstRow = false;
+					else
+						sb.Append(delim);
+					continue;
+				}
 				if(isFirstRow)
 					isFirstRow = false;
 				else
@@ -265,8 +278,8 @@ namespace Brisalin.LANLEVO.Framework.Library {
 
 				sb.Append(QuoteItem(value, delim, quote));
 			}
-			// Unlike the other writers, this one adds no row end, and a null element anywhere
-			// drops the whole result to null.
+			// Unlike the other writers, a flat array gets no row end; a null element is written
+			// as an empty field.
 			return sb.ToString();
 		}
 		#endregion
@@ -366,7 +379,8 @@ namespace Brisalin.LANLEVO.Framework.Library {
 				sb.Append(ToString(dataGridView.Columns, delim, quote));
 
 			foreach(System.Windows.Forms.DataGridViewRow row in dataGridView.Rows)
-				sb.Append(ToString(row, delim, quote));
+				if(!row.IsNewRow)
+					sb.Append(ToString(row, delim, quote));
 
 			return sb.ToString();
 		}
@@ -418,7 +432,7 @@ namespace Brisalin.LANLEVO.Framework.Library {
 		protected static string[,] Decode(string csv, char delim, char quote) {
 			// Quoted CRLFs are turned into LF first so the split on CRLF below only ever breaks at
 			// real row ends.
-			csv = SanitizeCRLF(csv);
+			csv = SanitizeCRLF(csv, quote);
 			int rowCount, columnCount;
 			// The grid is sized by a first pass; both passes must split rows the same way or the
 			// indexes go out of range.
@@ -438,9 +452,11 @@ namespace Brisalin.LANLEVO.Framework.Library {
 					csvRow = csv.Substring(currentPos, notCRLF_Pos - currentPos);
 				}
 				ArrayList cols = DecodeLine(csvRow, delim, quote);
-				// An empty line ends parsing, so any rows after a blank line are dropped.
-				if(cols.Count == 0)
-					break;
+				// An empty line is skipped, and parsing goes on with the next row.
+				if(cols.Count == 0) {
+					currentPos = notCRLF_Pos + ROW_END.Length;
+					continue;
+				}
 				for(int columnNumber = 0; columnNumber < cols.Count; columnNumber++) {
 					items[rowNumber, columnNumber] = cols[columnNumber].ToString();
 				}
@@ -473,8 +489,10 @@ namespace Brisalin.LANLEVO.Framework.Library {
 				else
 					csvRow = csv.Substring(currentPos, notCRLF_Pos - currentPos);
 				ArrayList cols = DecodeLine(csvRow, delim, quote);
-				if(cols.Count == 0)
-					return;
+				if(cols.Count == 0) {
+					currentPos = notCRLF_Pos + ROW_END.Length;
+					continue;
+				}
 				if(columnCount < cols.Count)
 					columnCount = cols.Count;
 				currentPos = notCRLF_Pos + ROW_END.Length;
@@ -485,6 +503,12 @@ namespace Brisalin.LANLEVO.Framework.Library {
 		/// 項目内にあるCRLF(ROW_END)を改行に置き換える
 		/// </summary>
 		private static string SanitizeCRLF(string csv) {
+			return SanitizeCRLF(csv, '"');
+		}
+		/// <summary>
+		/// 項目内にあるCRLF(ROW_END)を改行に置き換える
+		/// </summary>
+		private static string SanitizeCRLF(string csv, char quote) {
 			if(string.IsNullOrEmpty(csv))
 				return csv;
 
@@ -493,9 +517,8 @@ namespace Brisalin.LANLEVO.Framework.Library {
 			StringBuilder csvImputed = new StringBuilder();
 			while(pos < len) {
 				int prevPos = pos;
-				// This step always scans for a double quote, whatever quote character was passed
-				// to the parser.
-				pos = csv.IndexOf('"', pos);
+				// This step scans for the quote character that was passed to the parser.
+				pos = csv.IndexOf(quote, pos);
 				if(pos < 0) {
 					csvImputed.Append(csv.Substring(prevPos, len - prevPos));
 					break;
@@ -504,10 +527,10 @@ namespace Brisalin.LANLEVO.Framework.Library {
 
 				int startQuotePos = pos, endQuotePos = startQuotePos;
 				while(endQuotePos < len) {
-					endQuotePos = csv.IndexOf('"', endQuotePos + 1);
+					endQuotePos = csv.IndexOf(quote, endQuotePos + 1);
 					// A pair of quotes inside a quoted field is escaped text, so the search
 					// continues past it. For a"b""c"d the field ends at the quote before d.
-					if(!(0 <= endQuotePos && endQuotePos + 1 < len && csv.ToCharArray(endQuotePos + 1, 1)[0] == '"')) {
+					if(!(0 <= endQuotePos && endQuotePos + 1 < len && csv.ToCharArray(endQuotePos + 1, 1)[0] == quote)) {
 						break;
 					}
 					endQuotePos++; // 二つ目の引用符も飛ばす
@@ -574,6 +597,7 @@ namespace Brisalin.LANLEVO.Framework.Library {
 						}
 					}
 				} else {
+					list.Add(item);
 					break;
 				}
 				// 引用符無し解析
@@ -585,8 +609,7 @@ namespace Brisalin.LANLEVO.Framework.Library {
 						item += csvLine.Substring(startPos);
 					list.Add(item);
 				}
-				// A trailing delimiter yields no empty last field, because the loop stops once pos
-				// reaches the line length; a,b, gives two fields.
+				// A trailing delimiter yields an empty last field; a,b, gives three fields.
 				if(pos < 0)
 					break;
 				pos++; // 区切り文字は除外
