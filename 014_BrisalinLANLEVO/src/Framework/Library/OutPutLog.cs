@@ -127,8 +127,8 @@ namespace Brisalin.LANLEVO.Framework.Library {
 				bool result;
 				foreach(FileInfo fi in files) {
 					// Every file in the folder is checked, not only .log files; a name without a
-					// dot makes LastIndexOf return -1 and Remove throw.
-					fileDate = fi.Name.Remove(fi.Name.LastIndexOf('.'));
+					// dot is used whole.
+					fileDate = Path.GetFileNameWithoutExtension(fi.Name);
 					result = Utility.IsValidDate(fileDate, out dateOfFile);
 					// Any file whose name does not parse as a date is deleted, so nothing else
 					// should be stored in the log folder.
