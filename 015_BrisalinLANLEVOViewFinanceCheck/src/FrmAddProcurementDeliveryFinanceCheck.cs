@@ -364,6 +364,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 // 系统异常处理模块处理异常
@@ -1076,7 +1077,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                                            ref ds, ((byte)(Constant.DECIMALPLACES.BuyPriceDecimalPlaces)).ToString());
                                 FrmInvoicePrint frm = FrmInvoicePrint.Instance();
                                 frm.InvoiceLayoutID = invoiceLayoutID;
-                                frm.BusinessType = Constant.LetterMarket.PF.ToString();
+                                frm.BusinessType = Constant.LetterMarket.PE.ToString();
                                 frm.DataSource = ds;
                                 frm.InvoiceID = _checkID;
                                 frm.ShowDialog();
@@ -1133,6 +1134,9 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                btnSave.Enabled = true;
+                btnCancel.Enabled = true;
                 // 系统异常处理模块处理异常
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -1214,6 +1218,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     DataGridViewTextBoxEditingControl txt = (DataGridViewTextBoxEditingControl)e.Control;
                     // While a cell is being edited, keys go to the editing text box, so the same
                     // filter is attached to that box.
+                    txt.KeyPress -= new KeyPressEventHandler(dgvDeliveryDetail_KeyPress);
                     txt.KeyPress += new KeyPressEventHandler(dgvDeliveryDetail_KeyPress);
                 }
             }
