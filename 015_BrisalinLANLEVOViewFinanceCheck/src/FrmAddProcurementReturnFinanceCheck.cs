@@ -391,6 +391,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -984,6 +985,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 {
                     DataGridViewTextBoxEditingControl edit = (DataGridViewTextBoxEditingControl)e.Control;
                     // The handler is attached each time a text box editor is shown.
+                    edit.KeyPress -= new KeyPressEventHandler(dgvReturnDetail_KeyPress);
                     edit.KeyPress += new KeyPressEventHandler(dgvReturnDetail_KeyPress);
                 }
             }
@@ -1244,6 +1246,9 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.btnSave.Enabled = true;
+                this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
