@@ -182,7 +182,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         private void FrmRoastedFinanceCheck_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
         {
             // DialogResult reflects whether any save succeeded while the form was open. _isRefresh
-            // is set only after a successful save in btnSave_Click.
+            // is set only after a successful save in btnSave_Click or tsbtnAudit_Click.
             if (this._isRefresh)
             {
                 this.DialogResult = DialogResult.OK;
@@ -237,6 +237,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     // Keys typed while a cell is being edited go to this text box, not to the
                     // grid, so the filter is attached here too. The handler checks the current
                     // column, so other text columns are unaffected.
+                    textBoxControl.KeyPress -= new KeyPressEventHandler(dgvRoastedCheck_KeyPress);
                     textBoxControl.KeyPress += new KeyPressEventHandler(dgvRoastedCheck_KeyPress);
                 }
             }
@@ -381,11 +382,19 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     _saveTable = saveTable;
                     this.EnableControls(false);
                     // A result above 0 means the save succeeded.
-                    int result = (int)this.DoAsync(this.SaveRoasteCheck);
-                    this.EnableControls(true);
+                    int result;
+                    try
+                    {
+                        result = (int)this.DoAsync(this.SaveRoasteCheck);
+                    }
+                    finally
+                    {
+                        this.EnableControls(true);
+                    }
                     if (result > 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "外协供应商核对", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        _isRefresh = true;
                         btnSearch_Click(sender, e);
                     }
                     else
@@ -423,10 +432,17 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 btnSearch.Enabled = false;
                 btnClearCondition.Enabled = false;
                 this.EnableControls(false);
-                DataSet temp = (DataSet)this.DoAsync(this.GetRoastedCheckData);
-                this.EnableControls(true);
-                btnSearch.Enabled = true;
-                btnClearCondition.Enabled = true;
+                DataSet temp;
+                try
+                {
+                    temp = (DataSet)this.DoAsync(this.GetRoastedCheckData);
+                }
+                finally
+                {
+                    this.EnableControls(true);
+                    btnSearch.Enabled = true;
+                    btnClearCondition.Enabled = true;
+                }
 
                 //设置允许编辑的列
                 this.SetFeeColumnsStatus();
@@ -563,10 +579,17 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     btnCancel.Enabled = false;
                     this.EnableControls(false);
 
-                    int result = (int)this.DoAsync(this.SaveRoasteCheck);
-                    this.EnableControls(true);
-                    btnSave.Enabled = true;
-                    btnCancel.Enabled = true;
+                    int result;
+                    try
+                    {
+                        result = (int)this.DoAsync(this.SaveRoasteCheck);
+                    }
+                    finally
+                    {
+                        this.EnableControls(true);
+                        btnSave.Enabled = true;
+                        btnCancel.Enabled = true;
+                    }
 
                     if (result > 0)
                     {
