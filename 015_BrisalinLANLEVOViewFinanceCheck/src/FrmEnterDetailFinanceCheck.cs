@@ -472,6 +472,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 // 显示错误消息
@@ -564,6 +565,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 // 显示错误消息
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -732,6 +734,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     DataGridViewTextBoxEditingControl textBoxObject = (DataGridViewTextBoxEditingControl)e.Control;
                     // This fires each time an editing box is shown. The KeyPress filter acts only
                     // on EnterPrice, and other text columns are passed through.
+                    textBoxObject.KeyPress -= new KeyPressEventHandler(dgvProcurementEnter_KeyPress);
                     textBoxObject.KeyPress += new KeyPressEventHandler(dgvProcurementEnter_KeyPress);
                 }
             }
@@ -896,9 +899,19 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     if (_isBrushIsOpen)//当数据刷开启时
                     {
                         // Writes into the current row, not the row under the pointer. Setting
-                        // Value here does not raise CellEndEdit, so EnterSum and the tick are left
-                        // as they were.
-                        dgvProcurementEnter.CurrentRow.Cells[tmpCell.ColumnIndex].Value = _price;
+                        // Value here does not raise CellEndEdit, so EnterSum is worked out here and
+                        // the tick is left as it was.
+                        DataGridViewRow brushRow = dgvProcurementEnter.CurrentRow;
+                        brushRow.Cells[tmpCell.ColumnIndex].Value = _price;
+                        if (!string.IsNullOrEmpty(_price))
+                        {
+                            decimal brushQuantity = 0;
+                            if (!string.IsNullOrEmpty(Convert.ToString(brushRow.Cells["EnterQuantity"].Value)))
+                            {
+                                brushQuantity = Convert.ToDecimal(brushRow.Cells["EnterQuantity"].Value);
+                            }
+                            brushRow.Cells["EnterSum"].Value = Convert.ToDecimal(brushQuantity * Convert.ToDecimal(_price)).ToString("F6");
+                        }
                     }
                     _columnIndex = tmpCell.ColumnIndex;
                 }
