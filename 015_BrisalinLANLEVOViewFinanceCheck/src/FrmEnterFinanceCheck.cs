@@ -42,6 +42,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         private Dictionary<int, DataTable> _enterDic = new Dictionary<int, DataTable>();
         //入库状态Key入库单ID，VALUE状态
         private Dictionary<Int32, Int32> _enterStatusDic = new Dictionary<int, int>();
+        private Dictionary<int, DataTable> _feeDic = new Dictionary<int, DataTable>();
         public FrmEnterFinanceCheck()
         {
             InitializeComponent();
@@ -262,6 +263,9 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         DataTable enterDetail = new DataTable();
                         _enterDic.TryGetValue(_enterID, out enterDetail);
                         dgvProcurementEnterDetail.DataSource = enterDetail;
+                        DataTable enterFee;
+                        _feeDic.TryGetValue(_enterID, out enterFee);
+                        dgvProcurementEnterFee.DataSource = enterFee;
                     }
                     else
                     {
@@ -278,11 +282,12 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         _enter.EnterID = Convert.ToInt32(dgvRow.Cells["EnterID"].Value);
                         _enter.EnterType = Convert.ToByte(dgvRow.Cells["EnterType"].Value);
                         dgvProcurementEnterFee.DataSource = null;
+                        dgvProcurementEnterDetail.DataSource = null;
 
                         DataSet ds = InventoryLogic.Instance.GetEnterData(_enter);
                         SetControlStatus();
                         // At least two tables are needed, lines first and fees second, and the
-                        // line table must have rows. Otherwise the fee grid stays cleared.
+                        // line table must have rows. Otherwise the line and fee grids stay cleared.
                         if (ds != null && ds.Tables.Count > 1 && ds.Tables[0].Rows.Count>0)
                         {
                             DataTable dt = ds.Tables[0];
@@ -302,6 +307,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                             }
                             dgvProcurementEnterDetail.DataSource = ds.Tables[0];
                             dgvProcurementEnterFee.DataSource = ds.Tables[1];
+                            _feeDic[_enterID] = ds.Tables[1];
                         }
                     }
                     dgvProcurementEnterDetail.IsSetInputColumnsColor = true;
@@ -457,6 +463,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -523,6 +530,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         // example, checked 10 × 2.5 plus unchecked 4 × 1.25 gives 25. The grid
                         // total for the same receipt shows 30.
                         string rowFilter = "PriceCheckFlag = 1";
+                        detail = detail.Copy();
                         detail.DefaultView.RowFilter = rowFilter;
                         detail = detail.DefaultView.ToTable();
                         enterItem.EnterDetailData = detail;
@@ -571,6 +579,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -1008,7 +1017,15 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             try
             {
                 // Runs through DoAsync, and the caller casts the result to int.
-                return FinanceCheckLogic.Instance.SaveEnterFinanceCheck(_enter);
+                // The save takes one Enter without a key: it carries the checked lines of
+                // every receipt in _enters, as 140201 sends them.
+                Enter enter = new Enter();
+                enter.EnterDetailData = _enters[0].EnterDetailData.Clone();
+                foreach (Enter item in _enters)
+                {
+                    enter.EnterDetailData.Merge(item.EnterDetailData);
+                }
+                return FinanceCheckLogic.Instance.SaveEnterFinanceCheck(enter);
             }
             catch (Exception ex)
             {
