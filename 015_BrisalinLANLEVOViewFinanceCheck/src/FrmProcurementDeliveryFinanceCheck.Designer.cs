@@ -1256,7 +1256,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             // 
             // SalesOrderDetailID
             // 
-            this.SalesOrderDetailID.DataPropertyName = "(无)SalesOrderDetailID";
+            this.SalesOrderDetailID.DataPropertyName = "SalesOrderDetailID";
             this.SalesOrderDetailID.HeaderText = "销售订单明细ID";
             this.SalesOrderDetailID.Name = "SalesOrderDetailID";
             this.SalesOrderDetailID.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
