@@ -368,7 +368,8 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             try
             {
                 // 采购退货核对单新建
-                FrmAddProcurementReturnFinanceCheck frm = new FrmAddProcurementReturnFinanceCheck();
+                using (FrmAddProcurementReturnFinanceCheck frm = new FrmAddProcurementReturnFinanceCheck())
+                {
                 DialogResult result = frm.ShowDialog();
                 if (Equals(result, DialogResult.OK))
                 {
@@ -419,6 +420,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     {
                         MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
+                }
                 }
             }
             catch (Exception ex)
@@ -592,6 +594,8 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     decimal exChangeAmount = 0;
                     foreach (DataRow drItem in ds.Tables[0].Rows)
                     {
+                        goodsAmountSum = 0;
+                        exChangeAmount = 0;
                         if (!string.IsNullOrEmpty(drItem["GoodsAmountSum"] + ""))
                         {
                             goodsAmountSum = Convert.ToDecimal(drItem["GoodsAmountSum"] + "");
