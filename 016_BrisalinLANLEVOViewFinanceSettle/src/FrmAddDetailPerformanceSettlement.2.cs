@@ -813,7 +813,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.Discount.DataPropertyName = "Discount";
             dataGridViewCellStyle10.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle10.NullValue = "F2";
+            dataGridViewCellStyle10.Format = "F2";
             this.Discount.DefaultCellStyle = dataGridViewCellStyle10;
             this.Discount.HeaderText = "折扣";
             this.Discount.Name = "Discount";
@@ -833,7 +833,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.DeliveryRate.DataPropertyName = "DeliveryRate";
             dataGridViewCellStyle12.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle12.NullValue = "F2";
+            dataGridViewCellStyle12.Format = "F2";
             this.DeliveryRate.DefaultCellStyle = dataGridViewCellStyle12;
             this.DeliveryRate.HeaderText = "出库比例";
             this.DeliveryRate.Name = "DeliveryRate";
@@ -879,7 +879,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.ReceivablesRate.DataPropertyName = "ReceivablesRate";
             dataGridViewCellStyle17.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle17.NullValue = "F2";
+            dataGridViewCellStyle17.Format = "F2";
             this.ReceivablesRate.DefaultCellStyle = dataGridViewCellStyle17;
             this.ReceivablesRate.HeaderText = "收款比率";
             this.ReceivablesRate.Name = "ReceivablesRate";
@@ -910,7 +910,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.Commission.DataPropertyName = "Commission";
             dataGridViewCellStyle20.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle20.NullValue = "F2";
+            dataGridViewCellStyle20.Format = "F2";
             this.Commission.DefaultCellStyle = dataGridViewCellStyle20;
             this.Commission.HeaderText = "提成比率";
             this.Commission.MaxInputLength = 6;
@@ -1287,7 +1287,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.DetailDiscount.DataPropertyName = "Discount";
             dataGridViewCellStyle31.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle31.NullValue = "F2";
+            dataGridViewCellStyle31.Format = "F2";
             this.DetailDiscount.DefaultCellStyle = dataGridViewCellStyle31;
             this.DetailDiscount.HeaderText = "折扣";
             this.DetailDiscount.Name = "DetailDiscount";
@@ -1353,7 +1353,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.DetailCommission.DataPropertyName = "Commission";
             dataGridViewCellStyle38.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle38.NullValue = "F2";
+            dataGridViewCellStyle38.Format = "F2";
             this.DetailCommission.DefaultCellStyle = dataGridViewCellStyle38;
             this.DetailCommission.HeaderText = "提成比率";
             this.DetailCommission.MaxInputLength = 6;
@@ -1392,7 +1392,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.DetailReceivablesRate.DataPropertyName = "ReceivablesRate";
             dataGridViewCellStyle40.Alignment = DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle40.NullValue = "F2";
+            dataGridViewCellStyle40.Format = "F2";
             this.DetailReceivablesRate.DefaultCellStyle = dataGridViewCellStyle40;
             this.DetailReceivablesRate.HeaderText = "收款比率";
             this.DetailReceivablesRate.Name = "DetailReceivablesRate";
