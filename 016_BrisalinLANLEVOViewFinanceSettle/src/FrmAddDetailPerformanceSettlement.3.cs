@@ -447,12 +447,11 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, inValid), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             row.Cells["PerformanceSum"].Value = Convert.ToDecimal(_codeValue).ToString(numField);
-                            // This rollback recomputes the rate against PerformanceAmount, not
-                            // InvoiceAmount as elsewhere, and sets 100.00 when PerformanceAmount
-                            // is zero.
-                            if (Convert.ToDecimal(row.Cells["PerformanceAmount"].Value) != 0)
+                            // This rollback recomputes the rate against InvoiceAmount, as
+                            // elsewhere, and sets 100.00 when InvoiceAmount is zero.
+                            if (Convert.ToDecimal(row.Cells["InvoiceAmount"].Value) != 0)
                             {
-                                row.Cells["Commission"].Value = (Convert.ToDecimal(Convert.ToDecimal(row.Cells["PerformanceSum"].Value) / Convert.ToDecimal(row.Cells["PerformanceAmount"].Value) * 100)).ToString("F2");
+                                row.Cells["Commission"].Value = (Convert.ToDecimal(Convert.ToDecimal(row.Cells["PerformanceSum"].Value) / Convert.ToDecimal(row.Cells["InvoiceAmount"].Value) * 100)).ToString("F2");
                             }
                             else
                             {
@@ -474,9 +473,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
         }
 
         /// <summary>
-        /// The editing control is reused by the grid, so this handler is attached again each time
-        /// it is shown and KeyPress may then run more than once per key; it only sets Handled, so
-        /// repeats give the same result.
+        /// The editing control is reused by the grid, so the handler is detached before it is
+        /// attached again and KeyPress runs once per key.
         /// </summary>
         private void dgvFeeSettlementDetail_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
@@ -485,6 +483,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl kPEControl = (DataGridViewTextBoxEditingControl)e.Control;
+                    kPEControl.KeyPress -= new KeyPressEventHandler(this.dgvFeeSettlementDetail_KeyPress);
                     kPEControl.KeyPress += new KeyPressEventHandler(this.dgvFeeSettlementDetail_KeyPress);
                 }
             }
