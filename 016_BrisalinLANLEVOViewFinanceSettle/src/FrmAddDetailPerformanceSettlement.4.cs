@@ -214,7 +214,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                     }
                     else
                     {
-                        if (result.Tables[0].Rows.Count > 0)
+                        if (result.Tables.Count > 1 && result.Tables[1].Rows.Count > 0)
                         {
                             //修改四舍五入列
                             DataTable dt = result.Tables[1];
@@ -240,6 +240,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             catch(Exception ex)
             {
                 //启用按钮
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 this.btnSave.Enabled = true;
@@ -309,6 +310,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 this.sbxStaff.StaffCode = string.Empty;
                 this.sbxIntermediateStaff.StaffID = Constant.COMBOBOX_DEFAULT_INDEX;
                 this.sbxIntermediateStaff.StaffName = string.Empty;
+                this.sbxIntermediateStaff.ReadOnly = false;
+                this.sbxStaff.ReadOnly = false;
                 this.rdoInvoiceTypeOrder.Checked = true;
                 // These dates are overwritten further down. The final defaults are today and
                 // tomorrow, with the pickers disabled.
@@ -351,14 +354,20 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             try
             {
                 //判断业绩明细是否为空
-                if(this.dgvFeeSettlementDetail.DataSource == null)
+                if((Convert.ToInt16(this.cboSettlementType.SelectedValue) == 0 ? this.dgvFeeSettlementDetail.DataSource : this.dgvPerformanceSettleDetail.DataSource) == null)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W011, "结算数据"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
-                ((DataTable)this.dgvFeeSettlementDetail.DataSource).AcceptChanges();
-                ((DataTable)this.dgvPerformanceSettleDetail.DataSource).AcceptChanges();
+                if (this.dgvFeeSettlementDetail.DataSource != null)
+                {
+                    ((DataTable)this.dgvFeeSettlementDetail.DataSource).AcceptChanges();
+                }
+                if (this.dgvPerformanceSettleDetail.DataSource != null)
+                {
+                    ((DataTable)this.dgvPerformanceSettleDetail.DataSource).AcceptChanges();
+                }
 
                 DataTable dt = new DataTable();
                 if (Convert.ToInt16(this.cboSettlementType.SelectedValue) == 0)
@@ -450,7 +459,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         }
                         else
                         {
-                            if (result.Tables[0].Rows.Count > 0)
+                            if (result.Tables.Count > 1 && result.Tables[1].Rows.Count > 0)
                             {
                                 DataTable dtNew = result.Tables[1];
                                 for (int i = 0; i < dtNew.Rows.Count; i++)
@@ -485,10 +494,22 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                     this.sbxIntermediateStaff.StaffID = 0;
                     this.sbxIntermediateStaff.StaffName = string.Empty;
                 }
+                else
+                {
+                    //启用控件
+                    this.EnableControls(true);
+                    this.btnSearch.Enabled = true;
+                    this.btnClear.Enabled = true;
+                    this.btnSave.Enabled = true;
+                    this.btnCancel.Enabled = true;
+                    this.SetControlStatus();
+                }
             }
             catch(Exception ex)
             {
                 //启用按钮
+                this.EnableControls(true);
+                this.SetControlStatus();
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 this.btnSave.Enabled = true;
