@@ -178,6 +178,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
             try{
                 if (e.Control is DataGridViewTextBoxEditingControl){
                     var dataGridViewTextBoxEditingControl = (DataGridViewTextBoxEditingControl) e.Control;
+                    dataGridViewTextBoxEditingControl.KeyPress -= dgvPerformanceSettleDetail_KeyPress;
                     dataGridViewTextBoxEditingControl.KeyPress += dgvPerformanceSettleDetail_KeyPress;
                 }
             }
@@ -258,6 +259,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
                 {
                     // The bound table is copied, changed and bound again so the grid redraws with
                     // the new base amounts.
+                    if (dgvFeeSettlementDetail.DataSource == null)
+                        return;
                     DataTable dtTemp = ((DataTable)dgvFeeSettlementDetail.DataSource).Copy();
                     if (Convert.ToInt16(cboBasicAmount.SelectedValue) == 0)
                     {
@@ -294,6 +297,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
                 }
                 else
                 {
+                    if (dgvPerformanceSettleDetail.DataSource == null)
+                        return;
                     DataTable dtTemp = ((DataTable)dgvPerformanceSettleDetail.DataSource).Copy();
                     // The line-item grid handles only base amounts 0 (sales amount) and 2
                     // (delivery amount). Any other selection rebinds the copy unchanged.
