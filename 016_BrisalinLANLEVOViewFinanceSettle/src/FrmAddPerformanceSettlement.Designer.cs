@@ -684,7 +684,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.Discount.DataPropertyName = "Discount";
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle7.NullValue = "F2";
+            dataGridViewCellStyle7.Format = "F2";
             this.Discount.DefaultCellStyle = dataGridViewCellStyle7;
             this.Discount.HeaderText = "折扣";
             this.Discount.Name = "Discount";
@@ -744,7 +744,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.ReceivablesRate.DataPropertyName = "ReceivablesRate";
             dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle11.NullValue = "F2";
+            dataGridViewCellStyle11.Format = "F2";
             this.ReceivablesRate.DefaultCellStyle = dataGridViewCellStyle11;
             this.ReceivablesRate.HeaderText = "收款比率";
             this.ReceivablesRate.Name = "ReceivablesRate";
@@ -755,7 +755,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.Commission.DataPropertyName = "Commission";
             dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle12.NullValue = "F2";
+            dataGridViewCellStyle12.Format = "F2";
             this.Commission.DefaultCellStyle = dataGridViewCellStyle12;
             this.Commission.HeaderText = "提成比率";
             this.Commission.MaxInputLength = 6;
