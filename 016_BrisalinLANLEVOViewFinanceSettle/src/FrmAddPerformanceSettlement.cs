@@ -427,11 +427,11 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         {
                             MessageBox.Show(String.Format(Messages.MESSAGE_W012, message), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             row.Cells["PerformanceSum"].Value = Convert.ToDecimal(_codeValue).ToString(F);
-                            // On refusal, the rate is rebuilt from the hidden PerformanceAmount
-                            // column. When that column is zero, the rate falls back to 100.00.
-                            if (Convert.ToDecimal(row.Cells["PerformanceAmount"].Value) != 0)
+                            // On refusal, the rate is rebuilt from the invoice amount, as
+                            // elsewhere. When that amount is zero, the rate falls back to 100.00.
+                            if (Convert.ToDecimal(row.Cells["InvoiceAmount"].Value) != 0)
                             {
-                                row.Cells["Commission"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["PerformanceSum"].Value) / Convert.ToDecimal(row.Cells["PerformanceAmount"].Value) * 100).ToString("F2");
+                                row.Cells["Commission"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["PerformanceSum"].Value) / Convert.ToDecimal(row.Cells["InvoiceAmount"].Value) * 100).ToString("F2");
                             }
                             else
                             {
@@ -462,6 +462,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl en = (DataGridViewTextBoxEditingControl)e.Control;
+                    en.KeyPress -= new KeyPressEventHandler(dgvFeeSettlementDetail_KeyPress);
                     en.KeyPress += new KeyPressEventHandler(dgvFeeSettlementDetail_KeyPress);
                     return;
                 }
@@ -713,6 +714,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 this.btnSave.Enabled = true;
@@ -778,6 +780,9 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
 
                 this.sbxIntermediateStaff.StaffID = (int?)Constant.COMBOBOX_DEFAULT_INDEX;
                 this.sbxIntermediateStaff.StaffName = string.Empty;
+
+                this.sbxIntermediateStaff.ReadOnly = false;
+                this.sbxStaff.ReadOnly = false;
 
                 // Orders are the default document type again.
                 this.rdoInvoiceTypeOrder.Checked = true;
@@ -917,8 +922,9 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception ex)
             {
-                // After a failure, the buttons come back so the user can retry. The condition
-                // controls are left as they were.
+                // After a failure, the buttons and controls come back so the user can retry.
+                EnableControls(true);
+                SetControlStatus();
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 this.btnSave.Enabled = true;
@@ -1037,6 +1043,10 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 if (_columnIndex != -1 && _columnIndex != cell.ColumnIndex)
                 {
                     SetBrushNotEnable(false);
+                }
+                if (e.ColumnIndex < 0)
+                {
+                    return;
                 }
                 DataGridViewColumn column = this.dgvFeeSettlementDetail.Columns[e.ColumnIndex];
                 object obj = row.Cells[column.Name].EditedFormattedValue;
