@@ -274,10 +274,12 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception exp)
             {
-                // Controls disabled by EnableControls(false) are not re-enabled on this path. Only
-                // the two buttons are.
+                // Controls disabled by EnableControls(false) are re-enabled on this path, along
+                // with the two buttons.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
+                this.dgvRoastedSettlement.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
