@@ -287,8 +287,10 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception ex)
             {
-                // Only the buttons are re-enabled here. Controls turned off by
-                // EnableControls(false) stay off if the query throws.
+                // The buttons and the controls turned off by EnableControls(false) are
+                // re-enabled here if the query throws.
+                EnableControls(true);
+                this.SetControlStatus();
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 this.btnSave.Enabled = true;
@@ -419,6 +421,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                this.SetControlStatus();
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 this.btnSave.Enabled = true;
