@@ -306,6 +306,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         string allColumn = s_CMN_031.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvPerformanceSettlement, allColumn, currentHideColumn);
                     }
+                    s_CMN_031.Dispose();
                 }
             }
             catch (Exception ex)
@@ -346,6 +347,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         string allColumn = s_CMN_031.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvPerformanceSettlementDetail, allColumn, currentHideColumn);
                     }
+                    s_CMN_031.Dispose();
                 }
             }
             catch (Exception ex)
@@ -371,6 +373,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                     Tag = false;
                     dgvPerformanceSettlement.CurrentRow.Selected = false;
                     Tag = true;
+                    _selectedRowIndex = e.RowIndex;
                     dgvPerformanceSettlement.Rows[e.RowIndex].Selected = true;
 
                     dgvPerformanceSettlement.CurrentCell = dgvPerformanceSettlement.Rows[e.RowIndex].Cells[e.ColumnIndex];//这个CurrentCell很关键，他指定了右键菜单的弹出位置
@@ -556,6 +559,9 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                btnSearch.Enabled = true;
+                btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -713,6 +719,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, Text, ex);
