@@ -872,7 +872,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.Discount.DataPropertyName = "Discount";
             dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle13.NullValue = "F2";
+            dataGridViewCellStyle13.Format = "F2";
             this.Discount.DefaultCellStyle = dataGridViewCellStyle13;
             this.Discount.HeaderText = "折扣";
             this.Discount.Name = "Discount";
@@ -916,7 +916,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.ReceivablesRate.DataPropertyName = "ReceivablesRate";
             dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle17.NullValue = "F2";
+            dataGridViewCellStyle17.Format = "F2";
             this.ReceivablesRate.DefaultCellStyle = dataGridViewCellStyle17;
             this.ReceivablesRate.HeaderText = "收款比率";
             this.ReceivablesRate.Name = "ReceivablesRate";
@@ -926,7 +926,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             // 
             this.Commission.DataPropertyName = "Commission";
             dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            dataGridViewCellStyle18.NullValue = "F2";
+            dataGridViewCellStyle18.Format = "F2";
             this.Commission.DefaultCellStyle = dataGridViewCellStyle18;
             this.Commission.HeaderText = "提成比率";
             this.Commission.Name = "Commission";
