@@ -91,6 +91,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -235,6 +236,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 this.btnClear.Enabled = true;
                 this.btnOK.Enabled = true;
                 this.btnCancel.Enabled = true;
+                this.EnableControls(true);
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
