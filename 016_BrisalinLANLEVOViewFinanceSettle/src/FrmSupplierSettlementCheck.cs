@@ -322,14 +322,16 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 // applies the choice only on OK.
                 if (e.KeyData == Keys.F12)
                 {
-                    S_CMN_031 commonFrom = new S_CMN_031
-                                            (Constant.HiddenColumns.WEIWAIJIAGONGFEECHECK.ToString());
+                    using (S_CMN_031 commonFrom = new S_CMN_031
+                                            (Constant.HiddenColumns.WEIWAIJIAGONGFEECHECK.ToString()))
+                    {
                     DialogResult dialogResult = commonFrom.ShowDialog();
                     if (dialogResult == DialogResult.OK)
                     {
                         string hiddenColumn = commonFrom.CurrentHideColumn;
                         string allColumn = commonFrom.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvFeeSettlement, allColumn, hiddenColumn);
+                    }
                     }
                 }
             }
@@ -358,14 +360,16 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 }
                 if (e.KeyData == Keys.F12)
                 {
-                    S_CMN_031 commonFrom = new S_CMN_031
-                                            (Constant.HiddenColumns.WEIWAIJIAGOGFEECHECKDETAIL.ToString());
+                    using (S_CMN_031 commonFrom = new S_CMN_031
+                                            (Constant.HiddenColumns.WEIWAIJIAGOGFEECHECKDETAIL.ToString()))
+                    {
                     DialogResult dialogResult = commonFrom.ShowDialog();
                     if (dialogResult == DialogResult.OK)
                     {
                         string hiddenColumn = commonFrom.CurrentHideColumn;
                         string allColumn = commonFrom.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvFeeSettlementDetail, allColumn, hiddenColumn);
+                    }
                     }
                 }
             }
@@ -456,6 +460,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
