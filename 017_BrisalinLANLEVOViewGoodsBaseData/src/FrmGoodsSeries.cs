@@ -78,6 +78,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception error)
             {
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(),
                    MethodBase.GetCurrentMethod().Name, this.Text, error);
             }
@@ -139,9 +140,11 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                             }
                         }
                     }
-                    // Any cell that reaches this point clears the row error, including cells in
-                    // other columns.
-                    dgvGoodsSeries.CurrentRow.ErrorText = string.Empty;
+                    // Only a name cell that passes the check clears the row error.
+                    if ("SeriesName".Equals(C.Name))
+                    {
+                        dgvGoodsSeries.CurrentRow.ErrorText = string.Empty;
+                    }
                     this.dgvGoodsSeries.IsSetInputColumnsColor = true;
                 }
 
@@ -255,6 +258,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception error)
             {
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(),
                    MethodBase.GetCurrentMethod().Name, this.Text, error);
             }
@@ -316,6 +320,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             catch (Exception error)
             {
                 //发生错误时恢复按钮状态
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(),
