@@ -67,6 +67,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -103,7 +104,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                     switch (tempColumn.Name)
                     {
                         case "VarietyName"://品种名称 
-                            if (tempValue != null || !string.IsNullOrEmpty(tempValue.ToString()))
+                            if (tempValue != null && !string.IsNullOrEmpty(tempValue.ToString()))
                             {
                                 // The name is compared with the VarietyName column of the other
                                 // rows, excluding the current row's index.
@@ -117,12 +118,12 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                                     return;
                                 }
                             }
+                            // The row error is cleared only after the name has passed its check.
+                            dgvGoodsVariety.CurrentRow.ErrorText = string.Empty;
                             break;
                         default:
                             break;
                     }
-                    // The row error is cleared only after the cell has passed its checks.
-                    dgvGoodsVariety.CurrentRow.ErrorText = string.Empty;
                 }
                 dgvGoodsVariety.IsSetInputColumnsColor = true;
             }
@@ -218,6 +219,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -271,6 +273,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             catch (Exception ex)
             {
                 // If the save throws, both buttons are re-enabled so the user can retry or close.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
