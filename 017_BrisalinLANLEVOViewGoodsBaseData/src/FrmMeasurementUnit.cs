@@ -348,6 +348,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -381,6 +382,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                     DataGridViewTextBoxEditingControl _textEditingCtl = (DataGridViewTextBoxEditingControl)e.Control;
                     // The handler is attached each time an editing control is shown. The filter
                     // inside it decides which column the keys apply to.
+                    _textEditingCtl.KeyPress -= new KeyPressEventHandler(dgvMeasurementUnit_KeyPress);
                     _textEditingCtl.KeyPress += new KeyPressEventHandler(dgvMeasurementUnit_KeyPress);
                 }
             }
@@ -596,6 +598,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 // 处理异常信息
                 ExceptionManager.HandleEventException(
                     this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -676,6 +679,8 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                 this.btnSave.Enabled = true;
                 // 取消按钮可用
                 this.btnCancel.Enabled = true;
+                // 可编辑
+                this.EnableControls(true);
                 // 处理异常信息
                 ExceptionManager.HandleEventException(
                     this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
