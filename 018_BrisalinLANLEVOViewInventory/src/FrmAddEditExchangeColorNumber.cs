@@ -261,6 +261,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             if (e.Control is DataGridViewTextBoxEditingControl)
             {
                 DataGridViewTextBoxEditingControl txtControl = (DataGridViewTextBoxEditingControl)e.Control;
+                txtControl.KeyPress -= EditingControl_KeyPress;
                 txtControl.KeyPress += EditingControl_KeyPress;
             }
         }
@@ -472,11 +473,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                         int result = (int)this.DoAsync(this.SaveExchangeColorData);
                         this.EnableControls(true);
                         // This result means the operator belongs to a first-level department. The
-                        // method returns here before the buttons are re-enabled and before the
-                        // grid is cleared.
+                        // method re-enables the buttons and returns here before the grid is
+                        // cleared.
                         if (result == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            this.btnSave.Enabled = true;
+                            this.btnCancel.Enabled = true;
                             return;
                         }
                         else
@@ -532,10 +535,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 else if (Constant.RETURN_IS_IVT_BALANCEQUANTITYUNENGOUGN == result)
                                 {
                                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "库存可售量不足"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    return;
                                 }
                                 else
                                 {
                                     MessageBox.Show(string.Format(Messages.MESSAGE_W003, this.Text, "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                                    return;
                                 }
                             }
                         }
@@ -575,7 +580,8 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                // Restores the buttons that the add path disabled before saving.
+                // Restores the buttons and controls that the save disabled.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -653,6 +659,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string AllHideColumn = frmF12.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvColorNumberDetail, AllHideColumn, CurrentHideColumn);
                     }
+                    frmF12.Dispose();
                 }
             }
             catch (Exception ex)
