@@ -350,8 +350,9 @@ namespace Brisalin.LANLEVO.View.Inventory
             if (e.Control is DataGridViewTextBoxEditingControl)
             {
                 DataGridViewTextBoxEditingControl dgvControl = (DataGridViewTextBoxEditingControl)e.Control;
-                // A new handler is attached every time an editor is shown. The same editor control
-                // can be reused, so the handler may run more than once per key.
+                // The same editor control can be reused, so the handler is detached before it is
+                // attached and runs once per key.
+                dgvControl.KeyPress -= new KeyPressEventHandler(dgvInventoryFreeze_KeyPress);
                 dgvControl.KeyPress += new KeyPressEventHandler(dgvInventoryFreeze_KeyPress);
             }
         }
@@ -654,8 +655,9 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                // Only the two buttons are re-enabled here. Other controls disabled by
-                // EnableControls(false) stay disabled if the save threw.
+                // The two buttons and the controls disabled by EnableControls(false) are
+                // re-enabled here if the save threw.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
@@ -749,6 +751,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumn = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvInventoryFreeze, allColumn, currentHideColumn);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
