@@ -233,12 +233,12 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                // The handler is added every time an editing control is shown, and the grid may
-                // reuse the same text box. KeyPress can then run more than once per key, which is
-                // harmless because it only filters keys.
+                // The grid may reuse the same text box, so the handler is removed before it is
+                // added and KeyPress runs once per key.
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dgvComboBox = (DataGridViewTextBoxEditingControl)e.Control;
+                    dgvComboBox.KeyPress -= new KeyPressEventHandler(dgvCheckDetail_KeyPress);
                     dgvComboBox.KeyPress += new KeyPressEventHandler(dgvCheckDetail_KeyPress);
                 }
             }
@@ -709,11 +709,11 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                // Buttons are re-enabled here because an exception thrown from the save skips the
-                // normal re-enable. Controls disabled through EnableControls are not restored
-                // here.
+                // Buttons and controls are re-enabled here because an exception thrown from the
+                // save skips the normal re-enable.
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
+                EnableControls(true);
 
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
@@ -749,6 +749,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumns = selHideColumn.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvCheckDetail, allColumns, currentHideColumns);
                     }
+                    selHideColumn.Dispose();
                 }
             }
             catch (Exception ex)
@@ -965,7 +966,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             //复位原值
             if (checkDetailData_empty != null && checkDetailData_empty.Tables.Count > 0)
             {
-                dgvCheckDetail.DataSource = checkDetailData_empty.Tables[0];
+                dgvCheckDetail.DataSource = checkDetailData_empty.Tables[0].Copy();
             }
             Common.Instance.CheckGridViewCellEnabled(dgvCheckDetail, _checkColumnsName);
             SetBoxAndPieceReadOnly(dgvCheckDetail);
@@ -1001,12 +1002,24 @@ namespace Brisalin.LANLEVO.View.Inventory
             // Flag is set to 6 for generation after SetInventoryReport has reset it to 0. This
             // order must be kept.
             _inventoryReportEntity.Flag = 6;
-            result_find = (DataSet)DoAsync(GetInventoryReport);
+            try
+            {
+                result_find = (DataSet)DoAsync(GetInventoryReport);
+            }
+            catch
+            {
+                EnableControls(true);
+                dkGroupBox1.Enabled = true;
+                frp.Visible = false;
+                frp.SetTimerOff();
+                frp.Close();
+                throw;
+            }
             EnableControls(true);
             SetControlStatus();
 
-            // The progress window is only closed inside this branch. With an empty or failed
-            // result it stays open with its timer running, and the filter group stays disabled.
+            // The progress window is closed at the end of this branch, or in the else branch
+            // when the result is empty.
             if (result_find != null && result_find.Tables.Count > 0)
             {
                 DataTable result = result_find.Tables[0];
@@ -1020,8 +1033,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                     drow["ResponsibleName"] = dkStaffSearchBox1.StaffName;
                     drow["ResponsiblePerson"] = dkStaffSearchBox1.StaffID;
                     // Each generated row gets the shortage reason from the combo box. If nothing
-                    // is selected, SelectedValue is null and Convert.ToInt32 turns it into 0.
-                    drow["ShortageReason"] = Convert.ToInt32(cboShortageReason.SelectedValue);
+                    // is selected, the reason is left empty.
+                    drow["ShortageReason"] = string.IsNullOrEmpty(cboShortageReason.SelectedValue + string.Empty)
+                        ? (object)DBNull.Value : Convert.ToInt32(cboShortageReason.SelectedValue);
                     col++;
                 }
                 frp.SetVar(60);
@@ -1085,6 +1099,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                 frp.Visible = false;
                 frp.SetTimerOff();
                 frp.Refresh();
+                frp.Close();
+            }
+            else
+            {
+                dkGroupBox1.Enabled = true;
+                frp.Visible = false;
+                frp.SetTimerOff();
                 frp.Close();
             }
         }
@@ -1444,7 +1465,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         {
                             box = Convert.ToInt64(Math.Ceiling(number / package));
                         }
-                        piece = Convert.ToInt64(number % package);
+                        piece = Convert.ToInt64(Math.Truncate(number % package));
                         // Rebuilding the count from box and piece cuts off any fraction: package
                         // 10 and count 23.5 give box 2 and piece 3 (23.5 % 10 = 3.5, converted to
                         // 3), so the count becomes 23.
