@@ -67,7 +67,6 @@ namespace Brisalin.LANLEVO.View.Inventory
         public FrmAddEditInventoryReturn()
             : this(EditStatus.ADDNEW)
         {
-            InitializeComponent();
         }
 
         #region 功能界面：新增退货以及修改退货
@@ -99,6 +98,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             tsbtnReturnRegister.Text = Constant.TOOLBAR_BUTTON_TEXT_SELECTRETURNREGISTER;
             tsbtnBrush.Text = Constant.TOOLBAR_BUTTON_TEXT_DATABRUSH;
             _formStatus = formStatus;
+            this._status = _status;
             if (formStatus == EditStatus.ADDNEW)
             {
                 this.Text = FormTitles.TITLE_LANLEVO_ADDRETURN;
@@ -271,11 +271,12 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                // A handler is added each time an editing control is shown, and it is never
-                // removed. A reused control can fire KeyPress more than once per key.
+                // The handler is removed and added again each time an editing control is shown,
+                // so a reused control fires KeyPress only once per key.
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dtControl = (DataGridViewTextBoxEditingControl)e.Control;
+                    dtControl.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(this.dgvReturnDetail_KeyPress);
                     dtControl.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dgvReturnDetail_KeyPress);
                 }
             }
@@ -693,8 +694,9 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                // Only the buttons are re-enabled here. Controls disabled by EnableControls(false)
-                // stay disabled if the save throws.
+                // The buttons and the controls disabled by EnableControls(false) are re-enabled
+                // here if the save throws.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -724,6 +726,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumn = s_cmn_031.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvReturnDetail, allColumn, currentHideColumn);
                     }
+                    s_cmn_031.Dispose();
                 }
             }
             catch (Exception ex)
