@@ -590,9 +590,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                 if (oTextBox is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dataGridTextBox = (DataGridViewTextBoxEditingControl)e.Control;
-                    // A new KeyPress handler is attached every time an editor is shown. The same
-                    // editing control can be reused, so the handler may run more than once per
-                    // key.
+                    // The KeyPress handler is detached before it is attached each time an editor
+                    // is shown. The same editing control can be reused, so it runs once per key.
+                    dataGridTextBox.KeyPress -= new KeyPressEventHandler(dgvPackageDetail_KeyPress);
                     dataGridTextBox.KeyPress += new KeyPressEventHandler(dgvPackageDetail_KeyPress);
                 }
             }
@@ -643,6 +643,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string strAllColumn = _frmColumnSelect.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvPackageDetail, strAllColumn, strCurrentHideColumns);
                     }
+                    _frmColumnSelect.Dispose();
                 }
             }
             catch (Exception exp)
@@ -759,6 +760,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 if (oTextBox is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dataGridTextBox = (DataGridViewTextBoxEditingControl)e.Control;
+                    dataGridTextBox.KeyPress -= new KeyPressEventHandler(dgvComponentDetail_KeyPress);
                     dataGridTextBox.KeyPress += new KeyPressEventHandler(dgvComponentDetail_KeyPress);
                 }
             }
@@ -809,6 +811,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string strAllColumn = _frmColumnSelect.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvComponentDetail, strAllColumn, strCurrentHideColumns);
                     }
+                    _frmColumnSelect.Dispose();
                 }
             }
             catch (Exception exp)
@@ -861,8 +864,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                 DataGridViewRow row = dgvPackageDetail.CurrentRow;
                 if (row != null && !row.IsNewRow)
                 {
-                    // Only this row is removed from the grid. Any cached components for its code
-                    // remain in _componentSearch.
+                    // The row is removed from the grid, and any cached components for its code
+                    // are removed from _componentSearch.
+                    string strCodeID = row.Cells["CodeID"].Value + string.Empty;
+                    if (!string.IsNullOrEmpty(strCodeID))
+                    {
+                        _componentSearch.Remove(Convert.ToInt32(strCodeID));
+                    }
                     dgvPackageDetail.Rows.RemoveAt(row.Index);
                 }
             }
@@ -995,6 +1003,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 // Controls disabled for the save are re-enabled on failure, so the form does not
                 // stay locked.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exp);
@@ -1117,10 +1126,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                     //循环遍历对象组件清单
                     DataTable[] dtArray = new DataTable[_componentSearch.Keys.Count];
                     _componentSearch.Values.CopyTo(dtArray,0);
-                    // The merged table takes its schema from the component grid, so that grid's
-                    // DataSource must be a DataTable at save time.
-                    DataTable dt = ((DataTable)dgvComponentDetail.DataSource).Clone();
-                    ((DataTable)dgvComponentDetail.DataSource).AcceptChanges();
+                    // The merged table takes its schema from the first cached component table.
+                    DataTable dt = dtArray[0].Clone();
+                    if (dgvComponentDetail.DataSource != null)
+                    {
+                        ((DataTable)dgvComponentDetail.DataSource).AcceptChanges();
+                    }
                     for (int i = 0; i < dtArray.Length; i++)
                     {
                         // Merging the cached tables of all codes gives one component table for the
@@ -1450,13 +1461,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         if (!fittingsList.Contains(fittingsID))
                         {
-                            // This resets the demand when a new fitting begins while the previous
-                            // one still had a remainder. The shortfall of the previous fitting is
+                            // This resets the demand when a new fitting begins while an earlier
+                            // one still had a remainder. The shortfall of the earlier fitting is
                             // dropped rather than carried over to the new one.
-                            if (fittingsList.Count != 0)
-                            {
-                                reNum = (int)quantity * count;
-                            }
+                            reNum = (int)quantity * count;
                             fittingsList.Add(fittingsID);
 
                         }
