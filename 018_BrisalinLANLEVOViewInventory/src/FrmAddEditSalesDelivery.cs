@@ -265,13 +265,15 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                 CommonLogic.Instance.SetLoadFormHideColumns(dgvSaleDeliveryDetail, Convert.ToString(Constant.HiddenColumns.SALES_DELIVERY_FORM), "ManufactureQuantity");
 
-                // These ReadOnly lines run after both branches above, so the customer fields
-                // always end up read-only, whatever the setting chose.
-                sbxCustomer.ReadOnly    = true;
-                txtAddress.ReadOnly    = true;
-                txtContacts.ReadOnly   = true;
-                txtTelephone.ReadOnly  = true;
-                txtCustomerName.ReadOnly = true;
+                // These ReadOnly lines apply only when the setting makes customer info read-only.
+                if ("1".Equals(bsaCustomerInfoIsEdit))
+                {
+                    sbxCustomer.ReadOnly    = true;
+                    txtAddress.ReadOnly    = true;
+                    txtContacts.ReadOnly   = true;
+                    txtTelephone.ReadOnly  = true;
+                    txtCustomerName.ReadOnly = true;
+                }
                 dgvSaleDeliveryDetail.AutoGenerateColumns = false;
 
                 tsbtnAdaptive.Text        = Constant.TOOLBAR_BUTTON_TEXT_AUTOCOLUMNWIDTH;
@@ -423,8 +425,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dataGridView = (DataGridViewTextBoxEditingControl)e.Control;
-                        // This attaches a handler each time an editor is shown. The grid reuses
-                        // the same text editor, so repeat edits add more copies of this handler.
+                        // The grid reuses the same text editor, so the handler is detached
+                        // before it is attached to keep a single copy.
+                        dataGridView.KeyPress -= new KeyPressEventHandler(dgvSaleDeliveryDetail_KeyPress);
                         dataGridView.KeyPress += new KeyPressEventHandler(dgvSaleDeliveryDetail_KeyPress);
                 }
             }
@@ -579,6 +582,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     SetBoxAndPieceReadOnly(this.dgvSaleDeliveryDetail);
                 }
                 SetControlStatus();
+                SetBoxAndPieceReadOnly(this.dgvSaleDeliveryDetail);
                 dgvSaleDeliveryDetail.IsSetInputColumnsColor = true; 
             }
             catch (Exception err)
@@ -597,7 +601,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 DataGridViewRow currentRow = dgvSaleDeliveryDetail.CurrentRow;
                 if (currentRow != null && dgvSaleDeliveryDetail.Rows.Count > 0)
                 {
-                    ((DataTable)(dgvSaleDeliveryDetail.DataSource)).Rows.RemoveAt(currentRow.Index);
+                    ((DataTable)(dgvSaleDeliveryDetail.DataSource)).Rows.Remove(((DataRowView)currentRow.DataBoundItem).Row);
                     // Removing the last line also clears the customer and remarks, so the next
                     // order can come from a different customer.
                     if(dgvSaleDeliveryDetail.Rows.Count == 0)
@@ -796,8 +800,8 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                // If the save throws, only the buttons are re-enabled here; EnableControls(true)
-                // is not called.
+                // If the save throws, the buttons and controls are re-enabled here.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -853,6 +857,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumns = form.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvSaleDeliveryDetail, allColumns, currentHiddenColumns);
                     }
+                    form.Dispose();
                 }
             }
             catch (Exception err)
