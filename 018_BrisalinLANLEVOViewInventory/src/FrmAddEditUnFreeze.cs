@@ -112,10 +112,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                 //取得票据样式信息
                 DataSet invoiceLayoutDs = CommonLogic.Instance.
                     GetInvoiceLayout(Constant.LetterMarket.InventoryUnFreeze.ToString());
-                // A null result is still evaluated on the right side of the single &, so it would
-                // throw.
                 if (invoiceLayoutDs != null
-                    & invoiceLayoutDs.Tables.Count > 0)
+                    && invoiceLayoutDs.Tables.Count > 0)
                 {
                     cbxInvoice.DataSource = invoiceLayoutDs.Tables[0];
                 }
@@ -527,8 +525,8 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception err)
             {
-                // Buttons are re-enabled on failure so that the user can retry. EnableControls is
-                // not called again here.
+                // Buttons and controls are re-enabled on failure so that the user can retry.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(
@@ -620,6 +618,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
                 // The handler catches keys typed inside the edit box, which are what the filter
                 // applies to.
+                tb.KeyPress -= new KeyPressEventHandler(dgvUnFreezeDetail_KeyPress);
                 tb.KeyPress += new KeyPressEventHandler(dgvUnFreezeDetail_KeyPress);
             }
             catch (Exception err)
@@ -666,6 +665,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     CommonLogic.Instance.SetCurrentFormHideColumns(dgvUnFreezeDetail, allColumn,
                              currentColumn);
                 } 
+                f.Dispose();
             }
         }
 
