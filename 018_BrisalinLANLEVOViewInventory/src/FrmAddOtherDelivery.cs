@@ -413,6 +413,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 // The cast holds because every grid column is a text box column.
                 DataGridViewTextBoxEditingControl control = (DataGridViewTextBoxEditingControl)e.Control;
+                control.KeyPress -= new KeyPressEventHandler(dgvOtherDeliveryDetail_KeyPress);
                 control.KeyPress += new KeyPressEventHandler(dgvOtherDeliveryDetail_KeyPress);
             }
             catch (Exception ex)
@@ -613,8 +614,9 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                // The buttons are re-enabled here because an exception skips the normal re-enable
-                // after the async call.
+                // The buttons and controls are re-enabled here because an exception skips the
+                // normal re-enable after the async call.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -751,6 +753,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumn = showColumn.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvOtherDeliveryDetail, allColumn, currentHideColumn);
                     }
+                    showColumn.Dispose();
                 }
             }
             catch (Exception ex)
