@@ -198,9 +198,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl txt = (DataGridViewTextBoxEditingControl)e.Control;
-                    // A handler is attached every time an editor is shown and is never detached.
-                    // The editing control can be reused, so the same KeyPress handler may run more
-                    // than once per key.
+                    // The editing control can be reused, so the handler is detached before it is
+                    // attached again and runs only once per key.
+                    txt.KeyPress -= new KeyPressEventHandler(dgvReturnDeliveryDetail_KeyPress);
                     txt.KeyPress += new KeyPressEventHandler(dgvReturnDeliveryDetail_KeyPress);
                 }
             }
@@ -288,7 +288,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 DataGridViewRow currentRowItem = dgvReturnDeliveryDetail.CurrentRow;
                 if (currentRowItem != null && dgvReturnDeliveryDetail.Rows.Count > 0)
                 {
-                    ((DataTable)dgvReturnDeliveryDetail.DataSource).Rows.RemoveAt(currentRowItem.Index);
+                    ((DataTable)dgvReturnDeliveryDetail.DataSource).Rows.Remove(((DataRowView)currentRowItem.DataBoundItem).Row);
                 }
             }
             catch (Exception exp)
@@ -478,6 +478,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // After an exception the buttons are re-enabled so the user can retry.
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
@@ -511,6 +513,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumnName = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvReturnDeliveryDetail, allColumnName, hideColumnName);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception exp)
