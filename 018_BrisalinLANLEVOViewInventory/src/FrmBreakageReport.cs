@@ -573,6 +573,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvBreakage, allColumns, fromHideColList);
                         dgvBreakage.CountNewTextAndTotalRow();
                     }
+                    frmcolumn.Dispose();
                 }
             }
             catch (Exception ex)
@@ -609,6 +610,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvBreakageDetail, allColumns, fromHideColList);
                         dgvBreakageDetail.CountNewTextAndTotalRow();
                     }  
+                    frmcolumn.Dispose();
                 }
             }
             catch (Exception ex)
