@@ -72,6 +72,8 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                btnSave.Enabled = btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
