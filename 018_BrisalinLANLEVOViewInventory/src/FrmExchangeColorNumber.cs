@@ -295,6 +295,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // Tag is switched back on only when rows come back, and before the table
                         // is bound.
                         this.Tag = true;
+                        _selectedRowIndex = 0;
                         dgvExchangeColor.DataSource = returnValue.Tables[0];
                         tsbtnEdit.Enabled = true;
 
@@ -477,6 +478,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 dgvExchangeColor.CurrentRow.Selected = false;
 
                 this.Tag = true;
+                _selectedRowIndex = e.RowIndex;
                 dgvExchangeColor.Rows[e.RowIndex].Selected = true;
                 dgvExchangeColor.CurrentCell = dgvExchangeColor.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -526,7 +528,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                         {
                             dgvExchangeColorDetail.DataSource = returnValue.Tables[0];
                             dgvExchangeColorFee.DataSource = returnValue.Tables[1];
-                            dgvAuditDetail.DataSource = returnValue.Tables[2];
+                            if (returnValue.Tables.Count > 2)
+                                dgvAuditDetail.DataSource = returnValue.Tables[2];
 
                             foreach (DataGridViewRow item in dgvExchangeColorDetail.Rows)
                             {
@@ -691,6 +694,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumn = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvExchangeColor, allColumn, currentHideColumn);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -732,6 +736,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumn = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvExchangeColorDetail, allColumn, currentHideColumn);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -806,9 +811,9 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             if (e.RowIndex > -1 && e.ColumnIndex > -1)
             {
-                // Only Enabled is tested here. SetButtonStatus enables it for saved and rejected
-                // rows, and the edit button's Visible setting is not checked.
-                if (tsbtnEdit.Enabled && tsbtnEdit.Enabled && tsbtnEdit.Enabled)
+                // SetButtonStatus enables it for saved and rejected rows; the edit button must
+                // also be visible.
+                if (tsbtnEdit.Visible && tsbtnEdit.Enabled)
                 {
                     tsbtnEdit_Click(sender, e);
                 }
@@ -1152,7 +1157,8 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(),
+                    System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
