@@ -322,6 +322,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 this.Tag = false;
                 this.dgvSpecification.CurrentRow.Selected = false;
                 this.Tag = true;
+                this._rowIndex = e.RowIndex;
                 this.dgvSpecification.Rows[e.RowIndex].Selected = true;
                 this.dgvSpecification.CurrentCell = this.dgvSpecification.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -373,7 +374,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                             this.dgvSpecificationFee.DataSource = dSetTemp.Tables[1];
                             // The three tables are, in order, detail lines, fees and approval
                             // history.
-                            this.dgvAuditDetail.DataSource = dSetTemp.Tables[2];
+                            if (dSetTemp.Tables.Count > 2)
+                                this.dgvAuditDetail.DataSource = dSetTemp.Tables[2];
                         }
                     }
                     else if (this.dgvSpecification.CurrentCell == null)
@@ -652,6 +654,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string strColumnsName = FrmSetSystemParameters.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvSpecification, strColumnsName, visibleColNames);
                     }
+                    FrmSetSystemParameters.Dispose();
                 }
             }
             catch (Exception exc)
@@ -691,6 +694,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string strColumnsName = FrmSetSystemParameters.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvSpecificationDetail, strColumnsName, visibleColNames);
                     }
+                    FrmSetSystemParameters.Dispose();
                 }
             }
             catch (Exception exc)
@@ -1103,7 +1107,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception exc)
             {
-                throw exc;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exc);
             }
         }
 
