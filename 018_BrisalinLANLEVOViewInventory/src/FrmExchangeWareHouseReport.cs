@@ -288,6 +288,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         dtpCreateTimeFrom.Value = dtpCreateTimeTo.MinDate;
                     }
+                    else
+                    {
+                        dtpCreateTimeFrom.Value = dtpCreateTimeTo.Value.AddDays(-730);
+                    }
                 }
             }
             catch (Exception ex)
@@ -421,7 +425,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
 
         }
@@ -473,7 +477,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
