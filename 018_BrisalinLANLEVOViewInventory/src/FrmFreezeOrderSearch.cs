@@ -302,6 +302,8 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception err)
             {
+                EnableControls(true);
+                SetControlsStatus();
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 btnCancel.Enabled = true;
@@ -346,6 +348,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 Tag = false;
                 dgvFreeze.CurrentRow.Selected = false;
                 Tag = true;
+                _selectedRowIndex = e.RowIndex;
                 dgvFreeze.Rows[e.RowIndex].Selected = true;
                 dgvFreeze.CurrentCell = dgvFreeze.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -694,8 +697,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // Only ticked lines are returned. ToTable copies them into a new table, so the
                     // caller gets its own rows rather than a view over the grid's data source.
                     string strFilter = "Sel = 1";
-                    _freezeDetail.DefaultView.RowFilter = strFilter;
-                    _freezeDetail = _freezeDetail.DefaultView.ToTable();
+                    _freezeDetail = new DataView(_freezeDetail, strFilter, string.Empty, DataViewRowState.CurrentRows).ToTable();
                     // The dialog closes with OK only when at least one line is ticked. Otherwise
                     // the same warning is shown as when no order is selected.
                     if (_freezeDetail != null && _freezeDetail.Rows.Count > 0)
