@@ -344,6 +344,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     this.Tag = false;
                     this.dgvInitialEnter.CurrentRow.Selected = false;
                     this.Tag = true;
+                    this._selectedRowIndex = e.RowIndex;
                     this.dgvInitialEnter.Rows[e.RowIndex].Selected = true;
                     // Setting CurrentCell also updates _selectedRowIndex through CellEnter.
                     this.dgvInitialEnter.CurrentCell = this.dgvInitialEnter.Rows[e.RowIndex].Cells[e.ColumnIndex];
@@ -1201,7 +1202,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
