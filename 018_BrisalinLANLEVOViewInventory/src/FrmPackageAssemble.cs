@@ -283,8 +283,11 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception exp)
             {
-                // Turns the search buttons back on so a failed query does not leave the screen
-                // locked.
+                // Turns the search buttons and controls back on so a failed query does not leave
+                // the screen locked.
+                EnableControls(true);
+                SetControlsStatus();
+                chkAccountDate_CheckedChanged(sender, e);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exp);
@@ -964,7 +967,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             string[] amountColList = new string[] { "FeeAmount", "FeeAmountCapital" };
                             string[] weightColList = new string[] { "Weight" };
                             string[] pieceColList = new string[] { "AssembleSplitQuantity", "ComponentQuantity" };
-                            string amountDigits = ((byte)Constant.SettingType.DECIMAL_PLACE).ToString();
+                            string amountDigits = Convert.ToString(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.DECIMAL_PLACE));
                             Common.Instance.FormatAmountDecimalplaces(amountColList, weightColList, pieceColList, ref ds, amountDigits);
 
                             Brisalin.LANLEVO.Framework.InvoiceLayout.FrmInvoicePrint frmPrint = Brisalin.LANLEVO.Framework.InvoiceLayout.FrmInvoicePrint.Instance();
@@ -986,7 +989,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception exp)
             {
-                throw exp;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
         /// <summary>
