@@ -199,8 +199,11 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                // The buttons are re-enabled here because the normal path that re-enables them is
-                // skipped when the query throws.
+                // The buttons and controls are re-enabled here because the normal path that
+                // re-enables them is skipped when the query throws.
+                this.EnableControls(true);
+                this.SetControlsStatus();
+                this.chkAccountDate_CheckedChanged(sender, e);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
 
