@@ -327,9 +327,10 @@ namespace Brisalin.LANLEVO.View.Inventory
             try
             {
                 // CheckBusinessLogic writes "OK" into clean rows, so the filter below keeps only
-                // those. It does not rerun CheckFieldValid, so field errors from the last Check
-                // run stay in CheckInfo and those rows are removed too.
-                bool re = CheckBusinessLogic();
+                // those. CheckFieldValid runs first, so rows with current field errors are
+                // removed too.
+                bool re = CheckFieldValid(dgvInventory, this.SaaSInventoryList);
+                re = CheckBusinessLogic() && re;
                 if (!re)
                 {
                     DataTable theDataTable = dgvInventory.DataSource as DataTable;
@@ -582,13 +583,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                         }
 
                     }
-                    // CirculateType is read again without Trim here. Values with surrounding
-                    // spaces therefore fail the exact Equals checks below.
-                    circulateType = dgvInventory.Rows[i].Cells["CirculateType"].Value.ToString();
-                    // Convert.ToDecimal turns DBNull into 0 but throws FormatException on
-                    // non-numeric text. That exception reaches the caller's catch, and the rest of
-                    // the rows are not checked.
-                    decimal enterQuantity = Convert.ToDecimal(dgvInventory.Rows[i].Cells["EnterQuantity"].Value);
+                    // CirculateType is read again with Trim here, so values with surrounding
+                    // spaces pass the exact Equals checks below.
+                    circulateType = dgvInventory.Rows[i].Cells["CirculateType"].Value.ToString().Trim();
+                    // Empty or non-numeric text leaves the quantity at 0; such text is flagged by
+                    // the field check.
+                    decimal enterQuantity;
+                    decimal.TryParse(string.Concat(dgvInventory.Rows[i].Cells["EnterQuantity"].Value), out enterQuantity);
                     // Example: with "按整数流通", 3.5 minus Truncate(3.5), which is 0.5, is not 0, so
                     // the row is flagged. 3.0 passes.
                     if ("按整数流通".Equals(circulateType) && (enterQuantity - decimal.Truncate(enterQuantity)) != 0)
@@ -741,7 +742,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                         re = false;
                     }
 
-                    if (Constant.CIRCULATETYPE_SQUARE.Equals(circulateType) && Convert.ToDouble(acreage) == 0)
+                    double acreageValue;
+                    if (Constant.CIRCULATETYPE_SQUARE.Equals(circulateType) && double.TryParse(acreage, out acreageValue) && acreageValue == 0)
                     {
                         dgvInventory.Rows[i].Cells["Acreage"].Style.BackColor = Color.Red;
                         if (string.IsNullOrEmpty(dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString()))
@@ -1128,12 +1130,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                         {
                             if (IsInteger(checkString))
                             {
-                                // Convert.ToInt32 throws OverflowException for a digit string
-                                // above int.MaxValue. The stated length caps, 6 digits for Package
-                                // and 3 for ProductionCycle, keep within range only because the
-                                // length check runs first and a too-long value still reaches this
-                                // line.
-                                if (!("0".Equals(lowerLimit) && "0".Equals(upperLimit)) && ((Convert.ToInt32(checkString) > Convert.ToInt32(upperLimit)) || (Convert.ToInt32(checkString) < Convert.ToInt32(lowerLimit))))
+                                // A digit string above int.MaxValue fails int.TryParse and is
+                                // treated as out of range, because the length check above does not
+                                // stop a too-long value from reaching this line.
+                                int checkValue;
+                                if (!("0".Equals(lowerLimit) && "0".Equals(upperLimit)) && (!int.TryParse(checkString, out checkValue) || (checkValue > Convert.ToInt32(upperLimit)) || (checkValue < Convert.ToInt32(lowerLimit))))
                                 {
                                     theDataGridView.Rows[r].Cells[iCol].Style.BackColor = Color.Red;
                                     if (string.IsNullOrEmpty(theDataGridView.Rows[r].Cells["CheckInfo"].Value.ToString()))
