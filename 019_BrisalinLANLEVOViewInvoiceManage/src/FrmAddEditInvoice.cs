@@ -196,6 +196,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                 // the data set in that table order.
                 SetSaveLayoutData(ref _saveData);
                 SetSaveLayoutItemData(ref _saveData);
+                bool saved = false;
                 if (_frmStatus == EditStatus.Add)
                 {
                     // The add path returns the new layout ID. Zero or less is treated as not
@@ -204,6 +205,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                     if (0 < newID)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "新建票据格式", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        saved = true;
                         // Keeping the new ID and switching to Edit makes the next Save update this
                         // layout instead of inserting another one.
                         _invoiceLayoutID = newID;
@@ -228,14 +230,18 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                     if (0 < updateCount)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "编辑票据格式", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        saved = true;
                     }
                 }
-                // This runs after both the add and the edit path, whatever count or ID came back.
-                lbxInvoice.AcceptChange();
+                // This runs after either path, only when a positive count or ID came back.
+                if (saved)
+                {
+                    lbxInvoice.AcceptChange();
 
-                // This tells FormClosing to return OK to the caller, even if the user later
-                // declines to save again.
-                _isFormDataChanged = true;
+                    // This tells FormClosing to return OK to the caller, even if the user later
+                    // declines to save again.
+                    _isFormDataChanged = true;
+                }
             }
             catch (Exception ex)
             {
@@ -293,12 +299,12 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                             _invoiceLayoutIDList = new List<int>();
                         }
                         _invoiceLayoutIDList.Add(newID);
+                        // AcceptChange and the OK flag apply only when a new ID came back.
+                        lbxInvoice.AcceptChange();
+                        _isFormDataChanged = true;
                     }
-                    // AcceptChange and the OK flag apply once the dialog is confirmed, whether or
-                    // not a new ID came back.
-                    lbxInvoice.AcceptChange();
-                    _isFormDataChanged = true;
                 }
+                frmSaveAs.Dispose();
             }
             catch (Exception ex)
             {
@@ -363,7 +369,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                 else
                 {
                     // In edit mode the user is asked only when the layout box reports unsaved
-                    // changes. If it is not dirty, DialogResult is left as it was.
+                    // changes. If it is not dirty, the result is OK when a save succeeded earlier.
                     _saveData = new DataSet();
                     if (lbxInvoice.Dirty)
                     {
@@ -388,6 +394,10 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                                 this.DialogResult = DialogResult.Cancel;
                             }
                         }
+                    }
+                    else if (_isFormDataChanged)
+                    {
+                        this.DialogResult = DialogResult.OK;
                     }
                 }
             }
@@ -1108,6 +1118,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
             }
             catch (Exception ex)
             {
+                _layoutSelectionChanging = false;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -1450,11 +1461,13 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                 dkDataGridView dgv = sender as dkDataGridView;
                 //获取文本项目ID
                 int layoutItemID = Convert.ToInt32(e.Row.Cells["LayoutItemID"].Value);
-                //在选中的状态选择行
-                DataRowView row = (dgv.EditingControl as ComboBox).SelectedItem as DataRowView;
+                //下拉列表的项目数据表
+                DataTable itemTable = ((DataGridViewComboBoxColumn)dgv.Columns["InvoiceItemName"]).DataSource as DataTable;
                 //文本项目ID大于0
                 if (0 < layoutItemID)
                 {
+                    //按该行的项目ID取得项目
+                    DataRow row = itemTable.Select("InvoiceItemID = " + Convert.ToInt32(e.Row.Cells["InvoiceItemName"].Value))[0];
                     //根据项目样式删除对应的票据项目
                     if (1 == Convert.ToInt32(row["InvoiceItemStyle"]))
                     {
