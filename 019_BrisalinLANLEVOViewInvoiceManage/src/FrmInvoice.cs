@@ -218,6 +218,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                         this.tsbtnExport.Enabled = true;
                     }
                 }
+                frmNewInvoice.Dispose();
             }
             catch (Exception ex)
             {
@@ -262,6 +263,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                             btnSearch_Click(null, null);
                         }
                     }
+                    frmSaveAs.Dispose();
 
                     this._selectedRowIndex = 0;
                 }
@@ -296,6 +298,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                     {
                         this.btnSearch_Click(null, null);
                     }
+                    frmAddEdit.Dispose();
 
                     this._selectedRowIndex = 0;
                 }
@@ -320,6 +323,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                 {
                     FrmInvoicePreview frmInvoicePreview = new FrmInvoicePreview(Convert.ToInt32(dgvrEdit.Cells["InvoiceLayoutID"].Value));
                     frmInvoicePreview.ShowDialog();
+                    frmInvoicePreview.Dispose();
                 }
             }
             catch (Exception ex)
@@ -431,9 +435,12 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                     }
 
                     SoapFormatter sfdataset = new SoapFormatter();
-                    FileStream fileStr = new FileStream(openFileDlg.FileName, FileMode.Open, FileAccess.Read);
-                    DataSet dsReceive = (DataSet)sfdataset.Deserialize(fileStr);
-                    fileStr.Close();
+                    DataSet dsReceive;
+                    using (FileStream fileStr = new FileStream(openFileDlg.FileName, FileMode.Open, FileAccess.Read))
+                    {
+                        dsReceive = (DataSet)sfdataset.Deserialize(fileStr);
+                        fileStr.Close();
+                    }
                     FrmInvoiceSaveAs frmSave = new FrmInvoiceSaveAs();
                     frmSave.InvoiceName = dsReceive.Tables[0].Rows[0]["InvoiceLayoutName"].ToString();
                     frmSave.InvoiceType = dsReceive.Tables[0].Rows[0]["InvoiceType"].ToString();
@@ -479,6 +486,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                             }
                         }
                     }
+                    frmSave.Dispose();
                 }
             }
             catch (Exception ex)
