@@ -439,8 +439,10 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                 // resource exists, the stream is null and ReadXml throws.
                 string fileName = string.Format("Brisalin.LANLEVO.View.InvoiceManager.Resources.{0}.xml", _invoiceType);
                 DataSet demoDataSet = new DataSet();
-                Stream stream = assembly.GetManifestResourceStream(fileName);
-                demoDataSet.ReadXml(stream);
+                using (Stream stream = assembly.GetManifestResourceStream(fileName))
+                {
+                    demoDataSet.ReadXml(stream);
+                }
                 // Two tables means header plus detail rows, and one table means header only. Any
                 // other count is returned without renaming, and the "Data" member will not be
                 // found.
