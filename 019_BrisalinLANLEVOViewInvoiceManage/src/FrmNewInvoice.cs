@@ -262,6 +262,7 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                 {
                     this.DialogResult = DialogResult.Cancel;
                 }
+                invoiceLayoutPage.Dispose();
 
                 this.Close();
             }
