@@ -174,7 +174,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 if (_marketFlag)
                 {
                     _order.MarketFlag = true;
-                    _order.AutoCustomerFlag = chkAutoLevel.AutoCheck;
+                    _order.AutoCustomerFlag = chkAutoLevel.Checked;
                 }
 
                 if (_formStatus == Constant.EditStatus.Modify)
@@ -615,13 +615,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     decimal bomMarkedPrice = new decimal(0);
                     DataTable gridTable = (DataTable)gridview.DataSource;
                     DataTable copyTable = gridTable.Copy();
-                    // Once set, this stays true for all later rows. After the first bundle row,
-                    // plain rows skip the code/grade repricing below, and the totals are
-                    // recalculated at the end.
+                    // Once set, this stays true for all later rows. Bundle rows skip the
+                    // code/grade repricing below, and the totals are recalculated at the end
+                    // when any bundle row was found.
                     bool isBom = false;
                     DataTable filterTable = new DataTable();
                     foreach (DataRow row in gridTable.Rows)
                     {
+                        bool isBomRow = false;
                         if (row.RowState == DataRowState.Deleted)
                         {
                             continue;
@@ -640,12 +641,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                 {
                                     string strCodeId = this.GetStrCodeID(filterTable);
                                     isBom = true;
+                                    isBomRow = true;
                                     this.SetBomPriceRow(row, markedPriceDataSet, orderPriceDataSet, ref bomMarkedPrice, strCodeId);
                                 }
                             }
                             // Only non-bundle lines found in the priced subset get prices from the
                             // looked-up sets.
-                            if (!isBom && !string.IsNullOrEmpty(row["CodeID"] + "") && !string.IsNullOrEmpty(row["GradeID"] + ""))
+                            if (!isBomRow && !string.IsNullOrEmpty(row["CodeID"] + "") && !string.IsNullOrEmpty(row["GradeID"] + ""))
                             {
                                 orderDetailTable.DefaultView.RowFilter = "CodeID = " + row["CodeID"] + " AND GradeID = " + row["GradeID"];
                                 filterTable = orderDetailTable.DefaultView.ToTable();
@@ -783,11 +785,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // Prices one bundle item as its share of the bundle sale price. With BomQuantity
                 // 1, bundle sale price 1000 and Percentage 30, the line Amount is 300. Zero or
                 // empty Percentage, or no bundle price found, gives an Amount of 0.
+                if (string.IsNullOrEmpty(row["OrderQuantity"] + "") || Convert.ToDecimal(row["OrderQuantity"]) == 0)
+                {
+                    return;
+                }
                 decimal amount = Convert.ToDecimal(row["BomQuantity"]) * _salesPrice * percentage / 100;
                 row["Amount"] = amount.ToString(_priceAmountDecimal);
                 // Unit price is the line amount spread over the ordered quantity. With Amount 300
-                // and OrderQuantity 3 it is 100. An OrderQuantity of 0 throws
-                // DivideByZeroException, which is then rethrown.
+                // and OrderQuantity 3 it is 100.
                 row["OrderPrice"] = (amount / Convert.ToDecimal(row["OrderQuantity"])).ToString(_priceAmountDecimal);
                 row["MarkedPrice"] = markedPrice;
 
