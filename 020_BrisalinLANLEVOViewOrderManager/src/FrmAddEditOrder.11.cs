@@ -36,8 +36,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 // The first non-empty of ChannelPrice, BasePrice and StandardPrice wins. A row
-                // with none of them reuses the previous row's price, because price is not reset
-                // inside the loop.
+                // with none of them adds nothing, because price is reset for each row.
+                price = 0;
                 if (dt.Columns.Contains("ChannelPrice") && !string.IsNullOrEmpty(dt.Rows[i]["ChannelPrice"] + string.Empty))
                 {
                     price = Convert.ToDecimal(dt.Rows[i]["ChannelPrice"]);
