@@ -776,9 +776,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             if (!string.IsNullOrEmpty(Convert.ToString(dt.Rows[i]["DeliveryFlag"])) && (bool)dt.Rows[i]["DeliveryFlag"])
                             {
                                 // A negative rowIndex checks every row; otherwise the row at that
-                                // index is skipped, so its flag can be judged before it changes.
-                                // The index matches DataTable position, not grid display order.
-                                if ((rowIndex >= 0 && i != rowIndex) || rowIndex < 0)
+                                // index in the focused grid is skipped, so its flag can be judged
+                                // before it changes. The index matches DataTable position, not grid
+                                // display order.
+                                if ((rowIndex >= 0 && (i != rowIndex || !dgvOrderDetail.ContainsFocus)) || rowIndex < 0)
                                 {
                                     chklDeliveryFlag.Checked = true;
                                     break;
@@ -797,7 +798,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             if (!string.IsNullOrEmpty(Convert.ToString(dt.Rows[i]["DeliveryFlag"])) && (bool)dt.Rows[i]["DeliveryFlag"])
                             {
-                                if ((rowIndex >= 0 && i != rowIndex) || rowIndex < 0)
+                                if ((rowIndex >= 0 && (i != rowIndex || !dgvOrderDetailC.ContainsFocus)) || rowIndex < 0)
                                 {
                                     chklDeliveryFlag.Checked = true;
                                     break;
@@ -816,7 +817,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             if (!string.IsNullOrEmpty(Convert.ToString(dt.Rows[i]["DeliveryFlag"])) && (bool)dt.Rows[i]["DeliveryFlag"])
                             {
-                                if ((rowIndex >= 0 && i != rowIndex) || rowIndex < 0)
+                                if ((rowIndex >= 0 && (i != rowIndex || !dgvOrderDetailG.ContainsFocus)) || rowIndex < 0)
                                 {
                                     chklDeliveryFlag.Checked = true;
                                     break;
@@ -852,7 +853,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             if (!string.IsNullOrEmpty(Convert.ToString(dt.Rows[i]["InstallationFlag"])) && (bool)dt.Rows[i]["InstallationFlag"])
                             {
-                                if ((rowIndex >= 0 && i != rowIndex) || rowIndex < 0)
+                                if ((rowIndex >= 0 && (i != rowIndex || !dgvOrderDetail.ContainsFocus)) || rowIndex < 0)
                                 {
                                     chklInstallationFlag.Checked = true;
                                     break;
@@ -871,7 +872,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             if (!string.IsNullOrEmpty(Convert.ToString(dt.Rows[i]["InstallationFlag"])) && (bool)dt.Rows[i]["InstallationFlag"])
                             {
-                                if ((rowIndex >= 0 && i != rowIndex) || rowIndex < 0)
+                                if ((rowIndex >= 0 && (i != rowIndex || !dgvOrderDetailC.ContainsFocus)) || rowIndex < 0)
                                 {
                                     chklInstallationFlag.Checked = true;
                                     break;
@@ -890,7 +891,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             if (!string.IsNullOrEmpty(Convert.ToString(dt.Rows[i]["InstallationFlag"])) && (bool)dt.Rows[i]["InstallationFlag"])
                             {
-                                if ((rowIndex >= 0 && i != rowIndex) || rowIndex < 0)
+                                if ((rowIndex >= 0 && (i != rowIndex || !dgvOrderDetailG.ContainsFocus)) || rowIndex < 0)
                                 {
                                     chklInstallationFlag.Checked = true;
                                     break;
