@@ -571,6 +571,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     _memberCard = new MemberCard(); 
                     _memberCard.CustomerID = Convert.ToInt32(sbxCustomerCode.CustomerID);
+                    _integralPayFlag = false;
+                    sbxEarnestAmount.IsUseIntegral = false;
+                    sbxEarnestAmount.Integral = -27;
+                    _integralPromotionFlag = false;
+                    tsbtnMemberPromotion.Enabled = false;
                     // The member level is looked up by customer. The payment rules are then looked
                     // up by that level: table 0 holds the points conversion, table 1 the
                     // promotions.
