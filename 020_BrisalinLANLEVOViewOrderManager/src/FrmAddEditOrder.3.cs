@@ -463,7 +463,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             }
                             if (string.IsNullOrEmpty(cboCustomerType.Text.Trim())
                                 && cboCustomerType.DataSource != null
-                                && ((DataTable)cboCustomerType.DataSource).Rows.Count > 0)
+                                && ((DataTable)cboCustomerType.DataSource).Rows.Count > 1)
                             {
                                 // With no type set, the second entry of the type list is selected.
                                 cboCustomerType.SelectedIndex = 1;
@@ -473,9 +473,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                 && ((DataTable)sbxDeliveryArea.DataSource).Rows.Count > 0)
                             {
                                 // With no delivery area set, the first area in the list becomes
-                                // the default. Its ID is read through Int16, so IDs must fit in
-                                // that range.
-                                sbxDeliveryArea.DistrictID = (int)Convert.ToInt16(((DataTable)sbxDeliveryArea.DataSource).Rows[0]["DistrictID"]);
+                                // the default.
+                                sbxDeliveryArea.DistrictID = Convert.ToInt32(((DataTable)sbxDeliveryArea.DataSource).Rows[0]["DistrictID"]);
                                 sbxDeliveryArea.DistrictCode = Convert.ToString(((DataTable)sbxDeliveryArea.DataSource).Rows[0]["DistrictCode"]);
                                 sbxDeliveryArea.DistrictName = Convert.ToString(((DataTable)sbxDeliveryArea.DataSource).Rows[0]["DistrictName"]);
                                 sbxDeliveryArea.Text = Convert.ToString(((DataTable)sbxDeliveryArea.DataSource).Rows[0]["DistrictName"]);
