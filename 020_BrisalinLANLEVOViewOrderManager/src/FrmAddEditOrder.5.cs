@@ -564,7 +564,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     }
                     // A row with a BOMID belongs to a combination product, and DeleteBomData is
                     // called for it in place of a plain row removal.
-                    if (!string.IsNullOrEmpty(Convert.ToString(dgvOrderDetail.CurrentRow.Cells["BOMID"].Value)))
+                    if (!string.IsNullOrEmpty(Convert.ToString(e.Row.Cells["BOMID"].Value)))
                     {
                         this.DeleteBomData(null);
                     }
@@ -572,7 +572,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         // The row is removed here by hand, and the grid's own deletion is
                         // cancelled at the end. Letting both happen would remove a second row.
-                        dgvOrderDetail.Rows.RemoveAt(dgvOrderDetail.CurrentRow.Index);
+                        dgvOrderDetail.Rows.RemoveAt(e.Row.Index);
                     }
                     // Promotion data tied to the row is removed. The false argument marks this as
                     // the main grid.
@@ -630,7 +630,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     }
                     // The gift row is removed by hand and the built-in delete is cancelled below,
                     // as in the main grid. The true argument marks this as the gift grid.
-                    dgvOrderDetailG.Rows.RemoveAt(dgvOrderDetailG.CurrentRow.Index);
+                    dgvOrderDetailG.Rows.RemoveAt(e.Row.Index);
                     DeletePromotionData(e, true);
                     this.SetOrderAmount();
                     this.CheckOrderDeliveryFlagStatus(e.Row.Index);
@@ -848,7 +848,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             try
             {
                 // The packaging grid checks CurrentCell before deleting, not CurrentRow. It then
-                // removes the current row by hand and cancels the built-in delete.
+                // removes the event's row by hand and cancels the built-in delete.
                 if (dgvOrderDetailC.CurrentCell != null)
                 {
                     if (_isCanNotEdit)
@@ -856,7 +856,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         e.Cancel = true;
                         return;
                     }
-                    dgvOrderDetailC.Rows.RemoveAt(dgvOrderDetailC.CurrentRow.Index);
+                    dgvOrderDetailC.Rows.RemoveAt(e.Row.Index);
                     // Packaging rows have no promotion data to remove here, so deletion only
                     // recomputes totals and the flag statuses.
                     this.SetOrderAmount();
