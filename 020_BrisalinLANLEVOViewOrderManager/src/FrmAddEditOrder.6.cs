@@ -45,6 +45,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                 //将光标Focus到该单元格
                                 dgvOrderDetail.CurrentCell = dgvOrderDetail.CurrentRow.Cells["OrderQuantity"];
                                 dgvOrderDetail.CurrentRow.ErrorText = msg;
+                                e.Cancel = true;
                                 return;
                             }
 
