@@ -92,10 +92,18 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     }
                 }
                 //舍零金额小于货物总额
-                if (!String.IsNullOrEmpty(txtGoodsAmount.Text) && !String.IsNullOrEmpty(txtDiscountAmount.Text)&&!IsEditFollow)
+                if (!String.IsNullOrEmpty(txtGoodsAmount.Text.Trim()) && !String.IsNullOrEmpty(txtDiscountAmount.Text.Trim())&&!IsEditFollow)
                 {
-                    decimal discountAmount = Convert.ToDecimal(txtDiscountAmount.Text);
-                    decimal goodsAmount = Convert.ToDecimal(txtGoodsAmount.Text);
+                    string checkDiscountAmount = Utility.IsValidNumber(txtDiscountAmount.Text.Trim(), "舍零金额", 1);
+                    if (!String.IsNullOrEmpty(checkDiscountAmount))
+                    {
+                        MessageBox.Show(String.Format(Messages.MESSAGE_W012, checkDiscountAmount), Text, MessageBoxButtons.OK,
+                                      MessageBoxIcon.Warning);
+                        txtDiscountAmount.Focus();
+                        return false;
+                    }
+                    decimal discountAmount = Convert.ToDecimal(txtDiscountAmount.Text.Trim());
+                    decimal goodsAmount = Convert.ToDecimal(txtGoodsAmount.Text.Trim());
                     // The rounding-off amount may equal the goods total but not exceed it.
                     if (discountAmount > goodsAmount)
                     {
@@ -569,7 +577,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                 decimal detailValue = Convert.ToDecimal(dgvOrderDetailC.Rows[i].Cells[columnName].Value);
 
                                 //判断订单量和订单价格是否为0
-                                if (_formStatus != EditStatus.ADD || !IsEditFollow)
+                                if (_formStatus != EditStatus.ADD && !IsEditFollow)
                                 {
                                     //订单明细的订单数量等于0
                                     if (detailValue == 0 && columnName.Equals("OrderQuantityC"))
