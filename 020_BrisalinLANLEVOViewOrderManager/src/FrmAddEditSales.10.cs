@@ -92,10 +92,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             }
                             else
                             {
-                                // Convert.ToDecimal runs before IsValidNumber here, so non-numeric
-                                // text throws a FormatException rather than giving a row error.
-                                // The catch below rethrows it.
-                                if (_formStatus != Constant.EditStatus.Return && Convert.ToDecimal(row.Cells[columnName].Value) == 0)
+                                // Non-numeric text is not treated as zero here. IsValidNumber
+                                // below reports it as a row error.
+                                decimal zeroCheck = 0;
+                                if (_formStatus != Constant.EditStatus.Return && decimal.TryParse(cellText, out zeroCheck) && zeroCheck == 0)
                                 {
                                     dgvSaleDetail.CurrentCell = row.Cells[columnName];
                                     row.ErrorText = string.Format(Messages.MESSAGE_W012, "销售数量不能为0");
@@ -473,10 +473,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             // If the quantity passes, continue skips the zero check, the number
                             // check and the flags for this column. With OutQuantityG 5 and
                             // ReturnQuantityG 1 the limit is 4, and -5 fails. If either cell is
-                            // empty the limit stays 2, so quantities up to ±2 pass.
+                            // empty the limit stays 0, so any nonzero quantity fails.
                             if (_formStatus == Constant.EditStatus.Return || IsEditReturn)
                             {
-                                decimal allowReturnQuantity = 2;
+                                decimal allowReturnQuantity = 0;
                                 if (!string.IsNullOrEmpty(string.Concat(row.Cells["OutQuantityG"].Value))
                                     && !string.IsNullOrEmpty(string.Concat(row.Cells["ReturnQuantityG"].Value)))
                                 {
@@ -496,11 +496,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                 tabDetail.SelectedIndex = 2;
                                 return false;
                             }
-                            // Non-numeric text throws here, because this conversion runs before
-                            // IsValidNumber.
-                            decimal quantity = Convert.ToDecimal(row.Cells[columnName].Value);
+                            // Non-numeric text is left to IsValidNumber below.
+                            decimal quantity = 0;
+                            bool isNumber = decimal.TryParse(cellText, out quantity);
                             // A zero gift quantity is accepted only when IsSample is set.
-                            if (quantity == 0 && !IsSample)
+                            if (isNumber && quantity == 0 && !IsSample)
                             {
                                 row.ErrorText = string.Format(Messages.MESSAGE_W012, caption + "不能等于0。");
                                 dgvSaleDetailG.CurrentCell = row.Cells["OnlyCodeG"];
