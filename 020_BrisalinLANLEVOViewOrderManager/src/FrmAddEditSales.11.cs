@@ -244,6 +244,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         if (row.RowState == DataRowState.Deleted)
                             continue;
 
+                        bool isBomRow = false;
+
                         if (orderDetailTable != null)
                         {
                             DataTable dtOrderDetailTemp = new DataTable();
@@ -259,14 +261,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                     string strCodeID = GetStrCodeID(dtOrderDetailTemp);
 
                                     isSelectBom = true;
+                                    isBomRow = true;
                                     SetBomPriceRow(row, markedPriceDataSet, salePriceDataSet, ref bOMMerkedPrice, strCodeID);
                                 } 
                             }
 
-                            // Code and grade pricing applies only while isSelectBom is still
-                            // false. The flag is set by any earlier bundle row in this loop and is
-                            // not reset.
-                            if (!isSelectBom && !string.IsNullOrEmpty("" + row["CodeID"]) && !string.IsNullOrEmpty("" + row["GradeID"]))
+                            // Code and grade pricing applies only when this row was not priced
+                            // as part of a bundle.
+                            if (!isBomRow && !string.IsNullOrEmpty("" + row["CodeID"]) && !string.IsNullOrEmpty("" + row["GradeID"]))
                             {
                                 orderDetailTable.DefaultView.RowFilter = "CodeID = " + row["CodeID"] + " AND GradeID = " + row["GradeID"];
                                 dtOrderDetailTemp = orderDetailTable.DefaultView.ToTable();
@@ -415,6 +417,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 }
                 // Worked example: BomQuantity 2, bundle price 300 and Percentage 25 give an amount
                 // of 2 × 300 × 25 / 100 = 150. With SalesQuantity 6 the unit SalesPrice is 25.
+                if (string.IsNullOrEmpty("" + row["SalesQuantity"]) || Convert.ToDecimal(row["SalesQuantity"]) == 0)
+                {
+                    return;
+                }
                 decimal amount = Convert.ToDecimal(row["BomQuantity"]) * salesPrice * percentage / 100;
 
                 row["Amount"] = amount.ToString(_priceDecimalcount);
@@ -525,6 +531,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
             for (int i = 0; i < dt.Rows.Count; i++)
             {
+                price = 0;
                 if (dt.Columns.Contains("ChannelPrice") && !string.IsNullOrEmpty("" + dt.Rows[i]["ChannelPrice"]))
                 {
                     price = Convert.ToDecimal(dt.Rows[i]["ChannelPrice"]);
@@ -538,9 +545,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     price = Convert.ToDecimal(dt.Rows[i]["StandardPrice"]);
                 }
 
-                // Each component contributes price × SalesQuantity / BomQuantity. The price
-                // variable is not reset between rows, so a row with no price columns repeats the
-                // previous row's price.
+                // Each component contributes price × SalesQuantity / BomQuantity. A row with no
+                // price columns contributes 0.
                 bOMMerkedPrice += (price * salesQuantity / bomQuantity);
             }
 
