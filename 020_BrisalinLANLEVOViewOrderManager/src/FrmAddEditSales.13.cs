@@ -100,9 +100,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                         //配送其他单号
                         txtOtherInvoiceNo.Text = dt.Rows[0]["OtherInvoiceNo"] + "";
-                        // DeliveryArea is converted without a check, so a DBNull area throws here
-                        // in replenish mode.
-                        sbxDeliveryArea.DistrictID = Convert.ToInt32(dt.Rows[0]["DeliveryArea"]);
+                        // DeliveryArea is converted only when present, so an order saved without
+                        // a delivery area leaves the area box unset.
+                        if (!string.IsNullOrEmpty(dt.Rows[0]["DeliveryArea"] + ""))
+                        {
+                            sbxDeliveryArea.DistrictID = Convert.ToInt32(dt.Rows[0]["DeliveryArea"]);
+                        }
                         //楼层
                         cboFloors.SelectedValue = dt.Rows[0]["Floors"];
                         txtWeight.Text = Convert.ToDecimal(dt.Rows[0]["Weight"]).ToString(decimalPlace);
