@@ -234,8 +234,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     }
                     ((DataTable)this.dgvSaleDetail.DataSource).AcceptChanges();
                     // Rows marked as Added are inserted as new detail rows on save instead of
-                    // being treated as updates to the copied order's rows. At this point dt holds
-                    // the BOM-filtered copy taken above, not the table bound to dgvSaleDetail.
+                    // being treated as updates to the copied order's rows. dt is pointed at the
+                    // table bound to dgvSaleDetail before the rows are marked.
+                    dt = (DataTable)this.dgvSaleDetail.DataSource;
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         if (dt.Rows[i].RowState != DataRowState.Added)
@@ -521,7 +522,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 this.txtCustomerName.ReadOnly = true;
                 this.cboChannelID.Enabled = false;
                 this.cboCustomerType.Enabled = false;
-                this.sbxIntermediateStaff.Enabled = false;
 
                 // Organization, staff and intermediate staff are only locked when they already
                 // hold a value, so an empty one can still be filled in.
