@@ -186,7 +186,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
 
                         //存在活动
-                        if (Convert.ToByte(dataTable.Rows[0]["ExistPromotionFlag"]) == 1)
+                        if (dataTable.Rows.Count > 0 && Convert.ToByte(dataTable.Rows[0]["ExistPromotionFlag"]) == 1)
                         {
                             // An order tied to a promotion locks the normal item grid against
                             // adding or deleting rows.
@@ -203,15 +203,18 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         string strFilter = "PerformanceType = " + (byte)PerformanceType.ClientService + " AND MainObjectFlag = 1";
                         dataTableProcessors.DefaultView.RowFilter = strFilter;
                         DataTable dataTableProcessorsOne = dataTableProcessors.DefaultView.ToTable();
-                        //客服部门
-                        sbxOrganization.OrganizationID = Convert.ToInt32(dataTable.Rows[0]["OrganizationID"]);
-                        sbxCustomerCode.OrganizationName = dataTable.Rows[0]["OrganizationName"] + "";
-                        sbxOrganization.Text = dataTable.Rows[0]["OrganizationName"] + "";
-                        //客服人员
-                        sbxStaff.StaffID = Convert.ToInt32(dataTable.Rows[0]["StaffID"]);
-                        sbxCustomerCode.ReporterID = Convert.ToInt32(dataTable.Rows[0]["StaffID"]);
-                        sbxCustomerCode.Reporter = dataTable.Rows[0]["StaffName"] + "";
-                        sbxStaff.Text = dataTable.Rows[0]["StaffName"] + "";
+                        if (dataTable.Rows.Count > 0)
+                        {
+                            //客服部门
+                            sbxOrganization.OrganizationID = Convert.ToInt32(dataTable.Rows[0]["OrganizationID"]);
+                            sbxCustomerCode.OrganizationName = dataTable.Rows[0]["OrganizationName"] + "";
+                            sbxOrganization.Text = dataTable.Rows[0]["OrganizationName"] + "";
+                            //客服人员
+                            sbxStaff.StaffID = Convert.ToInt32(dataTable.Rows[0]["StaffID"]);
+                            sbxCustomerCode.ReporterID = Convert.ToInt32(dataTable.Rows[0]["StaffID"]);
+                            sbxCustomerCode.Reporter = dataTable.Rows[0]["StaffName"] + "";
+                            sbxStaff.Text = dataTable.Rows[0]["StaffName"] + "";
+                        }
                         if (dataTableProcessorsOne.Rows.Count > 0)
                         {
                             // This main client-service row replaces the department taken from the
@@ -461,10 +464,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // flags are skipped before the bool cast.
                         if (table.Rows[i].RowState!=DataRowState.Deleted && !string.IsNullOrEmpty(table.Rows[i]["DeliveryFlag"] + ""))
                         {
-                            // A non-negative rowIndex leaves out the row at that index. A negative
-                            // one considers every row. For example, with index 1, a flag set only
-                            // on row 1 leaves the box unchecked.
-                            if ((bool)table.Rows[i]["DeliveryFlag"] == true && rowIndex >= 0 && i != rowIndex
+                            // A non-negative rowIndex leaves out the row at that index of the
+                            // focused grid. A negative one considers every row. For example, with
+                            // index 1, a flag set only on row 1 of that grid leaves the box
+                            // unchecked.
+                            if ((bool)table.Rows[i]["DeliveryFlag"] == true && rowIndex >= 0 && (i != rowIndex || !dgvSaleDetail.ContainsFocus)
                                 || (bool)table.Rows[i]["DeliveryFlag"] == true && rowIndex < 0)
                             {
                                 chklDeliveryFlag.Checked = true;
@@ -474,8 +478,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     }
                 }
 
-                // The same rowIndex is applied by position in each of the three tables, so it
-                // leaves out the row with that index in every grid.
+                // rowIndex leaves out a row only in the grid that has the focus, the grid the
+                // row is deleted from.
                 if (dgvSaleDetailC.DataSource != null)
                 {
                     DataTable table = (DataTable)(dgvSaleDetailC.DataSource);
@@ -486,7 +490,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         if (table.Rows[i].RowState!=DataRowState.Deleted )
                         {
                             if (!string.IsNullOrEmpty(table.Rows[i]["DeliveryFlag"] + "")
-                                && (bool) table.Rows[i]["DeliveryFlag"] == true && rowIndex >= 0 && i != rowIndex
+                                && (bool) table.Rows[i]["DeliveryFlag"] == true && rowIndex >= 0 && (i != rowIndex || !dgvSaleDetailC.ContainsFocus)
                                 || !string.IsNullOrEmpty(table.Rows[i]["DeliveryFlag"] + "")
                                 && (bool) table.Rows[i]["DeliveryFlag"] == true && rowIndex < 0)
                             {
@@ -506,7 +510,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         if (table.Rows[i].RowState!=DataRowState.Deleted && !string.IsNullOrEmpty(table.Rows[i]["DeliveryFlag"] + ""))
                         {
-                            if ((bool)table.Rows[i]["DeliveryFlag"] == true && rowIndex >= 0 && i != rowIndex
+                            if ((bool)table.Rows[i]["DeliveryFlag"] == true && rowIndex >= 0 && (i != rowIndex || !dgvSaleDetailG.ContainsFocus)
                                 || (bool)table.Rows[i]["DeliveryFlag"] == true && rowIndex < 0)
                             {
                                 chklDeliveryFlag.Checked = true;
@@ -542,7 +546,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // fail on an empty value.
                         if (table.Rows[i].RowState!=DataRowState.Deleted && !string.IsNullOrEmpty(table.Rows[i]["InstallationFlag"] + ""))
                         {
-                            if ((bool)table.Rows[i]["InstallationFlag"] == true && rowIndex >= 0 && i != rowIndex
+                            if ((bool)table.Rows[i]["InstallationFlag"] == true && rowIndex >= 0 && (i != rowIndex || !dgvSaleDetail.ContainsFocus)
                                 || (bool)table.Rows[i]["InstallationFlag"] == true && rowIndex < 0)
                             {
                                 chklInstallationFlag.Checked = true;
@@ -563,7 +567,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         if (table.Rows[i].RowState!=DataRowState.Deleted )
                         {
                             if (!string.IsNullOrEmpty(table.Rows[i]["InstallationFlag"] + "")
-                                && (bool) table.Rows[i]["InstallationFlag"] == true && rowIndex >= 0 && i != rowIndex
+                                && (bool) table.Rows[i]["InstallationFlag"] == true && rowIndex >= 0 && (i != rowIndex || !dgvSaleDetailC.ContainsFocus)
                                 || !string.IsNullOrEmpty(table.Rows[i]["InstallationFlag"] + "")
                                 && (bool) table.Rows[i]["InstallationFlag"] == true && rowIndex < 0)
                             {
@@ -583,7 +587,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // Gift items needing installation also set the order's installation box.
                         if (table.Rows[i].RowState!=DataRowState.Deleted && !string.IsNullOrEmpty(table.Rows[i]["InstallationFlag"] + ""))
                         {
-                            if ((bool)table.Rows[i]["InstallationFlag"] == true && rowIndex >= 0 && i != rowIndex
+                            if ((bool)table.Rows[i]["InstallationFlag"] == true && rowIndex >= 0 && (i != rowIndex || !dgvSaleDetailG.ContainsFocus)
                                 || (bool)table.Rows[i]["InstallationFlag"] == true && rowIndex < 0)
                             {
                                 chklInstallationFlag.Checked = true;
