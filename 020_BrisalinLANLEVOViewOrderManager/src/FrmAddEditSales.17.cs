@@ -215,7 +215,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             else if (IsEditReturn)
                             {
                                 string columnName = dgvSaleDetailC.Columns[index0].Name;
-                                if ("UsePositionC".Equals(columnName) || "RemarksC".Equals(columnName))
+                                if ("SalesQuantityC".Equals(columnName))
                                 {
                                     dgvSaleDetailC.Columns[index0].ReadOnly = false;
                                 }
@@ -863,7 +863,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         DataTable dataTable = ((DataTable)dgvSaleDetail.DataSource).Copy();
                         // Single quotes are doubled because the key is placed inside a quoted
                         // RowFilter expression.
-                        string filter = "BOMCode <> '" + bomCode.Replace("'", "''") + "' AND (BOMCode IS NOT NULL OR BOMCode <> '')";
+                        string filter = "BOMCode <> '" + bomCode.Replace("'", "''") + "' AND (BOMCode IS NOT NULL AND BOMCode <> '')";
                         dataTable.DefaultView.RowFilter = filter;
                         dataTable = dataTable.DefaultView.ToTable();
                         // When the filtered copy is empty, the bundle code, quantity and price
