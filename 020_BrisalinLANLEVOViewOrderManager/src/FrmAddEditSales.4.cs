@@ -385,9 +385,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         if (!string.IsNullOrEmpty(dr["DeliveryAreaID"].ToString()))
                         {
                             sbxDeliveryArea.Text = dr["DeliveryArea"].ToString();
-                            // The district ID is converted to a 16-bit integer, so an ID above
-                            // 32767 makes Convert throw.
-                            sbxDeliveryArea.DistrictID = Convert.ToInt16(dr["DeliveryAreaID"]);
+                            // The district ID is converted to a 32-bit integer.
+                            sbxDeliveryArea.DistrictID = Convert.ToInt32(dr["DeliveryAreaID"]);
                         }
 
                         if (!string.IsNullOrEmpty(dr["OrganizationID"].ToString()))
@@ -623,6 +622,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             // remember.
             if (dgvSaleDetail.Rows.Count <= 1)
             {
+                _codeValue = string.Empty;
                 return;
             }
             DataGridViewColumn toDgvCol = dgvSaleDetail.Columns[e.ColumnIndex];
