@@ -45,9 +45,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // edits.
                     _isSalesQuantityCellMouseMove = true;
 
-                    this.SetAmount(row, string.Empty);
-
-                    _isSalesQuantityCellMouseMove = false;
+                    try
+                    {
+                        this.SetAmount(row, string.Empty);
+                    }
+                    finally
+                    {
+                        _isSalesQuantityCellMouseMove = false;
+                    }
 
                     // The value the derived calculations left in the cell is handed back as the
                     // parsed value, and ParsingApplied stops the grid from parsing the typed text
@@ -171,7 +176,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     // A row carrying a BOMID belongs to a bill-of-materials group, so it goes
                     // through DeleteBomData instead of a single-row removal.
-                    if (!string.IsNullOrEmpty(this.dgvSaleDetail.CurrentRow.Cells["BOMID"].Value + ""))
+                    if (!string.IsNullOrEmpty(e.Row.Cells["BOMID"].Value + ""))
                     {
                         this.DeleteBomData(null);
                     }
@@ -180,7 +185,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // The row is removed explicitly so the totals and flag checks that follow
                         // see the grid without it, rather than waiting for the grid's own deletion
                         // after this handler returns.
-                        dgvSaleDetail.Rows.RemoveAt(dgvSaleDetail.CurrentRow.Index);
+                        dgvSaleDetail.Rows.RemoveAt(e.Row.Index);
                     }
                     // Promotion data is cleared after the detail row is gone; the false argument
                     // marks this as the product grid, while the gift grid passes true.
@@ -218,6 +223,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     var dtb = (DataGridViewTextBoxEditingControl)e.Control;
                     // Every text-box editor of this grid is sent to the input filter below.
+                    dtb.KeyPress -= new KeyPressEventHandler(this.dgvSaleDetail_KeyPress);
                     dtb.KeyPress += new KeyPressEventHandler(this.dgvSaleDetail_KeyPress);
                 }
             }
@@ -567,11 +573,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     this.SetOrderQuantityByBoxOrPiece(row, "G");
                     this.SetAmount(row, "G");
 
-                    // Only a piece edit returns the recalculated value; a box edit sets
-                    // ParsingApplied while leaving e.Value as the grid passed it in.
-                    if ("PieceG".Equals(col.Name)) //修改后数据
+                    // Both piece and box edits return the recalculated value of the edited cell.
+                    if ("PieceG".Equals(col.Name) || "BoxG".Equals(col.Name)) //修改后数据
                     {
-                        e.Value = row.Cells["PieceG"].Value;
+                        e.Value = row.Cells[col.Name].Value;
                     }
                     e.ParsingApplied = true;
                 }
@@ -640,7 +645,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                         return;
                     }
-                    dgvSaleDetailG.Rows.RemoveAt(dgvSaleDetailG.CurrentRow.Index);
+                    dgvSaleDetailG.Rows.RemoveAt(e.Row.Index);
                     // True marks this as the gift grid when promotion data is removed.
                     this.DeletePromotionData(e, true);
                     this.SetSalesAmount();
@@ -719,7 +724,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 if (dgvSaleDetailC.CurrentCell != null)
                 {
-                    dgvSaleDetailC.Rows.RemoveAt(dgvSaleDetailC.CurrentRow.Index);
+                    dgvSaleDetailC.Rows.RemoveAt(e.Row.Index);
                     this.SetSalesAmount();
 
                     this.CheckOrderDeliveryFlagStatus(e.Row.Index);
@@ -791,6 +796,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     var dtb = (DataGridViewTextBoxEditingControl)e.Control;
+                    dtb.KeyPress -= new KeyPressEventHandler(this.dgvSaleDetailC_KeyPress);
                     dtb.KeyPress += new KeyPressEventHandler(this.dgvSaleDetailC_KeyPress);
                 }
             }
@@ -871,6 +877,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     var dtb = (DataGridViewTextBoxEditingControl)e.Control;
+                    dtb.KeyPress -= new KeyPressEventHandler(this.dgvSaleDetailG_KeyPress);
                     dtb.KeyPress += new KeyPressEventHandler(this.dgvSaleDetailG_KeyPress);
                 }
             }
