@@ -748,7 +748,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     string resultmessages = string.Empty;
                     for( int i = 0; i < AllChildOrderID.Length; i++ )
                     {
-                        string[] detail = AllChildOrderID[i].Split(new string[] { "|^|" }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] detail = AllChildOrderID[i].Split(new string[] { "|^|" }, StringSplitOptions.None);
                         resultmessages += string.Format( "唯一编码:{0},规格:{1},{2}:{3},等级:{4},库区:{5}\n", detail[0], detail[1], colorName, detail[2], detail[3], detail[4] );
                     }
                     // Removes the trailing newline left after the last record.
@@ -788,10 +788,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
             }
             catch( Exception ex )
             {
-                // On an exception, Save and Close are turned back on so the form is not left
-                // locked. EnableControls is not called here.
+                // On an exception, Save, Close and the input controls are turned back on so the
+                // form is not left locked.
+                this.EnableControls( true );
                 this.btnClose.Enabled = true;
                 btnSave.Enabled = true;
+                SetControlStatus();
                 //控制台错误信息
                 ExceptionManager.HandleEventException( this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex );
             }
