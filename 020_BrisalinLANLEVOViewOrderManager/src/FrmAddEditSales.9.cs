@@ -330,10 +330,17 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     }
                 }
 
-                if (!string.IsNullOrEmpty(txtGoodsAmount.Text) && !string.IsNullOrEmpty(txtDiscountAmount.Text))
+                if (!string.IsNullOrEmpty(txtGoodsAmount.Text.Trim()) && !string.IsNullOrEmpty(txtDiscountAmount.Text.Trim()))
                 {
-                    decimal DiscountAmount = Convert.ToDecimal(txtDiscountAmount.Text);
-                    decimal GoodsAmount = Convert.ToDecimal(txtGoodsAmount.Text);
+                    c_strError = Utility.IsValidNumber(txtDiscountAmount.Text.Trim(), "舍零金额", (byte)NumberModel.九位小数);
+                    if (!string.IsNullOrEmpty(c_strError))
+                    {
+                        MessageBox.Show(string.Format(Messages.MESSAGE_W012, c_strError), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        this.txtDiscountAmount.Focus();
+                        return false;
+                    }
+                    decimal DiscountAmount = Convert.ToDecimal(txtDiscountAmount.Text.Trim());
+                    decimal GoodsAmount = Convert.ToDecimal(txtGoodsAmount.Text.Trim());
                     // The check depends on the sign of the goods amount. With goods 100, a
                     // discount of 120 is rejected. With goods -100, a discount of -120 is
                     // rejected. With goods 0, no discount is rejected here.
