@@ -447,13 +447,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // Each ticked row must not exceed its sellable quantity or its reservable
                 // quantity. The first failing row shows one message and stops the save.
-                if (Convert.ToInt32(dr["OccupyQuantity"]) > Convert.ToInt32(dr["AllowSalesQuantity"]))
+                if (Convert.ToDecimal(dr["OccupyQuantity"]) > Convert.ToDecimal(dr["AllowSalesQuantity"]))
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "占库数量不能大于可售数量"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return false;
                 }
 
-                if (Convert.ToInt32(dr["OccupyQuantity"]) > Convert.ToInt32(dr["NoOccupyQuantity"]))
+                if (Convert.ToDecimal(dr["OccupyQuantity"]) > Convert.ToDecimal(dr["NoOccupyQuantity"]))
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "占库数量不能大于可占库数量"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return false;
