@@ -133,6 +133,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     DataGridViewTextBoxEditingControl dgvtbecTe = (DataGridViewTextBoxEditingControl)e.Control;
                     // This handler filters keys itself by the current column, because the editing
                     // control is shown for every text-box column.
+                    dgvtbecTe.KeyPress -= new KeyPressEventHandler(dgvOrderDetail_KeyPress);
                     dgvtbecTe.KeyPress += new KeyPressEventHandler(dgvOrderDetail_KeyPress);
                 }
             }
@@ -289,7 +290,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
             }
             catch (Exception ex)
             {
-                // Re-enables both buttons so the user can retry or close after an exception.
+                // Re-enables the controls and both buttons so the user can retry or close after an exception.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(),
