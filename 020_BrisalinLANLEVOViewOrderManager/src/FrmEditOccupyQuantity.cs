@@ -339,6 +339,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
@@ -440,6 +441,16 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                     dgvOrderDetail.Rows[i].ErrorText = string.Format(DKResources.Messages.MESSAGE_W001, columnText);
                                     return false;
                                 }
+                                // IsValidNumber returns an empty string for a valid number and a
+                                // message otherwise.
+                                string validResult = Library.Utility.IsValidNumber((dgvOrderDetail.Rows[i].Cells[columnName].Value + ""),columnText);
+                                if (!string.IsNullOrEmpty(validResult))
+                                {
+                                    dgvOrderDetail.CurrentCell = dgvOrderDetail.Rows[i].Cells["ReleaseOccupyQuantity"];
+                                    dgvOrderDetail.Rows[i].ErrorText = validResult; 
+                                    return false;
+                                }
+
                                 // An amount above the reserved quantity is rejected. For example,
                                 // a reserved quantity of "5.00" with an entry of "6" fails. If the
                                 // reserved quantity is blank, no upper limit is checked.
@@ -452,15 +463,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                 }
 
                                 decimal result = Convert.ToDecimal(dgvOrderDetail.Rows[i].Cells[columnName].Value);
-                                // IsValidNumber returns an empty string for a valid number and a
-                                // message otherwise.
-                                string validResult = Library.Utility.IsValidNumber((dgvOrderDetail.Rows[i].Cells[columnName].Value + ""),columnText);
-                                if (!string.IsNullOrEmpty(validResult))
-                                {
-                                    dgvOrderDetail.CurrentCell = dgvOrderDetail.Rows[i].Cells["ReleaseOccupyQuantity"];
-                                    dgvOrderDetail.Rows[i].ErrorText = validResult; 
-                                    return false;
-                                }
                             }
                         }
                     }
