@@ -308,10 +308,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             tsbtnConfirm.Enabled = true;
                             break;
                         case 4: // 已完成
-                            // Unlike the closed and unfinished cases, here the menu opens only
-                            // once the move count has reached the limit, and a limit of 0 always
-                            // opens it.
-                            if (orderHolidayCount >= orderHolidayLimit)
+                            // As in the closed and unfinished cases, the menu opens while the
+                            // move count is below the limit, and a limit of 0 always opens it.
+                            if (orderHolidayLimit == 0 || orderHolidayCount < orderHolidayLimit)
                             {
                                 tsmiChangeDeliveryDate.Enabled = true;
                             }
