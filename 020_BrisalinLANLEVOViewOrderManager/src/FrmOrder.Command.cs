@@ -407,11 +407,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     EnableControls(true);
                     SetControlStatus();
                     
-                    // Unlike the other actions, a successful confirmation does not call
-                    // btnSearch_Click here, so the list is not reloaded after this result.
+                    // As with the other actions, a successful confirmation calls
+                    // btnSearch_Click here, so the list is reloaded after this result.
                     if (returnValue > 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "销售订单确定", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        this.btnSearch_Click(sender, e);
                     }
                     else if (Constant.RETURN_IS_USER_FIRSTORGANIZATION == returnValue)
                     {
@@ -540,7 +541,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             return;
                         }
                         factQuantity = Convert.ToDecimal(dt.Rows[dtCount]["FactOrderQuantity"]);
-                        OccupayQuantity = Convert.ToDecimal(dt.Rows[dtCount]["FactOccupyQuantity"]);
+                        OccupayQuantity = string.IsNullOrEmpty(dt.Rows[dtCount]["FactOccupyQuantity"] + "") ? 0 : Convert.ToDecimal(dt.Rows[dtCount]["FactOccupyQuantity"]);
                         FactToSalesQuantity = Convert.ToDecimal(dt.Rows[dtCount]["FactToSalesQuantity"]);
                         ManufactureQuantity = Convert.ToDecimal(dt.Rows[dtCount]["ManufactureQuantity"]);
                         MOccurpyQuantity = Convert.ToDecimal(dt.Rows[dtCount]["MOccurpyQuantity"]);
