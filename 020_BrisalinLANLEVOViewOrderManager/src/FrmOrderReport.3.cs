@@ -703,11 +703,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         //设置精度
                         formatStr = "F" + dr["DecimalPlaces"];
-                        if (!string.IsNullOrEmpty(dr["DecimalPlaces"] + ""))
+                        if (string.IsNullOrEmpty(dr["DecimalPlaces"] + ""))
                         {
                             formatStr = "F6";
                         }
-                        if (formatStr != "F0" || formatStr != "F")
+                        if (formatStr != "F0" && formatStr != "F")
                         {
                             if (string.IsNullOrEmpty(maxFormatStr))
                             {
