@@ -90,7 +90,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             newF.BusinessType = Constant.LetterMarket.Cloth.ToString();
                             newF.DataSource = ds;
                             newF.InvoiceID = _order.OrderID;
-                            if (newF.DialogResult == DialogResult.OK)
+                            if (newF.ShowDialog() == DialogResult.OK)
                             {
                                 tsbtnSearch_Click(sender, e);
                             }
@@ -160,10 +160,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             box = Convert.ToInt64(Math.Floor(orderQuantity / package));
                         }
 
-                        // The decimal remainder keeps the sign of orderQuantity, and
-                        // Convert.ToInt64 rounds to the nearest even value. So 23.5 % 10 = 3.5
-                        // becomes piece 4.
-                        piece = Convert.ToInt64(orderQuantity % package);
+                        // The decimal remainder keeps the sign of orderQuantity, and its
+                        // fraction is dropped. So 23.5 % 10 = 3.5 becomes piece 3.
+                        piece = Convert.ToInt64(Math.Truncate(orderQuantity % package));
                     }
                     // Square metres are quantity times acreage per piece. For example, 23 × 1.5
                     // gives "34.500000".
