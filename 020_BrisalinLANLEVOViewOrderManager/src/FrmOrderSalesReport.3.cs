@@ -277,7 +277,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             boxCount = Convert.ToInt64(Math.Floor(amount / package));
                         }
-                        pieceCount = Convert.ToInt64(amount % package);
+                        pieceCount = Convert.ToInt64(Math.Truncate(amount % package));
                     }
 
                     // For this type the quantity is a piece count, so total area is amount times
@@ -428,8 +428,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             frmPrint.InvoiceLayoutID = invoiceLayoutID;
                             frmPrint.BusinessType = Constant.LetterMarket.Sales + "";
                             frmPrint.DataSource = dsInvoice;
-                            frmPrint.InvoiceID = _sales.SalesID;
-                            if (frmPrint.DialogResult == DialogResult.OK)
+                            frmPrint.InvoiceID = invoiceID;
+                            if (frmPrint.ShowDialog() == DialogResult.OK)
                             {
                                 // After an OK result the search runs again, so the list shows
                                 // whatever the print dialog changed.
