@@ -108,7 +108,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     //设置系统设定金额类小数位数的datagrid的格式
                     string decimalPlaceString = "F" +
                                                    Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(
-                                                       dtStatus,
+                                                       dsCache.Tables[CacheKey.SYSTEM_SETTING.ToString()],
                                                        Constant.
                                                            SettingType.
                                                            ReturnDecimalPlace);
@@ -118,7 +118,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             decimalPlaceString;
 
                     //设置系统设定单位重量小数位的datagrid的格式
-                    string weightString = "F" + Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(dtStatus,
+                    string weightString = "F" + Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(dsCache.Tables[CacheKey.SYSTEM_SETTING.ToString()],
                                                                                                                                     Constant.SettingType.UnitWeightDecimalPlace);
                     dgvReturnDetail.Columns["Weight"].DefaultCellStyle.Format =weightString;
 
@@ -245,6 +245,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 btnClear.Enabled = true;
                 btnCancel.Enabled = true;
                 btnOK.Enabled = true;
+                this.EnableControls(true);
+                SetControlStatus();
                 
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -372,6 +374,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 Tag = false;
                 dgvReturn.CurrentRow.Selected = false;
                 Tag = true;
+                _selectedRowIndex = e.RowIndex;
                 dgvReturn.Rows[e.RowIndex].Selected = true;
                 dgvReturn.CurrentCell = dgvReturn.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -541,6 +544,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         string allColumns = frmHideColumn.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvReturnDetail, allColumns,currentHideColumns);
                     }
+                    frmHideColumn.Dispose();
                 }
                 else if (e.KeyData == Keys.Space)
                 {
@@ -583,8 +587,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // The ID is read from the current row. The detail grid holds the lines of the
                     // last row whose selection loaded them.
                     _returnID = Convert.ToInt32(dgvReturn.CurrentRow.Cells["ReturnID"].Value);
-                    ((DataTable)dgvReturnDetail.DataSource).AcceptChanges();
-                    _returnDetail = (DataTable)dgvReturnDetail.DataSource;
+                    // A return whose detail query found no lines hands back an empty table.
+                    _returnDetail = (DataTable)dgvReturnDetail.DataSource ?? new DataTable();
+                    _returnDetail.AcceptChanges();
                     // Setting DialogResult to OK before Close is what tells the caller that
                     // SelectReturnID and ReturnDetail hold a choice. Cancel closes without setting
                     // them.
