@@ -508,6 +508,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 base.Tag = false;
                 this.dgvSales.CurrentRow.Selected = false;
                 base.Tag = true;
+                this._selectedRowIndex = e.RowIndex;
                 this.dgvSales.Rows[e.RowIndex].Selected = true;
                 dgvSales.CurrentCell = dgvSales.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -661,6 +662,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         string allColumn = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvSales, allColumn, allHidenColumnList);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception exp)
