@@ -295,10 +295,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                int negotiatedPrice = 0; //协商单价
-                int negotiatedAmount = 0;//协商金额
-                int detailQuantity = 0; //销售数量
-                int totalAmount = 0;
+                decimal negotiatedPrice = 0; //协商单价
+                decimal negotiatedAmount = 0;//协商金额
+                decimal detailQuantity = 0; //销售数量
+                decimal totalAmount = 0;
                 if (this.dgvSales != null && this.dgvSalesDetail.CurrentRow != null && this.dgvSales.CurrentRow != null)
                 {
                     DataGridViewRow row = this.dgvSalesDetail.Rows[e.RowIndex];
@@ -306,9 +306,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     if ("NegotiatedPrice".Equals(column.Name))
                     {
-                        negotiatedPrice = Convert.ToInt32(row.Cells["NegotiatedPrice"].Value);
-                        detailQuantity = Convert.ToInt32(row.Cells["SalesQuantity"].Value);
-                        // Price and quantity are taken as whole numbers. For example, a price of
+                        negotiatedPrice = Convert.ToDecimal(row.Cells["NegotiatedPrice"].Value);
+                        detailQuantity = Convert.ToDecimal(row.Cells["SalesQuantity"].Value);
+                        // Price and quantity keep their decimals. For example, a price of
                         // 12 and a quantity of 3 give an amount of 36.
                         negotiatedAmount = negotiatedPrice * detailQuantity;
                     }
@@ -319,13 +319,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // lines of 36, 0 and 50 give a NegotiatedTotalAmount of 86.
                         if (Convert.ToDecimal(dgvSalesDetail.Rows[i].Cells["NegotiatedAmount"].Value + "") > 0)
                         {
-                            totalAmount += Convert.ToInt32(dgvSalesDetail.Rows[i].Cells["NegotiatedAmount"].Value + "");
+                            totalAmount += Convert.ToDecimal(dgvSalesDetail.Rows[i].Cells["NegotiatedAmount"].Value + "");
                         }
                     }
                     dgvSales.CurrentRow.Cells["NegotiatedTotalAmount"].Value = totalAmount;
                     // The line table is stored for this document only when the edited price is
                     // non-zero. A zero or empty price leaves any table already stored unchanged.
-                    if (!string.IsNullOrEmpty(row.Cells["NegotiatedPrice"].Value + "") && Convert.ToInt32(row.Cells["NegotiatedPrice"].Value + "") != 0)
+                    if (!string.IsNullOrEmpty(row.Cells["NegotiatedPrice"].Value + "") && Convert.ToDecimal(row.Cells["NegotiatedPrice"].Value + "") != 0)
                     {
                         _saleID = Convert.ToInt32(dgvSales.CurrentRow.Cells["SalesID"].Value);
                         // Dictionary.Add throws on a duplicate key, so any earlier entry for this
