@@ -2741,7 +2741,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             this.CustomerNameDetail.DataPropertyName = "CustomerNameDetail";
             this.CustomerNameDetail.HeaderText = "客户名称";
             this.CustomerNameDetail.Name = "CustomerNameDetail";
-            this.ContactsDetail.DataPropertyName = "ContactsDetai";
+            this.ContactsDetail.DataPropertyName = "ContactsDetail";
             this.ContactsDetail.HeaderText = "联系人";
             this.ContactsDetail.Name = "ContactsDetail";
             this.TelephoneDetail.DataPropertyName = "TelephoneDetail";
