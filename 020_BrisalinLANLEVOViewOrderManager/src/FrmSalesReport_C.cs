@@ -113,6 +113,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 txtContacts.Clear();
                 txtTelephone.Clear();
                 txtAddress.Clear();
+                txtChannel.Clear();
+                txtBrand.Clear();
                 txtRemarks.Clear();
 
                 //条码
@@ -718,11 +720,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             boxValue = Convert.ToInt64(Math.Floor(salesQuantity / package));
                         }
-                        // The remainder keeps the sign of the quantity, and Convert.ToInt64 rounds
-                        // a fractional remainder to the nearest whole number, ties to even.
-                        // Example: 25 with package 10 gives box 2, piece 5. 25.5 gives 5.5, which
-                        // rounds to piece 6. -25 gives box -2, piece -5.
-                        pieceValue = Convert.ToInt64(salesQuantity % package);
+                        // The remainder keeps the sign of the quantity, and a fractional
+                        // remainder is dropped. Example: 25 with package 10 gives box 2, piece 5.
+                        // 25.5 gives 5.5, which becomes piece 5. -25 gives box -2, piece -5.
+                        pieceValue = Convert.ToInt64(Math.Truncate(salesQuantity % package));
                     }
                     // Type 1 treats the quantity as a piece count, so the area is quantity ×
                     // acreage per piece. Example: 25 × 0.36 = 9.000000.
@@ -802,7 +803,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             frm.InvoiceLayoutID = invoiceLayoutId;
                             frm.BusinessType = ((char)Constant.InvoiceType.Sales).ToString();
                             frm.DataSource = reval;
-                            frm.InvoiceID = _sales.SalesID;
+                            frm.InvoiceID = invoiceID;
                             frm.ShowDialog();
                         }
                     }
