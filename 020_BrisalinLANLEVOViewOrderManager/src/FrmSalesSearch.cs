@@ -36,6 +36,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // With Tag true again, selecting the clicked row lets dgvSales_SelectionChanged
                 // load that row's details, so a right-click reselects like a left-click.
                 this.Tag = true;
+                this._selectedRowIndex = e.RowIndex;
                 this.dgvSales.Rows[e.RowIndex].Selected = true;
                 this.dgvSales.CurrentCell = this.dgvSales.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -139,10 +140,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                 SalesDetailTable = ds.Tables[0].Clone();
                                 foreach (DataGridViewRow row in this.dgvSalesDetail.Rows)
                                 {
-                                    // This fresh-load path builds the format without the empty
-                                    // check, so an empty DecimalPlaces gives the bare "F" here
-                                    // instead of "F6".
-                                    string format = "F" + row.Cells["DecimalPlaces"].Value;
+                                    // As on the stored path, an empty DecimalPlaces falls back
+                                    // to "F6".
+                                    string format = string.IsNullOrEmpty(Convert.ToString(row.Cells["DecimalPlaces"].Value)) ? "F6" : "F" + row.Cells["DecimalPlaces"].Value;
                                     if (Convert.ToDecimal(row.Cells["SalesQuantity"].Value) == Convert.ToDecimal(row.Cells["OutQuantity"].Value) || Convert.ToByte(row.Cells["SalesDetailType"].Value) == 2 || Convert.ToDecimal(row.Cells["SalesQuantity"].Value) < 0)
                                     {
                                         row.Cells["Sel"].ReadOnly = true;
@@ -318,7 +318,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                     // SalesDetailID. The cached path binds the stored table as it
                                     // is and does not repeat this.
                                     row.Cells["SalesDetailID"].Value = row.Cells["OrginlDetailID"].Value;
-                                    string format = "F" + row.Cells["DecimalPlaces"].Value;
+                                    string format = string.IsNullOrEmpty(Convert.ToString(row.Cells["DecimalPlaces"].Value)) ? "F6" : "F" + row.Cells["DecimalPlaces"].Value;
                                     if (_selectedCustomerID > 0 && _selectedCustomerID != customerID)
                                     {
                                         row.Cells["Sel"].ReadOnly = true;
@@ -404,7 +404,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                     // As above, SalesDetailID takes OrginlDetailID only on a fresh
                                     // load.
                                     row.Cells["SalesDetailID"].Value = row.Cells["OrginlDetailID"].Value;
-                                    string format = "F" + row.Cells["DecimalPlaces"].Value;
+                                    string format = string.IsNullOrEmpty(Convert.ToString(row.Cells["DecimalPlaces"].Value)) ? "F6" : "F" + row.Cells["DecimalPlaces"].Value;
                                     if (_selectedCustomerID > 0 && _selectedCustomerID != customerID)
                                     {
                                         row.Cells["Sel"].ReadOnly = true;
@@ -614,6 +614,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         string allColumns = hideColumns1.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvSales, allColumns, hiddenColumns);
                     }
+                    hideColumns1.Dispose();
                 }
                 else if (e.KeyData == (Keys.Control | Keys.C))
                 {
@@ -690,6 +691,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         string allColumns = hideColumns1.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvSalesDetail, allColumns, hiddenColumns);
                     }
+                    hideColumns1.Dispose();
                 }
                 else if (e.KeyData == (Keys.Control | Keys.C))
                 {
