@@ -113,6 +113,9 @@ namespace Brisalin.LANLEVO.View.OrderManager {
         }
       }
       catch (Exception ex) {
+        this.EnableControls(true);
+        this.btnSave.Enabled = true;
+        this.btnClose.Enabled = true;
         ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
       }
     }
