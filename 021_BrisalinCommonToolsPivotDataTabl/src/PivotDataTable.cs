@@ -1274,7 +1274,7 @@ namespace Brisalin.Common.Tools.PivotDataTable
                 // The view's own RowFilter is saved and restored, so the shared DefaultView is
                 // left as it was after the copy.
                 string originalFilter = _tableView.RowFilter;
-                _tableView.RowFilter += filter;
+                _tableView.RowFilter = string.IsNullOrEmpty(originalFilter) ? filter : "(" + originalFilter + ") and (" + filter + ")";
                 DataTable detailTable = _tableView.ToTable(tableName, distinct, columnNames);
                 _tableView.RowFilter = originalFilter;
                 return detailTable;
@@ -1397,9 +1397,9 @@ namespace Brisalin.Common.Tools.PivotDataTable
                                 colIndex++;
                             }
                         }
-                        // _colFieldCount is always above 0 here, so the total nodes are always
-                        // added, whatever the total type.
-                        if (this._totalType == TotalType.All || this._totalType == TotalType.Col || this._colFieldCount > 0)
+                        // Total nodes are added only when the pivoted table has a total
+                        // column.
+                        if (this._totalType == TotalType.All || this._totalType == TotalType.Col)
                         {
                             if (this._dataFieldCount == 1 || this._fieldOnRowOrCol == FieldOnRowOrCol.Row)
                             {
@@ -1437,6 +1437,7 @@ namespace Brisalin.Common.Tools.PivotDataTable
         /// <returns>过滤字符串</returns>
         private string GetFilter(string dataMember, object value)
         {
+            dataMember = "[" + dataMember.Replace("\\", "\\\\").Replace("]", "\\]") + "]";
             // DataColumn expressions cannot compare with "=" to null, so null values are matched
             // with "is null".
             if (value == DBNull.Value)
@@ -1667,7 +1668,10 @@ namespace Brisalin.Common.Tools.PivotDataTable
                 {
                     if (result < 0)
                     {
-                        result = Math.Round(result + 5 / (decimal)Math.Pow(10.0D, digits.Value + 1), digits.Value, System.MidpointRounding.AwayFromZero);
+                        // A negative exactly on a midpoint goes toward positive: -1.25 at 1 digit gives -1.2.
+                        decimal rounded = Math.Round(result, digits.Value, System.MidpointRounding.AwayFromZero);
+                        decimal unit = new decimal(1, 0, 0, false, (byte)digits.Value);
+                        result = (result - rounded) * 2 == unit ? rounded + unit : rounded;
                     }
                     else
                     {
