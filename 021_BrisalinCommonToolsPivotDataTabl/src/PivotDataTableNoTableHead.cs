@@ -1174,11 +1174,12 @@ namespace Brisalin.Common.Tools.PivotDataTable
 
         /// <summary>
         /// The value is compared as text in single quotes, with embedded quotes doubled. For
-        /// example, O'Neil becomes Name = 'O''Neil'. DBNull becomes "is null", because "= ''" would
+        /// example, O'Neil becomes [Name] = 'O''Neil'. DBNull becomes "is null", because "= ''" would
         /// not match nulls.
         /// </summary>
         private String GetFilter(String dataMember, object value)
         {
+            dataMember = "[" + dataMember.Replace("\\", "\\\\").Replace("]", "\\]") + "]";
             if (value == DBNull.Value)
             {
                 return dataMember + " is null ";
@@ -1481,15 +1482,15 @@ namespace Brisalin.Common.Tools.PivotDataTable
             // that does not parse is returned as it came in.
             if (decimal.TryParse(value.ToString(), out d))
             {
-                // Negatives get 5 × 10^-(digits+1) added first, so midpoints move toward positive.
-                // For example, -1.25 at 1 digit becomes -1.20, which rounds to -1.2, while 1.25
-                // becomes 1.3.
+                // Negatives that sit exactly on a midpoint are moved one unit back, so midpoints move toward positive.
+                // For example, -1.25 at 1 digit gives -1.2, while 1.25 gives 1.3.
                 if (d < decimal.Zero)
                 {
-                    d = Math.Round(
-                           d + (new decimal(5)
-                              / (decimal)(Math.Pow(10, digits.Value + 1)))
-                           , digits.Value, MidpointRounding.AwayFromZero); // 负数
+                    decimal r = Math.Round(d, digits.Value, MidpointRounding.AwayFromZero); // 负数
+                    decimal unit = new decimal(1, 0, 0, false, (byte)digits.Value);
+                    if ((d - r) * 2 == unit)
+                    { r += unit; }
+                    d = r;
                 }
                 else
                 {
