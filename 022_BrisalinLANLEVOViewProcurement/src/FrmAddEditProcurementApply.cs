@@ -204,14 +204,14 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                // A copy is scanned so that collecting IDs cannot touch the bound table. Only the
-                // first row is checked for Deleted state; if it is deleted, the scan is skipped.
+                // A copy is scanned so that collecting IDs cannot touch the bound table. Rows in
+                // Deleted state are skipped.
                 DataTable dt = (dgvApplyDetail.DataSource as DataTable).Copy();
-                if (dt != null && dt.Rows.Count > 0 && dt.Rows[0].RowState != DataRowState.Deleted)
+                if (dt != null && dt.Rows.Count > 0)
                 {
                     foreach (DataRow drItem in dt.Rows)
                     {
-                        if (!string.IsNullOrEmpty(drItem["SalesOrderDetailID"] + ""))
+                        if (drItem.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(drItem["SalesOrderDetailID"] + ""))
                         {
                             // _detailIDs only grows here. It is passed to the picker so it knows
                             // which details are already on the slip.
@@ -342,6 +342,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         dgvApplyDetail.CellPainting += new DataGridViewCellPaintingEventHandler(dgvApplyDetail_CellPainting);
                     }
                 }
+                frmOrderSearch.Dispose();
 
 
                 if (dgvApplyDetail.Rows.Count > 0)
@@ -746,6 +747,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dgvTextBox = (DataGridViewTextBoxEditingControl)e.Control;
+                    dgvTextBox.KeyPress -= new KeyPressEventHandler(dgvApplyDetail_KeyPress);
                     dgvTextBox.KeyPress += new KeyPressEventHandler(dgvApplyDetail_KeyPress);
                 }
 
@@ -970,6 +972,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         else if (Convert.ToInt32(returnObj) == Constant.RETURN_IS_INT_DIFFERENTACCOUNTORGANIZATION)
                         {
                             MessageBox.Show(string.Format(DKResources.Messages.MESSAGE_W012, "二级核算部门不一致"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            return;
                         }
                         else
                         {
@@ -1001,6 +1004,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 btnClose.Enabled = true;
                 btnSave.Enabled = true;
                 BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -1362,11 +1366,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                     ((DataGridViewComboBoxColumn)dgvApplyDetail.Columns["GradeID"]).DataSource = dtGrades;
                     ((DataGridViewComboBoxColumn)dgvApplyDetail.Columns["GradeID"]).DisplayMember = "GradeName";
                     ((DataGridViewComboBoxColumn)dgvApplyDetail.Columns["GradeID"]).ValueMember = "GradeID";
-                    if (gradeSource.Rows.Count > 0)
+                    if (dtGrades.Rows.Count > 0)
                     {
-                        // _gradeIndex takes the first grade of the unfiltered list, which can be a
-                        // grade not offered in the dropdown.
-                        _gradeIndex = Convert.ToInt32(gradeSource.Rows[0]["GradeID"]);
+                        // _gradeIndex takes the first grade offered in the dropdown.
+                        _gradeIndex = Convert.ToInt32(dtGrades.Rows[0]["GradeID"]);
                     }
                 }
 
@@ -2066,7 +2069,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         {
                             box = Convert.ToInt64(Math.Ceiling(applyQuantity / package));
                         }
-                        piece = Convert.ToInt64(applyQuantity % package);
+                        piece = Convert.ToInt64(Math.Truncate(applyQuantity % package));
                         applyQuantity = box * package + piece;
                     }
                 }
@@ -2243,7 +2246,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                         // Single quotes are doubled so a BOM code containing a quote does not end
                         // the RowFilter string literal early.
-                        string filter = "BOMCode <> '" + bomCode.Replace("'", "''") + "' AND (BOMCode IS NOT NULL OR BOMCode <> '')";
+                        string filter = "BOMCode <> '" + bomCode.Replace("'", "''") + "' AND (BOMCode IS NOT NULL AND BOMCode <> '')";
                         bindData.DefaultView.RowFilter = filter;
                         bindData = bindData.DefaultView.ToTable();
                         // If no other BOM rows remain, the BOM columns are hidden again, as they
