@@ -168,6 +168,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     dgvOrderDetail.Columns["ColorNo"].ReadOnly = true;
                     dgvOrderDetail.IsSetInputColumnsColor = true;
                 }
+                paSearch.Dispose();
             }
             catch (Exception ex)
             {
@@ -218,11 +219,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 {
                                     if (dataRow.RowState != DataRowState.Deleted)
                                     {
-                                        // quantity and price carry over from the previous row when
-                                        // a cell is empty, so a row with a blank price adds its
-                                        // quantity times the last seen price. For example, a row
-                                        // at 2 × 10 followed by a row with quantity 3 and no price
-                                        // adds 30 more.
+                                        // quantity and price are reset for each row, so a row
+                                        // with an empty quantity or price adds nothing.
+                                        quantity = 0;
+                                        price = 0;
                                         if (!string.IsNullOrEmpty(dataRow["ApprovedQuantity"] + string.Empty))
                                         {
                                             //必采物品请购数
@@ -759,7 +759,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     // The row is removed here by hand and the grid's own delete is cancelled at
                     // the end, so the totals below are always computed after the row is gone.
-                    dgvOrderDetail.Rows.RemoveAt(dgvOrderDetail.CurrentRow.Index);
+                    dgvOrderDetail.Rows.RemoveAt(e.Row.Index);
 
                     DataTable table = (DataTable)dgvOrderDetail.DataSource;
 
@@ -772,11 +772,13 @@ namespace Brisalin.LANLEVO.View.Procurement
                         if (table.Rows.Count > 0)
                         {
                             // The totals are rebuilt the same way as in tsbtnDeleteRow_Click, and
-                            // quantity and price carry over empty cells in the same way.
+                            // quantity and price are reset for each row in the same way.
                             foreach (DataRow dataRow in table.Rows)
                             {
                                 if (dataRow.RowState != DataRowState.Deleted)
                                 {
+                                    quantity = 0;
+                                    price = 0;
                                     if (!string.IsNullOrEmpty(dataRow["ApprovedQuantity"] + string.Empty))
                                     {
                                         //必采物品请购数
@@ -836,8 +838,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dataGridViewTextBoxEditingControl = (DataGridViewTextBoxEditingControl)e.Control;
-                    // A new KeyPress handler is added each time an editor is shown. Editing
-                    // controls can be reused, so the handler may be attached more than once.
+                    // Editing controls can be reused, so the KeyPress handler is detached before
+                    // it is added, keeping it attached only once.
+                    dataGridViewTextBoxEditingControl.KeyPress -= new KeyPressEventHandler(dgvOrderDetail_KeyPress);
                     dataGridViewTextBoxEditingControl.KeyPress += new KeyPressEventHandler(dgvOrderDetail_KeyPress);
                 }
             }
