@@ -450,7 +450,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     // A blank quantity or price clears the amount so that the goods total below
                     // skips the line.
-                    rowItem.Cells["Amount"].Value = "";
+                    rowItem.Cells["Amount"].Value = DBNull.Value;
+                    rowItem.Cells["NoTaxAmount"].Value = DBNull.Value;
                 }
                 // The form totals are refreshed after every line change so that they always match
                 // the grid.
@@ -515,7 +516,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 }
                 // The same rule as in SetGoodsAmount: any line with 6 decimal places makes the
                 // total use 6 decimals; otherwise it uses none.
-                if (Convert.ToInt32(dgvOrderDetail.Rows[i].Cells["DecimalPlaces"].Value) == 6)
+                if (!string.IsNullOrEmpty(dgvOrderDetail.Rows[i].Cells["DecimalPlaces"].Value + "") && Convert.ToInt32(dgvOrderDetail.Rows[i].Cells["DecimalPlaces"].Value) == 6)
                 {
                     strFormat = "F" + dgvOrderDetail.Rows[i].Cells["DecimalPlaces"].Value;
                 }
