@@ -184,7 +184,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             }
 
                             //单价
-                            dgvOrderDetail.Rows[j].Cells["OrderPrice"].Value = System.Convert.ToDecimal((amount / System.Convert.ToInt32(dgvOrderDetail.Rows[j].Cells["BomContain"].Value))).ToString(_priceDecimalcount);
+                            dgvOrderDetail.Rows[j].Cells["OrderPrice"].Value = System.Convert.ToDecimal((amount / System.Convert.ToDecimal(dgvOrderDetail.Rows[j].Cells["BomContain"].Value))).ToString(_priceDecimalcount);
 
                             //不含税单价
                             dgvOrderDetail.Rows[j].Cells["NoTaxOrderPrice"].Value = (System.Convert.ToDecimal(dgvOrderDetail.Rows[j].Cells["OrderPrice"].Value) / (1 + System.Convert.ToDecimal(rowItem.Cells["TaxRate"].Value) / 100)).ToString(_priceDecimalcount);
@@ -310,7 +310,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         // The decimal remainder keeps the sign of the quantity, so -23 % 10 is -3
                         // pieces. Box * package + piece then rebuilds the same quantity with any
                         // fraction dropped.
-                        longPiece = Convert.ToInt64(decOrderQuantity % packageCount);
+                        longPiece = Convert.ToInt64(System.Math.Truncate(decOrderQuantity % packageCount));
                         // This step drops the fractional part of a quantity in whole pieces.
                         // Example: 23.7 with a package of 10 gives 2 boxes and 3 pieces, and the
                         // quantity becomes 23.
@@ -540,10 +540,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                 //---采购价
                 if (priceDataSet != null && priceDataSet.Tables.Count > 1)
                 {
-                    if (priceDataSet.Tables[0].Rows.Count > 0)
+                    if (priceDataSet.Tables[0].Rows.Count > 0 && !string.IsNullOrEmpty(row["ProcurementCategory"].ToString()))
                     {
                         // The filter is built by joining the cell values into the text. An empty
-                        // BOMID or category leaves an invalid expression, and setting the filter
+                        // BOMID leaves an invalid expression, and setting the filter
                         // throws.
                         defaultRowFilter = "BOMID = " + row["BOMID"] + " AND ProcurementCategory = " + row["ProcurementCategory"];
                         // The shared DefaultView of the data set is given a new RowFilter. Later
@@ -584,7 +584,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 row["BOMPrice"] = ProcurementPrice.ToString(_priceDecimalcount);
                 // The row's unit price is bundle price × Percentage / (100 × BomContain). Example:
                 // 200 × 25 / (100 × 2) = 25.
-                row["OrderPrice"] = Convert.ToDecimal(ProcurementPrice * Convert.ToDecimal(row["Percentage"]) / (100 * System.Convert.ToInt32(row["BomContain"]))).ToString(_priceDecimalcount);
+                row["OrderPrice"] = Convert.ToDecimal(ProcurementPrice * Convert.ToDecimal(row["Percentage"]) / (100 * System.Convert.ToDecimal(row["BomContain"]))).ToString(_priceDecimalcount);
             }
             catch (Exception ex)
             {
@@ -710,7 +710,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             //如果不存在BOM商品清除相关列
                             DataTable myDt = ((DataTable)dgvOrderDetail.DataSource).Copy();
                             // If no other row has a bundle code, the bundle columns are hidden.
-                            string aa = "BOMCode <> '" + bomCode + "' AND (BOMCode IS NOT NULL OR BOMCode <> '')";
+                            string aa = "BOMCode <> '" + bomCode + "' AND (BOMCode IS NOT NULL AND BOMCode <> '')";
                             myDt.DefaultView.RowFilter = aa;
                             myDt = myDt.DefaultView.ToTable();
                             if (myDt.Rows.Count == 0)
@@ -963,6 +963,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         ((DataGridViewComboBoxColumn)this.dgvOrderDetail.Columns["GradeID"]).DataSource = gradeDataSet.Tables[0];
                     }
                 }
+                frmGrade.Dispose();
             }
             catch (Exception ex)
             {
