@@ -1194,7 +1194,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             // 
             // OriginalToDeliveryQuantity
             // 
-            this.OriginalToDeliveryQuantity.DataPropertyName = "OriginalwToDeliveryQuantity";
+            this.OriginalToDeliveryQuantity.DataPropertyName = "OriginalToDeliveryQuantity";
             this.OriginalToDeliveryQuantity.HeaderText = "OriginalToDeliveryQuantity";
             this.OriginalToDeliveryQuantity.Name = "OriginalToDeliveryQuantity";
             this.OriginalToDeliveryQuantity.ReadOnly = true;
