@@ -1165,7 +1165,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             // 
             // OriginalToDeliveryQuantity
             // 
-            this.OriginalToDeliveryQuantity.DataPropertyName = "OriginalwToDeliveryQuantity";
+            this.OriginalToDeliveryQuantity.DataPropertyName = "OriginalToDeliveryQuantity";
             this.OriginalToDeliveryQuantity.HeaderText = "OriginalToDeliveryQuantity";
             this.OriginalToDeliveryQuantity.Name = "OriginalToDeliveryQuantity";
             this.OriginalToDeliveryQuantity.ReadOnly = true;
