@@ -390,10 +390,9 @@ namespace Brisalin.LANLEVO.View.Procurement
             {
                 if (dgvOrderDetail.CurrentCell != null)
                 {
-                    // The current row is removed by hand and the grid's own deletion is cancelled
-                    // at the end, so only one row goes away even though the event fires for the
-                    // selected row.
-                    dgvOrderDetail.Rows.RemoveAt(dgvOrderDetail.CurrentRow.Index);
+                    // The row being deleted is removed by hand and the grid's own deletion is
+                    // cancelled at the end, so only that row goes away.
+                    dgvOrderDetail.Rows.RemoveAt(e.Row.Index);
 
                     DataTable dt = (DataTable)dgvOrderDetail.DataSource;
                     decimal totalMoney = 0;
@@ -406,6 +405,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                         {
                             if (row.RowState != DataRowState.Deleted)
                             {
+                                number = 0;
+                                price = 0;
                                 if (!string.IsNullOrEmpty(row["ApprovedQuantity"].ToString()))
                                 {
                                     number = Convert.ToDecimal(row["ApprovedQuantity"]);
@@ -462,8 +463,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl txt = (DataGridViewTextBoxEditingControl)e.Control;
-                    // Each time an editor is shown another KeyPress handler is attached to the
-                    // reused text box, so the filter can run several times per key.
+                    // The text box is reused, so the KeyPress handler is detached before it is
+                    // attached, keeping it attached only once.
+                    txt.KeyPress -= dgvOrderDetail_KeyPress;
                     txt.KeyPress += dgvOrderDetail_KeyPress;
                 }
             }
