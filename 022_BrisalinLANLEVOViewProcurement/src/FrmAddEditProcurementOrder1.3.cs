@@ -307,7 +307,9 @@ namespace Brisalin.LANLEVO.View.Procurement
             catch (Exception ex)
             {
                 //恢复按钮状态
+                this.EnableControls(true);
                 this.btnClose.Enabled = this.btnSave.Enabled = true;
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
