@@ -260,9 +260,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                 }
                 else
                 {
-                    // With no quantity or no price, Amount is blanked, but NoTaxAmount is not
-                    // touched.
-                    rowItem.Cells["Amount"].Value = "";
+                    // With no quantity or no price, Amount and NoTaxAmount are both blanked.
+                    rowItem.Cells["Amount"].Value = DBNull.Value;
+                    rowItem.Cells["NoTaxAmount"].Value = DBNull.Value;
                 }
                 // Header totals are refreshed after every line change, so they always sum the
                 // current grid.
@@ -317,8 +317,7 @@ namespace Brisalin.LANLEVO.View.Procurement
         }
 
         /// <summary>
-        /// Unlike SetGoodsAmount, this loop does not skip the new-entry row and reads DecimalPlaces
-        /// without an empty check.
+        /// Unlike SetGoodsAmount, this loop does not skip the new-entry row.
         /// </summary>
         private void SetTotalNumber()
         {
@@ -330,7 +329,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     approvedNumber += Convert.ToDecimal(dgvOrderDetail.Rows[i].Cells["OrderQuantity"].EditedFormattedValue+"");
                 }
-                if (Convert.ToInt32(dgvOrderDetail.Rows[i].Cells["DecimalPlaces"].Value) == 6)
+                if (!string.IsNullOrEmpty(dgvOrderDetail.Rows[i].Cells["DecimalPlaces"].Value + "")
+                    && Convert.ToInt32(dgvOrderDetail.Rows[i].Cells["DecimalPlaces"].Value) == 6)
                 {
                     numberValue = "F" + dgvOrderDetail.Rows[i].Cells["DecimalPlaces"].Value;
                 }
