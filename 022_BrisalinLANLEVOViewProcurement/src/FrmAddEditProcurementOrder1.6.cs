@@ -139,7 +139,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                 if (priceDataSet != null && priceDataSet.Tables.Count > 1)
                 {
-                    if (priceDataSet.Tables[0].Rows.Count > 0)
+                    if (priceDataSet.Tables[0].Rows.Count > 0 && !string.IsNullOrEmpty(row["ProcurementCategory"].ToString()))
                     {
                         filter = "BOMID = " + row["BOMID"] + " AND ProcurementCategory = " + row["ProcurementCategory"];
                         priceDataSet.Tables[0].DefaultView.RowFilter = filter;
@@ -173,7 +173,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 }
                 row["BaseOrderPrice"] = price.ToString(_priceDecimalcount);
                 row["BOMPrice"] = spPrice.ToString(_priceDecimalcount);
-                row["OrderPrice"] = (Convert.ToDecimal(spPrice * Convert.ToDecimal(row["Percentage"]) / (100 * Convert.ToInt32(row["BomContain"])))).ToString(_priceDecimalcount);
+                row["OrderPrice"] = (Convert.ToDecimal(spPrice * Convert.ToDecimal(row["Percentage"]) / (100 * Convert.ToDecimal(row["BomContain"])))).ToString(_priceDecimalcount);
             }
             catch (Exception ex)
             {
@@ -263,7 +263,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             }
                         }
                         DataTable dt = ((DataTable)dgvOrderDetail.DataSource).Copy();
-                        string filter = "BOMCode <> '" + bomCode.Replace("'", "''") + "' AND (BOMCode IS NOT NULL OR BOMCode <> '')";
+                        string filter = "BOMCode <> '" + bomCode.Replace("'", "''") + "' AND (BOMCode IS NOT NULL AND BOMCode <> '')";
                         dt.DefaultView.RowFilter = filter;
                         dt = dt.DefaultView.ToTable();
                         if (dt.Rows.Count == 0)
