@@ -333,11 +333,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
 
                         // The question is asked before any scanning, and its answer is only acted
-                        // on further down. The new supplier ID is stored in _supplierID whatever
-                        // the answer.
+                        // on further down. The new supplier ID is stored in _supplierID only when
+                        // the answer is OK.
                         DialogResult result = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "修改供应商"), Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
 
-                        _supplierID = Convert.ToInt32(sbxSupplier.SuppliersID);
 
                         // 根据供应商查询代理的品牌
                         int supplierID = Convert.ToInt32(sbxSupplier.SuppliersID);
@@ -349,8 +348,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                         dgvOrderDetail.EndEdit();
                         DataTable dtSource = ((DataTable)dgvOrderDetail.DataSource).Copy();
 
-                        // _flag becomes 1 only when a live row with an OnlyCode has SourceFrom
-                        // "2", and that stops the scan. A brand match only sets it back to 0. When
+                        // _flag becomes 1 when a live row with an OnlyCode has SourceFrom "2" or a
+                        // brand the new supplier does not carry, and that stops the scan. When
                         // it ends as 1, the OK branch removes every row instead of repricing.
                         _flag = 0;
                         if (dtSource.Rows.Count != 0) //源表格中有数据
@@ -367,6 +366,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                                         _flag = 1;
                                         break;
                                     }
+                                    _flag = 1;
                                     foreach (DataRow row in dsSupplierBrand.Rows)
                                     {
                                         if (dr["BrandID"].Equals(row["BrandID"]))
@@ -385,6 +385,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                         if (result.Equals(DialogResult.OK))
                         {
+                            _supplierID = Convert.ToInt32(sbxSupplier.SuppliersID);
 
                             //表格中的商品和选择的供应商没有代理关系
                             if (_flag == 1)
@@ -662,6 +663,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                         {
                             if (dr.RowState != DataRowState.Deleted)
                             {
+                                curApprovedQuantity = 0;
+                                curOrderPrice = 0;
                                 if (!string.IsNullOrEmpty(dr["ApprovedQuantity"] + string.Empty))
                                 {
                                     curApprovedQuantity = Convert.ToDecimal(dr["ApprovedQuantity"]);
