@@ -471,9 +471,11 @@ namespace Brisalin.LANLEVO.View.Procurement
             {
                 // If an exception is thrown, both buttons are turned back on so the form can be
                 // closed or the save tried again. The other controls disabled before the call are
-                // not turned back on here.
+                // turned back on here as well, and the control status is set again.
+                EnableControls(true);
                 btnClose.Enabled = true;
                 btnSave.Enabled = true;
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, exception);
             }
 
@@ -644,7 +646,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     DataGridView.HitTestInfo hitTest = dgvOrderDetail.HitTest(e.X, e.Y);
                     // Clicking the GradeID header adds a new grade, but only when _isNewGradeFlag
                     // is set.
-                    if (hitTest.RowIndex == -1 && "GradeID".Equals(dgvOrderDetail.Columns[hitTest.ColumnIndex].Name))
+                    if (hitTest.RowIndex == -1 && hitTest.ColumnIndex >= 0 && "GradeID".Equals(dgvOrderDetail.Columns[hitTest.ColumnIndex].Name))
                     {
                         AddNewGrade();
                     }
