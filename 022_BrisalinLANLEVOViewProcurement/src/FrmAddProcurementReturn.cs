@@ -156,6 +156,11 @@ namespace Brisalin.LANLEVO.View.Procurement
                         {
                             // 清空数据行
                             ((System.Data.DataTable)this.dgvReturnDetail.DataSource).Clear();
+                            this.tsbtnSelectDelivery.Enabled = true;
+                            this.tsbtnSelectInventory.Enabled = true;
+                            _supplierID = sbxSupplier.SuppliersID.GetValueOrDefault();
+                            _supplierName = sbxSupplier.SuppliersName;
+                            _settlemenPoint = sbxSupplier.SettlemenPoint;
                         }
                         else
                         {
@@ -208,7 +213,11 @@ namespace Brisalin.LANLEVO.View.Procurement
             {
                 // On leaving the box, the value is reformatted to the system amount precision, for
                 // example "12.5" becomes "12.50" with 2 places.
-                decimal revisionAmount = Convert.ToDecimal(txtRevisionAmount.Text.Trim());
+                decimal revisionAmount;
+                if (!decimal.TryParse(txtRevisionAmount.Text.Trim(), out revisionAmount))
+                {
+                    return;
+                }
                 string decimalPlaces = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FormatAmountDecimalPlaces);
 
                 txtRevisionAmount.Text = revisionAmount.ToString(decimalPlaces);
@@ -264,6 +273,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
                     // Keys typed in the cell editor go to the editing control, not the grid. The
                     // handler is attached to the editing control to reach them.
+                    tb.KeyPress -= new KeyPressEventHandler(dgvReturnDetail_KeyPress);
                     tb.KeyPress += new KeyPressEventHandler(dgvReturnDetail_KeyPress);
                 }
             }
@@ -329,6 +339,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     }
                     this.dgvReturnDetail.IsSetInputColumnsColor = true;
                 }
+                frmProcurementDeliverySearch.Dispose();
             }
             catch (Exception ex)
             {
@@ -377,6 +388,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                     this.dgvReturnDetail.IsSetInputColumnsColor = true;
                 }
+                frmInventorySearch.Dispose();
             }
             catch (Exception ex)
             {
@@ -472,7 +484,8 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (Exception ex)
             {
-                // After an exception, only the two buttons are re-enabled here.
+                // After an exception, the controls and the two buttons are re-enabled here.
+                this.EnableControls(true);
                 btnClose.Enabled = true;
                 btnSave.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -867,9 +880,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                         //数据来源 0.发货；1.可售
                         if (Convert.ToInt32(this.dgvReturnDetail.Rows[i].Cells["SourceFrom"].Value) == 0)
                         {
-                            // Delivery rows may return at most OrderQuantity − DeliveryQuantity.
-                            // Empty values count as 0.
-                            if (dReturnQuantity > (dOrderQuantity - dDeliveryQuantity))
+                            // Delivery rows may return at most BalanceQuantity, which is
+                            // OrderQuantity − DeliveryQuantity − earlier returns.
+                            if (dReturnQuantity > Convert.ToDecimal(this.dgvReturnDetail.Rows[i].Cells["BalanceQuantity"].Value))
                             {
                                 this.dgvReturnDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W013, "采购退货数量", "采购发货数量");
                                 return false;
@@ -1057,6 +1070,9 @@ namespace Brisalin.LANLEVO.View.Procurement
             {
                 this.sbxSupplier.Text = string.Empty;
                 this.sbxSupplier.SuppliersID = null;
+                _supplierID = 0;
+                _supplierName = string.Empty;
+                _settlemenPoint = 0;
                 this.txtRevisionAmount.Text = string.Empty;
                 this.txtGoodsAmount.Text = string.Empty;
                 this.txtGoodsAmount.Enabled = false;
@@ -1107,7 +1123,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     // Reformats every row's quantity to that row's DecimalPlaces after a price or
                     // quantity edit. Other rows are touched too.
-                    rowItem.Cells["ReturnQuantity"].Value = Convert.ToDecimal(rowItem.Cells["ReturnQuantity"].Value).ToString("F" + rowItem.Cells["DecimalPlaces"].Value);
+                    if (!string.IsNullOrEmpty(rowItem.Cells["ReturnQuantity"].Value + string.Empty))
+                    {
+                        rowItem.Cells["ReturnQuantity"].Value = Convert.ToDecimal(rowItem.Cells["ReturnQuantity"].Value).ToString("F" + rowItem.Cells["DecimalPlaces"].Value);
+                    }
                 }
             }
             catch (Exception ex)
