@@ -208,9 +208,12 @@ namespace Brisalin.LANLEVO.View.Procurement
                         order.SupplierID = _supplierID;
                     }
                     var orderPriceresult = GetProcurementPriceAndStandardProcurementPrices(order);
-                    // Prices are recalculated for every row of the bound table, not just the
-                    // edited row.
-                    SetOrderPriceAndProcurementPrice(dgvInventory, orderPriceresult);
+                    // Only the edited row's price is recalculated.
+                    var editedRowView = dgvInventory.Rows[e.RowIndex].DataBoundItem as DataRowView;
+                    if (editedRowView != null)
+                    {
+                        SetOrderPricePriceRow(editedRowView.Row, orderPriceresult);
+                    }
 
                     //如果数据转回为Empty值，则TextBox为非用户输入状态
                     if (string.IsNullOrEmpty(_codeValue))
@@ -257,9 +260,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl textbox = (DataGridViewTextBoxEditingControl)e.Control;
-                    // A new KeyPress handler is attached every time an editing control is shown.
-                    // The grid can reuse the same TextBox, so handlers may pile up and run more
-                    // than once for one key.
+                    // The grid can reuse the same TextBox, so the KeyPress handler is detached
+                    // before it is attached, keeping it attached only once.
+                    textbox.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
                     textbox.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
                 }
             }
@@ -313,7 +316,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 var row = dgvInventory.CurrentRow;
                 if (row != null && !row.IsNewRow)
                 {
-                    ((DataTable)dgvInventory.DataSource).Rows.RemoveAt(row.Index);
+                    ((DataTable)dgvInventory.DataSource).Rows.Remove(((DataRowView)row.DataBoundItem).Row);
                 }
             }
             catch (Exception exp)
@@ -348,9 +351,8 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                 bool result = true;
                 // A bound grid that still allows adding rows keeps its new-row placeholder, so
-                // Rows.Count is at least one even with no data rows. In that case validation
-                // passes with nothing and the dialog returns an empty table.
-                if (dgvInventory.DataSource != null && dgvInventory.Rows.Count > 0)
+                // that placeholder is not counted as a data row here.
+                if (dgvInventory.DataSource != null && dgvInventory.Rows.Count > (dgvInventory.NewRowIndex >= 0 ? 1 : 0))
                 {
                     bool validateResult = ValidatePackageDetailDetail();
                     if (validateResult)
@@ -601,8 +603,9 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                // An empty GoodsCode is passed; SupplierID is not set on it here.
+                // A GoodsCode carrying the SupplierID is passed.
                 var dataCondition = new GoodsCode();
+                dataCondition.SupplierID = _supplierID;
                 return InventoryLogic.Instance.GetInventoryDataBySupplierID(dataCondition);
             }
             catch (Exception exp)
@@ -686,13 +689,11 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 // Zero and negative quantities pass this check, since only a
                                 // return quantity strictly above the sellable quantity is refused.
                                 // The message is shown and the row's ErrorText is left alone. The
-                                // return quantity is cleared through CurrentRow, not row i, so
-                                // when the failing row is not the current one, a different row's
-                                // value is the one nulled.
+                                // return quantity of the failing row i is the one nulled.
                                 if (balanceQuantity < returnQuantity)
                                 {
                                     MessageBox.Show(string.Format(Messages.MESSAGE_W013, "退货数量", "可售量"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                                    dgvInventory.CurrentRow.Cells[columnName].Value = null;
+                                    dgvInventory.Rows[i].Cells[columnName].Value = null;
                                     return false;
                                 }
                             }
