@@ -204,14 +204,14 @@ namespace Brisalin.LANLEVO.View.Inventory
                         dgvRecover_SelectionChanged(sender, e);
 
                         // Reselects the remembered row if it still exists. If the index is past
-                        // the end (and above 1), the last row is selected instead.
+                        // the end, the last row is selected instead.
                         if (selectedRowIndex < dgvRecover.Rows.Count)
                         {
                             _selectedRowIndex = selectedRowIndex;
                             dgvRecover.Rows[selectedRowIndex].Selected = true;
                             dgvRecover.CurrentCell = dgvRecover.Rows[selectedRowIndex].Cells["RecoverNo"];
                         }
-                        else if (selectedRowIndex > 1 && selectedRowIndex >= dgvRecover.Rows.Count)
+                        else if (selectedRowIndex >= dgvRecover.Rows.Count)
                         {
                             _selectedRowIndex = dgvRecover.Rows.Count - 1;
                             dgvRecover.Rows[dgvRecover.Rows.Count - 1].Selected = true;
@@ -250,7 +250,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                         EnableControls(false);
                         int result = (int)DoAsync(new AsyncMethod(ToReversedRecover));
-                        EnableControls(false);
+                        EnableControls(true);
                         SetControlsStatus();
 
                         // A positive result means success. The two named constants stand for stock
@@ -393,7 +393,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         dgvRecover.Rows[selectedRowIndex].Selected = true;
                         dgvRecover.CurrentCell = dgvRecover.Rows[selectedRowIndex].Cells["RecoverNo"];
                     }
-                    else if (selectedRowIndex > 1 && selectedRowIndex >= dgvRecover.Rows.Count)
+                    else if (selectedRowIndex >= dgvRecover.Rows.Count)
                     {
                         _selectedRowIndex = dgvRecover.Rows.Count - 1;
                         dgvRecover.Rows[dgvRecover.Rows.Count - 1].Selected = true;
@@ -540,6 +540,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 this.Tag = false;
                 dgvRecover.CurrentRow.Selected = false;
                 this.Tag = true;
+                this._selectedRowIndex = e.RowIndex;
                 dgvRecover.Rows[e.RowIndex].Selected = true;
                 dgvRecover.CurrentCell = dgvRecover.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -1064,7 +1065,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
         ///<summary>
