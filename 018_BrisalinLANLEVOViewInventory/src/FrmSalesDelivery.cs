@@ -2430,6 +2430,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 Tag = false;
                 dgvSaleDelivery.CurrentRow.Selected = false;
                 Tag = true;
+                _selectedRowIndex = e.RowIndex;
                 dgvSaleDelivery.Rows[e.RowIndex].Selected = true;
                 dgvSaleDelivery.CurrentCell = dgvSaleDelivery.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -2575,11 +2576,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                         dgvSaleDelivery.Rows[tempSelectedRow].Selected = true;
                         dgvSaleDelivery.CurrentCell = dgvSaleDelivery.Rows[tempSelectedRow].Cells["DeliveryNo"];
                     }
-                    else if (tempSelectedRow > 1 && tempSelectedRow >= dgvSaleDelivery.Rows.Count)
+                    else if (tempSelectedRow >= dgvSaleDelivery.Rows.Count)
                     {
-                        // Reached only when the saved index is above 1 and above the new row
-                        // count; the last row is selected instead. An index exactly equal to the
-                        // new count matches neither branch.
+                        // Reached when the saved index is at or above the new row count; the
+                        // last row is selected instead.
                         _selectedRowIndex = dgvSaleDelivery.Rows.Count - 1;
                         dgvSaleDelivery.Rows[dgvSaleDelivery.Rows.Count - 1].Selected = true;
                         dgvSaleDelivery.CurrentCell =
@@ -3217,7 +3217,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
 
