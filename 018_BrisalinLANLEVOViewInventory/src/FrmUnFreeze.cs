@@ -389,7 +389,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     dgvUnFreeze.DataSource = dataSet.Tables[0];
                     Tag = true;
-                    // If the old index still exists, it is reselected. If it is above 1 and beyond
+                    // If the old index still exists, it is reselected. If it is at or beyond
                     // the new row count, the last row is chosen instead. Example: index 7 with 5
                     // rows selects row 4.
                     if (index < dgvUnFreeze.Rows.Count)
@@ -398,7 +398,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         dgvUnFreeze.Rows[index].Selected = true;
                         dgvUnFreeze.CurrentCell = dgvUnFreeze.Rows[index].Cells["UnFreezeNo"];
                     }
-                    else if (index > 1 && index >= dgvUnFreeze.Rows.Count)
+                    else if (index > 0 && index >= dgvUnFreeze.Rows.Count)
                     {
                         _selectedRowIndex = dgvUnFreeze.Rows.Count - 1;
                         dgvUnFreeze.Rows[dgvUnFreeze.Rows.Count - 1].Selected = true;
@@ -471,6 +471,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 Tag = false;
                 dgvUnFreeze.CurrentRow.Selected = false;
                 Tag = true;
+                _selectedRowIndex = e.RowIndex;
                 dgvUnFreeze.Rows[e.RowIndex].Selected = true;
                 dgvUnFreeze.CurrentCell = dgvUnFreeze.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -1068,7 +1069,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
         #endregion
