@@ -53,6 +53,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         string colunmHeaderList = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvSales, colunmHeaderList, curColumnName);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -90,6 +91,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         string colunmHeaderList = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvSalesDetail, colunmHeaderList, curColumnName);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -624,7 +626,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             frmInvoicePrint.InvoiceLayoutID = layoutID;
                             frmInvoicePrint.BusinessType = Constant.LetterMarket.销售制单.ToString();
                             frmInvoicePrint.DataSource = resultSet;
-                            frmInvoicePrint.InvoiceID = _sales.SalesID;
+                            frmInvoicePrint.InvoiceID = invoiceID;
                             if (frmInvoicePrint.ShowDialog() == DialogResult.OK)
                             {
                                 // After a confirmed print the search runs again, so PrintTimes and
@@ -697,7 +699,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // The C# remainder takes the sign of the dividend, so the piece count
                         // carries the same sign as the quantity. Example: 25 % 12 = 1 and -25 % 12
                         // = -1.
-                        temp_piece = Convert.ToInt64(advQty % packages);
+                        temp_piece = Convert.ToInt64(Math.Truncate(advQty % packages));
                         // This rebuilds the quantity from boxes and pieces. Example: 2 * 12 + 1 =
                         // 25, so a whole quantity comes back unchanged.
                         advQty = temp_box * packages + temp_piece;
