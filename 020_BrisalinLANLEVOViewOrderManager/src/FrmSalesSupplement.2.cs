@@ -205,8 +205,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 DataSet ds = CommonLogic.Instance.GetInvoiceLayout(
                     Convert.ToString(Constant.LetterMarket.SalesPrint));
-                // The single & evaluates both sides, so a null DataSet throws on ds.Tables here
-                // rather than falling through to the else branch.
+                // A null DataSet or one with no layout rows falls through to the else branch.
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
@@ -377,7 +376,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                         // C# remainder takes the sign of the dividend, so piece has the same sign
                         // as qty and box * pack + piece gives back the whole part of qty.
-                        piece = Convert.ToInt64(qty % pack);
+                        piece = Convert.ToInt64(Math.Truncate(qty % pack));
                         // Rebuilding qty from box and piece drops any fraction, so the square
                         // metres below are worked from whole units. Example: qty 25.4, pack 10,
                         // acreage 0.36 gives 25 * 0.36 = 9.000000.
