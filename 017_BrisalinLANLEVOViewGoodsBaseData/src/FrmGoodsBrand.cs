@@ -249,6 +249,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -288,7 +289,10 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                             return;
                         }
                     }
-                    dgvGoodsBrand.CurrentRow.ErrorText = string.Empty;
+                    if ("BrandName".Equals(column.Name))
+                    {
+                        dgvGoodsBrand.CurrentRow.ErrorText = string.Empty;
+                    }
                     dgvGoodsBrand.IsSetInputColumnsColor = true;
                 }
             }
@@ -376,6 +380,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -428,6 +433,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
