@@ -260,6 +260,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -299,7 +300,10 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                             return;
                         }
                     }
-                    dgvGoodsKind.CurrentRow.ErrorText = string.Empty;
+                    if ("KindCode".Equals(column.Name) || "KindName".Equals(column.Name))
+                    {
+                        dgvGoodsKind.CurrentRow.ErrorText = string.Empty;
+                    }
                     dgvGoodsKind.IsSetInputColumnsColor = true;
                 }
             }
@@ -396,6 +400,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -439,6 +444,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
