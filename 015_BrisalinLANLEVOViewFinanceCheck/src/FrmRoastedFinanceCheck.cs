@@ -421,6 +421,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
+                add.Dispose();
             }
             catch (Exception ex)
             {
