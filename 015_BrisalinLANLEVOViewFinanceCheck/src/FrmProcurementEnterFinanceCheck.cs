@@ -328,6 +328,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                 }
+                dlg.Dispose();
             }
             catch (Exception ex)
             {
