@@ -397,6 +397,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
+                fm.Dispose();
             }
             catch (Exception ex)
             {
