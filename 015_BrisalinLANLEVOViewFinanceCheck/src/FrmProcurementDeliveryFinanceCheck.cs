@@ -375,6 +375,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
 
 
                 }
+                frmAddProcurementDeliveryFinanceCheck.Dispose();
             }
             catch (Exception ex)
             {
