@@ -713,6 +713,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -1056,6 +1057,9 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.btnSave.Enabled = true;
+                this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -1170,12 +1174,13 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         {
             try
             {
-                // Runs for every text editing control the detail grid shows. Each call adds one
-                // more KeyPress subscription, and the key filter below checks the column name
-                // itself.
+                // Runs for every text editing control the detail grid shows. The grid reuses the
+                // control, so the KeyPress subscription is replaced, not added again; the key
+                // filter below checks the column name itself.
                 if (e.Control is DataGridViewTextBoxEditingControl) //核对订单价格
                 {
                     DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
+                    tb.KeyPress -= new KeyPressEventHandler(dgvPurchaseCheckDetail_KeyPress);
                     tb.KeyPress += new KeyPressEventHandler(dgvPurchaseCheckDetail_KeyPress);
                 }
             }
