@@ -66,5 +66,29 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
                 Assert.Equal(new object[] { 4, 250m }, new object[] { Convert.ToInt32(check["CheckType"]), Convert.ToDecimal(check["GoodsAmountSum"]) });
             }
         }
+
+        /// <summary>
+        /// 140103's list shows each check's 实际金额 as its own goods amount plus its adjustment: a
+        /// check without an adjustment takes none from the check listed before it.
+        /// </summary>
+        [Fact]
+        public void CheckWithoutAdjustmentIsListedAtItsGoodsAmount()
+        {
+            using (ProcurementSession session = new ProcurementSession(ProcurementSession.Table("PurchaseCheck",
+                "CheckID:Int32,CheckNo,CheckType:Int32,SupplierID:Int32,GoodsAmountSum:Decimal,ExChangeAmount:Decimal,FactGoodsAmount:Decimal,ValueFlag:Int32,SourceNo,Remarks",
+                new object[] { 1, "HD0001", 4, 7, 100m, 10m, DBNull.Value, 1, "", "" },
+                new object[] { 2, "HD0002", 4, 7, 50m, DBNull.Value, DBNull.Value, 1, "", "" },
+                new object[] { 3, "HD0003", 4, 7, 30m, 5m, DBNull.Value, 1, "", "" })))
+            {
+                FrmProcurementReturnFinanceCheck list = new FrmProcurementReturnFinanceCheck();
+                list.Show();
+                Application.DoEvents();
+                ProcurementSession.Call(list, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridViewRow listed = ProcurementSession.Find<DataGridView>(list, "dgvPurchaseCheck").Rows.Cast<DataGridViewRow>().Single(r => "HD0002".Equals(r.Cells["CheckNo"].Value));
+                object fact = listed.Cells["FactGoodsAmount"].Value;
+                list.Close();
+                Assert.Equal(50m, Convert.ToDecimal(fact));
+            }
+        }
     }
 }
