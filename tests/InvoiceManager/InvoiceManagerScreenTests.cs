@@ -99,6 +99,31 @@ namespace Brisalin.LANLEVO.Tests.InvoiceManager
         }
 
         [Fact]
+        public void TextRowDeletedInTheDesignerTakesItsItemOffThePage()
+        {
+            FrmAddEditInvoice designer = new FrmAddEditInvoice(1, "2", 200f, 140f, 1);
+            designer.FrmStatus = Constant.EditStatus.Edit;
+            designer.Show();
+            Application.DoEvents();
+            LayoutBox box = InvoiceSession.Control<LayoutBox>(designer, "lbxInvoice");
+            DataGridView text = InvoiceSession.Control<DataGridView>(designer, "dgvText");
+            DataGridViewRow row = text.Rows[0];
+            int layoutItemID = Convert.ToInt32(row.Cells["LayoutItemID"].Value);
+            bool onPageBefore = box.GetItem(layoutItemID) != null;
+            // The user deletes the row (selected, no cell being edited): the grid asks its
+            // UserDeletingRow handler first.
+            typeof(FrmAddEditInvoice).GetMethod("dgvText_UserDeletingRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(designer, new object[] { text, new DataGridViewRowCancelEventArgs(row) });
+            bool onPageAfter = box.GetItem(layoutItemID) != null;
+            _session.Answer = DialogResult.No;
+            designer.Close();
+
+            Assert.True(onPageBefore);
+            Assert.False(onPageAfter);
+            Assert.Equal(new[] { Framework.VelnoMex.Messages.MESSAGE_Q001 }, _session.Messages);
+        }
+
+        [Fact]
         public void LayoutSavedAsForAnotherDepartmentIsANewLayoutBesideTheFirst()
         {
             // As FrmInvoice's 编辑格式 opens it for layout 1; 另存为 asks for the copy's department.
