@@ -276,6 +276,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvPerformanceSettlement, sAllColumn, sCurrentHideColumn);
                     }
+                    frmDisplayHideColumnsSelect.Dispose();
                 }
             }
             catch (Exception ex)
@@ -319,6 +320,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvPerformanceSettlementDetail, sAllColumn, sCurrentHideColumn);
                     }
+                    frmDisplayHideColumnsSelect.Dispose();
                 }
             }
             catch (Exception ex)
