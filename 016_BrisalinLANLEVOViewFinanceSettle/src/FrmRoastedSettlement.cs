@@ -373,6 +373,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvRoastedSettlement, allColumn, currentHideColumn);
                     }
+                    ShowHideColumnForm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -416,6 +417,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         string allColumn = ShowHideColumnForm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvRoastedSettlementDetail, allColumn, currentHideColumn);
                     }
+                    ShowHideColumnForm.Dispose();
                 }
             }
             catch (Exception ex)
