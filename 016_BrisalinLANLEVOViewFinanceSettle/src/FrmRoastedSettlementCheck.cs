@@ -334,6 +334,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvRoastedSettlement, allColumns, currentHideColumns);
                     }
+                    frmF12.Dispose();
                 }
             }
             catch (Exception ex)
@@ -406,6 +407,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvRoastedSettlementDetail, allColumns, currentHideColumns);
                     }
+                    frmF12.Dispose();
                 }
             }
             catch (Exception ex)
