@@ -303,6 +303,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         //设置对应列表的隐藏列
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvFeeSettlement, AllColumn, CurrentHideColumn);
                     }
+                    frmColumnSetting.Dispose();
 
                 }
             }
@@ -346,6 +347,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         //设置对应列表的隐藏列
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvFeeSettlementDetail, AllColumn, CurrentHideColumn);
                     }
+                    frmColumnSetting.Dispose();
 
                 }
             }
