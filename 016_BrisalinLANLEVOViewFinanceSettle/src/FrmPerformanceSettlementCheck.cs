@@ -589,6 +589,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
