@@ -581,8 +581,9 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             }
             catch (Exception ex)
             {
-                // These buttons are re-enabled here because they were disabled before the query.
-                // An exception would otherwise leave them off.
+                // These controls and buttons are re-enabled here because they were disabled before
+                // the query. An exception would otherwise leave them off.
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
