@@ -204,6 +204,19 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
         }
 
         [Fact]
+        public void MouseOverTheRowHeadersShowsNoError()
+        {
+            FrmAddPerformanceSettlement screen = SearchSalesman();
+            DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvFeeSettlementDetail");
+            grid.CurrentCell = grid.Rows[0].Cells["Commission"];
+            OrderManagerSession.Call(screen, "dgvFeeSettlementDetail_CellMouseMove", grid,
+                new DataGridViewCellMouseEventArgs(-1, 0, 5, 5, new MouseEventArgs(MouseButtons.None, 0, 5, 30, 0)));
+            screen.Close();
+
+            Assert.Empty(_watcher.Messages);
+        }
+
+        [Fact]
         public void ChosenSalesmanGivesTheSettlementDepartment()
         {
             FrmAddPerformanceSettlement screen = new FrmAddPerformanceSettlement();
