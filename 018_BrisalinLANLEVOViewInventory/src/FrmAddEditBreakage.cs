@@ -350,7 +350,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 
         /// <summary>
         /// Attaches the key filter to the text editor. The grid reuses this editor, so the handler
-        /// is attached every time an editor is shown.
+        /// is detached before it is attached again.
         /// </summary>
         private void dgvBreakageDetail_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
@@ -361,6 +361,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     DataGridViewTextBoxEditingControl oneditcontrol = (DataGridViewTextBoxEditingControl)e.Control;
 
                     //单点击进入编辑模式
+                    oneditcontrol.KeyPress -= new KeyPressEventHandler(EditingControl_KeyPress);
                     oneditcontrol.KeyPress += new KeyPressEventHandler(EditingControl_KeyPress);
                 }
             }
@@ -538,8 +539,9 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                // The buttons are turned back on after a failure, because the save path disables
-                // them before the service call.
+                // The buttons and controls are turned back on after a failure, because the save
+                // path disables them before the service call.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, Text, ex);
@@ -605,6 +607,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allCol = frmHide.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvBreakageDetail, allCol, currentHideCol);
                     }
+                    frmHide.Dispose();
                 }
             }
             catch (Exception ex)
