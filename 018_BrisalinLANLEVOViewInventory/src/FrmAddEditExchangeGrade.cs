@@ -408,6 +408,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     //为文本绑定keypress事件
                     DataGridViewTextBoxEditingControl control = (DataGridViewTextBoxEditingControl)e.Control;
+                    control.KeyPress -= new KeyPressEventHandler(this.EditingControl_KeyPress);
                     control.KeyPress += new KeyPressEventHandler(this.EditingControl_KeyPress);   
                 }
             }
@@ -606,8 +607,9 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                // Only the buttons are restored here; if the failure happened during an async
-                // call, EnableControls(true) is not called again.
+                // The buttons and controls are restored here, as a failure during an async call
+                // skips the normal re-enable.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -790,6 +792,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         //刷新指定窗体的要单据明细
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvExchangeGradeDetail, allColumn, updateHideColumns);
                     }
+                    showFieldFrm.Dispose();
                 }
             }
             catch (Exception ex)
