@@ -214,9 +214,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl editingControl = (DataGridViewTextBoxEditingControl)e.Control;
-                    // A new handler is added every time an editing control is shown. Editing
-                    // controls can be reused, so the handler may run more than once for the same
-                    // key.
+                    // Editing controls can be reused, so the handler is detached before it is
+                    // added and runs once per key.
+                    editingControl.KeyPress -= new KeyPressEventHandler(this.dgvSpecificationDetail_KeyPress);
                     editingControl.KeyPress += new KeyPressEventHandler(this.dgvSpecificationDetail_KeyPress);
                 }
             }
@@ -459,7 +459,8 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                // Buttons are re-enabled on failure. EnableControls is not called again here.
+                // Buttons and controls are re-enabled on failure.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -499,6 +500,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumn = hideColumnForm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvSpecificationDetail, allColumn, currentHideColumn);
                     }
+                    hideColumnForm.Dispose();
                 }
             }
             catch (Exception ex)
