@@ -229,11 +229,12 @@ namespace Brisalin.LANLEVO.View.Inventory {
 
         /// <summary>
         /// Each editing control gets the key filter so digit-only input also applies while typing
-        /// inside a cell. The same handler is attached every time an editor is shown.
+        /// inside a cell. The handler is detached before it is attached, as the editor is reused.
         /// </summary>
         private void dgvExchangeWarehouseDetail_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e) {
             if (e.Control is DataGridViewTextBoxEditingControl) {
                 DataGridViewTextBoxEditingControl tbc = (DataGridViewTextBoxEditingControl)e.Control;
+                tbc.KeyPress -= new KeyPressEventHandler(dgvExchangeWarehouseDetail_KeyPress);
                 tbc.KeyPress += new KeyPressEventHandler(dgvExchangeWarehouseDetail_KeyPress);
             }
         }
@@ -506,6 +507,7 @@ namespace Brisalin.LANLEVO.View.Inventory {
                     Close();
                 }
             } catch (Exception ex) {
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
@@ -536,6 +538,7 @@ namespace Brisalin.LANLEVO.View.Inventory {
                         string allColumnStr = s_CMN_031.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvExchangeWarehouseDetail, allColumnStr, hideColumnStr);
                     }
+                    s_CMN_031.Dispose();
                 }
             } catch (Exception ex) {
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
