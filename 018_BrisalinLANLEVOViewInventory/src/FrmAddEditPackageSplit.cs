@@ -428,9 +428,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl textBox = (DataGridViewTextBoxEditingControl)e.Control;
-                    // A handler is attached each time an editing control is shown. The grid reuses
-                    // the same text box, so the KeyPress handler can be attached more than once;
-                    // it only sets Handled, so repeats change nothing.
+                    // The grid reuses the same text box, so the KeyPress handler is detached
+                    // before it is attached and runs once per key.
+                    textBox.KeyPress -= new KeyPressEventHandler(dgvPackageDetail_KeyPress);
                     textBox.KeyPress += new KeyPressEventHandler(dgvPackageDetail_KeyPress);
                 }
             }
@@ -470,6 +470,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumn = frmHideColumnsSetup.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvPackageDetail, allColumn, currentHideColumn);
                     }
+                    frmHideColumnsSetup.Dispose();
                 }
             }
             catch (Exception ex)
@@ -612,6 +613,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumn = frmHideColumnsSetup.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvComponentDetail, allColumn, currentHideColumn);
                     }
+                    frmHideColumnsSetup.Dispose();
                 }
             }
             catch (Exception ex)
@@ -801,6 +803,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
