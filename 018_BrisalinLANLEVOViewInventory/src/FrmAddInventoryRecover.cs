@@ -539,6 +539,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -638,6 +639,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     DataGridViewTextBoxEditingControl dgvTextBox = (DataGridViewTextBoxEditingControl)e.Control;
                     // The grid's key filter is hooked onto the editing text box, because keys
                     // typed while editing go to that control.
+                    dgvTextBox.KeyPress -= new KeyPressEventHandler(dgvRecoverDetail_KeyPress);
                     dgvTextBox.KeyPress += new KeyPressEventHandler(dgvRecoverDetail_KeyPress);
                 }
             }
@@ -681,6 +683,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumn = showColumns.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvRecoverDetail, allColumn, currentHideColumn);
                     }
+                    showColumns.Dispose();
                 }
             }
             catch (Exception ex)
