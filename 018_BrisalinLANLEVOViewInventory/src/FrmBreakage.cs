@@ -303,6 +303,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 				Tag = false;
 				dgvBreakage.CurrentRow.Selected = false;
 				Tag = true;
+				_selectedRowIndex = e.RowIndex;
 				dgvBreakage.Rows[e.RowIndex].Selected = true;
 				dgvBreakage.CurrentCell = dgvBreakage.Rows[e.RowIndex].Cells[e.ColumnIndex];
 			}
@@ -590,6 +591,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 					var hideColumnForm = new S_CMN_031(Constant.HiddenColumns.FrmBreakage_dgvBreakage.ToString());
 					hideColumnForm.FormParamHideList = "FeeAmount,StepNo,Reviewer";
 					var dialogResult = hideColumnForm.ShowDialog();
+					hideColumnForm.Dispose();
 					if (dialogResult != DialogResult.OK)
 					{
 						return;
@@ -626,6 +628,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 				{
 					var hideColumnForm = new S_CMN_031(Constant.HiddenColumns.FrmBreakage_dgvBreakageDetail.ToString());
 					var dialogResult = hideColumnForm.ShowDialog();
+					hideColumnForm.Dispose();
 					if (dialogResult != DialogResult.OK)
 					{
 						return;
@@ -984,7 +987,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 			}
 			catch (Exception ex)
 			{
-				throw ex;
+				ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
 			}
 		}
 
