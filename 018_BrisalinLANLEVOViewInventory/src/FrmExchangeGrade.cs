@@ -518,6 +518,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 Tag = true;
                 // A right click moves the selection to the clicked row, so the copy menu acts on
                 // it.
+                _rowIndex = e.RowIndex;
                 dgvExchangeGrade.Rows[e.RowIndex].Selected = true;
                 dgvExchangeGrade.CurrentCell = dgvExchangeGrade.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -683,6 +684,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumns = showForm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvExchangeGrade, allColumns, currentHideColumn);
                     }                   
+                    showForm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -716,6 +718,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string allColumns = showForm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvExchangeGradeDetail, allColumns, currentHideColumn);
                     }
+                    showForm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -1051,7 +1054,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 
