@@ -216,6 +216,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // with the visible columns.
                         dgvDelivery.CountNewTextAndTotalRow();
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -256,6 +257,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvDeliveryDetail, allColumn, hideColumn);
                         dgvDeliveryDetail.CountNewTextAndTotalRow();
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
