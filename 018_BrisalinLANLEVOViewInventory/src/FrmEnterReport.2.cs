@@ -359,6 +359,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // matches the visible columns.
                         dgvEnter.CountNewTextAndTotalRow();
                     }
+                    s_CMN_031.Dispose();
                 }
             }
             catch (Exception ex)
@@ -403,6 +404,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvEnterDetail, allColumn, hideClumns);
                         dgvEnterDetail.CountNewTextAndTotalRow();
                     }
+                    s_CMN_031.Dispose();
                 }
             }
             catch (Exception ex)
