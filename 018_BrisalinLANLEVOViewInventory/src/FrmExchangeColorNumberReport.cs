@@ -620,6 +620,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvExchangeColor, AllColumn, AddHidCol);
                         dgvExchangeColor.CountNewTextAndTotalRow();
                     }
+                    myQueryColumn.Dispose();
                 }
             }
             catch (Exception ex)
@@ -660,6 +661,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvExchangeColorDetail, AllColumn, AddHidCol);
                         dgvExchangeColorDetail.CountNewTextAndTotalRow();
                     }
+                    myQueryColumn.Dispose();
                 }
             }
             catch (Exception ex)
