@@ -631,6 +631,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvExchangeGrade, strAllColumn, strHideColumns);
                         dgvExchangeGrade.CountNewTextAndTotalRow();
                     }
+                    frmSelectColumn.Dispose();
                 }
             }
             catch (Exception ex)
@@ -678,6 +679,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvExchangeGradeDetail, strAllColumn, strHideColumns);
                         dgvExchangeGradeDetail.CountNewTextAndTotalRow();
                     }
+                    frmSelectColumn.Dispose();
                 }
             }
             catch (Exception ex)
