@@ -323,5 +323,29 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(0, session.StoredTable("AssembleSplit").Rows.Count);
             }
         }
+
+        /// <summary>
+        /// Two packages of a kit of two fittings: the first fitting has no stock, so the second is
+        /// given its own need, 2 x 2 = 4, not the first fitting's 2 x 3 = 6.
+        /// </summary>
+        [Fact]
+        public void AssembleGivesEachFittingItsOwnNeedAfterAFittingWithoutStock()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditPackageAssemble screen = OpenAssemble("2");
+                DataGridView components = OrderManagerSession.Find<DataGridView>(screen, "dgvComponentDetail");
+                components.DataSource = OrderManagerSession.Table("ComponentDetailTable", new[] { "FittingsID", "FittingsCount", "BalanceQuantity", "ComponentQuantity" },
+                    new object[] { 31, 3, 0, 0 }, new object[] { 32, 2, 10, 0 });
+                Application.DoEvents();
+
+                OrderManagerSession.Call(screen, "Calculation");
+                object[] taken = { components.Rows[0].Cells["ComponentQuantity"].Value, components.Rows[1].Cells["ComponentQuantity"].Value };
+                screen.Close();
+
+                Assert.Equal(new[] { 0, 4 }, taken.Select(Convert.ToInt32));
+            }
+        }
     }
 }
