@@ -60,5 +60,33 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(1, watcher.Messages.Count);
             }
         }
+
+        /// <summary>
+        /// With the lines sorted by code, deleting the selected line removes that line, not the
+        /// one at the same place in the unsorted table.
+        /// </summary>
+        [Fact]
+        public void DeleteAfterSortingRemovesTheSelectedLine()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditSalesDelivery delivery = new FrmAddEditSalesDelivery();
+                delivery.Show();
+                Application.DoEvents();
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(delivery, "dgvSaleDeliveryDetail");
+                DataTable lines = OrderManagerSession.Table("DeliveryDetailData", new[] { "CodeID", "Code", "DeliveryQuantity" },
+                    new object[] { 11, "SX-001", 2m }, new object[] { 12, "SX-002", 3m });
+                grid.DataSource = lines;
+                lines.DefaultView.Sort = "Code DESC";
+                Application.DoEvents();
+                grid.CurrentCell = grid.Rows[0].Cells["Code"];
+
+                OrderManagerSession.Call(delivery, "tsbtnDelete_Click", delivery, EventArgs.Empty);
+                delivery.Close();
+
+                Assert.Equal("SX-001", Convert.ToString(Assert.Single(lines.Rows.Cast<DataRow>())["Code"]));
+            }
+        }
     }
 }
