@@ -161,7 +161,7 @@ namespace Brisalin.LANLEVO.View.OrderManager {
             else {
               dkBox = Convert.ToInt64(Math.Floor(SalesQuantity / package));
             }
-            dkPiece = Convert.ToInt64(SalesQuantity % package);
+            dkPiece = Convert.ToInt64(Math.Truncate(SalesQuantity % package));
           }
           rowItem.Cells["M2" + typeName].Value = (SalesQuantity * acreage).ToString("F6");
         }
@@ -238,7 +238,7 @@ namespace Brisalin.LANLEVO.View.OrderManager {
               frmPrint.InvoiceLayoutID = invoiceLayoutID;
               frmPrint.BusinessType = Convert.ToString(Constant.LetterMarket.TradeSalesOrder);
               frmPrint.DataSource = dsInvoice;
-              frmPrint.InvoiceID = this._sales.SalesID;
+              frmPrint.InvoiceID = intSalesID;
 
               frmPrint.ShowDialog();
             }
