@@ -125,6 +125,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     dgvSales.CurrentRow.Selected = false;
                 }
                 this.Tag = true;
+                _selectedRowIndex = e.RowIndex;
                 dgvSales.Rows[e.RowIndex].Selected = true;
                 dgvSales.CurrentCell = dgvSales.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
