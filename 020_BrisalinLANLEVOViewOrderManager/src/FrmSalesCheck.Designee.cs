@@ -60,7 +60,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             // keeps the dividend's sign.
                             box = Convert.ToInt64(Math.Ceiling(quantity / package));
                         }
-                        piece = Convert.ToInt64(quantity % package);
+                        piece = Convert.ToInt64(Math.Truncate(quantity % package));
                     }
                     // M2 is stored as text with six decimals, formatted in the current culture.
                     row["M2"] = (quantity * acreage).ToString("F6");//取6位小数
