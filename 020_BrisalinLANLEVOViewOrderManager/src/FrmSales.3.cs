@@ -304,11 +304,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         box = Convert.ToInt64(Math.Floor(Math.Abs(quantity) / package));
                         if (quantity < 0)
                             box = -1 * box;
-                        // Convert.ToInt64 rounds a fractional remainder to the nearest whole
-                        // number, with ties going to even. Quantity is then rebuilt from box and
-                        // piece, so M2 uses that whole-piece quantity. For 25.5 with package 10,
-                        // the piece count is 6 and quantity becomes 26.
-                        piece = Convert.ToInt64(quantity % package);
+                        // A fractional remainder is dropped. Quantity is then rebuilt from box
+                        // and piece, so M2 uses that whole-piece quantity. For 25.5 with package
+                        // 10, the piece count is 5 and quantity becomes 25.
+                        piece = Convert.ToInt64(Math.Truncate(quantity % package));
 
                         quantity = box * package + piece;
                     }
