@@ -76,7 +76,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             orderBox = Convert.ToInt64(Math.Floor(orderQuantity / package));
                         }
-                        orderPiece = Convert.ToInt64(orderQuantity % package);
+                        orderPiece = Convert.ToInt64(Math.Truncate(orderQuantity % package));
                         
                         if (fOrderQty < 0)
                         {
@@ -86,7 +86,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             fOrderBox = Convert.ToInt64(Math.Floor(fOrderQty / package));
                         }
-                        fOrderPiece = Convert.ToInt64(fOrderQty % package);
+                        fOrderPiece = Convert.ToInt64(Math.Truncate(fOrderQty % package));
                     }
                     // For boxes the quantity counts pieces, so square metres are pieces times the
                     // area of one piece.
