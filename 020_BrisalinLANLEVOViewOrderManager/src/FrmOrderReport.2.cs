@@ -154,6 +154,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // on which columns are visible.
                         dgvOrder.CountNewTextAndTotalRow();
                     }
+                    fch.Dispose();
                 }
             }
             catch (Exception ex)
@@ -195,6 +196,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // grid.
                         dgvOrderDetail.CountNewTextAndTotalRow();
                     }
+                    fch.Dispose();
                 }
             }
             catch (Exception ex)
