@@ -446,6 +446,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         string allColumns = frm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvOrderDetail, allColumns, curHideColumns);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
