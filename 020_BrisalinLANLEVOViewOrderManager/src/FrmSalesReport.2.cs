@@ -51,6 +51,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // the hide list changes.
                         dgvSales.CountNewTextAndTotalRow();
                     }
+                    form.Dispose();
                 }
             }
             catch(Exception _Exception)
@@ -94,6 +95,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // Totals are recounted after the visible columns change.
                         dgvSalesDetail.CountNewTextAndTotalRow();
                     }
+                    form.Dispose();
                 }
             }
             catch(Exception _Exception)
