@@ -53,6 +53,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     string hideColumns = string.IsNullOrEmpty(fixedHideList) ? frm.CurrentHideColumn : fixedHideList + "," + frm.CurrentHideColumn;
                     CommonLogic.Instance.SetCurrentFormHideColumns(grid, frm.AllColumn, hideColumns);
                 }
+                frm.Dispose();
             }
         }
 
