@@ -162,6 +162,24 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
+        public void OrderConfirmedInTheListIsShownCompletedWithoutAnotherSearch()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int orderID = SaveOrder();
+                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
+                FrmOrder screen = Show(FrmOrder.Instance());
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                // 确定 on the passed order (3): the list shows it completed (4).
+                OrderManagerSession.Call(screen, "tsbtnConfirm_Click", screen, EventArgs.Empty);
+
+                Assert.Equal("4", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
+                Assert.Equal(4, Convert.ToInt32(OrderManagerSession.Find<DataGridView>(screen, "dgvOrder").CurrentRow.Cells["Status"].Value));
+                screen.Close();
+            }
+        }
+
+        [Fact]
         public void SalesDocumentFromTheOrderIsListedCheckedAndSpread()
         {
             using (DialogWatcher watcher = new DialogWatcher())
