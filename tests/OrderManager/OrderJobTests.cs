@@ -233,6 +233,28 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
+        public void NegotiatedPriceWithCentsGivesTheLineAndTheSaleTheirExactAmounts()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int salesID = SaveSales(0, Constant.SalesType.normal);
+                Assert.Equal(1, OrderManageLogic.Instance.SendSalesAudit(new Sales { SalesID = salesID, Status = 78 }));
+                Assert.Equal(1, OrderManageLogic.Instance.ConfirmSales(new Sales { SalesID = salesID, Status = 121 }));
+                FrmSalesCheck check = Show(FrmSalesCheck.Instance());
+                OrderManagerSession.Call(check, "btnSearch_Click", check, EventArgs.Empty);
+                DataGridView lines = OrderManagerSession.Find<DataGridView>(check, "dgvSalesDetail");
+                // 协议价 12.50 typed on the first line (2 pieces).
+                lines.Rows[0].Cells["NegotiatedPrice"].Value = 12.5m;
+                OrderManagerSession.Call(check, "dgvSalesDetail_CellEndEdit", lines, new DataGridViewCellEventArgs(lines.Columns["NegotiatedPrice"].Index, 0));
+
+                Assert.Equal(25m, Convert.ToDecimal(lines.Rows[0].Cells["NegotiatedAmount"].Value));
+                Assert.Equal(25m, Convert.ToDecimal(OrderManagerSession.Find<DataGridView>(check, "dgvSales").Rows[0].Cells["NegotiatedTotalAmount"].Value));
+                Assert.Empty(watcher.Messages);
+                check.Close();
+            }
+        }
+
+        [Fact]
         public void SaleChosenInTheSalesListShowsItsLines()
         {
             using (DialogWatcher watcher = new DialogWatcher())
