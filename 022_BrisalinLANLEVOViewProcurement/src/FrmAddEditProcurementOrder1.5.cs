@@ -892,9 +892,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                                         ToString(_priceDecimalcount);
                             }
                             // OrderPrice is the row's share divided by BomContain, the number of
-                            // this item inside one kit. BomContain must be a non-zero integer or
-                            // the division fails.
-                            dgvOrderDetail.Rows[i].Cells["OrderPrice"].Value = Convert.ToDecimal(amount / Convert.ToInt32(dgvOrderDetail.Rows[i].Cells["BomContain"].Value)).ToString(_priceDecimalcount);
+                            // this item inside one kit. BomContain must be non-zero or the
+                            // division fails.
+                            dgvOrderDetail.Rows[i].Cells["OrderPrice"].Value = Convert.ToDecimal(amount / Convert.ToDecimal(dgvOrderDetail.Rows[i].Cells["BomContain"].Value)).ToString(_priceDecimalcount);
                             // The price without tax comes from the tax-inclusive price and the kit
                             // row's TaxRate as a percentage. For example, 113 at rate 13 gives
                             // 100.
@@ -1037,10 +1037,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                             box = Convert.ToInt64(Math.Ceiling(ordQty / package));
                         }
 
-                        // A fractional remainder is rounded to a whole piece by Convert.ToInt64,
-                        // which rounds half to even. So the rebuilt quantity can differ from the
-                        // input: 25.6 with Package 10 gives piece 6 and quantity 26.
-                        piece = Convert.ToInt64(ordQty % package);
+                        // A fractional remainder is cut down to whole pieces: 25.6 with Package
+                        // 10 gives piece 5 and quantity 25.
+                        piece = Convert.ToInt64(Math.Truncate(ordQty % package));
                         ordQty = box * package + piece;
                     }
 
