@@ -323,6 +323,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     _deliveryData = new Delivery();
                     _deliveryData.IsLoadDelivery = true;
                 }
+                frmAddEditDelivery.Dispose();
             }
             catch (Exception ex)
             {
