@@ -278,6 +278,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     this.btnSearch_Click(sender, e);
                 }
+                frmAddEditDelivery.Dispose();
             }
             catch (Exception ex)
             {
