@@ -383,6 +383,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     _returnEntity.IDList = frm.ProcurementReturnIDList.ToArray();
                     this.BindReturn(false);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
