@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
@@ -68,6 +69,55 @@ namespace Brisalin.LANLEVO.Tests.Procurement
             Assert.Equal(225.66m, Math.Round(Convert.ToDecimal(lines.Rows[0]["NoTaxAmount"]), 2));
             Assert.Equal(339m, decimal.Parse(goodsAmount));
             Assert.Equal(12m, decimal.Parse(quantity));
+        }
+
+        [Fact]
+        public void ClearedPriceClearsTheLinesAmountWithoutTaxToo()
+        {
+            DataTable lines = Lines(new object[] { null, 1, "SX-001", 1, 2, 10m, 25.5m, 13m });
+            FrmAddEditProcurementOrder screen = OpenNewOrder(lines);
+            DataGridViewRow row = ProcurementSession.Find<dkDataGridView>(screen, "dgvOrderDetail").Rows[0];
+            ProcurementSession.Call(screen, "SetAmount", row);
+            // The price is then cleared and the line recomputed, as its cell's end-edit does.
+            lines.Rows[0]["OrderPrice"] = DBNull.Value;
+            ProcurementSession.Call(screen, "SetAmount", row);
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(new object[] { DBNull.Value, DBNull.Value }, new[] { lines.Rows[0]["Amount"], lines.Rows[0]["NoTaxAmount"] });
+        }
+
+        [Fact]
+        public void DeletingALineTotalsALineWithoutPriceAsNothing()
+        {
+            DataTable lines = Lines(
+                new object[] { null, 1, "SX-001", 1, 2, 2m, 10m, 13m, 2m },
+                new object[] { null, 2, "SX-002", 1, 2, 3m, null, 13m, 3m },
+                new object[] { null, 3, "SX-003", 1, 2, 1m, 0m, 13m, 1m });
+            FrmAddEditProcurementOrder screen = OpenNewOrder(lines);
+            dkDataGridView grid = ProcurementSession.Find<dkDataGridView>(screen, "dgvOrderDetail");
+            grid.CurrentCell = grid.Rows[2].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            ProcurementSession.Call(screen, "tsbtnDeleteRow_Click", null, EventArgs.Empty);
+            string goodsAmount = ProcurementSession.Find<TextBox>(screen, "txtGoodsAmount").Text;
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            // 2 × 10; SX-002 has no price.
+            Assert.Equal(20m, decimal.Parse(goodsAmount));
+        }
+
+        [Fact]
+        public void FractionalQuantityOfPieceGoodsIsCutDownToWholePieces()
+        {
+            // Piece goods (CirculateType 1) packed 10 to a box.
+            DataTable lines = ProcurementSession.Table("ProcurementOrderDetail", LineColumns + ",CirculateType:Byte,Package:Int32,Acreage:Decimal,M2,Box:Int64,Piece:Int64",
+                new object[] { null, 1, "SX-001", 1, 2, 23.7m, null, null, null, null, null, null, null, null, 1, 10, 0.5m });
+            FrmAddEditProcurementOrder screen = OpenNewOrder(lines);
+            ProcurementSession.Call(screen, "SetBoxAndPiece", ProcurementSession.Find<dkDataGridView>(screen, "dgvOrderDetail").Rows[0]);
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(new object[] { 23m, 2L, 3L }, new[] { lines.Rows[0]["OrderQuantity"], lines.Rows[0]["Box"], lines.Rows[0]["Piece"] });
         }
 
         [Fact]
