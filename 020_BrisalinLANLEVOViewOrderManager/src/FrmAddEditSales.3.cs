@@ -65,6 +65,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // level ID, so each lookup gets just the one key it is queried by.
                     _memberCard = new MemberCard();
                     _memberCard.CustomerID = Convert.ToInt32(sbxCustomerCode.CustomerID);
+                    _integralPayFlag = false;
+                    sbxReceivableAmount.IsUseIntegral = false;
+                    sbxReceivableAmount.Integral = -27;
+                    _integralPromotionFlag = false;
+                    tsbtnMemberPromotion.Enabled = false;
                     DataSet ds = CustomerManagerLogic.Instance.GetMemberLevel(_memberCard);
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
