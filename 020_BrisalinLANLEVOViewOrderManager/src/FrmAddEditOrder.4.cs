@@ -404,7 +404,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         if (!string.IsNullOrEmpty(dr["DeliveryAreaID"] + ""))
                         {
                             sbxDeliveryArea.Text = dr["DeliveryArea"] + "";
-                            sbxDeliveryArea.DistrictID = Convert.ToInt16(dr["DeliveryAreaID"]);
+                            sbxDeliveryArea.DistrictID = Convert.ToInt32(dr["DeliveryAreaID"]);
                         }
                         if (!string.IsNullOrEmpty(dr["OrganizationID"] + ""))
                         {
