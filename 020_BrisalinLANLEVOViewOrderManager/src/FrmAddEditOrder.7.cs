@@ -600,7 +600,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     for (int i = 0; i < snArray.Length; i++)
                     {
                         string str = snArray[i];
-                        string[] s = str.Split(new string[] { "|^|" }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] s = str.Split(new string[] { "|^|" }, StringSplitOptions.None);
 
                         msg += "唯一编码:" + s[0] + ",规格:" + s[1] + "," + colorNumberStr + ":" + s[2] + ",等级:" + s[3] + ",库区:" + s[4] + ",可售量：" + s[5] + "\n";
                     }
@@ -679,10 +679,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
             }
             catch (Exception ex)
             {
-                // Buttons are re-enabled on any exception, so the user can try again after it is
-                // reported.
+                // Buttons and input controls are re-enabled on any exception, so the user can try
+                // again after it is reported.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                SetControlStatus();
 
                 ExceptionManager.HandleEventException(ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
