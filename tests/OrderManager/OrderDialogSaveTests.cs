@@ -425,6 +425,27 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
+        public void MarketOrderWithAutoLevelUntickedAsksNoAutoLevel()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditOrder screen = FrmAddEditOrder.Instance();
+                screen.FormStatus = Constant.EditStatus.ADD;
+                screen.MarketFlag = true;
+                screen.Show();
+                Application.DoEvents();
+                Head(screen);
+                OrderManagerSession.Call(screen, "SetOrderEntity");
+                Framework.WebServiceClient.GalreDor.Order order = (Framework.WebServiceClient.GalreDor.Order)typeof(FrmAddEditOrder).GetField("_order", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(screen);
+                screen.Close();
+
+                // 自动下级 is left unticked, so the order asks for no automatic level.
+                Assert.True(order.MarketFlag);
+                Assert.False(order.AutoCustomerFlag);
+            }
+        }
+
+        [Fact]
         public void OrderAndSaleSavedWithARemarkGiveTheirSavedMessageAndNoApprovalNotice()
         {
             SystemManageLogic.Instance.SaveDictionaryDate(OrderManagerSession.Table("Dictionary", new[] { "DictionaryType", "DictionaryValue", "ValueFlag" }, new object[] { "SAL005", "现金", 1 }));
