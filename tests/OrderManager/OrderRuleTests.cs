@@ -155,6 +155,27 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             mainForm.Dispose();
         }
 
+        [Fact]
+        public void BundleLineWithoutPriceAddsNothingToTheMarkedPrice()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditOrder screen = OpenNewOrder();
+                DataTable lines = new DataTable();
+                lines.Columns.Add("BomQuantity", typeof(decimal));
+                lines.Columns.Add("OrderQuantity", typeof(decimal));
+                DataRow line = lines.Rows.Add(2m, 4m);
+                DataTable prices = new DataTable();
+                prices.Columns.Add("ChannelPrice", typeof(decimal));
+                prices.Rows.Add(10m);
+                prices.Rows.Add(DBNull.Value);
+
+                // 10 × 4 / 2 for the priced part; the part with no price adds 0.
+                Assert.Equal(20m, OrderManagerSession.Call(screen, "GetBomMerkedPrice", line, prices));
+                screen.Close();
+            }
+        }
+
         private static ToolStripItem Tool(Control screen, string name)
         {
             return AllStrips(screen).SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Name == name);
