@@ -226,7 +226,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         dgvInventoryTimely.CurrentCell = dgvInventoryTimely.Rows[selectedRow].Cells["GoodsOnlyCode"];
                         return;
                     }
-                    else if (selectedRow > 1 && selectedRow >= dgvInventoryTimely.Rows.Count)//如果添加了新行
+                    else if (selectedRow > 0 && selectedRow >= dgvInventoryTimely.Rows.Count)//如果添加了新行
                     {
                         this._selectedRowIndex = dgvInventoryTimely.Rows.Count - 1;
                         dgvInventoryTimely.Rows[dgvInventoryTimely.Rows.Count - 1].Selected = true;
