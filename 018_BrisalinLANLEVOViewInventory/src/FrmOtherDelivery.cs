@@ -273,7 +273,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         this.dgvOtherDelivery.Rows[rowidex].Selected = true;
                         this.dgvOtherDelivery.CurrentCell = this.dgvOtherDelivery.Rows[rowidex].Cells["DeliveryNo"];
                     }
-                    else if (rowidex > 1 && rowidex >= this.dgvOtherDelivery.Rows.Count)
+                    else if (rowidex >= this.dgvOtherDelivery.Rows.Count)
                     {
                         this._rowIndex = this.dgvOtherDelivery.Rows.Count - 1;
                         this.dgvOtherDelivery.Rows[this.dgvOtherDelivery.Rows.Count - 1].Selected = true;
@@ -991,7 +991,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
         /// <summary>
