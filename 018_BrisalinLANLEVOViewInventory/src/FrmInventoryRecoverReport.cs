@@ -321,10 +321,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                             this.dgvRecover.Rows[selectRow].Selected = true;
                             this.dgvRecover.CurrentCell = this.dgvRecover.Rows[selectRow].Cells["RecoverNo"];
                         }
-                        else if (selectRow > 1 && selectRow >= this.dgvRecover.Rows.Count)
+                        else if (selectRow > 0 && selectRow >= this.dgvRecover.Rows.Count)
                         {
-                            // When the old index (above 1) is past the new row count, the last row
-                            // is selected instead.
+                            // When the old index is past the new row count, the last row is
+                            // selected instead.
                             this._selectedRowIndex = this.dgvRecover.Rows.Count - 1;
                             this.dgvRecover.Rows[this.dgvRecover.Rows.Count - 1].Selected = true;
                             this.dgvRecover.CurrentCell = this.dgvRecover.Rows[this.dgvRecover.Rows.Count - 1].Cells["RecoverNo"];
