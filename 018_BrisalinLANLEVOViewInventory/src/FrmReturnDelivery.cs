@@ -492,12 +492,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                         this.dgvReturnDelivery.Rows[tempSelectedRowIndex].Selected = true;
                         this.dgvReturnDelivery.CurrentCell = this.dgvReturnDelivery.Rows[tempSelectedRowIndex].Cells["DeliveryNo"];
                     }
-                    else if (tempSelectedRowIndex > 1 && tempSelectedRowIndex >= this.dgvReturnDelivery.Rows.Count)
+                    else if (tempSelectedRowIndex > 0 && tempSelectedRowIndex >= this.dgvReturnDelivery.Rows.Count)
                     {
                         // When the old index is past the end, the last row is selected. For
-                        // example, index 7 with 3 rows selects row 2. If the old index equals the
-                        // new row count, neither branch runs and the row chosen by binding stays
-                        // selected.
+                        // example, index 7 with 3 rows selects row 2.
                         this._selectedRowIndex = this.dgvReturnDelivery.Rows.Count - 1;
                         this.dgvReturnDelivery.Rows[this.dgvReturnDelivery.Rows.Count - 1].Selected = true;
                         this.dgvReturnDelivery.CurrentCell = this.dgvReturnDelivery.Rows[this.dgvReturnDelivery.Rows.Count - 1].Cells["DeliveryNo"];
@@ -1001,7 +999,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
         /// <summary>
