@@ -246,7 +246,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             this.dgvUnFreeze.Rows[selectedIndex].Selected = true;
                             this.dgvUnFreeze.CurrentCell = this.dgvUnFreeze.Rows[selectedIndex].Cells["UnFreezeNo"];
                         }
-                        else if (selectedIndex > 1 && selectedIndex >= this.dgvUnFreeze.Rows.Count)
+                        else if (selectedIndex > 0 && selectedIndex >= this.dgvUnFreeze.Rows.Count)
                         {
                             this._selectedRowIndex = this.dgvUnFreeze.Rows.Count - 1;
                             this.dgvUnFreeze.Rows[this.dgvUnFreeze.Rows.Count - 1].Selected = true;
