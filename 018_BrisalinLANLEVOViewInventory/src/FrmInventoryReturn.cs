@@ -1261,7 +1261,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception exp)
             {
-                throw exp;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
 
