@@ -255,6 +255,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 dgvExchangeWareHouse.CurrentRow.Selected = false;
 
                 this.Tag = true;
+                this._selectedRowIndex = e.RowIndex;
                 dgvExchangeWareHouse.Rows[e.RowIndex].Selected = true;
                 dgvExchangeWareHouse.CurrentCell = dgvExchangeWareHouse.Rows[e.RowIndex].Cells[e.ColumnIndex];
 
