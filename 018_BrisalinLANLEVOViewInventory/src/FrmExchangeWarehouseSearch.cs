@@ -171,6 +171,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 this.Tag = false;
                 this.dgvExchangeWareHouse.CurrentRow.Selected = false;
                 this.Tag = true;
+                this._selectedRowIndex = e.RowIndex;
                 this.dgvExchangeWareHouse.Rows[e.RowIndex].Selected = true;
                 this.dgvExchangeWareHouse.CurrentCell = this.dgvExchangeWareHouse.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
