@@ -342,6 +342,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // triggers a detail load.
                 dgvCheck.CurrentRow.Selected = false;
                 Tag = true;
+                _selectedRowIndex = e.RowIndex;
                 dgvCheck.Rows[e.RowIndex].Selected = true;
                 dgvCheck.CurrentCell = dgvCheck.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
