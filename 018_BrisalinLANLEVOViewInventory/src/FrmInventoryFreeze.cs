@@ -384,6 +384,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 Tag = false;
                 dgvFreeze.CurrentRow.Selected = false;
                 Tag = true;
+                _selectedRowIndex = e.RowIndex;
                 dgvFreeze.Rows[e.RowIndex].Selected = true;
                 dgvFreeze.CurrentCell = dgvFreeze.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
