@@ -673,6 +673,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 this.Tag = false;
                 dgvReturn.CurrentRow.Selected = false;
                 this.Tag = true;
+                this._selectedRowIndex = e.RowIndex;
                 dgvReturn.Rows[e.RowIndex].Selected = true;
                 // Moving the current cell makes later actions work on the right-clicked row.
                 dgvReturn.CurrentCell = dgvReturn.Rows[e.RowIndex].Cells[e.ColumnIndex];
