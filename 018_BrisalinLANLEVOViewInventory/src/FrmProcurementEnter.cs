@@ -365,6 +365,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 this.Tag = false;
                 dgvProcurementEnter.CurrentRow.Selected = false;
                 this.Tag = true;
+                this._selectedRowIndex = e.RowIndex;
                 dgvProcurementEnter.Rows[e.RowIndex].Selected = true;
                 // Moving CurrentCell makes the right-clicked row the current row. Reverse, print
                 // and button state all read CurrentRow.
