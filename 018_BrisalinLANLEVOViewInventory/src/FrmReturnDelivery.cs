@@ -357,6 +357,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // Tag is true again before the clicked row is selected, so that selection loads
                 // the clicked row's details.
                 this.Tag = true;
+                this._selectedRowIndex = e.RowIndex;
                 // 当前行变成右键点击的行，而不是之前选择的行
                 this.dgvReturnDelivery.Rows[e.RowIndex].Selected = true;
                 // 将焦点设置到点击的单元格
