@@ -1426,6 +1426,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 dgvReturn.CurrentRow.Selected = false;//用这种方式实现取消行多选功能
                 Tag = true;
                 //不能用ClearSelection()方法，否则引发Cell_Enter事件
+                _selectedRowIndex = e.RowIndex;
                 dgvReturn.Rows[e.RowIndex].Selected = true;
                 dgvReturn.CurrentCell = dgvReturn.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
