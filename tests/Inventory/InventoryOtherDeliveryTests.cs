@@ -135,6 +135,41 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void SearchLeavingOneDeliveryAfterTheSecondWasChosenShowsItsLines()
+        {
+            // Two confirmed other deliveries with a line each.
+            using (OrderManagerSession session = new OrderManagerSession(
+                OrderManagerSession.Table("Delivery", new[] { "DeliveryID", "DeliveryNo", "DeliveryType", "Status", "SourceNo", "Remarks", "FeeAmount", "PrintTimes", "FeeSettledFlag", "ValueFlag" },
+                    new object[] { 5, "QT0005", (int)Constant.InvoiceType.OtherDelivery, (byte)Constant.InvoiceStatus.Confirmed, "", "", 0m, 0, 1, 1 },
+                    new object[] { 7, "QT0007", (int)Constant.InvoiceType.OtherDelivery, (byte)Constant.InvoiceStatus.Confirmed, "", "", 0m, 0, 1, 1 }),
+                OrderManagerSession.Table("DeliveryDetailData", new[] { "DeliveryID", "CodeID", "Code", "DeliveryQuantity", "SendQuantity", "CirculateType", "Package", "Acreage", "DecimalPlaces", "M2" },
+                    new object[] { 5, 11, "SX-001", 12m, 12m, (byte)1, 8, 0.36m, (byte)0, "" },
+                    new object[] { 7, 12, "SX-002", 3m, 3m, (byte)1, 8, 0.36m, (byte)0, "" })))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmOtherDelivery screen = new FrmOtherDelivery();
+                screen.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                DataGridView deliveries = OrderManagerSession.Find<DataGridView>(screen, "dgvOtherDelivery");
+                deliveries.CurrentCell = deliveries.Rows[1].Cells["DeliveryNo"];
+                Application.DoEvents();
+                // Searched again by the first one's number alone.
+                OrderManagerSession.Find<TextBox>(screen, "txtDeliveryNo").Text = Convert.ToString(deliveries.Rows[0].Cells["DeliveryNo"].Value);
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                Application.DoEvents();
+                DataGridView lines = OrderManagerSession.Find<DataGridView>(screen, "dgvOtherDeliveryDetail");
+                string[] shown = lines.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["Code"].Value)).ToArray();
+                int listed = deliveries.Rows.Count;
+                screen.Close();
+
+                Assert.Empty(watcher.Messages);
+                Assert.Equal(1, listed);
+                Assert.Equal(new[] { "SX-001" }, shown);
+            }
+        }
+
+        [Fact]
         public void CodeOfNoStockTypedIsAnsweredAsNotFound()
         {
             using (OrderManagerSession session = new OrderManagerSession())
