@@ -195,6 +195,29 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void FreezeLinesStayListedAfterOkWithNoneTicked()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                Freeze(InventoryEnteredStock.Enter(20m));
+                // The freeze search of 选择冻结单, OK pressed before any line is ticked.
+                FrmFreezeOrderSearch search = new FrmFreezeOrderSearch();
+                search.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<Button>(search, "btnSearch").PerformClick();
+                Application.DoEvents();
+                OrderManagerSession.Find<Button>(search, "btnOK").PerformClick();
+                Application.DoEvents();
+                int listed = OrderManagerSession.Find<DataGridView>(search, "dgvFreezeDetail").Rows.Count;
+                search.Close();
+
+                Assert.Equal(string.Format(Messages.MESSAGE_W011, "冻结单"), watcher.Messages.Last());
+                Assert.Equal(1, listed);
+            }
+        }
+
+        [Fact]
         public void FreezeOfTwoTypedLinesIsStoredWithThemAndUnfrozenIn050404()
         {
             using (OrderManagerSession session = new OrderManagerSession())
