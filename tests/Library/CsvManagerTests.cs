@@ -25,5 +25,22 @@ namespace Brisalin.LANLEVO.Tests.Library
                 Assert.Equal(table.Rows[i].ItemArray, back.Rows[i].ItemArray);
             }
         }
+
+        [Fact]
+        public void RowsAfterABlankLineAndAfterACellEndingInAQuoteAreRead()
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("规格", typeof(string));
+            table.Columns.Add("Remarks", typeof(string));
+            table.Rows.Add("12\"", "一行");
+            table.Rows.Add("8", "两行\r\n文字");
+
+            DataTable back = CsvManager.ToDataTable(CsvManager.ToString(table, true) + "\r\n9,末行", true);
+
+            Assert.Equal(3, back.Rows.Count);
+            Assert.Equal(new object[] { "12\"", "一行" }, back.Rows[0].ItemArray);
+            Assert.Equal("8", back.Rows[1][0]);
+            Assert.Equal(new object[] { "9", "末行" }, back.Rows[2].ItemArray);
+        }
     }
 }
