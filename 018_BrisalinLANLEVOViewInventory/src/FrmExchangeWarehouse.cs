@@ -255,6 +255,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 dgvExchangeWareHouse.CurrentRow.Selected = false;
 
                 this.Tag = true;
+                this._selectedRowIndex = e.RowIndex;
                 dgvExchangeWareHouse.Rows[e.RowIndex].Selected = true;
                 dgvExchangeWareHouse.CurrentCell = dgvExchangeWareHouse.Rows[e.RowIndex].Cells[e.ColumnIndex];
 
@@ -1256,7 +1257,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
 

@@ -384,6 +384,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 Tag = false;
                 dgvFreeze.CurrentRow.Selected = false;
                 Tag = true;
+                _selectedRowIndex = e.RowIndex;
                 dgvFreeze.Rows[e.RowIndex].Selected = true;
                 dgvFreeze.CurrentCell = dgvFreeze.Rows[e.RowIndex].Cells[e.ColumnIndex];
             }
@@ -1048,7 +1049,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             catch (Exception ex)
             {
-                throw ex;
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }    
         }
 

@@ -162,6 +162,24 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
         }
 
         [Fact]
+        public void OrderConfirmedInTheListIsShownCompletedWithoutAnotherSearch()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int orderID = SaveOrder();
+                Assert.Equal(1, OrderManageLogic.Instance.SendOrderAudit(new Order { OrderID = orderID, Status = 2 }));
+                FrmOrder screen = Show(FrmOrder.Instance());
+                OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+                // 确定 on the passed order (3): the list shows it completed (4).
+                OrderManagerSession.Call(screen, "tsbtnConfirm_Click", screen, EventArgs.Empty);
+
+                Assert.Equal("4", Convert.ToString(_session.StoredTable("Order").Rows[0]["Status"]));
+                Assert.Equal(4, Convert.ToInt32(OrderManagerSession.Find<DataGridView>(screen, "dgvOrder").CurrentRow.Cells["Status"].Value));
+                screen.Close();
+            }
+        }
+
+        [Fact]
         public void SalesDocumentFromTheOrderIsListedCheckedAndSpread()
         {
             using (DialogWatcher watcher = new DialogWatcher())
@@ -210,6 +228,28 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.Equal(new[] { "核对协议价成功！" }, watcher.Messages);
                 Assert.Equal(86, Convert.ToInt32(OrderManagerSession.Find<DataGridView>(check, "dgvSales").Rows[0].Cells["Status"].Value));
                 Assert.Equal(90m, Convert.ToDecimal(OrderManagerSession.Find<DataGridView>(check, "dgvSalesDetail").Rows[0].Cells["NegotiatedPrice"].Value));
+                check.Close();
+            }
+        }
+
+        [Fact]
+        public void NegotiatedPriceWithCentsGivesTheLineAndTheSaleTheirExactAmounts()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                int salesID = SaveSales(0, Constant.SalesType.normal);
+                Assert.Equal(1, OrderManageLogic.Instance.SendSalesAudit(new Sales { SalesID = salesID, Status = 78 }));
+                Assert.Equal(1, OrderManageLogic.Instance.ConfirmSales(new Sales { SalesID = salesID, Status = 121 }));
+                FrmSalesCheck check = Show(FrmSalesCheck.Instance());
+                OrderManagerSession.Call(check, "btnSearch_Click", check, EventArgs.Empty);
+                DataGridView lines = OrderManagerSession.Find<DataGridView>(check, "dgvSalesDetail");
+                // 协议价 12.50 typed on the first line (2 pieces).
+                lines.Rows[0].Cells["NegotiatedPrice"].Value = 12.5m;
+                OrderManagerSession.Call(check, "dgvSalesDetail_CellEndEdit", lines, new DataGridViewCellEventArgs(lines.Columns["NegotiatedPrice"].Index, 0));
+
+                Assert.Equal(25m, Convert.ToDecimal(lines.Rows[0].Cells["NegotiatedAmount"].Value));
+                Assert.Equal(25m, Convert.ToDecimal(OrderManagerSession.Find<DataGridView>(check, "dgvSales").Rows[0].Cells["NegotiatedTotalAmount"].Value));
+                Assert.Empty(watcher.Messages);
                 check.Close();
             }
         }
