@@ -1190,8 +1190,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                         // The old index is saved before rebinding, because rebinding moves the
                         // current cell and CellEnter then overwrites _selectedRowIndex.
                         dgvApply.DataSource = ds.Tables[0];
+                        dgvApply.ClearSelection();
 
-                        // Set after binding, so the CurrentCell assignment below is what loads the
+                        // Set after binding, so the selection below is what loads the
                         // details.
                         Tag = true;
 
@@ -1499,7 +1500,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 this.tsbtnReversed.Enabled = true;
                             }
                             this.tsbtnToApproval.Enabled = false;
-                            this.tsbtnReversed.Enabled = true;
+                            this.tsbtnReversed.Enabled = this.tsbtnEdit.Enabled;
                             this.tsbtnToOrder.Enabled = true;
                             break;
                         // A partly written-off request can still be turned into an order, but it
@@ -2064,7 +2065,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         }
                         else
                         {
-                            box = Convert.ToInt64(Math.Floor(approvedQuantity / (decimal)packingSpecification));
+                            box = Convert.ToInt64(Math.Ceiling(approvedQuantity / (decimal)packingSpecification));
                         }
                         piece = Convert.ToInt64(approvedQuantity % packingSpecification);
                     }
