@@ -509,13 +509,16 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 rowItem["Remarks"] = rowItem["Remarks"] + "," + rowItem["OrdersRemarks"];
                             }
                         }
+                        foreach (DataRow rowItem in temTable.Rows)
+                        {
+                            if (!string.Concat(rowItem["OrderNo"]).Equals("小计"))
+                            {
+                                SetBoxAndPiece(rowItem, string.Empty);
+                            }
+                        }
                         if (temTable.Rows.Count > 0)
                         {
                             FormatDataTableColumnQuantityData(ref temTable);
-                        }
-                        foreach (DataRow rowItem in temTable.Rows)
-                        {
-                            SetBoxAndPiece(rowItem, string.Empty);
                         }
                         //将联合查询的数据放到表格中集中显示
                         this.dgvApplyDetail.DataSource = temTable;
