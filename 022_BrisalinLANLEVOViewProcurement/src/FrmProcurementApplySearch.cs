@@ -301,6 +301,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                 btnClose.Enabled = true;
                 btnOK.Enabled = true;
                 btnSearch.Enabled = true;
+                this.EnableControls(true);
+                SetControlStatus();
+                chklStatus.Enabled = false;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -604,9 +607,16 @@ namespace Brisalin.LANLEVO.View.Procurement
                         }
                         //检查供应商是否可以供应该品牌的商品
                         this.EnableControls(false);
-                        bool result = (bool)DoAsync(CheckSupplierByBrand);//异步调用查询方法
-                        this.EnableControls(true);
-                        SetControlStatus();
+                        bool result;
+                        try
+                        {
+                            result = (bool)DoAsync(CheckSupplierByBrand);//异步调用查询方法
+                        }
+                        finally
+                        {
+                            this.EnableControls(true);
+                            SetControlStatus();
+                        }
                         if (result == false)
                         {
                             MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_W012, "只能选择采购订单所选供应商可以提供的品牌"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
