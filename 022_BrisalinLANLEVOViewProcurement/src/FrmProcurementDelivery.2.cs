@@ -119,6 +119,8 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetButtonDefaultValue();
                 btnClear.Enabled = true;
                 btnSearch.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
@@ -155,6 +157,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // row.
                 base.Tag = false;
                 dgvDelivery.CurrentRow.Selected = false;
+                _selectedRowIndex = e.RowIndex;
                 base.Tag = true;
                 dgvDelivery.Rows[e.RowIndex].Selected = true;
                 dgvDelivery.CurrentCell = dgvDelivery.Rows[e.RowIndex].Cells[e.ColumnIndex];
@@ -442,6 +445,8 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetButtonDefaultValue();
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
