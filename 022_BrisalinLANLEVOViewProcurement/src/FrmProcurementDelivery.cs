@@ -633,6 +633,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             {
                 // The panel buttons are enabled again so the panel can still be used after an
                 // exception.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
 
