@@ -563,7 +563,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     this.SetButtonDefaultValue();
 
                     // 数量小数点后几位的显示格式
-                    if (dsResult != null && dsResult.Tables.Count > 0 && dsResult.Tables[0].Rows.Count > 0)
+                    if (dsResult != null && dsResult.Tables.Count > 0)
                     {
                         // The detail tab is selected before binding, so later CellEnter events
                         // update the shared index for the detail grid.
