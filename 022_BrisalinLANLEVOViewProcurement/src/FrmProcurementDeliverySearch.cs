@@ -407,10 +407,12 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         for (Int32 i = 0; i < this.dgvDeliveryDetail.Rows.Count; i++)
                         {
-                            // Every visible row is ticked, including rows locked by
-                            // SetDataGridViewReadonly. Cell ReadOnly blocks only user edits, not
-                            // assignments.
-                            this.dgvDeliveryDetail.Rows[i].Cells["DetailSelect"].Value = 1;
+                            // Only rows not locked by SetDataGridViewReadonly are ticked. Cell
+                            // ReadOnly blocks only user edits, not assignments.
+                            if (!this.dgvDeliveryDetail.Rows[i].Cells["DetailSelect"].ReadOnly)
+                            {
+                                this.dgvDeliveryDetail.Rows[i].Cells["DetailSelect"].Value = 1;
+                            }
                         }
                     }
                     else
@@ -606,7 +608,10 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (Exception ex)
             {
-                // On failure the buttons are re-enabled. This does not run EnableControls(true).
+                // On failure the controls, the buttons and selection handling are re-enabled.
+                EnableControls(true);
+                SetControlStatus();
+                this.Tag = true;
                 this.btnClear.Enabled = true;
                 this.btnSearch.Enabled = true;
                 this.btnOK.Enabled = true;
