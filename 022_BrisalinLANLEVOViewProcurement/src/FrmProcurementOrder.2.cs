@@ -56,7 +56,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // A line that already has a verified quantity above zero blocks the
                             // whole request. No partial list is sent; the first such line aborts
                             // the loop with a warning.
-                            if (Convert.ToInt32(row.Cells["VerificationQuantity"].Value) > 0)
+                            if (Convert.ToDecimal(row.Cells["VerificationQuantity"].Value) > 0)
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W012, "存在不符合该操作条件的采购订单明细"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 return;
@@ -98,7 +98,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                         // Controls stay disabled while the call runs so the user cannot start a
                         // second request against the same _order.
                         EnableControls(false);
-                        int result = Convert.ToInt32(DoAsync(delegate
+                        int result;
+                        try
+                        {
+                        result = Convert.ToInt32(DoAsync(delegate
                         {
                             // The work order is created only after the service reports success. If
                             // work-order creation then fails, the verification has already been
@@ -125,11 +128,15 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // warnings.
                             return n;
                         }));
-                        EnableControls(true);
-                        // SetControlStatus runs again after re-enabling, because
-                        // EnableControls(true) would otherwise leave the date pickers and
-                        // read-only columns in a general state.
-                        SetControlStatus();
+                        }
+                        finally
+                        {
+                            EnableControls(true);
+                            // SetControlStatus runs again after re-enabling, because
+                            // EnableControls(true) would otherwise leave the date pickers and
+                            // read-only columns in a general state.
+                            SetControlStatus();
+                        }
                         if (result > 0)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "采购订单明细核销", "保存"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -213,9 +220,16 @@ namespace Brisalin.LANLEVO.View.Procurement
                     EnableControls(false);
                     // Runs the server call through the RevocateVerificationOrderDetail method,
                     // which reads the _order set just above.
-                    int result = Convert.ToInt32(DoAsync(RevocateVerificationOrderDetail));
-                    EnableControls(true);
-                    SetControlStatus();
+                    int result;
+                    try
+                    {
+                        result = Convert.ToInt32(DoAsync(RevocateVerificationOrderDetail));
+                    }
+                    finally
+                    {
+                        EnableControls(true);
+                        SetControlStatus();
+                    }
                     if (result > 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "采购订单明细撤销核销", "保存"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
