@@ -323,15 +323,15 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     tsbtnRevocateVerification.Enabled = false;
 
-                    // At the newly built status, verifying is turned off only when every detail
-                    // line is selected.
-                    bool isExistZero = true;
+                    // At the newly built status, verifying is turned off when a selected detail
+                    // line has an approved quantity of zero.
+                    bool isExistZero = false;
                     foreach (DataGridViewRow rowDetail in dgvOrderDetail.Rows)
                     {
-                        if (!(bool)rowDetail.Cells["selDetail"].EditedFormattedValue)
+                        if ((bool)rowDetail.Cells["selDetail"].EditedFormattedValue && Convert.ToDecimal(0) == Convert.ToDecimal(rowDetail.Cells["ApprovedQuantity"].Value))
                         {
 
-                            isExistZero = false;
+                            isExistZero = true;
                             break;
                         }
                     }
