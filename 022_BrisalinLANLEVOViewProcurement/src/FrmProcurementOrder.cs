@@ -373,7 +373,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         {
                             return -2;
                         }
-                        else if ("-3".Equals(hr))//未成功获取采购订单,开始提示报错信息.
+                        else if (hr == -3)//未成功获取采购订单,开始提示报错信息.
                         {
                             return -1;
                         }
