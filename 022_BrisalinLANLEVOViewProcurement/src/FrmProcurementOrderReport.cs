@@ -197,6 +197,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvOrder, CurrentHideColumn, ShieldHeadText);
                         dgvOrder.CountNewTextAndTotalRow();
                     }
+                    frmHideForm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -227,14 +228,14 @@ namespace Brisalin.LANLEVO.View.Procurement
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 frmHideForm = new S_CMN_031(Constant.HiddenColumns.采购入库单明细.ToString());
-                    frmHideForm.FormParamHideList = "BOMPrice,BOMCode,BOMName,BOMQuantity,ProcurementKindName,RewardTypeName,DetailType";
+                    frmHideForm.FormParamHideList = "BOMPrice,BOMCode,BOMName,BOMQuantity,ProcurementKindName,RewardTypeName,DetailType,ApprovedQuantity,Box,Piece";
                     DialogResult d = frmHideForm.ShowDialog();
                     if (d == DialogResult.OK)
                     {
                         // This is the fixed list from FormParamHideList above plus a trailing
                         // comma, so the dialog's selection is appended as further comma-separated
                         // names.
-                        String ShieldHeadText = "BOMPrice,BOMCode,BOMName,BOMQuantity,ProcurementKindName,RewardTypeName,DetailType,";
+                        String ShieldHeadText = "BOMPrice,BOMCode,BOMName,BOMQuantity,ProcurementKindName,RewardTypeName,DetailType,ApprovedQuantity,Box,Piece,";
                         ShieldHeadText += frmHideForm.CurrentHideColumn;
 
                         String CurrentHideColumn = frmHideForm.AllColumn;
@@ -242,6 +243,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvOrderDetail, CurrentHideColumn, ShieldHeadText);
                         dgvOrderDetail.CountNewTextAndTotalRow();
                     }
+                    frmHideForm.Dispose();
                 }
             }
             catch (Exception ex)
