@@ -347,6 +347,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // up with them.
                         dgvReport.CountNewTextAndTotalRow();
                     }
+                    dlg.Dispose();
                 }
             }
             catch (Exception ex)
@@ -384,6 +385,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         string all = dlg.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvDetail, all, currentHideColumn);
                     }
+                    dlg.Dispose();
                 }
             }
             catch (Exception ex)
