@@ -121,6 +121,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -352,7 +354,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                 // _accountDate is always set by Load before this button can be used.
                 this.dtpAccountDateFrom.Value = _accountDate.Value.AddMonths(-1);
-                this.dtpAccountDateTo.Value = _accountDate.Value;
+                this.dtpAccountDateTo.Value = _accountDate.Value.AddDays(1);
                 // SelectedIndex is reset only when a template is selected, so an empty list is
                 // never indexed.
                 if (!string.IsNullOrEmpty(Convert.ToString(this.cboTemplate.SelectedValue)))
