@@ -172,7 +172,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("NoDeliveryAmountSum");
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("FeeSum");
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("DistributionAmountSum");
-                this.dgvCustomerAmountTracking.TotalSumColumns.Add("FactManufactureSum");
+                this.dgvCustomerAmountTracking.TotalSumColumns.Add("ManufactureSum");
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("CustomerServiceAmountSum");
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("ReceivableAmountSum");
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("EarnestSum");
