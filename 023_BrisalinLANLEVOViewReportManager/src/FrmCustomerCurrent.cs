@@ -380,6 +380,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         dgvReport.IsClickF12 = false;
                         dgvReport.CountNewTextAndTotalRow();
                     }
+                    frmSetBillHideColumns.Dispose();
                 }
 
             }
@@ -428,6 +429,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // are applied.
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvDetail, allColumns, hideColumns);
                     }
+                    frmSetBillHideColumns.Dispose();
                 }
 
             }
