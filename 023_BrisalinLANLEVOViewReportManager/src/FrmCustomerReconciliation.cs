@@ -557,6 +557,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // Totals are recounted because column visibility has changed.
                         dgvReport.CountNewTextAndTotalRow();
                     }
+                    dgvSettingForm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -604,6 +605,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         dgvSalesDetail.IsClickF12 = false;
                         dgvSalesDetail.CountNewTextAndTotalRow();
                     }
+                    dgvSettingForm.Dispose();
                 }
             }
             catch (Exception ex)
