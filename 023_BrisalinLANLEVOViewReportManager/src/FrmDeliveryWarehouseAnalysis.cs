@@ -973,7 +973,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             dataColumn = new DataColumn();
                             if ("ID".Equals(dgvDetail.Columns[i].DataPropertyName))
                             {
-                                column.ValueType = typeof(int);
+                                dataColumn.DataType = typeof(int);
                             }
                             dataColumn.ColumnName = dgvDetail.Columns[i].DataPropertyName;
                             returnTable.Columns.Add(dataColumn);
