@@ -305,7 +305,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             try
             {
                 dtpAccountDateFrom.Value = _accountDate.Value.AddMonths(-1);
-                dtpAccountDateTo.Value = _accountDate.Value;
+                dtpAccountDateTo.Value = _accountDate.Value.AddDays(1);
                 cboTemplate.SelectedIndex = 0;
                 cboCategory.SelectedIndex = 0;
                 sbxKind.IsDeleteLstKind = true;
