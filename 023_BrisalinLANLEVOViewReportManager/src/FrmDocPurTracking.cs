@@ -201,7 +201,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 //账务时间
                 _accountDate = CommonLogic.Instance.GetAccountDateTime();
                 // Falls back to the local clock when no account date is returned. Clear Condition
-                // needs _accountDate to hold a value.
+                // falls back the same way while _accountDate is unset.
                 if (!_accountDate.HasValue)
                 {
                     _accountDate = DateTime.Now;
@@ -347,10 +347,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
         {
             this.cboInvoiceType.SelectedValue = 3;
             this.txtInvoiceNo.Clear();
-            // Needs _accountDate to have been set in Load. Nullable.Value throws while it is still
-            // null.
-            this.dtpAccountDateFrom.Value = _accountDate.Value.AddMonths(-1);
-            this.dtpAccountDateTo.Value = _accountDate.Value.AddDays(1);
+            // Uses the local clock when Load did not set _accountDate.
+            this.dtpAccountDateFrom.Value = (_accountDate ?? DateTime.Now).AddMonths(-1);
+            this.dtpAccountDateTo.Value = (_accountDate ?? DateTime.Now).AddDays(1);
             this.txtGoodsCode.Clear();
             this.txtOnlyCode.Clear();
             this.cboGoodsBrand.SelectedValue = string.Empty;
