@@ -93,8 +93,15 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 // the returned table stay unbound.
                 this.dgvInventoryDetail.AutoGenerateColumns = false;
                 this.EnableControls(false);
-                DataSet reportTemplateData = (DataSet)this.DoAsync(this.GetCustomerReportTemplate);
-                this.EnableControls(true);
+                DataSet reportTemplateData;
+                try
+                {
+                    reportTemplateData = (DataSet)this.DoAsync(this.GetCustomerReportTemplate);
+                }
+                finally
+                {
+                    this.EnableControls(true);
+                }
 
                 // ValueMember and DisplayMember are set before DataSource, so the first binding
                 // already uses TemplateID and TemplateName.
@@ -106,6 +113,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -185,8 +193,14 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 this.EnableControls(false);
                 // GetInventorySummaryData reads _inventoryEntity, so GetSearchCondition must run
                 // before this call.
-                this.DataSource = (DataSet)this.DoAsync(this.GetInventorySummaryData);
-                this.EnableControls(true);
+                try
+                {
+                    this.DataSource = (DataSet)this.DoAsync(this.GetInventorySummaryData);
+                }
+                finally
+                {
+                    this.EnableControls(true);
+                }
                 this.SetControlStatus();
 
                 // 数据显示
@@ -284,6 +298,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
