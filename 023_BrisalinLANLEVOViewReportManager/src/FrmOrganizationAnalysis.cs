@@ -25,6 +25,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
         //实体类
         private SalesRankingEntity _entity = null;
+        //加粗字体
+        private Font _boldFont = null;
         #endregion
 
 
@@ -315,6 +317,11 @@ namespace Brisalin.LANLEVO.View.ReportManager
             // Clearing the cached instance makes the next Instance() call build a new form instead
             // of returning the closed one.
             _instance = null;
+            if (_boldFont != null)
+            {
+                _boldFont.Dispose();
+                _boldFont = null;
+            }
         }
         #endregion
         #region 数据显示控件事件
@@ -364,7 +371,11 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // with an empty ItemID are left as they are.
                     if (Convert.ToInt32(this.dgvDetail.Rows[e.RowIndex].Cells["ItemID"].Value) < 0 || Convert.ToInt32(this.dgvDetail.Rows[e.RowIndex].Cells["ItemID"].Value) >= 3000)
                     {
-                        this.dgvDetail.Rows[e.RowIndex].DefaultCellStyle.Font = new Font(this.dgvDetail.Font, FontStyle.Bold);
+                        if (_boldFont == null)
+                        {
+                            _boldFont = new Font(this.dgvDetail.Font, FontStyle.Bold);
+                        }
+                        this.dgvDetail.Rows[e.RowIndex].DefaultCellStyle.Font = _boldFont;
                     }
                 }
                
