@@ -991,9 +991,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     DataTable dtTemp = new DataTable();
                     dtTemp = dt.Copy();
                     dtTemp.Rows.Clear();
-                    if (counts > dgvDetail.Rows.Count)
+                    if (counts > dt.Rows.Count)
                     {
-                        counts = dgvDetail.Rows.Count;
+                        counts = dt.Rows.Count;
                     }
                     for (int i = 0; i < counts; i++)
                     {
