@@ -236,7 +236,6 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // Growth-rate columns are left out of both sum lists, so only quantities
                         // and amounts get a totals figure. The monthly list covers periods 1 to 12
                         // and the quarterly list periods 1 to 4, matching the built column names.
-                        this.dgvDetail.CountNewTextAndTotalRow();
                         this.dgvDetail.TotalSumColumns = new List<string>();
                         this.dgvDetail.TotalSumColumns.Add("CurrentQuantity1");
                         this.dgvDetail.TotalSumColumns.Add("CurrentAmount1");
@@ -295,7 +294,6 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     //按季度
                     else
                     {
-                        this.dgvDetail.CountNewTextAndTotalRow();
                         this.dgvDetail.TotalSumColumns = new List<string>(); 
                         this.dgvDetail.TotalSumColumns.Add("CurrentQuantity1");
                         this.dgvDetail.TotalSumColumns.Add("CurrentAmount1");
@@ -319,6 +317,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         this.dgvDetail.TotalSumColumns.Add("TSameAmount");
                     }
 
+                    this.dgvDetail.CountNewTextAndTotalRow();
                     this._isCountNewTextAndTotalRow = true;
                 }
             }
