@@ -432,9 +432,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
         {
             cboInvoiceType.SelectedValue = 2;
             txtInvoiceNo.Clear();
-            // Relies on _accountDate having been set by Load; .Value throws if it is still null.
-            dtpAccountDateFrom.Value = _accountDate.Value.AddMonths(-1);
-            dtpAccountDateTo.Value = _accountDate.Value.AddDays(1);
+            // Uses _accountDate set by Load; if it is still null, the current date is used instead.
+            dtpAccountDateFrom.Value = (_accountDate ?? DateTime.Now).AddMonths(-1);
+            dtpAccountDateTo.Value = (_accountDate ?? DateTime.Now).AddDays(1);
             txtGoodsCode.Clear();
             txtOnlyCode.Clear();
             cboGoodsBrand.SelectedValue = string.Empty;
