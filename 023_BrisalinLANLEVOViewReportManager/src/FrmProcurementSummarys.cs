@@ -107,6 +107,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception error)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, error);
             }
         }
