@@ -270,8 +270,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
             this.cboInvoiceType.SelectedValue = 0;
             this.txtInvoiceNo.Clear();
             // Restores the same defaults as Load from the stored _accountDate.
-            this.dtpAccountDateFrom.Value = this._accountDate.Value.AddMonths(-1);
-            this.dtpAccountDateTo.Value = this._accountDate.Value.AddDays(1);
+            DateTime accountDate = this._accountDate ?? DateTime.Now;
+            this.dtpAccountDateFrom.Value = accountDate.AddMonths(-1);
+            this.dtpAccountDateTo.Value = accountDate.AddDays(1);
             this.chklStatus.AllItemCheck();
             this.txtCustomerCode.Clear();
             this.txtCustomerName.Clear();
