@@ -744,7 +744,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             {
                                 srs = new Series("StackedColumn" + j + i);
                                 srs.ChartType = SeriesChartType.StackedColumn;
-                                srs.Color = GetColor((j + 1) + 4 * i);
+                                srs.Color = GetColor((j + 1) + 12 * i);
                                 if (i == 0)
                                 {
                                     srs.Name = (j + 1) + "月份(本期)";
@@ -1132,7 +1132,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
         {
             try
             {
-                // Values 1–11 have fixed colours, and any other value gives Black.
+                // Values 1–24 have fixed colours, and any other value gives Black.
                 switch (num)
                 {
                     case 1:
@@ -1157,6 +1157,32 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         return Color.PaleGreen;
                     case 11:
                         return Color.SeaGreen;
+                    case 12:
+                        return Color.Orange;
+                    case 13:
+                        return Color.Navy;
+                    case 14:
+                        return Color.Olive;
+                    case 15:
+                        return Color.Teal;
+                    case 16:
+                        return Color.Maroon;
+                    case 17:
+                        return Color.Gray;
+                    case 18:
+                        return Color.Gold;
+                    case 19:
+                        return Color.Orchid;
+                    case 20:
+                        return Color.SkyBlue;
+                    case 21:
+                        return Color.Chocolate;
+                    case 22:
+                        return Color.DarkViolet;
+                    case 23:
+                        return Color.LimeGreen;
+                    case 24:
+                        return Color.Coral;
                     default:
                         return Color.Black;
                 }
