@@ -756,7 +756,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             }
                             else
                             {
-                                ConditionStr = ConditionStr + GroupColumnNames[groupIndex] + " IS NULL AND ";
+                                ConditionStr = ConditionStr + "(" + GroupColumnNames[groupIndex] + " IS NULL OR " + GroupColumnNames[groupIndex] + " = '') AND ";
                             }
                         }
                         // Drops the trailing " AND " (five characters). This needs at least one
