@@ -218,7 +218,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
-                // Restores the buttons so the user can retry after validation or the save throws.
+                // Restores the buttons and inputs so the user can retry after validation or the save throws.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
