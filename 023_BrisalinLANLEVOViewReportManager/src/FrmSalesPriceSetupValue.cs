@@ -232,6 +232,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             catch (Exception ex)
             {
                 // Re-enabled so the user can retry or close after a failed save.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 //异常捕获模块调用 
