@@ -878,8 +878,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     this.dgvDetail.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
 
                     // The total row is registered once per column layout. The flag is reset when
-                    // the columns are rebuilt, so a repeat search with the same layout skips this
-                    // block.
+                    // the columns are rebuilt or the total row is cleared, so a repeat search with
+                    // the same layout skips this block.
                     if (!_isCountNewTextAndTotalRow)
                     {
                         #region 行合计
@@ -934,6 +934,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 {
                     // Columns are kept, and only the data and total row are cleared.
                     this.dgvDetail.DataSource = null;
+                    _isCountNewTextAndTotalRow = false;
                     dgvDetail.ClearTotalRow();
                     MessageBox.Show(DKResources.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
