@@ -88,8 +88,15 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 this.dtpAccountDateFrom.Value = _accountDate.Value.AddMonths(-1);
                 this.dtpAccountDateTo.Value = _accountDate.Value.AddDays(1);
                 this.EnableControls(false);
-                DataSet templateData = (DataSet)DoAsync(GetCustomerReportTemplate);
-                this.EnableControls(true);
+                DataSet templateData;
+                try
+                {
+                    templateData = (DataSet)DoAsync(GetCustomerReportTemplate);
+                }
+                finally
+                {
+                    this.EnableControls(true);
+                }
                 cboTemplate.ValueMember = "TemplateID";
                 cboTemplate.DisplayMember = "TemplateName";
                 // Templates are keyed by TemplateID. An empty table leaves SelectedValue null, and
@@ -180,8 +187,15 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     return;
                 }
                 this.EnableControls(false);
-                DataSet tbl = (DataSet)DoAsync(GetSalesProfitCategoryAnalysisData);
-                this.EnableControls(true);
+                DataSet tbl;
+                try
+                {
+                    tbl = (DataSet)DoAsync(GetSalesProfitCategoryAnalysisData);
+                }
+                finally
+                {
+                    this.EnableControls(true);
+                }
                 // On an empty result the grid and its totals row are cleared and a warning is
                 // shown instead of building columns.
                 if (tbl != null && tbl.Tables[0].Rows.Count > 0 && tbl.Tables[0] != null)
@@ -902,9 +916,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             }
                             else
                             {
-                                // Both DBNull and an empty string turn into IS NULL here, so the
-                                // key filter treats them alike.
-                                searchString = searchString + colName[j] + " IS NULL AND ";
+                                // Both DBNull and an empty string match either a null or an empty
+                                // key here, so the key filter treats them alike.
+                                searchString = searchString + "(" + colName[j] + " IS NULL OR " + colName[j] + " = '') AND ";
                             }
                         }
                         // Cuts the trailing " AND " (five characters). This needs at least one key
