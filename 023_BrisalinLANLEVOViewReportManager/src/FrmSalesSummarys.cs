@@ -208,6 +208,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 // One read-only, unsortable column is added per entry. It is named "Main_" + code,
                 // and the double-click filter and the alignment lines below look it up by that
                 // name. DataPropertyName binds it to the Tables[1] column with the same code.
+                this.dgvSales.DataSource = null;
+                this.dgvSales.Columns.Clear();
                 for (int i = 0; i < reportObjectNames.Count; i++)
                 {
                     DataGridViewTextBoxColumn headerCol = new DataGridViewTextBoxColumn();
@@ -227,6 +229,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     this._isOpenTotalFlag = true;
                     dgvSales.TotalSumColumns = new List<string>();
                 }
+                dgvSales.TotalSumColumns.Clear();
                 dgvSales.TotalSumColumns.Add("Quantity");
                 dgvSales.TotalSumColumns.Add("FactOccupyQuantity");
                 dgvSales.TotalSumColumns.Add("FactToSalesQuantity");
@@ -241,6 +244,11 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 {
                     this.dgvSales.DataSource = this.DataSource.Tables[1];
                     this.dgvSalesDetail.DataSource = this.DataSource.Tables[2];                    
+                }
+                else
+                {
+                    this.dgvSales.DataSource = null;
+                    this.dgvSalesDetail.DataSource = null;
                 }
                 //调整列格式
                 this.dgvSales.Columns["Main_Quantity"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
