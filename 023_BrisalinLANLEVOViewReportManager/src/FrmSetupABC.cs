@@ -192,8 +192,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
-                // EnableControls is not undone here. If the save itself threw, only the two
-                // buttons come back.
+                // If the save itself threw, the inputs and the two buttons come back.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(),
@@ -429,6 +429,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                btnSave.Enabled = true;
+                btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(),
                                                     MethodInfo.GetCurrentMethod().Name,
                                                     Text,
