@@ -212,8 +212,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
-                // The buttons are enabled again so the user can retry after a failure in
-                // validation, table building or the save call.
+                // The buttons and input controls are enabled again so the user can retry after a
+                // failure in validation, table building or the save call.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Text, ex);
