@@ -441,6 +441,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         this.dgvReport.IsClickF12 = false;
                         this.dgvReport.CountNewTextAndTotalRow();
                     }
+                    frmSelectHideColumn.Dispose();
                 }
             }
             catch (Exception ex)
@@ -481,6 +482,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         string strAllColumn = frmSelectHideColumn.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvDetail, strAllColumn, currentHideColumn);
                     }
+                    frmSelectHideColumn.Dispose();
                 }
             }
             catch (Exception ex)
