@@ -433,7 +433,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         if (_entity.CategoryFlag == 0 || _entity.CategoryFlag == 1)
                         {
                             int N = 0;
-                            for (int i = 2; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 1; i < dgvDetail.Columns.Count - 4; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -453,7 +453,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         else if (_entity.CategoryFlag == 2)
                         {
                             int N = 0;
-                            for (int i = 2; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 1; i < dgvDetail.Columns.Count - 4; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -473,7 +473,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         else if (_entity.CategoryFlag == 3)
                         {
                             int N = 0;
-                            for (int i = 2; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 1; i < dgvDetail.Columns.Count - 4; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -514,7 +514,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         if (_entity.CategoryFlag == 0 || _entity.CategoryFlag == 1)
                         {
                             int N = 0;
-                            for (int i = 3; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 2; i < dgvDetail.Columns.Count - 3; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -534,7 +534,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         else if (_entity.CategoryFlag == 2)
                         {
                             int N = 0;
-                            for (int i = 3; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 2; i < dgvDetail.Columns.Count - 3; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -554,7 +554,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         else if (_entity.CategoryFlag == 3)
                         {
                             int N = 0;
-                            for (int i = 3; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 2; i < dgvDetail.Columns.Count - 3; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -809,7 +809,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 TreeNode treeSonNode = null;
 
                 #region 生成列
-                // The chart loops and their Count - 4 bound depend on this column order. It is
+                // The chart loops and their Count - 4 and Count - 3 bounds depend on this column order. It is
                 // SupplierName, then a 数量/金额 pair per categoryTable row in that table's order,
                 // then the optional Other pair, then TotalOrderQuantity, TotalAmount and the
                 // hidden SupplierID. Reordering these changes which columns become series.
@@ -1178,7 +1178,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             // pairs. A column skipped for Other advances i by one only. N counts
                             // the series added. It picks categoryTable row N for the legend text
                             // and GetColor(N + 1) for the colour.
-                            for (int i = 2; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 1; i < dgvDetail.Columns.Count - 4; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -1200,7 +1200,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         else if (_entity.CategoryFlag == 2)
                         {
                             int N = 0;
-                            for (int i = 2; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 1; i < dgvDetail.Columns.Count - 4; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -1220,7 +1220,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         else if (_entity.CategoryFlag == 3)
                         {
                             int N = 0;
-                            for (int i = 2; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 1; i < dgvDetail.Columns.Count - 4; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -1275,7 +1275,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         if (_entity.CategoryFlag == 0 || _entity.CategoryFlag == 1)
                         {
                             int N = 0;
-                            for (int i = 3; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 2; i < dgvDetail.Columns.Count - 3; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -1295,7 +1295,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         else if (_entity.CategoryFlag == 2)
                         {
                             int N = 0;
-                            for (int i = 3; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 2; i < dgvDetail.Columns.Count - 3; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
@@ -1317,7 +1317,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         else if (_entity.CategoryFlag == 3)
                         {
                             int N = 0;
-                            for (int i = 3; i < dgvDetail.Columns.Count - 4; i++)
+                            for (int i = 2; i < dgvDetail.Columns.Count - 3; i++)
                             {
                                 if (!dgvDetail.Columns[i].DataPropertyName.Contains("Other"))
                                 {
