@@ -206,15 +206,21 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                 //修改执行查询方法加入异步处理
                 EnableControls(false);
-                DataSet ds = (DataSet)this.DoAsync(new AsyncMethod(() =>
+                DataSet ds;
+                try
                 {
-                    return ReportManagerLogic.Instance.GetSuppliersAccountPayableReport(_entity);
-                }));
-                EnableControls(true);
-
-                //设置dgv属性只读
-                dgvSuppliersAccountPayable.ReadOnly = true;
-                sbxOrganization.ReadOnly = true;
+                    ds = (DataSet)this.DoAsync(new AsyncMethod(() =>
+                    {
+                        return ReportManagerLogic.Instance.GetSuppliersAccountPayableReport(_entity);
+                    }));
+                }
+                finally
+                {
+                    EnableControls(true);
+                    //设置dgv属性只读
+                    dgvSuppliersAccountPayable.ReadOnly = true;
+                    sbxOrganization.ReadOnly = true;
+                }
 
                 // A null DataSet, a DataSet with no tables and an empty first table are all
                 // treated alike: the grid stays empty and a warning is shown.
