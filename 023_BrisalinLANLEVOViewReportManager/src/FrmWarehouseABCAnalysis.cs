@@ -294,8 +294,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
         {
             try
             {
-                FrmSetupABC frmSetupABC = new FrmSetupABC();
-                DialogResult drClosin= frmSetupABC.ShowDialog();
+                using (FrmSetupABC frmSetupABC = new FrmSetupABC())
+                {
+                    DialogResult drClosin = frmSetupABC.ShowDialog();
+                }
             }
             catch (Exception ex)
             {
