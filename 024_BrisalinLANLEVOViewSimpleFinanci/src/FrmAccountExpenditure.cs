@@ -1018,7 +1018,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                             string[] outdecArray = new string[] { "ExpenditureSum", "detailIncomeSum" };
                             string[] exchdecArray = new string[] { };
                             string[] otherdecArray = new string[] { };
-                            string decCount = ((int)Constant.SettingType.PriceDecimal).ToString();
+                            string decCount = Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.PriceDecimal);
                             Framework.Controls.Common.Instance.FormatAmountDecimalplaces(outdecArray, exchdecArray, otherdecArray, ref ds, decCount);
 
                             //调用只读的打印样式
