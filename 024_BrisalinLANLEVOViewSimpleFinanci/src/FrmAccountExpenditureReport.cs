@@ -339,7 +339,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 sbxSimpleFinancialFeeItem.FeeItemID = null;
 
                 //清除结算方式
-                cbxSettlementType.SelectedIndex = 0;
+                cbxSettlementType.SelectedIndex = cbxSettlementType.Items.Count > 0 ? 0 : -1;
 
                 //清除摘要
                 txtSummaryContent.Text = "";
