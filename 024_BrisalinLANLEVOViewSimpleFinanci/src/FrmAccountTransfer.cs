@@ -296,6 +296,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     // that row to enable or disable reversal.
                     SetControlsDefaultStatus();
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
