@@ -294,7 +294,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     int selectedRowIndex = this._selectedRowIndex;
                     this.dgvAccountTurnedOver.DataSource = searchResult.Tables[0];
 
-                    this.tsbtnReversed.Enabled = true;
+                    this.tsbtnReversed.Enabled = false;
                     // Reselects the previous row index if it still exists. Otherwise the last row
                     // is selected: a saved index 7 with 5 rows selects row 4. The branch is
                     // reached only when rows exist, so Count - 1 is at least 0.
@@ -310,6 +310,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         this.dgvAccountTurnedOver.Rows[this.dgvAccountTurnedOver.Rows.Count - 1].Selected = true;
                         this.dgvAccountTurnedOver.CurrentCell = this.dgvAccountTurnedOver.Rows[this.dgvAccountTurnedOver.Rows.Count - 1].Cells["TurnedOverNo"];
                     }
+                    this.dgvAccountTurnedOver_SelectionChanged(sender, e);
                 }
                 else
                 {
@@ -322,6 +323,11 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             catch (Exception ex)
             {
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                this.EnableControls(true);
+                this.btnSearch.Enabled = true;
+                this.btnClear.Enabled = true;
+                this.dgvAccountTurnedOver.ReadOnly = true;
+                this.chkCreateTime_CheckedChanged(sender, e);
             }
         }
         #endregion
@@ -524,7 +530,15 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 
                 this.EnableControls(false);
 
-                this.DataSource = (DataSet)this.DoAsync(GetAccountTurnedOverData);
+                try
+                {
+                    this.DataSource = (DataSet)this.DoAsync(GetAccountTurnedOverData);
+                }
+                catch (Exception ex)
+                {
+                    this.DataSource = null;
+                    ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
+                }
 
                 this.EnableControls(true);
 
@@ -537,6 +551,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     this.dgvAccountTurnedOver.DataSource = this.DataSource.Tables[0];
                 }
             }
+            frmAddAccountTurnedOver.Dispose();
         }
         #endregion
 
