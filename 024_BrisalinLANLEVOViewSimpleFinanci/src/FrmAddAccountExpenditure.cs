@@ -128,8 +128,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         id = id.Substring(0, id.Length - 1);
                     }
                     string rowFilter = "SettlementTypeID IN (" + id + ")";
-                    dsInitData.Tables[0].DefaultView.RowFilter = rowFilter;
-                    DataTable dtSettlementType = dsInitData.Tables[0].DefaultView.ToTable();
+                    if (!string.IsNullOrEmpty(id)) dsInitData.Tables[0].DefaultView.RowFilter = rowFilter;
+                    DataTable dtSettlementType = string.IsNullOrEmpty(id) ? dsInitData.Tables[0].Clone() : dsInitData.Tables[0].DefaultView.ToTable();
 
                     // 结算方式
                     ((DataGridViewComboBoxColumn)dgvAccountExpenditureDetail.Columns["SettlementType"]).DataSource = dtSettlementType;
@@ -419,6 +419,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 // unable to save or close.
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -763,6 +765,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     // Runs each time an editing control is shown and the key filter is checked
                     // against the current column, so text columns other than the amount are not
                     // filtered.
+                    tb.KeyPress -= EditingControl_KeyPress;
                     tb.KeyPress += EditingControl_KeyPress;
                 }
             }
