@@ -327,7 +327,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                             // dated later on the same day as the header still passes; one dated
                             // the next day fails.
                             string accountDate = this.dtpAccountDate.Value.ToString("yyyy-MM-dd");
-                            if (Convert.ToDateTime(detailDate) > Convert.ToDateTime(accountDate))
+                            if (Convert.ToDateTime(detailDate).Date > Convert.ToDateTime(accountDate))
                             {
                                 this.dgvAccountIncomeDetail.Rows[i].ErrorText = "账务日期不能在单据生成日期之前";
                                 this.dgvAccountIncomeDetail.CurrentCell = this.dgvAccountIncomeDetail.Rows[i].Cells["InvoiceNo"];
@@ -450,7 +450,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     {
                         str = str.Substring(0, str.Length - 1);
                     }
-                    string filter = "SettlementTypeID IN (" + str + ")";
+                    string filter = string.IsNullOrEmpty(str) ? "1 = 0" : "SettlementTypeID IN (" + str + ")";
                     set.Tables[0].DefaultView.RowFilter = filter;
                     // ToTable copies the filtered rows, so the combo list no longer depends on the
                     // filter set on the source view.
@@ -646,6 +646,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl control = (DataGridViewTextBoxEditingControl)e.Control;
+                    control.KeyPress -= new KeyPressEventHandler(this.dgvAccountIncomeDetail_KeyPress);
                     control.KeyPress += new KeyPressEventHandler(this.dgvAccountIncomeDetail_KeyPress);
                 }
             }
@@ -876,8 +877,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception exception)
             {
+                base.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
+                this.txtIncomeSum.ReadOnly = true;
                 ExceptionManager.HandleEventException(base.ToString(), MethodBase.GetCurrentMethod().Name, base.Text, exception);
             }
         }
