@@ -164,6 +164,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 			}
 			catch (Exception ex)
 			{
+				this.EnableControls(true);
 				this.btnSave.Enabled = true;
 				this.btnCancel.Enabled = true;
 				ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
