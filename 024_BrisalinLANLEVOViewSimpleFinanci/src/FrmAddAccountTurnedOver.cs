@@ -174,6 +174,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception exception)
             {
+                EnableControls(true);
+                sbxStaff.ReadOnly = true;
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
 
