@@ -195,6 +195,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             {
                 // Turns the buttons back on when the save throws, so the dialog can still be
                 // closed.
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
