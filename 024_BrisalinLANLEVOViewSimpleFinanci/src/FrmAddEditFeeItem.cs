@@ -138,7 +138,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         // Only codes longer than 3 characters are child items whose full name
                         // carries a parent prefix; top-level items keep _feeItemFullName empty and
                         // their fee type editable.
-                        if (dr["FeeItemCode"].ToString().Length > 3 && dr["FeeItemFullName"].ToString().Length > dr["FeeItemCode"].ToString().Length)
+                        if (dr["FeeItemCode"].ToString().Length > 3 && dr["FeeItemFullName"].ToString().Length > dr["FeeItemName"].ToString().Length)
                         {
                             // Strips the item's own name and the one-character separator from the
                             // end of the full name, leaving the parent path; e.g. full name "A→B"
@@ -220,6 +220,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                txtFeeItemCode.ReadOnly = true;
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
@@ -302,11 +304,11 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 // parent path the name alone is used.
                 if (!string.IsNullOrEmpty(_feeItemFullName))
                 {
-                    _simpleFeeItem.FeeItemFullName = _feeItemFullName + "→" + txtFeeItemName.Text;
+                    _simpleFeeItem.FeeItemFullName = _feeItemFullName + "→" + txtFeeItemName.Text.Trim();
                 }
                 else
                 {
-                    _simpleFeeItem.FeeItemFullName = txtFeeItemName.Text;
+                    _simpleFeeItem.FeeItemFullName = txtFeeItemName.Text.Trim();
                 }
                 // Only an edit sends the active flag and the existing ID; an add leaves them unset
                 // so the service assigns the ID, which comes back through _feeItemID.
@@ -331,7 +333,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         {
             try
             {
-                if (string.IsNullOrEmpty(txtFeeItemName.Text))
+                if (string.IsNullOrEmpty(txtFeeItemName.Text.Trim()))
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W001, "费用项目名称"), Text,
                            MessageBoxButtons.OK, MessageBoxIcon.Warning);
