@@ -193,7 +193,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             }
             catch (Exception ex)
             {
-                // The buttons are re-enabled on failure so the user can retry or close the dialog.
+                // The controls are re-enabled on failure so the user can retry or close the dialog.
+                base.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
 
