@@ -112,7 +112,9 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     _captialAccountID = 0;
                 }
 
-                if (dtpAccountDateFrom.Value.Year > dtpAccountDateTo.Value.Year)
+                if (dtpAccountDateFrom.Value.Year > dtpAccountDateTo.Value.Year
+                    || (dtpAccountDateFrom.Value.Year == dtpAccountDateTo.Value.Year
+                        && dtpAccountDateFrom.Value.Month > dtpAccountDateTo.Value.Month))
                 {
                     dgvCashJournal.DataSource = null;
                     MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
