@@ -608,16 +608,18 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 // columns are saved, then the totals row is rebuilt for the new column set.
                 if (e.KeyData == System.Windows.Forms.Keys.F12)
                 {
-                    Controls.S_CMN_031 frmFormCustomColumns = new Controls.S_CMN_031(Brisalin.LANLEVO.Framework.Library.Constant.HiddenColumns.S_RPT_007_INCOMEEXPENDITUREREPORT.ToString());
-                    DialogResult result = frmFormCustomColumns.ShowDialog();
-                    if (result == System.Windows.Forms.DialogResult.OK)
+                    using (Controls.S_CMN_031 frmFormCustomColumns = new Controls.S_CMN_031(Brisalin.LANLEVO.Framework.Library.Constant.HiddenColumns.S_RPT_007_INCOMEEXPENDITUREREPORT.ToString()))
                     {
-                        string hiddenColumn = frmFormCustomColumns.CurrentHideColumn;
-                        string allColumns = frmFormCustomColumns.AllColumn;
-                        //保存界面设置的结果
-                        BusinessLogic.CommonLogic.Instance.SetCurrentFormHideColumns(dgvAccountInExDetail, allColumns, hiddenColumn);
-                        //统计
-                        dgvAccountInExDetail.CountNewTextAndTotalRow();
+                        DialogResult result = frmFormCustomColumns.ShowDialog();
+                        if (result == System.Windows.Forms.DialogResult.OK)
+                        {
+                            string hiddenColumn = frmFormCustomColumns.CurrentHideColumn;
+                            string allColumns = frmFormCustomColumns.AllColumn;
+                            //保存界面设置的结果
+                            BusinessLogic.CommonLogic.Instance.SetCurrentFormHideColumns(dgvAccountInExDetail, allColumns, hiddenColumn);
+                            //统计
+                            dgvAccountInExDetail.CountNewTextAndTotalRow();
+                        }
                     }
                 }
             }
