@@ -420,11 +420,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
         private void FrmAccount_FormClosing(object sender, FormClosingEventArgs e)
         {
+            DialogResult result = DialogResult.None;
             try
             {
                 if (DataJudge.IsChange((DataTable)this.dgvAccount.DataSource) && string.IsNullOrEmpty(dgvAccount.CurrentRow.ErrorText))
                 {
-                    DialogResult result = MessageBox.Show(Messages.MESSAGE_Q001, Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                    result = MessageBox.Show(Messages.MESSAGE_Q001, Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (result == DialogResult.Yes)
                     {
                         bool isDefaultAccountToDi = isDefaultAccountToDisable();
@@ -473,6 +474,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                e.Cancel = result == DialogResult.Yes;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -555,6 +557,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             catch (Exception ex)
             {
                 //恢复按钮状态
+                this.EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
 
@@ -582,6 +585,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -655,7 +659,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                string saPassword = null;
+                string saPassword = Constant.STAFF_PASSWORD_DEFAULT;
 
                 DataSet dataSetCache = CacheManager.GetCacheData(CacheKey.CACHE_KEY_PARAMETER_SET);
 
