@@ -211,8 +211,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                FrmAddEditAccountSaaS dlgAddEditAccount = new FrmAddEditAccountSaaS(EditStatus.Add);
-                dlgAddEditAccount.ShowDialog();
+                using (FrmAddEditAccountSaaS dlgAddEditAccount = new FrmAddEditAccountSaaS(EditStatus.Add))
+                {
+                    dlgAddEditAccount.ShowDialog();
+                }
             }
             catch (Exception ex)
             {
@@ -267,6 +269,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     {
                         this.btnSearch_Click(sender, e);
                     }
+                    dlgAddEditAccount.Dispose();
                 }
 
 
