@@ -368,6 +368,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                this.btnSave.Enabled = true;
+                this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
