@@ -354,16 +354,19 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     {
                         sbxOrganization.OrganizationID = 0;
                         sbxOrganization.Text = "";
-                        cboInvoiceType.SelectedIndex = Constant.COMBOBOX_DEFAULT_INDEX;
                         txtSMSFormatData.Clear();
+                        cboInvoiceType.SelectedIndex = Constant.COMBOBOX_DEFAULT_INDEX;
                     }
                 }
                 #endregion
             }
             catch (Exception ex)
             {
-                // Controls disabled through EnableControls are not re-enabled on this path; only
-                // the two buttons are.
+                // Controls disabled through EnableControls are re-enabled on this path, along with
+                // the two buttons.
+                this.EnableControls(true);
+                dgvSMSItem.ReadOnly = true;
+                cboInvoiceType.Enabled = _sMSFormatID <= 0;
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
