@@ -184,8 +184,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
-                // The fields disabled by EnableControls(false) are not re-enabled on this path, so
-                // after an exception the buttons work but the inputs may stay locked.
+                // The fields disabled by EnableControls(false) are re-enabled on this path as well,
+                // so after an exception the inputs and buttons can be used again.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
