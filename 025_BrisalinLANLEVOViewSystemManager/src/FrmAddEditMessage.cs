@@ -280,14 +280,17 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // The signature is kept.
                         this.sbxOrganization.OrganizationID = 0;
                         this.sbxOrganization.Text = "";
-                        this.cboInvoiceType.SelectedIndex = Constant.COMBOBOX_DEFAULT_INDEX;
                         this.txtSMSFormatData.Clear();
+                        this.cboInvoiceType.SelectedIndex = Constant.COMBOBOX_DEFAULT_INDEX;
                     }
                 }
             }
             catch (Exception ex)
             {
-                // Restores the buttons if the save threw after they were disabled.
+                // Restores the buttons and inputs if the save threw after they were disabled.
+                this.EnableControls(true);
+                this.dgvSMSItem.ReadOnly = true;
+                this.cboInvoiceType.Enabled = this._sMSFormatID <= 0;
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
