@@ -469,11 +469,14 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         {
                             message = string.Format(Messages.MESSAGE_W003, "组织机构", "保存");
                             MessageBox.Show(message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            this.btnSave.Enabled = true;
+                            this.btnClose.Enabled = true;
+                            return;
                         }
                     }
 
-                    // Also reached after the generic failure message. In Edit mode the dialog then
-                    // closes; in Add mode it is cleared for the next unit.
+                    // Reached after a successful save. In Edit mode the dialog then closes; in Add
+                    // mode it is cleared for the next unit.
                     if (_editStatus == Constant.EditStatus.Edit)
                     {
                         this.Close();
@@ -765,8 +768,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 }
 
                 // Compares the highest existing child number under the parent with the limit, so
-                // numbering past Constant.ORG_LEVEL_MAX is refused.
-                if (Constant.ORG_LEVEL_MAX <= GetOrgLevelMax())
+                // numbering past Constant.ORG_LEVEL_MAX is refused when adding.
+                if (Constant.EditStatus.Add == _editStatus
+                    && Constant.ORG_LEVEL_MAX <= GetOrgLevelMax())
                 {
                     message = string.Format(Messages.MESSAGE_W010, "上级部门", "下级组织", Constant.ORG_LEVEL_MAX);
                     MessageBox.Show(message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
