@@ -142,8 +142,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     btnClose.Enabled = false;
 
                     // The inputs are disabled while the save runs so the entity built just above
-                    // can't drift from what the user sees. If the save throws, only the buttons
-                    // are re-enabled in the catch block, and EnableControls(true) is skipped.
+                    // can't drift from what the user sees. If the save throws, the catch block
+                    // re-enables the buttons and the inputs.
                     EnableControls(false);
                     // DoAsync returns an object; Convert.ToInt32 turns it into the service's
                     // result code. A positive value is the saved record's ID, a value equal to
@@ -156,7 +156,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     btnClose.Enabled = true;
                     // The supplier box is set read-only after every save attempt, whatever the
                     // result, so the supplier can't be changed from here once a save has been
-                    // tried.
+                    // tried, until the form is reset for a new entry.
                     sbxSupplier.ReadOnly = true;
                     if (returnValue > 0)
                     {
@@ -196,6 +196,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                EnableControls(true);
+                sbxSupplier.ReadOnly = _editStatus == EditStatus.Edit;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -356,7 +358,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 txtProcurementKindName.Clear();
                 txtRebateRate.Text = "0.00";
                 sbxSupplier.Text = "";
-                sbxSupplier.ReadOnly = true;
+                sbxSupplier.ReadOnly = false;
                 chkValueFlag.Checked = true;
                 txtRemarks.Clear();
 
