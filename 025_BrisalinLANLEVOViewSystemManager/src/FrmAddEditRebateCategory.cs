@@ -135,9 +135,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                // Only an empty name is rejected here. The name is trimmed later, when the entity
+                // An empty or blank name is rejected here. The name is trimmed later, when the entity
                 // is built.
-                if (!string.IsNullOrEmpty(this.txtRebateCategoryName.Text))
+                if (!string.IsNullOrEmpty(this.txtRebateCategoryName.Text.Trim()))
                 {
                     //获取返利方式信息数据
                     _rebateCategory = GetRebateCategoryEntity();
@@ -223,7 +223,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
-                // After an exception the buttons are enabled again so the user can retry or close.
+                // After an exception the buttons and controls are enabled again so the user can retry or close.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
 
