@@ -182,7 +182,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
-                // The buttons are re-enabled after an error so the user can retry or cancel.
+                // The buttons and inputs are re-enabled after an error so the user can retry or cancel.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 Brisalin.LANLEVO.Framework.BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -241,6 +242,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                     // The flags are stored as integers, and only 1 means checked. A null column
                     // makes Convert.ToInt32 throw, and the Load handler reports it.
+                    this.chkExistsHandlingFee.Checked = Convert.ToInt32(dr["ExistsHandlingFee"]) == 1;
+
                     if (Convert.ToInt32(dr["IsCurrencySettlement"]) == 1)
                     {
                         this.chkIsCurrencySettlement.Checked = true;
