@@ -663,9 +663,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 if (odlgFile.ShowDialog() == DialogResult.OK)
                 {
                     txtUploadPhoto.Text = odlgFile.FileName;
+                    //显示照片
+                    picPhoto.ImageLocation = odlgFile.FileName;
                 }
-                //显示照片
-                picPhoto.ImageLocation = odlgFile.FileName;
             }
             catch (Exception ex)
             {
@@ -758,11 +758,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W003, "员工资料管理", "保存"),
                             this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
                     }
 
-                    // In edit mode the dialog closes after the save attempt. In add mode the form
+                    // In edit mode the dialog closes after a successful save. In add mode the form
                     // is reset and the pending attachments are cleared for the next entry. Both
-                    // branches run whether or not the save succeeded.
+                    // branches run only when the save succeeded.
                     if (_editStatus == Constant.EditStatus.EditStatus)
                     {
                         this.Close();
@@ -777,8 +778,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                SetControlsStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name,
                     this.Text, ex);
             }
@@ -1242,12 +1245,11 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // The DataRow indexer ignores case, so "photo" reads the same column as
                         // "Photo".
                         byte[] photoByte = (byte[])row["photo"];
-                        if (photoByte == null || photoByte.Length == 0)
+                        if (photoByte != null && photoByte.Length > 0)
                         {
-                            return;
+                            Image image = Utility.BinaryToImage(photoByte);
+                            picPhoto.Image = image;
                         }
-                        Image image = Utility.BinaryToImage(photoByte);
-                        picPhoto.Image = image;
                     }
 
                     //获取已上传附件数据
