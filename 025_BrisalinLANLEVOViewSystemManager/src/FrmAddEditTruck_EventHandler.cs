@@ -150,6 +150,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                     else if (truckId == Constant.RETURN_IS_EXIST)
                     {
+                        this.dtpInsureDate.Enabled = this.chkInsureDate.Checked;
                         MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该车牌号已经存在"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                     else
@@ -167,7 +168,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
-                // Only the buttons are restored here, not the other inputs.
+                // The buttons and the inputs are restored here, with the picker following the box.
+                this.EnableControls(true);
+                this.dtpInsureDate.Enabled = this.chkInsureDate.Checked;
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
@@ -245,11 +248,11 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 this.EnableControls(false);
-                // This expects at least one row. Rows[0] throws if the id matched nothing.
+                // The fields are filled only when the id matched a row.
                 DataSet result = (DataSet)this.DoAsync(GetTruckDataByTruckID);
                 this.EnableControls(true);
 
-                if (result != null && result.Tables.Count > 0)
+                if (result != null && result.Tables.Count > 0 && result.Tables[0].Rows.Count > 0)
                 {
                     DataRow dr = result.Tables[0].Rows[0];
                     this.txtTruckName.Text = dr["TruckName"].ToString();
