@@ -136,9 +136,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 }
                 else if (_editStatus == EditStatus.Modify)
                 {
-                    // Convert.ToInt16 throws OverflowException for a FlowID above 32767; the
-                    // exception is caught below and the remaining fields stay unfilled.
-                    _flowID = Convert.ToInt16(_workFlowDetailRow["FlowID"]);
+                    // The FlowID is read as a full int so any value of the int field is accepted.
+                    _flowID = Convert.ToInt32(_workFlowDetailRow["FlowID"]);
                     // The reviewer type is set before the reviewer ID is read, because the branch
                     // below decides by the selected type whether the ID goes to the user box or
                     // the position box.
