@@ -116,6 +116,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -197,7 +198,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     sourceNode = (TreeNode)e.Data.GetData("System.Windows.Forms.TreeNode");
 
                     //不允许源节点==目标结点|源结点==目标节点的父结点
-                    if (!sourceNode.Name.Equals(newAnalysisOrganizationCode) && sourceNode.Parent!=null && !sourceNode.Parent.Name.Equals(newAnalysisOrganizationCode))
+                    if (!sourceNode.Name.Equals(newAnalysisOrganizationCode) && sourceNode.Parent!=null && !sourceNode.Parent.Name.Equals(newAnalysisOrganizationCode) && !newAnalysisOrganizationCode.StartsWith(sourceNode.Name))
                     {
                         //获得移动树节点的组织机构子集
                         string analysisOrganizationFilter = "AnalysisOrganizationCode LIKE '" + sourceNode.Name + "%'";
@@ -212,8 +213,13 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // The default view belongs to the shared table, so its filter is cleared
                         // again before anything else reads through it.
                         _organizationTable.DefaultView.RowFilter = String.Empty;
+                        int maxCodeLength = 0;
+                        foreach (DataRow orgRow in orgList.Rows)
+                        {
+                            maxCodeLength = Math.Max(maxCodeLength, orgRow["AnalysisOrganizationCode"].ToString().Length);
+                        }
                         //总级别不允许超过7级
-                        if (newAnalysisOrganizationCode.Length + orgList.Rows[0]["AnalysisOrganizationCode"].ToString().Length - sourceNode.Name.Length + 3 > 21)
+                        if (newAnalysisOrganizationCode.Length + maxCodeLength - sourceNode.Name.Length + 3 > 21)
                         {
                             MessageBox.Show(String.Format(Messages.MESSAGE_W012, "组织机构级别只允许设置为7级"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             return;
@@ -237,9 +243,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                 string lastNodeName = targetNode.Nodes[targetNode.Nodes.Count - 1].Name;
                                 // The new code is the last child's code with its final three
                                 // digits raised by one. For example, "001002007" becomes
-                                // "001002008". Convert.ToByte accepts only 0–255, so a larger
-                                // suffix throws, and the handler below reports it.
-                                newAnalysisOrganizationCode = lastNodeName.Substring(0, lastNodeName.Length - 3) + (Convert.ToByte(lastNodeName.Substring(lastNodeName.Length - 3)) + 1).ToString("000");
+                                // "001002008".
+                                newAnalysisOrganizationCode = lastNodeName.Substring(0, lastNodeName.Length - 3) + (Convert.ToInt32(lastNodeName.Substring(lastNodeName.Length - 3)) + 1).ToString("000");
                             }
                             // The codes must be rewritten before Clone, so that the copy carries
                             // the new names. targetNode.FullPath uses the default "\" separator,
@@ -300,7 +305,24 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 string organizationID = (tvwOrganization.SelectedNode.Tag + "");
                 if (tvwOrg.Nodes.Count > 0)
                 {
-                    TreeNode treeNode = FindNode(tvwOrg.Nodes[0], organizationID);
+                    TreeNode treeNode = null;
+                    foreach (TreeNode rootNode in tvwOrg.Nodes)
+                    {
+                        treeNode = FindNode(rootNode, organizationID);
+                        if (treeNode != null)
+                        {
+                            break;
+                        }
+                    }
+                    if (treeNode == null)
+                    {
+                        if (_treeNodeOrg != null)
+                        {
+                            _treeNodeOrg.BackColor = System.Drawing.SystemColors.Window;
+                        }
+                        _treeNodeOrg = null;
+                        return;
+                    }
                     // The old highlight is reset only when a different department is selected.
                     // _treeNodeOrg remembers the highlighted node for the next selection.
                     if (_treeNodeOrg == null || !(treeNode.Tag + "").Equals(_treeNodeOrg.Tag))
@@ -383,10 +405,13 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     TreeNode rootOrg = null;
                     DataRow[] drOrg = orgDataSet.Tables[0].Select("OrganizationCode LIKE '00%' AND LEN(OrganizationCode) = 3");
                     InitTreeViewOrg(orgDataSet.Tables[0], drOrg, rootOrg);
+
+                    SetTreeNodesStatus(tvwOrganization.Nodes);
                 }
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 throw ex;
             }
             finally{
