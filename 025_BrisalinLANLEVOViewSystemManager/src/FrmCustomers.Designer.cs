@@ -837,7 +837,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.dtpBirthdayTo.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBirthdayTo.Location = new System.Drawing.Point(696, 19);
             this.dtpBirthdayTo.MaxDate = new System.DateTime(2099, 12, 31, 0, 0, 0, 0);
-            this.dtpBirthdayTo.MinDate = new System.DateTime(1980, 1, 1, 0, 0, 0, 0);
+            this.dtpBirthdayTo.MinDate = System.Windows.Forms.DateTimePicker.MinimumDateTime;
             this.dtpBirthdayTo.Name = "dtpBirthdayTo";
             this.dtpBirthdayTo.Size = new System.Drawing.Size(112, 21);
             this.dtpBirthdayTo.TabIndex = 9;
@@ -848,7 +848,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.dtpBirthdayFrom.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBirthdayFrom.Location = new System.Drawing.Point(557, 19);
             this.dtpBirthdayFrom.MaxDate = new System.DateTime(2099, 12, 31, 0, 0, 0, 0);
-            this.dtpBirthdayFrom.MinDate = new System.DateTime(1980, 1, 1, 0, 0, 0, 0);
+            this.dtpBirthdayFrom.MinDate = System.Windows.Forms.DateTimePicker.MinimumDateTime;
             this.dtpBirthdayFrom.Name = "dtpBirthdayFrom";
             this.dtpBirthdayFrom.Size = new System.Drawing.Size(110, 21);
             this.dtpBirthdayFrom.TabIndex = 7;
