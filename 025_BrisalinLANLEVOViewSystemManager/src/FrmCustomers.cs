@@ -409,7 +409,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     // An empty result is still bound, so the grid shows no rows from an earlier
                     // search.
-                    dgvCustomers.DataSource = customerDataSet.Tables[0];
+                    dgvCustomers.DataSource = (customerDataSet != null && customerDataSet.Tables.Count > 0) ? customerDataSet.Tables[0] : null;
 
                     tsbtnAddCustomer.Enabled = false;
                     tsbtnEdit.Enabled = false;
@@ -419,6 +419,11 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception err)
             {
+                EnableControls(true);
+                dgvCustomers.ReadOnly = true;
+                sbxOrganization.ReadOnly = true;
+                dtpBirthdayFrom.Enabled = chkBirthday.Checked;
+                dtpBirthdayTo.Enabled = chkBirthday.Checked;
                 btnSearch.Enabled = true;
                 btnClearCondition.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(),
@@ -737,7 +742,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                     else
                     {
-                        dgvCustomers.DataSource = customerDataSet.Tables[0];
+                        dgvCustomers.DataSource = (customerDataSet != null && customerDataSet.Tables.Count > 0) ? customerDataSet.Tables[0] : null;
 
                         tsbtnAddCustomer.Enabled = false;
                         tsbtnEdit.Enabled = false;
@@ -747,7 +752,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 }
                 catch (Exception err)
                 {
-                    // Only the search and clear buttons are re-enabled on failure.
+                    // The input controls and the search and clear buttons are re-enabled on failure.
+                    EnableControls(true);
+                    dgvCustomers.ReadOnly = true;
+                    sbxOrganization.ReadOnly = true;
+                    dtpBirthdayFrom.Enabled = chkBirthday.Checked;
+                    dtpBirthdayTo.Enabled = chkBirthday.Checked;
                     btnSearch.Enabled = true;
                     btnClearCondition.Enabled = true;
                     ExceptionManager.HandleEventException(this.ToString(),
