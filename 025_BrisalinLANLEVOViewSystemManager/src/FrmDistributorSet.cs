@@ -801,6 +801,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // After adding, the grid is reloaded from the IDs the dialog reports rather
                     // than from the search boxes, so only the rows just created are listed.
                     ent.SettingIDList = frmAddEditDistributorSet.IDList.ToArray();
+                    frmAddEditDistributorSet.Dispose();
                     // The search buttons and other controls stay disabled while DoAsync runs, so a
                     // second query cannot start on top of this one. They are re-enabled
                     // afterwards, or in the catch block if the query throws.
@@ -827,6 +828,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         dgvAccount.DataSource = null;
                         MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
+                }
+                else
+                {
+                    frmAddEditDistributorSet.Dispose();
                 }
             }
             catch (Exception ex)
@@ -900,6 +905,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                     frmAddEditDistributorSet.DistributorSetEdit = ent;
                     DialogResult diaResult = frmAddEditDistributorSet.ShowDialog();
+                    frmAddEditDistributorSet.Dispose();
                     if (diaResult.Equals(DialogResult.OK))
                     {
                         // After editing, the grid is reloaded with the current search boxes, so
@@ -980,6 +986,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 this.dgvAccount.ReadOnly = true;
