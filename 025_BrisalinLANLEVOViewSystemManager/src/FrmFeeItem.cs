@@ -205,8 +205,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
             catch (Exception exp)
             {
                 // On failure the buttons are re-enabled so the screen can search again.
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                dgvFeeItem.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, Text, exp);
             }
         }
