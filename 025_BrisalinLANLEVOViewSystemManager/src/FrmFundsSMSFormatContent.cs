@@ -258,8 +258,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 // The buttons are turned back on here because an exception thrown by DoAsync skips
                 // the re-enable above.
+                EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
+                this.dgvSMSItem.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
