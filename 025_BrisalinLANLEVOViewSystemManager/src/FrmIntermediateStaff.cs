@@ -135,7 +135,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // columns in the result table are ignored. This must be set before the first
                 // DataSource assignment.
                 dgvIntermediateStaff.AutoGenerateColumns = false;
-                // START_TIME and END_TIME lie outside the pickers' designer range (1980 to 2099),
+                // END_TIME lies outside the pickers' designer range (1753 to 2099),
                 // where the Text setter throws: the pickers start at the ends of their range.
                 dtpBirthdayFrom.Value = dtpBirthdayFrom.MinDate;
                 dtpBirthdayTo.Value = dtpBirthdayTo.MaxDate;
@@ -1172,7 +1172,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.dtpBirthdayFrom.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBirthdayFrom.Location = new System.Drawing.Point(396, 64);
             this.dtpBirthdayFrom.MaxDate = new System.DateTime(2099, 12, 31, 0, 0, 0, 0);
-            this.dtpBirthdayFrom.MinDate = new System.DateTime(1980, 1, 1, 0, 0, 0, 0);
+            this.dtpBirthdayFrom.MinDate = System.Windows.Forms.DateTimePicker.MinimumDateTime;
             this.dtpBirthdayFrom.Name = "dtpBirthdayFrom";
             this.dtpBirthdayFrom.Size = new System.Drawing.Size(97, 21);
             this.dtpBirthdayFrom.TabIndex = 18;
@@ -1229,7 +1229,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.dtpBirthdayTo.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpBirthdayTo.Location = new System.Drawing.Point(558, 64);
             this.dtpBirthdayTo.MaxDate = new System.DateTime(2099, 12, 31, 0, 0, 0, 0);
-            this.dtpBirthdayTo.MinDate = new System.DateTime(1980, 1, 1, 0, 0, 0, 0);
+            this.dtpBirthdayTo.MinDate = System.Windows.Forms.DateTimePicker.MinimumDateTime;
             this.dtpBirthdayTo.Name = "dtpBirthdayTo";
             this.dtpBirthdayTo.Size = new System.Drawing.Size(97, 21);
             this.dtpBirthdayTo.TabIndex = 20;
