@@ -371,8 +371,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     EnableControls(true);
                 }
 
-                //保存按钮可用
-                btnSave.Enabled = true;
+                //刷新保存按钮状态
+                RefreshSaveBtnStatus();
 
                 //取消按钮可用
                 btnCancel.Enabled = true;
@@ -387,6 +387,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 //取消按钮可用
                 btnCancel.Enabled = true;
+
+                //页面控件可否使用的共通方法
+                EnableControls(true);
 
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
@@ -429,6 +432,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         //页面控件可否使用的共通方法
                         EnableControls(false);
 
+                        e.Cancel = true;
+
                         //保存会员等级数据共通方法
                         object retVal = DoAsync(SaveMemberLevelData);
 
@@ -442,6 +447,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                                           "保存"),
                                             Text, MessageBoxButtons.OK,
                                             MessageBoxIcon.Asterisk);
+                            e.Cancel = false;
                         }
                         else if (Convert.ToInt32(retVal) == Constant.RETURN_IS_MEMBERLEVEL_HASUSED)
                         {
@@ -482,6 +488,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                //页面控件可否使用的共通方法
+                EnableControls(true);
+
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
