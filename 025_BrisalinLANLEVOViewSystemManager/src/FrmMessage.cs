@@ -349,6 +349,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 btnSearch.Enabled = true;
                 btnClearCondition.Enabled = true;
+                EnableControls(true);
+                dgvSMSFormatContent.ReadOnly = true;
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, Text, ex);
             }
         }
