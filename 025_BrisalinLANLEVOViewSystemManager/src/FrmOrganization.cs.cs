@@ -1625,10 +1625,18 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     if (ds.Tables[0].Rows.Count > 0)
                     {
-                        string code = Convert.ToString(ds.Tables[0].Compute("MAX(OrganizationCode)", ""));
+                        int maxCodeLength = 0;
+                        foreach (DataRow row in ds.Tables[0].Rows)
+                        {
+                            string code = Convert.ToString(row["OrganizationCode"]);
+                            if (code.Length > maxCodeLength)
+                            {
+                                maxCodeLength = code.Length;
+                            }
+                        }
 
                         //取得层次数
-                        levelCnt += (code.Length - parentCode.Length) / 3;
+                        levelCnt += (maxCodeLength - parentCode.Length) / 3;
                     }
                 }
                 return levelCnt;
