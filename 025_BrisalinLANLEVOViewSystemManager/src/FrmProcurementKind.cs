@@ -124,6 +124,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvProcurementKind.ReadOnly = true;
+                sbxSupplier.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -423,6 +426,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // not leave them unusable.
                 btnSearch.Enabled = true;
                 btnClearCondition.Enabled = true;
+                EnableControls(true);
+                dgvProcurementKind.ReadOnly = true;
+                sbxSupplier.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -507,6 +513,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvProcurementKind.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
