@@ -266,10 +266,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
-                // The search buttons are re-enabled here, so a failed query does not leave them
-                // stuck disabled.
+                // The search buttons and inputs are re-enabled here, so a failed query does not
+                // leave them stuck disabled.
+                EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
+                this.dgvRebateCategory.ReadOnly = true;
 
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -339,16 +341,22 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 //跳转到返利方式添加界面
-                FrmAddEditRebateCategory frmAERC = new FrmAddEditRebateCategory(Constant.EditStatus.NEW);
-
-                DialogResult result = frmAERC.ShowDialog();
+                DialogResult result;
+                int[] idList = null;
+                using (FrmAddEditRebateCategory frmAERC = new FrmAddEditRebateCategory(Constant.EditStatus.NEW))
+                {
+                    result = frmAERC.ShowDialog();
+                    if (result.Equals(DialogResult.OK))
+                    {
+                        idList = frmAERC.RebateCategoryIDList.ToArray();
+                    }
+                }
 
                 if (result.Equals(DialogResult.OK))
                 {
                     // After a create, the reload is limited to the IDs the dialog returns. This
                     // replaces the search conditions in _rebateCategory, so only the new rows are
                     // listed until the next search.
-                    int[] idList = frmAERC.RebateCategoryIDList.ToArray();
                     this._rebateCategory = new RebateCategory();
                     this._rebateCategory.IDList = idList;
 
@@ -377,6 +385,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                this.dgvRebateCategory.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -397,9 +407,11 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     //跳转到返利方式编辑界面
 
-                    FrmAddEditRebateCategory frmAERC = new FrmAddEditRebateCategory(Constant.EditStatus.EDIT,Convert.ToInt32(dr.Cells["RebateCategoryID"].Value));
-
-                    DialogResult result = frmAERC.ShowDialog();
+                    DialogResult result;
+                    using (FrmAddEditRebateCategory frmAERC = new FrmAddEditRebateCategory(Constant.EditStatus.EDIT,Convert.ToInt32(dr.Cells["RebateCategoryID"].Value)))
+                    {
+                        result = frmAERC.ShowDialog();
+                    }
 
                     if (result.Equals(DialogResult.OK))
                     {
