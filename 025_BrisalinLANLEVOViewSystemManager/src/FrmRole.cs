@@ -338,7 +338,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
-                this.btnJurisdiction.Enabled = true;
+                this.btnJurisdiction.Enabled = this.dgvRole.CurrentRow != null && this.dgvRole.CurrentRow.Cells[RoleID.Name].Value is int;
                 // Any positive result counts as success. AcceptChanges clears the change state
                 // before the reload, so IsChange reports false and Save stays disabled.
                 if (Convert.ToInt32(obj) > 0)
@@ -357,9 +357,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 // On an exception the buttons are re-enabled, so the user can retry without
                 // reopening the form.
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
-                this.btnJurisdiction.Enabled = true;
+                this.btnJurisdiction.Enabled = this.dgvRole.CurrentRow != null && this.dgvRole.CurrentRow.Cells[RoleID.Name].Value is int;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -417,6 +418,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     {
                         // Saving runs synchronously here, not through DoAsync. A result of 0 or
                         // less cancels the close so the edits are kept.
+                        e.Cancel = true;
                         object obj = this.SaveRoleInfo();
                         if (Convert.ToInt32(obj) <= 0)
                         {
@@ -427,6 +429,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         }
                         else
                         {
+                            e.Cancel = false;
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "角色信息", "保存"), this.Text, MessageBoxButtons.OK,
                                  MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         }
