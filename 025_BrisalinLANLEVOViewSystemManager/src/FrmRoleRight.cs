@@ -315,6 +315,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
@@ -349,6 +350,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     {
                         // A successful save calls Close from inside this closing handler.
                         this.btnSave_Click(sender, e);
+                        e.Cancel = DataJudge.IsChange(this._roleRightData);
                     }
                     else if (state == DialogResult.Cancel)
                     {
