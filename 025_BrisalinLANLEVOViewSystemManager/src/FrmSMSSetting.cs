@@ -196,6 +196,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                 }
 
+                if (_systemData == null)
+                {
+                    this.Close();
+                    return;
+                }
+
                 //重设内存里的系统参数
                 SetDateToMemory();
 
@@ -329,8 +335,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         }
                         else
                         {
-                            // e.Cancel stays false here, so the form still closes after this
+                            // e.Cancel is set here, so the form stays open after this
                             // warning.
+                            e.Cancel = true;
                             gbxSP.Enabled = rdoSP.Checked;
                             MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_W003, "短信设置", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
@@ -534,9 +541,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                 _systemData.Rows[i]["SettingValues"] = Convert.ToByte(chkAfterSalesMessage.Checked);
                             break;
                         case "SS_SMS_01":
-                            // Unlike the other settings, this row is assigned on every call: 1 for
-                            // the SP gateway, 0 for the modem, whether or not the choice changed.
-                            _systemData.Rows[i]["SettingValues"] = Convert.ToByte(rdoSP.Checked);
+                            // Like the other settings, this row is assigned only when the choice
+                            // changed: 1 for the SP gateway, 0 for the modem.
+                            if (!Convert.ToByte(rdoSP.Checked).ToString().Equals(_systemData.Rows[i]["SettingValues"]))
+                                _systemData.Rows[i]["SettingValues"] = Convert.ToByte(rdoSP.Checked);
                             break;
                         case "SS_SMS_02":
                             // The text fields are compared after Trim. Adding only surrounding
