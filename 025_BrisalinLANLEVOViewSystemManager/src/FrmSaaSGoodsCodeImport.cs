@@ -295,7 +295,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         blCheckSucceed = false;
                     }
                     // 流通方式为按平米，面积不允许为0
-                    if (Constant.CIRCULATETYPE_SQUARE.Equals(circulateType) && Convert.ToDouble(acreage) == 0)
+                    double acreageValue;
+                    if (Constant.CIRCULATETYPE_SQUARE.Equals(circulateType) && double.TryParse(acreage, out acreageValue) && acreageValue == 0)
                     {
                         dgvGoodsCode.Rows[i].Cells["Acreage"].Style.BackColor = Color.Red;
                         if (string.IsNullOrEmpty(dgvGoodsCode.Rows[i].Cells["CheckInfo"].Value.ToString()))
@@ -452,14 +453,14 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     var theSpecification = dgvGoodsCode.Rows[i].Cells["Specification"].Value.ToString();
                     // Two numbers joined by one "*", such as "600*600", give area 0.6 × 0.6 =
                     // 0.360000. Any other text leaves area and volume unchanged.
-                    if (Regex.IsMatch(theSpecification, "^[0-9]*\\*[0-9]*$"))
+                    if (Regex.IsMatch(theSpecification, "^[0-9]+\\*[0-9]+$"))
                     {
                         var tmp = theSpecification.Split(new[] { '*' });
                         // Each side is divided by 1000 before multiplying. For example, "1200*600"
                         // gives 1.2 × 0.6 = 0.720000.
                         dgvGoodsCode.Rows[i].Cells["Acreage"].Value = (Convert.ToDecimal(tmp[0]) / 1000 * (Convert.ToDecimal(tmp[1]) / 1000)).ToString("F6");
                     }
-                    else if (Regex.IsMatch(theSpecification, "^[0-9]*\\*[0-9]*\\*[0-9]*$"))
+                    else if (Regex.IsMatch(theSpecification, "^[0-9]+\\*[0-9]+\\*[0-9]+$"))
                     {
                         var tmp = theSpecification.Split(new[] { '*' });
                         // For "600*300*10", area uses the first two sides: 0.6 × 0.3 = 0.180000.
@@ -1054,6 +1055,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                     MessageBox.Show("替换完成", "替换字符", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                 }
+                frmReplace.Dispose();
             }
             catch (Exception exception)
             {
@@ -1323,7 +1325,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 DataTable dataSource = (DataTable)dgvGoodsCode.DataSource;
                 if (dataSource != null)
                 {
-                    dataSource.Rows.RemoveAt(e.Row.Index);
+                    dataSource.Rows.Remove(((DataRowView)e.Row.DataBoundItem).Row);
                 }
                 if (dataSource.Rows.Count > 0)
                 {
