@@ -169,6 +169,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // columns stay in the table but not in the grid.
                 this.dgvInventory.AutoGenerateColumns = false;
                 this.dgvInventory.DataSource = inventoryData.Tables[0];
+                _scrollingRowIndex = 0;
                 if (inventoryData.Tables[0].Rows.Count > 0)
                 {
                     SetButtonEnable(true);
@@ -311,7 +312,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 // Errors are recalculated here rather than read from the last check, so CheckInfo
                 // reflects the current grid contents.
-                var businessLogicResult = this.CheckBusinessLogic();
+                var businessLogicResult = this.CheckFieldValid(dgvInventory, InventoryList) && this.CheckBusinessLogic();
                 if (!businessLogicResult)
                 {
                     var gridDataTable = dgvInventory.DataSource as DataTable;
@@ -327,6 +328,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         gridDataTable = gridDataTable.DefaultView.ToTable();
                     }
                     dgvInventory.DataSource = gridDataTable;
+                    _scrollingRowIndex = 0;
                 }
             }
             catch (Exception ex)
@@ -481,7 +483,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 //删除当前行
                 if (gridDataTable != null)
                 {
-                    gridDataTable.Rows.RemoveAt(e.Row.Index);
+                    gridDataTable.Rows.Remove(((DataRowView)e.Row.DataBoundItem).Row);
                 }
                 // Buttons follow the row count, so the last deletion disables checking, replacing,
                 // clearing and saving.
