@@ -127,6 +127,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 FrmSaaSInventoryImport frm = new FrmSaaSInventoryImport();
                 DialogResult result = frm.ShowDialog();
+                frm.Dispose();
 
                 // Called whatever result the child dialog returned, and before the button state
                 // changes.
@@ -158,6 +159,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 FrmSaaSOrganizationImport frm = new FrmSaaSOrganizationImport(false);
                 DialogResult result = frm.ShowDialog();
+                frm.Dispose();
 
                 GetPurview();
                 if (result == DialogResult.OK)
@@ -183,6 +185,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 FrmSaaSGoodsKindImport frm = new FrmSaaSGoodsKindImport();
                 DialogResult result = frm.ShowDialog();
+                frm.Dispose();
                 if (result == DialogResult.OK)
                 {
                     this.btnCategoryImport.Enabled = false;//商品种类导入不可用
@@ -206,6 +209,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 FrmSaaSUnitImport frm = new FrmSaaSUnitImport();
                 DialogResult result = frm.ShowDialog();
+                frm.Dispose();
                 if(result==DialogResult.OK)
                 {
                     this.btnUnitImport.Enabled = false;//计量单位导入不可用
@@ -229,6 +233,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 FrmSaaSWarehouseImport frm = new FrmSaaSWarehouseImport();
                 DialogResult result = frm.ShowDialog();
+                frm.Dispose();
 
                 GetPurview();
                 if (result == DialogResult.OK)
@@ -254,6 +259,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 FrmSaaSStaffImport frm = new FrmSaaSStaffImport(false);
                 DialogResult result = frm.ShowDialog();
+                frm.Dispose();
 
                 GetPurview();
                 if (result == DialogResult.OK)
@@ -279,6 +285,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 FrmSaaSCustomerImport frm = new FrmSaaSCustomerImport();
                 DialogResult result = frm.ShowDialog();
+                frm.Dispose();
 
                 GetPurview();
                 if (result == DialogResult.OK)
@@ -304,6 +311,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 FrmSaaSGoodsCodeImport frm = new FrmSaaSGoodsCodeImport();
                 DialogResult result = frm.ShowDialog();
+                frm.Dispose();
 
                 GetPurview();
                 if (result == DialogResult.OK)
@@ -329,6 +337,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 FrmSaaSGoodsInventoryImport frm = new FrmSaaSGoodsInventoryImport();
                 DialogResult result = frm.ShowDialog();
+                frm.Dispose();
                 if (result == DialogResult.OK)
                 {
                     this.btnGoodsInventoryImport.Enabled = false;//库存导入不可用
