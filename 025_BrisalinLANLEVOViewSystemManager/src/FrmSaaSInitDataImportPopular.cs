@@ -129,6 +129,7 @@ namespace Brisalin.LANLEVO.View.SystemManager {
             try {
                 FrmSaaSInventoryImportPopular frmImport = new FrmSaaSInventoryImportPopular();
                 DialogResult result = frmImport.ShowDialog();
+                frmImport.Dispose();
                 // The scope is refreshed before the result is checked, so it runs even when the
                 // import dialog was cancelled or failed.
                 GetPurview();
@@ -153,6 +154,7 @@ namespace Brisalin.LANLEVO.View.SystemManager {
             try {
                 FrmSaaSOrganizationImport frmImport = new FrmSaaSOrganizationImport(true);
                 DialogResult result = frmImport.ShowDialog();
+                frmImport.Dispose();
                 GetPurview();
                 if (result == DialogResult.OK) {
                     btnOrganizationImport.Enabled = false;
@@ -172,6 +174,7 @@ namespace Brisalin.LANLEVO.View.SystemManager {
             try {
                 FrmSaaSStaffImport frmImport = new FrmSaaSStaffImport(true);
                 DialogResult result = frmImport.ShowDialog();
+                frmImport.Dispose();
                 GetPurview();
                 if (result == DialogResult.OK) {
                     btnStaffImport.Enabled = false;
