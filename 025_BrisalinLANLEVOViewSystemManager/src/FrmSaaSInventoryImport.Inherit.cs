@@ -700,16 +700,16 @@ namespace Brisalin.LANLEVO.View.SystemManager
         }
 
         /// <summary>
-        /// Re-runs only the business-logic check, not the field check. Messages from an earlier
-        /// field check stay in CheckInfo and are appended to. Rows whose CheckInfo is neither empty
-        /// nor "OK" are then dropped.
+        /// Re-runs the field check, and the business-logic check only when the field check passes.
+        /// Rows whose CheckInfo is neither empty nor "OK" are then dropped.
         /// </summary>
         private void tsbtnDeleteAllErrorData_Click(object sender, EventArgs e)
         {
             try
             {
-                bool logicValid = this.CheckBusinessLogic();
-                if (!logicValid)
+                bool fieldValid = this.CheckFieldValid(this.dgvInventory, this.SaaSInventoryList);
+                bool logicValid = fieldValid && this.CheckBusinessLogic();
+                if (!fieldValid || !logicValid)
                 {
                     DataTable table = this.dgvInventory.DataSource as DataTable;
                     if ((table != null) && (table.Rows.Count > 0))
@@ -886,9 +886,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
         }
 
         /// <summary>
-        /// The grid's own deletion is cancelled, and the row is removed from the bound table by
-        /// grid index instead. This assumes grid row i is table row i, which holds only while the
-        /// view is neither sorted nor filtered.
+        /// The grid's own deletion is cancelled, and the data row bound to the grid row is removed
+        /// from the bound table instead.
         /// </summary>
         private void dgvInventory_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
@@ -898,7 +897,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 DataTable dataSource = (DataTable) this.dgvInventory.DataSource;
                 if (dataSource != null)
                 {
-                    dataSource.Rows.RemoveAt(e.Row.Index);
+                    dataSource.Rows.Remove(((DataRowView) e.Row.DataBoundItem).Row);
                 }
                 // Buttons follow whether any rows remain. Deleting the last row disables them.
                 if (dataSource.Rows.Count > 0)
