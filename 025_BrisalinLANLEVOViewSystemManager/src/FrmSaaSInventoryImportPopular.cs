@@ -502,9 +502,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 DataTable dataTable = (DataTable)dgvInventory.DataSource;
                 if (dataTable != null)
                 {
-                    // This uses the grid row index as the table index, which holds only while the
-                    // grid is not sorted or filtered.
-                    dataTable.Rows.RemoveAt(e.Row.Index);
+                    // The bound DataRowView gives the table row, so sorting or filtering the grid
+                    // does not change which row is removed.
+                    dataTable.Rows.Remove(((DataRowView)e.Row.DataBoundItem).Row);
                 }
                 //设置按钮是否可用
                 if (dataTable.Rows.Count > 0)
@@ -901,9 +901,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         }
                     }
 
-                    // The value is read again here without Trim, so trailing spaces in the cell
-                    // make it fail the circulation-type comparisons below.
-                    theCirculateType = dgvInventory.Rows[i].Cells["CirculateType"].Value.ToString();
+                    // The value is read again here and trimmed, so trailing spaces in the cell
+                    // do not affect the circulation-type comparisons below.
+                    theCirculateType = dgvInventory.Rows[i].Cells["CirculateType"].Value.ToString().Trim();
                     // Convert.ToDecimal throws on text that is not a number. Field validation runs
                     // first in the button handlers, and it requires EnterQuantity to be numeric.
                     decimal quantity = Convert.ToDecimal(dgvInventory.Rows[i].Cells["EnterQuantity"].Value);
@@ -1124,16 +1124,16 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // This calls ToString directly, so a row whose specification cell is null
                     // stops the whole calculation with an exception.
                     string theSpecification = dgvInventory.Rows[i].Cells["Specification"].Value.ToString();
-                    // The pattern uses * rather than +, so "*300" also matches. Its empty part
-                    // then reaches Convert.ToDecimal.
-                    if (Regex.IsMatch(theSpecification, @"^[0-9]*\*[0-9]*$"))
+                    // The pattern uses + so every part holds at least one digit before it
+                    // reaches Convert.ToDecimal.
+                    if (Regex.IsMatch(theSpecification, @"^[0-9]+\*[0-9]+$"))
                     {
                         string[] stringArray = theSpecification.Split('*');
                         // The specification is read in millimetres and the area is given in square
                         // metres to 6 places. For example, "600*300" gives 0.6 × 0.3 = 0.180000.
                         dgvInventory.Rows[i].Cells["Acreage"].Value = ((Convert.ToDecimal(stringArray[0]) / 1000) * (Convert.ToDecimal(stringArray[1]) / 1000)).ToString("F6");
                     }
-                    else if (Regex.IsMatch(theSpecification, @"^[0-9]*\*[0-9]*\*[0-9]*$"))
+                    else if (Regex.IsMatch(theSpecification, @"^[0-9]+\*[0-9]+\*[0-9]+$"))
                     {
                         string[] stringArray = theSpecification.Split('*');
                         dgvInventory.Rows[i].Cells["Acreage"].Value = ((Convert.ToDecimal(stringArray[0]) / 1000) * (Convert.ToDecimal(stringArray[1]) / 1000)).ToString("F6");
