@@ -619,7 +619,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 DataTable dt = (DataTable)dgvWarehouse.DataSource;
                 if (dt != null)
                 {
-                    dt.Rows.RemoveAt(e.Row.Index);
+                    dt.Rows.Remove(((DataRowView)e.Row.DataBoundItem).Row);
                 }
                 // The button state follows the rows that remain, so deleting the last row disables
                 // check, save and replace.
@@ -660,7 +660,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 for (; _scrollingRowIndex < dtDetail.Rows.Count; _scrollingRowIndex++)
                 {
                     //查询满足错误数据条件的行
-                    if ((string)dtDetail.Rows[_scrollingRowIndex]["CheckInfo"] != "" && (string)dtDetail.Rows[_scrollingRowIndex]["CheckInfo"] != "OK")
+                    if ((string)dgvWarehouse.Rows[_scrollingRowIndex].Cells["CheckInfo"].Value != "" && (string)dgvWarehouse.Rows[_scrollingRowIndex].Cells["CheckInfo"].Value != "OK")
                     {
                         dgvWarehouse.FirstDisplayedScrollingRowIndex = _scrollingRowIndex;
                         // The index moves past the row just shown so the next click continues
