@@ -16,8 +16,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
     {
         /// <summary>
         /// Holds recipient names from the most recent picker dialog only. Each picker replaces this
-        /// array while its numbers are appended to txtSendTo. It is never cleared, not even by
-        /// ResetFormData, so it carries over to later sends from this form.
+        /// array while its numbers are appended to txtSendTo. It is cleared by ResetFormData.
         /// </summary>
         string[] CustomerName;
         #region Constructors
@@ -83,6 +82,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                     CustomerName= s_CMN_074.PotentialCustomerName.ToArray();
                 }
+                s_CMN_074.Dispose();
                 // New numbers are appended after the existing text with a comma, so repeated picks
                 // can add duplicates until the Leave handler runs.
                 if (!string.IsNullOrEmpty(to))
@@ -134,6 +134,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     CustomerName = s_CMN_073.PotentialCustomerName.ToArray();
                     
                 }
+                s_CMN_073.Dispose();
                 if (!string.IsNullOrEmpty(to))
                 {
                     if (string.IsNullOrEmpty(txtSendTo.Text))
@@ -181,6 +182,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                     CustomerName = s_CMN_075.PotentialStaff.ToArray();                    
                 }
+                s_CMN_075.Dispose();
                 if (!string.IsNullOrEmpty(to))
                 {
                     if (string.IsNullOrEmpty(txtSendTo.Text))
@@ -482,6 +484,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.txtSendTo.Clear();
             this.txtSendContent.Clear();
             this.txtSignature.Clear();
+            this.CustomerName = null;
             this.chkTimeSend.Checked = false;
             // The picker is reset to now so a later schedule must be chosen again before it passes
             // validation.
