@@ -527,6 +527,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                     _staff = new Staff();
                     _staff.IDList = iStaffID;
+                    _page.PageIndex = 1;
 
                     // Grid and Edit are cleared before the query so a stale row cannot be edited
                     // while it runs.
@@ -562,6 +563,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -585,7 +587,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     if (result.Equals(DialogResult.OK))
                     {
                         //只显示当前修改的行
-                        _page.PageIndex = Convert.ToInt32(bdniPageIndex.Text.Trim());
+                        if (!String.IsNullOrEmpty(bdniPageIndex.Text.Trim()))
+                        {
+                            _page.PageIndex = Convert.ToInt32(bdniPageIndex.Text.Trim());
+                        }
 
                         SearchData();
                     }
@@ -1022,6 +1027,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                btnSearch.Enabled = true;
+                btnClearCondition.Enabled = true;
                 throw ex;
             }
         }
