@@ -688,7 +688,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                     
                     // 表格中行的备注“经销商”时
-                    if (!string.IsNullOrEmpty(dgvSuppliers.CurrentRow.Cells["Remarks"].Value + string.Empty) && dgvSuppliers.CurrentRow.Cells["Remarks"].Value.ToString().Contains("经销商"))
+                    if (dgvSuppliers.CurrentRow == null || (!string.IsNullOrEmpty(dgvSuppliers.CurrentRow.Cells["Remarks"].Value + string.Empty) && dgvSuppliers.CurrentRow.Cells["Remarks"].Value.ToString().Contains("经销商")))
                     {
                         // 设置编辑按钮为灰色不显示
                         tsbtnEdit.Enabled = false;
@@ -790,7 +790,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         if (dgvSuppliers.Rows.Count > 0)
                         {
                             // 当选中行索引大于0小于表格行数时，选中该索引所在行
-                            if (selectedRowIndex >= 0 && DataSource.Tables[0].Rows.Count > selectedRowIndex)
+                            if (selectedRowIndex >= 0 && dgvSuppliers.Rows.Count > selectedRowIndex)
                             {
                                 dgvSuppliers.Rows[selectedRowIndex].Selected = true;
                                 dgvSuppliers.CurrentCell = dgvSuppliers.Rows[selectedRowIndex].Cells["SupplierCode"];
