@@ -209,11 +209,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         currentRow.Cells["SettingValues"].Value = frmEditSystemSetting.SettingValues;
                         currentRow.Cells["SettingValuesName"].Value = frmEditSystemSetting.SettingValuesDisplay;
                     }
+                    frmEditSystemSetting.Dispose();
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
-                throw;
+                ExceptionManager.HandleEventException(ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
         #endregion
@@ -227,7 +228,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                tsbtnEditSettingTactics.Enabled = true;
+                tsbtnEditSettingTactics.Enabled = dgvSystemSetting.CurrentRow != null && Convert.ToBoolean(dgvSystemSetting.CurrentRow.Cells["UserFlag"].EditedFormattedValue);
             }
             catch (System.Exception ex)
             {
