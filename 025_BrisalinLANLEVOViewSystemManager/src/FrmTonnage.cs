@@ -107,10 +107,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         EnableControls(true);
                         if (Convert.ToInt32(obj) > 0)
                         {
-                            // Every outcome of a save started from closing cancels the close,
-                            // including a successful one. Only No closes without saving, and
+                            // A successful save started from closing lets the close go ahead;
+                            // a failed one cancels it. No closes without saving, and
                             // Cancel keeps the form open.
-                            e.Cancel = true;
+                            e.Cancel = false;
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "吨位管理", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         else if (Convert.ToInt32(obj) == Constant.RETURN_IS_EXIST)
@@ -198,6 +198,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // Keys typed inside a cell editor reach the editing textbox, not the grid, so
                     // the same filter is attached there. The filter reads the current column, so
                     // other columns are not affected.
+                    txt.KeyPress -= new KeyPressEventHandler(dgvDataTonnage_KeyPress);
                     txt.KeyPress += new KeyPressEventHandler(dgvDataTonnage_KeyPress);
                 }
             }
