@@ -344,6 +344,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // them disabled.
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
+                EnableControls(true);
 
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
