@@ -752,9 +752,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                // The default password constant is used only when the cache returns no tables.
-                // Otherwise the SS_CMN_03 setting row supplies the value.
-                string sPassword = null;
+                // The default password constant is used when the cache returns no tables or no
+                // SS_CMN_03 row. Otherwise the SS_CMN_03 setting row supplies the value.
+                string sPassword = Constant.STAFF_PASSWORD_DEFAULT;
                 CacheKey[] keys = { CacheKey.TB_PF_SYSTEMSETTING };
                 DataSet ds = CacheManager.GetCacheData(keys);
                 if (ds != null && ds.Tables.Count > 0)
