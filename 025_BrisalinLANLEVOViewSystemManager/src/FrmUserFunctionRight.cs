@@ -168,6 +168,9 @@ namespace Brisalin.LANLEVO.View.SystemManager {
                         // The save runs inside the closing event. A successful save calls Close
                         // and then accepts the changes first.
                         btnSave_Click(sender, e);
+                        if (Library.DataJudge.IsChange(_userFunctionRightData)) {
+                            e.Cancel = true;
+                        }
                     } else if (result == DialogResult.Cancel) {
                         e.Cancel = true;
                     }
