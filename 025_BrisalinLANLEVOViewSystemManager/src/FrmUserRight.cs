@@ -505,6 +505,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception exp)
             {
+                this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, exp);
@@ -526,6 +527,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     if (dr == DialogResult.Yes)
                     {
                         btnSave_Click(sender, e);
+                        if (DataJudge.IsChange(this._userRightData))
+                        {
+                            e.Cancel = true;
+                        }
                     }
                     else if (dr == DialogResult.Cancel)
                     {
