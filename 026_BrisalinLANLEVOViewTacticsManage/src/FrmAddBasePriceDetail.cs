@@ -169,9 +169,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     DialogResult ress = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (ress == DialogResult.Yes)
                     {
-                        // The save runs on the UI thread inside FormClosing. Because btnSave_Click
-                        // accepts changes on the table, the form can close after it whatever the
-                        // save result.
+                        // The save runs on the UI thread inside FormClosing. The form closes after
+                        // it whatever the save result.
                         btnSave_Click(sender, e);
                     }
                     else if (ress == DialogResult.Cancel)
@@ -222,6 +221,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                           if (ht != null && ht.Tables[0].Rows.Count > 0)
                           {
                                 dgvAddBasePriceDetail.DataSource = ht.Tables[0];
+                                tsbtnBrush.Enabled = true;
                                 // SetPriceAndPercentage may clear the grid and return early when a
                                 // percentage exceeds 999.99, so the DataSource checks after it
                                 // still matter.
@@ -438,6 +438,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                     row["BasePrice"]=basePrice;
                                 }
                                 dgvAddBasePriceDetail.DataSource = dataTable;
+                                tsbtnBrush.Enabled = true;
                                 for (int index = 0; index < dgvAddBasePriceDetail.Rows.Count; index++)
                                 {
                                     if (String.IsNullOrEmpty("" + dgvAddBasePriceDetail.Rows[index].Cells["StandardPrice"].Value) ||
@@ -543,9 +544,6 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 btnCancel.Enabled = true;
                 SetControlsDefaultValue();
 
-                // Changes are accepted before the result is checked, so a failed or rejected save
-                // no longer counts as a pending change when the form closes.
-                this.DataSource.Tables[0].AcceptChanges();
                 // A positive result means success. RETURN_IS_EXIST shows the per-row messages from
                 // the business layer, and any other value is a general failure.
                 if (result > 0)
@@ -553,6 +551,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "商品标价策略明细", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information); 
                     //关闭 保存 下次打开显示上次数据 时需要隐藏
                     _isCancel = true;
+                    // Changes are accepted only after a successful save, so a failed or rejected
+                    // save still counts as a pending change when the form closes.
+                    this.DataSource.Tables[0].AcceptChanges();
                     ClearControlsValues();
                     // Clone keeps the column schema but no rows, so the grid stays bound and empty
                     // for the next batch.
@@ -694,6 +695,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     DataGridViewTextBoxEditingControl dataGridView = (DataGridViewTextBoxEditingControl)e.Control;
                     //添加事件处理器  
+                    dataGridView.KeyPress -= new KeyPressEventHandler(dgvAddBasePriceDetail_KeyPress);
                     dataGridView.KeyPress += new KeyPressEventHandler(dgvAddBasePriceDetail_KeyPress);
                 }
             }
