@@ -176,6 +176,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             {
                                 //保存成功之后弹出保存成功的提示框。
                                 MessageBox.Show(string.Format(Messages.MESSAGE_I001, "渠道标价策略明细", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                _isCancel = true;
                             }
                         }
                         // Cancel keeps the form open, and No closes without saving.
@@ -197,8 +198,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             if (_isCancel)
             {
-                // OK is returned only after a save through the save button set _isCancel. Closing
-                // after a save from the closing prompt still returns Cancel.
+                // OK is returned only after a successful save, from the save button or the closing
+                // prompt, set _isCancel.
                 DialogResult = DialogResult.OK;
             }
             else
@@ -595,11 +596,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if ("dgvChannelDetailPrice".Equals(dgvChannelDetailPrice.Name) && dgvChannelDetailPrice.Rows.Count > 0
                     && dgvChannelDetailPrice.CurrentCell != null)
                 {
-                    // The row is removed from the bound table by the current cell's grid row
-                    // index. This matches the table row only while the grid shows the table rows
-                    // in the same order.
+                    // The table row bound to the current cell's grid row is removed from the bound
+                    // table, whatever order the grid shows.
                     int rowIndex = dgvChannelDetailPrice.CurrentCell.RowIndex;
-                    ((DataTable)dgvChannelDetailPrice.DataSource).Rows.RemoveAt(rowIndex);
+                    ((DataTable)dgvChannelDetailPrice.DataSource).Rows.Remove(((DataRowView)dgvChannelDetailPrice.Rows[rowIndex].DataBoundItem).Row);
                 }
             }
             catch (Exception ex)
@@ -694,7 +694,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             // the data set is kept in DataSource.
                             SetPriceAndPercentage();
                             this.DataSource = dSet;
-                            btnSave.Enabled = true;
+                            btnSave.Enabled = dgvChannelDetailPrice.DataSource != null;
                         }
                         else
                         {
@@ -712,8 +712,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // On an exception the buttons are re-enabled, but EnableControls(true) is not
-                // called here.
+                // On an exception the controls and buttons are re-enabled.
+                this.EnableControls(true);
+                sbxKind.ReadOnly = true;
+                sbxOrganization.ReadOnly = true;
                 btnCreate.Enabled = true;
                 btnClearCondition.Enabled = true;
                 btnSave.Enabled = true;
@@ -781,6 +783,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                sbxKind.ReadOnly = true;
+                sbxOrganization.ReadOnly = true;
                 btnCreate.Enabled = true;
                 btnClearCondition.Enabled = true;
                 btnSave.Enabled = true;
@@ -806,10 +811,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 //清空默认百分之百
                 txtPrice.Text = "0";
                 // Checking price unchecks the percentage button, whose handler sets the price text
-                // back to "0". The following lines then leave neither button checked.
+                // back to "0". The following lines then keep price mode checked.
                 rbtnPrice.Checked = true;
                 txtPercentage.Clear();
-                rbtnPrice.Checked = false;
+                rbtnPercentage.Checked = false;
 
                 txtOnlyCode.Clear();
                 txtGoodsName.Clear();
@@ -838,6 +843,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 DialogResult result = frmImport.ShowDialog();
                 DataTable ss = frmImport.ReturnTableEn;
                 DataTable dt = frmImport.ReturnTable;
+                frmImport.Dispose();
                 if (result.Equals(DialogResult.OK))
                 {
                     string strCheckMsg = "";
@@ -949,17 +955,16 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                 if (drOld.Length > 0)
                                 {
                                     imptable.ImportRow(drOld[0]);
-                                    // Rows[i] follows the index of listimport, but a row is only
-                                    // appended when a match is found. The two indexes point at the
-                                    // same row only while every earlier entry has matched.
-                                    imptable.Rows[i]["GradeID"] = listimport[i].GradeID;
-                                    imptable.Rows[i]["GradeName"] = listimport[i].GradeName;
-                                    imptable.Rows[i]["OrganizationName"] = listimport[i].OrganizationName;
-                                    imptable.Rows[i]["OriginalChannelPrice"] = listimport[i].OriginalChannelPrice; // 原始渠道价格
-                                    imptable.Rows[i]["ChannelPrice"] = listimport[i].ChannelPrice;
-                                    imptable.Rows[i]["AuditFlag"] = _auditFlag;
+                                    // The values go to the row just appended for this match.
+                                    DataRow impRow = imptable.Rows[imptable.Rows.Count - 1];
+                                    impRow["GradeID"] = listimport[i].GradeID;
+                                    impRow["GradeName"] = listimport[i].GradeName;
+                                    impRow["OrganizationName"] = listimport[i].OrganizationName;
+                                    impRow["OriginalChannelPrice"] = listimport[i].OriginalChannelPrice; // 原始渠道价格
+                                    impRow["ChannelPrice"] = listimport[i].ChannelPrice;
+                                    impRow["AuditFlag"] = _auditFlag;
                                     if (imptable.Columns.Contains("Remarks"))
-                                        imptable.Rows[i]["Remarks"] = DBNull.Value;
+                                        impRow["Remarks"] = DBNull.Value;
                                 }
                             }
 
