@@ -229,7 +229,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // Both buttons are restored so the user can retry or leave after a failed save.
+                // Both buttons and the inputs are restored so the user can retry or leave after a failed save.
+                this.EnableControls(true);
+                sbxOrganization.ReadOnly = true;
+                dtpEndDate.Enabled = chkEndDate.Checked;
                 btnSaveAdd.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
@@ -374,7 +377,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
 
                 //若输入结束时间，结束时间和开始时间方法约定
-                if (chkEndDate.Checked && DateTime.Compare(dtpStartDate.Value, dtpEndDate.Value) > 0)
+                if (chkEndDate.Checked && DateTime.Compare(dtpStartDate.Value.Date, dtpEndDate.Value.Date) > 0)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W013, "开始日期", "结束日期"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     dtpEndDate.Focus();
