@@ -290,6 +290,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // This hooks the cell's text box, since key presses typed while editing go to
                     // the editing control rather than the grid. The same handler is also attached
                     // to the grid itself.
+                    dgvTextBox.KeyPress -= new KeyPressEventHandler(dgvExchangeDetail_KeyPress);
                     dgvTextBox.KeyPress += new KeyPressEventHandler(dgvExchangeDetail_KeyPress);
                 }
             }
