@@ -281,6 +281,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dtpEndDate.Enabled = chkEndDate.Checked;
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -347,7 +349,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-
+                EnableControls(true);
+                dtpEndDate.Enabled = chkEndDate.Checked;
                 throw ex;
             }
         }
