@@ -195,10 +195,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // Only the buttons are re-enabled here. If the save throws after
-                // EnableControls(false), the other controls stay disabled.
+                // The controls and buttons are re-enabled here, and the end-date picker follows
+                // its check box, as after a completed save.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                dtpEndDate.Enabled = chkEndDate.Checked;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Text, ex);
 
             }
