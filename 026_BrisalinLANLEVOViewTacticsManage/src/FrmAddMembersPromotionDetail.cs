@@ -596,10 +596,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
           // count or a status code.
           int result = (int)DoAsync(SavePromotionGoods);
 
-          // When this code comes back the method returns early, so the buttons and grid stay
-          // disabled after the warning.
+          // When this code comes back the buttons and grid are enabled again and the method
+          // returns early after the warning.
           if (result == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
           {
+            EnableControls(true);
+            btnSave.Enabled = true;
+            btnClose.Enabled = true;
             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             return;
            }
@@ -626,6 +629,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
       }
       catch (Exception ex)
       {
+        EnableControls(true);
         btnSave.Enabled = true;
         btnClose.Enabled = true;
         ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
