@@ -384,10 +384,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                       dt.Rows[j]["AuditFlag"] = isApproved;
                                       dt.Rows[j]["ProcurementPriceID"] = _procurementPriceID;
                                       // This runs after the imported OriginalProcurementPrice was
-                                      // stored a few lines up, and the column was added to dt
-                                      // above, so the check always passes and every imported row
-                                      // ends with 0 here.
-                                      if (dt.Columns.Contains("OriginalProcurementPrice"))
+                                      // stored a few lines up; only a row whose imported value is
+                                      // empty ends with 0 here.
+                                      if (dt.Columns.Contains("OriginalProcurementPrice") && dt.Rows[j]["OriginalProcurementPrice"] == DBNull.Value)
                                       {
                                           dt.Rows[j]["OriginalProcurementPrice"] = 0;
                                       }
@@ -449,6 +448,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
               }
               catch (Exception ex)
               {
+                  this.EnableControls(true);
+                  this.sbxKind.ReadOnly = true;
                   ExceptionManager.HandleEventException(ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Text, ex);
               }
           }
@@ -1064,7 +1065,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     DataGridViewTextBoxEditingControl txt = (DataGridViewTextBoxEditingControl)e.Control;
                     // The handler is attached every time an editing control appears. WinForms
-                    // reuses that control, so the handler piles up on the same instance.
+                    // reuses that control, so any earlier attachment is removed first.
+                    txt.KeyPress -= new KeyPressEventHandler(dgvProcurementPriceDetail_KeyPress);
                     txt.KeyPress += new KeyPressEventHandler(dgvProcurementPriceDetail_KeyPress);
                 }
             }
@@ -1157,6 +1159,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.btnClear.Enabled = true;
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
+                this.EnableControls(true);
+                this.sbxKind.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(),
                              System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
