@@ -276,10 +276,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
             try
             {
                 cboBusinessType.SelectedIndex = 0;
-                // Clearing resets the end date to the account date itself, without the extra day
-                // used at load.
+                // Clearing resets the range to the one used at load.
                 dtpAccountDateFrom.Value = _accountDate.Value.AddMonths(-1);
-                dtpAccountDateTo.Value = _accountDate.Value;
+                dtpAccountDateTo.Value = _accountDate.Value.AddDays(1);
                 // Adding "" makes a null value empty, so index 0 is only set when the template
                 // list has items.
                 if (!string.IsNullOrEmpty(cboTemplate.SelectedValue+""))
