@@ -338,9 +338,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
             {
                 //账务时间
                 dtpAccountDateFrom.Value = _accountDate.Value.AddMonths(-1);
-                // Clearing sets the end of the range to the account date itself, not one day
-                // after.
-                dtpAccountDateTo.Value = _accountDate.Value;
+                // Clearing sets the end of the range to one day after the account date, as at load.
+                dtpAccountDateTo.Value = _accountDate.Value.AddDays(1);
 
                 //绑定报表模板
                 if (!string.IsNullOrEmpty(Convert.ToString(cboTemplate.SelectedValue)))
