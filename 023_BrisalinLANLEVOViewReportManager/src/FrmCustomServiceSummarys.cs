@@ -410,6 +410,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         this.dgvService.IsClickF12 = false;
                         this.dgvService.CountNewTextAndTotalRow();
                     }
+                    s_CMN_031.Dispose();
                 }
             }
             catch (Exception ex)
@@ -452,6 +453,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         this.dgvServiceDetail.IsClickF12 = false;
                         this.dgvServiceDetail.CountNewTextAndTotalRow();
                     }
+                    s_CMN_031.Dispose();
                 }
             }
             catch (Exception ex)
