@@ -269,6 +269,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // after auto-resizing.
                         this.dgvCustomerAmountTracking.CountNewTextAndTotalRow();
                     }
+                    frmColumns.Dispose();
                 }
             }
             catch (Exception ex)
