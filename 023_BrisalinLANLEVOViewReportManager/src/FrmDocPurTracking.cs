@@ -270,6 +270,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInvoiceDetail, formAllColumnList, formColumnList);
 
                     }
+                    s_CMN_031.Dispose();
                 }
             }
             catch (Exception exc)
