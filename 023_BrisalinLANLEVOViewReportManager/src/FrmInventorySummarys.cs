@@ -382,6 +382,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         this.dgvInventory.IsClickF12 = false;
                         this.dgvInventory.CountNewTextAndTotalRow();
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -427,6 +428,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         this.dgvInventoryDetail.IsClickF12 = false;
                         this.dgvInventoryDetail.CountNewTextAndTotalRow();
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
