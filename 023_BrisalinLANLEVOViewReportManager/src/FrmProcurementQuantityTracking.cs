@@ -341,6 +341,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         string oldAllColumns = s_cmn_031.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(currentDataGridView, oldAllColumns, oldHideColumns);
                     }
+                    s_cmn_031.Dispose();
                 }
             }
             catch (Exception ex)
