@@ -418,6 +418,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         dgvProcurement.IsClickF12 = false;
                         dgvProcurement.CountNewTextAndTotalRow();
                     }
+                    sc.Dispose();
                 }
             }
             catch (Exception error)
@@ -472,6 +473,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         dgvProcurementDetail.IsClickF12 = false;
                         dgvProcurementDetail.CountNewTextAndTotalRow();
                     }
+                    sc.Dispose();
                 }
             }
             catch (Exception error)
