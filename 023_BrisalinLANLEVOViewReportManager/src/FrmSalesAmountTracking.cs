@@ -203,6 +203,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         string allColumnsName = dlgHideCol.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvInvoiceDetail, allColumnsName, hiddenColumnsName);
                     }
+                    dlgHideCol.Dispose();
                 }
             }
             catch (Exception ex)
