@@ -222,6 +222,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -291,6 +292,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception exError)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, exError);
             }
         }
