@@ -1149,9 +1149,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     dtSource.Rows.Clear();
                     // When fewer rows exist than requested, all rows are shown. For example,
                     // choosing 10 with 6 rows shows 6.
-                    if (count > this.dgvDetail.Rows.Count)
+                    if (count > dt.Rows.Count)
                     {
-                        count = this.dgvDetail.Rows.Count;
+                        count = dt.Rows.Count;
                     }
 
                     // Rows are taken in the data table's order, which is the first-occurrence
