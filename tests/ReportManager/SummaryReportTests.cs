@@ -67,6 +67,33 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             Assert.Equal(new object[] { "默认供应商", 500m, "默认供应商", 80m }, grids[0].Rows.Cast<DataRow>().SelectMany(r => new[] { r["SupplierName"], r["Amount"] }));
         }
 
+        /// <summary>
+        /// 清除条件 resets the date range to the one the screen opens with (the account date's day
+        /// after as its end), on 客服统计, 采购统计 and the two 出库仓库 analyses.
+        /// </summary>
+        [Fact]
+        public void ClearConditionResetsTheRangeTheScreenOpensWith()
+        {
+            // 出库仓库利润分析 selects its first template on clearing.
+            ReportTemplateTests.SaveTemplate("D0000012", "按商品", "商品编码");
+            _session.Messages.Clear();
+            DockPanelBase[] screens = { FrmCustomServiceSummarys.Instance(), FrmProcurementSummarys.Instance(), FrmDeliveryWarehouseAnalysis.Instance(), FrmDeliveryWarehouseProfitAnalysis.Instance() };
+            foreach (DockPanelBase screen in screens)
+            {
+                screen.Show();
+                Application.DoEvents();
+                DateTimePicker to = ReportSession.Control<DateTimePicker>(screen, "dtpAccountDateTo");
+                DateTime opened = to.Value.Date;
+                to.Value = opened.AddDays(-3);
+                ReportSession.Click(screen, "tsrOperate", "tsbtnClearCondition");
+                DateTime cleared = to.Value.Date;
+                screen.Close();
+
+                Assert.Equal(opened, cleared);
+            }
+            Assert.Empty(_session.Messages);
+        }
+
         [Fact]
         public void SalesSummaryGridExportsToAFile()
         {
