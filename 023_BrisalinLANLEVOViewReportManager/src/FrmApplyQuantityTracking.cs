@@ -302,6 +302,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         string allColumn = fs.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvInvoiceDetail, allColumn, hide);
                     }
+                    fs.Dispose();
                 }
             }
             catch (Exception ex)
