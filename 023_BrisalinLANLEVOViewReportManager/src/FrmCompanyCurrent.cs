@@ -258,6 +258,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         dgvReport.IsClickF12 = false;
                         dgvReport.CountNewTextAndTotalRow();
                     }
+                    frmScmn031.Dispose();
                 }
             }
             catch (Exception ex)
