@@ -387,6 +387,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // The total row is recounted after columns are shown or hidden.
                         dgvReport.CountNewTextAndTotalRow();
                     }
+                    s_cmn_031.Dispose();
                 }
             }
             catch (Exception ex)
@@ -434,6 +435,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         dgvDetail.IsClickF12 = false;
                         dgvDetail.CountNewTextAndTotalRow();
                     }
+                    s_cmn_031.Dispose();
                 }
             }
             catch (Exception ex)
