@@ -315,6 +315,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         dgvReport.IsClickF12 = false;
                         dgvReport.CountNewTextAndTotalRow();
                     }
+                    dig.Dispose();
                 }
 
                 #endregion
@@ -356,6 +357,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         dgvReportT.IsClickF12 = false;
                         dgvReportT.CountNewTextAndTotalRow();
                     }
+                    dig.Dispose();
 
 
                 }
