@@ -264,6 +264,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvDetail, allDxColumns, currentHideColumns);
                         dgvDetail.CountNewTextAndTotalRow();                        
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
