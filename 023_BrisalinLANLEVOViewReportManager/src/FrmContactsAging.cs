@@ -189,6 +189,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 // A load error is reported, and the form stays open with whatever was set before
                 // the failure.
                 Framework.BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -597,6 +598,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 Framework.BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
