@@ -825,7 +825,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             }
                             else
                             {
-                                ConditionStr = ConditionStr + GroupColumnNames[groupIndex] + " IS NULL AND ";
+                                ConditionStr = ConditionStr + "(" + GroupColumnNames[groupIndex] + " IS NULL OR " + GroupColumnNames[groupIndex] + " = '') AND ";
                             }
                         }
                         ConditionStr = ConditionStr.Substring(0, ConditionStr.Length - 5);
