@@ -1002,7 +1002,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             }
                             else
                             {
-                                searchString = searchString + colName[j] + " IS NULL AND ";
+                                searchString = searchString + "(" + colName[j] + " IS NULL OR " + colName[j] + " = '') AND ";
                             }
                         }
                         searchString = searchString.Substring(0, searchString.Length - 5);
