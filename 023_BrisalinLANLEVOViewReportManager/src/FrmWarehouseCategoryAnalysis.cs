@@ -823,7 +823,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 							{
 								// Empty key values are matched with IS NULL, because '=' in a
 								// DataTable filter does not match nulls.
-								strWhere += lstColumn[j] + " IS NULL AND ";
+								strWhere += "(" + lstColumn[j] + " IS NULL OR " + lstColumn[j] + " = '') AND ";
 							}
 
 						}
