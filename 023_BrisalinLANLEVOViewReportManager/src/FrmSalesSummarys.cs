@@ -457,6 +457,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // The total row is rebuilt after the visible columns change.
                         this.dgvSales.CountNewTextAndTotalRow();
                     }
+                    selectForm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -500,6 +501,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         this.dgvSalesDetail.IsClickF12 = false;
                         this.dgvSalesDetail.CountNewTextAndTotalRow();
                     }
+                    selectForm.Dispose();
                 }
             }
             catch (Exception ex)
