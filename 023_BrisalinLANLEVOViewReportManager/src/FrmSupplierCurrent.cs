@@ -301,6 +301,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // Recomputes the total row after the visible columns changed.
                         this.dgvReport.CountNewTextAndTotalRow();
                     }
+                    fch.Dispose();
                 }
             }
             catch (Exception ex)
@@ -338,6 +339,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         string visibleString = fch.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvDetail, visibleString, hideString);
                     }
+                    fch.Dispose();
                 }
             }
             catch (Exception ex)
