@@ -282,6 +282,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 			}
 			catch (Exception ex)
 			{
+				EnableControls(true);
 				ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
 			}
 		}
