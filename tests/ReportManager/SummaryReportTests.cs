@@ -94,6 +94,35 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             Assert.Empty(_session.Messages);
         }
 
+        /// <summary>
+        /// A second search of 销售汇总表 rebuilds its summary columns instead of adding them again,
+        /// and one whose date range holds no sales empties the grids.
+        /// </summary>
+        [Fact]
+        public void SalesSummarySearchedAgainShowsEachColumnOnceAndNoStaleRows()
+        {
+            ReportTemplateTests.SaveTemplate("H0000002", "按客户", "客户名称");
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 100m });
+            FrmSalesSummarys screen = FrmSalesSummarys.Instance();
+            screen.Show();
+            Application.DoEvents();
+            DataGridView grid = ReportSession.Control<DataGridView>(screen, "dgvSales");
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            int columns = grid.Columns.Count;
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            int again = grid.Columns.Count;
+            ReportSession.Control<DateTimePicker>(screen, "dtpAccountDateFrom").Value = new DateTime(2000, 1, 1);
+            ReportSession.Control<DateTimePicker>(screen, "dtpAccountDateTo").Value = new DateTime(2000, 1, 2);
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            object emptied = grid.DataSource;
+            object detail = ReportSession.Control<DataGridView>(screen, "dgvSalesDetail").DataSource;
+            screen.Close();
+
+            Assert.Equal(columns, again);
+            Assert.Null(emptied);
+            Assert.Null(detail);
+        }
+
         [Fact]
         public void SalesSummaryGridExportsToAFile()
         {
