@@ -111,6 +111,39 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
         }
 
         /// <summary>
+        /// 供应商类别分析 (21040101) of a procurement order of goods of the one kind saved: its chart
+        /// draws that kind's quantity under 数量分析 and its amount under 金额分析.
+        /// </summary>
+        [Fact]
+        public void SupplierCategoryAnalysisChartsTheChosenMeasureOfEachKind()
+        {
+            SaveKind();
+            ReportSession.SaveProcurementOrder(new object[] { ReportSession.SaveGoods("G001", 1), "G001", 10m, 50m });
+            _session.Messages.Clear();
+
+            Form screen = View.ReportManager.FrmSupplierCategoryAnalysis.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            Control chart = ReportSession.Control<Control>(screen, "Chart1");
+            string quantity = string.Join(",", ChartMembers(chart));
+            ReportSession.Control<ComboBox>(screen, "cboAnalysis").SelectedIndex = 1;
+            string amount = string.Join(",", ChartMembers(chart));
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal("OrderQuantity1", quantity);
+            Assert.Equal("Amount1", amount);
+        }
+
+        private static string[] ChartMembers(Control chart)
+        {
+            object series = chart.GetType().GetProperty("Series").GetValue(chart, null);
+            return ((System.Collections.IEnumerable)series).Cast<object>()
+                .Select(s => (string)s.GetType().GetProperty("YValueMembers").GetValue(s, null)).ToArray();
+        }
+
+        /// <summary>
         /// Saves the kind 地板 (KindID 1) in 商品大类 (010302).
         /// </summary>
         private static void SaveKind()
