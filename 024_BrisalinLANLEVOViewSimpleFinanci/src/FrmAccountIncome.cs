@@ -443,6 +443,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     }
                     this.SetControlsDefaultStatus();
                 }
+                frmAddAccountIncome.Dispose();
             }
             catch (Exception ex)
             {
@@ -613,6 +614,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         string allColumn = clickF12.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvAccountIncomeDetail, allColumn, currentHideColumn);
                     }
+                    clickF12.Dispose();
                 }
             }
             catch (Exception ex)
