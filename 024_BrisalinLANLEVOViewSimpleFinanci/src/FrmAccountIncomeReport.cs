@@ -274,8 +274,15 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 // and CellEnter then overwrites _selectRowIndex.
                 int _tempIndex = _selectRowIndex;
                 this.EnableControls(false);
-                DataSet resultDS = (DataSet)DoAsync(GetAccountIncomeReport);
-                this.EnableControls(true);
+                DataSet resultDS;
+                try
+                {
+                    resultDS = (DataSet)DoAsync(GetAccountIncomeReport);
+                }
+                finally
+                {
+                    this.EnableControls(true);
+                }
                 this.SetControlsDefaultStatus();
                 // Tag stays false unless a non-empty result is bound below.
                 base.Tag = false;
@@ -614,6 +621,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         _isMoneyOK = true;
                     }
                 }
+                else
+                {
+                    _isMoneyOK = true;
+                }
             }
             catch (Exception ex)
             {
@@ -665,6 +676,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     {
                         _isMoneyOK = true;
                     }
+                }
+                else
+                {
+                    _isMoneyOK = true;
                 }
             }
             catch (Exception ex)
