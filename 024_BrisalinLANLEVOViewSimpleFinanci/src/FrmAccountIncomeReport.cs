@@ -524,8 +524,15 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     _simpleAccountIncome.SearchType = (byte)Constant.SearchType.F2;
                     _simpleAccountIncome.IncomeID = Convert.ToInt32(this.dgvAccountIncome.CurrentRow.Cells["IncomeID"].Value);
                     this.EnableControls(false);
-                    DataSet resultDS = (DataSet)DoAsync(GetAccountIncomeReport);
-                    this.EnableControls(true);
+                    DataSet resultDS;
+                    try
+                    {
+                        resultDS = (DataSet)DoAsync(GetAccountIncomeReport);
+                    }
+                    finally
+                    {
+                        this.EnableControls(true);
+                    }
                     this.SetControlsDefaultStatus();
                     this.dgvAccountIncomeDetail.DataSource = null;
                     // The view switches to the detail tab before binding, so the result appears
