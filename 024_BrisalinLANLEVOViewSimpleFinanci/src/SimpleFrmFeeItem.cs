@@ -254,7 +254,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         dgvSimpleFeeItem.Rows[index].Selected = true;
                         dgvSimpleFeeItem.CurrentCell = dgvSimpleFeeItem.Rows[index].Cells["FeeItemCode"];
                     }
-                    else if (index > 1 && index >= dgvSimpleFeeItem.Rows.Count)
+                    else if (index >= dgvSimpleFeeItem.Rows.Count)
                     {
                         _selectRowIndex = dgvSimpleFeeItem.Rows.Count - 1;
                         dgvSimpleFeeItem.Rows[dgvSimpleFeeItem.Rows.Count - 1].Selected = true;
