@@ -249,7 +249,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         this.dgvAccountIncome.Rows[selectRowIndex].Selected = true;
                         this.dgvAccountIncome.CurrentCell = dgvAccountIncome.Rows[selectRowIndex].Cells["IncomeNo"];
                     }
-                    else if (selectRowIndex > 1 && selectRowIndex >= this.dgvAccountIncome.Rows.Count)
+                    else if (selectRowIndex >= this.dgvAccountIncome.Rows.Count)
                     {
                         this._selectRowIndex = this.dgvAccountIncome.Rows.Count - 1;
                         this.dgvAccountIncome.Rows[this.dgvAccountIncome.Rows.Count - 1].Selected = true;
@@ -434,7 +434,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                             this.dgvAccountIncome.Rows[selectRowIndex].Selected = true;
                             this.dgvAccountIncome.CurrentCell = dgvAccountIncome.Rows[selectRowIndex].Cells["IncomeNo"];
                         }
-                        else if (selectRowIndex > 1 && selectRowIndex >= this.dgvAccountIncome.Rows.Count)
+                        else if (selectRowIndex >= this.dgvAccountIncome.Rows.Count)
                         {
                             this._selectRowIndex = this.dgvAccountIncome.Rows.Count - 1;
                             this.dgvAccountIncome.Rows[this.dgvAccountIncome.Rows.Count - 1].Selected = true;
