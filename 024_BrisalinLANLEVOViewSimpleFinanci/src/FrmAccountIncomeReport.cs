@@ -306,7 +306,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                             this.dgvAccountIncome.Rows[_tempIndex].Selected = true;
                             this.dgvAccountIncome.CurrentCell = dgvAccountIncome.Rows[_tempIndex].Cells["IncomeNo"];
                         }
-                        else if (_tempIndex > 1 && _tempIndex >= this.dgvAccountIncome.Rows.Count)
+                        else if (_tempIndex >= this.dgvAccountIncome.Rows.Count)
                         {
                             this._selectRowIndex = this.dgvAccountIncome.Rows.Count - 1;
                             this.dgvAccountIncome.Rows[this.dgvAccountIncome.Rows.Count - 1].Selected = true;
@@ -323,7 +323,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                             this.dgvAccountIncomeDetail.Rows[_tempIndex].Selected = true;
                             this.dgvAccountIncomeDetail.CurrentCell = dgvAccountIncomeDetail.Rows[_tempIndex].Cells["detailIncomeNo"];
                         }
-                        else if (_tempIndex > 1 && _tempIndex >= this.dgvAccountIncomeDetail.Rows.Count)
+                        else if (_tempIndex >= this.dgvAccountIncomeDetail.Rows.Count)
                         {
                             this._selectRowIndex = this.dgvAccountIncomeDetail.Rows.Count - 1;
                             this.dgvAccountIncomeDetail.Rows[this.dgvAccountIncomeDetail.Rows.Count - 1].Selected = true;
