@@ -405,7 +405,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         this.dgvCapitalAccount.Rows[selectRowIndex].Selected = true;
                         this.dgvCapitalAccount.CurrentCell = this.dgvCapitalAccount.Rows[selectRowIndex].Cells["CapitalAccountCode"];
                     }
-                    else if (selectRowIndex > 1 && selectRowIndex >= this.dgvCapitalAccount.Rows.Count)
+                    else if (selectRowIndex >= this.dgvCapitalAccount.Rows.Count)
                     {
                         _selectRowIndex = this.dgvCapitalAccount.Rows.Count - 1;
                         this.dgvCapitalAccount.Rows[this.dgvCapitalAccount.Rows.Count - 1].Selected = true;
