@@ -982,7 +982,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                                 // The decimal places come from the SD0012_P0012 setting (the
                                 // money decimal places read in the constructor) and are passed as
                                 // a string.
-                                string decimalplaceValue = ((int)Constant.SettingType.SD0012_P0012).ToString();
+                                string decimalplaceValue = Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.SD0012_P0012);
                                 Brisalin.LANLEVO.Framework.Controls.Common.Instance.FormatAmountDecimalplaces(sumColumns, priceColumns, numberColumns, ref invoicePrint, decimalplaceValue);
                             }
                             // The print form is shared through its own Instance(), and its layout,
