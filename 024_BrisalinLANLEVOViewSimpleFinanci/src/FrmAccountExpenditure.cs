@@ -578,6 +578,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         dgvAccountExpenditure_SelectionChanged(sender, e);
                     }
                 }
+                frmAddAccountExpenditure.Dispose();
             }
             catch (Exception ex)
             {
