@@ -594,6 +594,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         this.dgvAccountIncomeDetail.CountNewTextAndTotalRow();
 
                     }
+                    frmHideColumn.Dispose();
                 }
 
             }
