@@ -78,6 +78,23 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
         }
 
         [Fact]
+        public void ChildFeeItemEditedInItsDialogKeepsItsParentInTheFullName()
+        {
+            // A child's full name "水电→电费" is shorter than its code "002001".
+            int id = 0;
+            SimpleFinancialLogic.Instance.SaveSimpleFeeItem(new SimpleFeeItem { FeeItemCode = "002001", FeeItemName = "电费", FeeItemFullName = "水电→电费", FeeType = 1, Remarks = "", ValueFlag = 1 }, ref id);
+            using (FrmAddEditFeeItem dialog = new FrmAddEditFeeItem(Constant.EditStatus.Editing, null, null, id, 1))
+            {
+                dialog.Show();
+                Application.DoEvents();
+                Click(dialog, "btnSave");
+            }
+
+            Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "费用项目", "保存") }, _session.Messages);
+            Assert.Equal("水电→电费", _session.Stored("SimpleFeeItem").Select("FeeItemID = " + id).Single()["FeeItemFullName"]);
+        }
+
+        [Fact]
         public void ExpenditureTypedIntoItsAddScreenIsSavedAndListedWithItsSum()
         {
             FrmAddAccountExpenditure screen = new FrmAddAccountExpenditure();
