@@ -142,6 +142,26 @@ namespace Brisalin.LANLEVO.Tests.SimpleFinancial
         }
 
         [Fact]
+        public void IncomeReportSearchesAgainOnceAWrongAmountIsCleared()
+        {
+            FrmAccountIncomeReport screen = FrmAccountIncomeReport.Instance();
+            screen.Show();
+            Application.DoEvents();
+            TextBox amount = S.Find<TextBox>(screen, "txtIncomeSumFrom");
+            amount.Text = "1.2.3";
+            S.Call(screen, "txtIncomeSumFrom_Validated", amount, EventArgs.Empty);
+            amount.Text = "";
+            S.Call(screen, "txtIncomeSumFrom_Validated", amount, EventArgs.Empty);
+            S.Field<ToolStripButton>(screen, "tsbtnSearch").PerformClick();
+            Application.DoEvents();
+            DataTable listed = (DataTable)S.Find<DataGridView>(screen, "dgvAccountIncome").DataSource;
+            screen.Close();
+
+            Assert.Single(_session.Messages);
+            Assert.Equal(500m, Convert.ToDecimal(Assert.Single(listed.Rows.Cast<DataRow>())["IncomeSum"]));
+        }
+
+        [Fact]
         public void ExpenditureReportListsTheExpenditureWithItsStatusAndLine()
         {
             DataTable[] report = SearchAndOpenFirst(FrmAccountExpenditureReport.Instance(), "dgvAccountExpenditure", "dgvAccountExpenditureDetail");
