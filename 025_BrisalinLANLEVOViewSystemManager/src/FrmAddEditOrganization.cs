@@ -269,6 +269,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                SetControlsStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -385,6 +387,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                SetControlsStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -494,6 +498,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 // The buttons are re-enabled here because an exception skips the normal re-enable
                 // paths.
+                this.EnableControls(true);
+                SetControlsStatus();
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
