@@ -148,6 +148,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.dtpLicenseDateFrom.Enabled = this.chkLicenseDate.Checked;
+                this.dtpLicenseDateTo.Enabled = this.chkLicenseDate.Checked;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
