@@ -454,6 +454,26 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void ASettlementTypeWithAHandlingFeeOpenedForEditIsSavedWithTheFee()
+        {
+            FrmAddEditSettlementType added = Show(new FrmAddEditSettlementType(Constant.EditStatus.New, 0));
+            Find<TextBox>(added, "txtSettlementTypeName").Text = "刷卡";
+            Find<CheckBox>(added, "chkExistsHandlingFee").Checked = true;
+            Call(added, "btnSave_Click", null, EventArgs.Empty);
+            added.Close();
+            DataRow saved = _session.StoredTable("SettlementType").Rows.Cast<DataRow>().Single();
+            Assert.Equal("1", Convert.ToString(saved["ExistsHandlingFee"]));
+
+            FrmAddEditSettlementType edited = Show(new FrmAddEditSettlementType(Constant.EditStatus.Modify, Convert.ToInt32(saved["SettlementTypeID"])));
+            Find<TextBox>(edited, "txtRemarks").Text = "含手续费";
+            // What the save button sends for the record.
+            SettlementType sent = (SettlementType)Call(edited, "GetSettlementType");
+            edited.Close();
+
+            Assert.Equal(new object[] { "含手续费", 1 }, new object[] { sent.Remarks, sent.ExistsHandlingFee });
+        }
+
+        [Fact]
         public void ASettlementTypeWithoutANameIsRefusedAndNothingIsSaved()
         {
             FrmAddEditSettlementType screen = Show(new FrmAddEditSettlementType(Constant.EditStatus.New, 0));
