@@ -164,7 +164,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             this.tsbtnDeleteAllErrorData.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbtnDeleteAllErrorData.Name = "tsbtnDeleteAllErrorData";
             this.tsbtnDeleteAllErrorData.Size = new System.Drawing.Size(105, 27);
-            this.tsbtnDeleteAllErrorData.Text = "清除错误数据(&C)";
+            this.tsbtnDeleteAllErrorData.Text = "清除错误数据(&D)";
             this.tsbtnDeleteAllErrorData.Click += new System.EventHandler(this.tsbtnDeleteAllErrorData_Click);
             // 
             // tsbtnInsertDataBase
