@@ -241,6 +241,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 // An exception after EnableControls(false) could leave these buttons disabled, so
                 // they are turned back on before the error is reported.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(),
@@ -324,12 +325,14 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                         //保存系统参数
                         EnableControls(false);
+                        e.Cancel = true;
                         object state = base.DoAsync(SaveSystemData);
                         EnableControls(true);
 
                         if (Convert.ToInt32(state) > 0)
                         {
                             _systemData.AcceptChanges();
+                            e.Cancel = false;
                             MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_I001, "短信设置", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             this.Close();
                         }
@@ -350,6 +353,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception exc)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(),
                        System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, exc);
             }
