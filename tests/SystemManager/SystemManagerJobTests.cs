@@ -532,6 +532,23 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void TheGoodsRowDeletedInASortedImportGridIsTheOneRemoved()
+        {
+            string file = Path.Combine(_session.DataFolder, "goods.xls");
+            WriteSheet(file, "商品编码", GoodsHeaders, Goods, Goods.Select(v => v == "G001" ? "G002" : v).ToArray());
+            FrmSaaSGoodsCodeImport screen = Show(new FrmSaaSGoodsCodeImport());
+            Call(screen, "SetDataSource", Framework.Controls.Common.Instance.ReadEecel(file, "商品编码"));
+            DataGridView grid = Find<DataGridView>(screen, "dgvGoodsCode");
+            // The user sorts by 商品编码 descending, so G002 is the first grid row, and deletes it.
+            grid.Sort(grid.Columns["GoodsCode"], System.ComponentModel.ListSortDirection.Descending);
+            Call(screen, "dgvGoodsCode_UserDeletingRow", grid, new DataGridViewRowCancelEventArgs(grid.Rows[0]));
+            string[] left = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["GoodsCode"])).ToArray();
+            screen.Close();
+
+            Assert.Equal(new[] { "G001" }, left);
+        }
+
+        [Fact]
         public void InitialInventoryImportedFromASpreadsheetIsWrittenAndNotTakenTwice()
         {
             string file = Path.Combine(_session.DataFolder, "inventory.xls");
