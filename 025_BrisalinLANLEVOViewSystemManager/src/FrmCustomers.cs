@@ -466,6 +466,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                     sbxOrganization.ReadOnly = true;
                 }
+                frmAddEditCustomers.Dispose();
             }
             catch (Exception err)
             {
@@ -498,6 +499,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // screen.
                         btnSearch_Click(sender, e);
                     }
+                    frmAddEditCustomers.Dispose();
                 }
             }
             catch (Exception err)
@@ -563,6 +565,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         }
                         sbxOrganization.ReadOnly = true;
                     }
+                    frmAddEditCustomers.Dispose();
                 }
             }
             catch (Exception err)
