@@ -308,6 +308,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         tsbtnEdit.Enabled = false;
                     }
                 }
+                frmFeeItemAdd.Dispose();
             }
             catch (Exception exp)
             {
@@ -339,6 +340,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // puts the selection back on the edited row.
                         btnSearch_Click(sender, e);
                     }
+                    frmFeeItemEdit.Dispose();
                 }
             }
             catch (Exception exp)
