@@ -370,6 +370,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // Re-syncs the birthday pickers with the checkbox.
                     SetBirthdayData();
                 }
+                frmAddEditIntermediateStaff.Dispose();
             }
             catch (Exception ex)
             {
@@ -403,6 +404,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // then reselected by its saved index, not by its ID.
                         btnSearch_Click(sender, e);
                     }
+                    frmAddEditIntermediateStaff.Dispose();
                 }
                
             }
