@@ -250,6 +250,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         dgvSMSFormatContent.DataSource = table;
                     }
                 }
+                frmAddEditMessage.Dispose();
                 
             }
             catch (Exception ex)
@@ -280,6 +281,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // shows the no-data warning.
                         btnSearch_Click(sender, e);
                     } 
+                    frmAddEditMessage.Dispose();
                 }
             }
             catch (Exception ex)
