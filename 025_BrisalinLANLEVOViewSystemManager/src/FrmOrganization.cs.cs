@@ -1090,6 +1090,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // applied to the new nodes.
                     SetTreeNodesStatus(tvwOrganization.Nodes);
                 }
+                frmAddOrganizaiton.Dispose();
             }
             catch (Exception ex)
             {
@@ -1122,6 +1123,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         this.CreateOrganizationTree();
                         SetTreeNodesStatus(tvwOrganization.Nodes);
                     }
+                    frmAddOrganizaiton.Dispose();
                 }
             }
             catch (Exception ex)
