@@ -510,6 +510,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         tsbtnEdit.Enabled = false;
                     }
                 }
+                frmAddEditProcurementKind.Dispose();
             }
             catch (Exception ex)
             {
@@ -539,6 +540,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // condition therefore shows the warning and leaves the grid empty.
                         btnSearch_Click(sender, e);
                     }
+                    frmAddEditProcurementKind.Dispose();
                 }
             }
             catch (Exception ex)
