@@ -372,6 +372,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // RoleID must hold an int here, because the cell value is unboxed directly.
                 FrmRoleRight form = new FrmRoleRight((int)this.dgvRole.CurrentRow.Cells[RoleID.Name].Value);
                 form.ShowDialog();
+                form.Dispose();
             }
         }
 
