@@ -530,8 +530,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // A row counts as faulty only when CheckInfo holds text other than empty and
                     // "OK". These are the same two values the row filter in the clear-errors
                     // handler keeps.
-                    if ((string)gridDataTable.Rows[_scrollingRowIndex]["CheckInfo"] != "" &&
-                        (string)gridDataTable.Rows[_scrollingRowIndex]["CheckInfo"] != "OK")
+                    if ((string)dgvInventory.Rows[_scrollingRowIndex].Cells["CheckInfo"].Value != "" &&
+                        (string)dgvInventory.Rows[_scrollingRowIndex].Cells["CheckInfo"].Value != "OK")
                     {
                         dgvInventory.FirstDisplayedScrollingRowIndex = _scrollingRowIndex;
                         // The cursor moves past the row it just showed, so the next click resumes
