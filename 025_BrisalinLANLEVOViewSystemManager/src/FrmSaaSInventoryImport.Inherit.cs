@@ -724,6 +724,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         table = table.DefaultView.ToTable();
                     }
                     this.dgvInventory.DataSource = table;
+                    this._scrollingRowIndex = 0;
                 }
             }
             catch (Exception exception)
@@ -948,7 +949,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     // The direct string cast relies on CheckInfo never being DBNull. SetDataSource
                     // initialises it to "" for every loaded row.
-                    string checkInfo = (string)dataSource.Rows[this._scrollingRowIndex]["CheckInfo"];
+                    string checkInfo = (string)this.dgvInventory.Rows[this._scrollingRowIndex].Cells["CheckInfo"].Value;
                     if ((checkInfo != "") && (checkInfo != "OK"))
                     {
                         this.dgvInventory.FirstDisplayedScrollingRowIndex = this._scrollingRowIndex;
@@ -1027,7 +1028,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                             isValid = false;
                         }
                     }
-                    circulateType = this.dgvInventory.Rows[i].Cells["CirculateType"].Value.ToString();
+                    circulateType = this.dgvInventory.Rows[i].Cells["CirculateType"].Value.ToString().Trim();
                     decimal quantity = Convert.ToDecimal(this.dgvInventory.Rows[i].Cells["EnterQuantity"].Value);
                     // Whole-unit goods must have a quantity with no fraction. For example, 3.5
                     // fails, while 3 and 3.0 pass.
@@ -1333,12 +1334,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     string input = this.dgvInventory.Rows[i].Cells["Specification"].Value.ToString();
                     // The two-part pattern is tested first. A three-part value cannot match it
                     // because its second * falls outside [0-9]*.
-                    if (Regex.IsMatch(input, @"^[0-9]*\*[0-9]*$"))
+                    if (Regex.IsMatch(input, @"^[0-9]+\*[0-9]+$"))
                     {
                         string[] sizes = input.Split(new char[] { '*' });
                         this.dgvInventory.Rows[i].Cells["Acreage"].Value = (((Convert.ToDecimal(sizes[0]) / 1000M) * (Convert.ToDecimal(sizes[1]) / 1000M))).ToString("F6");
                     }
-                    else if (Regex.IsMatch(input, @"^[0-9]*\*[0-9]*\*[0-9]*$"))
+                    else if (Regex.IsMatch(input, @"^[0-9]+\*[0-9]+\*[0-9]+$"))
                     {
                         string[] sizes3 = input.Split(new char[] { '*' });
                         this.dgvInventory.Rows[i].Cells["Acreage"].Value = (((Convert.ToDecimal(sizes3[0]) / 1000M) * (Convert.ToDecimal(sizes3[1]) / 1000M))).ToString("F6");
@@ -1825,6 +1826,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // shown or validated.
                 this.dgvInventory.AutoGenerateColumns = false;
                 this.dgvInventory.DataSource = inventoryData.Tables[0];
+                this._scrollingRowIndex = 0;
                 // Buttons that act on data are enabled only when the sheet has rows.
                 if (inventoryData.Tables[0].Rows.Count > 0)
                 {
