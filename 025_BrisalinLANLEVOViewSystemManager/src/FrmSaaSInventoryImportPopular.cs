@@ -161,6 +161,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // indexes these columns by position.
                 dgvInventory.AutoGenerateColumns = false;
                 dgvInventory.DataSource = inventoryData.Tables[0];
+                _scrollingRowIndex = 0;
 
                 //设置按钮是否可用
                 if (inventoryData.Tables[0].Rows.Count > 0)
@@ -286,7 +287,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 //进行业务逻辑检查
-                bool isExistErrorData = CheckBusinessLogic();
+                bool isExistErrorData = CheckFieldValid(dgvInventory, SaaSInventoryList) && CheckBusinessLogic();
                 // The error rows are removed only when the business check returns false, meaning
                 // at least one row failed it. When every row passes, nothing is removed.
                 if (!isExistErrorData)
@@ -298,14 +299,15 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // current values. ToTable then builds a new table holding only the rows
                         // whose CheckInfo is "" or "OK".
                         dt.AcceptChanges();
-                        // Field validation is not rerun here, so this filter reflects messages
-                        // from the last field check and from the business check just run.
+                        // Field validation is rerun above, so this filter reflects messages
+                        // from the current cell values.
                         dt.DefaultView.RowFilter = @"CheckInfo = '' OR CheckInfo = 'OK'";
                         dt = dt.DefaultView.ToTable();
                     }
                     // The grid is rebound to the new table. Later handlers read this new
                     // DataSource.
                     dgvInventory.DataSource = dt;
+                    _scrollingRowIndex = 0;
                 }
             }
             catch (Exception ex)
@@ -556,7 +558,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     while (_scrollingRowIndex < dt.Rows.Count)
                     {
                         //如果当前行为空或者OK那么就继续往下走
-                        if ((string)dt.Rows[_scrollingRowIndex]["CheckInfo"] != "" && (string)dt.Rows[_scrollingRowIndex]["CheckInfo"] != "OK")
+                        if ((string)dgvInventory.Rows[_scrollingRowIndex].Cells["CheckInfo"].Value != "" && (string)dgvInventory.Rows[_scrollingRowIndex].Cells["CheckInfo"].Value != "OK")
                         {
                             //将找到错误数据行滚动到DataGridView第一行
                             dgvInventory.FirstDisplayedScrollingRowIndex = _scrollingRowIndex;
