@@ -1144,6 +1144,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 //把读到的数据放到DataGridView里
                 dgvWarehouse.AutoGenerateColumns = false;
                 dgvWarehouse.DataSource = warehouseData.Tables[0];
+                _scrollingRowIndex = 0;
 
                 // A sheet with headers but no data rows still binds, but it leaves the action
                 // buttons disabled.
