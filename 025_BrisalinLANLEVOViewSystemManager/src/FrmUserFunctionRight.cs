@@ -218,6 +218,7 @@ namespace Brisalin.LANLEVO.View.SystemManager {
                         Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             } catch (Exception ex) {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
