@@ -568,6 +568,25 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new object[] { "U001", "001", "10" }, new object[] { stored["OnlyCode"], stored["WarehouseCode"], Convert.ToString(stored["EnterQuantity"]) });
         }
 
+        [Fact]
+        public void ARowDeletedFromASortedInventoryImportGridIsTheRowChosen()
+        {
+            string file = Path.Combine(_session.DataFolder, "inventory.xls");
+            string[] headers = GoodsHeaders.Concat(new[] { "等级", "色号", "库区编码", "仓位号", "入库数量", "入库单价" }).ToArray();
+            WriteSheet(file, "商品库存", headers, Goods.Concat(new[] { "A", "C1", "001", "P1", "10", "25" }).ToArray(),
+                Goods.Concat(new[] { "A", "C1", "001", "P2", "20", "25" }).ToArray());
+            FrmSaaSInventoryImport screen = Show(new FrmSaaSInventoryImport());
+            Call(screen, "SetDataSource", Framework.Controls.Common.Instance.ReadEecel(file, "商品库存"));
+            DataGridView grid = Find<DataGridView>(screen, "dgvInventory");
+            // The user sorts by the position column, descending, and deletes the top row (P2).
+            grid.Sort(grid.Columns["PositionNumber"], System.ComponentModel.ListSortDirection.Descending);
+            Call(screen, "dgvInventory_UserDeletingRow", grid, new DataGridViewRowCancelEventArgs(grid.Rows[0]));
+            string[] left = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PositionNumber"])).ToArray();
+            screen.Close();
+
+            Assert.Equal(new[] { "P1" }, left);
+        }
+
         /// <summary>
         /// An .xls file of one sheet: a header row and rows of text.
         /// </summary>
