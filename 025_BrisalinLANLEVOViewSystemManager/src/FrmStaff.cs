@@ -513,6 +513,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 FrmAddEditStaff form = new FrmAddEditStaff(Constant.EditStatus.Add);
                 DialogResult result = form.ShowDialog();
+                form.Dispose();
 
                 if (result.Equals(DialogResult.OK))
                 {
@@ -583,6 +584,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // The hidden StaffID column supplies the key for the dialog.
                     FrmAddEditStaff form = new FrmAddEditStaff(Constant.EditStatus.Edit, Convert.ToInt32(row.Cells["StaffID"].Value));
                     DialogResult result = form.ShowDialog();
+                    form.Dispose();
 
                     if (result.Equals(DialogResult.OK))
                     {
