@@ -438,6 +438,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                                                               Constant.INT_IS_NULL,
                                                                               "001", false);
                 DialogResult dialogResult = frmSuppliersAdd.ShowDialog();
+                frmSuppliersAdd.Dispose();
 
                 // 窗体返回OK时，刷新供应商树形图
                 if (dialogResult.Equals(DialogResult.OK))
@@ -478,6 +479,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                                                                        .Value.
                                                                                        ToString(), false);
                     DialogResult dialogResult = frmSuppliersEdit.ShowDialog();
+                    frmSuppliersEdit.Dispose();
 
                     // 窗体返回OK时，刷新供应商表格
                     if (dialogResult.Equals(DialogResult.OK))
@@ -545,6 +547,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                                                               Constant.INT_IS_NULL,
                                                                               supplierLevelCode, true);
                     DialogResult dialogResult = frmSuppliersAdd.ShowDialog();
+                    frmSuppliersAdd.Dispose();
 
                     // 窗体返回OK时，刷新供应商树形图
                     if (dialogResult.Equals(DialogResult.OK))
