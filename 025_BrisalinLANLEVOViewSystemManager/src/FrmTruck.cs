@@ -418,6 +418,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 FrmAddEditTruck dlg = new FrmAddEditTruck(Constant.EditStatus.ADD);
                 DialogResult dr = dlg.ShowDialog();
+                dlg.Dispose();
                 if (dr.Equals(DialogResult.OK))
                 {
                     // The grid is replaced by only the trucks just created, not by the previous
@@ -466,6 +467,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // The hidden TruckID column carries the key of the truck to edit.
                     FrmAddEditTruck dlg = new FrmAddEditTruck(Constant.EditStatus.EDIT, Convert.ToInt32(currentRow.Cells["TruckID"].Value));
                     DialogResult dr = dlg.ShowDialog();
+                    dlg.Dispose();
                     if (dr.Equals(DialogResult.OK))
                     {
                         // 编辑成功则按现有条件重新加载数据  
