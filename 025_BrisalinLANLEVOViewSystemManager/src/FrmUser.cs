@@ -235,6 +235,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 FrmAddEditUser frmAddEdit = new FrmAddEditUser(Constant.EditStatus.NEW);
                 DialogResult dr = frmAddEdit.ShowDialog();
+                frmAddEdit.Dispose();
                 if (dr.Equals(DialogResult.OK))
                 {
                     // The dialog returns the IDs of the new users. They are copied into an array
@@ -316,6 +317,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     };
 
                     DialogResult dr = frmAddEdit.ShowDialog();
+                    frmAddEdit.Dispose();
                     if (dr.Equals(DialogResult.OK))
                     {
                         // After a confirmed edit the search runs again with the current
@@ -371,6 +373,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // The UserID cell must hold a boxed int for this unboxing cast.
                     FrmUserRight frmUserRight = new FrmUserRight((int)dgvUser.CurrentRow.Cells["UserID"].Value);
                     frmUserRight.ShowDialog();
+                    frmUserRight.Dispose();
                 }
             }
             catch (Exception ex)
@@ -387,6 +390,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     FrmUserFunctionRight frmUserRight = new FrmUserFunctionRight((int)dgvUser.CurrentRow.Cells["UserID"].Value);
                     frmUserRight.ShowDialog();
+                    frmUserRight.Dispose();
                 }
             }
             catch (Exception ex)
