@@ -587,6 +587,22 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new[] { "P1" }, left);
         }
 
+        [Fact]
+        public void ClearingErrorsOfAnInventoryImportDropsARowWithATextQuantity()
+        {
+            string file = Path.Combine(_session.DataFolder, "inventory.xls");
+            string[] headers = GoodsHeaders.Concat(new[] { "等级", "色号", "库区编码", "仓位号", "入库数量", "入库单价" }).ToArray();
+            WriteSheet(file, "商品库存", headers, Goods.Concat(new[] { "A", "C1", "001", "P1", "10", "25" }).ToArray(),
+                Goods.Concat(new[] { "A", "C1", "001", "P2", "十", "25" }).ToArray());
+            FrmSaaSInventoryImport screen = Show(new FrmSaaSInventoryImport());
+            Call(screen, "SetDataSource", Framework.Controls.Common.Instance.ReadEecel(file, "商品库存"));
+            Call(screen, "tsbtnDeleteAllErrorData_Click", null, EventArgs.Empty);
+            DataTable left = (DataTable)Find<DataGridView>(screen, "dgvInventory").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { "P1" }, left.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PositionNumber"])));
+        }
+
         /// <summary>
         /// An .xls file of one sheet: a header row and rows of text.
         /// </summary>
