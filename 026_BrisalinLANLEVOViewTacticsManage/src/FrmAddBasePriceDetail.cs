@@ -267,6 +267,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 // Buttons are re-enabled here because an exception skips the normal re-enable
                 // above.
+                this.EnableControls(true);
+                this.sbxKind.ReadOnly = true;
                 btnCreate.Enabled = true;
                 btnClear.Enabled = true;
                 btnSave.Enabled = true;
@@ -304,6 +306,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                 DataTable ImportTableEn = cmn032.ReturnTableEn;   //DataTable  英文列名
                 DataTable ImportTableCn = cmn032.ReturnTable; // DataTable  中文列名
+                cmn032.Dispose();
                 if (res.Equals(DialogResult.OK))
                 {
                     string strError = "";
@@ -416,14 +419,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                 if (rows.Length > 0)
                                 {
                                     dataTable.ImportRow(rows[0]);
-                                    // Rows are written by entity index i, so this relies on each
-                                    // earlier entity having added exactly one row to dataTable.
-                                    dataTable.Rows[i]["BasePrice"] = basePriceEntityList[i].BasePrice; //导入的标价信息
+                                    // The values go to the row just appended for this entity.
+                                    DataRow impRow = dataTable.Rows[dataTable.Rows.Count - 1];
+                                    impRow["BasePrice"] = basePriceEntityList[i].BasePrice; //导入的标价信息
                                     // Imported rows start at 100 percent. The real percentage is
                                     // recomputed from the standard price further down.
-                                    dataTable.Rows[i]["Percentage"] = 100; //百分比默认值
-                                    dataTable.Rows[i]["AuditFlag"] = auditFlag;
-                                    dataTable.Rows[i]["Remarks"] = DBNull.Value;
+                                    impRow["Percentage"] = 100; //百分比默认值
+                                    impRow["AuditFlag"] = auditFlag;
+                                    impRow["Remarks"] = DBNull.Value;
                                 }
                             }
 
@@ -478,6 +481,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.sbxKind.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -585,6 +590,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.sbxKind.ReadOnly = true;
                 btnCreate.Enabled = true;
                 btnClear.Enabled = true;
                 btnSave.Enabled = true;
