@@ -258,6 +258,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                   DataTable tableEn = form.ReturnTableEn;
                   DataTable tableCn = form.ReturnTable;
+                  form.Dispose();
 
                   if (ret.Equals(DialogResult.OK))
                   {
@@ -370,29 +371,27 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                   DataRow[] rowss = dataSet.Tables[0].Select(strFilter, "OnlyCode ASC");
                                   if (rowss.Length > 0)
                                   {
-                                      // ImportRow appends at the end of dt, so dt.Rows[j] only
-                                      // points at the row just imported while every earlier
-                                      // listPDI entry also found a match. Once one entry is
-                                      // skipped, later entries write into the wrong row or past
-                                      // the end of the table.
+                                      // ImportRow appends at the end of dt, so the values go to
+                                      // the last row.
                                       dt.ImportRow(rowss[0]);
-                                      dt.Rows[j]["GradeName"] = listPDI[j].GradeName;
-                                      dt.Rows[j]["ProcurementCategory"] = listPDI[j].ProcurementCategoryID;
-                                      dt.Rows[j]["DictionaryValue"] = listPDI[j].DictionaryValue;
-                                      dt.Rows[j]["OriginalProcurementPrice"] = listPDI[j].OriginalProcurementPrice;
-                                      dt.Rows[j]["ProcurementPrice"] = listPDI[j].ProcurementPrice;
-                                      dt.Rows[j]["AuditFlag"] = isApproved;
-                                      dt.Rows[j]["ProcurementPriceID"] = _procurementPriceID;
+                                      DataRow impRow = dt.Rows[dt.Rows.Count - 1];
+                                      impRow["GradeName"] = listPDI[j].GradeName;
+                                      impRow["ProcurementCategory"] = listPDI[j].ProcurementCategoryID;
+                                      impRow["DictionaryValue"] = listPDI[j].DictionaryValue;
+                                      impRow["OriginalProcurementPrice"] = listPDI[j].OriginalProcurementPrice;
+                                      impRow["ProcurementPrice"] = listPDI[j].ProcurementPrice;
+                                      impRow["AuditFlag"] = isApproved;
+                                      impRow["ProcurementPriceID"] = _procurementPriceID;
                                       // This runs after the imported OriginalProcurementPrice was
                                       // stored a few lines up; only a row whose imported value is
                                       // empty ends with 0 here.
-                                      if (dt.Columns.Contains("OriginalProcurementPrice") && dt.Rows[j]["OriginalProcurementPrice"] == DBNull.Value)
+                                      if (dt.Columns.Contains("OriginalProcurementPrice") && impRow["OriginalProcurementPrice"] == DBNull.Value)
                                       {
-                                          dt.Rows[j]["OriginalProcurementPrice"] = 0;
+                                          impRow["OriginalProcurementPrice"] = 0;
                                       }
                                       if (dt.Columns.Contains("Remarks"))
                                       {
-                                          dt.Rows[j]["Remarks"] = DBNull.Value;
+                                          impRow["Remarks"] = DBNull.Value;
                                       }
 
                                   }
