@@ -321,6 +321,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.dtpEndDate.Enabled = this.chkEndDate.Checked;
                 throw ex;
             }
         }
