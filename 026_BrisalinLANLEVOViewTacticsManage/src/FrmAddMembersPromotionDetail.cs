@@ -187,6 +187,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
       }
       catch (Exception ex)
       {
+        EnableControls(true);
         ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
       }
     }
