@@ -186,6 +186,56 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
         }
 
         [Fact]
+        public void ChannelPriceTypedAfterClearingConditionsIsGiven()
+        {
+            SaveTwoGoodsCodes();
+            string message = string.Empty;
+            TacticsManageLogic.Instance.AddStandardPrices(TacticsSession.Table("StandardPrice", "StandardPriceID:Int32,CodeID:Int32,Code,GradeID:Int32,StandardPrice:Decimal",
+                new object[] { 0, 1, "SX-001", 1, 30m }), ref message);
+            FrmAddEditChannelPrice header = Open(new FrmAddEditChannelPrice());
+            TacticsSession.Control<TextBox>(header, "txtName").Text = "华东渠道价";
+            TacticsSession.Click(header, "btnSave");
+            int id = header.ChannelPriceIDList.Single();
+            header.Close();
+
+            // 清空条件 (as after a save), then a channel price typed and 生成.
+            FrmAddChannelPriceDetail dialog = Open(new FrmAddChannelPriceDetail(id, "华东渠道价"));
+            TacticsSession.Click(dialog, "btnClearCondition");
+            TacticsSession.Control<TextBox>(dialog, "txtPrice").Text = "27";
+            TacticsSession.Click(dialog, "btnCreate");
+            DataTable generated = (DataTable)TacticsSession.Control<DataGridView>(dialog, "dgvChannelDetailPrice").DataSource;
+            dialog.Close();
+
+            Assert.Equal(new[] { "SX-001 27", "SX-002 27" }, generated.Rows.Cast<DataRow>().Select(r => r["Code"] + " " + Convert.ToDecimal(r["ChannelPrice"]).ToString("0")));
+        }
+
+        [Fact]
+        public void DeletingTheSelectedLineOfASortedChannelPriceGridRemovesThatLine()
+        {
+            SaveTwoGoodsCodes();
+            FrmAddEditChannelPrice header = Open(new FrmAddEditChannelPrice());
+            TacticsSession.Control<TextBox>(header, "txtName").Text = "华东渠道价";
+            TacticsSession.Click(header, "btnSave");
+            int id = header.ChannelPriceIDList.Single();
+            header.Close();
+
+            FrmAddChannelPriceDetail dialog = Open(new FrmAddChannelPriceDetail(id, "华东渠道价"));
+            TacticsSession.Click(dialog, "btnCreate");
+            DataGridView grid = TacticsSession.Control<DataGridView>(dialog, "dgvChannelDetailPrice");
+            // The grid sorted by code, newest first, and its first line (SX-002) deleted.
+            grid.Sort(grid.Columns["Code"], System.ComponentModel.ListSortDirection.Descending);
+            grid.CurrentCell = grid.Rows[0].Cells["Code"];
+            string selected = Convert.ToString(grid.Rows[0].Cells["Code"].Value);
+            TacticsSession.Field<ToolStripButton>(dialog, "tsbtnDelete").PerformClick();
+            Application.DoEvents();
+            DataTable left = (DataTable)grid.DataSource;
+            dialog.Close();
+
+            Assert.Equal("SX-002", selected);
+            Assert.Equal(new[] { "SX-001" }, left.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["Code"])));
+        }
+
+        [Fact]
         public void ChannelsBoundToAChannelPriceAreTickedWhenItsBindingOpensAgain()
         {
             // Two channels saved as 010605 saves them, and a channel price.
