@@ -432,6 +432,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // load.
                 this.Tag = false;
                 dgvApply.CurrentRow.Selected = false;
+                _selectedRowIndex = e.RowIndex;
                 this.Tag = true;
                 dgvApply.Rows[e.RowIndex].Selected = true;
                 // Setting CurrentCell makes the clicked row current, so actions that read
