@@ -318,6 +318,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // details. The new row is then selected with Tag back on.
                 this.Tag = false;
                 dgvApply.CurrentRow.Selected = false;
+                _selectedRowIndex = e.RowIndex;
                 this.Tag = true;
                 dgvApply.Rows[e.RowIndex].Selected = true;
                 this.dgvApply.CurrentCell = dgvApply.Rows[e.RowIndex].Cells[e.ColumnIndex];
