@@ -254,10 +254,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // selected, so that change loads the clicked delivery.
                     this.Tag = false;
                     dgvDelivery.CurrentRow.Selected = false;
+                    _selectedRowIndex = e.RowIndex;
                     this.Tag = true;
                     dgvDelivery.Rows[e.RowIndex].Selected = true;
-                    // Setting CurrentCell raises CellEnter, which updates _selectedRowIndex before
-                    // SelectionChanged reads it.
                     dgvDelivery.CurrentCell = dgvDelivery.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 }
             }
