@@ -1230,8 +1230,13 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (System.Exception ex)
             {
+                EnableControls(true);
                 btnClearCondition.Enabled = true;
+                this.sbxCustomerCode.ReadOnly = true;
                 btnSearch.Enabled = true;
+                this.sbxOrganization.ReadOnly = true;
+                SetControlStatus();
+                Tag = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
