@@ -121,6 +121,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             {
                 EnableControls(true);
                 SetButtonDefaultValue();
+                base.Tag = true;
                 btnClear.Enabled = true;
                 btnSearch.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
