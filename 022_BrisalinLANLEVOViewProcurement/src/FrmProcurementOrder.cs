@@ -297,8 +297,10 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnClear.Enabled = true;
                 this.btnSearch.Enabled = true;
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
