@@ -847,6 +847,8 @@ namespace Brisalin.LANLEVO.View.Procurement
 			}
 			catch (Exception ex)
 			{
+				EnableControls(true);
+				SetControlStatus();
 				ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, Text, ex);
 			}
 		}
