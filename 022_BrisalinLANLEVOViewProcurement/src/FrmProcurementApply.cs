@@ -845,7 +845,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // A line that already has a written-off quantity cannot be written off
                             // again. One such selection cancels the whole action before anything
                             // is sent.
-                            if (Convert.ToInt32(rowItem.Cells[dgvApplyDetail.Columns["VerificationQuantity"].Name].Value) > 0)
+                            if (Convert.ToDecimal(rowItem.Cells[dgvApplyDetail.Columns["VerificationQuantity"].Name].Value) > 0)
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W012, "存在不符合该操作条件的采购请购单明细"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 return;
@@ -858,17 +858,17 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // Counts selected lines that already have ordered quantity. The guard
                             // below subtracts them, so a request whose lines were partly ordered
                             // can still have all its remaining lines written off.
-                            if (Convert.ToInt32(rowItem.Cells[dgvApplyDetail.Columns["ToOrderQuantity"].Name].Value) > 0)
+                            if (Convert.ToDecimal(rowItem.Cells[dgvApplyDetail.Columns["ToOrderQuantity"].Name].Value) > 0)
                             {
                                 toOrderLine++;
                             }
                         }
                         else
                         {
-                            int n, m, k;
-                            n = Convert.ToInt32(rowItem.Cells[dgvApplyDetail.Columns["VerificationQuantity"].Name].Value);
-                            m = Convert.ToInt32(rowItem.Cells[dgvApplyDetail.Columns["ToOrderQuantity"].Name].Value);
-                            k = Convert.ToInt32(rowItem.Cells[dgvApplyDetail.Columns["ApplyQuantity"].Name].Value);
+                            decimal n, m, k;
+                            n = Convert.ToDecimal(rowItem.Cells[dgvApplyDetail.Columns["VerificationQuantity"].Name].Value);
+                            m = Convert.ToDecimal(rowItem.Cells[dgvApplyDetail.Columns["ToOrderQuantity"].Name].Value);
+                            k = Convert.ToDecimal(rowItem.Cells[dgvApplyDetail.Columns["ApplyQuantity"].Name].Value);
                             // An unselected line counts toward closing the request once ordered
                             // plus written-off quantity reaches the requested quantity. For
                             // example, apply 10, ordered 6 and written off 4 gives 10 >= 10.
@@ -880,7 +880,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         // Counted for every line, selected or not. Selected lines with a
                         // written-off quantity have already returned above, so in practice this
                         // counts unselected written-off lines.
-                        if (Convert.ToInt32(rowItem.Cells[dgvApplyDetail.Columns["VerificationQuantity"].Name].Value) > 0)
+                        if (Convert.ToDecimal(rowItem.Cells[dgvApplyDetail.Columns["VerificationQuantity"].Name].Value) > 0)
                         {
                             verificationQuantityLine++;
                         }
@@ -996,18 +996,18 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         // Written-off and ordered lines are counted over all lines, ticked or not,
                         // before the selection is examined.
-                        if (Convert.ToInt32(item.Cells["VerificationQuantity"].Value) > 0)
+                        if (Convert.ToDecimal(item.Cells["VerificationQuantity"].Value) > 0)
                         {
                             verificationLine++;
                         }
-                        if (Convert.ToInt32(item.Cells["ToOrderQuantity"].Value) > 0)
+                        if (Convert.ToDecimal(item.Cells["ToOrderQuantity"].Value) > 0)
                         {
                             orderLine++;
                         }
                         if ((bool)item.Cells[dgvApplyDetail.Columns["SelectRow"].Name].EditedFormattedValue == true)
                         {
                             //撤销核销时，未核销（or 完全核销）
-                            if (Convert.ToInt32(item.Cells[dgvApplyDetail.Columns["VerificationQuantity"].Name].Value) <= 0)
+                            if (Convert.ToDecimal(item.Cells[dgvApplyDetail.Columns["VerificationQuantity"].Name].Value) <= 0)
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W012, "存在不符合该操作条件的采购请购单明细"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 return;
@@ -1781,7 +1781,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             bool flag = false;
             foreach (DataGridViewRow item in this.dgvApplyDetail.Rows)
             {
-                if (Convert.ToInt32(item.Cells[dgvApplyDetail.Columns["VerificationQuantity"].Name].Value) > 0)
+                if (Convert.ToDecimal(item.Cells[dgvApplyDetail.Columns["VerificationQuantity"].Name].Value) > 0)
                 {
                     flag = true;
                     break;
