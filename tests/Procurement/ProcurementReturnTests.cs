@@ -209,6 +209,38 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         }
 
         [Fact]
+        public void SelectAllInTheDeliveryPickerLeavesFullyReceivedLinesUnticked()
+        {
+            // SX-001's 10 are all received (7) or returned (3); SX-002 has 4 of 6 still open.
+            using (ProcurementSession session = new ProcurementSession(
+                ProcurementSession.Table("Delivery", "DeliveryID:Int32,DeliveryNo,BillNo,SupplierID:Int32,SupplierName,Status:Byte",
+                    new object[] { 1, "PD0001", "B0001", 1, "圣象地板厂", (byte)DeliveryStatus.DeliveryCheck }),
+                ProcurementSession.Table("DeliveryDetailData", "DetailID:Int32,DeliveryID:Int32,Code,OrderQuantity:Decimal,DeliveryQuantity:Decimal,ReturnQuantity:Decimal,DecimalPlaces:Int32,Sel:Int32",
+                    new object[] { 11, 1, "SX-001", 10m, 7m, 3m, 0, 0 },
+                    new object[] { 12, 1, "SX-002", 6m, 2m, 0m, 0, 0 })))
+            {
+                // The return dialog's 选择发货单 picker: the delivery found and chosen, then 全选.
+                FrmProcurementDeliverySearch search = new FrmProcurementDeliverySearch();
+                search.Show();
+                Application.DoEvents();
+                ProcurementSession.Field<Button>(search, "btnSearch").PerformClick();
+                Application.DoEvents();
+                DataGridView deliveries = ProcurementSession.Find<DataGridView>(search, "dgvDelivery");
+                deliveries.CurrentCell = deliveries.Rows[0].Cells["DeliveryNo"];
+                Application.DoEvents();
+                ProcurementSession.Find<CheckBox>(search, "chkAll").Checked = true;
+                Application.DoEvents();
+                DataGridView lines = ProcurementSession.Find<DataGridView>(search, "dgvDeliveryDetail");
+                object[] codes = lines.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Code"].Value).ToArray();
+                object[] ticked = lines.Rows.Cast<DataGridViewRow>().Where(r => (bool)r.Cells["DetailSelect"].FormattedValue).Select(r => r.Cells["Code"].Value).ToArray();
+                search.Close();
+
+                Assert.Equal(new object[] { "SX-001", "SX-002" }, codes);
+                Assert.Equal(new object[] { "SX-002" }, ticked);
+            }
+        }
+
+        [Fact]
         public void ReturnIsFoundWithItsLinesAndAReversedReturnCannotBeReversedAgain()
         {
             using (ProcurementSession session = new ProcurementSession(
