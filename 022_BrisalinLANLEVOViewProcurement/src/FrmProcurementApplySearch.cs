@@ -275,6 +275,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // the last row is selected instead.
                     int tempReviewIndex = _selectedRowIndex;//保持查询前选中的行
                     this.dgvApply.DataSource = DataSource.Tables[0];
+                    this.dgvApply.ClearSelection();
                     this.Tag = true;
                     if (this.dgvApply.Rows.Count > tempReviewIndex)
                     {
