@@ -87,6 +87,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // raises CellEnter, and that handler can overwrite the field.
                     int selectIndex = _selectedRowIndex;
                     dgvDelivery.DataSource = deliveryData.Tables[0];
+                    dgvDelivery.ClearSelection();
                     // Tag is set back to true only after DataSource is bound, so setting the
                     // selection below triggers one detail load for the chosen row.
                     base.Tag = true;
