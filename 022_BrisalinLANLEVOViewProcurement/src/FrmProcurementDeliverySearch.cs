@@ -569,6 +569,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     }
 
                     dgvDelivery.DataSource = DataSource.Tables[0];
+                    dgvDelivery.ClearSelection();
 
                     // The handler is enabled again before CurrentCell is set, so that assignment
                     // loads the details of the chosen row.
