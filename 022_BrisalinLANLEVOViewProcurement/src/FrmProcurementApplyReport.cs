@@ -350,6 +350,8 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -509,13 +511,16 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 rowItem["Remarks"] = rowItem["Remarks"] + "," + rowItem["OrdersRemarks"];
                             }
                         }
+                        foreach (DataRow rowItem in temTable.Rows)
+                        {
+                            if (!string.Concat(rowItem["OrderNo"]).Equals("小计"))
+                            {
+                                SetBoxAndPiece(rowItem, string.Empty);
+                            }
+                        }
                         if (temTable.Rows.Count > 0)
                         {
                             FormatDataTableColumnQuantityData(ref temTable);
-                        }
-                        foreach (DataRow rowItem in temTable.Rows)
-                        {
-                            SetBoxAndPiece(rowItem, string.Empty);
                         }
                         //将联合查询的数据放到表格中集中显示
                         this.dgvApplyDetail.DataSource = temTable;

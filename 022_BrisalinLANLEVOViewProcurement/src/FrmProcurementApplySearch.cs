@@ -275,6 +275,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // the last row is selected instead.
                     int tempReviewIndex = _selectedRowIndex;//保持查询前选中的行
                     this.dgvApply.DataSource = DataSource.Tables[0];
+                    this.dgvApply.ClearSelection();
                     this.Tag = true;
                     if (this.dgvApply.Rows.Count > tempReviewIndex)
                     {
@@ -301,6 +302,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                 btnClose.Enabled = true;
                 btnOK.Enabled = true;
                 btnSearch.Enabled = true;
+                this.EnableControls(true);
+                SetControlStatus();
+                chklStatus.Enabled = false;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -315,6 +319,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // details. The new row is then selected with Tag back on.
                 this.Tag = false;
                 dgvApply.CurrentRow.Selected = false;
+                _selectedRowIndex = e.RowIndex;
                 this.Tag = true;
                 dgvApply.Rows[e.RowIndex].Selected = true;
                 this.dgvApply.CurrentCell = dgvApply.Rows[e.RowIndex].Cells[e.ColumnIndex];
@@ -604,9 +609,16 @@ namespace Brisalin.LANLEVO.View.Procurement
                         }
                         //检查供应商是否可以供应该品牌的商品
                         this.EnableControls(false);
-                        bool result = (bool)DoAsync(CheckSupplierByBrand);//异步调用查询方法
-                        this.EnableControls(true);
-                        SetControlStatus();
+                        bool result;
+                        try
+                        {
+                            result = (bool)DoAsync(CheckSupplierByBrand);//异步调用查询方法
+                        }
+                        finally
+                        {
+                            this.EnableControls(true);
+                            SetControlStatus();
+                        }
                         if (result == false)
                         {
                             MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_W012, "只能选择采购订单所选供应商可以提供的品牌"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

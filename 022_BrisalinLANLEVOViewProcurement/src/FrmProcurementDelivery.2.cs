@@ -87,6 +87,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // raises CellEnter, and that handler can overwrite the field.
                     int selectIndex = _selectedRowIndex;
                     dgvDelivery.DataSource = deliveryData.Tables[0];
+                    dgvDelivery.ClearSelection();
                     // Tag is set back to true only after DataSource is bound, so setting the
                     // selection below triggers one detail load for the chosen row.
                     base.Tag = true;
@@ -119,6 +120,9 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetButtonDefaultValue();
+                base.Tag = true;
                 btnClear.Enabled = true;
                 btnSearch.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
@@ -155,6 +159,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // row.
                 base.Tag = false;
                 dgvDelivery.CurrentRow.Selected = false;
+                _selectedRowIndex = e.RowIndex;
                 base.Tag = true;
                 dgvDelivery.Rows[e.RowIndex].Selected = true;
                 dgvDelivery.CurrentCell = dgvDelivery.Rows[e.RowIndex].Cells[e.ColumnIndex];
@@ -442,6 +447,8 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetButtonDefaultValue();
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }

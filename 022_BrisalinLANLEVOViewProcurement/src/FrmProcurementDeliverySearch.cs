@@ -254,10 +254,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // selected, so that change loads the clicked delivery.
                     this.Tag = false;
                     dgvDelivery.CurrentRow.Selected = false;
+                    _selectedRowIndex = e.RowIndex;
                     this.Tag = true;
                     dgvDelivery.Rows[e.RowIndex].Selected = true;
-                    // Setting CurrentCell raises CellEnter, which updates _selectedRowIndex before
-                    // SelectionChanged reads it.
                     dgvDelivery.CurrentCell = dgvDelivery.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 }
             }
@@ -407,10 +406,12 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         for (Int32 i = 0; i < this.dgvDeliveryDetail.Rows.Count; i++)
                         {
-                            // Every visible row is ticked, including rows locked by
-                            // SetDataGridViewReadonly. Cell ReadOnly blocks only user edits, not
-                            // assignments.
-                            this.dgvDeliveryDetail.Rows[i].Cells["DetailSelect"].Value = 1;
+                            // Only rows not locked by SetDataGridViewReadonly are ticked. Cell
+                            // ReadOnly blocks only user edits, not assignments.
+                            if (!this.dgvDeliveryDetail.Rows[i].Cells["DetailSelect"].ReadOnly)
+                            {
+                                this.dgvDeliveryDetail.Rows[i].Cells["DetailSelect"].Value = 1;
+                            }
                         }
                     }
                     else
@@ -568,6 +569,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     }
 
                     dgvDelivery.DataSource = DataSource.Tables[0];
+                    dgvDelivery.ClearSelection();
 
                     // The handler is enabled again before CurrentCell is set, so that assignment
                     // loads the details of the chosen row.
@@ -606,7 +608,10 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             catch (Exception ex)
             {
-                // On failure the buttons are re-enabled. This does not run EnableControls(true).
+                // On failure the controls, the buttons and selection handling are re-enabled.
+                EnableControls(true);
+                SetControlStatus();
+                this.Tag = true;
                 this.btnClear.Enabled = true;
                 this.btnSearch.Enabled = true;
                 this.btnOK.Enabled = true;

@@ -189,6 +189,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 // A load error is reported, and the form stays open with whatever was set before
                 // the failure.
                 Framework.BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -387,6 +388,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // The total row is recounted after columns are shown or hidden.
                         dgvReport.CountNewTextAndTotalRow();
                     }
+                    s_cmn_031.Dispose();
                 }
             }
             catch (Exception ex)
@@ -434,6 +436,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         dgvDetail.IsClickF12 = false;
                         dgvDetail.CountNewTextAndTotalRow();
                     }
+                    s_cmn_031.Dispose();
                 }
             }
             catch (Exception ex)
@@ -595,6 +598,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 Framework.BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }

@@ -172,7 +172,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("NoDeliveryAmountSum");
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("FeeSum");
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("DistributionAmountSum");
-                this.dgvCustomerAmountTracking.TotalSumColumns.Add("FactManufactureSum");
+                this.dgvCustomerAmountTracking.TotalSumColumns.Add("ManufactureSum");
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("CustomerServiceAmountSum");
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("ReceivableAmountSum");
                 this.dgvCustomerAmountTracking.TotalSumColumns.Add("EarnestSum");
@@ -269,6 +269,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // after auto-resizing.
                         this.dgvCustomerAmountTracking.CountNewTextAndTotalRow();
                     }
+                    frmColumns.Dispose();
                 }
             }
             catch (Exception ex)
@@ -357,6 +358,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }

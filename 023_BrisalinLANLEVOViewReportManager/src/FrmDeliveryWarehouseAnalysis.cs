@@ -276,10 +276,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
             try
             {
                 cboBusinessType.SelectedIndex = 0;
-                // Clearing resets the end date to the account date itself, without the extra day
-                // used at load.
+                // Clearing resets the range to the one used at load.
                 dtpAccountDateFrom.Value = _accountDate.Value.AddMonths(-1);
-                dtpAccountDateTo.Value = _accountDate.Value;
+                dtpAccountDateTo.Value = _accountDate.Value.AddDays(1);
                 // Adding "" makes a null value empty, so index 0 is only set when the template
                 // list has items.
                 if (!string.IsNullOrEmpty(cboTemplate.SelectedValue+""))
@@ -973,7 +972,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             dataColumn = new DataColumn();
                             if ("ID".Equals(dgvDetail.Columns[i].DataPropertyName))
                             {
-                                column.ValueType = typeof(int);
+                                dataColumn.DataType = typeof(int);
                             }
                             dataColumn.ColumnName = dgvDetail.Columns[i].DataPropertyName;
                             returnTable.Columns.Add(dataColumn);

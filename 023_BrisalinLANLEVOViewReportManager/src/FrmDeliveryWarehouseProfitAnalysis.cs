@@ -222,6 +222,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -291,6 +292,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception exError)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, exError);
             }
         }
@@ -305,7 +307,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             try
             {
                 dtpAccountDateFrom.Value = _accountDate.Value.AddMonths(-1);
-                dtpAccountDateTo.Value = _accountDate.Value;
+                dtpAccountDateTo.Value = _accountDate.Value.AddDays(1);
                 cboTemplate.SelectedIndex = 0;
                 cboCategory.SelectedIndex = 0;
                 sbxKind.IsDeleteLstKind = true;

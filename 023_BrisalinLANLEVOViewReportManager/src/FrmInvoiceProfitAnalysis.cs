@@ -127,6 +127,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -264,6 +266,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvDetail, allDxColumns, currentHideColumns);
                         dgvDetail.CountNewTextAndTotalRow();                        
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)

@@ -149,6 +149,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -231,6 +232,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -756,7 +758,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             }
                             else
                             {
-                                ConditionStr = ConditionStr + GroupColumnNames[groupIndex] + " IS NULL AND ";
+                                ConditionStr = ConditionStr + "(" + GroupColumnNames[groupIndex] + " IS NULL OR " + GroupColumnNames[groupIndex] + " = '') AND ";
                             }
                         }
                         // Drops the trailing " AND " (five characters). This needs at least one
@@ -825,7 +827,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             }
                             else
                             {
-                                ConditionStr = ConditionStr + GroupColumnNames[groupIndex] + " IS NULL AND ";
+                                ConditionStr = ConditionStr + "(" + GroupColumnNames[groupIndex] + " IS NULL OR " + GroupColumnNames[groupIndex] + " = '') AND ";
                             }
                         }
                         ConditionStr = ConditionStr.Substring(0, ConditionStr.Length - 5);

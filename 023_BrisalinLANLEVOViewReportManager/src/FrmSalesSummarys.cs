@@ -142,6 +142,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 //错误信息处理
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -208,6 +209,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 // One read-only, unsortable column is added per entry. It is named "Main_" + code,
                 // and the double-click filter and the alignment lines below look it up by that
                 // name. DataPropertyName binds it to the Tables[1] column with the same code.
+                this.dgvSales.DataSource = null;
+                this.dgvSales.Columns.Clear();
                 for (int i = 0; i < reportObjectNames.Count; i++)
                 {
                     DataGridViewTextBoxColumn headerCol = new DataGridViewTextBoxColumn();
@@ -227,6 +230,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     this._isOpenTotalFlag = true;
                     dgvSales.TotalSumColumns = new List<string>();
                 }
+                dgvSales.TotalSumColumns.Clear();
                 dgvSales.TotalSumColumns.Add("Quantity");
                 dgvSales.TotalSumColumns.Add("FactOccupyQuantity");
                 dgvSales.TotalSumColumns.Add("FactToSalesQuantity");
@@ -241,6 +245,11 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 {
                     this.dgvSales.DataSource = this.DataSource.Tables[1];
                     this.dgvSalesDetail.DataSource = this.DataSource.Tables[2];                    
+                }
+                else
+                {
+                    this.dgvSales.DataSource = null;
+                    this.dgvSalesDetail.DataSource = null;
                 }
                 //调整列格式
                 this.dgvSales.Columns["Main_Quantity"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
@@ -449,6 +458,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         // The total row is rebuilt after the visible columns change.
                         this.dgvSales.CountNewTextAndTotalRow();
                     }
+                    selectForm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -492,6 +502,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         this.dgvSalesDetail.IsClickF12 = false;
                         this.dgvSalesDetail.CountNewTextAndTotalRow();
                     }
+                    selectForm.Dispose();
                 }
             }
             catch (Exception ex)

@@ -283,6 +283,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -294,8 +295,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
         {
             try
             {
-                FrmSetupABC frmSetupABC = new FrmSetupABC();
-                DialogResult drClosin= frmSetupABC.ShowDialog();
+                using (FrmSetupABC frmSetupABC = new FrmSetupABC())
+                {
+                    DialogResult drClosin = frmSetupABC.ShowDialog();
+                }
             }
             catch (Exception ex)
             {

@@ -282,6 +282,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 			}
 			catch (Exception ex)
 			{
+				EnableControls(true);
 				ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
 			}
 		}
@@ -823,7 +824,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 							{
 								// Empty key values are matched with IS NULL, because '=' in a
 								// DataTable filter does not match nulls.
-								strWhere += lstColumn[j] + " IS NULL AND ";
+								strWhere += "(" + lstColumn[j] + " IS NULL OR " + lstColumn[j] + " = '') AND ";
 							}
 
 						}

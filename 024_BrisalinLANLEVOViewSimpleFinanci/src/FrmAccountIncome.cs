@@ -249,7 +249,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         this.dgvAccountIncome.Rows[selectRowIndex].Selected = true;
                         this.dgvAccountIncome.CurrentCell = dgvAccountIncome.Rows[selectRowIndex].Cells["IncomeNo"];
                     }
-                    else if (selectRowIndex > 1 && selectRowIndex >= this.dgvAccountIncome.Rows.Count)
+                    else if (selectRowIndex >= this.dgvAccountIncome.Rows.Count)
                     {
                         this._selectRowIndex = this.dgvAccountIncome.Rows.Count - 1;
                         this.dgvAccountIncome.Rows[this.dgvAccountIncome.Rows.Count - 1].Selected = true;
@@ -434,7 +434,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                             this.dgvAccountIncome.Rows[selectRowIndex].Selected = true;
                             this.dgvAccountIncome.CurrentCell = dgvAccountIncome.Rows[selectRowIndex].Cells["IncomeNo"];
                         }
-                        else if (selectRowIndex > 1 && selectRowIndex >= this.dgvAccountIncome.Rows.Count)
+                        else if (selectRowIndex >= this.dgvAccountIncome.Rows.Count)
                         {
                             this._selectRowIndex = this.dgvAccountIncome.Rows.Count - 1;
                             this.dgvAccountIncome.Rows[this.dgvAccountIncome.Rows.Count - 1].Selected = true;
@@ -443,6 +443,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     }
                     this.SetControlsDefaultStatus();
                 }
+                frmAddAccountIncome.Dispose();
             }
             catch (Exception ex)
             {
@@ -613,6 +614,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         string allColumn = clickF12.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvAccountIncomeDetail, allColumn, currentHideColumn);
                     }
+                    clickF12.Dispose();
                 }
             }
             catch (Exception ex)
@@ -980,7 +982,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                                 // The decimal places come from the SD0012_P0012 setting (the
                                 // money decimal places read in the constructor) and are passed as
                                 // a string.
-                                string decimalplaceValue = ((int)Constant.SettingType.SD0012_P0012).ToString();
+                                string decimalplaceValue = Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.SD0012_P0012);
                                 Brisalin.LANLEVO.Framework.Controls.Common.Instance.FormatAmountDecimalplaces(sumColumns, priceColumns, numberColumns, ref invoicePrint, decimalplaceValue);
                             }
                             // The print form is shared through its own Instance(), and its layout,

@@ -274,8 +274,15 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 // and CellEnter then overwrites _selectRowIndex.
                 int _tempIndex = _selectRowIndex;
                 this.EnableControls(false);
-                DataSet resultDS = (DataSet)DoAsync(GetAccountIncomeReport);
-                this.EnableControls(true);
+                DataSet resultDS;
+                try
+                {
+                    resultDS = (DataSet)DoAsync(GetAccountIncomeReport);
+                }
+                finally
+                {
+                    this.EnableControls(true);
+                }
                 this.SetControlsDefaultStatus();
                 // Tag stays false unless a non-empty result is bound below.
                 base.Tag = false;
@@ -299,7 +306,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                             this.dgvAccountIncome.Rows[_tempIndex].Selected = true;
                             this.dgvAccountIncome.CurrentCell = dgvAccountIncome.Rows[_tempIndex].Cells["IncomeNo"];
                         }
-                        else if (_tempIndex > 1 && _tempIndex >= this.dgvAccountIncome.Rows.Count)
+                        else if (_tempIndex >= this.dgvAccountIncome.Rows.Count)
                         {
                             this._selectRowIndex = this.dgvAccountIncome.Rows.Count - 1;
                             this.dgvAccountIncome.Rows[this.dgvAccountIncome.Rows.Count - 1].Selected = true;
@@ -316,7 +323,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                             this.dgvAccountIncomeDetail.Rows[_tempIndex].Selected = true;
                             this.dgvAccountIncomeDetail.CurrentCell = dgvAccountIncomeDetail.Rows[_tempIndex].Cells["detailIncomeNo"];
                         }
-                        else if (_tempIndex > 1 && _tempIndex >= this.dgvAccountIncomeDetail.Rows.Count)
+                        else if (_tempIndex >= this.dgvAccountIncomeDetail.Rows.Count)
                         {
                             this._selectRowIndex = this.dgvAccountIncomeDetail.Rows.Count - 1;
                             this.dgvAccountIncomeDetail.Rows[this.dgvAccountIncomeDetail.Rows.Count - 1].Selected = true;
@@ -517,8 +524,15 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     _simpleAccountIncome.SearchType = (byte)Constant.SearchType.F2;
                     _simpleAccountIncome.IncomeID = Convert.ToInt32(this.dgvAccountIncome.CurrentRow.Cells["IncomeID"].Value);
                     this.EnableControls(false);
-                    DataSet resultDS = (DataSet)DoAsync(GetAccountIncomeReport);
-                    this.EnableControls(true);
+                    DataSet resultDS;
+                    try
+                    {
+                        resultDS = (DataSet)DoAsync(GetAccountIncomeReport);
+                    }
+                    finally
+                    {
+                        this.EnableControls(true);
+                    }
                     this.SetControlsDefaultStatus();
                     this.dgvAccountIncomeDetail.DataSource = null;
                     // The view switches to the detail tab before binding, so the result appears
@@ -580,6 +594,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         this.dgvAccountIncomeDetail.CountNewTextAndTotalRow();
 
                     }
+                    frmHideColumn.Dispose();
                 }
 
             }
@@ -613,6 +628,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     {
                         _isMoneyOK = true;
                     }
+                }
+                else
+                {
+                    _isMoneyOK = true;
                 }
             }
             catch (Exception ex)
@@ -665,6 +684,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     {
                         _isMoneyOK = true;
                     }
+                }
+                else
+                {
+                    _isMoneyOK = true;
                 }
             }
             catch (Exception ex)

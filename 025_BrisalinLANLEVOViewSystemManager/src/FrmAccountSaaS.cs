@@ -148,6 +148,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.dtpLicenseDateFrom.Enabled = this.chkLicenseDate.Checked;
+                this.dtpLicenseDateTo.Enabled = this.chkLicenseDate.Checked;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -211,8 +214,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                FrmAddEditAccountSaaS dlgAddEditAccount = new FrmAddEditAccountSaaS(EditStatus.Add);
-                dlgAddEditAccount.ShowDialog();
+                using (FrmAddEditAccountSaaS dlgAddEditAccount = new FrmAddEditAccountSaaS(EditStatus.Add))
+                {
+                    dlgAddEditAccount.ShowDialog();
+                }
             }
             catch (Exception ex)
             {
@@ -267,6 +272,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     {
                         this.btnSearch_Click(sender, e);
                     }
+                    dlgAddEditAccount.Dispose();
                 }
 
 

@@ -205,8 +205,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
             catch (Exception exp)
             {
                 // On failure the buttons are re-enabled so the screen can search again.
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                dgvFeeItem.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, Text, exp);
             }
         }
@@ -306,6 +308,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         tsbtnEdit.Enabled = false;
                     }
                 }
+                frmFeeItemAdd.Dispose();
             }
             catch (Exception exp)
             {
@@ -337,6 +340,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // puts the selection back on the edited row.
                         btnSearch_Click(sender, e);
                     }
+                    frmFeeItemEdit.Dispose();
                 }
             }
             catch (Exception exp)

@@ -124,6 +124,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvProcurementKind.ReadOnly = true;
+                sbxSupplier.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -423,6 +426,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // not leave them unusable.
                 btnSearch.Enabled = true;
                 btnClearCondition.Enabled = true;
+                EnableControls(true);
+                dgvProcurementKind.ReadOnly = true;
+                sbxSupplier.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -504,9 +510,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         tsbtnEdit.Enabled = false;
                     }
                 }
+                frmAddEditProcurementKind.Dispose();
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvProcurementKind.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -531,6 +540,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // condition therefore shows the warning and leaves the grid empty.
                         btnSearch_Click(sender, e);
                     }
+                    frmAddEditProcurementKind.Dispose();
                 }
             }
             catch (Exception ex)

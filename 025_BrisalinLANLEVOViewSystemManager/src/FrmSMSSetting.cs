@@ -196,6 +196,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                 }
 
+                if (_systemData == null)
+                {
+                    this.Close();
+                    return;
+                }
+
                 //重设内存里的系统参数
                 SetDateToMemory();
 
@@ -235,6 +241,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 // An exception after EnableControls(false) could leave these buttons disabled, so
                 // they are turned back on before the error is reported.
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(),
@@ -318,19 +325,22 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                         //保存系统参数
                         EnableControls(false);
+                        e.Cancel = true;
                         object state = base.DoAsync(SaveSystemData);
                         EnableControls(true);
 
                         if (Convert.ToInt32(state) > 0)
                         {
                             _systemData.AcceptChanges();
+                            e.Cancel = false;
                             MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_I001, "短信设置", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             this.Close();
                         }
                         else
                         {
-                            // e.Cancel stays false here, so the form still closes after this
+                            // e.Cancel is set here, so the form stays open after this
                             // warning.
+                            e.Cancel = true;
                             gbxSP.Enabled = rdoSP.Checked;
                             MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_W003, "短信设置", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
@@ -343,6 +353,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception exc)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(),
                        System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, exc);
             }
@@ -534,9 +545,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                 _systemData.Rows[i]["SettingValues"] = Convert.ToByte(chkAfterSalesMessage.Checked);
                             break;
                         case "SS_SMS_01":
-                            // Unlike the other settings, this row is assigned on every call: 1 for
-                            // the SP gateway, 0 for the modem, whether or not the choice changed.
-                            _systemData.Rows[i]["SettingValues"] = Convert.ToByte(rdoSP.Checked);
+                            // Like the other settings, this row is assigned only when the choice
+                            // changed: 1 for the SP gateway, 0 for the modem.
+                            if (!Convert.ToByte(rdoSP.Checked).ToString().Equals(_systemData.Rows[i]["SettingValues"]))
+                                _systemData.Rows[i]["SettingValues"] = Convert.ToByte(rdoSP.Checked);
                             break;
                         case "SS_SMS_02":
                             // The text fields are compared after Trim. Adding only surrounding

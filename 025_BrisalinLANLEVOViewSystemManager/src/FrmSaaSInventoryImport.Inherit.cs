@@ -700,16 +700,16 @@ namespace Brisalin.LANLEVO.View.SystemManager
         }
 
         /// <summary>
-        /// Re-runs only the business-logic check, not the field check. Messages from an earlier
-        /// field check stay in CheckInfo and are appended to. Rows whose CheckInfo is neither empty
-        /// nor "OK" are then dropped.
+        /// Re-runs the field check, and the business-logic check only when the field check passes.
+        /// Rows whose CheckInfo is neither empty nor "OK" are then dropped.
         /// </summary>
         private void tsbtnDeleteAllErrorData_Click(object sender, EventArgs e)
         {
             try
             {
-                bool logicValid = this.CheckBusinessLogic();
-                if (!logicValid)
+                bool fieldValid = this.CheckFieldValid(this.dgvInventory, this.SaaSInventoryList);
+                bool logicValid = fieldValid && this.CheckBusinessLogic();
+                if (!fieldValid || !logicValid)
                 {
                     DataTable table = this.dgvInventory.DataSource as DataTable;
                     if ((table != null) && (table.Rows.Count > 0))
@@ -724,6 +724,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         table = table.DefaultView.ToTable();
                     }
                     this.dgvInventory.DataSource = table;
+                    this._scrollingRowIndex = 0;
                 }
             }
             catch (Exception exception)
@@ -886,9 +887,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
         }
 
         /// <summary>
-        /// The grid's own deletion is cancelled, and the row is removed from the bound table by
-        /// grid index instead. This assumes grid row i is table row i, which holds only while the
-        /// view is neither sorted nor filtered.
+        /// The grid's own deletion is cancelled, and the data row bound to the grid row is removed
+        /// from the bound table instead.
         /// </summary>
         private void dgvInventory_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
@@ -898,7 +898,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 DataTable dataSource = (DataTable) this.dgvInventory.DataSource;
                 if (dataSource != null)
                 {
-                    dataSource.Rows.RemoveAt(e.Row.Index);
+                    dataSource.Rows.Remove(((DataRowView) e.Row.DataBoundItem).Row);
                 }
                 // Buttons follow whether any rows remain. Deleting the last row disables them.
                 if (dataSource.Rows.Count > 0)
@@ -949,7 +949,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     // The direct string cast relies on CheckInfo never being DBNull. SetDataSource
                     // initialises it to "" for every loaded row.
-                    string checkInfo = (string)dataSource.Rows[this._scrollingRowIndex]["CheckInfo"];
+                    string checkInfo = (string)this.dgvInventory.Rows[this._scrollingRowIndex].Cells["CheckInfo"].Value;
                     if ((checkInfo != "") && (checkInfo != "OK"))
                     {
                         this.dgvInventory.FirstDisplayedScrollingRowIndex = this._scrollingRowIndex;
@@ -1028,7 +1028,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                             isValid = false;
                         }
                     }
-                    circulateType = this.dgvInventory.Rows[i].Cells["CirculateType"].Value.ToString();
+                    circulateType = this.dgvInventory.Rows[i].Cells["CirculateType"].Value.ToString().Trim();
                     decimal quantity = Convert.ToDecimal(this.dgvInventory.Rows[i].Cells["EnterQuantity"].Value);
                     // Whole-unit goods must have a quantity with no fraction. For example, 3.5
                     // fails, while 3 and 3.0 pass.
@@ -1334,12 +1334,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     string input = this.dgvInventory.Rows[i].Cells["Specification"].Value.ToString();
                     // The two-part pattern is tested first. A three-part value cannot match it
                     // because its second * falls outside [0-9]*.
-                    if (Regex.IsMatch(input, @"^[0-9]*\*[0-9]*$"))
+                    if (Regex.IsMatch(input, @"^[0-9]+\*[0-9]+$"))
                     {
                         string[] sizes = input.Split(new char[] { '*' });
                         this.dgvInventory.Rows[i].Cells["Acreage"].Value = (((Convert.ToDecimal(sizes[0]) / 1000M) * (Convert.ToDecimal(sizes[1]) / 1000M))).ToString("F6");
                     }
-                    else if (Regex.IsMatch(input, @"^[0-9]*\*[0-9]*\*[0-9]*$"))
+                    else if (Regex.IsMatch(input, @"^[0-9]+\*[0-9]+\*[0-9]+$"))
                     {
                         string[] sizes3 = input.Split(new char[] { '*' });
                         this.dgvInventory.Rows[i].Cells["Acreage"].Value = (((Convert.ToDecimal(sizes3[0]) / 1000M) * (Convert.ToDecimal(sizes3[1]) / 1000M))).ToString("F6");
@@ -1826,6 +1826,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // shown or validated.
                 this.dgvInventory.AutoGenerateColumns = false;
                 this.dgvInventory.DataSource = inventoryData.Tables[0];
+                this._scrollingRowIndex = 0;
                 // Buttons that act on data are enabled only when the sheet has rows.
                 if (inventoryData.Tables[0].Rows.Count > 0)
                 {

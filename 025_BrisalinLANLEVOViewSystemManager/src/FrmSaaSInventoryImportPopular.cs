@@ -161,6 +161,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // indexes these columns by position.
                 dgvInventory.AutoGenerateColumns = false;
                 dgvInventory.DataSource = inventoryData.Tables[0];
+                _scrollingRowIndex = 0;
 
                 //设置按钮是否可用
                 if (inventoryData.Tables[0].Rows.Count > 0)
@@ -286,7 +287,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 //进行业务逻辑检查
-                bool isExistErrorData = CheckBusinessLogic();
+                bool isExistErrorData = CheckFieldValid(dgvInventory, SaaSInventoryList) && CheckBusinessLogic();
                 // The error rows are removed only when the business check returns false, meaning
                 // at least one row failed it. When every row passes, nothing is removed.
                 if (!isExistErrorData)
@@ -298,14 +299,15 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // current values. ToTable then builds a new table holding only the rows
                         // whose CheckInfo is "" or "OK".
                         dt.AcceptChanges();
-                        // Field validation is not rerun here, so this filter reflects messages
-                        // from the last field check and from the business check just run.
+                        // Field validation is rerun above, so this filter reflects messages
+                        // from the current cell values.
                         dt.DefaultView.RowFilter = @"CheckInfo = '' OR CheckInfo = 'OK'";
                         dt = dt.DefaultView.ToTable();
                     }
                     // The grid is rebound to the new table. Later handlers read this new
                     // DataSource.
                     dgvInventory.DataSource = dt;
+                    _scrollingRowIndex = 0;
                 }
             }
             catch (Exception ex)
@@ -502,9 +504,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 DataTable dataTable = (DataTable)dgvInventory.DataSource;
                 if (dataTable != null)
                 {
-                    // This uses the grid row index as the table index, which holds only while the
-                    // grid is not sorted or filtered.
-                    dataTable.Rows.RemoveAt(e.Row.Index);
+                    // The bound DataRowView gives the table row, so sorting or filtering the grid
+                    // does not change which row is removed.
+                    dataTable.Rows.Remove(((DataRowView)e.Row.DataBoundItem).Row);
                 }
                 //设置按钮是否可用
                 if (dataTable.Rows.Count > 0)
@@ -556,7 +558,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     while (_scrollingRowIndex < dt.Rows.Count)
                     {
                         //如果当前行为空或者OK那么就继续往下走
-                        if ((string)dt.Rows[_scrollingRowIndex]["CheckInfo"] != "" && (string)dt.Rows[_scrollingRowIndex]["CheckInfo"] != "OK")
+                        if ((string)dgvInventory.Rows[_scrollingRowIndex].Cells["CheckInfo"].Value != "" && (string)dgvInventory.Rows[_scrollingRowIndex].Cells["CheckInfo"].Value != "OK")
                         {
                             //将找到错误数据行滚动到DataGridView第一行
                             dgvInventory.FirstDisplayedScrollingRowIndex = _scrollingRowIndex;
@@ -901,9 +903,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         }
                     }
 
-                    // The value is read again here without Trim, so trailing spaces in the cell
-                    // make it fail the circulation-type comparisons below.
-                    theCirculateType = dgvInventory.Rows[i].Cells["CirculateType"].Value.ToString();
+                    // The value is read again here and trimmed, so trailing spaces in the cell
+                    // do not affect the circulation-type comparisons below.
+                    theCirculateType = dgvInventory.Rows[i].Cells["CirculateType"].Value.ToString().Trim();
                     // Convert.ToDecimal throws on text that is not a number. Field validation runs
                     // first in the button handlers, and it requires EnterQuantity to be numeric.
                     decimal quantity = Convert.ToDecimal(dgvInventory.Rows[i].Cells["EnterQuantity"].Value);
@@ -1124,16 +1126,16 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // This calls ToString directly, so a row whose specification cell is null
                     // stops the whole calculation with an exception.
                     string theSpecification = dgvInventory.Rows[i].Cells["Specification"].Value.ToString();
-                    // The pattern uses * rather than +, so "*300" also matches. Its empty part
-                    // then reaches Convert.ToDecimal.
-                    if (Regex.IsMatch(theSpecification, @"^[0-9]*\*[0-9]*$"))
+                    // The pattern uses + so every part holds at least one digit before it
+                    // reaches Convert.ToDecimal.
+                    if (Regex.IsMatch(theSpecification, @"^[0-9]+\*[0-9]+$"))
                     {
                         string[] stringArray = theSpecification.Split('*');
                         // The specification is read in millimetres and the area is given in square
                         // metres to 6 places. For example, "600*300" gives 0.6 × 0.3 = 0.180000.
                         dgvInventory.Rows[i].Cells["Acreage"].Value = ((Convert.ToDecimal(stringArray[0]) / 1000) * (Convert.ToDecimal(stringArray[1]) / 1000)).ToString("F6");
                     }
-                    else if (Regex.IsMatch(theSpecification, @"^[0-9]*\*[0-9]*\*[0-9]*$"))
+                    else if (Regex.IsMatch(theSpecification, @"^[0-9]+\*[0-9]+\*[0-9]+$"))
                     {
                         string[] stringArray = theSpecification.Split('*');
                         dgvInventory.Rows[i].Cells["Acreage"].Value = ((Convert.ToDecimal(stringArray[0]) / 1000) * (Convert.ToDecimal(stringArray[1]) / 1000)).ToString("F6");

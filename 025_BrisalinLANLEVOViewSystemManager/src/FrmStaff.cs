@@ -513,6 +513,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 FrmAddEditStaff form = new FrmAddEditStaff(Constant.EditStatus.Add);
                 DialogResult result = form.ShowDialog();
+                form.Dispose();
 
                 if (result.Equals(DialogResult.OK))
                 {
@@ -527,6 +528,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                     _staff = new Staff();
                     _staff.IDList = iStaffID;
+                    _page.PageIndex = 1;
 
                     // Grid and Edit are cleared before the query so a stale row cannot be edited
                     // while it runs.
@@ -562,6 +564,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -581,11 +584,15 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // The hidden StaffID column supplies the key for the dialog.
                     FrmAddEditStaff form = new FrmAddEditStaff(Constant.EditStatus.Edit, Convert.ToInt32(row.Cells["StaffID"].Value));
                     DialogResult result = form.ShowDialog();
+                    form.Dispose();
 
                     if (result.Equals(DialogResult.OK))
                     {
                         //只显示当前修改的行
-                        _page.PageIndex = Convert.ToInt32(bdniPageIndex.Text.Trim());
+                        if (!String.IsNullOrEmpty(bdniPageIndex.Text.Trim()))
+                        {
+                            _page.PageIndex = Convert.ToInt32(bdniPageIndex.Text.Trim());
+                        }
 
                         SearchData();
                     }
@@ -1022,6 +1029,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                btnSearch.Enabled = true;
+                btnClearCondition.Enabled = true;
                 throw ex;
             }
         }

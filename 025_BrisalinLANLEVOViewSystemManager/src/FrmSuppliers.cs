@@ -438,6 +438,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                                                               Constant.INT_IS_NULL,
                                                                               "001", false);
                 DialogResult dialogResult = frmSuppliersAdd.ShowDialog();
+                frmSuppliersAdd.Dispose();
 
                 // 窗体返回OK时，刷新供应商树形图
                 if (dialogResult.Equals(DialogResult.OK))
@@ -478,6 +479,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                                                                        .Value.
                                                                                        ToString(), false);
                     DialogResult dialogResult = frmSuppliersEdit.ShowDialog();
+                    frmSuppliersEdit.Dispose();
 
                     // 窗体返回OK时，刷新供应商表格
                     if (dialogResult.Equals(DialogResult.OK))
@@ -545,6 +547,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                                                               Constant.INT_IS_NULL,
                                                                               supplierLevelCode, true);
                     DialogResult dialogResult = frmSuppliersAdd.ShowDialog();
+                    frmSuppliersAdd.Dispose();
 
                     // 窗体返回OK时，刷新供应商树形图
                     if (dialogResult.Equals(DialogResult.OK))
@@ -688,7 +691,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                     
                     // 表格中行的备注“经销商”时
-                    if (!string.IsNullOrEmpty(dgvSuppliers.CurrentRow.Cells["Remarks"].Value + string.Empty) && dgvSuppliers.CurrentRow.Cells["Remarks"].Value.ToString().Contains("经销商"))
+                    if (dgvSuppliers.CurrentRow == null || (!string.IsNullOrEmpty(dgvSuppliers.CurrentRow.Cells["Remarks"].Value + string.Empty) && dgvSuppliers.CurrentRow.Cells["Remarks"].Value.ToString().Contains("经销商")))
                     {
                         // 设置编辑按钮为灰色不显示
                         tsbtnEdit.Enabled = false;
@@ -790,7 +793,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         if (dgvSuppliers.Rows.Count > 0)
                         {
                             // 当选中行索引大于0小于表格行数时，选中该索引所在行
-                            if (selectedRowIndex >= 0 && DataSource.Tables[0].Rows.Count > selectedRowIndex)
+                            if (selectedRowIndex >= 0 && dgvSuppliers.Rows.Count > selectedRowIndex)
                             {
                                 dgvSuppliers.Rows[selectedRowIndex].Selected = true;
                                 dgvSuppliers.CurrentCell = dgvSuppliers.Rows[selectedRowIndex].Cells["SupplierCode"];

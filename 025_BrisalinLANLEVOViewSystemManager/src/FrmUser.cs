@@ -235,6 +235,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 FrmAddEditUser frmAddEdit = new FrmAddEditUser(Constant.EditStatus.NEW);
                 DialogResult dr = frmAddEdit.ShowDialog();
+                frmAddEdit.Dispose();
                 if (dr.Equals(DialogResult.OK))
                 {
                     // The dialog returns the IDs of the new users. They are copied into an array
@@ -316,6 +317,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     };
 
                     DialogResult dr = frmAddEdit.ShowDialog();
+                    frmAddEdit.Dispose();
                     if (dr.Equals(DialogResult.OK))
                     {
                         // After a confirmed edit the search runs again with the current
@@ -371,6 +373,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // The UserID cell must hold a boxed int for this unboxing cast.
                     FrmUserRight frmUserRight = new FrmUserRight((int)dgvUser.CurrentRow.Cells["UserID"].Value);
                     frmUserRight.ShowDialog();
+                    frmUserRight.Dispose();
                 }
             }
             catch (Exception ex)
@@ -387,6 +390,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     FrmUserFunctionRight frmUserRight = new FrmUserFunctionRight((int)dgvUser.CurrentRow.Cells["UserID"].Value);
                     frmUserRight.ShowDialog();
+                    frmUserRight.Dispose();
                 }
             }
             catch (Exception ex)
@@ -752,9 +756,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                // The default password constant is used only when the cache returns no tables.
-                // Otherwise the SS_CMN_03 setting row supplies the value.
-                string sPassword = null;
+                // The default password constant is used when the cache returns no tables or no
+                // SS_CMN_03 row. Otherwise the SS_CMN_03 setting row supplies the value.
+                string sPassword = Constant.STAFF_PASSWORD_DEFAULT;
                 CacheKey[] keys = { CacheKey.TB_PF_SYSTEMSETTING };
                 DataSet ds = CacheManager.GetCacheData(keys);
                 if (ds != null && ds.Tables.Count > 0)

@@ -168,6 +168,9 @@ namespace Brisalin.LANLEVO.View.SystemManager {
                         // The save runs inside the closing event. A successful save calls Close
                         // and then accepts the changes first.
                         btnSave_Click(sender, e);
+                        if (Library.DataJudge.IsChange(_userFunctionRightData)) {
+                            e.Cancel = true;
+                        }
                     } else if (result == DialogResult.Cancel) {
                         e.Cancel = true;
                     }
@@ -215,6 +218,7 @@ namespace Brisalin.LANLEVO.View.SystemManager {
                         Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             } catch (Exception ex) {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 BusinessLogic.ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);

@@ -202,6 +202,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, base.Text, ex);
             }
         }
@@ -290,6 +291,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // This hooks the cell's text box, since key presses typed while editing go to
                     // the editing control rather than the grid. The same handler is also attached
                     // to the grid itself.
+                    dgvTextBox.KeyPress -= new KeyPressEventHandler(dgvExchangeDetail_KeyPress);
                     dgvTextBox.KeyPress += new KeyPressEventHandler(dgvExchangeDetail_KeyPress);
                 }
             }
@@ -431,6 +433,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, base.Text, ex);

@@ -67,6 +67,62 @@ namespace Brisalin.LANLEVO.Tests.ReportManager
             Assert.Equal(new object[] { "默认供应商", 500m, "默认供应商", 80m }, grids[0].Rows.Cast<DataRow>().SelectMany(r => new[] { r["SupplierName"], r["Amount"] }));
         }
 
+        /// <summary>
+        /// 清除条件 resets the date range to the one the screen opens with (the account date's day
+        /// after as its end), on 客服统计, 采购统计 and the two 出库仓库 analyses.
+        /// </summary>
+        [Fact]
+        public void ClearConditionResetsTheRangeTheScreenOpensWith()
+        {
+            // 出库仓库利润分析 selects its first template on clearing.
+            ReportTemplateTests.SaveTemplate("D0000012", "按商品", "商品编码");
+            _session.Messages.Clear();
+            DockPanelBase[] screens = { FrmCustomServiceSummarys.Instance(), FrmProcurementSummarys.Instance(), FrmDeliveryWarehouseAnalysis.Instance(), FrmDeliveryWarehouseProfitAnalysis.Instance() };
+            foreach (DockPanelBase screen in screens)
+            {
+                screen.Show();
+                Application.DoEvents();
+                DateTimePicker to = ReportSession.Control<DateTimePicker>(screen, "dtpAccountDateTo");
+                DateTime opened = to.Value.Date;
+                to.Value = opened.AddDays(-3);
+                ReportSession.Click(screen, "tsrOperate", "tsbtnClearCondition");
+                DateTime cleared = to.Value.Date;
+                screen.Close();
+
+                Assert.Equal(opened, cleared);
+            }
+            Assert.Empty(_session.Messages);
+        }
+
+        /// <summary>
+        /// A second search of 销售汇总表 rebuilds its summary columns instead of adding them again,
+        /// and one whose date range holds no sales empties the grids.
+        /// </summary>
+        [Fact]
+        public void SalesSummarySearchedAgainShowsEachColumnOnceAndNoStaleRows()
+        {
+            ReportTemplateTests.SaveTemplate("H0000002", "按客户", "客户名称");
+            ReportSession.SaveSales(1, 0m, new object[] { "G001", 2m, 100m });
+            FrmSalesSummarys screen = FrmSalesSummarys.Instance();
+            screen.Show();
+            Application.DoEvents();
+            DataGridView grid = ReportSession.Control<DataGridView>(screen, "dgvSales");
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            int columns = grid.Columns.Count;
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            int again = grid.Columns.Count;
+            ReportSession.Control<DateTimePicker>(screen, "dtpAccountDateFrom").Value = new DateTime(2000, 1, 1);
+            ReportSession.Control<DateTimePicker>(screen, "dtpAccountDateTo").Value = new DateTime(2000, 1, 2);
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            object emptied = grid.DataSource;
+            object detail = ReportSession.Control<DataGridView>(screen, "dgvSalesDetail").DataSource;
+            screen.Close();
+
+            Assert.Equal(columns, again);
+            Assert.Null(emptied);
+            Assert.Null(detail);
+        }
+
         [Fact]
         public void SalesSummaryGridExportsToAFile()
         {

@@ -454,6 +454,26 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void ASettlementTypeWithAHandlingFeeOpenedForEditIsSavedWithTheFee()
+        {
+            FrmAddEditSettlementType added = Show(new FrmAddEditSettlementType(Constant.EditStatus.New, 0));
+            Find<TextBox>(added, "txtSettlementTypeName").Text = "刷卡";
+            Find<CheckBox>(added, "chkExistsHandlingFee").Checked = true;
+            Call(added, "btnSave_Click", null, EventArgs.Empty);
+            added.Close();
+            DataRow saved = _session.StoredTable("SettlementType").Rows.Cast<DataRow>().Single();
+            Assert.Equal("1", Convert.ToString(saved["ExistsHandlingFee"]));
+
+            FrmAddEditSettlementType edited = Show(new FrmAddEditSettlementType(Constant.EditStatus.Modify, Convert.ToInt32(saved["SettlementTypeID"])));
+            Find<TextBox>(edited, "txtRemarks").Text = "含手续费";
+            // What the save button sends for the record.
+            SettlementType sent = (SettlementType)Call(edited, "GetSettlementType");
+            edited.Close();
+
+            Assert.Equal(new object[] { "含手续费", 1 }, new object[] { sent.Remarks, sent.ExistsHandlingFee });
+        }
+
+        [Fact]
         public void ASettlementTypeWithoutANameIsRefusedAndNothingIsSaved()
         {
             FrmAddEditSettlementType screen = Show(new FrmAddEditSettlementType(Constant.EditStatus.New, 0));
@@ -512,6 +532,23 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         [Fact]
+        public void TheGoodsRowDeletedInASortedImportGridIsTheOneRemoved()
+        {
+            string file = Path.Combine(_session.DataFolder, "goods.xls");
+            WriteSheet(file, "商品编码", GoodsHeaders, Goods, Goods.Select(v => v == "G001" ? "G002" : v).ToArray());
+            FrmSaaSGoodsCodeImport screen = Show(new FrmSaaSGoodsCodeImport());
+            Call(screen, "SetDataSource", Framework.Controls.Common.Instance.ReadEecel(file, "商品编码"));
+            DataGridView grid = Find<DataGridView>(screen, "dgvGoodsCode");
+            // The user sorts by 商品编码 descending, so G002 is the first grid row, and deletes it.
+            grid.Sort(grid.Columns["GoodsCode"], System.ComponentModel.ListSortDirection.Descending);
+            Call(screen, "dgvGoodsCode_UserDeletingRow", grid, new DataGridViewRowCancelEventArgs(grid.Rows[0]));
+            string[] left = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["GoodsCode"])).ToArray();
+            screen.Close();
+
+            Assert.Equal(new[] { "G001" }, left);
+        }
+
+        [Fact]
         public void InitialInventoryImportedFromASpreadsheetIsWrittenAndNotTakenTwice()
         {
             string file = Path.Combine(_session.DataFolder, "inventory.xls");
@@ -529,6 +566,41 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
             Assert.Equal(new[] { "数据写入数据库成功。", "数据没有通过数据有效性检查，详细信息请参照验证信息列。" }, _watcher.Messages);
             DataRow stored = _session.StoredTable("Inventory").Rows.Cast<DataRow>().Single();
             Assert.Equal(new object[] { "U001", "001", "10" }, new object[] { stored["OnlyCode"], stored["WarehouseCode"], Convert.ToString(stored["EnterQuantity"]) });
+        }
+
+        [Fact]
+        public void ARowDeletedFromASortedInventoryImportGridIsTheRowChosen()
+        {
+            string file = Path.Combine(_session.DataFolder, "inventory.xls");
+            string[] headers = GoodsHeaders.Concat(new[] { "等级", "色号", "库区编码", "仓位号", "入库数量", "入库单价" }).ToArray();
+            WriteSheet(file, "商品库存", headers, Goods.Concat(new[] { "A", "C1", "001", "P1", "10", "25" }).ToArray(),
+                Goods.Concat(new[] { "A", "C1", "001", "P2", "20", "25" }).ToArray());
+            FrmSaaSInventoryImport screen = Show(new FrmSaaSInventoryImport());
+            Call(screen, "SetDataSource", Framework.Controls.Common.Instance.ReadEecel(file, "商品库存"));
+            DataGridView grid = Find<DataGridView>(screen, "dgvInventory");
+            // The user sorts by the position column, descending, and deletes the top row (P2).
+            grid.Sort(grid.Columns["PositionNumber"], System.ComponentModel.ListSortDirection.Descending);
+            Call(screen, "dgvInventory_UserDeletingRow", grid, new DataGridViewRowCancelEventArgs(grid.Rows[0]));
+            string[] left = ((DataTable)grid.DataSource).Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PositionNumber"])).ToArray();
+            screen.Close();
+
+            Assert.Equal(new[] { "P1" }, left);
+        }
+
+        [Fact]
+        public void ClearingErrorsOfAnInventoryImportDropsARowWithATextQuantity()
+        {
+            string file = Path.Combine(_session.DataFolder, "inventory.xls");
+            string[] headers = GoodsHeaders.Concat(new[] { "等级", "色号", "库区编码", "仓位号", "入库数量", "入库单价" }).ToArray();
+            WriteSheet(file, "商品库存", headers, Goods.Concat(new[] { "A", "C1", "001", "P1", "10", "25" }).ToArray(),
+                Goods.Concat(new[] { "A", "C1", "001", "P2", "十", "25" }).ToArray());
+            FrmSaaSInventoryImport screen = Show(new FrmSaaSInventoryImport());
+            Call(screen, "SetDataSource", Framework.Controls.Common.Instance.ReadEecel(file, "商品库存"));
+            Call(screen, "tsbtnDeleteAllErrorData_Click", null, EventArgs.Empty);
+            DataTable left = (DataTable)Find<DataGridView>(screen, "dgvInventory").DataSource;
+            screen.Close();
+
+            Assert.Equal(new[] { "P1" }, left.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["PositionNumber"])));
         }
 
         /// <summary>
