@@ -189,10 +189,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             SetDataGridViewReadonly();
 
                             // The "exists" result is tested before the "<= 0" branch so it shows
-                            // the per-row message list instead of the generic failure. The form
-                            // still closes afterwards because e.Cancel is left false.
+                            // the per-row message list instead of the generic failure. The close
+                            // is cancelled, as for any failed save, so the rows are kept.
                             if (Convert.ToInt32(flg) == Convert.ToInt32(Constant.RETURN_IS_EXIST))
                             {
+                                e.Cancel = true;
                                 // The service returns one message per entry, separated by ';'.
                                 // Breaking after each ';' puts each entry on its own line.
                                 _strMsg = _strMsg.Replace(";", ";\r\n");
@@ -208,6 +209,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             }
                             else
                             {
+                                _isChanged = true;
                                 MessageBox.Show(string.Format(Messages.MESSAGE_I001, "商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
 
@@ -235,8 +237,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <param name="e"></param>
         private void FrmAddStandardPrice_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // _isChanged is set only after a successful Save button click. The caller therefore
-            // gets OK only when something was actually stored.
+            // _isChanged is set only after a successful save, from the Save button or the close
+            // prompt. The caller therefore gets OK only when something was actually stored.
             if (_isChanged)
             {
                 this.DialogResult = DialogResult.OK;
@@ -257,12 +259,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                // The grid reuses its editing control, so this handler is attached again each time
-                // a text cell enters edit mode.
+                // The grid reuses its editing control, so this handler is detached before being
+                // attached each time a text cell enters edit mode.
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dataGridViewTextBox = (DataGridViewTextBoxEditingControl)e.Control;
                     //事件挂载
+                    dataGridViewTextBox.KeyPress -= new System.Windows.Forms.KeyPressEventHandler(this.dgvStandardPrice_KeyPress);
                     dataGridViewTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.dgvStandardPrice_KeyPress);
 
                 }
@@ -525,7 +528,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                 btnCreate.Enabled = true;
                 btnClearCondition.Enabled = true;
-                btnSave.Enabled = true;
+                btnSave.Enabled = false;
                 btnCancel.Enabled = true;
                 #endregion
 
@@ -581,11 +584,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             catch (Exception ex)
             {
                 #region 画面操作制御
+                this.EnableControls(true);
                 btnCreate.Enabled = true;
                 btnClearCondition.Enabled = true;
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 #endregion
+                SetDataGridViewReadonly();
 
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -658,11 +663,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             catch (Exception ex)
             {
                 #region 画面操作制御
+                this.EnableControls(true);
                 btnCreate.Enabled = true;
                 btnClearCondition.Enabled = true;
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 #endregion
+                SetDataGridViewReadonly();
 
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -696,6 +703,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // CheckDataTable for conversion.
                 DataTable dtImportEn = frmImport.ReturnTableEn;
                 DataTable dtImport = frmImport.ReturnTable;
+                frmImport.Dispose();
 
                 if (dr.Equals(DialogResult.OK))
                 {
