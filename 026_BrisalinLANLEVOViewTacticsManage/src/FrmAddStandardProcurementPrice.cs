@@ -147,9 +147,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     DialogResult dr = MessageBox.Show(Messages.MESSAGE_Q001, Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (dr == DialogResult.Yes)
                     {
-                        // This saves synchronously inside FormClosing. If the save fails, the form
-                        // still closes because e.Cancel is not set.
+                        // This saves synchronously inside FormClosing. If the save fails, the grid
+                        // stays bound and the close is cancelled so the edits are kept.
                         this.btnSave_Click(sender, e);
+                        if (this.dgvStandardProcurementPrice.DataSource != null)
+                        {
+                            e.Cancel = true;
+                        }
                     }
                     else if (dr == DialogResult.Cancel)
                     {
@@ -236,8 +240,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
 
         /// <summary>
-        /// Finishing an edit in a brushable column ends brush mode. MultiSelect and the cursor are
-        /// left as they were, unlike in SetBrushNotEnable.
+        /// Finishing an edit in a brushable column ends brush mode, with its cursor and
+        /// MultiSelect, as SetBrushNotEnable does.
         /// </summary>
         private void dgvStandardProcurementPrice_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
@@ -254,6 +258,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     this._isBrushIsOpen = false;
                     this.tsbtnBrush.Checked = false;
+                    this.dgvStandardProcurementPrice.Cursor = Cursors.Default;
+                    this.dgvStandardProcurementPrice.MultiSelect = false;
                 }
             }
             catch (Exception exp)
@@ -267,10 +273,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
         #region dgv 事件
         /// <summary>
-        /// A new KeyPress handler is attached every time an editor is shown, and none is ever
-        /// removed. The handler only blocks keys, so running it more than once changes nothing. It
-        /// checks the current column itself because the editing control is shared by all text
-        /// columns.
+        /// The KeyPress handler is detached before it is attached each time an editor is shown,
+        /// so the reused editing control holds it once. It checks the current column itself
+        /// because the editing control is shared by all text columns.
         /// </summary>
         private void StandardProcurementPrice_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
@@ -280,6 +285,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl dataGridView = (DataGridViewTextBoxEditingControl)e.Control;
+                    dataGridView.KeyPress -= new KeyPressEventHandler(dgvStandardProcurementPrice_KeyPress);
                     dataGridView.KeyPress += new KeyPressEventHandler(dgvStandardProcurementPrice_KeyPress);
                 }
             }
@@ -484,9 +490,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     this.EnableControls(true);
 
                     this.btnCreate.Enabled = true;
-                    // Save is re-enabled here unconditionally, then immediately set again from the
-                    // row count below.
-                    this.btnClearCondition.Enabled = true; this.btnSave.Enabled = true;
+                    // Save stays disabled here; it is enabled below only when rows were
+                    // generated.
+                    this.btnClearCondition.Enabled = true; this.btnSave.Enabled = false;
                     this.btnCancel.Enabled = true;
 
                     SetControlStatus();
@@ -524,9 +530,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception exp)
             {
+                this.EnableControls(true);
                 this.btnCreate.Enabled = true;
                 this.btnClearCondition.Enabled = true; this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
@@ -539,6 +547,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 DialogResult result = importForm.ShowDialog();
                 DataTable ReturnTableEn = importForm.ReturnTableEn;
                 DataTable ReturnTableCn = importForm.ReturnTable;
+                importForm.Dispose();
                 if (result.Equals(DialogResult.OK))
                 {
                     string exceptionMsg = "";
@@ -683,6 +692,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception exp)
             {
+                this.EnableControls(true);
+                this.SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
@@ -822,9 +833,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception exp)
             {
+                this.EnableControls(true);
                 this.btnCreate.Enabled = true;
                 this.btnClearCondition.Enabled = true; this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
+                SetControlStatus();
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, exp);
             }
         }
