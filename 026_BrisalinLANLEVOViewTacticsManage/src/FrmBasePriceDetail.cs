@@ -161,13 +161,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     return;
                 }
 
-                if (!string.IsNullOrEmpty(txtPriceFrom.Text.Trim()) && !string.IsNullOrEmpty(txtPriceTo.Text.Trim()))
+                if (!string.IsNullOrEmpty(txtPriceFrom.Text.Trim()) || !string.IsNullOrEmpty(txtPriceTo.Text.Trim()))
                 {
                     // Both bounds must be present before they are compared; a single bound is
-                    // passed on as an open-ended range by GetSearchCondition. Convert.ToDecimal
-                    // throws on text such as "1.2.3", which the key filter still allows, and the
-                    // catch below reports it.
-                    if (Convert.ToDecimal(txtPriceFrom.Text.Trim()) > Convert.ToDecimal(txtPriceTo.Text.Trim()))
+                    // passed on as an open-ended range by GetSearchCondition. Text that is not a
+                    // number, such as "1.2.3", which the key filter still allows, is refused here.
+                    decimal priceFrom = decimal.MinValue, priceTo = decimal.MaxValue;
+                    if ((!string.IsNullOrEmpty(txtPriceFrom.Text.Trim()) && !decimal.TryParse(txtPriceFrom.Text.Trim(), out priceFrom))
+                        || (!string.IsNullOrEmpty(txtPriceTo.Text.Trim()) && !decimal.TryParse(txtPriceTo.Text.Trim(), out priceTo))
+                        || priceFrom > priceTo)
                     {
                         dgvBasePriceDetail.DataSource = null;
                         MessageBox.Show(Messages.MESSAGE_W014,
@@ -186,8 +188,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 btnClear.Enabled = false;
 
                 // Inputs are disabled while DoAsync runs so the filters cannot change mid-query;
-                // the buttons are re-enabled in the catch as well so a failed query does not leave
-                // them locked.
+                // the inputs and buttons are re-enabled in the catch as well so a failed query does
+                // not leave them locked.
                 this.EnableControls(false);
                 object datasetObject = DoAsync(new AsyncMethod(this.GetBasePriceDetail));
                 this.EnableControls(true);
@@ -246,6 +248,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                sbxKind.ReadOnly = true;
+                dgvBasePriceDetail.ReadOnly = true;
+
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
 
@@ -279,6 +285,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // the old rows when no table is returned.
                         LoadBasePriceDetail();
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -309,6 +316,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // filters and tries to reselect the previously selected row.
                     btnSearch_Click(sender, e);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
