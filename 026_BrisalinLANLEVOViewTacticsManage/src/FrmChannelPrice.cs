@@ -441,6 +441,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
+                if (dgvChannelPrice.CurrentRow == null)
+                {
+                    return;
+                }
                 // All channels of every department type are loaded. Only the first table is passed
                 // to the binding dialog.
                 DataSet ds = SystemManageLogic.Instance.GetChannelData((byte)Constant.ChannelBelongDeptTypeID.All);
