@@ -238,8 +238,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     btnClearCondition.Enabled = false;
                     this.EnableControls(false);
                     // Runs the query off the UI thread with the controls disabled, and re-enables
-                    // them only on a normal return. If the query throws, the catch re-enables the
-                    // two buttons but not the other controls.
+                    // them on a normal return. If the query throws, the catch re-enables the two
+                    // buttons and the other controls.
                     DataSet ds = (DataSet)this.DoAsync(GetChannelPriceDetailData);
                     this.EnableControls(true);
                     btnSearch.Enabled = true;
@@ -277,6 +277,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             catch (Exception ex_dafa)
             {
                 //搜索按钮和清空条件按钮可用
+                this.EnableControls(true);
+                sbxKind.ReadOnly = true;
+                sbxOrganization.ReadOnly = true;
+                dgvChannelDetailPrice.ReadOnly = true;
                 btnSearch.Enabled = true;
                 btnClearCondition.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex_dafa);
@@ -340,14 +344,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             #region Try
             try
             {
-                FrmEditChannelPriceDetail frmEdit = new FrmEditChannelPriceDetail(_channelPriceID);
-
-
-                if (DialogResult.OK.Equals(frmEdit.ShowDialog()))
+                using (FrmEditChannelPriceDetail frmEdit = new FrmEditChannelPriceDetail(_channelPriceID))
                 {
-                    // The list is refreshed only when the dialog returns OK. It reuses the search
-                    // handler, so the current filter inputs are validated and applied again.
-                    btnSearch_Click(sender, e);
+                    if (DialogResult.OK.Equals(frmEdit.ShowDialog()))
+                    {
+                        // The list is refreshed only when the dialog returns OK. It reuses the search
+                        // handler, so the current filter inputs are validated and applied again.
+                        btnSearch_Click(sender, e);
+                    }
                 }
             }
             #endregion
@@ -366,11 +370,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             #region Try
             try
             {
-                FrmAddChannelPriceDetail frmAdd = new FrmAddChannelPriceDetail(_channelPriceID, _channelPriceName);
-
-                if (DialogResult.OK.Equals(frmAdd.ShowDialog()))
+                using (FrmAddChannelPriceDetail frmAdd = new FrmAddChannelPriceDetail(_channelPriceID, _channelPriceName))
                 {
-                    btnSearch_Click(sender, e);
+                    if (DialogResult.OK.Equals(frmAdd.ShowDialog()))
+                    {
+                        btnSearch_Click(sender, e);
+                    }
                 }
             }
             #endregion
@@ -490,7 +495,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
             if (!string.IsNullOrEmpty(this.txtPriceFrom.Text))
             {
-                // These conversions can only run after IsValideData has already converted both
+                // These conversions can only run after IsValideData has already checked both
                 // values, so malformed text fails there first.
                 channelPriceDetail.ChannelPriceFrom = Convert.ToDecimal(this.txtPriceFrom.Text.Trim());
             }
@@ -573,7 +578,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                 // A reversed range, for example 100 to 50, is rejected. If either bound is empty,
                 // no range check is made.
-                if (!String.IsNullOrEmpty(txtPriceFrom.Text) && !String.IsNullOrEmpty(txtPriceTo.Text) && Convert.ToDecimal(txtPriceFrom.Text.Trim()) > Convert.ToDecimal(txtPriceTo.Text.Trim()))
+                // Text that is not a number, such as "1.2.3", which the key filter allows, is
+                // rejected the same way.
+                decimal priceFrom = decimal.MinValue, priceTo = decimal.MaxValue;
+                if ((!String.IsNullOrEmpty(txtPriceFrom.Text) && !decimal.TryParse(txtPriceFrom.Text.Trim(), out priceFrom))
+                    || (!String.IsNullOrEmpty(txtPriceTo.Text) && !decimal.TryParse(txtPriceTo.Text.Trim(), out priceTo))
+                    || priceFrom > priceTo)
                 {
                     dgvChannelDetailPrice.DataSource = null;
                     MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
