@@ -176,7 +176,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
 
                 //校验价格范围 的开始值小于结束值
-                if (!string.IsNullOrEmpty(txtPriceFrom.Text.Trim()) && !string.IsNullOrEmpty(txtPriceTo.Text.Trim()) && Convert.ToDecimal(txtPriceFrom.Text.Trim()) > Convert.ToDecimal(txtPriceTo.Text.Trim()))
+                // Text that is not a number, such as "1.2.3", which the key filter allows, is
+                // rejected the same way.
+                decimal priceFrom = decimal.MinValue, priceTo = decimal.MaxValue;
+                if ((!string.IsNullOrEmpty(txtPriceFrom.Text.Trim()) && !decimal.TryParse(txtPriceFrom.Text.Trim(), out priceFrom))
+                    || (!string.IsNullOrEmpty(txtPriceTo.Text.Trim()) && !decimal.TryParse(txtPriceTo.Text.Trim(), out priceTo))
+                    || priceFrom > priceTo)
                 {
                     MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -199,7 +204,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // 设置按钮可用
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
-                this.btnSave.Enabled = true;
+                this.btnSave.Enabled = false;
                 this.btnCancel.Enabled = true;
 
                 // 设置DataGridView列属性
@@ -249,10 +254,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                // 设置控件可用
+                this.EnableControls(true);
+                this.SetControlsDefaultValue();
                 // 设置按钮可用
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
-                this.btnSave.Enabled = true;
+                this.btnSave.Enabled = false;
                 this.btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -289,7 +297,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.SetControlsDefaultValue();
 
                 // 删除数据集中被删除的数据
-                this.DataSource.Tables[0].AcceptChanges();
+                if (result > 0)
+                {
+                    this.DataSource.Tables[0].AcceptChanges();
+                }
 
                 // 保存成功
                 if (result > 0)
@@ -312,6 +323,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                // 设置控件可用
+                this.EnableControls(true);
+                this.SetControlsDefaultValue();
                 // 设置按钮可用
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
@@ -843,6 +857,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         // 保存数据
                         this.btnSave_Click(sender, e);
+                        if (!_isCancel)
+                        {
+                            e.Cancel = true;
+                        }
                     }
                     else if (result == DialogResult.Cancel)
                     {
@@ -962,19 +980,19 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // 标价
                 if ("BasePrice".Equals(this.dgvEditPriceDetail.Columns[currentCell.ColumnIndex].Name))
                 {
-                    if (this._isBrushIsOpen)
+                    if (this._isBrushIsOpen && this.dgvEditPriceDetail.BeginEdit(false))
                     {
-                        // The value is written directly. CellValidating does not run for this
-                        // write.
-                        this.dgvEditPriceDetail.CurrentRow.Cells[currentCell.ColumnIndex].Value = this._price;
+                        // The value goes through the cell editor, so it is validated when the
+                        // cell is left.
+                        this.dgvEditPriceDetail.EditingControl.Text = this._price;
                     }
                     _columnIndex = currentCell.ColumnIndex;
                 }// 百分比
                 else if ("Percentage".Equals(this.dgvEditPriceDetail.Columns[currentCell.ColumnIndex].Name))
                 {
-                    if (this._isBrushIsOpen)
+                    if (this._isBrushIsOpen && this.dgvEditPriceDetail.BeginEdit(false))
                     {
-                        this.dgvEditPriceDetail.CurrentRow.Cells[currentCell.ColumnIndex].Value = this._percentage;
+                        this.dgvEditPriceDetail.EditingControl.Text = this._percentage;
                     }
                     _columnIndex = currentCell.ColumnIndex;
                 }
