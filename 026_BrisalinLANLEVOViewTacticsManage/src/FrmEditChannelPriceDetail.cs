@@ -159,9 +159,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     DialogResult WinResult = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (WinResult == DialogResult.Yes)
                     {
+                        SetDataGridViewData();
                         object saveResult = EditSaveChannelPriceData();
                         if (Convert.ToInt32(saveResult) > 0)
                         {
+                            _isCancel = true;
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "编辑渠道标价策略明细", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         else
@@ -179,6 +181,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                // The save asked for failed, so the close is cancelled and the edits are kept.
+                e.Cancel = true;
                 // 异常日志信息保存
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -475,11 +479,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
 
                 // 价格判断
-                if (!string.IsNullOrEmpty(this.txtPriceFrom.Text.Trim()) && !string.IsNullOrEmpty(this.txtPriceTo.Text.Trim()))
+                if (!string.IsNullOrEmpty(this.txtPriceFrom.Text.Trim()) || !string.IsNullOrEmpty(this.txtPriceTo.Text.Trim()))
                 {
-                    // An inverted price range is rejected before any query. Either bound alone is
-                    // allowed.
-                    if (Convert.ToDecimal(this.txtPriceFrom.Text.Trim()) > Convert.ToDecimal(this.txtPriceTo.Text.Trim()))
+                    // A price that is not a number, or an inverted price range, is rejected before
+                    // any query. Either bound alone is allowed.
+                    decimal priceFrom = decimal.MinValue, priceTo = decimal.MaxValue;
+                    if ((!string.IsNullOrEmpty(this.txtPriceFrom.Text.Trim()) && !decimal.TryParse(this.txtPriceFrom.Text.Trim(), out priceFrom))
+                        || (!string.IsNullOrEmpty(this.txtPriceTo.Text.Trim()) && !decimal.TryParse(this.txtPriceTo.Text.Trim(), out priceTo))
+                        || priceFrom > priceTo)
                     {
                         this.dgvChannelDetailPrice.DataSource = null;
                         MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -540,9 +547,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.sbxKind.ReadOnly = true;
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
-                this.btnSave.Enabled = true;
+                this.btnSave.Enabled = false;
                 this.btnCancel.Enabled = true;
 
                 // 异常日志信息保存
@@ -694,8 +703,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     if (_isBrushIsOpen)
                     {
                         // In brush mode, the value is written into the current cell, not the
-                        // hovered one. A price write does not check ReadOnly, but percentage and
-                        // remarks writes skip read-only cells.
+                        // hovered one. A price write does not check ReadOnly; a percentage goes
+                        // through the cell editor, which read-only cells refuse, and is validated
+                        // like a typed one when the cell is left; remarks writes skip read-only
+                        // cells.
                         this.dgvChannelDetailPrice.CurrentRow.Cells[editCell.ColumnIndex].Value = _price;
                     }
                     _columnIndex = editCell.ColumnIndex;
@@ -704,9 +715,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     if (_isBrushIsOpen)
                     {
-                        if (!this.dgvChannelDetailPrice.CurrentRow.Cells[editCell.ColumnIndex].ReadOnly)
+                        if (this.dgvChannelDetailPrice.BeginEdit(false))
                         {
-                            this.dgvChannelDetailPrice.CurrentRow.Cells[editCell.ColumnIndex].Value = _percentage;
+                            this.dgvChannelDetailPrice.EditingControl.Text = _percentage;
                         }
                     }
                     _columnIndex = editCell.ColumnIndex;
@@ -788,6 +799,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.sbxKind.ReadOnly = true;
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
                 this.btnSave.Enabled = true;
