@@ -170,6 +170,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             sbxKind.Text = String.Empty;
             cboGoodsVariety.SelectedValue = string.Empty;
             cboGoodsSeries.SelectedValue = string.Empty;
+            cboProcurementCategory.SelectedIndex = -1;
             chklValueFlag.SelectedValues = new object[] { 1 };
             chklAuditStatus.AllItemCheck();
             chklGrade.AllItemCheck();
@@ -209,6 +210,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W004, "价格", "99999999.99"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         txtPriceFrom.Focus();
+                        e.Cancel = true;
                         return;
                     }
                     else//初始价格大于10000000000
@@ -219,6 +221,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             MessageBox.Show(string.Format(Messages.MESSAGE_W013, "价格", "9999999999.9999999"), this.Text,
                                 MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             txtPriceFrom.Focus();
+                            e.Cancel = true;
                             return;
                         }
                     }
@@ -466,7 +469,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     DataGridViewColumn currentColumn = dgvProcurementPriceDetail.Columns[e.ColumnIndex];
 
                     //如果基准采购价为0
-                    if (Convert.ToDecimal(currentRow.Cells["StandardProcurementPrice"].Value) == 0)
+                    if (string.IsNullOrEmpty(currentRow.Cells["StandardProcurementPrice"].Value + "")
+                        || Convert.ToDecimal(currentRow.Cells["StandardProcurementPrice"].Value) == 0)
                     {
                         currentRow.Cells["ProcurementPrice"].Value = Convert.ToDecimal(currentRow.Cells["ProcurementPrice"].EditedFormattedValue);
                         //单元值改变之后，给原采购价格赋值
@@ -634,9 +638,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             }
                         }
                     }
-                    // Passing every check clears the row's error text. Save is not re-enabled
-                    // here; the next search or save does that.
+                    // Passing every check clears the row's error text and re-enables Save.
                     dgvProcurementPriceDetail.CurrentRow.ErrorText = string.Empty;
+                    btnSave.Enabled = true;
                 }
 
             }
@@ -688,6 +692,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
                     // The editing text box raises its own KeyPress, so the filter is hooked onto
                     // it each time an editor is shown.
+                    tb.KeyPress -= new KeyPressEventHandler(dgvProcurementPriceDetail_KeyPress);
                     tb.KeyPress += new KeyPressEventHandler(dgvProcurementPriceDetail_KeyPress);
                 }
             }
@@ -761,6 +766,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "采购基价策略明细", "保存"),
                             this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        _isCancel = true;
                         // After a successful save the grid is reloaded with the same conditions,
                         // so it shows the stored values.
                         btnSearch_Click(sender, e);
@@ -782,10 +788,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                SetControlsDefaultValue();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -1012,12 +1020,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // The buttons are re-enabled before the exception is rethrown, so a failed query
-                // does not leave the form locked.
+                // The buttons and controls are re-enabled before the exception is rethrown, so a
+                // failed query does not leave the form locked.
+                this.EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 btnSave.Enabled = true;
                 btnClose.Enabled = true;
+                SetControlsDefaultValue();
                 throw ex;
             }
         }
@@ -1049,6 +1059,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             // Multi-select and the hand cursor follow the brush state. Turning the brush off
             // always restores single selection.
             _isBrushIsOpen = isOpen;
+            _columnIndex = -1;
             tsbtnBrush.Checked = isOpen;
             dgvProcurementPriceDetail.MultiSelect = isOpen;
             if (isOpen)
