@@ -159,11 +159,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     DialogResult result = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
 
-                    // Choosing Yes saves and then lets the form close. Choosing No closes and
-                    // discards the edits.
+                    // Choosing Yes saves and lets the form close once no edits remain unsaved.
+                    // Choosing No closes and discards the edits.
                     if (result == DialogResult.Yes)//保存
                     {
                         this.btnSave_Click(sender, e);
+                        if (DataJudge.IsChange((DataTable)this.dgvStandardProcurementPrice.DataSource))
+                        {
+                            e.Cancel = true;
+                        }
                     }
 
                     // Choosing Cancel keeps the form open with the edits still in place.
@@ -257,6 +261,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     this._isBrushIsOpen = false;
                     this.tsbtnBrush.Checked = false;
+                    this.dgvStandardProcurementPrice.Cursor = Cursors.Default;//改变鼠标外观
+                    this.dgvStandardProcurementPrice.MultiSelect = false;
                 }
             }
             catch (Exception ex)
@@ -293,6 +299,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
                     DataGridViewTextBoxEditingControl tb = (DataGridViewTextBoxEditingControl)e.Control;
+                    tb.KeyPress -= new KeyPressEventHandler(this.dgvStandardProcurementPrice_KeyPress);
                     tb.KeyPress += new KeyPressEventHandler(this.dgvStandardProcurementPrice_KeyPress);
                 }
             }
@@ -594,10 +601,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 // After a failure, the buttons are turned back on so that the form is not left
                 // locked.
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
+                this.SetControlStatus();
 
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -736,10 +745,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
+                this.SetControlStatus();
 
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
