@@ -145,6 +145,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     FrmAddEditIntegralExchange frmAddEditIntegralExchange =
                         new FrmAddEditIntegralExchange(Constant.EditStatus.IsEdit, Convert.ToInt32(dgvr.Cells["IntegralExchangeID"].Value));
                     DialogResult result = frmAddEditIntegralExchange.ShowDialog();
+                    frmAddEditIntegralExchange.Dispose();
 
                     // After a successful edit the list is searched again with the current filters.
                     // The previously selected row index is then reselected.
@@ -282,10 +283,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // The search and clear buttons are re-enabled on failure so the user can search
-                // again.
+                // The search and clear buttons and the conditions are re-enabled on failure so the
+                // user can search again.
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                EnableControls(true);
+                dgvIntegralExchange.ReadOnly = true;
+                chkEndDate_CheckedChanged(sender, e);
+                chkStartDate_CheckedChanged(sender, e);
                 ExceptionManager.HandleEventException(this.ToString(),
                     MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -333,9 +338,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         tsbtnDetail.Enabled = true;
                     }
                 }
+                frmAddEditIntegralExchange.Dispose();
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvIntegralExchange.ReadOnly = true;
+                chkEndDate_CheckedChanged(sender, e);
+                chkStartDate_CheckedChanged(sender, e);
                 ExceptionManager.HandleEventException(this.ToString(),
                     MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -358,6 +368,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     FrmIntegralExchangeDetail frmIntegralExchangeDetail =
                         new FrmIntegralExchangeDetail((int)dgvr.Cells["IntegralExchangeID"].Value);
                     frmIntegralExchangeDetail.ShowDialog();
+                    frmIntegralExchangeDetail.Dispose();
                 }
                 else
                 {
