@@ -172,6 +172,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     btnQuery_Click(sender, e);
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
@@ -199,6 +200,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         btnQuery_Click(sender, e);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -305,8 +307,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnQuery.Enabled = true;
                 btnClear.Enabled = true;
+                dgvIntegralExchangeDetail.ReadOnly = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -406,6 +410,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception e)
             {
+                EnableControls(true);
                 throw e;
             }
         }
