@@ -307,6 +307,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // must stay in the grid even though it is not shown.
                     FrmAddEditIntegralToPay frmAddIntegralToPay = new FrmAddEditIntegralToPay(Constant.EditStatus.EDIT, Convert.ToInt32(row.Cells["IntegralPaymentlID"].Value));
                     DialogResult result = frmAddIntegralToPay.ShowDialog();
+                    frmAddIntegralToPay.Dispose();
 
                     if (result.Equals(DialogResult.OK))
                     {
@@ -385,9 +386,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         this.tsbtnEdit.Enabled = true;
                     }
                 }
+
+                frmAddIntegralToPayEntity.Dispose();
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.dgvIntegralToPay.ReadOnly = true;
+                this.chkStartDate_CheckedChanged(sender, e);
+                this.chkEndDate_CheckedChanged(sender, e);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -641,9 +648,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // The buttons are re-enabled on failure so another search can be made.
+                // The buttons and the conditions are re-enabled on failure so another search can
+                // be made.
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
+                this.EnableControls(true);
+                this.dgvIntegralToPay.ReadOnly = true;
+                this.chkStartDate_CheckedChanged(sender, e);
+                this.chkEndDate_CheckedChanged(sender, e);
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
