@@ -192,9 +192,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         tsbtnEdit.Enabled = true;
                     }
                 }
+                frmAddEditIntegralUpgrade.Dispose();
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvIntegral.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -343,6 +346,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // DataPropertyName.
                     FrmAddEditIntegralUpgrade frmAddEditIntegralUpgrade = new FrmAddEditIntegralUpgrade(Constant.EditStatus.EDIT,Convert.ToInt32(dgvRow.Cells["IntegralUpgradeID"].Value));
                     DialogResult ret = frmAddEditIntegralUpgrade.ShowDialog();
+                    frmAddEditIntegralUpgrade.Dispose();
                     if (ret.Equals(DialogResult.OK))
                     {
                         //查询
@@ -459,10 +463,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // Re-enable the buttons on failure, because the normal re-enable above is skipped
-                // when an exception is thrown.
+                // Re-enable the buttons and the other controls on failure, because the normal
+                // re-enable above is skipped when an exception is thrown.
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                EnableControls(true);
+                dgvIntegral.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
