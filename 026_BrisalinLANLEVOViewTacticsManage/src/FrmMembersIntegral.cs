@@ -250,43 +250,51 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                FrmAddEditMembersIntegral frmAddEditMembersIntegral = new FrmAddEditMembersIntegral();
-                DialogResult dialogResult = frmAddEditMembersIntegral.ShowDialog();
-                if (dialogResult.Equals(DialogResult.OK))
+                using (FrmAddEditMembersIntegral frmAddEditMembersIntegral = new FrmAddEditMembersIntegral())
                 {
-                    // After a successful add, the grid shows only the rules whose IDs the dialog
-                    // returned, not the current search conditions.
-                    Int32[] idList = frmAddEditMembersIntegral.IntegralIDList.ToArray();
-                    _integralEntity = new IntegralEntity();
-                    // GetIntegralData reads _integralEntity, so the field must hold the ID list
-                    // before DoAsync runs.
-                    _integralEntity.IDList = idList;
-                    // Cleared first so an empty or failed load leaves no stale rows behind and
-                    // Edit stays disabled.
-                    dgvIntegral.DataSource = null;
-
-                    tsbtnEdit.Enabled = false;
-                    EnableControls(false);
-                    DataSet valuediccfg = (DataSet)DoAsync(GetIntegralData);
-                    EnableControls(true);
-
-                    dgvIntegral.ReadOnly = true;
-                    // Picker state is re-derived from the checkboxes so the pickers of an
-                    // unchecked date range end up disabled whatever EnableControls left.
-                    dtpEndDateFrom.Enabled = chkEndDate.Checked;
-                    dtpEndDateTo.Enabled = chkEndDate.Checked;
-                    dtpStartDateFrom.Enabled = chkStartDate.Checked;
-                    dtpStartDateTo.Enabled = chkStartDate.Checked;
-                    if (valuediccfg != null && valuediccfg.Tables.Count > 0 && valuediccfg.Tables[0].Rows.Count > 0)
+                    DialogResult dialogResult = frmAddEditMembersIntegral.ShowDialog();
+                    if (dialogResult.Equals(DialogResult.OK))
                     {
-                        //datagirdvies绑定到数据库
-                        dgvIntegral.DataSource = valuediccfg.Tables[0];
-                        tsbtnEdit.Enabled = true;
+                        // After a successful add, the grid shows only the rules whose IDs the dialog
+                        // returned, not the current search conditions.
+                        Int32[] idList = frmAddEditMembersIntegral.IntegralIDList.ToArray();
+                        _integralEntity = new IntegralEntity();
+                        // GetIntegralData reads _integralEntity, so the field must hold the ID list
+                        // before DoAsync runs.
+                        _integralEntity.IDList = idList;
+                        // Cleared first so an empty or failed load leaves no stale rows behind and
+                        // Edit stays disabled.
+                        dgvIntegral.DataSource = null;
+
+                        tsbtnEdit.Enabled = false;
+                        EnableControls(false);
+                        DataSet valuediccfg = (DataSet)DoAsync(GetIntegralData);
+                        EnableControls(true);
+
+                        dgvIntegral.ReadOnly = true;
+                        // Picker state is re-derived from the checkboxes so the pickers of an
+                        // unchecked date range end up disabled whatever EnableControls left.
+                        dtpEndDateFrom.Enabled = chkEndDate.Checked;
+                        dtpEndDateTo.Enabled = chkEndDate.Checked;
+                        dtpStartDateFrom.Enabled = chkStartDate.Checked;
+                        dtpStartDateTo.Enabled = chkStartDate.Checked;
+                        if (valuediccfg != null && valuediccfg.Tables.Count > 0 && valuediccfg.Tables[0].Rows.Count > 0)
+                        {
+                            //datagirdvies绑定到数据库
+                            dgvIntegral.DataSource = valuediccfg.Tables[0];
+                            tsbtnEdit.Enabled = true;
+                        }
                     }
                 }
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvIntegral.ReadOnly = true;
+                dtpEndDateFrom.Enabled = chkEndDate.Checked;
+                dtpEndDateTo.Enabled = chkEndDate.Checked;
+                dtpStartDateFrom.Enabled = chkStartDate.Checked;
+                dtpStartDateTo.Enabled = chkStartDate.Checked;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -468,13 +476,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (dr != null)
                 {
                     // The rule is identified by the hidden IntegralID column of the current row.
-                    FrmAddEditMembersIntegral frmAddEditMembersIntegral = new FrmAddEditMembersIntegral(Constant.EditStatus.EDIT, Convert.ToInt32(dr.Cells["IntegralID"].Value));
-                    DialogResult dialogResult = frmAddEditMembersIntegral.ShowDialog();
-                    if (dialogResult.Equals(DialogResult.OK))
+                    using (FrmAddEditMembersIntegral frmAddEditMembersIntegral = new FrmAddEditMembersIntegral(Constant.EditStatus.EDIT, Convert.ToInt32(dr.Cells["IntegralID"].Value)))
                     {
-                        // After a successful edit the search runs again with whatever conditions
-                        // are on screen now, so the same checks and warnings apply.
-                        btnSearch_Click(sender, e);
+                        DialogResult dialogResult = frmAddEditMembersIntegral.ShowDialog();
+                        if (dialogResult.Equals(DialogResult.OK))
+                        {
+                            // After a successful edit the search runs again with whatever conditions
+                            // are on screen now, so the same checks and warnings apply.
+                            btnSearch_Click(sender, e);
+                        }
                     }
                 }
             }
@@ -590,8 +600,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                dgvIntegral.ReadOnly = true;
+                dtpEndDateFrom.Enabled = chkEndDate.Checked;
+                dtpEndDateTo.Enabled = chkEndDate.Checked;
+                dtpStartDateFrom.Enabled = chkStartDate.Checked;
+                dtpStartDateTo.Enabled = chkStartDate.Checked;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
