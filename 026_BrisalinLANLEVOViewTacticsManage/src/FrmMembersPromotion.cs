@@ -150,13 +150,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (dr != null)
                 {
                     // The ID comes from the hidden MemberPromotionID column.
-                    var dialog = new FrmAddEditMembersPromotion(Constant.EditStatus.EDIT, Convert.ToInt32(dr.Cells["MemberPromotionID"].Value));
-                    DialogResult result = dialog.ShowDialog();
-                    if (result.Equals(DialogResult.OK))
+                    using (var dialog = new FrmAddEditMembersPromotion(Constant.EditStatus.EDIT, Convert.ToInt32(dr.Cells["MemberPromotionID"].Value)))
                     {
-                        // On OK the current filter conditions are re-run, and the previous row is
-                        // reselected through _selecedRow.
-                        btnSearch_Click(sender, e);
+                        DialogResult result = dialog.ShowDialog();
+                        if (result.Equals(DialogResult.OK))
+                        {
+                            // On OK the current filter conditions are re-run, and the previous row is
+                            // reselected through _selecedRow.
+                            btnSearch_Click(sender, e);
+                        }
                     }
                 }
             }
@@ -285,9 +287,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // Re-enable the buttons so a failed query does not lock out further searches.
+                // Re-enable the controls so a failed query does not lock out further searches.
+                EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                dgvPointsFor.ReadOnly = true;
+                dtpEndDateFrom.Enabled = chkEndDate.Checked;
+                dtpEndDateTo.Enabled = chkEndDate.Checked;
+                dtpStartDateFrom.Enabled = chkStartDate.Checked;
+                dtpStartDateTo.Enabled = chkStartDate.Checked;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -305,42 +313,50 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                var dialog = new FrmAddEditMembersPromotion();
-                DialogResult result = dialog.ShowDialog();
-                if (result.Equals(DialogResult.OK))
+                using (var dialog = new FrmAddEditMembersPromotion())
                 {
-                    // After a create, the query filters only by the IDs the dialog returns, so the
-                    // grid lists just the new strategies whatever the filter controls hold. The
-                    // next search rebuilds the entity from the controls.
-                    int[] memberPromotionIDList = dialog.MemberPromotionIDList.ToArray();
-                    _memberPromotionEntity = new MemberPromotionEntity();
-                    _memberPromotionEntity.IDList = memberPromotionIDList;
-                    // Clear the grid and disable edit and detail first, so that if this query
-                    // returns no rows nothing stale remains selectable.
-                    dgvPointsFor.DataSource = null;
-                    tsbtnEdit.Enabled = false;
-                    tsbtnDetail.Enabled = false;
-                    EnableControls(false);
-                    DataSet ds = (DataSet)DoAsync(new AsyncMethod(GetMembersPromotionData));
-                    EnableControls(true);
-                    dgvPointsFor.ReadOnly = true;
-                    dtpEndDateFrom.Enabled = chkEndDate.Checked;
-                    dtpEndDateTo.Enabled = chkEndDate.Checked;
-                    dtpStartDateFrom.Enabled = chkStartDate.Checked;
-                    dtpStartDateTo.Enabled = chkStartDate.Checked;
-                    if (ds != null && ds.Tables.Count > 0)
+                    DialogResult result = dialog.ShowDialog();
+                    if (result.Equals(DialogResult.OK))
                     {
-                        if (ds.Tables[0].Rows.Count > 0)
+                        // After a create, the query filters only by the IDs the dialog returns, so the
+                        // grid lists just the new strategies whatever the filter controls hold. The
+                        // next search rebuilds the entity from the controls.
+                        int[] memberPromotionIDList = dialog.MemberPromotionIDList.ToArray();
+                        _memberPromotionEntity = new MemberPromotionEntity();
+                        _memberPromotionEntity.IDList = memberPromotionIDList;
+                        // Clear the grid and disable edit and detail first, so that if this query
+                        // returns no rows nothing stale remains selectable.
+                        dgvPointsFor.DataSource = null;
+                        tsbtnEdit.Enabled = false;
+                        tsbtnDetail.Enabled = false;
+                        EnableControls(false);
+                        DataSet ds = (DataSet)DoAsync(new AsyncMethod(GetMembersPromotionData));
+                        EnableControls(true);
+                        dgvPointsFor.ReadOnly = true;
+                        dtpEndDateFrom.Enabled = chkEndDate.Checked;
+                        dtpEndDateTo.Enabled = chkEndDate.Checked;
+                        dtpStartDateFrom.Enabled = chkStartDate.Checked;
+                        dtpStartDateTo.Enabled = chkStartDate.Checked;
+                        if (ds != null && ds.Tables.Count > 0)
                         {
-                            dgvPointsFor.DataSource = ds.Tables[0];
-                            tsbtnEdit.Enabled = true;
-                            tsbtnDetail.Enabled = true;
+                            if (ds.Tables[0].Rows.Count > 0)
+                            {
+                                dgvPointsFor.DataSource = ds.Tables[0];
+                                tsbtnEdit.Enabled = true;
+                                tsbtnDetail.Enabled = true;
+                            }
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvPointsFor.ReadOnly = true;
+                dtpEndDateFrom.Enabled = chkEndDate.Checked;
+                dtpEndDateTo.Enabled = chkEndDate.Checked;
+                dtpStartDateFrom.Enabled = chkStartDate.Checked;
+                dtpStartDateTo.Enabled = chkStartDate.Checked;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -363,8 +379,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     // The detail dialog is modal and read-only from this form's view, so no
                     // refresh follows.
-                    var dialog = new FrmMembersPromotionDetail((int)dr.Cells["MemberPromotionID"].Value);
-                    dialog.ShowDialog();
+                    using (var dialog = new FrmMembersPromotionDetail((int)dr.Cells["MemberPromotionID"].Value))
+                    {
+                        dialog.ShowDialog();
+                    }
                 }
                 else
                 {
