@@ -167,6 +167,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                sbxKind.ReadOnly = true;
+                this.dgvPromotionDetail.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -485,15 +488,17 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 //弹出新建界面
-                FrmAddMembersPromotionDetail frmdetail = new FrmAddMembersPromotionDetail(Constant.EditStatus.NEW, _promotionID);
-                // The grid is refreshed only when the dialog returns OK. A cancelled dialog leaves
-                // the current results unchanged.
-                frmdetail.ShowDialog();
-
-                //保存成功后在此查询最近更新的记录
-                if (frmdetail.DialogResult == DialogResult.OK)
+                using (FrmAddMembersPromotionDetail frmdetail = new FrmAddMembersPromotionDetail(Constant.EditStatus.NEW, _promotionID))
                 {
-                    this.btnSearch_Click(sender, e);
+                    // The grid is refreshed only when the dialog returns OK. A cancelled dialog leaves
+                    // the current results unchanged.
+                    frmdetail.ShowDialog();
+
+                    //保存成功后在此查询最近更新的记录
+                    if (frmdetail.DialogResult == DialogResult.OK)
+                    {
+                        this.btnSearch_Click(sender, e);
+                    }
                 }
             }
             catch (Exception ex)
@@ -517,12 +522,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (row != null)
                 {
                     //弹出编辑界面
-                    FrmAddMembersPromotionDetail frmdetail = new FrmAddMembersPromotionDetail(Constant.EditStatus.EDIT, _promotionID, Convert.ToInt32(row.Cells["DetailID"].Value));
-                    frmdetail.ShowDialog();
-                    //编辑成功后让界面的数据跟随着改变
-                    if (frmdetail.DialogResult == DialogResult.OK)
+                    using (FrmAddMembersPromotionDetail frmdetail = new FrmAddMembersPromotionDetail(Constant.EditStatus.EDIT, _promotionID, Convert.ToInt32(row.Cells["DetailID"].Value)))
                     {
-                        this.btnSearch_Click(sender, e);
+                        frmdetail.ShowDialog();
+                        //编辑成功后让界面的数据跟随着改变
+                        if (frmdetail.DialogResult == DialogResult.OK)
+                        {
+                            this.btnSearch_Click(sender, e);
+                        }
                     }
                 }
             }
@@ -642,8 +649,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             catch (Exception ex)
             {
                 //查询时不操作了，那就启用查询按钮
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
+                sbxKind.ReadOnly = true;
+                this.dgvPromotionDetail.ReadOnly = true;
 
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
