@@ -97,7 +97,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             this.tsbtnAdd.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tsbtnAdd.Name = "tsbtnAdd";
             this.tsbtnAdd.Size = new System.Drawing.Size(60, 25);
-            this.tsbtnAdd.Text = "新建(N)";
+            this.tsbtnAdd.Text = "新建(&N)";
             this.tsbtnAdd.Click += new System.EventHandler(this.tsbtnAdd_Click);
             // 
             // tsbtnEdit
