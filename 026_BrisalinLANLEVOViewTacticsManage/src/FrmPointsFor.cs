@@ -28,9 +28,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                FrmAddEditPointsFor frmForm = new FrmAddEditPointsFor();
-                // Modal: returns only after the dialog closes.
-                frmForm.ShowDialog();
+                using (FrmAddEditPointsFor frmForm = new FrmAddEditPointsFor())
+                {
+                    // Modal: returns only after the dialog closes.
+                    frmForm.ShowDialog();
+                }
             }
             catch (Exception ex)
             {
@@ -55,8 +57,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     // The (int) cast unboxes the cell value; a null, DBNull or non-int value
                     // throws and is reported by the catch below.
-                    FrmBasePriceDetail frmForm = new FrmBasePriceDetail((int)dgvrow.Cells["BasePriceID"].Value);
-                    frmForm.ShowDialog();
+                    using (FrmBasePriceDetail frmForm = new FrmBasePriceDetail((int)dgvrow.Cells["BasePriceID"].Value))
+                    {
+                        frmForm.ShowDialog();
+                    }
                 }
                 else
                 {
