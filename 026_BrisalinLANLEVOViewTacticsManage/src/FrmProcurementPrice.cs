@@ -249,7 +249,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                FrmAddEditProcurementPrice _frmAddProcurementPrice = new FrmAddEditProcurementPrice(Constant.EditStatus.ADD);
+                using (FrmAddEditProcurementPrice _frmAddProcurementPrice = new FrmAddEditProcurementPrice(Constant.EditStatus.ADD))
                 if (_frmAddProcurementPrice.ShowDialog().Equals(DialogResult.OK))
                 {
                     List<int> _procurementPriceIDList = _frmAddProcurementPrice.ProcurementPriceIDList;
@@ -297,8 +297,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // ProcurementPriceID is a hidden column. It must stay in the grid's Columns
                     // collection even though it is not shown, or this lookup fails.
                     int _procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
-                    FrmAddEditProcurementPrice _frmEditProcurementPrice =
-                                      new FrmAddEditProcurementPrice(Constant.EditStatus.EDIT, _procurementPriceID);
+                    using (FrmAddEditProcurementPrice _frmEditProcurementPrice =
+                                      new FrmAddEditProcurementPrice(Constant.EditStatus.EDIT, _procurementPriceID))
                     if (_frmEditProcurementPrice.ShowDialog().Equals(DialogResult.OK))
                     {
                         // This re-runs the search with the current conditions, so the same date
@@ -324,9 +324,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     Int32 _procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
                     Int32 _supplierID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["SupplierID"].Value);
-                    FrmProcurementPriceDetail _frmEditProcurementPrice = new FrmProcurementPriceDetail(_procurementPriceID);
-                    _frmEditProcurementPrice.SupplierID = _supplierID;
-                    _frmEditProcurementPrice.ShowDialog();
+                    using (FrmProcurementPriceDetail _frmEditProcurementPrice = new FrmProcurementPriceDetail(_procurementPriceID))
+                    {
+                        _frmEditProcurementPrice.SupplierID = _supplierID;
+                        _frmEditProcurementPrice.ShowDialog();
+                    }
                 }
             }
             catch (Exception ex)
