@@ -272,6 +272,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_W004, "价格", "99999999.99"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.txtPriceFrom.Focus();
+                        e.Cancel = true;
                         return;
                     }
 
@@ -280,6 +281,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_W013, "价格", "9999999999.9999999"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.txtPriceFrom.Focus();
+                        e.Cancel = true;
                         return;
                     }
                 }
@@ -293,6 +295,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_W004, "价格", "9999999999.9999999"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.txtPriceTo.Focus();
+                        e.Cancel = true;
                         return;
                     }
 
@@ -301,6 +304,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         MessageBox.Show(string.Format(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_W013, "价格", "9999999999.9999999"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.txtPriceTo.Focus();
+                        e.Cancel = true;
                         return;
                     }
                 }
@@ -500,7 +504,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                 // Search, clear and the other controls are disabled while the request runs so the
                 // conditions cannot change mid-query; they are re-enabled after DoAsync returns,
-                // and the catch re-enables the two buttons if it throws.
+                // and the catch re-enables them if it throws.
                 this.btnSearch.Enabled = false;
                 this.btnClear.Enabled = false;
                 this.EnableControls(false);
@@ -526,6 +530,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                this.dgvProcurementPriceDetail.ReadOnly = true;
                 this.btnSearch.Enabled = true;
                 this.btnClear.Enabled = true;
                 throw ex;
@@ -578,9 +584,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 // The add dialog receives the strategy ID and the supplier set on this form by its
                 // caller; the grid is not refreshed after it closes.
-                FrmAddProcurementPriceDetail frmPrice = new FrmAddProcurementPriceDetail(_tacticsID);
-                frmPrice.SupplierID = this.SupplierID;
-                frmPrice.ShowDialog();
+                using (FrmAddProcurementPriceDetail frmPrice = new FrmAddProcurementPriceDetail(_tacticsID))
+                {
+                    frmPrice.SupplierID = this.SupplierID;
+                    frmPrice.ShowDialog();
+                }
 
             }
             catch (Exception ex)
@@ -598,8 +606,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                FrmEditProcurementPriceDetail frmPrice = new FrmEditProcurementPriceDetail(_tacticsID);
-                DialogResult result = frmPrice.ShowDialog();
+                DialogResult result;
+                using (FrmEditProcurementPriceDetail frmPrice = new FrmEditProcurementPriceDetail(_tacticsID))
+                {
+                    result = frmPrice.ShowDialog();
+                }
                 // The grid is reloaded with the current conditions only when the edit dialog
                 // reports OK.
                 if (result.Equals(DialogResult.OK))
