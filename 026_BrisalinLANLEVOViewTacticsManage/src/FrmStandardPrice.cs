@@ -227,6 +227,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 FrmAddStandardPrice frmAddStandardPrice = new FrmAddStandardPrice();
                 DialogResult dRet = frmAddStandardPrice.ShowDialog();
+                frmAddStandardPrice.Dispose();
                 // The grid is re-queried with the current filters only when the dialog returns OK.
                 if (dRet == DialogResult.OK)
                 {
@@ -249,6 +250,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 FrmEditStandardPrice frmAddStandardPrice = new FrmEditStandardPrice();
                 DialogResult dRet = frmAddStandardPrice.ShowDialog();
+                frmAddStandardPrice.Dispose();
                 if (dRet == DialogResult.OK)
                 {
                     btnSearch_Click(sender, e);
@@ -351,7 +353,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // Only the two buttons are re-enabled here.
+                // The buttons and search inputs are re-enabled here.
+                EnableControls(true);
+                sbxKind.ReadOnly = true;
+                dgvStandardPrice.ReadOnly = true;
                 btnSearch.Enabled = true;
                 btnClearCondition.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, ex);
