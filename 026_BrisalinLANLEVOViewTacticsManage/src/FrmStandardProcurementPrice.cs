@@ -346,8 +346,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // These buttons are re-enabled here because an exception skips the normal
-                // re-enable after DoAsync.
+                // These buttons and controls are re-enabled here because an exception skips the
+                // normal re-enable after DoAsync.
+                EnableControls(true);
+                this.sbxKind.ReadOnly = true;
+                dgvStandardProcurementPrice.ReadOnly = true;
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
@@ -360,6 +363,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 FrmAddStandardProcurementPrice frmAddStandardProcurementPrice = new FrmAddStandardProcurementPrice(_settingValues);
                 DialogResult DialogRet = frmAddStandardProcurementPrice.ShowDialog();
+                frmAddStandardProcurementPrice.Dispose();
                 if (DialogRet.Equals(DialogResult.OK))
                 {
                     // After a successful add, the search runs again with the current conditions to
@@ -379,6 +383,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 FrmEditStandardProcurementPrice frmEditStandardProcurementPrice = new FrmEditStandardProcurementPrice(_settingValues);
                 DialogResult DialogRet = frmEditStandardProcurementPrice.ShowDialog();
+                frmEditStandardProcurementPrice.Dispose();
                 if (DialogRet.Equals(DialogResult.OK))
                 {
                     // After a successful edit, the search runs again in the same way.
