@@ -115,7 +115,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if(DataJudge.IsChange(_systemData))
                 {
                     // Buttons and inputs are locked for the whole save; the catch block turns the
-                    // buttons back on if it throws.
+                    // buttons and inputs back on if it throws.
                     this.btnSave.Enabled = false;
                     this.btnCancel.Enabled = false;
                     this.btnDefault.Enabled = false;
@@ -154,6 +154,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
                 this.btnDefault.Enabled = true;
+                this.EnableControls(true);
+                SetEnableControls();
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -212,9 +214,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             return;
                         }
 
+                        e.Cancel = true;
                         this.EnableControls(false);
                         object obj = this.DoAsync(new AsyncMethod(SaveSystemData));
                         this.EnableControls(true);
+                        e.Cancel = false;
                         if(Convert.ToInt16(obj) > 0)
                         {
                             MessageBox.Show(
@@ -239,6 +243,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch(Exception ex)
             {
+                if (e.Cancel)
+                {
+                    this.EnableControls(true);
+                    SetEnableControls();
+                }
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name,
                                                       this.Text, ex);
             }
