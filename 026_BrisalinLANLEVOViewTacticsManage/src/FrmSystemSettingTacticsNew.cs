@@ -129,6 +129,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         dr.Cells["SettingValues"].Value = editSystemSetting.SettingValues;
                         dr.Cells["SettingValuesName"].Value = editSystemSetting.SettingValuesDisplay;
                     }
+                    editSystemSetting.Dispose();
                 }
             }
             catch (Exception ex)
@@ -150,16 +151,23 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                     // The cast only succeeds if the logic layer returns a boxed int. Null or any
                     // other type throws, and the catch below reports it.
-                    int result = (int)this.DoAsync(new AsyncMethod(InitSystemSettingData));
-
-                    this.EnableControls(true);
-                    // This is reapplied after the controls are re-enabled so the grid stays
-                    // read-only.
-                    this.dgvSystemSetting.ReadOnly = true;
+                    int result;
+                    try
+                    {
+                        result = (int)this.DoAsync(new AsyncMethod(InitSystemSettingData));
+                    }
+                    finally
+                    {
+                        this.EnableControls(true);
+                        // This is reapplied after the controls are re-enabled so the grid stays
+                        // read-only.
+                        this.dgvSystemSetting.ReadOnly = true;
+                    }
                     // Only a positive count counts as success. Zero or a negative value shows the
                     // warning instead.
                     if (result > 0)
                     {
+                        this.GetSystemSettingData();
                         MessageBox.Show(string.Format(DKResources.Messages.MESSAGE_I001, "系统参数", "初始化"), this.Text,
                                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
