@@ -57,8 +57,14 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient
                 if (!string.IsNullOrEmpty(_remoteAddress))
                 {
                     // The client is rebuilt at once so later reads use the new address; the
-                    // replaced instance is not closed here.
+                    // replaced instance is closed after the swap.
+                    var previousService = _quaterexService;
                     _quaterexService = new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.GalreDorSoapClient("GalreDorSoapClient", _remoteAddress);
+                    if (previousService != null)
+                    {
+                        try { previousService.Close(); }
+                        catch { previousService.Abort(); }
+                    }
                 }
             }
         }
