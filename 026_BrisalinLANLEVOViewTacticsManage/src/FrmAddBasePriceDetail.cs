@@ -163,15 +163,20 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 // Closing with unsaved grid changes asks the user. Yes saves and then lets the
-                // close go on, No discards, and Cancel keeps the form open.
+                // close go on if the save succeeded, No discards, and Cancel keeps the form open.
                 if (DataJudge.IsChange(dgvAddBasePriceDetail.DataSource as DataTable))
                 {
                     DialogResult ress = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                     if (ress == DialogResult.Yes)
                     {
-                        // The save runs on the UI thread inside FormClosing. The form closes after
-                        // it whatever the save result.
+                        // The save runs on the UI thread inside FormClosing. A successful save
+                        // empties the grid; if changes are left, the save failed and the close is
+                        // cancelled so they are kept.
                         btnSave_Click(sender, e);
+                        if (DataJudge.IsChange(dgvAddBasePriceDetail.DataSource as DataTable))
+                        {
+                            e.Cancel = true;
+                        }
                     }
                     else if (ress == DialogResult.Cancel)
                     {
