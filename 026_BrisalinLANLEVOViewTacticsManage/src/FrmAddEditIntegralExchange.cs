@@ -166,6 +166,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dtpEndDate.Enabled = chkEndDate.Checked;
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
