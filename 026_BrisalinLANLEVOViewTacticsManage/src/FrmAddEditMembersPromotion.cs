@@ -106,6 +106,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dtpEndDate.Enabled = chkEndDate.Checked;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -165,8 +167,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
                 btnSave.Enabled = true;
                 btnCancel.Enabled = true;
+                dtpEndDate.Enabled = chkEndDate.Checked;
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
