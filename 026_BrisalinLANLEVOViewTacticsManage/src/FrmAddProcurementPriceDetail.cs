@@ -1016,6 +1016,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         MessageBox.Show(msg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.txtProcurementPrice.Focus();
+                        e.Cancel = true;
                         return;
                     }
                 }
@@ -1042,6 +1043,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         MessageBox.Show(msg, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         this.txtPercentage.Focus();
+                        e.Cancel = true;
                     }
                 }
             }
@@ -1242,9 +1244,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                     if (result == DialogResult.Yes)
                     {
-                        // Choosing Yes saves and then lets the close go ahead, even if the save
-                        // reports a failure. Choosing No drops the changes.
+                        // Choosing Yes saves; a save that fails leaves the grid bound and keeps the
+                        // form open with the edits. Choosing No drops the changes.
                         btnSave_Click(sender, e);
+                        if (this.dgvProcurementPriceDetail.DataSource != null)
+                        {
+                            e.Cancel = true;
+                        }
                     }
                     else if (result == DialogResult.Cancel)
                     {
