@@ -200,6 +200,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                sbxOrganization.ReadOnly = true;
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, Text, ex);
@@ -307,6 +309,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         tsbtnEdit.Enabled = false;
                     }
                 }
+                frm.Dispose();
             }
             catch (Exception ex)
             {
@@ -334,6 +337,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // of the last search, and keeps the previous row index.
                         btnSearch_Click(sender, e);
                     }
+                    frm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -358,6 +362,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // The direct cast needs the cell value to be held as an int.
                     var frm = new FrmBasePriceDetail((int)dr.Cells["BasePriceID"].Value);
                     frm.ShowDialog();
+                    frm.Dispose();
                 }
                 else
                 {
