@@ -230,7 +230,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // On failure the search buttons are re-enabled, so the user can retry.
+                // On failure the inputs and the search buttons are re-enabled, so the user can
+                // retry.
+                this.EnableControls(true);
+                SetDateControlsStatus();
+                this.dgvChannelPrice.ReadOnly = true;
                 btnSearch.Enabled = true;
                 btnClearCondition.Enabled = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Text, ex);
@@ -308,9 +312,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         this.tsbtnDetail.Enabled = true;
                     }
                 }
+                addForm.Dispose();
             }
             catch (Exception ex)
             {
+                this.EnableControls(true);
+                SetDateControlsStatus();
+                this.dgvChannelPrice.ReadOnly = true;
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -331,6 +339,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // stay in the grid even though it is not shown.
                     FrmAddEditChannelPrice addEditFrame = new FrmAddEditChannelPrice(Constant.EditStatus.EDIT, Convert.ToInt32(dgvrows.Cells["ChannelPriceID"].Value));
                     DialogResult dr = addEditFrame.ShowDialog();
+                    addEditFrame.Dispose();
                     if (dr.Equals(DialogResult.OK))
                     {
                         // Refreshing reuses the normal search, so it uses the condition controls
@@ -452,6 +461,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 val._ChannelPriceID = Convert.ToInt32(dgvChannelPrice.CurrentRow.Cells["ChannelPriceID"].Value);
                 val._DataSource = ds.Tables[0];
                 DialogResult dr = val.ShowDialog();
+                val.Dispose();
                 if (dr == DialogResult.OK)
                 {
                     // The binding dialog returning OK triggers the same re-query as an edit.
