@@ -178,6 +178,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         }
                         else
                         {
+                            this._isChanged = true;
                             MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "编辑商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
@@ -205,9 +206,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             // 主窗体接收关闭后数据变更
             if (_isChanged)
             {
-                // The opener reads OK only after a successful save from the Save button. Otherwise
-                // it gets Cancel, even if the form was closed right after saving through the
-                // closing prompt.
+                // The opener reads OK only after a successful save, from the Save button or the
+                // closing prompt. Otherwise it gets Cancel.
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
             }
             else
@@ -344,6 +344,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // Hooking the editing control lets the digit filter act while a cell is in
                     // edit mode. The handler checks the column itself, so other text columns such
                     // as Remarks accept any key.
+                    dataGridViewXXX.KeyPress -= new KeyPressEventHandler(dgvStandardPrice_KeyPress);
                     dataGridViewXXX.KeyPress += new KeyPressEventHandler(dgvStandardPrice_KeyPress);
                 }
             }
@@ -645,10 +646,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (System.Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
+                this.sbxKind.ReadOnly = true;
+                this.SetDataGridViewReadonly();
                 // 异常处理
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
@@ -707,10 +711,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (System.Exception ex)
             {
+                this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
                 this.btnSave.Enabled = true;
                 this.btnCancel.Enabled = true;
+                this.sbxKind.ReadOnly = true;
+                this.SetDataGridViewReadonly();
                 // 异常处理
                 ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
