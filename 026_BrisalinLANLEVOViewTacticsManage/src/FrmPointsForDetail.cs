@@ -27,9 +27,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                FrmAddPointsForDetail frmAdd = new FrmAddPointsForDetail();
-                // ShowDialog blocks this form until the dialog closes, and its result is not read.
-                frmAdd.ShowDialog();
+                using (FrmAddPointsForDetail frmAdd = new FrmAddPointsForDetail())
+                {
+                    // ShowDialog blocks this form until the dialog closes, and its result is not read.
+                    frmAdd.ShowDialog();
+                }
             }
             catch (Exception ex)
             {
@@ -47,9 +49,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                FrmEditPointsForDetail frmEdit = new FrmEditPointsForDetail();
-                // The dialog is opened without passing the selected grid row.
-                frmEdit.ShowDialog();
+                using (FrmEditPointsForDetail frmEdit = new FrmEditPointsForDetail())
+                {
+                    // The dialog is opened without passing the selected grid row.
+                    frmEdit.ShowDialog();
+                }
             }
             catch (Exception ex)
             {
