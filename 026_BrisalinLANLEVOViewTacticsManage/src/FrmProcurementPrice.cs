@@ -281,6 +281,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvTactics.ReadOnly = true;
+                SetControlsStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -492,10 +495,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // The search and clear buttons are re-enabled before rethrowing, and the calling
-                // event handler reports the error.
+                // The search and clear buttons and the conditions are re-enabled before rethrowing,
+                // and the calling event handler reports the error.
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                EnableControls(true);
+                dgvTactics.ReadOnly = true;
+                SetControlsStatus();
                 throw ex;
             }
         }
