@@ -223,5 +223,141 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
 
             Assert.Equal(168m, Convert.ToDecimal(lines.Rows[0]["MarkedPrice"]));
         }
+
+        [Fact]
+        public void StandardPriceSavedOnClosingReturnsOK()
+        {
+            GoodsBaseDataLogic.Instance.SaveGradeData(TacticsSession.Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32", new object[] { 0, "优等品", 1 }));
+            GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "SX-001", GoodsName = "强化地板", BrandID = 1, ValueFlag = 1 });
+            FrmAddStandardPrice add = Open(new FrmAddStandardPrice());
+            TacticsSession.Control<TextBox>(add, "txtPrice").Text = "120";
+            TacticsSession.Click(add, "btnCreate");
+            CloseAnsweringYes(add);
+
+            DataTable saved = TacticsManageLogic.Instance.GetStandardPriceByCondition(new StandardPriceEntity()).Tables[0];
+
+            Assert.Equal(DialogResult.OK, add.DialogResult);
+            Assert.Equal(new[] { 120m }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["StandardPrice"])));
+        }
+
+        [Fact]
+        public void StandardPriceGeneratedForNoGoodsLeavesNothingToSave()
+        {
+            CacheGoodsLists("CACHEKEY_BRAND", "CACHEKEY_KIND", "CACHEKEY_VARIETY", "CACHEKEY_SERIES", "CACHEKEY_GRADE", "CACHEKEY_SYSTEMSETTING",
+                new object[] { "STANDARD_PRICE_COUNT", "2" }, new object[] { "IS_STANDARD_PRICING_CHECK", "1" });
+            FrmAddStandardPrice add = Open(new FrmAddStandardPrice());
+            TacticsSession.Click(add, "btnCreate");
+            TacticsSession.Click(add, "btnSave");
+            add.Close();
+
+            Assert.Equal(new[] { "没有找到符合条件的数据！" }, _session.Messages);
+        }
+
+        [Fact]
+        public void AStandardPriceSavedOnClosingItsEditScreenReturnsOK()
+        {
+            GoodsBaseDataLogic.Instance.SaveGradeData(TacticsSession.Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32", new object[] { 0, "优等品", 1 }));
+            GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "SX-001", GoodsName = "强化地板", BrandID = 1, ValueFlag = 1 });
+            FrmAddStandardPrice add = Open(new FrmAddStandardPrice());
+            TacticsSession.Control<TextBox>(add, "txtPrice").Text = "120";
+            TacticsSession.Click(add, "btnCreate");
+            TacticsSession.Click(add, "btnSave");
+            add.Close();
+
+            FrmEditStandardPrice edit = Open(new FrmEditStandardPrice());
+            TacticsSession.Click(edit, "btnSearch");
+            ((DataTable)TacticsSession.Control<DataGridView>(edit, "dgvStandardPrice").DataSource).Rows[0]["StandardPrice"] = 135m;
+            CloseAnsweringYes(edit);
+
+            DataTable saved = TacticsManageLogic.Instance.GetStandardPriceByCondition(new StandardPriceEntity()).Tables[0];
+
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+            Assert.Equal(new[] { 135m }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["StandardPrice"])));
+        }
+
+        /// <summary>
+        /// Closes a dialog answering Yes to its save question (the session's answerer closes a
+        /// message box, which is no Yes), its messages kept as the session keeps them.
+        /// </summary>
+        private void CloseAnsweringYes(Form dialog)
+        {
+            Timer sessionAnswers = TacticsSession.Field<Timer>(_session, "_messageBoxes");
+            sessionAnswers.Stop();
+            Form answered = null;
+            using (Timer yes = new Timer { Interval = 50 })
+            {
+                yes.Tick += delegate
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f != answered);
+                    if (box != null)
+                    {
+                        answered = box;
+                        _session.Messages.Add(Convert.ToString(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box)));
+                        Button[] buttons = (Button[])box.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                        (buttons.FirstOrDefault(b => b != null && b.DialogResult == DialogResult.Yes) ?? buttons.First(b => b != null)).PerformClick();
+                    }
+                };
+                yes.Start();
+                dialog.Close();
+            }
+            sessionAnswers.Start();
+        }
+
+        /// <summary>
+        /// The edit screen of 采购基价策略明细 opened on a tactic, its purchase categories (PUR002) cached.
+        /// </summary>
+        private FrmEditProcurementPriceDetail OpenProcurementPriceDetailEdit()
+        {
+            _session.Cache(TacticsSession.Table("CACHE_KEY_ISVALUEFLAG", "DictionaryID:Int32,DictionaryType,DictionaryValue,ValueFlag:Int32",
+                new object[] { 1, "PUR002", "常规采购", 1 }));
+            return Open(new FrmEditProcurementPriceDetail(1));
+        }
+
+        [Fact]
+        public void ProcurementPriceLinesSavedOnTheirEditScreenReportOkToTheDetailScreen()
+        {
+            // 编辑 of 采购基价策略明细: a line's price changed and saved, then the screen closed.
+            FrmEditProcurementPriceDetail edit = OpenProcurementPriceDetailEdit();
+            TacticsSession.Control<DataGridView>(edit, "dgvProcurementPriceDetail").DataSource = TacticsSession.Table("ProcurementPriceDetail",
+                "DetailID:Int32,ProcurementPriceID:Int32,CodeID:Int32,Code,GradeID:Int32,ProcurementCategory:Int32,StandardProcurementPrice:Decimal,ProcurementPrice:Decimal,Percentage:Decimal",
+                new object[] { 0, 1, 1, "SX-001", 1, 1, 30m, 27m, 90m });
+            Call(edit, "btnSave_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+            edit.Close();
+
+            // FrmProcurementPriceDetail lists the lines again only when this screen reports OK.
+            Assert.Equal(new[] { "采购基价策略明细保存成功！" }, _session.Messages);
+            Assert.Equal(DialogResult.OK, edit.DialogResult);
+        }
+
+        [Fact]
+        public void BrushTurnedOnAgainForRemarksPaintsTheRemarksOfTheNextLine()
+        {
+            FrmEditProcurementPriceDetail edit = OpenProcurementPriceDetailEdit();
+            DataGridView grid = TacticsSession.Control<DataGridView>(edit, "dgvProcurementPriceDetail");
+            grid.DataSource = TacticsSession.Table("ProcurementPriceDetail",
+                "DetailID:Int32,CodeID:Int32,Code,StandardProcurementPrice:Decimal,ProcurementPrice:Decimal,Percentage:Decimal,Remarks",
+                new object[] { 1, 1, "SX-001", 30m, 27m, 90m, "含运费" },
+                new object[] { 2, 2, "SX-002", 40m, 36m, 90m, "" });
+            Action<int, string> moveOnto = (row, column) =>
+            {
+                grid.CurrentCell = grid.Rows[row].Cells[column];
+                Call(edit, "dgvProcurementPriceDetail_CellMouseMove", grid,
+                    new DataGridViewCellMouseEventArgs(grid.Columns[column].Index, row, 0, 0, new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0)));
+            };
+            // The brush used on the price column and turned off, then turned on for the first line's remarks.
+            moveOnto(0, "ProcurementPrice");
+            Call(edit, "tsbtnBrush_Click", null, EventArgs.Empty);
+            moveOnto(1, "ProcurementPrice");
+            Call(edit, "tsbtnBrush_Click", null, EventArgs.Empty);
+            moveOnto(0, "Remarks");
+            Call(edit, "tsbtnBrush_Click", null, EventArgs.Empty);
+            moveOnto(1, "Remarks");
+            string painted = Convert.ToString(grid.Rows[1].Cells["Remarks"].Value);
+            edit.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal("含运费", painted);
+        }
     }
 }
