@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.TacticsManager;
 using Xunit;
@@ -479,6 +480,156 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             // The list shows the value as SettingValuesName.
             DataRow setting = listed.Rows.Cast<DataRow>().Single(r => "SS_ORD_04".Equals(r["SettingType"]));
             Assert.Equal(new object[] { "45", "45" }, new[] { setting["SettingValues"], setting["SettingValuesName"] });
+        }
+
+        [Fact]
+        public void ChannelPriceDetailSearchThatFailsLeavesItsConditionsUsable()
+        {
+            FrmChannelPriceDetail screen = Open(new FrmChannelPriceDetail(1, "华东渠道价"));
+            ServerDown(() => TacticsSession.Click(screen, "btnSearch"));
+            bool[] state = { TacticsSession.Control<TextBox>(screen, "txtGoodCode").Enabled, TacticsSession.Field<dkKindSearchBox>(screen, "sbxKind").ReadOnly };
+            screen.Close();
+
+            // The error is reported, the conditions can be changed again and the kind box stays read-only.
+            Assert.NotEmpty(_session.Messages);
+            Assert.Equal(new[] { true, true }, state);
+        }
+
+        [Fact]
+        public void ChannelPriceDetailPriceWithTwoDecimalPointsIsRefusedWithItsMessage()
+        {
+            FrmEditChannelPriceDetail edit = Open(new FrmEditChannelPriceDetail(1));
+            TacticsSession.Control<TextBox>(edit, "txtPriceFrom").Text = "1.2.3";
+            TacticsSession.Click(edit, "btnSearch");
+            edit.Close();
+
+            Assert.Equal(new[] { "没有找到符合条件的数据！" }, _session.Messages);
+        }
+
+        [Fact]
+        public void BindChannelAfterARefusedSearchShowsNoError()
+        {
+            FrmAddEditChannelPrice header = Open(new FrmAddEditChannelPrice());
+            TacticsSession.Control<TextBox>(header, "txtName").Text = "华东渠道价";
+            TacticsSession.Click(header, "btnSave");
+            header.Close();
+            FrmChannelPrice screen = FrmChannelPrice.Instance();
+            screen.Show();
+            Application.DoEvents();
+            TacticsSession.Click(screen, "btnSearch");
+            // No 正常 flag ticked: the search is refused and the grid emptied.
+            TacticsSession.Control<dkValidCheckedBoxList>(screen, "chklValueFlag").SelectedValues = new object[0];
+            TacticsSession.Click(screen, "btnSearch");
+            TacticsSession.Field<ToolStripButton>(screen, "tsbtnBindChannel").PerformClick();
+            Application.DoEvents();
+            screen.Close();
+
+            Assert.Equal(new[] { "渠道标价策略保存成功！", "没有找到符合条件的数据！" }, _session.Messages);
+        }
+
+        /// <summary>
+        /// Runs a step while the server cannot be reached (its address points at a closed port).
+        /// </summary>
+        private static void ServerDown(Action step)
+        {
+            string address = Brisalin.LANLEVO.Framework.WebServiceClient.WebServiceManager.RemoteAddress;
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Brisalin.LANLEVO.Framework.WebServiceClient.WebServiceManager.RemoteAddress = string.Format(Constant.SYSTEM_WEB_ADDRESS, "127.0.0.1", port);
+            try
+            {
+                step();
+            }
+            finally
+            {
+                Brisalin.LANLEVO.Framework.WebServiceClient.WebServiceManager.RemoteAddress = address;
+            }
+        }
+
+        [Fact]
+        public void IntegralStrategySearchThatFailsLeavesItsConditionsToBeChangedAgain()
+        {
+            // 020601, 020603 and 020605 searched while the server cannot be reached: each shows the
+            // error, its conditions can be changed for the next 查询, its list stays read-only and
+            // the unticked date ranges stay off.
+            string[] states = new Form[] { FrmIntegralUpgrade.Instance(), FrmIntegralToPay.Instance(), FrmIntegralExchange.Instance() }.Select(screen =>
+            {
+                Open(screen);
+                ServerDown(() => TacticsSession.Click(screen, "btnSearch"));
+                DataGridView grid = screen.Controls.Find("dgvIntegralToPay", true).Concat(screen.Controls.Find("dgvIntegralExchange", true)).Concat(screen.Controls.Find("dgvIntegral", true))
+                    .OfType<DataGridView>().Single();
+                string state = TacticsSession.Control<TextBox>(screen, "txtName").Enabled + " " + grid.ReadOnly + " "
+                    + screen.Controls.Find("dtpStartDateFrom", true).Concat(screen.Controls.Find("dtpEndDateTo", true)).Any(c => c.Enabled);
+                screen.Close();
+                return state;
+            }).ToArray();
+
+            Assert.Equal(3, _session.Messages.Count);
+            Assert.Equal(new[] { "True True False", "True True False", "True True False" }, states);
+        }
+
+        [Fact]
+        public void IntegralExchangeDetailQueryThatFailsLeavesItsConditionsToBeChangedAgain()
+        {
+            FrmIntegralExchangeDetail screen = Open(new FrmIntegralExchangeDetail(1));
+            ServerDown(() => TacticsSession.Click(screen, "btnQuery"));
+            bool[] usable = { TacticsSession.Control<TextBox>(screen, "txtMaterialCode").Enabled, TacticsSession.Control<Control>(screen, "sbxWarehouseID").Enabled };
+            bool readOnly = TacticsSession.Control<DataGridView>(screen, "dgvIntegralExchangeDetail").ReadOnly;
+            screen.Close();
+
+            Assert.Equal(2, _session.Messages.Count); // the opening query's 无数据 and the error
+            Assert.Equal(new[] { true, true }, usable);
+            Assert.True(readOnly);
+        }
+
+        [Fact]
+        public void IntegralExchangeSaveThatFailsLeavesItsEntryToBeCorrected()
+        {
+            FrmAddEditIntegralExchange dialog = Open(new FrmAddEditIntegralExchange());
+            TacticsSession.Control<TextBox>(dialog, "txtName").Text = "积分换礼";
+            TacticsSession.Control<ComboBoxEx>(dialog, "cbLevel").SelectedValue = 1;
+            ServerDown(() => TacticsSession.Click(dialog, "btnSave"));
+            bool[] state = { TacticsSession.Control<TextBox>(dialog, "txtName").Enabled, TacticsSession.Control<ComboBoxEx>(dialog, "cbLevel").Enabled,
+                TacticsSession.Control<DateTimePicker>(dialog, "dtpEndDate").Enabled };
+            dialog.Close();
+
+            Assert.Single(_session.Messages);
+            // Name and level can be corrected for a retry; the end date stays off while unticked.
+            Assert.Equal(new[] { true, true, false }, state);
+        }
+
+        [Fact]
+        public void MembersIntegralScreenIsUsableAgainAfterASearchThatFails()
+        {
+            FrmMembersIntegral screen = FrmMembersIntegral.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ServerDown(() => TacticsSession.Click(screen, "btnSearch"));
+            bool[] state = { TacticsSession.Control<TextBox>(screen, "txtName").Enabled, TacticsSession.Control<DataGridView>(screen, "dgvIntegral").ReadOnly,
+                TacticsSession.Control<DateTimePicker>(screen, "dtpStartDateFrom").Enabled };
+            screen.Close();
+
+            Assert.NotEmpty(_session.Messages);
+            // The filters are usable again; the list stays read-only and the unticked date range's pickers stay off.
+            Assert.Equal(new[] { true, true, false }, state);
+        }
+
+        [Fact]
+        public void MembersPromotionDialogIsUsableAgainAfterASaveThatFails()
+        {
+            FrmAddEditMembersPromotion dialog = Open(new FrmAddEditMembersPromotion());
+            TacticsSession.Control<TextBox>(dialog, "txtName").Text = "店庆促销";
+            TacticsSession.Control<ComboBoxEx>(dialog, "cbLevel").SelectedValue = 1;
+            ServerDown(() => TacticsSession.Click(dialog, "btnSave"));
+            bool[] state = { TacticsSession.Control<TextBox>(dialog, "txtName").Enabled, TacticsSession.Control<ComboBoxEx>(dialog, "cbLevel").Enabled,
+                TacticsSession.Control<DateTimePicker>(dialog, "dtpEndDate").Enabled };
+            dialog.Close();
+
+            Assert.NotEmpty(_session.Messages);
+            Assert.Empty(dialog.MemberPromotionIDList);
+            Assert.Equal(new[] { true, true, false }, state);
         }
     }
 }
