@@ -249,7 +249,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                FrmAddEditProcurementPrice _frmAddProcurementPrice = new FrmAddEditProcurementPrice(Constant.EditStatus.ADD);
+                using (FrmAddEditProcurementPrice _frmAddProcurementPrice = new FrmAddEditProcurementPrice(Constant.EditStatus.ADD))
                 if (_frmAddProcurementPrice.ShowDialog().Equals(DialogResult.OK))
                 {
                     List<int> _procurementPriceIDList = _frmAddProcurementPrice.ProcurementPriceIDList;
@@ -281,6 +281,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
+                EnableControls(true);
+                dgvTactics.ReadOnly = true;
+                SetControlsStatus();
                 ExceptionManager.HandleEventException(this.ToString(), MethodInfo.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -297,8 +300,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // ProcurementPriceID is a hidden column. It must stay in the grid's Columns
                     // collection even though it is not shown, or this lookup fails.
                     int _procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
-                    FrmAddEditProcurementPrice _frmEditProcurementPrice =
-                                      new FrmAddEditProcurementPrice(Constant.EditStatus.EDIT, _procurementPriceID);
+                    using (FrmAddEditProcurementPrice _frmEditProcurementPrice =
+                                      new FrmAddEditProcurementPrice(Constant.EditStatus.EDIT, _procurementPriceID))
                     if (_frmEditProcurementPrice.ShowDialog().Equals(DialogResult.OK))
                     {
                         // This re-runs the search with the current conditions, so the same date
@@ -324,9 +327,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     Int32 _procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
                     Int32 _supplierID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["SupplierID"].Value);
-                    FrmProcurementPriceDetail _frmEditProcurementPrice = new FrmProcurementPriceDetail(_procurementPriceID);
-                    _frmEditProcurementPrice.SupplierID = _supplierID;
-                    _frmEditProcurementPrice.ShowDialog();
+                    using (FrmProcurementPriceDetail _frmEditProcurementPrice = new FrmProcurementPriceDetail(_procurementPriceID))
+                    {
+                        _frmEditProcurementPrice.SupplierID = _supplierID;
+                        _frmEditProcurementPrice.ShowDialog();
+                    }
                 }
             }
             catch (Exception ex)
@@ -490,10 +495,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             catch (Exception ex)
             {
-                // The search and clear buttons are re-enabled before rethrowing, and the calling
-                // event handler reports the error.
+                // The search and clear buttons and the conditions are re-enabled before rethrowing,
+                // and the calling event handler reports the error.
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
+                EnableControls(true);
+                dgvTactics.ReadOnly = true;
+                SetControlsStatus();
                 throw ex;
             }
         }
