@@ -163,9 +163,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                 if (!string.IsNullOrEmpty(txtPriceFrom.Text.Trim()) || !string.IsNullOrEmpty(txtPriceTo.Text.Trim()))
                 {
-                    // Both bounds must be present before they are compared; a single bound is
-                    // passed on as an open-ended range by GetSearchCondition. Text that is not a
-                    // number, such as "1.2.3", which the key filter still allows, is refused here.
+                    // A single bound is compared against an open end, as GetSearchCondition passes
+                    // it on as an open-ended range. Text that is not a number, such as "1.2.3",
+                    // which the key filter still allows, is refused here.
                     decimal priceFrom = decimal.MinValue, priceTo = decimal.MaxValue;
                     if ((!string.IsNullOrEmpty(txtPriceFrom.Text.Trim()) && !decimal.TryParse(txtPriceFrom.Text.Trim(), out priceFrom))
                         || (!string.IsNullOrEmpty(txtPriceTo.Text.Trim()) && !decimal.TryParse(txtPriceTo.Text.Trim(), out priceTo))

@@ -296,15 +296,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // 设置DataGridView列属性
                 this.SetControlsDefaultValue();
 
-                // 删除数据集中被删除的数据
-                if (result > 0)
-                {
-                    this.DataSource.Tables[0].AcceptChanges();
-                }
-
                 // 保存成功
                 if (result > 0)
                 {
+                    // 删除数据集中被删除的数据
+                    this.DataSource.Tables[0].AcceptChanges();
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "商品标价策略明细", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // 保存成功关闭界面
                     this.Close();

@@ -291,10 +291,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 EnableControls(true);
                 dgvIntegral.ReadOnly = true;
-                dtpEndDateFrom.Enabled = chkEndDate.Checked;
-                dtpEndDateTo.Enabled = chkEndDate.Checked;
-                dtpStartDateFrom.Enabled = chkStartDate.Checked;
-                dtpStartDateTo.Enabled = chkStartDate.Checked;
+                chkEndDate_CheckedChanged(sender, e);
+                chkStartDate_CheckedChanged(sender, e);
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }
@@ -604,10 +602,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 dgvIntegral.ReadOnly = true;
-                dtpEndDateFrom.Enabled = chkEndDate.Checked;
-                dtpEndDateTo.Enabled = chkEndDate.Checked;
-                dtpStartDateFrom.Enabled = chkStartDate.Checked;
-                dtpStartDateTo.Enabled = chkStartDate.Checked;
+                chkEndDate_CheckedChanged(sender, e);
+                chkStartDate_CheckedChanged(sender, e);
                 ExceptionManager.HandleEventException(this.ToString(), MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
         }

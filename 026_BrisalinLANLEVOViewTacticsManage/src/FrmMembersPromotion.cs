@@ -292,10 +292,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
                 dgvPointsFor.ReadOnly = true;
-                dtpEndDateFrom.Enabled = chkEndDate.Checked;
-                dtpEndDateTo.Enabled = chkEndDate.Checked;
-                dtpStartDateFrom.Enabled = chkStartDate.Checked;
-                dtpStartDateTo.Enabled = chkStartDate.Checked;
+                chkEndDate_CheckedChanged(sender, e);
+                chkStartDate_CheckedChanged(sender, e);
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
@@ -353,10 +351,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 EnableControls(true);
                 dgvPointsFor.ReadOnly = true;
-                dtpEndDateFrom.Enabled = chkEndDate.Checked;
-                dtpEndDateTo.Enabled = chkEndDate.Checked;
-                dtpStartDateFrom.Enabled = chkStartDate.Checked;
-                dtpStartDateTo.Enabled = chkStartDate.Checked;
+                chkEndDate_CheckedChanged(sender, e);
+                chkStartDate_CheckedChanged(sender, e);
                 ExceptionManager.HandleEventException(ToString(), MethodBase.GetCurrentMethod().Name, Text, ex);
             }
         }
