@@ -587,8 +587,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
         /// <summary>
         /// 冲正 is offered on a normal initial payable (160101, 1 未支付), on its pay (160210) and on a roasted
         /// pay (160203, ValueFlag 1 正常), and on an initial receivable collected in full (160103, 2 已支付);
-        /// reversed, each is no longer offered, and a reversed pay gives its payable back (issue 94 points
-        /// 6-8, issue 93 point 2).
+        /// reversed, each is no longer offered, and a reversed pay gives its payable back.
         /// </summary>
         [Fact]
         public void InitialEntriesAndPaysAreOfferedReversalWhileNormalAndNotOnceReversed()

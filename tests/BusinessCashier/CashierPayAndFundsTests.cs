@@ -12,7 +12,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
 {
     /// <summary>
     /// 160203's list of a saved roasted pay, 160210's pay of an opening and 1609's funds check of the
-    /// saved collection and prestore, on the shipped seed against the server stand-in (issue 82 points 3-5).
+    /// saved collection and prestore, on the shipped seed against the server stand-in.
     /// </summary>
     [Collection("WebServiceManager")]
     public class CashierPayAndFundsTests

@@ -12,7 +12,7 @@ namespace Brisalin.LANLEVO.Tests.BusinessCashier
 {
     /// <summary>
     /// An initial receivable reversed (160103) is no longer offered by 1604's 新增收款, also once the
-    /// collection that paid it is reversed (issue 99 point 3).
+    /// collection that paid it is reversed.
     /// </summary>
     [Collection("WebServiceManager")]
     public class ReversedReceivableTests

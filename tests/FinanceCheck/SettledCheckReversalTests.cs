@@ -14,7 +14,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
 {
     /// <summary>
     /// 冲正 of an enter's check (140104) that a supplier settlement in use (150101) holds is refused with
-    /// 该采购核对单已经结算 and changes nothing; a check no settlement holds is still reversed (issue 99 point 4).
+    /// 该采购核对单已经结算 and changes nothing; a check no settlement holds is still reversed.
     /// </summary>
     [Collection("WebServiceManager")]
     public class SettledCheckReversalTests

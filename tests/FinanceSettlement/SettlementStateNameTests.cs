@@ -15,7 +15,7 @@ namespace Brisalin.LANLEVO.Tests.FinanceSettlement
 {
     /// <summary>
     /// 单据状态 (ValueFlagName) of the supplier and roasted settlements (150101, 150102) and pays (160201,
-    /// 160203): 正常 once saved, 冲正 once reversed (issue 99 point 6).
+    /// 160203): 正常 once saved, 冲正 once reversed.
     /// </summary>
     [Collection("WebServiceManager")]
     public class SettlementStateNameTests : IDisposable

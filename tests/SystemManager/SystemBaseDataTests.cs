@@ -12,7 +12,7 @@ using static Brisalin.LANLEVO.Tests.SystemManager.SystemManagerSession;
 namespace Brisalin.LANLEVO.Tests.SystemManager
 {
     /// <summary>
-    /// Issue 81: accounts (010101), tonnages (010604) and trucks (010606) on the shipped seed,
+    /// Accounts (010101), tonnages (010604) and trucks (010606) on the shipped seed,
     /// each through its screens as a user runs them.
     /// </summary>
     [Collection("WebServiceManager")]
@@ -93,7 +93,7 @@ namespace Brisalin.LANLEVO.Tests.SystemManager
         }
 
         /// <summary>
-        /// Issue 86 point 2: 编辑 of the seed's own account opens with its values and saves.
+        /// 编辑 of the seed's own account opens with its values and saves.
         /// </summary>
         [Fact]
         public void TheSeedsAccountIsEditedWithItsValues()

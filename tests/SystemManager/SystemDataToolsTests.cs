@@ -12,7 +12,7 @@ using static Brisalin.LANLEVO.Tests.SystemManager.SystemManagerSession;
 namespace Brisalin.LANLEVO.Tests.SystemManager
 {
     /// <summary>
-    /// The operator's data tools (issue 81 points 4-6): 0110's clearings, 0111's setting of an
+    /// The operator's data tools: 0110's clearings, 0111's setting of an
     /// account, 011201/011202's factory data lines and their 重置标识.
     /// </summary>
     [Collection("WebServiceManager")]
