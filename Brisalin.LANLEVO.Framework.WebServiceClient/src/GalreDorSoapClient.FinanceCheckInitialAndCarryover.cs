@@ -14,8 +14,8 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.purchaseCheck = purchaseCheck;
             // Casting to the contract interface is what routes this call to the explicit
-            // implementation. A plain call by this name would resolve to this public overload
-            // instead and recurse forever. The same cast appears in every wrapper below.
+            // implementation. A plain call by this name would not compile: explicit interface
+            // members are not visible on the class itself. The same cast appears in every wrapper below.
             GetPurchaseCheckDataResponse retVal = ((GalreDorSoap)(this)).GetPurchaseCheckData(inValue);
             // The DataSet is returned exactly as deserialized from the response. Nothing here
             // checks for null or empty tables.

@@ -15,8 +15,8 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             inValue.preSale = preSale;
             inValue.returnPreSaleID = returnPreSaleID;
             // Casting to the interface is the only way to reach the explicit implementation below,
-            // which sends the message over the channel. A call to the public overload here would
-            // recurse instead.
+            // which sends the message over the channel. Without the cast the call would not
+            // compile: explicit interface members are not visible on the class itself.
             SavePreSaleDataResponse retVal = ((GalreDorSoap)(this)).SavePreSaleData(inValue);
             // The ref value is overwritten only after the call returns. If the call throws, the
             // caller's returnPreSaleID keeps the value it had before the call.

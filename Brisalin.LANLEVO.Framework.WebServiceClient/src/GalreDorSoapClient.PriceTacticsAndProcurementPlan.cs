@@ -14,8 +14,8 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             inValue.QUATEREXSoapHeader = QUATEREXSoapHeader;
             inValue.detailedInfo = detailedInfo;
             // Casting to the service interface routes the call through the interface
-            // implementation rather than back into this overload. Without the cast, overload
-            // resolution could bind to a public method of the same name.
+            // implementation. Without the cast the call would not compile: explicit interface
+            // members are not visible on the class itself.
             Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.CreateCodeDataResponse retVal = ((Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.GalreDorSoap)(this)).CreateCodeData(inValue);
             // Only the result member of the response is returned, so any other data the response
             // carries is dropped at this point.

@@ -25,8 +25,8 @@ namespace Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor {
             // by the caller before it reaches here.
             inValue.purviewType = purviewType;
             // The cast to the interface is needed because the explicit implementation above has
-            // the same name. Without the cast, the call would bind back to this public overload
-            // and fail to compile or recurse.
+            // the same name. Without the cast, the call would not compile: explicit interface
+            // members are not visible on the class itself.
             GetUserPurviewResponse retVal = ((GalreDorSoap)(this)).GetUserPurview(inValue);
             // The DataSet comes straight from the response message. If the server sends no result
             // element, this is null, so callers should check it before reading tables.
