@@ -1,6 +1,6 @@
 // Stand-in for the GalreDor application server (not part of this project, cannot be had).
 // 040102's 编辑 of a saved order (GetOrderData by its OrderID alone, aliases.txt OrderData.OrderID.Alone) reads the
-// share (Commission) of its main organization and salesman from their performance rows (FrmAddEditOrder.12.cs:309,
+// share (Commission) of its main organization and salesman from their performance rows (FrmAddEditOrder.EditBinding.cs:309,
 // :326). The order's save sends those two on its head (CommissionOrganization, CommissionStaff) and keeps its main
 // organization and staff as performance rows of its head keys (LineType.xml): they are answered with the head's share.
 using System;
