@@ -15,7 +15,7 @@ namespace Brisalin.LANLEVO.Tests.VelnoMex
         [Fact]
         public void FormTitleFromAPieceWithoutTheResourceManagerResolves()
         {
-            // Declared in FormTitles.3.Designer.cs; ResourceManager lives in another piece.
+            // Declared in FormTitles.LanlevoFeeToOrder.Designer.cs; ResourceManager lives in another piece.
             Assert.False(string.IsNullOrEmpty(FormTitles.TITLE_LANLEVO_GOODSSERIES));
         }
     }
