@@ -2,7 +2,7 @@ namespace Brisalin.LANLEVO.View.Procurement
 {
     // The designer fields of FrmAddEditProcurementOrder (its Designer.cs holds InitializeComponent only).
     // They stood here for FrmAddEditProcurementOrder1, an older copy of that form which is not built;
-    // its other fields and Dispose stand in FrmAddEditProcurementOrder.cs and .6.cs.
+    // its other fields and Dispose stand in FrmAddEditProcurementOrder.cs and .ColumnLocksAndDispose.cs.
     public partial class FrmAddEditProcurementOrder : Brisalin.LANLEVO.Framework.Controls.FormBaseA
     {
         /// <summary>
