@@ -59,14 +59,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         SetControlStatus();
                         if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                         {
-                            DataTable dtyy = ds.Tables[0];
-                            if (dtyy.Rows.Count > 0)
+                            DataTable orderDetailTable = ds.Tables[0];
+                            if (orderDetailTable.Rows.Count > 0)
                             {
                                 // Quantities are formatted in the table before binding, so the
                                 // grid shows the formatted values from the start.
-                                FormatDataTableColumnQuantityData(ref dtyy);
+                                FormatDataTableColumnQuantityData(ref orderDetailTable);
                             }
-                            dgvOrderDetail.DataSource = dtyy;
+                            dgvOrderDetail.DataSource = orderDetailTable;
                             // Box and piece counts are worked out per grid row after binding,
                             // because they depend on the item code. Rows without a code, such as
                             // subtotal or total rows, get DBNull so that no count appears on them.
@@ -142,19 +142,19 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     // The column-hiding dialog is keyed by this grid's own hidden-column setting,
                     // so its choices are stored separately from the detail grid.
-                    S_CMN_031 fch = new S_CMN_031(Framework.Library.Constant.HiddenColumns.F45 + "");
-                    fch.FormParamHideList = "";
-                    DialogResult dr = fch.ShowDialog();
+                    S_CMN_031 hideColumnsForm = new S_CMN_031(Framework.Library.Constant.HiddenColumns.F45 + "");
+                    hideColumnsForm.FormParamHideList = "";
+                    DialogResult dr = hideColumnsForm.ShowDialog();
                     if (dr == DialogResult.OK)
                     {
-                        string hideColumns = fch.CurrentHideColumn;
-                        string allColumns = fch.AllColumn;
+                        string hideColumns = hideColumnsForm.CurrentHideColumn;
+                        string allColumns = hideColumnsForm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvOrder, allColumns, hideColumns);
                         // Totals are recounted after hiding columns, because the total row depends
                         // on which columns are visible.
                         dgvOrder.CountNewTextAndTotalRow();
                     }
-                    fch.Dispose();
+                    hideColumnsForm.Dispose();
                 }
             }
             catch (Exception ex)
@@ -181,22 +181,22 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                 if (e.KeyData == Keys.F12)
                 {
-                    S_CMN_031 fch = new S_CMN_031(Framework.Library.Constant.HiddenColumns.F46 + "");
+                    S_CMN_031 hideColumnsForm = new S_CMN_031(Framework.Library.Constant.HiddenColumns.F46 + "");
                     // These three amount columns are passed as a fixed hide list and are always
                     // added to the user's choice, so the user cannot make them visible through the
                     // dialog.
-                    fch.FormParamHideList = "GoodsAmountDetail,OccupyQuantity,FactGoodsAmount";
-                    DialogResult dr = fch.ShowDialog();
+                    hideColumnsForm.FormParamHideList = "GoodsAmountDetail,OccupyQuantity,FactGoodsAmount";
+                    DialogResult dr = hideColumnsForm.ShowDialog();
                     if (dr == DialogResult.OK)
                     {
-                        string hideColumns = "GoodsAmountDetail,OccupyQuantity,FactGoodsAmount" + fch.CurrentHideColumn;
-                        string allColumns = fch.AllColumn;
+                        string hideColumns = "GoodsAmountDetail,OccupyQuantity,FactGoodsAmount" + hideColumnsForm.CurrentHideColumn;
+                        string allColumns = hideColumnsForm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvOrderDetail, allColumns, hideColumns);
                         // The detail total row is recounted after hiding columns, as in the order
                         // grid.
                         dgvOrderDetail.CountNewTextAndTotalRow();
                     }
-                    fch.Dispose();
+                    hideColumnsForm.Dispose();
                 }
             }
             catch (Exception ex)

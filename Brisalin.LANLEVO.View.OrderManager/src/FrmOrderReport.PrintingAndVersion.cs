@@ -85,12 +85,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             //格式化
                             Common.Instance.FormatAmountDecimalplaces(money, weight, quantity, ref ds, count.ToString());
 
-                            FrmInvoicePrint newF = FrmInvoicePrint.Instance();
-                            newF.InvoiceLayoutID = layoutID;
-                            newF.BusinessType = Constant.LetterMarket.Cloth.ToString();
-                            newF.DataSource = ds;
-                            newF.InvoiceID = _order.OrderID;
-                            if (newF.ShowDialog() == DialogResult.OK)
+                            FrmInvoicePrint invoicePrint = FrmInvoicePrint.Instance();
+                            invoicePrint.InvoiceLayoutID = layoutID;
+                            invoicePrint.BusinessType = Constant.LetterMarket.Cloth.ToString();
+                            invoicePrint.DataSource = ds;
+                            invoicePrint.InvoiceID = _order.OrderID;
+                            if (invoicePrint.ShowDialog() == DialogResult.OK)
                             {
                                 tsbtnSearch_Click(sender, e);
                             }
