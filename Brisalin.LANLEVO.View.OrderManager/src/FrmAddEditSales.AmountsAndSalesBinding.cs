@@ -68,28 +68,28 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // Piece stay 0.
                     if (package > 0 && acreage > 0)
                     {
-                        int pq = 0;
+                        int pieceCount = 0;
                         if (totalQuantity >= 0)
                         {
                             // For example, 10 m² with a piece area of 0.36 gives Ceiling(27.78) =
                             // 28 pieces. With a package of 6 that is 4 boxes and 4 pieces, and the
                             // quantity becomes 28 × 0.36 = 10.08.
-                            pq = Convert.ToInt32(Math.Ceiling(totalQuantity / acreage));
-                            // pq and package are both int, so pq / package is integer division and
+                            pieceCount = Convert.ToInt32(Math.Ceiling(totalQuantity / acreage));
+                            // pieceCount and package are both int, so pieceCount / package is integer division and
                             // already truncated toward zero before Floor is applied.
-                            number = Convert.ToInt32(Math.Floor(Convert.ToDecimal(pq / package)));
+                            number = Convert.ToInt32(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
                             // For negative areas, Floor rounds away from zero, which mirrors the
                             // Ceiling used for positive areas.
-                            pq = Convert.ToInt32(Math.Floor(totalQuantity / acreage));
-                            number = Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(pq / package)));
+                            pieceCount = Convert.ToInt32(Math.Floor(totalQuantity / acreage));
+                            number = Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        boxQuantity = Convert.ToInt32(pq % package);
-                        // Writing back pq * acreage makes the stored quantity a whole number of
+                        boxQuantity = Convert.ToInt32(pieceCount % package);
+                        // Writing back pieceCount * acreage makes the stored quantity a whole number of
                         // pieces' worth of area.
-                        totalQuantity = pq * acreage;
+                        totalQuantity = pieceCount * acreage;
                     }
                     row["M2"] = totalQuantity.ToString("F6");
                 }
@@ -133,7 +133,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 int package = 0;
                 decimal acreage = 0;
                 byte circulateType = 0;
-                decimal saleQuality = 0;
+                decimal saleQuantity = 0;
                 if (!string.IsNullOrEmpty(rowItem.Cells["Box" + typeName].EditedFormattedValue.ToString()))
                 {
                     long.TryParse(rowItem.Cells["Box" + typeName].EditedFormattedValue.ToString(), out box);
@@ -176,22 +176,22 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     if (circulateType == 1)
                     {
-                        saleQuality = box * package + piece;
-                        rowItem.Cells["M2" + typeName].Value = (saleQuality * acreage).ToString("F6");
+                        saleQuantity = box * package + piece;
+                        rowItem.Cells["M2" + typeName].Value = (saleQuantity * acreage).ToString("F6");
                     }
                     else if (circulateType == 2)
                     {
                         // In mode 2, the piece total is converted to area, so SalesQuantity holds
                         // m² while M2 holds the same value.
-                        saleQuality = box * package + piece;
-                        saleQuality = saleQuality * acreage;
-                        rowItem.Cells["M2" + typeName].Value = saleQuality.ToString("F6");
+                        saleQuantity = box * package + piece;
+                        saleQuantity = saleQuantity * acreage;
+                        rowItem.Cells["M2" + typeName].Value = saleQuantity.ToString("F6");
                     }
 
-                    // For CirculateType values other than 1 or 2, saleQuality stays 0, so
+                    // For CirculateType values other than 1 or 2, saleQuantity stays 0, so
                     // SalesQuantity is written as zero.
-                    rowItem.Cells["SalesQuantity" + typeName].Value = saleQuality.ToString(pattern);
-                    if (saleQuality >= 0)
+                    rowItem.Cells["SalesQuantity" + typeName].Value = saleQuantity.ToString(pattern);
+                    if (saleQuantity >= 0)
                         box = Convert.ToInt64(Math.Floor(Convert.ToDecimal((box * package + piece) / package)));
                     else
                         box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal((box * package + piece) / package)));
@@ -218,12 +218,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
             // Amount is quantity times sales price. If either is empty, Amount is cleared to
             // DBNull and not set to zero.
             string salePrice = row["SalesPrice"].ToString();
-            string saleQuality = row["SalesQuantity"].ToString();
+            string saleQuantity = row["SalesQuantity"].ToString();
             string markedPrice = row["MarkedPrice"].ToString();
 
-            if (!string.IsNullOrEmpty(saleQuality) && !string.IsNullOrEmpty(salePrice))
+            if (!string.IsNullOrEmpty(saleQuantity) && !string.IsNullOrEmpty(salePrice))
             {
-                row["Amount"] = Convert.ToDecimal(saleQuality) * Convert.ToDecimal(salePrice);
+                row["Amount"] = Convert.ToDecimal(saleQuantity) * Convert.ToDecimal(salePrice);
             }
             else
             {
@@ -271,39 +271,39 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     // goodsAmount adds every line's amount. totalAmount adds only lines with a
                     // nonzero marked price, so it can be compared to the marked-price total in
-                    // CountDisCount.
+                    // CountDiscount.
                     if (!string.IsNullOrEmpty(dgvSaleDetail.Rows[i].Cells["Amount"].EditedFormattedValue.ToString()))
                     {
                         goodsAmount += Convert.ToDecimal(dgvSaleDetail.Rows[i].Cells["Amount"].EditedFormattedValue.ToString());
                         if (!string.IsNullOrEmpty(dgvSaleDetail.Rows[i].Cells["MarkedPrice"].EditedFormattedValue.ToString()) && Convert.ToDecimal(dgvSaleDetail.Rows[i].Cells["MarkedPrice"].EditedFormattedValue.ToString()) != 0)
                             totalAmount += Convert.ToDecimal(dgvSaleDetail.Rows[i].Cells["Amount"].EditedFormattedValue.ToString());
                     }
-                    decimal saleQuality = 0, marketPrice = 0, weight = 0, volume = 0;
-                    var saleQuantity = dgvSaleDetail.Rows[i].Cells["SalesQuantity"].EditedFormattedValue.ToString();
+                    decimal saleQuantity = 0, marketPrice = 0, weight = 0, volume = 0;
+                    var saleQuantityText = dgvSaleDetail.Rows[i].Cells["SalesQuantity"].EditedFormattedValue.ToString();
                     // When quantities are being recounted, the committed cell Value is read
                     // instead of the text still being edited.
                     if (_isCountQuantityAgain)
-                        saleQuantity = Convert.ToString(dgvSaleDetail.Rows[i].Cells["SalesQuantity"].Value);
+                        saleQuantityText = Convert.ToString(dgvSaleDetail.Rows[i].Cells["SalesQuantity"].Value);
 
-                    decimal.TryParse(saleQuantity, out saleQuality);
+                    decimal.TryParse(saleQuantityText, out saleQuantity);
                     // In refund mode quantities count as negative, so the marked-price total
                     // falls. Weight and volume use the absolute value and stay positive.
-                    if (_formStatus == Constant.EditStatus.Refund && saleQuality > 0)
+                    if (_formStatus == Constant.EditStatus.Refund && saleQuantity > 0)
                     {
-                        saleQuality = -1 * saleQuality;
+                        saleQuantity = -1 * saleQuantity;
                     }
                     decimal.TryParse(dgvSaleDetail.Rows[i].Cells["MarkedPrice"].EditedFormattedValue.ToString(), out marketPrice);
 
-                    string saleQuanityPattern = "F" + dgvSaleDetail.Rows[i].Cells["DecimalPlaces"].EditedFormattedValue;
+                    string saleQuantityPattern = "F" + dgvSaleDetail.Rows[i].Cells["DecimalPlaces"].EditedFormattedValue;
                     // The quantity is rounded to the goods' own decimal places first, so the
                     // marked total matches what the grid shows.
-                    saleQuality = Convert.ToDecimal(saleQuality.ToString(saleQuanityPattern));
+                    saleQuantity = Convert.ToDecimal(saleQuantity.ToString(saleQuantityPattern));
 
-                    markedPriceAmount += saleQuality * marketPrice;
+                    markedPriceAmount += saleQuantity * marketPrice;
                     decimal.TryParse(dgvSaleDetail.Rows[i].Cells["Weight"].EditedFormattedValue.ToString(), out weight);
-                    totalWeight += Math.Abs(saleQuality) * weight;
+                    totalWeight += Math.Abs(saleQuantity) * weight;
                     decimal.TryParse(dgvSaleDetail.Rows[i].Cells["Volume"].EditedFormattedValue.ToString(), out volume);
-                    totalVolume += Math.Abs(saleQuality) * volume;
+                    totalVolume += Math.Abs(saleQuantity) * volume;
                 }
 
                 // The C grid adds amounts and marked prices but no weight or volume. Its quantity
@@ -317,16 +317,16 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         if (!string.IsNullOrEmpty(dgvSaleDetailC.Rows[i].Cells["MarkedPriceC"].EditedFormattedValue.ToString()) && Convert.ToDecimal(dgvSaleDetailC.Rows[i].Cells["MarkedPriceC"].EditedFormattedValue.ToString()) != 0)
                             totalAmount += Convert.ToDecimal(dgvSaleDetailC.Rows[i].Cells["AmountC"].EditedFormattedValue.ToString());
                     }
-                    decimal saleQuality = 0, marketPrice = 0;
+                    decimal saleQuantity = 0, marketPrice = 0;
                     if (!string.IsNullOrEmpty(dgvSaleDetailC.Rows[i].Cells["SalesQuantityC"].EditedFormattedValue.ToString()) && !string.IsNullOrEmpty(dgvSaleDetailC.Rows[i].Cells["MarkedPriceC"].EditedFormattedValue.ToString()))
                     {
-                        decimal.TryParse(dgvSaleDetailC.Rows[i].Cells["SalesQuantityC"].EditedFormattedValue.ToString(), out saleQuality);
-                        if (_formStatus == Constant.EditStatus.Refund && saleQuality > 0)
+                        decimal.TryParse(dgvSaleDetailC.Rows[i].Cells["SalesQuantityC"].EditedFormattedValue.ToString(), out saleQuantity);
+                        if (_formStatus == Constant.EditStatus.Refund && saleQuantity > 0)
                         {
-                            saleQuality = -1 * saleQuality;
+                            saleQuantity = -1 * saleQuantity;
                         }
                         marketPrice = Convert.ToDecimal(dgvSaleDetailC.Rows[i].Cells["MarkedPriceC"].EditedFormattedValue.ToString());
-                        markedPriceAmount += saleQuality * marketPrice;
+                        markedPriceAmount += saleQuantity * marketPrice;
                     }
                 }
 
@@ -334,33 +334,33 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // column, so it never changes goodsAmount.
                 for (int i = 0; i < dgvSaleDetailG.Rows.Count; i++)
                 {
-                    decimal saleQuality = 0, marketPrice = 0, weight = 0, volume = 0;
+                    decimal saleQuantity = 0, marketPrice = 0, weight = 0, volume = 0;
 
-                    var saleQuantity = dgvSaleDetailG.Rows[i].Cells["SalesQuantityG"].EditedFormattedValue.ToString();
+                    var saleQuantityText = dgvSaleDetailG.Rows[i].Cells["SalesQuantityG"].EditedFormattedValue.ToString();
                     if (_isCountQuantityAgain)
-                        saleQuantity = Convert.ToString(dgvSaleDetailG.Rows[i].Cells["SalesQuantityG"].Value);
+                        saleQuantityText = Convert.ToString(dgvSaleDetailG.Rows[i].Cells["SalesQuantityG"].Value);
 
-                    decimal.TryParse(saleQuantity, out saleQuality);
-                    if (_formStatus == Constant.EditStatus.Refund && saleQuality > 0)
+                    decimal.TryParse(saleQuantityText, out saleQuantity);
+                    if (_formStatus == Constant.EditStatus.Refund && saleQuantity > 0)
                     {
-                        saleQuality = -1 * saleQuality;
+                        saleQuantity = -1 * saleQuantity;
                     }
                     decimal.TryParse(dgvSaleDetailG.Rows[i].Cells["MarkedPriceG"].EditedFormattedValue.ToString(), out marketPrice);
 
-                    var saleQuanityPattern = "F" + dgvSaleDetailG.Rows[i].Cells["DecimalPlacesG"].EditedFormattedValue;
-                    saleQuality = Convert.ToDecimal(saleQuality.ToString(saleQuanityPattern));
+                    var saleQuantityPattern = "F" + dgvSaleDetailG.Rows[i].Cells["DecimalPlacesG"].EditedFormattedValue;
+                    saleQuantity = Convert.ToDecimal(saleQuantity.ToString(saleQuantityPattern));
 
-                    markedPriceAmount += saleQuality * marketPrice;
+                    markedPriceAmount += saleQuantity * marketPrice;
                     decimal.TryParse(dgvSaleDetailG.Rows[i].Cells["WeightG"].EditedFormattedValue.ToString(), out weight);
-                    totalWeight += Math.Abs(saleQuality) * weight;
+                    totalWeight += Math.Abs(saleQuantity) * weight;
                     decimal.TryParse(dgvSaleDetailG.Rows[i].Cells["VolumeG"].EditedFormattedValue.ToString(), out volume);
-                    totalVolume += Math.Abs(saleQuality) * volume;
+                    totalVolume += Math.Abs(saleQuantity) * volume;
                 }
                 txtGoodsAmount.Text = goodsAmount.ToString(_priceDecimalcount);
                 txtMarkedPriceAmount.Text = markedPriceAmount.ToString(_priceDecimalcount);
                 txtWeight.Text = Math.Abs(totalWeight).ToString(weightPattern);
                 txtTotalVolume.Text = Math.Abs(totalVolume).ToString(volumePattern);
-                // _amountTotal is kept for the discount-rate calculation in CountDisCount.
+                // _amountTotal is kept for the discount-rate calculation in CountDiscount.
                 _amountTotal = totalAmount;
             }
             catch (Exception ex)
@@ -372,7 +372,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         /// <summary>
         /// 计算折扣率
         /// </summary>
-        private void CountDisCount()
+        private void CountDiscount()
         {
             try
             {
@@ -453,10 +453,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                // CountSalesAmount must run first, because CountDisCount reads the text boxes and
+                // CountSalesAmount must run first, because CountDiscount reads the text boxes and
                 // _amountTotal that it fills.
                 CountSalesAmount();
-                CountDisCount();
+                CountDiscount();
             }
             catch (Exception ex)
             {
@@ -571,7 +571,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         txtGoodsAmount.Text = Convert.ToDecimal(customer.Rows[0]["GoodsAmount"]).ToString(_priceDecimalcount);
                         txtMarkedPriceAmount.Text = Convert.ToDecimal(customer.Rows[0]["MarkedPriceAmount"]).ToString(_priceDecimalcount);
                         // Total and receivable start as goods minus discount. Fees and deposits
-                        // are applied later by CountDisCount.
+                        // are applied later by CountDiscount.
                         txtTotalAmount.Text = (Convert.ToDecimal(customer.Rows[0]["GoodsAmount"]) - Convert.ToDecimal(customer.Rows[0]["DiscountAmount"])).ToString(_priceDecimalcount);
                         txtAccountReceivableAmount.Text = (Convert.ToDecimal(customer.Rows[0]["GoodsAmount"]) - Convert.ToDecimal(customer.Rows[0]["DiscountAmount"])).ToString(_priceDecimalcount);
                         txtDiscount.Text = Convert.ToDecimal(customer.Rows[0]["Discount"]).ToString("F2");
@@ -735,7 +735,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                         // Only the discount step is rerun here, since the sales totals were
                         // already recounted above.
-                        CountDisCount();
+                        CountDiscount();
                     }
                     else
                     {

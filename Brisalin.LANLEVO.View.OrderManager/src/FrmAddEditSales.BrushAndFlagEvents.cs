@@ -294,8 +294,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // All three grids are assumed to be bound to DataTables; a null or different
                 // source ends up in the exception handler.
                 var dt = (DataTable)dgvSaleDetail.DataSource;
-                var dtc = (DataTable)dgvSaleDetailC.DataSource;
-                var dtj = (DataTable)dgvSaleDetailG.DataSource;
+                var assemblyTable = (DataTable)dgvSaleDetailC.DataSource;
+                var giftTable = (DataTable)dgvSaleDetailG.DataSource;
                 // The checkbox state read here decides the value: unchecked sets 0, checked sets
                 // 1. This is applied to the main grid, the C grid and the G grid alike.
                 if (!chklInstallationFlag.Checked)
@@ -315,7 +315,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                     }
 
-                    foreach (DataRow item in dtc.Rows)
+                    foreach (DataRow item in assemblyTable.Rows)
                     {
                         if (item.RowState != DataRowState.Deleted)
                         {
@@ -326,7 +326,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                     }
 
-                    foreach (DataRow item in dtj.Rows)
+                    foreach (DataRow item in giftTable.Rows)
                     {
                         if (item.RowState != DataRowState.Deleted)
                         {
@@ -350,7 +350,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                     }
 
-                    foreach (DataRow item in dtc.Rows)
+                    foreach (DataRow item in assemblyTable.Rows)
                     {
                         if (item.RowState != DataRowState.Deleted)
                         {
@@ -361,7 +361,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                     }
 
-                    foreach (DataRow item in dtj.Rows)
+                    foreach (DataRow item in giftTable.Rows)
                     {
                         if (item.RowState != DataRowState.Deleted)
                         {
@@ -387,8 +387,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
             try
             {
                 var dt = (DataTable)dgvSaleDetail.DataSource;
-                var dtc = (DataTable)dgvSaleDetailC.DataSource;
-                var dtj = (DataTable)dgvSaleDetailG.DataSource;
+                var assemblyTable = (DataTable)dgvSaleDetailC.DataSource;
+                var giftTable = (DataTable)dgvSaleDetailG.DataSource;
                 if (!chklDeliveryFlag.Checked)
                 {
                     foreach (DataRow item in dt.Rows)
@@ -404,7 +404,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                     }
 
-                    foreach (DataRow item in dtc.Rows)
+                    foreach (DataRow item in assemblyTable.Rows)
                     {
                         if (item.RowState != DataRowState.Deleted)
                         {
@@ -415,7 +415,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                     }
 
-                    foreach (DataRow item in dtj.Rows)
+                    foreach (DataRow item in giftTable.Rows)
                     {
                         if (item.RowState != DataRowState.Deleted)
                         {
@@ -439,7 +439,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                     }
 
-                    foreach (DataRow item in dtc.Rows)
+                    foreach (DataRow item in assemblyTable.Rows)
                     {
                         if (item.RowState != DataRowState.Deleted)
                         {
@@ -450,7 +450,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                     }
 
-                    foreach (DataRow item in dtj.Rows)
+                    foreach (DataRow item in giftTable.Rows)
                     {
                         if (item.RowState != DataRowState.Deleted)
                         {

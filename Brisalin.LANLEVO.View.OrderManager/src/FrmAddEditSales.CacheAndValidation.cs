@@ -66,106 +66,99 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // RowFilter on the same view and snapshots it with ToTable before the next
                     // filter replaces it.
                     dt = ds.Tables[CacheKey.DBO_T_DataDictionary.ToString()].Copy();
-                    DataTable dt_type_1 = dt.Clone();
                     c_strFilter = "DictionaryType ='SAL002' and ValueFlag = 1";                    
                     dt.DefaultView.RowFilter = c_strFilter;
-                    dt_type_1 = dt.DefaultView.ToTable();
+                    DataTable customerTypeTable = dt.DefaultView.ToTable();
 
                     //客户类别
                     cboCustomerType.IsBlankable = true;
                     cboCustomerType.DisplayMember = "DictionaryValue";
                     cboCustomerType.ValueMember = "DictionaryID";
-                    cboCustomerType.DataSource = dt_type_1;
+                    cboCustomerType.DataSource = customerTypeTable;
 
-                    DataTable dt_type_2 = dt.Clone();
                     c_strFilter = "DictionaryType ='SAL005' and ValueFlag = 1";
                     dt.DefaultView.RowFilter = c_strFilter;
-                    dt_type_2 = dt.DefaultView.ToTable();
+                    DataTable receivablesTypeTable = dt.DefaultView.ToTable();
 
                     //款式分类=>应收方式
                     cboReceivablesType.DisplayMember = "DictionaryValue";
                     cboReceivablesType.ValueMember = "DictionaryID";
-                    cboReceivablesType.DataSource = dt_type_2;
+                    cboReceivablesType.DataSource = receivablesTypeTable;
 
                     //销售种类
-                    DataTable dt_type_4 = dt.Clone();
                     c_strFilter = "DictionaryType ='SAL003' and ValueFlag = 1";
                     dt.DefaultView.RowFilter = c_strFilter;
-                    dt_type_4 = dt.DefaultView.ToTable();
+                    DataTable usePositionTable = dt.DefaultView.ToTable();
                     //添加为空的选择项                    
-                    if (dt_type_4.Rows.Count == 0)
+                    if (usePositionTable.Rows.Count == 0)
                     {
-                        DataRow newRow = dt_type_4.NewRow();
+                        DataRow newRow = usePositionTable.NewRow();
                         newRow["DictionaryID"] = DBNull.Value;
                         newRow["DictionaryValue"] = "";
-                        dt_type_4.Rows.InsertAt(newRow, 0);
+                        usePositionTable.Rows.InsertAt(newRow, 0);
                     }
 
                     // The same sales-kind table is shared by the sales, purchase and processing
                     // detail grids. A change to its rows shows up in all three.
-                    ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["UsePosition"]).DataSource = dt_type_4;
+                    ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["UsePosition"]).DataSource = usePositionTable;
                     ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["UsePosition"]).DisplayMember = "DictionaryValue";
                     ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["UsePosition"]).ValueMember = "DictionaryID";
 
                     //采购明细中销售种类
-                    ((DataGridViewComboBoxColumn)dgvSaleDetailC.Columns["UsePositionC"]).DataSource = dt_type_4;
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailC.Columns["UsePositionC"]).DataSource = usePositionTable;
                     ((DataGridViewComboBoxColumn)dgvSaleDetailC.Columns["UsePositionC"]).DisplayMember = "DictionaryValue";
                     ((DataGridViewComboBoxColumn)dgvSaleDetailC.Columns["UsePositionC"]).ValueMember = "DictionaryID";
                     //加工明细中销售种类
-                    ((DataGridViewComboBoxColumn)dgvSaleDetailG.Columns["UsePositionG"]).DataSource = dt_type_4;
+                    ((DataGridViewComboBoxColumn)dgvSaleDetailG.Columns["UsePositionG"]).DataSource = usePositionTable;
                     ((DataGridViewComboBoxColumn)dgvSaleDetailG.Columns["UsePositionG"]).DisplayMember = "DictionaryValue";
                     ((DataGridViewComboBoxColumn)dgvSaleDetailG.Columns["UsePositionG"]).ValueMember = "DictionaryID";
                     
 
-                    DataTable dt_type_3 = dt.Clone();
                     c_strFilter = "DictionaryType ='SAL001' and ValueFlag = 1";                
                     dt.DefaultView.RowFilter = c_strFilter;
-                    dt_type_3 = dt.DefaultView.ToTable();
+                    DataTable sampleTypeTable = dt.DefaultView.ToTable();
 
                     //样张类型
                     cboSampleType.DisplayMember = "DictionaryValue";
                     cboSampleType.ValueMember = "DictionaryID";
-                    cboSampleType.DataSource = dt_type_3;
+                    cboSampleType.DataSource = sampleTypeTable;
                                         
-                    DataTable dt_type_5 = dt.Clone();
                     c_strFilter = "DictionaryType ='SAL004' and ValueFlag = 1";                    
                     dt.DefaultView.RowFilter = c_strFilter;
-                    dt_type_5 = dt.DefaultView.ToTable();
+                    DataTable decorationProcessTable = dt.DefaultView.ToTable();
 
                     //加工类型
                     cboDecorationProcess.IsBlankable = true;
                     cboDecorationProcess.DisplayMember = "DictionaryValue";
                     cboDecorationProcess.ValueMember = "DictionaryID";
-                    cboDecorationProcess.DataSource = dt_type_5;
+                    cboDecorationProcess.DataSource = decorationProcessTable;
 
-                    DataTable dt_type_6 = dt.Clone();
                     c_strFilter = "DictionaryType ='LTC003' and ValueFlag = 1";
                     dt.DefaultView.RowFilter = c_strFilter;
-                    dt_type_6 = dt.DefaultView.ToTable();
+                    DataTable floorsTable = dt.DefaultView.ToTable();
                     //楼层
                     cboFloors.IsBlankable = true;
                     cboFloors.DisplayMember = "DictionaryValue";
                     cboFloors.ValueMember = "DictionaryID";
-                    cboFloors.DataSource = dt_type_6;
+                    cboFloors.DataSource = floorsTable;
 
                     //铺法
-                    DataTable dt_type_8 = dt.Clone();
                     c_strFilter = "DictionaryType ='SAL007' and ValueFlag = 1";
                     dt.DefaultView.RowFilter = c_strFilter;
-                    dt_type_8 = dt.DefaultView.ToTable();                    
+                    DataTable paveStyleTable = dt.DefaultView.ToTable();                    
 
                     dt.DefaultView.RowFilter = c_strFilter;
-                    dt_type_8 = dt.DefaultView.ToTable();
+                    paveStyleTable = dt.DefaultView.ToTable();
 
 
                     //铺法默认取第一项
-                    if (dt_type_8.Rows.Count > 0)
+                    if (paveStyleTable.Rows.Count > 0)
                     {
                         // The first paving style becomes the default for new detail rows. When the
                         // list is empty, _paveStyle keeps its previous value.
-                        _paveStyle = Convert.ToInt32(dt_type_8.Rows[0]["DictionaryID"]);
+                        _paveStyle = Convert.ToInt32(paveStyleTable.Rows[0]["DictionaryID"]);
                     }
-                    ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["PaveStyle"]).DataSource = dt_type_8;
+                    ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["PaveStyle"]).DataSource = paveStyleTable;
                     ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["PaveStyle"]).DisplayMember = "DictionaryValue";
                     ((DataGridViewComboBoxColumn)dgvSaleDetail.Columns["PaveStyle"]).ValueMember = "DictionaryID";
 

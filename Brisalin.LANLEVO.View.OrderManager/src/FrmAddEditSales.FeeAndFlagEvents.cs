@@ -192,7 +192,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // Fee, receivable, earnest and deposit changes all share this recalculation, and
                 // each handler reports failures through ExceptionManager instead of throwing.
-                CountDisCount();
+                CountDiscount();
             }
             catch (Exception ex)
             {
@@ -211,7 +211,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                CountDisCount();
+                CountDiscount();
             }
             catch (Exception ex)
             {
@@ -230,7 +230,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                CountDisCount();
+                CountDiscount();
             }
             catch (Exception ex)
             {
@@ -249,7 +249,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                CountDisCount();
+                CountDiscount();
             }
             catch (Exception ex)
             {

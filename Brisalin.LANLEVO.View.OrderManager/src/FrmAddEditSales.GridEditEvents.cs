@@ -221,10 +221,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
-                    var dtb = (DataGridViewTextBoxEditingControl)e.Control;
+                    var editingControl = (DataGridViewTextBoxEditingControl)e.Control;
                     // Every text-box editor of this grid is sent to the input filter below.
-                    dtb.KeyPress -= new KeyPressEventHandler(this.dgvSaleDetail_KeyPress);
-                    dtb.KeyPress += new KeyPressEventHandler(this.dgvSaleDetail_KeyPress);
+                    editingControl.KeyPress -= new KeyPressEventHandler(this.dgvSaleDetail_KeyPress);
+                    editingControl.KeyPress += new KeyPressEventHandler(this.dgvSaleDetail_KeyPress);
                 }
             }
             catch (Exception ex)
@@ -520,13 +520,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // becomes -3. Zero and values already negative are left as they are.
                     if (_formStatus == EditStatus.ReturnTransfer && "SalesQuantityG".Equals(col.Name)) //退转  是否有修改 记录原始数量、修改后数量
                     {
-                        decimal dResetString = 0;
+                        decimal giftQuantity = 0;
                         if (!string.IsNullOrEmpty(row.Cells["SalesQuantityG"].EditedFormattedValue + ""))
                         {
                             // Convert.ToDecimal throws on text that is not numeric, and the catch
                             // below then falls back to the grid's own parsing.
-                            dResetString = Convert.ToDecimal(row.Cells["SalesQuantityG"].EditedFormattedValue);
-                            if (dResetString > 0)
+                            giftQuantity = Convert.ToDecimal(row.Cells["SalesQuantityG"].EditedFormattedValue);
+                            if (giftQuantity > 0)
                             {
                                 row.Cells["SalesQuantityG"].Value = "-" + row.Cells["SalesQuantityG"].EditedFormattedValue;
                             }
@@ -559,11 +559,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // gift quantity, for example 2 becomes -2.
                     if (_formStatus == EditStatus.ReturnTransfer) //退转  是否有修改 记录原始数量、修改后数量
                     {
-                        decimal dResetString = 0;
+                        decimal boxOrPieceCount = 0;
                         if (!string.IsNullOrEmpty(row.Cells[col.Name].EditedFormattedValue + ""))
                         {
-                            dResetString = Convert.ToDecimal(row.Cells[col.Name].EditedFormattedValue);
-                            if (dResetString > 0)
+                            boxOrPieceCount = Convert.ToDecimal(row.Cells[col.Name].EditedFormattedValue);
+                            if (boxOrPieceCount > 0)
                             {
                                 row.Cells[col.Name].Value = "-" + row.Cells[col.Name].EditedFormattedValue;
                             }
@@ -795,9 +795,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
-                    var dtb = (DataGridViewTextBoxEditingControl)e.Control;
-                    dtb.KeyPress -= new KeyPressEventHandler(this.dgvSaleDetailC_KeyPress);
-                    dtb.KeyPress += new KeyPressEventHandler(this.dgvSaleDetailC_KeyPress);
+                    var editingControl = (DataGridViewTextBoxEditingControl)e.Control;
+                    editingControl.KeyPress -= new KeyPressEventHandler(this.dgvSaleDetailC_KeyPress);
+                    editingControl.KeyPress += new KeyPressEventHandler(this.dgvSaleDetailC_KeyPress);
                 }
             }
             catch (Exception ex)
@@ -876,9 +876,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
-                    var dtb = (DataGridViewTextBoxEditingControl)e.Control;
-                    dtb.KeyPress -= new KeyPressEventHandler(this.dgvSaleDetailG_KeyPress);
-                    dtb.KeyPress += new KeyPressEventHandler(this.dgvSaleDetailG_KeyPress);
+                    var editingControl = (DataGridViewTextBoxEditingControl)e.Control;
+                    editingControl.KeyPress -= new KeyPressEventHandler(this.dgvSaleDetailG_KeyPress);
+                    editingControl.KeyPress += new KeyPressEventHandler(this.dgvSaleDetailG_KeyPress);
                 }
             }
             catch (Exception ex)

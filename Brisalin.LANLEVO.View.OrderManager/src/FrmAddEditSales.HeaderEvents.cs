@@ -146,13 +146,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         customerID = Convert.ToInt32(sbxCustomerCode.CustomerID + "");
                     }
-                    DataSet ds2 = OrderManageLogic.Instance.GetAccountReceivable(customerID, sbxCustomerCode.OrganizationCode);
+                    DataSet receivableData = OrderManageLogic.Instance.GetAccountReceivable(customerID, sbxCustomerCode.OrganizationCode);
 
-                    if (ds2 != null && ds2.Tables.Count > 0 && ds2.Tables[0].Rows.Count > 0)
+                    if (receivableData != null && receivableData.Tables.Count > 0 && receivableData.Tables[0].Rows.Count > 0)
                     {
                         // Only the first cell of the first row is taken as the customer's
                         // unsettled total.
-                        decimal unsettledAmount = Convert.ToDecimal(ds2.Tables[0].Rows[0][0].ToString());
+                        decimal unsettledAmount = Convert.ToDecimal(receivableData.Tables[0].Rows[0][0].ToString());
                         txtReceivable.Text = unsettledAmount.ToString(value);
                     }
 
@@ -218,11 +218,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         organizationID = sbxOrganization.OrganizationID.Value;
                     }
-                    DataSet ds1 = OrderManageLogic.Instance.GetAccountPrestore(sbxCustomerCode.CustomerID.Value, organizationID, 2, _salesID, 0);
+                    DataSet prestoreData = OrderManageLogic.Instance.GetAccountPrestore(sbxCustomerCode.CustomerID.Value, organizationID, 2, _salesID, 0);
 
-                    if (ds1 != null && ds1.Tables.Count > 0)
+                    if (prestoreData != null && prestoreData.Tables.Count > 0)
                     {
-                        sbxDepositReceivedAmount.DataSource = ds1.Tables[0];
+                        sbxDepositReceivedAmount.DataSource = prestoreData.Tables[0];
 
                         // Setting ORD10 "0" checks prestore per document (1); any other value
                         // checks it per customer (2).
@@ -238,9 +238,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         decimal unUsedPrestore = 0;
                         // Sums the unused earnest over every prestore row. A DBNull value throws
                         // and is handled by the catch.
-                        for (int i = 0; i < ds1.Tables[0].Rows.Count; i++)
+                        for (int i = 0; i < prestoreData.Tables[0].Rows.Count; i++)
                         {
-                            unUsedPrestore += Convert.ToDecimal(ds1.Tables[0].Rows[i]["UnusedEarnest"]);
+                            unUsedPrestore += Convert.ToDecimal(prestoreData.Tables[0].Rows[i]["UnusedEarnest"]);
                         }
                         // Zero or negative totals show as blank rather than 0.
                         if (unUsedPrestore > 0)
@@ -686,7 +686,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             try
             {
                 // Changing the channel can change detail prices, so lines are repriced.
-                SetOrderPriceByChanelOrOrganization();
+                SetOrderPriceByChannelOrOrganization();
             }
             catch (Exception ex)
             {
@@ -721,7 +721,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // Repricing runs before the installation flag update, which then uses the new
                 // organization.
-                SetOrderPriceByChanelOrOrganization();
+                SetOrderPriceByChannelOrOrganization();
                 SetInstallationFlagReadOnly(dgvSaleDetail, string.Empty);
             }
             catch (Exception ex)

@@ -102,14 +102,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // the grid are kept, so calling this twice duplicates lines.
                 DataTable saleDetailTable = (DataTable)datagridview.DataSource;
 
-                decimal nBQ = 0;
-                decimal detailQ = 0;
+                decimal setCount = 0;
+                decimal setQuantity = 0;
                 for(int i = 0; i < returnTable.Rows.Count; i++)
                 {
-                    nBQ = 0;
-                    detailQ = 0;
+                    setCount = 0;
+                    setQuantity = 0;
 
-                    // Every line resets nBQ and detailQ to 0. Lines without a DetailQuantity
+                    // Every line resets setCount and setQuantity to 0. Lines without a DetailQuantity
                     // column or value keep both at 0.
                     if(returnTable.Columns.Contains("DetailQuantity") && !string.IsNullOrEmpty(returnTable.Rows[i]["DetailQuantity"] + ""))
                     {
@@ -120,15 +120,15 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // throws DivideByZeroException.
                         if(Convert.ToDecimal(returnTable.Rows[i]["FactOccupyQuantity"]) != 0)
                         {
-                            nBQ = Convert.ToDecimal(returnTable.Rows[i]["FactOccupyQuantity"]) / Convert.ToDecimal(returnTable.Rows[i]["DetailQuantity"]);
+                            setCount = Convert.ToDecimal(returnTable.Rows[i]["FactOccupyQuantity"]) / Convert.ToDecimal(returnTable.Rows[i]["DetailQuantity"]);
                         }
                         else
                         {
-                            nBQ = (Convert.ToDecimal(returnTable.Rows[i]["FactOrderQuantity"]) - Convert.ToDecimal(returnTable.Rows[i]["FactToSalesQuantity"])) / Convert.ToDecimal(returnTable.Rows[i]["DetailQuantity"]);
+                            setCount = (Convert.ToDecimal(returnTable.Rows[i]["FactOrderQuantity"]) - Convert.ToDecimal(returnTable.Rows[i]["FactToSalesQuantity"])) / Convert.ToDecimal(returnTable.Rows[i]["DetailQuantity"]);
                         }
-                        // detailQ is the set count multiplied back by DetailQuantity. This is the
+                        // setQuantity is the set count multiplied back by DetailQuantity. This is the
                         // quantity the set count accounts for, 6 in the example above.
-                        detailQ = nBQ * Convert.ToDecimal(returnTable.Rows[i]["DetailQuantity"]);
+                        setQuantity = setCount * Convert.ToDecimal(returnTable.Rows[i]["DetailQuantity"]);
                     }
 
                     DataRow dr = saleDetailTable.NewRow();
@@ -150,8 +150,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                         // These assignments run on every column iteration and always write the
                         // same values. What matters is that they happen once per row.
-                        dr["BomQuantity"] = nBQ;
-                        dr["DetailQuantity"] = detailQ;
+                        dr["BomQuantity"] = setCount;
+                        dr["DetailQuantity"] = setQuantity;
 
                         if("PaveStyle".Equals(dc.ColumnName) && "dgvSaleDetail".Equals(datagridview.Name))
                         {
@@ -215,7 +215,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                         }
                                         else
                                         {
-                                            dr["SalesQuantity"] = Convert.ToDecimal(nBQ * Convert.ToDecimal(returnTable.Rows[i]["DetailQuantity"])).ToString(_amountDecimalCount);
+                                            dr["SalesQuantity"] = Convert.ToDecimal(setCount * Convert.ToDecimal(returnTable.Rows[i]["DetailQuantity"])).ToString(_amountDecimalCount);
                                         }
                                     }
 

@@ -20,7 +20,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         /// <summary>
         /// 验证货物总额是否与货物明细Amount相等
         /// </summary>
-        private bool ValiDateGoodsAmount()
+        private bool ValidateGoodsAmount()
         {
             try
             {
@@ -84,7 +84,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         /// <summary>
         /// 根据客户、组织和最佳厂商查询订单价
         /// </summary>
-        private void SetOrderPriceByChanelOrOrganization()
+        private void SetOrderPriceByChannelOrOrganization()
         {
             try
             {
@@ -114,9 +114,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // and the unused amount are cleared.
                         if (!string.IsNullOrEmpty(this.sbxOrganization.Text) && this.sbxCustomerCode.CustomerID != null)
                         {
-                            int OrgID = 0;
-                            OrgID = this.sbxOrganization.OrganizationID.Value;
-                            DataSet ds = OrderManageLogic.Instance.GetAccountPrestore(this.sbxCustomerCode.CustomerID.Value, OrgID, 2, this._salesID, 0);
+                            int organizationID = 0;
+                            organizationID = this.sbxOrganization.OrganizationID.Value;
+                            DataSet ds = OrderManageLogic.Instance.GetAccountPrestore(this.sbxCustomerCode.CustomerID.Value, organizationID, 2, this._salesID, 0);
                             if (ds != null && ds.Tables.Count > 0)
                             {
                                 this.sbxDepositReceivedAmount.DataSource = ds.Tables[0];
@@ -231,7 +231,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 if (gridview.DataSource != null)
                 {
-                    decimal bOMMerkedPrice = 0;
+                    decimal bomMarkedPrice = 0;
                     DataTable dt = (DataTable)gridview.DataSource;
                     DataTable dtMarked = dt.Copy();
 
@@ -262,7 +262,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                                     isSelectBom = true;
                                     isBomRow = true;
-                                    SetBomPriceRow(row, markedPriceDataSet, salePriceDataSet, ref bOMMerkedPrice, strCodeID);
+                                    SetBomPriceRow(row, markedPriceDataSet, salePriceDataSet, ref bomMarkedPrice, strCodeID);
                                 } 
                             }
 
@@ -286,7 +286,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             string strCodeID = GetStrCodeID(dtOrderDetail1);
 
                             isSelectBom = true;
-                            SetBomPriceRow(row, markedPriceDataSet, salePriceDataSet, ref bOMMerkedPrice, strCodeID);
+                            SetBomPriceRow(row, markedPriceDataSet, salePriceDataSet, ref bomMarkedPrice, strCodeID);
                         }
 
                     }
@@ -295,7 +295,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     if (isSelectBom)
                     {
                         CountSalesAmount();
-                        CountDisCount();
+                        CountDiscount();
                     }
 
                 }
@@ -307,7 +307,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         }
 
         // 根据BOM设置单价及标价
-        private void SetBomPriceRow(DataRow row, DataSet markedPriceDataSet, DataSet salePriceDataSet, ref decimal bOMMerkedPrice, string strInCodeId)
+        private void SetBomPriceRow(DataRow row, DataSet markedPriceDataSet, DataSet salePriceDataSet, ref decimal bomMarkedPrice, string strInCodeId)
         {
             try
             {
@@ -445,9 +445,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     // Without a bundle-level price, the summed component marked price is stored
                     // and also passed back to the caller through the ref parameter.
-                    bOMMerkedPrice = marked;
+                    bomMarkedPrice = marked;
 
-                    row["BOMMarkedPrice"] = bOMMerkedPrice.ToString(_priceDecimalcount);
+                    row["BOMMarkedPrice"] = bomMarkedPrice.ToString(_priceDecimalcount);
                 }
 
                 // When no order price was found, setting ORD12 = "1" derives SalesPrice from the
@@ -509,7 +509,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         /// <returns></returns>
         private decimal GetBomMerkedPrice(DataRow row, DataTable dt)
         {
-            decimal bOMMerkedPrice = 0;
+            decimal bomMarkedPrice = 0;
             decimal price = 0;
             decimal bomQuantity = 0;
             if (!string.IsNullOrEmpty("" + row["BomQuantity"]))
@@ -547,10 +547,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                 // Each component contributes price × SalesQuantity / BomQuantity. A row with no
                 // price columns contributes 0.
-                bOMMerkedPrice += (price * salesQuantity / bomQuantity);
+                bomMarkedPrice += (price * salesQuantity / bomQuantity);
             }
 
-            return bOMMerkedPrice;
+            return bomMarkedPrice;
         }
 
         private string GetStrCodeID(DataTable dt)

@@ -71,7 +71,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 }
 
                 //数据验证
-                if( !ValidateData() || !ValidateDetailData() || !ValidateDetailRoastedData() || !ValidateDetailGiftsData() || !ValiDateGoodsAmount() )
+                if( !ValidateData() || !ValidateDetailData() || !ValidateDetailRoastedData() || !ValidateDetailGiftsData() || !ValidateGoodsAmount() )
                 {
                     return;
                 }

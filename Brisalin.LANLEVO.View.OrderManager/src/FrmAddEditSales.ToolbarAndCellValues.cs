@@ -236,13 +236,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         //创建新增的行数
-                        DataTable dtC = (DataTable)dgvSaleDetail.DataSource;
-                        DataRow dr = dtC.NewRow();
+                        DataTable saleDetailTable = (DataTable)dgvSaleDetail.DataSource;
+                        DataRow dr = saleDetailTable.NewRow();
                         //行赋值操作
                         foreach (DataColumn colC in dt.Columns)
                         {
                             //需要在GridView赋值，且DataTable需要有该数据
-                            if (dtC.Columns.Contains(colC.ColumnName) && dt.Columns.Contains(colC.ColumnName) && !"DetailID".Equals(colC.ColumnName))
+                            if (saleDetailTable.Columns.Contains(colC.ColumnName) && dt.Columns.Contains(colC.ColumnName) && !"DetailID".Equals(colC.ColumnName))
                             {
                                 dr[colC.ColumnName] = dt.Rows[i][colC.ColumnName];
                             }
@@ -453,13 +453,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             for (int i = 0; i < dt.Rows.Count; i++)
                             {
                                 //创建新增的行数
-                                DataTable dtC = (DataTable)dgvSaleDetail.DataSource;
-                                DataRow drCustomer = dtC.NewRow();
+                                DataTable saleDetailTable = (DataTable)dgvSaleDetail.DataSource;
+                                DataRow drCustomer = saleDetailTable.NewRow();
                                 //行赋值操作
                                 foreach (DataColumn colC in dt.Columns)
                                 {
                                     //需要在GridView赋值，且DataTable需要有该数据
-                                    if (dtC.Columns.Contains(colC.ColumnName) && dt.Columns.Contains(colC.ColumnName) && !"DetailID".Equals(colC.ColumnName) && !"ApplyQuantity".Equals(colC.ColumnName))
+                                    if (saleDetailTable.Columns.Contains(colC.ColumnName) && dt.Columns.Contains(colC.ColumnName) && !"DetailID".Equals(colC.ColumnName) && !"ApplyQuantity".Equals(colC.ColumnName))
                                     {
                                         // An empty M2 is written back as 0 in the source row
                                         // before it is copied, so the grid never gets an empty
