@@ -30,23 +30,23 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     string multiConverDecimal = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.MultiConverDecimal);
 
                     //计算商品标价金额
-                    decimal opAmontT = 0;
+                    decimal detailAmountTotal = 0;
                     // Table 3 holds every detail line: products, accessories and fittings. This
                     // sum runs before any type filter is set, so it covers all detail types.
-                    DataTable opT = returnData.Tables[3];
+                    DataTable detailTable = returnData.Tables[3];
                     // Only rows with a MarkedPrice above 0 count, and each adds quantity ×
                     // OrderPrice. For example, 3 × 20 + 1 × 5 = 65. The MarkedPrice only gates the
                     // row, and its own value is never added.
-                    foreach (DataRow opR in opT.Rows)
+                    foreach (DataRow detailRow in detailTable.Rows)
                     {
-                        if (!string.IsNullOrEmpty(opR["MarkedPrice"] + "")
-                            && Convert.ToDecimal(opR["MarkedPrice"]) > 0)
+                        if (!string.IsNullOrEmpty(detailRow["MarkedPrice"] + "")
+                            && Convert.ToDecimal(detailRow["MarkedPrice"]) > 0)
                         {
-                            opAmontT += (Convert.ToDecimal(opR["OrderQuantity"]) * Convert.ToDecimal(opR["OrderPrice"]));
+                            detailAmountTotal += (Convert.ToDecimal(detailRow["OrderQuantity"]) * Convert.ToDecimal(detailRow["OrderPrice"]));
                         }
                     }
                     //将此金额记录下
-                    _amountTotal = opAmontT;
+                    _amountTotal = detailAmountTotal;
 
                     #region 订单主表
 
@@ -232,41 +232,41 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             //跟单需要获取会员等级参数
                             _memberCard = new MemberCard();
                             _memberCard.CustomerID = Convert.ToInt32(sbxCustomerCode.CustomerID);
-                            DataSet resultM = CustomerManagerLogic.Instance.GetMemberLevel(_memberCard);
-                            if (resultM != null && resultM.Tables.Count > 0 && resultM.Tables[0].Rows.Count > 0)
+                            DataSet memberLevelSet = CustomerManagerLogic.Instance.GetMemberLevel(_memberCard);
+                            if (memberLevelSet != null && memberLevelSet.Tables.Count > 0 && memberLevelSet.Tables[0].Rows.Count > 0)
                             {
-                                _memberLevelID = Convert.ToInt32(resultM.Tables[0].Rows[0]["MemberLevelID"]);
-                                _integral = Convert.ToDecimal(resultM.Tables[0].Rows[0]["Integral"]);
+                                _memberLevelID = Convert.ToInt32(memberLevelSet.Tables[0].Rows[0]["MemberLevelID"]);
+                                _integral = Convert.ToDecimal(memberLevelSet.Tables[0].Rows[0]["Integral"]);
                                 //判断是否开会员启用积分使用
                                 _memberCard = new MemberCard();
                                 _memberCard.MemberLevelID = _memberLevelID;
                                 //查询会员等级支付等级
-                                DataSet resultMP = CustomerManagerLogic.Instance.IsMemberPay(_memberCard);
-                                if (resultMP != null && resultMP.Tables.Count > 1)
+                                DataSet memberPaySet = CustomerManagerLogic.Instance.IsMemberPay(_memberCard);
+                                if (memberPaySet != null && memberPaySet.Tables.Count > 1)
                                 {
                                     //会员支付判断
-                                    if (resultMP.Tables[0].Rows.Count > 0)
+                                    if (memberPaySet.Tables[0].Rows.Count > 0)
                                     {
-                                        decimal _Integral = (decimal)0;
-                                        decimal _ChangAmount = (decimal)0;
+                                        decimal rateIntegral = 0m;
+                                        decimal rateChangeAmount = 0m;
                                         // If TryParse fails, the value stays 0. A missing point
                                         // rate then turns off payment with points.
-                                        decimal.TryParse(resultMP.Tables[0].Rows[0]["Integral"] + "", out _Integral);
-                                        decimal.TryParse(resultMP.Tables[0].Rows[0]["ChangAmount"] + "", out _ChangAmount);
-                                        if (_Integral > 0)
+                                        decimal.TryParse(memberPaySet.Tables[0].Rows[0]["Integral"] + "", out rateIntegral);
+                                        decimal.TryParse(memberPaySet.Tables[0].Rows[0]["ChangAmount"] + "", out rateChangeAmount);
+                                        if (rateIntegral > 0)
                                         {
                                             // Points are converted to money at the level's rate.
                                             // For example, 500 points at 100 points per 10 give
                                             // 500 / 100 × 10 = 50. The Integral > 0 guard keeps a
                                             // zero rate from causing a division by zero.
-                                            _integral = (_integral / _Integral) * _ChangAmount;
+                                            _integral = (_integral / rateIntegral) * rateChangeAmount;
                                             _integralPayFlag = true;
                                             sbxEarnestAmount.Integral = _integral;
                                             sbxEarnestAmount.IsUseIntegral = true;
                                         }
                                     }
                                     //会员促销等级
-                                    if (resultMP.Tables[1].Rows.Count > 0)
+                                    if (memberPaySet.Tables[1].Rows.Count > 0)
                                     {
                                         _integralPromotionFlag = true;
                                         tsbtnMemberPromotion.Enabled = true;
@@ -365,8 +365,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         decimal earnestSum = 0;
                         // The shown deposit total sums all rows in table 2, including those the
                         // EarnestSum > 0 filter left out. A failed parse leaves 0.
-                        object dcountEar = returnData.Tables[2].Compute("SUM(EarnestSum)", "");
-                        decimal.TryParse(dcountEar.ToString(), out earnestSum);
+                        object earnestSumValue = returnData.Tables[2].Compute("SUM(EarnestSum)", "");
+                        decimal.TryParse(earnestSumValue.ToString(), out earnestSum);
                         sbxEarnestAmount.Text = earnestSum.ToString(_priceAmountDecimal);
                     }
                     else

@@ -107,22 +107,22 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                     if (!"OrderQuantityG".Equals(key) || _formStatus != Constant.EditStatus.Follow)
                                         continue;
 
-                                    decimal bFactQty = new decimal(0),
-                                        bShipQty = new decimal(0);
+                                    decimal factQuantity = 0m,
+                                        shippedQuantity = 0m;
                                     decimal.TryParse(dgvOrderDetailG.Rows[i].Cells["FactOrderQuantityG"].Value + "",
-                                        out bFactQty);
+                                        out factQuantity);
                                     decimal.TryParse(dgvOrderDetailG.Rows[i].Cells["FactToSaleQuantityG"].Value + "",
-                                        out bShipQty);
+                                        out shippedQuantity);
                                     // A follow order may reduce the quantity, but the new total
                                     // must not fall below what has already shipped. With Fact 10,
                                     // Shipped 7 and entry -4, 6 < 7 fails and the message allows
                                     // returning at most 3.
-                                    if (ckQuantity + bFactQty < bShipQty)
+                                    if (ckQuantity + factQuantity < shippedQuantity)
                                     {
                                         this.dgvOrderDetailG.CurrentCell = this.dgvOrderDetailG.Rows[i]
                                                 .Cells["OrderQuantityG"];
                                         dgvOrderDetailG.Rows[i].ErrorText = "该商品只允许跟单退"
-                                                                            + (bFactQty - bShipQty);
+                                                                            + (factQuantity - shippedQuantity);
                                         tabDetail.SelectedIndex = 2;
                                         return false;
                                     }
@@ -431,15 +431,15 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // PromotionDetailID. Otherwise it is reset, which also affects later saves.
                 if (_isChoosePromotion)
                 {
-                    DataTable dtSpot = ((DataTable)dgvOrderDetail.DataSource).Copy();
+                    DataTable promotionItemTable = ((DataTable)dgvOrderDetail.DataSource).Copy();
                     string rowFilter = "PromotionDetailID IS NOT NULL";
-                    dtSpot.DefaultView.RowFilter = rowFilter;
-                    dtSpot = dtSpot.DefaultView.ToTable();
-                    DataTable dtGif = ((DataTable)dgvOrderDetailG.DataSource).Copy();
-                    dtGif.DefaultView.RowFilter = rowFilter;
-                    dtGif = dtGif.DefaultView.ToTable();
+                    promotionItemTable.DefaultView.RowFilter = rowFilter;
+                    promotionItemTable = promotionItemTable.DefaultView.ToTable();
+                    DataTable promotionGiftTable = ((DataTable)dgvOrderDetailG.DataSource).Copy();
+                    promotionGiftTable.DefaultView.RowFilter = rowFilter;
+                    promotionGiftTable = promotionGiftTable.DefaultView.ToTable();
 
-                    if (dtSpot.Rows.Count == 0 && dtGif.Rows.Count == 0)
+                    if (promotionItemTable.Rows.Count == 0 && promotionGiftTable.Rows.Count == 0)
                     {
                         _isChoosePromotion = false;
                     }
@@ -511,7 +511,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         /// <summary>
         /// 根据渠道或组织获取修改子订单价格
         /// </summary>
-        private void SetOrderPriceByChanelOrOrganization()
+        private void SetOrderPriceByChannelOrOrganization()
         {
             try
             {
@@ -612,7 +612,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 if (gridview.DataSource != null)
                 {
-                    decimal bomMarkedPrice = new decimal(0);
+                    decimal bomMarkedPrice = 0m;
                     DataTable gridTable = (DataTable)gridview.DataSource;
                     DataTable copyTable = gridTable.Copy();
                     // Once set, this stays true for all later rows. Bundle rows skip the
@@ -685,9 +685,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
         /// <param name="row"></param>
         /// <param name="markedPriceDataSet"></param>
         /// <param name="salePriceDataSet"></param>
-        /// <param name="bOMMerkedPrice"></param>
+        /// <param name="bomMarkedPrice"></param>
         /// <param name="strInCodeId"></param>
-        private void SetBomPriceRow(DataRow row, DataSet markedPriceDataSet, DataSet salePriceDataSet, ref decimal bOMMerkedPrice, string strInCodeId)
+        private void SetBomPriceRow(DataRow row, DataSet markedPriceDataSet, DataSet salePriceDataSet, ref decimal bomMarkedPrice, string strInCodeId)
         {
             try
             {
@@ -695,7 +695,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 DataTable filterTable = new DataTable();
                 // This is a field, not a local. It must be reset for every row, or a previous
                 // bundle's sale price would carry over.
-                _salesPrice = new decimal(0);
+                _salesPrice = 0m;
 
                 // BOM销售价格
                 if (salePriceDataSet != null && salePriceDataSet.Tables.Count > 0 && sbxCustomerCode.CustomerID.HasValue)
@@ -713,9 +713,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     }
                 }
 
-                decimal sumMarkedPrice = new decimal(0);
-                decimal markedPrice = new decimal(0);
-                decimal bomPrice = new decimal(-1);
+                decimal sumMarkedPrice = 0m;
+                decimal markedPrice = 0m;
+                decimal bomPrice = -1m;
                 if (markedPriceDataSet != null && markedPriceDataSet.Tables.Count > 0)
                 {
                     if (!string.IsNullOrEmpty(strInCodeId))
@@ -776,7 +776,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     }
                 }
 
-                decimal percentage = new decimal(0);
+                decimal percentage = 0m;
                 if (!string.IsNullOrEmpty(row["Percentage"] + ""))
                 {
                     percentage = Convert.ToDecimal(row["Percentage"]);
@@ -814,8 +814,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // Without a bundle-level price, the bundle marked price is the summed marked
                     // price of its items. It is also written back through the ref argument for the
                     // caller.
-                    bOMMerkedPrice = sumMarkedPrice;
-                    row["BOMMarkedPrice"] = bOMMerkedPrice.ToString(_priceAmountDecimal);
+                    bomMarkedPrice = sumMarkedPrice;
+                    row["BOMMarkedPrice"] = bomMarkedPrice.ToString(_priceAmountDecimal);
                 }
 
                 // _salesPrice stays 0 when no customer is chosen, no sale price row exists, or the

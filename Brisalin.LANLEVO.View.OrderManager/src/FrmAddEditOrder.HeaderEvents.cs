@@ -392,7 +392,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             try
             {
                 // Prices depend on channel, so each change reprices the lines.
-                SetOrderPriceByChanelOrOrganization();
+                SetOrderPriceByChannelOrOrganization();
             }
             catch (Exception ex)
             {
@@ -408,7 +408,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // A branch change reprices the lines and refreshes which lines may set the
                 // installation flag.
-                SetOrderPriceByChanelOrOrganization();
+                SetOrderPriceByChannelOrOrganization();
                 SetInstallationFlagReadOnly(dgvOrderDetail, string.Empty);
             }
             catch (Exception ex)
@@ -423,7 +423,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // Changing the deposit applied changes the discount and amounts, so they are
                 // worked out again.
-                CountDisCount();
+                CountDiscount();
             }
             catch (Exception ex)
             {

@@ -592,16 +592,16 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         {
                             if(dsMemberPay.Tables[0].Rows.Count > 0)
                             {
-                                decimal vFromIntegral = 0;
-                                decimal vChangAmount = 0;
-                                decimal.TryParse(dsMemberPay.Tables[0].Rows[0]["Integral"] + "", out vFromIntegral);
-                                decimal.TryParse(dsMemberPay.Tables[0].Rows[0]["ChangAmount"] + "", out vChangAmount);
+                                decimal rateIntegral = 0;
+                                decimal rateChangeAmount = 0;
+                                decimal.TryParse(dsMemberPay.Tables[0].Rows[0]["Integral"] + "", out rateIntegral);
+                                decimal.TryParse(dsMemberPay.Tables[0].Rows[0]["ChangAmount"] + "", out rateChangeAmount);
                                 // Guards the division below against a zero or unparsable rate.
-                                if (vFromIntegral > 0)
+                                if (rateIntegral > 0)
                                 {
                                     // Points are converted to money. For example, 500 points at a
                                     // rate of 100 points to 5 gives 500 / 100 * 5 = 25.
-                                    _integral = _integral / vFromIntegral * vChangAmount;
+                                    _integral = _integral / rateIntegral * rateChangeAmount;
                                     _integralPayFlag = true;
                                     sbxEarnestAmount.Integral = _integral; 
                                     sbxEarnestAmount.IsUseIntegral = true;

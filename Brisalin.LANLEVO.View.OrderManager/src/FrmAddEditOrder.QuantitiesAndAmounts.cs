@@ -22,8 +22,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                decimal discount = new decimal(0);
-                decimal markedPrice = new decimal(0);
+                decimal discount = 0m;
+                decimal markedPrice = 0m;
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Discount" + typeName].EditedFormattedValue)))
                 {
                     discount = Convert.ToDecimal(rowItem.Cells["Discount" + typeName].EditedFormattedValue);
@@ -380,7 +380,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         rowItem["Amount" + commonName] = DBNull.Value;
                     }
 
-                    decimal markedPriceDecimal = new decimal(0);
+                    decimal markedPriceDecimal = 0m;
                     if (!string.IsNullOrEmpty(Convert.ToString(rowItem["MarkedPrice" + commonName])))
                     {
                         markedPriceDecimal = Convert.ToDecimal((rowItem["MarkedPrice" + commonName]));
@@ -447,7 +447,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     rowItem.Cells["OrderQuantity" + commonName].Value = orderQuantityDecimal;
                     rowItem.Cells["Amount" + commonName].Value = orderQuantityDecimal * orderPriceDecimal;
 
-                    decimal markedPriceDecimal2 = new decimal(0);
+                    decimal markedPriceDecimal2 = 0m;
                     if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["MarkedPrice" + commonName].EditedFormattedValue)))
                     {
                         markedPriceDecimal2 = Convert.ToDecimal((rowItem.Cells["MarkedPrice" + commonName].EditedFormattedValue));
@@ -488,16 +488,16 @@ namespace Brisalin.LANLEVO.View.OrderManager
             try
             {
                 string weightAlign = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Brisalin.LANLEVO.Framework.Library.Constant.SettingType.WeightDigit);
-                decimal orderTotalAmountDecimal = new decimal(0);
-                decimal markedPriceAmountDecimal = new decimal(0);
-                decimal weightAmountDecimal = new decimal(0);
-                decimal volumeAmountDecimal = new decimal(0);
-                decimal amountTotal = new decimal(0);
+                decimal orderTotalAmountDecimal = 0m;
+                decimal markedPriceAmountDecimal = 0m;
+                decimal weightAmountDecimal = 0m;
+                decimal volumeAmountDecimal = 0m;
+                decimal amountTotal = 0m;
 
-                decimal weight = new decimal(0);
-                decimal volume = new decimal(0);
-                decimal orderQuantityDecimal = new decimal(0);
-                decimal markedPriceDecimal1 = new decimal(0);
+                decimal weight = 0m;
+                decimal volume = 0m;
+                decimal orderQuantityDecimal = 0m;
+                decimal markedPriceDecimal1 = 0m;
 
                 for (int i = 0; i < dgvOrderDetail.Rows.Count; i++)
                 {
@@ -505,7 +505,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         orderTotalAmountDecimal += Convert.ToDecimal(Convert.ToString(dgvOrderDetail.Rows[i].Cells["Amount"].EditedFormattedValue));
                         // _amountTotal sums only lines that have a non-zero list price;
-                        // CountDisCount divides this by the list-price total, so lines without a
+                        // CountDiscount divides this by the list-price total, so lines without a
                         // list price would otherwise distort the whole-order discount.
                         if (!string.IsNullOrEmpty(Convert.ToString(dgvOrderDetail.Rows[i].Cells["MarkedPrice"].EditedFormattedValue))
                             && Convert.ToDecimal(dgvOrderDetail.Rows[i].Cells["MarkedPrice"].EditedFormattedValue) != decimal.Zero)
@@ -544,8 +544,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // Reset for each row because the TryParse calls below run only when both cells
                     // are filled; without the reset a skipped row would not add the previous row's
                     // value, but clearing makes the zero explicit.
-                    orderQuantityDecimal = new decimal(0);
-                    markedPriceDecimal1 = new decimal(0);
+                    orderQuantityDecimal = 0m;
+                    markedPriceDecimal1 = 0m;
                     if (!string.IsNullOrEmpty(Convert.ToString(dgvOrderDetailC.Rows[i].Cells["OrderQuantityC"].EditedFormattedValue))
                         && !string.IsNullOrEmpty(Convert.ToString(dgvOrderDetailC.Rows[i].Cells["MarkedPriceC"].EditedFormattedValue)))
                     {
@@ -559,8 +559,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // to the goods amount.
                 for (int i = 0; i < dgvOrderDetailG.Rows.Count; i++)
                 {
-                    orderQuantityDecimal = new decimal(0);
-                    markedPriceDecimal1 = new decimal(0);
+                    orderQuantityDecimal = 0m;
+                    markedPriceDecimal1 = 0m;
 
                     string quantity = Convert.ToString(dgvOrderDetailG.Rows[i].Cells["OrderQuantityG"].EditedFormattedValue);
                     if (_isCountQuantityAgain) quantity = Convert.ToString(dgvOrderDetailG.Rows[i].Cells["OrderQuantityG"].Value);
@@ -582,7 +582,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // non-negative when weight and volume are.
                 txtWeight.Text = Math.Abs(weightAmountDecimal).ToString(weightAlign);
                 txtTotalVolume.Text = Math.Abs(volumeAmountDecimal).ToString("F6");
-                // Stored for CountDisCount, which must run after this method; SetOrderAmount calls
+                // Stored for CountDiscount, which must run after this method; SetOrderAmount calls
                 // them in that order.
                 _amountTotal = amountTotal;
             }
@@ -595,17 +595,17 @@ namespace Brisalin.LANLEVO.View.OrderManager
         /// <summary>
         /// 重新计算折扣信息
         /// </summary>
-        private void CountDisCount()
+        private void CountDiscount()
         {
             try
             {
-                decimal goodsAmountDecimal = new decimal(0);
-                decimal discountAmountDecimal = new decimal(0);
-                decimal freightDecimal = new decimal(0);
-                decimal earnestAmountDecimal = new decimal(0);
-                decimal documentTotalAmountDecimal = new decimal(0);
-                decimal toSaleAmountDecimal = new decimal(0);
-                decimal markedPriceAmountDecimal = new decimal(0);
+                decimal goodsAmountDecimal = 0m;
+                decimal discountAmountDecimal = 0m;
+                decimal freightDecimal = 0m;
+                decimal earnestAmountDecimal = 0m;
+                decimal documentTotalAmountDecimal = 0m;
+                decimal toSaleAmountDecimal = 0m;
+                decimal markedPriceAmountDecimal = 0m;
 
                 if (!string.IsNullOrEmpty(txtGoodsAmount.Text.Trim()))
                 {
@@ -682,10 +682,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                // The order matters: CountDisCount reads txtGoodsAmount, txtMarkedPriceAmount and
+                // The order matters: CountDiscount reads txtGoodsAmount, txtMarkedPriceAmount and
                 // _amountTotal, which CountOrderAmount writes.
                 CountOrderAmount();
-                CountDisCount();
+                CountDiscount();
             }
             catch (Exception ex)
             {

@@ -66,10 +66,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     bool isValid = true;
                     for (int i=0; i< this.dgvOrderDetail.Rows.Count; i++)
                     {
-                        decimal orderQuantity = new decimal(0);
-                        decimal factOccpyQuantity = new decimal(0);
-                        decimal toSalesQuantity = new decimal(0);
-                        decimal applyQuantity = new decimal(0);
+                        decimal orderQuantity = 0m;
+                        decimal factOccpyQuantity = 0m;
+                        decimal toSalesQuantity = 0m;
+                        decimal applyQuantity = 0m;
                         // Appending "" turns a null or DBNull cell into an empty string, so blank
                         // cells count as zero instead of failing in Convert.ToDecimal.
                         if (!(string.IsNullOrEmpty(this.dgvOrderDetail.Rows[i].Cells["OrderQuantity"].Value + "")))
@@ -113,8 +113,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // it was false.
                     for (int i = 0; i < this.dgvOrderDetailC.Rows.Count; i++)
                     {
-                        decimal orderQuantity = new decimal(0);
-                        decimal toSalesQuantity = new decimal(0);
+                        decimal orderQuantity = 0m;
+                        decimal toSalesQuantity = 0m;
 
                         if (!(string.IsNullOrEmpty(this.dgvOrderDetailC.Rows[i].Cells["OrderQuantityC"].Value + "")))
                         {
@@ -143,7 +143,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 if (!_isNoGoodsOrder)
                 {
                     // 有货之验证基础数据、订单明细数据时
-                    if (!ValidateData() || !ValidateDetailData() || !ValidateDetailRoastedData() || !ValidateDetailGiftsData() || !ValiDateGoodsAmount())
+                    if (!ValidateData() || !ValidateDetailData() || !ValidateDetailRoastedData() || !ValidateDetailGiftsData() || !ValidateGoodsAmount())
                     {
                         return;
                     }

@@ -46,7 +46,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     return;
                 }
 
-                var cs = new FrmMemberPromotionDetailSearch(_memberLevelID);
+                var promotionSearch = new FrmMemberPromotionDetailSearch(_memberLevelID);
 
                 // The goods amount and discount are parsed before the dialog so malformed text
                 // fails early; a non-numeric value throws and is reported by the handler.
@@ -62,11 +62,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     discount = Convert.ToDecimal(txtDiscount.Text.Trim());
                 }
 
-                cs.IsOrderChoose = true;
-                DialogResult result = cs.ShowDialog();
+                promotionSearch.IsOrderChoose = true;
+                DialogResult result = promotionSearch.ShowDialog();
                 if (result.Equals(DialogResult.OK))
                 {
-                    DataTable dtPromotion = cs.PromotionGoods;
+                    DataTable dtPromotion = promotionSearch.PromotionGoods;
                     if (dtPromotion.Rows.Count > 0)
                     {
                         // The flag is set only when at least one promotion row came back; an empty
@@ -355,11 +355,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 //客户建档
                 sbxDeliveryArea.Text = string.Empty;
                 sbxDeliveryArea.DistrictID = null;
-                var cs = new S_CMN_030();
-                DialogResult result = cs.ShowDialog();
+                var filingSearch = new S_CMN_030();
+                DialogResult result = filingSearch.ShowDialog();
                 if (result.Equals(DialogResult.OK))
                 {
-                    DataRow dr = cs.CustomersFiling;
+                    DataRow dr = filingSearch.CustomersFiling;
                     #region
                     // Staff and organization are reset even when no filing row is returned, so a
                     // previous customer's values never carry over.
@@ -466,11 +466,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                                };
                         // Detail lines are taken only from the third table of the result; fewer
                         // than three tables or an empty third table adds no lines.
-                        var cfq = (DataSet) DoAsync(GetCustomersFilingData);
+                        var filingData = (DataSet) DoAsync(GetCustomersFilingData);
 
-                        if (cfq != null && cfq.Tables.Count > 2 && cfq.Tables[2].Rows.Count > 0)
+                        if (filingData != null && filingData.Tables.Count > 2 && filingData.Tables[2].Rows.Count > 0)
                         {
-                            DataTable dtDetail = cfq.Tables[2];
+                            DataTable dtDetail = filingData.Tables[2];
                             for (int i = 0; i < dtDetail.Rows.Count; i++)
                             {
                                 var dt = (DataTable)dgvOrderDetail.DataSource;

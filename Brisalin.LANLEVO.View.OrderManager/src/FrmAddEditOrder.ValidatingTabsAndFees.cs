@@ -459,7 +459,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // Any change to the earnest amount or the fee recalculates the discount, so the
                 // totals always follow these boxes.
-                CountDisCount();
+                CountDiscount();
             }
             catch (Exception ex)
             {
@@ -471,7 +471,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                CountDisCount();
+                CountDiscount();
             }
             catch (Exception ex)
             {
@@ -483,7 +483,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                CountDisCount();
+                CountDiscount();
             }
             catch (Exception ex)
             {

@@ -114,7 +114,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     }
 
                     //获取系统设置舍零金额限制
-                    decimal discountSettingAmount = new decimal(0);
+                    decimal discountSettingAmount = 0m;
                     // LimitDiscountAmount applies only when it is greater than 0. An empty value
                     // or 0 means no limit beyond the goods total.
                     string discountSetting = Common.Instance.GetSystemSettingValues(systemSettingTable, SettingType.LimitDiscountAmount);
@@ -657,7 +657,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         /// 检查明细总额和货物总额是否相同
         /// </summary>
         /// <returns></returns>
-        private bool ValiDateGoodsAmount()
+        private bool ValidateGoodsAmount()
         {
             try{
                 // 取得舍入位数 
@@ -698,7 +698,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 }
 
                 //获取货物总额
-                decimal goodsAmount = new decimal(0);
+                decimal goodsAmount = 0m;
                 if (!string.IsNullOrEmpty(txtGoodsAmount.Text))
                 {
                     goodsAmount = Convert.ToDecimal(txtGoodsAmount.Text);
