@@ -572,46 +572,46 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                 // The money format comes from a system setting. For example, a setting of "2"
                 // gives "F2", which shows 5 as "5.00".
-                string jeFormat = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(Framework.Library.Constant.SettingType.MoneyDecimal);
+                string amountFormat = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(Framework.Library.Constant.SettingType.MoneyDecimal);
 
-                dgvSales.Columns["GoodsAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["DiscountAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["MarkedPriceAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["Discount"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["FeeAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["EarnestAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["DepositReceivedAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["ReceivableAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["TotalAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["AccountReceivableAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["ReceivableSum"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["VerificationSum"].DefaultCellStyle.Format = jeFormat;
-                dgvSales.Columns["NegotiatedTotalAmount"].DefaultCellStyle.Format = jeFormat;
+                dgvSales.Columns["GoodsAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["DiscountAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["MarkedPriceAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["Discount"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["FeeAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["EarnestAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["DepositReceivedAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["ReceivableAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["TotalAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["AccountReceivableAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["ReceivableSum"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["VerificationSum"].DefaultCellStyle.Format = amountFormat;
+                dgvSales.Columns["NegotiatedTotalAmount"].DefaultCellStyle.Format = amountFormat;
 
                 // Volume columns are always shown with six decimals.
-                string tjFormat = "F6";
-                dgvSales.Columns["TotalVolume"].DefaultCellStyle.Format = tjFormat;
+                string volumeFormat = "F6";
+                dgvSales.Columns["TotalVolume"].DefaultCellStyle.Format = volumeFormat;
 
-                dgvSalesDetail.Columns["SalesPrice"].DefaultCellStyle.Format = jeFormat;
-                dgvSalesDetail.Columns["PriceMarginSalesPrice"].DefaultCellStyle.Format = jeFormat;
-                dgvSalesDetail.Columns["Amount"].DefaultCellStyle.Format = jeFormat;
-                dgvSalesDetail.Columns["MarkedPrice"].DefaultCellStyle.Format = jeFormat;
-                dgvSalesDetail.Columns["GoodsSettlementPrice"].DefaultCellStyle.Format = jeFormat;
-                dgvSalesDetail.Columns["NegotiatedPrice"].DefaultCellStyle.Format = jeFormat;
-                dgvSalesDetail.Columns["M3"].DefaultCellStyle.Format = tjFormat;
-                dgvSalesDetail.Columns["NegotiatedAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSalesDetail.Columns["PriceMargin"].DefaultCellStyle.Format = jeFormat;
-                dgvSalesDetail.Columns["GoodsSettlementPrice2"].DefaultCellStyle.Format = jeFormat;
-                dgvSalesDetail.Columns["GoodsSettlementAmount"].DefaultCellStyle.Format = jeFormat;
-                dgvSalesDetail.Columns["GoodsSettlementAmount2"].DefaultCellStyle.Format = jeFormat;
+                dgvSalesDetail.Columns["SalesPrice"].DefaultCellStyle.Format = amountFormat;
+                dgvSalesDetail.Columns["PriceMarginSalesPrice"].DefaultCellStyle.Format = amountFormat;
+                dgvSalesDetail.Columns["Amount"].DefaultCellStyle.Format = amountFormat;
+                dgvSalesDetail.Columns["MarkedPrice"].DefaultCellStyle.Format = amountFormat;
+                dgvSalesDetail.Columns["GoodsSettlementPrice"].DefaultCellStyle.Format = amountFormat;
+                dgvSalesDetail.Columns["NegotiatedPrice"].DefaultCellStyle.Format = amountFormat;
+                dgvSalesDetail.Columns["M3"].DefaultCellStyle.Format = volumeFormat;
+                dgvSalesDetail.Columns["NegotiatedAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSalesDetail.Columns["PriceMargin"].DefaultCellStyle.Format = amountFormat;
+                dgvSalesDetail.Columns["GoodsSettlementPrice2"].DefaultCellStyle.Format = amountFormat;
+                dgvSalesDetail.Columns["GoodsSettlementAmount"].DefaultCellStyle.Format = amountFormat;
+                dgvSalesDetail.Columns["GoodsSettlementAmount2"].DefaultCellStyle.Format = amountFormat;
 
                 #region 重量字段显示位数
                 // The weight columns use their own decimal setting, separate from the money
                 // setting.
-                string zlDecimalPlaces = Framework.Controls.Common.Instance.GetSystemSettingValues(Framework.Library.Constant.SettingType.ProjectOrderWeight);//重量小数位
-                string zlFormat = "F" + zlDecimalPlaces;
-                dgvSales.Columns["Weight"].DefaultCellStyle.Format = zlFormat;
-                dgvSalesDetail.Columns["DetailWeight"].DefaultCellStyle.Format = zlFormat;
+                string weightDecimalPlaces = Framework.Controls.Common.Instance.GetSystemSettingValues(Framework.Library.Constant.SettingType.ProjectOrderWeight);//重量小数位
+                string weightFormat = "F" + weightDecimalPlaces;
+                dgvSales.Columns["Weight"].DefaultCellStyle.Format = weightFormat;
+                dgvSalesDetail.Columns["DetailWeight"].DefaultCellStyle.Format = weightFormat;
 
                 #endregion 
                 #endregion
