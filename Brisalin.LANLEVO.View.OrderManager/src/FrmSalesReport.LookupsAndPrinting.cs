@@ -126,17 +126,17 @@ namespace Brisalin.LANLEVO.View.OrderManager {
     /// </summary>
     private void SetBoxAndPiece(DataGridViewRow rowItem, string typeName) {
       try {
-        Int64 dkBox = 0;
-        Int64 dkPiece = 0;
+        Int64 boxCount = 0;
+        Int64 pieceCount = 0;
 
-        decimal SalesQuantity = 0;
+        decimal salesQuantity = 0;
         byte circulateType = 0;
         int package = 0;
         decimal acreage = 0;
         decimal volume = 0;
 
         if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["SalesQuantity" + typeName].Value))) {
-          SalesQuantity = Convert.ToDecimal(rowItem.Cells["SalesQuantity" + typeName].Value);
+          salesQuantity = Convert.ToDecimal(rowItem.Cells["SalesQuantity" + typeName].Value);
         }
         if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["CirculateType" + typeName].Value))) {
           circulateType = Convert.ToByte(rowItem.Cells["CirculateType" + typeName].Value);
@@ -155,58 +155,58 @@ namespace Brisalin.LANLEVO.View.OrderManager {
         // package 10 gives 2 boxes and 5 pieces; -25 gives -2 and -5.
         if (circulateType == 1) { //按数量流通
           if (package > 0) {
-            if (SalesQuantity < 0) {
-              dkBox = Convert.ToInt64(Math.Ceiling(SalesQuantity / package));
+            if (salesQuantity < 0) {
+              boxCount = Convert.ToInt64(Math.Ceiling(salesQuantity / package));
             }
             else {
-              dkBox = Convert.ToInt64(Math.Floor(SalesQuantity / package));
+              boxCount = Convert.ToInt64(Math.Floor(salesQuantity / package));
             }
-            dkPiece = Convert.ToInt64(Math.Truncate(SalesQuantity % package));
+            pieceCount = Convert.ToInt64(Math.Truncate(salesQuantity % package));
           }
-          rowItem.Cells["M2" + typeName].Value = (SalesQuantity * acreage).ToString("F6");
+          rowItem.Cells["M2" + typeName].Value = (salesQuantity * acreage).ToString("F6");
         }
         else if (circulateType == 2) { //按面积流通（方）——“捡源箱，然后捡到面积”
           Int64 pieceTotal = 0;
           if ((package > 0) && (acreage > 0)) {
             pieceTotal = 0;
-            if (SalesQuantity >= 0) {
-              pieceTotal = Convert.ToInt64(Math.Ceiling(SalesQuantity / acreage));
+            if (salesQuantity >= 0) {
+              pieceTotal = Convert.ToInt64(Math.Ceiling(salesQuantity / acreage));
               // pieceTotal / package is Int64 division and is already truncated toward zero before
               // Floor or Ceiling.
-              dkBox = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceTotal / package)));
+              boxCount = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceTotal / package)));
             }
             else {
-              pieceTotal = Convert.ToInt64(Math.Floor(SalesQuantity / acreage));
-              dkBox = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceTotal / package)));
+              pieceTotal = Convert.ToInt64(Math.Floor(salesQuantity / acreage));
+              boxCount = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceTotal / package)));
             }
-            dkPiece = Convert.ToInt64(pieceTotal % package);
+            pieceCount = Convert.ToInt64(pieceTotal % package);
           }
-          rowItem.Cells["M2" + typeName].Value = SalesQuantity.ToString("F6");
+          rowItem.Cells["M2" + typeName].Value = salesQuantity.ToString("F6");
         }
         else if (circulateType == 0) {  // 按件流通
-          dkBox = 0;
-          dkPiece = 1;
+          boxCount = 0;
+          pieceCount = 1;
 
-          if (SalesQuantity < 0) {
-            dkBox = -1 * dkBox;
-            dkPiece = -1 * dkPiece;
+          if (salesQuantity < 0) {
+            boxCount = -1 * boxCount;
+            pieceCount = -1 * pieceCount;
           }
-          rowItem.Cells["M2" + typeName].Value = SalesQuantity.ToString("F6");
+          rowItem.Cells["M2" + typeName].Value = salesQuantity.ToString("F6");
         }
         else { // others
           // Any other circulate type counts one piece whatever the quantity's sign.
-          dkBox = 0;
-          dkPiece = 1;
-          rowItem.Cells["M2" + typeName].Value = SalesQuantity.ToString("F6");
+          boxCount = 0;
+          pieceCount = 1;
+          rowItem.Cells["M2" + typeName].Value = salesQuantity.ToString("F6");
         }
 
         // DecimalPlaces sets the shown precision. An empty cell gives plain "F", which uses the
         // culture's default number of digits.
         string formatString = "F" + rowItem.Cells["DecimalPlaces" + typeName].Value;
-        rowItem.Cells["SalesQuantity" + typeName].Value = SalesQuantity.ToString(formatString);
+        rowItem.Cells["SalesQuantity" + typeName].Value = salesQuantity.ToString(formatString);
 
-        rowItem.Cells["Box" + typeName].Value = dkBox;
-        rowItem.Cells["Piece" + typeName].Value = dkPiece;
+        rowItem.Cells["Box" + typeName].Value = boxCount;
+        rowItem.Cells["Piece" + typeName].Value = pieceCount;
       }
       catch (Exception ex) {
         throw ex;
