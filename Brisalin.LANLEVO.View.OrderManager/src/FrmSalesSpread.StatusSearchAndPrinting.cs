@@ -657,18 +657,18 @@ namespace Brisalin.LANLEVO.View.OrderManager
             // CirculateType selects the rule, and any empty cell counts as zero.
             try
             {
-                long temp_box = 0, temp_piece = 0;
-                decimal advQty = 0;
-                byte type = 0;
+                long boxCount = 0, pieceCount = 0;
+                decimal salesQuantity = 0;
+                byte circulateType = 0;
                 int packages = 0;
-                decimal parm = 0;
+                decimal acreage = 0;
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["SalesQuantity"].Value)))
                 {
-                    advQty = Convert.ToDecimal(rowItem.Cells["SalesQuantity"].Value);
+                    salesQuantity = Convert.ToDecimal(rowItem.Cells["SalesQuantity"].Value);
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["CirculateType"].Value)))
                 {
-                    type = Convert.ToByte(rowItem.Cells["CirculateType"].Value);
+                    circulateType = Convert.ToByte(rowItem.Cells["CirculateType"].Value);
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Package"].Value)))
                 {
@@ -676,76 +676,76 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Acreage"].Value)))
                 {
-                    parm = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
+                    acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
                 //最终数量
-                if (type == 1)//标箱=/（条/箱）*（m^3/条）
+                if (circulateType == 1)//标箱=/（条/箱）*（m^3/条）
                 {
                     // When Package is zero or empty, no split happens and Box and Piece stay 0,
                     // but M2 is still written.
                     if (packages > 0)
                     {
-                        if (advQty >= 0)
+                        if (salesQuantity >= 0)
                         {
                             // Rounding goes toward zero for both signs, so a negative quantity
                             // gives a negative box count. Example: 25 with Package 12 gives 2
                             // boxes, and -25 gives -2.
-                            temp_box = Convert.ToInt64(Math.Floor(advQty / packages));
+                            boxCount = Convert.ToInt64(Math.Floor(salesQuantity / packages));
                         }
                         else
                         {
-                            temp_box = Convert.ToInt64(Math.Ceiling(advQty / packages));
+                            boxCount = Convert.ToInt64(Math.Ceiling(salesQuantity / packages));
                         }
                         // The C# remainder takes the sign of the dividend, so the piece count
                         // carries the same sign as the quantity. Example: 25 % 12 = 1 and -25 % 12
                         // = -1.
-                        temp_piece = Convert.ToInt64(Math.Truncate(advQty % packages));
+                        pieceCount = Convert.ToInt64(Math.Truncate(salesQuantity % packages));
                         // This rebuilds the quantity from boxes and pieces. Example: 2 * 12 + 1 =
                         // 25, so a whole quantity comes back unchanged.
-                        advQty = temp_box * packages + temp_piece;
+                        salesQuantity = boxCount * packages + pieceCount;
                     }
                     // For this type M2 is quantity times Acreage. Example: 25 * 0.4 gives
                     // "10.000000".
-                    rowItem.Cells["M2"].Value = (advQty * parm).ToString("F6");
+                    rowItem.Cells["M2"].Value = (salesQuantity * acreage).ToString("F6");
                 }
-                else if (type == 2)//实物标箱=/（m^3/箱）*（m^3/条）
+                else if (circulateType == 2)//实物标箱=/（m^3/箱）*（m^3/条）
                 {
-                    long temp_pCount = 0;
+                    long pieceTotal = 0;
                     // Both Package and Acreage must be positive, which avoids dividing by zero.
                     // Otherwise Box and Piece stay 0.
-                    if (packages > 0 && parm > 0)
+                    if (packages > 0 && acreage > 0)
                     {
-                        if (advQty >= 0)
+                        if (salesQuantity >= 0)
                         {
                             // Pieces are found by rounding quantity over Acreage up for positive
                             // values and down for negative ones. Example: 10 / 3 rounds to 4
                             // pieces.
-                            temp_pCount = Convert.ToInt64(Math.Ceiling(advQty / parm));
-                            // temp_pCount and packages are both long, so this division is
+                            pieceTotal = Convert.ToInt64(Math.Ceiling(salesQuantity / acreage));
+                            // pieceTotal and packages are both long, so this division is
                             // whole-number division and truncates toward zero. Example: 4 pieces
                             // with Package 3 gives 1 box, and line 659 then gives 1 piece.
-                            temp_box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(temp_pCount / packages)));
+                            boxCount = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceTotal / packages)));
                         }
                         else
                         {
-                            temp_pCount = Convert.ToInt64(Math.Floor(advQty / parm));
-                            temp_box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(temp_pCount / packages)));
+                            pieceTotal = Convert.ToInt64(Math.Floor(salesQuantity / acreage));
+                            boxCount = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceTotal / packages)));
                         }
-                        temp_piece = Convert.ToInt64(temp_pCount % packages);
+                        pieceCount = Convert.ToInt64(pieceTotal % packages);
                     }
                     // Unlike type 1, M2 here is the raw quantity, not quantity times Acreage.
-                    rowItem.Cells["M2"].Value = advQty.ToString("F6");
+                    rowItem.Cells["M2"].Value = salesQuantity.ToString("F6");
                 }
                 else
                 {
                     // For any other type, the row always shows zero boxes and one piece, whatever
                     // the quantity.
-                    temp_box = 0;
-                    temp_piece = 1;
-                    rowItem.Cells["M2"].Value = advQty.ToString("F6");
+                    boxCount = 0;
+                    pieceCount = 1;
+                    rowItem.Cells["M2"].Value = salesQuantity.ToString("F6");
                 }
-                rowItem.Cells["Box"].Value = temp_box;
-                rowItem.Cells["Piece"].Value = temp_piece;
+                rowItem.Cells["Box"].Value = boxCount;
+                rowItem.Cells["Piece"].Value = pieceCount;
             }
             catch (Exception ex)
             {
