@@ -395,20 +395,19 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // The purview fragment is appended directly after "ValueFlag = 1". It must
                     // therefore be empty or begin with its own connector, such as " AND ...", or
                     // the RowFilter expression will not parse.
-                    string Channel = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", 12);
-                    dataTable.DefaultView.RowFilter = filterString + Channel;
+                    string channelPurview = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", 12);
+                    dataTable.DefaultView.RowFilter = filterString + channelPurview;
                     dataTable = dataTable.DefaultView.ToTable();
                     this.cboChannelID.DataSource = dataTable;
                     #endregion
 
                     #region "客户类型"
                     DataTable dtTemp = dsTmpCache.Tables[CacheKey.dtm_BasicDictionary.ToString()].Copy();
-                    // The cloned schema is replaced on the next assignment by ToTable; the rows
-                    // that end up bound are only those of dictionary type SAL002 with ValueFlag 1.
-                    DataTable CustomerTypeTable = dtTemp.Clone();
+                    // The rows that end up bound are only those of dictionary type SAL002 with
+                    // ValueFlag 1.
                     filterString = "DictionaryType ='SAL002' and ValueFlag = 1";
                     dtTemp.DefaultView.RowFilter = filterString;
-                    CustomerTypeTable = dtTemp.DefaultView.ToTable();
+                    DataTable CustomerTypeTable = dtTemp.DefaultView.ToTable();
 
                     this.cboCustomerType.IsBlankable = true;
                     this.cboCustomerType.DisplayMember = "DictionaryValue";
@@ -423,10 +422,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // its own RowFilter and takes a snapshot with ToTable before the filter is
                     // changed, so the steps must stay in this order.
                     dtTemp = dsTmpCache.Tables[CacheKey.dtm_BasicDictionary.ToString()].Copy();
-                    DataTable PaveStyleTable = dtTemp.Clone();
                     filterString = "DictionaryType ='SAL007' and ValueFlag = 1";
                     dtTemp.DefaultView.RowFilter = filterString;
-                    PaveStyleTable = dtTemp.DefaultView.ToTable();
+                    DataTable PaveStyleTable = dtTemp.DefaultView.ToTable();
 
                     this.cboPaveStyle.IsBlankable = true;
                     this.cboPaveStyle.DisplayMember = "DictionaryValue";
@@ -435,12 +433,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #endregion
 
                     #region "装修进度"
-                    DataTable DecorationProcessTable = dtTemp.Clone();
                     filterString = "DictionaryType ='SAL004' and ValueFlag = 1";
                     // Setting a new RowFilter replaces the SAL007 filter on the same view. The
                     // pave style table above is already a separate copy, so it is not affected.
                     dtTemp.DefaultView.RowFilter = filterString;
-                    DecorationProcessTable = dtTemp.DefaultView.ToTable();
+                    DataTable DecorationProcessTable = dtTemp.DefaultView.ToTable();
 
                     this.cboDecorationProcess.IsBlankable = true;
                     this.cboDecorationProcess.DisplayMember = "DictionaryValue";
@@ -449,10 +446,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #endregion
 
                     #region "用途部位"
-                    DataTable UsePositionTable = dtTemp.Clone();
                     filterString = "DictionaryType ='SAL003' and ValueFlag = 1";
                     dtTemp.DefaultView.RowFilter = filterString;
-                    UsePositionTable = dtTemp.DefaultView.ToTable();
+                    DataTable UsePositionTable = dtTemp.DefaultView.ToTable();
 
                     this.cboUsePosition.IsBlankable = true;
                     this.cboUsePosition.DisplayMember = "DictionaryValue";
