@@ -108,33 +108,28 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     cboChannelID.DataSource = dtOption;
                     //客户类型下拉框数据源
                     dtOption = ds.Tables[CacheKey.数据字典表.ToString()].Copy();
-                    // The Clone here and on the other dictionary lists only gives the schema; the
-                    // variable is replaced by the ToTable result two lines down.
-                    DataTable dtOptionCustomerType = dtOption.Clone();
                     // Customer types, decoration processes, document account states, uses and pave
                     // styles all come from the one dictionary table and differ only by
                     // DictionaryType, each limited to enabled rows.
                     filter = "DictionaryType ='SAL002' and ValueFlag = 1";
                     dtOption.DefaultView.RowFilter = filter;
-                    dtOptionCustomerType = dtOption.DefaultView.ToTable();
+                    DataTable dtOptionCustomerType = dtOption.DefaultView.ToTable();
                     cboCustomerType.IsBlankable = true;
                     cboCustomerType.DisplayMember = "DictionaryValue";
                     cboCustomerType.ValueMember = "DictionaryID";
                     cboCustomerType.DataSource = dtOptionCustomerType;
                     //硬包装边处理工艺下拉框数据源
-                    DataTable dtOptionDecorationProcess = dtOption.Clone();
                     filter = "DictionaryType ='SAL004' and ValueFlag = 1";
                     dtOption.DefaultView.RowFilter = filter;
-                    dtOptionDecorationProcess = dtOption.DefaultView.ToTable();
+                    DataTable dtOptionDecorationProcess = dtOption.DefaultView.ToTable();
                     cboDecorationProcess.IsBlankable = true;
                     cboDecorationProcess.DisplayMember = "DictionaryValue";
                     cboDecorationProcess.ValueMember = "DictionaryID";
                     cboDecorationProcess.DataSource = dtOptionDecorationProcess;
                     //单据变更下拉框数据源
-                    DataTable dtOptionDocumentOnAccount = dtOption.Clone();
                     filter = "DictionaryType ='SAL006' and ValueFlag = 1";
                     dtOption.DefaultView.RowFilter = filter;
-                    dtOptionDocumentOnAccount = dtOption.DefaultView.ToTable();
+                    DataTable dtOptionDocumentOnAccount = dtOption.DefaultView.ToTable();
                     // An extra "not checked" account state with ID -13 is added by hand; the
                     // negative ID keeps it apart from the dictionary IDs, and DisplayNo 20 sets
                     // its place in the list.
@@ -148,10 +143,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     cboDocumentOnAccount.ValueMember = "DictionaryID";
                     cboDocumentOnAccount.DataSource = dtOptionDocumentOnAccount;
                     //用途下拉框数据源
-                    DataTable dtOptionUsePosition = dtOption.Clone();
                     filter = "DictionaryType ='SAL003' and ValueFlag = 1";
                     dtOption.DefaultView.RowFilter = filter;
-                    dtOptionUsePosition = dtOption.DefaultView.ToTable();
+                    DataTable dtOptionUsePosition = dtOption.DefaultView.ToTable();
                     cboUsePosition.IsBlankable = true;
                     cboUsePosition.DisplayMember = "DictionaryValue";
                     cboUsePosition.ValueMember = "DictionaryID";
@@ -178,10 +172,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     //铺装风格下拉框数据源
                     dtOption = ds.Tables[CacheKey.数据字典表.ToString()].Copy();
-                    DataTable dtOptionPaveStyle = dtOption.Clone();
                     filter = "DictionaryType ='SAL007' and ValueFlag = 1";
                     dtOption.DefaultView.RowFilter = filter;
-                    dtOptionPaveStyle = dtOption.DefaultView.ToTable();
+                    DataTable dtOptionPaveStyle = dtOption.DefaultView.ToTable();
                     cboPaveStyle.IsBlankable = true;
                     cboPaveStyle.DisplayMember = "DictionaryValue";
                     cboPaveStyle.ValueMember = "DictionaryID";
