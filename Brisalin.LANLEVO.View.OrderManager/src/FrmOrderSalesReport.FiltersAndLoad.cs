@@ -430,30 +430,27 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // dictionaryValueTable is shared by the next three lists. Each list takes its
                     // ToTable snapshot before the filter is changed, so each list keeps only its
                     // own dictionary type.
-                    DataTable customerTypeTable = dictionaryValueTable.Clone();
                     // From here on, filterExpression is reassigned. Any list placed after this
                     // point that needs the "ValueFlag = 1" filter must set it again.
                     filterExpression = "DictionaryType ='SAL002' and ValueFlag = 1";
                     dictionaryValueTable.DefaultView.RowFilter = filterExpression;
-                    customerTypeTable = dictionaryValueTable.DefaultView.ToTable();
+                    DataTable customerTypeTable = dictionaryValueTable.DefaultView.ToTable();
                     this.cboCustomerType.IsBlankable = true;
                     this.cboCustomerType.DisplayMember = "DictionaryValue";
                     this.cboCustomerType.ValueMember = "DictionaryID";
                     this.cboCustomerType.DataSource = customerTypeTable;
 
-                    DataTable paveStyleTable = dictionaryValueTable.Clone();
                     filterExpression = "DictionaryType ='SAL007' and ValueFlag = 1";
                     dictionaryValueTable.DefaultView.RowFilter = filterExpression;
-                    paveStyleTable = dictionaryValueTable.DefaultView.ToTable();
+                    DataTable paveStyleTable = dictionaryValueTable.DefaultView.ToTable();
                     this.cboPaveStyle.IsBlankable = true;
                     this.cboPaveStyle.DisplayMember = "DictionaryValue";
                     this.cboPaveStyle.ValueMember = "DictionaryID";
                     this.cboPaveStyle.DataSource = paveStyleTable;
 
-                    DataTable decorationProcessTable = dictionaryValueTable.Clone();
                     filterExpression = "DictionaryType ='SAL004' and ValueFlag = 1";
                     dictionaryValueTable.DefaultView.RowFilter = filterExpression;
-                    decorationProcessTable = dictionaryValueTable.DefaultView.ToTable();
+                    DataTable decorationProcessTable = dictionaryValueTable.DefaultView.ToTable();
                     this.cboDecorationProcess.IsBlankable = true;
                     this.cboDecorationProcess.DisplayMember = "DictionaryValue";
                     this.cboDecorationProcess.ValueMember = "DictionaryID";
