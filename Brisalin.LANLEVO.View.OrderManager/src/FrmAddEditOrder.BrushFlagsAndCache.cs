@@ -556,12 +556,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     //字典
                     DataTable dictionaryDataTable = cacheDataSet.Tables[CacheKey.Dictionary.ToString()].Copy();
-                    DataTable customerTypeDataTable = dictionaryDataTable.Clone();
 
                     //SAL002 客户类型
                     filter = "DictionaryType ='SAL002' and ValueFlag = 1";
                     dictionaryDataTable.DefaultView.RowFilter = filter;
-                    customerTypeDataTable = dictionaryDataTable.DefaultView.ToTable();
+                    DataTable customerTypeDataTable = dictionaryDataTable.DefaultView.ToTable();
 
                     this.cboCustomerType.IsBlankable = true;
                     this.cboCustomerType.DisplayMember = "DictionaryValue";
@@ -569,11 +568,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     this.cboCustomerType.DataSource = customerTypeDataTable;
 
                     //SAL007 饰面方式
-                    DataTable paveStyleTable = dictionaryDataTable.Clone();
 
                     filter = "DictionaryType ='SAL007' and ValueFlag = 1";
                     dictionaryDataTable.DefaultView.RowFilter = filter;
-                    paveStyleTable = dictionaryDataTable.DefaultView.ToTable();
+                    DataTable paveStyleTable = dictionaryDataTable.DefaultView.ToTable();
 
                     // This filter and copy step repeats the one just above and gives the same
                     // paveStyleTable.
@@ -603,11 +601,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     //是否使用库存
                     //SAL003
-                    DataTable usePositionTable = dictionaryDataTable.Clone();
 
                     filter = "DictionaryType ='SAL003' and ValueFlag = 1";
                     dictionaryDataTable.DefaultView.RowFilter = filter;
-                    usePositionTable = dictionaryDataTable.DefaultView.ToTable();
+                    DataTable usePositionTable = dictionaryDataTable.DefaultView.ToTable();
 
                     //加空行
                     DataRow nullDRForusePosition = usePositionTable.NewRow();
@@ -631,11 +628,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     (this.dgvOrderDetailG.Columns["UsePositionG"] as DataGridViewComboBoxColumn).ValueMember = "DictionaryID";
 
                     //装饰工序 SAL004
-                    DataTable decorationProcessTable = dictionaryDataTable.Clone();
 
                     filter = "DictionaryType ='SAL004' and ValueFlag = 1";
                     dictionaryDataTable.DefaultView.RowFilter = filter;
-                    decorationProcessTable = dictionaryDataTable.DefaultView.ToTable();
+                    DataTable decorationProcessTable = dictionaryDataTable.DefaultView.ToTable();
 
                     this.cboDecorationProcess.IsBlankable = true;
                     this.cboDecorationProcess.DisplayMember = "DictionaryValue";
@@ -643,11 +639,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     this.cboDecorationProcess.DataSource = decorationProcessTable;
 
 
-                    DataTable floorsTable = dictionaryDataTable.Clone();
 
                     filter = "DictionaryType ='LTC003' and ValueFlag = 1";
                     dictionaryDataTable.DefaultView.RowFilter = filter;
-                    floorsTable = dictionaryDataTable.DefaultView.ToTable();
+                    DataTable floorsTable = dictionaryDataTable.DefaultView.ToTable();
 
                     this.cboFloors.IsBlankable = true;
                     this.cboFloors.DisplayMember = "DictionaryValue";
