@@ -322,23 +322,23 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // count by rounding away from zero, then split by package size.
                     if (package > 0 && acreage > 0)
                     {
-                        long m2 = 0;
+                        long pieceCount = 0;
                         if (quantity >= 0)
                         {
                             // With quantity 10, acreage 1.5 and package 4, the piece count is
                             // Ceiling(6.67) = 7. That gives 1 box and 3 pieces.
-                            m2 = Convert.ToInt64(Math.Ceiling(quantity / acreage));
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(m2 / package)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
                             // A negative area is rounded toward the more negative whole piece.
                             // With -10 and acreage 1.5 this is -7 pieces, giving -1 box and -3
                             // pieces.
-                            m2 = Convert.ToInt64(Math.Floor(quantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(m2 / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        piece = Convert.ToInt64(m2 % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                     }
                     // For area, the quantity is already square metres, so it goes into M2
                     // unchanged.
