@@ -331,10 +331,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         return;
                     }
 
-                    decimal dec = Convert.ToDecimal(txtReleaseQuantity.Text);
+                    decimal releaseQuantity = Convert.ToDecimal(txtReleaseQuantity.Text);
                     // The text is rounded to the line's decimal places, so with 2 places "3.456"
                     // becomes "3.46". That is the value saved and compared against the limits.
-                    txtReleaseQuantity.Text = dec.ToString("F" + _decimalPlaces);
+                    txtReleaseQuantity.Text = releaseQuantity.ToString("F" + _decimalPlaces);
                 }
             }
             catch (Exception ex)
