@@ -126,30 +126,30 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     if (package > 0 && acreage > 0)
                     {
-                        long result1 = 0;
+                        long pieceCount = 0;
                         if (quantity >= 0)
                         {
-                            result1 = Convert.ToInt64(Math.Ceiling(quantity / acreage));
-                            // result1 / package is long division, so the quotient is already
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            // pieceCount / package is long division, so the quotient is already
                             // truncated toward zero before Math.Floor sees it; for a positive
-                            // result1 the floor adds nothing. Example: 25 rolls, package 10 gives
+                            // pieceCount the floor adds nothing. Example: 25 rolls, package 10 gives
                             // 2 cartons.
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(result1 / package)));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            result1 = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
                             // Same truncating long division: -25 / 10 is -2 before Math.Ceiling,
                             // so cartons are counted toward zero for negative (return) quantities
                             // too.
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(result1 / package)));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        piece = Convert.ToInt64(result1 % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                         // Quantity is rewritten to a whole number of rolls times the roll area, so
                         // the value stored back is rounded up (or down when negative) to full
                         // rolls. Example: quantity 25.3, acreage 2.5 gives 11 rolls (10.12 rounded
                         // up) and quantity 27.5.
-                        quantity = result1 * acreage;
+                        quantity = pieceCount * acreage;
                     }
                     rowItem.Cells["M2" + typeName].Value = quantity.ToString("F6");
                     // Tells SetAmount and CountOrderAmount to read OrderQuantity from Value rather
@@ -239,24 +239,24 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     if (package > 0 && acreage > 0)
                     {
-                        int result1 = 0;
+                        int pieceCount = 0;
 
                         if (quantity >= 0)
                         {
-                            result1 = Convert.ToInt32(Math.Ceiling(quantity / acreage));
+                            pieceCount = Convert.ToInt32(Math.Ceiling(quantity / acreage));
                             // Integer division truncates before Math.Floor, as in the grid
                             // overload.
-                            box = Convert.ToInt32(Math.Floor(Convert.ToDecimal(result1 / package)));
+                            box = Convert.ToInt32(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            result1 = Convert.ToInt32(Math.Floor(quantity / acreage));
-                            box = Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(result1 / package)));
+                            pieceCount = Convert.ToInt32(Math.Floor(quantity / acreage));
+                            box = Convert.ToInt32(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        piece = Convert.ToInt32(result1 % package);
+                        piece = Convert.ToInt32(pieceCount % package);
                         // Rounds the stored quantity to whole rolls times the roll area, as in the
                         // grid overload.
-                        quantity = result1 * acreage;
+                        quantity = pieceCount * acreage;
                     }
                     row["M2"] = quantity.ToString("F6");
                 }

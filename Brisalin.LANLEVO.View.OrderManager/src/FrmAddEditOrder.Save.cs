@@ -67,7 +67,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     for (int i=0; i< this.dgvOrderDetail.Rows.Count; i++)
                     {
                         decimal orderQuantity = 0m;
-                        decimal factOccpyQuantity = 0m;
+                        decimal factOccupyQuantity = 0m;
                         decimal toSalesQuantity = 0m;
                         decimal applyQuantity = 0m;
                         // Appending "" turns a null or DBNull cell into an empty string, so blank
@@ -78,7 +78,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
                         if (!(string.IsNullOrEmpty(this.dgvOrderDetail.Rows[i].Cells["FactOccupyQuantity"].Value + "")))
                         {
-                            factOccpyQuantity = Convert.ToDecimal(this.dgvOrderDetail.Rows[i].Cells["FactOccupyQuantity"].Value);
+                            factOccupyQuantity = Convert.ToDecimal(this.dgvOrderDetail.Rows[i].Cells["FactOccupyQuantity"].Value);
                         }
                         if (!(string.IsNullOrEmpty(this.dgvOrderDetail.Rows[i].Cells["FactToSalesQuantity"].Value + "")))
                         {
