@@ -174,23 +174,23 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // written.
                     if (package > 0 && acreage > 0)
                     {
-                        long tmpBox = 0;
+                        long pieceCount = 0;
 
                         if (orderQuantity >= 0) //正数
                         {
-                            tmpBox = Convert.ToInt64(Math.Ceiling(orderQuantity / acreage));
-                            // tmpBox / package is long division and already truncates toward zero
+                            pieceCount = Convert.ToInt64(Math.Ceiling(orderQuantity / acreage));
+                            // pieceCount / package is long division and already truncates toward zero
                             // before the decimal conversion. For example, quantity 25 with acreage
-                            // 2 gives tmpBox = ceil(12.5) = 13; with package 5 that is box 2,
-                            // piece 3. A quantity of -25 gives tmpBox -13, box -2, piece -3.
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(tmpBox / package)));
+                            // 2 gives pieceCount = ceil(12.5) = 13; with package 5 that is box 2,
+                            // piece 3. A quantity of -25 gives pieceCount -13, box -2, piece -3.
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else //负数
                         {
-                            tmpBox = Convert.ToInt64(Math.Floor(orderQuantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(tmpBox / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(orderQuantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        piece = Convert.ToInt64(tmpBox % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                     }
                     rowItem.Cells["M2"].Value = orderQuantity.ToString("F6");
                 }
