@@ -394,28 +394,28 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // keeps the % and division from failing on zero.
                     if (pack > 0 && acreage > 0)
                     {
-                        Int64 quantity = 0;
+                        Int64 unitCount = 0;
 
                         if (qty >= 0)
                         {
                             // In piece mode qty is read as square metres. Whole units are rounded
                             // up so the area is covered: 10 m2 at 0.36 per unit gives 28 units, so
                             // pack 10 gives box 2 and piece 8.
-                            quantity = Convert.ToInt64(Math.Ceiling(qty / acreage));
-                            // quantity / pack is Int64 division, so it truncates toward zero
+                            unitCount = Convert.ToInt64(Math.Ceiling(qty / acreage));
+                            // unitCount / pack is Int64 division, so it truncates toward zero
                             // before Convert.ToDecimal; Floor and Ceiling then see a whole number
-                            // and change nothing. Example: quantity 25, pack 10 gives box 2.
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(quantity / pack)));
+                            // and change nothing. Example: unitCount 25, pack 10 gives box 2.
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(unitCount / pack)));
                         }
                         else
                         {
                             // Negative quantities round away from zero, mirroring the positive
                             // case.
-                            quantity = Convert.ToInt64(Math.Floor(qty / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(quantity / pack)));
+                            unitCount = Convert.ToInt64(Math.Floor(qty / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(unitCount / pack)));
                         }
 
-                        piece = Convert.ToInt64(quantity % pack);
+                        piece = Convert.ToInt64(unitCount % pack);
                     }
 
                     // In piece mode qty is already square metres, so it is written to M2
