@@ -291,25 +291,25 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     //字段M2是总面积
                     if (package > 0 && acreage > 0)
                     {
-                        long tempCount = 0;
+                        long pieceTotal = 0;
                         if (amount >= 0)
                         {
-                            tempCount = Convert.ToInt64(Math.Ceiling(amount / acreage)); //开始根据amount先算出有多少个对度计量的商品，amount / acreage
-                            // tempCount / package is long division and truncates toward zero, so
+                            pieceTotal = Convert.ToInt64(Math.Ceiling(amount / acreage)); //开始根据amount先算出有多少个对度计量的商品，amount / acreage
+                            // pieceTotal / package is long division and truncates toward zero, so
                             // Floor only sees a whole number. Example: amount 10 m2, acreage 0.36
                             // gives Ceiling(27.78) = 28 pieces; package 6 gives 4 boxes and 28 % 6
                             // = 4 loose pieces.
-                            boxCount = Convert.ToInt64(Math.Floor(Convert.ToDecimal(tempCount / package))); //算箱
+                            boxCount = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceTotal / package))); //算箱
                         }
                         else
                         {
                             // For negative area, Floor rounds away from zero so returns mirror
                             // sales. -10 / 0.36 gives -28 pieces, -28 / 6 gives -4 boxes and -28 %
                             // 6 gives -4 pieces.
-                            tempCount = Convert.ToInt64(Math.Floor(amount / acreage));
-                            boxCount = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(tempCount / package)));
+                            pieceTotal = Convert.ToInt64(Math.Floor(amount / acreage));
+                            boxCount = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceTotal / package)));
                         }
-                        pieceCount = Convert.ToInt64(tempCount % package);
+                        pieceCount = Convert.ToInt64(pieceTotal % package);
                     }
                     // For area and volume goods the quantity is already the total measure, so it
                     // is copied as is.
