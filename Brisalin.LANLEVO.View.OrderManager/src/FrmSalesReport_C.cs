@@ -735,20 +735,20 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // acreage, box and piece stay 0, but M2 is still written.
                     if (package > 0 && acreage > 0)
                     {
-                        Int64 CircleNum = 0;
+                        Int64 pieceTotal = 0;
                         if (salesQuantity >= 0)
                         {
                             // Whole pieces needed to cover the area, rounded away from zero.
                             // Example: 10.5 / 0.36 = 29.17, giving 30 pieces.
-                            CircleNum = Convert.ToInt64(Math.Ceiling(salesQuantity / acreage));
-                            boxValue = Convert.ToInt64(Math.Floor(Convert.ToDecimal(CircleNum / package)));
+                            pieceTotal = Convert.ToInt64(Math.Ceiling(salesQuantity / acreage));
+                            boxValue = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceTotal / package)));
                         }
                         else
                         {
-                            CircleNum = Convert.ToInt64(Math.Floor(salesQuantity / acreage));
-                            boxValue = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(CircleNum / package)));
+                            pieceTotal = Convert.ToInt64(Math.Floor(salesQuantity / acreage));
+                            boxValue = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceTotal / package)));
                         }
-                        pieceValue = Convert.ToInt64(CircleNum % package);
+                        pieceValue = Convert.ToInt64(pieceTotal % package);
                     }
                     rowItem.Cells["M2" + typeName].Value = salesQuantity.ToString("F6");
                 }
