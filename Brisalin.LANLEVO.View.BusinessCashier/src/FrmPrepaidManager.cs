@@ -397,7 +397,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     DataTable dt = DataSource.Tables[0];
                     if (chkAddTotalRow.Checked)
                     {
-                        decimal aa = 0;
+                        decimal accountSumTotal = 0;
 
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
@@ -406,7 +406,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                             // give a total of 70.
                             if (!string.IsNullOrEmpty(dt.Rows[i]["AccountSum"].ToString()))
                             {
-                                aa = aa + Convert.ToDecimal(dt.Rows[i]["AccountSum"]);
+                                accountSumTotal = accountSumTotal + Convert.ToDecimal(dt.Rows[i]["AccountSum"]);
                             }
                         }
                         DataRow dr = dt.NewRow();
@@ -414,7 +414,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         // SetButtonEnable compares against the same literal to turn printing off
                         // for it, so the two strings must be changed together.
                         dr["AccountNo"] = "合计";
-                        dr["AccountSum"] = aa;
+                        dr["AccountSum"] = accountSumTotal;
                         dt.Rows.Add(dr);
                     }
 
