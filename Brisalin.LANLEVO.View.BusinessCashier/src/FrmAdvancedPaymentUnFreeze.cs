@@ -266,13 +266,13 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
                 e.Handled = true;
             }
-            string tb_SQ = this.txtTotalPaySum.Text.Trim();
-            if ((tb_SQ.IndexOf('.') != -1) && (e.KeyChar == '.'))
+            string textForDotCheck = this.txtTotalPaySum.Text.Trim();
+            if ((textForDotCheck.IndexOf('.') != -1) && (e.KeyChar == '.'))
             {
                 e.Handled = true;
             }
-            string tb_SQ1 = this.txtTotalPaySum.Text.Trim();
-            if ((tb_SQ1.IndexOf('-') != -1) && (e.KeyChar == '-'))
+            string textForMinusCheck = this.txtTotalPaySum.Text.Trim();
+            if ((textForMinusCheck.IndexOf('-') != -1) && (e.KeyChar == '-'))
             {
                 e.Handled = true;
             }
@@ -300,13 +300,13 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         // The typed character is checked against the editing text box's current
                         // text. When the sender is the grid itself there is no text, so a second
                         // '.' or '-' is not blocked there.
-                        string tb_SQ = sender is TextBox ? ((TextBox)sender).Text.Trim() : string.Empty;
-                        if ((tb_SQ.IndexOf('.') != -1) && (e.KeyChar == '.'))
+                        string textForDotCheck = sender is TextBox ? ((TextBox)sender).Text.Trim() : string.Empty;
+                        if ((textForDotCheck.IndexOf('.') != -1) && (e.KeyChar == '.'))
                         {
                             e.Handled = true;
                         }
-                        string tb_SQ1 = sender is TextBox ? ((TextBox)sender).Text.Trim() : string.Empty;
-                        if ((tb_SQ1.IndexOf('-') != -1) && (e.KeyChar == '-'))
+                        string textForMinusCheck = sender is TextBox ? ((TextBox)sender).Text.Trim() : string.Empty;
+                        if ((textForMinusCheck.IndexOf('-') != -1) && (e.KeyChar == '-'))
                         {
                             e.Handled = true;
                         }
