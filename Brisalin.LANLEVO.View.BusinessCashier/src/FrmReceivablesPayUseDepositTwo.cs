@@ -237,11 +237,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 if (flag)
                 {
                     (dgvReceivableSum.DataSource as DataTable).AcceptChanges();
-                    DataTable unuse = (dgvReceivableSum.DataSource as DataTable).Copy();
-                    if (unuse != null && unuse.Rows.Count > 0)
+                    DataTable useDepositTable = (dgvReceivableSum.DataSource as DataTable).Copy();
+                    if (useDepositTable != null && useDepositTable.Rows.Count > 0)
                     {
                         NowUseDepositAmount = _nowUseDepositAmount;
-                        UseDepositDetail = unuse;//传到总方法中
+                        UseDepositDetail = useDepositTable;//传到总方法中
                     }
                     else
                     {
@@ -311,28 +311,28 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 // been written into the caller's table.
                 DataTable temp = (DataTable)dgvReceivableSum.DataSource;   //把datagridview1的数据集给临时集合
                 decimal sumValue = 0;
-                decimal sumValue1 = 0;
-                decimal sumValue2 = 0;
-               var o1=temp.Compute("SUM([EarnestSum])", "EarnestSum IS NOT NULL ");
+                decimal freezeSum = 0;
+                decimal waitAuditSum = 0;
+               var earnestSumResult=temp.Compute("SUM([EarnestSum])", "EarnestSum IS NOT NULL ");
                // When no row matches the filter, SUM returns DBNull, which prints as an empty
                // string. TryParse then fails and sets the sum to 0, so blank columns count as
                // zero.
-               decimal.TryParse(o1.ToString(), out sumValue);
+               decimal.TryParse(earnestSumResult.ToString(), out sumValue);
                 // The entered total must be stored before sumValue is reused for the UnusedEarnest
                 // sum on the next lines.
                 _nowUseDepositAmount=sumValue;
-                var o2 = temp.Compute("SUM([UnusedEarnest])", "UnusedEarnest IS NOT NULL ");
-                decimal.TryParse(o2.ToString(), out sumValue);
-                var o3 = temp.Compute("SUM([FreezeSum])", "FreezeSum IS NOT NULL ");//冻结总额
-                decimal.TryParse(o3.ToString(), out sumValue1);
-                var o4 = temp.Compute("SUM([WaitAuditSum])", "WaitAuditSum IS NOT NULL ");//待审
-                decimal.TryParse(o4.ToString(), out sumValue2);
+                var unusedEarnestResult = temp.Compute("SUM([UnusedEarnest])", "UnusedEarnest IS NOT NULL ");
+                decimal.TryParse(unusedEarnestResult.ToString(), out sumValue);
+                var freezeSumResult = temp.Compute("SUM([FreezeSum])", "FreezeSum IS NOT NULL ");//冻结总额
+                decimal.TryParse(freezeSumResult.ToString(), out freezeSum);
+                var waitAuditSumResult = temp.Compute("SUM([WaitAuditSum])", "WaitAuditSum IS NOT NULL ");//待审
+                decimal.TryParse(waitAuditSumResult.ToString(), out waitAuditSum);
 
                 // Usable deposit is the sum of UnusedEarnest minus the sums of FreezeSum and
                 // WaitAuditSum, matching lblInfo. For example, 1000 - 200 - 100 = 700. This
                 // replaces the value computed on load, so only this figure is used for the check
                 // below.
-                _allowUseDepositAmount = sumValue - sumValue1 - sumValue2;
+                _allowUseDepositAmount = sumValue - freezeSum - waitAuditSum;
 
                 // Equal amounts are allowed; only a total above the usable deposit is rejected.
                 if (_nowUseDepositAmount > _allowUseDepositAmount)
