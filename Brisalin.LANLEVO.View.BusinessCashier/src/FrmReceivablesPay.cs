@@ -746,8 +746,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // SMS is sent only when the Linkage setting is exactly "1". Otherwise, or when
                     // no print data or no content is found, the click does nothing and shows no
                     // message.
-                    string leterss = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.Linkage);
-                    if ("1".Equals(leterss))
+                    string linkageSetting = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.Linkage);
+                    if ("1".Equals(linkageSetting))
                     {
                         int payID = Convert.ToInt32(dgvReceivablesPay.CurrentRow.Cells["PayID"].Value);
                         DataSet invoicePrintData = InvoiceManagerLogic.Instance.GetInvoicePrintData(payID, Convert.ToString(Constant.LetterMarket.Receipt));
