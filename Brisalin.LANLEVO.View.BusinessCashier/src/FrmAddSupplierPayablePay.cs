@@ -331,25 +331,25 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                             this._settlement.SupplierID = Convert.ToInt32(this.DataSource.Tables[0].Rows[0]["SupplierID"]);
                             this._supplierID = Convert.ToInt32(this.DataSource.Tables[0].Rows[0]["SupplierID"]);
                             this.EnableControls(false);
-                            DataSet reminePay = (DataSet)this.DoAsync(new AsyncMethod(this.GetSupplierSettlementData));
+                            DataSet settlementDataSet = (DataSet)this.DoAsync(new AsyncMethod(this.GetSupplierSettlementData));
                             this.EnableControls(true);
                             
                             ////设置控件状态
                             this.SetControlStatus();
                             string _formatNum = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.MONEY_PRECISION);
-                            if (reminePay.Tables.Count > 0 && reminePay.Tables[0].Rows.Count > 0)
+                            if (settlementDataSet.Tables.Count > 0 && settlementDataSet.Tables[0].Rows.Count > 0)
                             {
                                 // Appending string.Empty turns DBNull and null into "", so a
                                 // missing value leaves the field unchanged instead of failing in
                                 // Convert.
-                                if (!string.IsNullOrEmpty(reminePay.Tables[0].Rows[0]["AdvanceMoney"] + string.Empty))
+                                if (!string.IsNullOrEmpty(settlementDataSet.Tables[0].Rows[0]["AdvanceMoney"] + string.Empty))
                                 {
-                                    this._advanceMoney = Convert.ToDecimal(reminePay.Tables[0].Rows[0]["AdvanceMoney"]);
+                                    this._advanceMoney = Convert.ToDecimal(settlementDataSet.Tables[0].Rows[0]["AdvanceMoney"]);
                                 }
 
-                                if (!string.IsNullOrEmpty(reminePay.Tables[0].Rows[0]["ReservedField1"] + string.Empty))
+                                if (!string.IsNullOrEmpty(settlementDataSet.Tables[0].Rows[0]["ReservedField1"] + string.Empty))
                                 {
-                                    this._reservedField1 = Convert.ToDecimal(reminePay.Tables[0].Rows[0]["ReservedField1"]);
+                                    this._reservedField1 = Convert.ToDecimal(settlementDataSet.Tables[0].Rows[0]["ReservedField1"]);
                                 }
 
                                 // The box shows the rebate amount for "使用返利" and the prepayment
