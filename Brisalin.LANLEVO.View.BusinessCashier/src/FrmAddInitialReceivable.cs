@@ -341,14 +341,14 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
                 //加载账务对象类型数据和系统参数
                 CacheKey[] arrCacheKey = new CacheKey[] { CacheKey.ObjectTypeName, CacheKey.SystemSetting };
-                DataSet cachaDataSet = CacheManager.GetCacheData(arrCacheKey);
+                DataSet cacheDataSet = CacheManager.GetCacheData(arrCacheKey);
                 DataTable dtcboPaymentType = new DataTable();
                 // If the cache returns fewer tables than were requested, the type list stays
                 // unbound and the setting lookup below reads an empty table.
-                if (cachaDataSet != null && cachaDataSet.Tables.Count >= arrCacheKey.Length)
+                if (cacheDataSet != null && cacheDataSet.Tables.Count >= arrCacheKey.Length)
                 {
-                    dtcboPaymentType = cachaDataSet.Tables[CacheKey.SystemSetting.ToString()].Copy();
-                    DataTable dtObjectTypeName = cachaDataSet.Tables[CacheKey.ObjectTypeName.ToString()].Copy();
+                    dtcboPaymentType = cacheDataSet.Tables[CacheKey.SystemSetting.ToString()].Copy();
+                    DataTable dtObjectTypeName = cacheDataSet.Tables[CacheKey.ObjectTypeName.ToString()].Copy();
                     // Only the customer type is offered, so users cannot pick an organisation
                     // through the list as loaded.
                     string strFilter = "ObjectTypeID = " + Convert.ToByte(Constant.ObjectType.Customer);
@@ -381,12 +381,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 paraOrg.ValueFlags = valueFlags;
                 // Business departments are loaded with both the sales and value flags set to 1;
                 // the organisation box above uses only the value flag.
-                DataSet defaultOraganizationSet = SystemManageLogic.Instance.GetOrganizationByCondition(paraOrg);
+                DataSet defaultOrganizationSet = SystemManageLogic.Instance.GetOrganizationByCondition(paraOrg);
                 //设置业务部门自动查询控件权限类型、是否只显示末级及数据源
                 sbxBusinessOrganization.PurviewType = Convert.ToByte(Constant.PurviewType.SellCheck);
                 sbxBusinessOrganization.IsOnlyDisplayEnd = true;
                 // Tables[0] is read without a count check, unlike the organisation load above.
-                sbxBusinessOrganization.DataSource = defaultOraganizationSet.Tables[0];
+                sbxBusinessOrganization.DataSource = defaultOrganizationSet.Tables[0];
                 //设置业务部门自动查询控件为只读
                 sbxBusinessOrganization.ReadOnly = true;
 
