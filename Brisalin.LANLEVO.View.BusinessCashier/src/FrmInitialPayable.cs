@@ -564,14 +564,14 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // The previous selection index is kept if the new result is long enough.
                     // Otherwise the last row is selected; for example, a saved index of 5 with 3
                     // rows selects index 2.
-                    int selecIndex = _selectedRowIndex;
+                    int savedRowIndex = _selectedRowIndex;
                     dgvInitial.DataSource = DataSource.Tables[0];
                     dgvInitial.IsSetInputColumnsColor = true;
-                    if (dgvInitial.Rows.Count > selecIndex)
+                    if (dgvInitial.Rows.Count > savedRowIndex)
                     {
-                        _selectedRowIndex = selecIndex;
-                        dgvInitial.Rows[selecIndex].Selected = true;
-                        dgvInitial.CurrentCell = dgvInitial.Rows[selecIndex].Cells["AccountNo"];
+                        _selectedRowIndex = savedRowIndex;
+                        dgvInitial.Rows[savedRowIndex].Selected = true;
+                        dgvInitial.CurrentCell = dgvInitial.Rows[savedRowIndex].Cells["AccountNo"];
 
                     }
                     else
@@ -826,12 +826,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // Printing stays enabled only while the row's PrintTimes is below the
                     // configured limit. For example, with a limit of 2, a PrintTimes of 1 enables
                     // printing and a PrintTimes of 2 disables it.
-                    int iSetValue = Convert.ToInt32(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SETTING_OTHER_6));
+                    int printTimesLimit = Convert.ToInt32(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SETTING_OTHER_6));
 
                     // The cell is concatenated with "" before conversion, so the value is parsed
                     // from its string form.
                     int iPrintTimes = Convert.ToInt32(cRow.Cells["PrintTimes"].Value + "");
-                    if (iSetValue > iPrintTimes)
+                    if (printTimesLimit > iPrintTimes)
                     {
                         tsbtnPrint.Enabled = true;
                     }
