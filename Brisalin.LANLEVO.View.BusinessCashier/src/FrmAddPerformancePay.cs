@@ -586,8 +586,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                bool irt = IsInputValidity();
-                if (!irt)
+                if (!IsInputValidity())
                 {
                     return;
                 }
