@@ -98,8 +98,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 tsbtnReverseVerification.Enabled = false;
                 // The amount format is "F" plus the storage scale setting. A scale of 2 gives
                 // "F2", which shows 12.5 as "12.50".
-                string prestorpricetype = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.StorageFuncScale);
-                dgvAccountDetailVerification.Columns["VerificationSum"].DefaultCellStyle.Format = prestorpricetype;
+                string verificationSumFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.StorageFuncScale);
+                dgvAccountDetailVerification.Columns["VerificationSum"].DefaultCellStyle.Format = verificationSumFormat;
                 //账务日期是否选择
                 chkAccountDate.Checked = false;
                 dtpAccountDateFrom.Enabled = chkAccountDate.Checked;
