@@ -455,14 +455,14 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 //清空DataGridView的数据
                 dgvInitial.DataSource = null;
 
-                int intToDt1 = 0;
+                int dateCompareResult = 0;
                 if (chkAccountDate.Checked)
                 {
                     // Compare yields 1 only when the from date is later than the to date. Equal
                     // dates pass, so a one-day range is allowed. Only the date parts are compared,
                     // and the time of day is ignored.
-                    intToDt1 = DateTime.Compare(Convert.ToDateTime(dtpAccountDateFrom.Value.Date), Convert.ToDateTime(dtpAccountDateTo.Value.Date));
-                    if (intToDt1 == 1)
+                    dateCompareResult = DateTime.Compare(Convert.ToDateTime(dtpAccountDateFrom.Value.Date), Convert.ToDateTime(dtpAccountDateTo.Value.Date));
+                    if (dateCompareResult == 1)
                     {
                         SetButtonEnable();
                         MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
