@@ -72,17 +72,17 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 if (cacheData != null && cacheData.Tables.Count >= nameKeys.Length)
                 {
                     this.systemSettingTable = cacheData.Tables[CacheKey.TABLE_SYSTEMSETTING.ToString()].Copy();
-                    DataTable objectTypeTable1 = cacheData.Tables[CacheKey.TABLE_OBJECTTYPE.ToString()].Copy();
+                    DataTable objectTypeTable = cacheData.Tables[CacheKey.TABLE_OBJECTTYPE.ToString()].Copy();
                     // The object-type choices are limited to employee organization and customer,
                     // with ObjectTypeID compared as a byte value.
                     string filterStr = " ObjectTypeID = " + Convert.ToByte(Constant.ObjectType.EMPLOYEEORGANIZATION)
                                         + " OR ObjectTypeID = " + Convert.ToByte(Constant.ObjectType.CUSTOMER);
-                    objectTypeTable1.DefaultView.RowFilter = filterStr;
-                    objectTypeTable1 = objectTypeTable1.DefaultView.ToTable();
+                    objectTypeTable.DefaultView.RowFilter = filterStr;
+                    objectTypeTable = objectTypeTable.DefaultView.ToTable();
 
                     this.cboObjectType.DisplayMember = "ObjectTypeName";
                     this.cboObjectType.ValueMember = "ObjectTypeID";
-                    this.cboObjectType.DataSource = objectTypeTable1;
+                    this.cboObjectType.DataSource = objectTypeTable;
 
 
                 }
@@ -672,13 +672,13 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                int resouceID = 0;
-                int value = BusinessCashierLogic.Instance.SaveInitialPayablePay(_pay,ref resouceID);
+                int newPayID = 0;
+                int value = BusinessCashierLogic.Instance.SaveInitialPayablePay(_pay,ref newPayID);
                 // The new payment ID is recorded only when the server reports one. PayIDList then
                 // accumulates IDs across saves for the caller.
-                if (resouceID > 0)
+                if (newPayID > 0)
                 {
-                    PayIDList.Add(resouceID);
+                    PayIDList.Add(newPayID);
                 }
                 return value;
             }
