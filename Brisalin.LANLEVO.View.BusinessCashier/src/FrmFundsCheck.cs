@@ -1012,11 +1012,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 if (ds != null && ds.Tables.Count > 0)
                 {
                     // The settlement lists and sums are rebuilt from scratch each time this runs.
-                    DataTable dtSettlmentType = ds.Tables[0];
+                    DataTable settlementTypeTable = ds.Tables[0];
                     this._settleTypeList.Clear();
                     this._settlementDic.Clear();
                     this._settlementTotalDic.Clear();
-                    if (dtSettlmentType != null)
+                    if (settlementTypeTable != null)
                     {
                         TreeNode treeNode = new TreeNode();
                         treeNode.Name = "收付方式";
@@ -1027,36 +1027,36 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         // 26 and 27, and CustomerCode moves to 28.
                         int position = this.dgvStatement.Columns["CustomerCode"].Index;
                         int nodePosition = this.dgvStatement.ColumnTreeViewNode.Nodes["CustomerCode"].Index;
-                        for (int i = 0; i < dtSettlmentType.Rows.Count; i++)
+                        for (int i = 0; i < settlementTypeTable.Rows.Count; i++)
                         {
                             // The clone copies CustomerCode's width and style. Visible is forced
                             // on because CustomerCode itself may be hidden by saved column
                             // settings.
                             DataGridViewColumn dgvcNew = (DataGridViewColumn)this.dgvStatement.Columns["CustomerCode"].Clone();
                             dgvcNew.Visible = true;
-                            dgvcNew.Name = "" + dtSettlmentType.Rows[i]["SettlementTypeName"];
+                            dgvcNew.Name = "" + settlementTypeTable.Rows[i]["SettlementTypeName"];
                             // The name shown comes from SettlementTypeName, but the binding uses
                             // the ID. BindGridviewData fills columns keyed the same way.
-                            dgvcNew.DataPropertyName = "SettlementType" + dtSettlmentType.Rows[i]["SettlementTypeID"];
+                            dgvcNew.DataPropertyName = "SettlementType" + settlementTypeTable.Rows[i]["SettlementTypeID"];
                             dgvcNew.Tag = "SettlementTypeName";
-                            dgvcNew.HeaderText = "" + dtSettlmentType.Rows[i]["SettlementTypeName"];
+                            dgvcNew.HeaderText = "" + settlementTypeTable.Rows[i]["SettlementTypeName"];
                             dgvcNew.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                             if (!this.dgvStatement.Columns.Contains(dgvcNew.Name))
                             {
                                 this.dgvStatement.Columns.Insert(position + i, dgvcNew);
                             }
                             TreeNode node = new TreeNode();
-                            node.Name = "" + dtSettlmentType.Rows[i]["SettlementTypeName"];
-                            node.Text = "" + dtSettlmentType.Rows[i]["SettlementTypeName"];
+                            node.Name = "" + settlementTypeTable.Rows[i]["SettlementTypeName"];
+                            node.Text = "" + settlementTypeTable.Rows[i]["SettlementTypeName"];
                             treeNode.Nodes.Add(node);
-                            _settleTypeList.Add("SettlementType" + dtSettlmentType.Rows[i]["SettlementTypeID"]);
-                            _settlementDic.Add("SettlementType" + dtSettlmentType.Rows[i]["SettlementTypeID"], 0);
-                            this._settlementTotalDic.Add("SettlementType" + dtSettlmentType.Rows[i]["SettlementTypeID"], 0);
+                            _settleTypeList.Add("SettlementType" + settlementTypeTable.Rows[i]["SettlementTypeID"]);
+                            _settlementDic.Add("SettlementType" + settlementTypeTable.Rows[i]["SettlementTypeID"], 0);
+                            this._settlementTotalDic.Add("SettlementType" + settlementTypeTable.Rows[i]["SettlementTypeID"], 0);
                         }
                         // The subtotal column exists only when at least one settlement type was
                         // returned. It is inserted at CustomerCode's index after the type columns
                         // have shifted it, so it sits right after the last type.
-                        if (dtSettlmentType.Rows.Count > 0)
+                        if (settlementTypeTable.Rows.Count > 0)
                         {
                             DataGridViewColumn dgvcNew = (DataGridViewColumn)this.dgvStatement.Columns["CustomerCode"].Clone();
                             dgvcNew.Visible = true;
