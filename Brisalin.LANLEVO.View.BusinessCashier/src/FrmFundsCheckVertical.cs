@@ -312,10 +312,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // Withdrawal is refused if any selected row is already passed to finance
                     // (ToFinanceFlag = 1). In that case nothing is sent and the selection stays as
                     // it was.
-                    DataTable dtFFF = dtCheck.Copy();
-                    dtFFF.DefaultView.RowFilter = " ToFinanceFlag = 1 ";
-                    dtFFF = dtFFF.DefaultView.ToTable();
-                    if (dtFFF != null && dtFFF.Rows.Count > 0)
+                    DataTable toFinanceTable = dtCheck.Copy();
+                    toFinanceTable.DefaultView.RowFilter = " ToFinanceFlag = 1 ";
+                    toFinanceTable = toFinanceTable.DefaultView.ToTable();
+                    if (toFinanceTable != null && toFinanceTable.Rows.Count > 0)
                     {
                         MessageBox.Show(String.Format(Messages.MESSAGE_W012, "原始单据已经导财务"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
