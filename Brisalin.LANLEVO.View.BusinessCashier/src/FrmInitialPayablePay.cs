@@ -897,12 +897,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             tsbtnReversed.Enabled = false;
           }
 
-          int pTimes = Convert.ToInt32(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.AllowPrintTimes));
+          int allowedPrintTimes = Convert.ToInt32(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.AllowPrintTimes));
           int printTimes = Convert.ToInt32(Convert.ToString(row.Cells["PrintTimes"].Value));
 
           // Printing stays enabled while the allowed count exceeds the times already printed. For
           // example, allowed 3 and printed 2 enables it, while printed 3 disables it.
-          if (pTimes > printTimes)
+          if (allowedPrintTimes > printTimes)
           {
             //票据打印
             tsbtnPrint.Enabled = true;
