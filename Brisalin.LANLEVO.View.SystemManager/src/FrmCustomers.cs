@@ -118,10 +118,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 tsbtnAddCustomer.Enabled = false;
                 tsbtnEdit.Enabled = false;
 
-                string tongbu = Common.Instance.GetSystemSettingValues(dtControlSetting, Constant.SettingType.CONTRACT_PRICE_TONGBU_KEHUXINGMING_SHOW);
+                string syncButtonSetting = Common.Instance.GetSystemSettingValues(dtControlSetting, Constant.SettingType.CONTRACT_PRICE_TONGBU_KEHUXINGMING_SHOW);
                 // The sync button is shown only when the setting equals "3". A missing or empty
                 // setting hides it.
-                if (!string.IsNullOrEmpty(tongbu) && ("3" .Equals(tongbu)))
+                if (!string.IsNullOrEmpty(syncButtonSetting) && ("3" .Equals(syncButtonSetting)))
                 {
                     btn_tongbu.Visible = true;
                 }
