@@ -258,23 +258,23 @@ namespace Brisalin.LANLEVO.View.SystemManager
             DataTable table = sender as DataTable;
             if (table != null)
             {
-                int dispv = Utility.GetMaxValue(table,this.DisplayNo.Name);
+                int maxDisplayNo = Utility.GetMaxValue(table,this.DisplayNo.Name);
 
                 // A negative maximum is treated as 0, so the first new row gets DisplayNo 1.
-                if (dispv < 0)
+                if (maxDisplayNo < 0)
                 {
-                    dispv = 0;
+                    maxDisplayNo = 0;
                 }
                 // The next DisplayNo is the current maximum plus one, but it never goes past
                 // Constant.DISP_NO_MAX. For example, a maximum of 5 gives 6, while a maximum
                 // already equal to DISP_NO_MAX gives that same value again.
-                if (Constant.DISP_NO_MAX < (dispv + 1))
+                if (Constant.DISP_NO_MAX < (maxDisplayNo + 1))
                 {
-                    e.Row[DisplayNo.Name] = dispv;
+                    e.Row[DisplayNo.Name] = maxDisplayNo;
                 }
                 else
                 {
-                    e.Row[DisplayNo.Name] = ++dispv;
+                    e.Row[DisplayNo.Name] = ++maxDisplayNo;
                 }
 
             }
