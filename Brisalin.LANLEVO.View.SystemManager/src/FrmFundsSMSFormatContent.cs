@@ -300,11 +300,11 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 string[] phones = this.txtReceiver.Text.Trim().Split(';');
                 // Empty segments are skipped, so a trailing ';' or ";;" passes. Every non-empty
                 // segment must be a valid mobile number.
-                foreach (string tar in phones)
+                foreach (string phone in phones)
                 {
-                    if (!String.IsNullOrEmpty(tar))
+                    if (!String.IsNullOrEmpty(phone))
                     {
-                        if (!Utility.IsValidMobilePhone(tar))
+                        if (!Utility.IsValidMobilePhone(phone))
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W004, "手机号码", "1XXXXXXXXXX"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             txtReceiver.Focus();
