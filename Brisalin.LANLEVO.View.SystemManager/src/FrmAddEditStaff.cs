@@ -19,7 +19,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// 附件
         /// </summary>
-        private DataTable _attachmenTable = new DataTable("attachmen");
+        private DataTable _attachmentTable = new DataTable("attachmen");
         /// <summary>
         /// 员工ID
         /// </summary>
@@ -153,8 +153,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // instance, because adding a second "FileName" column would throw.
                 DataColumn columnName = new DataColumn("FileName");
                 DataColumn columnPath = new DataColumn("LocalFilePath");
-                _attachmenTable.Columns.Add(columnName);
-                _attachmenTable.Columns.Add(columnPath);
+                _attachmentTable.Columns.Add(columnName);
+                _attachmentTable.Columns.Add(columnPath);
             }
             catch (Exception ex)
             {
@@ -237,10 +237,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 e.Handled = true;
                 return;
             }
-            string heigth = txtHeight.Text.Trim();
+            string heightText = txtHeight.Text.Trim();
             // Only one '.' is accepted, judged against the whole current text. Pasting is blocked
             // by ShortcutsEnabled = false.
-            if (heigth.IndexOf('.') != -1 && e.KeyChar == '.')
+            if (heightText.IndexOf('.') != -1 && e.KeyChar == '.')
             {
                 e.Handled = true;
             }
@@ -634,8 +634,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 if (this.dgvAttachmen.CurrentRow != null &&
                 e.ColumnIndex == this.dgvAttachmen.CurrentRow.Cells["DeleteRow"].ColumnIndex)
                 {
-                    // The grid is bound to _attachmenTable, so removing the row also affects the
-                    // table that UpLoadAttachmen reads.
+                    // The grid is bound to _attachmentTable, so removing the row also affects the
+                    // table that UploadAttachments reads.
                     this.dgvAttachmen.Rows.Remove(this.dgvAttachmen.CurrentRow);
                 }
             }
@@ -708,8 +708,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         fileName = Path.GetFileName(txtUploadFile.Text.Trim());
                         // Each row holds the bare file name for display and the full local path
                         // for the later upload.
-                        _attachmenTable.Rows.Add(fileName, txtUploadFile.Text);
-                        dgvAttachmen.DataSource = _attachmenTable;
+                        _attachmentTable.Rows.Add(fileName, txtUploadFile.Text);
+                        dgvAttachmen.DataSource = _attachmentTable;
                     }
                 }
             }
@@ -772,7 +772,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     else
                     {
                         ResetFormData();
-                        _attachmenTable.Rows.Clear();
+                        _attachmentTable.Rows.Clear();
                     }
                 }
             }
@@ -1166,7 +1166,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             picPhoto.ImageLocation = "";
             picPhoto.Image = null;
 
-            // Unbinds both grids. The caller clears _attachmenTable separately after this returns.
+            // Unbinds both grids. The caller clears _attachmentTable separately after this returns.
             dgvAttachmen.DataSource = null;
             dgvExistAttachmen.DataSource = null;
         }
@@ -1282,7 +1282,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // Attachments are uploaded before the staff record is saved, so the record
                 // receives the server paths returned by UploadFile. If one upload throws, nothing
                 // is saved, and files uploaded before it are not removed here.
-                DataTable dataTable = UpLoadAttachmen(_attachmenTable);
+                DataTable dataTable = UploadAttachments(_attachmentTable);
                 int staffID = SystemManageLogic.Instance.
                     SaveStaffData(_staff,dataTable);
                 return staffID;
@@ -1296,9 +1296,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         ///  上传附件
         /// </summary>
-        /// <param name="attachmenTable"></param>
+        /// <param name="attachmentTable"></param>
         /// <returns></returns>
-        private DataTable UpLoadAttachmen(DataTable attachmenTable)
+        private DataTable UploadAttachments(DataTable attachmentTable)
         {
             try
             {
@@ -1309,9 +1309,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 dataTable.Columns.Add(filePathColumn);
                 // A null or empty input still returns an empty table with the FileName/FilePath
                 // schema.
-                if (attachmenTable != null && attachmenTable.Rows.Count > 0)
+                if (attachmentTable != null && attachmentTable.Rows.Count > 0)
                 {
-                    foreach (DataRow row in attachmenTable.Rows)
+                    foreach (DataRow row in attachmentTable.Rows)
                     {
                         // Each file is read whole into memory and uploaded one by one. The output
                         // table uses FilePath for the server path, whereas the input table uses
