@@ -17,7 +17,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
     {
         #region 字段...
         /// <summary>选中行下标</summary>
-        private int _selecedRow;
+        private int _selectedRow;
         /// <summary>
         /// Holds the search conditions. GetUserEntityFromLayout fills it and GetUserByCondition
         /// reads it.
@@ -225,7 +225,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             // The row index is kept so a later search can restore the selection.
             if (dgvUser.Rows.Count > 0)
             {
-                _selecedRow = dgvUser.CurrentCell.RowIndex;
+                _selectedRow = dgvUser.CurrentCell.RowIndex;
             }
         }
 
@@ -279,7 +279,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // DoAsync returns object. The reset call's result is cast to int, and only a
                     // value above zero counts as success. Controls stay disabled while the call
                     // runs.
-                    int iret = (int)DoAsync(new AsyncMethod(ResetPassword));
+                    int updatedCount = (int)DoAsync(new AsyncMethod(ResetPassword));
                     EnableControls(true);
 
                     // Re-enabling the controls does not follow the check boxes. This puts the time
@@ -288,7 +288,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     dgvUser.ReadOnly = true;
                     sbxOrganization.ReadOnly = true;
 
-                    if (iret > 0)
+                    if (updatedCount > 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "用户管理", "重置密码"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
@@ -340,12 +340,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 if (result == DialogResult.Yes)
                 {
                     EnableControls(false);
-                    int iret = (int)DoAsync(new AsyncMethod(UnlockUserStatus));
+                    int updatedCount = (int)DoAsync(new AsyncMethod(UnlockUserStatus));
                     EnableControls(true);
 
                     SetIntervalEnableStatus();
 
-                    if (iret > 0)
+                    if (updatedCount > 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "用户管理", "解锁"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         // After a successful unlock the search runs again, so the status and the
@@ -454,12 +454,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 GetUserEntityFromLayout();
 
                 // The old selection index is copied before rebinding, because rebinding fires
-                // CellEnter, which overwrites _selecedRow.
-                int iSelectRow = _selecedRow;
+                // CellEnter, which overwrites _selectedRow.
+                int iSelectRow = _selectedRow;
                 btnSearch.Enabled = false;
                 btnClear.Enabled = false;
                 EnableControls(false);
-                DataSet dstATTInfoMission = (DataSet)DoAsync(new AsyncMethod(GetUserByCondition));
+                DataSet userDataSet = (DataSet)DoAsync(new AsyncMethod(GetUserByCondition));
                 EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
@@ -468,15 +468,15 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 SetIntervalEnableStatus();
                 // Either no result or an empty first table is reported with the same warning as
                 // invalid conditions.
-                if (dstATTInfoMission != null && dstATTInfoMission.Tables[0].Rows.Count > 0)
+                if (userDataSet != null && userDataSet.Tables[0].Rows.Count > 0)
                 {
-                    dgvUser.DataSource = dstATTInfoMission.Tables[0];
+                    dgvUser.DataSource = userDataSet.Tables[0];
                     if (iSelectRow >= 0)
                     {
                         // If the earlier row index is past the end of the new result, the last row
                         // is selected instead. For example, if row 7 was selected and 5 rows come
                         // back, row 4 is selected.
-                        if (iSelectRow >= dstATTInfoMission.Tables[0].Rows.Count)
+                        if (iSelectRow >= userDataSet.Tables[0].Rows.Count)
                         {
                             dgvUser.Rows[dgvUser.Rows.Count - 1].Selected = true;
                             dgvUser.CurrentCell = dgvUser.Rows[dgvUser.Rows.Count - 1].Cells["UserCode"];
