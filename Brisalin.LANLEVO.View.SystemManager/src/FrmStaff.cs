@@ -26,7 +26,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// 选中行
         /// </summary>
-        private int _selecedRow;
+        private int _selectedRow;
 
         /// <summary>
         /// 总页数
@@ -317,7 +317,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     // The row index is remembered so SearchData can reselect the same position
                     // after a page reload.
-                    _selecedRow = dgvStaff.CurrentCell.RowIndex;
+                    _selectedRow = dgvStaff.CurrentCell.RowIndex;
 
                     SetPageControlStatus();
                 }
@@ -966,7 +966,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 if (dsStaff != null && dsStaff != null && dsStaff.Tables.Count > 0)
                 {
                     //记录原有选择行
-                    int selectedRow = _selecedRow;
+                    int selectedRow = _selectedRow;
 
                     //绑定员工数据
                     dgvStaff.DataSource = dsStaff.Tables[0];
