@@ -60,11 +60,11 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 S_CMN_074 s_CMN_074 = new S_CMN_074();
-                bool rlt = s_CMN_074.ShowDialog()== DialogResult.OK;
+                bool isConfirmed = s_CMN_074.ShowDialog()== DialogResult.OK;
                 string to = string.Empty;
                 // The result is ignored unless the dialog returned OK and the list is non-null.
                 // Numbers that fail IsValidPhoneNumber are silently dropped.
-                if (rlt && s_CMN_074.CustomersMobile != null)
+                if (isConfirmed && s_CMN_074.CustomersMobile != null)
                 {
                     for (int i = 0; i < s_CMN_074.CustomersMobile.Count; i++)
                     {
@@ -111,11 +111,11 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 S_CMN_073 s_CMN_073 = new S_CMN_073();
-                bool rlt = (s_CMN_073.ShowDialog() == DialogResult.OK);
+                bool isConfirmed = (s_CMN_073.ShowDialog() == DialogResult.OK);
                 string to = string.Empty;
                 // Same flow as btnCustomer_Click: invalid numbers are dropped and the valid ones
                 // are appended to the box.
-                if (rlt && s_CMN_073.PotentialCustomersMobile != null)
+                if (isConfirmed && s_CMN_073.PotentialCustomersMobile != null)
                 {
                     for (int i = 0; i < s_CMN_073.PotentialCustomersMobile.Count; i++)
                     {
@@ -161,10 +161,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 S_CMN_075 s_CMN_075 = new S_CMN_075();
-                bool rlt = s_CMN_075.ShowDialog() == DialogResult.OK;
+                bool isConfirmed = s_CMN_075.ShowDialog() == DialogResult.OK;
                 string to = string.Empty;
                 // Same flow as btnCustomer_Click, but the names come from PotentialStaff.
-                if (rlt && s_CMN_075.StaffMobile != null)
+                if (isConfirmed && s_CMN_075.StaffMobile != null)
                 {
                     for (int i = 0; i < s_CMN_075.StaffMobile.Count; i++)
                     {
