@@ -384,15 +384,15 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     foreach (DataRow row in dt.Rows)
                     {
-                        string tndName = Constant.LEFTCHAR + row["SMSItemName"] + Constant.RIGHTCHAR;
-                        string tndCode = Convert.ToString(row["SMSItemFormatCode"]);
+                        string itemNamePlaceholder = Constant.LEFTCHAR + row["SMSItemName"] + Constant.RIGHTCHAR;
+                        string itemFormatCode = Convert.ToString(row["SMSItemFormatCode"]);
                         if (operation == 1)
                         {
-                            str = str.Replace(tndName, tndCode);
+                            str = str.Replace(itemNamePlaceholder, itemFormatCode);
                         }
                         else
                         {
-                            str = str.Replace(tndCode, tndName);
+                            str = str.Replace(itemFormatCode, itemNamePlaceholder);
                         }
                     }
                 }
