@@ -59,9 +59,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 this.dgvDataTonnage.AutoGenerateColumns = false;
                 // The digit count comes from system settings and builds a fixed-point format. A
                 // setting of 3 gives "F3", so 12.5 is shown as 12.500.
-                string digtal = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.NUMBER_TONNAGE_DIGITS);
-                this.dgvDataTonnage.Columns["TonnageFrom"].DefaultCellStyle.Format = digtal;
-                this.dgvDataTonnage.Columns["TonnageTo"].DefaultCellStyle.Format = digtal;
+                string tonnageFormat = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.NUMBER_TONNAGE_DIGITS);
+                this.dgvDataTonnage.Columns["TonnageFrom"].DefaultCellStyle.Format = tonnageFormat;
+                this.dgvDataTonnage.Columns["TonnageTo"].DefaultCellStyle.Format = tonnageFormat;
                 // The controls stay locked while the data is fetched.
                 EnableControls(false);
                 DataSource = (DataSet)DoAsync(new AsyncMethod(GetTonnageData));
