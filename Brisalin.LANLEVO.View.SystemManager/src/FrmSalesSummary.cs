@@ -399,9 +399,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 #endregion
 
                 ////获取金额保留小数位数
-                string decimalPalces = "F" + Common.Instance.GetSystemSettingValues(settingAll, Constant.SettingType.SALESDECIMALPALCESCODE);
+                string amountFormat = "F" + Common.Instance.GetSystemSettingValues(settingAll, Constant.SettingType.SALESDECIMALPALCESCODE);
                 ////设置DGV金额显示格式
-                dgvSalesDetail.Columns["Amount"].DefaultCellStyle.Format = decimalPalces;
+                dgvSalesDetail.Columns["Amount"].DefaultCellStyle.Format = amountFormat;
 
                 //汇总方式
                 DataColumn dcSortType = new DataColumn("SortType", typeof(byte));
