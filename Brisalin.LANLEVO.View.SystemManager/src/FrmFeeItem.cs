@@ -76,17 +76,17 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 SetButtonVisble();
 
                 // 初期化下来框枚举数据
-                CacheKey[] comboCaChes = new CacheKey[] {CacheKey.FeeCategory, CacheKey.FeeDirection,
+                CacheKey[] comboCacheKeys = new CacheKey[] {CacheKey.FeeCategory, CacheKey.FeeDirection,
                                                          CacheKey.StateFlagItem};
-                DataSet dsCaChe = CacheManager.GetCacheData(comboCaChes);
+                DataSet cacheDataSet = CacheManager.GetCacheData(comboCacheKeys);
                 // Tables are looked up by CacheKey name. If fewer tables than keys come back, the
                 // lists stay unbound.
-                if (dsCaChe != null && dsCaChe.Tables.Count >= comboCaChes.Length)
+                if (cacheDataSet != null && cacheDataSet.Tables.Count >= comboCacheKeys.Length)
                 {
                     // Each list gets its own copy, so its binding does not share the cached table.
-                    cboFeeCategory.DataSource = dsCaChe.Tables[CacheKey.FeeCategory.ToString()].Copy();
-                    cboFeeDirection.DataSource = dsCaChe.Tables[CacheKey.FeeDirection.ToString()].Copy();
-                    chklValueFlag.DataSource = dsCaChe.Tables[CacheKey.StateFlagItem.ToString()].Copy();
+                    cboFeeCategory.DataSource = cacheDataSet.Tables[CacheKey.FeeCategory.ToString()].Copy();
+                    cboFeeDirection.DataSource = cacheDataSet.Tables[CacheKey.FeeDirection.ToString()].Copy();
+                    chklValueFlag.DataSource = cacheDataSet.Tables[CacheKey.StateFlagItem.ToString()].Copy();
 
                     // 正常标识默认有效
                     chklValueFlag.SelectedValues = new object[] { 1 };
