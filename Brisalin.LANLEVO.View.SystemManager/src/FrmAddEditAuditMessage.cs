@@ -175,14 +175,14 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 #endregion
 
                 CacheKey[] keys = new CacheKey[] { CacheKey.OrganizationList, CacheKey.SMSFormat };
-                DataSet tep = CacheManager.GetCacheData(keys);
+                DataSet cacheDataSet = CacheManager.GetCacheData(keys);
                 // Both cached tables are used only when at least as many tables come back as were
                 // requested. Otherwise the organization box has no data and _invoiceTypeTable
                 // stays null, so the grid is never filled.
-                if (tep != null && tep.Tables.Count >= keys.Length)
+                if (cacheDataSet != null && cacheDataSet.Tables.Count >= keys.Length)
                 {
-                    sbxOrganization.DataSource = tep.Tables[CacheKey.OrganizationList.ToString()].Copy();
-                    DataTable formatTable = tep.Tables[CacheKey.SMSFormat.ToString()].Copy();
+                    sbxOrganization.DataSource = cacheDataSet.Tables[CacheKey.OrganizationList.ToString()].Copy();
+                    DataTable formatTable = cacheDataSet.Tables[CacheKey.SMSFormat.ToString()].Copy();
                     // Only items of kind 1 are kept, matching SMSFormatKind = 1 used on save and
                     // load.
                     string rowFilter = "SMSKind = " + 1;
