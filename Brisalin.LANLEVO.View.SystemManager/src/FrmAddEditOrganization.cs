@@ -888,8 +888,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                int rst = SystemManageLogic.Instance.SaveOrganization(_organization);
-                return rst;
+                return SystemManageLogic.Instance.SaveOrganization(_organization);
             }
             catch (Exception ex)
             {
