@@ -28,7 +28,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         //查询条件
         private Organization _organization = new Organization();
         //记录是否为菜单查询的变量
-        private bool _isQueryEnvent;
+        private bool _isSearching;
         private Brisalin.LANLEVO.Framework.Controls.dkLabel lblRemarks;
         private Brisalin.LANLEVO.Framework.Controls.dkLabel lblAddress;
         private Brisalin.LANLEVO.Framework.Controls.dkLabel lblTelephone;
@@ -910,7 +910,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                if (tvwOrganization.SelectedNode != null && !_isQueryEnvent)
+                if (tvwOrganization.SelectedNode != null && !_isSearching)
                 {
                     // The node's Name carries the organization code set in InitTreeView.
                     string organizationCode = tvwOrganization.SelectedNode.Name.Trim();
@@ -1325,7 +1325,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // While this is true, tree selection does not load the grid, so a search result is
                 // not replaced by a node query. Every exit path, including the catch, sets it back
                 // to false.
-                _isQueryEnvent = true;
+                _isSearching = true;
 
                 // If either flag list has nothing ticked, no query is made. The bound table is
                 // emptied in place and the edit buttons are disabled.
@@ -1343,7 +1343,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                     tsbtnEdit.Enabled = false;
                     tsbtnMove.Enabled = false;
-                    _isQueryEnvent = false;
+                    _isSearching = false;
                     return;
                 }
 
@@ -1384,11 +1384,11 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     }
                 }
 
-                _isQueryEnvent = false;
+                _isSearching = false;
             }
             catch (Exception ex)
             {
-                _isQueryEnvent = false;
+                _isSearching = false;
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
 
