@@ -546,9 +546,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 //编码尾填控制信息
 
                 result = result + "0010010100";
-                int le = result.Length;
+                int resultLength = result.Length;
                 //输出编码图像
-                for (int i = 0; i < le; i++)
+                for (int i = 0; i < resultLength; i++)
                 {
                     // Element '1' is drawn narrowW wide (2 px) and '0' wideW wide (1 px). Elements
                     // alternate between black and white, starting with black at even positions.
