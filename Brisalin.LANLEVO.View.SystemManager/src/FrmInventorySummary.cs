@@ -364,29 +364,29 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 }
                 // SortType values 1 to 3 are sent to the query as grouping keys. The first row,
                 // with value 1, is the one the clear button selects.
-                DataColumn dc_0 = new DataColumn("SortType", typeof(byte));
-                DataColumn dc_1 = new DataColumn("SortTypeName", typeof(string));
+                DataColumn sortTypeColumn = new DataColumn("SortType", typeof(byte));
+                DataColumn sortTypeNameColumn = new DataColumn("SortTypeName", typeof(string));
 
-                DataTable dt_0 = new DataTable("SortTypeTable");
-                dt_0.Columns.AddRange(new DataColumn[] { dc_0, dc_1 });
+                DataTable sortTypeTable = new DataTable("SortTypeTable");
+                sortTypeTable.Columns.AddRange(new DataColumn[] { sortTypeColumn, sortTypeNameColumn });
 
-                DataRow dr_0 = dt_0.NewRow();
-                dr_0["SortType"] = 1;
-                dr_0["SortTypeName"] = "客户编码";
-                dt_0.Rows.Add(dr_0);
+                DataRow sortTypeRow = sortTypeTable.NewRow();
+                sortTypeRow["SortType"] = 1;
+                sortTypeRow["SortTypeName"] = "客户编码";
+                sortTypeTable.Rows.Add(sortTypeRow);
 
-                dr_0 = dt_0.NewRow();
-                dr_0["SortType"] = 2;
-                dr_0["SortTypeName"] = "唯一编码";
-                dt_0.Rows.Add(dr_0);
+                sortTypeRow = sortTypeTable.NewRow();
+                sortTypeRow["SortType"] = 2;
+                sortTypeRow["SortTypeName"] = "唯一编码";
+                sortTypeTable.Rows.Add(sortTypeRow);
 
-                dr_0 = dt_0.NewRow();
-                dr_0["SortType"] = 3;
-                dr_0["SortTypeName"] = "商品品牌";
-                dt_0.Rows.Add(dr_0);
+                sortTypeRow = sortTypeTable.NewRow();
+                sortTypeRow["SortType"] = 3;
+                sortTypeRow["SortTypeName"] = "商品品牌";
+                sortTypeTable.Rows.Add(sortTypeRow);
                 cboSortType.ValueMember = "SortType";
                 cboSortType.DisplayMember = "SortTypeName";
-                cboSortType.DataSource = dt_0;
+                cboSortType.DataSource = sortTypeTable;
                 cboSortType.Enabled = false;
             }
             catch (Exception ex)
