@@ -567,7 +567,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     //检查唯一编码
                     string onlyCode = String.Concat(dgvInventory.Rows[i].Cells["OnlyCode"].Value).Trim();
-                    var leafKey1 = String.Concat(dgvInventory.Rows[i].Cells["WarehouseCode"].Value).Trim();
+                    var warehouseCode = String.Concat(dgvInventory.Rows[i].Cells["WarehouseCode"].Value).Trim();
                     // An empty product code is not looked up here; the field rules have already
                     // reported it as required.
                     if (!string.IsNullOrEmpty(onlyCode) && !(onlyCodeList.Contains(onlyCode)))
@@ -608,7 +608,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 						validResult = false;
 				}
 					//验证仓库编码
-					if (!string.IsNullOrEmpty(leafKey1) && !(warehouseCodeList.Contains(leafKey1)))
+					if (!string.IsNullOrEmpty(warehouseCode) && !(warehouseCodeList.Contains(warehouseCode)))
 					{
 						dgvInventory.Rows[i].Cells["WarehouseCode"].Style.BackColor = Color.Red;
 						if (String.IsNullOrEmpty(String.Concat(dgvInventory.Rows[i].Cells["CheckInfo"].Value)))
@@ -623,7 +623,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 						validResult = false;
 					}
 					//验证库区是不是叶节点
-					if (!string.IsNullOrEmpty(leafKey1) && !(leafNodeWarehouseCodeList.Contains(leafKey1)))
+					if (!string.IsNullOrEmpty(warehouseCode) && !(leafNodeWarehouseCodeList.Contains(warehouseCode)))
 					{
 						dgvInventory.Rows[i].Cells["WarehouseCode"].Style.BackColor = Color.Red;
 						if (String.IsNullOrEmpty(String.Concat(dgvInventory.Rows[i].Cells["CheckInfo"].Value)))
