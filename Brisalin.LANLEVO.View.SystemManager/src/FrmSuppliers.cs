@@ -132,7 +132,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 if (dsList != null && dsList.Tables.Count >= cacheKeysArray.Length)
                 {
                     // 获取需要在下拉列表中显示的结算类型
-                    string procurementSettlemenFilter = "ProcurementSettlemenID =" +
+                    string settlementTypeFilter = "ProcurementSettlemenID =" +
                                                         2 + " OR " +
                                                         "ProcurementSettlemenID =" +
                                                         1 + " OR " +
@@ -141,12 +141,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                     // The cached table is copied so the row filter does not change shared cache
                     // data. ToTable keeps only the rows with settlement IDs 1, 2 and 3.
-                    DataTable cboSettlemenPointTable = dsList.Tables[CacheKey.Dropdown.ToString()].Copy();
-                    cboSettlemenPointTable.DefaultView.RowFilter = procurementSettlemenFilter;
+                    DataTable settlementTypeTable = dsList.Tables[CacheKey.Dropdown.ToString()].Copy();
+                    settlementTypeTable.DefaultView.RowFilter = settlementTypeFilter;
 
                     cboSettlemenPoint.DisplayMember = "ProcurementSettlemenName";
                     cboSettlemenPoint.ValueMember = "ProcurementSettlemenID";
-                    cboSettlemenPoint.DataSource = cboSettlemenPointTable.DefaultView.ToTable();
+                    cboSettlemenPoint.DataSource = settlementTypeTable.DefaultView.ToTable();
 
                     // 设置正常标识复选框
                     chklValueFlag.DataSource = dsList.Tables[CacheKey.ValidFlag.ToString()].Copy();
