@@ -1278,9 +1278,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 //X轴起始坐标  
-                int starX = 5;
+                int startX = 5;
                 //Y轴起始坐标  
-                int starY = 0;
+                int startY = 0;
                 //窄线条宽度  
                 int narrowWidth = 2;
                 //宽线条宽度  
@@ -1298,7 +1298,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // The width counts every character as 3 narrow plus 7 "wide" units across len + 2
                 // symbols, the two extra being the start and stop symbols, plus a margin on both
                 // sides.
-                Bitmap barcodeBitmap = new Bitmap((narrowWidth * 3 + wideWidth * 7) * (len + 2) + starX * 2, height + starY * 2);
+                Bitmap barcodeBitmap = new Bitmap((narrowWidth * 3 + wideWidth * 7) * (len + 2) + startX * 2, height + startY * 2);
                 Graphics graphic = Graphics.FromImage(barcodeBitmap);
                 graphic.FillRectangle(Brushes.White, 0, 0, barcodeBitmap.Width, barcodeBitmap.Height);
                 for (int i = 0; i < len; i++)
@@ -1306,7 +1306,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     //0为窄线条 1为宽线条  
                     if (wideCode.IndexOf(barcode[i]) == -1 || barcode[i] == '*')
                     {
-                        graphic.DrawString("含有非法字符", SystemFonts.DefaultFont, Brushes.Red, starX, starY);
+                        graphic.DrawString("含有非法字符", SystemFonts.DefaultFont, Brushes.Red, startX, startY);
                         return barcodeBitmap;
                     }
                     // A "0" gap element is put in front of each character pattern, so each
@@ -1323,8 +1323,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // at even positions are black bars and those at odd positions are white
                     // spaces.
                     rectangleWidth = content[i] == '1' ? narrowWidth : wideWidth;
-                    graphic.FillRectangle((i % 2 == 0) ? Brushes.Black : Brushes.White, starX, starY, rectangleWidth, height);
-                    starX += rectangleWidth;
+                    graphic.FillRectangle((i % 2 == 0) ? Brushes.Black : Brushes.White, startX, startY, rectangleWidth, height);
+                    startX += rectangleWidth;
                 }
                 return barcodeBitmap;
             }
