@@ -106,13 +106,13 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     _accountID = _accountEntity.AccountID;
                 }
-                DataSet dSet = SystemManageLogic.Instance.GetAccountReport(_accountID);
+                DataSet reportDataSet = SystemManageLogic.Instance.GetAccountReport(_accountID);
                 dgvReport.AutoGenerateColumns = false;
-                dgvReport.DataSource = dSet.Tables[0];
+                dgvReport.DataSource = reportDataSet.Tables[0];
 
                 // The factory list is bound only when the service returns a second table. Without
                 // it the drop-down stays empty, and a checked factory box then fails validation.
-                if (dSet.Tables.Count > 1)
+                if (reportDataSet.Tables.Count > 1)
                 {
                     // Factory codes are string keys. This flag has to be set before binding so
                     // that the string comparison used for the selection in EDIT mode can find a
@@ -120,7 +120,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     this.ddlFactoryCode.isValueMemberString = true;
                     this.ddlFactoryCode.DisplayMember = "FactoryName";
                     this.ddlFactoryCode.ValueMember = "FactoryCode";
-                    this.ddlFactoryCode.DataSource = dSet.Tables[1];
+                    this.ddlFactoryCode.DataSource = reportDataSet.Tables[1];
                 }
 
 
