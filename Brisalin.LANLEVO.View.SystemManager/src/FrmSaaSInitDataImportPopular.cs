@@ -101,8 +101,8 @@ namespace Brisalin.LANLEVO.View.SystemManager {
                 var filebyte = SystemManageLogic.Instance.DownloadFile(path);
                 // A null result and a failed write show different warnings, W002 and W003.
                 if (filebyte != null) {
-                    bool issucessful = Utility.BinaryToFile(saveFile, filebyte);
-                    if (issucessful) {
+                    bool isSaved = Utility.BinaryToFile(saveFile, filebyte);
+                    if (isSaved) {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "模板", "下载"), this.Text,
                             MessageBoxButtons.OK, MessageBoxIcon.Information);
                     } else {
