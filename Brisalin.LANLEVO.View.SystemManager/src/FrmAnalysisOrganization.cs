@@ -563,17 +563,17 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// 设置组织机构代码
         /// </summary>
         /// <param name="node"></param>
-        /// <param name="oname"></param>
+        /// <param name="originalCode"></param>
         /// <param name="newName"></param>
-        private void SetAnalysisOrganizationCode(TreeNode node, string oname, string newName, string targetText)
+        private void SetAnalysisOrganizationCode(TreeNode node, string originalCode, string newName, string targetText)
         {
             try
             {
                 string key = node.Name;
-                // oname stays the source's original code on every recursive call, so only that
-                // prefix is swapped and each descendant keeps its own tail. With oname "001003"
+                // originalCode stays the source's original code on every recursive call, so only that
+                // prefix is swapped and each descendant keeps its own tail. With originalCode "001003"
                 // and newName "001002004", "001003001" becomes "001002004001".
-                string tempName = node.Name.Substring(oname.Length);
+                string tempName = node.Name.Substring(originalCode.Length);
                 tempName = newName + tempName;
                 node.Name=tempName;
 
@@ -591,7 +591,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 }
                 for (int i = 0; i < node.Nodes.Count; i++)
                 {
-                    SetAnalysisOrganizationCode(node.Nodes[i], oname, newName, tempTargetText);
+                    SetAnalysisOrganizationCode(node.Nodes[i], originalCode, newName, tempTargetText);
                 }
             }
             catch (Exception ex)
