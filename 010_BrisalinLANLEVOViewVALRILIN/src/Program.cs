@@ -95,9 +95,9 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                                 MessageBox.Show("检测到服务器上有最新版本，需要自动更新", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 string upgradeMsg = string.Empty;
                                 string upgradeInfo = string.Empty;
-                                string delitionString = System.Environment.NewLine;
+                                string lineBreak = System.Environment.NewLine;
 
-                                string[] tmp = null;
+                                string[] changeItems = null;
 
                                 DataSet dsUpgradeInfo = DataSetZip.Decompress(ValriLinLogic.Instance.LoadUpgradeInfo(fileInfo.FileVersion));
 
@@ -115,16 +115,16 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                                         {
                                             if (dataRow[3].ToString().LastIndexOf(';') >= 0)
                                             {
-                                                tmp = dataRow[3].ToString().Split(';');
+                                                changeItems = dataRow[3].ToString().Split(';');
 
-                                                foreach (string s in tmp)
+                                                foreach (string s in changeItems)
                                                 {
-                                                    upgradeInfo += "  " + s + delitionString;
+                                                    upgradeInfo += "  " + s + lineBreak;
                                                 }
                                             }
                                             else
                                             {
-                                                upgradeInfo += "  " + dataRow[3].ToString() + delitionString; 
+                                                upgradeInfo += "  " + dataRow[3].ToString() + lineBreak; 
                                             }
                                         }                                                
 
@@ -133,7 +133,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                                         // time (column 4). The change list follows on its own
                                         // lines, and a blank line separates entries.
                                         upgradeMsg += string.Format("版本号：{0}\t更新时间：{1}{2}更新内容：{3}{4}{5}"
-                                            , dataRow[1], dataRow[4], delitionString, delitionString, upgradeInfo, delitionString);
+                                            , dataRow[1], dataRow[4], lineBreak, lineBreak, upgradeInfo, lineBreak);
                                     }
                                 }
 
