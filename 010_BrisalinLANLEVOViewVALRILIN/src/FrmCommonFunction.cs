@@ -285,7 +285,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 {
                     // Saved here and restored after the cascade and the rebinding of the second
                     // list, so the grid keeps its scroll position.
-                    int dgvInedx = dgvFunction.FirstDisplayedScrollingRowIndex;
+                    int firstDisplayedRowIndex = dgvFunction.FirstDisplayedScrollingRowIndex;
                     // 作此设置后才可以在OnSelectChanged里取到checkBox最新值。
                     dgvFunction.CommitEdit(DataGridViewDataErrorContexts.Commit);
 
@@ -395,7 +395,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                         }
                     }
                     RefreshCommonFunctionTable();
-                    dgvFunction.FirstDisplayedScrollingRowIndex = dgvInedx;
+                    dgvFunction.FirstDisplayedScrollingRowIndex = firstDisplayedRowIndex;
                 }
             }
             catch (Exception ex)
@@ -434,13 +434,13 @@ namespace Brisalin.LANLEVO.View.VALRILIN
 
                     if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
                     {
-                        var commondMenuTable = dataSet.Tables[0];
+                        var commonFunctionTable = dataSet.Tables[0];
                         // Only rows with FunctionFlag = 1 count as favourites, and
                         // RefreshCommonFunctionTable applies the same rule.
-                        commondMenuTable.DefaultView.RowFilter = "FunctionFlag = 1";
-                        commondMenuTable = commondMenuTable.DefaultView.ToTable();
-                        commondMenuTable = Framework.Controls.Common.Instance.FilterTable(commondMenuTable);
-                        dgvCommonFunction.DataSource = commondMenuTable;
+                        commonFunctionTable.DefaultView.RowFilter = "FunctionFlag = 1";
+                        commonFunctionTable = commonFunctionTable.DefaultView.ToTable();
+                        commonFunctionTable = Framework.Controls.Common.Instance.FilterTable(commonFunctionTable);
+                        dgvCommonFunction.DataSource = commonFunctionTable;
                         DataRow[] findDr = null;
                         string functionCode = string.Empty;
                         // Walks backwards so rows after the current one already hold 0 or 1. A row
@@ -450,7 +450,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                         for (int i = _functionTable.Rows.Count - 1; i >= 0; i--)
                         {
                             _functionTable.Rows[i]["Sel"] = 0;
-                            findDr = commondMenuTable.Select("FunctionCode = '" + _functionTable.Rows[i]["FunctionCode"] + "'");
+                            findDr = commonFunctionTable.Select("FunctionCode = '" + _functionTable.Rows[i]["FunctionCode"] + "'");
                             if (findDr.Length > 0)
                             {
                                 _functionTable.Rows[i]["Sel"] = 1;
@@ -563,8 +563,7 @@ namespace Brisalin.LANLEVO.View.VALRILIN
         {
             try
             {
-                DataTable commondFuntion = dgvCommonFunction.DataSource as DataTable;
-                return SystemManageLogic.Instance.SaveCommonFunction(commondFuntion);
+                return SystemManageLogic.Instance.SaveCommonFunction(dgvCommonFunction.DataSource as DataTable);
             }
             catch (Exception ex)
             {
