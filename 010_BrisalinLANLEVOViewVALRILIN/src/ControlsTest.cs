@@ -107,8 +107,8 @@ namespace Brisalin.LANLEVO.View.VALRILIN
             var staff = new Staff();
             staff.JobTypes = 1;
             staff.ValueFlags = arr;
-            DataSet mutiStaff = SystemManageLogic.Instance.GetStaffByCondition(staff, new Page[0]);
-            this.dkMutiStaffSearchBox1.DataSource = mutiStaff.Tables[0];
+            DataSet staffDataSet = SystemManageLogic.Instance.GetStaffByCondition(staff, new Page[0]);
+            this.dkMutiStaffSearchBox1.DataSource = staffDataSet.Tables[0];
             #endregion
 
             // 首期定金绑定
