@@ -291,8 +291,8 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 {
                     // Delivery reminders appear only when this setting is 1. The two look-ahead
                     // values are read before GetOrderForDelivery, which uses the fields.
-                    int isFlag = Convert.ToInt32(Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.SETTING_VALRILIN_SHOW));
-                    if (1 == isFlag)
+                    int deliveryReminderSetting = Convert.ToInt32(Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.SETTING_VALRILIN_SHOW));
+                    if (1 == deliveryReminderSetting)
                     {
                         _dateSetting = Convert.ToInt32(Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.SETTING_VALRILIN_DISTRIBUTION_CONFIRM));
                         _arrangeDateSetting = Convert.ToInt32(Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(Constant.SettingType.SETTING_VALRILIN_DISTRIBUTION_EXPRESS));
@@ -921,27 +921,27 @@ namespace Brisalin.LANLEVO.View.VALRILIN
                 // returns null.
                 result = result.Substring(result.IndexOf("weather_data")).Replace(" ~ ", "～");
          
-                DataTable  dt1 = Utility.JsonToDataTable(result);
-                dt1.Columns.Add("ImageName");
+                DataTable  weatherTable = Utility.JsonToDataTable(result);
+                weatherTable.Columns.Add("ImageName");
                 string pictureUrl = string.Empty;
                 string weather = string.Empty;
-                for (int i = 0; i < dt1.Rows.Count; i++)
+                for (int i = 0; i < weatherTable.Rows.Count; i++)
                 {
-                    pictureUrl=dt1.Rows[i]["dayPictureUrl"]+"";
+                    pictureUrl=weatherTable.Rows[i]["dayPictureUrl"]+"";
                     // Keeps what follows "day" plus one separator. Example: "x/day/qing.png" gives
                     // "qing.png", the key GetWeatherImg expects.
-                    dt1.Rows[i]["ImageName"] = pictureUrl.Substring(pictureUrl.IndexOf("day") + 4);
-                    weather = dt1.Rows[i]["weather"] + "";
+                    weatherTable.Rows[i]["ImageName"] = pictureUrl.Substring(pictureUrl.IndexOf("day") + 4);
+                    weather = weatherTable.Rows[i]["weather"] + "";
                     // Keeps only the part before "转", and only when "转" is not the first
                     // character.
                     if (weather.IndexOf("转") > 0)
                     {
-                        dt1.Rows[i]["weather"] = weather.Substring(0, weather.IndexOf("转"));
+                        weatherTable.Rows[i]["weather"] = weather.Substring(0, weather.IndexOf("转"));
                     }
 
                 }
 
-                return dt1;
+                return weatherTable;
             }
             catch (Exception ex)
             {
