@@ -841,8 +841,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                object obj2 = BusinessCashierLogic.Instance.ReverseInitialPreStore(this._initialData);
-                return obj2;
+                return BusinessCashierLogic.Instance.ReverseInitialPreStore(this._initialData);
             }
             catch (Exception exception)
             {
@@ -906,14 +905,14 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // The saved index is put back after rebinding and clamped to the last row. For
                     // example, a saved index of 5 with 3 rows returned selects row 2. This branch
                     // runs only when the table has rows, so Count - 1 is never negative.
-                    int num = this._selectedRowIndex;
+                    int savedRowIndex = this._selectedRowIndex;
                     this.dgvInitial.DataSource = base.DataSource.Tables[0];
                     this.dgvInitial.IsSetInputColumnsColor = true;
-                    if (this.dgvInitial.Rows.Count > num)
+                    if (this.dgvInitial.Rows.Count > savedRowIndex)
                     {
-                        this._selectedRowIndex = num;
-                        this.dgvInitial.Rows[num].Selected = true;
-                        this.dgvInitial.CurrentCell = this.dgvInitial.Rows[num].Cells["AccountNo"];
+                        this._selectedRowIndex = savedRowIndex;
+                        this.dgvInitial.Rows[savedRowIndex].Selected = true;
+                        this.dgvInitial.CurrentCell = this.dgvInitial.Rows[savedRowIndex].Cells["AccountNo"];
                     }
                     else
                     {
@@ -941,12 +940,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // Reverse is enabled only for rows whose ValueFlag is nonzero. The painting
                     // and tooltip handlers treat ValueFlag 0 as a reversing entry.
                     this.tsbtnReverse.Enabled = Convert.ToByte(currentRow.Cells["ValueFlag"].Value) != 0;
-                    int num = Convert.ToInt32(Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.PrintTimes));
-                    int num2 = Convert.ToInt32(string.Concat(currentRow.Cells["PrintTimes"].Value));
+                    int printTimesLimit = Convert.ToInt32(Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.PrintTimes));
+                    int printTimes = Convert.ToInt32(string.Concat(currentRow.Cells["PrintTimes"].Value));
                     // Print stays enabled only while the row's print count is below the PrintTimes
                     // setting. With a limit of 2, a row printed once can still be printed, but a
                     // row printed twice cannot. Reprint is enabled for any current row.
-                    this.tsbtnPrint.Enabled = num > num2;
+                    this.tsbtnPrint.Enabled = printTimesLimit > printTimes;
                     this.tsbtnReprintReceipt.Enabled = true;
                 }
             }
@@ -1058,14 +1057,14 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
                 // The Tag holds the InvoiceLayoutID. The placeholder item uses 0, so any value of
                 // 0 or below shows the missing-layout warning instead of printing.
-                int num = Convert.ToInt32(((ToolStripMenuItem) sender).Tag);
-                if (num > 0)
+                int invoiceLayoutID = Convert.ToInt32(((ToolStripMenuItem) sender).Tag);
+                if (invoiceLayoutID > 0)
                 {
                     DataGridViewRow currentRow = this.dgvInitial.CurrentRow;
                     if (currentRow != null)
                     {
-                        int num2 = Convert.ToInt32(currentRow.Cells["FinacialID"].Value);
-                        DataSet invoicePrintData = InvoiceManagerLogic.Instance.GetInvoicePrintData(num2, Constant.LetterMarket.A.ToString());
+                        int financialID = Convert.ToInt32(currentRow.Cells["FinacialID"].Value);
+                        DataSet invoicePrintData = InvoiceManagerLogic.Instance.GetInvoicePrintData(financialID, Constant.LetterMarket.A.ToString());
                         if (((invoicePrintData != null) && (invoicePrintData.Tables.Count > 0)) && (invoicePrintData.Tables[0].Rows.Count > 0))
                         {
                             string[] columnNames = new string[] { "AccountSum", "VerificationSum", "PaySum" };
@@ -1075,10 +1074,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                             // AmountDecimalPlaces setting that the grid uses.
                             Common.Instance.FormatAmountDecimalplaces(columnNames, strArray2, strArray3, ref invoicePrintData, Convert.ToString((byte) 4));
                             FrmInvoicePrint print = FrmInvoicePrint.Instance();
-                            print.InvoiceLayoutID = num;
+                            print.InvoiceLayoutID = invoiceLayoutID;
                             print.BusinessType = Constant.LetterMarket.A.ToString();
                             print.DataSource = invoicePrintData;
-                            print.InvoiceID = num2;
+                            print.InvoiceID = financialID;
                             if (print.ShowDialog() == DialogResult.OK)
                             {
                                 // After a successful print, the search is re-run so the grid and
@@ -1161,7 +1160,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 {
                     this.btnClear.Enabled = false;
                     this.btnSearch.Enabled = false;
-                    int num = (int) base.DoAsync(new AsyncMethod(this.SaveInitialDataByImport));
+                    int importResult = (int) base.DoAsync(new AsyncMethod(this.SaveInitialDataByImport));
                     this.btnClear.Enabled = true;
                     this.btnSearch.Enabled = true;
                     // An error message from the save takes precedence over the returned count.
@@ -1176,7 +1175,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         this._errorMsg = this._errorMsg.Replace("！", "！\r\n");
                         MessageBox.Show(this._errorMsg, "错误提示信息", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
-                    else if (num == Constant.RETURN_IS_DEFAULT)
+                    else if (importResult == Constant.RETURN_IS_DEFAULT)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W003, "初始预收", "批量导入"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
@@ -1221,7 +1220,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     if (MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "冲正"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question).Equals(DialogResult.OK))
                     {
                         this.EnableControls(false);
-                        int num = (int) base.DoAsync(new AsyncMethod(this.ReverseInitialPrestore));
+                        int reverseResult = (int) base.DoAsync(new AsyncMethod(this.ReverseInitialPrestore));
                         this.EnableControls(true);
                         this.SetControlStatus();
                         // A positive result means success, and the search is re-run. The other
@@ -1229,20 +1228,20 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                         // one, -52 for an entry already paid or already reversed, and -62 for a
                         // remaining deposit too small to reverse. Any other value falls through to
                         // the generic failure message.
-                        if (num > 0)
+                        if (reverseResult > 0)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "冲正初始预存", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             this.btnSearch_Click(sender, e);
                         }
-                        else if (Constant.RETURN_IS_USER_FIRSTORGANIZATION == num)
+                        else if (Constant.RETURN_IS_USER_FIRSTORGANIZATION == reverseResult)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
-                        else if (-52 == num)
+                        else if (-52 == reverseResult)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该数据或已经支付，或已经冲正"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
-                        else if (-62 == num)
+                        else if (-62 == reverseResult)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "剩余预存不足，不能冲正"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
