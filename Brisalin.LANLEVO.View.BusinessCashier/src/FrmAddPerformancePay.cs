@@ -650,20 +650,20 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 this.btnSave.Enabled = false;
                 this.btnClose.Enabled = false;
                 this.EnableControls(false);
-                var recode = (int)this.DoAsync(this.SavePerformancePayData);
+                var saveResult = (int)this.DoAsync(this.SavePerformancePayData);
                 this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
                 this.SetControlStatus();
                 // A positive return code means the save succeeded. The form is reset and marked so
                 // that closing returns OK and the caller refreshes.
-                if (recode > 0)
+                if (saveResult > 0)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "业绩支付", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     SetFormInitialize();
                     this._isRefresh = true;
                 }
-                else if (Constant.RETURN_IS_USER_FIRSTORGANIZATION == recode)
+                else if (Constant.RETURN_IS_USER_FIRSTORGANIZATION == saveResult)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
@@ -872,14 +872,14 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             try
             {
                 int payID = 0;
-                var recode = BusinessCashierLogic.Instance.SavePerformancePay(this._performancePay, ref payID);
+                var saveResult = BusinessCashierLogic.Instance.SavePerformancePay(this._performancePay, ref payID);
                 // Every successful save adds its new ID, so PayIDList collects all payments made
                 // while the form stays open.
                 if (payID > 0)
                 {
                     this.PayIDList.Add(payID);
                 }
-                return recode;
+                return saveResult;
             }
             catch (Exception ex)
             {
