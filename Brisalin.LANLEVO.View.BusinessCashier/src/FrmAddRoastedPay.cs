@@ -134,9 +134,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                             //支付金额
                             DataSource.Tables[0].Rows[row]["PayAccountPayable"] = DBNull.Value;
                         }
-                        object objSum = DataSource.Tables[0].Compute("SUM(AccountPayable)", "");
+                        object accountPayableSum = DataSource.Tables[0].Compute("SUM(AccountPayable)", "");
                         decimal sum = 0;
-                        decimal.TryParse(objSum + "",out sum);
+                        decimal.TryParse(accountPayableSum + "",out sum);
                         if (sum >= 0)
                         {
                             //按应付金额排序（升序）
