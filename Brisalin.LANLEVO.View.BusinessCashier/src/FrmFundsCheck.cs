@@ -1287,13 +1287,13 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                                 // Remove followed by Add works as an upsert. TryGetValue leaves
                                 // the sum at 0 when the key is missing, so the first amount for a
                                 // type starts that type's running total.
-                                decimal defaultSum1 = 0;
-                                this._settlementDic.TryGetValue("SettlementType" + settlementType, out defaultSum1);
+                                decimal existingSum = 0;
+                                this._settlementDic.TryGetValue("SettlementType" + settlementType, out existingSum);
                                 this._settlementDic.Remove("SettlementType" + settlementType);
-                                this._settlementDic.Add("SettlementType" + settlementType, settlementSum + defaultSum1);
-                                this._settlementTotalDic.TryGetValue("SettlementType" + settlementType, out defaultSum1);
+                                this._settlementDic.Add("SettlementType" + settlementType, settlementSum + existingSum);
+                                this._settlementTotalDic.TryGetValue("SettlementType" + settlementType, out existingSum);
                                 this._settlementTotalDic.Remove("SettlementType" + settlementType);
-                                this._settlementTotalDic.Add("SettlementType" + settlementType, settlementSum + defaultSum1);
+                                this._settlementTotalDic.Add("SettlementType" + settlementType, settlementSum + existingSum);
                                 decimal settlementTypeValue = 0;
                                 // Several detail rows of the same type for one entry add into one
                                 // cell. For example, 100.00 and 50.50 give 150.50. Each partial
