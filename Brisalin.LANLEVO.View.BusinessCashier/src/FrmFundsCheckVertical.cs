@@ -265,7 +265,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // Confirm and withdraw make the same call. They differ only in which rows can
                     // be selected when each button is enabled: unchecked rows for confirm, checked
                     // rows for withdraw.
-                    int rtn = (int)DoAsync(new AsyncMethod(this.CheckFundsData));
+                    int checkResult = (int)DoAsync(new AsyncMethod(this.CheckFundsData));
                     EnableControls(true);
                     //设置控件状态
                     this.SetControlStatus();
@@ -273,7 +273,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     this._noCheckList.Clear();
                     this._checkList.Clear();
 
-                    if (rtn > 0)
+                    if (checkResult > 0)
                     {
                         MessageBox.Show(String.Format(Messages.MESSAGE_I001, "制单", "核对"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -323,12 +323,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
                     this._customersEntity.CheckTable = dtCheck;
                     EnableControls(false);
-                    int rtn = (int)DoAsync(new AsyncMethod(this.CheckFundsData));
+                    int checkResult = (int)DoAsync(new AsyncMethod(this.CheckFundsData));
                     EnableControls(true);
                     //设置控件状态
                     this.SetControlStatus();
 
-                    if (rtn > 0)
+                    if (checkResult > 0)
                     {
                         MessageBox.Show(String.Format(Messages.MESSAGE_I001, "制单", "放弃审核"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         //设置控件状态
@@ -1051,8 +1051,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             try
             {
                 // The affected row count. The callers treat any value above 0 as success.
-                int rtn = BusinessCashierLogic.Instance.CheckFundsData(this._customersEntity);
-                return rtn;
+                int checkResult = BusinessCashierLogic.Instance.CheckFundsData(this._customersEntity);
+                return checkResult;
             }
             catch (Exception ex)
             {
