@@ -230,12 +230,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 {
                     EnableControls(false);
                     // The result must be a boxed int, because the cast fails for any other type.
-                    int iRst = (int)DoAsync(new AsyncMethod(ReverseInitialPayable));
+                    int reverseResult = (int)DoAsync(new AsyncMethod(ReverseInitialPayable));
                     EnableControls(true);
                     SetControlStatus();
                     // A positive result means success. Zero or negative values are mapped to the
                     // specific warnings below.
-                    if (iRst > 0)
+                    if (reverseResult > 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "冲正初始应付", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         // Refreshing goes through the search button, so the panel conditions are
@@ -244,11 +244,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     }
                     else
                     {
-                        if (Constant.RETURN_IS_USER_FIRSTORGANIZATION == iRst)
+                        if (Constant.RETURN_IS_USER_FIRSTORGANIZATION == reverseResult)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
-                        else if((int)Constant.ReturnStatus.RETURN_REVERSEPAYABLE==iRst)
+                        else if((int)Constant.ReturnStatus.RETURN_REVERSEPAYABLE==reverseResult)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该数据或已经支付，或已经冲正"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
@@ -308,7 +308,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // reverse, which call EnableControls.
                     btnClear.Enabled = false;
                     btnSearch.Enabled = false;
-                    int iRst = (int)DoAsync(new AsyncMethod(SaveInitialDataByImport));
+                    int importResult = (int)DoAsync(new AsyncMethod(SaveInitialDataByImport));
                     btnClear.Enabled = true;
                     btnSearch.Enabled = true;
                     // An import error message takes precedence over the return code. The
@@ -325,7 +325,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     {
                         // RETURN_IS_DEFAULT from the import call counts as failure; any other
                         // value counts as success.
-                        if (iRst == (int)Constant.RETURN_IS_DEFAULT)
+                        if (importResult == (int)Constant.RETURN_IS_DEFAULT)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W003, "初始应付", "批量导入"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
