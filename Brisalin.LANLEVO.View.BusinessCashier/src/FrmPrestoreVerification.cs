@@ -225,8 +225,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 }
                 ((DataTable)dgvAccountDetailVerification.DataSource).AcceptChanges();
                 DataTable tab = ((DataTable)dgvAccountDetailVerification.DataSource).Copy();
-                string sel = "Sel = 1";
-                tab.DefaultView.RowFilter = sel;
+                tab.DefaultView.RowFilter = "Sel = 1";
                 // ToTable keeps only the ticked rows. This table is what gets sent to the server
                 // for reversal.
                 tab = tab.DefaultView.ToTable();
