@@ -201,16 +201,16 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     DataSet ds = (DataSet)DoAsync(GetSMSFormatContentData);
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
-                        DataRow dr1 = ds.Tables[0].Rows[0];
-                        sbxOrganization.OrganizationID = Convert.ToInt32(dr1["OrganizationID"]);
-                        string invoiceType = Convert.ToString(dr1["InvoiceType"]);
+                        DataRow messageRow = ds.Tables[0].Rows[0];
+                        sbxOrganization.OrganizationID = Convert.ToInt32(messageRow["OrganizationID"]);
+                        string invoiceType = Convert.ToString(messageRow["InvoiceType"]);
                         // Setting SelectedValue raises SelectedValueChanged, which fills the item
                         // grid for this type. It runs while txtSMSFormatData is still empty, so
                         // the change warning is not shown while loading.
                         cboInvoiceType.SelectedValue = invoiceType;
-                        string formatData = Convert.ToString(dr1["SMSFormatData"]);
+                        string formatData = Convert.ToString(messageRow["SMSFormatData"]);
                         txtSMSFormatData.Text = DealString(formatData, 2, invoiceType);
-                        txtSignature.Text = dr1["Signature"].ToString();
+                        txtSignature.Text = messageRow["Signature"].ToString();
                     }
                 }
             }
