@@ -44,15 +44,15 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     // Each table is copied before filtering so the RowFilter never changes the
                     // shared cached table.
-                    DataTable dt1 = result.Tables[CacheKey.Table_Tonnage.ToString()].Copy();
+                    DataTable tonnageTable = result.Tables[CacheKey.Table_Tonnage.ToString()].Copy();
                     string filterString = "ValueFlag = 1";
-                    dt1.DefaultView.RowFilter = filterString;
-                    cboTonnageID.DataSource = dt1.DefaultView.ToTable();
+                    tonnageTable.DefaultView.RowFilter = filterString;
+                    cboTonnageID.DataSource = tonnageTable.DefaultView.ToTable();
 
-                    DataTable dt2 = result.Tables[CacheKey.Table_Dictionary.ToString()].Copy();
+                    DataTable vehicleTypeTable = result.Tables[CacheKey.Table_Dictionary.ToString()].Copy();
                     filterString = "DictionaryType = 'LTC001' AND ValueFlag= 1";
-                    dt2.DefaultView.RowFilter = filterString;
-                    cboVehicleType.DataSource = dt2.DefaultView.ToTable();
+                    vehicleTypeTable.DefaultView.RowFilter = filterString;
+                    cboVehicleType.DataSource = vehicleTypeTable.DefaultView.ToTable();
 
                     dtWeightDecimalcount = result.Tables[CacheKey.Table_AllSettingValue.ToString()].Copy();
                 }
