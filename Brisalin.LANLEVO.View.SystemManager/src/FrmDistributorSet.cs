@@ -882,24 +882,24 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // piece such as "3,,7" throws FormatException, which the outer catch handles.
                     if (!string.IsNullOrEmpty(Convert.ToString(this.dgvAccount.CurrentRow.Cells["BrandIDs"].Value))) //品牌
                     {
-                        string v1 = Convert.ToString(this.dgvAccount.CurrentRow.Cells["BrandIDs"].Value);
-                        string[] w1 = v1.Split(',');
+                        string idsText = Convert.ToString(this.dgvAccount.CurrentRow.Cells["BrandIDs"].Value);
+                        string[] idTexts = idsText.Split(',');
                         List<object> list = new List<object>();
-                        for (int i = 0; i < w1.Length; i++)
+                        for (int i = 0; i < idTexts.Length; i++)
                         {
-                            list.Add(Convert.ToInt32(w1[i]));
+                            list.Add(Convert.ToInt32(idTexts[i]));
                         }
                         ent.BrandIDs = list.ToArray();
                     }
                     // Same comma-separated rule as BrandIDs, applied to the warehouse IDs.
                     if (!string.IsNullOrEmpty(Convert.ToString(this.dgvAccount.CurrentRow.Cells["WarehouseIDs"].Value))) //库区
                     {
-                        string v1 = Convert.ToString(this.dgvAccount.CurrentRow.Cells["WarehouseIDs"].Value);
-                        string[] w1 = v1.Split(',');
+                        string idsText = Convert.ToString(this.dgvAccount.CurrentRow.Cells["WarehouseIDs"].Value);
+                        string[] idTexts = idsText.Split(',');
                         List<object> list = new List<object>();
-                        for (int i = 0; i < w1.Length; i++)
+                        for (int i = 0; i < idTexts.Length; i++)
                         {
-                            list.Add(Convert.ToInt32(w1[i]));
+                            list.Add(Convert.ToInt32(idTexts[i]));
                         }
                         ent.WarehouseIDs = list.ToArray();
                     }
