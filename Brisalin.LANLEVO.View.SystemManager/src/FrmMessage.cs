@@ -446,25 +446,25 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 
                 if (dt != null && dt.Rows.Count > 0)
                 {
-                    string temp;
-                    string str1;
+                    string itemNamePlaceholder;
+                    string itemFormatCode;
                     foreach (DataRow row in dt.Rows)
                     {
                         //要设置的短信项名称
-                        temp = Constant.LEFTCHAR + row["SMSItemName"] + Constant.RIGHTCHAR;
+                        itemNamePlaceholder = Constant.LEFTCHAR + row["SMSItemName"] + Constant.RIGHTCHAR;
                         //短信格式编码
-                        str1 = (Convert.ToString(row["SMSItemFormatCode"]));
+                        itemFormatCode = (Convert.ToString(row["SMSItemFormatCode"]));
                         // Operation 1 turns each bracketed item name into its stored code, and any
                         // other value turns codes back into names. Rows are applied in table
                         // order, so if one code is contained in another, whichever row comes first
                         // does its replacement first.
                         if (operation == 1)
                         {
-                            str = str.Replace(temp, str1);
+                            str = str.Replace(itemNamePlaceholder, itemFormatCode);
                         }
                         else
                         {
-                            str = str.Replace(str1, temp);
+                            str = str.Replace(itemFormatCode, itemNamePlaceholder);
                         }
                     }
                 }
