@@ -254,10 +254,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         {
                             // Returns a message when the text is not a valid number, or an empty
                             // string when it is.
-                            string ret1 = Utility.IsValidNumber("" + value, "起始吨位", 3);
-                            if (!string.IsNullOrEmpty(ret1))
+                            string errorMessage = Utility.IsValidNumber("" + value, "起始吨位", 3);
+                            if (!string.IsNullOrEmpty(errorMessage))
                             {
-                                MessageBox.Show(ret1, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(errorMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 // Cancelling keeps focus in the cell until the number is
                                 // corrected.
                                 e.Cancel = true;
@@ -270,10 +270,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     {
                         if (value != null && !string.IsNullOrEmpty("" + value))
                         {
-                            string ret1 = Utility.IsValidNumber("" + value, "截止吨位", 3);
-                            if (!string.IsNullOrEmpty(ret1))
+                            string errorMessage = Utility.IsValidNumber("" + value, "截止吨位", 3);
+                            if (!string.IsNullOrEmpty(errorMessage))
                             {
-                                MessageBox.Show(ret1, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(errorMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 e.Cancel = true;
                                 btnSave.Enabled = false;
                                 return;
