@@ -597,12 +597,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     cboPosition.DataSource = dt;
 
                     DataRow[] drArry = ds.Tables[CacheKey.TB_CMN_ROLE.ToString()].Select("ValueFlag = 1");
-                    DataTable dt1 = ds.Tables[CacheKey.TB_CMN_ROLE.ToString()].Clone();
+                    DataTable roleTable = ds.Tables[CacheKey.TB_CMN_ROLE.ToString()].Clone();
                     for (int i = 0; i < drArry.Length; i++)
                     {
-                        dt1.ImportRow(drArry[i]);
+                        roleTable.ImportRow(drArry[i]);
                     }
-                    cboRole.DataSource = dt1;
+                    cboRole.DataSource = roleTable;
 
                     chklDataStatus.DisplayMember = "UserStatusName";
                     chklDataStatus.ValueMember = "UserStatusID";
