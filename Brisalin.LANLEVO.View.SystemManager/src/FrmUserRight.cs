@@ -962,18 +962,18 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// </summary>
         private static void CheckParentNode(TreeNode curNode)
         {
-            bool bFlag = false;
+            bool isAnySiblingChecked = false;
             if (curNode.Parent != null)
             {
                 foreach (TreeNode node in curNode.Parent.Nodes)
                 {
                     if (node.Checked)
                     {
-                        bFlag = true;
+                        isAnySiblingChecked = true;
                         break;
                     }
                 }
-                if (bFlag)
+                if (isAnySiblingChecked)
                 {
                     curNode.Parent.Checked = true;
                     CheckParentNode(curNode.Parent);
@@ -1077,7 +1077,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// on the page or one panel deep. Each box's own handler then applies the selection. Pages
         /// removed at load are no longer in TabPages and are skipped.
         /// </summary>
-        private void checkitall(bool bl)
+        private void checkitall(bool isChecked)
         {
             foreach (TabPage item in tctlRight.TabPages)
             {
@@ -1088,7 +1088,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         dkCheckBox frmc = (dkCheckBox)c;
                         if (frmc.Text.ToString().StartsWith("全选"))
                         {
-                            frmc.Checked = bl;
+                            frmc.Checked = isChecked;
                         }
                     }
                     if(c is Panel)
@@ -1101,7 +1101,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                 dkCheckBox frmc = (dkCheckBox)cc;
                                 if (frmc.Text.ToString().StartsWith("全选"))
                                 {
-                                    frmc.Checked = bl;
+                                    frmc.Checked = isChecked;
                                 }
                             }
                         }
