@@ -175,14 +175,14 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 #endregion
 
                 CacheKey[] keys = new CacheKey[] { CacheKey.OrganizationList, CacheKey.SMSFormat };
-                DataSet tep = CacheManager.GetCacheData(keys);
+                DataSet cacheDataSet = CacheManager.GetCacheData(keys);
                 // Both cached tables are used only when at least as many tables come back as were
                 // requested. Otherwise the organization box has no data and _invoiceTypeTable
                 // stays null, so the grid is never filled.
-                if (tep != null && tep.Tables.Count >= keys.Length)
+                if (cacheDataSet != null && cacheDataSet.Tables.Count >= keys.Length)
                 {
-                    sbxOrganization.DataSource = tep.Tables[CacheKey.OrganizationList.ToString()].Copy();
-                    DataTable formatTable = tep.Tables[CacheKey.SMSFormat.ToString()].Copy();
+                    sbxOrganization.DataSource = cacheDataSet.Tables[CacheKey.OrganizationList.ToString()].Copy();
+                    DataTable formatTable = cacheDataSet.Tables[CacheKey.SMSFormat.ToString()].Copy();
                     // Only items of kind 1 are kept, matching SMSFormatKind = 1 used on save and
                     // load.
                     string rowFilter = "SMSKind = " + 1;
@@ -201,16 +201,16 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     DataSet ds = (DataSet)DoAsync(GetSMSFormatContentData);
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                     {
-                        DataRow dr1 = ds.Tables[0].Rows[0];
-                        sbxOrganization.OrganizationID = Convert.ToInt32(dr1["OrganizationID"]);
-                        string invoiceType = Convert.ToString(dr1["InvoiceType"]);
+                        DataRow messageRow = ds.Tables[0].Rows[0];
+                        sbxOrganization.OrganizationID = Convert.ToInt32(messageRow["OrganizationID"]);
+                        string invoiceType = Convert.ToString(messageRow["InvoiceType"]);
                         // Setting SelectedValue raises SelectedValueChanged, which fills the item
                         // grid for this type. It runs while txtSMSFormatData is still empty, so
                         // the change warning is not shown while loading.
                         cboInvoiceType.SelectedValue = invoiceType;
-                        string formatData = Convert.ToString(dr1["SMSFormatData"]);
+                        string formatData = Convert.ToString(messageRow["SMSFormatData"]);
                         txtSMSFormatData.Text = DealString(formatData, 2, invoiceType);
-                        txtSignature.Text = dr1["Signature"].ToString();
+                        txtSignature.Text = messageRow["Signature"].ToString();
                     }
                 }
             }

@@ -59,9 +59,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 this.dgvDataTonnage.AutoGenerateColumns = false;
                 // The digit count comes from system settings and builds a fixed-point format. A
                 // setting of 3 gives "F3", so 12.5 is shown as 12.500.
-                string digtal = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.NUMBER_TONNAGE_DIGITS);
-                this.dgvDataTonnage.Columns["TonnageFrom"].DefaultCellStyle.Format = digtal;
-                this.dgvDataTonnage.Columns["TonnageTo"].DefaultCellStyle.Format = digtal;
+                string tonnageFormat = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.NUMBER_TONNAGE_DIGITS);
+                this.dgvDataTonnage.Columns["TonnageFrom"].DefaultCellStyle.Format = tonnageFormat;
+                this.dgvDataTonnage.Columns["TonnageTo"].DefaultCellStyle.Format = tonnageFormat;
                 // The controls stay locked while the data is fetched.
                 EnableControls(false);
                 DataSource = (DataSet)DoAsync(new AsyncMethod(GetTonnageData));
@@ -254,10 +254,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         {
                             // Returns a message when the text is not a valid number, or an empty
                             // string when it is.
-                            string ret1 = Utility.IsValidNumber("" + value, "起始吨位", 3);
-                            if (!string.IsNullOrEmpty(ret1))
+                            string errorMessage = Utility.IsValidNumber("" + value, "起始吨位", 3);
+                            if (!string.IsNullOrEmpty(errorMessage))
                             {
-                                MessageBox.Show(ret1, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(errorMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 // Cancelling keeps focus in the cell until the number is
                                 // corrected.
                                 e.Cancel = true;
@@ -270,10 +270,10 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     {
                         if (value != null && !string.IsNullOrEmpty("" + value))
                         {
-                            string ret1 = Utility.IsValidNumber("" + value, "截止吨位", 3);
-                            if (!string.IsNullOrEmpty(ret1))
+                            string errorMessage = Utility.IsValidNumber("" + value, "截止吨位", 3);
+                            if (!string.IsNullOrEmpty(errorMessage))
                             {
-                                MessageBox.Show(ret1, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                                MessageBox.Show(errorMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 e.Cancel = true;
                                 btnSave.Enabled = false;
                                 return;
