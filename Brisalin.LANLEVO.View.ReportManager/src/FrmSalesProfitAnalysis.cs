@@ -112,24 +112,24 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                 DataColumn dcID = new DataColumn("Value", Type.GetType("System.Int32"));
                 DataColumn dcText = new DataColumn("Name", Type.GetType("System.String"));
-                DataTable dtType = new DataTable("BusinessType");
-                dtType.Columns.AddRange(new DataColumn[] { dcID, dcText });
-                DataRow drr = dtType.NewRow();
-                drr["Value"] = 1;
-                drr["Name"] = "销售订单";
-                dtType.Rows.Add(drr);
-                drr = dtType.NewRow();
-                drr["Value"] = 2;
-                drr["Name"] = "销售单";
-                dtType.Rows.Add(drr);
-                drr = dtType.NewRow();
-                drr["Value"] = 3;
-                drr["Name"] = "销售订单+销售单";
-                dtType.Rows.Add(drr);
+                DataTable businessTypeTable = new DataTable("BusinessType");
+                businessTypeTable.Columns.AddRange(new DataColumn[] { dcID, dcText });
+                DataRow businessTypeRow = businessTypeTable.NewRow();
+                businessTypeRow["Value"] = 1;
+                businessTypeRow["Name"] = "销售订单";
+                businessTypeTable.Rows.Add(businessTypeRow);
+                businessTypeRow = businessTypeTable.NewRow();
+                businessTypeRow["Value"] = 2;
+                businessTypeRow["Name"] = "销售单";
+                businessTypeTable.Rows.Add(businessTypeRow);
+                businessTypeRow = businessTypeTable.NewRow();
+                businessTypeRow["Value"] = 3;
+                businessTypeRow["Name"] = "销售订单+销售单";
+                businessTypeTable.Rows.Add(businessTypeRow);
 
                 this.cboBusinessType.ValueMember = "Value";
                 this.cboBusinessType.DisplayMember = "Name";
-                this.cboBusinessType.DataSource = dtType;
+                this.cboBusinessType.DataSource = businessTypeTable;
 
                 // Default is 3, both document types combined. Clear Condition resets to the same
                 // value.
@@ -141,20 +141,20 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                 dcID = new DataColumn("Value", Type.GetType("System.Int32"));
                 dcText = new DataColumn("Name", Type.GetType("System.String"));
-                DataTable dtType2 = new DataTable("GranularityTable");
-                dtType2.Columns.AddRange(new DataColumn[] { dcID, dcText });
-                DataRow drr2 = dtType2.NewRow();
-                drr2["Value"] = 1;
-                drr2["Name"] = "按季度";
-                dtType2.Rows.Add(drr2);
-                drr2 = dtType2.NewRow();
-                drr2["Value"] = 2;
-                drr2["Name"] = "按月度";
-                dtType2.Rows.Add(drr2);
+                DataTable granularityTable = new DataTable("GranularityTable");
+                granularityTable.Columns.AddRange(new DataColumn[] { dcID, dcText });
+                DataRow granularityRow = granularityTable.NewRow();
+                granularityRow["Value"] = 1;
+                granularityRow["Name"] = "按季度";
+                granularityTable.Rows.Add(granularityRow);
+                granularityRow = granularityTable.NewRow();
+                granularityRow["Value"] = 2;
+                granularityRow["Name"] = "按月度";
+                granularityTable.Rows.Add(granularityRow);
 
                 this.cboGranularity.ValueMember = "Value";
                 this.cboGranularity.DisplayMember = "Name";
-                this.cboGranularity.DataSource = dtType2;
+                this.cboGranularity.DataSource = granularityTable;
 
                 this.cboGranularity.SelectedValue = 1;
 
@@ -716,9 +716,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     #endregion
 
                     #region  循环遍历行转列
-                    DataTable dtTable = new DataTable("returnTable");
+                    DataTable pivotTable = new DataTable("returnTable");
                     DataColumn dcColumn = null;
-                    List<string> retuurList = new List<string>();
+                    List<string> dimensionColumns = new List<string>();
                     for (int m = 0; m < dgvDetail.Columns.Count; m++)
                     {
                         // Name.Contains also matches the T-prefixed total columns, for example
@@ -732,14 +732,14 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                     && !dgvDetail.Columns[m].Name.Contains("SameProfitAmount")
                                     && !dgvDetail.Columns[m].Name.Contains("ProfitIncrease"))
                         {
-                            retuurList.Add(dgvDetail.Columns[m].Name);
+                            dimensionColumns.Add(dgvDetail.Columns[m].Name);
                             dcColumn = new DataColumn();
                             if ("ID".Equals(dgvDetail.Columns[m].DataPropertyName))
                             {
                                 dgvDetail.Columns["ID"].ValueType = typeof(int);
                             }
                             dcColumn.ColumnName = dgvDetail.Columns[m].DataPropertyName;
-                            dtTable.Columns.Add(dcColumn); //添加新列
+                            pivotTable.Columns.Add(dcColumn); //添加新列
                         }
                         else
                         {
@@ -747,27 +747,27 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             // stay DBNull.
                             dcColumn = new DataColumn(dgvDetail.Columns[m].DataPropertyName, typeof(decimal));
                             dcColumn.ReadOnly = false;
-                            dtTable.Columns.Add(dcColumn); //添加新列
+                            pivotTable.Columns.Add(dcColumn); //添加新列
                         }
 
                     }
                     // DataType can only be changed while the table has no rows. Setting it to int
                     // makes the "ID = n" filter below compare numbers.
-                    dtTable.Columns["ID"].DataType = typeof(int);
+                    pivotTable.Columns["ID"].DataType = typeof(int);
                     // Distinct over the dimension columns collapses each ID's period rows into one
                     // row. For example, four quarterly rows for ID 5 become one row. All rows of
                     // one ID must carry the same dimension values, or the ID appears twice.
-                    DataTable dt1 = dt.DefaultView.ToTable(true, retuurList.ToArray());
+                    DataTable dimensionTable = dt.DefaultView.ToTable(true, dimensionColumns.ToArray());
                     DataRow row = null;
-                    for (int n = 0; n < dt1.Rows.Count; n++)
+                    for (int n = 0; n < dimensionTable.Rows.Count; n++)
                     {
 
-                        row = dtTable.NewRow();
-                        for (int k = 0; k < retuurList.Count; k++)
+                        row = pivotTable.NewRow();
+                        for (int k = 0; k < dimensionColumns.Count; k++)
                         {
-                            row[retuurList[k]] = dt1.Rows[n][retuurList[k]];
+                            row[dimensionColumns[k]] = dimensionTable.Rows[n][dimensionColumns[k]];
                         }
-                        dtTable.Rows.Add(row);
+                        pivotTable.Rows.Add(row);
                     }
 
                     #endregion
@@ -775,57 +775,57 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                     #region  主表的数据赋值给新的表
 
-                    DataRow[] sfc = null;
-                    for (int lk = 0; lk < dt.Rows.Count; lk++)
+                    DataRow[] pivotRows = null;
+                    for (int detailIndex = 0; detailIndex < dt.Rows.Count; detailIndex++)
                     {
                         string sqlwhere = string.Empty;
-                        sqlwhere = "ID = " + dt.Rows[lk]["ID"];
-                        // This finds the pivot row for the same ID. Only sfc[0] is written, so
+                        sqlwhere = "ID = " + dt.Rows[detailIndex]["ID"];
+                        // This finds the pivot row for the same ID. Only pivotRows[0] is written, so
                         // exactly one match is expected.
-                        sfc = dtTable.Select(sqlwhere);
+                        pivotRows = pivotTable.Select(sqlwhere);
                         if (_granularityFlag == 1)
                         {
                             // Quarters are matched by substring, checked in the order 1, 2, 3. Any
                             // value containing none of these digits lands in quarter 4.
-                            if (dt.Rows[lk]["Quarters"].ToString().Contains("1"))
+                            if (dt.Rows[detailIndex]["Quarters"].ToString().Contains("1"))
                             {
-                                sfc[0]["CurrentAmount1"] = dt.Rows[lk]["CurrentAmount"];
-                                sfc[0]["CurrentCostAmount1"] = dt.Rows[lk]["CurrentCostAmount"];
-                                sfc[0]["CurrentProfitAmount1"] = dt.Rows[lk]["CurrentProfitAmount"];
-                                sfc[0]["SameAmount1"] = dt.Rows[lk]["SameAmount"];
-                                sfc[0]["SameCostAmount1"] = dt.Rows[lk]["SameCostAmount"];
-                                sfc[0]["SameProfitAmount1"] = dt.Rows[lk]["SameProfitAmount"];
-                                sfc[0]["ProfitIncrease1"] = dt.Rows[lk]["ProfitIncrease"];
+                                pivotRows[0]["CurrentAmount1"] = dt.Rows[detailIndex]["CurrentAmount"];
+                                pivotRows[0]["CurrentCostAmount1"] = dt.Rows[detailIndex]["CurrentCostAmount"];
+                                pivotRows[0]["CurrentProfitAmount1"] = dt.Rows[detailIndex]["CurrentProfitAmount"];
+                                pivotRows[0]["SameAmount1"] = dt.Rows[detailIndex]["SameAmount"];
+                                pivotRows[0]["SameCostAmount1"] = dt.Rows[detailIndex]["SameCostAmount"];
+                                pivotRows[0]["SameProfitAmount1"] = dt.Rows[detailIndex]["SameProfitAmount"];
+                                pivotRows[0]["ProfitIncrease1"] = dt.Rows[detailIndex]["ProfitIncrease"];
                             }
-                            else if (dt.Rows[lk]["Quarters"].ToString().Contains("2"))
+                            else if (dt.Rows[detailIndex]["Quarters"].ToString().Contains("2"))
                             {
-                                sfc[0]["CurrentAmount2"] = dt.Rows[lk]["CurrentAmount"];
-                                sfc[0]["CurrentCostAmount2"] = dt.Rows[lk]["CurrentCostAmount"];
-                                sfc[0]["CurrentProfitAmount2"] = dt.Rows[lk]["CurrentProfitAmount"];
-                                sfc[0]["SameAmount2"] = dt.Rows[lk]["SameAmount"];
-                                sfc[0]["SameCostAmount2"] = dt.Rows[lk]["SameCostAmount"];
-                                sfc[0]["SameProfitAmount2"] = dt.Rows[lk]["SameProfitAmount"];
-                                sfc[0]["ProfitIncrease2"] = dt.Rows[lk]["ProfitIncrease"];
+                                pivotRows[0]["CurrentAmount2"] = dt.Rows[detailIndex]["CurrentAmount"];
+                                pivotRows[0]["CurrentCostAmount2"] = dt.Rows[detailIndex]["CurrentCostAmount"];
+                                pivotRows[0]["CurrentProfitAmount2"] = dt.Rows[detailIndex]["CurrentProfitAmount"];
+                                pivotRows[0]["SameAmount2"] = dt.Rows[detailIndex]["SameAmount"];
+                                pivotRows[0]["SameCostAmount2"] = dt.Rows[detailIndex]["SameCostAmount"];
+                                pivotRows[0]["SameProfitAmount2"] = dt.Rows[detailIndex]["SameProfitAmount"];
+                                pivotRows[0]["ProfitIncrease2"] = dt.Rows[detailIndex]["ProfitIncrease"];
                             }
-                            else if (dt.Rows[lk]["Quarters"].ToString().Contains("3"))
+                            else if (dt.Rows[detailIndex]["Quarters"].ToString().Contains("3"))
                             {
-                                sfc[0]["CurrentAmount3"] = dt.Rows[lk]["CurrentAmount"];
-                                sfc[0]["CurrentCostAmount3"] = dt.Rows[lk]["CurrentCostAmount"];
-                                sfc[0]["CurrentProfitAmount3"] = dt.Rows[lk]["CurrentProfitAmount"];
-                                sfc[0]["SameAmount3"] = dt.Rows[lk]["SameAmount"];
-                                sfc[0]["SameCostAmount3"] = dt.Rows[lk]["SameCostAmount"];
-                                sfc[0]["SameProfitAmount3"] = dt.Rows[lk]["SameProfitAmount"];
-                                sfc[0]["ProfitIncrease3"] = dt.Rows[lk]["ProfitIncrease"];
+                                pivotRows[0]["CurrentAmount3"] = dt.Rows[detailIndex]["CurrentAmount"];
+                                pivotRows[0]["CurrentCostAmount3"] = dt.Rows[detailIndex]["CurrentCostAmount"];
+                                pivotRows[0]["CurrentProfitAmount3"] = dt.Rows[detailIndex]["CurrentProfitAmount"];
+                                pivotRows[0]["SameAmount3"] = dt.Rows[detailIndex]["SameAmount"];
+                                pivotRows[0]["SameCostAmount3"] = dt.Rows[detailIndex]["SameCostAmount"];
+                                pivotRows[0]["SameProfitAmount3"] = dt.Rows[detailIndex]["SameProfitAmount"];
+                                pivotRows[0]["ProfitIncrease3"] = dt.Rows[detailIndex]["ProfitIncrease"];
                             }
                             else
                             {
-                                sfc[0]["CurrentAmount4"] = dt.Rows[lk]["CurrentAmount"];
-                                sfc[0]["CurrentCostAmount4"] = dt.Rows[lk]["CurrentCostAmount"];
-                                sfc[0]["CurrentProfitAmount4"] = dt.Rows[lk]["CurrentProfitAmount"];
-                                sfc[0]["SameAmount4"] = dt.Rows[lk]["SameAmount"];
-                                sfc[0]["SameCostAmount4"] = dt.Rows[lk]["SameCostAmount"];
-                                sfc[0]["SameProfitAmount4"] = dt.Rows[lk]["SameProfitAmount"];
-                                sfc[0]["ProfitIncrease4"] = dt.Rows[lk]["ProfitIncrease"];
+                                pivotRows[0]["CurrentAmount4"] = dt.Rows[detailIndex]["CurrentAmount"];
+                                pivotRows[0]["CurrentCostAmount4"] = dt.Rows[detailIndex]["CurrentCostAmount"];
+                                pivotRows[0]["CurrentProfitAmount4"] = dt.Rows[detailIndex]["CurrentProfitAmount"];
+                                pivotRows[0]["SameAmount4"] = dt.Rows[detailIndex]["SameAmount"];
+                                pivotRows[0]["SameCostAmount4"] = dt.Rows[detailIndex]["SameCostAmount"];
+                                pivotRows[0]["SameProfitAmount4"] = dt.Rows[detailIndex]["SameProfitAmount"];
+                                pivotRows[0]["ProfitIncrease4"] = dt.Rows[detailIndex]["ProfitIncrease"];
                             }
 
 
@@ -836,13 +836,13 @@ namespace Brisalin.LANLEVO.View.ReportManager
                             // "CurrentAmount7". It must be 1 to 12 without padding, since an
                             // unknown column name makes the DataRow indexer throw
                             // ArgumentException.
-                            sfc[0]["CurrentAmount" + dt.Rows[lk]["Quarters"]] = dt.Rows[lk]["CurrentAmount"];
-                            sfc[0]["CurrentCostAmount" + dt.Rows[lk]["Quarters"]] = dt.Rows[lk]["CurrentCostAmount"];
-                            sfc[0]["CurrentProfitAmount" + dt.Rows[lk]["Quarters"]] = dt.Rows[lk]["CurrentProfitAmount"];
-                            sfc[0]["SameAmount" + dt.Rows[lk]["Quarters"]] = dt.Rows[lk]["SameAmount"];
-                            sfc[0]["SameCostAmount" + dt.Rows[lk]["Quarters"]] = dt.Rows[lk]["SameCostAmount"];
-                            sfc[0]["SameProfitAmount" + dt.Rows[lk]["Quarters"]] = dt.Rows[lk]["SameProfitAmount"];
-                            sfc[0]["ProfitIncrease" + dt.Rows[lk]["Quarters"]] = dt.Rows[lk]["ProfitIncrease"];
+                            pivotRows[0]["CurrentAmount" + dt.Rows[detailIndex]["Quarters"]] = dt.Rows[detailIndex]["CurrentAmount"];
+                            pivotRows[0]["CurrentCostAmount" + dt.Rows[detailIndex]["Quarters"]] = dt.Rows[detailIndex]["CurrentCostAmount"];
+                            pivotRows[0]["CurrentProfitAmount" + dt.Rows[detailIndex]["Quarters"]] = dt.Rows[detailIndex]["CurrentProfitAmount"];
+                            pivotRows[0]["SameAmount" + dt.Rows[detailIndex]["Quarters"]] = dt.Rows[detailIndex]["SameAmount"];
+                            pivotRows[0]["SameCostAmount" + dt.Rows[detailIndex]["Quarters"]] = dt.Rows[detailIndex]["SameCostAmount"];
+                            pivotRows[0]["SameProfitAmount" + dt.Rows[detailIndex]["Quarters"]] = dt.Rows[detailIndex]["SameProfitAmount"];
+                            pivotRows[0]["ProfitIncrease" + dt.Rows[detailIndex]["Quarters"]] = dt.Rows[detailIndex]["ProfitIncrease"];
                         }
                     }
 
@@ -851,29 +851,28 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                     #region  客户年销售明细数据汇总赋值给表
 
-                    // Tables[1] holds the yearly totals per ID. ytable is the same object as
-                    // table, not a copy. Setting PrimaryKey throws if ID has duplicates or nulls.
+                    // Tables[1] holds the yearly totals per ID. Setting PrimaryKey throws if ID has duplicates
+                    // or nulls.
                     DataTable table = ds.Tables[1];
-                    DataTable ytable = table;
-                    ytable.PrimaryKey = new DataColumn[] { table.Columns["ID"] };//创建索引
+                    table.PrimaryKey = new DataColumn[] { table.Columns["ID"] };//创建索引
 
 
-                    for (int q = 0; q < dtTable.Rows.Count; q++)
+                    for (int q = 0; q < pivotTable.Rows.Count; q++)
                     {
-                        int PrimaryKey = Convert.ToInt32(dtTable.Rows[q]["ID"]);
+                        int rowID = Convert.ToInt32(pivotTable.Rows[q]["ID"]);
                         // Every ID in the detail table must have a totals row. Find returns null
                         // otherwise, and the next line throws into the catch below.
-                        DataRow dtrTemp = table.Rows.Find(PrimaryKey);//通过索引查询行
-                        dtTable.Rows[q]["TCurrentAmount"] = dtrTemp["TCurrentAmount"];
-                        dtTable.Rows[q]["TCurrentCostAmount"] = dtrTemp["TCurrentCostAmount"];
-                        dtTable.Rows[q]["TCurrentProfitAmount"] = dtrTemp["TCurrentProfitAmount"];
-                        dtTable.Rows[q]["TSameAmount"] = dtrTemp["TSameAmount"];
-                        dtTable.Rows[q]["TSameCostAmount"] = dtrTemp["TSameCostAmount"];
-                        dtTable.Rows[q]["TSameProfitAmount"] = dtrTemp["TSameProfitAmount"];
-                        dtTable.Rows[q]["TProfitIncrease"] = dtrTemp["TProfitIncrease"];
+                        DataRow totalsRow = table.Rows.Find(rowID);//通过索引查询行
+                        pivotTable.Rows[q]["TCurrentAmount"] = totalsRow["TCurrentAmount"];
+                        pivotTable.Rows[q]["TCurrentCostAmount"] = totalsRow["TCurrentCostAmount"];
+                        pivotTable.Rows[q]["TCurrentProfitAmount"] = totalsRow["TCurrentProfitAmount"];
+                        pivotTable.Rows[q]["TSameAmount"] = totalsRow["TSameAmount"];
+                        pivotTable.Rows[q]["TSameCostAmount"] = totalsRow["TSameCostAmount"];
+                        pivotTable.Rows[q]["TSameProfitAmount"] = totalsRow["TSameProfitAmount"];
+                        pivotTable.Rows[q]["TProfitIncrease"] = totalsRow["TProfitIncrease"];
                     }
 
-                    dgvDetail.DataSource = dtTable;
+                    dgvDetail.DataSource = pivotTable;
 
                     this.dgvDetail.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
 
