@@ -103,38 +103,38 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 #endregion
 
                 #region 分析粒度
-                DataColumn column1 = new DataColumn("Value", typeof(Int32));
-                DataColumn column2 = new DataColumn("Name", typeof(String));
-                DataTable tableC = new DataTable("GranularityTable");
-                tableC.Columns.AddRange(new DataColumn[] { column1, column2 });
-                DataRow rowC = tableC.NewRow();
-                rowC["Value"] = 1;
-                rowC["Name"] = "按季度";
-                tableC.Rows.Add(rowC);
-                rowC = tableC.NewRow();
-                rowC["Value"] = 2;
-                rowC["Name"] = "按月度";
-                tableC.Rows.Add(rowC);
+                DataColumn granularityValueColumn = new DataColumn("Value", typeof(Int32));
+                DataColumn granularityNameColumn = new DataColumn("Name", typeof(String));
+                DataTable granularityTable = new DataTable("GranularityTable");
+                granularityTable.Columns.AddRange(new DataColumn[] { granularityValueColumn, granularityNameColumn });
+                DataRow granularityRow = granularityTable.NewRow();
+                granularityRow["Value"] = 1;
+                granularityRow["Name"] = "按季度";
+                granularityTable.Rows.Add(granularityRow);
+                granularityRow = granularityTable.NewRow();
+                granularityRow["Value"] = 2;
+                granularityRow["Name"] = "按月度";
+                granularityTable.Rows.Add(granularityRow);
                 cboGranularity.ValueMember = "Value";
                 cboGranularity.DisplayMember = "Name";
-                cboGranularity.DataSource = tableC;
+                cboGranularity.DataSource = granularityTable;
                 // Quarterly (1) is the default. The values 1 and 2 are what GetSearchCondition
                 // sends and what the search code tests.
                 cboGranularity.SelectedValue = 1;
                 #endregion
 
                 #region 分析图类型
-                DataColumn column_3 = new DataColumn("Value", typeof(Int32));
-                DataColumn column_4 = new DataColumn("Name", typeof(String));
-                DataTable table_5 = new DataTable("TYPE");
-                table_5.Columns.AddRange(new DataColumn[] { column_3, column_4 });
-                DataRow row_6 = table_5.NewRow();
-                row_6["Value"] = 1;
-                row_6["Name"] = "柱状图";
-                table_5.Rows.Add(row_6);
+                DataColumn chartValueColumn = new DataColumn("Value", typeof(Int32));
+                DataColumn chartNameColumn = new DataColumn("Name", typeof(String));
+                DataTable chartTypeTable = new DataTable("TYPE");
+                chartTypeTable.Columns.AddRange(new DataColumn[] { chartValueColumn, chartNameColumn });
+                DataRow chartTypeRow = chartTypeTable.NewRow();
+                chartTypeRow["Value"] = 1;
+                chartTypeRow["Name"] = "柱状图";
+                chartTypeTable.Rows.Add(chartTypeRow);
                 cboChart.ValueMember = "Value";
                 cboChart.DisplayMember = "Name";
-                cboChart.DataSource = table_5;
+                cboChart.DataSource = chartTypeTable;
                 cboChart.SelectedValue = 1;
                 #endregion
 
