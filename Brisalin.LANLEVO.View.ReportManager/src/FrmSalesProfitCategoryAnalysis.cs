@@ -187,10 +187,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     return;
                 }
                 this.EnableControls(false);
-                DataSet tbl;
+                DataSet analysisData;
                 try
                 {
-                    tbl = (DataSet)DoAsync(GetSalesProfitCategoryAnalysisData);
+                    analysisData = (DataSet)DoAsync(GetSalesProfitCategoryAnalysisData);
                 }
                 finally
                 {
@@ -198,13 +198,13 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 }
                 // On an empty result the grid and its totals row are cleared and a warning is
                 // shown instead of building columns.
-                if (tbl != null && tbl.Tables[0].Rows.Count > 0 && tbl.Tables[0] != null)
+                if (analysisData != null && analysisData.Tables[0].Rows.Count > 0 && analysisData.Tables[0] != null)
                 {
                     // The flag is cleared so SetDataGridViewColumns rebuilds the totals row for
                     // the new columns.
                     this._isCountNewTextAndTotalRow = false;
                     this.dgvDetail.ClearTotalRow();
-                    SetDataGridViewColumns(tbl);
+                    SetDataGridViewColumns(analysisData);
                 }
                 else
                 {
@@ -890,18 +890,18 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // Takes the distinct combinations of the key columns, so one grid row is
                     // produced per key. For example, source rows (A, kind 1), (A, kind 2) and (B,
                     // kind 1) give two rows, A and B. Row A later gets Amount1 and Amount2 filled.
-                    DataTable _tbl = tbl.DefaultView.ToTable(true, colName.ToArray());
-                    DataRow _tblRow = null;
-                    for (int i = 0; i < _tbl.Rows.Count; i++)
+                    DataTable keyTable = tbl.DefaultView.ToTable(true, colName.ToArray());
+                    DataRow keyRow = null;
+                    for (int i = 0; i < keyTable.Rows.Count; i++)
                     {
-                        _tblRow = returnTable.NewRow();
+                        keyRow = returnTable.NewRow();
                         for (int j = 0; j < colName.Count; j++)
                         {
-                            _tblRow[colName[j]] = _tbl.Rows[i][colName[j]];
+                            keyRow[colName[j]] = keyTable.Rows[i][colName[j]];
                         }
-                        returnTable.Rows.Add(_tblRow);
+                        returnTable.Rows.Add(keyRow);
                     }
-                    System.Data.DataRow[] SearchRows = null;
+                    System.Data.DataRow[] matchRows = null;
                     for (int i = 0; i < tbl.Rows.Count; i++)
                     {
                         string searchString = string.Empty;
@@ -926,55 +926,55 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         searchString = searchString.Substring(0, searchString.Length - 5);
                         // returnTable was built from the distinct key values of tbl. So every row
                         // of tbl matches at least one row here, and only the first match,
-                        // SearchRows[0], is filled. Each source row carries one category ID and
+                        // matchRows[0], is filled. Each source row carries one category ID and
                         // its three amounts, which land in that category's three columns.
-                        SearchRows = returnTable.Select(searchString);
+                        matchRows = returnTable.Select(searchString);
                         if (_entity.CategoryFlag == 0 || _entity.CategoryFlag == 1)
                         {
                             // If a returned ID has no generated column, because it is not in the
                             // chosen category table, that row's amounts are skipped and do not
                             // show in any per-category column.
-                            if (SearchRows[0].Table.Columns.Contains("Amount" + tbl.Rows[i]["KindID"]))
+                            if (matchRows[0].Table.Columns.Contains("Amount" + tbl.Rows[i]["KindID"]))
                             {
-                                SearchRows[0]["Amount" + tbl.Rows[i]["KindID"]] = tbl.Rows[i]["Amount"];
+                                matchRows[0]["Amount" + tbl.Rows[i]["KindID"]] = tbl.Rows[i]["Amount"];
                             }
-                            if (SearchRows[0].Table.Columns.Contains("CostAmount" + tbl.Rows[i]["KindID"]))
+                            if (matchRows[0].Table.Columns.Contains("CostAmount" + tbl.Rows[i]["KindID"]))
                             {
-                                SearchRows[0]["CostAmount" + tbl.Rows[i]["KindID"]] = tbl.Rows[i]["CostAmount"];
+                                matchRows[0]["CostAmount" + tbl.Rows[i]["KindID"]] = tbl.Rows[i]["CostAmount"];
                             }
-                            if (SearchRows[0].Table.Columns.Contains("ProfitAmount" + tbl.Rows[i]["KindID"]))
+                            if (matchRows[0].Table.Columns.Contains("ProfitAmount" + tbl.Rows[i]["KindID"]))
                             {
-                                SearchRows[0]["ProfitAmount" + tbl.Rows[i]["KindID"]] = tbl.Rows[i]["ProfitAmount"];
+                                matchRows[0]["ProfitAmount" + tbl.Rows[i]["KindID"]] = tbl.Rows[i]["ProfitAmount"];
                             }
                         }
                         else if (_entity.CategoryFlag == 2)
                         {
-                            if (SearchRows[0].Table.Columns.Contains("Amount" + tbl.Rows[i]["SeriesID"]))
+                            if (matchRows[0].Table.Columns.Contains("Amount" + tbl.Rows[i]["SeriesID"]))
                             {
-                                SearchRows[0]["Amount" + tbl.Rows[i]["SeriesID"]] = tbl.Rows[i]["Amount"];
+                                matchRows[0]["Amount" + tbl.Rows[i]["SeriesID"]] = tbl.Rows[i]["Amount"];
                             }
-                            if (SearchRows[0].Table.Columns.Contains("CostAmount" + tbl.Rows[i]["SeriesID"]))
+                            if (matchRows[0].Table.Columns.Contains("CostAmount" + tbl.Rows[i]["SeriesID"]))
                             {
-                                SearchRows[0]["CostAmount" + tbl.Rows[i]["SeriesID"]] = tbl.Rows[i]["CostAmount"];
+                                matchRows[0]["CostAmount" + tbl.Rows[i]["SeriesID"]] = tbl.Rows[i]["CostAmount"];
                             }
-                            if (SearchRows[0].Table.Columns.Contains("ProfitAmount" + tbl.Rows[i]["SeriesID"]))
+                            if (matchRows[0].Table.Columns.Contains("ProfitAmount" + tbl.Rows[i]["SeriesID"]))
                             {
-                                SearchRows[0]["ProfitAmount" + tbl.Rows[i]["SeriesID"]] = tbl.Rows[i]["ProfitAmount"];
+                                matchRows[0]["ProfitAmount" + tbl.Rows[i]["SeriesID"]] = tbl.Rows[i]["ProfitAmount"];
                             }
                         }
                         else if (_entity.CategoryFlag == 3)
                         {
-                            if (SearchRows[0].Table.Columns.Contains("Amount" + tbl.Rows[i]["BrandID"]))
+                            if (matchRows[0].Table.Columns.Contains("Amount" + tbl.Rows[i]["BrandID"]))
                             {
-                                SearchRows[0]["Amount" + tbl.Rows[i]["BrandID"]] = tbl.Rows[i]["Amount"];
+                                matchRows[0]["Amount" + tbl.Rows[i]["BrandID"]] = tbl.Rows[i]["Amount"];
                             }
-                            if (SearchRows[0].Table.Columns.Contains("CostAmount" + tbl.Rows[i]["BrandID"]))
+                            if (matchRows[0].Table.Columns.Contains("CostAmount" + tbl.Rows[i]["BrandID"]))
                             {
-                                SearchRows[0]["CostAmount" + tbl.Rows[i]["BrandID"]] = tbl.Rows[i]["CostAmount"];
+                                matchRows[0]["CostAmount" + tbl.Rows[i]["BrandID"]] = tbl.Rows[i]["CostAmount"];
                             }
-                            if (SearchRows[0].Table.Columns.Contains("ProfitAmount" + tbl.Rows[i]["BrandID"]))
+                            if (matchRows[0].Table.Columns.Contains("ProfitAmount" + tbl.Rows[i]["BrandID"]))
                             {
-                                SearchRows[0]["ProfitAmount" + tbl.Rows[i]["BrandID"]] = tbl.Rows[i]["ProfitAmount"];
+                                matchRows[0]["ProfitAmount" + tbl.Rows[i]["BrandID"]] = tbl.Rows[i]["ProfitAmount"];
                             }
                         }
                     }
