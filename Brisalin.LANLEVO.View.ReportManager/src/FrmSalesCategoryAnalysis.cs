@@ -126,7 +126,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 var dataSet = GoodsBaseDataLogic.Instance.GetAllKindData();
                 if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0 && dataSet.Tables[0] != null)
                 {
-                    var dt1 = dataSet.Tables[0].Clone();
+                    var firstKinds = dataSet.Tables[0].Clone();
                     _record = dataSet.Tables[0].Rows.Count;
                     // Only the first 15 items are preselected. With 40 kinds, the box receives
                     // rows 0 to 14. Clone copies the schema without rows, so ImportRow fills it.
@@ -136,9 +136,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     }
                     for (var i = 0; i < _record; i++)
                     {
-                        dt1.ImportRow(dataSet.Tables[0].Rows[i]);
+                        firstKinds.ImportRow(dataSet.Tables[0].Rows[i]);
                     }
-                    sbxKind.Kind = dt1;
+                    sbxKind.Kind = firstKinds;
                 }
                 // The setting supplies the digit count of a standard numeric format: "2" gives
                 // "N2", which shows 1234.5 as 1,234.50 where the culture uses those separators. If
@@ -318,7 +318,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 var dataSet = GoodsBaseDataLogic.Instance.GetAllKindData();
                 if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0 && dataSet.Tables[0] != null)
                 {
-                    var dt1 = dataSet.Tables[0].Clone();
+                    var firstKinds = dataSet.Tables[0].Clone();
                     _record = dataSet.Tables[0].Rows.Count;
                     if (_record > 15)
                     {
@@ -326,9 +326,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     }
                     for (var i = 0; i < _record; i++)
                     {
-                        dt1.ImportRow(dataSet.Tables[0].Rows[i]);
+                        firstKinds.ImportRow(dataSet.Tables[0].Rows[i]);
                     }
-                    sbxKind.Kind = dt1;
+                    sbxKind.Kind = firstKinds;
                 }
             }
 
@@ -340,7 +340,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 var dataSet = GoodsBaseDataLogic.Instance.GetSeriesDataByValueFlag(1);
                 if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0 && dataSet.Tables[0] != null)
                 {
-                    var dt1 = dataSet.Tables[0].Clone();
+                    var firstSeries = dataSet.Tables[0].Clone();
                     _record = dataSet.Tables[0].Rows.Count;
                     if (_record > 15)
                     {
@@ -348,9 +348,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     }
                     for (var i = 0; i < _record; i++)
                     {
-                        dt1.ImportRow(dataSet.Tables[0].Rows[i]);
+                        firstSeries.ImportRow(dataSet.Tables[0].Rows[i]);
                     }
-                    sbxSeries.Series = dt1;
+                    sbxSeries.Series = firstSeries;
                 }
 
             }
@@ -362,7 +362,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 var dataSet = GoodsBaseDataLogic.Instance.GetBrandDataByvalueFlag(1);
                 if (dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0 && dataSet.Tables[0] != null)
                 {
-                    var dt1 = dataSet.Tables[0].Clone();
+                    var firstBrands = dataSet.Tables[0].Clone();
                     _record = dataSet.Tables[0].Rows.Count;
                     if (_record > 15)
                     {
@@ -370,9 +370,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     }
                     for (var i = 0; i < _record; i++)
                     {
-                        dt1.ImportRow(dataSet.Tables[0].Rows[i]);
+                        firstBrands.ImportRow(dataSet.Tables[0].Rows[i]);
                     }
-                    sbxBrand.Brand = dt1;
+                    sbxBrand.Brand = firstBrands;
                 }
             }
         }
@@ -723,14 +723,14 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // Each distinct combination of the grouping columns becomes one row of the
                     // pivot. For source rows (A, kind 3), (A, kind 7) and (B, kind 3) this gives
                     // two rows, A and B.
-                    var dt2 = SourceTable.DefaultView.ToTable(true, GroupColumnNames.ToArray());
+                    var keyTable = SourceTable.DefaultView.ToTable(true, GroupColumnNames.ToArray());
                     DataRow dr = null;
-                    for (var j = 0; j < dt2.Rows.Count; j++)
+                    for (var j = 0; j < keyTable.Rows.Count; j++)
                     {
                         dr = returnTable.NewRow();
                         for (var k = 0; k < GroupColumnNames.Count; k++)
                         {
-                            dr[GroupColumnNames[k]] = dt2.Rows[j][GroupColumnNames[k]];
+                            dr[GroupColumnNames[k]] = keyTable.Rows[j][GroupColumnNames[k]];
                         }
                         returnTable.Rows.Add(dr);
                     }
@@ -738,7 +738,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
 
 
-                    DataRow[] drr = null;
+                    DataRow[] pivotRows = null;
                     // Each source row holds one grouping key, one category ID and its Amount. This
                     // loop moves that Amount into the "Amount"+ID column of the pivot row with the
                     // same key. Continuing the example, (A, kind 3, 100) puts 100 into Amount3 of
@@ -767,31 +767,31 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         ConditionStr = ConditionStr.Substring(0, ConditionStr.Length - 5);
                         // Every source row added its key to the distinct set, so the lookup
                         // expects a match and writes into the first row found.
-                        drr = returnTable.Select(ConditionStr);
+                        pivotRows = returnTable.Select(ConditionStr);
                         if (_entity.CategoryFlag == 0 || _entity.CategoryFlag == 1)
                         {
                             // A source row whose ID is not among the chosen categories has no
                             // column here, so its Amount is not placed anywhere in the pivot.
-                            if (drr[0].Table.Columns.Contains("Amount" + SourceTable.Rows[rowIndex]["KindID"]))
+                            if (pivotRows[0].Table.Columns.Contains("Amount" + SourceTable.Rows[rowIndex]["KindID"]))
                             {
-                                drr[0]["Amount" + SourceTable.Rows[rowIndex]["KindID"]] = SourceTable.Rows[rowIndex]["Amount"];
+                                pivotRows[0]["Amount" + SourceTable.Rows[rowIndex]["KindID"]] = SourceTable.Rows[rowIndex]["Amount"];
                             }
 
                         }
 
                         else if (_entity.CategoryFlag == 2)
                         {
-                            if (drr[0].Table.Columns.Contains("Amount" + SourceTable.Rows[rowIndex]["SeriesID"]))
+                            if (pivotRows[0].Table.Columns.Contains("Amount" + SourceTable.Rows[rowIndex]["SeriesID"]))
                             {
-                                drr[0]["Amount" + SourceTable.Rows[rowIndex]["SeriesID"]] = SourceTable.Rows[rowIndex]["Amount"];
+                                pivotRows[0]["Amount" + SourceTable.Rows[rowIndex]["SeriesID"]] = SourceTable.Rows[rowIndex]["Amount"];
                             }
                         }
 
                         else if (_entity.CategoryFlag == 3)
                         {
-                            if (drr[0].Table.Columns.Contains("Amount" + SourceTable.Rows[rowIndex]["BrandID"]))
+                            if (pivotRows[0].Table.Columns.Contains("Amount" + SourceTable.Rows[rowIndex]["BrandID"]))
                             {
-                                drr[0]["Amount" + SourceTable.Rows[rowIndex]["BrandID"]] = SourceTable.Rows[rowIndex]["Amount"];
+                                pivotRows[0]["Amount" + SourceTable.Rows[rowIndex]["BrandID"]] = SourceTable.Rows[rowIndex]["Amount"];
                             }
                         }
 
