@@ -114,26 +114,26 @@ namespace Brisalin.LANLEVO.View.ReportManager
 					CacheKey.SystemSettings
 				};
 				DataSet cacheData = CacheManager.GetCacheData(cacheDataTypes);
-				DataTable dataTable = new DataTable();
+				DataTable systemSettingTable = new DataTable();
 				// Tables are indexed by name only when the cache returned at least as many tables
-				// as requested. Otherwise dataTable stays empty and the warehouse box gets no data
+				// as requested. Otherwise systemSettingTable stays empty and the warehouse box gets no data
 				// source.
 				if (cacheData != null && cacheData.Tables.Count >= cacheDataTypes.Length)
 				{
 					// These are copies, so the row filter and later changes leave the cached
 					// tables untouched.
-					dataTable = cacheData.Tables[CacheKey.SystemSettings.ToString()].Copy();
-					DataTable dataTable2 = cacheData.Tables[CacheKey.WarehouseCategory.ToString()].Copy();
+					systemSettingTable = cacheData.Tables[CacheKey.SystemSettings.ToString()].Copy();
+					DataTable warehouseTable = cacheData.Tables[CacheKey.WarehouseCategory.ToString()].Copy();
 					string viewRowFilter = "ValueFlag = 1";
-					dataTable2.DefaultView.RowFilter = viewRowFilter;
-					dataTable2 = dataTable2.DefaultView.ToTable();
+					warehouseTable.DefaultView.RowFilter = viewRowFilter;
+					warehouseTable = warehouseTable.DefaultView.ToTable();
 					sbxWarehouseID.PurviewType = Convert.ToByte(Constant.PurviewType.ManageApp);
-					sbxWarehouseID.DataSource = dataTable2;
+					sbxWarehouseID.DataSource = warehouseTable;
 				}
 				dgvDetail.ReadOnly = true;
 				// Builds the amount format string, e.g. a setting of 2 gives "N2", which shows two
 				// decimals with group separators. Only amount columns use it.
-				this._amountDecimalplaces = "N" + Common.Instance.GetSystemSettingValues(dataTable, Constant.SettingType.Settings_AmountDecimalplaces);
+				this._amountDecimalplaces = "N" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.Settings_AmountDecimalplaces);
 
 				//设置默认值
 				dtpAccountYear.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
@@ -164,13 +164,13 @@ namespace Brisalin.LANLEVO.View.ReportManager
 				// Analysis type values run from 1 to 4; 4 is the default here and after clearing.
 				this.cboKind.SelectedValue = "4";
 
-				DataSet ds = GoodsBaseDataLogic.Instance.GetAllKindData();
-				if (ds.Tables.Count > 0
-					&& ds.Tables[0].Rows.Count > 0
-					&& ds.Tables[0] != null)
+				DataSet kindSet = GoodsBaseDataLogic.Instance.GetAllKindData();
+				if (kindSet.Tables.Count > 0
+					&& kindSet.Tables[0].Rows.Count > 0
+					&& kindSet.Tables[0] != null)
 				{
-					DataTable dt1 = ds.Tables[0].Clone();
-					_record = ds.Tables[0].Rows.Count;
+					DataTable firstKinds = kindSet.Tables[0].Clone();
+					_record = kindSet.Tables[0].Rows.Count;
 					// Only the first 15 entries are preselected, which caps the number of
 					// quantity/amount column pairs at 15.
 					if (_record > 15)
@@ -179,9 +179,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
 					}
 					for (int i = 0; i < _record; i++)
 					{
-						dt1.ImportRow(ds.Tables[0].Rows[i]);
+						firstKinds.ImportRow(kindSet.Tables[0].Rows[i]);
 					}
-					sbxKind.Kind = dt1;
+					sbxKind.Kind = firstKinds;
 				}
 			}
 			catch (Exception ex)
