@@ -23,7 +23,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         /// <summary>
         /// 选择单据行
         /// </summary>
-        private int _selecedRow = 0;
+        private int _selectedRowIndex = 0;
 
         /// <summary>
         /// 所有发货单
@@ -322,7 +322,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 {
                     // The row chosen before the search is remembered so the same position can be
                     // reselected in the new result.
-                    int oldRow = _selecedRow;
+                    int oldRow = _selectedRowIndex;
                     dgvDelivery.DataSource = ds.Tables[0];
                     for (int i = 0; i < dgvDelivery.Rows.Count; i++)
                     {
@@ -342,13 +342,13 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         // was selected and 3 rows come back, row 2 becomes selected.
                         if (dgvDelivery.Rows.Count > oldRow)
                         {
-                            _selecedRow = oldRow;
+                            _selectedRowIndex = oldRow;
                             dgvDelivery.Rows[oldRow].Selected = true;
                             dgvDelivery.CurrentCell = dgvDelivery.Rows[oldRow].Cells["DeliveryNo"];
                         }
                         else if (oldRow >= 1 && dgvDelivery.Rows.Count <= oldRow)
                         {
-                            _selecedRow = dgvDelivery.Rows.Count - 1;
+                            _selectedRowIndex = dgvDelivery.Rows.Count - 1;
                             dgvDelivery.Rows[dgvDelivery.Rows.Count - 1].Selected = true;
                             dgvDelivery.CurrentCell = dgvDelivery.Rows[dgvDelivery.Rows.Count - 1].Cells["DeliveryNo"];
                         }
@@ -398,14 +398,14 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         /// <param name="e">事件参数</param>
         private void dgvDelivery_SelectionChanged(object sender, EventArgs e)
         {
-            // Loads detail and fee rows for the row at _selecedRow, which CellEnter keeps current.
+            // Loads detail and fee rows for the row at _selectedRowIndex, which CellEnter keeps current.
             // It does nothing while Tag is false.
             try
             {
                 //解决行单击选择背景色
                 if (Convert.ToBoolean(this.Tag))
                 {
-                    DataGridViewRow row = dgvDelivery.Rows[_selecedRow];
+                    DataGridViewRow row = dgvDelivery.Rows[_selectedRowIndex];
                     if (row != null)
                     {
                         _deliveryID = Convert.ToInt32(row.Cells["DeliveryID"].EditedFormattedValue);
@@ -929,8 +929,8 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 if (dgvDelivery.CurrentCell != null)
                 {
                     // Keeps the row index that SelectionChanged reads, so this must run before the
-                    // selection handler uses _selecedRow.
-                    _selecedRow = dgvDelivery.CurrentCell.RowIndex;
+                    // selection handler uses _selectedRowIndex.
+                    _selectedRowIndex = dgvDelivery.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)
@@ -1038,9 +1038,9 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         // reapplies the editable layout.
                         dgvDeliveryDetail.Columns["CheckOrderPrice"].ReadOnly = true;
                         dgvDelivery.Columns["PayableCheckFlag"].ReadOnly = true;
-                        _selecedRow = 0;
-                        dgvDelivery.Rows[_selecedRow].Selected = true;
-                        dgvDelivery.CurrentCell = dgvDelivery.Rows[_selecedRow].Cells["DeliveryNo"];
+                        _selectedRowIndex = 0;
+                        dgvDelivery.Rows[_selectedRowIndex].Selected = true;
+                        dgvDelivery.CurrentCell = dgvDelivery.Rows[_selectedRowIndex].Cells["DeliveryNo"];
                         // A positive result means the save succeeded, and _checkID then holds the
                         // new document ID used for printing.
                         if (result > 0)
