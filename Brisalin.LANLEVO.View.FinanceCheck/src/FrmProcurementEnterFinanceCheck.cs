@@ -141,7 +141,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         }
 
         /// <summary>
-        /// Keeps _selecedRow current; SelectionChanged and the search's row restore both read it.
+        /// Keeps _selectedRowIndex current; SelectionChanged and the search's row restore both read it.
         /// </summary>
         private void dgvPurchaseCheck_CellEnter(object sender, DataGridViewCellEventArgs e)
         {
@@ -149,7 +149,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             {
                 if (this.dgvPurchaseCheck.CurrentCell != null)
                 {
-                    this._selecedRow = this.dgvPurchaseCheck.CurrentCell.RowIndex;
+                    this._selectedRowIndex = this.dgvPurchaseCheck.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)
@@ -342,7 +342,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             {
                 this.btnSearch.Focus();
                 // The previous row index is captured before the grid is cleared.
-                int tempSelectPurchaseCheckRow = this._selecedRow;
+                int tempSelectPurchaseCheckRow = this._selectedRowIndex;
                 this.dgvPurchaseCheck.DataSource = null;
                 this.dgvPurchaseCheckDetail.DataSource = null;
                 // While Tag is false, SelectionChanged loads no detail, so the grids can be
@@ -432,13 +432,13 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         // rows, so row 2 is selected.
                         if (this.dgvPurchaseCheck.Rows.Count > tempSelectPurchaseCheckRow)
                         {
-                            this._selecedRow = tempSelectPurchaseCheckRow;
-                            this.dgvPurchaseCheck.Rows[this._selecedRow].Selected = true;
-                            this.dgvPurchaseCheck.CurrentCell = this.dgvPurchaseCheck.Rows[this._selecedRow].Cells["CheckNo"];
+                            this._selectedRowIndex = tempSelectPurchaseCheckRow;
+                            this.dgvPurchaseCheck.Rows[this._selectedRowIndex].Selected = true;
+                            this.dgvPurchaseCheck.CurrentCell = this.dgvPurchaseCheck.Rows[this._selectedRowIndex].Cells["CheckNo"];
                         }
                         else
                         {
-                            this._selecedRow = this.dgvPurchaseCheck.Rows.Count - 1;
+                            this._selectedRowIndex = this.dgvPurchaseCheck.Rows.Count - 1;
                             this.dgvPurchaseCheck.Rows[this.dgvPurchaseCheck.Rows.Count - 1].Selected = true;
                             this.dgvPurchaseCheck.CurrentCell = this.dgvPurchaseCheck.Rows[this.dgvPurchaseCheck.Rows.Count - 1].Cells["CheckNo"];
                         }
@@ -536,9 +536,9 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 this.tsbtnReversed.Enabled = true;
                 if (Convert.ToBoolean(base.Tag) && this.dgvPurchaseCheck.CurrentCell != null && Convert.ToBoolean(this.dgvPurchaseCheck.Tag))
                 {
-                    // The row comes from _selecedRow, which CellEnter maintains, not from
+                    // The row comes from _selectedRowIndex, which CellEnter maintains, not from
                     // CurrentRow.
-                    DataGridViewRow currentRow = this.dgvPurchaseCheck.Rows[this._selecedRow];
+                    DataGridViewRow currentRow = this.dgvPurchaseCheck.Rows[this._selectedRowIndex];
                     if (currentRow != null)
                     {
                         int flags = Convert.ToInt32(currentRow.Cells["ValueFlag"].Value);
@@ -2065,7 +2065,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         /// <summary>
         /// Row index of the last cell entered in the check list.
         /// </summary>
-        private int _selecedRow;
+        private int _selectedRowIndex;
 
         /// <summary>
         /// Query input for GetPurchaseCheckData. Searching, creating and row selection each replace
