@@ -23,7 +23,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         #region 私有成员
         private static FrmProcurementOrderFinanceCheck _instance;
         private DataTable systemSettingTable = new DataTable();
-        private int _selecedRow;
+        private int _selectedRowIndex;
         private PurchaseCheck _purchaseCheck;
         private int _checkID;
         #endregion
@@ -194,7 +194,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 {
                     // This records the row that SelectionChanged and SetButtonStatus use, and that
                     // btnSearch_Click tries to select again after a reload.
-                    _selecedRow = dgvPurchaseCheck.CurrentCell.RowIndex;
+                    _selectedRowIndex = dgvPurchaseCheck.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)
@@ -489,18 +489,18 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     // After a reload, the previously selected row index is selected again if it
                     // still exists. Otherwise the last row is selected. Setting CurrentCell also
                     // fires SelectionChanged, which loads that row's details.
-                    int rowNum = _selecedRow;
+                    int rowNum = _selectedRowIndex;
                     dgvPurchaseCheck.DataSource = dsResult.Tables[0];
                     Tag = true;
                     if (dgvPurchaseCheck.Rows.Count > rowNum)
                     {
-                        _selecedRow = rowNum;
-                        dgvPurchaseCheck.Rows[_selecedRow].Selected = true;
-                        dgvPurchaseCheck.CurrentCell = dgvPurchaseCheck.Rows[_selecedRow].Cells["CheckNo"];
+                        _selectedRowIndex = rowNum;
+                        dgvPurchaseCheck.Rows[_selectedRowIndex].Selected = true;
+                        dgvPurchaseCheck.CurrentCell = dgvPurchaseCheck.Rows[_selectedRowIndex].Cells["CheckNo"];
                     }
                     else
                     {
-                        _selecedRow = dgvPurchaseCheck.Rows.Count - 1;
+                        _selectedRowIndex = dgvPurchaseCheck.Rows.Count - 1;
                         dgvPurchaseCheck.Rows[dgvPurchaseCheck.Rows.Count - 1].Selected = true;
                         dgvPurchaseCheck.CurrentCell = dgvPurchaseCheck.Rows[dgvPurchaseCheck.Rows.Count - 1].Cells["CheckNo"];
                     }
@@ -606,10 +606,10 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 // DataSource swap from starting detail queries against a half-built grid.
                 if (Convert.ToBoolean(Tag) && dgvPurchaseCheck.CurrentCell != null && Convert.ToBoolean(dgvPurchaseCheck.Tag))
                 {
-                    // The row comes from _selecedRow, which CellEnter records, not from
+                    // The row comes from _selectedRowIndex, which CellEnter records, not from
                     // CurrentRow. CellEnter must keep running before this handler for the detail
                     // grid to match the highlighted row.
-                    DataGridViewRow dgvr = dgvPurchaseCheck.Rows[_selecedRow];
+                    DataGridViewRow dgvr = dgvPurchaseCheck.Rows[_selectedRowIndex];
                     if (dgvr != null)
                     {
                         int valueFlag = Convert.ToInt32(dgvr.Cells["ValueFlag"].Value);
@@ -1099,9 +1099,9 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 {
                     return;
                 }
-                // _selecedRow must be a valid index into the grid. btnSearch_Click resets it into
+                // _selectedRowIndex must be a valid index into the grid. btnSearch_Click resets it into
                 // range before calling this method.
-                DataGridViewRow dgvr = dgvPurchaseCheck.Rows[_selecedRow];
+                DataGridViewRow dgvr = dgvPurchaseCheck.Rows[_selectedRowIndex];
                 if (dgvr != null)
                 {
                     int valueFlag = Convert.ToInt32(dgvr.Cells["ValueFlag"].Value);
