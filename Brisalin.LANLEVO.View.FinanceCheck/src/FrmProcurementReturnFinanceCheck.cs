@@ -22,7 +22,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
     {
         #region 私有成员
         private static FrmProcurementReturnFinanceCheck _instance = null;       // 实例
-        private int _selecedRow = 0;     // 所选行
+        private int _selectedRowIndex = 0;     // 所选行
         private PurchaseCheck _purchaseCheck = null;     // 采购退货核对
         private int _checkID;     // 核对ID
         #endregion
@@ -193,7 +193,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 {
                     // This index is the row SelectionChanged loads details for and the row
                     // btnSearch_Click tries to restore.
-                    _selecedRow = this.dgvPurchaseCheck.CurrentCell.RowIndex;
+                    _selectedRowIndex = this.dgvPurchaseCheck.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)
@@ -588,8 +588,8 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         }
                     }
                     // The index is taken before binding, because binding and setting CurrentCell
-                    // fire CellEnter, which overwrites _selecedRow.
-                    int lastRecord = this._selecedRow;
+                    // fire CellEnter, which overwrites _selectedRowIndex.
+                    int lastRecord = this._selectedRowIndex;
                     decimal goodsAmountSum = 0;
                     decimal exChangeAmount = 0;
                     foreach (DataRow drItem in ds.Tables[0].Rows)
@@ -615,15 +615,15 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     // back to the last row. For example, index 7 with 5 rows selects index 4.
                     if (this.dgvPurchaseCheck.Rows.Count > lastRecord)
                     {
-                        this._selecedRow = lastRecord;
-                        this.dgvPurchaseCheck.Rows[this._selecedRow].Selected = true;
+                        this._selectedRowIndex = lastRecord;
+                        this.dgvPurchaseCheck.Rows[this._selectedRowIndex].Selected = true;
                         // Setting CurrentCell fires SelectionChanged, which loads this row's
                         // details.
-                        this.dgvPurchaseCheck.CurrentCell = this.dgvPurchaseCheck.Rows[this._selecedRow].Cells["CheckNo"];
+                        this.dgvPurchaseCheck.CurrentCell = this.dgvPurchaseCheck.Rows[this._selectedRowIndex].Cells["CheckNo"];
                     }
                     else
                     {
-                        this._selecedRow = this.dgvPurchaseCheck.Rows.Count - 1;
+                        this._selectedRowIndex = this.dgvPurchaseCheck.Rows.Count - 1;
                         this.dgvPurchaseCheck.Rows[this.dgvPurchaseCheck.Rows.Count - 1].Selected = true;
                         this.dgvPurchaseCheck.CurrentCell = this.dgvPurchaseCheck.Rows[this.dgvPurchaseCheck.Rows.Count - 1].Cells["CheckNo"];
                     }
@@ -664,7 +664,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 {
                     // This uses the row index kept by CellEnter and btnSearch_Click, not
                     // CurrentRow.
-                    DataGridViewRow dgvr = dgvPurchaseCheck.Rows[this._selecedRow];
+                    DataGridViewRow dgvr = dgvPurchaseCheck.Rows[this._selectedRowIndex];
                     if (dgvr != null)
                     {
                         int valueFlag = Convert.ToInt32(dgvr.Cells["ValueFlag"].Value);
