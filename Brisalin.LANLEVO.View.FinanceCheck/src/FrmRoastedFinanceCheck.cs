@@ -28,7 +28,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         //系统设置
         DataTable systemSettingTable = new DataTable();
         //当前选中行
-        private int _selecedRow;
+        private int _selectedRowIndex;
 
         /// <summary>
         /// Query object read by GetPurchaseCheckData, reused for search, creation and detail
@@ -212,7 +212,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             {
                 if (dgvPurchaseCheck.CurrentCell != null)
                 {
-                    _selecedRow = dgvPurchaseCheck.CurrentCell.RowIndex;
+                    _selectedRowIndex = dgvPurchaseCheck.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)
@@ -587,8 +587,8 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         }
                     }
                     // Capture the previous index before binding, because assigning DataSource
-                    // raises CellEnter and overwrites _selecedRow with the new grid's current row.
-                    int selectedRow = _selecedRow;
+                    // raises CellEnter and overwrites _selectedRowIndex with the new grid's current row.
+                    int selectedRow = _selectedRowIndex;
                     dgvPurchaseCheck.DataSource = dsRoastedFinanceCheck.Tables[0];
                     // Tag turns true after binding, so the CurrentCell change below is the
                     // selection change that loads the detail lines and the button state.
@@ -596,13 +596,13 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     //找到那一行
                     if (dgvPurchaseCheck.Rows.Count > selectedRow)
                     {
-                        _selecedRow = selectedRow;
-                        dgvPurchaseCheck.Rows[_selecedRow].Selected = true;
-                        this.dgvPurchaseCheck.CurrentCell = dgvPurchaseCheck.Rows[_selecedRow].Cells["CheckNo"];
+                        _selectedRowIndex = selectedRow;
+                        dgvPurchaseCheck.Rows[_selectedRowIndex].Selected = true;
+                        this.dgvPurchaseCheck.CurrentCell = dgvPurchaseCheck.Rows[_selectedRowIndex].Cells["CheckNo"];
                     }
                     else
                     {
-                        _selecedRow = dgvPurchaseCheck.Rows.Count - 1;
+                        _selectedRowIndex = dgvPurchaseCheck.Rows.Count - 1;
                         dgvPurchaseCheck.Rows[dgvPurchaseCheck.Rows.Count - 1].Selected = true;
                         this.dgvPurchaseCheck.CurrentCell = dgvPurchaseCheck.Rows[dgvPurchaseCheck.Rows.Count - 1].Cells["CheckNo"];
                     }
@@ -637,9 +637,9 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 if (Convert.ToBoolean(this.Tag) && this.dgvPurchaseCheck.CurrentCell != null
                     && Convert.ToBoolean(dgvPurchaseCheck.Tag) == true)
                 {
-                    // Reads the row from _selecedRow, which CellEnter keeps in step with the
+                    // Reads the row from _selectedRowIndex, which CellEnter keeps in step with the
                     // current cell.
-                    DataGridViewRow row = dgvPurchaseCheck.Rows[_selecedRow];
+                    DataGridViewRow row = dgvPurchaseCheck.Rows[_selectedRowIndex];
                     if (row != null)
                     {
                         int valueFlag = Convert.ToInt32(row.Cells["ValueFlag"].Value);
