@@ -19,7 +19,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         #region 声明变量
 
         private static FrmProcurementDeliveryFinanceCheck _instance = null;
-        private int _selecedRow = 0;
+        private int _selectedRowIndex = 0;
         private PurchaseCheck _purchaseCheck;
         private int _checkID;
         #endregion
@@ -172,7 +172,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             {
                 if (dgv_PurchaseCheck.CurrentCell != null)
                 {
-                    _selecedRow = dgv_PurchaseCheck.CurrentCell.RowIndex;
+                    _selectedRowIndex = dgv_PurchaseCheck.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)
@@ -481,23 +481,23 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     }
 
                     // The index is copied before binding because binding moves the current cell,
-                    // which runs CellEnter and overwrites _selecedRow.
-                    int selecredRow = _selecedRow;
+                    // which runs CellEnter and overwrites _selectedRowIndex.
+                    int selectedRow = _selectedRowIndex;
                     dgv_PurchaseCheck.DataSource = dsGetData.Tables[0];
                     // Tag turns true only after binding, so the row selection set just below is
                     // what loads the details for the restored row.
                     this.Tag = true;
-                    if (dgv_PurchaseCheck.Rows.Count > selecredRow)
+                    if (dgv_PurchaseCheck.Rows.Count > selectedRow)
                     {
-                        _selecedRow = selecredRow;
-                        dgv_PurchaseCheck.Rows[_selecedRow].Selected = true;
-                        dgv_PurchaseCheck.CurrentCell = dgv_PurchaseCheck.Rows[_selecedRow].Cells["CheckNo"];
+                        _selectedRowIndex = selectedRow;
+                        dgv_PurchaseCheck.Rows[_selectedRowIndex].Selected = true;
+                        dgv_PurchaseCheck.CurrentCell = dgv_PurchaseCheck.Rows[_selectedRowIndex].Cells["CheckNo"];
                     }
                     else
                     {
                         // When the new result is shorter, the last row is taken instead. For
                         // example, a saved row 7 with five results selects row 4.
-                        _selecedRow = dgv_PurchaseCheck.Rows.Count - 1;
+                        _selectedRowIndex = dgv_PurchaseCheck.Rows.Count - 1;
                         dgv_PurchaseCheck.Rows[dgv_PurchaseCheck.Rows.Count - 1].Selected = true;
                         dgv_PurchaseCheck.CurrentCell = dgv_PurchaseCheck.Rows[dgv_PurchaseCheck.Rows.Count - 1].Cells["CheckNo"];
                     }
@@ -605,9 +605,9 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 // first result set. The grid's own Tag is set true in the designer.
                 if (Convert.ToBoolean(this.Tag) && dgv_PurchaseCheck.CurrentCell != null && Convert.ToBoolean(this.dgv_PurchaseCheck.Tag))
                 {
-                    // The row comes from _selecedRow, which CellEnter keeps in step with the
+                    // The row comes from _selectedRowIndex, which CellEnter keeps in step with the
                     // current cell, not from CurrentRow.
-                    DataGridViewRow currentRow = dgv_PurchaseCheck.Rows[_selecedRow];
+                    DataGridViewRow currentRow = dgv_PurchaseCheck.Rows[_selectedRowIndex];
                     if (currentRow != null)
                     {
                         // Reversal stays enabled only for ValueFlag 1 with VerFlag other than 1.
@@ -931,8 +931,8 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                             string[] priceAmountColumns = new string[] { "CheckOrderPrice" };
                             string[] gWeightColumns = new string[] { "Weight" };
                             string[] gGoodsQuantityColumns = new string[] { "DeliveryQuantity" };
-                            string gGoodsQuantityDecimalplacesValue = ((int)Constant.CommonDecimalplaces.GOODS_QUANTITY).ToString();
-                            Common.Instance.FormatAmountDecimalplaces(priceAmountColumns, gWeightColumns, gGoodsQuantityColumns, ref ds, gGoodsQuantityDecimalplacesValue);
+                            string goodsQuantityDecimalPlaces = ((int)Constant.CommonDecimalplaces.GOODS_QUANTITY).ToString();
+                            Common.Instance.FormatAmountDecimalplaces(priceAmountColumns, gWeightColumns, gGoodsQuantityColumns, ref ds, goodsQuantityDecimalPlaces);
                             //设置表格显示
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
                             frmInvoicePrint.InvoiceLayoutID = layoutID;
