@@ -698,8 +698,8 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             this.dgvPurchaseCheck.Columns["ExChangeAmount"].DefaultCellStyle.Format = decimalPlaces;
             this.dgvPurchaseCheck.Columns["FactGoodsAmountSum"].DefaultCellStyle.Format = decimalPlaces;
             this.dgvPurchaseCheckDetail.Columns["CheckAmount"].DefaultCellStyle.Format = decimalPlaces;
-            string weidecimalPlaces = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.SettingWeight);
-            this.dgvPurchaseCheckDetail.Columns["Weight"].DefaultCellStyle.Format = weidecimalPlaces;
+            string weightFormat = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.SettingWeight);
+            this.dgvPurchaseCheckDetail.Columns["Weight"].DefaultCellStyle.Format = weightFormat;
         }
 
         /// <summary>
@@ -710,13 +710,13 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         {
             try
             {
-                string[] headstr = { "OrderQuantity", "EnterQuantity" };
-                for (int i = 0; i < headstr.Length; i++)
+                string[] quantityColumns = { "OrderQuantity", "EnterQuantity" };
+                for (int i = 0; i < quantityColumns.Length; i++)
                 {
-                    string objstr = rowItem.Cells[headstr[i]].Value + "";
-                    if (!string.IsNullOrEmpty(objstr))
+                    string cellText = rowItem.Cells[quantityColumns[i]].Value + "";
+                    if (!string.IsNullOrEmpty(cellText))
                     {
-                        rowItem.Cells[headstr[i]].Value = Convert.ToDecimal(objstr).ToString(decimalPlaces);
+                        rowItem.Cells[quantityColumns[i]].Value = Convert.ToDecimal(cellText).ToString(decimalPlaces);
                     }
                 }
             }
