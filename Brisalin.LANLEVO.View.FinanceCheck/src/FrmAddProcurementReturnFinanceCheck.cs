@@ -182,16 +182,16 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     }
                     this.cboTransportType.DataSource = tran;
 
-                    DataTable invocieState = ds.Tables[CacheKey.T_CMN_INVOICESTATUS.ToString()].Copy();
+                    DataTable invoiceStatusTable = ds.Tables[CacheKey.T_CMN_INVOICESTATUS.ToString()].Copy();
 
                     // The status list offers only these three invoice statuses, and all of them
                     // start ticked.
                     string filterExpressionInvoiceStatus = "InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.COMMERCIALINVOICE) +
                                  " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.COMMERCIALINVOICECONFIRM) +
                                  " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.ADDJUSTING);
-                    invocieState.DefaultView.RowFilter = filterExpressionInvoiceStatus;
-                    invocieState = invocieState.DefaultView.ToTable();
-                    this.chklStatus.DataSource = invocieState;
+                    invoiceStatusTable.DefaultView.RowFilter = filterExpressionInvoiceStatus;
+                    invoiceStatusTable = invoiceStatusTable.DefaultView.ToTable();
+                    this.chklStatus.DataSource = invoiceStatusTable;
                     chklStatus.AllItemCheck();
 
                     SetControlStatus();                  
@@ -544,10 +544,10 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
 
                     if (dr == DialogResult.OK)
                     {
-                        string curColmun = frmHide.CurrentHideColumn;
+                        string currentHideColumn = frmHide.CurrentHideColumn;
 
                         string allColumn = frmHide.AllColumn;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvReturn, allColumn, curColmun);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvReturn, allColumn, currentHideColumn);
                     }
                 }
             }
@@ -575,10 +575,10 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
 
                     if (dr == DialogResult.OK)
                     {
-                        string curColmun = frmHide.CurrentHideColumn;
+                        string currentHideColumn = frmHide.CurrentHideColumn;
 
                         string allColumn = frmHide.AllColumn;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvReturnDetail, allColumn, curColmun);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvReturnDetail, allColumn, currentHideColumn);
                     }
                 }
             }
