@@ -338,19 +338,19 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                             {
                                 checkMessage = string.Empty;
 
-                                decimal mm = 0;
-                                decimal nn = 0;
+                                decimal enterPrice = 0;
+                                decimal enterQuantity = 0;
                                 if (!string.IsNullOrEmpty(Convert.ToString(row.Cells["EnterQuantity"].Value)))
                                 {
-                                    nn = Convert.ToDecimal(row.Cells["EnterQuantity"].Value);
+                                    enterQuantity = Convert.ToDecimal(row.Cells["EnterQuantity"].Value);
                                 }
                                 if (!string.IsNullOrEmpty(Convert.ToString(row.Cells["EnterPrice"].Value)))
                                 {
-                                    mm = Convert.ToDecimal(row.Cells["EnterPrice"].Value);
+                                    enterPrice = Convert.ToDecimal(row.Cells["EnterPrice"].Value);
                                 }
                                 // EnterSum is rebuilt from quantity and price with six decimals;
                                 // for example, 12.5 × 3.2 gives 40.000000.
-                                row.Cells["EnterSum"].Value = Convert.ToDecimal(nn * mm).ToString("F6");
+                                row.Cells["EnterSum"].Value = (enterQuantity * enterPrice).ToString("F6");
 
                                 checkMessage = Utility.IsValidNumber(Convert.ToString(this.dgvProcurementEnter.CurrentRow.Cells["EnterSum"].Value), "入库金额", 1);
                                 if (!string.IsNullOrEmpty(checkMessage))
@@ -790,7 +790,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         {
             try
             {
-                int enteID = 0;
+                int enterID = 0;
                 bool isSuccess = false;
 
                 // Acts only on a double click in EnterNo. It reads the row from _selectedRowIndex,
@@ -799,11 +799,11 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     && !string.IsNullOrEmpty(Convert.ToString(this.dgvProcurementEnter.Rows[_selectedRowIndex].Cells["EnterNo"].Value))
                     && !string.IsNullOrEmpty(Convert.ToString(this.dgvProcurementEnter.Rows[_selectedRowIndex].Cells["EnterID"].Value)))
                 {
-                    isSuccess = int.TryParse(Convert.ToString(this.dgvProcurementEnter.Rows[_selectedRowIndex].Cells["EnterID"].Value), out enteID);
+                    isSuccess = int.TryParse(Convert.ToString(this.dgvProcurementEnter.Rows[_selectedRowIndex].Cells["EnterID"].Value), out enterID);
                     if (isSuccess)
                     {
                         _enter = new Enter();
-                        _enter.EnterID = enteID;
+                        _enter.EnterID = enterID;
                         // EnterType must be a whole number; an empty or non-numeric value throws.
                         _enter.EnterType = Convert.ToInt32(Convert.ToString(this.dgvProcurementEnter.Rows[_selectedRowIndex].Cells["EnterType"].Value));
                         DataSet ds = InventoryLogic.Instance.GetEnterDataForCostCheck(_enter);
