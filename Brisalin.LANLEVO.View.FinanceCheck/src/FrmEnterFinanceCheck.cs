@@ -914,17 +914,17 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     for (int i = 0; i < dgvProcurementEnterDetail.Rows.Count; i++)
                     {
                         decimal enterPrice = 0;
-                        decimal enterQuality = 0;
+                        decimal enterQuantity = 0;
                         if (!string.IsNullOrEmpty(dgvProcurementEnterDetail.Rows[i].Cells["EnterQuantity"].Value.ToString()))
                         {
-                            enterQuality = Convert.ToDecimal(dgvProcurementEnterDetail.Rows[i].Cells["EnterQuantity"].Value);
+                            enterQuantity = Convert.ToDecimal(dgvProcurementEnterDetail.Rows[i].Cells["EnterQuantity"].Value);
                         }
                         if (!string.IsNullOrEmpty(dgvProcurementEnterDetail.Rows[i].Cells["EnterPrice"].Value.ToString()))
                         {
                             enterPrice = Convert.ToDecimal(dgvProcurementEnterDetail.Rows[i].Cells["EnterPrice"].Value);
                         }
 
-                        sum += enterQuality * enterPrice;
+                        sum += enterQuantity * enterPrice;
                     }
                 }
                 return sum;
@@ -948,17 +948,17 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     for (int i = 0; i < enterDetail.Rows.Count; i++)
                     {
                         decimal enterPrice = 0;
-                        decimal enterQuality = 0;
+                        decimal enterQuantity = 0;
                         if (!string.IsNullOrEmpty(enterDetail.Rows[i]["EnterQuantity"].ToString()))
                         {
-                            enterQuality = Convert.ToDecimal(enterDetail.Rows[i]["EnterQuantity"]);
+                            enterQuantity = Convert.ToDecimal(enterDetail.Rows[i]["EnterQuantity"]);
                         }
                         if (!string.IsNullOrEmpty(enterDetail.Rows[i]["EnterPrice"].ToString()))
                         {
                             enterPrice = Convert.ToDecimal(enterDetail.Rows[i]["EnterPrice"]);
                         }
 
-                        sum += enterQuality * enterPrice;
+                        sum += enterQuantity * enterPrice;
                     }
                 }
                 return sum;
