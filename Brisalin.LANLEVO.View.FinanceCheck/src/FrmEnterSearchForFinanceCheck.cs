@@ -1189,11 +1189,11 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 // With no detail rows the grid is left unbound and empty.
                 if (ReturnData != null && ReturnData.Tables[1] != null && ReturnData.Tables[1].Rows.Count > 0)
                 {
-                    DataTable aDataTable = ReturnData.Tables[1];
+                    DataTable enterDetailTable = ReturnData.Tables[1];
                     // Quantities are formatted before binding, so the grid shows each item's own
                     // number of decimals.
-                    FormatDataTableColumnQuantityData(ref aDataTable);
-                    dgvEnterDetail.DataSource = aDataTable;
+                    FormatDataTableColumnQuantityData(ref enterDetailTable);
+                    dgvEnterDetail.DataSource = enterDetailTable;
                 }
             }
             catch (Exception ex)
