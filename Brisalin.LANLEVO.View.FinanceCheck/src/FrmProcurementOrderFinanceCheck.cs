@@ -454,8 +454,8 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 }
                 else
                 {
-                    var cSV = chklStatus.SelectedValues;
-                    _purchaseCheck.ValueFlag = System.Convert.ToInt32(cSV[0]);
+                    var selectedStatuses = chklStatus.SelectedValues;
+                    _purchaseCheck.ValueFlag = System.Convert.ToInt32(selectedStatuses[0]);
                 }
                 _purchaseCheck.Remarks = txtRemarks.Text.Trim();
                 if (!string.IsNullOrEmpty(txtOrderNo.Text))
