@@ -161,11 +161,11 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                                             " OR AccountInvoiceTypeID = " + Convert.ToByte(Constant.AccountInvoiceType.REPLACERECEIPTTODELIVERY) +
                                                             " OR AccountInvoiceTypeID = " + Convert.ToByte(Constant.AccountInvoiceType.REPLACERECEIPTTORETURN) ;
 
-                    DataTable banlanceChannel = SalesOrderType.DefaultView.ToTable();
+                    DataTable businessTypeTable = SalesOrderType.DefaultView.ToTable();
                     cboBusinessType.IsBlankable = true;
                     cboBusinessType.DisplayMember = "AccountInvoiceTypeName";
                     cboBusinessType.ValueMember = "AccountInvoiceTypeID";
-                    cboBusinessType.DataSource = banlanceChannel;
+                    cboBusinessType.DataSource = businessTypeTable;
                 }
 
                 if (cacheDs != null && cacheDs.Tables.Count >= cacheKeys.Length)
@@ -555,10 +555,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     {
                         // The fixed columns are prepended so the user's column choice can never
                         // make them visible.
-                        string stermColumns = "FeeAmount,DistributionAmount,CustomerServiceAmount," + dgvSettingForm.CurrentHideColumn;
+                        string currentHideColumn = "FeeAmount,DistributionAmount,CustomerServiceAmount," + dgvSettingForm.CurrentHideColumn;
                         string allColumn = dgvSettingForm.AllColumn;
                         dgvReport.IsClickF12 = true;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvReport, allColumn, stermColumns);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvReport, allColumn, currentHideColumn);
                         dgvReport.IsClickF12 = false;
                         // Totals are recounted because column visibility has changed.
                         dgvReport.CountNewTextAndTotalRow();
@@ -604,10 +604,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     //重绘表格列
                     if (dialogResult == DialogResult.OK)
                     {
-                        string stermColumns = dgvSettingForm.CurrentHideColumn;
+                        string currentHideColumn = dgvSettingForm.CurrentHideColumn;
                         string allColumn = dgvSettingForm.AllColumn;
                         dgvSalesDetail.IsClickF12 = true;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvSalesDetail, allColumn, stermColumns);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvSalesDetail, allColumn, currentHideColumn);
                         dgvSalesDetail.IsClickF12 = false;
                         dgvSalesDetail.CountNewTextAndTotalRow();
                     }
