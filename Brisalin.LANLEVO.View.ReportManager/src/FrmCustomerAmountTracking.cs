@@ -88,32 +88,32 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 DataColumn colTrackingType = new DataColumn("TrackingType", typeof(int));
                 DataColumn colTrackingTypeName = new DataColumn("TrackingTypeName", typeof(string));
 
-                DataTable typedt = new DataTable("TrackingType");
-                typedt.Columns.AddRange(new[] { colTrackingType, colTrackingTypeName });
-                DataRow drArea = typedt.NewRow();
-                drArea = typedt.NewRow();
-                drArea["TrackingType"] = 0;
-                drArea["TrackingTypeName"] = "";
-                typedt.Rows.Add(drArea);
-                drArea = typedt.NewRow();
-                drArea["TrackingType"] = 1;
-                drArea["TrackingTypeName"] = "出库中";
-                typedt.Rows.Add(drArea);
-                drArea = typedt.NewRow();
-                drArea["TrackingType"] = 2;
-                drArea["TrackingTypeName"] = "收款中";
-                typedt.Rows.Add(drArea);
-                drArea = typedt.NewRow();
-                drArea["TrackingType"] = 3;
-                drArea["TrackingTypeName"] = "完成";
-                typedt.Rows.Add(drArea);
+                DataTable trackingTypeTable = new DataTable("TrackingType");
+                trackingTypeTable.Columns.AddRange(new[] { colTrackingType, colTrackingTypeName });
+                DataRow trackingTypeRow = trackingTypeTable.NewRow();
+                trackingTypeRow = trackingTypeTable.NewRow();
+                trackingTypeRow["TrackingType"] = 0;
+                trackingTypeRow["TrackingTypeName"] = "";
+                trackingTypeTable.Rows.Add(trackingTypeRow);
+                trackingTypeRow = trackingTypeTable.NewRow();
+                trackingTypeRow["TrackingType"] = 1;
+                trackingTypeRow["TrackingTypeName"] = "出库中";
+                trackingTypeTable.Rows.Add(trackingTypeRow);
+                trackingTypeRow = trackingTypeTable.NewRow();
+                trackingTypeRow["TrackingType"] = 2;
+                trackingTypeRow["TrackingTypeName"] = "收款中";
+                trackingTypeTable.Rows.Add(trackingTypeRow);
+                trackingTypeRow = trackingTypeTable.NewRow();
+                trackingTypeRow["TrackingType"] = 3;
+                trackingTypeRow["TrackingTypeName"] = "完成";
+                trackingTypeTable.Rows.Add(trackingTypeRow);
 
                 // Value and display members are set before DataSource so the binding picks them
                 // up. SelectedValue can only be set afterwards, because it is looked up in the
                 // bound rows.
                 this.cboInvoiceType.ValueMember = "TrackingType";
                 this.cboInvoiceType.DisplayMember = "TrackingTypeName";
-                this.cboInvoiceType.DataSource = typedt;
+                this.cboInvoiceType.DataSource = trackingTypeTable;
                 this.cboInvoiceType.SelectedValue = 0;
 
                 //设置按钮权限
@@ -262,9 +262,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     {
                         // The fixed hidden list is put ahead of the user's choice, so the dialog
                         // can never reveal these five columns.
-                        string hc = "FeeSum,DistributionAmountSum,ManufactureSum,CustomerServiceAmountSum,FeeSumS," + frmColumns.CurrentHideColumn;
-                        string ac = frmColumns.AllColumn;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvCustomerAmountTracking, ac, hc);
+                        string currentHideColumn = "FeeSum,DistributionAmountSum,ManufactureSum,CustomerServiceAmountSum,FeeSumS," + frmColumns.CurrentHideColumn;
+                        string allColumn = frmColumns.AllColumn;
+                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvCustomerAmountTracking, allColumn, currentHideColumn);
                         // The totals row is rebuilt after the visible columns change, as it is
                         // after auto-resizing.
                         this.dgvCustomerAmountTracking.CountNewTextAndTotalRow();
