@@ -782,14 +782,14 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     Chart1.ChartAreas[0].AxisX.LabelStyle.IsStaggered = true;
                     object currentAmount = dt.Compute("Max(CurrentAmount)", "");
                     object sameAmount = dt.Compute("Max(SameAmount)", "");
-                    decimal dcurrentAmount = 0;
-                    decimal dsameAmount = 0;
+                    decimal maxCurrentAmount = 0;
+                    decimal maxSameAmount = 0;
                     // An empty or all-null column yields DBNull, which becomes an empty string.
                     // The parse then fails and leaves 0, so plain labels are used.
-                    decimal.TryParse((currentAmount + ""), out dcurrentAmount);
-                    decimal.TryParse((sameAmount + ""), out dsameAmount);
+                    decimal.TryParse((currentAmount + ""), out maxCurrentAmount);
+                    decimal.TryParse((sameAmount + ""), out maxSameAmount);
                     //报表自动缩小为千
-                    if ( dcurrentAmount < 1000000 || dsameAmount < 1000000)
+                    if ( maxCurrentAmount < 1000000 || maxSameAmount < 1000000)
                     {
                         //去掉k
                         Chart1.ChartAreas[0].AxisY.LabelStyle.Format = "";
