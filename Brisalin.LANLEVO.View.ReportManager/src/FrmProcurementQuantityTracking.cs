@@ -233,7 +233,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 string name = dgv.Columns[e.ColumnIndex].Name;
                 if (name.EndsWith("Quantity"))
                 {//数量
-                    int decimalPalces = 0;
+                    int decimalPlaces = 0;
                     if (!name.Contains("BOM"))
                     {
                         string dpColumnName = null;
@@ -252,13 +252,13 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         object value = dgv.Rows[e.RowIndex].Cells[dpColumnName].Value;
                         if (value != null && value != DBNull.Value)
                         {
-                            decimalPalces = Convert.ToInt32(value);
+                            decimalPlaces = Convert.ToInt32(value);
                         }
                     }
                     // Quantity columns use fixed-point with the row's own decimal places. If
                     // DecimalPlaces is 3, 12.5 shows as "12.500". BOM quantities, and rows whose
                     // DecimalPlaces is null or DBNull, stay at "F0", so 12.5 shows as "13".
-                    e.CellStyle.Format = "F" + decimalPalces;
+                    e.CellStyle.Format = "F" + decimalPlaces;
                 }
                 else if (name.EndsWith("Price"))
                 {//金额
