@@ -225,22 +225,22 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 string strColName = dgvInvoiceDetail.Columns[e.ColumnIndex].Name;
                 if (strColName.EndsWith("Quantity"))
                 {
-                    int dceimalcount = 0;
+                    int decimalPlaces = 0;
                     // BOM quantities ignore the row's decimal places and always show as whole
                     // numbers.
                     if (!strColName.Contains("BOM"))
                     {
-                        object objcount = dgvInvoiceDetail.Rows[e.RowIndex].Cells["colDecimalPlaces"].Value;
-                        if (objcount != null && objcount != DBNull.Value)
+                        object decimalPlacesValue = dgvInvoiceDetail.Rows[e.RowIndex].Cells["colDecimalPlaces"].Value;
+                        if (decimalPlacesValue != null && decimalPlacesValue != DBNull.Value)
                         {
-                            dceimalcount = Convert.ToInt32(objcount);
+                            decimalPlaces = Convert.ToInt32(decimalPlacesValue);
                         }
                     }
                     // Any column whose name ends in "Quantity" is formatted with the row's
                     // DecimalPlaces, so "F2" shows 12.5 as "12.50". BOM columns, and rows with a
                     // null or DBNull count, fall back to "F0". A new quantity column has to keep
                     // this suffix to be formatted.
-                    e.CellStyle.Format = "F" + dceimalcount;
+                    e.CellStyle.Format = "F" + decimalPlaces;
                 }
             }
             catch (Exception ex)
