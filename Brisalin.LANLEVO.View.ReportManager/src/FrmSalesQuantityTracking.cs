@@ -94,29 +94,29 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 this.dgvInvoiceDetail.AutoGenerateColumns = false;
 
                 //跟踪类型下拉列表
-                DataColumn dclTrackingType1 = new System.Data.DataColumn("TrackingType", typeof(System.Int32));
-                DataColumn dclTrackingTypeName1 = new System.Data.DataColumn("TrackingTypeName", typeof(System.String));
-                DataTable dtbInvoiceType1 = new DataTable("TrackingType");
-                dtbInvoiceType1.Columns.AddRange(new DataColumn[] { dclTrackingType1, dclTrackingTypeName1 });
-                DataRow drwInvoice1 = dtbInvoiceType1.NewRow();
+                DataColumn trackingTypeColumn = new System.Data.DataColumn("TrackingType", typeof(System.Int32));
+                DataColumn trackingTypeNameColumn = new System.Data.DataColumn("TrackingTypeName", typeof(System.String));
+                DataTable trackingTypeTable = new DataTable("TrackingType");
+                trackingTypeTable.Columns.AddRange(new DataColumn[] { trackingTypeColumn, trackingTypeNameColumn });
+                DataRow trackingTypeRow = trackingTypeTable.NewRow();
                 // Value 0 with a blank name is the "no tracking start point" choice, and it is the
                 // default. The column is typed Int32 because GetSearchCondition unboxes
                 // SelectedValue with (int), which would throw on any other type.
-                drwInvoice1["TrackingType"] = 0;
-                drwInvoice1["TrackingTypeName"] = "";
-                dtbInvoiceType1.Rows.Add(drwInvoice1);
-                drwInvoice1 = dtbInvoiceType1.NewRow();
-                drwInvoice1["TrackingType"] = 1;
-                drwInvoice1["TrackingTypeName"] = "销售订单";
-                dtbInvoiceType1.Rows.Add(drwInvoice1);
-                drwInvoice1 = dtbInvoiceType1.NewRow();
-                drwInvoice1["TrackingType"] = 2;
-                drwInvoice1["TrackingTypeName"] = "销售单";
-                dtbInvoiceType1.Rows.Add(drwInvoice1);
+                trackingTypeRow["TrackingType"] = 0;
+                trackingTypeRow["TrackingTypeName"] = "";
+                trackingTypeTable.Rows.Add(trackingTypeRow);
+                trackingTypeRow = trackingTypeTable.NewRow();
+                trackingTypeRow["TrackingType"] = 1;
+                trackingTypeRow["TrackingTypeName"] = "销售订单";
+                trackingTypeTable.Rows.Add(trackingTypeRow);
+                trackingTypeRow = trackingTypeTable.NewRow();
+                trackingTypeRow["TrackingType"] = 2;
+                trackingTypeRow["TrackingTypeName"] = "销售单";
+                trackingTypeTable.Rows.Add(trackingTypeRow);
                 //添加业务类型
                 this.cboInvoiceType.ValueMember = "TrackingType";
                 this.cboInvoiceType.DisplayMember = "TrackingTypeName";
-                this.cboInvoiceType.DataSource = dtbInvoiceType1;
+                this.cboInvoiceType.DataSource = trackingTypeTable;
                 this.cboInvoiceType.SelectedValue = 0;
 
 
