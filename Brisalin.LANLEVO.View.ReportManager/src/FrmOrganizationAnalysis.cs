@@ -131,24 +131,24 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 this.sbxOrganization.DataSource = organizationDataSet.Tables[0];
              
                 //合并分析部门
-                Organization org2 = new Organization();
-                object[] salesflag2 = new object[1];
-                salesflag2[0] = 1;
-                object[] valueflag2 = new object[1];
-                valueflag2[0] = 1;
-                org2.SalesFlags = salesflag2;
-                org2.ValueFlags = valueflag2;
+                Organization analysisCondition = new Organization();
+                object[] analysisSalesFlags = new object[1];
+                analysisSalesFlags[0] = 1;
+                object[] analysisValueFlags = new object[1];
+                analysisValueFlags[0] = 1;
+                analysisCondition.SalesFlags = analysisSalesFlags;
+                analysisCondition.ValueFlags = analysisValueFlags;
 
-                DataSet analysisOrganizationDataSet = SystemManageLogic.Instance.GetAnalysisOrganizationByCondition(org2);
-                DataRow dr2 = analysisOrganizationDataSet.Tables[0].NewRow();
-                dr2["Sel"] = 0;
-                dr2["OrganizationCode"] = "空部门";
-                dr2["OrganizationName"] = "空部门";
-                dr2["OrganizationFullName"] = "空部门";
-                dr2["OrganizationID"] = 0;
-                dr2["ValueFlag"] = 1;
-                dr2["PrimaryOrganizationFlag"] = 0;
-                analysisOrganizationDataSet.Tables[0].Rows.Add(dr2);
+                DataSet analysisOrganizationDataSet = SystemManageLogic.Instance.GetAnalysisOrganizationByCondition(analysisCondition);
+                DataRow emptyOrganizationRow = analysisOrganizationDataSet.Tables[0].NewRow();
+                emptyOrganizationRow["Sel"] = 0;
+                emptyOrganizationRow["OrganizationCode"] = "空部门";
+                emptyOrganizationRow["OrganizationName"] = "空部门";
+                emptyOrganizationRow["OrganizationFullName"] = "空部门";
+                emptyOrganizationRow["OrganizationID"] = 0;
+                emptyOrganizationRow["ValueFlag"] = 1;
+                emptyOrganizationRow["PrimaryOrganizationFlag"] = 0;
+                analysisOrganizationDataSet.Tables[0].Rows.Add(emptyOrganizationRow);
                 sbxAnalysisOrganization.IsShowAll = false;
                 sbxAnalysisOrganization.DataSource = analysisOrganizationDataSet.Tables[0];
                 // Both search boxes sit at the same position in the designer, so exactly one must
