@@ -1057,22 +1057,22 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 object[] valueFlags = new object[1] { 1 };
                 businessOrganizationEntity.SalesFlags = salesFlags;
                 businessOrganizationEntity.ValueFlags = valueFlags;
-                DataSet ds1 = SystemManageLogic.Instance.GetOrganizationByCondition(businessOrganizationEntity);
+                DataSet organizationSet = SystemManageLogic.Instance.GetOrganizationByCondition(businessOrganizationEntity);
 
-                DataRow NewDataRow;
+                DataRow emptyOrganizationRow;
                 //新增空部门
-                NewDataRow = ds1.Tables[0].NewRow();
-                NewDataRow["Sel"] = 0;
-                NewDataRow["OrganizationCode"] = "空部门";
-                NewDataRow["OrganizationName"] = "空部门";
-                NewDataRow["OrganizationFullName"] = "空部门";
-                NewDataRow["OrganizationID"] = 0;
-                NewDataRow["ValueFlag"] = 1;
-                NewDataRow["PrimaryOrganizationFlag"] = 0;
-                ds1.Tables[0].Rows.Add(NewDataRow);
+                emptyOrganizationRow = organizationSet.Tables[0].NewRow();
+                emptyOrganizationRow["Sel"] = 0;
+                emptyOrganizationRow["OrganizationCode"] = "空部门";
+                emptyOrganizationRow["OrganizationName"] = "空部门";
+                emptyOrganizationRow["OrganizationFullName"] = "空部门";
+                emptyOrganizationRow["OrganizationID"] = 0;
+                emptyOrganizationRow["ValueFlag"] = 1;
+                emptyOrganizationRow["PrimaryOrganizationFlag"] = 0;
+                organizationSet.Tables[0].Rows.Add(emptyOrganizationRow);
 
                 sbxOrganization.IsShowAll = true;
-                sbxOrganization.DataSource = ds1.Tables[0];
+                sbxOrganization.DataSource = organizationSet.Tables[0];
 
                 Organization financeOrganizationEntity = new Organization();
                 object[] financeSalesFlags = new object[1] { 1 };
@@ -1082,15 +1082,15 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 DataSet financeDataSet = SystemManageLogic.Instance.GetAnalysisOrganizationByCondition(businessOrganizationEntity);
 
                 //新增空部门
-                NewDataRow = financeDataSet.Tables[0].NewRow();
-                NewDataRow["Sel"] = 0;
-                NewDataRow["OrganizationCode"] = "空部门";
-                NewDataRow["OrganizationName"] = "空部门";
-                NewDataRow["OrganizationFullName"] = "空部门";
-                NewDataRow["OrganizationID"] = 0;
-                NewDataRow["ValueFlag"] = 1;
-                NewDataRow["PrimaryOrganizationFlag"] = 0;
-                financeDataSet.Tables[0].Rows.Add(NewDataRow);
+                emptyOrganizationRow = financeDataSet.Tables[0].NewRow();
+                emptyOrganizationRow["Sel"] = 0;
+                emptyOrganizationRow["OrganizationCode"] = "空部门";
+                emptyOrganizationRow["OrganizationName"] = "空部门";
+                emptyOrganizationRow["OrganizationFullName"] = "空部门";
+                emptyOrganizationRow["OrganizationID"] = 0;
+                emptyOrganizationRow["ValueFlag"] = 1;
+                emptyOrganizationRow["PrimaryOrganizationFlag"] = 0;
+                financeDataSet.Tables[0].Rows.Add(emptyOrganizationRow);
 
                 sbxAnalysisOrganization.IsShowAll = true;
                 sbxAnalysisOrganization.DataSource = financeDataSet.Tables[0];
