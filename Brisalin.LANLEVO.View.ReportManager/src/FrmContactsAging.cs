@@ -150,28 +150,28 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 EnableControls(false);
                 // Periods are loaded at startup so the headers show real ranges before the first
                 // search. Controls stay disabled while the call runs.
-                DataSet set2 = (DataSet)base.DoAsync(new Framework.DockPanel.AsyncMethod(GetAgingPeriod));
+                DataSet agingPeriodSet = (DataSet)base.DoAsync(new Framework.DockPanel.AsyncMethod(GetAgingPeriod));
                 EnableControls(true);
-                if (set2 != null && set2.Tables.Count > 0 && set2.Tables[0].Rows.Count > 0)
+                if (agingPeriodSet != null && agingPeriodSet.Tables.Count > 0 && agingPeriodSet.Tables[0].Rows.Count > 0)
                 {
                     // Period rows are read by position, rows 0 to 4 for the five columns in order,
                     // so the period table is expected to hold five rows sorted by period. The node
                     // keys are the designer's tree node names, so renaming those nodes in the
                     // designer breaks these lookups.
                     dgvReport.ColumnTreeViewNode.Nodes["第一期间段"].Text 
-                        = set2.Tables[0].Rows[0]["StartDay"] + "-" +  set2.Tables[0].Rows[0]["EndDay"];
+                        = agingPeriodSet.Tables[0].Rows[0]["StartDay"] + "-" +  agingPeriodSet.Tables[0].Rows[0]["EndDay"];
                     dgvReport.ColumnTreeViewNode.Nodes["第二期间段"].Text
-                        = set2.Tables[0].Rows[1]["StartDay"] + "-" + set2.Tables[0].Rows[1]["EndDay"];
+                        = agingPeriodSet.Tables[0].Rows[1]["StartDay"] + "-" + agingPeriodSet.Tables[0].Rows[1]["EndDay"];
                     dgvReport.ColumnTreeViewNode.Nodes["第三期间段"].Text
-                        = set2.Tables[0].Rows[2]["StartDay"] + "-" + set2.Tables[0].Rows[2]["EndDay"];
+                        = agingPeriodSet.Tables[0].Rows[2]["StartDay"] + "-" + agingPeriodSet.Tables[0].Rows[2]["EndDay"];
                     dgvReport.ColumnTreeViewNode.Nodes["第四期间段"].Text
-                        = set2.Tables[0].Rows[3]["StartDay"] + "-" + set2.Tables[0].Rows[3]["EndDay"];
+                        = agingPeriodSet.Tables[0].Rows[3]["StartDay"] + "-" + agingPeriodSet.Tables[0].Rows[3]["EndDay"];
                     dgvReport.ColumnTreeViewNode.Nodes["第五期间段"].Text
-                        = set2.Tables[0].Rows[4]["StartDay"] + "-" + set2.Tables[0].Rows[4]["EndDay"];
+                        = agingPeriodSet.Tables[0].Rows[4]["StartDay"] + "-" + agingPeriodSet.Tables[0].Rows[4]["EndDay"];
                     // The open-ended label starts one day after the fifth period ends. For
                     // example, a fifth-period EndDay of 180 gives "181天以上". EndDay must convert to
                     // Int32.
-                    dgvReport.ColumnTreeViewNode.Nodes["其它期间段"].Text = (Convert.ToInt32(set2.Tables[0].Rows[4]["EndDay"])+1) + "天以上";
+                    dgvReport.ColumnTreeViewNode.Nodes["其它期间段"].Text = (Convert.ToInt32(agingPeriodSet.Tables[0].Rows[4]["EndDay"])+1) + "天以上";
 
 
                 } 
@@ -217,22 +217,22 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 EnableControls(false);
                 // Periods are fetched again on every search so the headers match the data loaded
                 // next.
-                DataSet set2 = (DataSet)base.DoAsync(new Framework.DockPanel.AsyncMethod(GetAgingPeriod));
+                DataSet agingPeriodSet = (DataSet)base.DoAsync(new Framework.DockPanel.AsyncMethod(GetAgingPeriod));
                 EnableControls(true);
 
-                if (set2 != null && set2.Tables.Count > 0 && set2.Tables[0].Rows.Count > 0)
+                if (agingPeriodSet != null && agingPeriodSet.Tables.Count > 0 && agingPeriodSet.Tables[0].Rows.Count > 0)
                 {
                     dgvReport.ColumnTreeViewNode.Nodes["第一期间段"].Text
-                        = set2.Tables[0].Rows[0]["StartDay"] + "-" + set2.Tables[0].Rows[0]["EndDay"];
+                        = agingPeriodSet.Tables[0].Rows[0]["StartDay"] + "-" + agingPeriodSet.Tables[0].Rows[0]["EndDay"];
                     dgvReport.ColumnTreeViewNode.Nodes["第二期间段"].Text
-                        = set2.Tables[0].Rows[1]["StartDay"] + "-" + set2.Tables[0].Rows[1]["EndDay"];
+                        = agingPeriodSet.Tables[0].Rows[1]["StartDay"] + "-" + agingPeriodSet.Tables[0].Rows[1]["EndDay"];
                     dgvReport.ColumnTreeViewNode.Nodes["第三期间段"].Text
-                        = set2.Tables[0].Rows[2]["StartDay"] + "-" + set2.Tables[0].Rows[2]["EndDay"];
+                        = agingPeriodSet.Tables[0].Rows[2]["StartDay"] + "-" + agingPeriodSet.Tables[0].Rows[2]["EndDay"];
                     dgvReport.ColumnTreeViewNode.Nodes["第四期间段"].Text
-                        = set2.Tables[0].Rows[3]["StartDay"] + "-" + set2.Tables[0].Rows[3]["EndDay"];
+                        = agingPeriodSet.Tables[0].Rows[3]["StartDay"] + "-" + agingPeriodSet.Tables[0].Rows[3]["EndDay"];
                     dgvReport.ColumnTreeViewNode.Nodes["第五期间段"].Text
-                        = set2.Tables[0].Rows[4]["StartDay"] + "-" + set2.Tables[0].Rows[4]["EndDay"];
-                    dgvReport.ColumnTreeViewNode.Nodes["其它期间段"].Text = (Convert.ToInt32(set2.Tables[0].Rows[4]["EndDay"]) + 1) + "天以上";
+                        = agingPeriodSet.Tables[0].Rows[4]["StartDay"] + "-" + agingPeriodSet.Tables[0].Rows[4]["EndDay"];
+                    dgvReport.ColumnTreeViewNode.Nodes["其它期间段"].Text = (Convert.ToInt32(agingPeriodSet.Tables[0].Rows[4]["EndDay"]) + 1) + "天以上";
 
 
                 }
