@@ -307,7 +307,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 //控制界面控件不可用
                 EnableControls(false);
                 //调用服务层查询业务信息
-                DataSet commModify = (DataSet)this.DoAsync(new AsyncMethod(GetDocPurTracking));
+                DataSet trackingSet = (DataSet)this.DoAsync(new AsyncMethod(GetDocPurTracking));
                 //界面控件恢复可用状态
                 EnableControls(true);
                 this.dgvInvoiceDetail.ReadOnly = true;
@@ -320,9 +320,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                 // A null result, a result with no tables, or zero rows all leave the grid empty
                 // and show the warning.
-                if (commModify != null && commModify.Tables.Count > 0 && commModify.Tables[0].Rows.Count > 0)
+                if (trackingSet != null && trackingSet.Tables.Count > 0 && trackingSet.Tables[0].Rows.Count > 0)
                 {
-                    this.dgvInvoiceDetail.DataSource = commModify.Tables[0];
+                    this.dgvInvoiceDetail.DataSource = trackingSet.Tables[0];
                 }
                 else
                 {
