@@ -102,12 +102,12 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 
                 // The setting is appended to "F" to make a fixed-point format. For example, a
                 // setting of "2" gives "F2", so 1234.5 shows as "1234.50".
-                string roundPatten = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, 
+                string turnedOverSumFormat = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, 
                                                                                   Constant.SettingType.RoundingRulesTurnedOverSum);
 
                 // This changes only how the amount is displayed, not the bound value. Ctrl+C
                 // copies this formatted text.
-                this.dgvAccountTurnedOver.Columns["TurnedOverSum"].DefaultCellStyle.Format = roundPatten;
+                this.dgvAccountTurnedOver.Columns["TurnedOverSum"].DefaultCellStyle.Format = turnedOverSumFormat;
 
                 this.SetButtonVisible();
                 // Runs after SetButtonVisible, so Print stays hidden even when the user has its
