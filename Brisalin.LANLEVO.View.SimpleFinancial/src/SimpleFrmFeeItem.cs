@@ -327,14 +327,14 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     // plus the six-character codes under "001". The rows are sorted descending as
                     // strings, and drs[0] is taken as the highest code.
                     DataRow[] drs = dt.Select("FeeItemCode LIKE '" + strFeeItemCode + "%' AND LEN(FeeItemCode)= " + (strFeeItemCode.Length + 3) +" OR LEN(FeeItemCode) = "+strFeeItemCode.Length, " FeeItemCode DESC");
-                    string maxAccountCodeNum = drs[0]["FeeItemCode"].ToString();
+                    string maxFeeItemCode = drs[0]["FeeItemCode"].ToString();
                     if (strFeeItemCodeOld.Length == 0)
                     {
                         // strFeeItemCodeOld is never filled in this method, so this branch always
                         // runs. It adds one to the top code and pads it back to three digits:
                         // "007" becomes 7, then 8, then "008". PadLeft only pads up to three
                         // characters and never trims.
-                        strFeeItemCodeNew = (Convert.ToInt32(maxAccountCodeNum) + 1).ToString().PadLeft(3, '0');
+                        strFeeItemCodeNew = (Convert.ToInt32(maxFeeItemCode) + 1).ToString().PadLeft(3, '0');
                     }
                  }
                 else
@@ -422,11 +422,11 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     // prefix. For parent "002" it matches six-character codes starting with "002"
                     // and every three-character code, highest string first.
                     DataRow[] drs = dt.Select("FeeItemCode LIKE '" + strFeeItemCode + "%' AND LEN(FeeItemCode)= " + (strFeeItemCode.Length + 3) + " OR LEN(FeeItemCode) = " + strFeeItemCode.Length, " FeeItemCode DESC");
-                    string maxAccountCodeNum = drs[0]["FeeItemCode"].ToString();
+                    string maxFeeItemCode = drs[0]["FeeItemCode"].ToString();
                     // If the highest match is as long as the parent, it is read as having no child
                     // yet, and the first child gets the suffix "001". For example, "002" becomes
                     // "002001".
-                    if (maxAccountCodeNum.Length == strFeeItemCodeOld.Length)
+                    if (maxFeeItemCode.Length == strFeeItemCodeOld.Length)
                     {
                         strFeeItemCodeNew = strFeeItemCodeOld + "001";
                     }
@@ -435,13 +435,13 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 
                         // Only the last three digits count as the child number. For example,
                         // "002004" gives "004", which becomes 5, so the new code is "002005".
-                        string newTemp = maxAccountCodeNum.Substring(maxAccountCodeNum.Length - 3, 3);
+                        string lastChildNumber = maxFeeItemCode.Substring(maxFeeItemCode.Length - 3, 3);
                         // Stops at Constant.ORG_LEVEL_MAX children under one node, before any code
                         // is built.
-                        if (Convert.ToInt32(newTemp) < Constant.ORG_LEVEL_MAX)
+                        if (Convert.ToInt32(lastChildNumber) < Constant.ORG_LEVEL_MAX)
                         {
-                            string fil = (Convert.ToInt32(newTemp) + 1).ToString();
-                            strFeeItemCodeNew = strFeeItemCodeOld + fil.PadLeft(3, '0');
+                            string nextChildNumber = (Convert.ToInt32(lastChildNumber) + 1).ToString();
+                            strFeeItemCodeNew = strFeeItemCodeOld + nextChildNumber.PadLeft(3, '0');
                         }
                         else
                         {
