@@ -297,8 +297,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             try
             {
                 // 判断此账务月是否已经结转
-                bool bl = Framework.Controls.Common.Instance.IsFinishAccountTransfer();
-                if (!bl)
+                bool isAccountMonthOpen = Framework.Controls.Common.Instance.IsFinishAccountTransfer();
+                if (!isAccountMonthOpen)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该账务月已经结转"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
