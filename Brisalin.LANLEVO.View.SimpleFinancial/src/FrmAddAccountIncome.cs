@@ -796,8 +796,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         {
             try
             {
-                bool flag = Common.Instance.IsFinishAccountTransfer();
-                if (!flag)
+                bool isAccountMonthOpen = Common.Instance.IsFinishAccountTransfer();
+                if (!isAccountMonthOpen)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该账务月已经结转"), base.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
