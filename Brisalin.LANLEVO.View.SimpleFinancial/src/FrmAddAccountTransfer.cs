@@ -94,10 +94,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 			try
 			{
 				//账期锁定
-				bool finished = Framework.Controls.Common.Instance.IsFinishAccountTransfer();
+				bool isAccountMonthOpen = Framework.Controls.Common.Instance.IsFinishAccountTransfer();
 				// The month check passes only when IsFinishAccountTransfer returns true; a false
 				// result stops the save before any field is validated or any data is sent.
-				if (!finished)
+				if (!isAccountMonthOpen)
 				{
 					MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该账务月已经结转"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 					return;
