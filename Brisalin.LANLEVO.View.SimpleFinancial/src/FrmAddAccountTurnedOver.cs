@@ -114,8 +114,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             {
                 // A false result means the accounting month has already been carried forward.
                 // Saving stops here, before any input is validated.
-                bool bflag = Framework.Controls.Common.Instance.IsFinishAccountTransfer();
-                if (!bflag)
+                bool isAccountMonthOpen = Framework.Controls.Common.Instance.IsFinishAccountTransfer();
+                if (!isAccountMonthOpen)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该账务月已经结转"),
                       this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
