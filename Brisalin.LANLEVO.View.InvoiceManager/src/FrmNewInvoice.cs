@@ -140,14 +140,14 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                     this.sbxOrganization.DataSource = ds.Tables[CacheKey.ORGANIZATION.ToString()].Copy();
 
                     // 票据类型
-                    DataTable dtIncoiceType = ds.Tables[CacheKey.INVOICE_TYPE.ToString()].Copy();
+                    DataTable invoiceTypeTable = ds.Tables[CacheKey.INVOICE_TYPE.ToString()].Copy();
 
                     this.cboInvoiceType.DisplayMember = "InvoiceName";
                     this.cboInvoiceType.ValueMember = "BeginLetterCode";
                     // ToTable applies the view's sort and filter and yields a separate table for
                     // binding.
-                    dtIncoiceType = dtIncoiceType.DefaultView.ToTable();
-                    this.cboInvoiceType.DataSource = dtIncoiceType;
+                    invoiceTypeTable = invoiceTypeTable.DefaultView.ToTable();
+                    this.cboInvoiceType.DataSource = invoiceTypeTable;
                 }
             }
             catch (Exception ex)
