@@ -296,8 +296,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             {
                 if (this.dgvCapitalAccount.CurrentCell != null && !string.IsNullOrEmpty(Convert.ToString(this.dgvCapitalAccount.CurrentRow.Cells["CapitalAccountID"].Value)))
                 {
-                    DialogResult m = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "删除资金账号"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                    if (m == DialogResult.OK)
+                    DialogResult answer = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "删除资金账号"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                    if (answer == DialogResult.OK)
                     {
                         // Read before the call because DeleteCapitalAccount takes the ID from the
                         // field.
