@@ -498,8 +498,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             {
                 if (this.dgvSettlementTypeAccount.CurrentRow != null && !string.IsNullOrEmpty(Convert.ToString(this.dgvSettlementTypeAccount.CurrentRow.Cells["SettlementTypeID"].Value)))
                 {
-                    DialogResult m = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "删除结算方式关联账号"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                    if (m == DialogResult.OK)
+                    DialogResult answer = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "删除结算方式关联账号"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                    if (answer == DialogResult.OK)
                     {
                         _settlementTypeID = Convert.ToInt32(this.dgvSettlementTypeAccount.CurrentRow.Cells["SettlementTypeID"].Value);
                         this.EnableControls(false);
