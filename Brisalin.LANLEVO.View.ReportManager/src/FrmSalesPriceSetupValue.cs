@@ -644,8 +644,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 // Runs through DoAsync as the non-GUI part of the save. It must only read
                 // valueTable and _isEdit, which btnSave_Click fills on the UI thread before the
                 // call, and it must not touch controls.
-                object o = ReportManagerLogic.Instance.SaveSalesPriceSetupValue(this._isEdit, this._valueType, this.valueTable);
-                return o;
+                return ReportManagerLogic.Instance.SaveSalesPriceSetupValue(this._isEdit, this._valueType, this.valueTable);
             }
             catch (Exception ex)
             {
