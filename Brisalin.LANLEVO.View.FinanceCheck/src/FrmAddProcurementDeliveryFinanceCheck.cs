@@ -1243,77 +1243,77 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             // ranges are left out.
             try
             {
-                Delivery searchConditon = new Delivery();
-                searchConditon.IsLoadDelivery = true;
+                Delivery searchCondition = new Delivery();
+                searchCondition.IsLoadDelivery = true;
                 if (!string.IsNullOrEmpty(txtBillNo.Text.Trim()))
                 {
-                    searchConditon.BillNo = txtBillNo.Text.Trim();
+                    searchCondition.BillNo = txtBillNo.Text.Trim();
                 }
                 if (!string.IsNullOrEmpty(txtContainerNo.Text.Trim()))
                 {
-                    searchConditon.ContainerNo = txtContainerNo.Text.Trim();
+                    searchCondition.ContainerNo = txtContainerNo.Text.Trim();
                 }
                 if (!string.IsNullOrEmpty(txtDeliveryNo.Text.Trim()))
                 {
-                    searchConditon.DeliveryNo = txtDeliveryNo.Text.Trim();
+                    searchCondition.DeliveryNo = txtDeliveryNo.Text.Trim();
                 }
                 if (!string.IsNullOrEmpty(sbxSupplier.Text.Trim()))
                 {
-                    searchConditon.SuppliersLevelCode = sbxSupplier.SuppliersLevelCode;
+                    searchCondition.SuppliersLevelCode = sbxSupplier.SuppliersLevelCode;
                 }
                 // Index 0 is the blank entry, so the transport type is sent only when a real
                 // option is chosen.
                 if (cboTransportType.SelectedIndex > 0)
                 {
-                    searchConditon.TransportType = Convert.ToInt32(cboTransportType.SelectedValue);
+                    searchCondition.TransportType = Convert.ToInt32(cboTransportType.SelectedValue);
                 }
                 if (chkDeliveryDate.Checked)
                 {
-                    searchConditon.ChkDeliveryDate = true;
-                    searchConditon.DeliveryDateForm = dtpDeliveryDateFrom.Value.Date;
-                    searchConditon.DeliveryDateTo = dtpDeliveryDateTo.Value.Date;
+                    searchCondition.ChkDeliveryDate = true;
+                    searchCondition.DeliveryDateForm = dtpDeliveryDateFrom.Value.Date;
+                    searchCondition.DeliveryDateTo = dtpDeliveryDateTo.Value.Date;
                 }
                 if (chkArrivalDate.Checked)
                 {
-                    searchConditon.ChkArrivalDate = true;
-                    searchConditon.EstimateArrivalDateFrom = dtpArrivalDateFrom.Value.Date;
-                    searchConditon.EstimateArrivalDateTo = dtpArrivalDateTo.Value.Date;
+                    searchCondition.ChkArrivalDate = true;
+                    searchCondition.EstimateArrivalDateFrom = dtpArrivalDateFrom.Value.Date;
+                    searchCondition.EstimateArrivalDateTo = dtpArrivalDateTo.Value.Date;
                 }
                 if (chkAccountDate.Checked)
                 {
-                    searchConditon.ChkAccountDate = true;
-                    searchConditon.AccountDateForm = dtpAccountDateFrom.Value.Date;
-                    searchConditon.AccountDateTo = dtpAccountDateTo.Value.Date;
+                    searchCondition.ChkAccountDate = true;
+                    searchCondition.AccountDateForm = dtpAccountDateFrom.Value.Date;
+                    searchCondition.AccountDateTo = dtpAccountDateTo.Value.Date;
                 }
                 if (!string.IsNullOrEmpty(txtRemarks.Text.Trim()))
                 {
-                    searchConditon.Remarks = txtRemarks.Text.Trim();
+                    searchCondition.Remarks = txtRemarks.Text.Trim();
                 }
-                searchConditon.InvoiceStatus = chklStatus.SelectedValues;
+                searchCondition.InvoiceStatus = chklStatus.SelectedValues;
                 // 99 is sent when the check-flag combo is blank, 0 for unchecked and 1 for
                 // checked.
-                searchConditon.PayableCheckFlag = 99;
+                searchCondition.PayableCheckFlag = 99;
                 if ("未核对".Equals(Convert.ToString(cboPayableCheckFlag.SelectedItem)))
                 {
-                    searchConditon.PayableCheckFlag = 0;
+                    searchCondition.PayableCheckFlag = 0;
                 }
                 else if ("核对".Equals(Convert.ToString(cboPayableCheckFlag.SelectedItem)))
                 {
-                    searchConditon.PayableCheckFlag = 1;
+                    searchCondition.PayableCheckFlag = 1;
                 }
                 // 3 is sent when the stock-entry combo is blank, 0 for not fully stocked and 1 for
                 // fully stocked.
-                searchConditon.EnterFlag = 3;
+                searchCondition.EnterFlag = 3;
                 if ("未完全入库".Equals(Convert.ToString(cboEnterFlag.SelectedItem)))
                 {
-                    searchConditon.EnterFlag = 0;
+                    searchCondition.EnterFlag = 0;
                 }
                 else if ("完全入库".Equals(Convert.ToString(cboEnterFlag.SelectedItem)))
                 {
-                    searchConditon.EnterFlag = 1;
+                    searchCondition.EnterFlag = 1;
                 }
-                searchConditon.IsCheckFlag = true;
-                return searchConditon;
+                searchCondition.IsCheckFlag = true;
+                return searchCondition;
             }
             catch (Exception ex)
             {
