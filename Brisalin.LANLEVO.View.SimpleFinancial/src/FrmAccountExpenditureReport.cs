@@ -733,73 +733,73 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         /// </summary>
         private SimpleAccountExpenditure GetAccountExpenditure()
         {
-            SimpleAccountExpenditure accountExpenditur = new SimpleAccountExpenditure();
-            accountExpenditur.ExpenditureNo = txtExpenditureNo.Text.Trim();
-            accountExpenditur.Remarks = txtRemarks.Text.Trim();
+            SimpleAccountExpenditure accountExpenditure = new SimpleAccountExpenditure();
+            accountExpenditure.ExpenditureNo = txtExpenditureNo.Text.Trim();
+            accountExpenditure.Remarks = txtRemarks.Text.Trim();
             // An empty AccountDateFrom means no date filter. When the box is checked, both dates
             // are sent as text in the current culture's short date format.
-            accountExpenditur.AccountDateFrom = "";
-            accountExpenditur.Flage = Constant.INT_IS_NULL;
+            accountExpenditure.AccountDateFrom = "";
+            accountExpenditure.Flage = Constant.INT_IS_NULL;
 
             if (chkAccountDate.Checked)
             {
-                accountExpenditur.AccountDateFrom = dtpAccountDateFrom.Value.ToShortDateString();
-                accountExpenditur.AccountDateTo = dtpAccountDateTo.Value.ToShortDateString();
+                accountExpenditure.AccountDateFrom = dtpAccountDateFrom.Value.ToShortDateString();
+                accountExpenditure.AccountDateTo = dtpAccountDateTo.Value.ToShortDateString();
             }
-            accountExpenditur.Status = this.chklStatus.SelectedValues;
+            accountExpenditure.Status = this.chklStatus.SelectedValues;
             // A blank amount box leaves that bound unset, so it is an open end of the range.
             if (!string.IsNullOrEmpty(this.txtExpenditureSumFrom.Text.Trim()))
             {
-                accountExpenditur.ExpenditureSumFrom = Convert.ToDecimal(this.txtExpenditureSumFrom.Text.Trim());
+                accountExpenditure.ExpenditureSumFrom = Convert.ToDecimal(this.txtExpenditureSumFrom.Text.Trim());
             }
             if (!string.IsNullOrEmpty(this.txtExpenditureSumTo.Text.Trim()))
             {
-                accountExpenditur.ExpenditureSumTo = Convert.ToDecimal(this.txtExpenditureSumTo.Text.Trim());
+                accountExpenditure.ExpenditureSumTo = Convert.ToDecimal(this.txtExpenditureSumTo.Text.Trim());
             }
-            accountExpenditur.IsSeacherDetail = false;
-            accountExpenditur.SearchType = 1;
+            accountExpenditure.IsSeacherDetail = false;
+            accountExpenditure.SearchType = 1;
 
             // Department, staff, account, settlement, fee item, fee type and summary filters apply
             // only when the detail tab is active; a search from the summary tab ignores them even
             // if they are filled.
             if (this.tabDetail.SelectedIndex == 1)
             {
-                accountExpenditur.OrganizationCode = "";
+                accountExpenditure.OrganizationCode = "";
                 // The organization code is sent only while the box shows text, so a code left
                 // behind after the text is cleared is not used.
                 if (!string.IsNullOrEmpty(this.sbxOrganization.Text.Trim()))
                 {
-                    accountExpenditur.OrganizationCode = this.sbxOrganization.OrganizationCode;
+                    accountExpenditure.OrganizationCode = this.sbxOrganization.OrganizationCode;
                 }
                 // StaffID is read only when the staff box shows text.
                 if (!string.IsNullOrEmpty(this.sbxStaff.Text.Trim()))
                 {
-                    accountExpenditur.StaffID = Convert.ToInt32(this.sbxStaff.StaffID);
+                    accountExpenditure.StaffID = Convert.ToInt32(this.sbxStaff.StaffID);
                 }
-                accountExpenditur.SummaryContent = this.txtSummaryContent.Text.Trim();
-                accountExpenditur.CapitalAccountName = "";
+                accountExpenditure.SummaryContent = this.txtSummaryContent.Text.Trim();
+                accountExpenditure.CapitalAccountName = "";
                 if (!string.IsNullOrEmpty(this.cboCapitalAccount.Text.Trim()))
                 {
-                    accountExpenditur.CapitalAccountName = this.cboCapitalAccount.Text.Trim();
+                    accountExpenditure.CapitalAccountName = this.cboCapitalAccount.Text.Trim();
                 }
                 // The settlement type is taken from SelectedValue, not from the displayed text.
                 if (!string.IsNullOrEmpty(this.cbxSettlementType.Text.Trim()))
                 {
-                    accountExpenditur.SettlementTypeID = Convert.ToInt32(this.cbxSettlementType.SelectedValue);
+                    accountExpenditure.SettlementTypeID = Convert.ToInt32(this.cbxSettlementType.SelectedValue);
                 }
                 if (!string.IsNullOrEmpty(this.sbxSimpleFinancialFeeItem.Text.Trim()))
                 {
-                    accountExpenditur.FeeitemID = Convert.ToInt32(this.sbxSimpleFinancialFeeItem.FeeItemID);
+                    accountExpenditure.FeeitemID = Convert.ToInt32(this.sbxSimpleFinancialFeeItem.FeeItemID);
                 }
                 if (!string.IsNullOrEmpty(this.cboFeeType.Text.Trim()))
                 {
-                    accountExpenditur.FeeType = Convert.ToInt32(this.cboFeeType.SelectedValue);
+                    accountExpenditure.FeeType = Convert.ToInt32(this.cboFeeType.SelectedValue);
                 }
-                accountExpenditur.IsSeacherDetail = true;
-                accountExpenditur.SearchType = 2;
+                accountExpenditure.IsSeacherDetail = true;
+                accountExpenditure.SearchType = 2;
 
             }
-            return accountExpenditur;
+            return accountExpenditure;
         }
 
         /// <summary>
