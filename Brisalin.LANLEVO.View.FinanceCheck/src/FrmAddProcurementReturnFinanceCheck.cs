@@ -123,15 +123,15 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 grids.Add(this.dgvReturn);
                 grids.Add(this.dgvReturnDetail);
 
-                List<string> cols1 = new List<string>();
-                cols1.Add(Constant.HiddenColumns.PROCUREMENTFINANCECHECK_RETURN.ToString());
-                cols1.Add(Constant.HiddenColumns.PROCUREMENTFINANCECHECK_RETURN_DETAIL.ToString());
+                List<string> hideColumnKeys = new List<string>();
+                hideColumnKeys.Add(Constant.HiddenColumns.PROCUREMENTFINANCECHECK_RETURN.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.PROCUREMENTFINANCECHECK_RETURN_DETAIL.ToString());
 
-                List<string> cols2 = new List<string>();
-                cols2.Add("FreightPayTypeName");
-                cols2.Add("");
+                List<string> forcedHideColumns = new List<string>();
+                forcedHideColumns.Add("FreightPayTypeName");
+                forcedHideColumns.Add("");
 
-                CommonLogic.Instance.SetAllLoadFormHideColumns(grids, cols1, cols2);
+                CommonLogic.Instance.SetAllLoadFormHideColumns(grids, hideColumnKeys, forcedHideColumns);
 
                 cboPayableCheckFlag.SelectedIndex = 1;
                 this.dgvReturn.AutoGenerateColumns = false;
