@@ -73,17 +73,17 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             try
             {
                 List<DataGridView> dgvlist = new List<DataGridView>();
-                List<string> fromNameList = new List<string>();
-                List<string> inihiddenColumns = new List<string>();
+                List<string> hideColumnKeys = new List<string>();
+                List<string> forcedHideColumns = new List<string>();
                 dgvlist.Add(dgvPurchaseCheck);
                 dgvlist.Add(dgvPurchaseCheckDetail);
-                fromNameList.Add(Constant.HiddenColumns.Table_1.ToString());
-                fromNameList.Add(Constant.HiddenColumns.Table_2.ToString());
-                inihiddenColumns.Add("");
+                hideColumnKeys.Add(Constant.HiddenColumns.Table_1.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.Table_2.ToString());
+                forcedHideColumns.Add("");
                 // These five detail columns are hidden by default. The F12 handler adds the same
                 // set back in front of every user choice, so they stay hidden whatever is picked.
-                inihiddenColumns.Add("RewardTypeName,ApprovedQuantity,Box,Piece,NoTaxOrderPrice");
-                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvlist, fromNameList, inihiddenColumns);
+                forcedHideColumns.Add("RewardTypeName,ApprovedQuantity,Box,Piece,NoTaxOrderPrice");
+                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvlist, hideColumnKeys, forcedHideColumns);
                 CommonLogic.Instance.SetLoadFormHideColumns(dgvPurchaseCheck, Constant.HiddenColumns.Table_1.ToString());
                 CommonLogic.Instance.SetLoadFormHideColumns(dgvPurchaseCheckDetail, Constant.HiddenColumns.Table_2.ToString(), "RewardTypeName,ApprovedQuantity,Box,Piece,NoTaxOrderPrice");
 
