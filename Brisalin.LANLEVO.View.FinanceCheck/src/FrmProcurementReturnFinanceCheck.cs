@@ -80,20 +80,20 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         {
             try
             {
-                List<DataGridView> dgvListQuery = new List<DataGridView>();
-                List<string> columnCount = new List<string>();
-                List<string> viewRowFilter = new List<string>();
+                List<DataGridView> grids = new List<DataGridView>();
+                List<string> hideColumnKeys = new List<string>();
+                List<string> forcedHideColumns = new List<string>();
 
-                dgvListQuery.Add(dgvPurchaseCheck);
-                dgvListQuery.Add(dgvPurchaseCheckDetail);
+                grids.Add(dgvPurchaseCheck);
+                grids.Add(dgvPurchaseCheckDetail);
                 // PARAMETER_100 belongs to the master grid and PARAMETER_101 to the detail grid.
                 // The F12 handlers use the same keys, so the pairs must stay matched.
-                columnCount.Add(((int)Constant.HiddenColumns.PARAMETER_100).ToString());
-                columnCount.Add(((int)Constant.HiddenColumns.PARAMETER_101).ToString());
-                viewRowFilter.Add("");
-                viewRowFilter.Add("");
+                hideColumnKeys.Add(((int)Constant.HiddenColumns.PARAMETER_100).ToString());
+                hideColumnKeys.Add(((int)Constant.HiddenColumns.PARAMETER_101).ToString());
+                forcedHideColumns.Add("");
+                forcedHideColumns.Add("");
 
-                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvListQuery, columnCount, viewRowFilter);
+                CommonLogic.Instance.SetAllLoadFormHideColumns(grids, hideColumnKeys, forcedHideColumns);
 
                 CacheKey[] cacheKeys = new CacheKey[] { CacheKey.SYSTEM_SETTING };
                 DataSet dsCacheSource = CacheManager.GetCacheData(cacheKeys);
