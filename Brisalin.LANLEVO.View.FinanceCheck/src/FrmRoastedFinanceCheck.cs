@@ -94,16 +94,16 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             try
             {
                 List<DataGridView> gridList = new List<DataGridView>();
-                List<string> hColumns = new List<string>();
-                List<string> dynamicColumns = new List<string>();
+                List<string> hideColumnKeys = new List<string>();
+                List<string> forcedHideColumns = new List<string>();
                 gridList.Add(dgvPurchaseCheck);
                 gridList.Add(dgvPurchaseCheckDetail);
-                hColumns.Add(Constant.HiddenColumns.FRM_ROASTEDFINANCECHECK.ToString());
-                hColumns.Add(Constant.HiddenColumns.FRM_ROASTEDFINANCECHECKDETAIL.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.FRM_ROASTEDFINANCECHECK.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.FRM_ROASTEDFINANCECHECKDETAIL.ToString());
                 // The three lists are parallel, so entry i of each belongs to grid i.
-                dynamicColumns.Add("");
-                dynamicColumns.Add("");
-                CommonLogic.Instance.SetAllLoadFormHideColumns(gridList, hColumns, dynamicColumns);
+                forcedHideColumns.Add("");
+                forcedHideColumns.Add("");
+                CommonLogic.Instance.SetAllLoadFormHideColumns(gridList, hideColumnKeys, forcedHideColumns);
 
                 CacheKey[] keys = { CacheKey.SYSTEM_SETTING};
                 DataSet cacheDataSet = CacheManager.GetCacheData(keys);
