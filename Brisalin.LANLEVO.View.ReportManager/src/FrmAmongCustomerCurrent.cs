@@ -92,21 +92,21 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                 #region 获取显示列、获取搜索列
                 List<DataGridView> lstDgv = new List<DataGridView>();
-                List<string> lstDgvColumn = new List<string>();
-                List<string> lstBtnScName = new List<string>();
+                List<string> hideColumnKeys = new List<string>();
+                List<string> forcedHideColumns = new List<string>();
 
                 lstDgv.Add(dgvReport);
                 lstDgv.Add(dgvDetail); 
 
-                lstDgvColumn.Add(Constant.HiddenColumns.AmongCustomerCurrent.ToString());
-                lstDgvColumn.Add(Constant.HiddenColumns.AmongCustomerCurrentDetail.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.AmongCustomerCurrent.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.AmongCustomerCurrentDetail.ToString());
 
                 // The three lists are matched by index, one entry per grid in lstDgv order.
                 // dgvReport gets an empty entry and dgvDetail gets "colStaffName".
-                lstBtnScName.Add("");
-                lstBtnScName.Add("colStaffName");
+                forcedHideColumns.Add("");
+                forcedHideColumns.Add("colStaffName");
 
-                CommonLogic.Instance.SetAllLoadFormHideColumns(lstDgv, lstDgvColumn, lstBtnScName); 
+                CommonLogic.Instance.SetAllLoadFormHideColumns(lstDgv, hideColumnKeys, forcedHideColumns); 
                 #endregion
 
                 // Runs after hidden columns are applied so the column tree reflects them.
