@@ -82,17 +82,17 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                 //初始化列
                 List<DataGridView> dgvSource = new List<DataGridView>();
-                // These lists are parallel: the hidden-column key and init field at each index
+                // These lists are parallel: the hidden-column key and forced hidden columns at each index
                 // belong to the grid at the same index in dgvSource.
                 List<string> hideConstants = new List<string>();
-                List<string> initField = new List<string>();
+                List<string> forcedHideColumns = new List<string>();
                 dgvSource.Add(dgvReport);
                 dgvSource.Add(dgvDetail);
                 hideConstants.Add(string.Format("{0}", Framework.Library.Constant.HiddenColumns.SALESOUTSTOCK_PREFIX + (Int32)Framework.Library.Constant.HiddenColumns.REPORTMANAGER_ACCOUNTTOTAL));
                 hideConstants.Add(string.Format("{0}", Framework.Library.Constant.HiddenColumns.SALESOUTSTOCK_PREFIX + (Int32)Framework.Library.Constant.HiddenColumns.REPORTMANAGER_ACCOUNTDETAIL));
-                initField.Add("");
-                initField.Add("");
-                Framework.BusinessLogic.CommonLogic.Instance.SetAllLoadFormHideColumns(dgvSource, hideConstants, initField); 
+                forcedHideColumns.Add("");
+                forcedHideColumns.Add("");
+                Framework.BusinessLogic.CommonLogic.Instance.SetAllLoadFormHideColumns(dgvSource, hideConstants, forcedHideColumns); 
 
                 // With automatic columns off, a bound DataTable fills only the designer columns,
                 // matched by DataPropertyName. Extra result columns are not shown.
