@@ -91,16 +91,16 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 //设置加载报表隐藏列.
                 List<DataGridView> dgvList = new List<DataGridView>();
                 List<string> hideColumns = new List<string>();
-                List<string> pContacts = new List<string>();
+                List<string> forcedHideColumns = new List<string>();
                 dgvList.Add(dgvReport);
                 dgvList.Add(dgvDetail);
                 // Entries are matched to dgvList by position: index 0 is the report grid and index
-                // 1 is the detail grid. The same holds for pContacts.
+                // 1 is the detail grid. The same holds for forcedHideColumns.
                 hideColumns.Add(((int)Constant.HiddenColumns.CUSTOMER_CURRENT_FORM_HIDE_COLUMNS).ToString());
                 hideColumns.Add(((int)Constant.HiddenColumns.CUSTOMER_CURRENT_DETAIL_FORM_HIDE_COLUMNS).ToString());
-                pContacts.Add("colOtherContact");
-                pContacts.Add( "");
-                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvList, hideColumns, pContacts);
+                forcedHideColumns.Add("colOtherContact");
+                forcedHideColumns.Add( "");
+                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvList, hideColumns, forcedHideColumns);
 
                 // The defaults run from one month back to tomorrow. On 15 March this gives 15
                 // February to 16 March.
