@@ -80,7 +80,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 List<DataGridView> dgvHideColumnsList = new List<DataGridView> { dgvReport, dgvSalesDetail };
 
                 //表头名称
-                List<string> dkColumnCheck = new List<string>
+                List<string> hideColumnKeys = new List<string>
                 {
                     Constant.HiddenColumns.CUSTOMERRECONCILIATION_HEADER + string.Empty,
                     Constant.HiddenColumns.CUSTOMERRECONCILIATION_BOX + string.Empty
@@ -88,10 +88,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 // These three columns are paired with the summary-grid header key and are kept
                 // hidden. The F12 handler prepends the same list, so both places must stay in
                 // step.
-                List<string> dkColumnCheckPermissions = new List<string> { "FeeAmount,DistributionAmount,CustomerServiceAmount", string.Empty };
+                List<string> forcedHideColumns = new List<string> { "FeeAmount,DistributionAmount,CustomerServiceAmount", string.Empty };
 
                 //设置表头列表设置
-                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvHideColumnsList, dkColumnCheck, dkColumnCheckPermissions);
+                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvHideColumnsList, hideColumnKeys, forcedHideColumns);
 
                 //不自动生成列
                 dgvReport.AutoGenerateColumns = false;
