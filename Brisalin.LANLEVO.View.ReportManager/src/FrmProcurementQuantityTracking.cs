@@ -76,19 +76,19 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 tabOrderReport.TabPages.Remove(tabPage1);
                 SetButtonByVersion();
                 // 窗体加载隐藏列
-                List<DataGridView> dgvName = new List<DataGridView>();
-                List<string> formName = new List<string>();
-                List<string> hideColums = new List<string>();
-                dgvName.Add(dgvInvoiceDetail);
-                dgvName.Add(dgvOrderDetail);
-                formName.Add(Constant.HiddenColumns.SCMAnalysisReportInvoiceDetail.ToString());
-                formName.Add(Constant.HiddenColumns.SCMAnalysisReportOrderDetail.ToString());
+                List<DataGridView> grids = new List<DataGridView>();
+                List<string> hideColumnKeys = new List<string>();
+                List<string> forcedHideColumns = new List<string>();
+                grids.Add(dgvInvoiceDetail);
+                grids.Add(dgvOrderDetail);
+                hideColumnKeys.Add(Constant.HiddenColumns.SCMAnalysisReportInvoiceDetail.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.SCMAnalysisReportOrderDetail.ToString());
                 // These three lists are matched by index: grid, hidden-column key, forced hidden
                 // columns. The invoice grid forces nothing; the order grid always hides
                 // BOMQuantity and BOMPrice.
-                hideColums.Add("");
-                hideColums.Add("BOMQuantity,BOMPrice");
-                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvName, formName, hideColums);
+                forcedHideColumns.Add("");
+                forcedHideColumns.Add("BOMQuantity,BOMPrice");
+                CommonLogic.Instance.SetAllLoadFormHideColumns(grids, hideColumnKeys, forcedHideColumns);
                 dgvInvoiceDetail.AutoGenerateColumns = false;
                 dgvOrderDetail.AutoGenerateColumns = false;
                 // 跟踪始点
