@@ -72,20 +72,20 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 dgvReport.Columns["colNextAdvanceMoney"].Tag = "期末余额"; 
                 dgvReport.Columns["colNextSumAmount"].Tag = "期末余额"; 
 
-                List<DataGridView> tempDKGridView = new List<DataGridView>();
-                List<string> tempHideColumnString = new List<string>();
-                List<string> tempHideColumnStringName = new List<string>();
-                tempDKGridView.Add(dgvReport);
-                tempDKGridView.Add(dgvDetail);
+                List<DataGridView> grids = new List<DataGridView>();
+                List<string> hideColumnKeys = new List<string>();
+                List<string> forcedHideColumns = new List<string>();
+                grids.Add(dgvReport);
+                grids.Add(dgvDetail);
 
-                tempHideColumnString.Add(Constant.HiddenColumns.ReportManager_FrmStaffCurrent.ToString());
-                tempHideColumnString.Add(Constant.HiddenColumns.ReportManager_FrmStaffCurrentDetail.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.ReportManager_FrmStaffCurrent.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.ReportManager_FrmStaffCurrentDetail.ToString());
 
-                tempHideColumnStringName.Add(String.Empty);
-                tempHideColumnStringName.Add(String.Empty);
+                forcedHideColumns.Add(String.Empty);
+                forcedHideColumns.Add(String.Empty);
 
                 // 设置需要隐藏的列
-                CommonLogic.Instance.SetAllLoadFormHideColumns(tempDKGridView, tempHideColumnString, tempHideColumnStringName);
+                CommonLogic.Instance.SetAllLoadFormHideColumns(grids, hideColumnKeys, forcedHideColumns);
 
                 // The picker shows only year and month, so the day is fixed to 1. Clearing the
                 // condition does the same.
