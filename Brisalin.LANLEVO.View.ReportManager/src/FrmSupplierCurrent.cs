@@ -87,18 +87,18 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 this.dgvReport.Columns["colNextSumAmount"].Tag = "期末余额";
 
                 List<DataGridView> dgvlist = new List<DataGridView>();
-                List<string> hidelist = new List<string>();
-                List<string> hidelist1 = new List<string>();
+                List<string> hideColumnKeys = new List<string>();
+                List<string> forcedHideColumns = new List<string>();
                 dgvlist.Add(this.dgvReport);
                 dgvlist.Add(this.dgvDetail);
                 // The two lists pair by index with dgvlist. The report gets "" and the detail grid
                 // always hides colStaffName.
-                hidelist.Add(Constant.HiddenColumns.SupplierCurrentHideColumn.ToString());
-                hidelist.Add(Constant.HiddenColumns.SupplierCurrentDetailHiddenColumn.ToString());
-                hidelist1.Add("");
+                hideColumnKeys.Add(Constant.HiddenColumns.SupplierCurrentHideColumn.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.SupplierCurrentDetailHiddenColumn.ToString());
+                forcedHideColumns.Add("");
                 //隐藏业务员
-                hidelist1.Add("colStaffName");
-                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvlist, hidelist, hidelist1);
+                forcedHideColumns.Add("colStaffName");
+                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvlist, hideColumnKeys, forcedHideColumns);
                 //设置数据表树表头
                 Brisalin.LANLEVO.Framework.Controls.Common.Instance.SetColumnTreeViewNode(this.dgvReport);
                 // 这里设置DataGridView禁止自动产生列
