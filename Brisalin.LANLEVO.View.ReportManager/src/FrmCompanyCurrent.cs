@@ -91,10 +91,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 #region 账务对象
                 // The values are 0, 1, 2, 4 and 8. The row with value 0 is the default selection
                 // and is sent as AccountObjectType 0.
-                DataColumn dc0 = new DataColumn("Value", typeof(int));
-                DataColumn dc1 = new DataColumn("Name", typeof(string));
+                DataColumn valueColumn = new DataColumn("Value", typeof(int));
+                DataColumn nameColumn = new DataColumn("Name", typeof(string));
                 DataTable dt = new DataTable("Data");
-                dt.Columns.AddRange(new DataColumn[] { dc0, dc1 });
+                dt.Columns.AddRange(new DataColumn[] { valueColumn, nameColumn });
 
                 DataRow dr = dt.NewRow();
                 dr["Value"] = 0;
