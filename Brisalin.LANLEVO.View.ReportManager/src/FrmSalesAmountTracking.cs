@@ -62,10 +62,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
 
                 // Row 0 with a blank name means no tracking start point is chosen. TrackingType
                 // must stay Int32, because GetSearchCondition casts SelectedValue straight to int.
-                DataColumn column1 = new DataColumn("TrackingType", Type.GetType("System.Int32"));
-                DataColumn column2 = new DataColumn("TrackingTypeName", Type.GetType("System.String"));
+                DataColumn trackingTypeColumn = new DataColumn("TrackingType", Type.GetType("System.Int32"));
+                DataColumn trackingTypeNameColumn = new DataColumn("TrackingTypeName", Type.GetType("System.String"));
                 DataTable dt = new DataTable("TrackingType");
-                dt.Columns.AddRange(new DataColumn[] { column1, column2 });
+                dt.Columns.AddRange(new DataColumn[] { trackingTypeColumn, trackingTypeNameColumn });
 
                 DataRow _row;
 
