@@ -102,27 +102,27 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 // Templates are keyed by TemplateID. An empty table leaves SelectedValue null, and
                 // search then stops at the template prompt.
                 cboTemplate.DataSource = templateData.Tables[0];
-                DataColumn column1 = new DataColumn("Value", typeof(int));
-                DataColumn column2 = new DataColumn("Name", typeof(string));
-                DataTable dtType = new DataTable("BusinessType");
-                dtType.Columns.AddRange(new DataColumn[2] { column1, column2 });
-                DataRow row = dtType.NewRow();
+                DataColumn valueColumn = new DataColumn("Value", typeof(int));
+                DataColumn nameColumn = new DataColumn("Name", typeof(string));
+                DataTable businessTypeTable = new DataTable("BusinessType");
+                businessTypeTable.Columns.AddRange(new DataColumn[2] { valueColumn, nameColumn });
+                DataRow row = businessTypeTable.NewRow();
                 // Document type values: 1 for sales orders, 2 for sales slips, 3 for both. The
                 // selected value goes to InvoicesType, and 3 is the default.
                 row["Value"] = 1;
                 row["Name"] = "销售订单";
-                dtType.Rows.Add(row);
-                row = dtType.NewRow();
+                businessTypeTable.Rows.Add(row);
+                row = businessTypeTable.NewRow();
                 row["Value"] = 2;
                 row["Name"] = "销售单";
-                dtType.Rows.Add(row);
-                row = dtType.NewRow();
+                businessTypeTable.Rows.Add(row);
+                row = businessTypeTable.NewRow();
                 row["Value"] = 3;
                 row["Name"] = "销售订单+销售单";
-                dtType.Rows.Add(row);
+                businessTypeTable.Rows.Add(row);
                 cboBusinessType.ValueMember = "Value";
                 cboBusinessType.DisplayMember = "Name";
-                cboBusinessType.DataSource = dtType;
+                cboBusinessType.DataSource = businessTypeTable;
                 cboBusinessType.SelectedValue = 3;
                 // Setting the index can raise SelectedIndexChanged, which also loads the kind
                 // list.
