@@ -117,19 +117,19 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                 // already exist in the grid.
                 if (!dgvGoodsSeries.CurrentRow.IsNewRow)
                 {
-                    DataGridViewRow R = dgvGoodsSeries.Rows[e.RowIndex];
-                    DataGridViewColumn C = dgvGoodsSeries.Columns[e.ColumnIndex];
+                    DataGridViewRow editedRow = dgvGoodsSeries.Rows[e.RowIndex];
+                    DataGridViewColumn editedColumn = dgvGoodsSeries.Columns[e.ColumnIndex];
                     // EditedFormattedValue holds the text currently typed in the cell, before it
                     // is committed to Value. This lets the check see the pending name.
-                    object newv = R.Cells[C.Name].EditedFormattedValue;
+                    object editedValue = editedRow.Cells[editedColumn.Name].EditedFormattedValue;
 
-                    if ("SeriesName".Equals(C.Name))
+                    if ("SeriesName".Equals(editedColumn.Name))
                     {
                         // An empty name passes here. RowValidating rejects empty or blank names
                         // when the row is left.
-                        if (newv != null && !string.IsNullOrEmpty(newv.ToString()))
+                        if (editedValue != null && !string.IsNullOrEmpty(editedValue.ToString()))
                         {
-                            if (!Utility.IsUnique(newv.ToString(), dgvGoodsSeries.CurrentRow.Index, dgvGoodsSeries, "SeriesName"))
+                            if (!Utility.IsUnique(editedValue.ToString(), dgvGoodsSeries.CurrentRow.Index, dgvGoodsSeries, "SeriesName"))
                             {
                                 // The duplicate is flagged on the row and saving is blocked, but
                                 // the edit is not cancelled. The user can move on, and the row
@@ -141,7 +141,7 @@ namespace Brisalin.LANLEVO.View.GoodsBaseData
                         }
                     }
                     // Only a name cell that passes the check clears the row error.
-                    if ("SeriesName".Equals(C.Name))
+                    if ("SeriesName".Equals(editedColumn.Name))
                     {
                         dgvGoodsSeries.CurrentRow.ErrorText = string.Empty;
                     }
