@@ -193,8 +193,8 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
             try
             {
                 FrmNewInvoice frmNewInvoice = new FrmNewInvoice();
-                DialogResult dig = frmNewInvoice.ShowDialog();
-                if (dig.Equals(DialogResult.OK))
+                DialogResult answer = frmNewInvoice.ShowDialog();
+                if (answer.Equals(DialogResult.OK))
                 {
                     List<int> invoiceIDList = frmNewInvoice.InvoiceLayoutIDList;
                     int[] invoiceID = new int[invoiceIDList.Count];
@@ -247,8 +247,8 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                     frmSaveAs.InvoiceType = dgvrEdit.Cells["InvoiceType"].Value.ToString();
                     frmSaveAs.ValueFlag = Convert.ToInt32(dgvrEdit.Cells["ValueFlag"].Value);
                     frmSaveAs.FromForm = 3;//编辑票据
-                    DialogResult dig = frmSaveAs.ShowDialog();
-                    if (dig == DialogResult.OK)
+                    DialogResult answer = frmSaveAs.ShowDialog();
+                    if (answer == DialogResult.OK)
                     {
                         this._selectedRowIndex = this.dgvInvoice.CurrentCell.RowIndex;
                         dsInvoice.Tables[0].Rows[0]["OrganizationID"] = frmSaveAs.OrganizationID;
@@ -344,9 +344,9 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                 if (this.dgvInvoice.CurrentRow != null && !string.IsNullOrEmpty(this.dgvInvoice.CurrentRow.Cells["InvoiceLayoutID"].Value + ""))
                 {
                     this._invoiceLayoutID = Convert.ToInt32(this.dgvInvoice.CurrentRow.Cells["InvoiceLayoutID"].Value);
-                    DialogResult dig = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "删除票据"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                    DialogResult answer = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "删除票据"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
 
-                    if (dig.Equals(DialogResult.OK))
+                    if (answer.Equals(DialogResult.OK))
                     {
                         this.EnableControls(false);
                         int result = (int)this.DoAsync(new AsyncMethod(this.DeleteLayoutData));
@@ -445,8 +445,8 @@ namespace Brisalin.LANLEVO.View.InvoiceManager
                     frmSave.InvoiceName = dsReceive.Tables[0].Rows[0]["InvoiceLayoutName"].ToString();
                     frmSave.InvoiceType = dsReceive.Tables[0].Rows[0]["InvoiceType"].ToString();
                     frmSave.FromForm = 2;//导入票据
-                    DialogResult dig = frmSave.ShowDialog();
-                    if (dig == DialogResult.OK)
+                    DialogResult answer = frmSave.ShowDialog();
+                    if (answer == DialogResult.OK)
                     {
                         //将导入的票据格式信息修改对应值
                         dsReceive.Tables[0].Rows[0]["OrganizationID"] = frmSave.OrganizationID;
