@@ -123,15 +123,15 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                 grids.Add(this.dgvReturn);
                 grids.Add(this.dgvReturnDetail);
 
-                List<string> cols1 = new List<string>();
-                cols1.Add(Constant.HiddenColumns.PROCUREMENTFINANCECHECK_RETURN.ToString());
-                cols1.Add(Constant.HiddenColumns.PROCUREMENTFINANCECHECK_RETURN_DETAIL.ToString());
+                List<string> hideColumnKeys = new List<string>();
+                hideColumnKeys.Add(Constant.HiddenColumns.PROCUREMENTFINANCECHECK_RETURN.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.PROCUREMENTFINANCECHECK_RETURN_DETAIL.ToString());
 
-                List<string> cols2 = new List<string>();
-                cols2.Add("FreightPayTypeName");
-                cols2.Add("");
+                List<string> forcedHideColumns = new List<string>();
+                forcedHideColumns.Add("FreightPayTypeName");
+                forcedHideColumns.Add("");
 
-                CommonLogic.Instance.SetAllLoadFormHideColumns(grids, cols1, cols2);
+                CommonLogic.Instance.SetAllLoadFormHideColumns(grids, hideColumnKeys, forcedHideColumns);
 
                 cboPayableCheckFlag.SelectedIndex = 1;
                 this.dgvReturn.AutoGenerateColumns = false;
@@ -182,16 +182,16 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     }
                     this.cboTransportType.DataSource = tran;
 
-                    DataTable invocieState = ds.Tables[CacheKey.T_CMN_INVOICESTATUS.ToString()].Copy();
+                    DataTable invoiceStatusTable = ds.Tables[CacheKey.T_CMN_INVOICESTATUS.ToString()].Copy();
 
                     // The status list offers only these three invoice statuses, and all of them
                     // start ticked.
                     string filterExpressionInvoiceStatus = "InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.COMMERCIALINVOICE) +
                                  " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.COMMERCIALINVOICECONFIRM) +
                                  " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.ADDJUSTING);
-                    invocieState.DefaultView.RowFilter = filterExpressionInvoiceStatus;
-                    invocieState = invocieState.DefaultView.ToTable();
-                    this.chklStatus.DataSource = invocieState;
+                    invoiceStatusTable.DefaultView.RowFilter = filterExpressionInvoiceStatus;
+                    invoiceStatusTable = invoiceStatusTable.DefaultView.ToTable();
+                    this.chklStatus.DataSource = invoiceStatusTable;
                     chklStatus.AllItemCheck();
 
                     SetControlStatus();                  
@@ -544,10 +544,10 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
 
                     if (dr == DialogResult.OK)
                     {
-                        string curColmun = frmHide.CurrentHideColumn;
+                        string currentHideColumn = frmHide.CurrentHideColumn;
 
                         string allColumn = frmHide.AllColumn;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvReturn, allColumn, curColmun);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvReturn, allColumn, currentHideColumn);
                     }
                 }
             }
@@ -575,10 +575,10 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
 
                     if (dr == DialogResult.OK)
                     {
-                        string curColmun = frmHide.CurrentHideColumn;
+                        string currentHideColumn = frmHide.CurrentHideColumn;
 
                         string allColumn = frmHide.AllColumn;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvReturnDetail, allColumn, curColmun);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvReturnDetail, allColumn, currentHideColumn);
                     }
                 }
             }

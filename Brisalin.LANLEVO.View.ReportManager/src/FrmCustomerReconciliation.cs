@@ -80,7 +80,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 List<DataGridView> dgvHideColumnsList = new List<DataGridView> { dgvReport, dgvSalesDetail };
 
                 //表头名称
-                List<string> dkColumnCheck = new List<string>
+                List<string> hideColumnKeys = new List<string>
                 {
                     Constant.HiddenColumns.CUSTOMERRECONCILIATION_HEADER + string.Empty,
                     Constant.HiddenColumns.CUSTOMERRECONCILIATION_BOX + string.Empty
@@ -88,10 +88,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 // These three columns are paired with the summary-grid header key and are kept
                 // hidden. The F12 handler prepends the same list, so both places must stay in
                 // step.
-                List<string> dkColumnCheckPermissions = new List<string> { "FeeAmount,DistributionAmount,CustomerServiceAmount", string.Empty };
+                List<string> forcedHideColumns = new List<string> { "FeeAmount,DistributionAmount,CustomerServiceAmount", string.Empty };
 
                 //设置表头列表设置
-                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvHideColumnsList, dkColumnCheck, dkColumnCheckPermissions);
+                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvHideColumnsList, hideColumnKeys, forcedHideColumns);
 
                 //不自动生成列
                 dgvReport.AutoGenerateColumns = false;
@@ -161,11 +161,11 @@ namespace Brisalin.LANLEVO.View.ReportManager
                                                             " OR AccountInvoiceTypeID = " + Convert.ToByte(Constant.AccountInvoiceType.REPLACERECEIPTTODELIVERY) +
                                                             " OR AccountInvoiceTypeID = " + Convert.ToByte(Constant.AccountInvoiceType.REPLACERECEIPTTORETURN) ;
 
-                    DataTable banlanceChannel = SalesOrderType.DefaultView.ToTable();
+                    DataTable businessTypeTable = SalesOrderType.DefaultView.ToTable();
                     cboBusinessType.IsBlankable = true;
                     cboBusinessType.DisplayMember = "AccountInvoiceTypeName";
                     cboBusinessType.ValueMember = "AccountInvoiceTypeID";
-                    cboBusinessType.DataSource = banlanceChannel;
+                    cboBusinessType.DataSource = businessTypeTable;
                 }
 
                 if (cacheDs != null && cacheDs.Tables.Count >= cacheKeys.Length)
@@ -555,10 +555,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     {
                         // The fixed columns are prepended so the user's column choice can never
                         // make them visible.
-                        string stermColumns = "FeeAmount,DistributionAmount,CustomerServiceAmount," + dgvSettingForm.CurrentHideColumn;
+                        string currentHideColumn = "FeeAmount,DistributionAmount,CustomerServiceAmount," + dgvSettingForm.CurrentHideColumn;
                         string allColumn = dgvSettingForm.AllColumn;
                         dgvReport.IsClickF12 = true;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvReport, allColumn, stermColumns);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvReport, allColumn, currentHideColumn);
                         dgvReport.IsClickF12 = false;
                         // Totals are recounted because column visibility has changed.
                         dgvReport.CountNewTextAndTotalRow();
@@ -604,10 +604,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     //重绘表格列
                     if (dialogResult == DialogResult.OK)
                     {
-                        string stermColumns = dgvSettingForm.CurrentHideColumn;
+                        string currentHideColumn = dgvSettingForm.CurrentHideColumn;
                         string allColumn = dgvSettingForm.AllColumn;
                         dgvSalesDetail.IsClickF12 = true;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvSalesDetail, allColumn, stermColumns);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvSalesDetail, allColumn, currentHideColumn);
                         dgvSalesDetail.IsClickF12 = false;
                         dgvSalesDetail.CountNewTextAndTotalRow();
                     }

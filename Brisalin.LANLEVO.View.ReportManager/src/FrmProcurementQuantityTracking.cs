@@ -76,19 +76,19 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 tabOrderReport.TabPages.Remove(tabPage1);
                 SetButtonByVersion();
                 // 窗体加载隐藏列
-                List<DataGridView> dgvName = new List<DataGridView>();
-                List<string> formName = new List<string>();
-                List<string> hideColums = new List<string>();
-                dgvName.Add(dgvInvoiceDetail);
-                dgvName.Add(dgvOrderDetail);
-                formName.Add(Constant.HiddenColumns.SCMAnalysisReportInvoiceDetail.ToString());
-                formName.Add(Constant.HiddenColumns.SCMAnalysisReportOrderDetail.ToString());
+                List<DataGridView> grids = new List<DataGridView>();
+                List<string> hideColumnKeys = new List<string>();
+                List<string> forcedHideColumns = new List<string>();
+                grids.Add(dgvInvoiceDetail);
+                grids.Add(dgvOrderDetail);
+                hideColumnKeys.Add(Constant.HiddenColumns.SCMAnalysisReportInvoiceDetail.ToString());
+                hideColumnKeys.Add(Constant.HiddenColumns.SCMAnalysisReportOrderDetail.ToString());
                 // These three lists are matched by index: grid, hidden-column key, forced hidden
                 // columns. The invoice grid forces nothing; the order grid always hides
                 // BOMQuantity and BOMPrice.
-                hideColums.Add("");
-                hideColums.Add("BOMQuantity,BOMPrice");
-                CommonLogic.Instance.SetAllLoadFormHideColumns(dgvName, formName, hideColums);
+                forcedHideColumns.Add("");
+                forcedHideColumns.Add("BOMQuantity,BOMPrice");
+                CommonLogic.Instance.SetAllLoadFormHideColumns(grids, hideColumnKeys, forcedHideColumns);
                 dgvInvoiceDetail.AutoGenerateColumns = false;
                 dgvOrderDetail.AutoGenerateColumns = false;
                 // 跟踪始点
@@ -233,7 +233,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 string name = dgv.Columns[e.ColumnIndex].Name;
                 if (name.EndsWith("Quantity"))
                 {//数量
-                    int decimalPalces = 0;
+                    int decimalPlaces = 0;
                     if (!name.Contains("BOM"))
                     {
                         string dpColumnName = null;
@@ -252,13 +252,13 @@ namespace Brisalin.LANLEVO.View.ReportManager
                         object value = dgv.Rows[e.RowIndex].Cells[dpColumnName].Value;
                         if (value != null && value != DBNull.Value)
                         {
-                            decimalPalces = Convert.ToInt32(value);
+                            decimalPlaces = Convert.ToInt32(value);
                         }
                     }
                     // Quantity columns use fixed-point with the row's own decimal places. If
                     // DecimalPlaces is 3, 12.5 shows as "12.500". BOM quantities, and rows whose
                     // DecimalPlaces is null or DBNull, stay at "F0", so 12.5 shows as "13".
-                    e.CellStyle.Format = "F" + decimalPalces;
+                    e.CellStyle.Format = "F" + decimalPlaces;
                 }
                 else if (name.EndsWith("Price"))
                 {//金额
