@@ -88,9 +88,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // be opened without sbxSupplier_Leave having run.
                 _taxRate = sbxSupplier.TaxRate;
                 _updatePriceFlag = sbxSupplier.UpdatePriceFlag;
-                DialogResult dia = paSearch.ShowDialog();
+                DialogResult dialogResult = paSearch.ShowDialog();
                 // Only DialogResult.Yes imports lines; any other close leaves the grid unchanged.
-                if (dia.Equals(DialogResult.Yes))
+                if (dialogResult.Equals(DialogResult.Yes))
                 {
                     //将BOM和非BOM分开进行显示
                     BindDataTableToGridView(paSearch.ApplyDetail, ProcurementSourceFrom.PROCUREMENTAPPLY);
@@ -118,8 +118,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         if (!string.IsNullOrEmpty(dataGridViewRow.Cells["Specification"].Value + string.Empty))
                         {
-                            bool flag = Convert.ToBoolean(dataGridViewRow.Cells["SpecificationEditFlag"].Value + string.Empty);
-                            if (flag)
+                            bool specificationEditable = Convert.ToBoolean(dataGridViewRow.Cells["SpecificationEditFlag"].Value + string.Empty);
+                            if (specificationEditable)
                             {
                                 dataGridViewRow.Cells["Specification"].ReadOnly = false;
                             }
@@ -324,15 +324,15 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     return;
                 }
-                DataGridViewColumn CurrentColumn = dgvOrderDetail.Columns[e.ColumnIndex];
-                DataGridViewRow CurrentRow = dgvOrderDetail.Rows[e.RowIndex];
+                DataGridViewColumn currentColumn = dgvOrderDetail.Columns[e.ColumnIndex];
+                DataGridViewRow currentRow = dgvOrderDetail.Rows[e.RowIndex];
 
 
-                if ("OnlyCode".Equals(CurrentColumn.Name) || "Code".Equals(CurrentColumn.Name))
+                if ("OnlyCode".Equals(currentColumn.Name) || "Code".Equals(currentColumn.Name))
                 {
                     // The code before the edit is saved so CellValueChanged can pass it to the
                     // bind call and tell a new entry from a change.
-                    _codeValue = dgvOrderDetail.Rows[e.RowIndex].Cells[CurrentColumn.Name].Value + string.Empty;
+                    _codeValue = dgvOrderDetail.Rows[e.RowIndex].Cells[currentColumn.Name].Value + string.Empty;
                 }
 
                 SetBrushNotEnable(false);
@@ -356,10 +356,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     return;
                 }
-                DataGridViewRow CurrentRow = dgvOrderDetail.Rows[e.RowIndex];
-                DataGridViewColumn CurrentColumn = dgvOrderDetail.Columns[e.ColumnIndex];
+                DataGridViewRow currentRow = dgvOrderDetail.Rows[e.RowIndex];
+                DataGridViewColumn currentColumn = dgvOrderDetail.Columns[e.ColumnIndex];
 
-                if ("OnlyCode".Equals(CurrentColumn.Name) || "Code".Equals(CurrentColumn.Name))
+                if ("OnlyCode".Equals(currentColumn.Name) || "Code".Equals(currentColumn.Name))
                 {
                     DataTable dtResult = null;
                     // With AccountFlag 1, a supplier linked to a distributor setting (a non-zero
@@ -369,17 +369,17 @@ namespace Brisalin.LANLEVO.View.Procurement
                     {
                         if (sbxSupplier.DistributorSettingID == 0)
                         {
-                            dtResult = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource(dgvOrderDetail, e.RowIndex, CurrentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
+                            dtResult = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource(dgvOrderDetail, e.RowIndex, currentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
                         }
                         else
                         {
-                            dtResult = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource_Import(dgvOrderDetail, e.RowIndex, CurrentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.DistributorSettingID, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
+                            dtResult = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource_Import(dgvOrderDetail, e.RowIndex, currentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.DistributorSettingID, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
                         }
 
                     }
                     else
                     {
-                        dtResult = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource(dgvOrderDetail, e.RowIndex, CurrentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
+                        dtResult = Framework.Controls.Common.Instance.ProcurementOrderBindDataSource(dgvOrderDetail, e.RowIndex, currentColumn.Name, _codeValue, true, true, _gradeIndex, _procurementCategoryIndex, sbxSupplier.SuppliersID.Value, _rewardType, _detailType);
                     }
                     if (dtResult != null)
                     {
@@ -411,8 +411,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 //获取可编辑标记
                                 if (!string.IsNullOrEmpty(row.Cells["Specification"].Value + string.Empty))
                                 {
-                                    bool flag = Convert.ToBoolean(row.Cells["SpecificationEditFlag"].Value + string.Empty);
-                                    if (flag)
+                                    bool specificationEditable = Convert.ToBoolean(row.Cells["SpecificationEditFlag"].Value + string.Empty);
+                                    if (specificationEditable)
                                     {
                                         row.Cells["Specification"].ReadOnly = false;
                                     }
@@ -489,14 +489,14 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     return;
                 }
-                DataGridViewColumn CurrentColumn = dgvOrderDetail.Columns[e.ColumnIndex];
-                DataGridViewRow CurrentRow = dgvOrderDetail.Rows[e.RowIndex];
+                DataGridViewColumn currentColumn = dgvOrderDetail.Columns[e.ColumnIndex];
+                DataGridViewRow currentRow = dgvOrderDetail.Rows[e.RowIndex];
 
                 // BOMCode is forced read-only on every paint, so any other setting of it does not
                 // last.
                 dgvOrderDetail.Columns["BOMCode"].ReadOnly = true;
 
-                if ("BOMCode".Equals(CurrentColumn.Name) || "BOMQuantity".Equals(CurrentColumn.Name) || "BOMPrice".Equals(CurrentColumn.Name))
+                if ("BOMCode".Equals(currentColumn.Name) || "BOMQuantity".Equals(currentColumn.Name) || "BOMPrice".Equals(currentColumn.Name))
                 {
                     if (!string.IsNullOrEmpty((dgvOrderDetail.Rows[e.RowIndex].Cells["BOMCode"].Value + string.Empty)))
                     {
@@ -622,9 +622,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                     return;
                 }
                 DataGridViewRow currentRow = dgvOrderDetail.Rows[e.RowIndex];
-                DataGridViewColumn CurrentColumn = dgvOrderDetail.Columns[e.ColumnIndex];
+                DataGridViewColumn currentColumn = dgvOrderDetail.Columns[e.ColumnIndex];
 
-                if ("GradeID".Equals(CurrentColumn.Name))
+                if ("GradeID".Equals(currentColumn.Name))
                 {
                     // A grade change updates the row only when it is not part of a BOM.
                     if (string.IsNullOrEmpty(currentRow.Cells["BOMID"].Value + string.Empty) || Convert.ToInt32(currentRow.Cells["BOMID"].Value) == 0)
@@ -632,7 +632,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         SetByGradeID(currentRow);
                     }
                 }
-                else if ("ProcurementCategory".Equals(CurrentColumn.Name))//采购类别
+                else if ("ProcurementCategory".Equals(currentColumn.Name))//采购类别
                 {
                     // A category change can alter the price, so the price is set first, then the
                     // tax split, then the discount, in that order.
@@ -643,16 +643,16 @@ namespace Brisalin.LANLEVO.View.Procurement
                     SetDiscountByOrderPrice(e.RowIndex);
 
                 }
-                else if ("OrderQuantity".Equals(CurrentColumn.Name))
+                else if ("OrderQuantity".Equals(currentColumn.Name))
                 {
                     SetBoxAndPiece(currentRow);
                     SetAmount(currentRow);
                 }
-                else if ("BOMQuantity".Equals(CurrentColumn.Name))//大货请购数量根据bom设置采购数量
+                else if ("BOMQuantity".Equals(currentColumn.Name))//大货请购数量根据bom设置采购数量
                 {
                     SetApplyQuantityByBom(currentRow);
                 }
-                else if ("BOMPrice".Equals(CurrentColumn.Name))//大货采购价根据bom设置采购价
+                else if ("BOMPrice".Equals(currentColumn.Name))//大货采购价根据bom设置采购价
                 {
                     if (!string.IsNullOrEmpty(currentRow.Cells["BOMPrice"].Value + string.Empty))
                     {
@@ -661,7 +661,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     }
 
                 }
-                else if ("OrderPrice".Equals(CurrentColumn.Name))
+                else if ("OrderPrice".Equals(currentColumn.Name))
                 {
                     // The column name passed tells SetOrderPrice which value was typed, so it can
                     // work out the others from it.
@@ -671,7 +671,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     //更改采购价时同步计算折扣
                     SetDiscountByOrderPrice(e.RowIndex);
                 }
-                else if ("UseTaxRate".Equals(CurrentColumn.Name))
+                else if ("UseTaxRate".Equals(currentColumn.Name))
                 {
                     SetOrderPrice(currentRow, "UseTaxRate");
                     //同时计算采购金额、不含税金额
@@ -679,7 +679,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     //更改采购价时同步计算折扣
                     SetDiscountByOrderPrice(e.RowIndex);
                 }
-                else if ("NoTaxOrderPrice".Equals(CurrentColumn.Name))
+                else if ("NoTaxOrderPrice".Equals(currentColumn.Name))
                 {
                     SetOrderPrice(currentRow, "NoTaxOrderPrice");
                     //同时计算采购金额、不含税金额
@@ -687,7 +687,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     //更改采购价时同步计算折扣
                     SetDiscountByOrderPrice(e.RowIndex);
                 }
-                else if ("Box".Equals(CurrentColumn.Name) || "Piece".Equals(CurrentColumn.Name))//录入箱数或片数时同时计算数量
+                else if ("Box".Equals(currentColumn.Name) || "Piece".Equals(currentColumn.Name))//录入箱数或片数时同时计算数量
                 {
                     // Box and piece counts set the quantity first, so the amount below uses the
                     // new quantity.
@@ -696,7 +696,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     SetAmount(currentRow);
 
                 }
-                else if ("Specification".Equals(CurrentColumn.Name))
+                else if ("Specification".Equals(currentColumn.Name))
                 {
                     // The area is recomputed before the quantity, because the quantity from box or
                     // piece depends on the specification.
@@ -709,14 +709,14 @@ namespace Brisalin.LANLEVO.View.Procurement
                 DataGridViewCell currentCell = dgvOrderDetail.CurrentCell;
                 if (currentCell != null)
                 {
-                    string CellName = dgvOrderDetail.Columns[currentCell.ColumnIndex].Name;
-                    if ("OrderQuantity".Equals(CellName) || "VerificationQuantity".Equals(CellName) || "ApprovedQuantity".Equals(CellName) || "ToDeliveryQuantity".Equals(CellName))
+                    string cellName = dgvOrderDetail.Columns[currentCell.ColumnIndex].Name;
+                    if ("OrderQuantity".Equals(cellName) || "VerificationQuantity".Equals(cellName) || "ApprovedQuantity".Equals(cellName) || "ToDeliveryQuantity".Equals(cellName))
                     {
-                        FormatGridViewColumnQuantityData(CellName);
+                        FormatGridViewColumnQuantityData(cellName);
                     }
                 }
 
-                if ("Discount".Equals(CurrentColumn.Name))
+                if ("Discount".Equals(currentColumn.Name))
                 {
                     if (!string.IsNullOrEmpty(dgvOrderDetail.Rows[e.RowIndex].Cells["Discount"].Value + string.Empty))
                     {
