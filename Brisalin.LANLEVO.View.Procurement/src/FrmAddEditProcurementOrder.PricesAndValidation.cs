@@ -250,18 +250,18 @@ namespace Brisalin.LANLEVO.View.Procurement
                     cboReceiveType.ValueMember = "DictionaryID";
                     cboReceiveType.DataSource = dtReceiveType;
 
-                    DataTable dicProcurementCategory = dtDictionaryType.Clone();
+                    DataTable procurementCategories = dtDictionaryType.Clone();
                     strFilter = "DictionaryType ='PUR002' and ValueFlag = 1";
                     dtDictionaryType.DefaultView.RowFilter = strFilter;
-                    dicProcurementCategory = dtDictionaryType.DefaultView.ToTable();
+                    procurementCategories = dtDictionaryType.DefaultView.ToTable();
                     // The first matching category becomes the default for new lines; with no rows
                     // the default keeps its previous value.
-                    if (dicProcurementCategory.Rows.Count > 0)
+                    if (procurementCategories.Rows.Count > 0)
                     {
-                        _procurementCategoryIndex = Convert.ToInt32(dicProcurementCategory.Rows[0]["DictionaryID"]);
+                        _procurementCategoryIndex = Convert.ToInt32(procurementCategories.Rows[0]["DictionaryID"]);
                     }
 
-                    ((DataGridViewComboBoxColumn)dgvOrderDetail.Columns["ProcurementCategory"]).DataSource = dicProcurementCategory;
+                    ((DataGridViewComboBoxColumn)dgvOrderDetail.Columns["ProcurementCategory"]).DataSource = procurementCategories;
                     ((DataGridViewComboBoxColumn)dgvOrderDetail.Columns["ProcurementCategory"]).DisplayMember = "DictionaryValue";
                     ((DataGridViewComboBoxColumn)dgvOrderDetail.Columns["ProcurementCategory"]).ValueMember = "DictionaryID";
 
@@ -616,12 +616,11 @@ namespace Brisalin.LANLEVO.View.Procurement
                         for (int j = 0; j < dgvOrderDetail.Columns.Count; j++)
                         {
                             string strKey = string.Empty;
-                            var detailGrid = dgvOrderDetail;
                             // ColorNo leaves the key empty, so that column is never treated as
                             // required.
-                            if (detailGrid.Columns[j].Name != "ColorNo")
+                            if (dgvOrderDetail.Columns[j].Name != "ColorNo")
                             {
-                                strKey = detailGrid.Columns[j].Name;
+                                strKey = dgvOrderDetail.Columns[j].Name;
                             }
                             //必填项
                             string value, result;
