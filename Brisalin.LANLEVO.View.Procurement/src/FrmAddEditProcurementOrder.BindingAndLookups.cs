@@ -429,21 +429,21 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                     // The existing lines are copied, so the grid's table is replaced by rebinding
                     // rather than changed in place.
-                    DataTable existProurementInfo = ((DataTable)this.dgvOrderDetail.DataSource).Copy();
+                    DataTable existProcurementInfo = ((DataTable)this.dgvOrderDetail.DataSource).Copy();
                     for (int i = 0; i < dataTable.Rows.Count; i++)
                     {
                         bool isContainOrder = true;
-                        if (existProurementInfo != null)
+                        if (existProcurementInfo != null)
                         {
-                            for (int j = 0; j < existProurementInfo.Rows.Count; j++)
+                            for (int j = 0; j < existProcurementInfo.Rows.Count; j++)
                             {
                                 // A source line is skipped when a non-deleted line from the same
                                 // source already references its DetailID through InvoiceDetailID,
                                 // so pulling twice adds no duplicates.
-                                if (existProurementInfo.Rows[j].RowState != DataRowState.Deleted &&
-                                    existProurementInfo.Rows[j]["SourceFrom"] != DBNull.Value &&
-                                    (byte)sourcefrom == Convert.ToByte(existProurementInfo.Rows[j]["SourceFrom"])
-                                    && (int)dataTable.Rows[i]["DetailID"] == (int)existProurementInfo.Rows[j]["InvoiceDetailID"])
+                                if (existProcurementInfo.Rows[j].RowState != DataRowState.Deleted &&
+                                    existProcurementInfo.Rows[j]["SourceFrom"] != DBNull.Value &&
+                                    (byte)sourcefrom == Convert.ToByte(existProcurementInfo.Rows[j]["SourceFrom"])
+                                    && (int)dataTable.Rows[i]["DetailID"] == (int)existProcurementInfo.Rows[j]["InvoiceDetailID"])
                                 {
                                     isContainOrder = false;
                                     break;
@@ -453,7 +453,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         
                         if (isContainOrder)
                         {
-                            DataRow dataRowInfo = existProurementInfo.NewRow();
+                            DataRow dataRowInfo = existProcurementInfo.NewRow();
                             foreach (DataColumn column in dataTable.Columns)
                             {
                                 // The ordered and verified quantities are not copied; they are
@@ -514,11 +514,11 @@ namespace Brisalin.LANLEVO.View.Procurement
                             dataRowInfo["ToDeliveryQuantity"] = 0; 
                             dataRowInfo["VerificationQuantity"] = 0;  
                             dataRowInfo["SourceFrom"] = (byte)sourcefrom;
-                            existProurementInfo.Rows.Add(dataRowInfo);
+                            existProcurementInfo.Rows.Add(dataRowInfo);
                         }
                     }
 
-                    this.dgvOrderDetail.DataSource = existProurementInfo;
+                    this.dgvOrderDetail.DataSource = existProcurementInfo;
 
                     foreach (DataGridViewRow item in this.dgvOrderDetail.Rows)
                     {
@@ -603,7 +603,7 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                string[] columnName = new string[] { "Code", "OnlyCode", "GradeID", "ApplicantName" };
+                string[] columnNames = new string[] { "Code", "OnlyCode", "GradeID", "ApplicantName" };
                 for (int i = 0; i < this.dgvOrderDetail.Rows.Count; i++)
                 {
                     DataGridViewRow row = this.dgvOrderDetail.Rows[i];
@@ -612,9 +612,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // lines entered by hand, and the new-row placeholder, stay editable.
                     if (!this.dgvOrderDetail.Rows[i].IsNewRow && !string.IsNullOrEmpty(sourceFrom))
                     {
-                        for (int j = 0; j < columnName.Length; j++)
+                        for (int j = 0; j < columnNames.Length; j++)
                         {
-                            this.dgvOrderDetail.Rows[i].Cells[columnName[j]].ReadOnly = true;
+                            this.dgvOrderDetail.Rows[i].Cells[columnNames[j]].ReadOnly = true;
                         }
                     }
                 }
@@ -712,19 +712,19 @@ namespace Brisalin.LANLEVO.View.Procurement
                 this.txttotalNumber.ReadOnly = true;
 
                 // Only the listed entry columns are editable; every other grid column is locked.
-                foreach (DataGridViewColumn columns in this.dgvOrderDetail.Columns)
+                foreach (DataGridViewColumn column in this.dgvOrderDetail.Columns)
                 {
-                    if (!"OnlyCode".Equals(columns.Name) && !"Code".Equals(columns.Name) && !"GradeID".Equals(columns.Name) &&
-                        !"ColorNo".Equals(columns.Name) && !"OrderQuantity".Equals(columns.Name) && !"ProcurementCategory".Equals(columns.Name) && 
-                        !"DetailType".Equals(columns.Name) && !"OrderPrice".Equals(columns.Name) && !"UseTaxRate".Equals(columns.Name) && 
-                        !"NoTaxOrderPrice".Equals(columns.Name) && !"ApplicantName".Equals(columns.Name) && !"RewardType".Equals(columns.Name) && 
-                        !"Remarks".Equals(columns.Name) && !"Box".Equals(columns.Name) && !"Piece".Equals(columns.Name) && !"ProcurementKindName".Equals(columns.Name))
+                    if (!"OnlyCode".Equals(column.Name) && !"Code".Equals(column.Name) && !"GradeID".Equals(column.Name) &&
+                        !"ColorNo".Equals(column.Name) && !"OrderQuantity".Equals(column.Name) && !"ProcurementCategory".Equals(column.Name) && 
+                        !"DetailType".Equals(column.Name) && !"OrderPrice".Equals(column.Name) && !"UseTaxRate".Equals(column.Name) && 
+                        !"NoTaxOrderPrice".Equals(column.Name) && !"ApplicantName".Equals(column.Name) && !"RewardType".Equals(column.Name) && 
+                        !"Remarks".Equals(column.Name) && !"Box".Equals(column.Name) && !"Piece".Equals(column.Name) && !"ProcurementKindName".Equals(column.Name))
                     {
-                        columns.ReadOnly = true;
+                        column.ReadOnly = true;
                     }
                     else
                     {
-                        columns.ReadOnly = false;
+                        column.ReadOnly = false;
                     }
                 }
             }
@@ -846,16 +846,16 @@ namespace Brisalin.LANLEVO.View.Procurement
                     procurementKindData.Tables[0].DefaultView.RowFilter = condition;
                     DataTable supplierProcurementKind = procurementKindData.Tables[0].DefaultView.ToTable();
 
-                    S_CMN_033 selectprocurementKind = new S_CMN_033();
-                    selectprocurementKind.DataSource = supplierProcurementKind;
+                    S_CMN_033 kindDialog = new S_CMN_033();
+                    kindDialog.DataSource = supplierProcurementKind;
 
-                    DialogResult isselectrocurementKinde = selectprocurementKind.ShowDialog();
+                    DialogResult kindResult = kindDialog.ShowDialog();
                     // The row changes only when the dialog is confirmed with at least one kind
                     // picked; cancelling leaves the row as it was.
-                    if (isselectrocurementKinde.Equals(DialogResult.OK) && !string.IsNullOrEmpty(selectprocurementKind.ProcurementKindNames))
+                    if (kindResult.Equals(DialogResult.OK) && !string.IsNullOrEmpty(kindDialog.ProcurementKindNames))
                     {
-                        rowItem.Cells["ProcurementKindName"].Value = selectprocurementKind.ProcurementKindNames;
-                        rowItem.Cells["ProcurementKindIDs"].Value = selectprocurementKind.ProcurementKindIDs;
+                        rowItem.Cells["ProcurementKindName"].Value = kindDialog.ProcurementKindNames;
+                        rowItem.Cells["ProcurementKindIDs"].Value = kindDialog.ProcurementKindIDs;
                     }
                 }
             }
