@@ -47,7 +47,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             int bomid = 0;
                             int codeID = 0;
                             int gradeID = 0;
-                            int procurementCatigory = 0;
+                            int procurementCategory = 0;
                             if (!string.IsNullOrEmpty(System.Convert.ToString(rowItem.Cells["BOMID"].Value)))
                             {
                                 bomid = System.Convert.ToInt32(rowItem.Cells["BOMID"].Value);
@@ -68,14 +68,14 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                             if (!string.IsNullOrEmpty(System.Convert.ToString(rowItem.Cells["ProcurementCategory"].Value)))//采购类型
                             {
-                                procurementCatigory = System.Convert.ToInt32(rowItem.Cells["ProcurementCategory"].Value);
+                                procurementCategory = System.Convert.ToInt32(rowItem.Cells["ProcurementCategory"].Value);
                             }
 
                             int supplierID = System.Convert.ToInt32(sbxSupplier.SuppliersID);
 
                             decimal procurementPrice = 0, oldProcurementPrice = 0;
 
-                            ProcurementLogic.Instance.GetProcurementPriceAndStandardProcurementPrice(bomid, codeID, gradeID, procurementCatigory, supplierID, ref procurementPrice, ref oldProcurementPrice);
+                            ProcurementLogic.Instance.GetProcurementPriceAndStandardProcurementPrice(bomid, codeID, gradeID, procurementCategory, supplierID, ref procurementPrice, ref oldProcurementPrice);
                             // For a bundle, a purchase price of zero or less falls back to the
                             // standard price. The bundle price is then spread over its items.
                             if (bomid > 0)
@@ -134,13 +134,13 @@ namespace Brisalin.LANLEVO.View.Procurement
                     && System.Convert.ToInt32(rowItem.Cells["BOMID"].Value) > 0)
                 {
                     int bomid = System.Convert.ToInt32(rowItem.Cells["BOMID"].Value);
-                    int procurementCatigory = 0;
+                    int procurementCategory = 0;
                     if (!string.IsNullOrEmpty(System.Convert.ToString(rowItem.Cells["ProcurementCategory"].Value))){
-                        procurementCatigory = System.Convert.ToInt32(rowItem.Cells["ProcurementCategory"].Value);
+                        procurementCategory = System.Convert.ToInt32(rowItem.Cells["ProcurementCategory"].Value);
                     }
 
                     //采购价
-                    decimal setTtlPrice = System.Convert.ToDecimal(rowItem.Cells["BOMPrice"].Value);
+                    decimal bomTotalPrice = System.Convert.ToDecimal(rowItem.Cells["BOMPrice"].Value);
 
                     //销售占比合计
                     decimal setPercentage = 0;
@@ -158,7 +158,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         && !string.IsNullOrEmpty(System.Convert.ToString(dgvOrderDetail.Rows[j].Cells["Percentage"].Value)))
                         {
                             //---明细采购价
-                            dgvOrderDetail.Rows[j].Cells["BOMPrice"].Value = setTtlPrice.ToString(_priceDecimalcount);
+                            dgvOrderDetail.Rows[j].Cells["BOMPrice"].Value = bomTotalPrice.ToString(_priceDecimalcount);
 
                             //---销售占比合计
                             setPercentage += System.Convert.ToDecimal(dgvOrderDetail.Rows[j].Cells["Percentage"].Value); //占比
@@ -190,9 +190,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                             dgvOrderDetail.Rows[j].Cells["NoTaxOrderPrice"].Value = (System.Convert.ToDecimal(dgvOrderDetail.Rows[j].Cells["OrderPrice"].Value) / (1 + System.Convert.ToDecimal(rowItem.Cells["TaxRate"].Value) / 100)).ToString(_priceDecimalcount);
                             
                             //采购类型
-                            if(procurementCatigory > 0)
+                            if(procurementCategory > 0)
                             {
-                                    dgvOrderDetail.Rows[j].Cells["ProcurementCategory"].Value = procurementCatigory;
+                                    dgvOrderDetail.Rows[j].Cells["ProcurementCategory"].Value = procurementCategory;
                             }
 
 
@@ -301,11 +301,11 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // Positive quantities round the box count down and negative ones round
                             // it up, so the box count always truncates toward zero. Example: 23
                             // with a package of 10 gives 2 boxes, and -23 gives -2.
-                            longBox = Convert.ToInt64(System.Math.Floor((decimal)(decOrderQuantity / packageCount)));
+                            longBox = Convert.ToInt64(System.Math.Floor(decOrderQuantity / packageCount));
                         }
                         else
                         {
-                            longBox = Convert.ToInt64(System.Math.Ceiling((decimal)(decOrderQuantity / packageCount)));
+                            longBox = Convert.ToInt64(System.Math.Ceiling(decOrderQuantity / packageCount));
                         }
                         // The decimal remainder keeps the sign of the quantity, so -23 % 10 is -3
                         // pieces. Box * package + piece then rebuilds the same quantity with any
@@ -331,7 +331,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // into whole pieces, rounding away from zero, so the order never
                             // covers less area than asked. Example: 10 at 0.36 per piece gives
                             // 27.78, which rounds up to 28 pieces.
-                            tempOrderQ = Convert.ToInt64(System.Math.Ceiling((decimal)(decOrderQuantity / decAcreage)));
+                            tempOrderQ = Convert.ToInt64(System.Math.Ceiling(decOrderQuantity / decAcreage));
                             // tempOrderQ / packageCount is integer division, which already
                             // truncates toward zero. The Floor here and the Ceiling in the
                             // negative branch therefore leave the result unchanged.
@@ -339,13 +339,13 @@ namespace Brisalin.LANLEVO.View.Procurement
                         }
                         else
                         {
-                            tempOrderQ = Convert.ToInt64(System.Math.Floor((decimal)(decOrderQuantity / decAcreage)));
+                            tempOrderQ = Convert.ToInt64(System.Math.Floor(decOrderQuantity / decAcreage));
                             longBox = Convert.ToInt64(System.Math.Ceiling(Convert.ToDecimal(tempOrderQ / packageCount)));
                         }
                         longPiece = Convert.ToInt64(tempOrderQ % packageCount);
                         // The quantity is rewritten as whole pieces times the area per piece, so
                         // 28 pieces at 0.36 becomes 10.08.
-                        decOrderQuantity = (decimal)tempOrderQ * decAcreage;
+                        decOrderQuantity = tempOrderQ * decAcreage;
                     }
                     rowItem.Cells["M2"].Value = decOrderQuantity.ToString("F6");
                 }
@@ -498,12 +498,12 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 {
                                     if (Convert.ToDecimal(rowItem["OrderPrice"]) < 0)
                                     {
-                                        this.SetOrderPricePriceRow(rowItem, priceDataSet);
+                                        this.SetOrderPriceRow(rowItem, priceDataSet);
                                     }
                                 }
                                 else
                                 {
-                                    this.SetOrderPricePriceRow(rowItem, priceDataSet);
+                                    this.SetOrderPriceRow(rowItem, priceDataSet);
                                 }
 
                                 // If the first lookup still left the price empty, a second lookup
@@ -511,7 +511,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                                 if (string.IsNullOrEmpty(rowItem["OrderPrice"].ToString()))
                                 {
                                     //---系统价 不从已经采购过的采购价拿
-                                    this.SetOrderPricePriceRow(rowItem, priceDataSet);
+                                    this.SetOrderPriceRow(rowItem, priceDataSet);
                                 }
                             }
                         }
@@ -597,7 +597,7 @@ namespace Brisalin.LANLEVO.View.Procurement
         /// </summary>
         /// <param name="row"></param>
         /// <param name="priceDataSet"></param>
-        private void SetOrderPricePriceRow(DataRow row, DataSet priceDataSet)
+        private void SetOrderPriceRow(DataRow row, DataSet priceDataSet)
         {
             try
             {
@@ -708,12 +708,12 @@ namespace Brisalin.LANLEVO.View.Procurement
                             }
 
                             //如果不存在BOM商品清除相关列
-                            DataTable myDt = ((DataTable)dgvOrderDetail.DataSource).Copy();
+                            DataTable otherBomRows = ((DataTable)dgvOrderDetail.DataSource).Copy();
                             // If no other row has a bundle code, the bundle columns are hidden.
-                            string aa = "BOMCode <> '" + bomCode + "' AND (BOMCode IS NOT NULL AND BOMCode <> '')";
-                            myDt.DefaultView.RowFilter = aa;
-                            myDt = myDt.DefaultView.ToTable();
-                            if (myDt.Rows.Count == 0)
+                            string filter = "BOMCode <> '" + bomCode + "' AND (BOMCode IS NOT NULL AND BOMCode <> '')";
+                            otherBomRows.DefaultView.RowFilter = filter;
+                            otherBomRows = otherBomRows.DefaultView.ToTable();
+                            if (otherBomRows.Rows.Count == 0)
                             {
                                 dgvOrderDetail.Columns["BOMCode"].Visible = false;
                                 dgvOrderDetail.Columns["BOMQuantity"].Visible = false;
