@@ -212,7 +212,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     var editedRowView = dgvInventory.Rows[e.RowIndex].DataBoundItem as DataRowView;
                     if (editedRowView != null)
                     {
-                        SetOrderPricePriceRow(editedRowView.Row, orderPriceresult);
+                        SetOrderPriceRow(editedRowView.Row, orderPriceresult);
                     }
 
                     //如果数据转回为Empty值，则TextBox为非用户输入状态
@@ -777,17 +777,17 @@ namespace Brisalin.LANLEVO.View.Procurement
                             {
                                 if (!string.IsNullOrEmpty(row["OrderPrice"] + string.Empty))
                                 {
-                                    SetOrderPricePriceRow(row, priceDataSet);
+                                    SetOrderPriceRow(row, priceDataSet);
                                 }
                                 else
                                 {
-                                    SetOrderPricePriceRow(row, priceDataSet);
+                                    SetOrderPriceRow(row, priceDataSet);
                                 }
 
                                 //供应商商品价格目录表中单价为空时,采购单价按原采购价
                                 if (string.IsNullOrEmpty(row["OrderPrice"] + string.Empty))
                                 {
-                                    SetOrderPricePriceRow(row, priceDataSet);
+                                    SetOrderPriceRow(row, priceDataSet);
                                 }
 
                             }
@@ -804,7 +804,7 @@ namespace Brisalin.LANLEVO.View.Procurement
         /// <summary>
         /// 功能描述:设置采购单价(根据每一行)
         /// </summary>
-        private void SetOrderPricePriceRow(DataRow row, DataSet priceDataSet)
+        private void SetOrderPriceRow(DataRow row, DataSet priceDataSet)
         {
             try
             {
