@@ -1946,7 +1946,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             Name = "FrmProcurementDelivery";
             Text = "FrmProcurementDelivery";
             Load += new System.EventHandler(FrmProcurementDelivery_Load);
-            FormClosed += new System.Windows.Forms.FormClosedEventHandler(FrmDelivery_FormClosed);
+            FormClosed += new System.Windows.Forms.FormClosedEventHandler(FrmProcurementDelivery_FormClosed);
             gbxSearch.ResumeLayout(false);
             gbxSearch.PerformLayout();
             tsrOperate.ResumeLayout(false);

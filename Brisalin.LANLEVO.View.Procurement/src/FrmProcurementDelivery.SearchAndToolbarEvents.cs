@@ -209,27 +209,27 @@ namespace Brisalin.LANLEVO.View.Procurement
                             FormatDataTableColumnQuantityData(ref dt);
                             dgvDeliveryDetail.DataSource = dt;
 
-                            bool flag = false;
+                            bool anyLineMoved = false;
                             if (0 < dgvDeliveryDetail.Rows.Count)
                             {
-                                foreach (DataGridViewRow row1 in dgvDeliveryDetail.Rows)
+                                foreach (DataGridViewRow detailRow in dgvDeliveryDetail.Rows)
                                 {
-                                    SetBoxAndPiece(row1);
+                                    SetBoxAndPiece(detailRow);
                                 }
 
-                                foreach (DataGridViewRow row2 in dgvDeliveryDetail.Rows)
+                                foreach (DataGridViewRow detailRow in dgvDeliveryDetail.Rows)
                                 {
                                     // Edit and reverse stay enabled only while every line has 0
                                     // delivered and 0 returned. One line above 0 is enough to lock
                                     // both.
-                                    if ((Convert.ToDecimal(row2.Cells["DeliveryQuantity"].Value) > 0) || (Convert.ToDecimal(row2.Cells["ReturnQuantity"].Value) > 0))
+                                    if ((Convert.ToDecimal(detailRow.Cells["DeliveryQuantity"].Value) > 0) || (Convert.ToDecimal(detailRow.Cells["ReturnQuantity"].Value) > 0))
                                     {
-                                        flag = true;
+                                        anyLineMoved = true;
                                         break;
                                     }
                                 }
 
-                                if (flag)
+                                if (anyLineMoved)
                                 {
                                     tsbtnEdit.Enabled = false;
                                     tsbtnReversed.Enabled = false;
@@ -522,7 +522,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
         }
 
-        private void FrmDelivery_FormClosed(object sender, FormClosedEventArgs e)
+        private void FrmProcurementDelivery_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Clearing _instance lets the next open of this screen create a new form instead of
             // reusing the one that was disposed.
@@ -653,60 +653,60 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                Delivery value = new Delivery();
+                Delivery condition = new Delivery();
                 if (!string.IsNullOrEmpty(txtBillNo.Text.Trim()))
                 {
-                    value.BillNo = txtBillNo.Text.Trim();
+                    condition.BillNo = txtBillNo.Text.Trim();
                 }
 
                 if (!string.IsNullOrEmpty(txtContainerNo.Text.Trim()))
                 {
-                    value.ContainerNo = txtContainerNo.Text.Trim();
+                    condition.ContainerNo = txtContainerNo.Text.Trim();
                 }
 
                 if (!string.IsNullOrEmpty(txtDeliveryNo.Text.Trim()))
                 {
-                    value.DeliveryNo = txtDeliveryNo.Text.Trim();
+                    condition.DeliveryNo = txtDeliveryNo.Text.Trim();
                 }
 
                 // Index 0 of the transport combo is taken as "any type", so it adds no filter.
                 if (0 < cboTransportType.SelectedIndex)
                 {
-                    value.TransportType = Convert.ToInt32(cboTransportType.SelectedValue);
+                    condition.TransportType = Convert.ToInt32(cboTransportType.SelectedValue);
                 }
 
                 if (chkDeliveryDate.Checked)
                 {
-                    value.ChkDeliveryDate = true;
-                    value.DeliveryDateForm = dtpDeliveryDateFrom.Value.Date;
-                    value.DeliveryDateTo = dtpDeliveryDateTo.Value.Date;
+                    condition.ChkDeliveryDate = true;
+                    condition.DeliveryDateForm = dtpDeliveryDateFrom.Value.Date;
+                    condition.DeliveryDateTo = dtpDeliveryDateTo.Value.Date;
                 }
 
                 if (chkArrivalDate.Checked)
                 {
-                    value.ChkArrivalDate = true;
-                    value.EstimateArrivalDateFrom = dtpArrivalDateFrom.Value.Date;
-                    value.EstimateArrivalDateTo = dtpArrivalDateTo.Value.Date;
+                    condition.ChkArrivalDate = true;
+                    condition.EstimateArrivalDateFrom = dtpArrivalDateFrom.Value.Date;
+                    condition.EstimateArrivalDateTo = dtpArrivalDateTo.Value.Date;
                 }
 
                 // The amount range is applied only when both ends are filled in. If only one end
                 // is given, the amount filter is dropped entirely.
                 if (!string.IsNullOrEmpty(txtGoodsAmountFrom.Text.Trim()) && !string.IsNullOrEmpty(txtGoodsAmountTo.Text.Trim()))
                 {
-                    value.GoodsAmountForm = Convert.ToDecimal(txtGoodsAmountFrom.Text.Trim());
-                    value.GoodsAmountTo = Convert.ToDecimal(txtGoodsAmountTo.Text.Trim());
+                    condition.GoodsAmountForm = Convert.ToDecimal(txtGoodsAmountFrom.Text.Trim());
+                    condition.GoodsAmountTo = Convert.ToDecimal(txtGoodsAmountTo.Text.Trim());
                 }
 
                 if (!string.IsNullOrEmpty(txtRemarks.Text.Trim()))
                 {
-                    value.Remarks = txtRemarks.Text.Trim();
+                    condition.Remarks = txtRemarks.Text.Trim();
                 }
 
-                value.SuppliersLevelCode = sbxSupplier.SuppliersLevelCode;
+                condition.SuppliersLevelCode = sbxSupplier.SuppliersLevelCode;
 
-                value.InvoiceStatus = chklStatus.SelectedValues;
-                value.IsLoadDelivery = true;
-                return value;
+                condition.InvoiceStatus = chklStatus.SelectedValues;
+                condition.IsLoadDelivery = true;
+                return condition;
             }
             catch (Exception ex)
             {
