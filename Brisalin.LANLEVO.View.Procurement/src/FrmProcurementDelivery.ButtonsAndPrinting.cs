@@ -136,9 +136,9 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                SuppliersEntity se = new SuppliersEntity();
-                se.SupplierLevelCode = "001";
-                return SystemManageLogic.Instance.GetSuppliersBySuppliersEntity(se);
+                SuppliersEntity supplierCondition = new SuppliersEntity();
+                supplierCondition.SupplierLevelCode = "001";
+                return SystemManageLogic.Instance.GetSuppliersBySuppliersEntity(supplierCondition);
             }
             catch (Exception ex)
             {
@@ -254,7 +254,7 @@ namespace Brisalin.LANLEVO.View.Procurement
             {
                 long iBox = 0;
                 long iPiece = 0;
-                decimal iOrderQuantity = 0;
+                decimal orderQuantity = 0;
                 byte iCirculateType = 0;
                 int iPackage = 0;
                 decimal dAcreage = 0;
@@ -262,7 +262,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // Null or DBNull cells convert to an empty string and leave the value at 0.
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["OrderQuantity"].Value)))
                 {
-                    iOrderQuantity = Convert.ToDecimal(rowItem.Cells["OrderQuantity"].Value);
+                    orderQuantity = Convert.ToDecimal(rowItem.Cells["OrderQuantity"].Value);
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["CirculateType"].Value)))
                 {
@@ -284,43 +284,43 @@ namespace Brisalin.LANLEVO.View.Procurement
                         // Floor for positive and Ceiling for negative both truncate toward zero,
                         // and decimal % keeps the sign of the quantity. For example, 25 pieces
                         // with a package of 12 gives 2 boxes and 1 piece; -25 gives -2 and -1.
-                        if (iOrderQuantity >= 0)
+                        if (orderQuantity >= 0)
                         {
-                            iBox = Convert.ToInt64(Math.Floor(iOrderQuantity / iPackage));
+                            iBox = Convert.ToInt64(Math.Floor(orderQuantity / iPackage));
                         }
                         else
                         {
-                            iBox = Convert.ToInt64(Math.Ceiling(iOrderQuantity / iPackage));
+                            iBox = Convert.ToInt64(Math.Ceiling(orderQuantity / iPackage));
                         }
-                        iPiece = Convert.ToInt64(iOrderQuantity % iPackage);
+                        iPiece = Convert.ToInt64(orderQuantity % iPackage);
                     }
                     // For box sales, area is quantity times per-piece acreage. For example, 25 ×
                     // 0.36 gives "9.000000".
-                    rowItem.Cells["M2"].Value = (iOrderQuantity * dAcreage).ToString("F6");
+                    rowItem.Cells["M2"].Value = (orderQuantity * dAcreage).ToString("F6");
                 }
                 else if (iCirculateType == (byte)Framework.Library.Constant.CirculateType.M2)
                 {
                     //按平方米销售
                     if (iPackage > 0 && dAcreage > 0)
                     {
-                        long iM2 = 0;
-                        if (iOrderQuantity >= 0)
+                        long pieceCount = 0;
+                        if (orderQuantity >= 0)
                         {
                             // Quantity here is in m², rounded up (outward for negatives) to whole
-                            // pieces. iM2 / iPackage is integer division on longs. For example, 10
+                            // pieces. pieceCount / iPackage is integer division on longs. For example, 10
                             // m² at 0.36 gives 27.78, so 28 pieces; with a package of 12 that is 2
                             // boxes and 4 pieces. -10 m² gives -28, so -2 and -4.
-                            iM2 = Convert.ToInt64(Math.Ceiling(iOrderQuantity / dAcreage));
-                            iBox = Convert.ToInt64(Math.Floor(Convert.ToDecimal(iM2 / iPackage)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(orderQuantity / dAcreage));
+                            iBox = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / iPackage)));
                         }
                         else
                         {
-                            iM2 = Convert.ToInt64(Math.Floor(iOrderQuantity / dAcreage));
-                            iBox = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(iM2 / iPackage)));
+                            pieceCount = Convert.ToInt64(Math.Floor(orderQuantity / dAcreage));
+                            iBox = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / iPackage)));
                         }
-                        iPiece = Convert.ToInt64(iM2 % iPackage);
+                        iPiece = Convert.ToInt64(pieceCount % iPackage);
                     }
-                    rowItem.Cells["M2"].Value = iOrderQuantity.ToString("F6");
+                    rowItem.Cells["M2"].Value = orderQuantity.ToString("F6");
                 }
                 else
                 {
@@ -328,7 +328,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     iBox = 0;
                     // For count sales, Piece is always 1 and Box always 0, whatever the quantity.
                     iPiece = 1;
-                    rowItem.Cells["M2"].Value = iOrderQuantity.ToString("F6");
+                    rowItem.Cells["M2"].Value = orderQuantity.ToString("F6");
                 }
                 rowItem.Cells["Box"].Value = iBox;
                 rowItem.Cells["Piece"].Value = iPiece;
