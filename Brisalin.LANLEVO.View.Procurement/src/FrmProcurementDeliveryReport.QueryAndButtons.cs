@@ -162,28 +162,28 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                string decimalPlacesVlue;
+                string decimalPlacesValue;
                 foreach (DataRow dr in dataTable.Rows)
                 {
                     // The column DecimalPlaces picks the precision for each row. Example: 2 gives
                     // "F2", so 12.5 is stored as "12.50". DeliverySum uses the same precision as
                     // the quantities.
-                    decimalPlacesVlue = "F" + dr["DecimalPlaces"];
+                    decimalPlacesValue = "F" + dr["DecimalPlaces"];
                     if (dr["DeliveryQuantity"] != DBNull.Value)
                     {
-                        dr["DeliveryQuantity"] = Convert.ToDecimal(dr["DeliveryQuantity"]).ToString(decimalPlacesVlue);
+                        dr["DeliveryQuantity"] = Convert.ToDecimal(dr["DeliveryQuantity"]).ToString(decimalPlacesValue);
                     }
                     if (dr["ReturnQuantity"] != DBNull.Value)
                     {
-                        dr["ReturnQuantity"] = Convert.ToDecimal(dr["ReturnQuantity"]).ToString(decimalPlacesVlue);
+                        dr["ReturnQuantity"] = Convert.ToDecimal(dr["ReturnQuantity"]).ToString(decimalPlacesValue);
                     }
                     if (dr["OrderQuantity"] != DBNull.Value)
                     {
-                        dr["OrderQuantity"] = Convert.ToDecimal(dr["OrderQuantity"]).ToString(decimalPlacesVlue);
+                        dr["OrderQuantity"] = Convert.ToDecimal(dr["OrderQuantity"]).ToString(decimalPlacesValue);
                     }
                     if (dr["DeliverySum"] != DBNull.Value)
                     {
-                        dr["DeliverySum"] = Convert.ToDecimal(dr["DeliverySum"]).ToString(decimalPlacesVlue);
+                        dr["DeliverySum"] = Convert.ToDecimal(dr["DeliverySum"]).ToString(decimalPlacesValue);
                     }
                 }
             }
@@ -320,7 +320,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     acreage=Convert.ToDecimal(rowItem["Acreage"]);
                 }
-                long pACount;
+                long pieceCount;
                 if (circulateType == 1)  //不换算
                 {
                     // With no package size, box and piece stay 0 but M2 is still written.
@@ -349,26 +349,26 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     if (packageStandard > 0 && acreage > 0)
                     {
-                        pACount = 0;
+                        pieceCount = 0;
                         if (orderQuantity >= 0)
                         {
                             // Type 2 holds the quantity as area. It is rounded up to whole pieces
                             // of size Acreage. Example: 10.5 / 0.36 = 29.17, which gives 30
                             // pieces.
-                            pACount = Convert.ToInt64(Math.Ceiling(orderQuantity / acreage));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(orderQuantity / acreage));
                             // Integer division of long by int truncates toward zero before Floor
                             // or Ceiling runs, so both signs give the same whole box count.
                             // Example: 30 pieces with package 8 gives box 3, and piece 30 % 8 = 6.
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pACount / packageStandard)));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / packageStandard)));
                         }
                         else
                         {
                             // Negative quantities round away from zero, so -10.5 / 0.36 gives -30
                             // pieces, box -3 and piece -6.
-                            pACount = Convert.ToInt64(Math.Floor(orderQuantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pACount / packageStandard)));
+                            pieceCount = Convert.ToInt64(Math.Floor(orderQuantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / packageStandard)));
                         }
-                        piece = Convert.ToInt64(pACount % packageStandard);
+                        piece = Convert.ToInt64(pieceCount % packageStandard);
                     }
                     rowItem["M2"] = (orderQuantity).ToString("F6");
                 }
