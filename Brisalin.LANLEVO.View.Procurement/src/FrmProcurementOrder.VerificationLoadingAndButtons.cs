@@ -107,15 +107,15 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // work-order creation then fails, the verification has already been
                             // saved on the server; the delegate only swaps the result for -1 so a
                             // warning is shown.
-                            int n = ProcurementLogic.Instance.VerificationOrderDetail(_order, ref errorMsg);
-                            if (n == Constant.RETURN_IS_SUCCESSFUL)
+                            int verificationResult = ProcurementLogic.Instance.VerificationOrderDetail(_order, ref errorMsg);
+                            if (verificationResult == Constant.RETURN_IS_SUCCESSFUL)
                             {
-                                var para = new WorkOrderPara();
-                                para.DetailIDs = _order.DetailIDList;
+                                var workOrderPara = new WorkOrderPara();
+                                workOrderPara.DetailIDs = _order.DetailIDList;
                                 // Marks the work order as coming from verification; the undo path
                                 // in this form creates no work order.
-                                para.OperateType = (int)Enum.WorkOrderOperateType.Verification;
-                                var message = WorkOrderMethod.Instance.CreateWorkOrder(this, para);
+                                workOrderPara.OperateType = (int)Enum.WorkOrderOperateType.Verification;
+                                var message = WorkOrderMethod.Instance.CreateWorkOrder(this, workOrderPara);
                                 if (!string.IsNullOrWhiteSpace(message))
                                 {
                                     errorMsg = "创建工单失败，" + message;
@@ -126,7 +126,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                             // Passes the service code through unchanged, so any value above zero
                             // counts as success below and the named negative codes select their
                             // warnings.
-                            return n;
+                            return verificationResult;
                         }));
                         }
                         finally
@@ -197,8 +197,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                 }
                 // The confirmation comes before any line is collected, so with no lines ticked an
                 // empty ID array is still sent after OK.
-                DialogResult dResult = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "撤销核销"), Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                if (dResult.Equals(DialogResult.OK))
+                DialogResult confirmResult = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "撤销核销"), Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                if (confirmResult.Equals(DialogResult.OK))
                 {
                     List<int> detailIDs = new List<int>();
                     foreach (DataGridViewRow row in dgvOrderDetail.Rows)
@@ -663,11 +663,11 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                     if (!string.IsNullOrEmpty(selectRow.Cells["OrderNo"].Value + string.Empty)) //列表中不是新增状态的数据
                     {
-                        string PrintTime = Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.DefaultPrintTime);
+                        string maxPrintTimes = Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.DefaultPrintTime);
                         // Printing is blocked once PrintTimes reaches the system limit. With a
                         // limit of 2, an order printed twice cannot be printed again, but
                         // reprinting the receipt stays enabled.
-                        if (Convert.ToInt32(PrintTime) <= Convert.ToInt32(selectRow.Cells["PrintTimes"].Value + string.Empty)) //根據当前单据打印次数、系统设置的打印次数,判断打印按钮的可用性
+                        if (Convert.ToInt32(maxPrintTimes) <= Convert.ToInt32(selectRow.Cells["PrintTimes"].Value + string.Empty)) //根據当前单据打印次数、系统设置的打印次数,判断打印按钮的可用性
                         {
                             tsbtnPrint.Enabled = false;
                         }
@@ -739,11 +739,11 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                 // In the detail grid only the selDetail checkbox stays editable; the verification
                 // handlers read it.
-                foreach (DataGridViewColumn dgvc in dgvOrderDetail.Columns)
+                foreach (DataGridViewColumn column in dgvOrderDetail.Columns)
                 {
-                    if (!"selDetail".Equals(dgvc.Name))
+                    if (!"selDetail".Equals(column.Name))
                     {
-                        dgvc.ReadOnly = true;
+                        column.ReadOnly = true;
                     }
                 }
             }
