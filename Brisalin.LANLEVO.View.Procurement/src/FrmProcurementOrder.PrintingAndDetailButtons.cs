@@ -94,10 +94,10 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                int submenuID = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
+                int invoiceLayoutID = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
                 // A Tag of 0 marks the placeholder item added when no layout exists, so choosing
                 // it only shows a warning.
-                if (submenuID > 0)
+                if (invoiceLayoutID > 0)
                 {
                     DataGridViewRow row = dgvOrder.CurrentRow;
                     if (row != null)
@@ -115,12 +115,12 @@ namespace Brisalin.LANLEVO.View.Procurement
                             string[] weightColumn = new string[] { "Weight" };
                             //数量精确到小数点后两位
                             string[] quantityColumn = new string[] { "ReturnQuantity", "OutQuantity", "OrderQuantity" };
-                            // The precision is passed as the text form of the byte value 1.
-                            string decimalPrecision = ((byte)1).ToString();
+                            // The precision is passed as text: "1" decimal place.
+                            string decimalPrecision = "1";
                             Framework.Controls.Common.Instance.FormatAmountDecimalplaces(amountColumn, weightColumn, quantityColumn, ref ds, decimalPrecision);
 
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
-                            frmInvoicePrint.InvoiceLayoutID = submenuID;
+                            frmInvoicePrint.InvoiceLayoutID = invoiceLayoutID;
                             frmInvoicePrint.BusinessType = Constant.LetterMarket.B2B.ToString();
                             frmInvoicePrint.DataSource = ds;
                             frmInvoicePrint.InvoiceID = orderID;
@@ -213,27 +213,27 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     if (package > 0 && acreage > 0)
                     {
-                        long packageAcreage = 0;
+                        long pieceCount = 0;
                         if (approvedQuantity >= 0)
                         {
                             // For goods not sold in fixed quantities, the approved quantity is an
                             // area. It is turned into whole pieces by rounding away from zero, so
                             // a part piece counts as a full piece.
-                            packageAcreage = Convert.ToInt64(Math.Ceiling(approvedQuantity / acreage));
-                            // packageAcreage and package are both long, so the division is
+                            pieceCount = Convert.ToInt64(Math.Ceiling(approvedQuantity / acreage));
+                            // pieceCount and package are both long, so the division is
                             // whole-number division before Floor is applied. Example: 10.5 over
                             // acreage 1.44 is 7.29, rounded up to 8 pieces, and with package 6
                             // that gives 1 box.
-                            boxQuantity = Convert.ToInt64(Math.Floor(Convert.ToDecimal(packageAcreage / package)));
+                            boxQuantity = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            packageAcreage = Convert.ToInt64(Math.Floor(approvedQuantity / acreage));
-                            boxQuantity = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(packageAcreage / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(approvedQuantity / acreage));
+                            boxQuantity = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
                         // The loose pieces are what is left of the whole-piece count after full
                         // boxes. With 8 pieces and package 6 that is 2.
-                        pieceQuantity = Convert.ToInt64(packageAcreage % package);
+                        pieceQuantity = Convert.ToInt64(pieceCount % package);
                     }
 
                     // Here the approved quantity is already in square metres, so it is shown as it
@@ -289,7 +289,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 }
 
                 #region 选中的行
-                bool selRow = true;
+                bool noDetailSelected = true;
 
                 foreach (DataGridViewRow rowDetail in dgvOrderDetail.Rows)
                 {
@@ -297,14 +297,14 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // counts before the edit is committed.
                     if ((bool)rowDetail.Cells["selDetail"].EditedFormattedValue)
                     {
-                        selRow = false;
+                        noDetailSelected = false;
                         break;
                     }
                 }
 
                 // When no detail line is selected, both buttons are turned off and no status rules
                 // are checked.
-                if (selRow)
+                if (noDetailSelected)
                 {
                     tsbtnVerification.Enabled = false;
                     tsbtnRevocateVerification.Enabled = false;
