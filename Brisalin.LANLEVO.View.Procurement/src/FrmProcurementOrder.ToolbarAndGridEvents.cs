@@ -66,22 +66,22 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                FrmAddEditProcurementOrder fo = FrmAddEditProcurementOrder.Instance();
+                FrmAddEditProcurementOrder orderForm = FrmAddEditProcurementOrder.Instance();
                 // The add form is a single shared instance; when it is already open (from the
                 // procurement apply screen) it is only brought forward.
                 if (FrmAddEditProcurementOrder.IsFormOpened)
                 {
-                    fo.WindowState = FormWindowState.Maximized;
-                    fo.Activate();
+                    orderForm.WindowState = FormWindowState.Maximized;
+                    orderForm.Activate();
                     return;
                 }
-                fo.FormStatus = Constant.EditStatus.Add;
-                if (fo.ShowDialog() == DialogResult.OK)
+                orderForm.FormStatus = Constant.EditStatus.Add;
+                if (orderForm.ShowDialog() == DialogResult.OK)
                 {
                     // The orders saved in the add form are shown, the first one selected.
                     this.Tag = true;
                     this.dgvOrder.Tag = true;
-                    this.BindDataByAdd(fo.OrderIDs);
+                    this.BindDataByAdd(orderForm.OrderIDs);
                 }
             }
             catch (Exception ex)
@@ -102,17 +102,17 @@ namespace Brisalin.LANLEVO.View.Procurement
                 DataGridViewRow row = this.dgvOrder.CurrentRow;
                 if (row != null && this.tsbtnEdit.Enabled && this.tsbtnEdit.Visible)
                 {
-                    FrmAddEditProcurementOrder fo = FrmAddEditProcurementOrder.Instance();
+                    FrmAddEditProcurementOrder orderForm = FrmAddEditProcurementOrder.Instance();
                     if (FrmAddEditProcurementOrder.IsFormOpened)
                     {
-                        fo.WindowState = FormWindowState.Maximized;
-                        fo.Activate();
+                        orderForm.WindowState = FormWindowState.Maximized;
+                        orderForm.Activate();
                         return;
                     }
-                    fo.ProcurementOrderID = Convert.ToInt32(row.Cells["OrderID"].Value);
-                    fo.ProcurementStatus = Convert.ToInt32(row.Cells["Status"].Value);
-                    fo.FormStatus = Constant.EditStatus.Edit;
-                    if (fo.ShowDialog() == DialogResult.OK)
+                    orderForm.ProcurementOrderID = Convert.ToInt32(row.Cells["OrderID"].Value);
+                    orderForm.ProcurementStatus = Convert.ToInt32(row.Cells["Status"].Value);
+                    orderForm.FormStatus = Constant.EditStatus.Edit;
+                    if (orderForm.ShowDialog() == DialogResult.OK)
                     {
                         this.btnSearch_Click(sender, e);
                     }
@@ -136,21 +136,21 @@ namespace Brisalin.LANLEVO.View.Procurement
                 DataGridViewRow row = this.dgvOrder.CurrentRow;
                 if (row != null)
                 {
-                    FrmAddEditProcurementOrder fo = FrmAddEditProcurementOrder.Instance();
+                    FrmAddEditProcurementOrder orderForm = FrmAddEditProcurementOrder.Instance();
                     if (FrmAddEditProcurementOrder.IsFormOpened)
                     {
-                        fo.WindowState = FormWindowState.Maximized;
-                        fo.Activate();
+                        orderForm.WindowState = FormWindowState.Maximized;
+                        orderForm.Activate();
                         return;
                     }
                     // Spot opens the add form filled with a copy of the selected order.
-                    fo.ProcurementOrderID = Convert.ToInt32(row.Cells["OrderID"].Value);
-                    fo.FormStatus = Constant.EditStatus.Spot;
-                    if (fo.ShowDialog() == DialogResult.OK)
+                    orderForm.ProcurementOrderID = Convert.ToInt32(row.Cells["OrderID"].Value);
+                    orderForm.FormStatus = Constant.EditStatus.Spot;
+                    if (orderForm.ShowDialog() == DialogResult.OK)
                     {
                         this.Tag = true;
                         this.dgvOrder.Tag = true;
-                        this.BindDataByAdd(fo.OrderIDs);
+                        this.BindDataByAdd(orderForm.OrderIDs);
                     }
                 }
             }
@@ -483,11 +483,11 @@ namespace Brisalin.LANLEVO.View.Procurement
                 }
                 if (e.KeyData == Keys.F12)
                 {
-                    S_CMN_031 fo = new S_CMN_031(hiddenColumnsKey);
-                    fo.FormParamHideList = fixedHideList;
-                    if (fo.ShowDialog() == DialogResult.OK)
+                    S_CMN_031 hideColumnsDialog = new S_CMN_031(hiddenColumnsKey);
+                    hideColumnsDialog.FormParamHideList = fixedHideList;
+                    if (hideColumnsDialog.ShowDialog() == DialogResult.OK)
                     {
-                        CommonLogic.Instance.SetCurrentFormHideColumns(grid, fo.AllColumn, fixedHideList + "," + fo.CurrentHideColumn);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(grid, hideColumnsDialog.AllColumn, fixedHideList + "," + hideColumnsDialog.CurrentHideColumn);
                     }
                 }
             }
