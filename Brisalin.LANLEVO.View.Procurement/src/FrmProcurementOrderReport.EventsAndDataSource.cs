@@ -479,14 +479,14 @@ namespace Brisalin.LANLEVO.View.Procurement
                     //系统配置信息缓存
                     systemSettingTable = cacheDataSet.Tables[CacheKey.SystemSettingData.ToString()].Copy();
                     //收货类型数据绑定
-                    DataTable dtProcurementType = cacheDataSet.Tables[CacheKey.DictionaryAllData.ToString()].Clone();
-                    DataRow[] drPPTypes = cacheDataSet.Tables[CacheKey.DictionaryAllData.ToString()].Select( "DictionaryType ='PUR003' and ValueFlag = 1" );
-                    for ( int i = 0; i < drPPTypes.Length; i++ )
+                    DataTable dtReceiveType = cacheDataSet.Tables[CacheKey.DictionaryAllData.ToString()].Clone();
+                    DataRow[] drReceiveTypes = cacheDataSet.Tables[CacheKey.DictionaryAllData.ToString()].Select( "DictionaryType ='PUR003' and ValueFlag = 1" );
+                    for ( int i = 0; i < drReceiveTypes.Length; i++ )
                     {
-                        dtProcurementType.ImportRow( drPPTypes[i] );
+                        dtReceiveType.ImportRow( drReceiveTypes[i] );
                     }
                    
-                    cboReceiveType.DataSource = dtProcurementType;
+                    cboReceiveType.DataSource = dtReceiveType;
                     cboReceiveType.IsBlankable = true;
                     cboReceiveType.ValueMember = "DictionaryID";
                     cboReceiveType.DisplayMember = "DictionaryValue";
@@ -508,8 +508,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // Only submitted, approved, approved-back, reversing and imported-to-ERP
                     // statuses are listed, and all of them start checked. A search therefore
                     // covers them all unless the user clears some.
-                    string strRowFile = "InvoiceStatusID = " + Convert.ToByte( InvoiceStatus.Submit ) + " OR InvoiceStatusID = " + Convert.ToByte( InvoiceStatus.Approved ) + " OR InvoiceStatusID = " + Convert.ToByte( InvoiceStatus.ApprovedBack ) + " OR InvoiceStatusID = " + Convert.ToByte( InvoiceStatus.InReverse ) + " OR InvoiceStatusID = " + Convert.ToByte( InvoiceStatus.ImportedERP );
-                    dt.DefaultView.RowFilter = strRowFile;
+                    string rowFilter = "InvoiceStatusID = " + Convert.ToByte( InvoiceStatus.Submit ) + " OR InvoiceStatusID = " + Convert.ToByte( InvoiceStatus.Approved ) + " OR InvoiceStatusID = " + Convert.ToByte( InvoiceStatus.ApprovedBack ) + " OR InvoiceStatusID = " + Convert.ToByte( InvoiceStatus.InReverse ) + " OR InvoiceStatusID = " + Convert.ToByte( InvoiceStatus.ImportedERP );
+                    dt.DefaultView.RowFilter = rowFilter;
                     dt = dt.DefaultView.ToTable();
                     chklStatus.DataSource = dt;
                     // All items are checked by default, so the first search passes the
