@@ -111,7 +111,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
 
                 // Puts the on-screen values into _systemData ahead of the change check.
-                SetDateToMemory();
+                SetDataToMemory();
                 if(DataJudge.IsChange(_systemData))
                 {
                     // Buttons and inputs are locked for the whole save; the catch block turns the
@@ -120,13 +120,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     this.btnCancel.Enabled = false;
                     this.btnDefault.Enabled = false;
                     this.EnableControls(false);
-                    object obj = this.DoAsync(new AsyncMethod(SaveSystemData));
+                    object saveResult = this.DoAsync(new AsyncMethod(SaveSystemData));
                     this.EnableControls(true);
                     this.btnSave.Enabled = true;
                     this.btnCancel.Enabled = true;
                     this.btnDefault.Enabled = true;
                     // Any result above zero counts as a successful save.
-                    if(Convert.ToInt32(obj) > 0)
+                    if(Convert.ToInt32(saveResult) > 0)
                     {
                         //保存成功后，记录下修改的原始数据
                         _systemData.AcceptChanges();
@@ -197,7 +197,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     return;
                 }
 
-                SetDateToMemory();
+                SetDataToMemory();
 
                 if (DataJudge.IsChange(_systemData))
                 {
@@ -216,10 +216,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                         e.Cancel = true;
                         this.EnableControls(false);
-                        object obj = this.DoAsync(new AsyncMethod(SaveSystemData));
+                        object saveResult = this.DoAsync(new AsyncMethod(SaveSystemData));
                         this.EnableControls(true);
                         e.Cancel = false;
-                        if(Convert.ToInt16(obj) > 0)
+                        if(Convert.ToInt16(saveResult) > 0)
                         {
                             MessageBox.Show(
                                 string.Format(Messages.MESSAGE_I001, "参数策略", "保存"), this.Text,

@@ -16,7 +16,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 系统设置数据存入内存
         /// </summary>
-        private void SetDateToMemory()
+        private void SetDataToMemory()
         {
             // Copies each setting from its control into _systemData in memory only. Nothing
             // reaches storage until SaveSystemData runs.
@@ -352,7 +352,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 // The whole table is passed, including unchanged rows. The row states set in
-                // SetDateToMemory are what tell changed settings apart. Call SetDateToMemory
+                // SetDataToMemory are what tell changed settings apart. Call SetDataToMemory
                 // first, or the controls' values never reach the table.
                 return SystemManageLogic.Instance.SaveSystemData(_systemData);
             }
