@@ -841,39 +841,39 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 S_CMN_032 frmImport = new S_CMN_032(Constant.StringValue(Constant.ImportExcelForm.frmCMN032MulData));
 
                 DialogResult result = frmImport.ShowDialog();
-                DataTable ss = frmImport.ReturnTableEn;
-                DataTable dt = frmImport.ReturnTable;
+                DataTable importTableEn = frmImport.ReturnTableEn;
+                DataTable importTableCn = frmImport.ReturnTable;
                 frmImport.Dispose();
                 if (result.Equals(DialogResult.OK))
                 {
                     string strCheckMsg = "";
                     string where = "";
-                    List<string> strcode = new List<string>();
-                    DataTable dtflesge = null;
+                    List<string> checkedKeys = new List<string>();
+                    DataTable sameKeyRows = null;
                     // Every row is first checked for a duplicate OnlyCode, GradeName and
                     // OrganizationName key within the sheet itself. The check stops at the first
                     // duplicate, so only one is reported.
-                    for (int i = 0; i < ss.Rows.Count; i++)
+                    for (int i = 0; i < importTableEn.Rows.Count; i++)
                     {
                         // Keys already seen are skipped, so each distinct key is filtered once.
-                        if (!strcode.Contains(ss.Rows[i]["OnlyCode"] + ":"
-                           + ss.Rows[i]["GradeName"] + ":" + ss.Rows[i]["OrganizationName"]))
+                        if (!checkedKeys.Contains(importTableEn.Rows[i]["OnlyCode"] + ":"
+                           + importTableEn.Rows[i]["GradeName"] + ":" + importTableEn.Rows[i]["OrganizationName"]))
                         {
-                            where = "OnlyCode = '" + Utility.SelectFilterLike(ss.Rows[i]["OnlyCode"].ToString()) + "' "
-                                  + "AND GradeName = '" + Utility.SelectFilterLike(ss.Rows[i]["GradeName"].ToString()) + "' "
-                                  + "AND OrganizationName = '" + Utility.SelectFilterLike(ss.Rows[i]["OrganizationName"].ToString()) + "'";
-                            ss.DefaultView.RowFilter = where;
-                            dtflesge = ss.DefaultView.ToTable();
+                            where = "OnlyCode = '" + Utility.SelectFilterLike(importTableEn.Rows[i]["OnlyCode"].ToString()) + "' "
+                                  + "AND GradeName = '" + Utility.SelectFilterLike(importTableEn.Rows[i]["GradeName"].ToString()) + "' "
+                                  + "AND OrganizationName = '" + Utility.SelectFilterLike(importTableEn.Rows[i]["OrganizationName"].ToString()) + "'";
+                            importTableEn.DefaultView.RowFilter = where;
+                            sameKeyRows = importTableEn.DefaultView.ToTable();
                             // More than one row under the same key is a duplicate. The row number
                             // comes from the sheet's Num column.
-                            if (dtflesge.Rows.Count > 1)
+                            if (sameKeyRows.Rows.Count > 1)
                             {
-                                strCheckMsg += "第[" + ss.Rows[i]["Num"] + "]行[唯一编码:" + ss.Rows[i]["OnlyCode"]
-                                              + "&等级:" + ss.Rows[i]["GradeName"] + "&组织机构:" + ss.Rows[i]["OrganizationName"] + "]数据重复！";
+                                strCheckMsg += "第[" + importTableEn.Rows[i]["Num"] + "]行[唯一编码:" + importTableEn.Rows[i]["OnlyCode"]
+                                              + "&等级:" + importTableEn.Rows[i]["GradeName"] + "&组织机构:" + importTableEn.Rows[i]["OrganizationName"] + "]数据重复！";
                                 break;
                             }
-                            strcode.Add(ss.Rows[i]["OnlyCode"] + ":"
-                               + ss.Rows[i]["GradeName"] + ":" + ss.Rows[i]["OrganizationName"]);
+                            checkedKeys.Add(importTableEn.Rows[i]["OnlyCode"] + ":"
+                               + importTableEn.Rows[i]["GradeName"] + ":" + importTableEn.Rows[i]["OrganizationName"]);
                         }
 
                     }
@@ -898,12 +898,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // The import query is limited to the organizations named in the sheet and
                         // marked as an import.
                         _channelPriceDetail = new ChannelPriceDetail { ChannelPriceID = _channelPriceID, ChannelPriceName = _channelPriceName };
-                        List<string> temporg = new List<string>();
-                        foreach (DataRow dr in ss.Rows)
+                        List<string> organizationNames = new List<string>();
+                        foreach (DataRow dr in importTableEn.Rows)
                         {
-                            temporg.Add(dr["OrganizationName"].ToString());
+                            organizationNames.Add(dr["OrganizationName"].ToString());
                         }
-                        _channelPriceDetail.OrganizationName = temporg.ToArray();
+                        _channelPriceDetail.OrganizationName = organizationNames.ToArray();
                         _channelPriceDetail.IsImportEXCL = true;
                         DataSet dSetContent = (DataSet)DoAsync(() => CreateChannelDetailData());
 
@@ -911,7 +911,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         List<ChannelPriceEntityImport> listimport = new List<ChannelPriceEntityImport>();
                         // The sheet is checked against the generated data. Any message stops the
                         // import, and otherwise listimport holds the rows to apply.
-                        strCheckMsg = CommonLogic.Instance.CheckDataTable<ChannelPriceEntityImport>(dt, dSetContent.Tables[0], out listimport);
+                        strCheckMsg = CommonLogic.Instance.CheckDataTable<ChannelPriceEntityImport>(importTableCn, dSetContent.Tables[0], out listimport);
                         if (!string.IsNullOrEmpty(strCheckMsg))
                         {
                             strCheckMsg = strCheckMsg.Replace("！", "！\r\n");
