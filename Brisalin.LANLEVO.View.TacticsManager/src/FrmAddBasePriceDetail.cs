@@ -309,8 +309,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 S_CMN_032 cmn032 = new S_CMN_032(Constant.StringValue(Constant.ImportExcelForm.ImportBasePriceDetailForm));
                 DialogResult res = cmn032.ShowDialog();
 
-                DataTable ImportTableEn = cmn032.ReturnTableEn;   //DataTable  英文列名
-                DataTable ImportTableCn = cmn032.ReturnTable; // DataTable  中文列名
+                DataTable importTableEn = cmn032.ReturnTableEn;   //DataTable  英文列名
+                DataTable importTableCn = cmn032.ReturnTable; // DataTable  中文列名
                 cmn032.Dispose();
                 if (res.Equals(DialogResult.OK))
                 {
@@ -320,28 +320,28 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     DataTable checkTable = null;
 
                     //1：检查数据是不是重复
-                    for (int index = 0; index < ImportTableEn.Rows.Count; index++)
+                    for (int index = 0; index < importTableEn.Rows.Count; index++)
                     {
                         // The key is "OnlyCode:GradeName". Only the first row of each key is
                         // checked, so each duplicate pair is counted once.
-                        if (!uniques.Contains(ImportTableEn.Rows[index]["OnlyCode"] + ":" + ImportTableEn.Rows[index]["GradeName"]))
+                        if (!uniques.Contains(importTableEn.Rows[index]["OnlyCode"] + ":" + importTableEn.Rows[index]["GradeName"]))
                         {
                             // Values go through SelectFilterLike before being quoted inside the
                             // RowFilter expression.
-                            strFilter = "OnlyCode = '" + Utility.SelectFilterLike(ImportTableEn.Rows[index]["OnlyCode"] + "")
-                                    + "'AND GradeName = '" + Utility.SelectFilterLike(ImportTableEn.Rows[index]["GradeName"] + "") + "'";
-                            ImportTableEn.DefaultView.RowFilter = strFilter;
-                            checkTable = ImportTableEn.DefaultView.ToTable();
+                            strFilter = "OnlyCode = '" + Utility.SelectFilterLike(importTableEn.Rows[index]["OnlyCode"] + "")
+                                    + "'AND GradeName = '" + Utility.SelectFilterLike(importTableEn.Rows[index]["GradeName"] + "") + "'";
+                            importTableEn.DefaultView.RowFilter = strFilter;
+                            checkTable = importTableEn.DefaultView.ToTable();
                             // More than one row for the same code and grade stops the scan, so
                             // only the first duplicate is reported.
                             if (checkTable.Rows.Count > 1)
                             {
-                                strError += "第[" + ImportTableEn.Rows[index]["Num"] + "]行[唯一编码:" + ImportTableEn.Rows[index]["OnlyCode"]
-                                    + "&等级:" + ImportTableEn.Rows[index]["GradeName"] + "]数据重复！";
+                                strError += "第[" + importTableEn.Rows[index]["Num"] + "]行[唯一编码:" + importTableEn.Rows[index]["OnlyCode"]
+                                    + "&等级:" + importTableEn.Rows[index]["GradeName"] + "]数据重复！";
                                 // The loop stops at the first duplicate found.
                                 break;
                             }
-                            uniques.Add(ImportTableEn.Rows[index]["OnlyCode"] + ":" + ImportTableEn.Rows[index]["GradeName"]);
+                            uniques.Add(importTableEn.Rows[index]["OnlyCode"] + ":" + importTableEn.Rows[index]["GradeName"]);
                         }
                     }
 
@@ -378,7 +378,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         List<BasePriceEntityImport> basePriceEntityList = new List<BasePriceEntityImport>();
                         // A non-empty result lists spreadsheet rows that do not match the data
                         // returned; basePriceEntityList holds the parsed rows.
-                        strError = CommonLogic.Instance.CheckDataTable<BasePriceEntityImport>(ImportTableCn, dataSet.Tables[0], out basePriceEntityList);
+                        strError = CommonLogic.Instance.CheckDataTable<BasePriceEntityImport>(importTableCn, dataSet.Tables[0], out basePriceEntityList);
 
                         //3.2：错误信息提示
                         if (!string.IsNullOrEmpty(strError))
