@@ -545,8 +545,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 S_CMN_032 importForm = new S_CMN_032(Constant.StringValue(Constant.ImportExcelForm.PriceCostExcel));
                 DialogResult result = importForm.ShowDialog();
-                DataTable ReturnTableEn = importForm.ReturnTableEn;
-                DataTable ReturnTableCn = importForm.ReturnTable;
+                DataTable returnTableEn = importForm.ReturnTableEn;
+                DataTable returnTableCn = importForm.ReturnTable;
                 importForm.Dispose();
                 if (result.Equals(DialogResult.OK))
                 {
@@ -554,11 +554,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     string strWhere = "";
                     List<string> list = new List<string>();
                     DataTable dtDuplicated = null;
-                    for (int i = 0; i < ReturnTableEn.Rows.Count; i++)
+                    for (int i = 0; i < returnTableEn.Rows.Count; i++)
                     {
                         // The header check sits inside the row loop, so an empty sheet skips it
                         // and goes on to the database check.
-                        if (!ReturnTableEn.Columns.Contains("OnlyCode") || !ReturnTableEn.Columns.Contains("GradeName") || !ReturnTableEn.Columns.Contains("OriginalStandardProcurementPrice") || !ReturnTableEn.Columns.Contains("StandardProcurementPrice"))
+                        if (!returnTableEn.Columns.Contains("OnlyCode") || !returnTableEn.Columns.Contains("GradeName") || !returnTableEn.Columns.Contains("OriginalStandardProcurementPrice") || !returnTableEn.Columns.Contains("StandardProcurementPrice"))
                         {
                             exceptionMsg = exceptionMsg + "Excel中[唯一编码]或[等级]或[原商品基准采购价]或[商品基准采购价]列名称不正确!";
                             break;
@@ -566,23 +566,23 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // The key is OnlyCode + ":" + GradeName. Each key's duplicates are
                         // reported only once, at its first occurrence. The Num column is expected
                         // in the returned table and supplies the sheet row number.
-                        if (!list.Contains(ReturnTableEn.Rows[i]["OnlyCode"] + ":" + ReturnTableEn.Rows[i]["GradeName"]))
+                        if (!list.Contains(returnTableEn.Rows[i]["OnlyCode"] + ":" + returnTableEn.Rows[i]["GradeName"]))
                         {
                             // Both values go through SelectFilterLike before being placed in
                             // quotes in the RowFilter expression. There is no space before AND,
                             // but the expression still parses because it follows a closing quote.
-                            strWhere = "OnlyCode = '" + Utility.SelectFilterLike(ReturnTableEn.Rows[i]["OnlyCode"].ToString()) + "'"
-                                           + "AND GradeName = '" + Utility.SelectFilterLike(ReturnTableEn.Rows[i]["GradeName"].ToString()) + "'";
-                            // The RowFilter is left set on ReturnTableEn's DefaultView after the
+                            strWhere = "OnlyCode = '" + Utility.SelectFilterLike(returnTableEn.Rows[i]["OnlyCode"].ToString()) + "'"
+                                           + "AND GradeName = '" + Utility.SelectFilterLike(returnTableEn.Rows[i]["GradeName"].ToString()) + "'";
+                            // The RowFilter is left set on returnTableEn's DefaultView after the
                             // loop.
-                            ReturnTableEn.DefaultView.RowFilter = strWhere;
+                            returnTableEn.DefaultView.RowFilter = strWhere;
 
-                            dtDuplicated = ReturnTableEn.DefaultView.ToTable();
+                            dtDuplicated = returnTableEn.DefaultView.ToTable();
                             if (dtDuplicated.Rows.Count > 1)
                             {
-                                exceptionMsg += "第[" + ReturnTableEn.Rows[i]["Num"] + "]行[唯一编码:" + ReturnTableEn.Rows[i]["OnlyCode"] + "&等级:" + ReturnTableEn.Rows[i]["GradeName"] + "]数据重复！"; ;
+                                exceptionMsg += "第[" + returnTableEn.Rows[i]["Num"] + "]行[唯一编码:" + returnTableEn.Rows[i]["OnlyCode"] + "&等级:" + returnTableEn.Rows[i]["GradeName"] + "]数据重复！"; ;
                             }
-                            list.Add(ReturnTableEn.Rows[i]["OnlyCode"] + ":" + ReturnTableEn.Rows[i]["GradeName"]);
+                            list.Add(returnTableEn.Rows[i]["OnlyCode"] + ":" + returnTableEn.Rows[i]["GradeName"]);
                         }
                     }
                     if (!string.IsNullOrEmpty(exceptionMsg))
@@ -605,9 +605,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                         // 检查DataTable数据的有效性
                         List<StandardProcurementPriceEntityImport> standardProcurementPriceEntityImports = new List<StandardProcurementPriceEntityImport>();
-                        // The check is run on ReturnTableCn, the table with Chinese headers, not
-                        // on ReturnTableEn, which the duplicate scan used.
-                        exceptionMsg = CommonLogic.Instance.CheckDataTable<StandardProcurementPriceEntityImport>(ReturnTableCn, dsGoodsCode.Tables[0], out standardProcurementPriceEntityImports);
+                        // The check is run on returnTableCn, the table with Chinese headers, not
+                        // on returnTableEn, which the duplicate scan used.
+                        exceptionMsg = CommonLogic.Instance.CheckDataTable<StandardProcurementPriceEntityImport>(returnTableCn, dsGoodsCode.Tables[0], out standardProcurementPriceEntityImports);
                         if (!string.IsNullOrEmpty(exceptionMsg))
                         {
                             exceptionMsg = exceptionMsg.Replace("！", "！\r\n");
