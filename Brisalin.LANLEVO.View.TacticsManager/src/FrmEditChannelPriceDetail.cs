@@ -156,8 +156,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.btnCancel.Focus();
                 if (DataJudge.IsChange((DataTable)this.dgvChannelDetailPrice.DataSource))
                 {
-                    DialogResult WinResult = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    if (WinResult == DialogResult.Yes)
+                    DialogResult confirmResult = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                    if (confirmResult == DialogResult.Yes)
                     {
                         SetDataGridViewData();
                         object saveResult = EditSaveChannelPriceData();
@@ -172,7 +172,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             MessageBox.Show(string.Format(Messages.MESSAGE_W003, "编辑渠道标价策略明细", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
                     }
-                    else if (WinResult == DialogResult.Cancel)
+                    else if (confirmResult == DialogResult.Cancel)
                     {
                         e.Cancel = true;
                         return;
@@ -229,14 +229,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (!this.dgvChannelDetailPrice.CurrentRow.IsNewRow)
                 {
                     DataGridViewRow editRow = dgvChannelDetailPrice.Rows[e.RowIndex];// 编辑行
-                    DataGridViewColumn WorkColumn = this.dgvChannelDetailPrice.Columns[e.ColumnIndex];// 编辑列
+                    DataGridViewColumn workColumn = this.dgvChannelDetailPrice.Columns[e.ColumnIndex];// 编辑列
                     //获取最新的单元格的Value
-                    object obj = editRow.Cells[WorkColumn.Name].EditedFormattedValue;
+                    object editedValue = editRow.Cells[workColumn.Name].EditedFormattedValue;
                     //保存原来的单元格的值。
-                    this._oldValue = editRow.Cells[WorkColumn.Name].Value;
+                    this._oldValue = editRow.Cells[workColumn.Name].Value;
 
                     // 百分比为空时退出
-                    if ("Percentage".Equals(WorkColumn.Name) && string.IsNullOrEmpty(obj.ToString()))
+                    if ("Percentage".Equals(workColumn.Name) && string.IsNullOrEmpty(editedValue.ToString()))
                     {
                         return;
                     }
@@ -308,7 +308,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (this.dgvChannelDetailPrice.CurrentRow != null)
                 {
                     DataGridViewRow editRow = dgvChannelDetailPrice.Rows[e.RowIndex];// 编辑行
-                    DataGridViewColumn WorkColumn = this.dgvChannelDetailPrice.Columns[e.ColumnIndex];// 编辑列
+                    DataGridViewColumn workColumn = this.dgvChannelDetailPrice.Columns[e.ColumnIndex];// 编辑列
 
                     decimal channelPrice = 0;
                     decimal.TryParse(editRow.Cells["ChannelPrice"].Value.ToString(), out channelPrice);
@@ -320,7 +320,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         editRow.Cells["ChannelPrice"].Value = Convert.ToDecimal(channelPrice).ToString("F6");
                         return;
                     }
-                    if ("ChannelPrice".Equals(WorkColumn.Name))
+                    if ("ChannelPrice".Equals(workColumn.Name))
                     {
                         if (channelPrice != 0)
                         {
@@ -336,7 +336,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             editRow.Cells["ChannelPrice"].Value = 0.ToString("F6");
                         }
                     }
-                    else if ("Percentage".Equals(WorkColumn.Name))
+                    else if ("Percentage".Equals(workColumn.Name))
                     {
                         decimal percentage = 0;
                         decimal.TryParse(editRow.Cells["Percentage"].Value.ToString(), out percentage);
