@@ -115,10 +115,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // Setting SS_PST_01 controls whether editing an approved price revokes
                     // approval (1 = revoke). If the row is missing, the value stays 0 and approval
                     // is kept.
-                    DataRow[] SettingValueRow = dtSystemSetting.Select("SettingType = 'SS_PST_01'");
-                    if (SettingValueRow != null && SettingValueRow.Length>0)
+                    DataRow[] settingRows = dtSystemSetting.Select("SettingType = 'SS_PST_01'");
+                    if (settingRows != null && settingRows.Length>0)
                     {
-                        _settingValues = Convert.ToInt32(SettingValueRow[0]["SettingValues"]);
+                        _settingValues = Convert.ToInt32(settingRows[0]["SettingValues"]);
                     }
 
                     // Builds a .NET numeric format from the configured decimal count, e.g. "2"
@@ -218,12 +218,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // The lists are filled from a copy, so they keep the loaded values while the
                     // bound table is edited.
                     DataTable dt = ds.Tables[0].Copy();
-                    int nr = dt.Rows.Count;
+                    int rowCount = dt.Rows.Count;
 
                     // Cleared on each search so that the indexes match the new rows.
                     basePriceList.Clear();
                     PrecentageList.Clear();
-                    for (int i = 0; i < nr; i++)
+                    for (int i = 0; i < rowCount; i++)
                     {
                         basePriceList.Add(Convert.ToDecimal(dt.Rows[i]["BasePrice"].ToString()));
                         PrecentageList.Add(Convert.ToDecimal(dt.Rows[i]["Percentage"].ToString()));
