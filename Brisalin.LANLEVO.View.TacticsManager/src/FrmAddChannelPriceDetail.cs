@@ -82,8 +82,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 dgvChannelDetailPrice.AutoGenerateColumns = false;
                 // Goods codes are queried with value flag 1 only.
-                object[] obj = new object[] { 1 };
-                GoodsCode goodsCodeQuery = new GoodsCode() { ValueFlags = obj };
+                GoodsCode goodsCodeQuery = new GoodsCode() { ValueFlags = new object[] { 1 } };
                 cbxLoadType.AllItemCheck();
                 DataSet goodsCodeData = GoodsBaseDataLogic.Instance.GetGoodsCodeByCondition(goodsCodeQuery, new Page[0]);
                 if (goodsCodeData != null && goodsCodeData.Tables.Count > 0)
@@ -733,7 +732,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 btnSave.Enabled = false;
                 btnCancel.Enabled = false;
                 this.EnableControls(false);
-                object obj = DoAsync(() => AddChannelPriceDetail());
+                object saveResult = DoAsync(() => AddChannelPriceDetail());
                 this.EnableControls(true);
 
                 btnCreate.Enabled = true;
@@ -744,7 +743,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 sbxOrganization.ReadOnly = true;
                 SetControlStatus();
 
-                if (Convert.ToInt32(obj) > 0)
+                if (Convert.ToInt32(saveResult) > 0)
                 {
                     // Changes are accepted only after a positive result. The grid table is then
                     // emptied, the filters are reset and _isCancel marks the form to close with
@@ -761,7 +760,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     // The exist result shows the returned message with one entry per line, split
                     // at each ';'.
-                    if (Convert.ToInt32(obj) == Convert.ToInt32(Constant.RETURN_IS_EXIST))
+                    if (Convert.ToInt32(saveResult) == Convert.ToInt32(Constant.RETURN_IS_EXIST))
                     {
                         _strMsg = _strMsg.Replace(";", ";\r\n");
                         S_CMN_041 frmSCMN41 = S_CMN_041.Instance();
@@ -1274,8 +1273,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                object[] obj = new object[] { 1 };
-                GoodsCode goodsCodeQuery = new GoodsCode() { ValueFlags = obj };
+                GoodsCode goodsCodeQuery = new GoodsCode() { ValueFlags = new object[] { 1 } };
                 DataSet goodsCodeData = GoodsBaseDataLogic.Instance.GetGoodsCodeByCondition(goodsCodeQuery, new Page[0]);
                 return goodsCodeData;
             }
