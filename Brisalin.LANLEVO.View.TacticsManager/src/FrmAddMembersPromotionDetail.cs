@@ -343,13 +343,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
           if (_standardPriceTable.Rows.Count > 0)
           {
-            var obj = GetStandardPrice();
-            if (obj != null)
+            var standardPriceResult = GetStandardPrice();
+            if (standardPriceResult != null)
             {
-              DataSet dt = (DataSet)obj;
-              if (dt != null && dt.Tables.Count > 0 && dt.Tables[0].Rows.Count > 0)
+              DataSet standardPriceData = (DataSet)standardPriceResult;
+              if (standardPriceData != null && standardPriceData.Tables.Count > 0 && standardPriceData.Tables[0].Rows.Count > 0)
               {
-                DataTable standardTable = dt.Tables[0];
+                DataTable standardTable = standardPriceData.Tables[0];
                 for (int i = 0; i < standardTable.Rows.Count; i++)
                 {
                   for (int j = 0; j < dgvPromotionDetail.Rows.Count; j++)
