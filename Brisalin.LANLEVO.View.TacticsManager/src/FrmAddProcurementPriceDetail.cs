@@ -506,7 +506,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                               && dataSet.Tables[0].Rows.Count > 0)
                           {
                               //将新建的采购价数据绑定到datagridview
-                              DataTable Table = dataSet.Tables[0];
+                              DataTable priceTable = dataSet.Tables[0];
 
                               int auditFlag = 0;
                               // Generated rows get the opposite of the SS_PST_01 setting. A
@@ -520,7 +520,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                   auditFlag = 0;
                               }
 
-                              this.dgvProcurementPriceDetail.DataSource = Table;
+                              this.dgvProcurementPriceDetail.DataSource = priceTable;
 
                               for (int i = 0; i < this.dgvProcurementPriceDetail.Rows.Count; i++)
                               {
