@@ -562,7 +562,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.btnCancel.Enabled = false;
 
                 this.EnableControls(false);
-                object obj = this.DoAsync(GetStandardProcurementPrice);
+                object loadResult = this.DoAsync(GetStandardProcurementPrice);
                 this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
@@ -573,9 +573,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // editable.
                 this.SetControlStatus();
 
-                if (obj != null)
+                if (loadResult != null)
                 {
-                    DataSet ds = (DataSet)obj;
+                    DataSet ds = (DataSet)loadResult;
                     if (ds != null && ds.Tables.Count > 0)
                     {
                         this.dgvStandardProcurementPrice.DataSource = ds.Tables[0];
@@ -710,7 +710,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.EnableControls(false);
                 // The result is a count greater than 0 on success, or a status code. An empty grid
                 // gives 0, which is reported as failure.
-                object obj = this.DoAsync(EditStandardProcurementPrice);
+                object saveResult = this.DoAsync(EditStandardProcurementPrice);
                 this.EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
@@ -720,7 +720,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.SetControlStatus();
                 // On success, the grid is reloaded, then the conditions and rows are cleared, so
                 // the screen starts empty.
-                if (Convert.ToInt32(obj) > 0)
+                if (Convert.ToInt32(saveResult) > 0)
                 {
                     this.btnSearch_Click(sender, e);
 
@@ -734,7 +734,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     dt.Rows.Clear();
                     this.dgvStandardProcurementPrice.DataSource = dt;
                 }
-                else if (Convert.ToInt32(obj) == Constant.RETURN_IS_TAT_EXITS)
+                else if (Convert.ToInt32(saveResult) == Constant.RETURN_IS_TAT_EXITS)
                 {
                     MessageBox.Show("已经存在相同的策略基准采购价，不允许启用！", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
