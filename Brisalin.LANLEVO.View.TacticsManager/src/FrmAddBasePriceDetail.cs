@@ -76,7 +76,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 //系统设置
 
                //修正商品数量和价格的显示格式
-                CacheKey[] CheckAllKeyArray =
+                CacheKey[] cacheKeys =
                 {
                     CacheKey.GOODS_BRAND_ALL, //商品品牌下拉列表
                     CacheKey.CLASSIFY_ALL,    //商品种类GRID
@@ -85,11 +85,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     CacheKey.GRADE_ALL,      //商品等级CheckList
                     CacheKey.SYSTEM_SETTING
                 };
-                DataSet cacheDS = CacheManager.GetCacheData(CheckAllKeyArray);
+                DataSet cacheDS = CacheManager.GetCacheData(cacheKeys);
 
                 // All six cached tables are needed. If any is missing, none of the filter lists,
                 // formats or settings are set.
-                if (cacheDS != null && cacheDS.Tables.Count >= CheckAllKeyArray.Length)
+                if (cacheDS != null && cacheDS.Tables.Count >= cacheKeys.Length)
                 {
                     // A copy of the settings is kept for later lookups, such as the standard-price
                     // setting used during import.
@@ -1174,9 +1174,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// </summary>
         private bool IsGradeChecked()
         {
-            object[] SelectedValues = this.cbxLoadType.SelectedValues;
+            object[] selectedValues = this.cbxLoadType.SelectedValues;
             // At least one load type must be checked before generating.
-            if (SelectedValues.Length > 0)
+            if (selectedValues.Length > 0)
             {
                 return true;
             }
