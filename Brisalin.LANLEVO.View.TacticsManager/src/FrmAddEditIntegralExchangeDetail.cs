@@ -551,13 +551,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                IntegralExchangeEntity DataTable = new IntegralExchangeEntity();
-                DataTable.IntegralExchangeID = _integralExchangeID;
-                DataTable.DetailID = _detailID;             
+                IntegralExchangeEntity exchangeEntity = new IntegralExchangeEntity();
+                exchangeEntity.IntegralExchangeID = _integralExchangeID;
+                exchangeEntity.DetailID = _detailID;             
                 // The bound DataTable itself is passed on, so the save receives every row the grid
                 // holds together with its committed edits.
-                DataTable.DetailTable = (DataTable)this.dgvExchangeDetail.DataSource;                 
-                return DataTable;
+                exchangeEntity.DetailTable = (DataTable)this.dgvExchangeDetail.DataSource;                 
+                return exchangeEntity;
             }
             catch (Exception ex)
             {
