@@ -936,10 +936,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     priceDetail.GradeIdList = gradelist;
                 }
                 //审批标识
-                object[] AuditList = chklAuditStatus.SelectedValues;
-                if (AuditList.Length > 0)
+                object[] auditFlags = chklAuditStatus.SelectedValues;
+                if (auditFlags.Length > 0)
                 {
-                    priceDetail.AuditFlagList = AuditList;
+                    priceDetail.AuditFlagList = auditFlags;
                 }
                 //加载类型商品基本信息、商品BOM信息，默认全选商品基本信息
                 if (cbxLoadType.SelectedValues.Length == 2)
