@@ -362,9 +362,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 FrmAddStandardProcurementPrice frmAddStandardProcurementPrice = new FrmAddStandardProcurementPrice(_settingValues);
-                DialogResult DialogRet = frmAddStandardProcurementPrice.ShowDialog();
+                DialogResult dialogResult = frmAddStandardProcurementPrice.ShowDialog();
                 frmAddStandardProcurementPrice.Dispose();
-                if (DialogRet.Equals(DialogResult.OK))
+                if (dialogResult.Equals(DialogResult.OK))
                 {
                     // After a successful add, the search runs again with the current conditions to
                     // refresh the grid.
@@ -382,9 +382,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 FrmEditStandardProcurementPrice frmEditStandardProcurementPrice = new FrmEditStandardProcurementPrice(_settingValues);
-                DialogResult DialogRet = frmEditStandardProcurementPrice.ShowDialog();
+                DialogResult dialogResult = frmEditStandardProcurementPrice.ShowDialog();
                 frmEditStandardProcurementPrice.Dispose();
-                if (DialogRet.Equals(DialogResult.OK))
+                if (dialogResult.Equals(DialogResult.OK))
                 {
                     // After a successful edit, the search runs again in the same way.
                     btnSearch_Click(sender, e);
