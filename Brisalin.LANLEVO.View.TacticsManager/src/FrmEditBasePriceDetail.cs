@@ -20,7 +20,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// row sorting is off and these columns are NotSortable.
         /// </summary>
         List<decimal> basePriceList = new List<decimal>();
-        List<decimal> PrecentageList = new List<decimal>();
+        List<decimal> PercentageList = new List<decimal>();
         BasePriceDetail _basePriceDetail = new BasePriceDetail();
 
         // 商品标价策略ID
@@ -222,11 +222,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                     // Cleared on each search so that the indexes match the new rows.
                     basePriceList.Clear();
-                    PrecentageList.Clear();
+                    PercentageList.Clear();
                     for (int i = 0; i < rowCount; i++)
                     {
                         basePriceList.Add(Convert.ToDecimal(dt.Rows[i]["BasePrice"].ToString()));
-                        PrecentageList.Add(Convert.ToDecimal(dt.Rows[i]["Percentage"].ToString()));
+                        PercentageList.Add(Convert.ToDecimal(dt.Rows[i]["Percentage"].ToString()));
                     }
 
                     // A row without a benchmark price has no base for a percentage, so only its
@@ -411,7 +411,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             // value before this edit. Several edits in a row still count as one
                             // change from the stored price.
                             if (Convert.ToDecimal(currentRow.Cells["BasePrice"].Value) != basePriceList[currentRow.Index] ||
-                                Convert.ToDecimal(currentRow.Cells["Percentage"].Value) != PrecentageList[currentRow.Index])
+                                Convert.ToDecimal(currentRow.Cells["Percentage"].Value) != PercentageList[currentRow.Index])
                             {
                                 // The loaded price is kept as the original, so the pre-change
                                 // price is still on the row when it is saved.
@@ -445,7 +445,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         {
 
                             if (Convert.ToDecimal(currentRow.Cells["BasePrice"].Value) != basePriceList[currentRow.Index] ||
-                                Convert.ToDecimal(currentRow.Cells["Percentage"].Value) != PrecentageList[currentRow.Index])
+                                Convert.ToDecimal(currentRow.Cells["Percentage"].Value) != PercentageList[currentRow.Index])
                             {
                                 // A row still under review always becomes not-passed on a real
                                 // change, whatever the platform setting.
@@ -473,7 +473,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             //如果更改百分比，百分比还是等于原百分比，原百分比还是等于百分比，则清空原标价，审批状态改为通过
                             if (currentRow.Cells["Percentage"].IsInEditMode &&
                                 Convert.ToDecimal(currentRow.Cells["Percentage"].Value) ==
-                                PrecentageList[currentRow.Index] &&
+                                PercentageList[currentRow.Index] &&
                                 Convert.ToDecimal(currentRow.Cells["OriginalBasePrice"].Value) ==
                                 basePriceList[currentRow.Index] && _settingValues == 1)
                             {
