@@ -51,45 +51,45 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                 }
 
                 string sqlText = string.Empty;
-                int reader = 0;
+                int financialID = 0;
                 int result = 0;
                 int accountOrganization = 0;
                 string accountOrganizationCode = string.Empty;
-                decimal AccontValue = new decimal(0);
+                decimal balanceChange = new decimal(0);
                 decimal canVerification = new decimal(0);
 
-                // AccontValue is the signed change applied to the balance column. The detail row
+                // balanceChange is the signed change applied to the balance column. The detail row
                 // always stores the unsigned accountSum.
-                AccontValue = accountSum;
+                balanceChange = accountSum;
                 switch (accountOperationType)
                 {
                     // Every Reduce_* type subtracts from the balance. For example, an accountSum
                     // of 100 under Reduce_Account_Receivable lowers a balance of 500 to 400.
                     case ((byte)Constant.AccountingTypes.Reduce_Account_Receivable):
-                        AccontValue = (-1) * accountSum;
+                        balanceChange = (-1) * accountSum;
                         break;
 
                     case ((byte)Constant.AccountingTypes.Reduce_Account_Payable):
-                        AccontValue = (-1) * accountSum;
+                        balanceChange = (-1) * accountSum;
                         break;
 
                     case ((byte)Constant.AccountingTypes.Reduce_Income_Of_Advanced_Payment):
-                        AccontValue = (-1) * accountSum;
+                        balanceChange = (-1) * accountSum;
                         break;
 
                     case ((byte)Constant.AccountingTypes.Reduce_Advanced_Payment):
-                        AccontValue = (-1) * accountSum;
+                        balanceChange = (-1) * accountSum;
                         break;
 
                     case ((byte)Constant.AccountingTypes.Reduce_Froze_Account_Receivable):
                     case ((byte)Constant.AccountingTypes.Reduce_Froze_Account_Payable):
-                        AccontValue = (-1) * accountSum;
+                        balanceChange = (-1) * accountSum;
                         break;
 
                     case ((byte)Constant.AccountingTypes.Reduce_Bill_Receivable):
                     case ((byte)Constant.AccountingTypes.Reduce_Income_For_Invoice):
                     case ((byte)Constant.AccountingTypes.Reduce_Expense_For_Invoice):
-                        AccontValue = (-1) * accountSum;
+                        balanceChange = (-1) * accountSum;
                         break;
 
                     // Only Add_* types leave an open amount (CanVerificationSum) that later
@@ -189,15 +189,15 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     {
                         if (dsAccount.Tables[0].Rows.Count > 0)
                         {
-                            reader = Convert.ToInt32(dsAccount.Tables[0].Rows[0]["FinacialID"]);
+                            financialID = Convert.ToInt32(dsAccount.Tables[0].Rows[0]["FinacialID"]);
                             // accountType is used both as a column of this result and as a column
                             // name in the SQL text. It must be one of the balance columns selected
                             // above, or this lookup throws.
-                            decimal currentPrice = Convert.ToDecimal(dsAccount.Tables[0].Rows[0][accountType]);
+                            decimal currentBalance = Convert.ToDecimal(dsAccount.Tables[0].Rows[0][accountType]);
                             sqlText = "UPDATE T_ACC_Account SET " +
-                                      accountType + " = @accountPayable,UpdateTime = getdate(),UpdateUserID = @updateUserID WHERE FinacialID = " + reader;
+                                      accountType + " = @accountPayable,UpdateTime = getdate(),UpdateUserID = @updateUserID WHERE FinacialID = " + financialID;
                             sqlCommand.Parameters.AddRange(new SqlParameter[] {
-								new SqlParameter("@accountPayable",(currentPrice + AccontValue)),
+								new SqlParameter("@accountPayable",(currentBalance + balanceChange)),
 								new SqlParameter("@updateUserID", userID)
 							});
                             sqlCommand.CommandText = sqlText;
@@ -215,7 +215,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 								new SqlParameter("@objectType",objectType),
 								new SqlParameter("@accountOrganization",accountOrganization),
 								new SqlParameter("@accountOrganizationCode",accountOrganizationCode),
-								new SqlParameter("@accountPayable",AccontValue),
+								new SqlParameter("@accountPayable",balanceChange),
 								new SqlParameter("@remarks",DBNull.Value),
 								new SqlParameter("@accountID",webUserInfo.AccountID),
                                 new SqlParameter("@createUserID",userID),
@@ -230,7 +230,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                             adapter.Fill(dsFinacialId);
                             if (dsFinacialId != null && dsFinacialId.Tables.Count > 0 && dsFinacialId.Tables[0].Rows.Count != 0)
                             {
-                                reader = Convert.ToInt32(dsFinacialId.Tables[0].Rows[0][0]);
+                                financialID = Convert.ToInt32(dsFinacialId.Tables[0].Rows[0][0]);
                             }
                         }
 
@@ -246,7 +246,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 
                         sqlText = sqlText + ",@accountID,@createUserID,@updateUserID)";
                         sqlCommand.Parameters.AddRange(new SqlParameter[] {
-							new SqlParameter("@finacialID",reader),
+							new SqlParameter("@finacialID",financialID),
 							new SqlParameter("@accountDetailType",accountDetailType),
 							new SqlParameter("@invoiceID",invoiceID),
 							new SqlParameter("@accountOperationType",accountOperationType),
@@ -313,7 +313,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                 // With no settlement type, the parameter is NULL. "SettlementType
                                 // = NULL" matches no row, so nothing is written off.
                                 sqlCommand.Parameters.AddRange(new SqlParameter[] {
-                                                            new SqlParameter("@finacialID",reader),
+                                                            new SqlParameter("@finacialID",financialID),
                                                             new SqlParameter("@organizationID",organizationID),
                                                             new SqlParameter("@settlementType",DBNull.Value)
 						                                });
@@ -335,21 +335,21 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                     // of 100 and 80 zeroes the first and leaves 30 on the second.
                                     // Any payment left over after all rows is not recorded
                                     // anywhere.
-                                    decimal ChargedSum = Math.Abs(accountSum);//当前冲账金额
+                                    decimal remainingCharge = Math.Abs(accountSum);//当前冲账金额
                                     decimal canCharged = new decimal(0);  //每笔预收应收可冲账
                                     foreach (DataRow dr in ds.Tables[0].Rows)
                                     {
                                         canCharged = Convert.ToDecimal(dr["CanVerificationSum"]);
-                                        if (ChargedSum > canCharged)
+                                        if (remainingCharge > canCharged)
                                         {
                                             sqlText = "UPDATE T_ACC_AccountDetail SET CanVerificationSum = 0,UpdateTime = getdate(),UpdateUserID = " + webUserInfo.UserID + " WHERE AccountDetailID = " + dr["AccountDetailID"];
                                             sqlCommand.CommandText = sqlText;
                                             result += sqlCommand.ExecuteNonQuery();
-                                            ChargedSum = ChargedSum - canCharged;
+                                            remainingCharge = remainingCharge - canCharged;
                                         }
                                         else
                                         {
-                                            sqlText = "UPDATE T_ACC_AccountDetail SET CanVerificationSum -= " + ChargedSum + ",UpdateTime = getdate(),UpdateUserID = " + webUserInfo.UserID + " WHERE AccountDetailID = " + dr["AccountDetailID"];
+                                            sqlText = "UPDATE T_ACC_AccountDetail SET CanVerificationSum -= " + remainingCharge + ",UpdateTime = getdate(),UpdateUserID = " + webUserInfo.UserID + " WHERE AccountDetailID = " + dr["AccountDetailID"];
                                             sqlCommand.CommandText = sqlText;
                                             result += sqlCommand.ExecuteNonQuery();
                                             //当前冲账金额为0，结束循环
@@ -405,13 +405,13 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                                 )
                                      )
                                 {
-                                    SimpleAccountIncome accountIncomData = new SimpleAccountIncome();
-                                    accountIncomData.IncomeSum = accountSum;
-                                    accountIncomData.Remarks = "";
+                                    SimpleAccountIncome accountIncomeData = new SimpleAccountIncome();
+                                    accountIncomeData.IncomeSum = accountSum;
+                                    accountIncomeData.Remarks = "";
                                     // The income date is the first cell of the tenant's current
                                     // account date. This is independent of any '&' date the caller
                                     // passed.
-                                    accountIncomData.AccountDate = ((DateTime)GetAccountDate(webUserInfo).Tables[0].Rows[0][0]).ToString("yyyy-MM-dd");
+                                    accountIncomeData.AccountDate = ((DateTime)GetAccountDate(webUserInfo).Tables[0].Rows[0][0]).ToString("yyyy-MM-dd");
                                     // This reloads the detail just inserted in the shape
                                     // SaveAccountIncomeData expects. IncomeSum is AccountSum minus
                                     // VerificationSum. Code and name come from the supplier for
@@ -471,9 +471,9 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 
                                     DataSet dataSet = new DataSet();
                                     adapter.Fill(dataSet);
-                                    accountIncomData.AccountIncomeDetail = dataSet.Tables[0];
-                                    int InvoiceSumGetID = 0;
-                                    SaveAccountIncomeData(sqlCommand, accountIncomData, webUserInfo, ref InvoiceSumGetID);
+                                    accountIncomeData.AccountIncomeDetail = dataSet.Tables[0];
+                                    int accountIncomeID = 0;
+                                    SaveAccountIncomeData(sqlCommand, accountIncomeData, webUserInfo, ref accountIncomeID);
 
                                 }
                             }
@@ -577,22 +577,22 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
             {
                 // If no user and organization row matches in the tenant, the code stays empty and
                 // the check fails.
-                String receiptedID = String.Empty;
+                String organizationCode = String.Empty;
                 String strSql = string.Empty;
                 strSql = "SELECT OrganizationCode FROM T_MST_User a WITH(NOLOCK), T_MST_Organization b WITH(NOLOCK) WHERE a.OrganizationID = b.OrganizationID AND a.UserID = " + webUserInfo.UserID + " AND a.AccountID = " + webUserInfo.AccountID + " AND b.AccountID = " + webUserInfo.AccountID;
                 sqlCommand.CommandText = strSql;
                 // The adapter passed in is replaced. The query runs on the caller's command, and
                 // so in its transaction.
                 sqlAdapter = new SqlDataAdapter(sqlCommand);
-                DataSet dst = new DataSet();
-                sqlAdapter.Fill(dst);
-                if (dst != null && dst.Tables.Count > 0 && dst.Tables[0].Rows.Count > 0)
+                DataSet dsOrganizationCode = new DataSet();
+                sqlAdapter.Fill(dsOrganizationCode);
+                if (dsOrganizationCode != null && dsOrganizationCode.Tables.Count > 0 && dsOrganizationCode.Tables[0].Rows.Count > 0)
                 {
-                    receiptedID = dst.Tables[0].Rows[0][0].ToString();
+                    organizationCode = dsOrganizationCode.Tables[0].Rows[0][0].ToString();
                 }
                 // Only an organization code of at least 6 characters counts as a valid
                 // organization.
-                if (receiptedID.Length < 6)
+                if (organizationCode.Length < 6)
                 {
                     return (false);
                 }
