@@ -29,30 +29,30 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
             {
                 DataSet ds = null;
                 string sql = string.Empty;
-                string strorg = string.Empty;
+                string orgCondition = string.Empty;
                 string strCodeInventory = string.Empty;
                 string strBomInventory = string.Empty;
                 if (order != null && order.OrderDetail != null && order.OrderDetail.Rows.Count > 0)
                 {
 
                     #region 设置组织查询条件
-                    string tmpHLOrgCode = order.OrganizationCode;
-                    if (!string.IsNullOrEmpty(tmpHLOrgCode))
+                    string ancestorOrgCode = order.OrganizationCode;
+                    if (!string.IsNullOrEmpty(ancestorOrgCode))
                     {
-                        strorg = " AND (";
+                        orgCondition = " AND (";
                         // Builds one equality test per ancestor organisation by cutting three
                         // characters off the code on each pass. For example, "001002003" yields
                         // tests for 001002003, 001002 and 001, so prices set on a parent
                         // organisation are also returned.
-                        while (tmpHLOrgCode.Length > 0)
+                        while (ancestorOrgCode.Length > 0)
                         {
-                            strorg += "OrganizationCode = '" + tmpHLOrgCode.Replace("'", "''") + "' OR ";
-                            tmpHLOrgCode = tmpHLOrgCode.Substring(0, tmpHLOrgCode.Length - 3);
+                            orgCondition += "OrganizationCode = '" + ancestorOrgCode.Replace("'", "''") + "' OR ";
+                            ancestorOrgCode = ancestorOrgCode.Substring(0, ancestorOrgCode.Length - 3);
                         }
                         // Removes the trailing " OR " so the list closes cleanly with the
                         // parenthesis added next.
-                        strorg = strorg.Substring(0, strorg.Length - 4);
-                        strorg += ") ";
+                        orgCondition = orgCondition.Substring(0, orgCondition.Length - 4);
+                        orgCondition += ") ";
                         #region 设置款号色码条件
                         // Only rows that have both CodeID and GradeID are kept. Every later step
                         // relies on that, so the code/grade list is never empty while rows remain.
@@ -97,14 +97,14 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                       "FROM T_PST_ChannelPriceDetail b WITH(NOLOCK), T_PST_ChannelPrice a WITH(NOLOCK), T_MST_Channel c WITH(NOLOCK) " +
                       "WHERE b.ChannelPriceID = a.ChannelPriceID AND c.ChannelTactics = a.ChannelPriceID AND a.AccountID = " + webUserInfo.AccountID + " AND a.ValueFlag = 1  AND a.StartDate <= Convert(date,GetDate()) AND (a.EndDate IS NULL OR a.EndDate >= Convert(date,GetDate())) AND b.AccountID = " +
                       webUserInfo.AccountID + " AND b.ValueFlag = 1  AND c.ChannelID = " + order.ChannelID;
-                    sql = sql + strCodeInventory + strorg + ";";
+                    sql = sql + strCodeInventory + orgCondition + ";";
                     // Base prices use the same item and organisation filters as the channel query,
                     // but no channel.
                     sql += "SELECT a.CodeID,a.GradeID,a.BOMID,a.AuditFlag,b.OrganizationCode,a.OriginalBasePrice,a.BasePrice AS MarkedPrice " +
                            "FROM T_PST_BasePriceDetail a WITH(NOLOCK), T_PST_BasePrice b WITH(NOLOCK) " +
                            "WHERE b.BasePriceID = a.BasePriceID AND a.AccountID = " + webUserInfo.AccountID + " AND a.ValueFlag = 1  AND b.StartDate <= Convert(date,GetDate()) AND (b.EndDate IS NULL OR b.EndDate >= Convert(date,GetDate())) AND b.AccountID = " +
                            webUserInfo.AccountID + " AND b.ValueFlag = 1 ";
-                    sql = sql + strCodeInventory + strorg + ";";
+                    sql = sql + strCodeInventory + orgCondition + ";";
                     // Standard prices are filtered only by account and item, never by
                     // organisation. The caller receives both the original and the audited price
                     // columns.
@@ -264,7 +264,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                 DataSet ds = null;
                 string strCodeInventory = string.Empty;
                 string strBomInventory = string.Empty;
-                var accountID = 0;
+                var contractCustomerID = 0;
                 if (order.OrderDetail == null || order.OrderDetail.Rows.Count == 0)
                 {
                     return null;
@@ -295,16 +295,16 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     strBomInventory = strBomInventory + ") ";
                 }
                 // The contract customer is the order's own customer when it is set and positive,
-                // otherwise the parent customer. If neither is set, accountID stays 0.
+                // otherwise the parent customer. If neither is set, contractCustomerID stays 0.
                 if (order.CustomerID != null && order.CustomerID > 0)
                 {
-                    accountID = Convert.ToInt32(order.CustomerID);
+                    contractCustomerID = Convert.ToInt32(order.CustomerID);
                 }
                 else
                 {
                     if (order.ParentCustomerID > 0)
                     {
-                        accountID = order.ParentCustomerID;
+                        contractCustomerID = order.ParentCustomerID;
                     }
                 }
                 var sql = "WITH CC_ContractPrice AS (SELECT CASE WHEN D.AuditFlag = 0 THEN D.OriginalContractPrice " +
@@ -315,7 +315,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                           " WHERE A.AccountID =" + webUserInfo.AccountID + " AND D.AccountID =" + webUserInfo.AccountID + " AND C.AccountID =" + webUserInfo.AccountID + " AND A.ValueFlag = 1 AND D.ValueFlag = 1" +
                           " AND A.StartDate <= CONVERT(DATE,GETDATE()) AND (A.EndDate IS NULL OR A.EndDate >= CONVERT(DATE,GETDATE()))" +
                           " AND ( AuditFlag = 1 OR (AuditFlag = 0 AND OriginalContractPrice IS NOT NULL ))" +
-                          strCodeInventory + "  AND C.CustomerID =" + accountID + " ), CC_ContractPrice_BOM AS (SELECT CASE WHEN D.AuditFlag = 0 THEN D.OriginalContractPrice " +
+                          strCodeInventory + "  AND C.CustomerID =" + contractCustomerID + " ), CC_ContractPrice_BOM AS (SELECT CASE WHEN D.AuditFlag = 0 THEN D.OriginalContractPrice " +
                           " ELSE d.ContractPrice END AS ContractPrice,D.BOMID" +
                           " FROM T_PST_ContractPriceDetail AS D WITH(NOLOCK) INNER JOIN T_PST_ContractPrice AS A WITH(NOLOCK)" +
                           " ON A.ContractPriceID = D.ContractPriceID INNER JOIN T_MST_Customers AS C WITH(NOLOCK)" +
@@ -323,7 +323,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                           " WHERE A.AccountID =" + webUserInfo.AccountID + " AND D.AccountID =" + webUserInfo.AccountID + " AND C.AccountID =" + webUserInfo.AccountID + " AND A.ValueFlag = 1 AND D.ValueFlag = 1" +
                           " AND A.StartDate <= CONVERT(DATE,GETDATE()) AND (A.EndDate IS NULL OR A.EndDate >= CONVERT(DATE,GETDATE()))" +
                           " AND ( AuditFlag = 1 OR (AuditFlag = 0 AND OriginalContractPrice IS NOT NULL ))" +
-                          strBomInventory + " AND C.CustomerID =" + accountID + "" +
+                          strBomInventory + " AND C.CustomerID =" + contractCustomerID + "" +
                           " ) " +
                           " SELECT DISTINCT (SELECT CC1.ContractPrice FROM CC_ContractPrice AS CC1" +
                           " WHERE CC1.CodeID = D.CodeID AND CC1.GradeID = D.GradeID) AS OrderPrice,D.CodeID,D.GradeID,0 AS BOMID FROM T_IVT_Inventory AS D WITH(NOLOCK) WHERE 1 = 1";
@@ -373,18 +373,18 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                 string sql = string.Empty;
                 string strCodeInventory = string.Empty;
                 string strBomInventory = string.Empty;
-                var flag = false;
-                var accountID = 0;
+                var hasCodeGradeTerm = false;
+                var contractCustomerID = 0;
                 // This reads order before the null check below, so a null order throws here.
                 if (order.CustomerID != null && order.CustomerID > 0)
                 {
-                    accountID = Convert.ToInt32(order.CustomerID);
+                    contractCustomerID = Convert.ToInt32(order.CustomerID);
                 }
                 else
                 {
                     if (order.ParentCustomerID > 0)
                     {
-                        accountID = order.ParentCustomerID;
+                        contractCustomerID = order.ParentCustomerID;
                     }
                 }
                 if (order != null && order.OrderDetail != null && order.OrderDetail.Rows.Count > 0)
@@ -394,7 +394,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     sql += "SELECT b.CodeID,b.GradeID,b.BOMID,b.AuditFlag,b.OriginalContractPrice,b.ContractPrice AS OrderPrice " +
                            "FROM T_PST_ContractPriceDetail b WITH(NOLOCK), T_PST_ContractPrice a WITH(NOLOCK), T_MST_Customers c WITH(NOLOCK) " +
                            "WHERE b.ContractPriceID = a.ContractPriceID AND c.ContractTactics = a.ContractPriceID AND a.AccountID = " + webUserInfo.AccountID + " AND a.ValueFlag = 1  AND a.StartDate <= Convert(date,GetDate()) AND (a.EndDate IS NULL OR a.EndDate >= Convert(date,GetDate())) AND b.AccountID = " +
-                           webUserInfo.AccountID + " AND b.ValueFlag = 1  AND c.CustomerID = " + accountID + " AND (";
+                           webUserInfo.AccountID + " AND b.ValueFlag = 1  AND c.CustomerID = " + contractCustomerID + " AND (";
                     foreach (DataRow odrow in order.OrderDetail.Rows)
                     {
                         if (odrow.RowState != DataRowState.Deleted)
@@ -406,13 +406,13 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                             if (!string.IsNullOrEmpty("" + odrow["CodeID"]) && !string.IsNullOrEmpty("" + odrow["GradeID"]))
                             {
                                 sql = sql + "(b.CodeID = " + ToSqlNumber(odrow["CodeID"]) + " AND b.GradeID = " + ToSqlNumber(odrow["GradeID"]) + ") OR ";
-                                // flag records that the open parenthesis has content; without it
+                                // hasCodeGradeTerm records that the open parenthesis has content; without it
                                 // the SQL is incomplete and is not run.
-                                flag = true;
+                                hasCodeGradeTerm = true;
                             }
                         }
                     }
-                    if (flag)
+                    if (hasCodeGradeTerm)
                     {
                         // Strips the trailing " OR " left by the loop.
                         sql = sql.Substring(0, sql.Length - 4);
@@ -428,9 +428,9 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                 }
                 if (!string.IsNullOrEmpty(sql))
                 {
-                    // The SQL text is non-empty as soon as detail rows exist, so flag alone
+                    // The SQL text is non-empty as soon as detail rows exist, so hasCodeGradeTerm alone
                     // decides whether the query runs.
-                    if (flag)
+                    if (hasCodeGradeTerm)
                         ds = DataManager.ExecuteDataset(sql);
                 }
                 return ds;
