@@ -33,7 +33,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
         public static int AddCashJournal(SqlCommand sqlCommand, int accountDetailType, int invoiceID, int accountOperationType,
         int settlementType, decimal settlementSum, int organizationID, int salesman, int createUserID, WebUserInfo webUserInfo)
         {
-            int rowIndex = 0;
+            int affectedRows = 0;
             try
             {
                 string strSql = "INSERT INTO T_ACC_CashJournal (AccountDetailType," +
@@ -65,10 +65,10 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 
                 sqlCommand.CommandText = strSql;
                 // This is the number of rows inserted, normally 1.
-                rowIndex += sqlCommand.ExecuteNonQuery();
+                affectedRows += sqlCommand.ExecuteNonQuery();
                 sqlCommand.Parameters.Clear();
 
-                return rowIndex;
+                return affectedRows;
             }
             catch (Exception ex)
             {
@@ -96,13 +96,13 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 
                 // The quotes in the code are doubled so that the LIKE literal stays intact. The
                 // wildcards % and _ inside the code are not escaped.
-                string sqlCommand = "SELECT TOP 1 CustomerCode " +
+                string sqlText = "SELECT TOP 1 CustomerCode " +
                     "FROM T_MST_Customers WITH(NOLOCK) " +
                     "WHERE AccountID = " + webUserInfo.AccountID + " AND LEN(CustomerCode) = " + 
                     (customerCode.Length + 6) + " AND CustomerCode LIKE '" + customerCode.Replace("'", "''") + 
                     "%' ORDER BY CustomerCode DESC";
 
-                DataSet dsCustomer = DataManager.ExecuteDataset(sqlCommand);
+                DataSet dsCustomer = DataManager.ExecuteDataset(sqlText);
 
                 if (dsCustomer != null && dsCustomer.Tables.Count > 0 && dsCustomer.Tables[0].Rows.Count > 0)
                 {
@@ -149,21 +149,21 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
             try
             {
                 //客户编码
-                string sqlCommand = "SELECT MAX(CustomerCode) AS CustomerCode FROM T_MST_Customers WITH(NOLOCK) " +
+                string sqlText = "SELECT MAX(CustomerCode) AS CustomerCode FROM T_MST_Customers WITH(NOLOCK) " +
                     "WHERE AccountID = " + webUserInfo.AccountID + " AND ParentCustomerID = " + customerID + ";";
                 //订单
-                sqlCommand += "SELECT TOP 1 OrderID FROM T_ORD_Order WITH(NOLOCK) " +
+                sqlText += "SELECT TOP 1 OrderID FROM T_ORD_Order WITH(NOLOCK) " +
                     "WHERE AccountID = " + webUserInfo.AccountID + " AND CustomerID = " + customerID + ";";
                 //销售单
-                sqlCommand += "SELECT TOP 1 SalesID FROM T_SAL_Sales WITH(NOLOCK) " +
+                sqlText += "SELECT TOP 1 SalesID FROM T_SAL_Sales WITH(NOLOCK) " +
                     "WHERE AccountID = " + webUserInfo.AccountID + " AND CustomerID = " + customerID + ";";
                 //账户
-                sqlCommand += "SELECT TOP 1 FinacialID FROM T_ACC_Account WITH(NOLOCK) ";
+                sqlText += "SELECT TOP 1 FinacialID FROM T_ACC_Account WITH(NOLOCK) ";
                 // The four SELECTs run as one batch. Table 0 holds the highest child code, and
                 // tables 1 to 3 show whether the customer already has orders, sales or an account.
-                sqlCommand += "WHERE ObjectType = 1 AND Object = " + customerID;
+                sqlText += "WHERE ObjectType = 1 AND Object = " + customerID;
 
-                DataSet ds = DataManager.ExecuteDataset(sqlCommand);
+                DataSet ds = DataManager.ExecuteDataset(sqlText);
 
                 // Fewer than four result tables leaves the empty string as the result.
                 if (ds != null && ds.Tables.Count > 3)
@@ -212,7 +212,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
         public static int AddFee(SqlCommand sqlCommand, WebUserInfo webUserInfo, DataRow row, int invoiceID, string invoiceNo,
             string businessFunction, bool isCreateFeeNos, params int[] allocateEntity)
         {
-            int rowIndex = 0;
+            int affectedRows = 0;
             string sqlCommandText = string.Empty;
 
             try
@@ -306,7 +306,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 &&
                         "1".Equals(ds.Tables[0].Rows[0]["SettingValues"].ToString()))
                     {
-                        feeAuditFlag = (byte)0;
+                        feeAuditFlag = 0;
                     }
 
                     // A voucher number is issued only on request, and such fees are inserted
@@ -481,7 +481,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     }
                     
                     sqlCommand.CommandText = sqlCommandText;
-                    rowIndex += sqlCommand.ExecuteNonQuery();
+                    affectedRows += sqlCommand.ExecuteNonQuery();
                     sqlCommand.Parameters.Clear();
                 }
                 else if (row.RowState == DataRowState.Modified)
@@ -506,7 +506,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     }
 
                     sqlCommand.CommandText = sqlCommandText;
-                    rowIndex += sqlCommand.ExecuteNonQuery();
+                    affectedRows += sqlCommand.ExecuteNonQuery();
                     sqlCommand.Parameters.Clear();
                 }
                 else if (row.RowState == DataRowState.Deleted)
@@ -520,11 +520,11 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                         new SqlParameter("@updateUserID",webUserInfo.UserID)});
 
                     sqlCommand.CommandText = sqlCommandText;
-                    rowIndex += sqlCommand.ExecuteNonQuery();
+                    affectedRows += sqlCommand.ExecuteNonQuery();
                     sqlCommand.Parameters.Clear();
                 }
 
-                return rowIndex;
+                return affectedRows;
             }
             catch (Exception ex)
             {
@@ -545,7 +545,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
         public static int UpdateFee(SqlCommand sqlCommand, WebUserInfo webUserInfo, int invoiceID, string invoiceNo,
             string businessFunction, int businessFeeID)
         {
-            int rowIndex = 0;
+            int affectedRows = 0;
             string sqlCommandText = string.Empty;
 
             try
@@ -592,10 +592,10 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                         new SqlParameter("@updateUserID",webUserInfo.UserID)});
 
                 sqlCommand.CommandText = sqlCommandText;
-                rowIndex += sqlCommand.ExecuteNonQuery();
+                affectedRows += sqlCommand.ExecuteNonQuery();
                 sqlCommand.Parameters.Clear();
 
-                return rowIndex;
+                return affectedRows;
             }
             catch (Exception ex)
             {
@@ -615,7 +615,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
         /// <returns></returns>
         public static int ReverseFee(SqlCommand sqlCommand, WebUserInfo webUserInfo, int invoiceID, int reverseInvoiceID, string reverseInvoiceNo,string businessFunction)
         {
-            int rowIndex = 0;
+            int affectedRows = 0;
             string sqlCommandText = string.Empty;
 
             try
@@ -709,7 +709,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                             // The row count is assigned rather than added, so the method returns
                             // the count of the last statement run. If no fee qualifies, it returns
                             // 0.
-                            rowIndex = sqlCommand.ExecuteNonQuery();
+                            affectedRows = sqlCommand.ExecuteNonQuery();
                             sqlCommand.Parameters.Clear();
 
                             //获取Identity
@@ -734,13 +734,13 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                 new SqlParameter("@updateUserID",webUserInfo.UserID)});
 
                             sqlCommand.CommandText = sqlCommandText;
-                            rowIndex = sqlCommand.ExecuteNonQuery();
+                            affectedRows = sqlCommand.ExecuteNonQuery();
                             sqlCommand.Parameters.Clear();
                         }
                     }
                 }
 
-                return rowIndex;
+                return affectedRows;
             }
             catch (Exception ex)
             {
