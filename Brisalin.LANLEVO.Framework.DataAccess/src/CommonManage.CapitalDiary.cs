@@ -708,7 +708,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     if (((int)Constant.ValueFlagStatus.Valid) == valueFlag)
                     {
                         //单据生成日记账
-                        string letterInvoiceNo = GetInvoiceNumber(sqlCommand, webUserInfo, webUserInfo.UserID, ((int)Constant.LetterMarket.CapitalDiaryInvoiceLetters).ToString());
+                        string capitalDiaryNo = GetInvoiceNumber(sqlCommand, webUserInfo, webUserInfo.UserID, ((int)Constant.LetterMarket.CapitalDiaryInvoiceLetters).ToString());
 
                         sqlCommand.CommandText = "INSERT INTO [T_CAS_CapitalDiary]  "
                              + " ([CapitalDiaryNo]  "
@@ -764,7 +764,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                              + " ,@updateUserID)";
                         sqlCommand.Parameters.Clear();
                         sqlCommand.Parameters.AddRange(new SqlParameter[] {
-                        new SqlParameter("@capitalDiaryNo",letterInvoiceNo),
+                        new SqlParameter("@capitalDiaryNo",capitalDiaryNo),
                         new SqlParameter("@capitalDiaryDate",drAccountDetail["AccountDate"]),
                         new SqlParameter("@capitalAccountID",dsSettlementAccount.Tables[0].Rows[0]["CapitalAccountID"]),
                         new SqlParameter("@summary",strSummary+drAccountDetail["InvoiceNo"]),
