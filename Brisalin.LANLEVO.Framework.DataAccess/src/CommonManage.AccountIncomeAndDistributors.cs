@@ -166,8 +166,8 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 
                 #region 明细账
 
-                DataTable dt_CapitalAccount = new DataTable();
-                dt_CapitalAccount.Columns.AddRange(new DataColumn[]
+                DataTable capitalAccountTable = new DataTable();
+                capitalAccountTable.Columns.AddRange(new DataColumn[]
                 {
                     new DataColumn("CapitalAccountID",typeof(int)),
                     new DataColumn("PaymentsType", typeof(byte)),
@@ -185,7 +185,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     {
                         #region 资金收入明细
 
-                        DataRow dr_CapitalAccount = dt_CapitalAccount.NewRow();
+                        DataRow capitalAccountRow = capitalAccountTable.NewRow();
 
                         sql = " INSERT INTO T_FNC_SMP_AccountIncomeDetail(IncomeID,SourceFrom,InvoiceID,InvoiceNO,SummaryContent,IncomeType,CapitalAccountID,OrganizationID,OrganizationCode,StaffID,SettlementTypeID,IncomeSum,Remarks,AccountID,CreateUserID,UpdateUserID)" 
                             + " VALUES (@incomeID,@sourceFrom,@invoiceID,@invoiceNO,@summaryContent,@incomeType,@capitalAccountID,@organizationID,@organizationCode,@staffID,@settlementTypeID,@incomeSum,@remarks,@accountID,@createUserID,@updateUserID)";
@@ -239,13 +239,13 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 
                         #region 明细账
 
-                        dr_CapitalAccount["CapitalAccountID"] = dr["CapitalAccountID"];
-                        dr_CapitalAccount["PaymentsType"] = Convert.ToInt32(Constant.CapitalAccountType.AccountIncome);
-                        dr_CapitalAccount["PaymentsID"] = accountIncomeDetailID;
-                        dr_CapitalAccount["PaymentsSum"] = dr["IncomeSum"];
-                        dr_CapitalAccount["Remarks"] = "资金收入入账";
+                        capitalAccountRow["CapitalAccountID"] = dr["CapitalAccountID"];
+                        capitalAccountRow["PaymentsType"] = Convert.ToInt32(Constant.CapitalAccountType.AccountIncome);
+                        capitalAccountRow["PaymentsID"] = accountIncomeDetailID;
+                        capitalAccountRow["PaymentsSum"] = dr["IncomeSum"];
+                        capitalAccountRow["Remarks"] = "资金收入入账";
 
-                        dt_CapitalAccount.Rows.Add(dr_CapitalAccount);
+                        capitalAccountTable.Rows.Add(capitalAccountRow);
 
                         //公共事业费财务入账用
                         sql = " UPDATE T_FNC_SMP_AccountIncomeDetail SET InvoiceNO = b.AccountNo"
@@ -348,7 +348,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     }
                 }
 
-                simpleAccountSum.detailAccountSum = dt_CapitalAccount;
+                simpleAccountSum.detailAccountSum = capitalAccountTable;
                 result += SaveAccountSum(sqlcommand, simpleAccountSum, webUserInfo);
 
                 #endregion
