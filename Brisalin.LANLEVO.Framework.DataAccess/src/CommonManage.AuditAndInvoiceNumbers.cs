@@ -544,7 +544,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                 "WHERE a.ItemCode = b.ItemCode AND b.ValueFlag = 1 AND a.RoleID = @roleID" 
                                 + " AND a.ItemCode LIKE @itemCode + '%' AND a.ItemCode <> @itemCode";
                 SqlParameter[] parameters = new SqlParameter[] { new SqlParameter("@roleID", roleID),
-                                                                 new SqlParameter("@itemCode", (object)itemCode ?? string.Empty) };
+                                                                 new SqlParameter("@itemCode", itemCode ?? string.Empty) };
                 DataSet dataSet = DataManager.ExecuteDataset(strSql, parameters);
                 if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0) 
                 {
@@ -602,8 +602,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     new SqlParameter("@BeginLetterCode", beginLetterCode),
                 };
                 
-                DataSet dsLayout = DataManager.ExecuteDataset("usp_cmn_GetInvoiceList", CommandType.StoredProcedure, parameters);
-                return dsLayout;
+                return DataManager.ExecuteDataset("usp_cmn_GetInvoiceList", CommandType.StoredProcedure, parameters);
             }
             catch (Exception exception)
             {
