@@ -54,7 +54,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                 try
                 {
                     Encoding encoding = Encoding.GetEncoding("UTF-8");
-                    String temPath = ConfigurationManager.AppSettings["SMSPath"];
+                    String gatewayUrl = ConfigurationManager.AppSettings["SMSPath"];
 
                     // accountID and telephone are passed through UrlDecode while the other fields
                     // are UrlEncoded, so those two values go into the body as given; commas in
@@ -66,59 +66,59 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                     // ASCII is enough for the body because every UTF-8 byte of user text has
                     // already been percent-encoded into ASCII characters by UrlEncode.
                     byte[] bytes = Encoding.ASCII.GetBytes(temPost);
-                    HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(temPath);
+                    HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(gatewayUrl);
         
                     httpWebRequest.Method = "POST";
                     httpWebRequest.ContentType = "application/x-www-form-urlencoded;charset=UTF-8";
                     httpWebRequest.ContentLength = bytes.Length;
                     
-                    using (var striVal = httpWebRequest.GetRequestStream())
+                    using (var requestStream = httpWebRequest.GetRequestStream())
                     {
-                        striVal.Write(bytes, 0, bytes.Length);
+                        requestStream.Write(bytes, 0, bytes.Length);
                     }
 
-                    XmlDocument xmlDo = new XmlDocument();
+                    XmlDocument responseXml = new XmlDocument();
 
-                    using (WebResponse httpWebResonse = httpWebRequest.GetResponse())
+                    using (WebResponse httpWebResponse = httpWebRequest.GetResponse())
                     {
-                        using (StreamReader inStreamRead = new StreamReader(httpWebResonse.GetResponseStream(), Encoding.UTF8))
+                        using (StreamReader inStreamRead = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8))
                         {
-                            xmlDo.Load(inStreamRead);
+                            responseXml.Load(inStreamRead);
                         }
                     }
 
-                    // xmlDo is created just above and never reassigned, so this branch is not
+                    // responseXml is created just above and never reassigned, so this branch is not
                     // reached; a failed load throws from Load instead.
-                    if (xmlDo == null)
+                    if (responseXml == null)
                         flag = -1;
                     else
                     {
                         // Only the first "message" element is read; a response without one makes
                         // Item(0) null and throws a NullReferenceException instead of returning a
                         // code.
-                        string returnstr = xmlDo.GetElementsByTagName("message").Item(0).InnerText.ToString();
+                        string gatewayMessage = responseXml.GetElementsByTagName("message").Item(0).InnerText;
                         // Maps the gateway's Chinese status text to return codes: 0 success, -2 to
                         // -9 for the known messages, -10 for any other text containing the word
                         // for sensitive, and -11 for anything else.
-                        if (returnstr == "操作成功")
+                        if (gatewayMessage == "操作成功")
                             flag = 0;
-                        else if (returnstr == "帐户已停用")
+                        else if (gatewayMessage == "帐户已停用")
                             flag = -2;
-                        else if (returnstr == "扩展错误")
+                        else if (gatewayMessage == "扩展错误")
                             flag = -3;
-                        else if (returnstr == "内容太长")
+                        else if (gatewayMessage == "内容太长")
                             flag = -4;
-                        else if (returnstr == "敏感词汇")
+                        else if (gatewayMessage == "敏感词汇")
                             flag = -5;
-                        else if (returnstr == "错误的手机号码")
+                        else if (gatewayMessage == "错误的手机号码")
                             flag = -6;
-                        else if (returnstr == "额度不足")
+                        else if (gatewayMessage == "额度不足")
                             flag = -7;
-                        else if (returnstr == "需要签名")
+                        else if (gatewayMessage == "需要签名")
                             flag = -8;
-                        else if (returnstr == "签名错误")
+                        else if (gatewayMessage == "签名错误")
                             flag = -9;
-                        else if (returnstr.Contains("敏感"))
+                        else if (gatewayMessage.Contains("敏感"))
                             flag = -10;
                         else
                             flag = -11;
@@ -143,20 +143,20 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 
                         SqlTransaction trans = cnx.BeginTransaction();
                         cmd.Transaction = trans;
-                        List<string> telTempArray = null;
+                        List<string> phoneNumbers = null;
                         try
                         {
                             // Empty entries from leading, trailing or doubled commas are dropped,
                             // so "139...,,138...," logs two rows, while the gateway still received
                             // the raw telephone string unchanged.
                             arrayTel = telephone.Split(',');
-                            telTempArray = new List<string>();
+                            phoneNumbers = new List<string>();
                             for (int i = 0; i < arrayTel.Length; i++)
                             {
-                                if (arrayTel[i].ToString() != string.Empty)
-                                    telTempArray.Add(arrayTel[i].ToString());
+                                if (arrayTel[i] != string.Empty)
+                                    phoneNumbers.Add(arrayTel[i]);
                             }
-                            for (int i = 0; i < telTempArray.Count; i++)
+                            for (int i = 0; i < phoneNumbers.Count; i++)
                             {
                                 if (PotentialCustomerName != null && PotentialCustomerName.Length > 0)
                                 {
@@ -167,7 +167,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                     // filtered phone list, so it needs at least as many entries as
                                     // there are non-empty numbers; with "a,,b" and one name, the
                                     // second insert throws and the whole log is rolled back.
-                                    cmd.Parameters.AddRange(new[] { new SqlParameter("@sendTo",telTempArray[i].ToString()),
+                                    cmd.Parameters.AddRange(new[] { new SqlParameter("@sendTo",phoneNumbers[i]),
                                        new SqlParameter("@sendObject", PotentialCustomerName[i].ToString()),
                                        new SqlParameter("@sendContent", content),
                                        new SqlParameter("@sendTime", sendTime),
@@ -181,7 +181,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                                     sql = "INSERT INTO T_MST_SMS (SendTo,SendContent,SendTime,Remarks,AccountID,CreateUserID,UpdateUserID) "
                                         + "VALUES (@sendTo,@sendContent,@sendTime,@remarks,@accountID,@createUserID,@updateUserID)";
 
-                                    cmd.Parameters.AddRange(new[] { new SqlParameter("@sendTo",telTempArray[i].ToString()),                              
+                                    cmd.Parameters.AddRange(new[] { new SqlParameter("@sendTo",phoneNumbers[i]),                              
                                        new SqlParameter("@sendContent", content),
                                        new SqlParameter("@sendTime", sendTime),
                                        new SqlParameter("@accountID", webUserInfo.AccountID),
@@ -239,7 +239,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                 try
                 {
                     Encoding encoding = Encoding.GetEncoding("UTF-8");
-                    String temPath = ConfigurationManager.AppSettings["SMSPath"];
+                    String gatewayUrl = ConfigurationManager.AppSettings["SMSPath"];
 
                     // The "overage" action asks the gateway for the remaining message count with
                     // the same credentials that sending uses.
@@ -248,41 +248,41 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
 
                     
                     byte[] bytes = Encoding.ASCII.GetBytes(temPost);
-                    HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(temPath);
+                    HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(gatewayUrl);
 
                     httpWebRequest.Method = "POST";
                     httpWebRequest.ContentType = "application/x-www-form-urlencoded;charset=UTF-8";
                     httpWebRequest.ContentLength = bytes.Length;
 
-                    using (var striVal = httpWebRequest.GetRequestStream())
+                    using (var requestStream = httpWebRequest.GetRequestStream())
                     {
-                        striVal.Write(bytes, 0, bytes.Length);
+                        requestStream.Write(bytes, 0, bytes.Length);
                     }
 
-                    XmlDocument xmlDo = new XmlDocument();
+                    XmlDocument responseXml = new XmlDocument();
 
-                    using (WebResponse httpWebResonse = httpWebRequest.GetResponse())
+                    using (WebResponse httpWebResponse = httpWebRequest.GetResponse())
                     {
-                        using (StreamReader inStreamRead = new StreamReader(httpWebResonse.GetResponseStream(), Encoding.UTF8))
+                        using (StreamReader inStreamRead = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8))
                         {
-                            xmlDo.Load(inStreamRead);
+                            responseXml.Load(inStreamRead);
                             
                         }
                     }
 
-                    if (xmlDo == null)
+                    if (responseXml == null)
                     {
                         result = "请求发生异常。";
                     }
                     else
                     {
 
-                        string returnstr = xmlDo.GetElementsByTagName("message").Item(0).InnerText.ToString();
+                        string gatewayMessage = responseXml.GetElementsByTagName("message").Item(0).InnerText;
                         // The "overage" element is read only when the status is success, so a
                         // failure reply that has no such element returns the gateway's message.
-                        string overage = returnstr == "操作成功" ? xmlDo.GetElementsByTagName("overage").Item(0).InnerText.ToString() : string.Empty;
+                        string overage = gatewayMessage == "操作成功" ? responseXml.GetElementsByTagName("overage").Item(0).InnerText : string.Empty;
                      
-                        if (returnstr == "操作成功")
+                        if (gatewayMessage == "操作成功")
                         {
                             // Builds the reply shown to the user, for example an overage of 500
                             // gives "查询成功，您的短信剩余条数为：【500】条。"; on any other status the gateway's
@@ -291,7 +291,7 @@ namespace Brisalin.LANLEVO.Framework.DataAccess
                         }
                         else
                         {
-                            result = returnstr;
+                            result = gatewayMessage;
                         }
                     }
 
