@@ -16,7 +16,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// Returns the business layer's initial data for the customer filing form, typed as object,
         /// so callers must cast it themselves.
         /// </summary>
-        private static object f(){
+        private static object GetFilingInitData(){
             return CustomerManagerLogic.Instance.GetCustomersFilingInitData();
         }
 

@@ -450,7 +450,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// <summary>
         /// 获取客户中间表数据源
         /// </summary>
-        private object GeIntCustomerData()
+        private object GetIntCustomerData()
         {
             try
             {
@@ -465,7 +465,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// <summary>
         /// 获取客户负责员工中间表数据源
         /// </summary>
-        private object GeIntCustomerStaffData()
+        private object GetIntCustomerStaffData()
         {
             try
             {
