@@ -737,7 +737,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// 获取中介企业信息
         /// </summary>
         /// <returns></returns>
-        private object GeIntCustomerData()
+        private object GetIntCustomerData()
         {
             try
             {
@@ -755,7 +755,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// 获取中介企业人员
         /// </summary>
         /// <returns></returns>
-        private object GeIntCustomerStaffData()
+        private object GetIntCustomerStaffData()
         {
             try
             {
