@@ -236,7 +236,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 #region 加载中间客户
 
-                DataSet dsIntCustomer = DoAsync((AsyncMethod)this.GeIntCustomerData) as DataSet;
+                DataSet dsIntCustomer = DoAsync((AsyncMethod)this.GetIntCustomerData) as DataSet;
                 if (dsIntCustomer != null && dsIntCustomer.Tables.Count > 0)
                 {
                     //加载中间客户
@@ -247,7 +247,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 #region 加载中间员工
 
-                DataSet dsIntCustomerStaff = DoAsync((AsyncMethod)this.GeIntCustomerStaffData) as DataSet;
+                DataSet dsIntCustomerStaff = DoAsync((AsyncMethod)this.GetIntCustomerStaffData) as DataSet;
                 if (dsIntCustomerStaff != null && dsIntCustomerStaff.Tables.Count > 0)
                 {
                     //加载中间员工
@@ -1277,7 +1277,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// 获取中间客户数据
         /// </summary>
         /// <returns></returns>
-        private object GeIntCustomerData()
+        private object GetIntCustomerData()
         {
             try
             {
@@ -1292,7 +1292,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// 获取中间员工数据
         /// </summary>
         /// <returns></returns>
-        private object GeIntCustomerStaffData()
+        private object GetIntCustomerStaffData()
         {
             try
             {
