@@ -178,8 +178,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // for the table count before reading Tables[0].
                     DataSet dsStatusData = (DataSet)this.DoAsync(new AsyncMethod(this.GetStatusDataByvalueFlag));
                     DataSet dsCustomerLevelData = (DataSet)this.DoAsync(new AsyncMethod(this.GetIntData));
-                    DataSet dsInterCustomerData = (DataSet)this.DoAsync(new AsyncMethod(this.GeIntCustomerData));
-                    DataSet dsInterCustomerStaffData = (DataSet)this.DoAsync(new AsyncMethod(this.GeIntCustomerStaffData));
+                    DataSet dsInterCustomerData = (DataSet)this.DoAsync(new AsyncMethod(this.GetIntCustomerData));
+                    DataSet dsInterCustomerStaffData = (DataSet)this.DoAsync(new AsyncMethod(this.GetIntCustomerStaffData));
                     DataSet dsDeliveryAreaData = (DataSet)this.DoAsync(new AsyncMethod(this.GetDeliveryAreaData));
                     #region 数据处理格式等
                     //2个表都去掉字符串前后的空格
@@ -1212,7 +1212,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// 获取中间客户
         /// </summary>
         /// <returns></returns>
-        private object GeIntCustomerData()
+        private object GetIntCustomerData()
         {
             try
             {
@@ -1228,7 +1228,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// 获取中间客户员工
         /// </summary>
         /// <returns></returns>
-        private object GeIntCustomerStaffData()
+        private object GetIntCustomerStaffData()
         {
             try
             {
