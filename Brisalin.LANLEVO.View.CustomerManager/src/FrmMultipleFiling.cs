@@ -53,12 +53,12 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // The loads below go through DoAsync; input stays disabled until both lookup lists
                 // are bound.
                 EnableControls(false);
-                DataSet dsLoad = (DataSet)DoAsync(new AsyncMethod(GeIntCustomerData));
+                DataSet dsLoad = (DataSet)DoAsync(new AsyncMethod(GetIntCustomerData));
                 if (dsLoad != null && dsLoad.Tables.Count > 0)
                 {
                     sbxIntCustomer.DataSource = dsLoad.Tables[0];
                 }
-                DataSet dsStaff = (DataSet)DoAsync(new AsyncMethod(GeIntCustomerStaffData));
+                DataSet dsStaff = (DataSet)DoAsync(new AsyncMethod(GetIntCustomerStaffData));
                 if (dsStaff != null && dsStaff.Tables.Count > 0)
                 {
                     sbxIntCustomerStaff.DataSource = dsStaff.Tables[0];
@@ -210,7 +210,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
         }
 
-        private object GeIntCustomerData()
+        private object GetIntCustomerData()
         {
             try
             {
@@ -223,7 +223,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 throw ex;
             }
         }
-        private object GeIntCustomerStaffData()
+        private object GetIntCustomerStaffData()
         {
             try
             {
