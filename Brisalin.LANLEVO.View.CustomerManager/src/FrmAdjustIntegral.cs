@@ -83,7 +83,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 this.cbLevel.IsBlankable = true;
                 SetControlsDataSource();
                 SetToolStripButtonEnable(); //设置工具栏
-                SetButtonVisble();      //设置按钮是否可用
+                SetButtonVisible();      //设置按钮是否可用
                 this.sbxOrganization.ReadOnly = true;
                 this.sbxStaff.ReadOnly = true;
             }
@@ -451,7 +451,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             }
         }
 
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Hidden when the user lacks the right. SetToolStripButtonEnable only changes Enabled,
             // so a hidden button stays hidden.
