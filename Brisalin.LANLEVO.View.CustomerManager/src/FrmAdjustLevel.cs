@@ -147,7 +147,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // button and read-only setup that follows.
                 SetControlsDataSource();
                 SetToolStripButtonEnable();
-                SetButtonVisble();
+                SetButtonVisible();
 
                 sbxOrganization.ReadOnly = true;
                 sbxStaff.ReadOnly = true;
@@ -595,7 +595,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// <summary>
         /// 设置按钮权限
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Visibility follows the user's right for this button code, independent of whether the
             // button is enabled.
