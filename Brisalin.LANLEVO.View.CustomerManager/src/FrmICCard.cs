@@ -497,7 +497,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 this.cbType.IsBlankable = true;
                 this.SetControlsDataSource();
                 this.SetToolStripButtonEnable();
-                this.SetButtonVisble();
+                this.SetButtonVisible();
                 this.sbxOrganization.ReadOnly = true;
                 this.sbxStaff.ReadOnly = true;
             }
@@ -524,7 +524,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// Visibility follows the current user's button rights. Enabled state is set separately in
         /// SetToolStripButtonEnable, so a button is usable only when both allow it.
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             this.tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("08060101");
             this.tsbtnReportedLoss.Visible = CommonLogic.Instance.IsHaveButtonRight("08060102");
