@@ -116,7 +116,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager {
         /// <summary>
         ///     设置“增加”按钮权限可见性
         /// </summary>
-        private void SetButtonVisble() {
+        private void SetButtonVisible() {
             // This sets only visibility. Enabled is driven separately by SetToolStripButtonEnable.
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("08060301");
         }
@@ -261,7 +261,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager {
                 SetControlsDataSource();
                 SetToolStripButtonEnable();
                 //设置“增加”按钮的Visble属性
-                SetButtonVisble();
+                SetButtonVisible();
 
                 sbxOrganization.ReadOnly = true;
                 sbxStaff.ReadOnly = true;
