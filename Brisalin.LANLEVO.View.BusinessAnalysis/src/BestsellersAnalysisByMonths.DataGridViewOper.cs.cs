@@ -90,11 +90,11 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
         }
         #endregion
 
-        #region [ SetButtonVisble ]
+        #region [ SetButtonVisible ]
         /// <summary>
         /// 设置按钮显隐藏状态
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             //设置导出按钮是否显示状态
             dgvVolumeRanking.IsExportFlag = CommonLogic.Instance.IsHaveButtonRight("2104020702");

@@ -48,7 +48,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
             try
             {
                 SetButtonByVersion();
-                SetButtonVisble();
+                SetButtonVisible();
                 // The total columns are tagged here, before hidden columns are applied and the
                 // column tree is built.
                 dgvVolumeRanking.Columns["SalesNumberTotal"].Tag = "合计";

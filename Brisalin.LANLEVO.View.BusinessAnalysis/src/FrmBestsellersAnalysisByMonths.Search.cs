@@ -80,7 +80,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                 this.EnableControls(false);
                 try
                 {
-                    base.DataSource = (DataSet)base.DoAsync(new Framework.DockPanel.AsyncMethod(this.GetTopBestsellersByMoths));
+                    base.DataSource = (DataSet)base.DoAsync(new Framework.DockPanel.AsyncMethod(this.GetTopBestsellersByMonths));
                 }
                 finally
                 {
@@ -407,7 +407,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                 _sales.IsSortType = chkSortType.Checked;
                 // The sort type is read only when sorting is switched on. Otherwise SortType keeps
                 // the value set by the new Sales instance.
-                if (Convert.ToByte(chkSortType.Checked) == 1)
+                if (chkSortType.Checked)
                 {
                     _sales.SortType = Convert.ToInt32(cboSortType.SelectedValue);
                 }
@@ -458,7 +458,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
             }
         }
 
-        public object GetTopBestsellersByMoths()
+        public object GetTopBestsellersByMonths()
         {
             try
             {
