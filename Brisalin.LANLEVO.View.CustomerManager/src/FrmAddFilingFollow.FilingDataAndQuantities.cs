@@ -361,7 +361,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 long box = 0;
                 long piece = 0;
-                decimal applyQantity = 0;
+                decimal applyQuantity = 0;
                 byte circulateType = 0;
                 int package = 0;
                 decimal acreage = 0;
@@ -370,8 +370,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 string decimalPlaces = "F" + rowItem.Cells["DecimalPlaces" + typeName].EditedFormattedValue;
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue)))
                 {
-                    // TryParse leaves applyQantity at 0 when the text cannot be read.
-                    bool parsed = Decimal.TryParse(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue),out applyQantity);
+                    // TryParse leaves applyQuantity at 0 when the text cannot be read.
+                    bool parsed = Decimal.TryParse(Convert.ToString(rowItem.Cells["ApplyQuantity" + typeName].EditedFormattedValue),out applyQuantity);
 
 
                     // When the text cannot be read as a number, the
@@ -400,20 +400,20 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     if (package > 0)
                     {
-                        if (applyQantity >= 0)
+                        if (applyQuantity >= 0)
                         {
-                            box = Convert.ToInt64(Math.Floor(applyQantity / package));
+                            box = Convert.ToInt64(Math.Floor(applyQuantity / package));
                         }
                         else
                         {
                             // Negative quantities round toward zero, so -25 gives box -2. Because
                             // % keeps the sign of the dividend, the piece count is -5.
-                            box = Convert.ToInt64(Math.Ceiling(applyQantity / package));
+                            box = Convert.ToInt64(Math.Ceiling(applyQuantity / package));
                         }
-                        piece = Convert.ToInt64(applyQantity % package);
+                        piece = Convert.ToInt64(applyQuantity % package);
                         // M2 uses the quantity already rounded to the row's decimal places, so it
                         // matches the displayed ApplyQuantity.
-                        rowItem.Cells["M2" + typeName].Value = (Convert.ToDecimal(applyQantity.ToString(decimalPlaces)) * acreage).ToString("F6");
+                        rowItem.Cells["M2" + typeName].Value = (Convert.ToDecimal(applyQuantity.ToString(decimalPlaces)) * acreage).ToString("F6");
 
 
 
@@ -426,13 +426,13 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     if (package > 0 && acreage > 0)
                     {   //计算
                         long subduplicateQuantity = 0;//散片
-                        if (applyQantity >= 0)
+                        if (applyQuantity >= 0)
                         {
                             // Take area 2.5 and per-piece area 0.36. That gives 6.94, which rounds
                             // up to 7 pieces. With package 4, the result is box 1 and piece 3.
                             // Here subduplicateQuantity / package is long division, so the
                             // quotient is already whole.
-                            subduplicateQuantity = Convert.ToInt64(Math.Ceiling(applyQantity / acreage));
+                            subduplicateQuantity = Convert.ToInt64(Math.Ceiling(applyQuantity / acreage));
                             box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(subduplicateQuantity / package)));
 
                         }
@@ -441,17 +441,17 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             // For negative area the rounding goes down, which keeps the magnitude
                             // rounded up. Long division of a negative truncates toward zero, so it
                             // gives the same result as the Ceiling call.
-                            subduplicateQuantity = Convert.ToInt64(Math.Floor(applyQantity / acreage));
+                            subduplicateQuantity = Convert.ToInt64(Math.Floor(applyQuantity / acreage));
                             box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(subduplicateQuantity / package)));
 
                         }
                         piece = Convert.ToInt64(subduplicateQuantity % package);
-                        // M2 records the area as entered, before applyQantity is rounded up to
+                        // M2 records the area as entered, before applyQuantity is rounded up to
                         // whole pieces below. In the example, M2 shows 2.5 while ApplyQuantity
                         // becomes 7 × 0.36 = 2.52.
-                        rowItem.Cells["M2" + typeName].Value = applyQantity.ToString("F6");//转成数量
+                        rowItem.Cells["M2" + typeName].Value = applyQuantity.ToString("F6");//转成数量
 
-                        applyQantity = subduplicateQuantity * acreage;
+                        applyQuantity = subduplicateQuantity * acreage;
                     }
                 }
                 else//单品件
@@ -459,14 +459,14 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // A single item is always shown as box 0, piece 1, whatever its quantity.
                     box = 0;
                     piece = 1;
-                    rowItem.Cells["M2" + typeName].Value = applyQantity.ToString("F6");
+                    rowItem.Cells["M2" + typeName].Value = applyQuantity.ToString("F6");
                 }
 
                 rowItem.Cells["Box" + typeName].Value = box;
                 rowItem.Cells["Piece" + typeName].Value = piece;
                 // ApplyQuantity is written back last, so for count items the grid shows the
                 // quantity rounded to whole pieces.
-                rowItem.Cells["ApplyQuantity" + typeName].Value = applyQantity.ToString(decimalPlaces);
+                rowItem.Cells["ApplyQuantity" + typeName].Value = applyQuantity.ToString(decimalPlaces);
             }
             catch (Exception ex)
             {
@@ -487,7 +487,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 long piece = 0;
                 int package = 0;
                 decimal acreage = 0;
-                decimal applyQantity = 0;
+                decimal applyQuantity = 0;
                 byte circulateType = 0;
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Box" + typeName].EditedFormattedValue)))
                 {
@@ -519,17 +519,17 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     {
                         // For an area item, the quantity is a piece count. Box 1, piece 13 and
                         // package 10 give 23 pieces, and M2 is 23 times the per-piece area.
-                        applyQantity = box * package + piece;
-                        rowItem.Cells["M2" + typeName].Value = (applyQantity * acreage).ToString("F6");
+                        applyQuantity = box * package + piece;
+                        rowItem.Cells["M2" + typeName].Value = (applyQuantity * acreage).ToString("F6");
                     }
                     else
                     {
                         // For every other type, the quantity is area. It is the total piece count
                         // times the per-piece area.
-                        applyQantity = (box * package + piece) * acreage;
-                        rowItem.Cells["M2" + typeName].Value = applyQantity.ToString("F6");
+                        applyQuantity = (box * package + piece) * acreage;
+                        rowItem.Cells["M2" + typeName].Value = applyQuantity.ToString("F6");
                     }
-                    rowItem.Cells["ApplyQuantity" + typeName].Value = applyQantity.ToString(decimalPlaces);
+                    rowItem.Cells["ApplyQuantity" + typeName].Value = applyQuantity.ToString(decimalPlaces);
                     // The entry is normalized so loose pieces above one package roll into boxes:
                     // 23 pieces become box 2. Long division truncates before Floor, so negative
                     // totals round toward zero.
@@ -558,7 +558,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 long box = 0;
                 long piece = 0;
-                decimal applyQantity = 0;
+                decimal applyQuantity = 0;
                 byte circulateType = 0;
                 int package = 0;
                 decimal acreage = 0;
@@ -566,7 +566,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // instead of the edited cell text, and an empty ApplyQuantity counts as 0.
                 if (!string.IsNullOrEmpty(row["ApplyQuantity"].ToString()))
                 {
-                    applyQantity = Convert.ToDecimal(row["ApplyQuantity"]);
+                    applyQuantity = Convert.ToDecimal(row["ApplyQuantity"]);
                 }
                 if (!string.IsNullOrEmpty(row["CirculateType"].ToString()))
                 {
@@ -585,19 +585,19 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     if (package > 0)
                     {
-                        if (applyQantity >= 0)
+                        if (applyQuantity >= 0)
                         {
-                            box = Convert.ToInt64(Math.Floor(applyQantity / package));
+                            box = Convert.ToInt64(Math.Floor(applyQuantity / package));
                         }
                         else
                         {
-                            box = Convert.ToInt64(Math.Ceiling(applyQantity / package));
+                            box = Convert.ToInt64(Math.Ceiling(applyQuantity / package));
                         }
-                        piece = Convert.ToInt64(applyQantity % package);
+                        piece = Convert.ToInt64(applyQuantity % package);
                     }
                     // Unlike the grid routine, M2 is written here even when package is 0. In that
                     // case box and piece stay 0.
-                    row["M2"] = Convert.ToDecimal(applyQantity * acreage).ToString("F6");
+                    row["M2"] = Convert.ToDecimal(applyQuantity * acreage).ToString("F6");
 
 
 
@@ -607,40 +607,40 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     if (package > 0 && acreage > 0)
                     {   //计算
                         long subduplicateQuantity = 0;//散片
-                        if (applyQantity >= 0)
+                        if (applyQuantity >= 0)
                         {
-                            subduplicateQuantity = Convert.ToInt64(Math.Ceiling(applyQantity / acreage));
+                            subduplicateQuantity = Convert.ToInt64(Math.Ceiling(applyQuantity / acreage));
                             box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(subduplicateQuantity / package)));
 
                         }
                         else
                         {
-                            subduplicateQuantity = Convert.ToInt64(Math.Floor(applyQantity / acreage));
+                            subduplicateQuantity = Convert.ToInt64(Math.Floor(applyQuantity / acreage));
                             box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(subduplicateQuantity / package)));
 
                         }
                         piece = Convert.ToInt64(subduplicateQuantity % package);
                         //重新转换下订单数量
-                        applyQantity = subduplicateQuantity * acreage;
+                        applyQuantity = subduplicateQuantity * acreage;
 
 
 
                     }
                     // For count items, M2 carries the area after it is rounded to whole pieces.
-                    row["M2"] = Convert.ToDecimal(applyQantity).ToString("F6");//转成数量
+                    row["M2"] = Convert.ToDecimal(applyQuantity).ToString("F6");//转成数量
 
                 }
                 else//单品件
                 {
                     box = 0;
                     piece = 1;
-                    row["M2"] = applyQantity.ToString("F6");//转成数量
+                    row["M2"] = applyQuantity.ToString("F6");//转成数量
                 }
                 // The quantity is formatted to the row's own DecimalPlaces. An empty value gives
                 // "F", which formats to two decimals.
                 String decimalPlaces = "F" + row["DecimalPlaces"];
                 
-                row["ApplyQuantity"] = applyQantity.ToString(decimalPlaces);
+                row["ApplyQuantity"] = applyQuantity.ToString(decimalPlaces);
                 row["Box"] = box;
                 row["Piece"] = piece;
             }
@@ -824,7 +824,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 long box = 0;
                 long piece = 0;
-                decimal applyQantity = 0;
+                decimal applyQuantity = 0;
                 byte circulateType = 0;
                 int package = 0;
                 decimal acreage = 0;
@@ -832,7 +832,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // so loaded quantities stay exactly as stored.
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["ApplyQuantity"].Value)))
                 {
-                    applyQantity = Convert.ToDecimal(rowItem.Cells["ApplyQuantity"].Value);
+                    applyQuantity = Convert.ToDecimal(rowItem.Cells["ApplyQuantity"].Value);
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["CirculateType"].Value)))
                 {
@@ -850,17 +850,17 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     if (package > 0)
                     {
-                        if (applyQantity >= 0)
+                        if (applyQuantity >= 0)
                         {
-                            box = Convert.ToInt64(Math.Floor(applyQantity / package));
+                            box = Convert.ToInt64(Math.Floor(applyQuantity / package));
                         }
                         else
                         {
-                            box = Convert.ToInt64(Math.Ceiling(applyQantity / package));
+                            box = Convert.ToInt64(Math.Ceiling(applyQuantity / package));
                         }
-                        piece = Convert.ToInt64(applyQantity % package);
+                        piece = Convert.ToInt64(applyQuantity % package);
                     }
-                    rowItem.Cells["M2"].Value = Convert.ToDecimal(applyQantity * acreage).ToString("F6");
+                    rowItem.Cells["M2"].Value = Convert.ToDecimal(applyQuantity * acreage).ToString("F6");
                 }
                 else if (circulateType == (byte)CirculateTypeEnum.Number)//只数件
                 {
@@ -869,15 +869,15 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     if (package > 0 && acreage > 0)
                     {   //计算
                         long subduplicateQuantity = 0;//散片
-                        if (applyQantity >= 0)
+                        if (applyQuantity >= 0)
                         {
-                            subduplicateQuantity = Convert.ToInt64(Math.Ceiling(applyQantity / acreage));
+                            subduplicateQuantity = Convert.ToInt64(Math.Ceiling(applyQuantity / acreage));
                             box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(subduplicateQuantity / package)));
 
                         }
                         else
                         {
-                            subduplicateQuantity = Convert.ToInt64(Math.Floor(applyQantity / acreage));
+                            subduplicateQuantity = Convert.ToInt64(Math.Floor(applyQuantity / acreage));
                             box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(subduplicateQuantity / package)));
 
                         }
@@ -885,13 +885,13 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     }
                     // For count items, M2 is the quantity itself, since that quantity is already
                     // an area.
-                    rowItem.Cells["M2"].Value = applyQantity.ToString("F6");
+                    rowItem.Cells["M2"].Value = applyQuantity.ToString("F6");
                 }
                 else//单品件
                 {
                     box = 0;
                     piece = 1;
-                    rowItem.Cells["M2"].Value = applyQantity.ToString("F6");
+                    rowItem.Cells["M2"].Value = applyQuantity.ToString("F6");
 
                 }
 

@@ -140,7 +140,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // apply qty
                 string qty = Convert.ToString(rowItem["ApplyQuantity" + commonName]);
                 // 标准价格
-                string markerPrice = Convert.ToString(rowItem["MarkedPrice" + commonName]);
+                string markedPrice = Convert.ToString(rowItem["MarkedPrice" + commonName]);
                 // Amount is cleared to DBNull unless both quantity and order price are present.
                 if (!string.IsNullOrEmpty(qty) && !string.IsNullOrEmpty(orderPrice))
                 {
@@ -199,14 +199,14 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     qty = Convert.ToString(rowItem.Cells["ApplyQuantity" + commonName].Value);
                 }
                 //市场价
-                string markerPrice = Convert.ToString(rowItem.Cells["MarkedPrice" + commonName].EditedFormattedValue);
+                string markedPrice = Convert.ToString(rowItem.Cells["MarkedPrice" + commonName].EditedFormattedValue);
                 decimal quantity = 0;
                 //出可能为空或为负数，需要提前处理
                 decimal.TryParse(qty, out quantity);
                 decimal orderAmount = 0;
                 decimal.TryParse(orderPrice, out orderAmount);
                 decimal markerPriceDec = 0;
-                decimal.TryParse(markerPrice, out markerPriceDec);
+                decimal.TryParse(markedPrice, out markerPriceDec);
                 // Values that could not be parsed are written back as 0, so the cells always hold
                 // numbers after this call.
                 rowItem.Cells["OrderPrice" + commonName].Value = orderAmount;
@@ -214,8 +214,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // Rounds the quantity to the product's own decimal places, for example 2.345 with
                 // "F2" becomes 2.35 (ToString rounds half away from zero); an empty DecimalPlaces
                 // gives "F", which uses the culture default.
-                string calcFomat = "F" + rowItem.Cells["DecimalPlaces" + commonName].EditedFormattedValue;
-                quantity = Convert.ToDecimal(quantity.ToString(calcFomat));
+                string calcFormat = "F" + rowItem.Cells["DecimalPlaces" + commonName].EditedFormattedValue;
+                quantity = Convert.ToDecimal(quantity.ToString(calcFormat));
                 rowItem.Cells["ApplyQuantity" + commonName].Value = quantity;
                 // The amount uses the rounded quantity, so it agrees with what the grid shows.
                 rowItem.Cells["Amount" + commonName].Value = quantity * orderAmount;
@@ -253,19 +253,19 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             try
             {
                 decimal discount = 0;
-                decimal markerPrice = 0;
+                decimal markedPrice = 0;
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Discount" + typeName].EditedFormattedValue)))
                 {
                     discount = Convert.ToDecimal(rowItem.Cells["Discount" + typeName].EditedFormattedValue);
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["MarkedPrice" + typeName].EditedFormattedValue)))
                 {
-                    markerPrice = Convert.ToDecimal(rowItem.Cells["MarkedPrice" + typeName].EditedFormattedValue);
+                    markedPrice = Convert.ToDecimal(rowItem.Cells["MarkedPrice" + typeName].EditedFormattedValue);
                 }
                 // Order price = list price * discount / 100, for example 200 * 85 / 100 = 170,
                 // then formatted with _priceAmountDecimal; an empty discount or list price counts
                 // as 0 and gives a price of 0.
-                rowItem.Cells["OrderPrice" + typeName].Value = (markerPrice * discount / 100).ToString(_priceAmountDecimal);
+                rowItem.Cells["OrderPrice" + typeName].Value = (markedPrice * discount / 100).ToString(_priceAmountDecimal);
             }
             catch (Exception exception)
             {
