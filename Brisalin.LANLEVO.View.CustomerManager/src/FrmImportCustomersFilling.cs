@@ -196,9 +196,9 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // grid shows and what is saved.
                     for (int rowIndex = 0; rowIndex < dtReturnTable.Rows.Count; rowIndex++)
                     {
-                        for (int qulIndex = 0; qulIndex < dtReturnTable.Columns.Count; qulIndex++)
+                        for (int columnIndex = 0; columnIndex < dtReturnTable.Columns.Count; columnIndex++)
                         {
-                            dtReturnTable.Rows[rowIndex][qulIndex] = dtReturnTable.Rows[rowIndex][qulIndex].ToString().Trim();
+                            dtReturnTable.Rows[rowIndex][columnIndex] = dtReturnTable.Rows[rowIndex][columnIndex].ToString().Trim();
                         }
                     }
                     //表2
@@ -1098,13 +1098,13 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // after validation.
                 for (int rowIndex = 0; rowIndex < newDt.Rows.Count; rowIndex++)
                 {
-                    for (int qulIndex = 0; qulIndex < newDt.Columns.Count; qulIndex++)
+                    for (int columnIndex = 0; columnIndex < newDt.Columns.Count; columnIndex++)
                     {
                         // DBNull and empty cells are left as they are, so int ID columns keep
                         // DBNull instead of receiving "".
-                        if (!string.IsNullOrEmpty(Convert.ToString(newDt.Rows[rowIndex][qulIndex])))
+                        if (!string.IsNullOrEmpty(Convert.ToString(newDt.Rows[rowIndex][columnIndex])))
                         {
-                            newDt.Rows[rowIndex][qulIndex] = newDt.Rows[rowIndex][qulIndex].ToString().Trim();
+                            newDt.Rows[rowIndex][columnIndex] = newDt.Rows[rowIndex][columnIndex].ToString().Trim();
                         }
                     }
                 }
