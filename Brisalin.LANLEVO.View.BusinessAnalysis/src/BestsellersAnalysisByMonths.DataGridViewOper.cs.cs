@@ -28,26 +28,26 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                     // Holds the largest format string seen so far in the loop, and is later
                     // applied to the row with an empty Code.
                     string _format = string.Empty;
-                    string _decimaiplaces;
+                    string decimalFormat;
                     foreach (DataRow dr in dataTable.Rows)
                     {
                         // The row's DecimalPlaces becomes a standard numeric format, so 2 gives
                         // "F2" and 1.5 formats as "1.50".
-                        _decimaiplaces = "F" + dr["DecimalPlaces"];
+                        decimalFormat = "F" + dr["DecimalPlaces"];
                         if (string.IsNullOrEmpty(dr["DecimalPlaces"] + ""))
                         {
                             // A row with no DecimalPlaces value is formatted to six decimals.
-                            _decimaiplaces = "F6";
+                            decimalFormat = "F6";
                         }
-                        if (_decimaiplaces != "F0" || _decimaiplaces != "F")
+                        if (decimalFormat != "F0" || decimalFormat != "F")
                         {
                             if (string.IsNullOrEmpty(_format))
                             {
-                                _format = _decimaiplaces;
+                                _format = decimalFormat;
                             }
-                            else if (_decimaiplaces.Length > _format.Length || (_decimaiplaces.Length == _format.Length && string.Compare(_decimaiplaces, _format) > 0))
+                            else if (decimalFormat.Length > _format.Length || (decimalFormat.Length == _format.Length && string.Compare(decimalFormat, _format) > 0))
                             {
-                                _format = _decimaiplaces;
+                                _format = decimalFormat;
                             }
                         }
                         // A row with no Code gets the largest format from the rows before it and
@@ -57,28 +57,28 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                         {
                             if (!string.IsNullOrEmpty(_format))
                             {
-                                _decimaiplaces = _format;
+                                decimalFormat = _format;
                             }
                             else
                             {
-                                _decimaiplaces = "F0";
+                                decimalFormat = "F0";
                             }
                         }
 
                         // Each cell is replaced by its formatted text, so the column must accept
                         // strings. A value that is not numeric makes Convert.ToDecimal throw.
                         if (!string.IsNullOrEmpty(dr["SalesNumberTwo"] + ""))
-                            dr["SalesNumberTwo"] = Convert.ToDecimal(dr["SalesNumberTwo"]).ToString(_decimaiplaces);
+                            dr["SalesNumberTwo"] = Convert.ToDecimal(dr["SalesNumberTwo"]).ToString(decimalFormat);
                         if (!string.IsNullOrEmpty(dr["SalesNumberThree"] + ""))
-                            dr["SalesNumberThree"] = Convert.ToDecimal(dr["SalesNumberThree"]).ToString(_decimaiplaces);
+                            dr["SalesNumberThree"] = Convert.ToDecimal(dr["SalesNumberThree"]).ToString(decimalFormat);
                         if (!string.IsNullOrEmpty(dr["SalesNumberFour"] + ""))
-                            dr["SalesNumberFour"] = Convert.ToDecimal(dr["SalesNumberFour"]).ToString(_decimaiplaces);
+                            dr["SalesNumberFour"] = Convert.ToDecimal(dr["SalesNumberFour"]).ToString(decimalFormat);
                         if (!string.IsNullOrEmpty(dr["SalesNumberFive"] + ""))
-                            dr["SalesNumberFive"] = Convert.ToDecimal(dr["SalesNumberFive"]).ToString(_decimaiplaces);
+                            dr["SalesNumberFive"] = Convert.ToDecimal(dr["SalesNumberFive"]).ToString(decimalFormat);
                         if (!string.IsNullOrEmpty(dr["SalesNumberOther"] + ""))
-                            dr["SalesNumberOther"] = Convert.ToDecimal(dr["SalesNumberOther"]).ToString(_decimaiplaces);
+                            dr["SalesNumberOther"] = Convert.ToDecimal(dr["SalesNumberOther"]).ToString(decimalFormat);
                         if (!string.IsNullOrEmpty(dr["SalesNumberTotal"] + ""))
-                            dr["SalesNumberTotal"] = Convert.ToDecimal(dr["SalesNumberTotal"]).ToString(_decimaiplaces);                      
+                            dr["SalesNumberTotal"] = Convert.ToDecimal(dr["SalesNumberTotal"]).ToString(decimalFormat);                      
                     }
 
                 }
