@@ -429,9 +429,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     if (buttonClicked == DialogResult.OK)
                     {
                         string hiddenColumnName = m.CurrentHideColumn;
-                        String allColumnNama = m.AllColumn;
+                        String allColumnName = m.AllColumn;
 
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInstall, allColumnNama, hiddenColumnName);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInstall, allColumnName, hiddenColumnName);
                     }
 
                 }
@@ -490,8 +490,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     if (buttonClicked == DialogResult.OK)
                     {
                         string hiddenColumnName = m.CurrentHideColumn;
-                        string allColumnNama = m.AllColumn;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInstallDetail, allColumnNama, hiddenColumnName);
+                        string allColumnName = m.AllColumn;
+                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInstallDetail, allColumnName, hiddenColumnName);
                     }
                 }
             }
