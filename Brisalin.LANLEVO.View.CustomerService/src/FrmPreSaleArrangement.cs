@@ -1404,8 +1404,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 decimal quantity = 0;
                 byte circulateType = 0;
                 int packagesType = 0;
-                decimal areage = 0;
-                long calculateAreage;
+                decimal acreage = 0;
+                long pieceCount;
                 
 
                 // Blank cells keep the defaults of 0, so a blank CirculateType falls into the last
@@ -1427,7 +1427,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                 if (!string.IsNullOrEmpty(string.Concat(rowItem.Cells["Acreage"].Value)))
                 {
-                    areage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
+                    acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
 
                 #region 自动分配订单数量件数和箱数
@@ -1458,16 +1458,16 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     }
                     // The quantity counts pieces here, so the area is quantity times area per
                     // piece. Example: 25 pieces at 0.36 gives 9.000000.
-                    rowItem.Cells["M2"].Value = (quantity * areage).ToString("F6");
+                    rowItem.Cells["M2"].Value = (quantity * acreage).ToString("F6");
                 }
                 //按箱
                 else if (circulateType == 2)
                 {
                     // Both values must be positive, because area per piece and package size are
                     // the divisors below.
-                    if (packagesType > 0 && areage > 0)
+                    if (packagesType > 0 && acreage > 0)
                     {
-                        calculateAreage = 0;
+                        pieceCount = 0;
                         //正数取小，负数取大
                         if (quantity >= 0)
                         {
@@ -1475,18 +1475,18 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             // rounding up for positive and down for negative quantities, so a
                             // partial piece counts as a whole one. Example: 10 at 0.36 per piece
                             // is 27.78, which becomes 28 pieces.
-                            calculateAreage = Convert.ToInt64(Math.Ceiling(quantity / areage));
-                            // calculateAreage / packagesType is long division and truncates toward
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            // pieceCount / packagesType is long division and truncates toward
                             // zero before Floor or Ceiling sees it. Example: 28 pieces at 12 per
                             // box gives 2 boxes, and the remainder below gives 4 pieces.
-                            boxQuantity = Convert.ToInt64(Math.Floor(Convert.ToDecimal(calculateAreage / packagesType)));
+                            boxQuantity = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / packagesType)));
                         }
                         else
                         {
-                            calculateAreage = Convert.ToInt64(Math.Floor(quantity / areage));
-                            boxQuantity = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(calculateAreage / packagesType)));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            boxQuantity = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / packagesType)));
                         }
-                        pieceQuantity = Convert.ToInt64(calculateAreage % packagesType);
+                        pieceQuantity = Convert.ToInt64(pieceCount % packagesType);
                     }
                     // The quantity is already an area, so it is shown as is with six decimals.
                     rowItem.Cells["M2"].Value = quantity.ToString("F6");
