@@ -1243,11 +1243,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         tsbtnPrint.DropDown.Items.Add(printLayout);
                         printLayout.Click += new EventHandler(Submenu_Click);//添加下拉菜单节点时为每个节点留出事件的入口
 
-                        ToolStripMenuItem printBarce = new ToolStripMenuItem();
-                        printBarce.Text = dsLayout.Tables[0].Rows[i]["InvoiceLayoutName"].ToString();
-                        printBarce.Tag = dsLayout.Tables[0].Rows[i]["InvoiceLayoutID"];
-                        tsbtnReprintReceipt.DropDown.Items.Add(printBarce);
-                        printBarce.Click += new EventHandler(Submenu_Click);//添加下拉菜单节点时为每个节点留出事件的入口
+                        ToolStripMenuItem layoutMenuItem = new ToolStripMenuItem();
+                        layoutMenuItem.Text = dsLayout.Tables[0].Rows[i]["InvoiceLayoutName"].ToString();
+                        layoutMenuItem.Tag = dsLayout.Tables[0].Rows[i]["InvoiceLayoutID"];
+                        tsbtnReprintReceipt.DropDown.Items.Add(layoutMenuItem);
+                        layoutMenuItem.Click += new EventHandler(Submenu_Click);//添加下拉菜单节点时为每个节点留出事件的入口
                     }
                 }
                 else
@@ -1260,11 +1260,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     tsbtnPrint.DropDown.Items.Add(printLayout);
                     printLayout.Click += new EventHandler(Submenu_Click);//添加下拉菜单节点时为每个节点留出事件的入口
 
-                    ToolStripMenuItem printBarce = new ToolStripMenuItem();
-                    printBarce.Text = "(无票据样式)";
-                    printBarce.Tag = 0;
-                    tsbtnReprintReceipt.DropDown.Items.Add(printBarce);
-                    printBarce.Click += new EventHandler(Submenu_Click);//添加下拉菜单节点时为每个节点留出事件的入口
+                    ToolStripMenuItem layoutMenuItem = new ToolStripMenuItem();
+                    layoutMenuItem.Text = "(无票据样式)";
+                    layoutMenuItem.Tag = 0;
+                    tsbtnReprintReceipt.DropDown.Items.Add(layoutMenuItem);
+                    layoutMenuItem.Click += new EventHandler(Submenu_Click);//添加下拉菜单节点时为每个节点留出事件的入口
                 }
             }
             catch (Exception ex)
