@@ -818,20 +818,20 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         this._repairID = Convert.ToInt32(this.dgvRepair.Rows[index].Cells["ApplyID"].Value);
                         int invoiceLayoutID = Convert.ToInt32(this.dgvRepair.Rows[index].Cells["InvoiceLayoutID"].Value);
                         EnableControls(false);
-                        DataSet dsRetuslt = (DataSet)DoAsync(GetRepairPrintData);
+                        DataSet printDataSet = (DataSet)DoAsync(GetRepairPrintData);
                         EnableControls(true);
                         SetControlStatus();
                         // Printing needs at least two tables and at least one row in the first.
-                        if (dsRetuslt != null && dsRetuslt.Tables.Count > 1 && dsRetuslt.Tables[0].Rows.Count > 0)
+                        if (printDataSet != null && printDataSet.Tables.Count > 1 && printDataSet.Tables[0].Rows.Count > 0)
                         {
                             string[] columns = { "Weight" };
                             string[] quantitys = { "RepairQuantity", "FinishQuantity" };
                             string decimalplaces = Convert.ToString((Byte)Constant.LANLEVOVersion.LANLEVO_ENTERPRISE);
-                            Common.Instance.FormatAmountDecimalplaces(null, columns, quantitys, ref dsRetuslt, decimalplaces);
+                            Common.Instance.FormatAmountDecimalplaces(null, columns, quantitys, ref printDataSet, decimalplaces);
                             FrmInvoicePrint frm = FrmInvoicePrint.Instance();
                             frm.InvoiceLayoutID = invoiceLayoutID;
                             frm.BusinessType = Convert.ToString((Constant.LetterMarket.Repair));
-                            frm.DataSource = dsRetuslt;
+                            frm.DataSource = printDataSet;
                             frm.InvoiceID = _repairID;
                             frm.ShowDialog();
                         }
