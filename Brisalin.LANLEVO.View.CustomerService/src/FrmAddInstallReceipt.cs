@@ -1075,13 +1075,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     DataTable dataTable = dataSet.Tables[0];
                     DataTable detailDataTable = dataSet.Tables[1];
-                    string fileter = string.Empty;
+                    string filter = string.Empty;
                     foreach (DataRow row in dataTable.Rows)
                     {
                         // The (int) cast requires the column to hold Int32; a different numeric
                         // type throws InvalidCastException.
-                        fileter = " InstallationID = " + (int)row["InstallationID"];
-                        detailDataTable.DefaultView.RowFilter = fileter;
+                        filter = " InstallationID = " + (int)row["InstallationID"];
+                        detailDataTable.DefaultView.RowFilter = filter;
                         this._receiptDic.Add((int)row["InstallationID"], detailDataTable.DefaultView.ToTable());
                     }
                 }
@@ -1190,8 +1190,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         receivableTable.Merge(feeDataTables[i]);
                     }
                     // Dialog rows left at zero or negative are dropped before saving.
-                    string fileter = "ReceivableSum > 0 ";
-                    receivableTable.DefaultView.RowFilter = fileter;
+                    string filter = "ReceivableSum > 0 ";
+                    receivableTable.DefaultView.RowFilter = filter;
                     receivableTable = receivableTable.DefaultView.ToTable();
                 }
 
