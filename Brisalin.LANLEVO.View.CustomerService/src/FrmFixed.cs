@@ -616,8 +616,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             try
             {
                 FrmAddEditFixed frmAddEditFixed = new FrmAddEditFixed();
-                DialogResult dialogReslt = frmAddEditFixed.ShowDialog();
-                if (dialogReslt.Equals(DialogResult.OK))
+                DialogResult dialogResult = frmAddEditFixed.ShowDialog();
+                if (dialogResult.Equals(DialogResult.OK))
                 {
                     // Only the newly saved orders are reloaded, by ID, so the grid then shows just
                     // those orders rather than the last search.
@@ -660,8 +660,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 if (dgvr != null)
                 {
                     FrmAddEditFixed frmAddEditFixed = new FrmAddEditFixed(Constant.EditStatus.Edit, Convert.ToInt32(dgvr.Cells["FixedID"].Value));
-                    DialogResult dialogReslt = frmAddEditFixed.ShowDialog();
-                    if (dialogReslt.Equals(DialogResult.OK))
+                    DialogResult dialogResult = frmAddEditFixed.ShowDialog();
+                    if (dialogResult.Equals(DialogResult.OK))
                     {
                         // Reruns the search with the current filter boxes so the edited row is
                         // refreshed.
