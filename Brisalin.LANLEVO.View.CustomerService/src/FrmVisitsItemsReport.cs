@@ -154,7 +154,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     return CustomerServiceLogic.Instance.GetCustomerVisitsItemsReport(_customerVisitsItem);
                 };
-                DataSet dsCutomer = (DataSet)this.DoAsync(m);
+                DataSet dsCustomer = (DataSet)this.DoAsync(m);
                 this.EnableControls(true);
                 this.dgvCustomerVisits.ReadOnly = true;
                 // The date pickers are set from the checkbox again after re-enabling, so they are
@@ -163,9 +163,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 this.dtpCreateDateEnd.Enabled = this.chkCreateTime.Checked;
                 // A null result, a result with no tables, or an empty first table clears the grid
                 // and shows a warning instead of binding.
-                if (dsCutomer != null && dsCutomer.Tables.Count > 0 && dsCutomer.Tables[0].Rows.Count > 0)
+                if (dsCustomer != null && dsCustomer.Tables.Count > 0 && dsCustomer.Tables[0].Rows.Count > 0)
                 {
-                    this.dgvCustomerVisits.DataSource = dsCutomer.Tables[0];
+                    this.dgvCustomerVisits.DataSource = dsCustomer.Tables[0];
                 }
                 else
                 {
