@@ -85,9 +85,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 }
                 // The amount format is "F" plus the configured decimal count, e.g. a setting of 2
                 // gives "F2" and 1234.5 shows as 1234.50.
-                string amt_Format = "F" + Common.Instance.GetSystemSettingValues(SettingType.FINA_AMOUNTDECIMALCOUNT);
-                dgvInstall.Columns["Receivables"].DefaultCellStyle.Format = amt_Format;
-                dgvInstall.Columns["ReceiptAmount"].DefaultCellStyle.Format = amt_Format;
+                string amountFormat = "F" + Common.Instance.GetSystemSettingValues(SettingType.FINA_AMOUNTDECIMALCOUNT);
+                dgvInstall.Columns["Receivables"].DefaultCellStyle.Format = amountFormat;
+                dgvInstall.Columns["ReceiptAmount"].DefaultCellStyle.Format = amountFormat;
                 // A new sheet asks for details and fee structure only; the fee box is given an
                 // empty clone of the fee table so it has the columns without preset rows.
                 if (_arrangementID <= 0)
