@@ -404,9 +404,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     else
                     {
                         //格式化小数显示
-                        string fomatString = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.SYS016);
+                        string formatString = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.SYS016);
                         decimal txtReceivablesValue = Convert.ToDecimal(this.txtReceivables.Text);
-                        this.txtReceivables.Text = txtReceivablesValue.ToString(fomatString);
+                        this.txtReceivables.Text = txtReceivablesValue.ToString(formatString);
                     }
                 }
             }
@@ -750,8 +750,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // A fee of zero leaves the amount box blank rather than showing 0.
                         if (Convert.ToDecimal(fixedDataRow["Receivables"]) > 0)
                         {
-                            string fomatString = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.SYS016);
-                            this.txtReceivables.Text = Convert.ToDecimal(fixedDataRow["Receivables"]).ToString(fomatString);
+                            string formatString = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.SYS016);
+                            this.txtReceivables.Text = Convert.ToDecimal(fixedDataRow["Receivables"]).ToString(formatString);
                         }
                         if (!string.IsNullOrEmpty(fixedDataRow["ReceivablesType"] + "") && Convert.ToInt32(fixedDataRow["ReceivablesType"]) > 0)
                         {
