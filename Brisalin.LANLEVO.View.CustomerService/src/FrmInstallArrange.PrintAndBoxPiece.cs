@@ -37,7 +37,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             string[] moneyFields = new string[] { "FeeAmount", "Receivables", "SalesPrice", "Amount" };
                             string[] weightFields = new string[] { "Weight" };
                             string[] otherFields = new string[] { "InstallationQuantity", "FinishQuantity" };
-                            string decimalPoint = ((byte)4).ToString();
+                            string decimalPoint = "4";
                             Common.Instance.FormatAmountDecimalplaces(moneyFields, weightFields, otherFields, ref printDataSet, decimalPoint);
 
                             //绑定数据
