@@ -1358,8 +1358,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             string[] formatAmounts = new string[] { "FeeAmount", "Receivables" };
                             string[] formatWeights = new string[] { "Weight" };
                             string[] formatQuantitys = new string[] { "DeliveryQuantity", "ReceiptQuantity", "OutQuantity", "RecoverQuantity", "ReturnQuantity" };
-                            string mony = ((byte)4).ToString();
-                            Common.Instance.FormatAmountDecimalplaces(formatAmounts, formatWeights, formatQuantitys, ref printDataSet, mony);
+                            string decimalPlaces = "4";
+                            Common.Instance.FormatAmountDecimalplaces(formatAmounts, formatWeights, formatQuantitys, ref printDataSet, decimalPlaces);
                             
                             //界面跳转
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
