@@ -2485,7 +2485,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             string[] quantityColumns = new string[] { "DeliveryQuantity", "ReceiptQuantity", "OutQuantity", "RecoverQuantity", "ReturnQuantity" };
                             // Weight and the listed quantity columns are always printed with 4
                             // decimal places, whatever unit the line uses.
-                            string decimalPlaces = ((byte)4).ToString();
+                            string decimalPlaces = "4";
                             Common.Instance.FormatAmountDecimalplaces(null, weightColumns, quantityColumns, ref printData, decimalPlaces);
                             Framework.InvoiceLayout.FrmInvoicePrint printForm = Framework.InvoiceLayout.FrmInvoicePrint.Instance();
                             printForm.InvoiceLayoutID = invoiceLayoutID;
