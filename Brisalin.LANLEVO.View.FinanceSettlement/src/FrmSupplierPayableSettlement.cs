@@ -883,7 +883,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         if (data != null && data.Tables.Count > 1 && data.Tables[0].Rows.Count > 0)
                         {
                             //金额格式化
-                            Common.Instance.FormatAmountDecimalplaces(new string[] { "AccountPayable", "PayAccountPayable" }, new string[] { "Weight" }, new string[] { "OrderQuantity" }, ref data, ((byte)4).ToString());
+                            Common.Instance.FormatAmountDecimalplaces(new string[] { "AccountPayable", "PayAccountPayable" }, new string[] { "Weight" }, new string[] { "OrderQuantity" }, ref data, "4");
 
                             FrmInvoicePrint frmPrint = FrmInvoicePrint.Instance();
                             frmPrint.InvoiceLayoutID = InvoiceLayoutID;
