@@ -25,7 +25,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// Index of the last entered row in dgvCard, kept across searches so a re-search reselects
         /// the same position. Starts at 0.
         /// </summary>
-        private int _selecedRow;
+        private int _selectedRow;
         private Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.MemberCard _memberCard;
 
         #endregion
@@ -139,8 +139,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 if (ds != null && ds.Tables[0].Rows.Count > 0)
                 {
                     // Copied before rebinding, because assigning DataSource moves the current cell
-                    // to the first row and fires CellEnter, which overwrites _selecedRow with 0.
-                    int selectedRowIndex = _selecedRow;
+                    // to the first row and fires CellEnter, which overwrites _selectedRow with 0.
+                    int selectedRowIndex = _selectedRow;
                     dgvCard.DataSource = ds.Tables[0];
                     if (selectedRowIndex >= 0)
                     {
@@ -148,7 +148,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         // selected and the search now returns 5 rows, so row 4 is selected.
                         if (selectedRowIndex >= ds.Tables[0].Rows.Count) //当行号超越新表行数
                         {
-                            _selecedRow = dgvCard.Rows.Count - 1;
+                            _selectedRow = dgvCard.Rows.Count - 1;
                             dgvCard.Rows[(dgvCard.Rows.Count - 1)].Selected = true;
                             // Setting CurrentCell fires SelectionChanged, which loads the history
                             // for this member. MemberTypeName is used because it is a visible
@@ -157,7 +157,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         }
                         else	//行号小于等于新表行数
                         {
-                            _selecedRow = selectedRowIndex;
+                            _selectedRow = selectedRowIndex;
                             dgvCard.Rows[selectedRowIndex].Selected = true;
                             this.dgvCard.CurrentCell = dgvCard.Rows[selectedRowIndex].Cells["MemberTypeName"];
                         }
@@ -230,7 +230,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     if (dlgrst == DialogResult.OK)
                     {
                         // Re-running the search refreshes the points after an accepted adjustment
-                        // and restores the selected row through _selecedRow.
+                        // and restores the selected row through _selectedRow.
                         btnSearch_Click(sender, e);
                     }
                 }
@@ -341,7 +341,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 // Also fires while the grid is being rebound, which is why the search saves the
                 // index first.
-                _selecedRow = dgvCard.CurrentRow.Index;
+                _selectedRow = dgvCard.CurrentRow.Index;
             }
         }
 
