@@ -29,7 +29,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// <summary>
         /// 选择当前行
         /// </summary>
-        private int _selecedRow;
+        private int _selectedRow;
 
         /// <summary>
         /// 会员卡查询条件
@@ -242,7 +242,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 if (memberDataSet != null && memberDataSet.Tables[0].Rows.Count > 0)
                 {
                     //表格绑定数据
-                    var selectrows = _selecedRow;
+                    var selectrows = _selectedRow;
 
                     dgvCard.DataSource = memberDataSet.Tables[0];
                     if (selectrows >= 0)
@@ -252,10 +252,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         // returned now, row 4 becomes current.
                         if (selectrows >= memberDataSet.Tables[0].Rows.Count)
                         {
-                            // _selecedRow is updated before the row is selected because selecting
+                            // _selectedRow is updated before the row is selected because selecting
                             // raises SelectionChanged, whose handler loads the detail grid from
-                            // _selecedRow rather than from CurrentRow.
-                            _selecedRow = dgvCard.Rows.Count - 1;
+                            // _selectedRow rather than from CurrentRow.
+                            _selectedRow = dgvCard.Rows.Count - 1;
                             dgvCard.Rows[dgvCard.Rows.Count - 1].Selected = true;
                             // CurrentCell is placed on MemberTypeName, so that column must stay
                             // visible in dgvCard, because a hidden cell cannot become current.
@@ -263,7 +263,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         }
                         else
                         {
-                            _selecedRow = selectrows;
+                            _selectedRow = selectrows;
                             dgvCard.Rows[selectrows].Selected = true;
                             dgvCard.CurrentCell = dgvCard.Rows[selectrows].Cells["MemberTypeName"];
                         }
@@ -337,7 +337,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     if (dialogResult == DialogResult.OK)
                     {
                         // The refresh reruns the search from the current control values, and the
-                        // previously selected row is kept through _selecedRow.
+                        // previously selected row is kept through _selectedRow.
                         btnSearch_Click(sender, e);
                     }
                 }
@@ -360,9 +360,9 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             {
                 if (dgvCard.CurrentCell != null)
                 {
-                    // The row comes from the index tracked in _selecedRow. An index beyond the row
+                    // The row comes from the index tracked in _selectedRow. An index beyond the row
                     // count throws here, and the catch below handles it.
-                    DataGridViewRow dgvrow = dgvCard.Rows[_selecedRow];
+                    DataGridViewRow dgvrow = dgvCard.Rows[_selectedRow];
                     if (dgvrow != null)
                     {
                         dgvAdjustIntegralDetail.DataSource = null;//清空调整单明细
@@ -479,7 +479,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             // When rows exist the grid is assumed to have a current cell, and its row becomes the
             // tracked selection.
             if (dgvCard.Rows.Count > 0)
-                _selecedRow = dgvCard.CurrentCell.RowIndex;
+                _selectedRow = dgvCard.CurrentCell.RowIndex;
         }
 
         /// <summary>
