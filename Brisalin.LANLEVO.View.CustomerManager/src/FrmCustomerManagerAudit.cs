@@ -75,7 +75,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
         #region 字段
         private CustomersAuditType _auditType;  // 类型
-        private int _selecedRow = -1;// 选中行.默认-1
+        private int _selectedRow = -1;// 选中行.默认-1
 
         /// <summary>
         /// Search conditions from the last search. They are built in GetMember and read by
@@ -368,19 +368,19 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // is disabled, and the user is warned.
                 if (tempDataSet != null && tempDataSet.Tables[0].Rows.Count > 0)
                 {
-                    int selectedRowOld = _selecedRow;
+                    int selectedRowOld = _selectedRow;
                     dgvCard.DataSource = tempDataSet.Tables[0];
                     if (selectedRowOld >= 0)
                     {
                         if (selectedRowOld >= tempDataSet.Tables[0].Rows.Count)
                         {
-                            this._selecedRow = this.dgvCard.Rows.Count - 1;
+                            this._selectedRow = this.dgvCard.Rows.Count - 1;
                             this.dgvCard.Rows[this.dgvCard.Rows.Count - 1].Selected = true;
                             this.dgvCard.CurrentCell = this.dgvCard.Rows[this.dgvCard.Rows.Count - 1].Cells["Sel"];
                         }
                         else
                         {
-                            this._selecedRow = selectedRowOld;
+                            this._selectedRow = selectedRowOld;
                             this.dgvCard.Rows[selectedRowOld].Selected = true;
                             this.dgvCard.CurrentCell = this.dgvCard.Rows[selectedRowOld].Cells["Sel"];
                         }
