@@ -17,7 +17,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// <summary>
         /// Row index last entered in the grid, reapplied after each search refresh.
         /// </summary>
-        private int _selecedRow;
+        private int _selectedRow;
         private static FrmICCard _instance = null;
         /// <summary>
         /// Criteria handed from GetICCard to GetMemberCardInfo through this field.
@@ -123,8 +123,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // criteria from _memberCard, which this call fills.
                     this.GetICCard();
                     // Capture the row before rebinding the grid. Setting DataSource can fire
-                    // CellEnter, and CellEnter overwrites _selecedRow with the new current row.
-                    int selRow = this._selecedRow;
+                    // CellEnter, and CellEnter overwrites _selectedRow with the new current row.
+                    int selRow = this._selectedRow;
                     // Search, clear and the other controls stay disabled while the query runs, so
                     // the criteria can't change mid-query.
                     this.btnSearch.Enabled = false;
@@ -379,7 +379,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             this.SetToolStripButtonEnable();
             if (this.dgvCard.Rows.Count > 0)
             {
-                this._selecedRow = this.dgvCard.CurrentCell.RowIndex;
+                this._selectedRow = this.dgvCard.CurrentCell.RowIndex;
             }
         }
 
