@@ -38,7 +38,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager {
         /// Index of the focus row, kept across searches so the same position is reselected after a
         /// reload.
         /// </summary>
-        private int _selecedRow;
+        private int _selectedRow;
 
         /// <summary>
         /// Shared by search, save and detail lookup; each of these reassigns or modifies it.
@@ -328,22 +328,22 @@ namespace Brisalin.LANLEVO.View.CustomerManager {
                 sbxOrganization.ReadOnly = true;
                 dgvAdjustIntegralDetail.ReadOnly = true;
                 if (dsMember != null && dsMember.Tables[0].Rows.Count > 0) {
-                    // Binding the new table fires CellEnter, which overwrites _selecedRow. The
+                    // Binding the new table fires CellEnter, which overwrites _selectedRow. The
                     // previous focus row is therefore captured before binding.
-                    int iSelectRow = _selecedRow;
+                    int iSelectRow = _selectedRow;
                     dgvCard.DataSource = dsMember.Tables[0];
                     Tag = true;
                     if (iSelectRow >= 0) {
                         //如果之前选中的行数大于现在的行数，则选中当前的最后一行 2011-06-10
                         if (iSelectRow >= dsMember.Tables[0].Rows.Count) {
-                            _selecedRow = dgvCard.Rows.Count - 1;
+                            _selectedRow = dgvCard.Rows.Count - 1;
                             dgvCard.Rows[dgvCard.Rows.Count - 1].Selected = true;
                             // Setting CurrentCell on the visible MemberTypeName column moves
                             // focus, and with Tag already true this loads the detail grid for that
                             // row.
                             dgvCard.CurrentCell = dgvCard.Rows[dgvCard.Rows.Count - 1].Cells["MemberTypeName"];
                         } else {
-                            _selecedRow = iSelectRow;
+                            _selectedRow = iSelectRow;
                             dgvCard.Rows[iSelectRow].Selected = true;
                             dgvCard.CurrentCell = dgvCard.Rows[iSelectRow].Cells["MemberTypeName"];
                         }
@@ -529,7 +529,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager {
                 if (dgvCard.CurrentCell != null && Convert.ToBoolean(Tag)) {
                     // This reads the row index recorded by dgvCard_CellEnter, not the
                     // CurrentCell's row, so the two must be kept in step.
-                    DataGridViewRow row = dgvCard.Rows[_selecedRow];
+                    DataGridViewRow row = dgvCard.Rows[_selectedRow];
                     if (row != null) {
                         dgvAdjustIntegralDetail.DataSource = null;
                         //积分清零信息
@@ -613,7 +613,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager {
             if (dgvCard.Rows.Count > 0) {
                 // Records the focus row for dgvCard_SelectionChanged and for restoring position
                 // after a search.
-                _selecedRow = dgvCard.CurrentCell.RowIndex; //记录焦点行
+                _selectedRow = dgvCard.CurrentCell.RowIndex; //记录焦点行
             }
         }
 
