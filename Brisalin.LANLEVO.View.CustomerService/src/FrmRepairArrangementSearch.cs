@@ -33,7 +33,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
         /// <summary>
         /// 安排单查询绑定的Row位置
         /// </summary>
-        private int _selecedRow;
+        private int _selectedRow;
 
         /// <summary>
         /// 安排单
@@ -1359,7 +1359,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             {
                 if (dgvArrangement.CurrentCell != null)
                 {
-                    _selecedRow = dgvArrangement.CurrentCell.RowIndex;
+                    _selectedRow = dgvArrangement.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)
@@ -1426,7 +1426,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     if (dgvArrangement.CurrentCell != null)
                     {
-                        _selecedRow = dgvArrangement.CurrentCell.RowIndex;
+                        _selectedRow = dgvArrangement.CurrentCell.RowIndex;
                     }
                     DataGridViewRow rowArrangement = this.dgvArrangement.CurrentRow;
                     _arrangement = new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.RepairArrangement();
@@ -1555,10 +1555,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 if (ds != null && 0 < ds.Tables.Count)
                 {
                     // Saved before binding because assigning DataSource and CurrentCell moves the
-                    // current cell, and CellEnter and SelectionChanged overwrite _selecedRow.
+                    // current cell, and CellEnter and SelectionChanged overwrite _selectedRow.
                     // Example: row 5 was current and the new result has 3 rows, so row 2, the last
                     // one, is selected.
-                    int intRow = _selecedRow;
+                    int intRow = _selectedRow;
 
                     this.dgvArrangement.DataSource = ds.Tables[0];
 
