@@ -52,7 +52,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// <summary>
         /// 附件表
         /// </summary>
-        private DataTable _attachmenTable = new DataTable("attachmen");
+        private DataTable _attachmentTable = new DataTable("attachmen");
         /// <summary>
         /// 检查文本是否为空的控件列表
         /// </summary>
