@@ -52,7 +52,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         private CustomersFiling _customersFiling = new CustomersFiling();
 
         //文件备份Table
-        private DataTable _attachmenTable = new DataTable("attachmen");
+        private DataTable _attachmentTable = new DataTable("attachmen");
 
         //创建文件名用变量
         private string _codeValue = string.Empty;
