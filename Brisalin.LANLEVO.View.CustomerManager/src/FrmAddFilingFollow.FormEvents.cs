@@ -17,7 +17,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         #region [ Define Variables ]
 
         private CustomersFiling _customersFiling = new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.CustomersFiling();
-        private DataTable _attachmenTable = new DataTable("attachmen");
+        private DataTable _attachmentTable = new DataTable("attachmen");
         private string _codeValue = string.Empty;
         private DataTable _statusWithAttributeTable = new DataTable("attachmen");
         private string _priceAmountDecimal = string.Empty;
