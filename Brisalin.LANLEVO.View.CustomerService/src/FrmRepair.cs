@@ -1002,91 +1002,91 @@ namespace Brisalin.LANLEVO.View.CustomerService
             // positive, and for the weight type also when Acreage is not positive.
             try
             {
-                long plateN = 0;//箱
-                long maxM = 0;//片
-                decimal WRQ = 0;//重量
-                byte ctype = 0;//流通方式
-                int pack = 0;//包装数
-                decimal arg = 0;//单片面积
+                long boxQuantity = 0;//箱
+                long pieceQuantity = 0;//片
+                decimal repairQuantity = 0;//重量
+                byte circulateType = 0;//流通方式
+                int package = 0;//包装数
+                decimal acreage = 0;//单片面积
 
                 if (!string.IsNullOrEmpty(rowItem.Cells["RepairQuantity"].Value.ToString()))
                 {
-                    WRQ = Convert.ToDecimal(rowItem.Cells["RepairQuantity"].Value);
+                    repairQuantity = Convert.ToDecimal(rowItem.Cells["RepairQuantity"].Value);
                 }
                 if (!string.IsNullOrEmpty(rowItem.Cells["CirculateType"].Value.ToString()))
                 {
-                    ctype = Convert.ToByte(rowItem.Cells["CirculateType"].Value);
+                    circulateType = Convert.ToByte(rowItem.Cells["CirculateType"].Value);
                 }
                 if (!string.IsNullOrEmpty(rowItem.Cells["Package"].Value.ToString()))
                 {
-                    pack = Convert.ToInt32(rowItem.Cells["Package"].Value);
+                    package = Convert.ToInt32(rowItem.Cells["Package"].Value);
                 }
                 if (!string.IsNullOrEmpty(rowItem.Cells["Acreage"].Value.ToString()))
                 {
-                    arg = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
+                    acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
 
                 #region 根据流通方式
-                if (ctype == (byte)Constant.CirculateType.PACKAGE)
+                if (circulateType == (byte)Constant.CirculateType.PACKAGE)
                 {
-                    if (pack > 0)
+                    if (package > 0)
                     {
-                        if (WRQ >= 0)
+                        if (repairQuantity >= 0)
                         {
                             //如果是箱 数量四舍五入,取整数部分为箱数
-                            plateN = Convert.ToInt64(Math.Floor(WRQ / pack));
+                            boxQuantity = Convert.ToInt64(Math.Floor(repairQuantity / package));
                         }
                         else
                         {
                             //负数向上取整
-                            plateN = Convert.ToInt64(Math.Ceiling(WRQ / pack));
+                            boxQuantity = Convert.ToInt64(Math.Ceiling(repairQuantity / package));
                         }
                         //取余数为片数
-                        maxM = Convert.ToInt64(WRQ % pack);
+                        pieceQuantity = Convert.ToInt64(repairQuantity % package);
                     }
                     //平米数
-                    rowItem.Cells["M2"].Value = (WRQ * arg).ToString("F6");
+                    rowItem.Cells["M2"].Value = (repairQuantity * acreage).ToString("F6");
                 }
-                else if (ctype == (byte)Constant.CirculateType.WEIGHT)
+                else if (circulateType == (byte)Constant.CirculateType.WEIGHT)
                 {
-                    if (pack > 0 && arg > 0)
+                    if (package > 0 && acreage > 0)
                     {
-                        long num1 = 0;
-                        if (WRQ >= 0)
+                        long pieceCount = 0;
+                        if (repairQuantity >= 0)
                         {
                             // Weight type: the quantity is divided by the single-piece area and
-                            // rounded up to whole pieces. num1 / pack is long division, so it
+                            // rounded up to whole pieces. pieceCount / package is long division, so it
                             // truncates toward zero before Floor is applied. For example, 10 /
                             // 0.36 = 27.78, which rounds to 28 pieces. With package 10 that is 2
                             // boxes and 8 pieces.
-                            num1 = Convert.ToInt64(Math.Ceiling(WRQ / arg));
-                            plateN = Convert.ToInt64(Math.Floor((Convert.ToDecimal(num1 / pack))));//箱数
+                            pieceCount = Convert.ToInt64(Math.Ceiling(repairQuantity / acreage));
+                            boxQuantity = Convert.ToInt64(Math.Floor((Convert.ToDecimal(pieceCount / package))));//箱数
                         }
                         else
                         {//负数向上取整
                             // Negative quantities round down instead. For example, -10 / 0.36
                             // gives -28 pieces, which is -2 boxes and -8 pieces.
-                            num1 = Convert.ToInt64(Math.Floor(WRQ / arg));
-                            plateN = Convert.ToInt64(Math.Ceiling((Convert.ToDecimal(num1 / pack))));//箱数
+                            pieceCount = Convert.ToInt64(Math.Floor(repairQuantity / acreage));
+                            boxQuantity = Convert.ToInt64(Math.Ceiling((Convert.ToDecimal(pieceCount / package))));//箱数
                         }
-                        maxM = Convert.ToInt64(num1 % pack);//片数
+                        pieceQuantity = Convert.ToInt64(pieceCount % package);//片数
                     }
                     //平米数
-                    rowItem.Cells["M2"].Value = WRQ.ToString("F6");
+                    rowItem.Cells["M2"].Value = repairQuantity.ToString("F6");
                 }
                 else //其他
                 {
                     // Any other circulation type is shown as 0 boxes and 1 piece, whatever the
                     // quantity.
-                    plateN = 0;//箱数
-                    maxM = 1; //片数
+                    boxQuantity = 0;//箱数
+                    pieceQuantity = 1; //片数
                     //平米数
-                    rowItem.Cells["M2"].Value = WRQ.ToString("F6");
+                    rowItem.Cells["M2"].Value = repairQuantity.ToString("F6");
                 }
                 #endregion
 
-                rowItem.Cells["Box"].Value = plateN;
-                rowItem.Cells["Piece"].Value = maxM;
+                rowItem.Cells["Box"].Value = boxQuantity;
+                rowItem.Cells["Piece"].Value = pieceQuantity;
             }
             catch (Exception ex)
             {
