@@ -1151,7 +1151,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 decimal quantity = 0;
                 byte circulateType = 0;
                 int packageCap = 0;
-                decimal STdecAcreage = 0;
+                decimal acreage = 0;
 
                 //依据数量、流转方式及包装量进行计算
                 if (!String.IsNullOrEmpty(rowItem.Cells["InstallationQuantity"].Value + ""))
@@ -1173,7 +1173,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                 if (!String.IsNullOrEmpty(rowItem.Cells["Acreage"].Value + ""))
                 {
-                    STdecAcreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
+                    acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
 
                 // Circulate type 1 reads the quantity as pieces. Box rounds toward zero and Piece
@@ -1196,13 +1196,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         Piece = Convert.ToInt64(quantity % packageCap);
                     }
                     // Here the area is pieces times Acreage, e.g. 25 × 0.36 gives "9.000000".
-                    rowItem.Cells["M2"].Value = (quantity * STdecAcreage).ToString("F6");
+                    rowItem.Cells["M2"].Value = (quantity * acreage).ToString("F6");
                 }
                 else if (circulateType == 2)
                 {
                     // Circulate type 2 reads the quantity as area. Package and Acreage must both
                     // be positive, or Box and Piece stay 0.
-                    if (packageCap > 0 && STdecAcreage > 0)
+                    if (packageCap > 0 && acreage > 0)
                     {
                         long num = 0;
                         //向上取整
@@ -1212,14 +1212,14 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             // / 0.36 = 29.17 gives 30 pieces, and with Package 8 that is Box 3,
                             // Piece 6. A negative area rounds down, so its size comes out the same
                             // as the positive case.
-                            num = Convert.ToInt64(Math.Ceiling(quantity / STdecAcreage));
+                            num = Convert.ToInt64(Math.Ceiling(quantity / acreage));
                             // num and packageCap are both integers, so the division already
                             // truncates toward zero before Floor sees it.
                             Box = Convert.ToInt64(Math.Floor(Convert.ToDecimal((num) / packageCap)));
                         }
                         else
                         {
-                            num = Convert.ToInt64(Math.Floor(quantity / STdecAcreage));
+                            num = Convert.ToInt64(Math.Floor(quantity / acreage));
                             Box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal((num) / packageCap)));
                         }
 
