@@ -142,10 +142,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 }
 
                 //设置票样式数据源
-                DataSet cachInvoveLayout = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.VALRILIN.ToString());
-                if (cachInvoveLayout != null && cachInvoveLayout.Tables.Count > 0)
+                DataSet dsInvoiceLayout = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.VALRILIN.ToString());
+                if (dsInvoiceLayout != null && dsInvoiceLayout.Tables.Count > 0)
                 {
-                    this.cbxInvoice.DataSource = cachInvoveLayout.Tables[0];
+                    this.cbxInvoice.DataSource = dsInvoiceLayout.Tables[0];
                 }
                 //如果编辑状态，设置控件数据
                 if (this._editStatus == EditStatus.Edit)
