@@ -137,30 +137,30 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 // Receipt types for an installation row: 1 is finished, 3 is postponed. Handlers
                 // elsewhere compare against these exact values.
                 DataTable receiptType = new DataTable("ReceiptType");
-                DataColumn One = new DataColumn("ReceiptType", typeof(System.Int32));
-                DataColumn Two = new DataColumn("ReceiptTypeName", typeof(string));
-                receiptType.Columns.AddRange(new DataColumn[] { One, Two });
-                DataRow R1 = receiptType.NewRow();
-                R1.ItemArray = new object[] { 1, "完成" };
-                receiptType.Rows.Add(R1);
-                R1 = receiptType.NewRow();
-                R1.ItemArray = new object[] { 3, "推迟安装" };
-                receiptType.Rows.Add(R1);
+                DataColumn receiptTypeColumn = new DataColumn("ReceiptType", typeof(System.Int32));
+                DataColumn receiptTypeNameColumn = new DataColumn("ReceiptTypeName", typeof(string));
+                receiptType.Columns.AddRange(new DataColumn[] { receiptTypeColumn, receiptTypeNameColumn });
+                DataRow receiptTypeRow = receiptType.NewRow();
+                receiptTypeRow.ItemArray = new object[] { 1, "完成" };
+                receiptType.Rows.Add(receiptTypeRow);
+                receiptTypeRow = receiptType.NewRow();
+                receiptTypeRow.ItemArray = new object[] { 3, "推迟安装" };
+                receiptType.Rows.Add(receiptTypeRow);
                 ((DataGridViewComboBoxColumn)this.dgvInstall.Columns["ReceiptType"]).DataSource = receiptType;
                 ((DataGridViewComboBoxColumn)this.dgvInstall.Columns["ReceiptType"]).DisplayMember = "ReceiptTypeName";
                 ((DataGridViewComboBoxColumn)this.dgvInstall.Columns["ReceiptType"]).ValueMember = "ReceiptType";
                 // Receipt types for a detail row: 1 is finished, 5 is install again. CheckData and
                 // the detail handlers compare against 1 and 5.
                 DataTable receiptTypeDetail = new DataTable("DReceiptType");
-                DataColumn One1 = new DataColumn("ReceiptType", typeof(System.Int32));
-                DataColumn Two2 = new DataColumn("ReceiptTypeName", typeof(string));
-                receiptTypeDetail.Columns.AddRange(new DataColumn[] { One1, Two2 });
-                DataRow R12 = receiptTypeDetail.NewRow();
-                R12.ItemArray = new object[] { 1, "完成" };
-                receiptTypeDetail.Rows.Add(R12);
-                R12 = receiptTypeDetail.NewRow();
-                R12.ItemArray = new object[] { 5, "再安装" };
-                receiptTypeDetail.Rows.Add(R12);
+                DataColumn detailReceiptTypeColumn = new DataColumn("ReceiptType", typeof(System.Int32));
+                DataColumn detailReceiptTypeNameColumn = new DataColumn("ReceiptTypeName", typeof(string));
+                receiptTypeDetail.Columns.AddRange(new DataColumn[] { detailReceiptTypeColumn, detailReceiptTypeNameColumn });
+                DataRow detailReceiptTypeRow = receiptTypeDetail.NewRow();
+                detailReceiptTypeRow.ItemArray = new object[] { 1, "完成" };
+                receiptTypeDetail.Rows.Add(detailReceiptTypeRow);
+                detailReceiptTypeRow = receiptTypeDetail.NewRow();
+                detailReceiptTypeRow.ItemArray = new object[] { 5, "再安装" };
+                receiptTypeDetail.Rows.Add(detailReceiptTypeRow);
                 ((DataGridViewComboBoxColumn)this.dgvInstallDetail.Columns["DetailReceiptType"]).DataSource = receiptTypeDetail;
                 ((DataGridViewComboBoxColumn)this.dgvInstallDetail.Columns["DetailReceiptType"]).DisplayMember = "ReceiptTypeName";
                 ((DataGridViewComboBoxColumn)this.dgvInstallDetail.Columns["DetailReceiptType"]).ValueMember = "ReceiptType";
