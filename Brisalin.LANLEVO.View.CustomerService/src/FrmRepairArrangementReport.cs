@@ -417,10 +417,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                     if (dr == DialogResult.OK)
                     {
-                        string s = frm.CurrentHideColumn;
-                        string d = frm.AllColumn;
+                        string currentHideColumn = frm.CurrentHideColumn;
+                        string allColumn = frm.AllColumn;
 
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvArrangement, d, s);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvArrangement, allColumn, currentHideColumn);
                         dgvArrangement.CountNewTextAndTotalRow();
 
                     }
@@ -461,10 +461,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                     if (dr == DialogResult.OK)
                     {
-                        string s = frm.CurrentHideColumn;
-                        string d = frm.AllColumn;
+                        string currentHideColumn = frm.CurrentHideColumn;
+                        string allColumn = frm.AllColumn;
 
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvRepairDetail, d, s);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvRepairDetail, allColumn, currentHideColumn);
                         dgvRepairDetail.CountNewTextAndTotalRow();
 
                     }
