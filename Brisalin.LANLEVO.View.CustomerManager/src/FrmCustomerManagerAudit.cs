@@ -541,16 +541,16 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 
 
                 // 会员类型
-                DataSet dsMType = SystemManageLogic.Instance.GetMemberType();
-                if (dsMType != null && dsMType.Tables.Count > 0)
+                DataSet dsMemberType = SystemManageLogic.Instance.GetMemberType();
+                if (dsMemberType != null && dsMemberType.Tables.Count > 0)
                 {
-                    this.cbType.DataSource = dsMType.Tables[0].Copy();
+                    this.cbType.DataSource = dsMemberType.Tables[0].Copy();
                 }
                 // 会员等级
-                DataSet dsMLevel = SystemManageLogic.Instance.GetMemberLevelData((byte)MemberType.Normal);
-                if (dsMLevel != null && dsMLevel.Tables.Count > 0)
+                DataSet dsMemberLevel = SystemManageLogic.Instance.GetMemberLevelData((byte)MemberType.Normal);
+                if (dsMemberLevel != null && dsMemberLevel.Tables.Count > 0)
                 {
-                    this.cbLevel.DataSource = dsMLevel.Tables[0].Copy();
+                    this.cbLevel.DataSource = dsMemberLevel.Tables[0].Copy();
                 }
             }
             catch (Exception ex)
