@@ -163,11 +163,11 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
 
                 // This setting gives the number of decimal places for amounts. For example, "2"
                 // builds the format "F2", and 1234.5 then shows as 1234.50.
-                string intPart = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
-                string F = "F" + intPart;
-                this.dgvFeeSettlementDetail.Columns["InvoiceAmount"].DefaultCellStyle.Format = F;
-                this.dgvFeeSettlementDetail.Columns["PerformanceSum"].DefaultCellStyle.Format = F;
-                this.dgvFeeSettlementDetail.Columns["ReceivableSum"].DefaultCellStyle.Format = F;
+                string amountDecimalCount = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
+                string amountFormat = "F" + amountDecimalCount;
+                this.dgvFeeSettlementDetail.Columns["InvoiceAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvFeeSettlementDetail.Columns["PerformanceSum"].DefaultCellStyle.Format = amountFormat;
+                this.dgvFeeSettlementDetail.Columns["ReceivableSum"].DefaultCellStyle.Format = amountFormat;
 
                 //以前新建界面限制日期选择
                 this.dtpAccountDateFrom.Enabled = false;
@@ -257,7 +257,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 // changes skip the recount.
                 if ("Sel".Equals(column.Name) || "Commission".Equals(column.Name) || "PerformanceSum".Equals(column.Name))
                 {
-                    decimal sttlementAmt = 0;
+                    decimal settlementAmount = 0;
                     for (int i = 0; i < dgvFeeSettlementDetail.Rows.Count; i++)
                     {
                         DataGridViewRow tempRow = dgvFeeSettlementDetail.Rows[i];
@@ -268,20 +268,20 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         {
                             // An empty cell value, which DBNull also gives via ToString, counts as
                             // 0 in the total.
-                            sttlementAmt += Convert.ToDecimal(tempRow.Cells["PerformanceSum"].Value.ToString() == "" ? 0 : tempRow.Cells["PerformanceSum"].Value);
+                            settlementAmount += Convert.ToDecimal(tempRow.Cells["PerformanceSum"].Value.ToString() == "" ? 0 : tempRow.Cells["PerformanceSum"].Value);
                         }
                     }
-                    string intPar = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
-                    string F = "F" + intPar;
+                    string amountDecimalCount = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
+                    string amountFormat = "F" + amountDecimalCount;
                     // A zero total leaves the box empty. SetPerformanceSettlement then leaves
                     // PerformanceSum unset instead of sending 0.
-                    if (sttlementAmt == 0)
+                    if (settlementAmount == 0)
                     {
                         txtPerformanceSum.Text = string.Empty;
                     }
                     else
                     {
-                        txtPerformanceSum.Text = sttlementAmt.ToString(F);
+                        txtPerformanceSum.Text = settlementAmount.ToString(amountFormat);
                     }
                 }
 
@@ -357,11 +357,11 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                             return;
                         }
                     }
-                    string intPar = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
-                    string F = "F" + intPar;
+                    string amountDecimalCount = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
+                    string amountFormat = "F" + amountDecimalCount;
                     // Settlement amount = rate / 100 × invoice amount. For example, a rate of 5 on
                     // an invoice of 2000 gives 100, shown as "100.00" under F2.
-                    row.Cells["PerformanceSum"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["Commission"].Value) / 100 * Convert.ToDecimal(row.Cells["InvoiceAmount"].Value)).ToString(F);
+                    row.Cells["PerformanceSum"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["Commission"].Value) / 100 * Convert.ToDecimal(row.Cells["InvoiceAmount"].Value)).ToString(amountFormat);
                     if (obj != null || !String.IsNullOrEmpty(obj.ToString().Trim()))
                     {
                         string message = Utility.IsValidNumber(row.Cells["PerformanceSum"].Value.ToString(), "结算金额", 1);
@@ -389,8 +389,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         // Entering an amount ticks the row, as editing a rate does.
                         row.Cells["Sel"].Value = 1;
                     }
-                    string intPar = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
-                    string F = "F" + intPar;
+                    string amountDecimalCount = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
+                    string amountFormat = "F" + amountDecimalCount;
                     if (obj != null || !String.IsNullOrEmpty(obj.ToString().Trim()))
                     {
                         string message = Utility.IsValidNumber(obj.ToString(), "结算金额", 1);
@@ -399,7 +399,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                             MessageBox.Show(String.Format(Messages.MESSAGE_W012, message), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             // Restores the amount from before the edit, using the amount format
                             // from system settings.
-                            row.Cells["PerformanceSum"].Value = Convert.ToDecimal(_codeValue).ToString(F);
+                            row.Cells["PerformanceSum"].Value = Convert.ToDecimal(_codeValue).ToString(amountFormat);
                             return;
                         }
                     }
@@ -426,7 +426,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         if (!String.IsNullOrEmpty(message))
                         {
                             MessageBox.Show(String.Format(Messages.MESSAGE_W012, message), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            row.Cells["PerformanceSum"].Value = Convert.ToDecimal(_codeValue).ToString(F);
+                            row.Cells["PerformanceSum"].Value = Convert.ToDecimal(_codeValue).ToString(amountFormat);
                             // On refusal, the rate is rebuilt from the invoice amount, as
                             // elsewhere. When that amount is zero, the rate falls back to 100.00.
                             if (Convert.ToDecimal(row.Cells["InvoiceAmount"].Value) != 0)
@@ -441,7 +441,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         }
                     }
                     // Reformats the accepted amount with the configured number of decimals.
-                    row.Cells["PerformanceSum"].Value = Convert.ToDecimal(row.Cells["PerformanceSum"].Value).ToString(F);
+                    row.Cells["PerformanceSum"].Value = Convert.ToDecimal(row.Cells["PerformanceSum"].Value).ToString(amountFormat);
                 }
             }
             catch (Exception ex)
@@ -1060,11 +1060,11 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                             // Brushing a value ticks the row so it counts toward the total.
                             row.Cells["Sel"].Value = 1;
                         }
-                        string intPar = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
-                        string F = "F" + intPar;
+                        string amountDecimalCount = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
+                        string amountFormat = "F" + amountDecimalCount;
                         // Same formula as a manual rate edit: rate / 100 × invoice amount,
                         // formatted with the configured number of decimals.
-                        row.Cells["PerformanceSum"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["Commission"].Value) / 100 * Convert.ToDecimal(row.Cells["InvoiceAmount"].Value)).ToString(F);
+                        row.Cells["PerformanceSum"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["Commission"].Value) / 100 * Convert.ToDecimal(row.Cells["InvoiceAmount"].Value)).ToString(amountFormat);
                     }
                     else if ("PerformanceSum".Equals(this.dgvFeeSettlementDetail.Columns[cell.ColumnIndex].Name))
                     {
