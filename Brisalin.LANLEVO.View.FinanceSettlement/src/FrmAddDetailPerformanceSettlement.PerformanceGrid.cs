@@ -32,9 +32,9 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
                     if (!String.IsNullOrEmpty(value + ""))
                         dr.Cells["DetailSel"].Value = 1;
                     if (value != null || !string.IsNullOrEmpty(value.ToString().Trim())){
-                        string str = Utility.IsValidNumber(value.ToString(), "提成比率", 4);
-                        if (!String.IsNullOrEmpty(str)){
-                            MessageBox.Show(String.Format(Messages.MESSAGE_W012, str), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        string validationMessage = Utility.IsValidNumber(value.ToString(), "提成比率", 4);
+                        if (!String.IsNullOrEmpty(validationMessage)){
+                            MessageBox.Show(String.Format(Messages.MESSAGE_W012, validationMessage), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             // An invalid rate is replaced with _codeValue, shown to two decimals.
                             // The settled amount is left as it was.
                             dr.Cells["DetailCommission"].Value = Convert.ToDecimal(_codeValue).ToString("F2");
@@ -42,18 +42,18 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
                         }
                     }
 
-                    string codeValue = "F" + Common.Instance.GetSystemSettingValues(SettingType.SalesPreferredPriceBits);
+                    string amountFormat = "F" + Common.Instance.GetSystemSettingValues(SettingType.SalesPreferredPriceBits);
                     // Settled amount = rate / 100 * base amount. For example, 12.5 and 800 give
                     // 100. It is formatted with "F" plus the sales price digits setting, so a
                     // setting of 2 gives "100.00".
-                    dr.Cells["detailPerformanceSum"].Value = (Convert.ToDecimal(dr.Cells["DetailCommission"].Value)/100*Convert.ToDecimal(dr.Cells["InvoiceDetailAmount"].Value)).ToString(codeValue);
+                    dr.Cells["detailPerformanceSum"].Value = (Convert.ToDecimal(dr.Cells["DetailCommission"].Value)/100*Convert.ToDecimal(dr.Cells["InvoiceDetailAmount"].Value)).ToString(amountFormat);
                     if (value != null || !string.IsNullOrEmpty(value.ToString().Trim())){
                         // The derived amount is checked again with the settled-amount rule
                         // (precision argument 1). A valid rate can still produce an amount that
                         // rule rejects.
-                        string str2 = Utility.IsValidNumber(dr.Cells["detailPerformanceSum"].Value.ToString(), "结算金额", 1);
-                        if (!String.IsNullOrEmpty(str2)){
-                            MessageBox.Show(String.Format(Messages.MESSAGE_W012, str2), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        string derivedValidationMessage = Utility.IsValidNumber(dr.Cells["detailPerformanceSum"].Value.ToString(), "结算金额", 1);
+                        if (!String.IsNullOrEmpty(derivedValidationMessage)){
+                            MessageBox.Show(String.Format(Messages.MESSAGE_W012, derivedValidationMessage), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             // On rejection, the rate goes back to _codeValue and the amount is
                             // recalculated from it. That amount is not run through the digits
                             // format.
@@ -73,12 +73,12 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
 
                     if (!String.IsNullOrEmpty(value + ""))
                         dr.Cells["DetailSel"].Value = 1;
-                    string codeValue = "F" + Common.Instance.GetSystemSettingValues(SettingType.SalesPreferredPriceBits);
+                    string amountFormat = "F" + Common.Instance.GetSystemSettingValues(SettingType.SalesPreferredPriceBits);
                     if (value != null || !string.IsNullOrEmpty(value.ToString().Trim())){
-                        string str = Utility.IsValidNumber(value.ToString(), "结算金额", 1);
-                        if (!String.IsNullOrEmpty(str)){
-                            MessageBox.Show(String.Format(Messages.MESSAGE_W012, str), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            dr.Cells["detailPerformanceSum"].Value = Convert.ToDecimal(_codeValue).ToString(codeValue);
+                        string validationMessage = Utility.IsValidNumber(value.ToString(), "结算金额", 1);
+                        if (!String.IsNullOrEmpty(validationMessage)){
+                            MessageBox.Show(String.Format(Messages.MESSAGE_W012, validationMessage), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            dr.Cells["detailPerformanceSum"].Value = Convert.ToDecimal(_codeValue).ToString(amountFormat);
                             return;
                         }
                     }
@@ -98,10 +98,10 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
                         // The rate derived from the amount must pass the same rate rule (precision
                         // argument 4) as a typed rate. Otherwise the amount is reset and the rate
                         // is derived again.
-                        string str2 = Utility.IsValidNumber(dr.Cells["DetailCommission"].Value.ToString(), "提成比率", 4);
-                        if (!String.IsNullOrEmpty(str2)){
-                            MessageBox.Show(String.Format(Messages.MESSAGE_W012, str2), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                            dr.Cells["detailPerformanceSum"].Value = Convert.ToDecimal(_codeValue).ToString(codeValue);
+                        string derivedValidationMessage = Utility.IsValidNumber(dr.Cells["DetailCommission"].Value.ToString(), "提成比率", 4);
+                        if (!String.IsNullOrEmpty(derivedValidationMessage)){
+                            MessageBox.Show(String.Format(Messages.MESSAGE_W012, derivedValidationMessage), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            dr.Cells["detailPerformanceSum"].Value = Convert.ToDecimal(_codeValue).ToString(amountFormat);
                             if (Convert.ToDecimal(dr.Cells["InvoiceDetailAmount"].Value) != 0){
                                 dr.Cells["DetailCommission"].Value =(Convert.ToDecimal(dr.Cells["detailPerformanceSum"].Value)/ Convert.ToDecimal(dr.Cells["InvoiceDetailAmount"].Value)*100).ToString("F2");
                             }
@@ -111,7 +111,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
                             return;
                         }
                     }
-                    dr.Cells["detailPerformanceSum"].Value = Convert.ToDecimal(dr.Cells["detailPerformanceSum"].Value).ToString(codeValue);
+                    dr.Cells["detailPerformanceSum"].Value = Convert.ToDecimal(dr.Cells["detailPerformanceSum"].Value).ToString(amountFormat);
                 }
             } catch (Exception ex){
                 ExceptionManager.HandleEventException(ToString(), MethodInfo.GetCurrentMethod().Name, Text, ex);
@@ -138,7 +138,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
                         }
                     }
 
-                    string codeValue = "F" + Common.Instance.GetSystemSettingValues(SettingType.SalesPreferredPriceBits);
+                    string amountFormat = "F" + Common.Instance.GetSystemSettingValues(SettingType.SalesPreferredPriceBits);
 
                     // A total of exactly zero leaves the text box blank instead of showing a
                     // formatted zero.
@@ -146,7 +146,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement{
                         txtPerformanceSum.Text = String.Empty;
                     }
                     else{
-                        txtPerformanceSum.Text = sum.ToString(codeValue);
+                        txtPerformanceSum.Text = sum.ToString(amountFormat);
                     }
                 }
             }
