@@ -392,15 +392,15 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 else if (e.KeyData == Keys.F12)
                 {
                     //设置当前显示的隐藏列
-                    S_CMN_031 flg = new S_CMN_031(Constant.HiddenColumns.GoodsCode_FixedReceiptReport.ToString());
+                    S_CMN_031 hiddenColumnsForm = new S_CMN_031(Constant.HiddenColumns.GoodsCode_FixedReceiptReport.ToString());
                     // Opens the column settings under the same key used at load. On OK the chosen
                     // hidden columns are applied and the total row is recounted for the visible
                     // columns.
-                    DialogResult result = flg.ShowDialog();
+                    DialogResult result = hiddenColumnsForm.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        string currentHideColumnNames = flg.CurrentHideColumn;
-                        string allColumnNames = flg.AllColumn;
+                        string currentHideColumnNames = hiddenColumnsForm.CurrentHideColumn;
+                        string allColumnNames = hiddenColumnsForm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvFixedReceipt, allColumnNames, currentHideColumnNames);
                         this.dgvFixedReceipt.CountNewTextAndTotalRow();
                     }
@@ -432,14 +432,14 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 else if (e.KeyData == Keys.F12)
                 {
                     //设置当前显示的隐藏列
-                    S_CMN_031 flg = new S_CMN_031(Constant.HiddenColumns.FixedReceiptDetailReport.ToString());
+                    S_CMN_031 hiddenColumnsForm = new S_CMN_031(Constant.HiddenColumns.FixedReceiptDetailReport.ToString());
                     // Uses the detail grid's own hidden-column key, matching the one registered at
                     // load.
-                    DialogResult result = flg.ShowDialog();
+                    DialogResult result = hiddenColumnsForm.ShowDialog();
                     if (result == DialogResult.OK)
                     {
-                        string currentHideColumnNames = flg.CurrentHideColumn;
-                        string allColumnNames = flg.AllColumn;
+                        string currentHideColumnNames = hiddenColumnsForm.CurrentHideColumn;
+                        string allColumnNames = hiddenColumnsForm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvFixedDetail, allColumnNames, currentHideColumnNames);
                         this.dgvFixedDetail.CountNewTextAndTotalRow();
                     }
