@@ -272,12 +272,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
 				{
                     // F12 opens the column-visibility dialog with the same key used at load for
                     // this grid, so saved settings apply to the right grid.
-                    S_CMN_031 f12 = new S_CMN_031(Constant.HiddenColumns.F07040201.ToString());
+                    S_CMN_031 hiddenColumnsForm = new S_CMN_031(Constant.HiddenColumns.F07040201.ToString());
 
-					if (f12.ShowDialog() == DialogResult.OK)
+					if (hiddenColumnsForm.ShowDialog() == DialogResult.OK)
 					{
-						string HiddenColumn = f12.CurrentHideColumn;
-						string allColumn = f12.AllColumn;
+						string HiddenColumn = hiddenColumnsForm.CurrentHideColumn;
+						string allColumn = hiddenColumnsForm.AllColumn;
 						CommonLogic.Instance.SetCurrentFormHideColumns(dgvArrangement, allColumn, HiddenColumn);
 					}
 				}
@@ -310,12 +310,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
 				if (e.KeyData == Keys.F12)
 				{
-                    S_CMN_031 f12 = new S_CMN_031(Constant.HiddenColumns.F07040202.ToString());
+                    S_CMN_031 hiddenColumnsForm = new S_CMN_031(Constant.HiddenColumns.F07040202.ToString());
 
-					if (f12.ShowDialog() == DialogResult.OK)
+					if (hiddenColumnsForm.ShowDialog() == DialogResult.OK)
 					{
-						string HiddenColumn = f12.CurrentHideColumn;
-						string allColumn = f12.AllColumn;
+						string HiddenColumn = hiddenColumnsForm.CurrentHideColumn;
+						string allColumn = hiddenColumnsForm.AllColumn;
 						CommonLogic.Instance.SetCurrentFormHideColumns(dgvRepair, allColumn, HiddenColumn);
 					}
 				}
@@ -374,12 +374,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
 				if (e.KeyData == Keys.F12)
 				{
-                    S_CMN_031 f12 = new S_CMN_031(Constant.HiddenColumns.F07040203.ToString());
+                    S_CMN_031 hiddenColumnsForm = new S_CMN_031(Constant.HiddenColumns.F07040203.ToString());
 
-					if (f12.ShowDialog() == DialogResult.OK)
+					if (hiddenColumnsForm.ShowDialog() == DialogResult.OK)
 					{
-						string HiddenColumn = f12.CurrentHideColumn;
-						string allColumn = f12.AllColumn;
+						string HiddenColumn = hiddenColumnsForm.CurrentHideColumn;
+						string allColumn = hiddenColumnsForm.AllColumn;
 						CommonLogic.Instance.SetCurrentFormHideColumns(dgvRepairDetail, allColumn, HiddenColumn);
 					}
 				}
