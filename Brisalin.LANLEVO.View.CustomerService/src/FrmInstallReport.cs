@@ -254,12 +254,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     // F12 opens the column-visibility dialog for this grid's hidden-column key. On
                     // OK the chosen set is applied and the total row is recounted.
-                    S_CMN_031 f031 = new S_CMN_031(Constant.HiddenColumns.installReportMainForm.ToString());
-                    DialogResult dr = f031.ShowDialog();
+                    S_CMN_031 hiddenColumnsForm = new S_CMN_031(Constant.HiddenColumns.installReportMainForm.ToString());
+                    DialogResult dr = hiddenColumnsForm.ShowDialog();
                     if (dr == DialogResult.OK)
                     {
-                        string currentHideColumn = f031.CurrentHideColumn;
-                        string allColumn = f031.AllColumn;
+                        string currentHideColumn = hiddenColumnsForm.CurrentHideColumn;
+                        string allColumn = hiddenColumnsForm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInstall, allColumn, currentHideColumn);
                         this.dgvInstall.CountNewTextAndTotalRow();
                     }
@@ -299,12 +299,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     // This is the same F12 behaviour for the detail grid, stored under its own
                     // key.
-                    S_CMN_031 f031 = new S_CMN_031(Constant.HiddenColumns.installReportDetailForm.ToString());
-                    DialogResult dr = f031.ShowDialog();
+                    S_CMN_031 hiddenColumnsForm = new S_CMN_031(Constant.HiddenColumns.installReportDetailForm.ToString());
+                    DialogResult dr = hiddenColumnsForm.ShowDialog();
                     if (dr == DialogResult.OK)
                     {
-                        string currentHideColumn = f031.CurrentHideColumn;
-                        string allColumn = f031.AllColumn;
+                        string currentHideColumn = hiddenColumnsForm.CurrentHideColumn;
+                        string allColumn = hiddenColumnsForm.AllColumn;
                         CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvInstallDetail, allColumn, currentHideColumn);
                         this.dgvInstallDetail.CountNewTextAndTotalRow();
                     }
