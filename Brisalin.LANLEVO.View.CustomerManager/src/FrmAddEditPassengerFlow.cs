@@ -132,18 +132,18 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     }
 
                     //客户性质
-                    DataTable dtcustomernature = ds.Tables[CacheKey.CustomerNature.ToString()].Copy();
+                    DataTable customerNatureTable = ds.Tables[CacheKey.CustomerNature.ToString()].Copy();
                     string filternature = "DictionaryType ='SAL002' and ValueFlag = 1";
-                    dtcustomernature.DefaultView.RowFilter = filternature;
-                    dtcustomernature = dtcustomernature.DefaultView.ToTable();
+                    customerNatureTable.DefaultView.RowFilter = filternature;
+                    customerNatureTable = customerNatureTable.DefaultView.ToTable();
 
                     // DisplayMember and ValueMember are set before DataSource, so the first
                     // binding already uses the right columns.
                     cboCustomerType.DisplayMember = "DictionaryValue";
                     cboCustomerType.ValueMember = "DictionaryID";
-                    if (dtcustomernature.Rows.Count > 0)
+                    if (customerNatureTable.Rows.Count > 0)
                     {
-                        cboCustomerType.DataSource = dtcustomernature;
+                        cboCustomerType.DataSource = customerNatureTable;
                     }
                     else
                     {
@@ -156,10 +156,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     //所属部门
                     sbxOrganization.ReadOnly = true;
                     sbxOrganization.IsOnlyDisplayEnd = true;
-                    DataTable dtorg = ds.Tables[CacheKey.Organization.ToString()].Copy();
-                    dtorg.DefaultView.RowFilter = filter;
-                    dtorg = dtorg.DefaultView.ToTable();
-                    sbxOrganization.DataSource = dtorg;
+                    DataTable organizationTable = ds.Tables[CacheKey.Organization.ToString()].Copy();
+                    organizationTable.DefaultView.RowFilter = filter;
+                    organizationTable = organizationTable.DefaultView.ToTable();
+                    sbxOrganization.DataSource = organizationTable;
 
                     //业务员
                     sbxSalesMan.ReadOnly = true;
