@@ -52,7 +52,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         private CustomersFiling _customersFiling = new CustomersFiling();
 
         //文件备份Table
-        private DataTable _attachmenTable = new DataTable("attachmen");
+        private DataTable _attachmentTable = new DataTable("attachmen");
 
         //创建文件名用变量
         private string _codeValue = string.Empty;
@@ -132,18 +132,18 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     }
 
                     //客户性质
-                    DataTable dtcustomernature = ds.Tables[CacheKey.CustomerNature.ToString()].Copy();
+                    DataTable customerNatureTable = ds.Tables[CacheKey.CustomerNature.ToString()].Copy();
                     string filternature = "DictionaryType ='SAL002' and ValueFlag = 1";
-                    dtcustomernature.DefaultView.RowFilter = filternature;
-                    dtcustomernature = dtcustomernature.DefaultView.ToTable();
+                    customerNatureTable.DefaultView.RowFilter = filternature;
+                    customerNatureTable = customerNatureTable.DefaultView.ToTable();
 
                     // DisplayMember and ValueMember are set before DataSource, so the first
                     // binding already uses the right columns.
                     cboCustomerType.DisplayMember = "DictionaryValue";
                     cboCustomerType.ValueMember = "DictionaryID";
-                    if (dtcustomernature.Rows.Count > 0)
+                    if (customerNatureTable.Rows.Count > 0)
                     {
-                        cboCustomerType.DataSource = dtcustomernature;
+                        cboCustomerType.DataSource = customerNatureTable;
                     }
                     else
                     {
@@ -156,10 +156,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     //所属部门
                     sbxOrganization.ReadOnly = true;
                     sbxOrganization.IsOnlyDisplayEnd = true;
-                    DataTable dtorg = ds.Tables[CacheKey.Organization.ToString()].Copy();
-                    dtorg.DefaultView.RowFilter = filter;
-                    dtorg = dtorg.DefaultView.ToTable();
-                    sbxOrganization.DataSource = dtorg;
+                    DataTable organizationTable = ds.Tables[CacheKey.Organization.ToString()].Copy();
+                    organizationTable.DefaultView.RowFilter = filter;
+                    organizationTable = organizationTable.DefaultView.ToTable();
+                    sbxOrganization.DataSource = organizationTable;
 
                     //业务员
                     sbxSalesMan.ReadOnly = true;
@@ -236,7 +236,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 #region 加载中间客户
 
-                DataSet dsIntCustomer = DoAsync((AsyncMethod)this.GeIntCustomerData) as DataSet;
+                DataSet dsIntCustomer = DoAsync((AsyncMethod)this.GetIntCustomerData) as DataSet;
                 if (dsIntCustomer != null && dsIntCustomer.Tables.Count > 0)
                 {
                     //加载中间客户
@@ -247,7 +247,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 #region 加载中间员工
 
-                DataSet dsIntCustomerStaff = DoAsync((AsyncMethod)this.GeIntCustomerStaffData) as DataSet;
+                DataSet dsIntCustomerStaff = DoAsync((AsyncMethod)this.GetIntCustomerStaffData) as DataSet;
                 if (dsIntCustomerStaff != null && dsIntCustomerStaff.Tables.Count > 0)
                 {
                     //加载中间员工
@@ -1277,7 +1277,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// 获取中间客户数据
         /// </summary>
         /// <returns></returns>
-        private object GeIntCustomerData()
+        private object GetIntCustomerData()
         {
             try
             {
@@ -1292,7 +1292,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// 获取中间员工数据
         /// </summary>
         /// <returns></returns>
-        private object GeIntCustomerStaffData()
+        private object GetIntCustomerStaffData()
         {
             try
             {

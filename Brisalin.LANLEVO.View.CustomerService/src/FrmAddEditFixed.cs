@@ -142,10 +142,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 }
 
                 //设置票样式数据源
-                DataSet cachInvoveLayout = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.VALRILIN.ToString());
-                if (cachInvoveLayout != null && cachInvoveLayout.Tables.Count > 0)
+                DataSet dsInvoiceLayout = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.VALRILIN.ToString());
+                if (dsInvoiceLayout != null && dsInvoiceLayout.Tables.Count > 0)
                 {
-                    this.cbxInvoice.DataSource = cachInvoveLayout.Tables[0];
+                    this.cbxInvoice.DataSource = dsInvoiceLayout.Tables[0];
                 }
                 //如果编辑状态，设置控件数据
                 if (this._editStatus == EditStatus.Edit)
@@ -404,9 +404,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     else
                     {
                         //格式化小数显示
-                        string fomatString = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.SYS016);
+                        string formatString = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.SYS016);
                         decimal txtReceivablesValue = Convert.ToDecimal(this.txtReceivables.Text);
-                        this.txtReceivables.Text = txtReceivablesValue.ToString(fomatString);
+                        this.txtReceivables.Text = txtReceivablesValue.ToString(formatString);
                     }
                 }
             }
@@ -750,8 +750,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // A fee of zero leaves the amount box blank rather than showing 0.
                         if (Convert.ToDecimal(fixedDataRow["Receivables"]) > 0)
                         {
-                            string fomatString = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.SYS016);
-                            this.txtReceivables.Text = Convert.ToDecimal(fixedDataRow["Receivables"]).ToString(fomatString);
+                            string formatString = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.SYS016);
+                            this.txtReceivables.Text = Convert.ToDecimal(fixedDataRow["Receivables"]).ToString(formatString);
                         }
                         if (!string.IsNullOrEmpty(fixedDataRow["ReceivablesType"] + "") && Convert.ToInt32(fixedDataRow["ReceivablesType"]) > 0)
                         {
