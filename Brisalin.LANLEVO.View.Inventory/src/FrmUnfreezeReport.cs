@@ -216,12 +216,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // The format comes from each row's own DecimalPlaces. For example, 2
                             // gives "F2", which shows 12.5 as "12.50". Empty quantities are left
                             // untouched.
-                            var result4 = "F" + dt.Rows[j]["DecimalPlaces"];
-                            for (int jj = 0; jj < arrHeaders.Length; jj++)
+                            var quantityFormat = "F" + dt.Rows[j]["DecimalPlaces"];
+                            for (int headerIndex = 0; headerIndex < arrHeaders.Length; headerIndex++)
                             {
-                                if (!string.IsNullOrEmpty(dt.Rows[j][arrHeaders[jj]] + ""))
+                                if (!string.IsNullOrEmpty(dt.Rows[j][arrHeaders[headerIndex]] + ""))
                                 {
-                                    dt.Rows[j][arrHeaders[jj]] = Convert.ToDecimal(dt.Rows[j][arrHeaders[jj]] + "").ToString(result4);
+                                    dt.Rows[j][arrHeaders[headerIndex]] = Convert.ToDecimal(dt.Rows[j][arrHeaders[headerIndex]] + "").ToString(quantityFormat);
                                 }
                             }
                         }
@@ -403,12 +403,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                         string[] arrHeaders = { "FreezeQuantity", "UnFreezeQuantity" };
                         for (int j = 0; j < dt.Rows.Count; j++)
                         {
-                            var result4 = "F" + dt.Rows[j]["DecimalPlaces"];
-                            for (int jj = 0; jj < arrHeaders.Length; jj++)
+                            var quantityFormat = "F" + dt.Rows[j]["DecimalPlaces"];
+                            for (int headerIndex = 0; headerIndex < arrHeaders.Length; headerIndex++)
                             {
-                                if (!string.IsNullOrEmpty(dt.Rows[j][arrHeaders[jj]] + ""))
+                                if (!string.IsNullOrEmpty(dt.Rows[j][arrHeaders[headerIndex]] + ""))
                                 {
-                                    dt.Rows[j][arrHeaders[jj]] = Convert.ToDecimal(dt.Rows[j][arrHeaders[jj]] + "").ToString(result4);
+                                    dt.Rows[j][arrHeaders[headerIndex]] = Convert.ToDecimal(dt.Rows[j][arrHeaders[headerIndex]] + "").ToString(quantityFormat);
                                 }
                             }
                         }
@@ -675,15 +675,15 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // never change the cached data other screens read.
                     this.systemSettingTable = dataSet.Tables[CacheKey.SystemSetting.ToString()].Copy();
                     //商品品牌
-                    var goodBrandTable1 = dataSet.Tables[CacheKey.GoodsBrand.ToString()].Copy();
+                    var goodsBrandTable = dataSet.Tables[CacheKey.GoodsBrand.ToString()].Copy();
                     this.cboGoodsBrand.DisplayMember = "BrandName";
                     this.cboGoodsBrand.ValueMember = "BrandID";
                     // Only rows with ValueFlag 1 are offered. ToTable turns the filtered view into
                     // a standalone table before binding.
                     string filterGoodsBrand = "ValueFlag = 1";
-                    goodBrandTable1.DefaultView.RowFilter = filterGoodsBrand;
-                    goodBrandTable1 = goodBrandTable1.DefaultView.ToTable();
-                    this.cboGoodsBrand.DataSource = goodBrandTable1;
+                    goodsBrandTable.DefaultView.RowFilter = filterGoodsBrand;
+                    goodsBrandTable = goodsBrandTable.DefaultView.ToTable();
+                    this.cboGoodsBrand.DataSource = goodsBrandTable;
                     //商品种类
                     var goodKindTable = dataSet.Tables[CacheKey.GoodsKind.ToString()].Copy();
                     string filterGoodsKind = "ValueFlag = 1";
@@ -959,27 +959,27 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // by the unit area and rounded away from zero to whole pieces, then
                         // grouped into boxes of Package pieces. Example: quantity 10.5 with
                         // acreage 0.36 gives 29.17, so 30 pieces; with package 8 that is 3 boxes
-                        // and 6 pieces. ceiquantity / package is long integer division, so it
+                        // and 6 pieces. pieceCount / package is long integer division, so it
                         // already truncates before Floor or Ceiling runs. When package or acreage
                         // is 0, box and piece stay 0 and only M2 is written.
-                        long ceiquantity = 0;
+                        long pieceCount = 0;
                         //数量非负数向下取整静态方法
                         if (quantity >= 0)
                         {
                             //向上取整
-                            ceiquantity = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
                             //向下取整
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(ceiquantity / package)));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
                             //向下取整
-                            ceiquantity = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
                             //向上取整
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(ceiquantity / package)));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
                         //个数
-                        piece = Convert.ToInt64(ceiquantity % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                     }
                     //=数量
                     rowItem.Cells["M2"].Value = (quantity).ToString("F6");
