@@ -262,8 +262,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // Every cell, including CheckInfo and numeric ones, is turned into a
                             // string. A null Value, such as an unbound cell, throws here and stops
                             // the loop partway.
-                            string re = dgvInventory.Rows[i].Cells[j].Value.ToString().Replace(originalString, replaceString);
-                            dgvInventory.Rows[i].Cells[j].Value = re;
+                            dgvInventory.Rows[i].Cells[j].Value = dgvInventory.Rows[i].Cells[j].Value.ToString().Replace(originalString, replaceString);
                         }
                     }
                     MessageBox.Show("替换完成", "替换字符", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -291,11 +290,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                     MessageBox.Show("没有导入的数据，请添加导入的数据然后再进行校验。", "有效性检查", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                     return;
                 }
-                bool re = CheckFieldValid(dgvInventory, this.SaaSInventoryList);
-                if (re)
+                bool fieldsValid = CheckFieldValid(dgvInventory, this.SaaSInventoryList);
+                if (fieldsValid)
                 {
-                    bool bre = CheckBusinessLogic();
-                    if (bre)
+                    bool businessLogicValid = CheckBusinessLogic();
+                    if (businessLogicValid)
                     {
                         MessageBox.Show("数据通过了数据有效性检查", "有效性检查", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                     }
@@ -329,9 +328,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // CheckBusinessLogic writes "OK" into clean rows, so the filter below keeps only
                 // those. CheckFieldValid runs first, so rows with current field errors are
                 // removed too.
-                bool re = CheckFieldValid(dgvInventory, this.SaaSInventoryList);
-                re = CheckBusinessLogic() && re;
-                if (!re)
+                bool isValid = CheckFieldValid(dgvInventory, this.SaaSInventoryList);
+                isValid = CheckBusinessLogic() && isValid;
+                if (!isValid)
                 {
                     DataTable theDataTable = dgvInventory.DataSource as DataTable;
                     if (theDataTable != null && theDataTable.Rows.Count > 0)
@@ -371,11 +370,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 // The field check clears CheckInfo before the business check appends to it, so
                 // this order must be kept.
-                bool re = CheckFieldValid(dgvInventory, this.SaaSInventoryList);
-                if (re)
+                bool fieldsValid = CheckFieldValid(dgvInventory, this.SaaSInventoryList);
+                if (fieldsValid)
                 {
-                    bool bre = CheckBusinessLogic();
-                    if (bre)
+                    bool businessLogicValid = CheckBusinessLogic();
+                    if (businessLogicValid)
                     {
                         DataTable saveData = (DataTable)dgvInventory.DataSource;
                         //去除前后空格
@@ -527,7 +526,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                bool re = true;
+                bool isValid = true;
                 string originalInventoryNumber;
                 string warehouseCode;
                 string specification;
@@ -579,7 +578,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " | " + "数据库中存在相同的库存信息(唯一编码、规格、等级、库区、库位、色号)。";
                             }
                             dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                            re = false;
+                            isValid = false;
                         }
 
                     }
@@ -604,7 +603,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " | " + "该商品的流通方式为【按整数流通】，入库量不允许为小数";
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
                     if (!string.IsNullOrEmpty(warehouseCode) && !warehouseCodeList.Contains(warehouseCode))
                     {
@@ -618,7 +617,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " | " + "数据库中不存在这个库区";
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
                     // A code not found at all also fails the leaf test, so an unknown warehouse
                     // code gets two messages.
@@ -634,7 +633,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " | " + "库区必须是叶节点的";
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
 
                     if (!string.IsNullOrEmpty(barcode) && !IsValidBarcode(barcode))
@@ -649,7 +648,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " | " + "商品条码不合法，必须是数字和字母的组合。";
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
                     if (!string.IsNullOrEmpty(kindCode) && !kindCodeList.Contains(kindCode))
                     {
@@ -663,7 +662,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " | " + "数据库中不存在这个商品种类编码。";
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
                     // This check runs even when KindCode is empty. An empty code has length 0, and
                     // 0 % 3 is 0, so it passes.
@@ -679,7 +678,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " | " + string.Format("{0}的长度必须是3的整数倍", "商品种类编码");
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
                     if (!string.IsNullOrEmpty(kindCode) && !leafNodeKindCodeList.Contains(kindCode))
                     {
@@ -693,7 +692,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " | " + "商品种类编码必须是叶节点的。";
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
 
                     if (!string.IsNullOrEmpty(unitName) && !unitList.Contains(unitName))
@@ -708,7 +707,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " | " + "数据库中不存在这个计量单位。";
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
                     // This runs even if UnitName is empty. A square-metre item with no unit is
                     // flagged here.
@@ -724,7 +723,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " |  " + "按平米流通商品的计量单位必须是六位小数的单位。";
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
 
                     if (!Constant.CIRCULATETYPE_WHOLE.Equals(circulateType) && !Constant.CIRCULATETYPE_SQUARE.Equals(circulateType) && !Constant.CIRCULATETYPE_LINEARMETER.Equals(circulateType))
@@ -739,7 +738,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " | " + string.Format("{0}的数据必须是【{1}】/【{2}】/【{3}】", "商品流通方式", Constant.CIRCULATETYPE_WHOLE, Constant.CIRCULATETYPE_SQUARE, Constant.CIRCULATETYPE_LINEARMETER);
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
 
                     double acreageValue;
@@ -755,7 +754,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             dgvInventory.Rows[i].Cells["CheckInfo"].Value = dgvInventory.Rows[i].Cells["CheckInfo"].Value.ToString() + " |  " + "按平米流通商品的面积不可为0。";
                         }
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Red;
-                        re = false;
+                        isValid = false;
                     }
                 }
                 // Rows with no messages are marked "OK". The delete-errors filter keeps only rows
@@ -768,7 +767,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         dgvInventory.Rows[i].Cells["CheckInfo"].Style.ForeColor = Color.Blue;
                     }
                 }
-                return re;
+                return isValid;
             }
             catch (Exception ex)
             {
@@ -880,8 +879,8 @@ namespace Brisalin.LANLEVO.View.Inventory
         private static bool IsValidBarcode(string barcode)
         {
             // Only upper-case letters and digits pass, with no lower case, spaces or symbols.
-            string restr = @"^[A-Z0-9]+$";
-            if (!Regex.IsMatch(barcode, restr))
+            string barcodePattern = @"^[A-Z0-9]+$";
+            if (!Regex.IsMatch(barcode, barcodePattern))
             {
                 return false;
             }
@@ -975,13 +974,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                 int len = result.Length;
                 for (int j = 0; j < len; j++)
                 {
-                    int k;
+                    int barWidth;
                     // In result, '1' draws a bar of width narrow (2) and '0' a bar of width wide
                     // (1). Even positions are black and odd positions white, so each 0 added
                     // before a character becomes the white gap between characters.
-                    k = (result[j] == '1') ? narrow : wide;
-                    g.FillRectangle((j % 2 == 0) ? Brushes.Black : Brushes.White, x, y, k, height);
-                    x += k;
+                    barWidth = (result[j] == '1') ? narrow : wide;
+                    g.FillRectangle((j % 2 == 0) ? Brushes.Black : Brushes.White, x, y, barWidth, height);
+                    x += barWidth;
                 }
                 return pic;
             }
