@@ -496,8 +496,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     // The hidden-column code must match the one given to this grid in Load, so the
                     // saved choices apply to the same grid.
                     S_CMN_031 frm = new S_CMN_031(Constant.HiddenColumns.SALESCUSTOMERSACCOUNTDGV + "");
-                    var rlt = frm.ShowDialog();
-                    if (rlt == DialogResult.OK)
+                    var dialogResult = frm.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string hiddenColumn = frm.CurrentHideColumn;
                         string allColumns = frm.AllColumn;
@@ -555,8 +555,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 frm = new S_CMN_031(Constant.HiddenColumns.SALESCUSTOMERSACCOUNTDGV1 + "");
-                    var rlt = frm.ShowDialog();
-                    if (rlt == DialogResult.OK)
+                    var dialogResult = frm.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string hiddenColumn = frm.CurrentHideColumn;
                         string allColumns = frm.AllColumn;
@@ -629,8 +629,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 frm = new S_CMN_031(Constant.HiddenColumns.SALESCUSTOMERSACCOUNTDGV2 + "");
-                    var rlt = frm.ShowDialog();
-                    if (rlt == DialogResult.OK)
+                    var dialogResult = frm.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string hiddenColumn = frm.CurrentHideColumn;
                         string allColumns = frm.AllColumn;
@@ -930,8 +930,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 frm = new S_CMN_031(Constant.HiddenColumns.SALESCUSTOMERSACCOUNTDGV3 + "");
-                    var rlt = frm.ShowDialog();
-                    if (rlt == DialogResult.OK)
+                    var dialogResult = frm.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string hiddenColumn = frm.CurrentHideColumn;
                         string allColumns = frm.AllColumn;
@@ -1254,8 +1254,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 // Search visibility and export on all four grids depend on the user's button
                 // rights for these codes.
                 tsbtnSearch.Visible = CommonLogic.Instance.IsHaveButtonRight("16080302");
-                var bl = CommonLogic.Instance.IsHaveButtonRight("16080301");
-                if (bl == false)
+                var hasExportRight = CommonLogic.Instance.IsHaveButtonRight("16080301");
+                if (hasExportRight == false)
                 {
                     // Export is switched on or off for all four grids together.
                     dgvAccountDetail.IsExportFlag = false;
