@@ -709,9 +709,9 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 var entity = new Organization();
                 // Organizations are requested with the value 1 for both SalesFlags and ValueFlags.
                 var salesflags = new object[] { 1 };
-                var valuesflags = new object[] { 1 };
+                var valueFlags = new object[] { 1 };
                 entity.SalesFlags = salesflags;
-                entity.ValueFlags = valuesflags;
+                entity.ValueFlags = valueFlags;
                 var dsOrganization = SystemManageLogic.Instance.GetOrganizationByCondition(entity);
 
                 return dsOrganization;
@@ -864,9 +864,9 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 // The search button is shown only with this right. The right below controls
                 // whether the invoice grid can be exported.
                 this.tsbtnSearch.Visible = CommonLogic.Instance.IsHaveButtonRight("2101010202");
-                bool bt = CommonLogic.Instance.IsHaveButtonRight("2101010201");
+                bool hasExportRight = CommonLogic.Instance.IsHaveButtonRight("2101010201");
 
-                if (bt == false)
+                if (hasExportRight == false)
                 {
                     this.dgvInvoiceDetail.IsExportFlag = false;
                 }
