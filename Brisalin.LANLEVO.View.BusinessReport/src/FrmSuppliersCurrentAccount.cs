@@ -824,17 +824,17 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             // The format is "F" plus the decimal-places setting, so a setting of 2 gives "F2" and
             // 1234.5 shows as "1234.50". CalculationTotal builds the same string so totals match
             // the cells.
-            string NumberV = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.S_CMN_075);
-            this.dgvSupplier.Columns["AdvanceMoney"].DefaultCellStyle.Format = NumberV;
-            this.dgvSupplier.Columns["AccountPayable"].DefaultCellStyle.Format = NumberV;
-            this.dgvSupplier.Columns["Balance"].DefaultCellStyle.Format = NumberV;
-            this.dgvDetail1.Columns["AccountSum"].DefaultCellStyle.Format = NumberV;
-            this.dgvDetail1.Columns["CanVerificationSum"].DefaultCellStyle.Format = NumberV;
-            this.dgvDetail1.Columns["VerificationSum"].DefaultCellStyle.Format = NumberV;
-            this.dgvSupplier.Columns["FeeSum"].DefaultCellStyle.Format = NumberV;
-            this.dgvDetail2.Columns["PrepayAccountSum"].DefaultCellStyle.Format = NumberV;
-            this.dgvDetail2.Columns["PrepayCanVerificationSum"].DefaultCellStyle.Format = NumberV;
-            this.dgvDetail2.Columns["PrepayVerificationSum"].DefaultCellStyle.Format = NumberV;
+            string amountFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.S_CMN_075);
+            this.dgvSupplier.Columns["AdvanceMoney"].DefaultCellStyle.Format = amountFormat;
+            this.dgvSupplier.Columns["AccountPayable"].DefaultCellStyle.Format = amountFormat;
+            this.dgvSupplier.Columns["Balance"].DefaultCellStyle.Format = amountFormat;
+            this.dgvDetail1.Columns["AccountSum"].DefaultCellStyle.Format = amountFormat;
+            this.dgvDetail1.Columns["CanVerificationSum"].DefaultCellStyle.Format = amountFormat;
+            this.dgvDetail1.Columns["VerificationSum"].DefaultCellStyle.Format = amountFormat;
+            this.dgvSupplier.Columns["FeeSum"].DefaultCellStyle.Format = amountFormat;
+            this.dgvDetail2.Columns["PrepayAccountSum"].DefaultCellStyle.Format = amountFormat;
+            this.dgvDetail2.Columns["PrepayCanVerificationSum"].DefaultCellStyle.Format = amountFormat;
+            this.dgvDetail2.Columns["PrepayVerificationSum"].DefaultCellStyle.Format = amountFormat;
         }
 
         /// <summary>
@@ -884,7 +884,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 decimal balanceSum = 0;
                 decimal dAccountSum = 0;
 
-                string NumberV = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.S_CMN_075);
+                string amountFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.S_CMN_075);
                 if (tabDetail.SelectedIndex == 0) //供应商总信息
                 {
                     foreach (DataGridViewRow DataGridViewRow in this.dgvSupplier.Rows)
@@ -895,16 +895,16 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     }
                     if (this.dgvSupplier.Columns["AccountPayable"].Visible)
                     {
-                        this.txtAccountPayable.Text = accountPayableSum.ToString(NumberV);
+                        this.txtAccountPayable.Text = accountPayableSum.ToString(amountFormat);
                     }
                     if (this.dgvSupplier.Columns["AdvanceMoney"].Visible)
                     {
-                        this.txtAdvanceMoney.Text = advanceMoneySum.ToString(NumberV);
+                        this.txtAdvanceMoney.Text = advanceMoneySum.ToString(amountFormat);
                     }
 
                     if (this.dgvSupplier.Columns["Balance"].Visible)
                     {
-                        this.txtBalance.Text = balanceSum.ToString(NumberV);
+                        this.txtBalance.Text = balanceSum.ToString(amountFormat);
                     }
 
                 }
@@ -916,7 +916,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     }
                     if (this.dgvDetail1.Columns["AccountSum"].Visible) //应付金额
                     {
-                        this.txtAccountSum.Text = dAccountSum.ToString(NumberV);
+                        this.txtAccountSum.Text = dAccountSum.ToString(amountFormat);
                     }
                 }
                 else //供应商预付款明细
@@ -927,7 +927,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     }
                     if (this.dgvDetail2.Columns["PrepayAccountSum"].Visible) //预付金额
                     {
-                        this.txtAccountSum.Text = dAccountSum.ToString(NumberV);
+                        this.txtAccountSum.Text = dAccountSum.ToString(amountFormat);
                     }
                 }
 
@@ -950,12 +950,12 @@ namespace Brisalin.LANLEVO.View.BusinessReport
         //获取DataGridView Height
         private void SetDataGridViewHeight(FlowLayoutPanel panel)
         {
-            int ih = 0;
+            int panelHeight = 0;
             if (panel.Visible)
             {
-                ih = panel.Height;
+                panelHeight = panel.Height;
             }
-            this.tabDetail.Height = this.panel1.Height - this.gbxCondition.Height - ih - 14;
+            this.tabDetail.Height = this.panel1.Height - this.gbxCondition.Height - panelHeight - 14;
         }
 
         /// <summary>
