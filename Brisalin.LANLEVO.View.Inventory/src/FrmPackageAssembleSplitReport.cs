@@ -141,8 +141,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // 已审核 (BEDC, as its list 05040701 offers it) and a split's 审核通过 (APPROVED,
                     // as its list 05040702 offers it). Convert.ToByte turns each enum member into its
                     // numeric ID for the filter.
-                    string sf = "InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.BEDC) + " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.APPROVED);
-                    dtInvoiceStatus.DefaultView.RowFilter = sf;
+                    string rowFilter = "InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.BEDC) + " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.APPROVED);
+                    dtInvoiceStatus.DefaultView.RowFilter = rowFilter;
                     dtInvoiceStatus = dtInvoiceStatus.DefaultView.ToTable();
                     this.chklStatus.DataSource = dtInvoiceStatus;
                     this.chklStatus.AllItemCheck();
@@ -151,8 +151,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                     DataTable dtGrade = ds.Tables[CacheKey.enumGradeDefinition.ToString()].Copy();
                     // Only rows with ValueFlag 1 are offered. The same rule applies to brand,
                     // kind, variety and series below.
-                    sf = "ValueFlag = 1";
-                    dtGrade.DefaultView.RowFilter = sf;
+                    rowFilter = "ValueFlag = 1";
+                    dtGrade.DefaultView.RowFilter = rowFilter;
                     dtGrade = dtGrade.DefaultView.ToTable();
                     this.chklGrade.DataSource = dtGrade;
                     this.chklGrade.AllItemCheck();
@@ -161,15 +161,15 @@ namespace Brisalin.LANLEVO.View.Inventory
                     cboGoodsBrand.DisplayMember = "BrandName";
                     cboGoodsBrand.ValueMember = "BrandID";
                     DataTable dtGoodsBrand = ds.Tables[CacheKey.enumGoodsBrand.ToString()].Copy();
-                    sf = "ValueFlag = 1";
-                    dtGoodsBrand.DefaultView.RowFilter = sf;
+                    rowFilter = "ValueFlag = 1";
+                    dtGoodsBrand.DefaultView.RowFilter = rowFilter;
                     dtGoodsBrand = dtGoodsBrand.DefaultView.ToTable();
                     cboGoodsBrand.DataSource = dtGoodsBrand;
 
                     //商品种类
                     DataTable dtKind = ds.Tables[CacheKey.enumGoodsKind.ToString()].Copy();
-                    sf = "ValueFlag = 1";
-                    dtKind.DefaultView.RowFilter = sf;
+                    rowFilter = "ValueFlag = 1";
+                    dtKind.DefaultView.RowFilter = rowFilter;
                     dtKind = dtKind.DefaultView.ToTable();
                     sbxKind.DataSource = dtKind;
 
@@ -177,8 +177,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                     cboGoodsVariety.DisplayMember = "VarietyName";
                     cboGoodsVariety.ValueMember = "VarietyID";
                     DataTable dtGoodsVariety = ds.Tables[CacheKey.enumGoodsVariety.ToString()].Copy();
-                    sf = "ValueFlag = 1";
-                    dtGoodsVariety.DefaultView.RowFilter = sf;
+                    rowFilter = "ValueFlag = 1";
+                    dtGoodsVariety.DefaultView.RowFilter = rowFilter;
                     dtGoodsVariety = dtGoodsVariety.DefaultView.ToTable();
                     cboGoodsVariety.DataSource = dtGoodsVariety;
 
@@ -187,8 +187,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                     cboGoodsSeries.DisplayMember = "SeriesName";
                     cboGoodsSeries.ValueMember = "SeriesID";
                     DataTable dtGoodsSeries = ds.Tables[CacheKey.enumGoodsSeries.ToString()].Copy();
-                    sf = "ValueFlag = 1";
-                    dtGoodsSeries.DefaultView.RowFilter = sf;
+                    rowFilter = "ValueFlag = 1";
+                    dtGoodsSeries.DefaultView.RowFilter = rowFilter;
                     dtGoodsSeries = dtGoodsSeries.DefaultView.ToTable();
                     cboGoodsSeries.DataSource = dtGoodsSeries;
 
@@ -666,9 +666,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         // The four fee columns are always added to the user's choice, so they stay
                         // hidden whatever is picked in the dialog.
-                        string hearderText = "FeeAmount,FeeSettledFlag,PaySum,FeePayFlag," + frm.CurrentHideColumn;
-                        string headAllText = frm.AllColumn;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvAssembleSplit, headAllText, hearderText);
+                        string hideColumns = "FeeAmount,FeeSettledFlag,PaySum,FeePayFlag," + frm.CurrentHideColumn;
+                        string allColumns = frm.AllColumn;
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvAssembleSplit, allColumns, hideColumns);
                         dgvAssembleSplit.CountNewTextAndTotalRow();
                     }
 
@@ -707,9 +707,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         // The detail grid has no forced-hidden columns, matching the empty entry
                         // passed for it on load.
-                        string hearderText = frm.CurrentHideColumn;
-                        string headAllText = frm.AllColumn;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvAssembleSplitDetail, headAllText, hearderText);
+                        string hideColumns = frm.CurrentHideColumn;
+                        string allColumns = frm.AllColumn;
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvAssembleSplitDetail, allColumns, hideColumns);
                         dgvAssembleSplitDetail.CountNewTextAndTotalRow();
                     }
 
@@ -921,10 +921,10 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 // Blank cells leave these at 0. That sends the row to the final else branch when
                 // CirculateType is blank.
-                long Box = 0; long Piece = 0;     decimal Num = 0; Byte CirculateTypeValue = 0; int Unit = 0; decimal Acreage = 0;
+                long Box = 0; long Piece = 0;     decimal quantity = 0; Byte CirculateTypeValue = 0; int package = 0; decimal Acreage = 0;
                 if (!string.IsNullOrEmpty(rowItem.Cells["AssembleSplitQuantity"].Value + ""))
                 {
-                    Num = Convert.ToDecimal(rowItem.Cells["AssembleSplitQuantity"].Value);
+                    quantity = Convert.ToDecimal(rowItem.Cells["AssembleSplitQuantity"].Value);
                 }
                 if (!string.IsNullOrEmpty(rowItem.Cells["CirculateType"].Value + ""))
                 {
@@ -932,46 +932,46 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 if (!string.IsNullOrEmpty(rowItem.Cells["Package"].Value + ""))
                 {
-                    Unit = Convert.ToInt32(rowItem.Cells["Package"].Value);
+                    package = Convert.ToInt32(rowItem.Cells["Package"].Value);
                 }
                 if (!string.IsNullOrEmpty(rowItem.Cells["Acreage"].Value + ""))
                 {
                     Acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
                 //定尺
-                long valueA;
+                long pieceCount;
                 // CirculateType 1 treats AssembleSplitQuantity as a piece count and splits it into
                 // whole boxes of Package pieces plus a remainder. For example, 25 pieces with
                 // Package 10 gives Box 2 and Piece 5. If Package is 0 or missing, Box and Piece
                 // stay 0, and M2 is still computed.
                 if (CirculateTypeValue == 1)
                 {
-                    if (Unit > 0)
+                    if (package > 0)
                     {
-                        if (Num >= 0)
+                        if (quantity >= 0)
                         {
                             // Floor for positive quantities and Ceiling for negative ones both
                             // round toward zero. So -25 with Package 10 gives Box -2 rather than
                             // -3.
-                            Box = Convert.ToInt64(Math.Floor(Num / Unit));
+                            Box = Convert.ToInt64(Math.Floor(quantity / package));
                         }
                         else
                         {
-                            Box = Convert.ToInt64(Math.Ceiling(Num / Unit));
+                            Box = Convert.ToInt64(Math.Ceiling(quantity / package));
                         }
                         // A decimal remainder takes the sign of the dividend, so -25 gives Piece
                         // -5, matching the sign of Box. Convert.ToInt64 rounds a fractional
                         // remainder half to even. For example, 25.5 gives 5.5, which becomes Piece
                         // 6.
-                        Piece = Convert.ToInt64(Num % Unit);
+                        Piece = Convert.ToInt64(quantity % package);
                         // Rebuilds the quantity from the rounded parts, so M2 uses whole pieces.
-                        // In the 25.5 example, Num becomes 2 × 10 + 6 = 26.
-                        Num = Box * Unit + Piece;
+                        // In the 25.5 example, quantity becomes 2 × 10 + 6 = 26.
+                        quantity = Box * package + Piece;
 
                     }
                     // M2 is the piece count times the unit area, shown with six decimals. For
                     // example, 25 pieces × 0.36 gives "9.000000".
-                    rowItem.Cells["M2"].Value = (Num * Acreage).ToString("F" + 6);
+                    rowItem.Cells["M2"].Value = (quantity * Acreage).ToString("F" + 6);
                 }
                 //非定尺
                 else if (CirculateTypeValue == 2)
@@ -979,32 +979,32 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // CirculateType 2 treats the quantity as an area. Box and Piece are only
                     // derived when both Package and Acreage are positive, because Acreage is a
                     // divisor here. Otherwise both stay 0.
-                    if (Unit > 0 && Acreage > 0)
+                    if (package > 0 && Acreage > 0)
                     {
-                        valueA = 0;
-                        if (Num >= 0)
+                        pieceCount = 0;
+                        if (quantity >= 0)
                         {
                             // Converts area to pieces, rounding up any part piece. For example,
                             // area 10 with Acreage 0.36 is 27.78, which becomes 28 pieces. For
                             // negative areas, Floor rounds away from zero the same way.
-                            valueA = Convert.ToInt64(Math.Ceiling(Num / Acreage));
-                            // valueA and Unit are integers, so valueA / Unit is an integer
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / Acreage));
+                            // pieceCount and package are integers, so pieceCount / package is an integer
                             // division that truncates toward zero. With 28 pieces and Package 10,
                             // Box is 2.
-                            Box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(valueA / Unit)));
+                            Box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            valueA = Convert.ToInt64(Math.Floor(Num / Acreage));
-                            Box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(valueA / Unit)));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / Acreage));
+                            Box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
                         // With 28 pieces and Package 10, Piece is 8. A negative area of -10 gives
                         // -28 pieces, Box -2 and Piece -8.
-                        Piece = Convert.ToInt64(valueA % Unit);
+                        Piece = Convert.ToInt64(pieceCount % package);
                     }
                     // For area-based goods, M2 shows the quantity itself, because it is already an
                     // area.
-                    rowItem.Cells["M2"].Value = Num.ToString("F" + 6);
+                    rowItem.Cells["M2"].Value = quantity.ToString("F" + 6);
                 }
                 //非标品
                 else
@@ -1013,7 +1013,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // Piece 1, whatever the quantity. M2 is the raw quantity.
                     Box = 0;
                     Piece = 1;
-                    rowItem.Cells["M2"].Value = Num.ToString("F" + 6);
+                    rowItem.Cells["M2"].Value = quantity.ToString("F" + 6);
                 }
                 rowItem.Cells["Box"].Value = Box;
                 rowItem.Cells["Piece"].Value = Piece;
