@@ -1300,30 +1300,30 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // either is zero, box and piece stay 0 and the quantity is left as entered.
                     if (package > 0 && acreage > 0)
                     {
-                        long lzPackage = package;
-                        var piecelz = (long)0;
+                        long piecesPerBox = package;
+                        var pieceCount = 0L;
                         if (orderQuantity >= 0)
                         {
                             // 计算出总的片数
-                            piecelz = Convert.ToInt64(Math.Ceiling((orderQuantity / acreage)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling((orderQuantity / acreage)));
 
                             // 计算出箱数
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(piecelz / lzPackage)));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / piecesPerBox)));
                         }
                         else
                         {
                             // Negative quantities round away from zero, the mirror image of the
                             // positive branch, so the sign is kept.
-                            piecelz = Convert.ToInt64(Math.Floor((orderQuantity / acreage)));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(piecelz / lzPackage)));
+                            pieceCount = Convert.ToInt64(Math.Floor((orderQuantity / acreage)));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / piecesPerBox)));
                         }
                         // 计算剩余的片数
-                        piece = Convert.ToInt64(piecelz % lzPackage);
+                        piece = Convert.ToInt64(pieceCount % piecesPerBox);
 
 
 
                         // 计算出有小数点的订单数量
-                        orderQuantity = piecelz * acreage;
+                        orderQuantity = pieceCount * acreage;
 
                     }
                     // In bag mode the quantity is already an area, so M2 takes it unchanged.
