@@ -196,28 +196,28 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // through DoAsync and takes no arguments.
                 GetSearchCondition();
                 EnableControls(false);
-                DataSet dss = (DataSet)DoAsync(new AsyncMethod(GetExchangeColorReport));
+                DataSet reportDataSet = (DataSet)DoAsync(new AsyncMethod(GetExchangeColorReport));
                 EnableControls(true);
                 // This follows EnableControls(true) and re-applies the date pickers' enabled state
                 // and the read-only flags.
                 SetDateEnabled();
-                if (dss != null && dss.Tables.Count > 0 && dss.Tables[0].Rows.Count > 0)
+                if (reportDataSet != null && reportDataSet.Tables.Count > 0 && reportDataSet.Tables[0].Rows.Count > 0)
                 {
                     if (tctlExchangeWarehouse.SelectedIndex == 1)
                     {
-                        DataTable dt = dss.Tables[0];
+                        DataTable dt = reportDataSet.Tables[0];
                         // Only ExchangeQuantity is reformatted, to each row's own DecimalPlaces.
                         // For example, 12.5 with DecimalPlaces 2 becomes "12.50", written back
                         // into the table as text before binding.
                         string[] needConvertArray = new[] { "ExchangeQuantity" };
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
-                            string f = "F" + dt.Rows[i]["DecimalPlaces"];
+                            string quantityFormat = "F" + dt.Rows[i]["DecimalPlaces"];
                             for (int j = 0; j < needConvertArray.Length; j++)
                             {
                                 if (!string.IsNullOrEmpty(string.Concat(dt.Rows[i][needConvertArray[j]])))
                                 {
-                                    dt.Rows[i][needConvertArray[j]] = Convert.ToDecimal(string.Concat(dt.Rows[i][needConvertArray[j]])).ToString(f);
+                                    dt.Rows[i][needConvertArray[j]] = Convert.ToDecimal(string.Concat(dt.Rows[i][needConvertArray[j]])).ToString(quantityFormat);
                                 }
                             }
                         }
@@ -238,7 +238,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // Binding raises CellEnter, which overwrites _selectedRowIndex, so the old
                         // position is saved first.
                         int indexOld = _selectedRowIndex;
-                        dgvExchangeColor.DataSource = dss.Tables[0];
+                        dgvExchangeColor.DataSource = reportDataSet.Tables[0];
                         // This re-selects the row at the old position, falling back to the last
                         // row when the new result is shorter. At least one row exists here because
                         // the table was checked to be non-empty.
@@ -383,23 +383,23 @@ namespace Brisalin.LANLEVO.View.Inventory
                 _exchangeColor.ExchangeID = Convert.ToInt32(dgvExchangeColor.CurrentRow.Cells["ExchangeID"].Value);
                 _exchangeColor.IsSearchDetailFee = true;
                 EnableControls(false);
-                DataSet dss = (DataSet)DoAsync(new AsyncMethod(GetExchangeColorReport));
+                DataSet reportDataSet = (DataSet)DoAsync(new AsyncMethod(GetExchangeColorReport));
                 EnableControls(true);
                 SetDateEnabled();
-                if (dss != null && dss.Tables.Count > 0 && dss.Tables[0].Rows.Count > 0)
+                if (reportDataSet != null && reportDataSet.Tables.Count > 0 && reportDataSet.Tables[0].Rows.Count > 0)
                 {
-                    DataTable dt = dss.Tables[0];
+                    DataTable dt = reportDataSet.Tables[0];
                     // This is the same per-row formatting and box and piece pass as the detail
                     // branch of the search.
                     string[] needConvertArray = new[] { "ExchangeQuantity" };
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
-                        string f = "F" + dt.Rows[i]["DecimalPlaces"];
+                        string quantityFormat = "F" + dt.Rows[i]["DecimalPlaces"];
                         for (int j = 0; j < needConvertArray.Length; j++)
                         {
                             if (!string.IsNullOrEmpty(string.Concat(dt.Rows[i][needConvertArray[j]])))
                             {
-                                dt.Rows[i][needConvertArray[j]] = Convert.ToDecimal(string.Concat(dt.Rows[i][needConvertArray[j]])).ToString(f);
+                                dt.Rows[i][needConvertArray[j]] = Convert.ToDecimal(string.Concat(dt.Rows[i][needConvertArray[j]])).ToString(quantityFormat);
                             }
                         }
                     }
@@ -691,12 +691,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                                                CacheKey.SystemSetting,//系统设置值
                 };
                 DataSet cacheDataSet = CacheManager.GetCacheData(cacheKeys);
-                DataTable EquipmentLiskSetting = new DataTable();
+                DataTable systemSettingTable = new DataTable();
                 // If the cache returns fewer tables than keys, every list stays empty and the
                 // settings table is still empty when the decimal places are read below.
                 if (cacheDataSet != null && cacheDataSet.Tables.Count >= cacheKeys.Length)
                 {
-                    EquipmentLiskSetting = cacheDataSet.Tables[CacheKey.SystemSetting.ToString()].Copy();
+                    systemSettingTable = cacheDataSet.Tables[CacheKey.SystemSetting.ToString()].Copy();
                     //单据状态只显示作为状态
                     DataTable dtInvoiceStatus = cacheDataSet.Tables[CacheKey.InvoiceStatus.ToString()].Copy();
                     // Only the Effective status is offered, and it is checked at once, because an
@@ -744,9 +744,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                     chklGrade.AllItemCheck();
                 }
                 // "F" plus the setting gives a format such as F2, so a fee of 12.5 shows as 12.50.
-                string numDisplayFormatMain = "F" + Common.Instance.GetSystemSettingValues(EquipmentLiskSetting, Constant.SettingType.计量单位金额小数位数);
+                string numDisplayFormatMain = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.计量单位金额小数位数);
                 dgvExchangeColor.Columns["FeeAmount"].DefaultCellStyle.Format = numDisplayFormatMain;
-                string numDisplayFormatDetail = "F" + Common.Instance.GetSystemSettingValues(EquipmentLiskSetting, Constant.SettingType.计量单位重量小数位数);
+                string numDisplayFormatDetail = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.计量单位重量小数位数);
                 dgvExchangeColorDetail.Columns["Weight"].DefaultCellStyle.Format = numDisplayFormatDetail;
                 //调色单仓库默认查询的是可用状态的
                 WareHouse objWareHouse = new WareHouse();
@@ -958,8 +958,8 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                long ld_box = 0;//箱数
-                long ld_piece = 0;//片数
+                long box = 0;//箱数
+                long piece = 0;//片数
                 decimal exchangeQuantity = 0;//调整数量
                 byte circulateTypeValue = 0;
                 int package =0;
@@ -994,21 +994,21 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 // Floor for a positive quantity and Ceiling for a negative one
                                 // both round toward zero. A negative adjustment therefore yields
                                 // negative boxes rather than one box too many.
-                                ld_box = Convert.ToInt64(Math.Floor(exchangeQuantity / package));
+                                box = Convert.ToInt64(Math.Floor(exchangeQuantity / package));
                             }
                             else
                             {
-                                ld_box = Convert.ToInt64(Math.Ceiling(exchangeQuantity / package));
+                                box = Convert.ToInt64(Math.Ceiling(exchangeQuantity / package));
                             }
                             // C# remainder takes the sign of the dividend, so boxes and pieces
                             // share a sign. With package 10, 23 gives 2 boxes and 3 pieces, and
                             // -23 gives -2 and -3. Convert.ToInt64 rounds a fractional remainder
                             // to the nearest whole number, ties to even, so 23.5 gives 2 boxes and
                             // 4 pieces.
-                            ld_piece = Convert.ToInt64(exchangeQuantity % package);
+                            piece = Convert.ToInt64(exchangeQuantity % package);
                             // The quantity is rebuilt from the whole boxes and pieces, so the area
                             // below uses the rounded count. For example, 23.5 becomes 24.
-                            exchangeQuantity = ld_box * package + ld_piece;
+                            exchangeQuantity = box * package + piece;
                         }
                         // For piece goods the area is pieces times the unit area, so 23 pieces of
                         // 0.36 give 8.280000. With no package size, boxes and pieces stay 0 and
@@ -1031,29 +1031,29 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 // quantity and package are both integers, so the division
                                 // truncates toward zero before Floor sees it. 7 pieces with
                                 // package 4 give 1 box, and the remainder line leaves 3 pieces.
-                                ld_box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(quantity / package)));
+                                box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(quantity / package)));
                             }
                             else
                             {
                                 // A negative area mirrors the positive case: -2.5 at 0.36 gives -7
                                 // pieces, which is -1 box and -3 pieces.
                                 quantity = Convert.ToInt64(Math.Floor(exchangeQuantity / acreage));
-                                ld_box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(quantity / package)));
+                                box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(quantity / package)));
                             }
-                            ld_piece = Convert.ToInt64(quantity % package);
+                            piece = Convert.ToInt64(quantity % package);
                         }
                         rowItem.Cells["M2"].Value = exchangeQuantity.ToString("F6");
                         break;
                     default:
                         // Any other circulation type, including 0 from an empty cell, shows no
                         // boxes and one piece, with the quantity as the area.
-                        ld_box = 0;
-                        ld_piece = 1;
+                        box = 0;
+                        piece = 1;
                         rowItem.Cells["M2"].Value = exchangeQuantity.ToString("F6");
                         break;
                 }
-                rowItem.Cells["Box"].Value = ld_box;
-                rowItem.Cells["Piece"].Value = ld_piece;
+                rowItem.Cells["Box"].Value = box;
+                rowItem.Cells["Piece"].Value = piece;
             }
             catch (Exception ex)
             {
