@@ -138,16 +138,16 @@ namespace Brisalin.LANLEVO.View.Inventory
                         _isworkFlowEnabled = Convert.ToBoolean(drWorkFlow[0]["EnabledFlag"]);
                     }
                     //业务原因
-                    DataTable dtB = cacheData.Tables[CacheKey.Dictionary.ToString()].Clone();
+                    DataTable breakageReasonTable = cacheData.Tables[CacheKey.Dictionary.ToString()].Clone();
                     // Only dictionary rows of type STO002 feed the reason combo. Clone keeps the
                     // schema so that ImportRow can copy the matching rows.
-                    DataRow[] drB = cacheData.Tables[CacheKey.Dictionary.ToString()].Select(" DictionaryType = 'STO002'");
-                    for (int i = 0; i < drB.Length; i++)
+                    DataRow[] breakageReasonRows = cacheData.Tables[CacheKey.Dictionary.ToString()].Select(" DictionaryType = 'STO002'");
+                    for (int i = 0; i < breakageReasonRows.Length; i++)
                     {
-                        dtB.ImportRow(drB[i]);
+                        breakageReasonTable.ImportRow(breakageReasonRows[i]);
                     }
 
-                    ((DataGridViewComboBoxColumn)dgvBreakageDetail.Columns["BreakageReasonID"]).DataSource = dtB;
+                    ((DataGridViewComboBoxColumn)dgvBreakageDetail.Columns["BreakageReasonID"]).DataSource = breakageReasonTable;
                     ((DataGridViewComboBoxColumn)dgvBreakageDetail.Columns["BreakageReasonID"]).DisplayMember = "DictionaryValue";
                     ((DataGridViewComboBoxColumn)dgvBreakageDetail.Columns["BreakageReasonID"]).ValueMember = "DictionaryID";
 
@@ -180,17 +180,17 @@ namespace Brisalin.LANLEVO.View.Inventory
                     EnableControls(false);
                     // The controls are disabled while the record loads, so the user cannot edit a
                     // half-filled form.
-                    DataSet Temp = (DataSet)DoAsync(new AsyncMethod(GetBreakageDetailData));
+                    DataSet breakageDataSet = (DataSet)DoAsync(new AsyncMethod(GetBreakageDetailData));
                     EnableControls(true);
-                    if (Temp != null && Temp.Tables.Count > 2)
+                    if (breakageDataSet != null && breakageDataSet.Tables.Count > 2)
                     {
                         // Row 0 of table 0 is the header record. Its number, remarks, organisation
                         // and invoice layout are copied into the header controls.
-                        if (Temp.Tables[0].Rows.Count > 0 || Temp.Tables[1].Rows.Count > 0 || Temp.Tables[2].Rows.Count > 0)
+                        if (breakageDataSet.Tables[0].Rows.Count > 0 || breakageDataSet.Tables[1].Rows.Count > 0 || breakageDataSet.Tables[2].Rows.Count > 0)
                         {
-                            dgvBreakageDetail.DataSource = Temp.Tables[1];
-                            dgvBreakageFee.DataSource = Temp.Tables[2];
-                            DataTable tblBreakage = Temp.Tables[0];
+                            dgvBreakageDetail.DataSource = breakageDataSet.Tables[1];
+                            dgvBreakageFee.DataSource = breakageDataSet.Tables[2];
+                            DataTable tblBreakage = breakageDataSet.Tables[0];
                             DataRow rowItem = tblBreakage.Rows[0];
 
                             txtBreakageNo.Text = rowItem["BreakageNo"] + "";
@@ -213,7 +213,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             }
                         }
                     }
-                    Temp.Tables[1].AcceptChanges();
+                    breakageDataSet.Tables[1].AcceptChanges();
                 }
                 // Column read-only states are set before the cell enabling and the bulk lock,
                 // because those two then override single cells.
@@ -1072,7 +1072,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // stay zero.
                     if (package > 0 && acreage > 0)
                     {
-                        long mQuantity = 0;
+                        long pieceCount = 0;
                         if (orderQuantity >= 0)
                         {
                             // The area is rounded up to whole pieces, and the quantity is then
@@ -1080,17 +1080,17 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // Package 4: an entry of 5 needs 13.89 pieces, which rounds up to 14.
                             // That gives box 3, piece 2, and a stored quantity of 14 × 0.36 =
                             // 5.04.
-                            mQuantity = Convert.ToInt64(Math.Ceiling(orderQuantity / acreage));
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(mQuantity / package)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(orderQuantity / acreage));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            mQuantity = Convert.ToInt64(Math.Floor(orderQuantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(mQuantity / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(orderQuantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
 
-                        piece = Convert.ToInt64(mQuantity % package);
-                        orderQuantity = mQuantity * acreage;
+                        piece = Convert.ToInt64(pieceCount % package);
+                        orderQuantity = pieceCount * acreage;
                     }
                     rowItem.Cells["M2"].Value = (orderQuantity).ToString("F6");
                 }
