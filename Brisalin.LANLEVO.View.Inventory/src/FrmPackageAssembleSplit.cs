@@ -526,12 +526,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                     this.chklStatus.AllItemCheck();
 
                     //按照设置表中配置值设置金额小数位数
-                    DataRow[] dr3 = ds.Tables[CacheKey.SettingConfigs.ToString()].Select("SettingType = 'SS_CMN_12'");
-                    if (dr3 != null && dr3.Length > 0)
+                    DataRow[] priceDecimalSettingRows = ds.Tables[CacheKey.SettingConfigs.ToString()].Select("SettingType = 'SS_CMN_12'");
+                    if (priceDecimalSettingRows != null && priceDecimalSettingRows.Length > 0)
                     {
                         // Builds a standard numeric format string: SettingValues 2 gives "F2", and
                         // 1234.5 shows as 1234.50.
-                        this._priceDecimalcount = "F" + Convert.ToInt32(dr3[0]["SettingValues"]);
+                        this._priceDecimalcount = "F" + Convert.ToInt32(priceDecimalSettingRows[0]["SettingValues"]);
                     }
                     // If no SS_CMN_12 row exists, the format stays null and FeeSum uses default
                     // formatting.
@@ -772,18 +772,18 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // itself, not quantity times acreage.
                     if (package > 0 && acreage > 0)
                     {
-                        long xQuantity = 0;
+                        long pieceCount = 0;
                         if (quantity >= 0)
                         {
-                            xQuantity = Convert.ToInt64(Math.Ceiling(quantity / acreage));
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(xQuantity) / package));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount) / package));
                         }
                         else
                         {
-                            xQuantity = Convert.ToInt64(Math.Floor(quantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(xQuantity) / package));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount) / package));
                         }
-                        piece = Convert.ToInt64(xQuantity % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                     }
 
                     //平米数
@@ -865,18 +865,18 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     if (package > 0 && acreage > 0)
                     {
-                        long xQuantity = 0;
+                        long pieceCount = 0;
                         if (quantity >= 0)
                         {
-                            xQuantity = Convert.ToInt64(Math.Ceiling(quantity / acreage));
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(xQuantity) / package));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount) / package));
                         }
                         else
                         {
-                            xQuantity = Convert.ToInt64(Math.Floor(quantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(xQuantity) / package));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount) / package));
                         }
-                        piece = Convert.ToInt64(xQuantity % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                     }
                     //平米数
                     rowItem.Cells["M2C"].Value = quantity.ToString("F6");
