@@ -130,12 +130,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                     //商品品牌
                     cboGoodsBrand.DisplayMember = "BrandName";
                     cboGoodsBrand.ValueMember = "BrandID";
-                    DataTable dtCachGoodsBrand = dsCacheData.Tables[CacheKey.GoodsBrand.ToString()].Copy();
+                    DataTable dtGoodsBrand = dsCacheData.Tables[CacheKey.GoodsBrand.ToString()].Copy();
                     // The same ValueFlag filter is reused for brand, kind, variety and series.
                     string strwhere = "ValueFlag = 1";
-                    dtCachGoodsBrand.DefaultView.RowFilter = strwhere;
-                    dtCachGoodsBrand = dtCachGoodsBrand.DefaultView.ToTable();
-                    this.cboGoodsBrand.DataSource = dtCachGoodsBrand;
+                    dtGoodsBrand.DefaultView.RowFilter = strwhere;
+                    dtGoodsBrand = dtGoodsBrand.DefaultView.ToTable();
+                    this.cboGoodsBrand.DataSource = dtGoodsBrand;
 
                     //商品种类
                     DataTable dtCacheGoodsVarietyKind = dsCacheData.Tables[CacheKey.GoodsVarietyKind.ToString()].Copy();
@@ -374,11 +374,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 // rounded per goods before binding, e.g. 12.5 with 2 places
                                 // becomes "12.50". An empty DecimalPlaces leaves a bare "F", which
                                 // uses the culture's default number of decimals.
-                                string strShowDeciamlPlaces = "F" + dtGradeDetail.Rows[i]["DecimalPlaces"];
+                                string quantityFormat = "F" + dtGradeDetail.Rows[i]["DecimalPlaces"];
                                 for (int j = 0; j < columnName.Length; j++)
                                 {
                                     if (!string.IsNullOrEmpty(dtGradeDetail.Rows[i][columnName[j]] + ""))
-                                        dtGradeDetail.Rows[i][columnName[j]] = Convert.ToDecimal(dtGradeDetail.Rows[i][columnName[j]] + "").ToString(strShowDeciamlPlaces);
+                                        dtGradeDetail.Rows[i][columnName[j]] = Convert.ToDecimal(dtGradeDetail.Rows[i][columnName[j]] + "").ToString(quantityFormat);
                                 }
                             }
                             // Box, piece and area are written into grid cells, so the table must
@@ -525,11 +525,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                             string[] columnNames = new string[] {  ExchangeQuantity.Name };
                             for (int i = 0; i < dtGradeDetail.Rows.Count; i++)
                             {
-                                string strShowDeciamlPlaces = "F" + dtGradeDetail.Rows[i]["DecimalPlaces"];
+                                string quantityFormat = "F" + dtGradeDetail.Rows[i]["DecimalPlaces"];
                                 for (int j = 0; j < columnNames.Length; j++)
                                 {
                                     if (!string.IsNullOrEmpty(dtGradeDetail.Rows[i][columnNames[j]] + ""))
-                                        dtGradeDetail.Rows[i][columnNames[j]] = Convert.ToDecimal(dtGradeDetail.Rows[i][columnNames[j]] + "").ToString(strShowDeciamlPlaces);
+                                        dtGradeDetail.Rows[i][columnNames[j]] = Convert.ToDecimal(dtGradeDetail.Rows[i][columnNames[j]] + "").ToString(quantityFormat);
                                 }
                             }
                             dgvExchangeGradeDetail.DataSource = dtGradeDetail;
@@ -846,8 +846,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // The search button is hidden without its right, and the grids' export flag
                 // follows the second right.
                 tsbtnSeach.Visible = CommonLogic.Instance.IsHaveButtonRight("05060803");
-                bool flg = CommonLogic.Instance.IsHaveButtonRight("05060801");
-                if (!flg)
+                bool hasExportRight = CommonLogic.Instance.IsHaveButtonRight("05060801");
+                if (!hasExportRight)
                 {
                     dgvExchangeGrade.IsExportFlag = false;
                     dgvExchangeGradeDetail.IsExportFlag = false;
