@@ -393,26 +393,26 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         #region 退货信息明细
                         //计算箱件
-                        DataTable tabTmp = ds.Tables[0];
+                        DataTable returnDetailTable = ds.Tables[0];
 
                         //根据数位显示的数据格式变量
                         string[] colList = { "SalesQuantity", "ReturnQuantity", "RecoverQuantity" };
-                        for (int i = 0; i < tabTmp.Rows.Count; i++)
+                        for (int i = 0; i < returnDetailTable.Rows.Count; i++)
                         {
                             // The quantity columns are rewritten as text with each row's
                             // DecimalPlaces. For example, 3.5 with 2 places gives "3.50".
-                            string formatStr = "F" + tabTmp.Rows[i]["DecimalPlaces"];
+                            string formatStr = "F" + returnDetailTable.Rows[i]["DecimalPlaces"];
                             for (int j = 0; j < colList.Length; j++)
                             {
-                                if (!string.IsNullOrEmpty(tabTmp.Rows[i][colList[j]] + ""))
+                                if (!string.IsNullOrEmpty(returnDetailTable.Rows[i][colList[j]] + ""))
                                 {
-                                    tabTmp.Rows[i][colList[j]] = Convert.ToDecimal(tabTmp.Rows[i][colList[j]] + "").ToString(formatStr);
+                                    returnDetailTable.Rows[i][colList[j]] = Convert.ToDecimal(returnDetailTable.Rows[i][colList[j]] + "").ToString(formatStr);
                                 }
                             }
                         }
                         // Box, Piece and M2 are grid cells, so they are filled after binding. Rows
                         // without an OnlyCode keep the returned values.
-                        this.dgvReturnDetail.DataSource = tabTmp;
+                        this.dgvReturnDetail.DataSource = returnDetailTable;
                         foreach (DataGridViewRow rowItem in this.dgvReturnDetail.Rows)
                         {
                             if (!string.IsNullOrEmpty(rowItem.Cells["OnlyCode"].Value + ""))
@@ -496,20 +496,20 @@ namespace Brisalin.LANLEVO.View.Inventory
                         //设置成小数
                         #region 退货信息明细
                         //根据数位显示的数据格式变量
-                        DataTable tabTmp = ds.Tables[0];
+                        DataTable returnDetailTable = ds.Tables[0];
                         string[] colList = { "SalesQuantity", "ReturnQuantity", "RecoverQuantity" };
-                        for (int i = 0; i < tabTmp.Rows.Count; i++)
+                        for (int i = 0; i < returnDetailTable.Rows.Count; i++)
                         {
-                            string formatStr = "F" + tabTmp.Rows[i]["DecimalPlaces"];
+                            string formatStr = "F" + returnDetailTable.Rows[i]["DecimalPlaces"];
                             for (int j = 0; j < colList.Length; j++)
                             {
-                                if (!string.IsNullOrEmpty(tabTmp.Rows[i][colList[j]] + ""))
+                                if (!string.IsNullOrEmpty(returnDetailTable.Rows[i][colList[j]] + ""))
                                 {
-                                    tabTmp.Rows[i][colList[j]] = Convert.ToDecimal(tabTmp.Rows[i][colList[j]] + "").ToString(formatStr);
+                                    returnDetailTable.Rows[i][colList[j]] = Convert.ToDecimal(returnDetailTable.Rows[i][colList[j]] + "").ToString(formatStr);
                                 }
                             }
                         }
-                        this.dgvReturnDetail.DataSource = tabTmp;
+                        this.dgvReturnDetail.DataSource = returnDetailTable;
                         foreach (DataGridViewRow rowItem in this.dgvReturnDetail.Rows)
                         {
                             if (!string.IsNullOrEmpty(rowItem.Cells["OnlyCode"].Value + ""))
@@ -725,41 +725,41 @@ namespace Brisalin.LANLEVO.View.Inventory
                     sysSettingTable = ds.Tables[CacheKey.SYS_SETTING.ToString()].Copy();
                     // Each cached table is copied before its RowFilter is set, so the cache itself
                     // is not filtered.
-                    DataTable tabTmp = ds.Tables[CacheKey.BASECODE_INVOICESTATUS.ToString()].Copy();
+                    DataTable lookupTable = ds.Tables[CacheKey.BASECODE_INVOICESTATUS.ToString()].Copy();
                     // The status list offers only these four statuses, and all of them start
                     // checked.
-                    tabTmp.DefaultView.RowFilter = "InvoiceStatusID = " + (byte)Constant.InvoiceStatus.NVALID + " OR InvoiceStatusID = " + (byte)Constant.InvoiceStatus.NREVERSED + " OR InvoiceStatusID = " + (byte)Constant.InvoiceStatus.NCLOSED + " OR InvoiceStatusID = " + (byte)Constant.InvoiceStatus.NCANCEL;
+                    lookupTable.DefaultView.RowFilter = "InvoiceStatusID = " + (byte)Constant.InvoiceStatus.NVALID + " OR InvoiceStatusID = " + (byte)Constant.InvoiceStatus.NREVERSED + " OR InvoiceStatusID = " + (byte)Constant.InvoiceStatus.NCLOSED + " OR InvoiceStatusID = " + (byte)Constant.InvoiceStatus.NCANCEL;
 
-                    this.chklStatus.DataSource = tabTmp.DefaultView.ToTable(); ;
+                    this.chklStatus.DataSource = lookupTable.DefaultView.ToTable(); ;
                     this.chklStatus.AllItemCheck();
-                    tabTmp = ds.Tables[CacheKey.BASECODE_BRAND.ToString()].Copy();
+                    lookupTable = ds.Tables[CacheKey.BASECODE_BRAND.ToString()].Copy();
                     this.cboGoodsBrand.DisplayMember = "BrandName";
                     this.cboGoodsBrand.ValueMember = "BrandID";
                     // Only rows with ValueFlag 1 are offered. The same holds for kind, variety,
                     // series and grade.
-                    tabTmp.DefaultView.RowFilter = "ValueFlag = 1";
-                    tabTmp = tabTmp.DefaultView.ToTable();
-                    this.cboGoodsBrand.DataSource = tabTmp;
-                    tabTmp = ds.Tables[CacheKey.BASECODE_KIND.ToString()].Copy();
-                    tabTmp.DefaultView.RowFilter = "ValueFlag = 1";
-                    tabTmp = tabTmp.DefaultView.ToTable();
-                    this.sbxKind.DataSource = tabTmp;
+                    lookupTable.DefaultView.RowFilter = "ValueFlag = 1";
+                    lookupTable = lookupTable.DefaultView.ToTable();
+                    this.cboGoodsBrand.DataSource = lookupTable;
+                    lookupTable = ds.Tables[CacheKey.BASECODE_KIND.ToString()].Copy();
+                    lookupTable.DefaultView.RowFilter = "ValueFlag = 1";
+                    lookupTable = lookupTable.DefaultView.ToTable();
+                    this.sbxKind.DataSource = lookupTable;
                     this.cboGoodsVariety.DisplayMember = "VarietyName";
                     this.cboGoodsVariety.ValueMember = "VarietyID";
-                    tabTmp = ds.Tables[CacheKey.BASECODE_VARIETY.ToString()].Copy();
-                    tabTmp.DefaultView.RowFilter = "ValueFlag = 1";
-                    tabTmp = tabTmp.DefaultView.ToTable();
-                    this.cboGoodsVariety.DataSource = tabTmp;
+                    lookupTable = ds.Tables[CacheKey.BASECODE_VARIETY.ToString()].Copy();
+                    lookupTable.DefaultView.RowFilter = "ValueFlag = 1";
+                    lookupTable = lookupTable.DefaultView.ToTable();
+                    this.cboGoodsVariety.DataSource = lookupTable;
                     this.cboGoodsSeries.DisplayMember = "SeriesName";
                     this.cboGoodsSeries.ValueMember = "SeriesID";
-                    tabTmp = ds.Tables[CacheKey.BASECODE_SERIES.ToString()].Copy();
-                    tabTmp.DefaultView.RowFilter = "ValueFlag = 1";
-                    tabTmp = tabTmp.DefaultView.ToTable();
-                    this.cboGoodsSeries.DataSource = tabTmp;
-                    tabTmp = ds.Tables[CacheKey.BASECODE_GRADE.ToString()].Copy();
-                    tabTmp.DefaultView.RowFilter = "ValueFlag = 1";
-                    tabTmp = tabTmp.DefaultView.ToTable();
-                    this.chklGrade.DataSource = tabTmp;
+                    lookupTable = ds.Tables[CacheKey.BASECODE_SERIES.ToString()].Copy();
+                    lookupTable.DefaultView.RowFilter = "ValueFlag = 1";
+                    lookupTable = lookupTable.DefaultView.ToTable();
+                    this.cboGoodsSeries.DataSource = lookupTable;
+                    lookupTable = ds.Tables[CacheKey.BASECODE_GRADE.ToString()].Copy();
+                    lookupTable.DefaultView.RowFilter = "ValueFlag = 1";
+                    lookupTable = lookupTable.DefaultView.ToTable();
+                    this.chklGrade.DataSource = lookupTable;
                     this.chklGrade.AllItemCheck();
                     this.cboReturnType.IsBlankable = true;
                     this.cboReturnType.DisplayMember = "ReturnTypeName";
@@ -978,7 +978,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
-                long m2;
+                long pieceCount;
                 // Piece goods: the quantity is split into whole boxes and loose pieces. For
                 // example, 25 with a package of 10 gives 2 boxes and 5 pieces, and -25 gives -2
                 // and -5.
@@ -1015,23 +1015,23 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // Piece stay 0.
                     if (package > 0 && acreage > 0)
                     {
-                        m2 = 0;
+                        pieceCount = 0;
                         if (returnQuantity >= 0)
                         {
-                            // Area goods: the quantity is area, so m2 holds a piece count rounded
+                            // Area goods: the quantity is area, so pieceCount holds a piece count rounded
                             // away from zero. For example, 10.5 / 0.36 = 29.17 gives 30 pieces,
                             // and with a package of 8 that is 3 boxes and 6 pieces.
-                            m2 = Convert.ToInt64(Math.Ceiling(returnQuantity / acreage));
-                            // m2 / package is long division and already truncates toward zero. For
+                            pieceCount = Convert.ToInt64(Math.Ceiling(returnQuantity / acreage));
+                            // pieceCount / package is long division and already truncates toward zero. For
                             // example, -30 / 8 gives -3, with a remainder of -6.
-                            boxInPut = Convert.ToInt64(Math.Floor(Convert.ToDecimal(m2 / package)));
+                            boxInPut = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            m2 = Convert.ToInt64(Math.Floor(returnQuantity / acreage));
-                            boxInPut = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(m2 / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(returnQuantity / acreage));
+                            boxInPut = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        pieceInPut = Convert.ToInt64(m2 % package);
+                        pieceInPut = Convert.ToInt64(pieceCount % package);
                     }
                     // For area goods the quantity itself is the area.
                     rowItem.Cells["M2"].Value = returnQuantity.ToString("F" + 6);
