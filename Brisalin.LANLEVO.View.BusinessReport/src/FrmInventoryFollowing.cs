@@ -772,7 +772,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 decimal inventoryQuantity = 0;
                 byte circulateType = 0;
                 int package = 0;
-                decimal m2 = 0;
+                decimal acreage = 0;
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["InventoryQuantity"].Value)))
                 {
                     inventoryQuantity = Convert.ToDecimal(rowItem.Cells["InventoryQuantity"].Value);
@@ -787,7 +787,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Acreage"].Value)))
                 {
-                    m2 = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
+                    acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
 
                 // CirculateType 1 means InventoryQuantity counts pieces: box is whole boxes
@@ -809,23 +809,23 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         piece = Convert.ToInt64(inventoryQuantity % package);
                     }
                     //M2
-                    rowItem.Cells["M2"].Value = (inventoryQuantity * m2).ToString("F6");
+                    rowItem.Cells["M2"].Value = (inventoryQuantity * acreage).ToString("F6");
                 }
                 else if (circulateType == 2)//按M2流通 
                 {
                     // Both divisors must be positive. Otherwise box and piece stay 0 and only M2
                     // is written.
-                    if (package > 0 && m2 > 0)
+                    if (package > 0 && acreage > 0)
                     {
                         long totalPiece = 0;
                         if (inventoryQuantity >= 0)
                         {
-                            totalPiece = Convert.ToInt64(Math.Ceiling(inventoryQuantity / m2));
+                            totalPiece = Convert.ToInt64(Math.Ceiling(inventoryQuantity / acreage));
                             box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(totalPiece / package)));
                         }
                         else
                         {
-                            totalPiece = Convert.ToInt64(Math.Floor(inventoryQuantity / m2));
+                            totalPiece = Convert.ToInt64(Math.Floor(inventoryQuantity / acreage));
                             box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(totalPiece / package)));
                         }
 
