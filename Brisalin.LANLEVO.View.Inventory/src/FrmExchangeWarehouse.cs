@@ -513,12 +513,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                         _exChangeWareHouseData.ExChangeWareHouseDetail = (DataTable)dgvExchangeWarehouseDetail.DataSource;
 
                         this.EnableControls(false);
-                        int Ress = (int)DoAsync(this.UpdateExChangeWareHouseData);
+                        int updateResult = (int)DoAsync(this.UpdateExChangeWareHouseData);
                         this.EnableControls(true);
 
                         // The first-level department result returns before the grids and buttons
                         // are refreshed.
-                        if (Ress == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
+                        if (updateResult == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
                         {
                             //您所在部门未被指定权限或属于一级部门，操作失败
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"),
@@ -532,7 +532,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                         // A positive result means the slip was sent. The list is then searched
                         // again so status and buttons follow the new state.
-                        if (Convert.ToInt32(Ress) > 0)
+                        if (Convert.ToInt32(updateResult) > 0)
                         {
                             DialogResult result = MessageBox.Show(string.Format(Messages.MESSAGE_I001, "仓位调整", "送审批"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
 
@@ -544,13 +544,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                         else
                         {
                             //库存可售量不足
-                            if (Ress == Constant.RETURN_IS_IVT_BALANCEQUANTITYUNENGOUGN)
+                            if (updateResult == Constant.RETURN_IS_IVT_BALANCEQUANTITYUNENGOUGN)
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W012, "库存可售量不足"),
                                     this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             }                            
                             //审批流程未启用或不存在相应职位的审批人
-                            else if (-47 == Ress)
+                            else if (-47 == updateResult)
                             {
                                 // -47 only selects this message; any other non-positive code gets
                                 // the general failure message.
