@@ -190,11 +190,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                     dgvRecoverFee.DataSource = recoverData.Tables[1];
                 }
                 CacheKey[] caches = { CacheKey.Warehouse, CacheKey.SystemSetting, CacheKey.CostAdjustment };
-                DataSet cacheDateSet = CacheManager.GetCacheData(caches);
-                if (cacheDateSet != null && cacheDateSet.Tables.Count >= caches.Length)
+                DataSet cacheDataSet = CacheManager.GetCacheData(caches);
+                if (cacheDataSet != null && cacheDataSet.Tables.Count >= caches.Length)
                 {
-                    systemSettingTable = cacheDateSet.Tables[CacheKey.SystemSetting.ToString()].Copy();
-                    DataTable warehouseTable = cacheDateSet.Tables[CacheKey.Warehouse.ToString()].Copy();
+                    systemSettingTable = cacheDataSet.Tables[CacheKey.SystemSetting.ToString()].Copy();
+                    DataTable warehouseTable = cacheDataSet.Tables[CacheKey.Warehouse.ToString()].Copy();
                     // Only active warehouses with codes longer than three characters are offered.
                     string filter = "ValueFlag = 1 AND LEN(WarehouseCode) > 3";
                     warehouseTable.DefaultView.RowFilter = filter;
@@ -203,7 +203,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     DataSet purViewData = CommonLogic.Instance.GetUserPurview(Convert.ToByte(Constant.PurviewType.Warehouse));
                     if (purViewData != null && purViewData.Tables.Count > 0 && purViewData.Tables[0].Rows.Count > 0)
                     {
-                        DataTable Rst = null;
+                        DataTable matchingWarehouses = null;
                         filter = "";
                         // Walks backwards because rows are removed inside the loop. A code that
                         // prefixes any other code (the LIKE also matches itself, hence > 1) is
@@ -211,8 +211,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                         for (int i = warehouseTable.Rows.Count - 1; i >= 0; i--)
                         {
                             warehouseTable.DefaultView.RowFilter = " WarehouseCode LIKE '" + warehouseTable.Rows[i]["WarehouseCode"] + "%'";
-                            Rst = warehouseTable.DefaultView.ToTable();
-                            if (Rst.Rows.Count > 1)
+                            matchingWarehouses = warehouseTable.DefaultView.ToTable();
+                            if (matchingWarehouses.Rows.Count > 1)
                             {
                                 warehouseTable.Rows.RemoveAt(i);
                             }
