@@ -880,16 +880,16 @@ namespace Brisalin.LANLEVO.View.Inventory
                         if (!string.IsNullOrEmpty(dgvCheckDetail.CurrentRow.Cells["CheckQuantity"].Value + string.Empty))
                         {
                             object obj = dgvCheckDetail.CurrentRow.Cells["CheckQuantity"].EditedFormattedValue;
-                            decimal Inv = Convert.ToDecimal(dgvCheckDetail.CurrentRow.Cells["InventoryQuantity"].Value);
-                            decimal Bal = Convert.ToDecimal(dgvCheckDetail.CurrentRow.Cells["BalanceQuantity"].Value);
-                            if (Convert.ToDecimal(obj) < Inv - Bal)
+                            decimal inventoryQuantity = Convert.ToDecimal(dgvCheckDetail.CurrentRow.Cells["InventoryQuantity"].Value);
+                            decimal balanceQuantity = Convert.ToDecimal(dgvCheckDetail.CurrentRow.Cells["BalanceQuantity"].Value);
+                            if (Convert.ToDecimal(obj) < inventoryQuantity - balanceQuantity)
                             {
                                 dgvCheckDetail.CurrentRow.Cells["CheckQuantity"].Value = 0;
                             }
 
                             // obj was read before the reset above, so a row reset to 0 is still
                             // judged by its old count.
-                            if (Convert.ToDecimal(obj) >= Inv)
+                            if (Convert.ToDecimal(obj) >= inventoryQuantity)
                             {
                                 dgvCheckDetail.Rows[cell.RowIndex].Cells["ShortageReason"].ReadOnly = true;
                                 dgvCheckDetail.Rows[cell.RowIndex].Cells["ShortageReason"].Value = DBNull.Value;
