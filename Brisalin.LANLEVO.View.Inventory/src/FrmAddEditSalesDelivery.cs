@@ -1508,7 +1508,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 decimal orderQuantity = 0;
                 byte circulateStyle = 0;
                 int package = 0;
-                decimal aceage = 0;
+                decimal acreage = 0;
                 if (!string.IsNullOrEmpty(string.Concat(rowItem.Cells["DeliveryQuantity"].Value)))
                 {
                     orderQuantity = Convert.ToDecimal(rowItem.Cells["DeliveryQuantity"].Value);
@@ -1523,7 +1523,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 if (!string.IsNullOrEmpty(string.Concat(rowItem.Cells["Acreage"].Value)))
                 {
-                    aceage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
+                    acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
                 if (circulateStyle == 1)
                 {
@@ -1554,13 +1554,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                     #endregion
                     // For CirculateType 1 the area is the unit count times the unit area. Example:
                     // 23 units at 0.36 gives "8.280000".
-                    rowItem.Cells["M2"].Value = (orderQuantity * aceage).ToString("F6");
+                    rowItem.Cells["M2"].Value = (orderQuantity * acreage).ToString("F6");
                 }
                 else if (circulateStyle == 2) //创建出库表时，几个计量计算公式不起作用，正常添加先取整转换
                 {
                     // With no package or no unit area, the typed quantity is kept and only M2 and
                     // the formatting are refreshed. Box and piece stay 0.
-                    if (package > 0 && aceage > 0)
+                    if (package > 0 && acreage > 0)
                     {
                         long middleNumbers = 0;
                         if (orderQuantity >= 0)
@@ -1568,7 +1568,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // For CirculateType 2 the quantity is an area, so it is rounded up to
                             // whole units of the given Acreage. Example: 10 with Acreage 0.36
                             // gives 27.78, rounded up to 28 units.
-                            middleNumbers = Convert.ToInt64(Math.Ceiling(orderQuantity / aceage));
+                            middleNumbers = Convert.ToInt64(Math.Ceiling(orderQuantity / acreage));
                             // middleNumbers / package is long division, so the quotient is already
                             // truncated before Floor runs. Example: 28 / 10 = 2 boxes, and the
                             // remainder gives 8 pieces.
@@ -1576,13 +1576,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                         }
                         else
                         {
-                            middleNumbers = Convert.ToInt64(Math.Floor(orderQuantity / aceage));
+                            middleNumbers = Convert.ToInt64(Math.Floor(orderQuantity / acreage));
                             box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(middleNumbers / package)));
                         }
                         piece = Convert.ToInt64(middleNumbers % package);
                         // The quantity is rebuilt from whole units, so the area stored can end up
                         // larger than what was typed. Example: 28 * 0.36 = 10.08, replacing 10.
-                        orderQuantity = middleNumbers * aceage;
+                        orderQuantity = middleNumbers * acreage;
                     }
                     rowItem.Cells["M2"].Value = orderQuantity.ToString("F6");
                 }
@@ -1624,7 +1624,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 decimal orderQuantity = 0;
                 byte circulateStyle = 0;
                 int package = 0;
-                decimal aceage = 0;
+                decimal acreage = 0;
                 if (!string.IsNullOrEmpty(string.Concat(rowItem["DeliveryQuantity"])))
                 {
                     orderQuantity = Convert.ToDecimal(rowItem["DeliveryQuantity"]);
@@ -1639,7 +1639,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 if (!string.IsNullOrEmpty(string.Concat(rowItem["Acreage"])))
                 {
-                    aceage = Convert.ToDecimal(rowItem["Acreage"]);
+                    acreage = Convert.ToDecimal(rowItem["Acreage"]);
                 }
                 if (circulateStyle == 1)
                 {
@@ -1660,25 +1660,25 @@ namespace Brisalin.LANLEVO.View.Inventory
                     }
 
                     #endregion
-                    rowItem["M2"] = (orderQuantity * aceage).ToString("F6");
+                    rowItem["M2"] = (orderQuantity * acreage).ToString("F6");
                 }
                 else if (circulateStyle == 2) //创建出库表时，几个计量计算公式不起作用，正常添加先取整转换
                 {
-                    if (package > 0 && aceage > 0)
+                    if (package > 0 && acreage > 0)
                     {
                         long middleNumbers = 0;
                         if (orderQuantity >= 0)
                         {
-                            middleNumbers = Convert.ToInt64(Math.Ceiling(orderQuantity / aceage));
+                            middleNumbers = Convert.ToInt64(Math.Ceiling(orderQuantity / acreage));
                             box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(middleNumbers / package)));
                         }
                         else
                         {
-                            middleNumbers = Convert.ToInt64(Math.Floor(orderQuantity / aceage));
+                            middleNumbers = Convert.ToInt64(Math.Floor(orderQuantity / acreage));
                             box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(middleNumbers / package)));
                         }
                         piece = Convert.ToInt64(middleNumbers % package);
-                        orderQuantity = middleNumbers * aceage;
+                        orderQuantity = middleNumbers * acreage;
                     }
                     rowItem["M2"] = orderQuantity.ToString("F6");
                 }
@@ -1711,7 +1711,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 int box = 0; //箱
                 int piece = 0; //片/个
                 int package = 0;
-                decimal perAceage = 0;
+                decimal acreage = 0;
                 byte circulateType = 0;
                 decimal quantity = 0;
                  //init data
@@ -1729,7 +1729,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 if (!string.IsNullOrEmpty(string.Concat(rowItem.Cells["Acreage"].Value)))
                 {
-                    perAceage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
+                    acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
                 if (!string.IsNullOrEmpty(string.Concat(rowItem.Cells["CirculateType"].Value)))
                 {
@@ -1745,14 +1745,14 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // Quantity = box * package + piece, so pieces beyond one package roll into
                         // the quantity. Example: box 2, piece 13, package 10 gives 33.
                         quantity = box * package + piece;
-                        rowItem.Cells["M2"].Value = (quantity * perAceage).ToString("F6");
+                        rowItem.Cells["M2"].Value = (quantity * acreage).ToString("F6");
                     }
                     else
                     {
                         quantity = box * package + piece;
                         // For any CirculateType other than 1 the unit count is turned into an
                         // area. Example: 33 units at 0.36 gives a quantity of 11.88.
-                        quantity = quantity * perAceage;
+                        quantity = quantity * acreage;
                         rowItem.Cells["M2"].Value = quantity.ToString("F6");
                     }
                     rowItem.Cells["DeliveryQuantity"].Value = quantity.ToString(decimalPlace);
