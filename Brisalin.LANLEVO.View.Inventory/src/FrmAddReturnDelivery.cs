@@ -1159,7 +1159,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 //流通类型
                 byte circulateType = 0;
                 //订单量
-                decimal orderQuanitty = 0;
+                decimal orderQuantity = 0;
                 if (!string.IsNullOrEmpty(rowItem.Cells["Box"].Value + ""))
                 {
                     box = Convert.ToInt32(rowItem.Cells["Box"].Value);
@@ -1189,17 +1189,17 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         // Whole-case goods: quantity is box × package + piece, counted in pieces.
                         // With 2 boxes, 13 pieces and package 10 this gives 33.
-                        orderQuanitty = box * packages + piece;
-                        rowItem.Cells["M2"].Value = (orderQuanitty * acreage).ToString("F6");
+                        orderQuantity = box * packages + piece;
+                        rowItem.Cells["M2"].Value = (orderQuantity * acreage).ToString("F6");
                     }
                     else
                     {
                         // For other types, quantity is the area of the total pieces. With 2 boxes,
                         // 4 pieces, package 10 and acreage 0.36 this gives 24 × 0.36 = 8.64.
-                        orderQuanitty = (box * packages + piece) * acreage;
-                        rowItem.Cells["M2"].Value = (orderQuanitty).ToString("F6");
+                        orderQuantity = (box * packages + piece) * acreage;
+                        rowItem.Cells["M2"].Value = (orderQuantity).ToString("F6");
                     }
-                    rowItem.Cells["DeliveryQuantity"].Value = orderQuanitty.ToString(quantityFormat);
+                    rowItem.Cells["DeliveryQuantity"].Value = orderQuantity.ToString(quantityFormat);
 
 
                     // This normalises the row so loose pieces beyond one package roll into boxes.
