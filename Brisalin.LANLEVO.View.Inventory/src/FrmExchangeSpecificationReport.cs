@@ -374,7 +374,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // 从商品基本信息中初始化商品编码等
                 long box = Constant.ZERO;
                 long piece = Constant.ZERO;
-                decimal exchangeQuatity = Constant.ZERO;
+                decimal exchangeQuantity = Constant.ZERO;
                 byte circulateType = Constant.ZERO;
                 int package = Constant.ZERO;
                 decimal acreage = Constant.ZERO;
@@ -384,7 +384,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     // By the time this runs, the cell holds the text written by the decimal-place
                     // formatting in the search, so it is parsed back with the current culture.
-                    exchangeQuatity = Convert.ToDecimal(rowItem.Cells["ExchangeQuantity"].Value);
+                    exchangeQuantity = Convert.ToDecimal(rowItem.Cells["ExchangeQuantity"].Value);
                 }
 
                 // 库存类型不为空
@@ -412,28 +412,28 @@ namespace Brisalin.LANLEVO.View.Inventory
                     if (package > Constant.ZERO)
                     {
                         // 件数不小于0
-                        if (exchangeQuatity >= Constant.ZERO)
+                        if (exchangeQuantity >= Constant.ZERO)
                         {
                             // 箱数是调整数量除以包装
-                            box = Convert.ToInt64(Math.Floor(exchangeQuatity / package));
+                            box = Convert.ToInt64(Math.Floor(exchangeQuantity / package));
                         }
                         else
                         {
                             // 箱数是调整数量除以包装
-                            box = Convert.ToInt64(Math.Ceiling(exchangeQuatity / package));
+                            box = Convert.ToInt64(Math.Ceiling(exchangeQuantity / package));
                         }
 
                         // The remainder takes the sign of the dividend, so -25 % 10 = -5 and box
                         // and piece always share a sign. A fractional remainder such as 25.5 % 10
                         // = 5.5 is rounded by Convert.ToInt64, which rounds half to even, giving
                         // 6.
-                        piece = Convert.ToInt64(exchangeQuatity % package);
+                        piece = Convert.ToInt64(exchangeQuantity % package);
                         // 开单数量单位修改
-                        exchangeQuatity = box * package + piece;
+                        exchangeQuantity = box * package + piece;
                     }
 
                     // M2是数量*单位面积
-                    rowItem.Cells["M2"].Value = (exchangeQuatity * acreage).ToString("F6");
+                    rowItem.Cells["M2"].Value = (exchangeQuantity * acreage).ToString("F6");
                 }
                 else if (circulateType == 2)
                 {
@@ -443,18 +443,18 @@ namespace Brisalin.LANLEVO.View.Inventory
                     if (package > Constant.ZERO && acreage > Constant.ZERO)
                     {
                         long num = Constant.ZERO;
-                        if (exchangeQuatity >= Constant.ZERO)
+                        if (exchangeQuantity >= Constant.ZERO)
                         {
                             // Area-based line: the quantity is an area, so it is first turned into
                             // whole pieces, rounding away from zero. 10 / 0.36 = 27.78 becomes 28
                             // pieces, and -10 / 0.36 becomes -28.
-                            num = Convert.ToInt64(Math.Ceiling(exchangeQuatity / acreage));
+                            num = Convert.ToInt64(Math.Ceiling(exchangeQuantity / acreage));
                             // 箱数是调整数量除以包装
                             box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(num / package)));
                         }
                         else
                         {
-                            num = Convert.ToInt64(Math.Floor(exchangeQuatity / acreage));
+                            num = Convert.ToInt64(Math.Floor(exchangeQuantity / acreage));
                             // 箱数是调整数量除以包装
                             box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(num / package)));
                         }
@@ -463,7 +463,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     }
 
                     // M2是数量
-                    rowItem.Cells["M2"].Value = exchangeQuatity.ToString("F6");
+                    rowItem.Cells["M2"].Value = exchangeQuantity.ToString("F6");
                 }
                 else
                 {
@@ -473,7 +473,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     piece = Constant.ONE;
 
                     // M2是数量
-                    rowItem.Cells["M2"].Value = exchangeQuatity.ToString("F6");
+                    rowItem.Cells["M2"].Value = exchangeQuantity.ToString("F6");
                 }
 
                 // 给列赋值
