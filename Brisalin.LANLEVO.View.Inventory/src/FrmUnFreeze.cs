@@ -517,10 +517,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // Quantities are formatted before binding because the grid shows the
                             // table values.
                             DataTable dt = dataSet.Tables[0];
-                            DataTable dt1 = dataSet.Tables[1];
+                            DataTable auditDetailTable = dataSet.Tables[1];
                             FormatDataTableColumnQuantityData(ref dt);
                             dgvUnFreezeDetail.DataSource = dt;
-                            dgvAuditDetail.DataSource = dt1;
+                            dgvAuditDetail.DataSource = auditDetailTable;
 
                             SetControlsStatus();
                             // Box, piece and area are filled per row only after binding, since
@@ -907,7 +907,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         tsbtnToApproval.Enabled = false;
                     }
-                    int printTiimes = Common.Instance.GetSystemSettingValuesInt(systemSettingTable,
+                    int printTimesLimit = Common.Instance.GetSystemSettingValuesInt(systemSettingTable,
                             Constant.SettingType.PRINTTIMES);
                     // Print starts disabled and is enabled only for CLOSED orders printed fewer
                     // times than the PRINTTIMES setting. Example: a setting of 3 with 2 prints
@@ -918,7 +918,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     int currentPrintTimes = Convert.ToInt32("" + dgvUnFreeze.Rows[_selectedRowIndex].Cells["PrintTimes"].Value);
                     if (status == Convert.ToByte(Constant.ApplyItemStatus.CLOSED))
                     {
-                        if (printTiimes > currentPrintTimes)
+                        if (printTimesLimit > currentPrintTimes)
                         {
                             tsbtnPrint.Enabled = true;
                         }
