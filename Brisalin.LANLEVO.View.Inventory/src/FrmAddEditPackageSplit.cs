@@ -253,13 +253,13 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                     EnableControls(false);
                     {
-                        DataSet ds1 = (DataSet)this.DoAsync(GetComponentDetail);
+                        DataSet componentDataSet = (DataSet)this.DoAsync(GetComponentDetail);
                         EnableControls(true);
-                        if (null != ds1 && ds1.Tables.Count > 0)
+                        if (null != componentDataSet && componentDataSet.Tables.Count > 0)
                         {
                             // As above, only the schema of the component table is bound. Rows
                             // arrive per package row through GetComponentDataByCodeIDSplit.
-                            dgvComponentDetail.DataSource = ds1.Tables[0].Clone();//需要拿表结构
+                            dgvComponentDetail.DataSource = componentDataSet.Tables[0].Clone();//需要拿表结构
                         }
                         
                     }
@@ -393,10 +393,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                         _lastCodeID = this.dgvPackageDetail.CurrentRow.Cells["CodeID"].Value + "";
 
                         _codeID = Convert.ToInt32(this.dgvPackageDetail.CurrentRow.Cells["CodeID"].Value);
-                        DataSet ds1 = (DataSet)this.DoAsync(GetComponentDataByCodeIDSplit);
-                        if (null != ds1 && ds1.Tables.Count > 0 && ds1.Tables[0].Rows.Count > 0)
+                        DataSet componentDataSet = (DataSet)this.DoAsync(GetComponentDataByCodeIDSplit);
+                        if (null != componentDataSet && componentDataSet.Tables.Count > 0 && componentDataSet.Tables[0].Rows.Count > 0)
                         {
-                            dgvComponentDetail.DataSource = ds1.Tables[0];
+                            dgvComponentDetail.DataSource = componentDataSet.Tables[0];
                         }
                     }
                 }
@@ -750,16 +750,16 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 btnSave.Enabled = false;
                                 btnCancel.Enabled = false;
                                 EnableControls(false);
-                                DataSet dspoint = (DataSet)this.DoAsync(GetEnterPrintData);
+                                DataSet printDataSet = (DataSet)this.DoAsync(GetEnterPrintData);
                                 EnableControls(true);
                                 btnSave.Enabled = true;
                                 btnCancel.Enabled = true;
                                 SetControlStatus();
 
                                 // Printing needs at least two tables, with rows in the first.
-                                if (dspoint != null && dspoint.Tables.Count > 1)
+                                if (printDataSet != null && printDataSet.Tables.Count > 1)
                                 {
-                                    if (dspoint.Tables[0].Rows.Count > 0)
+                                    if (printDataSet.Tables[0].Rows.Count > 0)
                                     {
                                         //格式化金额，重量，数量的小数位数
                                         string[] amountFields = { "FeeAmount", "FeeAmountCapital" };
@@ -769,12 +769,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                                         // formatted to three decimal places.
                                         string intRoundNum = "3";
                                         Common.Instance.FormatAmountDecimalplaces(amountFields, weightFields, quantityFields,
-                                                                                  ref dspoint, intRoundNum);
+                                                                                  ref printDataSet, intRoundNum);
 
                                         FrmInvoicePrint frmPrint = FrmInvoicePrint.Instance();
                                         frmPrint.InvoiceLayoutID = Convert.ToInt32(cbxInvoice.SelectedValue);
                                         frmPrint.BusinessType = LetterMarket.InventoryDismantling.ToString();
-                                        frmPrint.DataSource = dspoint;
+                                        frmPrint.DataSource = printDataSet;
                                         frmPrint.InvoiceID = _newAssembleSplitID;
                                         frmPrint.ShowDialog();
 
