@@ -234,7 +234,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 this.GetSearchCondition();
                 // The index is captured before rebinding, because CellEnter overwrites _rowIndex
                 // while the grid is refilled.
-                int rowidex = this._rowIndex;
+                int rowIndex = this._rowIndex;
                 this.btnSearch.Enabled = false;
                 this.btnClear.Enabled = false;
                 this.EnableControls(false);
@@ -267,13 +267,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // Reselects the previously current row when it still exists, so a refresh
                     // after reversing or printing stays on the same slip. Otherwise, when the old
                     // index lies past the end, the last row is taken.
-                    if (this.dgvOtherDelivery.Rows.Count > rowidex)
+                    if (this.dgvOtherDelivery.Rows.Count > rowIndex)
                     {
-                        this._rowIndex = rowidex;
-                        this.dgvOtherDelivery.Rows[rowidex].Selected = true;
-                        this.dgvOtherDelivery.CurrentCell = this.dgvOtherDelivery.Rows[rowidex].Cells["DeliveryNo"];
+                        this._rowIndex = rowIndex;
+                        this.dgvOtherDelivery.Rows[rowIndex].Selected = true;
+                        this.dgvOtherDelivery.CurrentCell = this.dgvOtherDelivery.Rows[rowIndex].Cells["DeliveryNo"];
                     }
-                    else if (rowidex >= this.dgvOtherDelivery.Rows.Count)
+                    else if (rowIndex >= this.dgvOtherDelivery.Rows.Count)
                     {
                         this._rowIndex = this.dgvOtherDelivery.Rows.Count - 1;
                         this.dgvOtherDelivery.Rows[this.dgvOtherDelivery.Rows.Count - 1].Selected = true;
