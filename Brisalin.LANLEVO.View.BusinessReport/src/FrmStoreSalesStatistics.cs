@@ -629,8 +629,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
 
                         decimal SalesQuantityNum = Convert.ToDecimal(string.Concat(dt.Rows[i]["SalesQuantity"]));
                         dt.Rows[i]["SalesQuantity" + kindId] = SalesQuantityNum.ToString(cntFormat);
-                        decimal squareMetersNumbet = Convert.ToDecimal(string.Concat(dt.Rows[i]["SquareMetersNumbet"]));
-                        dt.Rows[i]["SquareMetersNumbet" + kindId] = squareMetersNumbet.ToString(format);
+                        decimal squareMeters = Convert.ToDecimal(string.Concat(dt.Rows[i]["SquareMetersNumbet"]));
+                        dt.Rows[i]["SquareMetersNumbet" + kindId] = squareMeters.ToString(format);
                     }
                 }
                 this.dgvStoreSales.DataSource = dt;
