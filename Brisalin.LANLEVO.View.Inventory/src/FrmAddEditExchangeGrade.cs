@@ -209,10 +209,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     systemsettingTable = cacheData.Tables[CacheKey.SystemSettingKey.ToString()].Copy();
                     workFlowTable = cacheData.Tables[CacheKey.WorkFlowTableKey.ToString()].Copy();
-                    DataRow[] workFlwoRows = workFlowTable.Select("FlowCode = 'IVT016'");
-                    if (null != workFlwoRows && workFlwoRows.Length > 0)
+                    DataRow[] workFlowRows = workFlowTable.Select("FlowCode = 'IVT016'");
+                    if (null != workFlowRows && workFlowRows.Length > 0)
                     {
-                        _isworkFlowEnabled = Convert.ToBoolean(workFlwoRows[0]["EnabledFlag"]);
+                        _isworkFlowEnabled = Convert.ToBoolean(workFlowRows[0]["EnabledFlag"]);
                     }
                     
                     // Only grades with ValueFlag = 1 are offered as targets; Clone keeps the
