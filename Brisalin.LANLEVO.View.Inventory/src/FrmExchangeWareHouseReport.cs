@@ -687,8 +687,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                     this.cboGoodsVariety.ValueMember = "VarietyID";
                     dt = dataSet.Tables[CacheKey.CA_CODE_019.ToString()].Copy();
                     dt.DefaultView.RowFilter = filterText;
-                    DataTable varityteTable = dt.DefaultView.ToTable();
-                    this.cboGoodsVariety.DataSource = varityteTable;
+                    DataTable varietyTable = dt.DefaultView.ToTable();
+                    this.cboGoodsVariety.DataSource = varietyTable;
                     //商品系列
                     this.cboGoodsSeries.DisplayMember = "SeriesName";
                     this.cboGoodsSeries.ValueMember = "SeriesID";
