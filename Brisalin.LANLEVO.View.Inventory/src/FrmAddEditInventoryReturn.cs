@@ -134,18 +134,18 @@ namespace Brisalin.LANLEVO.View.Inventory
                     cbxInvoice.DataSource = invoiceData.Tables[0];
                 }
                 CacheKey[] cacheKeys = new CacheKey[] { CacheKey.CURRENCY_RATE, CacheKey.HOUSE, CacheKey.EXPANDATTRIBUTE, CacheKey.SYSTEMSETTING };
-                DataSet cachData = Framework.BusinessLogic.CacheManager.GetCacheData(cacheKeys);
+                DataSet cacheData = Framework.BusinessLogic.CacheManager.GetCacheData(cacheKeys);
               
                 DataTable systemSettingDataTable = new DataTable();
                 // All of the warehouse, bin and decimal-format setup is skipped when the cache
                 // returns fewer tables than requested.
-                if (cachData != null && cachData.Tables.Count >= cacheKeys.Length)
+                if (cacheData != null && cacheData.Tables.Count >= cacheKeys.Length)
                 {
-                    systemSettingDataTable = cachData.Tables[CacheKey.SYSTEMSETTING.ToString()].Copy();
+                    systemSettingDataTable = cacheData.Tables[CacheKey.SYSTEMSETTING.ToString()].Copy();
                     // Only active warehouses with codes longer than 3 characters are kept, before
                     // the permission filter below.
                     string warehouseRowFilter = "ValueFlag = " + (byte)ValueFlag.IS + "  AND LEN(WarehouseCode) > 3";
-                    DataTable warehouseDataTable = cachData.Tables[CacheKey.HOUSE.ToString()].Copy();
+                    DataTable warehouseDataTable = cacheData.Tables[CacheKey.HOUSE.ToString()].Copy();
                     warehouseDataTable.DefaultView.RowFilter = warehouseRowFilter;
                     warehouseDataTable = warehouseDataTable.DefaultView.ToTable();
                     //判断库区中是否只有1级4级
@@ -1036,10 +1036,10 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataTable returnRigisterDataTable = (DataTable)dgvReturnDetail.DataSource;
+                DataTable returnDetailTable = (DataTable)dgvReturnDetail.DataSource;
                 //将费用清单过账
                 DataTable feeDataTable = dgvFee.DataSource;
-                _inventoryReturn.InventoryReturnDetail = returnRigisterDataTable;
+                _inventoryReturn.InventoryReturnDetail = returnDetailTable;
                 _inventoryReturn.FeeData = feeDataTable;
                 _newReturnID = 0;
                 // _newReturnID and _strMessage are filled by reference. _strMessage carries the
@@ -1188,17 +1188,17 @@ namespace Brisalin.LANLEVO.View.Inventory
                 if (returnData != null && returnData.Tables.Count > 2 && returnData.Tables[1].Rows.Count > 0)
                 {
                     DataTable dataTable = returnData.Tables[1];
-                    string[] colunmsName = new string[] { "SalesQuantity", "ReturnQuantity", "OutQuantity", "ReturnQuantitys", "DeliveryQuantity" };
+                    string[] quantityColumns = new string[] { "SalesQuantity", "ReturnQuantity", "OutQuantity", "ReturnQuantitys", "DeliveryQuantity" };
                     for (int i = 0; i < dataTable.Rows.Count; i++)
                     {
                         // Each quantity column is reformatted to its row's own decimal places.
                         // Example: 12.5 with 3 places becomes "12.500".
-                        string decialPlaces = "F" + dataTable.Rows[i]["DecimalPlaces"];
-                        for (int j = 0; j < colunmsName.Length; j++)
+                        string quantityFormat = "F" + dataTable.Rows[i]["DecimalPlaces"];
+                        for (int j = 0; j < quantityColumns.Length; j++)
                         {
-                            if (!string.IsNullOrEmpty(dataTable.Rows[i][colunmsName[j]] + string.Empty))
+                            if (!string.IsNullOrEmpty(dataTable.Rows[i][quantityColumns[j]] + string.Empty))
                             {
-                                dataTable.Rows[i][colunmsName[j]] = Convert.ToDecimal(dataTable.Rows[i][colunmsName[j]] + string.Empty).ToString(decialPlaces);
+                                dataTable.Rows[i][quantityColumns[j]] = Convert.ToDecimal(dataTable.Rows[i][quantityColumns[j]] + string.Empty).ToString(quantityFormat);
                             }
                         }
                     }
@@ -1490,28 +1490,28 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     // In area mode the piece count is rounded up to whole pieces and the quantity
                     // is rewritten to match. Example: quantity 10 with acreage 0.36 and package 8
-                    // gives piece2 = ceiling(27.78) = 28, box = 3, piece = 4, quantity = 10.08.
+                    // gives pieceCount = ceiling(27.78) = 28, box = 3, piece = 4, quantity = 10.08.
                     if (package > 0 && acreage > 0)
                     {
-                        long piece2;
-                        piece2 = 0;
+                        long pieceCount;
+                        pieceCount = 0;
                         if (returnQuantity >= 0)
                         {
-                            piece2 = Convert.ToInt64(Math.Ceiling(returnQuantity / acreage));
-                            // piece2 / package is long division, so it is already truncated before
+                            pieceCount = Convert.ToInt64(Math.Ceiling(returnQuantity / acreage));
+                            // pieceCount / package is long division, so it is already truncated before
                             // the Floor call. The Floor and Ceiling calls here therefore never
                             // change the result.
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(piece2 / package)));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            piece2 = Convert.ToInt64(Math.Floor(returnQuantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(piece2 / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(returnQuantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        piece = Convert.ToInt64(piece2 % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                         // This overwrites the user's area with the rounded whole-piece area. The
                         // cell written below shows the adjusted figure, not what was typed.
-                        returnQuantity = piece2 * acreage;
+                        returnQuantity = pieceCount * acreage;
                     }
                     // With package or acreage at zero, the quantity is left unrounded and is taken
                     // as the area as it stands.
