@@ -100,12 +100,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // status check.
                 if (cacheData != null && cacheData.Tables.Count > 0 && cacheData.Tables[0].Rows.Count > 0)
                 {
-                    string gilterExpression = "InvoiceStatusID" + "=" + Convert.ToByte(Framework.Library.Constant.InvoiceStatus.StatusEnabled);
+                    string filterExpression = "InvoiceStatusID" + "=" + Convert.ToByte(Framework.Library.Constant.InvoiceStatus.StatusEnabled);
                     // The filter works on a copy, so the cached table's default view is left
                     // untouched.
                     DataTable dtSource = cacheData.Tables[0].Copy();
                     // Only rows whose InvoiceStatusID equals StatusEnabled are offered.
-                    dtSource.DefaultView.RowFilter = gilterExpression;
+                    dtSource.DefaultView.RowFilter = filterExpression;
                     chklStatus.DataSource = dtSource.DefaultView.ToTable();
                     // Every status starts checked, so a first search passes the status check.
                     chklStatus.AllItemCheck();
