@@ -349,12 +349,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         // The fee and payment columns are always added to the user's choice, so
                         // they stay hidden whatever is picked.
-                        string hideClumns = "FeeAmount,ConfirmFeeSums,FeeSettledFlag,PaySum,FeePayFlag," + s_CMN_031.CurrentHideColumn;
+                        string hideColumns = "FeeAmount,ConfirmFeeSums,FeeSettledFlag,PaySum,FeePayFlag," + s_CMN_031.CurrentHideColumn;
 
                         //当前窗体字段显示(格式：1=需要隐藏0=显示,例：FieldName=1)
                         string allColumn = s_CMN_031.AllColumn;
 
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvEnter, allColumn, hideClumns);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvEnter, allColumn, hideColumns);
                         // The count and total row is rebuilt after the columns change, so that it
                         // matches the visible columns.
                         dgvEnter.CountNewTextAndTotalRow();
@@ -396,12 +396,12 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                     if (result == DialogResult.OK)
                     {
-                        string hideClumns = s_CMN_031.CurrentHideColumn;
+                        string hideColumns = s_CMN_031.CurrentHideColumn;
 
                         //当前窗体字段显示(格式：1=需要隐藏0=显示,例：FieldName=1)
                         string allColumn = s_CMN_031.AllColumn;
 
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvEnterDetail, allColumn, hideClumns);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvEnterDetail, allColumn, hideColumns);
                         dgvEnterDetail.CountNewTextAndTotalRow();
                     }
                     s_CMN_031.Dispose();
@@ -529,9 +529,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                     staffEntity.JobTypes = 3;
                     staffEntity.ValueFlags = jobIDs;
 
-                    DataSet ds2 = SystemManageLogic.Instance.GetStaffByCondition(staffEntity);
-                    sbxDriver.DataSource = ds2.Tables[0];
-                    sbxDocker.DataSource = ds2.Tables[0];
+                    DataSet staffDataSet = SystemManageLogic.Instance.GetStaffByCondition(staffEntity);
+                    sbxDriver.DataSource = staffDataSet.Tables[0];
+                    sbxDocker.DataSource = staffDataSet.Tables[0];
 
 
                     //单据状态
@@ -637,23 +637,23 @@ namespace Brisalin.LANLEVO.View.Inventory
                 chklPayableCheckFlag.AllItemCheck();
 
                 //价格精度
-                string r = "F" + Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(settingData, Constant.SettingType.SETTINGORDERPRICE);
+                string priceFormat = "F" + Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(settingData, Constant.SettingType.SETTINGORDERPRICE);
 
-                dgvEnter.Columns["FeeAmount"].DefaultCellStyle.Format = r;
-                dgvEnter.Columns["EnterSum"].DefaultCellStyle.Format = r;
-                dgvEnter.Columns["ExChangeAmount"].DefaultCellStyle.Format = r;
-                dgvEnter.Columns["FactGoodsAmount"].DefaultCellStyle.Format = r;
-                dgvEnterDetail.Columns["EnterPrice"].DefaultCellStyle.Format = r;
-                dgvEnterDetail.Columns["EnterPriceSum"].DefaultCellStyle.Format = r;
-                dgvEnter.Columns["PaySum"].DefaultCellStyle.Format = r;
-                dgvEnterDetail.Columns["OrderPrice"].DefaultCellStyle.Format = r;
-                dgvEnterDetail.Columns["CheckOrderPrice"].DefaultCellStyle.Format = r;
-                dgvEnter.Columns["PayablePaySum"].DefaultCellStyle.Format = r;
-                dgvEnter.Columns["ConfirmFeeSums"].DefaultCellStyle.Format = r;
+                dgvEnter.Columns["FeeAmount"].DefaultCellStyle.Format = priceFormat;
+                dgvEnter.Columns["EnterSum"].DefaultCellStyle.Format = priceFormat;
+                dgvEnter.Columns["ExChangeAmount"].DefaultCellStyle.Format = priceFormat;
+                dgvEnter.Columns["FactGoodsAmount"].DefaultCellStyle.Format = priceFormat;
+                dgvEnterDetail.Columns["EnterPrice"].DefaultCellStyle.Format = priceFormat;
+                dgvEnterDetail.Columns["EnterPriceSum"].DefaultCellStyle.Format = priceFormat;
+                dgvEnter.Columns["PaySum"].DefaultCellStyle.Format = priceFormat;
+                dgvEnterDetail.Columns["OrderPrice"].DefaultCellStyle.Format = priceFormat;
+                dgvEnterDetail.Columns["CheckOrderPrice"].DefaultCellStyle.Format = priceFormat;
+                dgvEnter.Columns["PayablePaySum"].DefaultCellStyle.Format = priceFormat;
+                dgvEnter.Columns["ConfirmFeeSums"].DefaultCellStyle.Format = priceFormat;
                 //重量精度
-                string r2 = "F" + Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(settingData, Constant.SettingType.SETTINGINVENTORYWEIGHT);
+                string weightFormat = "F" + Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(settingData, Constant.SettingType.SETTINGINVENTORYWEIGHT);
 
-                dgvEnterDetail.Columns["Weight"].DefaultCellStyle.Format = r2;
+                dgvEnterDetail.Columns["Weight"].DefaultCellStyle.Format = weightFormat;
 
                 //加载仓库
                 var entity = new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.WareHouse();
