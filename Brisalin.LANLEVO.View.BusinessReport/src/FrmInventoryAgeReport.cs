@@ -402,10 +402,10 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     if (dialogResult == DialogResult.OK)
                     {
                         string hiddenColumnIndexes = frmHiddenColumns.CurrentHideColumn;
-                        string HideCoumnsIndex = frmHiddenColumns.AllColumn;
+                        string allColumns = frmHiddenColumns.AllColumn;
                         // IsClickF12 stays true only for the duration of the hide call.
                         dgvInventoryAge.IsClickF12 = true;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvInventoryAge, HideCoumnsIndex, hiddenColumnIndexes);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvInventoryAge, allColumns, hiddenColumnIndexes);
                         dgvInventoryAge.IsClickF12 = false;
                         // Recounts the total row after columns are hidden, as the auto-size button
                         // does.
@@ -457,8 +457,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     if (dialogResult == DialogResult.OK)
                     {
                         string hiddenColumnIndexes = frmHiddenColumns.CurrentHideColumn;
-                        string HideCoumnsIndex = frmHiddenColumns.AllColumn;
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvInventoryAgeDetail, HideCoumnsIndex, hiddenColumnIndexes);                        
+                        string allColumns = frmHiddenColumns.AllColumn;
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvInventoryAgeDetail, allColumns, hiddenColumnIndexes);                        
                     }
                     frmHiddenColumns.Dispose();
                     #endregion
