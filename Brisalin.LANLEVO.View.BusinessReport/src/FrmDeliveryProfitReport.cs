@@ -392,20 +392,20 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     this.chklGrade.DataSource = dtGrade;
                     this.chklGrade.AllItemCheck();
 
-                    DataTable dtDelieryType = data.Tables[CacheKey.S_INV_INVENTORYDELIVERYTYPE.ToString()].Copy();
+                    DataTable dtDeliveryType = data.Tables[CacheKey.S_INV_INVENTORYDELIVERYTYPE.ToString()].Copy();
                     // The delivery-type list keeps only type 1. A RETURN_INVENTORY entry is then
                     // appended, so the combo offers exactly these two types plus a blank.
                     strWhere = "InventoryDeliveryTypeID =1";
-                    dtDelieryType.DefaultView.RowFilter = strWhere;
-                    dtDelieryType = dtDelieryType.DefaultView.ToTable();
-                    DataRow drNew = dtDelieryType.NewRow();
+                    dtDeliveryType.DefaultView.RowFilter = strWhere;
+                    dtDeliveryType = dtDeliveryType.DefaultView.ToTable();
+                    DataRow drNew = dtDeliveryType.NewRow();
                     drNew["InventoryDeliveryTypeID"] = (int)Library.Constant.DeliveryType.RETURN_INVENTORY;
                     drNew["InventoryDeliveryTypeName"] = "退货回收";
-                    dtDelieryType.Rows.Add(drNew);
+                    dtDeliveryType.Rows.Add(drNew);
                     this.cboDeliveryType.IsBlankable = true;
                     this.cboDeliveryType.DisplayMember = "InventoryDeliveryTypeName";
                     this.cboDeliveryType.ValueMember = "InventoryDeliveryTypeID";
-                    this.cboDeliveryType.DataSource = dtDelieryType;
+                    this.cboDeliveryType.DataSource = dtDeliveryType;
 
 
                 }
