@@ -163,7 +163,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 dgvOtherDeliveryDetail.DataSource = ds.Tables[0];
                 dgvDeliveryFee.DataSource = ds.Tables[1];
 
-                DataSet ds1 = DoAsync(() =>
+                DataSet comboDataSet = DoAsync(() =>
                 {
                     int organizationId = StaticEntity.UserEntity.OrganizationID;
                     return InventoryLogic.Instance.GetOtherDeliveryInitData(organizationId);
@@ -171,31 +171,31 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // All five tables are needed. Table 0 holds departments, table 1 salespeople,
                 // table 2 staff for both driver and loader, table 3 suppliers and table 4 invoice
                 // layouts.
-                if (ds1 != null && ds1.Tables.Count >= 5)
+                if (comboDataSet != null && comboDataSet.Tables.Count >= 5)
                 {
                     //// 运输司机
                     this.sbxDriver.PurviewType = Convert.ToByte(Constant.PurviewType.所有);
-                    this.sbxDriver.DataSource = ds1.Tables[2];
+                    this.sbxDriver.DataSource = comboDataSet.Tables[2];
                     this.sbxDriver.ReadOnly = true;
                     //// 装卸工人
                     this.sbxDocker.PurviewType = Convert.ToByte(Constant.PurviewType.所有);
-                    this.sbxDocker.DataSource = ds1.Tables[2];
+                    this.sbxDocker.DataSource = comboDataSet.Tables[2];
                     this.sbxDocker.ReadOnly = true;
                     //// 业务部门
                     this.sbxBusinessOrganization.PurviewType = Convert.ToByte(Constant.PurviewType.所有);
                     this.sbxBusinessOrganization.IsOnlyDisplayEnd = true;
-                    this.sbxBusinessOrganization.DataSource = ds1.Tables[0];
+                    this.sbxBusinessOrganization.DataSource = comboDataSet.Tables[0];
                     this.sbxBusinessOrganization.ReadOnly = true;
                     //// 业务员
                     this.sbxStaff.PurviewType = Convert.ToByte(Constant.PurviewType.当前部门);
-                    this.sbxStaff.DataSource = ds1.Tables[1];
+                    this.sbxStaff.DataSource = comboDataSet.Tables[1];
                     this.sbxStaff.ReadOnly = true;
                     //// 供应商
                     this.sbxSuppliers.PurviewType = Convert.ToByte(Constant.PurviewType.供应商);
-                    this.sbxSuppliers.DataSource = ds1.Tables[3];
+                    this.sbxSuppliers.DataSource = comboDataSet.Tables[3];
                     this.sbxSuppliers.ReadOnly = true;
                     //// 票据样式
-                    this.cbxInvoice.DataSource = ds1.Tables[4];
+                    this.cbxInvoice.DataSource = comboDataSet.Tables[4];
                     //// 客户
                     this.sbxCustomerCode.ReadOnly = true;
                     this.sbxCustomerCode.IsDisplayNewFlag = true;
@@ -889,7 +889,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 long intPiece = 0;
                 decimal deliveryQty = 0;
                 byte circulateType = 0;
-                int pageage = 0;
+                int package = 0;
                 decimal acreage = 0;
                 if (!string.IsNullOrEmpty(rowItem.Cells["DeliveryQuantity"].Value + string.Empty))
                 {
@@ -902,7 +902,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 if (!string.IsNullOrEmpty(rowItem.Cells["Package"].Value + string.Empty))
                 {
-                    pageage = Convert.ToInt32(rowItem.Cells["Package"].Value);
+                    package = Convert.ToInt32(rowItem.Cells["Package"].Value);
                 }
                 if (!string.IsNullOrEmpty(rowItem.Cells["Acreage"].Value + string.Empty))
                 {
@@ -910,26 +910,26 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 if (circulateType == 1)
                 {//// 按数量
-                    if (pageage > 0)
+                    if (package > 0)
                     {
                         if (deliveryQty >= 0)
                         {
                             // Quantity mode splits into whole boxes and loose pieces. For example,
                             // quantity 25 with Package 10 gives box 2 and piece 5. For a negative
                             // quantity, Ceiling rounds toward zero: -25 gives box -2.
-                            intBox = Convert.ToInt64(Math.Floor(deliveryQty / pageage));//// 箱
+                            intBox = Convert.ToInt64(Math.Floor(deliveryQty / package));//// 箱
                         }
                         else
                         {
-                            intBox = Convert.ToInt64(Math.Ceiling(deliveryQty / pageage));//// 箱
+                            intBox = Convert.ToInt64(Math.Ceiling(deliveryQty / package));//// 箱
                         }
                         // Decimal remainder keeps the sign of the dividend, so -25 % 10 is -5. Box
                         // times Package plus piece then rebuilds the same quantity, -2*10 + -5 =
                         // -25.
-                        intPiece = Convert.ToInt64(deliveryQty % pageage);////片/个
+                        intPiece = Convert.ToInt64(deliveryQty % package);////片/个
                         // Any fraction is dropped from the quantity here. For example, 25.4 with
                         // Package 10 becomes 2 boxes and 5 pieces, which is 25.
-                        deliveryQty = intBox * pageage + intPiece;
+                        deliveryQty = intBox * package + intPiece;
                     }
                     //// M2 并根据小数位数显示数据
                     rowItem.Cells["M2"].Value = (deliveryQty * acreage).ToString("F6");
@@ -938,7 +938,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {//// 按重量
                     // Weight mode needs both a package size and a unit area above zero. Otherwise
                     // the quantity passes through unchanged and box and piece stay 0.
-                    if (pageage > 0 && acreage > 0)
+                    if (package > 0 && acreage > 0)
                     {
                         long totalPiece = 0;
                         if (deliveryQty >= 0)
@@ -948,14 +948,14 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // 10.5 with unit area 2 gives 6 pieces. With Package 4 that is 1 box
                             // and 2 pieces, and the quantity becomes 12.
                             totalPiece = Convert.ToInt64(Math.Ceiling(deliveryQty / acreage));
-                            intBox = Convert.ToInt64(Math.Floor(Convert.ToDecimal(totalPiece / pageage)));
+                            intBox = Convert.ToInt64(Math.Floor(Convert.ToDecimal(totalPiece / package)));
                         }
                         else
                         {
                             totalPiece = Convert.ToInt64(Math.Floor(deliveryQty / acreage));
-                            intBox = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(totalPiece / pageage)));
+                            intBox = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(totalPiece / package)));
                         }
-                        intPiece = (Int64)(totalPiece % pageage);//// 片/个
+                        intPiece = (Int64)(totalPiece % package);//// 片/个
                         deliveryQty = totalPiece * acreage;
                     }
                     rowItem.Cells["M2"].Value = deliveryQty.ToString("F6");
@@ -1002,11 +1002,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                             //// 是否需要校验的列
                             if (this._checkColumns.ContainsKey(columnName))
                             {
-                                string caseChinsesItemName = string.Empty;
-                                this._checkColumns.TryGetValue(columnName, out caseChinsesItemName);
+                                string columnChineseName = string.Empty;
+                                this._checkColumns.TryGetValue(columnName, out columnChineseName);
                                 if (string.IsNullOrEmpty(this.dgvOtherDeliveryDetail.Rows[i].Cells[columnName].Value + string.Empty))
                                 {
-                                    this.dgvOtherDeliveryDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W001, caseChinsesItemName);
+                                    this.dgvOtherDeliveryDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W001, columnChineseName);
                                     this.dgvOtherDeliveryDetail.CurrentCell = this.dgvOtherDeliveryDetail.Rows[i].Cells[columnName];
                                     return false;
                                 }
@@ -1025,7 +1025,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                         else
                                         {
                                             // 校验出库数量是否合法，输入的数据格式不正确（非负数、数据或小数点位数不符合要求）
-                                            string result = Utility.IsValidNumber(this.dgvOtherDeliveryDetail.Rows[i].Cells[columnName].Value + string.Empty, caseChinsesItemName, 1);
+                                            string result = Utility.IsValidNumber(this.dgvOtherDeliveryDetail.Rows[i].Cells[columnName].Value + string.Empty, columnChineseName, 1);
                                             if (!string.IsNullOrEmpty(result))
                                             {
                                                 this.dgvOtherDeliveryDetail.Rows[i].ErrorText = result;
@@ -1052,7 +1052,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                             // error text is shown on that row.
                                             if (balanceQuantity < deliveryQuantity)
                                             {
-                                                this.dgvOtherDeliveryDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W013, caseChinsesItemName, "可售量：" + balanceQuantity);
+                                                this.dgvOtherDeliveryDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W013, columnChineseName, "可售量：" + balanceQuantity);
                                                 return false;
                                             }
                                         }
@@ -1237,7 +1237,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 long intBox = 0;
                 long intPiece = 0;
-                int pageage = 0;
+                int package = 0;
                 decimal acreage = 0;
                 byte circulateType = 0;
 
@@ -1251,7 +1251,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 if (!string.IsNullOrEmpty(rowItem.Cells["Package"].Value + string.Empty))
                 {
-                    pageage = Convert.ToInt32(rowItem.Cells["Package"].Value);
+                    package = Convert.ToInt32(rowItem.Cells["Package"].Value);
                 }
                 if (!string.IsNullOrEmpty(rowItem.Cells["Acreage"].Value + string.Empty))
                 {
@@ -1264,7 +1264,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 string strDeliveryDigit = "F" + rowItem.Cells["DecimalPlaces"].Value;
                 // Without a package size above zero, nothing is recalculated and the cells keep
                 // what the user typed.
-                if (pageage > 0)
+                if (package > 0)
                 {
                     decimal deliveryQty = 0;
                     if (circulateType == 1)
@@ -1272,7 +1272,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // In quantity mode, box and piece are turned back into a quantity. For
                         // example, 2 boxes of 10 plus 3 pieces gives 23, and M2 is 23 times the
                         // unit area.
-                        deliveryQty = (intBox * pageage + intPiece);
+                        deliveryQty = (intBox * package + intPiece);
                         rowItem.Cells["M2"].Value = (deliveryQty * acreage).ToString("F6");
                     }
                     else
@@ -1280,12 +1280,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // In any mode other than 1, the piece total is multiplied by the unit
                         // area. For example, 2 boxes of 10 plus 3 pieces at 2 gives 46, which is
                         // also written to M2.
-                        deliveryQty = (intBox * pageage + intPiece) * acreage;
+                        deliveryQty = (intBox * package + intPiece) * acreage;
                         rowItem.Cells["M2"].Value = deliveryQty.ToString("F6");
                     }
                     rowItem.Cells["DeliveryQuantity"].Value = deliveryQty.ToString(strDeliveryDigit);
-                    intBox = Convert.ToInt64(Math.Floor(Convert.ToDecimal(((intBox * pageage + intPiece) / pageage))));
-                    intPiece = (Int64)((intBox * pageage + intPiece) % pageage);
+                    intBox = Convert.ToInt64(Math.Floor(Convert.ToDecimal(((intBox * package + intPiece) / package))));
+                    intPiece = (Int64)((intBox * package + intPiece) % package);
                     rowItem.Cells["Box"].Value = intBox;
                     rowItem.Cells["Piece"].Value = intPiece;
                 }
