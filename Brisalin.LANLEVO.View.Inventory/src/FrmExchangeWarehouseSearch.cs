@@ -194,8 +194,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                         //获取上一行选择的移库明细
                         if (this.dgvExchangeWareHouseDetail.DataSource != null)
                         {
-                            DataTable exchangeWarehouGoodseDetail = (DataTable)this.dgvExchangeWareHouseDetail.DataSource;
-                            SelectExchangeWarehouseDetail(exchangeWarehouGoodseDetail.Copy());
+                            DataTable exchangeWarehouseDetail = (DataTable)this.dgvExchangeWareHouseDetail.DataSource;
+                            SelectExchangeWarehouseDetail(exchangeWarehouseDetail.Copy());
                             this.dgvExchangeWareHouseDetail.DataSource = null;
                         }
 
@@ -527,8 +527,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                     int exchangeID = (int)currentRow.Cells["ExchangeID"].Value;
                     if (this.dgvExchangeWareHouseDetail != null && this.dgvExchangeWareHouseDetail.DataSource != null)
                     {
-                        DataTable exchangeWarehouGoodseDetail = (DataTable)this.dgvExchangeWareHouseDetail.DataSource;
-                        SelectExchangeWarehouseDetail(exchangeWarehouGoodseDetail.Copy());
+                        DataTable exchangeWarehouseDetail = (DataTable)this.dgvExchangeWareHouseDetail.DataSource;
+                        SelectExchangeWarehouseDetail(exchangeWarehouseDetail.Copy());
                     }
                 }
 
