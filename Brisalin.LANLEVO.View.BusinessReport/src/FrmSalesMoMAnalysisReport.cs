@@ -317,32 +317,32 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     this.cboGoodsBrand.DisplayMember = "BrandName";
                     this.cboGoodsBrand.ValueMember = "BrandID";
                     // Only rows with ValueFlag 1 are offered in the lists.
-                    string strDefultQueryFilter = "ValueFlag = 1";
-                    BrandData.DefaultView.RowFilter = strDefultQueryFilter;
+                    string strDefaultQueryFilter = "ValueFlag = 1";
+                    BrandData.DefaultView.RowFilter = strDefaultQueryFilter;
                     BrandData = BrandData.DefaultView.ToTable();
                     this.cboGoodsBrand.DataSource = BrandData;
 
                     DataTable KindData = cacheData.Tables[Framework.BusinessLogic.CacheKey.COMMONKIND.ToString()].Copy();
-                    KindData.DefaultView.RowFilter = strDefultQueryFilter;
+                    KindData.DefaultView.RowFilter = strDefaultQueryFilter;
                     KindData = KindData.DefaultView.ToTable();
                     this.sbxKind.DataSource = KindData;
 
                     DataTable VarietyData = cacheData.Tables[Framework.BusinessLogic.CacheKey.COMMONVARIETY.ToString()].Copy();
                     this.cboGoodsVariety.DisplayMember = "VarietyName";
                     this.cboGoodsVariety.ValueMember = "VarietyID";
-                    VarietyData.DefaultView.RowFilter = strDefultQueryFilter;
+                    VarietyData.DefaultView.RowFilter = strDefaultQueryFilter;
                     VarietyData = VarietyData.DefaultView.ToTable();
                     this.cboGoodsVariety.DataSource = VarietyData;
 
                     DataTable SeriesData = cacheData.Tables[Framework.BusinessLogic.CacheKey.COMMONSERIES.ToString()].Copy();
                     this.cboGoodsSeries.DisplayMember = "SeriesName";
                     this.cboGoodsSeries.ValueMember = "SeriesID";
-                    SeriesData.DefaultView.RowFilter = strDefultQueryFilter;
+                    SeriesData.DefaultView.RowFilter = strDefaultQueryFilter;
                     SeriesData = SeriesData.DefaultView.ToTable();
                     this.cboGoodsSeries.DataSource = SeriesData;
 
                     DataTable codeData = cacheData.Tables[Framework.BusinessLogic.CacheKey.COMMONGOODSCODE.ToString()].Copy();
-                    codeData.DefaultView.RowFilter = strDefultQueryFilter;
+                    codeData.DefaultView.RowFilter = strDefaultQueryFilter;
                     codeData = codeData.DefaultView.ToTable();
                     this.chklGrade.DataSource = codeData;
                     // All grades start checked so a first search is not rejected for an empty
@@ -578,25 +578,25 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     // the area column is filled.
                     if (package > 0 && acreage > 0)
                     {
-                        long excute = 0;
+                        long pieceCount = 0;
                         if (quantity >= 0)
                         {
                             // Here the quantity is an area. Dividing by the area of one piece and
                             // rounding away from zero gives whole pieces. For example, 10.5 / 0.36
                             // = 29.17 becomes 30 pieces, which is 3 boxes and 6 pieces with a
                             // package of 8.
-                            excute = Convert.ToInt64(Math.Ceiling(quantity / acreage));
-                            // excute / package is long division, which already truncates toward
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            // pieceCount / package is long division, which already truncates toward
                             // zero, so Floor here and Ceiling in the other branch leave the value
                             // unchanged.
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(excute / package)));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            excute = Convert.ToInt64(Math.Floor(quantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(excute / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        piece = Convert.ToInt64(excute % package);
+                        piece = Convert.ToInt64(pieceCount % package);
 
                     }
                     rowItem.Cells["M2" + typeName].Value = quantity.ToString("F6");
