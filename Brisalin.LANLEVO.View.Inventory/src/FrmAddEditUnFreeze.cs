@@ -383,12 +383,12 @@ namespace Brisalin.LANLEVO.View.Inventory
             try
             {
                 DataTable dt = (DataTable)dgvUnFreezeDetail.DataSource;
-                DataTable DT = dt.Copy();
+                DataTable goodsTable = dt.Copy();
                 // Rows without a CodeID do not count as goods. If none remain, the save returns
                 // without a message and the service is not called.
-                DT.DefaultView.RowFilter = "CodeID IS NOT NULL";
-                DT = DT.DefaultView.ToTable();
-                if (DT.Rows.Count <= 0)
+                goodsTable.DefaultView.RowFilter = "CodeID IS NOT NULL";
+                goodsTable = goodsTable.DefaultView.ToTable();
+                if (goodsTable.Rows.Count <= 0)
                 {
                     return;
                 } 
@@ -1089,13 +1089,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                                     // The most that can be released is frozen quantity minus
                                     // already released quantity. Example: 100 - 30 allows at most
                                     // 70.
-                                    decimal odQuantity = Convert.ToDecimal(dgvUnFreezeDetail.Rows[i].Cells["FreezeQuantity"].Value)
+                                    decimal releasableQuantity = Convert.ToDecimal(dgvUnFreezeDetail.Rows[i].Cells["FreezeQuantity"].Value)
                                         - Convert.ToDecimal(dgvUnFreezeDetail.Rows[i].Cells["ALLUnFreezeQuantity"].Value);
                                     //输入除数量大于已解冻
-                                    if (Convert.ToDecimal(dgvUnFreezeDetail.Rows[i].Cells[columnName].Value) > odQuantity)
+                                    if (Convert.ToDecimal(dgvUnFreezeDetail.Rows[i].Cells[columnName].Value) > releasableQuantity)
                                     {
                                         dgvUnFreezeDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W013,
-                                            "解冻数量", "最大解冻数量：" + odQuantity);
+                                            "解冻数量", "最大解冻数量：" + releasableQuantity);
                                         dgvUnFreezeDetail.CurrentCell = dgvUnFreezeDetail.Rows[i].Cells[columnName];
                                         return false;
                                     }
