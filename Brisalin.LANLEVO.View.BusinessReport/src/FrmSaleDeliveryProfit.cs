@@ -396,14 +396,14 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 // Starts empty so the decimal setting lookup below still gets a table when the
                 // cache returns too few tables.
                 DataTable dtSystemSetting = new DataTable();
-                DataSet dsCachData = CacheManager.GetCacheData(cacheKeys);
+                DataSet dsCacheData = CacheManager.GetCacheData(cacheKeys);
                 // With fewer tables than keys, none of the dropdowns in this block is bound.
-                if (dsCachData != null && dsCachData.Tables.Count >= cacheKeys.Length)
+                if (dsCacheData != null && dsCacheData.Tables.Count >= cacheKeys.Length)
                 {
                     //系统参数
-                    dtSystemSetting = dsCachData.Tables[CacheKey.SystemSettingTable.ToString()].Copy();
+                    dtSystemSetting = dsCacheData.Tables[CacheKey.SystemSettingTable.ToString()].Copy();
                     //商品品牌
-                    DataTable dtGoodsBrandList = dsCachData.Tables[CacheKey.GoodsBrandTable.ToString()].Copy();
+                    DataTable dtGoodsBrandList = dsCacheData.Tables[CacheKey.GoodsBrandTable.ToString()].Copy();
                     cboGoodsBrand.DisplayMember = "BrandName";
                     cboGoodsBrand.ValueMember = "BrandID";
                     string filterExpression = "ValueFlag = 1";
@@ -413,9 +413,9 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     dtGoodsBrandList = dtGoodsBrandList.DefaultView.ToTable();
                     cboGoodsBrand.DataSource = dtGoodsBrandList;
                     //业务部门
-                    sbxOrganization.DataSource = dsCachData.Tables[CacheKey.OrganizationTable.ToString()].Copy();
+                    sbxOrganization.DataSource = dsCacheData.Tables[CacheKey.OrganizationTable.ToString()].Copy();
                     //渠道
-                    DataTable dtIChannel = dsCachData.Tables[CacheKey.IChannelTable.ToString()].Copy();
+                    DataTable dtIChannel = dsCacheData.Tables[CacheKey.IChannelTable.ToString()].Copy();
                     string purviewCondition = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", (byte)Constant.PurviewType.Channel);
                     // The purview condition is appended directly after the ValueFlag filter, so it
                     // must be empty or begin with its own connector such as AND.
@@ -426,7 +426,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     cboChannelID.ValueMember = "ChannelID";
                     cboChannelID.DataSource = dtIChannel;
                     ////业务类型
-                    DataTable dtSalesType = dsCachData.Tables[CacheKey.SALESTYPE.ToString()].Copy();
+                    DataTable dtSalesType = dsCacheData.Tables[CacheKey.SALESTYPE.ToString()].Copy();
                     // Only the WhoSalse, Retail and Dispatch sales types are offered.
                     filterExpression = "SalesTypeID IN ("
                             + Convert.ToByte(Constant.SalesType.WhoSalse)+","
@@ -776,31 +776,31 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     if (package > 0 && acreage > 0)//包装数大于0且单位面积大于0
                     {
                         //先算片数,再将片数转换成包装单位个数
-                        long uOutQuantity = 0;
+                        long pieceCount = 0;
                         if (outQuantity >= 0)
                         {
                             // The area is rounded up to whole pieces, so any part of a piece
                             // counts as a full one.
-                            uOutQuantity = Convert.ToInt64(Math.Ceiling(outQuantity / acreage));//算出片数                            
-                            // uOutQuantity / package divides two longs, so it already truncates
+                            pieceCount = Convert.ToInt64(Math.Ceiling(outQuantity / acreage));//算出片数                            
+                            // pieceCount / package divides two longs, so it already truncates
                             // toward zero and Floor has nothing left to round. Example: 10.5 m² at
                             // 0.36 m² per piece is Ceiling(29.17) = 30 pieces, and with package 8
                             // that gives 30 / 8 = 3 boxes.
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(uOutQuantity / package)));//将剩余的片数转换成箱数
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));//将剩余的片数转换成箱数
                             
                         }
                         else
                         {
                             // For negative quantities Floor rounds away from zero, mirroring the
                             // Ceiling above. -10.5 / 0.36 gives -30 pieces.
-                            uOutQuantity = Convert.ToInt64(Math.Floor(outQuantity / acreage));//算出片数                            
+                            pieceCount = Convert.ToInt64(Math.Floor(outQuantity / acreage));//算出片数                            
                             // Integer division truncates toward zero here as well, so -30 pieces
                             // with package 8 gives -3 boxes, the same size as the positive case.
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(uOutQuantity / package)));//将剩余的片数转换成箱数
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));//将剩余的片数转换成箱数
                         }
                         // The remainder takes the sign of the piece count: 30 % 8 = 6 and -30 % 8
                         // = -6, so box and piece always share a sign.
-                        piece = Convert.ToInt64(uOutQuantity % package);//将剩余的片数
+                        piece = Convert.ToInt64(pieceCount % package);//将剩余的片数
                     }
                     //销售m²数
                     rowItem.Cells["M2"].Value = outQuantity.ToString("F6");
