@@ -1129,25 +1129,25 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     if (package > 0 && goodsCodeAcreage > 0)
                     {
-                        long perBoxQ = 0;
+                        long pieceCount = 0;
                         if (weight >= 0)
                         {
                             // Here the quantity is an area, so it is first turned into pieces,
                             // rounding up for a positive value: 10 / 0.36 = 27.78 gives 28 pieces.
-                            perBoxQ = Convert.ToInt64(Math.Ceiling(weight / goodsCodeAcreage));
-                            // perBoxQ / package is long division, which already truncates toward
+                            pieceCount = Convert.ToInt64(Math.Ceiling(weight / goodsCodeAcreage));
+                            // pieceCount / package is long division, which already truncates toward
                             // zero before Floor or Ceiling runs: 28 / 10 = 2 boxes, and -28 / 10 =
                             // -2.
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(perBoxQ / package)));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            perBoxQ = Convert.ToInt64(Math.Floor(weight / goodsCodeAcreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(perBoxQ / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(weight / goodsCodeAcreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
                         // Pieces left after whole boxes: 28 % 10 = 8, or -8 for -28. With a zero
                         // package or unit area, box and piece both stay 0.
-                        piece = Convert.ToInt64(perBoxQ % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                     }
                     // The quantity is already an area, so it is shown as is to six places.
                     rowItem.Cells["M2"].Value = weight.ToString("F6");
