@@ -819,7 +819,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 long piece = 0;//件数
                 decimal quantity = 0;//出库数量
                 byte circulateType = 0;//流通方式
-                int per_box = 0;//箱/件
+                int piecesPerBox = 0;//箱/件
                 decimal acreage = 0;//单位面积
                 #endregion
                 // A blank cell leaves its value at 0. A zero quantity gives box 0, piece 0 and M2
@@ -837,7 +837,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                 if (!string.IsNullOrEmpty(rowItem.Cells["Package"].Value + ""))
                 {
-                    per_box = Convert.ToInt32(rowItem.Cells["Package"].Value);
+                    piecesPerBox = Convert.ToInt32(rowItem.Cells["Package"].Value);
                 }
 
                 if (!string.IsNullOrEmpty(rowItem.Cells["Acreage"].Value + ""))
@@ -848,7 +848,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // pieces plus loose pieces. M2 is the piece count times the unit area.
                 if (circulateType == (byte)Constant.CirculateType.Tile)
                 {
-                    if (per_box > 0)
+                    if (piecesPerBox > 0)
                     {
                         #region 计算箱/件片数
                         if (quantity >= 0)
@@ -857,21 +857,21 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // round toward zero, so box and piece carry the same sign as the
                             // quantity. With Package 10, a quantity of 23 gives box 2 and piece 3;
                             // -23 gives box -2 and piece -3.
-                            box = Convert.ToInt64(Math.Floor(quantity / per_box));//箱
+                            box = Convert.ToInt64(Math.Floor(quantity / piecesPerBox));//箱
                         }
                         else
                         {
-                            box = Convert.ToInt64(Math.Ceiling(quantity / per_box));//箱
+                            box = Convert.ToInt64(Math.Ceiling(quantity / piecesPerBox));//箱
                         }
                         // The decimal remainder keeps the sign of the quantity. Convert.ToInt64
                         // rounds a fractional remainder to the nearest whole number, ties to even,
                         // so 23.5 with Package 10 gives piece 4.
-                        piece = Convert.ToInt64(quantity % per_box);//片
+                        piece = Convert.ToInt64(quantity % piecesPerBox);//片
                         // Rebuilds the quantity from whole boxes and pieces, so M2 is based on
                         // whole pieces: 23.5 becomes 24, and with unit area 0.36 M2 is "8.640000".
                         // When Package is 0 or blank this step is skipped and the raw quantity is
                         // used.
-                        quantity = box * per_box + piece;
+                        quantity = box * piecesPerBox + piece;
                         #endregion
                     }
                     //基于库存平衡公式 计算M2
@@ -882,24 +882,24 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // Area-managed goods already hold an area, so M2 is the quantity itself. Boxes
                     // and pieces are derived only when both Package and unit area are positive,
                     // which also keeps the divisions below from dividing by zero.
-                    if (per_box > 0 && acreage > 0)//可以计算箱/件的情况
+                    if (piecesPerBox > 0 && acreage > 0)//可以计算箱/件的情况
                     {
-                        long temPiece = 0;
+                        long pieceCount = 0;
                         if (quantity >= 0)
                         {
                             // A partial piece counts as a whole one. With unit area 0.36, a
                             // quantity of 10 is 27.78 areas, so 28 pieces; with Package 5 that is
                             // box 5 and piece 3. For -10 the rounding goes the other way: -28
                             // pieces, box -5, piece -3.
-                            temPiece = Convert.ToInt64(Math.Ceiling(quantity / acreage));
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(temPiece / per_box)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / piecesPerBox)));
                         }
                         else
                         {
-                            temPiece = Convert.ToInt64(Math.Floor(quantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(temPiece / per_box)));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / piecesPerBox)));
                         }
-                        piece = Convert.ToInt64(temPiece % per_box);
+                        piece = Convert.ToInt64(pieceCount % piecesPerBox);
 
                     }
 
