@@ -169,11 +169,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                     chklStatus.AllItemCheck();
 
                     //获取异常小数位数
-                    string _dcml = Common.Instance.GetSystemSettingValues(systemSettingTable,
+                    string feeFormat = Common.Instance.GetSystemSettingValues(systemSettingTable,
                         Constant.SettingType.INVESTGATEPERFORMPRODUCTPRECISION);
 
                     //格式化组合拆分金额  费用
-                    dgvAssembleSplitFee.Columns["FeeSum"].DefaultCellStyle.Format = _dcml;
+                    dgvAssembleSplitFee.Columns["FeeSum"].DefaultCellStyle.Format = feeFormat;
                 }
 
                 // Setting Parent to null takes the fee and audit pages off their tab controls.
@@ -952,44 +952,44 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet _ran = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.INVENTORYDISASSEMBLE.ToString());
+                DataSet invoiceLayoutData = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.INVENTORYDISASSEMBLE.ToString());
 
-                if (_ran != null && _ran.Tables.Count > 0 && _ran.Tables[0].Rows.Count > 0)
+                if (invoiceLayoutData != null && invoiceLayoutData.Tables.Count > 0 && invoiceLayoutData.Tables[0].Rows.Count > 0)
                 {
                     // Each layout is added to both the print and the reprint drop-downs with the
                     // same name and ID tag. Both route to Submenu_Click, so the two menus act the
                     // same here. This runs once from Load; a second call would add the items
                     // again.
-                    for (int i = 0; i < _ran.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < invoiceLayoutData.Tables[0].Rows.Count; i++)
                     {
-                        ToolStripMenuItem _mi = new ToolStripMenuItem();
-                        _mi.Text = _ran.Tables[0].Rows[i]["InvoiceLayoutName"].ToString();
-                        _mi.Tag = _ran.Tables[0].Rows[i]["InvoiceLayoutID"];
-                        this.tsbtnPrint.DropDown.Items.Add(_mi);
-                        _mi.Click += new EventHandler(Submenu_Click);
+                        ToolStripMenuItem menuItem = new ToolStripMenuItem();
+                        menuItem.Text = invoiceLayoutData.Tables[0].Rows[i]["InvoiceLayoutName"].ToString();
+                        menuItem.Tag = invoiceLayoutData.Tables[0].Rows[i]["InvoiceLayoutID"];
+                        this.tsbtnPrint.DropDown.Items.Add(menuItem);
+                        menuItem.Click += new EventHandler(Submenu_Click);
 
-                        _mi = new ToolStripMenuItem();
-                        _mi.Text = _ran.Tables[0].Rows[i]["InvoiceLayoutName"].ToString();
-                        _mi.Tag = _ran.Tables[0].Rows[i]["InvoiceLayoutID"];
-                        this.tsbtnReprintReceipt.DropDown.Items.Add(_mi);
-                        _mi.Click += new EventHandler(Submenu_Click);
+                        menuItem = new ToolStripMenuItem();
+                        menuItem.Text = invoiceLayoutData.Tables[0].Rows[i]["InvoiceLayoutName"].ToString();
+                        menuItem.Tag = invoiceLayoutData.Tables[0].Rows[i]["InvoiceLayoutID"];
+                        this.tsbtnReprintReceipt.DropDown.Items.Add(menuItem);
+                        menuItem.Click += new EventHandler(Submenu_Click);
                     }
                 }
                 else
                 {
                     // With no layouts a placeholder with Tag 0 is added so the menus are never
                     // empty. Submenu_Click turns Tag 0 into a warning instead of printing.
-                    ToolStripMenuItem _mi = new ToolStripMenuItem();
-                    _mi.Text = "(无票据样式)";
-                    _mi.Tag = 0;
-                    this.tsbtnPrint.DropDown.Items.Add(_mi);
-                    _mi.Click += new EventHandler(Submenu_Click);
+                    ToolStripMenuItem menuItem = new ToolStripMenuItem();
+                    menuItem.Text = "(无票据样式)";
+                    menuItem.Tag = 0;
+                    this.tsbtnPrint.DropDown.Items.Add(menuItem);
+                    menuItem.Click += new EventHandler(Submenu_Click);
 
-                    _mi = new ToolStripMenuItem();
-                    _mi.Text = "(无票据样式)";
-                    _mi.Tag = 0;
-                    this.tsbtnReprintReceipt.DropDown.Items.Add(_mi);
-                    _mi.Click += new EventHandler(Submenu_Click);
+                    menuItem = new ToolStripMenuItem();
+                    menuItem.Text = "(无票据样式)";
+                    menuItem.Tag = 0;
+                    this.tsbtnReprintReceipt.DropDown.Items.Add(menuItem);
+                    menuItem.Click += new EventHandler(Submenu_Click);
                 }
             }
             catch (Exception ex)
