@@ -299,7 +299,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     if (result == DialogResult.OK)
                     {
                         string hideColumn = frmC.CurrentHideColumn;
-                        string OldcurrrentHidenID = frmC.AllColumn;
+                        string allColumns = frmC.AllColumn;
 
                         // IsClickF12 stays true only while the column properties are copied, and
                         // is cleared right after the tree is rebound.
@@ -312,7 +312,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         dgvProcurementSummary.Columns["EnterQuantityAmount"].Tag = "入库金额";
                         dgvProcurementSummary.Columns["NoEnterQuantityAmount"].Tag = "入库金额";
 
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvProcurementSummary, OldcurrrentHidenID, hideColumn);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvProcurementSummary, allColumns, hideColumn);
                         Common.Instance.SetColumnTreeViewNode(dgvProcurementSummary);//绑定列头TreeView
                         dgvProcurementSummary.IsClickF12 = false;
 
