@@ -151,16 +151,16 @@ namespace Brisalin.LANLEVO.View.BusinessReport
 
                     //客户类型
                     DataTable customerTypeData = ds.Tables[CacheKey.基础参数缓存.ToString()].Copy();
-                    DataTable custometType = customerTypeData.Clone();
+                    DataTable customerTypeTable = customerTypeData.Clone();
                     // This reassignment comes after every use of the "ValueFlag = 1" filter.
                     // Anything that needs the old filter must stay above this line.
                     dataFilter = "DictionaryType ='SAL002' and ValueFlag = 1";
                     customerTypeData.DefaultView.RowFilter = dataFilter;
-                    custometType = customerTypeData.DefaultView.ToTable();
+                    customerTypeTable = customerTypeData.DefaultView.ToTable();
                     cboCustomerType.IsBlankable = true;
                     cboCustomerType.DisplayMember = "DictionaryValue";
                     cboCustomerType.ValueMember = "DictionaryID";
-                    cboCustomerType.DataSource = custometType;
+                    cboCustomerType.DataSource = customerTypeTable;
                     //业务类型
                     DataTable salesTypeData = ds.Tables[CacheKey.销售类型缓存.ToString()].Copy();
                     DataView salesTypeDataView = salesTypeData.DefaultView;
