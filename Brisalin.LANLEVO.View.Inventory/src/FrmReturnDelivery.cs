@@ -967,21 +967,21 @@ namespace Brisalin.LANLEVO.View.Inventory
                     if (selectedRow != null)
                     {                        
                         int deliveryId = Convert.ToInt32(selectedRow.Cells["DeliveryID"].Value);
-                        DataSet resulDataset = InvoiceManagerLogic.Instance.GetInvoicePrintData(deliveryId, Constant.LetterMarket.D05020201.ToString());//市调下采购退货单
+                        DataSet printDataSet = InvoiceManagerLogic.Instance.GetInvoicePrintData(deliveryId, Constant.LetterMarket.D05020201.ToString());//市调下采购退货单
                         // Print data needs at least two tables and at least one row in the first.
-                        if (resulDataset != null && resulDataset.Tables.Count > 1 && resulDataset.Tables[0].Rows.Count > 0)// 判断返回值是否符合要求
+                        if (printDataSet != null && printDataSet.Tables.Count > 1 && printDataSet.Tables[0].Rows.Count > 0)// 判断返回值是否符合要求
                         {
                             string[] moneyFieldsList = { "FeeSum", "FeeAmount", "DeliveryPrice", "DeliverySum", "FeeAmountCapital", "FeeAmountCapital" };
                             string[] weightFieldsList = { "Weight", "TotalWeight" };
                             string[] volumeFieldsList = { "AllocateQuantity", "DeliveryQuantity", "SendQuantity" };
                             string flag = "3";
                             // The listed money, weight and quantity fields are reformatted in
-                            // resulDataset before it reaches the print form.
-                            Common.Instance.FormatAmountDecimalplaces(moneyFieldsList, weightFieldsList, volumeFieldsList, ref resulDataset, flag);
+                            // printDataSet before it reaches the print form.
+                            Common.Instance.FormatAmountDecimalplaces(moneyFieldsList, weightFieldsList, volumeFieldsList, ref printDataSet, flag);
                             FrmInvoicePrint frm = FrmInvoicePrint.Instance();
                             frm.InvoiceLayoutID = invoiceLayoutID;
                             frm.BusinessType = Constant.LetterMarket.D05020201.ToString(); 
-                            frm.DataSource = resulDataset;
+                            frm.DataSource = printDataSet;
                             frm.InvoiceID = deliveryId;
                             if (frm.ShowDialog() == DialogResult.OK)
                             {
