@@ -842,10 +842,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                     systemSettingTable = cacheData.Tables[CacheKey.SystemSetting.ToString()].Copy();
                     // The status filter offers only the Checked status.
                     string defaultFilter = "InvoiceStatusID = " + (byte)Constant.InvoiceStatus.Checked;
-                    DataTable changestatenameTable = cacheData.Tables[CacheKey.InvoiceStatus.ToString()].Copy();
-                    changestatenameTable.DefaultView.RowFilter = defaultFilter;
+                    DataTable invoiceStatusTable = cacheData.Tables[CacheKey.InvoiceStatus.ToString()].Copy();
+                    invoiceStatusTable.DefaultView.RowFilter = defaultFilter;
                     //初始化单据状态下拉菜单
-                    chklStatus.DataSource = changestatenameTable.DefaultView.ToTable();
+                    chklStatus.DataSource = invoiceStatusTable.DefaultView.ToTable();
                     chklStatus.AllItemCheck();
                     // A FeeDecimalLive setting of 2 gives the format "F2".
                     string dataFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.FeeDecimalLive);
