@@ -702,17 +702,17 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             }
 
             //出库标识
-            string Str_CheckItems = "";
+            string checkedOutStatuses = "";
             for (int i = 0; i < chklOutStatus.Items.Count; i++)
             {
                 if (chklOutStatus.GetItemChecked(i))
                 {
                     // Sends the checked item texts joined with commas, including a trailing comma.
                     // For example, ticking two items gives "完成,未完成,".
-                    Str_CheckItems += chklOutStatus.Items[i] + ",";
+                    checkedOutStatuses += chklOutStatus.Items[i] + ",";
                 }
             }
-            _sales.OutStatus = Str_CheckItems;
+            _sales.OutStatus = checkedOutStatuses;
             _sales.IsSortType = chkSortType.Checked;
             if ((Byte)(chkSortType.Checked ? 1 : 0) == 1)
             {
