@@ -3193,9 +3193,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                             string[] quantityColumns = { "AllocateQuantity", "DeliveryQuantity", "SendQuantity" };
                             // Amount, weight and quantity columns are formatted to the configured
                             // decimal places before the layout renders them.
-                            string dicimalPlacesCacheKey = Convert.ToString((byte) (Constant.SettingType.DecimalPlaces));
+                            string decimalPlacesSettingType = Convert.ToString((byte) (Constant.SettingType.DecimalPlaces));
                             Common.Instance.FormatAmountDecimalplaces(amountColumns, weightColumns, quantityColumns, ref dsPrintData,
-                                                       dicimalPlacesCacheKey);
+                                                       decimalPlacesSettingType);
                             FrmInvoicePrint frm = FrmInvoicePrint.Instance();
                             frm.InvoiceLayoutID = layoutID;
                             frm.BusinessType = Constant.LetterMarket.SalesDelivery.ToString();
