@@ -1282,14 +1282,14 @@ namespace Brisalin.LANLEVO.View.Inventory
             try
             {
                 string[] cells = new string[] { "BalanceQuantity", "ExchangeQuantity" };
-                for (int q = 0; q < cells.Length; q++)
+                for (int cellIndex = 0; cellIndex < cells.Length; cellIndex++)
                 {
                     // EditedFormattedValue is used, so text still being typed is formatted. Empty
                     // cells are left as they are.
-                    string cellValue = string.Concat(rowItem.Cells[cells[q]].EditedFormattedValue);
+                    string cellValue = string.Concat(rowItem.Cells[cells[cellIndex]].EditedFormattedValue);
                     if (!string.IsNullOrEmpty(cellValue))
                     {
-                        rowItem.Cells[cells[q]].Value = Convert.ToDecimal(cellValue).ToString(decimalPlaces);
+                        rowItem.Cells[cells[cellIndex]].Value = Convert.ToDecimal(cellValue).ToString(decimalPlaces);
                     }
                 }
             }
