@@ -76,7 +76,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 标记
         /// </summary>
-        private int _mark;
+        private int _allRowsEmptyFlag;
 
         /// <summary>
         /// 构造函数
@@ -871,9 +871,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                                     (string.IsNullOrEmpty(this.dgvInventoryDetail.CurrentRow.Cells["NoDeliveryQuantity"].Value.ToString()) || Convert.ToDecimal(this.dgvInventoryDetail.CurrentRow.Cells["NoDeliveryQuantity"].Value) == decimal.Zero) &&
                                     (string.IsNullOrEmpty(this.dgvInventoryDetail.CurrentRow.Cells["BalanceQuantity"].Value.ToString()) || Convert.ToDecimal(this.dgvInventoryDetail.CurrentRow.Cells["BalanceQuantity"].Value) == decimal.Zero))
                                 {
-                                    _mark = 1;
+                                    _allRowsEmptyFlag = 1;
                                     // The loop stops at the first checked row with a non-zero
-                                    // amount. _mark stays 1 only if every row passed, and only
+                                    // amount. _allRowsEmptyFlag stays 1 only if every row passed, and only
                                     // then are the Disable caption and button kept.
                                     for (int i = 0; i < tmpTable.Rows.Count; i++)
                                     {
@@ -885,17 +885,17 @@ namespace Brisalin.LANLEVO.View.Inventory
                                         {
                                             tsbtnStop.Text = Constant.TOOLBAR_BUTTON_TEXT_STOPUSE;
                                             tsbtnStop.Enabled = true;
-                                            _mark = 1;
+                                            _allRowsEmptyFlag = 1;
                                         }
                                         else
                                         {
                                             tsbtnStop.Enabled = false;
-                                            _mark = 0;
+                                            _allRowsEmptyFlag = 0;
                                             break;
                                         }
 
                                     }
-                                    if (_mark == 1)
+                                    if (_allRowsEmptyFlag == 1)
                                     {
                                         tsbtnStop.Text = Constant.TOOLBAR_BUTTON_TEXT_STOPUSE;
                                         tsbtnStop.Enabled = true;
