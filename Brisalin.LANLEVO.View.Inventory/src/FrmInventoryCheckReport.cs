@@ -388,98 +388,98 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                long llongBox = 0;
-                long llongPiece = 0;
-                decimal ldecQuantity = 0;
-                byte lbytCirculateType = 0;
-                int lintPackage = 0;//包装量
-                decimal ldecAcreage = 0;
+                long box = 0;
+                long piece = 0;
+                decimal quantity = 0;
+                byte circulateType = 0;
+                int package = 0;//包装量
+                decimal acreage = 0;
                 // Blank cells count as zero, so a row with no package or area still gets values
                 // written to Box, Piece and M2.
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["CheckQuantity"].Value)))
                 {
-                    ldecQuantity = Convert.ToDecimal(rowItem.Cells["CheckQuantity"].Value);
+                    quantity = Convert.ToDecimal(rowItem.Cells["CheckQuantity"].Value);
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["CirculateType"].Value)))
                 {
-                    lbytCirculateType = Convert.ToByte(rowItem.Cells["CirculateType"].Value);
+                    circulateType = Convert.ToByte(rowItem.Cells["CirculateType"].Value);
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Package"].Value)))
                 {
-                    lintPackage = Convert.ToInt32(rowItem.Cells["Package"].Value);
+                    package = Convert.ToInt32(rowItem.Cells["Package"].Value);
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Acreage"].Value)))
                 {
-                    ldecAcreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
+                    acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
                 #region 计算面积
                 // Circulate type 1 splits a piece count into boxes and loose pieces and multiplies
                 // the count by the unit area. Example: quantity 25, package 10, acreage 0.36 gives
                 // box 2, piece 5, M2 "9.000000".
-                if (lbytCirculateType == 1)
+                if (circulateType == 1)
                 {
-                    if (lintPackage > 0)
+                    if (package > 0)
                     {
                         // Floor for positive and Ceiling for negative both round toward zero, so
                         // boxes and pieces share the quantity's sign. Example: -25 with package 10
                         // gives box -2 and piece -5, because the C# remainder takes the dividend's
                         // sign.
-                        if (ldecQuantity >= 0)
+                        if (quantity >= 0)
                         {
-                            llongBox = Convert.ToInt64(Math.Floor(ldecQuantity / lintPackage));
+                            box = Convert.ToInt64(Math.Floor(quantity / package));
                         }
                         else
                         {
-                            llongBox = Convert.ToInt64(Math.Ceiling(ldecQuantity / lintPackage));
+                            box = Convert.ToInt64(Math.Ceiling(quantity / package));
                         }
 
                         // A fractional remainder is rounded to the nearest whole piece here, so
                         // 25.6 with package 10 becomes piece 6.
-                        llongPiece = Convert.ToInt64(ldecQuantity % lintPackage);
+                        piece = Convert.ToInt64(quantity % package);
 
                         // The quantity is rebuilt from whole boxes and pieces before the area is
                         // taken. Example: 25.6 becomes 2 × 10 + 6 = 26, and M2 is 26 × acreage.
-                        ldecQuantity = llongBox * lintPackage + llongPiece;
+                        quantity = box * package + piece;
                     }
-                    rowItem.Cells["M2"].Value = (ldecQuantity * ldecAcreage).ToString("F6");
+                    rowItem.Cells["M2"].Value = (quantity * acreage).ToString("F6");
 
                 }
-                else if (lbytCirculateType == 2)
+                else if (circulateType == 2)
                 {
                     // A zero package or zero unit area skips the split to avoid dividing by zero.
                     // Box and piece then stay 0.
-                    if (lintPackage > 0 && ldecAcreage > 0)
+                    if (package > 0 && acreage > 0)
                     {
                         long tempQuantity = 0;
-                        if (ldecQuantity >= 0)
+                        if (quantity >= 0)
                         {
-                            tempQuantity = Convert.ToInt64(Math.Ceiling(ldecQuantity / ldecAcreage));
-                            // tempQuantity / lintPackage is long-by-int division, which already
+                            tempQuantity = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            // tempQuantity / package is long-by-int division, which already
                             // truncates toward zero before Floor or Ceiling runs. Example: -30 / 8
                             // gives box -3, piece -6.
-                            llongBox = Convert.ToInt64(Math.Floor(Convert.ToDecimal(tempQuantity / lintPackage)));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(tempQuantity / package)));
                         }
                         else
                         {
-                            tempQuantity = Convert.ToInt64(Math.Floor(ldecQuantity / ldecAcreage));
-                            llongBox = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(tempQuantity / lintPackage)));
+                            tempQuantity = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(tempQuantity / package)));
                         }
-                        llongPiece = Convert.ToInt64(tempQuantity % lintPackage);
+                        piece = Convert.ToInt64(tempQuantity % package);
                     }
-                    rowItem.Cells["M2"].Value = ldecQuantity.ToString("F6");
+                    rowItem.Cells["M2"].Value = quantity.ToString("F6");
 
                 }
                 else
                 {
                     // Any other circulate type, including a blank cell read as 0, shows no boxes
                     // and one piece.
-                    llongBox = 0;
-                    llongPiece = 1;
-                    rowItem.Cells["M2"].Value = ldecQuantity.ToString("F6");
+                    box = 0;
+                    piece = 1;
+                    rowItem.Cells["M2"].Value = quantity.ToString("F6");
                 }
                 #endregion
-                rowItem.Cells["Box"].Value = llongBox;
-                rowItem.Cells["Piece"].Value = llongPiece;
+                rowItem.Cells["Box"].Value = box;
+                rowItem.Cells["Piece"].Value = piece;
             }
             catch (Exception ex)
             {
