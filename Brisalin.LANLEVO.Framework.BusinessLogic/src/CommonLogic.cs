@@ -687,10 +687,10 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
             // when an exception is rethrown.
             objList = new List<T>();
             try {
-                System.Reflection.PropertyInfo[] pros = null;
+                System.Reflection.PropertyInfo[] properties = null;
                 T obj = null;
                 bool flag = false;
-                bool validate = false;
+                bool validOnly = false;
                 string errorMsg = string.Empty;
                 string columnName = string.Empty;
                 bool isNullable = false;
@@ -698,16 +698,16 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                 byte columnType = 0;
                 string cacheEntityName = string.Empty;
                 string dictionaryType = string.Empty;
-                DataTable returnTable = null;
-                string primaryKeyName = string.Empty;
-                string primaryKey = string.Empty;
-                bool tableflag = false;
-                string IndexNumber = string.Empty;
-                DataSet ds_CacheRowData = null;
+                DataTable matchedRows = null;
+                string nameColumn = string.Empty;
+                string keyColumn = string.Empty;
+                bool isDateColumn = false;
+                string indexNumber = string.Empty;
+                DataSet cacheData = null;
                 // Lookup tables for "ID" columns come from the cache once per call. If the cache
                 // returns nothing, ID columns are left unset and produce no error.
                 CacheKey[] tableNames = { CacheKey.MSTGoodsGrade, CacheKey.MSTDataDictionary, CacheKey.MSTOrganization, CacheKey.SYSSettlementType };
-                ds_CacheRowData = CacheManager.GetCacheData(tableNames);
+                cacheData = CacheManager.GetCacheData(tableNames);
 
                 #region 根据table Row生成objList
                 for (int i = 0; i < table.Rows.Count; i++) {
@@ -720,15 +720,15 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                     }
 
                     //如果不是空的行
-                    IndexNumber = string.Concat(table.Rows[i]["序号"]);
-                    if (!string.IsNullOrEmpty(IndexNumber)) {
+                    indexNumber = string.Concat(table.Rows[i]["序号"]);
+                    if (!string.IsNullOrEmpty(indexNumber)) {
 
                         obj = Activator.CreateInstance<T>();
-                        pros = obj.GetType().GetProperties();//获取属性
-                        foreach (System.Reflection.PropertyInfo p in pros) {
-                            object[] objword = p.GetCustomAttributes(typeof(EnitityMappingAttribute), true);
-                            if (objword.Length > 0) {
-                                EnitityMappingAttribute attr = objword[0] as EnitityMappingAttribute;
+                        properties = obj.GetType().GetProperties();//获取属性
+                        foreach (System.Reflection.PropertyInfo p in properties) {
+                            object[] mappingAttributes = p.GetCustomAttributes(typeof(EnitityMappingAttribute), true);
+                            if (mappingAttributes.Length > 0) {
+                                EnitityMappingAttribute attr = mappingAttributes[0] as EnitityMappingAttribute;
                                 if (attr != null) {
                                     isNullable = attr.ColumnNullable;
                                     columnName = attr.ColumnName;
@@ -736,7 +736,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                                     columnType = attr.ColumnType;
                                     cacheEntityName = attr.CacheEntityName;
                                     dictionaryType = attr.DictionaryType;
-                                    tableflag = attr.IsDateTime;
+                                    isDateColumn = attr.IsDateTime;
 
                                     // Mapped properties whose column is missing from the sheet
                                     // keep the default value the entity was created with.
@@ -752,7 +752,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                                         // passes a length check.
                                         if (string.IsNullOrEmpty(theRowColumnValue)) {
                                             if (!isNullable) {
-                                                errorMsg = errorMsg + "第[" + IndexNumber + "]行[" + columnName + "]数据不能为空！";
+                                                errorMsg = errorMsg + "第[" + indexNumber + "]行[" + columnName + "]数据不能为空！";
                                             } else {
                                                 // Nullable columns set the property to null, so such
                                                 // properties must accept null.
@@ -769,12 +769,12 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                                             // A non-empty ColumnLength selects one of three modes:
                                             // date when IsDateTime is set, cache lookup when it is
                                             // "ID", otherwise a maximum length in characters.
-                                            if (tableflag) {
+                                            if (isDateColumn) {
                                                 DateTime dateResult = new DateTime();
                                                 flag = true;
                                                 flag = DateTime.TryParse(theRowColumnValue, out dateResult);
                                                 if (!flag) {
-                                                    errorMsg = errorMsg + "第[" + IndexNumber + "]行[" + columnName + "]日期格式不正确！";
+                                                    errorMsg = errorMsg + "第[" + indexNumber + "]行[" + columnName + "]日期格式不正确！";
                                                 } else {
                                                     // Dates are stored as a short-date string in the
                                                     // current culture, so the property must be a string.
@@ -790,29 +790,29 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                                                     // = 1; the other three match only rows with
                                                     // ValueFlag = 1.
                                                     if ("MSTGoodsGrade".Equals(cacheEntityName)) {
-                                                        primaryKeyName = "GradeName";
-                                                        primaryKey = "GradeID";
-                                                        validate = true;
+                                                        nameColumn = "GradeName";
+                                                        keyColumn = "GradeID";
+                                                        validOnly = true;
                                                     } else if ("MSTDataDictionary".Equals(cacheEntityName)) {
-                                                        primaryKeyName = "DictionaryValue";
-                                                        primaryKey = "DictionaryID";
-                                                        validate = true;
+                                                        nameColumn = "DictionaryValue";
+                                                        keyColumn = "DictionaryID";
+                                                        validOnly = true;
                                                     } else if ("MSTOrganization".Equals(cacheEntityName)) {
-                                                        primaryKeyName = "OrganizationName";
-                                                        primaryKey = "OrganizationID";
-                                                        validate = true;
+                                                        nameColumn = "OrganizationName";
+                                                        keyColumn = "OrganizationID";
+                                                        validOnly = true;
                                                     } else if ("SYSSettlementType".Equals(cacheEntityName)) {
-                                                        primaryKeyName = "SettlementTypeName";
-                                                        primaryKey = "SettlementTypeID";
-                                                        validate = false;
+                                                        nameColumn = "SettlementTypeName";
+                                                        keyColumn = "SettlementTypeID";
+                                                        validOnly = false;
                                                     }
-                                                    if (ds_CacheRowData != null && ds_CacheRowData.Tables.Count > 0) {
-                                                        var table_CacheData = ds_CacheRowData.Tables[cacheEntityName];
+                                                    if (cacheData != null && cacheData.Tables.Count > 0) {
+                                                        var cacheTable = cacheData.Tables[cacheEntityName];
                                                         // Single quotes in the cell are doubled so that the
                                                         // RowFilter literal stays intact. Example: O'Neil
                                                         // becomes 'O''Neil'.
-                                                        string filterString = primaryKeyName + " = '" + theRowColumnValue.Replace("'", "''") + "'";
-                                                        if (validate) {
+                                                        string filterString = nameColumn + " = '" + theRowColumnValue.Replace("'", "''") + "'";
+                                                        if (validOnly) {
                                                             filterString = filterString + " AND ValueFlag = 1";
                                                         }
                                                         // A DictionaryType on the attribute narrows the
@@ -821,14 +821,14 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                                                         if (!string.IsNullOrEmpty(dictionaryType)) {
                                                             filterString = filterString + " AND DictionaryType = '" + dictionaryType + "'";
                                                         }
-                                                        table_CacheData.DefaultView.RowFilter = filterString;
-                                                        returnTable = table_CacheData.DefaultView.ToTable();
-                                                        if (returnTable.Rows.Count == 0) {
-                                                            errorMsg = errorMsg + "第[" + IndexNumber + "]行[" + columnName + ":" + theRowColumnValue + "]数据不是有效数据！";
+                                                        cacheTable.DefaultView.RowFilter = filterString;
+                                                        matchedRows = cacheTable.DefaultView.ToTable();
+                                                        if (matchedRows.Rows.Count == 0) {
+                                                            errorMsg = errorMsg + "第[" + indexNumber + "]行[" + columnName + ":" + theRowColumnValue + "]数据不是有效数据！";
                                                         } else {
                                                             // The first matching row's key is stored as an int,
                                                             // so the property must accept Int32.
-                                                            p.SetValue(obj, Convert.ToInt32(returnTable.Rows[0][primaryKey]), null);
+                                                            p.SetValue(obj, Convert.ToInt32(matchedRows.Rows[0][keyColumn]), null);
                                                         }
                                                     }
                                                 }
@@ -838,7 +838,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                                                     // ColumnLength must be a whole number here, or
                                                     // Convert.ToInt32 throws. Example: with "20", a
                                                     // 21-character value is rejected.
-                                                    errorMsg = errorMsg + "第[" + IndexNumber + "]行[" + columnName + ":" + theRowColumnValue + "]数据超出允许的范围！";
+                                                    errorMsg = errorMsg + "第[" + indexNumber + "]行[" + columnName + ":" + theRowColumnValue + "]数据超出允许的范围！";
                                                 } else {
                                                     // The "唯一编码" column must exist in
                                                     // goodeCode.OnlyCode. If goodeCode is null, the
@@ -848,9 +848,9 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                                                         if (goodeCode != null) {
                                                             var filterString = "OnlyCode = '" + theRowColumnValue.Replace("'", "''") + "'";
                                                             goodeCode.DefaultView.RowFilter = filterString;
-                                                            returnTable = goodeCode.DefaultView.ToTable();
-                                                            if (returnTable.Rows.Count == 0) {
-                                                                errorMsg = errorMsg + "第[" + IndexNumber + "]行[" + columnName + ":" + theRowColumnValue + "]数据在商品编码表中不存在！";
+                                                            matchedRows = goodeCode.DefaultView.ToTable();
+                                                            if (matchedRows.Rows.Count == 0) {
+                                                                errorMsg = errorMsg + "第[" + indexNumber + "]行[" + columnName + ":" + theRowColumnValue + "]数据在商品编码表中不存在！";
                                                             } else {
                                                                 p.SetValue(obj, theRowColumnValue, null);
                                                             }
@@ -877,7 +877,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                                                     // invalid. Valid values are stored as decimal, so
                                                     // the property must accept Decimal.
                                                     if (!string.IsNullOrEmpty(Library.Utility.IsValidNumber(theRowColumnValue, columnName, columnType))) {
-                                                        errorMsg = errorMsg + "第[" + IndexNumber + "]行[" + columnName + ":" + theRowColumnValue + "]数据超出允许不合法！";
+                                                        errorMsg = errorMsg + "第[" + indexNumber + "]行[" + columnName + ":" + theRowColumnValue + "]数据超出允许不合法！";
                                                     } else {
                                                         p.SetValue(obj, Convert.ToDecimal(theRowColumnValue), null);
                                                     }
@@ -1018,85 +1018,85 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
             // Returns an empty string for a null row or when no template is found. Callers should
             // treat empty as "nothing to send".
             if (row == null) return result;
-            DataTable returnTable = null;
-            string invoiceFieldCodesFlag = string.Empty;
+            DataTable smsItemTable = null;
+            string decimalFormat = string.Empty;
             // The template is a composite format string. Placeholder {n} receives the row column
             // named by the (n+1)-th SMS item in DisplayNo order.
-            string sMSFormat = GetSMSFormatContent(StaticEntity.UserEntity.OrganizationCode, invoiceType, sMSFomatKind);
-            if (string.IsNullOrEmpty(sMSFormat)) return result;
+            string smsTemplate = GetSMSFormatContent(StaticEntity.UserEntity.OrganizationCode, invoiceType, sMSFomatKind);
+            if (string.IsNullOrEmpty(smsTemplate)) return result;
             CacheKey[] names = { CacheKey.SYSSMSItem, CacheKey.MSTSystemSetting };
-            DataSet cacheRow = CacheManager.GetCacheData(names);
+            DataSet cacheData = CacheManager.GetCacheData(names);
             // The cache must return both tables. The decimal format comes from the system setting
             // of type SMSFormatFloat.
-            if (cacheRow != null && cacheRow.Tables.Count >= names.Length) {
+            if (cacheData != null && cacheData.Tables.Count >= names.Length) {
                 // This is a copy, so the type and kind filter below does not change the cached
                 // item table.
-                returnTable = cacheRow.Tables[CacheKey.SYSSMSItem.ToString()].Copy();
+                smsItemTable = cacheData.Tables[CacheKey.SYSSMSItem.ToString()].Copy();
                 string filterString = "SettingType = '" + Constant.SettingType.SMSFormatFloat + "'";
-                cacheRow.Tables[CacheKey.MSTSystemSetting.ToString()].DefaultView.RowFilter = filterString;
-                var table = cacheRow.Tables[CacheKey.MSTSystemSetting.ToString()].DefaultView.ToTable();
-                if (table != null && table.Rows.Count > 0) {
+                cacheData.Tables[CacheKey.MSTSystemSetting.ToString()].DefaultView.RowFilter = filterString;
+                var settingTable = cacheData.Tables[CacheKey.MSTSystemSetting.ToString()].DefaultView.ToTable();
+                if (settingTable != null && settingTable.Rows.Count > 0) {
                     // The setting value is the digit count for fixed-point output. Example: "2"
                     // gives "F2", so 12.5 prints as "12.50". With no setting the format stays
                     // empty, and decimals use the general format ("12.5").
-                    invoiceFieldCodesFlag = "F" + table.Rows[0]["SettingValues"];
-                    invoiceFieldCodesFlag = invoiceFieldCodesFlag.Trim();
+                    decimalFormat = "F" + settingTable.Rows[0]["SettingValues"];
+                    decimalFormat = decimalFormat.Trim();
                 }
             }
-            if (returnTable == null) return result;
+            if (smsItemTable == null) return result;
             // Any kind other than 1 filters items with SMSKind 0. Only kinds 0 and 1 have branches
             // below; any other kind returns empty.
-            returnTable.DefaultView.RowFilter = "SMSType = '" + invoiceType + "' AND SMSKind = " + (sMSFomatKind == 1 ? 1 : 0);
-            returnTable.DefaultView.Sort = "DisplayNo ASC";
-            var table1 = returnTable.DefaultView.ToTable();
+            smsItemTable.DefaultView.RowFilter = "SMSType = '" + invoiceType + "' AND SMSKind = " + (sMSFomatKind == 1 ? 1 : 0);
+            smsItemTable.DefaultView.Sort = "DisplayNo ASC";
+            var templateItems = smsItemTable.DefaultView.ToTable();
 
             #endregion
             try {
                 // The row count checked here is for the unfiltered item table. Each branch indexes
                 // the filtered list directly, so fewer items than a branch reads raises an
                 // exception, which is rethrown.
-                if (returnTable != null && returnTable.Rows.Count > 0 && !string.IsNullOrEmpty(sMSFormat)) {
+                if (smsItemTable != null && smsItemTable.Rows.Count > 0 && !string.IsNullOrEmpty(smsTemplate)) {
                     if (sMSFomatKind == 0) {//0:应用模板;
                         #region 采购单
                         if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.PurchaseOrder))) {
                             // This type needs at least 26 items. Placeholders {7}, {8}, {9}, {11},
                             // {12} and {14} are converted to decimal, so those row values must be
                             // numeric and not DBNull.
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            string fontAppName4 = Convert.ToString(table1.Rows[3]["ControlCode"]);
-                            string fontAppName5 = Convert.ToString(table1.Rows[4]["ControlCode"]);
-                            string fontAppName6 = Convert.ToString(table1.Rows[5]["ControlCode"]);
-                            string fontAppName7 = Convert.ToString(table1.Rows[6]["ControlCode"]);
-                            string fontAppName8 = Convert.ToString(table1.Rows[7]["ControlCode"]);
-                            string fontAppName9 = Convert.ToString(table1.Rows[8]["ControlCode"]);
-                            string fontAppName10 = Convert.ToString(table1.Rows[9]["ControlCode"]);
-                            string fontAppName11 = Convert.ToString(table1.Rows[10]["ControlCode"]);
-                            string fontAppName12 = Convert.ToString(table1.Rows[11]["ControlCode"]);
-                            string fontAppName13 = Convert.ToString(table1.Rows[12]["ControlCode"]);
-                            string fontAppName14 = Convert.ToString(table1.Rows[13]["ControlCode"]);
-                            string fontAppName15 = Convert.ToString(table1.Rows[14]["ControlCode"]);
-                            string fontAppName16 = Convert.ToString(table1.Rows[15]["ControlCode"]);
-                            string fontAppName17 = Convert.ToString(table1.Rows[16]["ControlCode"]);
-                            string fontAppName18 = Convert.ToString(table1.Rows[17]["ControlCode"]);
-                            string fontAppName19 = Convert.ToString(table1.Rows[18]["ControlCode"]);
-                            string fontAppName20 = Convert.ToString(table1.Rows[19]["ControlCode"]);
-                            string fontAppName21 = Convert.ToString(table1.Rows[20]["ControlCode"]);
-                            string fontAppName22 = Convert.ToString(table1.Rows[21]["ControlCode"]);
-                            string fontAppName23 = Convert.ToString(table1.Rows[22]["ControlCode"]);
-                            string fontAppName24 = Convert.ToString(table1.Rows[23]["ControlCode"]);
-                            string fontAppName25 = Convert.ToString(table1.Rows[24]["ControlCode"]);
-                            string fontAppName26 = Convert.ToString(table1.Rows[25]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToString(row[fontAppName3]),
-                                      Convert.ToString(row[fontAppName4]), Convert.ToString(row[fontAppName5]), Convert.ToString(row[fontAppName6]),
-                                      Convert.ToString(row[fontAppName7]), Convert.ToDecimal(row[fontAppName8]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToDecimal(row[fontAppName9]).ToString(invoiceFieldCodesFlag) ?? string.Empty,
-                                      Convert.ToDecimal(row[fontAppName10]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToString(row[fontAppName11]), Convert.ToDecimal(row[fontAppName12]).ToString(invoiceFieldCodesFlag) ?? string.Empty,
-                                      Convert.ToDecimal(row[fontAppName13]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToString(row[fontAppName14]), Convert.ToDecimal(row[fontAppName15]).ToString(invoiceFieldCodesFlag) ?? string.Empty,
-                                      Convert.ToString(row[fontAppName16]), Convert.ToString(row[fontAppName17]), Convert.ToString(row[fontAppName18]),
-                                      Convert.ToString(row[fontAppName19]), Convert.ToString(row[fontAppName20]), Convert.ToString(row[fontAppName21]),
-                                      Convert.ToString(row[fontAppName22]), Convert.ToString(row[fontAppName23]), Convert.ToString(row[fontAppName24]),
-                                      Convert.ToString(row[fontAppName25]), Convert.ToString(row[fontAppName26]));
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            string columnName4 = Convert.ToString(templateItems.Rows[3]["ControlCode"]);
+                            string columnName5 = Convert.ToString(templateItems.Rows[4]["ControlCode"]);
+                            string columnName6 = Convert.ToString(templateItems.Rows[5]["ControlCode"]);
+                            string columnName7 = Convert.ToString(templateItems.Rows[6]["ControlCode"]);
+                            string columnName8 = Convert.ToString(templateItems.Rows[7]["ControlCode"]);
+                            string columnName9 = Convert.ToString(templateItems.Rows[8]["ControlCode"]);
+                            string columnName10 = Convert.ToString(templateItems.Rows[9]["ControlCode"]);
+                            string columnName11 = Convert.ToString(templateItems.Rows[10]["ControlCode"]);
+                            string columnName12 = Convert.ToString(templateItems.Rows[11]["ControlCode"]);
+                            string columnName13 = Convert.ToString(templateItems.Rows[12]["ControlCode"]);
+                            string columnName14 = Convert.ToString(templateItems.Rows[13]["ControlCode"]);
+                            string columnName15 = Convert.ToString(templateItems.Rows[14]["ControlCode"]);
+                            string columnName16 = Convert.ToString(templateItems.Rows[15]["ControlCode"]);
+                            string columnName17 = Convert.ToString(templateItems.Rows[16]["ControlCode"]);
+                            string columnName18 = Convert.ToString(templateItems.Rows[17]["ControlCode"]);
+                            string columnName19 = Convert.ToString(templateItems.Rows[18]["ControlCode"]);
+                            string columnName20 = Convert.ToString(templateItems.Rows[19]["ControlCode"]);
+                            string columnName21 = Convert.ToString(templateItems.Rows[20]["ControlCode"]);
+                            string columnName22 = Convert.ToString(templateItems.Rows[21]["ControlCode"]);
+                            string columnName23 = Convert.ToString(templateItems.Rows[22]["ControlCode"]);
+                            string columnName24 = Convert.ToString(templateItems.Rows[23]["ControlCode"]);
+                            string columnName25 = Convert.ToString(templateItems.Rows[24]["ControlCode"]);
+                            string columnName26 = Convert.ToString(templateItems.Rows[25]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToString(row[columnName3]),
+                                      Convert.ToString(row[columnName4]), Convert.ToString(row[columnName5]), Convert.ToString(row[columnName6]),
+                                      Convert.ToString(row[columnName7]), Convert.ToDecimal(row[columnName8]).ToString(decimalFormat) ?? string.Empty, Convert.ToDecimal(row[columnName9]).ToString(decimalFormat) ?? string.Empty,
+                                      Convert.ToDecimal(row[columnName10]).ToString(decimalFormat) ?? string.Empty, Convert.ToString(row[columnName11]), Convert.ToDecimal(row[columnName12]).ToString(decimalFormat) ?? string.Empty,
+                                      Convert.ToDecimal(row[columnName13]).ToString(decimalFormat) ?? string.Empty, Convert.ToString(row[columnName14]), Convert.ToDecimal(row[columnName15]).ToString(decimalFormat) ?? string.Empty,
+                                      Convert.ToString(row[columnName16]), Convert.ToString(row[columnName17]), Convert.ToString(row[columnName18]),
+                                      Convert.ToString(row[columnName19]), Convert.ToString(row[columnName20]), Convert.ToString(row[columnName21]),
+                                      Convert.ToString(row[columnName22]), Convert.ToString(row[columnName23]), Convert.ToString(row[columnName24]),
+                                      Convert.ToString(row[columnName25]), Convert.ToString(row[columnName26]));
                         }
                         #endregion
 
@@ -1104,26 +1104,26 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.OrderForGoods))) {
                             // This type needs at least 15 items. Only {10} and {11} are formatted
                             // as decimals.
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            string fontAppName4 = Convert.ToString(table1.Rows[3]["ControlCode"]);
-                            string fontAppName5 = Convert.ToString(table1.Rows[4]["ControlCode"]);
-                            string fontAppName6 = Convert.ToString(table1.Rows[5]["ControlCode"]);
-                            string fontAppName7 = Convert.ToString(table1.Rows[6]["ControlCode"]);
-                            string fontAppName8 = Convert.ToString(table1.Rows[7]["ControlCode"]);
-                            string fontAppName9 = Convert.ToString(table1.Rows[8]["ControlCode"]);
-                            string fontAppName10 = Convert.ToString(table1.Rows[9]["ControlCode"]);
-                            string fontAppName11 = Convert.ToString(table1.Rows[10]["ControlCode"]);
-                            string fontAppName12 = Convert.ToString(table1.Rows[11]["ControlCode"]);
-                            string fontAppName13 = Convert.ToString(table1.Rows[12]["ControlCode"]);
-                            string fontAppName14 = Convert.ToString(table1.Rows[13]["ControlCode"]);
-                            string fontAppName15 = Convert.ToString(table1.Rows[14]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToString(row[fontAppName3]),
-                                      Convert.ToString(row[fontAppName4]), Convert.ToString(row[fontAppName5]), Convert.ToString(row[fontAppName6]),
-                                      Convert.ToString(row[fontAppName7]), Convert.ToString(row[fontAppName8]), Convert.ToString(row[fontAppName9]),
-                                      Convert.ToString(row[fontAppName10]), Convert.ToDecimal(row[fontAppName11]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToDecimal(row[fontAppName12]).ToString(invoiceFieldCodesFlag) ?? string.Empty,
-                                      Convert.ToString(row[fontAppName13]), Convert.ToString(row[fontAppName14]), Convert.ToString(row[fontAppName15])
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            string columnName4 = Convert.ToString(templateItems.Rows[3]["ControlCode"]);
+                            string columnName5 = Convert.ToString(templateItems.Rows[4]["ControlCode"]);
+                            string columnName6 = Convert.ToString(templateItems.Rows[5]["ControlCode"]);
+                            string columnName7 = Convert.ToString(templateItems.Rows[6]["ControlCode"]);
+                            string columnName8 = Convert.ToString(templateItems.Rows[7]["ControlCode"]);
+                            string columnName9 = Convert.ToString(templateItems.Rows[8]["ControlCode"]);
+                            string columnName10 = Convert.ToString(templateItems.Rows[9]["ControlCode"]);
+                            string columnName11 = Convert.ToString(templateItems.Rows[10]["ControlCode"]);
+                            string columnName12 = Convert.ToString(templateItems.Rows[11]["ControlCode"]);
+                            string columnName13 = Convert.ToString(templateItems.Rows[12]["ControlCode"]);
+                            string columnName14 = Convert.ToString(templateItems.Rows[13]["ControlCode"]);
+                            string columnName15 = Convert.ToString(templateItems.Rows[14]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToString(row[columnName3]),
+                                      Convert.ToString(row[columnName4]), Convert.ToString(row[columnName5]), Convert.ToString(row[columnName6]),
+                                      Convert.ToString(row[columnName7]), Convert.ToString(row[columnName8]), Convert.ToString(row[columnName9]),
+                                      Convert.ToString(row[columnName10]), Convert.ToDecimal(row[columnName11]).ToString(decimalFormat) ?? string.Empty, Convert.ToDecimal(row[columnName12]).ToString(decimalFormat) ?? string.Empty,
+                                      Convert.ToString(row[columnName13]), Convert.ToString(row[columnName14]), Convert.ToString(row[columnName15])
                                       );
                         }
                         #endregion
@@ -1132,45 +1132,45 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.OrderForGoodsTax))) {
                             // This type needs at least 29 items. {7}–{9} and {11}–{16} are
                             // formatted as decimals.
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            string fontAppName4 = Convert.ToString(table1.Rows[3]["ControlCode"]);
-                            string fontAppName5 = Convert.ToString(table1.Rows[4]["ControlCode"]);
-                            string fontAppName6 = Convert.ToString(table1.Rows[5]["ControlCode"]);
-                            string fontAppName7 = Convert.ToString(table1.Rows[6]["ControlCode"]);
-                            string fontAppName8 = Convert.ToString(table1.Rows[7]["ControlCode"]);
-                            string fontAppName9 = Convert.ToString(table1.Rows[8]["ControlCode"]);
-                            string fontAppName10 = Convert.ToString(table1.Rows[9]["ControlCode"]);
-                            string fontAppName11 = Convert.ToString(table1.Rows[10]["ControlCode"]);
-                            string fontAppName12 = Convert.ToString(table1.Rows[11]["ControlCode"]);
-                            string fontAppName13 = Convert.ToString(table1.Rows[12]["ControlCode"]);
-                            string fontAppName14 = Convert.ToString(table1.Rows[13]["ControlCode"]);
-                            string fontAppName15 = Convert.ToString(table1.Rows[14]["ControlCode"]);
-                            string fontAppName16 = Convert.ToString(table1.Rows[15]["ControlCode"]);
-                            string fontAppName17 = Convert.ToString(table1.Rows[16]["ControlCode"]);
-                            string fontAppName18 = Convert.ToString(table1.Rows[17]["ControlCode"]);
-                            string fontAppName19 = Convert.ToString(table1.Rows[18]["ControlCode"]);
-                            string fontAppName20 = Convert.ToString(table1.Rows[19]["ControlCode"]);
-                            string fontAppName21 = Convert.ToString(table1.Rows[20]["ControlCode"]);
-                            string fontAppName22 = Convert.ToString(table1.Rows[21]["ControlCode"]);
-                            string fontAppName23 = Convert.ToString(table1.Rows[22]["ControlCode"]);
-                            string fontAppName24 = Convert.ToString(table1.Rows[23]["ControlCode"]);
-                            string fontAppName25 = Convert.ToString(table1.Rows[24]["ControlCode"]);
-                            string fontAppName26 = Convert.ToString(table1.Rows[25]["ControlCode"]);
-                            string fontAppName27 = Convert.ToString(table1.Rows[26]["ControlCode"]);
-                            string fontAppName28 = Convert.ToString(table1.Rows[27]["ControlCode"]);
-                            string fontAppName29 = Convert.ToString(table1.Rows[28]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToString(row[fontAppName3]),
-                                      Convert.ToString(row[fontAppName4]), Convert.ToString(row[fontAppName5]), Convert.ToString(row[fontAppName6]),
-                                      Convert.ToString(row[fontAppName7]), Convert.ToDecimal(row[fontAppName8]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToDecimal(row[fontAppName9]).ToString(invoiceFieldCodesFlag) ?? string.Empty,
-                                      Convert.ToDecimal(row[fontAppName10]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToString(row[fontAppName11]), Convert.ToDecimal(row[fontAppName12]).ToString(invoiceFieldCodesFlag) ?? string.Empty,
-                                      Convert.ToDecimal(row[fontAppName13]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToDecimal(row[fontAppName14]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToDecimal(row[fontAppName15]).ToString(invoiceFieldCodesFlag) ?? string.Empty,
-                                      Convert.ToDecimal(row[fontAppName16]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToDecimal(row[fontAppName17]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToString(row[fontAppName18]),
-                                      Convert.ToString(row[fontAppName19]), Convert.ToString(row[fontAppName20]), Convert.ToString(row[fontAppName21]),
-                                      Convert.ToString(row[fontAppName22]), Convert.ToString(row[fontAppName23]), Convert.ToString(row[fontAppName24]),
-                                      Convert.ToString(row[fontAppName25]), Convert.ToString(row[fontAppName26]), Convert.ToString(row[fontAppName27]),
-                                      Convert.ToString(row[fontAppName28]), Convert.ToString(row[fontAppName29])
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            string columnName4 = Convert.ToString(templateItems.Rows[3]["ControlCode"]);
+                            string columnName5 = Convert.ToString(templateItems.Rows[4]["ControlCode"]);
+                            string columnName6 = Convert.ToString(templateItems.Rows[5]["ControlCode"]);
+                            string columnName7 = Convert.ToString(templateItems.Rows[6]["ControlCode"]);
+                            string columnName8 = Convert.ToString(templateItems.Rows[7]["ControlCode"]);
+                            string columnName9 = Convert.ToString(templateItems.Rows[8]["ControlCode"]);
+                            string columnName10 = Convert.ToString(templateItems.Rows[9]["ControlCode"]);
+                            string columnName11 = Convert.ToString(templateItems.Rows[10]["ControlCode"]);
+                            string columnName12 = Convert.ToString(templateItems.Rows[11]["ControlCode"]);
+                            string columnName13 = Convert.ToString(templateItems.Rows[12]["ControlCode"]);
+                            string columnName14 = Convert.ToString(templateItems.Rows[13]["ControlCode"]);
+                            string columnName15 = Convert.ToString(templateItems.Rows[14]["ControlCode"]);
+                            string columnName16 = Convert.ToString(templateItems.Rows[15]["ControlCode"]);
+                            string columnName17 = Convert.ToString(templateItems.Rows[16]["ControlCode"]);
+                            string columnName18 = Convert.ToString(templateItems.Rows[17]["ControlCode"]);
+                            string columnName19 = Convert.ToString(templateItems.Rows[18]["ControlCode"]);
+                            string columnName20 = Convert.ToString(templateItems.Rows[19]["ControlCode"]);
+                            string columnName21 = Convert.ToString(templateItems.Rows[20]["ControlCode"]);
+                            string columnName22 = Convert.ToString(templateItems.Rows[21]["ControlCode"]);
+                            string columnName23 = Convert.ToString(templateItems.Rows[22]["ControlCode"]);
+                            string columnName24 = Convert.ToString(templateItems.Rows[23]["ControlCode"]);
+                            string columnName25 = Convert.ToString(templateItems.Rows[24]["ControlCode"]);
+                            string columnName26 = Convert.ToString(templateItems.Rows[25]["ControlCode"]);
+                            string columnName27 = Convert.ToString(templateItems.Rows[26]["ControlCode"]);
+                            string columnName28 = Convert.ToString(templateItems.Rows[27]["ControlCode"]);
+                            string columnName29 = Convert.ToString(templateItems.Rows[28]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToString(row[columnName3]),
+                                      Convert.ToString(row[columnName4]), Convert.ToString(row[columnName5]), Convert.ToString(row[columnName6]),
+                                      Convert.ToString(row[columnName7]), Convert.ToDecimal(row[columnName8]).ToString(decimalFormat) ?? string.Empty, Convert.ToDecimal(row[columnName9]).ToString(decimalFormat) ?? string.Empty,
+                                      Convert.ToDecimal(row[columnName10]).ToString(decimalFormat) ?? string.Empty, Convert.ToString(row[columnName11]), Convert.ToDecimal(row[columnName12]).ToString(decimalFormat) ?? string.Empty,
+                                      Convert.ToDecimal(row[columnName13]).ToString(decimalFormat) ?? string.Empty, Convert.ToDecimal(row[columnName14]).ToString(decimalFormat) ?? string.Empty, Convert.ToDecimal(row[columnName15]).ToString(decimalFormat) ?? string.Empty,
+                                      Convert.ToDecimal(row[columnName16]).ToString(decimalFormat) ?? string.Empty, Convert.ToDecimal(row[columnName17]).ToString(decimalFormat) ?? string.Empty, Convert.ToString(row[columnName18]),
+                                      Convert.ToString(row[columnName19]), Convert.ToString(row[columnName20]), Convert.ToString(row[columnName21]),
+                                      Convert.ToString(row[columnName22]), Convert.ToString(row[columnName23]), Convert.ToString(row[columnName24]),
+                                      Convert.ToString(row[columnName25]), Convert.ToString(row[columnName26]), Convert.ToString(row[columnName27]),
+                                      Convert.ToString(row[columnName28]), Convert.ToString(row[columnName29])
                                       );
                         }
                         #endregion
@@ -1178,49 +1178,49 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                         #region 采购入库单
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.PurchaseStockOrder))) {
                             // This type needs at least 12 items, all inserted as text.
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            string fontAppName4 = Convert.ToString(table1.Rows[3]["ControlCode"]);
-                            string fontAppName5 = Convert.ToString(table1.Rows[4]["ControlCode"]);
-                            string fontAppName6 = Convert.ToString(table1.Rows[5]["ControlCode"]);
-                            string fontAppName7 = Convert.ToString(table1.Rows[6]["ControlCode"]);
-                            string fontAppName8 = Convert.ToString(table1.Rows[7]["ControlCode"]);
-                            string fontAppName9 = Convert.ToString(table1.Rows[8]["ControlCode"]);
-                            string fontAppName10 = Convert.ToString(table1.Rows[9]["ControlCode"]);
-                            string fontAppName11 = Convert.ToString(table1.Rows[10]["ControlCode"]);
-                            string fontAppName12 = Convert.ToString(table1.Rows[11]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToString(row[fontAppName3]),
-                                Convert.ToString(row[fontAppName4]), Convert.ToString(row[fontAppName5]), Convert.ToString(row[fontAppName6]),
-                                Convert.ToString(row[fontAppName7]), Convert.ToString(row[fontAppName8]), Convert.ToString(row[fontAppName9]),
-                                Convert.ToString(row[fontAppName10]), Convert.ToString(row[fontAppName11]), Convert.ToString(row[fontAppName12])
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            string columnName4 = Convert.ToString(templateItems.Rows[3]["ControlCode"]);
+                            string columnName5 = Convert.ToString(templateItems.Rows[4]["ControlCode"]);
+                            string columnName6 = Convert.ToString(templateItems.Rows[5]["ControlCode"]);
+                            string columnName7 = Convert.ToString(templateItems.Rows[6]["ControlCode"]);
+                            string columnName8 = Convert.ToString(templateItems.Rows[7]["ControlCode"]);
+                            string columnName9 = Convert.ToString(templateItems.Rows[8]["ControlCode"]);
+                            string columnName10 = Convert.ToString(templateItems.Rows[9]["ControlCode"]);
+                            string columnName11 = Convert.ToString(templateItems.Rows[10]["ControlCode"]);
+                            string columnName12 = Convert.ToString(templateItems.Rows[11]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToString(row[columnName3]),
+                                Convert.ToString(row[columnName4]), Convert.ToString(row[columnName5]), Convert.ToString(row[columnName6]),
+                                Convert.ToString(row[columnName7]), Convert.ToString(row[columnName8]), Convert.ToString(row[columnName9]),
+                                Convert.ToString(row[columnName10]), Convert.ToString(row[columnName11]), Convert.ToString(row[columnName12])
                                 );
                         }
                         #endregion
 
                         #region 其他采购订单3：带税价不换算，需要修改序号
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.OrderForGoodsTaxOrgiginal))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
                             // The third item in DisplayNo order is read but not used, so
                             // placeholders {2} onward take items four onward, and {9} repeats the
                             // value used for {4}. This type needs at least 13 items.
-                            System.Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[3]["ControlCode"]);
-                            string fontAppName4 = Convert.ToString(table1.Rows[4]["ControlCode"]);
-                            string fontAppName5 = Convert.ToString(table1.Rows[5]["ControlCode"]);
-                            string fontAppName6 = Convert.ToString(table1.Rows[6]["ControlCode"]);
-                            string fontAppName7 = Convert.ToString(table1.Rows[7]["ControlCode"]);
-                            string fontAppName8 = Convert.ToString(table1.Rows[8]["ControlCode"]);
-                            string fontAppName9 = Convert.ToString(table1.Rows[9]["ControlCode"]);
-                            string fontAppName10 = Convert.ToString(table1.Rows[10]["ControlCode"]);
-                            string fontAppName11 = Convert.ToString(table1.Rows[11]["ControlCode"]);
-                            string fontAppName12 = Convert.ToString(table1.Rows[12]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToString(row[fontAppName3]),
-                                      Convert.ToString(row[fontAppName4]), Convert.ToString(row[fontAppName5]), Convert.ToString(row[fontAppName6]),
-                                      Convert.ToString(row[fontAppName7]), Convert.ToString(row[fontAppName8]), Convert.ToString(row[fontAppName9]),
-                                      Convert.ToString(row[fontAppName5]), Convert.ToString(row[fontAppName10]), Convert.ToString(row[fontAppName11]),
-                                      Convert.ToString(row[fontAppName12]));
+                            System.Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[3]["ControlCode"]);
+                            string columnName4 = Convert.ToString(templateItems.Rows[4]["ControlCode"]);
+                            string columnName5 = Convert.ToString(templateItems.Rows[5]["ControlCode"]);
+                            string columnName6 = Convert.ToString(templateItems.Rows[6]["ControlCode"]);
+                            string columnName7 = Convert.ToString(templateItems.Rows[7]["ControlCode"]);
+                            string columnName8 = Convert.ToString(templateItems.Rows[8]["ControlCode"]);
+                            string columnName9 = Convert.ToString(templateItems.Rows[9]["ControlCode"]);
+                            string columnName10 = Convert.ToString(templateItems.Rows[10]["ControlCode"]);
+                            string columnName11 = Convert.ToString(templateItems.Rows[11]["ControlCode"]);
+                            string columnName12 = Convert.ToString(templateItems.Rows[12]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToString(row[columnName3]),
+                                      Convert.ToString(row[columnName4]), Convert.ToString(row[columnName5]), Convert.ToString(row[columnName6]),
+                                      Convert.ToString(row[columnName7]), Convert.ToString(row[columnName8]), Convert.ToString(row[columnName9]),
+                                      Convert.ToString(row[columnName5]), Convert.ToString(row[columnName10]), Convert.ToString(row[columnName11]),
+                                      Convert.ToString(row[columnName12]));
                         }
                         #endregion
 
@@ -1228,25 +1228,25 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.OrderForGoodsTaxOrgiginalNoGift))) {
                             // This type needs at least 13 items. Only {9} is formatted as a
                             // decimal.
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            string fontAppName4 = Convert.ToString(table1.Rows[3]["ControlCode"]);
-                            string fontAppName5 = Convert.ToString(table1.Rows[4]["ControlCode"]);
-                            string fontAppName6 = Convert.ToString(table1.Rows[5]["ControlCode"]);
-                            string fontAppName7 = Convert.ToString(table1.Rows[6]["ControlCode"]);
-                            string fontAppName8 = Convert.ToString(table1.Rows[7]["ControlCode"]);
-                            string fontAppName9 = Convert.ToString(table1.Rows[8]["ControlCode"]);
-                            string fontAppName10 = Convert.ToString(table1.Rows[9]["ControlCode"]);
-                            string fontAppName11 = Convert.ToString(table1.Rows[10]["ControlCode"]);
-                            string fontAppName12 = Convert.ToString(table1.Rows[11]["ControlCode"]);
-                            string fontAppName13 = Convert.ToString(table1.Rows[12]["ControlCode"]);
-                            result = string.Format(sMSFormat,
-                                Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToString(row[fontAppName3]),
-                                Convert.ToString(row[fontAppName4]), Convert.ToString(row[fontAppName5]), Convert.ToString(row[fontAppName6]),
-                                Convert.ToString(row[fontAppName7]), Convert.ToString(row[fontAppName8]), Convert.ToString(row[fontAppName9]),
-                                Convert.ToDecimal(row[fontAppName10]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToString(row[fontAppName11]), Convert.ToString(row[fontAppName12]),
-                                Convert.ToString(row[fontAppName13])
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            string columnName4 = Convert.ToString(templateItems.Rows[3]["ControlCode"]);
+                            string columnName5 = Convert.ToString(templateItems.Rows[4]["ControlCode"]);
+                            string columnName6 = Convert.ToString(templateItems.Rows[5]["ControlCode"]);
+                            string columnName7 = Convert.ToString(templateItems.Rows[6]["ControlCode"]);
+                            string columnName8 = Convert.ToString(templateItems.Rows[7]["ControlCode"]);
+                            string columnName9 = Convert.ToString(templateItems.Rows[8]["ControlCode"]);
+                            string columnName10 = Convert.ToString(templateItems.Rows[9]["ControlCode"]);
+                            string columnName11 = Convert.ToString(templateItems.Rows[10]["ControlCode"]);
+                            string columnName12 = Convert.ToString(templateItems.Rows[11]["ControlCode"]);
+                            string columnName13 = Convert.ToString(templateItems.Rows[12]["ControlCode"]);
+                            result = string.Format(smsTemplate,
+                                Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToString(row[columnName3]),
+                                Convert.ToString(row[columnName4]), Convert.ToString(row[columnName5]), Convert.ToString(row[columnName6]),
+                                Convert.ToString(row[columnName7]), Convert.ToString(row[columnName8]), Convert.ToString(row[columnName9]),
+                                Convert.ToDecimal(row[columnName10]).ToString(decimalFormat) ?? string.Empty, Convert.ToString(row[columnName11]), Convert.ToString(row[columnName12]),
+                                Convert.ToString(row[columnName13])
                                 );
                         }
                         #endregion
@@ -1255,20 +1255,20 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.DeliveryOrder))) {
                             // This type needs at least 10 items. Only {8} is formatted as a
                             // decimal.
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            string fontAppName4 = Convert.ToString(table1.Rows[3]["ControlCode"]);
-                            string fontAppName5 = Convert.ToString(table1.Rows[4]["ControlCode"]);
-                            string fontAppName6 = Convert.ToString(table1.Rows[5]["ControlCode"]);
-                            string fontAppName7 = Convert.ToString(table1.Rows[6]["ControlCode"]);
-                            string fontAppName8 = Convert.ToString(table1.Rows[7]["ControlCode"]);
-                            string fontAppName9 = Convert.ToString(table1.Rows[8]["ControlCode"]);
-                            string fontAppName10 = Convert.ToString(table1.Rows[9]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToString(row[fontAppName3]),
-                                      Convert.ToString(row[fontAppName4]), Convert.ToString(row[fontAppName5]), Convert.ToString(row[fontAppName6]),
-                                      Convert.ToString(row[fontAppName7]), Convert.ToString(row[fontAppName8]), Convert.ToDecimal(row[fontAppName9]).ToString(invoiceFieldCodesFlag) ?? string.Empty,
-                                      Convert.ToString(row[fontAppName10])
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            string columnName4 = Convert.ToString(templateItems.Rows[3]["ControlCode"]);
+                            string columnName5 = Convert.ToString(templateItems.Rows[4]["ControlCode"]);
+                            string columnName6 = Convert.ToString(templateItems.Rows[5]["ControlCode"]);
+                            string columnName7 = Convert.ToString(templateItems.Rows[6]["ControlCode"]);
+                            string columnName8 = Convert.ToString(templateItems.Rows[7]["ControlCode"]);
+                            string columnName9 = Convert.ToString(templateItems.Rows[8]["ControlCode"]);
+                            string columnName10 = Convert.ToString(templateItems.Rows[9]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToString(row[columnName3]),
+                                      Convert.ToString(row[columnName4]), Convert.ToString(row[columnName5]), Convert.ToString(row[columnName6]),
+                                      Convert.ToString(row[columnName7]), Convert.ToString(row[columnName8]), Convert.ToDecimal(row[columnName9]).ToString(decimalFormat) ?? string.Empty,
+                                      Convert.ToString(row[columnName10])
                                       );
                         }
                         #endregion
@@ -1279,171 +1279,171 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                         // Templates under kind 1 take two or three fields. An invoice type with no
                         // branch here returns empty, even if it has a kind 0 branch.
                         if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.PurchaseOrder))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToString(row[fontAppName3]));
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToString(row[columnName3]));
                         }
                         #endregion
 
                         #region 其他采购订单
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.OrderForGoods))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]));
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]));
                         }
                         #endregion
 
                         #region 其他采购订单2：带税价转换
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.OrderForGoodsTax))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToString(row[fontAppName3]));
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToString(row[columnName3]));
                         }
                         #endregion
 
                         #region 其他确认
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.OrderForGoodsConfirm))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]));
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]));
                         }
                         #endregion
 
                         #region 回访工单提醒
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.ReturnVisiting))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToString(row[fontAppName3]));
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToString(row[columnName3]));
                         }
                         #endregion
 
                         #region 工单回复提醒
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.OrderBillRemind))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]));
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]));
                         }
                         #endregion
 
                         #region 销售退货单
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.SaleReturn))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
                             // {1} and {2} are converted to decimal, so both row values must be
                             // numeric.
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToDecimal(row[fontAppName2]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToDecimal(row[fontAppName3]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToDecimal(row[columnName2]).ToString(decimalFormat) ?? string.Empty, Convert.ToDecimal(row[columnName3]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
 
                         #region 线上应收新通知
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.ONLINERECEIVABLEMERITORIOUS))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToDecimal(row[fontAppName3]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToDecimal(row[columnName3]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
 
                         #region 批发订单
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.WholesaleOrder))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToDecimal(row[fontAppName2]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToDecimal(row[columnName2]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
 
                         #region 财务结帐
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.FinanceAdminShift))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToDecimal(row[fontAppName2]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToDecimal(row[columnName2]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
 
                         #region 工费结算
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.FinanceWorkerShift))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToDecimal(row[fontAppName2]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToDecimal(row[columnName2]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
 
                         #region 库管结算
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.FinanceStockShift))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToDecimal(row[fontAppName2]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToDecimal(row[columnName2]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
 
                         #region 泡点结算
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.BubbleSettlement))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToDecimal(row[fontAppName2]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToDecimal(row[columnName2]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
 
                         #region 销售提成结算
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.CommissionStatement))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToDecimal(row[fontAppName2]).ToString(invoiceFieldCodesFlag) ?? string.Empty, Convert.ToDecimal(row[fontAppName3]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToDecimal(row[columnName2]).ToString(decimalFormat) ?? string.Empty, Convert.ToDecimal(row[columnName3]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
 
                         #region 库存异常报警
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.InventoryAbnormalAlert))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]));
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]));
                         }
                         #endregion
 
                         #region 生日提醒
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.BirthdayReminder))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]));
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]));
                         }
                         #endregion
 
                         #region 入职领取商品提醒
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.CustomerJoinRemind))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]));
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]));
                         }
                         #endregion
 
                         #region 客户工时提醒
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.CustomerWorkHoursRemind))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToDecimal(row[fontAppName2]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToDecimal(row[columnName2]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
 
                         #region 会员新增通知
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.MemberRegistration))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToDecimal(row[fontAppName3]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToDecimal(row[columnName3]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
 
                         #region 线下应收新通知
                         else if (invoiceType.Equals(Convert.ToString(Constant.LetterMarket.UNDERLINERECEIVABLEMERITORIOUS))) {
-                            string fontAppName1 = Convert.ToString(table1.Rows[0]["ControlCode"]);
-                            string fontAppName2 = Convert.ToString(table1.Rows[1]["ControlCode"]);
-                            string fontAppName3 = Convert.ToString(table1.Rows[2]["ControlCode"]);
-                            result = string.Format(sMSFormat, Convert.ToString(row[fontAppName1]), Convert.ToString(row[fontAppName2]), Convert.ToDecimal(row[fontAppName3]).ToString(invoiceFieldCodesFlag) ?? string.Empty);
+                            string columnName1 = Convert.ToString(templateItems.Rows[0]["ControlCode"]);
+                            string columnName2 = Convert.ToString(templateItems.Rows[1]["ControlCode"]);
+                            string columnName3 = Convert.ToString(templateItems.Rows[2]["ControlCode"]);
+                            result = string.Format(smsTemplate, Convert.ToString(row[columnName1]), Convert.ToString(row[columnName2]), Convert.ToDecimal(row[columnName3]).ToString(decimalFormat) ?? string.Empty);
                         }
                         #endregion
                     }
@@ -1463,7 +1463,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
         /// 获取短信签名，参考GetSmsContent的查询方式
         /// </summary>
         /// <returns></returns>
-        private string GetSMSFormatContent(string organizationCode, string invoiceType, int sMSFomatKind) {
+        private string GetSMSFormatContent(string organizationCode, string invoiceType, int smsFormatKind) {
             // Looks up the template for this organization. If none is found, it retries with the
             // parent code, formed by dropping the last three characters. Example: "001002003"
             // tries "001002", then "001", then stops when the code is empty.
@@ -1472,11 +1472,11 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                     return string.Empty;
                 }
                 string result = string.Empty;
-                SMSFormatContent smSFormatContent = new SMSFormatContent();
-                smSFormatContent.OrganizationCode = organizationCode;
-                smSFormatContent.InvoiceType = invoiceType;
-                smSFormatContent.SMSFormatKind = sMSFomatKind;
-                DataSet ds = SystemManageLogic.Instance.GetSMSFormatContentByCondition(smSFormatContent);
+                SMSFormatContent formatCondition = new SMSFormatContent();
+                formatCondition.OrganizationCode = organizationCode;
+                formatCondition.InvoiceType = invoiceType;
+                formatCondition.SMSFormatKind = smsFormatKind;
+                DataSet ds = SystemManageLogic.Instance.GetSMSFormatContentByCondition(formatCondition);
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0) {
                     // The signature is always added in 【】 after the template, so a found row never
                     // yields an empty result.
@@ -1490,13 +1490,13 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                     // the hierarchy.
                     organizationCode = organizationCode.Substring(0, organizationCode.Length - 3);
                     if (!string.IsNullOrEmpty(organizationCode)) {
-                        return GetSMSFormatContent(organizationCode, invoiceType, sMSFomatKind);
+                        return GetSMSFormatContent(organizationCode, invoiceType, smsFormatKind);
                     }
                     return result;
                 } else {
                     organizationCode = organizationCode.Substring(0, organizationCode.Length - 3);
                     if (!string.IsNullOrEmpty(organizationCode)) {
-                        return GetSMSFormatContent(organizationCode, invoiceType, sMSFomatKind);
+                        return GetSMSFormatContent(organizationCode, invoiceType, smsFormatKind);
                     }
                 }
                 return result;
