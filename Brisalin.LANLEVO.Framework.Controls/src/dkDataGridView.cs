@@ -2162,9 +2162,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 // swallowed and nothing moves.
                 if (this.CurrentCell != null && CurrentCell.ValueType != null && CurrentCell.ValueType.IsValueType && CurrentCell.EditType != null && "DataGridViewTextBoxEditingControl".Equals(CurrentCell.EditType.Name))
                 {
-                    decimal rw = -1;
-                    bool b_chk_rw = decimal.TryParse(Convert.ToString(CurrentRow.Cells[currentColumnName].EditedFormattedValue), out rw);
-                    if (!b_chk_rw)
+                    decimal parsedValue = -1;
+                    bool isNumber = decimal.TryParse(Convert.ToString(CurrentRow.Cells[currentColumnName].EditedFormattedValue), out parsedValue);
+                    if (!isNumber)
                     {
                         return true;
                     }
@@ -2639,8 +2639,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     {
                         allRowCount = allRowCount - 1;
                     }
-                    string rn = String.Format("{0}/{1}", rowIndex + 1, allRowCount);
-                    TextRenderer.DrawText(e.Graphics, rn,
+                    string rowPositionText = String.Format("{0}/{1}", rowIndex + 1, allRowCount);
+                    TextRenderer.DrawText(e.Graphics, rowPositionText,
                         this.ColumnHeadersDefaultCellStyle.Font,
                         rectTopLeft,
                         this.ColumnHeadersDefaultCellStyle.ForeColor,
@@ -3361,17 +3361,17 @@ namespace Brisalin.LANLEVO.Framework.Controls
             // Runs only while the current row has uncommitted changes.
             if (dataTable != null && IsCurrentRowDirty)
             {
-                var dkDGV = (DataGridView)sender;
-                DataColumn dataColumn = dataTable.Columns[dkDGV.Columns[e.ColumnIndex].DataPropertyName];
+                var grid = (DataGridView)sender;
+                DataColumn dataColumn = dataTable.Columns[grid.Columns[e.ColumnIndex].DataPropertyName];
 
                 //NOTNULL制約がかかっている文字列型のカラムは、
                 //未入力時ならばDBNullではなく空文字を入力する
                 if (dataColumn != null &&
                     !dataColumn.AllowDBNull &&
-                    dkDGV.Rows[e.RowIndex].Cells[e.ColumnIndex].Value == DBNull.Value &&
+                    grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value == DBNull.Value &&
                     dataColumn.DataType.Equals(typeof(string)))
                 {
-                    dkDGV.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Empty;
+                    grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = string.Empty;
                 }
             }
         }
@@ -3509,9 +3509,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     if ("int".Equals(CurrentCell.ValueType.Name.ToLower()) || "decimal".Equals(CurrentCell.ValueType.Name.ToLower()) || "double".Equals(CurrentCell.ValueType.Name.ToLower()))
                     {
                         string columnName = this.Columns[CurrentCell.ColumnIndex].Name;
-                        decimal rw = -1;
-                        bool b_chk_rw = decimal.TryParse(Convert.ToString(CurrentRow.Cells[columnName].EditedFormattedValue), out rw);
-                        if (!b_chk_rw)
+                        decimal parsedValue = -1;
+                        bool isNumber = decimal.TryParse(Convert.ToString(CurrentRow.Cells[columnName].EditedFormattedValue), out parsedValue);
+                        if (!isNumber)
                         {
                             return;
                         }
@@ -4083,8 +4083,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
             string sortDirection = "ASC";
             string newSortString = "";
 
-            int col_Index = e.ColumnIndex;
-            DataGridViewColumn dataColumn = this.Columns[col_Index];
+            int columnIndex = e.ColumnIndex;
+            DataGridViewColumn dataColumn = this.Columns[columnIndex];
             string columnName = dataColumn.Name;
 
             string dataPropertyName = dataColumn.DataPropertyName;//DataGridView控件绑定的数据库字段。
@@ -4094,7 +4094,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 return;
             }
 
-            if (col_Index < 0 || this.Columns.Count <= col_Index)
+            if (columnIndex < 0 || this.Columns.Count <= columnIndex)
             {
                 throw new ArgumentException("列索引超出范围。");
             }
@@ -5186,25 +5186,25 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         // and the value is shown with two decimals in the box "txt" +
                         // TotalCountName. Example: "A/B|A:Amount,B:Qty" with totals 200 and 8
                         // evaluates "200/8" and shows "25.00".
-                        string[] tc = this.TotalCountFormula.Split('|');
-                        string tcName = tc[0];
-                        string tcColumn = tc[1];
+                        string[] formulaParts = this.TotalCountFormula.Split('|');
+                        string expression = formulaParts[0];
+                        string variableList = formulaParts[1];
 
-                        string[] tcs = tcColumn.Split(',');
-                        TextBox tempTxt1 = null;
+                        string[] variables = variableList.Split(',');
+                        TextBox variableBox = null;
                         TextBox tempTxt = this.findTextBox("txt" + this.TotalCountName);
                         if (tempTxt != null)
                         {
-                            for (int i = 0; i < tcs.Length; i++)
+                            for (int i = 0; i < variables.Length; i++)
                             {
-                                string[] name = tcs[i].Split(':');
-                                tempTxt1 = this.findTextBox("txt" + name[1]);
-                                if (tempTxt1 != null && !string.IsNullOrEmpty(tempTxt1.Text))
+                                string[] variablePair = variables[i].Split(':');
+                                variableBox = this.findTextBox("txt" + variablePair[1]);
+                                if (variableBox != null && !string.IsNullOrEmpty(variableBox.Text))
                                 {
                                     // Replacement is plain text substitution in list order. A
                                     // variable that is part of another name, or a total shown with
                                     // group separators, changes the expression that is evaluated.
-                                    tcName = tcName.Replace(name[0], tempTxt1.Text);
+                                    expression = expression.Replace(variablePair[0], variableBox.Text);
                                 }
                                 else
                                 {
@@ -5217,11 +5217,11 @@ namespace Brisalin.LANLEVO.Framework.Controls
                             {
                                 ScriptControl msc = new ScriptControlClass();
                                 msc.Language = "JavaScript";
-                                string rs = msc.Eval(tcName) + "";
+                                string evalResult = msc.Eval(expression) + "";
 
-                                if (!string.IsNullOrEmpty(rs))
+                                if (!string.IsNullOrEmpty(evalResult))
                                 {
-                                    tempTxt.Text = Convert.ToDecimal(rs).ToString("F2");
+                                    tempTxt.Text = Convert.ToDecimal(evalResult).ToString("F2");
                                 }
                             }
                             catch (Exception)
@@ -5344,20 +5344,20 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     // Uses the same bottom position as NewText. Every visible column's box is
                     // aligned to the row-header box, so nothing moves when that box does not
                     // exist.
-                    int heith = 0;
+                    int boxBottom = 0;
                     if (this.HorizontalScrollBar.Visible)
                     {
-                        heith = this.Height - (this.HorizontalScrollBar.Height );
+                        boxBottom = this.Height - (this.HorizontalScrollBar.Height );
                     }
                     else
                     {
-                        heith = this.Height;
+                        boxBottom = this.Height;
                     }
 
                     TextBox tempTxt = findTextBox("txt" + this.Name);
                     if (tempTxt != null)
                     {
-                        tempTxt.Top = heith - tempTxt.Height;
+                        tempTxt.Top = boxBottom - tempTxt.Height;
 
                         for (int i = 0; i < this._columnInfos.Length; i++)
                         {
@@ -5902,13 +5902,13 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
                 #region LIKE検索のバリデート
 
-                // valstr is null when the value is not a string, such as a decimal current-cell
+                // filterText is null when the value is not a string, such as a decimal current-cell
                 // Value used by the menu filters. Such values skip the parsing below and are
                 // compared as text. For text longer than two characters, % is accepted only as the
                 // first or last character: "%ab%" passes, while "a%b" is rejected with a message.
-                string valstr = value as string;
+                string filterText = value as string;
                 //先頭と末尾以外にワイルドカード文字が入力されていないか確認
-                if (!string.IsNullOrEmpty(valstr) && 2 < valstr.Length && !Regex.IsMatch(valstr, @"^.[^\%]*.$"))
+                if (!string.IsNullOrEmpty(filterText) && 2 < filterText.Length && !Regex.IsMatch(filterText, @"^.[^\%]*.$"))
                 {
                     MessageBox.Show(ControlsTips.DK_DataGridView_LikeError);
                     return;
@@ -5919,7 +5919,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 var newRowFilter = string.Empty;
                 bool isLike = false;
 
-                if (!string.IsNullOrEmpty(valstr))
+                if (!string.IsNullOrEmpty(filterText))
                 {
                     // Decimal and Double columns accept a comparison or a range. ">100" gives
                     // "Price>100", the operator and number appended to the DataPropertyName.
@@ -5930,30 +5930,30 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         "Int".Equals(viewColumn.ValueType.Name) ||
                         "Double".Equals(viewColumn.ValueType.Name))//数值类型时，支持比较运算符。
                     {
-                        if (valstr.StartsWith(">") || valstr.StartsWith("<") || valstr.StartsWith("="))
+                        if (filterText.StartsWith(">") || filterText.StartsWith("<") || filterText.StartsWith("="))
                         {
-                            string attribute = valstr.Substring(1);
+                            string attribute = filterText.Substring(1);
                             decimal d = 0;
                             bool b = decimal.TryParse(attribute, out d);
                             if (b)
                             {
                                 isLike = true;
-                                newRowFilter = viewColumn.DataPropertyName + valstr;
+                                newRowFilter = viewColumn.DataPropertyName + filterText;
                             }
                         }
-                        else if (valstr.IndexOf("-") > 0)//如果有"-"按照区间进行过滤。
+                        else if (filterText.IndexOf("-") > 0)//如果有"-"按照区间进行过滤。
                         {
-                            string[] attributes = valstr.Split('-');
-                            decimal d_from = 0;
-                            decimal d_to = 0;
+                            string[] attributes = filterText.Split('-');
+                            decimal lowerBound = 0;
+                            decimal upperBound = 0;
 
-                            bool b_from = decimal.TryParse(attributes[0], out d_from);
-                            bool b_to = decimal.TryParse(attributes[1], out d_to);
+                            bool hasLowerBound = decimal.TryParse(attributes[0], out lowerBound);
+                            bool hasUpperBound = decimal.TryParse(attributes[1], out upperBound);
 
-                            if (b_from && b_to)
+                            if (hasLowerBound && hasUpperBound)
                             {
                                 isLike = true;
-                                newRowFilter = viewColumn.DataPropertyName + " > " + d_from + " AND " + viewColumn.DataPropertyName + " < " + d_to;
+                                newRowFilter = viewColumn.DataPropertyName + " > " + lowerBound + " AND " + viewColumn.DataPropertyName + " < " + upperBound;
                             }
                         }
                     }
@@ -5964,15 +5964,15 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 if (!isLike)
                 {
                     bool b = false;
-                    if (!string.IsNullOrEmpty(valstr))
+                    if (!string.IsNullOrEmpty(filterText))
                     {
                         // A list separated by ASCII or full-width commas matches any item. On a
                         // numeric column, "1,2，3" gives "Qty = 1 OR Qty = 2 OR Qty = 3"; items
                         // that do not parse are dropped, and if none parse the text comparison is
                         // used instead. On other columns each item is quoted, with ' doubled.
-                        if (valstr.IndexOf(",") >= 0 || valstr.IndexOf("，") >= 0)
+                        if (filterText.IndexOf(",") >= 0 || filterText.IndexOf("，") >= 0)
                         {
-                            string[] attributes = valstr.Split(new char[] { ',', '，' });
+                            string[] attributes = filterText.Split(new char[] { ',', '，' });
                             if ("Decimal".Equals(viewColumn.ValueType.Name) ||
                                 "Int".Equals(viewColumn.ValueType.Name) ||
                                 "Double".Equals(viewColumn.ValueType.Name))//区分数字和字符。
@@ -5980,8 +5980,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
                                 decimal d = 0;
                                 for (int i = 0; i < attributes.Length; i++)
                                 {
-                                    bool b2 = decimal.TryParse(attributes[i], out d);
-                                    if (b2)
+                                    bool isNumber = decimal.TryParse(attributes[i], out d);
+                                    if (isNumber)
                                     {
                                         b = true;
                                         newRowFilter = newRowFilter + viewColumn.DataPropertyName + " = " + d + " OR ";
