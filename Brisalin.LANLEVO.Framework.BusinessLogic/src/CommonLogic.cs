@@ -69,13 +69,13 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
             // This overload forwards the flags, so include-mode matching reaches the column pass.
             // The other two overloads differ only in what they pass as the last argument.
             try {
-                DataSet cacheRow = CacheManager.GetCacheData(CacheKey.SYSDataGridViewHideItem);
+                DataSet cacheData = CacheManager.GetCacheData(CacheKey.SYSDataGridViewHideItem);
                 // The cache entry must hold exactly one table. Otherwise the grid is left
                 // untouched.
-                if (cacheRow != null && cacheRow.Tables.Count == 1) {
+                if (cacheData != null && cacheData.Tables.Count == 1) {
                     // The table is copied so that setting RowFilter does not change the default
                     // view of the shared cached table.
-                    var tempTable = cacheRow.Tables[CacheKey.SYSDataGridViewHideItem.ToString()].Copy();
+                    var tempTable = cacheData.Tables[CacheKey.SYSDataGridViewHideItem.ToString()].Copy();
                     string filterString = "DataGridViewType = '" + dataGridViewType + "'";
                     tempTable.DefaultView.RowFilter = filterString;
                     tempTable = tempTable.DefaultView.ToTable();
@@ -124,10 +124,10 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
         /// <param name="dataGridViewType">DataGridViewType的名称</param>
         public void SetLoadFormHideColumns(DataGridView theDataGridView, string dataGridViewType) {
             try {
-                DataSet cacheRow = CacheManager.GetCacheData(CacheKey.SYSDataGridViewHideItem);
+                DataSet cacheData = CacheManager.GetCacheData(CacheKey.SYSDataGridViewHideItem);
                 // Same flow as the overload above, without include-mode flags.
-                if (cacheRow != null && cacheRow.Tables.Count == 1) {
-                    var tempTable = cacheRow.Tables[CacheKey.SYSDataGridViewHideItem.ToString()].Copy();
+                if (cacheData != null && cacheData.Tables.Count == 1) {
+                    var tempTable = cacheData.Tables[CacheKey.SYSDataGridViewHideItem.ToString()].Copy();
                     string filterString = "DataGridViewType = '" + dataGridViewType + "'";
                     tempTable.DefaultView.RowFilter = filterString;
                     tempTable = tempTable.DefaultView.ToTable();
@@ -164,11 +164,11 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
         /// <param name="formParamHideItem">界面传进来的是否隐藏的参数</param>
         public void SetLoadFormHideColumns(DataGridView theDataGridView, string dataGridViewType, string formParamHideItem) {
             try {
-                DataSet cacheRow = CacheManager.GetCacheData(CacheKey.SYSDataGridViewHideItem);
+                DataSet cacheData = CacheManager.GetCacheData(CacheKey.SYSDataGridViewHideItem);
                 // Same flow again; formParamHideItem is a comma list of Names hidden last, after
                 // all configured settings.
-                if (cacheRow != null && cacheRow.Tables.Count == 1) {
-                    var tempTable = cacheRow.Tables[CacheKey.SYSDataGridViewHideItem.ToString()].Copy();
+                if (cacheData != null && cacheData.Tables.Count == 1) {
+                    var tempTable = cacheData.Tables[CacheKey.SYSDataGridViewHideItem.ToString()].Copy();
                     string filterString = "DataGridViewType = '" + dataGridViewType + "'";
                     tempTable.DefaultView.RowFilter = filterString;
                     tempTable = tempTable.DefaultView.ToTable();
@@ -206,11 +206,11 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
         /// <param name="formParamHideItemList">界面传进来的是否隐藏的参数</param>
         public void SetAllLoadFormHideColumns(List<DataGridView> theDataGridViewList, List<string> dataGridViewTypeList, List<string> formParamHideItemList) {
             try {
-                DataSet cacheRow = CacheManager.GetCacheData(CacheKey.SYSDataGridViewHideItem);
+                DataSet cacheData = CacheManager.GetCacheData(CacheKey.SYSDataGridViewHideItem);
                 // The cached table is copied once; its filter is reset for each grid type below,
                 // so the shared cache stays unfiltered.
-                if (cacheRow != null && cacheRow.Tables.Count == 1) {
-                    var tempTable = cacheRow.Tables[CacheKey.SYSDataGridViewHideItem.ToString()].Copy();
+                if (cacheData != null && cacheData.Tables.Count == 1) {
+                    var tempTable = cacheData.Tables[CacheKey.SYSDataGridViewHideItem.ToString()].Copy();
 
                     //集中获取IOS分配的权限
                     DataSet tempAllDs = ValriLinLogic.Instance.GetDataGridViewHideItemList(dataGridViewTypeList);
