@@ -119,21 +119,21 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
                 // The setting is the digit count, so a value of 2 gives "F2" and 1234.5 shows as
                 // 1234.50. The format only applies to numeric cell values.
-                string percentLen = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.PricePlaces);
-                this.dgvOrder.Columns["GoodsAmount"].DefaultCellStyle.Format = percentLen;
-                this.dgvOrder.Columns["DiscountAmount"].DefaultCellStyle.Format = percentLen;
-                this.dgvOrder.Columns["FeeAmount"].DefaultCellStyle.Format = percentLen;
-                this.dgvOrder.Columns["EarnestAmount"].DefaultCellStyle.Format = percentLen;
-                this.dgvOrder.Columns["TotalAmount"].DefaultCellStyle.Format = percentLen;
-                this.dgvOrder.Columns["MarkedPriceAmount"].DefaultCellStyle.Format = percentLen;
+                string priceFormat = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.PricePlaces);
+                this.dgvOrder.Columns["GoodsAmount"].DefaultCellStyle.Format = priceFormat;
+                this.dgvOrder.Columns["DiscountAmount"].DefaultCellStyle.Format = priceFormat;
+                this.dgvOrder.Columns["FeeAmount"].DefaultCellStyle.Format = priceFormat;
+                this.dgvOrder.Columns["EarnestAmount"].DefaultCellStyle.Format = priceFormat;
+                this.dgvOrder.Columns["TotalAmount"].DefaultCellStyle.Format = priceFormat;
+                this.dgvOrder.Columns["MarkedPriceAmount"].DefaultCellStyle.Format = priceFormat;
 
-                this.dgvOrderDetail.Columns["MarkedPrice"].DefaultCellStyle.Format = percentLen;
-                this.dgvOrderDetail.Columns["OrderPrice"].DefaultCellStyle.Format = percentLen;
-                this.dgvOrderDetail.Columns["CostPrice"].DefaultCellStyle.Format = percentLen;
+                this.dgvOrderDetail.Columns["MarkedPrice"].DefaultCellStyle.Format = priceFormat;
+                this.dgvOrderDetail.Columns["OrderPrice"].DefaultCellStyle.Format = priceFormat;
+                this.dgvOrderDetail.Columns["CostPrice"].DefaultCellStyle.Format = priceFormat;
 
-                string decimalPlaces = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.WeightPlaces); 
-                this.dgvOrder.Columns["Weight"].DefaultCellStyle.Format = decimalPlaces;
-                this.dgvOrderDetail.Columns["DetailWeight"].DefaultCellStyle.Format = decimalPlaces;
+                string weightFormat = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.WeightPlaces); 
+                this.dgvOrder.Columns["Weight"].DefaultCellStyle.Format = weightFormat;
+                this.dgvOrderDetail.Columns["DetailWeight"].DefaultCellStyle.Format = weightFormat;
                 
             }
             catch (Exception ex)
@@ -299,11 +299,11 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 customer.Telephone = this.Telephone;
 
                 DataSet ds = SystemManageLogic.Instance.GetCustomers(customer);
-                string meags = string.Empty;
+                string callMessage = string.Empty;
                 if (null != ds && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     // Only the first matching customer is used when several share the number.
-                    meags = "-客户【" + ds.Tables[0].Rows[0]["CustomerName"] + "】来电（客编：" + ds.Tables[0].Rows[0]["CustomerCode"] + "，电话：" + this.Telephone + "）。\r\n";
+                    callMessage = "-客户【" + ds.Tables[0].Rows[0]["CustomerName"] + "】来电（客编：" + ds.Tables[0].Rows[0]["CustomerCode"] + "，电话：" + this.Telephone + "）。\r\n";
 
                     Order order = new Order();
                     order.CustomerID = Convert.ToInt32(ds.Tables[0].Rows[0]["CustomerID"]);
@@ -316,18 +316,18 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 }
                 else
                 {
-                    meags = "-陌生来电（电话：" + this.Telephone + "）。\r\n";
+                    callMessage = "-陌生来电（电话：" + this.Telephone + "）。\r\n";
                 }
 
                 // Entries accumulate, and each new one follows a blank line because the previous
                 // entry already ends with a line break.
                 if (!string.IsNullOrEmpty(this.txtMsg.Text))
                 {
-                    this.txtMsg.Text = this.txtMsg.Text + "\r\n" + meags;
+                    this.txtMsg.Text = this.txtMsg.Text + "\r\n" + callMessage;
                 }
                 else
                 {
-                    this.txtMsg.Text = meags;
+                    this.txtMsg.Text = callMessage;
                 } 
                 
             }
