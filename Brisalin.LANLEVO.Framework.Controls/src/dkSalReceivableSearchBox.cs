@@ -150,26 +150,26 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 // A null or empty table leaves the displayed total as it was.
                 if (this._dataSource != null && this._dataSource.Rows.Count > 0)
                 {
-                    decimal dSum = 0;
+                    decimal receivableTotal = 0;
                     foreach (DataRow dr in this._dataSource.Rows)
                     {
                         // Reading a field of a Deleted row throws, so removed items are skipped in
                         // the total.
                         if (dr.RowState != DataRowState.Deleted)
                         {
-                            dSum += Convert.ToDecimal(dr["ReceivableSum"]);
+                            receivableTotal += Convert.ToDecimal(dr["ReceivableSum"]);
                         }
                     }
                     // The format is "F" followed by the Accuracy system setting. With a setting of
                     // 2 it is "F2", so 12.5 shows as "12.50".
-                    string decimalCount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
+                    string amountFormat = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
                     // Any non-empty AmountDecimalCount forces two decimals. Its content is not
                     // read.
-                    if (!string.IsNullOrEmpty(this.AmountDecimalCount)) decimalCount = "F2";
+                    if (!string.IsNullOrEmpty(this.AmountDecimalCount)) amountFormat = "F2";
                     // A zero total shows as an empty box rather than a formatted zero.
-                    if (dSum != 0)
+                    if (receivableTotal != 0)
                     {
-                        this.Text = dSum.ToString(decimalCount);
+                        this.Text = receivableTotal.ToString(amountFormat);
                     }
                     else
                     {
@@ -314,8 +314,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         // rebuilt.
                         if (Convert.ToByte(dr["ValueFlag"]) == Constant.GIFTAMOUNTFLAG)
                         {
-                            string decimalCount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
-                            dr["ReceivableSum"] = value.ToString(decimalCount);
+                            string amountFormat = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
+                            dr["ReceivableSum"] = value.ToString(amountFormat);
                             break;
                         }
                     }
@@ -323,8 +323,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     DataTable dt = this.DataSource.Copy();
                     // Only positive items go into Receivable here, so negative items are left out
                     // of this total.
-                    string fileter = "ReceivableSum > 0";
-                    dt.DefaultView.RowFilter = fileter;
+                    dt.DefaultView.RowFilter = "ReceivableSum > 0";
                     this.Receivable = dt.DefaultView.ToTable();
                     if (dt!=null)
                     {
@@ -464,8 +463,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         if (dt!=null)
                         {
                             // Receivable keeps only non-zero items, negative ones included.
-                            string filter = "ReceivableSum <> 0";
-                            dt.DefaultView.RowFilter = filter;
+                            dt.DefaultView.RowFilter = "ReceivableSum <> 0";
                             this.Receivable = dt.DefaultView.ToTable();
                             this.GetFeeSum(dt);
                             this.ReadOnly = true;
@@ -595,30 +593,30 @@ namespace Brisalin.LANLEVO.Framework.Controls
         {
             try
             {
-                decimal dSum = 0;
+                decimal receivableTotal = 0;
                 // Deleted rows are skipped for the same reason as in the DataSource setter.
                 foreach (DataRow dr in fee.Rows)
                 {
                     if (dr.RowState != DataRowState.Deleted)
                     {
-                        dSum += Convert.ToDecimal(dr["ReceivableSum"]);
+                        receivableTotal += Convert.ToDecimal(dr["ReceivableSum"]);
                     }
                 }
 
                 // A zero total clears the box instead of showing a zero, the same as in the
                 // DataSource setter.
-                if (dSum != 0)
+                if (receivableTotal != 0)
                 {
-                    string decimalCount = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
+                    string amountFormat = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
 
                     if (this._frmReceivable != null)
                     {
-                        this.txtReceivableSum.Text = dSum.ToString(decimalCount);
+                        this.txtReceivableSum.Text = receivableTotal.ToString(amountFormat);
 
                     }
                     else
                     {
-                        this.txtReceivableSum.Text = dSum.ToString(decimalCount);
+                        this.txtReceivableSum.Text = receivableTotal.ToString(amountFormat);
                     }
                 }
                 else
