@@ -194,20 +194,20 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         {
                             // Only ObjectType 3 rows are kept. Clone copies the schema without
                             // rows, and ImportRow keeps each row's values and row state.
-                            DataRow[] rs = this._dataSource.Select("ObjectType = 3");
+                            DataRow[] feeRows = this._dataSource.Select("ObjectType = 3");
                             //复制数据源的结构
                             DataTable dt = this._dataSource.Clone();
 
-                            for (int i = 0; i < rs.Length; i++)
+                            for (int i = 0; i < feeRows.Length; i++)
                             {
                                 //将结果Copy到dt表中
-                                dt.ImportRow(rs[i]);
+                                dt.ImportRow(feeRows[i]);
                             }
                             // From here the control holds its own filtered table, not the
                             // caller's.
                             this._dataSource = dt;
                         }
-                        decimal Sum = 0;
+                        decimal feeSum = 0;
                         // The grid is bound to a separate copy, so rows removed in the grid are
                         // read back through dgvFee.DataSource, not through _dataSource.
                         this.dgvFee.DataSource = this._dataSource.Copy();
@@ -218,7 +218,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                             // and do not count toward the total.
                             if (dr.RowState != DataRowState.Deleted)
                             {
-                                Sum += System.Convert.ToDecimal(dr["FeeSum"]);
+                                feeSum += System.Convert.ToDecimal(dr["FeeSum"]);
                             }
                         }
 
@@ -232,7 +232,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         }
                         this.dgvFee.Columns["FeeSum"].DefaultCellStyle.Format = strFormat;
                         // Goes through the Text property, so FeeValueChanged is raised.
-                        this.Text = Sum.ToString(strFormat);
+                        this.Text = feeSum.ToString(strFormat);
                     }
                     else
                     {
