@@ -128,32 +128,32 @@ namespace Brisalin.LANLEVO.Framework.Library
 			String year = ExtractSubstring(dateTimeString, parseFormat, String.Empty, new String[] { "YYYY", "YY" });
 			if(year.Length == 2)
 			{
-				var subyear = year;
-				var iyyy = Int32.Parse(subyear);
-				var yyyy = DateTime.Today.Year.ToString();
-				Int32 hex = Int32.Parse(yyyy.Substring(0, 2));
-				Int32 yearNow = Int32.Parse(yyyy.Substring(2, 2));
-				Int32 max50 = yearNow - 50;
-				Int32 dex = 0;
-				Int32 rex = 0;
+				var twoDigitYear = year;
+				var yearSuffix = Int32.Parse(twoDigitYear);
+				var currentYear = DateTime.Today.Year.ToString();
+				Int32 currentCentury = Int32.Parse(currentYear.Substring(0, 2));
+				Int32 currentYearSuffix = Int32.Parse(currentYear.Substring(2, 2));
+				Int32 cutoffSuffix = currentYearSuffix - 50;
+				Int32 lowSuffixCentury = 0;
+				Int32 highSuffixCentury = 0;
 				// When the current two-digit year is 50 or more, the window reaches into the next
 				// century. With suffix 70, "15" becomes 2115 and "40" becomes 2040.
-				if(max50 < 0)
+				if(cutoffSuffix < 0)
 				{
-					max50 = yearNow + 50;
-					dex = hex;
-					rex = hex - 1;
+					cutoffSuffix = currentYearSuffix + 50;
+					lowSuffixCentury = currentCentury;
+					highSuffixCentury = currentCentury - 1;
 				}
 				else
 				{
-					dex = hex + 1;
-					rex = hex;
+					lowSuffixCentury = currentCentury + 1;
+					highSuffixCentury = currentCentury;
 				}
 
 				// Two-digit years fall in a window of about 50 years either side of today. If the
-				// current year's first two digits are 20 and last two are 24, max50 is 74, so "30"
+				// current year's first two digits are 20 and last two are 24, cutoffSuffix is 74, so "30"
 				// becomes 2030 and "80" becomes 1980.
-				year = ( iyyy <= max50 ? dex : rex ).ToString() + subyear;
+				year = ( yearSuffix <= cutoffSuffix ? lowSuffixCentury : highSuffixCentury ).ToString() + twoDigitYear;
 			}
 
 			// A missing month or day defaults to 1, and a missing time part defaults to 0, so
@@ -267,10 +267,10 @@ namespace Brisalin.LANLEVO.Framework.Library
 			// 生年月日で計算
 			var age = baseDate.Year - birthDate.Year;
 			// 今年の誕生日が未だの場合１引く
-			var bod = birthDate.AddYears(age);
+			var birthdayThisYear = birthDate.AddYears(age);
 			// AddYears clamps a 29 February birthday to 28 February in non-leap years, so the age
 			// rises on 28 February.
-			if(baseDate < bod)
+			if(baseDate < birthdayThisYear)
 			{
 				age--;
 			}
