@@ -54,8 +54,8 @@ namespace Brisalin.LANLEVO.Framework.Library
                         fs.Read(buffer, 0, buffer.Length);
                         // The entry name is the path after the last separator of the root, giving
                         // paths relative to the root such as sub\a.txt.
-                        string tempfile = file.Substring(staticFile.LastIndexOf(Separator) + 1);
-                        ZipEntry entry = new ZipEntry(tempfile);
+                        string entryName = file.Substring(staticFile.LastIndexOf(Separator) + 1);
+                        ZipEntry entry = new ZipEntry(entryName);
                         entry.DateTime = DateTime.Now;
                         entry.Size = fs.Length;
                         fs.Close();
@@ -72,7 +72,7 @@ namespace Brisalin.LANLEVO.Framework.Library
         //解压文件
         public static string UnZipFile(string TargetFile, string fileDir)
         {
-            string strvalue = " ";
+            string lastRootFileName = " ";
 
             //读取压缩文件(zip文件),准备解压缩
             using (ZipInputStream s = new ZipInputStream(File.OpenRead(TargetFile.Trim())))
@@ -81,7 +81,7 @@ namespace Brisalin.LANLEVO.Framework.Library
                 string path = fileDir;
 
                 //解压出来的文件目录的记录
-                string DirectoryPath = " ";
+                string topFolder = " ";
 
                 while ((theEntry = s.GetNextEntry()) != null)
                 {
@@ -91,12 +91,12 @@ namespace Brisalin.LANLEVO.Framework.Library
                         continue;
                     }
                     //得到entry的目录
-                    DirectoryPath = Path.GetDirectoryName(theEntry.Name);
-                    // DirectoryPath keeps only the first folder level of the entry plus a trailing
+                    topFolder = Path.GetDirectoryName(theEntry.Name);
+                    // topFolder keeps only the first folder level of the entry plus a trailing
                     // separator.
-                    if (DirectoryPath.IndexOf(Separator) >= 0)
+                    if (topFolder.IndexOf(Separator) >= 0)
                     {
-                        DirectoryPath = DirectoryPath.Substring(0, DirectoryPath.IndexOf(Separator) + 1);
+                        topFolder = topFolder.Substring(0, topFolder.IndexOf(Separator) + 1);
                     }
                     //读取文件的目录
                     string directoryName = Path.GetDirectoryName(theEntry.Name);
@@ -117,7 +117,7 @@ namespace Brisalin.LANLEVO.Framework.Library
                     {
                         //文件
                         path = fileDir;
-                        strvalue = fileName;
+                        lastRootFileName = fileName;
                     }
                     else if (directoryName != "" && fileName != "" && directoryName.IndexOf(Separator) > 0)
                     {
@@ -125,9 +125,9 @@ namespace Brisalin.LANLEVO.Framework.Library
                         path = fileDir + Separator + directoryName;
 
                     }
-                    if (directoryName == DirectoryPath)
+                    if (directoryName == topFolder)
                     {
-                        path = fileDir + Separator + DirectoryPath;
+                        path = fileDir + Separator + topFolder;
                     }
 
 
@@ -139,14 +139,14 @@ namespace Brisalin.LANLEVO.Framework.Library
                         {
 
 
-                            int size2 = 2048;
+                            int bytesRead = 2048;
                             byte[] data = new byte[2048];
                             while (true)
                             {
-                                size2 = s.Read(data, 0, data.Length);
-                                if (size2 > 0)
+                                bytesRead = s.Read(data, 0, data.Length);
+                                if (bytesRead > 0)
                                 {
-                                    streamWriter.Write(data, 0, size2);
+                                    streamWriter.Write(data, 0, bytesRead);
                                 }
                                 else
                                 {
@@ -162,7 +162,7 @@ namespace Brisalin.LANLEVO.Framework.Library
                 s.Close();
                 // Returns the name of the last root-level file seen, or a single space if there
                 // was none.
-                return strvalue;
+                return lastRootFileName;
             }
         }
 
@@ -181,12 +181,12 @@ namespace Brisalin.LANLEVO.Framework.Library
         public static void DirectoryToZip(string path, string address)
         {
             // Only files directly in the folder are stored; subfolders are not included.
-            string[] filenechuanmes = System.IO.Directory.GetFiles(path);
+            string[] filePaths = System.IO.Directory.GetFiles(path);
             //crc是一种算法,有兴趣去看看
             Crc32 crc32 = new Crc32();
             ZipOutputStream outstream = new ZipOutputStream(File.Create(address));
             outstream.SetLevel(6);//设置压缩级
-            foreach (string file in filenechuanmes)
+            foreach (string file in filePaths)
             {
                 // The stream is closed only after a successful write, so an exception leaves it
                 // and the output file open.
@@ -195,9 +195,9 @@ namespace Brisalin.LANLEVO.Framework.Library
                 fs.Read(buffer, 0, Convert.ToInt32(fs.Length));
 
                 //截取文件名
-                string tempfile = System.IO.Path.GetFileName(file);
+                string entryName = System.IO.Path.GetFileName(file);
                 //实例化
-                ZipEntry entry = new ZipEntry(tempfile);
+                ZipEntry entry = new ZipEntry(entryName);
                 crc32.Reset();
                 crc32.Update(buffer);//文件计算CRC32校验值
                 entry.Crc = crc32.Value;//文件的CRC32校验
