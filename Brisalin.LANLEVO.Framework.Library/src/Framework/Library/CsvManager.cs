@@ -439,29 +439,29 @@ namespace Brisalin.LANLEVO.Framework.Library {
 			GetCSVCount(csv, out rowCount, out columnCount, delim, quote);
 			string[,] items = new string[rowCount, columnCount];
 			int currentPos = 0;
-			int notCRLF_Pos = 0;
+			int rowEndPos = 0;
 			string csvRow;
 			int rowNumber = 0;
-			while(notCRLF_Pos >= 0) {
-				notCRLF_Pos = csv.IndexOf(ROW_END, currentPos);
-				if(notCRLF_Pos < 0) {
+			while(rowEndPos >= 0) {
+				rowEndPos = csv.IndexOf(ROW_END, currentPos);
+				if(rowEndPos < 0) {
 					csvRow = csv.Substring(currentPos);
 					if(csvRow == string.Empty)
 						break;
 				} else {
-					csvRow = csv.Substring(currentPos, notCRLF_Pos - currentPos);
+					csvRow = csv.Substring(currentPos, rowEndPos - currentPos);
 				}
 				ArrayList cols = DecodeLine(csvRow, delim, quote);
 				// An empty line is skipped, and parsing goes on with the next row.
 				if(cols.Count == 0) {
-					currentPos = notCRLF_Pos + ROW_END.Length;
+					currentPos = rowEndPos + ROW_END.Length;
 					continue;
 				}
 				for(int columnNumber = 0; columnNumber < cols.Count; columnNumber++) {
 					items[rowNumber, columnNumber] = cols[columnNumber].ToString();
 				}
-				// When no CRLF is left, notCRLF_Pos is -1 and the loop ends right after this step.
-				currentPos = notCRLF_Pos + ROW_END.Length;
+				// When no CRLF is left, rowEndPos is -1 and the loop ends right after this step.
+				currentPos = rowEndPos + ROW_END.Length;
 				rowNumber++;
 			}
 
@@ -478,24 +478,24 @@ namespace Brisalin.LANLEVO.Framework.Library {
 		/// <param name="quote">引用符</param>
 		protected static void GetCSVCount(string csv, out int rowCount, out int columnCount, char delim, char quote) {
 			int currentPos = 0;
-			int notCRLF_Pos = 0;
+			int rowEndPos = 0;
 			rowCount = 0;
 			columnCount = 0;
-			while(notCRLF_Pos >= 0) {
-				notCRLF_Pos = csv.IndexOf(ROW_END, currentPos);
+			while(rowEndPos >= 0) {
+				rowEndPos = csv.IndexOf(ROW_END, currentPos);
 				string csvRow;
-				if(notCRLF_Pos < 0)
+				if(rowEndPos < 0)
 					csvRow = csv.Substring(currentPos);
 				else
-					csvRow = csv.Substring(currentPos, notCRLF_Pos - currentPos);
+					csvRow = csv.Substring(currentPos, rowEndPos - currentPos);
 				ArrayList cols = DecodeLine(csvRow, delim, quote);
 				if(cols.Count == 0) {
-					currentPos = notCRLF_Pos + ROW_END.Length;
+					currentPos = rowEndPos + ROW_END.Length;
 					continue;
 				}
 				if(columnCount < cols.Count)
 					columnCount = cols.Count;
-				currentPos = notCRLF_Pos + ROW_END.Length;
+				currentPos = rowEndPos + ROW_END.Length;
 				rowCount++;
 			}
 		}
@@ -514,16 +514,16 @@ namespace Brisalin.LANLEVO.Framework.Library {
 
 			int pos = 0;
 			int len = csv.Length;
-			StringBuilder csvImputed = new StringBuilder();
+			StringBuilder sanitizedCsv = new StringBuilder();
 			while(pos < len) {
 				int prevPos = pos;
 				// This step scans for the quote character that was passed to the parser.
 				pos = csv.IndexOf(quote, pos);
 				if(pos < 0) {
-					csvImputed.Append(csv.Substring(prevPos, len - prevPos));
+					sanitizedCsv.Append(csv.Substring(prevPos, len - prevPos));
 					break;
 				}
-				csvImputed.Append(csv.Substring(prevPos, pos - prevPos));
+				sanitizedCsv.Append(csv.Substring(prevPos, pos - prevPos));
 
 				int startQuotePos = pos, endQuotePos = startQuotePos;
 				while(endQuotePos < len) {
@@ -538,17 +538,17 @@ namespace Brisalin.LANLEVO.Framework.Library {
 				// An unclosed quote copies the rest unchanged; its CRLFs then still act as row
 				// ends.
 				if(endQuotePos < 0) {
-					csvImputed.Append(csv.Substring(startQuotePos, len - startQuotePos));
+					sanitizedCsv.Append(csv.Substring(startQuotePos, len - startQuotePos));
 					break;
 				}
 
 				string csvQuoteItem = csv.Substring(startQuotePos, endQuotePos - startQuotePos + 1);
 				csvQuoteItem = csvQuoteItem.Replace(ROW_END, "\n");
-				csvImputed.Append(csvQuoteItem);
+				sanitizedCsv.Append(csvQuoteItem);
 
 				pos = endQuotePos + 1;
 			}
-			return csvImputed.ToString();
+			return sanitizedCsv.ToString();
 		}
 
 		/// <summary>
