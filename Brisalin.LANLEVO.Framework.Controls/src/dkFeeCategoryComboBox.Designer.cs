@@ -60,19 +60,19 @@ namespace Brisalin.LANLEVO.Framework.Controls
         protected override object SetFilter(object dataSource)
         {
             //可添加ValueFlag = 1筛选是否启用 向厂商、厂方都需要有效数据 不应进行过滤
-            string Sort = "DisplayNo ASC";
+            string sortOrder = "DisplayNo ASC";
 
             if (dataSource is BindingSource)
             {
                 BindingSource bindSource = ((BindingSource)dataSource);
-                bindSource.Sort = Sort;
+                bindSource.Sort = sortOrder;
                 dataSource = bindSource;
             }
             else if (dataSource is DataTable)
             {
-                DataTable tbSouce = ((DataTable)dataSource);
-                tbSouce.DefaultView.Sort = Sort; 
-                dataSource = tbSouce;
+                DataTable sourceTable = ((DataTable)dataSource);
+                sourceTable.DefaultView.Sort = sortOrder; 
+                dataSource = sourceTable;
             }
 
             return dataSource;

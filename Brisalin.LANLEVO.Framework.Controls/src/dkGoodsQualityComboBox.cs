@@ -54,12 +54,12 @@ namespace Brisalin.LANLEVO.Framework.Controls
             // IsOnlyShowValid is true. Both are set on the source passed in, so the caller's
             // BindingSource or DataTable view is changed too. When the flag is false, a filter
             // already on the source is left as it is.
-            string Sort = "QualityID ASC";
+            string sortOrder = "QualityID ASC";
             string filter = "ValueFlag = 1";
             if (dataSource is BindingSource)
             {
                 BindingSource bindSource = ((BindingSource)dataSource);
-                bindSource.Sort = Sort;
+                bindSource.Sort = sortOrder;
                 if (_IsOnlyShowValid)
                 {
                     bindSource.Filter = filter;
@@ -68,13 +68,13 @@ namespace Brisalin.LANLEVO.Framework.Controls
             }
             else if (dataSource is DataTable)
             {
-                DataTable tbSouce = ((DataTable)dataSource);
-                tbSouce.DefaultView.Sort = Sort;
+                DataTable sourceTable = ((DataTable)dataSource);
+                sourceTable.DefaultView.Sort = sortOrder;
                 if (_IsOnlyShowValid)
                 {
-                    tbSouce.DefaultView.RowFilter = filter;
+                    sourceTable.DefaultView.RowFilter = filter;
                 }
-                dataSource = tbSouce;
+                dataSource = sourceTable;
             }
 
             // Sources that are neither BindingSource nor DataTable are returned unchanged.
