@@ -243,10 +243,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         string strFilter = "序号 IS NULL";
                         // The first sheet must have a 序号 column; any row with an empty 序号 rejects
                         // the whole import.
-                        DataTable dataView = dsRead.Tables[0].Copy();
-                        dataView.DefaultView.RowFilter = strFilter;
-                        dataView = dataView.DefaultView.ToTable();
-                        if (dataView.Rows.Count > 0)
+                        DataTable missingIndexRows = dsRead.Tables[0].Copy();
+                        missingIndexRows.DefaultView.RowFilter = strFilter;
+                        missingIndexRows = missingIndexRows.DefaultView.ToTable();
+                        if (missingIndexRows.Rows.Count > 0)
                         {
                             MessageBox.Show("序号输入有误，请确认", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             this.btnClose.Enabled = true;
