@@ -145,7 +145,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <summary>
         /// 右クリックした列インデックス。
         /// </summary>
-        private int _gridColumnindex;
+        private int _gridColumnIndex;
 
         /// <summary>
         /// クリップボードの種類。
@@ -181,7 +181,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
             _nodeColumnName = string.Empty;
             _showLines = true;
             _dynamicColumnName = string.Empty;
-            filter = "";
+            _totalFilter = "";
             this._isSaveDataGridSetting = true;
             InitializeComponent();
 
@@ -732,9 +732,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// <summary>
         /// 合计用的数据。
         /// </summary>
-        private DataTable dt;
+        private DataTable _totalData;
 
-        private string filter;
+        private string _totalFilter;
 
         /// <summary>
         /// 是否开启合计行标识
@@ -762,18 +762,18 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 {
                     if (value != null)
                     {
-                        dt = (DataTable)value;
+                        _totalData = (DataTable)value;
                         if (RowHeadersVisible)
                         {
                             this.RowHeadersWidth = 50;
                             //导致行标题宽度不够定长超出大小
-                            if (dt.Rows.Count > 999)
+                            if (_totalData.Rows.Count > 999)
                             {
 
                                 // The row header widens by 15 px for each digit beyond three in
                                 // the row count. 1,000 rows (4 digits) give 65 px; 120,000 rows (6
                                 // digits) give 95 px.
-                                this.RowHeadersWidth = RowHeadersWidth + (dt.Rows.Count.ToString().Length - 3) * 15;
+                                this.RowHeadersWidth = RowHeadersWidth + (_totalData.Rows.Count.ToString().Length - 3) * 15;
 
                             }
                         }
@@ -785,9 +785,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         //显示合计窗体
                         if (_isOpenTotalRow && base.DataSource != null)
                         {
-                            // With a totals row on, dt becomes a clone of the old table's columns
+                            // With a totals row on, _totalData becomes a clone of the old table's columns
                             // only, so totals computed from it have no rows to sum.
-                            dt = ((DataTable)base.DataSource).Clone();
+                            _totalData = ((DataTable)base.DataSource).Clone();
 
                             if (this.ReadOnly && AllowUserToAddRows)
                             {
@@ -1368,7 +1368,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
         public void SetFrozen()
         {
             int intRowIndex = this._gridRowIndex;
-            int intColumnIndex = this._gridColumnindex;
+            int intColumnIndex = this._gridColumnIndex;
             bool isSameSelectedCell = true;
             // DataGridView keeps frozen rows and columns contiguous from the start, so unfreezing
             // the first row and column clears the previous freeze before a new one is applied.
@@ -3532,7 +3532,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     // A header click records row 0, so freezing from the header menu freezes
                     // columns only.
                     this._gridRowIndex = 0;
-                    this._gridColumnindex = gridViewHitTestInfo.ColumnIndex;
+                    this._gridColumnIndex = gridViewHitTestInfo.ColumnIndex;
                 }
                 else if (gridViewHitTestInfo.Type == DataGridViewHitTestType.Cell)
                 {
@@ -3578,7 +3578,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                             // Remembered for SetFrozen, which freezes relative to the
                             // right-clicked cell rather than the current cell.
                             this._gridRowIndex = gridViewHitTestInfo.RowIndex;
-                            this._gridColumnindex = gridViewHitTestInfo.ColumnIndex;
+                            this._gridColumnIndex = gridViewHitTestInfo.ColumnIndex;
                         }
                     }
                 }
@@ -4939,13 +4939,13 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 // Only the edited column's total is recomputed, with F0 as the default format. The
                 // box is looked up by "txt" + column Name, while NewText names boxes by
                 // DataPropertyName, so the two have to be equal for this update to work.
-                if (this.dt == null)
+                if (this._totalData == null)
                 {
                     return;
                 }
 
                 bool isValueType = false;
-                foreach (DataColumn dataColumn in dt.Columns)
+                foreach (DataColumn dataColumn in _totalData.Columns)
                 {
                     if (dataColumn.ColumnName == Columns[e.ColumnIndex].DataPropertyName)
                     {
@@ -4973,7 +4973,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     {
                         if (this.Columns[e.ColumnIndex].Visible)
                         {
-                            object value = dt.Compute("SUM(" + Columns[e.ColumnIndex].DataPropertyName + ")", filter);
+                            object value = _totalData.Compute("SUM(" + Columns[e.ColumnIndex].DataPropertyName + ")", _totalFilter);
                             decimal.TryParse(value.ToString(), out count);
 
                             string strFormat = "F0";
@@ -5011,12 +5011,12 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 base.OnDataSourceChanged(e);
                 if (this._isOpenTotalRow)
                 {
-                    if (this.dt != null && this._columnInfos != null)
+                    if (this._totalData != null && this._columnInfos != null)
                     {
-                        if (this.dt.Rows.Count > 0)
+                        if (this._totalData.Rows.Count > 0)
                         {
                             //当前记录数据量高度（合计行高度+表头高度）
-                            int rowsHeight = this.dt.Rows.Count * this.CellHeight + this.ColumnHeadersHeight;
+                            int rowsHeight = this._totalData.Rows.Count * this.CellHeight + this.ColumnHeadersHeight;
                             if (this.findTextBox("txt" + this.Name) != null)
                             {
                                 rowsHeight = rowsHeight + this.findTextBox("txt" + this.Name).Height;
@@ -5062,15 +5062,15 @@ namespace Brisalin.LANLEVO.Framework.Controls
             {
                 if (this._isOpenTotalRow)
                 {
-                    if (this.dt != null && this._columnInfos != null)
+                    if (this._totalData != null && this._columnInfos != null)
                     {
                         for (int i = 0; i < this._columnInfos.Length; i++)
                         {
-                            // A column is summed only when it is visible and exists in dt with a
+                            // A column is summed only when it is visible and exists in _totalData with a
                             // value type. When TotalSumColumns is non-empty, it must also be
                             // listed there.
                             bool isValueType = false;
-                            foreach (DataColumn dataColumn in dt.Columns)
+                            foreach (DataColumn dataColumn in _totalData.Columns)
                             {
                                 if (dataColumn.ColumnName == _columnInfos[i].DataPropertyName)
                                 {
@@ -5102,18 +5102,18 @@ namespace Brisalin.LANLEVO.Framework.Controls
                                 {
                                     if (this._columnInfos[i].Visible)
                                     {
-                                        // On an empty dt, SUM returns DBNull, which fails to parse
+                                        // On an empty _totalData, SUM returns DBNull, which fails to parse
                                         // and leaves count at 0, so the box is blanked below. An
                                         // expression error, such as a column name that needs
                                         // brackets, is caught as DataException and leaves that box
                                         // unchanged.
-                                        object value = dt.Compute("SUM(" + _columnInfos[i].DataPropertyName + ")", filter);
+                                        object value = _totalData.Compute("SUM(" + _columnInfos[i].DataPropertyName + ")", _totalFilter);
                                         decimal.TryParse(value.ToString(), out count);
 
                                         TextBox tempTxt = this.findTextBox("txt" + this._columnInfos[i].DataPropertyName);
                                         if (tempTxt != null)
                                         {
-                                            if (dt.Rows.Count == 0 && count == 0)
+                                            if (_totalData.Rows.Count == 0 && count == 0)
                                             {
                                                 //数量が0の時は表示しない。
                                                 tempTxt.Text = string.Empty;
@@ -6026,10 +6026,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
                 if (this._isOpenTotalRow)
                 {
-                    // With a totals row on, dt becomes a copy of the filtered rows, so totals
+                    // With a totals row on, _totalData becomes a copy of the filtered rows, so totals
                     // cover only what is shown. Under IsSubTotalFlag the totals are blanked
                     // instead of recomputed.
-                    this.dt = CurrentDataTable.DefaultView.ToTable();
+                    this._totalData = CurrentDataTable.DefaultView.ToTable();
                     if (IsSubTotalFlag)
                     {
                         this.ClearTotalRowData();
@@ -6077,7 +6077,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
                 if (this._isOpenTotalRow)
                 {
-                    this.dt = CurrentDataTable.DefaultView.ToTable();
+                    this._totalData = CurrentDataTable.DefaultView.ToTable();
                     CountTotalRow();
                 }
             }
