@@ -65,12 +65,12 @@ namespace Brisalin.LANLEVO.Framework.Controls
             get { return _isOnlyDisplayEnd; }
             set { _isOnlyDisplayEnd = value; }
         }
-        private bool _ismarketFlag;
+        private bool _isMarketFlag;
         [DefaultValue(false), Description("获取和设置是否是超市开单。")]
         public bool IsMarketFlag
         {
-            get { return _ismarketFlag; }
-            set { _ismarketFlag = value; }
+            get { return _isMarketFlag; }
+            set { _isMarketFlag = value; }
         }
         private DataTable _dataSource;
         [Description("获取或者设定控件的数据源。")]
@@ -291,7 +291,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     _frmCustomer.IsSetPurview = IsSetPurview;
                     _frmCustomer.IsDisplayNewFlag = IsDisplayNewFlag;
                     _frmCustomer.IsOnlyDisplayEnd = this.IsOnlyDisplayEnd;
-                    _frmCustomer.IsMarketFlag = this._ismarketFlag;
+                    _frmCustomer.IsMarketFlag = this._isMarketFlag;
                     _frmCustomer.IsOnlyShowValid=IsOnlyShowValid;
                     DialogResult dr = _frmCustomer.ShowDialog();
                     // On Cancel, or with no row chosen, every customer property keeps its previous
