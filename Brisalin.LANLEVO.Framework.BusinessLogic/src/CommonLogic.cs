@@ -213,7 +213,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                     var tempTable = cacheData.Tables[CacheKey.SYSDataGridViewHideItem.ToString()].Copy();
 
                     //集中获取IOS分配的权限
-                    DataSet tempAllDs = ValriLinLogic.Instance.GetDataGridViewHideItemList(dataGridViewTypeList);
+                    DataSet hideItemLists = ValriLinLogic.Instance.GetDataGridViewHideItemList(dataGridViewTypeList);
                     // The three lists are parallel: entry i of each list belongs to the same grid.
                     // The type list sets the count, so the other two lists must be at least as
                     // long.
@@ -236,15 +236,15 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                             // The batch result carries two tables per grid type, in list order.
                             // Only a count above one is checked, so fewer than two tables per type
                             // raises an exception, which is rethrown.
-                            if (tempAllDs != null && tempAllDs.Tables.Count > 1) {
+                            if (hideItemLists != null && hideItemLists.Tables.Count > 1) {
                                 // Table 2i holds the allowed column names for type i, and table
                                 // 2i+1 holds its item names. For i = 1 these are tables 2 and 3.
-                                if (tempAllDs.Tables[i * 2].Rows.Count > 0) {
-                                    allowColumns = string.Concat(tempAllDs.Tables[i * 2].Rows[0]["ColumnNames"]);
+                                if (hideItemLists.Tables[i * 2].Rows.Count > 0) {
+                                    allowColumns = string.Concat(hideItemLists.Tables[i * 2].Rows[0]["ColumnNames"]);
                                 }
                                 //允许传空的
-                                if (tempAllDs.Tables[i * 2 + 1].Rows.Count > 0 && !string.IsNullOrEmpty(string.Concat(tempAllDs.Tables[i * 2 + 1].Rows[0]["ItemName"]))) {
-                                    hideItem = hideItem + "|" + tempAllDs.Tables[i * 2 + 1].Rows[0]["ItemName"];
+                                if (hideItemLists.Tables[i * 2 + 1].Rows.Count > 0 && !string.IsNullOrEmpty(string.Concat(hideItemLists.Tables[i * 2 + 1].Rows[0]["ItemName"]))) {
+                                    hideItem = hideItem + "|" + hideItemLists.Tables[i * 2 + 1].Rows[0]["ItemName"];
                                 }
                             }
                             // As in the single-grid path, the mobile ColumnNames value is passed
@@ -1709,9 +1709,9 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic {
                 // the generic SOAP dispatcher. The method-name string must match the server
                 // method. Adding a table that already belongs to another DataSet throws, and that
                 // exception is swallowed like any other.
-                DataSet customerBehavourLogTable = new DataSet("DataSet");
-                customerBehavourLogTable.Tables.Add(customerBehavourTable);
-                WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "SaveCustomerActionLog", new object[] { DataSetZip.GetDataSetZipBytes(customerBehavourLogTable) });
+                DataSet customerActionLogData = new DataSet("DataSet");
+                customerActionLogData.Tables.Add(customerBehavourTable);
+                WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "SaveCustomerActionLog", new object[] { DataSetZip.GetDataSetZipBytes(customerActionLogData) });
                 // The result is always true, on success and after any exception, so callers cannot
                 // use it to detect a failed save.
                 return true;
