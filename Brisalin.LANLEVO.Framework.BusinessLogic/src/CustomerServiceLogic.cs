@@ -1029,8 +1029,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic{
             {
                 // The result is held in a local before returning. This behaves the same as the
                 // direct returns elsewhere in the class.
-                DataSet dateset = WebServiceManager.QUATEREXService.GetInstallReportData(WebServiceManager.AuthenticationInfo, installation);
-                return dateset;
+                return WebServiceManager.QUATEREXService.GetInstallReportData(WebServiceManager.AuthenticationInfo, installation);
             }
             catch (Exception ex)
             {
@@ -1049,8 +1048,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic{
             {
                 // Same local-then-return shape as GetInstallReportData, with no extra handling of
                 // the result.
-                DataSet dateset = WebServiceManager.QUATEREXService.GetInstallArrangeReportData(WebServiceManager.AuthenticationInfo, installArrange);
-                return dateset;
+                return WebServiceManager.QUATEREXService.GetInstallArrangeReportData(WebServiceManager.AuthenticationInfo, installArrange);
             }
             catch (Exception ex)
             {
@@ -1070,8 +1068,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic{
             {
                 // The DataSet is returned as received. A null from the service passes straight
                 // through.
-                DataSet dateset = WebServiceManager.QUATEREXService.GetInstallReceiptReportData(WebServiceManager.AuthenticationInfo, installReceipt);
-                return dateset;
+                return WebServiceManager.QUATEREXService.GetInstallReceiptReportData(WebServiceManager.AuthenticationInfo, installReceipt);
             }
             catch (Exception ex)
             {
@@ -1093,8 +1090,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic{
             {
                 // The ID and the number are both forwarded unchecked. Nothing here checks that
                 // they refer to the same installation.
-                DataSet dateset = WebServiceManager.QUATEREXService.GetInstallationDetail(WebServiceManager.AuthenticationInfo, installationID, installationNo);
-                return dateset;
+                return WebServiceManager.QUATEREXService.GetInstallationDetail(WebServiceManager.AuthenticationInfo, installationID, installationNo);
             }
             catch (Exception ex)
             {
