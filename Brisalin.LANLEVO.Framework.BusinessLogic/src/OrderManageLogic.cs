@@ -428,9 +428,8 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                DataSet returndataset = WebServiceManager.QUATEREXService.
+                return WebServiceManager.QUATEREXService.
                     GetOrderNoToSaleReport(WebServiceManager.AuthenticationInfo, order);
-                return returndataset;
             }
             catch (Exception objException)
             {
@@ -451,9 +450,8 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                DataSet returndataset = WebServiceManager.QUATEREXService.
+                return WebServiceManager.QUATEREXService.
                     GetOrderMergeReport(WebServiceManager.AuthenticationInfo, order);
-                return returndataset;
             }
             catch (Exception objException)
             {
@@ -474,9 +472,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                DataSet returndataset =
-                    WebServiceManager.QUATEREXService.GetOrderSalesFollowing(WebServiceManager.AuthenticationInfo, order);
-                return returndataset;
+                return WebServiceManager.QUATEREXService.GetOrderSalesFollowing(WebServiceManager.AuthenticationInfo, order);
             }
             catch (Exception objException)
             {
@@ -521,10 +517,9 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                DataSet orderdetaildataset = WebServiceManager.QUATEREXService.
+                return WebServiceManager.QUATEREXService.
 
                     GetOrderDetail(WebServiceManager.AuthenticationInfo, orderID, orderNo);
-                return orderdetaildataset;
             }
             catch (Exception objException)
             {
@@ -567,9 +562,8 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                DataSet arrivaldateset = WebServiceManager.QUATEREXService.GetArrivalDateByCode(WebServiceManager.AuthenticationInfo,
+                return WebServiceManager.QUATEREXService.GetArrivalDateByCode(WebServiceManager.AuthenticationInfo,
         code);
-                return arrivaldateset;
             }
             catch (Exception objException)
             {
@@ -1544,8 +1538,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                DataSet salesdataset = WebServiceManager.QUATEREXService.GetSalesDetail(WebServiceManager.AuthenticationInfo, salesID, salesNo);
-                return salesdataset;
+                return WebServiceManager.QUATEREXService.GetSalesDetail(WebServiceManager.AuthenticationInfo, salesID, salesNo);
             }
             catch (Exception objException)
             {
@@ -1715,8 +1708,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
         {
             try
             {
-                DataSet creatuserdataset = WebServiceManager.QUATEREXService.GetCreateUser(WebServiceManager.AuthenticationInfo, salesID);
-                return creatuserdataset;
+                return WebServiceManager.QUATEREXService.GetCreateUser(WebServiceManager.AuthenticationInfo, salesID);
             }
             catch (Exception objException)
             {
