@@ -53,8 +53,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             {
                 // Every call in this class passes WebServiceManager.AuthenticationInfo first, so
                 // the service sees whatever credentials it holds at the moment of the call.
-                DataSet organizationDateSet = WebServiceManager.QUATEREXService.GetOrganizationByOrganizationID(WebServiceManager.AuthenticationInfo, organizationID);
-                return organizationDateSet;
+                return WebServiceManager.QUATEREXService.GetOrganizationByOrganizationID(WebServiceManager.AuthenticationInfo, organizationID);
             }
             catch (Exception ex)
             {
@@ -2918,8 +2917,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 ResultEntity resultEntity = WebServiceManager.QUATEREXService.DoMethodWithSoap(WebServiceManager.AuthenticationInfo, "GetDistributorCodeData",
                     new object[] { JsonHelper.GetJsonFromEntity<GoodsCode>(goodsCode), distributorSettingID });
                 byte[] bytes = resultEntity.ReturnBytes;
-                DataSet dsreturn = DataSetZip.Decompress(bytes);
-                return dsreturn;
+                return DataSetZip.Decompress(bytes);
             }
             catch (Exception ex)
             {
