@@ -64,7 +64,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 				hideColumnLists.Add("");
 				CommonLogic.Instance.SetAllLoadFormHideColumns(gridViews, hideColumnKeys, hideColumnLists);
 				SetPrintBarcodeLayout();
-				SetButtonVisble();
+				SetButtonVisible();
 
 				dgvBreakage.AutoGenerateColumns = false;
 				dgvBreakageDetail.AutoGenerateColumns = false;
@@ -122,7 +122,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 					}
 					dgvBreakageDetail.Columns["Weight"].DefaultCellStyle.Format = _weightDecimalcount;
 				}
-				// Hidden here whatever the permission check in SetButtonVisble returned.
+				// Hidden here whatever the permission check in SetButtonVisible returned.
 				tsbtnToApproval.Visible = false;
 
 				// Removing the parent drops the fee and audit tabs from the tab control. Their
@@ -879,7 +879,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 			return result;
 		}
 
-		private void SetButtonVisble()
+		private void SetButtonVisible()
 		{
 			tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("05040601");
 			tsbtnEdit.Visible = CommonLogic.Instance.IsHaveButtonRight("05040602");

@@ -97,7 +97,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 formParamHideList.Add("");
                 CommonLogic.Instance.SetAllLoadFormHideColumns(dgvs, formEventPropertyList, formParamHideList);
                 //按钮显示控制
-                SetButtonVisble();
+                SetButtonVisible();
                 //设置初始化属性
                 dgvExchangeColor.AutoGenerateColumns = false;
                 dgvExchangeColorDetail.AutoGenerateColumns = false;
@@ -1035,7 +1035,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 控制按纽显示
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Visibility follows permission codes. Enabling a button elsewhere does not show it to
             // a user without the right.

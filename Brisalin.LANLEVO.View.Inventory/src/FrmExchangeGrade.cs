@@ -113,7 +113,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // be kept the same.
                 CommonLogic.Instance.SetAllLoadFormHideColumns(allListview, listColumns, listCannotCheckColumns);
 
-                SetButtonVisble();
+                SetButtonVisible();
 
                 dgvExchangeGrade.AutoGenerateColumns = false;
                 dgvExchangeGradeDetail.AutoGenerateColumns = false;
@@ -954,7 +954,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 根据是否有相应的功能权限显示相应的功能按钮。
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("05030401");
             tsbtnToApproval.Visible = CommonLogic.Instance.IsHaveButtonRight("05030403");

@@ -79,7 +79,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 dgvHideColParam.Add("");
                 CommonLogic.Instance.SetAllLoadFormHideColumns(dgvList, dgvHideColList, dgvHideColParam);
 
-                this.SetButtonVisble();
+                this.SetButtonVisible();
                 this.dgvSpecification.AutoGenerateColumns = false;
                 this.dgvSpecificationDetail.AutoGenerateColumns = false;
                 //费用
@@ -129,7 +129,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // Their grids are still bound on every selection change.
                 this.tablFeeData.Parent = null;
                 this.tablAudit.Parent = null;
-                // This runs after SetButtonVisble, so the edit button stays hidden whatever the
+                // This runs after SetButtonVisible, so the edit button stays hidden whatever the
                 // permission. Because the double-click handler requires the button to be visible,
                 // double-click does not open the editor.
                 this.tsbtnEdit.Visible = false;
@@ -992,7 +992,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 根据权限设置按钮的显示
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Each button's visibility follows its own right code. Hidden buttons also stop the
             // double-click edit.

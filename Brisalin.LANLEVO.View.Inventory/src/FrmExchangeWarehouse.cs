@@ -135,7 +135,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                 //设置打印、补打票据样式按钮
                 this.SetPrintBarcodeLayout();
-                SetButtonVisble();
+                SetButtonVisible();
 
                 //Grid初始化
                 dgvExchangeWareHouse.AutoGenerateColumns = false;
@@ -1126,7 +1126,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设定按钮权限
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Visibility follows the user's button rights. Enabled is set separately by
             // SetButtonStatus, so a button without the right stays hidden even when enabled.

@@ -113,7 +113,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 SetPrintBarcodeLayout();
 
                 //按钮操作权限
-                SetButtonVisble();
+                SetButtonVisible();
 
                 // Only the designer columns are shown; extra columns in the result tables stay
                 // unbound.
@@ -1081,7 +1081,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 按钮操作权限
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {            
             // Each toolbar button is visible only with its own right code; a hidden button stays
             // hidden even when SetButtonEnable enables it.

@@ -74,7 +74,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 //窗体加载时隐藏列
                 CommonLogic.Instance.SetAllLoadFormHideColumns(dgvList, hideColumnCodeList, hideColumnList);
                 //设置按钮是否显示
-                SetButtonVisble();
+                SetButtonVisible();
                 dgvCheck.AutoGenerateColumns = false;
                 dgvCheckDetail.AutoGenerateColumns = false;
                 dgvAuditDetail.AutoGenerateColumns = false;
@@ -113,7 +113,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // Removing the page from its tab control hides the approval history tab. Its grid
                 // is still filled on each selection.
                 tablAudit.Parent = null;
-                // This runs after SetButtonVisble, so Edit and send-for-approval stay hidden
+                // This runs after SetButtonVisible, so Edit and send-for-approval stay hidden
                 // whatever the user's rights.
                 tsbtnToApproval.Visible = false;
                 tsbtnEdit.Visible = false;
@@ -814,7 +814,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设置功能按钮是否可见
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("05040501");
             tsbtnEdit.Visible = CommonLogic.Instance.IsHaveButtonRight("05040502");

@@ -116,7 +116,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // so the query must return matching DataPropertyName fields.
                 dgvInventoryDetail.AutoGenerateColumns = false;
 
-                this.SetButtonVisble();
+                this.SetButtonVisible();
 
                 CacheKey[] cacheKey = { CacheKey.GradeTable, CacheKey.GoodsBrandTable, CacheKey.GoodsKindTable, 
                                       CacheKey.GoodsVarietyTable, CacheKey.GoodsSeriesTable, 
@@ -1192,7 +1192,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设置按钮的可见情况
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Each button is shown only when the user holds the matching button right.
             this.tsbtnUpdateRemarks.Visible = CommonLogic.Instance.IsHaveButtonRight("05040801");

@@ -121,7 +121,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 hideColumnsTextList.Add("StepNo,Reviewer");
                 hideColumnsTextList.Add("");
                 CommonLogic.Instance.SetAllLoadFormHideColumns(dataGridViewList, hideColumnsNameList, hideColumnsTextList);
-                SetButtonVisble();
+                SetButtonVisible();
                 SetPrintBarcodeLayout();
                 dgvFreeze.AutoGenerateColumns = false;
                 dgvFreezeDetail.AutoGenerateColumns = false;
@@ -164,7 +164,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     }
                     dgvFreezeDetail.Columns["Weight"].DefaultCellStyle.Format = _weightDecimalcount;
 
-                    // These run after SetButtonVisble, so they hide Edit and send-for-approval
+                    // These run after SetButtonVisible, so they hide Edit and send-for-approval
                     // whatever the user's rights. Setting Parent to null removes the approval tab
                     // from the tab control.
                     tsbtnToApproval.Visible = false;
@@ -936,7 +936,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设置按钮显隐
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Each button is shown only if the user holds the matching right code. Edit has no
             // check here.

@@ -89,7 +89,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                 CommonLogic.Instance.SetAllLoadFormHideColumns(ControlList, HideKeyList, ExceptKeyList);
 
-                SetButtonVisble();
+                SetButtonVisible();
                 // The print and reprint menus are built before any search, since their items carry
                 // the layout ID used when printing.
                 SetPrintBarcodeLayout();
@@ -891,10 +891,10 @@ namespace Brisalin.LANLEVO.View.Inventory
         }
 
         ///<summary>
-        /// SetButtonVisble
+        /// SetButtonVisible
         /// 权限功能
         ///</summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Each toolbar button is shown only if the user holds the matching right code.
             this.tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("05010201");

@@ -110,7 +110,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 CommonLogic.Instance.SetAllLoadFormHideColumns(dgvList, hideColumns, hideFormColumns);
                 // Runs before the lines below, which hide the approval and edit buttons again no
                 // matter what the permission check allowed.
-                SetButtonVisble();
+                SetButtonVisible();
                 SetPrintBarcodeLayout();
                 dgvReturn.AutoGenerateColumns = false;
                 dgvReturnDetail.AutoGenerateColumns = false;
@@ -1149,7 +1149,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设置按钮是否可用
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Visibility follows the user's button rights; each button has its own right code.
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("05040101");

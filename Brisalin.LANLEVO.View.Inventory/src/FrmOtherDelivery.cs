@@ -97,7 +97,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 listFormHasHideColumns.Add("FeeAmount");
                 listFormHasHideColumns.Add("SendQuantity");
                 //控制按钮显示权利
-                SetButtonVisble();
+                SetButtonVisible();
                 // 设置票据样式菜单
                 this.SetPrintBarcodeLayout();
 
@@ -666,7 +666,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// 控制按钮是否显示
         /// </summary>
 
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Each toolbar action is shown only when the user holds its button right.
             this.tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("05020701");

@@ -494,7 +494,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 columnsList.Add("");
                 CommonLogic.Instance.SetAllLoadFormHideColumns(dgvList, hideList, columnsList);
 
-                this.SetButtonVisble();
+                this.SetButtonVisible();
                 //设置所有列为不自动添加
                 this.dgvAssembleSplit.AutoGenerateColumns = false;
                 // Only the designer columns are shown; extra columns in the result tables are not
@@ -572,7 +572,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 根据权限设置基本按钮显示状态
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
         }
 

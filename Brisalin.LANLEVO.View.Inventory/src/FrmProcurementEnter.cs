@@ -85,7 +85,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 currentFormHideColumnList.Add("FeeAmount,StepNo,UserName");
                 currentFormHideColumnList.Add("");
                 CommonLogic.Instance.SetAllLoadFormHideColumns(dgvCtrl, currentForm, currentFormHideColumnList);
-                SetButtonVisble();
+                SetButtonVisible();
                 SetPrintBarcodeLayout();
                 //绑定作业状态下拉框
                 dgvProcurementEnter.AutoGenerateColumns = false;
@@ -869,7 +869,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设置按钮的可视性
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Each button is shown only when the user holds the matching permission code. The
             // enabled state is set separately in SetButtonEnable.

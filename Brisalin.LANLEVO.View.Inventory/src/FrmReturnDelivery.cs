@@ -83,7 +83,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 otherHideColumns.Add("FeeAmount");
                 otherHideColumns.Add("");
                 CommonLogic.Instance.SetAllLoadFormHideColumns(dataGridViewList, formLoadHideColumns, otherHideColumns);
-                SetButtonVisble();
+                SetButtonVisible();
                 SetPrintBarcodeLayout();
 
                 this.dgvReturnDelivery.AutoGenerateColumns = false;
@@ -886,7 +886,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设置按钮
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Permissions decide only visibility. Enabled is set separately by SetControlIsVaild.
             this.tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("05020201");

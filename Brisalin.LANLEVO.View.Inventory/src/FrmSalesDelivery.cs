@@ -2092,7 +2092,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 CommonLogic.Instance.SetAllLoadFormHideColumns(allGridViews, allShowColumns, allHideColumns);
 
                 // 控制行级权限按钮
-                SetButtonVisble();
+                SetButtonVisible();
 
                 // Fills both print drop-downs from the stored layouts. It adds items on each call,
                 // so it must run only once per form.
@@ -3103,7 +3103,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             dgvFee.ReadOnly = true;
         }
 
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // These rights control only visibility. Enabled state is set separately for each row,
             // and tsbtnDocker_Click checks both.

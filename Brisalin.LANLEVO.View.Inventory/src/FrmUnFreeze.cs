@@ -79,7 +79,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 this.dgvUnFreezeDetail.AutoGenerateColumns = false;
                 this.dgvAuditDetail.AutoGenerateColumns = false;
 
-                SetButtonVisble();
+                SetButtonVisible();
                 SetPrintBarcodeLayout();
                 this.tsbtnAdaptive.Text = Constant.TOOLBAR_BUTTON_TEXT_AUTOCOLUMNWIDTH;
                 this.tsbtnClose.Text = Constant.TOOLBAR_BUTTON_TEXT_CLOSE;
@@ -125,7 +125,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // Detaching the tab takes the approval page out of view while dgvAuditDetail still
                 // receives data.
                 tablAudit.Parent = null;
-                // These are hidden after SetButtonVisble has set them, so send-for-approval and
+                // These are hidden after SetButtonVisible has set them, so send-for-approval and
                 // edit stay hidden whatever the user's rights. As a result, double-click edit also
                 // does nothing.
                 tsbtnToApproval.Visible = false;
@@ -949,7 +949,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设置新建 审批 打印 按钮状态
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // 新建
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("05040401");

@@ -123,7 +123,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
 
                 // Rights decide visibility first. Edit and delete then stay disabled until a
                 // search returns rows, and "add child" stays hidden.
-                this.SetButtonVisble();
+                this.SetButtonVisible();
 
                 tsbtnEdit.Enabled = false;
                 tsbDeteled.Enabled = false;
@@ -654,7 +654,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         /// <summary>
         /// 设置按钮的权限
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Without the right, a button is hidden rather than disabled. The double-click edit
             // also checks Visible, so it follows the same right.

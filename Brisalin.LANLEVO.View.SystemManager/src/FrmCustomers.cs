@@ -72,7 +72,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 dgvCustomers.AutoGenerateColumns = false;
 
                 //根据权限设置按钮显示
-                SetButtonVisble();
+                SetButtonVisible();
 
                 CacheKey[] cacheKeys = new CacheKey[] { CacheKey.CACHEKEY_COMMON_CHANNEL, CacheKey.CACHEKEY_COMMON_COMPONENT, CacheKey.CACHEKEY_COMMON_SETTINGS, CacheKey.CACHEKEY_SYSMANAGE_SETTINGS };
                 DataSet cacheDataSet = CacheManager.GetCacheData(cacheKeys);
@@ -939,7 +939,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// 根据按钮权限设置按钮显示状态
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("01040201");
             tsbtnEdit.Visible = CommonLogic.Instance.IsHaveButtonRight("01040202");

@@ -73,7 +73,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // Edit stays disabled until a row becomes current.
                 tsbtnEdit.Enabled = false;
 
-                SetButtonVisble();
+                SetButtonVisible();
 
                 // 初期化下来框枚举数据
                 CacheKey[] comboCacheKeys = new CacheKey[] {CacheKey.FeeCategory, CacheKey.FeeDirection,
@@ -496,7 +496,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// 设置按钮可用性
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Add and Edit are shown only when the user has the matching button right.
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("01050101");

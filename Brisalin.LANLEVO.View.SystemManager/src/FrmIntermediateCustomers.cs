@@ -73,7 +73,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 //设置单据列表的自动生成列为否            
                 dgvIntermediateCustomers.AutoGenerateColumns = false;
                 //设置按钮的显示/隐藏
-                SetButtonVisble();
+                SetButtonVisible();
                 // Edit stays disabled until a search fills the grid.
                 this.tsbtnEdit.Enabled = false;
                 //报备日期默认查询条件为否
@@ -620,7 +620,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         ///设置按钮的显示/隐藏
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             //添加按钮
             this.tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("01040501");

@@ -171,7 +171,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 dtpBirthdayTo.Enabled = false;
                 dtpBirthdayFrom.Enabled = false;
 
-                SetButtonVisble();
+                SetButtonVisible();
             }
             catch (Exception ex)
             {
@@ -729,7 +729,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// Description: 设置按钮显示
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Each button is shown only if the user holds the right named by its code. Only
             // visibility is set; enabled state is driven elsewhere.

@@ -89,7 +89,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 //工具栏权限设置
-                SetButtonVisble();
+                SetButtonVisible();
                 //设置dgvProcurementKind为自动生成
                 dgvProcurementKind.AutoGenerateColumns = false;
 
@@ -736,7 +736,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// 工具栏权限设置方法
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             //新建
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("0203010201");

@@ -84,7 +84,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 tsbtnEdit.Enabled = false;
 
                 //按钮权限的控制
-                SetButtonVisble();
+                SetButtonVisible();
 
                 #region 加载缓存数据
                 //将缓存中的数据，放在dataset当中，并绑定到对应的控件中。
@@ -460,7 +460,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             if (e.RowIndex > -1 && e.ColumnIndex > -1)
             {
                 // Double-click follows the Edit button's state. It does nothing when no row is
-                // loaded or when SetButtonVisble hid the button for lack of permission.
+                // loaded or when SetButtonVisible hid the button for lack of permission.
                 if(this.tsbtnEdit.Enabled && this.tsbtnEdit.Visible)
                 {
                     tsbtnEdit_Click(sender, e);
@@ -487,7 +487,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// 按钮权限的控制
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             //新建按钮权限
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("01050301");

@@ -75,7 +75,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // DataPropertyName values.
                 dgvSettlementType.AutoGenerateColumns = false;
                 tsbtnEdit.Enabled = false;
-                SetButtonVisble();    //设置工具栏按钮的权限
+                SetButtonVisible();    //设置工具栏按钮的权限
                 // Both status boxes are hidden in the designer, so all their items are checked
                 // here. Otherwise the empty-selection check in btnSearch_Click would always stop
                 // the search.
@@ -281,7 +281,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         private void dgvSettlementType_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             // -1 excludes the header row and column. Requiring Edit to be enabled and visible
-            // keeps double-click within the permission set by SetButtonVisble.
+            // keeps double-click within the permission set by SetButtonVisible.
             if (-1 < e.RowIndex && -1 < e.ColumnIndex && tsbtnEdit.Enabled && tsbtnEdit.Visible)
             {
                 tsbtnEdit_Click(sender, e);
@@ -480,7 +480,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// 设置按钮权限的设置（可见/不可见）
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Only visibility depends on rights. The Edit button's enabled state is set separately
             // by selection and search results.

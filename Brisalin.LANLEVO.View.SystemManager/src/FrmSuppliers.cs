@@ -119,7 +119,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // 显示列是自动生成设为fales
                 dgvSuppliers.AutoGenerateColumns = false;
 
-                SetButtonVisble();
+                SetButtonVisible();
                 // 创建供应商树
                 CreateSuppliersTree();
 
@@ -1096,7 +1096,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// 添加权限功能，根据角色权限设置按键和一些输入组件可见性
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             //新建
             bool bNew = CommonLogic.Instance.IsHaveButtonRight("01040101");

@@ -91,7 +91,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 chklInsureFlag.AllItemCheck();
                 //根据权限设置控件可视
-                SetButtonVisble();
+                SetButtonVisible();
 
                 // 从缓存中获取相关数据并绑定到相关控件上
                 CacheKey[] bingingKeys = new[] {
@@ -653,7 +653,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// 按钮可见性控制
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // 新建
             this.tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("01060601");

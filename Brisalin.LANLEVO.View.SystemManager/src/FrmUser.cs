@@ -77,7 +77,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
 
                 SetControlsDataSource();
                 SetToolStripButtonEnable();
-                SetButtonVisble();
+                SetButtonVisible();
                 sbxOrganization.ReadOnly = true;
             }
             catch (Exception ex)
@@ -791,7 +791,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             }
         }
 
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Visibility follows the user's button rights, separately from the Enabled state,
             // which follows the selected row.

@@ -75,7 +75,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                SetButtonVisble();
+                SetButtonVisible();
                 // Only the designer's columns are shown, bound by DataPropertyName; this has to be
                 // set before any data source is bound.
                 dgvBasePrice.AutoGenerateColumns = false;
@@ -567,7 +567,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 设置按钮显示抑制
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Buttons the user has no right to use are hidden. A hidden Edit also disables
             // double-click editing.

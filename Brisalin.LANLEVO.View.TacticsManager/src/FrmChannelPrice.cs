@@ -92,12 +92,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 SetDateControlsStatus();
 
                 // Edit, Detail and Bind Channel stay disabled until a search returns rows.
-                // Visibility by permission is applied separately in SetButtonVisble.
+                // Visibility by permission is applied separately in SetButtonVisible.
                 tsbtnEdit.Enabled = false;
                 tsbtnDetail.Enabled = false;
                 //权限控制
                 tsbtnBindChannel.Enabled = false;
-                SetButtonVisble();
+                SetButtonVisible();
             }
             catch (Exception ex)
             {
@@ -645,7 +645,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 按钮权限控制
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             //将菜单的字符串列码传给判断方法
             this.tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("0201020301"); //新建权限

@@ -82,7 +82,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     cbLevel.DataSource = ds.Tables[0].Copy();
                 }
                 // 按钮权限控制
-                SetButtonVisble();
+                SetButtonVisible();
 
                 // 正常标识下拉列表数据绑定
                 CacheKey[] keys = new CacheKey[] { CacheKey.VALIDFLAG };
@@ -510,7 +510,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 功能描述：工具菜单按钮权限处理
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // 新建按钮权限控制
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("02060501");

@@ -87,7 +87,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     this.cbLevel.DataSource = ds.Tables[0].Copy();
                 }
 
-                this.SetButtonVisble();
+                this.SetButtonVisible();
 
                 CacheKey[] cacheKeyList = new CacheKey[] 
                 {
@@ -553,7 +553,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         private void dgvIntegralToPay_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             // Header clicks (index -1) are ignored. Double-click edits only when the Edit button
-            // is both enabled and visible, so the button right from SetButtonVisble also governs
+            // is both enabled and visible, so the button right from SetButtonVisible also governs
             // double-click.
             if (e.RowIndex > -1 && e.ColumnIndex > -1 && this.tsbtnEdit.Enabled && this.tsbtnEdit.Visible)
             {
@@ -663,7 +663,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 设置按钮窗体
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Buttons are hidden when the user lacks the matching right. A hidden Edit button also
             // blocks editing by double-click.

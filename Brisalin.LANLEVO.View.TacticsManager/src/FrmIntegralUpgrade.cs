@@ -75,7 +75,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 dgvIntegral.AutoGenerateColumns = false;
 
                 //设置画面按钮可见性
-                SetButtonVisble();
+                SetButtonVisible();
 
                 //取得画面选择项初始化数据
                 DataSet dsComDataSetKeys = CacheManager.GetCacheData(CacheKey.V_VALIDFLAG);
@@ -476,7 +476,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 设置画面按钮可见性
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             //新建按钮的可用性
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("02060101");

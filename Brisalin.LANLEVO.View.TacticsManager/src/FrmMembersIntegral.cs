@@ -99,7 +99,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     cbType.DataSource = dsMemberType.Tables[0].Copy();
                 }
                 // 设置按钮的可见性
-                SetButtonVisble();
+                SetButtonVisible();
 
                 // The status list and the system settings both come from the cache in one call.
                 CacheKey[] ck = { CacheKey.VALIDFALG, CacheKey.SETTING };
@@ -614,7 +614,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 设置按钮权限
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // 新建
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("02060101");

@@ -80,7 +80,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // Binds a copy so the control never holds the original table.
                     cbLevel.DataSource = ds.Tables[0].Copy();
                 }
-                SetButtonVisble();
+                SetButtonVisible();
                 ds = CacheManager.GetCacheData(CacheKey.IT08002);
                 if (ds != null && ds.Tables.Count > 0)
                 {
@@ -542,7 +542,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 设置操作按钮可见性
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Each button is shown only if the user holds the matching right code.
             tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("02060401");

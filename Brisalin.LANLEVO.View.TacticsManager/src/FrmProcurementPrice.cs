@@ -104,7 +104,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // form is read-only.
                 sbxSupplier.DataSource = this.DataSource.Tables[0];
                 sbxSupplier.ReadOnly = true;
-                SetButtonVisble();
+                SetButtonVisible();
                 SetControlsStatus();
             }
             catch (Exception ex)
@@ -509,7 +509,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 设置按钮的可见状态
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // Each button is shown only when the user holds the right for its code. Edit's
             // visibility also gates the double-click.

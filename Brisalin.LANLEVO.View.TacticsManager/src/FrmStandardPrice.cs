@@ -122,7 +122,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 dgvStandardPrice.Columns["StandardPrice"].DefaultCellStyle.Format = strColumnFormat;
                 dgvStandardPrice.Columns["OriginalStandardPrice"].DefaultCellStyle.Format = strColumnFormat;
 
-                SetButtonVisble();
+                SetButtonVisible();
             }
             catch (Exception ex)
             {
@@ -552,7 +552,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 设置按钮可见
         /// </summary>
-        private void SetButtonVisble()
+        private void SetButtonVisible()
         {
             // The Add and Edit buttons are shown only when the user holds the matching button
             // right. This is checked once, on Load.
