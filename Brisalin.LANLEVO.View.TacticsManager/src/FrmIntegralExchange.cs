@@ -19,7 +19,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
         public static FrmIntegralExchange _instance = null;
 
-        private int _selecedRow;
+        private int _selectedRow;
         private IntegralExchangeEntity _integralExchangeEntity;
         #endregion
 
@@ -249,9 +249,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     if (ds.Tables[0].Rows.Count > 0)
                     {
                         // Binding a new DataSource can move the current cell and fire CellEnter,
-                        // which overwrites _selecedRow. The index is saved first so the same row
+                        // which overwrites _selectedRow. The index is saved first so the same row
                         // position can be selected again after a refresh.
-                        int temp = _selecedRow;
+                        int temp = _selectedRow;
                         dgvIntegralExchange.DataSource = ds.Tables[0];
                         
                         tsbtnEdit.Enabled = true;
@@ -259,7 +259,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                         if (dgvIntegralExchange.Rows.Count > temp)
                         {
-                            _selecedRow = temp;
+                            _selectedRow = temp;
                             dgvIntegralExchange.Rows[temp].Selected = true;
                             dgvIntegralExchange.CurrentCell = dgvIntegralExchange.Rows[temp].Cells["IntegralExchangeName"];
                         }
@@ -398,7 +398,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     // The row index kept here is what btnSearch_Click uses to reselect a row after
                     // a reload.
-                    _selecedRow = dgvIntegralExchange.CurrentCell.RowIndex;
+                    _selectedRow = dgvIntegralExchange.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)

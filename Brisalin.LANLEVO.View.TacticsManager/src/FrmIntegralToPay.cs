@@ -29,7 +29,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 当前选中行
         /// </summary>
-        private int _selecedRow;
+        private int _selectedRow;
 
         /// <summary>
         /// 积分策略转换实体
@@ -312,7 +312,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     if (result.Equals(DialogResult.OK))
                     {
                         // Re-runs the search with the current filter, keeping the row position
-                        // through _selecedRow.
+                        // through _selectedRow.
                         this.btnSearch_Click(sender, e);
                     }
                 }
@@ -423,7 +423,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (this.dgvIntegralToPay.CurrentCell != null)
                 {
                     // Remembers the current row index so a later search can restore it.
-                    this._selecedRow = this.dgvIntegralToPay.CurrentCell.RowIndex;
+                    this._selectedRow = this.dgvIntegralToPay.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)
@@ -617,8 +617,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     if (ds.Tables[0].Rows.Count > 0)
                     {
                         // Binding a new DataSource can raise CellEnter, which overwrites
-                        // _selecedRow, so the earlier row index is saved here and restored below.
-                        int selecedRow = this._selecedRow;
+                        // _selectedRow, so the earlier row index is saved here and restored below.
+                        int selecedRow = this._selectedRow;
                         this.dgvIntegralToPay.DataSource = ds.Tables[0];
                         this.tsbtnEdit.Enabled = true;
                         // Puts the cursor back on the same row index after a refresh. If the list
@@ -626,7 +626,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // with 5 rows returned selects index 4.
                         if (this.dgvIntegralToPay.Rows.Count > selecedRow)
                         {
-                            this._selecedRow = selecedRow;
+                            this._selectedRow = selecedRow;
                             this.dgvIntegralToPay.Rows[selecedRow].Selected = true;
                             this.dgvIntegralToPay.CurrentCell = this.dgvIntegralToPay.Rows[selecedRow].Cells["IntegralPaymentlName"];
                         }

@@ -18,7 +18,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
     { 
         public static FrmIntegralUpgrade _instance;
 
-        private int _selecedRow = 0;
+        private int _selectedRow = 0;
 
         /// <summary>
         /// 积分升级策略实体
@@ -225,7 +225,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (dgvIntegral.CurrentCell != null)
                 {
                     // Remember the row so btnSearch_Click can reselect it after reloading.
-                    _selecedRow = dgvIntegral.CurrentCell.RowIndex;
+                    _selectedRow = dgvIntegral.CurrentCell.RowIndex;
                 }
             }
             catch (Exception exp)
@@ -429,8 +429,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         // Capture the remembered row before binding, because assigning DataSource
                         // moves the current cell and raises CellEnter, which overwrites
-                        // _selecedRow.
-                        int selectedRow = _selecedRow;
+                        // _selectedRow.
+                        int selectedRow = _selectedRow;
 
                         dgvIntegral.DataSource = ds.Tables[0];
                         tsbtnEdit.Enabled = true;
@@ -441,7 +441,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         {
                             // Write the saved index back, since the binding above may have changed
                             // it.
-                            _selecedRow = selectedRow;
+                            _selectedRow = selectedRow;
                             dgvIntegral.Rows[selectedRow].Selected = true;
                             dgvIntegral.CurrentCell = dgvIntegral.Rows[selectedRow].Cells["IntegralUpgradeName"];
                         }

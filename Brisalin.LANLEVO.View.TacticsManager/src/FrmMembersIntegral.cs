@@ -23,7 +23,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         ///<summary>
         ///选择的行
         ///</summary>
-        int _selecedRow = new int();
+        int _selectedRow = new int();
 
         /// <summary>
         /// 会员积分实体
@@ -320,7 +320,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (dgvIntegral.CurrentCell != null)
                 {
                     // Remembered so a later search can put the cursor back on the same row index.
-                    _selecedRow = dgvIntegral.CurrentCell.RowIndex;
+                    _selectedRow = dgvIntegral.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)
@@ -567,15 +567,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     if (valuediccfg.Tables[0].Rows.Count > 0)
                     {
                         // Copied before binding because binding the grid and moving the current
-                        // cell can fire CellEnter, which overwrites _selecedRow.
-                        int selecteRow = _selecedRow;
+                        // cell can fire CellEnter, which overwrites _selectedRow.
+                        int selecteRow = _selectedRow;
                         dgvIntegral.DataSource = valuediccfg.Tables[0];
                         tsbtnEdit.Enabled = true;
                         // After a search the cursor goes back to the row index it was on before,
                         // e.g. after editing row 3 the refreshed grid selects row 3 again.
                         if (dgvIntegral.Rows.Count > selecteRow)
                         {
-                            _selecedRow = selecteRow;
+                            _selectedRow = selecteRow;
                             dgvIntegral.Rows[selecteRow].Selected = true;
                             dgvIntegral.CurrentCell = dgvIntegral.Rows[selecteRow].Cells["IntegralName"];
                         }

@@ -18,7 +18,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
     public partial class FrmMembersPromotion : DockPanelBase
     {
         public static FrmMembersPromotion _instance = null;
-        private int _selecedRow;
+        private int _selectedRow;
         private MemberPromotionEntity _memberPromotionEntity;
 
         #region 构造函数
@@ -156,7 +156,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         if (result.Equals(DialogResult.OK))
                         {
                             // On OK the current filter conditions are re-run, and the previous row is
-                            // reselected through _selecedRow.
+                            // reselected through _selectedRow.
                             btnSearch_Click(sender, e);
                         }
                     }
@@ -252,9 +252,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     if (ds.Tables[0].Rows.Count > 0)
                     {
                         // Read the saved row index before rebinding, because assigning DataSource
-                        // can raise CellEnter, which overwrites _selecedRow with the newly current
+                        // can raise CellEnter, which overwrites _selectedRow with the newly current
                         // row.
-                        int number = _selecedRow;
+                        int number = _selectedRow;
                         dgvPointsFor.DataSource = ds.Tables[0];
                         tsbtnEdit.Enabled = true;
                         tsbtnDetail.Enabled = true;
@@ -266,7 +266,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         {
                             // Write the index back, since rebinding may have changed it through
                             // CellEnter.
-                            _selecedRow = number;
+                            _selectedRow = number;
                             dgvPointsFor.Rows[number].Selected = true;
                             dgvPointsFor.CurrentCell = dgvPointsFor.Rows[number].Cells["MemberPromotionName"];
                         }
@@ -407,7 +407,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (dgvPointsFor.CurrentCell != null)
                 {
                     // Remember the row so a later refresh can reselect it.
-                    _selecedRow = dgvPointsFor.CurrentCell.RowIndex;
+                    _selectedRow = dgvPointsFor.CurrentCell.RowIndex;
                 }
             }
             catch (Exception ex)

@@ -18,7 +18,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
     public partial class FrmProcurementPrice : DockPanelBase
     {
         #region 成员变量
-        private Int32 _selecedRow;                             // 列表选中行
+        private Int32 _selectedRow;                             // 列表选中行
         /// <summary>
         /// There is one form per application. It is cleared on FormClosed, so the next Instance()
         /// call builds a new form.
@@ -226,7 +226,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             // refresh.
             if (dgvTactics.Rows.Count > 0)
             {
-                _selecedRow = dgvTactics.CurrentCell.RowIndex;
+                _selectedRow = dgvTactics.CurrentCell.RowIndex;
             }
         }
 
@@ -462,17 +462,17 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (_dsResult != null && _dsResult.Tables.Count > 0 && _dsResult.Tables[0].Rows.Count > 0)
                 {
                     // The saved index is copied before the grid is rebound, because rebinding can
-                    // raise CellEnter and overwrite _selecedRow. For example, if row 7 was
+                    // raise CellEnter and overwrite _selectedRow. For example, if row 7 was
                     // selected and the new result has 5 rows, the else branch selects the last
                     // row, index 4.
-                    int _selecedRowNow = _selecedRow;
+                    int _selecedRowNow = _selectedRow;
                     dgvTactics.DataSource = _dsResult.Tables[0];
                     tsbtnEdit.Enabled = true;
                     tsbtnDetail.Enabled = true;
 
                     if (dgvTactics.Rows.Count > _selecedRowNow)
                     {
-                        _selecedRow = _selecedRowNow;
+                        _selectedRow = _selecedRowNow;
                         dgvTactics.Rows[_selecedRowNow].Selected = true;
                         // The current cell is set on SupplierName, the first column, so CurrentRow
                         // and the Edit/Detail buttons follow the restored row.

@@ -17,7 +17,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
         Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.StandardProcurementPriceEntity _standardProcurementPrice = new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.StandardProcurementPriceEntity();//商品基准采购价实体对象
         private static FrmStandardProcurementPrice _instance = null;
-        int _selecedRow = 0;//获取数据集后需要选择的行
+        int _selectedRow = 0;//获取数据集后需要选择的行
         int _settingValues = 0;//商品基准采购价精度设置
         int _priceDecimalcount = 0;//价格设置
         #endregion
@@ -319,9 +319,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     DataSet ds = (DataSet)obj;
                     if (ds != null && ds.Tables.Count > 0)
                     {
-                        // After binding, the row at _selecedRow is selected, but only when that
+                        // After binding, the row at _selectedRow is selected, but only when that
                         // index exists in the new result.
-                        int selectedRow = _selecedRow;
+                        int selectedRow = _selectedRow;
                         
                         // AutoGenerateColumns was set to false on load, so only designer columns
                         // whose DataPropertyName matches a result column are shown.
