@@ -288,8 +288,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     }
                     else
                     {
-                        float row = categoryAxis.LabelStyle.IsStaggered && i % 2 == 1 ? size.Height : 0;
-                        g.DrawString(categories[i], categoryAxis.LabelStyle.Font, text, p.X - size.Width / 2, plot.Bottom + 4 + row);
+                        float stagger = categoryAxis.LabelStyle.IsStaggered && i % 2 == 1 ? size.Height : 0;
+                        g.DrawString(categories[i], categoryAxis.LabelStyle.Font, text, p.X - size.Width / 2, plot.Bottom + 4 + stagger);
                     }
                 }
             }
@@ -338,10 +338,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
                         bottom = tops[key][i];
                         tops[key][i] += b.Y[i];
                     }
-                    double c0 = i + 0.1 + slot * width;
-                    PointF a = at(c0, bottom);
-                    PointF z = at(c0 + width, bottom + b.Y[i]);
-                    RectangleF bar = RectangleF.FromLTRB(Math.Min(a.X, z.X), Math.Min(a.Y, z.Y), Math.Max(a.X, z.X), Math.Max(a.Y, z.Y));
+                    double barStart = i + 0.1 + slot * width;
+                    PointF corner = at(barStart, bottom);
+                    PointF oppositeCorner = at(barStart + width, bottom + b.Y[i]);
+                    RectangleF bar = RectangleF.FromLTRB(Math.Min(corner.X, oppositeCorner.X), Math.Min(corner.Y, oppositeCorner.Y), Math.Max(corner.X, oppositeCorner.X), Math.Max(corner.Y, oppositeCorner.Y));
                     using (Brush brush = new SolidBrush(color))
                     {
                         g.FillRectangle(brush, bar);
