@@ -81,10 +81,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// </summary>
         private static readonly Dictionary<string, string[]> ObjectTables = new Dictionary<string, string[]>
         {
-            { "1", new[] { "Customers", "CustomerID", "CustomerCode", "CustomerName" } },
-            { "2", new[] { "IntermediateStaff", "StaffID", "StaffCode", "StaffName" } },
-            { "4", new[] { "Suppliers", "SupplierID", "SupplierCode", "SupplierName" } },
-            { "5", new[] { "IntermediateCustomers", "CustomerID", "CustomerCode", "CustomerName" } },
+            { Customer, new[] { "Customers", "CustomerID", "CustomerCode", "CustomerName" } },
+            { IntermediateStaff, new[] { "IntermediateStaff", "StaffID", "StaffCode", "StaffName" } },
+            { Supplier, new[] { "Suppliers", "SupplierID", "SupplierCode", "SupplierName" } },
+            { IntermediateCustomer, new[] { "IntermediateCustomers", "CustomerID", "CustomerCode", "CustomerName" } },
             { "7", new[] { "Organization", "OrganizationID", "OrganizationCode", "OrganizationName" } },
         };
 
@@ -317,11 +317,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     continue;
                 }
-                string[] thing;
-                DataRow found = ObjectTables.TryGetValue(held.Key.Item1, out thing) ? Rows(store, thing[0]).FirstOrDefault(r => Cell(r, thing[1]) == held.Key.Item2) : null;
+                string[] objectColumns;
+                DataRow found = ObjectTables.TryGetValue(held.Key.Item1, out objectColumns) ? Rows(store, objectColumns[0]).FirstOrDefault(r => Cell(r, objectColumns[1]) == held.Key.Item2) : null;
                 string typeName;
                 answer.Rows.Add(int.Parse(held.Key.Item1, CultureInfo.InvariantCulture), types.TryGetValue(held.Key.Item1, out typeName) ? typeName : null, int.Parse(held.Key.Item2, CultureInfo.InvariantCulture),
-                    found != null ? Value(found, thing[2]) : DBNull.Value, found != null ? Value(found, thing[3]) : DBNull.Value, rest);
+                    found != null ? Value(found, objectColumns[2]) : DBNull.Value, found != null ? Value(found, objectColumns[3]) : DBNull.Value, rest);
             }
             return answer;
         }
@@ -390,13 +390,13 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             Dictionary<string, string> types = Rows(store, "ObjectType").GroupBy(r => Cell(r, "ObjectTypeID")).ToDictionary(g => g.Key, g => Cell(g.First(), "ObjectTypeName"));
             foreach (DataRow row in answer.Rows)
             {
-                string[] thing;
-                DataRow found = ObjectTables.TryGetValue(Cell(row, "ObjectType"), out thing)
-                    ? Rows(store, thing[0]).FirstOrDefault(r => Cell(r, thing[1]) == Cell(row, "Object")) : null;
+                string[] objectColumns;
+                DataRow found = ObjectTables.TryGetValue(Cell(row, "ObjectType"), out objectColumns)
+                    ? Rows(store, objectColumns[0]).FirstOrDefault(r => Cell(r, objectColumns[1]) == Cell(row, "Object")) : null;
                 if (found != null)
                 {
-                    row["ObjectCode"] = Value(found, thing[2]);
-                    row["ObjectName"] = Value(found, thing[3]);
+                    row["ObjectCode"] = Value(found, objectColumns[2]);
+                    row["ObjectName"] = Value(found, objectColumns[3]);
                     row["Address"] = Value(found, "Address");
                 }
                 string typeName;
