@@ -113,16 +113,16 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             }
             foreach (DataRow row in answer.Rows.Cast<DataRow>().ToList())
             {
-                decimal payed;
-                paid.TryGetValue(CurrentAccounts.Cell(row, "FinacialID"), out payed);
+                decimal paidSum;
+                paid.TryGetValue(CurrentAccounts.Cell(row, "FinacialID"), out paidSum);
                 // Its accounting organization (核算机构) is the organization it was entered for.
                 DataRow organization = CurrentAccounts.Rows(store, "Organization").FirstOrDefault(r => CurrentAccounts.Cell(r, "OrganizationID") == CurrentAccounts.Cell(row, "OrganizationID"));
                 row["Sel"] = 0;
                 row["AccountOrganization"] = Amount(row, "OrganizationID");
                 row["AccountOrganizationCode"] = organization == null ? string.Empty : CurrentAccounts.Cell(organization, "OrganizationCode");
                 row["OrganizationName"] = organization == null ? DBNull.Value : Value(organization, "OrganizationName");
-                row["PayedSum"] = payed;
-                row["CanPaySum"] = Amount(row, "AccountSum") - Amount(row, "VerificationSum") - payed;
+                row["PayedSum"] = paidSum;
+                row["CanPaySum"] = Amount(row, "AccountSum") - Amount(row, "VerificationSum") - paidSum;
                 if (CurrentAccounts.Cell(row, "ValueFlag") == "0" || Amount(row, "CanPaySum") == 0m)
                 {
                     row.Delete();
@@ -198,10 +198,10 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             foreach (DataRow row in answer.Rows)
             {
                 DataRow type = CurrentAccounts.Rows(store, "ObjectType").FirstOrDefault(r => CurrentAccounts.Cell(r, "ObjectTypeID") == CurrentAccounts.Cell(row, "ObjectType"));
-                DataRow thing = CurrentAccounts.Cell(row, "ObjectType") == "1" ? CurrentAccounts.Rows(store, "Customers").FirstOrDefault(r => CurrentAccounts.Cell(r, "CustomerID") == CurrentAccounts.Cell(row, "Object"))
+                DataRow objectRow = CurrentAccounts.Cell(row, "ObjectType") == "1" ? CurrentAccounts.Rows(store, "Customers").FirstOrDefault(r => CurrentAccounts.Cell(r, "CustomerID") == CurrentAccounts.Cell(row, "Object"))
                     : CurrentAccounts.Cell(row, "ObjectType") == "2" ? CurrentAccounts.Rows(store, "IntermediateStaff").FirstOrDefault(r => CurrentAccounts.Cell(r, "StaffID") == CurrentAccounts.Cell(row, "Object")) : null;
                 row["ObjectTypeName"] = type == null ? DBNull.Value : type["ObjectTypeName"];
-                row["ObjectName"] = thing == null ? DBNull.Value : Value(thing, CurrentAccounts.Cell(row, "ObjectType") == "1" ? "CustomerName" : "StaffName");
+                row["ObjectName"] = objectRow == null ? DBNull.Value : Value(objectRow, CurrentAccounts.Cell(row, "ObjectType") == "1" ? "CustomerName" : "StaffName");
             }
             answer.AcceptChanges();
         }
