@@ -904,8 +904,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                         object value = Value(line, column.ColumnName);
                         RequestValues.SetCell(row, column, value != DBNull.Value ? value : Value(settlement, column.ColumnName));
                     }
-                    decimal payed;
-                    row["PayedAccountPayable"] = paid.TryGetValue(Cell(line, "DetailID"), out payed) ? payed : 0m;
+                    decimal paidSum;
+                    row["PayedAccountPayable"] = paid.TryGetValue(Cell(line, "DetailID"), out paidSum) ? paidSum : 0m;
                     row["VerificationSum"] = Amount(line, "VerificationSum");
                     answer.Rows.Add(row);
                 }
