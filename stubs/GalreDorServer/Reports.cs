@@ -1531,8 +1531,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DateTime? month = ask.Date("AccountMonth");
             if (month == null && Month(ask.Text("AccountMonth"), 0) > 0)
             {
-                int m = Month(ask.Text("AccountMonth"), 0);
-                month = new DateTime(m / 100, m % 100, 1);
+                int yearMonth = Month(ask.Text("AccountMonth"), 0);
+                month = new DateTime(yearMonth / 100, yearMonth % 100, 1);
             }
             if (month != null)
             {
@@ -1639,9 +1639,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             int[] ends = { 30, 60, 90, 120, 180 };
             foreach (var customer in Entries(store).Where(e => e.ObjectType == CustomerObject && e.Date.Date <= at.Date && e.Object != null).GroupBy(e => e.Key))
             {
-                DataRow c = customer.First().Object;
-                if (ask.Text("CustomerCode").Length > 0 && !Convert.ToString(Cell(c, "CustomerCode"), CultureInfo.InvariantCulture).Contains(ask.Text("CustomerCode"))
-                    || ask.Text("CustomerName").Length > 0 && !Convert.ToString(Cell(c, "CustomerName"), CultureInfo.InvariantCulture).Contains(ask.Text("CustomerName")))
+                DataRow customerRow = customer.First().Object;
+                if (ask.Text("CustomerCode").Length > 0 && !Convert.ToString(Cell(customerRow, "CustomerCode"), CultureInfo.InvariantCulture).Contains(ask.Text("CustomerCode"))
+                    || ask.Text("CustomerName").Length > 0 && !Convert.ToString(Cell(customerRow, "CustomerName"), CultureInfo.InvariantCulture).Contains(ask.Text("CustomerName")))
                 {
                     continue;
                 }
@@ -1655,11 +1655,11 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 DataRow organization = customer.Select(e => e.Head).FirstOrDefault(h => !RequestValues.IsDefault(Cell(h, "OrganizationID")));
                 row["OrganizationName"] = Convert.ToString(Cell(organization, "OrganizationName"), CultureInfo.InvariantCulture);
                 row["OrganizationID"] = Number(organization, "OrganizationID");
-                row["CustomerCode"] = Convert.ToString(Cell(c, "CustomerCode"), CultureInfo.InvariantCulture);
-                row["CustomerName"] = Convert.ToString(Cell(c, "CustomerName"), CultureInfo.InvariantCulture);
-                row["CustomerAddress"] = Convert.ToString(Cell(c, "Address"), CultureInfo.InvariantCulture);
-                row["CustomerTelephone"] = Convert.ToString(First(c, "Telephone", "MobileNumber"), CultureInfo.InvariantCulture);
-                row["CustomerID"] = Number(c, "CustomerID");
+                row["CustomerCode"] = Convert.ToString(Cell(customerRow, "CustomerCode"), CultureInfo.InvariantCulture);
+                row["CustomerName"] = Convert.ToString(Cell(customerRow, "CustomerName"), CultureInfo.InvariantCulture);
+                row["CustomerAddress"] = Convert.ToString(Cell(customerRow, "Address"), CultureInfo.InvariantCulture);
+                row["CustomerTelephone"] = Convert.ToString(First(customerRow, "Telephone", "MobileNumber"), CultureInfo.InvariantCulture);
+                row["CustomerID"] = Number(customerRow, "CustomerID");
                 row["ReceivableTotalAmount"] = receivable;
                 row["UpfrontTotalAmount"] = upfront;
                 row["DifferentTotalAmount"] = receivable - upfront;
@@ -1776,9 +1776,9 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DateTime to = ask.Date("AccountDateTo") ?? DateTime.MaxValue;
             foreach (var customer in Entries(store).Where(e => e.ObjectType == CustomerObject && e.Date.Date <= to.Date).GroupBy(e => e.Key).OrderBy(g => g.Key))
             {
-                DataRow c = customer.First().Object;
+                DataRow customerRow = customer.First().Object;
                 if (ask.Text("CustomerCode").Length > 0 && customer.Key != RequestValues.Normalize(ask.Text("CustomerCode"))
-                    || ask.Text("CustomerName").Length > 0 && !Convert.ToString(Cell(c, "CustomerName") ?? customer.First().Head["CustomerName"], CultureInfo.InvariantCulture).Contains(ask.Text("CustomerName")))
+                    || ask.Text("CustomerName").Length > 0 && !Convert.ToString(Cell(customerRow, "CustomerName") ?? customer.First().Head["CustomerName"], CultureInfo.InvariantCulture).Contains(ask.Text("CustomerName")))
                 {
                     continue;
                 }
@@ -1788,7 +1788,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 {
                     DataRow row = answer.NewRow();
                     row["CustomerCode"] = Convert.ToString(First(e.Head, "CustomerCode", "CustomsCode"), CultureInfo.InvariantCulture);
-                    row["CustomerName"] = Convert.ToString(c != null ? Cell(c, "CustomerName") : First(e.Head, "CustomerName", "ObjectName"), CultureInfo.InvariantCulture);
+                    row["CustomerName"] = Convert.ToString(customerRow != null ? Cell(customerRow, "CustomerName") : First(e.Head, "CustomerName", "ObjectName"), CultureInfo.InvariantCulture);
                     row["ChannelName"] = Convert.ToString(Cell(e.Head, "ChannelName"), CultureInfo.InvariantCulture);
                     row["BusinessTypeName"] = e.TypeName;
                     row["InvoiceNo"] = Convert.ToString(First(e.Head, "SalesNo", "OrderNo", "PayNo", "PrestoreNo", "AccountNo"), CultureInfo.InvariantCulture);
@@ -1809,7 +1809,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                     row["InitialReceivable"] = e.TypeName == "应收期初" ? e.Receivable : 0m;
                     row["AccountReceivableAmount"] = e.Receivable;
                     row["LastAccountReceivable"] = first ? before : 0m;
-                    row["CustomerID"] = Number(c, "CustomerID");
+                    row["CustomerID"] = Number(customerRow, "CustomerID");
                     answer.Rows.Add(row);
                     first = false;
                 }
@@ -3072,8 +3072,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
                 row["InventoryID"] = inventoryID;
                 for (int band = 0; band < AgeBands.Length; band++)
                 {
-                    int b = band;
-                    var own = left.Where(e => Band((at.Date - e.Item1.Date.Date).Days) == b).ToList();
+                    var own = left.Where(e => Band((at.Date - e.Item1.Date.Date).Days) == band).ToList();
                     row["Quantity" + AgeNames[band]] = own.Sum(e => e.Item2);
                     row["Amount" + AgeNames[band]] = own.Sum(e => Math.Round(e.Item2 * e.Item1.Price, 2));
                     if (ask.Int("Flag") == 1 && ask.Int("InventoryAgeType") == band + 1 && Same(inventoryID, ask.Value("InventoryID")))
