@@ -425,15 +425,15 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // by rounding up, and then written back as pieces times the per-piece area.
                     if (package > 0 && acreage > 0)
                     {   //计算
-                        long subduplicateQuantity = 0;//散片
+                        long pieceCount = 0;//散片
                         if (applyQuantity >= 0)
                         {
                             // Take area 2.5 and per-piece area 0.36. That gives 6.94, which rounds
                             // up to 7 pieces. With package 4, the result is box 1 and piece 3.
-                            // Here subduplicateQuantity / package is long division, so the
+                            // Here pieceCount / package is long division, so the
                             // quotient is already whole.
-                            subduplicateQuantity = Convert.ToInt64(Math.Ceiling(applyQuantity / acreage));
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(subduplicateQuantity / package)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(applyQuantity / acreage));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
 
                         }
                         else
@@ -441,17 +441,17 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                             // For negative area the rounding goes down, which keeps the magnitude
                             // rounded up. Long division of a negative truncates toward zero, so it
                             // gives the same result as the Ceiling call.
-                            subduplicateQuantity = Convert.ToInt64(Math.Floor(applyQuantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(subduplicateQuantity / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(applyQuantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
 
                         }
-                        piece = Convert.ToInt64(subduplicateQuantity % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                         // M2 records the area as entered, before applyQuantity is rounded up to
                         // whole pieces below. In the example, M2 shows 2.5 while ApplyQuantity
                         // becomes 7 × 0.36 = 2.52.
                         rowItem.Cells["M2" + typeName].Value = applyQuantity.ToString("F6");//转成数量
 
-                        applyQuantity = subduplicateQuantity * acreage;
+                        applyQuantity = pieceCount * acreage;
                     }
                 }
                 else//单品件
@@ -606,22 +606,22 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     if (package > 0 && acreage > 0)
                     {   //计算
-                        long subduplicateQuantity = 0;//散片
+                        long pieceCount = 0;//散片
                         if (applyQuantity >= 0)
                         {
-                            subduplicateQuantity = Convert.ToInt64(Math.Ceiling(applyQuantity / acreage));
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(subduplicateQuantity / package)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(applyQuantity / acreage));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
 
                         }
                         else
                         {
-                            subduplicateQuantity = Convert.ToInt64(Math.Floor(applyQuantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(subduplicateQuantity / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(applyQuantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
 
                         }
-                        piece = Convert.ToInt64(subduplicateQuantity % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                         //重新转换下订单数量
-                        applyQuantity = subduplicateQuantity * acreage;
+                        applyQuantity = pieceCount * acreage;
 
 
 
@@ -868,20 +868,20 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // still written.
                     if (package > 0 && acreage > 0)
                     {   //计算
-                        long subduplicateQuantity = 0;//散片
+                        long pieceCount = 0;//散片
                         if (applyQuantity >= 0)
                         {
-                            subduplicateQuantity = Convert.ToInt64(Math.Ceiling(applyQuantity / acreage));
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(subduplicateQuantity / package)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(applyQuantity / acreage));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
 
                         }
                         else
                         {
-                            subduplicateQuantity = Convert.ToInt64(Math.Floor(applyQuantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(subduplicateQuantity / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(applyQuantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
 
                         }
-                        piece = Convert.ToInt64(subduplicateQuantity % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                     }
                     // For count items, M2 is the quantity itself, since that quantity is already
                     // an area.
