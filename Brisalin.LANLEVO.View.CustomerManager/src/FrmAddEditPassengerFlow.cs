@@ -379,10 +379,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 return;
             }
 
-            string OldStr = txtAcreage.Text.Trim();
+            string currentText = txtAcreage.Text.Trim();
             // A second decimal point is rejected. The check looks at the whole text, so "12.5"
             // blocks any further '.'.
-            if ((OldStr.IndexOf('.') != -1) && (e.KeyChar == '.'))
+            if ((currentText.IndexOf('.') != -1) && (e.KeyChar == '.'))
             {
                 e.Handled = true;
                 return;
@@ -454,8 +454,8 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 return;
             }
 
-            string OldStr = txtEstimateTransactionAmount.Text.Trim();
-            if ((OldStr.IndexOf('.') != -1) && (e.KeyChar == '.'))
+            string currentText = txtEstimateTransactionAmount.Text.Trim();
+            if ((currentText.IndexOf('.') != -1) && (e.KeyChar == '.'))
             {
                 e.Handled = true;
                 return;
