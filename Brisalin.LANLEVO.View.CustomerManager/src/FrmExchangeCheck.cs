@@ -141,11 +141,11 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 form.StepNoList = stepNoList;
                 form.IsExchangeCheck = true;
                 form.Type = Convert.ToByte(Constant.CustomersAuditType.EXCHANGEAUDIT);// 1打折审核2积分审核3客户类型变更审核4积分兑换
-                DialogResult dr1 = form.ShowDialog();
+                DialogResult dialogResult = form.ShowDialog();
                 form.Dispose();
                 // Reload only when the dialog returns OK. The reload reuses the filter values
                 // currently in the condition controls.
-                if (DialogResult.OK == dr1)
+                if (DialogResult.OK == dialogResult)
                 {
                     btnSearch_Click(sender, e);
                 }
