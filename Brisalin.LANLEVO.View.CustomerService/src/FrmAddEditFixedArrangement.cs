@@ -75,13 +75,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 //先判断取得的数据是否正确
                 CacheKey[] cacheKeyList = new CacheKey[] { CacheKey.BASIC_STAFF, CacheKey.SYS_SETTING_VALUE };
                 DataSet ds = CacheManager.GetCacheData(cacheKeyList);
-                DataTable dt = new DataTable();
+                DataTable settingTable = new DataTable();
                 if (ds != null && ds.Tables.Count > 0)
                 {
 
                     // The settings table is copied so the decimal-count lookup below does not work
                     // on the cached instance.
-                    dt = ds.Tables[CacheKey.SYS_SETTING_VALUE.ToString()].Copy();
+                    settingTable = ds.Tables[CacheKey.SYS_SETTING_VALUE.ToString()].Copy();
                     Staff staff = new Staff();
                     staff.JobTypes = (int)Constant.JobType.DEPARTMENTEMPLOYEE;
                     object[] valueFlags = new object[] { 1 };
@@ -92,13 +92,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     sbxStaff.DataSource = dsstaff.Tables[0];
                 }
                 // Builds a standard numeric format string such as "F2" when the setting value is
-                // 2. If the cache returned no tables, dt is empty and the lookup runs against a
+                // 2. If the cache returned no tables, settingTable is empty and the lookup runs against a
                 // table with no columns.
-                _priceDecimalcount = "F" + Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(dt, Constant.SettingType.PRICEDECIMALCOUNT);
-                DataSet ds1 = Framework.BusinessLogic.CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.CustomerService.ToString());
-                if (ds1 != null && ds1.Tables.Count > 0)
+                _priceDecimalcount = "F" + Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(settingTable, Constant.SettingType.PRICEDECIMALCOUNT);
+                DataSet invoiceLayoutDs = Framework.BusinessLogic.CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.CustomerService.ToString());
+                if (invoiceLayoutDs != null && invoiceLayoutDs.Tables.Count > 0)
                 {
-                    cbxInvoice.DataSource = ds1.Tables[0];
+                    cbxInvoice.DataSource = invoiceLayoutDs.Tables[0];
                 }
 
                 if (_editStatus == Constant.EditStatus.EDIT)
@@ -233,17 +233,17 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     }
                     // Assumes the grid is bound to a DataTable, which Load ensures. ImportRow
                     // keeps values only for columns that exist in this table.
-                    DataTable _dt = (DataTable)dgvFixedArrangementDetail.DataSource;
+                    DataTable detailTable = (DataTable)dgvFixedArrangementDetail.DataSource;
                     if (sBoxFixedBill.ReturnDataTable != null && sBoxFixedBill.ReturnDataTable.Rows.Count > 0)
                     {
-                        foreach (DataRow dr1 in sBoxFixedBill.ReturnDataTable.Rows)
+                        foreach (DataRow fixedRow in sBoxFixedBill.ReturnDataTable.Rows)
                         {
-                            if (!fixedIDList.Contains(Convert.ToInt32(dr1["FixedID"])))
+                            if (!fixedIDList.Contains(Convert.ToInt32(fixedRow["FixedID"])))
                             {
-                                _dt.ImportRow(dr1);
+                                detailTable.ImportRow(fixedRow);
                             }
                         }
-                        dgvFixedArrangementDetail.DataSource = _dt;
+                        dgvFixedArrangementDetail.DataSource = detailTable;
                         dgvFixedArrangementDetail.IsSetInputColumnsColor = true;
                     }
                 }
