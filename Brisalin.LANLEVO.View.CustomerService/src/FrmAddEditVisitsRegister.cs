@@ -143,16 +143,16 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     _customerVisitsItem.IsLoadItemOptions = true;
                     _customerVisitsItem.VisitsType = _visitsTypeID;
                     EnableControls(false);
-                    DataSet Visitsds = (DataSet)DoAsync(new AsyncMethod(GetCustomerVisitsItem));
+                    DataSet visitsItemDs = (DataSet)DoAsync(new AsyncMethod(GetCustomerVisitsItem));
                     EnableControls(true);
                     SetControlStatus();
                     // In edit mode the option list is bound to the whole column from Tables[1].
                     // The grid's OptionsName column stores OptionsID, so the value member must
                     // stay OptionsID.
-                    if (null != Visitsds && Visitsds.Tables.Count > 1)
+                    if (null != visitsItemDs && visitsItemDs.Tables.Count > 1)
                     {
                         //回访项目结果选项绑定
-                        (dgvCustomerVisitsResult.Columns["OptionsName"] as DataGridViewComboBoxColumn).DataSource = Visitsds.Tables[1];
+                        (dgvCustomerVisitsResult.Columns["OptionsName"] as DataGridViewComboBoxColumn).DataSource = visitsItemDs.Tables[1];
                         (dgvCustomerVisitsResult.Columns["OptionsName"] as DataGridViewComboBoxColumn).DisplayMember = "OptionsName";
                         (dgvCustomerVisitsResult.Columns["OptionsName"] as DataGridViewComboBoxColumn).ValueMember = "OptionsID";
                     }
@@ -165,18 +165,18 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     btnSave.Enabled = false;
                     btnCancel.Enabled = false;
                     EnableControls(false);
-                    DataSet ItemtableQuery = (DataSet)DoAsync(new AsyncMethod(GetCustomerVisitsData));
+                    DataSet visitsDataDs = (DataSet)DoAsync(new AsyncMethod(GetCustomerVisitsData));
                     EnableControls(true);
                     btnSave.Enabled = true;
                     btnCancel.Enabled = true;
                     SetControlStatus();
-                    if (null != ItemtableQuery && ItemtableQuery.Tables.Count > 1)
+                    if (null != visitsDataDs && visitsDataDs.Tables.Count > 1)
                     {
 
 
-                        dgvCustomerVisitsResult.DataSource = ItemtableQuery.Tables[1];
+                        dgvCustomerVisitsResult.DataSource = visitsDataDs.Tables[1];
 
-                        DataTable dt = ItemtableQuery.Tables[0];
+                        DataTable dt = visitsDataDs.Tables[0];
                         // This takes the first row without a count check, so the edit query must
                         // return at least one header row.
                         DataRow dr = dt.Rows[0];
@@ -316,14 +316,14 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     EnableControls(false);
                     // The visit type returned by the search form selects which items and options
                     // are loaded.
-                    DataSet Visitsds = (DataSet)DoAsync(new AsyncMethod(GetCustomerVisitsItem));
+                    DataSet visitsItemDs = (DataSet)DoAsync(new AsyncMethod(GetCustomerVisitsItem));
                     EnableControls(true);
                     SetControlStatus();
-                    if (null != Visitsds && Visitsds.Tables.Count > 1)
+                    if (null != visitsItemDs && visitsItemDs.Tables.Count > 1)
                     {
-                        if (Visitsds.Tables[0] != null && Visitsds.Tables[0].Rows.Count > 0)
+                        if (visitsItemDs.Tables[0] != null && visitsItemDs.Tables[0].Rows.Count > 0)
                         {
-                            BindDataTableToGridView(Visitsds.Tables[0]);
+                            BindDataTableToGridView(visitsItemDs.Tables[0]);
                         }
                         else
                         {
@@ -333,7 +333,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "不存在有效的回访项目"), Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             return;
                         }
-                        if (Visitsds.Tables[1] != null && Visitsds.Tables[1].Rows.Count > 0 && dgvCustomerVisitsResult != null && dgvCustomerVisitsResult.Rows.Count > 0)
+                        if (visitsItemDs.Tables[1] != null && visitsItemDs.Tables[1].Rows.Count > 0 && dgvCustomerVisitsResult != null && dgvCustomerVisitsResult.Rows.Count > 0)
                         {
 
                             //回访结果选项绑定
@@ -343,12 +343,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
                                 // the options of its own item. For example, VisitsItemID 7 yields
                                 // the filter " VisitsItemID = 7". A shared table would show every
                                 // item's options in every row.
-                                DataTable dt = Visitsds.Tables[1].Copy();
+                                DataTable optionsTable = visitsItemDs.Tables[1].Copy();
                                 int visitsitemid = Convert.ToInt32(dgrow.Cells["VisitsItemID"].Value);
                                 string str = " VisitsItemID = " + visitsitemid;
-                                dt.DefaultView.RowFilter = str;
-                                dt = dt.DefaultView.ToTable();
-                                (dgrow.Cells["OptionsName"] as DataGridViewComboBoxCell).DataSource = dt;
+                                optionsTable.DefaultView.RowFilter = str;
+                                optionsTable = optionsTable.DefaultView.ToTable();
+                                (dgrow.Cells["OptionsName"] as DataGridViewComboBoxCell).DataSource = optionsTable;
                                 (dgrow.Cells["OptionsName"] as DataGridViewComboBoxCell).DisplayMember = "OptionsName";
                                 (dgrow.Cells["OptionsName"] as DataGridViewComboBoxCell).ValueMember = "OptionsID";
                             }
@@ -528,7 +528,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             {
                                 continue;
                             }
-                            int Visitsresult = (int)DoAsync(new AsyncMethod(() =>
+                            int updateResult = (int)DoAsync(new AsyncMethod(() =>
                             {
                                 return CustomerServiceLogic.Instance.UpdateSalesVisitsFlag(detailID, 1);
                             }));
