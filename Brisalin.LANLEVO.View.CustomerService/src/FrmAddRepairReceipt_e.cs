@@ -221,11 +221,11 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                 // can be edited mid-load.
                 btnSave.Enabled = false;
                 this.EnableControls(false);
-                DataSet ds1 = (DataSet)DoAsync(new AsyncMethod(GetCustomerVisitsData));
+                DataSet visitsDataDs = (DataSet)DoAsync(new AsyncMethod(GetCustomerVisitsData));
                 this.EnableControls(true);
                 btnSave.Enabled = true;
-                if (ds1 != null && ds1.Tables.Count > 0) {
-                    this.dgvCustomerVisitsResult.DataSource = ds1.Tables[0].Clone();
+                if (visitsDataDs != null && visitsDataDs.Tables.Count > 0) {
+                    this.dgvCustomerVisitsResult.DataSource = visitsDataDs.Tables[0].Clone();
                 }
 
                 //激活控件
@@ -777,13 +777,13 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                     _customerVisitsItem.VisitsType = 6;
 
                     this.EnableControls(false);
-                    DataSet ds1 = (DataSet)DoAsync(new AsyncMethod(GetCustomerVisitsItem));
+                    DataSet visitsItemDs = (DataSet)DoAsync(new AsyncMethod(GetCustomerVisitsItem));
                     this.EnableControls(true);
                     SetControlStatus();
-                    if (ds1 != null && ds1.Tables.Count > 1) {
+                    if (visitsItemDs != null && visitsItemDs.Tables.Count > 1) {
                         // Only items with ValueFlag 1 are listed in the survey grid.
                         string strFilter = " ValueFlag = 1";
-                        DataTable dtCustomerVisitsItem = ds1.Tables[0];
+                        DataTable dtCustomerVisitsItem = visitsItemDs.Tables[0];
                         dtCustomerVisitsItem.DefaultView.RowFilter = strFilter;
                         dtCustomerVisitsItem = dtCustomerVisitsItem.DefaultView.ToTable();
                         if (dtCustomerVisitsItem != null && dtCustomerVisitsItem.Rows.Count > 0) {
@@ -791,17 +791,17 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                         }
 
                         #region 回访项目结果的值
-                        if (ds1.Tables[1] != null && ds1.Tables[1].Rows.Count > 0
+                        if (visitsItemDs.Tables[1] != null && visitsItemDs.Tables[1].Rows.Count > 0
                             && this.dgvCustomerVisitsResult != null && this.dgvCustomerVisitsResult.Rows.Count > 0) {
                             foreach (DataGridViewRow r in this.dgvCustomerVisitsResult.Rows) {
                                 // Each survey row gets its own option list, filtered from a fresh
                                 // copy to that row's item, so rows do not share a filtered view.
-                                var table = ds1.Tables[1].Copy();
+                                var optionsTable = visitsItemDs.Tables[1].Copy();
                                 int visitsItemID = Convert.ToInt32(r.Cells["VisitsItemID"].Value);
                                 string str = " VisitsItemID = " + visitsItemID;
-                                table.DefaultView.RowFilter = str;
-                                table = table.DefaultView.ToTable();
-                                ((DataGridViewComboBoxCell)r.Cells["OptionsName"]).DataSource = table;
+                                optionsTable.DefaultView.RowFilter = str;
+                                optionsTable = optionsTable.DefaultView.ToTable();
+                                ((DataGridViewComboBoxCell)r.Cells["OptionsName"]).DataSource = optionsTable;
                                 ((DataGridViewComboBoxCell)r.Cells["OptionsName"]).DisplayMember = "OptionsName";
                                 ((DataGridViewComboBoxCell)r.Cells["OptionsName"]).ValueMember = "OptionsID";
                             }
