@@ -301,18 +301,18 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 if (!string.IsNullOrEmpty(txtPrintTimes.Text.Trim()))
                 {
                     string printTimes = txtPrintTimes.Text.Trim();
-                    Byte byt = 0;
-                    Byte.TryParse(printTimes, out byt);
+                    Byte parsedPrintTimes = 0;
+                    Byte.TryParse(printTimes, out parsedPrintTimes);
                     // TryParse gives 0 for text that is not a byte, so any value other than "0"
                     // that parses to 0 is cleared. Example: "300" overflows a byte and is cleared,
                     // while "0" and "12" are kept.
-                    if (!"0".Equals(printTimes) && byt == 0)
+                    if (!"0".Equals(printTimes) && parsedPrintTimes == 0)
                     {
                         txtPrintTimes.Clear();
                     }
                     else
                     {
-                        if (byt > 255)
+                        if (parsedPrintTimes > 255)
                         {
                             txtPrintTimes.Clear();
                         }
