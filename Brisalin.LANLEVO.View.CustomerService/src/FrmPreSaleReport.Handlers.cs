@@ -229,8 +229,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
         private void txtPrintTimes_Leave(object sender, EventArgs e)
         {
             string printTimes = txtPrintTimes.Text.Trim();
-            byte byt;
-            if (!string.IsNullOrEmpty(printTimes) && !byte.TryParse(printTimes, out byt))
+            byte parsedPrintTimes;
+            if (!string.IsNullOrEmpty(printTimes) && !byte.TryParse(printTimes, out parsedPrintTimes))
             {
                 txtPrintTimes.Clear();
             }
