@@ -786,14 +786,14 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 CacheKey.GetSystemSetting
             };
                 DataSet ds = CacheManager.GetCacheData(cacheKeys);
-                DataTable dt1 = new DataTable();
+                DataTable settingTable = new DataTable();
                 // Cached tables are looked up by CacheKey name. If the cache returns fewer tables
-                // than keys, all these lists stay empty and dt1 stays an empty table for the
+                // than keys, all these lists stay empty and settingTable stays an empty table for the
                 // format settings below.
                 if (ds != null && ds.Tables.Count >= cacheKeys.Length)
                 {
                     //载入状态下拉框
-                    dt1 = ds.Tables[CacheKey.GetSystemSetting.ToString()].Copy();
+                    settingTable = ds.Tables[CacheKey.GetSystemSetting.ToString()].Copy();
                     DataTable dt = ds.Tables[CacheKey.GetInvoiceStatus.ToString()].Copy();
                     // Only three statuses are offered, and all start ticked, so a search without
                     // changes covers all three.
@@ -861,13 +861,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                 // Decimal counts come from system settings: a money setting of 2 gives "F2", so
                 // 1234.5 shows as 1234.50. The quantity setting formats only Weight here.
-                string moneyFormat = "F" + Common.Instance.GetSystemSettingValues(dt1, Constant.SettingType.MoneyLittleCount);
+                string moneyFormat = "F" + Common.Instance.GetSystemSettingValues(settingTable, Constant.SettingType.MoneyLittleCount);
                 dgvArrangement.Columns["FeeAmount"].DefaultCellStyle.Format = moneyFormat;
                 dgvArrangement.Columns["PaySum"].DefaultCellStyle.Format = moneyFormat;
                 dgvInstallDetail.Columns["SalesPrice"].DefaultCellStyle.Format = moneyFormat;
                 dgvInstallDetail.Columns["Amount"].DefaultCellStyle.Format = moneyFormat;
-                string F6 = "F" + Common.Instance.GetSystemSettingValues(dt1, Constant.SettingType.QuantityLittileCount);
-                dgvInstallDetail.Columns["Weight"].DefaultCellStyle.Format = F6;
+                string quantityFormat = "F" + Common.Instance.GetSystemSettingValues(settingTable, Constant.SettingType.QuantityLittileCount);
+                dgvInstallDetail.Columns["Weight"].DefaultCellStyle.Format = quantityFormat;
 
             }
             catch (Exception ex)
