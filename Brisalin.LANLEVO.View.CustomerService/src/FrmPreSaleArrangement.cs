@@ -1290,21 +1290,21 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                 if (invoiceLayoutDs != null && invoiceLayoutDs.Tables.Count > 0 && invoiceLayoutDs.Tables[0].Rows.Count > 0)
                 {
-                    for (int ii = 0; ii < invoiceLayoutDs.Tables[0].Rows.Count; ii++)
+                    for (int layoutIndex = 0; layoutIndex < invoiceLayoutDs.Tables[0].Rows.Count; layoutIndex++)
                     {
                         // Each layout appears in both menus with its ID in Tag. Submenu_Click
                         // serves both menus and cannot tell print from reprint. Items are
                         // appended, and this runs only from Load.
                         ToolStripMenuItem printsubItem = new ToolStripMenuItem();
-                        printsubItem.Text = invoiceLayoutDs.Tables[0].Rows[ii]["InvoiceLayoutName"].ToString();
-                        printsubItem.Tag = invoiceLayoutDs.Tables[0].Rows[ii]["InvoiceLayoutID"];
+                        printsubItem.Text = invoiceLayoutDs.Tables[0].Rows[layoutIndex]["InvoiceLayoutName"].ToString();
+                        printsubItem.Tag = invoiceLayoutDs.Tables[0].Rows[layoutIndex]["InvoiceLayoutID"];
                         tsbtnPrint.DropDown.Items.Add(printsubItem);
                         printsubItem.Click += Submenu_Click;
 
                         //设置补打票据
                         printsubItem = new ToolStripMenuItem();
-                        printsubItem.Text = invoiceLayoutDs.Tables[0].Rows[ii]["InvoiceLayoutName"].ToString();
-                        printsubItem.Tag = invoiceLayoutDs.Tables[0].Rows[ii]["InvoiceLayoutID"];
+                        printsubItem.Text = invoiceLayoutDs.Tables[0].Rows[layoutIndex]["InvoiceLayoutName"].ToString();
+                        printsubItem.Tag = invoiceLayoutDs.Tables[0].Rows[layoutIndex]["InvoiceLayoutID"];
                         tsbtnReprintReceipt.DropDown.Items.Add(printsubItem);
                         printsubItem.Click += Submenu_Click;
                     }
@@ -1523,14 +1523,14 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 //数量格式化
                 string[] columnList = new String[] { "OrderQuantity" };
 
-                for (int ii = 0; ii < columnList.Length; ii++)
+                for (int columnIndex = 0; columnIndex < columnList.Length; columnIndex++)
                 {
                     // The displayed text is parsed and written back as a formatted string; for
                     // example, 12.5 with "F2" becomes "12.50". Blank cells are left as they are.
-                    string cellValue = string.Concat(rowItem.Cells[columnList[ii]].EditedFormattedValue);
+                    string cellValue = string.Concat(rowItem.Cells[columnList[columnIndex]].EditedFormattedValue);
                     if (!string.IsNullOrEmpty(cellValue))
                     {
-                        rowItem.Cells[columnList[ii]].Value =
+                        rowItem.Cells[columnList[columnIndex]].Value =
                             Convert.ToDecimal(cellValue).
                                 ToString(decimalPlaces);
                     }
