@@ -527,11 +527,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 }
                 // Staff come from a service call, not the cache. Only the first table of the
                 // result is used.
-                DataSet ds1 = (DataSet)DoAsync(new AsyncMethod(GetStaffByCondition));
-                if (ds1 != null && ds1.Tables.Count > 0)
+                DataSet staffDs = (DataSet)DoAsync(new AsyncMethod(GetStaffByCondition));
+                if (staffDs != null && staffDs.Tables.Count > 0)
                 {
                     sbxStaff.PurviewType = Convert.ToByte(Constant.PurviewType.SearchPurview);//对系用查询权限
-                    sbxStaff.DataSource = ds1.Tables[0];
+                    sbxStaff.DataSource = staffDs.Tables[0];
                 }
             }
             catch (Exception ex)
