@@ -1145,8 +1145,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
         {
             try
             {
-                long Box = 0;
-                long Piece = 0;
+                long boxQuantity = 0;
+                long pieceQuantity = 0;
 
                 decimal quantity = 0;
                 byte circulateType = 0;
@@ -1186,14 +1186,14 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     {
                         if (quantity >= 0)
                         {
-                            Box = Convert.ToInt64(Math.Floor(quantity / packageCap));
+                            boxQuantity = Convert.ToInt64(Math.Floor(quantity / packageCap));
                         }
                         else
                         {
-                            Box = Convert.ToInt64(Math.Ceiling(quantity / packageCap));
+                            boxQuantity = Convert.ToInt64(Math.Ceiling(quantity / packageCap));
                         }
 
-                        Piece = Convert.ToInt64(quantity % packageCap);
+                        pieceQuantity = Convert.ToInt64(quantity % packageCap);
                     }
                     // Here the area is pieces times Acreage, e.g. 25 × 0.36 gives "9.000000".
                     rowItem.Cells["M2"].Value = (quantity * acreage).ToString("F6");
@@ -1204,7 +1204,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // be positive, or Box and Piece stay 0.
                     if (packageCap > 0 && acreage > 0)
                     {
-                        long num = 0;
+                        long pieceCount = 0;
                         //向上取整
                         if (quantity >= 0)
                         {
@@ -1212,18 +1212,18 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             // / 0.36 = 29.17 gives 30 pieces, and with Package 8 that is Box 3,
                             // Piece 6. A negative area rounds down, so its size comes out the same
                             // as the positive case.
-                            num = Convert.ToInt64(Math.Ceiling(quantity / acreage));
-                            // num and packageCap are both integers, so the division already
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            // pieceCount and packageCap are both integers, so the division already
                             // truncates toward zero before Floor sees it.
-                            Box = Convert.ToInt64(Math.Floor(Convert.ToDecimal((num) / packageCap)));
+                            boxQuantity = Convert.ToInt64(Math.Floor(Convert.ToDecimal((pieceCount) / packageCap)));
                         }
                         else
                         {
-                            num = Convert.ToInt64(Math.Floor(quantity / acreage));
-                            Box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal((num) / packageCap)));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            boxQuantity = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal((pieceCount) / packageCap)));
                         }
 
-                        Piece = Convert.ToInt64(Convert.ToInt64(num) % packageCap);
+                        pieceQuantity = Convert.ToInt64(pieceCount % packageCap);
 
                     }
                     // Under type 2 the quantity already is the area, so M2 repeats it.
@@ -1233,12 +1233,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     // Any other circulate type shows Box 0 and Piece 1 whatever the quantity. That
                     // includes 0, which comes from an empty cell.
-                    Box = 0;
-                    Piece = 1;
+                    boxQuantity = 0;
+                    pieceQuantity = 1;
                     rowItem.Cells["M2"].Value = (quantity).ToString("F6");
                 }
-                rowItem.Cells["Box"].Value = Box;
-                rowItem.Cells["Piece"].Value = Piece;
+                rowItem.Cells["Box"].Value = boxQuantity;
+                rowItem.Cells["Piece"].Value = pieceQuantity;
             }
             catch (Exception ex)
             {
