@@ -276,9 +276,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
 					if (hiddenColumnsForm.ShowDialog() == DialogResult.OK)
 					{
-						string HiddenColumn = hiddenColumnsForm.CurrentHideColumn;
+						string hiddenColumn = hiddenColumnsForm.CurrentHideColumn;
 						string allColumn = hiddenColumnsForm.AllColumn;
-						CommonLogic.Instance.SetCurrentFormHideColumns(dgvArrangement, allColumn, HiddenColumn);
+						CommonLogic.Instance.SetCurrentFormHideColumns(dgvArrangement, allColumn, hiddenColumn);
 					}
 				}
 			}
@@ -314,9 +314,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
 					if (hiddenColumnsForm.ShowDialog() == DialogResult.OK)
 					{
-						string HiddenColumn = hiddenColumnsForm.CurrentHideColumn;
+						string hiddenColumn = hiddenColumnsForm.CurrentHideColumn;
 						string allColumn = hiddenColumnsForm.AllColumn;
-						CommonLogic.Instance.SetCurrentFormHideColumns(dgvRepair, allColumn, HiddenColumn);
+						CommonLogic.Instance.SetCurrentFormHideColumns(dgvRepair, allColumn, hiddenColumn);
 					}
 				}
 			}
@@ -378,9 +378,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
 					if (hiddenColumnsForm.ShowDialog() == DialogResult.OK)
 					{
-						string HiddenColumn = hiddenColumnsForm.CurrentHideColumn;
+						string hiddenColumn = hiddenColumnsForm.CurrentHideColumn;
 						string allColumn = hiddenColumnsForm.AllColumn;
-						CommonLogic.Instance.SetCurrentFormHideColumns(dgvRepairDetail, allColumn, HiddenColumn);
+						CommonLogic.Instance.SetCurrentFormHideColumns(dgvRepairDetail, allColumn, hiddenColumn);
 					}
 				}
 			}
@@ -602,12 +602,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
 				{
 					dgvRepairDetail.DataSource = null;
 
-					DataGridViewRow RepairRow = dgvRepair.CurrentRow;
-					if (RepairRow != null)
+					DataGridViewRow repairRow = dgvRepair.CurrentRow;
+					if (repairRow != null)
 					{
 						// The direct cast requires RepairID to be an Int32 in the bound table. Any
 						// other numeric type throws InvalidCastException.
-						_repairID = (int)RepairRow.Cells["RepairID"].Value;
+						_repairID = (int)repairRow.Cells["RepairID"].Value;
 
                         EnableControls(false);
 
@@ -744,7 +744,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
 				DataGridViewRow row = dgvArrangement.CurrentRow;
 				if (row != null)
 				{
-					int Status = Convert.ToInt32(row.Cells["Status"].Value);
+					int status = Convert.ToInt32(row.Cells["Status"].Value);
 					// This is stored in a field because the reverse worker takes no arguments and
 					// reads _arrangementID.
 					_arrangementID = Convert.ToInt32(row.Cells["ArrangementID"].Value);
@@ -753,7 +753,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
 					// Only Confirmed arrangements may be reversed, the same rule SetButtonStatus
 					// uses. Answering No to the confirmation returns without any message.
-					if (Status == Convert.ToInt32(Constant.InvoiceStatus.Confirmed))
+					if (status == Convert.ToInt32(Constant.InvoiceStatus.Confirmed))
 					{
                         DialogResult result = MessageBox.Show(string.Format(Messages.MESSAGE_Q003, "维修安排单", "冲正"), this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
@@ -950,13 +950,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
 					}
 					else
 					{
-						DataTable NullTable = (DataTable)dgvArrangement.DataSource;
-						if (NullTable != null && NullTable.Rows.Count > 0)
+						DataTable arrangementTable = (DataTable)dgvArrangement.DataSource;
+						if (arrangementTable != null && arrangementTable.Rows.Count > 0)
 						{
-							NullTable.Rows.Clear();
+							arrangementTable.Rows.Clear();
 						}
 
-                        dgvArrangement.DataSource = NullTable;
+                        dgvArrangement.DataSource = arrangementTable;
 
                         dgvRepair.DataSource = null;
                         dgvFee.DataSource = null;
@@ -1112,8 +1112,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             // Edit and reverse are enabled only for Confirmed arrangements. Executed, reversed and
             // unknown statuses disable both. Visibility is set separately by permission in
             // SetButtonVisible.
-            byte Status = Convert.ToByte(dgvArrangement.CurrentRow.Cells["Status"].Value);
-            switch (Status)
+            byte status = Convert.ToByte(dgvArrangement.CurrentRow.Cells["Status"].Value);
+            switch (status)
             {
                 case (byte)Constant.InvoiceStatus.Confirmed:
                     {
@@ -1349,16 +1349,16 @@ namespace Brisalin.LANLEVO.View.CustomerService
             {
                 // Print and reprint share this handler. A layout ID of 0 or less means no layout
                 // is configured.
-                int InvoiceLayoutID = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
+                int invoiceLayoutID = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
 
-                if (InvoiceLayoutID > 0)
+                if (invoiceLayoutID > 0)
                 {
                     DataGridViewRow row = dgvArrangement.CurrentRow;
 
                     if (row != null)
                     {
-                        int ArrangementID = Convert.ToInt32(row.Cells["ArrangementID"].Value);
-                        DataSet dsViewLayout = InvoiceManagerLogic.Instance.GetInvoicePrintData(ArrangementID, Constant.LetterMarket.PrintBarcodeForRepairArrangement.ToString());//BusinessType
+                        int arrangementID = Convert.ToInt32(row.Cells["ArrangementID"].Value);
+                        DataSet dsViewLayout = InvoiceManagerLogic.Instance.GetInvoicePrintData(arrangementID, Constant.LetterMarket.PrintBarcodeForRepairArrangement.ToString());//BusinessType
 
                         // Printing needs at least two tables and a header row. Otherwise nothing
                         // is shown.
@@ -1372,10 +1372,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                             Common.Instance.FormatAmountDecimalplaces(amountColumns, weightColumns, quantityColumns, ref dsViewLayout, strDigits);
 
                             FrmInvoicePrint frm = FrmInvoicePrint.Instance();
-                            frm.InvoiceLayoutID = InvoiceLayoutID;
+                            frm.InvoiceLayoutID = invoiceLayoutID;
                             frm.BusinessType = Constant.LetterMarket.PrintBarcodeForRepairArrangement.ToString();//BusinessType
                             frm.DataSource = dsViewLayout;
-                            frm.InvoiceID = ArrangementID;
+                            frm.InvoiceID = arrangementID;
 
                             if (frm.ShowDialog() == DialogResult.OK)
                             {
