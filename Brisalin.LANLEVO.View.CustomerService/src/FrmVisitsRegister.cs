@@ -195,7 +195,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     //重新显示前保存当前位置
-                    int X = this._selectedRowIndex;
+                    int previousRowIndex = this._selectedRowIndex;
 
                     this.dgvCustomerVisits.DataSource = ds.Tables[0];
 
@@ -210,14 +210,14 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // Keeps the same row position across a re-query when the new result is long
                     // enough. Otherwise it falls back to the last row. Example: row 7 was selected
                     // and the new result has 5 rows, so row 4 is selected.
-                    if (this.dgvCustomerVisits.Rows.Count > X)
+                    if (this.dgvCustomerVisits.Rows.Count > previousRowIndex)
                     {
-                        this._selectedRowIndex = X;
+                        this._selectedRowIndex = previousRowIndex;
 
-                        this.dgvCustomerVisits.Rows[X].Selected = true;
+                        this.dgvCustomerVisits.Rows[previousRowIndex].Selected = true;
                         // Moving CurrentCell raises SelectionChanged, which now loads the detail
                         // grid. The "CustomerCode" column name must stay as set in the designer.
-                        this.dgvCustomerVisits.CurrentCell = this.dgvCustomerVisits.Rows[X].Cells["CustomerCode"];
+                        this.dgvCustomerVisits.CurrentCell = this.dgvCustomerVisits.Rows[previousRowIndex].Cells["CustomerCode"];
                     }
                     else
                     {
