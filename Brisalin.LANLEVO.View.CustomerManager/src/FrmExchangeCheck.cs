@@ -116,9 +116,9 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // counted below.
                 dgvExchange.EndEdit();
                 ((DataTable)dgvExchange.DataSource).AcceptChanges();
-                DataTable ExchangeTable = (DataTable)dgvExchange.DataSource;
+                DataTable exchangeTable = (DataTable)dgvExchange.DataSource;
                 DataTable dtTemp = ((DataTable)dgvExchange.DataSource).Clone();
-                foreach (DataRow dr in ExchangeTable.Rows)
+                foreach (DataRow dr in exchangeTable.Rows)
                 {
                     // The Sel column stores "1" when ticked and "0" when not. The three lists stay
                     // parallel, one entry per ticked order, in grid row order.
