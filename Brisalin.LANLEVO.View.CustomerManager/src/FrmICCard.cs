@@ -560,12 +560,12 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     this.sbxStaff.DataSource = data.Tables[0];
                 }
 
-                DataSet CacheData = CacheManager.GetCacheData(CacheKey.CacheData_MemberICCardStatus);
-                if (CacheData != null && CacheData.Tables.Count > 0)
+                DataSet cacheData = CacheManager.GetCacheData(CacheKey.CacheData_MemberICCardStatus);
+                if (cacheData != null && cacheData.Tables.Count > 0)
                 {
                     // Copy gives the control its own table, so binding and selection don't act on
                     // the cached DataSet.
-                    this.chklValueFlag.DataSource = CacheData.Tables[CacheKey.CacheData_MemberICCardStatus.ToString()].Copy();
+                    this.chklValueFlag.DataSource = cacheData.Tables[CacheKey.CacheData_MemberICCardStatus.ToString()].Copy();
                     this.chklValueFlag.SelectedValues = new object[] { 1 };
                 }
 
