@@ -105,9 +105,9 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         {
             try
             {
-                bool IsSave = this.IsValidData();
+                bool isValid = this.IsValidData();
 
-                if (IsSave)
+                if (isValid)
                 {
                     // The card is rebuilt from the current selections, replacing the lookup-only
                     // card created in Load, because SaveAdjuisLevel reads _memberCard.
