@@ -175,10 +175,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 }
                 string columnName = dgvFixed.Columns[dgvFixed.CurrentCell.ColumnIndex].Name;
                 DataGridViewRow curRow = dgvFixed.Rows[dgvFixed.CurrentCell.RowIndex];
-                decimal Receivables = Convert.ToDecimal(curRow.Cells["Receivables"].Value);
+                decimal receivables = Convert.ToDecimal(curRow.Cells["Receivables"].Value);
                 // The amount dialog opens only from the ReceivableSum column of a row with a
                 // positive receivable. Rows with nothing due never get amount rows.
-                if ("ReceivableSum".Equals(columnName) && Receivables > 0)
+                if ("ReceivableSum".Equals(columnName) && receivables > 0)
                 {
                     BindReceivableSum(curRow);
                 }
@@ -906,13 +906,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                 foreach (DataGridViewRow dr in dgvFixed.Rows)
                 {
-                    decimal Receivables = Convert.ToDecimal(dr.Cells["Receivables"].Value);
-                    decimal ReceiptedAmount = Convert.ToDecimal(dr.Cells["ReceiptedAmount"].Value);
-                    decimal ReceivableSum = Convert.ToDecimal(dr.Cells["ReceivableSum"].Value);
+                    decimal receivables = Convert.ToDecimal(dr.Cells["Receivables"].Value);
+                    decimal receiptedAmount = Convert.ToDecimal(dr.Cells["ReceiptedAmount"].Value);
+                    decimal receivableSum = Convert.ToDecimal(dr.Cells["ReceivableSum"].Value);
                     // This receipt may not exceed what is still open: ReceivableSum ≤ Receivables
                     // − ReceiptedAmount. Example: 1000 receivable and 600 already receipted allow
                     // at most 400. 400.01 is rejected and the save stops at the first such row.
-                    if (ReceivableSum > Receivables - ReceiptedAmount)
+                    if (receivableSum > receivables - receiptedAmount)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W012, "本次回执金额大于未回收金额"),
                                            this.Text,
