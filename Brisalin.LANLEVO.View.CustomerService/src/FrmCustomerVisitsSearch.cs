@@ -75,13 +75,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     {
                         searchCloseReasonDt.ImportRow(choseReasonRows[i]);
                     }
-                    DataTable InvoiceStatusCache = ds.Tables[CacheKey.InvoiceStatusInfo.ToString()].Copy();
+                    DataTable invoiceStatusTable = ds.Tables[CacheKey.InvoiceStatusInfo.ToString()].Copy();
                     // Deleted documents are left out of the status choices. The enum is converted
                     // to its numeric value so the filter compares numbers.
                     string strSearchCloseReason = "InvoiceStatusID <> " + Convert.ToByte(Constant.InvoiceStatus.Delete);
-                    InvoiceStatusCache.DefaultView.RowFilter = strSearchCloseReason;
-                    InvoiceStatusCache = InvoiceStatusCache.DefaultView.ToTable();
-                    chklStatus.DataSource = InvoiceStatusCache;
+                    invoiceStatusTable.DefaultView.RowFilter = strSearchCloseReason;
+                    invoiceStatusTable = invoiceStatusTable.DefaultView.ToTable();
+                    chklStatus.DataSource = invoiceStatusTable;
                     // All statuses start checked, so the first search covers every status except
                     // deleted.
                     chklStatus.AllItemCheck();
