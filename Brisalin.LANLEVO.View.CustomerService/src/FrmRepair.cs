@@ -359,15 +359,15 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         SetControlStatus();
                         if (null != dataSet && dataSet.Tables.Count > 0)
                         {
-                            DataTable RepairDetailTable = dataSet.Tables[0];
-                            if (RepairDetailTable.Rows.Count > 0)
+                            DataTable repairDetailTable = dataSet.Tables[0];
+                            if (repairDetailTable.Rows.Count > 0)
                             {
                                 // Rounds the quantities to each row's DecimalPlaces before
                                 // binding. SetBoxAndPiece then reads RepairQuantity back, so box
                                 // and piece figures use the rounded value.
-                                FormatDataTableColumnQuantityData(ref RepairDetailTable);
+                                FormatDataTableColumnQuantityData(ref repairDetailTable);
                             }
-                            dgvRepairDetail.DataSource = RepairDetailTable;
+                            dgvRepairDetail.DataSource = repairDetailTable;
                             foreach (DataGridViewRow rowItem in dgvRepairDetail.Rows)
                             {
                                 SetBoxAndPiece(rowItem);
