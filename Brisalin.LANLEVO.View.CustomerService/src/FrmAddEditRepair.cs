@@ -542,8 +542,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     {
                         //故障维修时文本框带入，输入的值仍可修改
                         string priceFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.PriceDecimalPlaces);
-                        decimal temp = Convert.ToDecimal(txtReceivables.Text);
-                        txtReceivables.Text = temp.ToString(priceFormat);
+                        decimal receivables = Convert.ToDecimal(txtReceivables.Text);
+                        txtReceivables.Text = receivables.ToString(priceFormat);
                     }
                 }
             }
