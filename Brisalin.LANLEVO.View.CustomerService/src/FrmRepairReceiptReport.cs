@@ -1025,8 +1025,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
         {
             try
             {
-                long BoxReal = 0;
-                long PieceReal = 0;
+                long boxQuantity = 0;
+                long pieceQuantity = 0;
                 decimal repairQuantity = 0;
                 byte circulateType = 0;
                 int package = 0;
@@ -1064,13 +1064,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // pieces.
                         if (repairQuantity >= 0)
                         {
-                            BoxReal = Convert.ToInt64(Math.Floor(repairQuantity / package));
+                            boxQuantity = Convert.ToInt64(Math.Floor(repairQuantity / package));
                         }
                         else
                         {
-                            BoxReal = Convert.ToInt64(Math.Ceiling(repairQuantity / package));
+                            boxQuantity = Convert.ToInt64(Math.Ceiling(repairQuantity / package));
                         }
-                        PieceReal = Convert.ToInt64(repairQuantity % package);
+                        pieceQuantity = Convert.ToInt64(repairQuantity % package);
                     }
                     // For piece-counted goods the area is pieces times acreage per piece. Example:
                     // 23 × 0.36 gives "8.280000".
@@ -1086,20 +1086,20 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // rounded up, then split into whole boxes and leftover pieces. Example: 10
                         // m², acreage 0.36, package 4 gives 27.78, so 28 pieces, which is 7 boxes
                         // and 0 pieces.
-                        long pieceQuantity = 0;
+                        long pieceCount = 0;
                         if (repairQuantity >= 0)
                         {
-                            pieceQuantity = Convert.ToInt64(Math.Ceiling(repairQuantity / acreage));//片数
-                            BoxReal = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceQuantity / package)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(repairQuantity / acreage));//片数
+                            boxQuantity = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
                             // A negative quantity rounds away from zero the other way, so -10 m²
                             // with the same figures gives -28 pieces, -7 boxes and 0 pieces.
-                            pieceQuantity = Convert.ToInt64(Math.Floor(repairQuantity / acreage));//片数
-                            BoxReal = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceQuantity / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(repairQuantity / acreage));//片数
+                            boxQuantity = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        PieceReal = Convert.ToInt64(pieceQuantity % package);
+                        pieceQuantity = Convert.ToInt64(pieceCount % package);
                     }
                     // For square-metre goods the quantity is already the area, so it is shown
                     // unchanged with six decimals.
@@ -1109,13 +1109,13 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 {
                     // Any other circulation type always shows 0 boxes and 1 piece, whatever the
                     // quantity.
-                    BoxReal = 0;
-                    PieceReal = 1;
+                    boxQuantity = 0;
+                    pieceQuantity = 1;
                     rowItem.Cells["M2"].Value = repairQuantity.ToString("F6");//面积 按计价方式换算
                 }
 
-                rowItem.Cells["Box"].Value = BoxReal;
-                rowItem.Cells["Piece"].Value = PieceReal;
+                rowItem.Cells["Box"].Value = boxQuantity;
+                rowItem.Cells["Piece"].Value = pieceQuantity;
             }
             catch (Exception ex)
             {
