@@ -427,7 +427,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 byte tempCirculateType = 0;
                 int tempPackage = 0;
-                decimal tempTempAcreageDetail = 0;
+                decimal tempAcreage = 0;
 
                 //读取数量、流通方式、包装数和单片面积
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells[ApplyQuantity.Name].Value)))
@@ -444,7 +444,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 }
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells[AcreageDetail.Name].Value)))
                 {
-                    tempTempAcreageDetail = Convert.ToDecimal(rowItem.Cells[AcreageDetail.Name].Value);
+                    tempAcreage = Convert.ToDecimal(rowItem.Cells[AcreageDetail.Name].Value);
                 }
 
                 //按片数拆分箱、片，面积 = 数量 × 单片面积(保留小数点后6位)
@@ -467,34 +467,34 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                         tempPiece = Convert.ToInt64(tempApplyQuantity % tempPackage);
                     }
                     // Area = quantity × area per piece, for example 27 × 0.36 = 9.720000.
-                    rowItem.Cells[M2.Name].Value = (tempApplyQuantity * tempTempAcreageDetail).ToString("F6");
+                    rowItem.Cells[M2.Name].Value = (tempApplyQuantity * tempAcreage).ToString("F6");
                 }
                 //按面积换算片数后拆分箱、片，面积即数量(保留小数点后6位)
                 else if (tempCirculateType == 2)
                 {
                     // Both the package and the area per piece must be positive. Otherwise box and
                     // piece stay 0, which also prevents division by zero.
-                    if (tempPackage > 0 && tempTempAcreageDetail > 0)
+                    if (tempPackage > 0 && tempAcreage > 0)
                     {
-                        long tempToINT64 = 0;
+                        long tempPieceCount = 0;
 
                         if (tempApplyQuantity >= 0)
                         {
-                            tempToINT64 = Convert.ToInt64(Math.Ceiling(tempApplyQuantity / tempTempAcreageDetail));
-                            // tempToINT64 / tempPackage is integer division that already truncates
+                            tempPieceCount = Convert.ToInt64(Math.Ceiling(tempApplyQuantity / tempAcreage));
+                            // tempPieceCount / tempPackage is integer division that already truncates
                             // toward zero, so Floor and Ceiling leave the result unchanged. For
                             // example 30 / 8 = 3.
-                            tempBox = Convert.ToInt64(Math.Floor(Convert.ToDecimal(tempToINT64 / tempPackage)));
+                            tempBox = Convert.ToInt64(Math.Floor(Convert.ToDecimal(tempPieceCount / tempPackage)));
                         }
                         else
                         {
                             // For negative areas, Floor moves away from zero: -10.5 / 0.36 gives
                             // -30 pieces, which is box -3 and piece -6.
-                            tempToINT64 = Convert.ToInt64(Math.Floor(tempApplyQuantity / tempTempAcreageDetail));
-                            tempBox = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(tempToINT64 / tempPackage)));
+                            tempPieceCount = Convert.ToInt64(Math.Floor(tempApplyQuantity / tempAcreage));
+                            tempBox = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(tempPieceCount / tempPackage)));
                         }
 
-                        tempPiece = Convert.ToInt64(tempToINT64 % tempPackage);
+                        tempPiece = Convert.ToInt64(tempPieceCount % tempPackage);
                     }
                     // For area-based goods the M2 column is the quantity itself.
                     rowItem.Cells[M2.Name].Value = tempApplyQuantity.ToString("F6");
