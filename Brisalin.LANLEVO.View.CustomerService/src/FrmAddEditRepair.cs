@@ -2027,25 +2027,25 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // Otherwise the quantity is kept as entered and Box and Piece stay 0.
                     if (tempPackage > 0 && tempArea > 0)
                     {
-                        Int64 tempM2 = 0;
+                        Int64 tempPieceCount = 0;
                         if (tempFinishQuantity >= 0)
                         {
                             // Example: area 5.3 with Acreage 0.5 needs Ceiling(10.6) = 11 pieces.
                             // With Package 4 that gives Box 2, Piece 3, and the quantity becomes
                             // 11 × 0.5 = 5.5.
-                            tempM2 = Convert.ToInt64(Math.Ceiling(tempFinishQuantity / tempArea));
-                            tempBox = Convert.ToInt64(Math.Floor(((decimal)tempM2 / tempPackage)));
+                            tempPieceCount = Convert.ToInt64(Math.Ceiling(tempFinishQuantity / tempArea));
+                            tempBox = Convert.ToInt64(Math.Floor(((decimal)tempPieceCount / tempPackage)));
                         }
                         else
                         {
-                            tempM2 = Convert.ToInt64(Math.Floor(tempFinishQuantity / tempArea));
-                            tempBox = Convert.ToInt64(Math.Ceiling(((decimal)tempM2 / tempPackage)));
+                            tempPieceCount = Convert.ToInt64(Math.Floor(tempFinishQuantity / tempArea));
+                            tempBox = Convert.ToInt64(Math.Ceiling(((decimal)tempPieceCount / tempPackage)));
                         }
-                        tempPiece = Convert.ToInt64(tempM2 % tempPackage);
+                        tempPiece = Convert.ToInt64(tempPieceCount % tempPackage);
 
                         // Overwriting the quantity with whole pieces × Acreage means the saved
                         // area always matches what is actually supplied, not the typed value.
-                        tempFinishQuantity = tempM2 * tempArea;
+                        tempFinishQuantity = tempPieceCount * tempArea;
                     }
                     rowItem.Cells["M2"].Value = tempFinishQuantity.ToString("F6");
                 }
