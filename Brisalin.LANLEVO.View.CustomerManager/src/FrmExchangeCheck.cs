@@ -116,9 +116,9 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // counted below.
                 dgvExchange.EndEdit();
                 ((DataTable)dgvExchange.DataSource).AcceptChanges();
-                DataTable ExchangeTable = (DataTable)dgvExchange.DataSource;
+                DataTable exchangeTable = (DataTable)dgvExchange.DataSource;
                 DataTable dtTemp = ((DataTable)dgvExchange.DataSource).Clone();
-                foreach (DataRow dr in ExchangeTable.Rows)
+                foreach (DataRow dr in exchangeTable.Rows)
                 {
                     // The Sel column stores "1" when ticked and "0" when not. The three lists stay
                     // parallel, one entry per ticked order, in grid row order.
@@ -141,11 +141,11 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 form.StepNoList = stepNoList;
                 form.IsExchangeCheck = true;
                 form.Type = Convert.ToByte(Constant.CustomersAuditType.EXCHANGEAUDIT);// 1打折审核2积分审核3客户类型变更审核4积分兑换
-                DialogResult dr1 = form.ShowDialog();
+                DialogResult dialogResult = form.ShowDialog();
                 form.Dispose();
                 // Reload only when the dialog returns OK. The reload reuses the filter values
                 // currently in the condition controls.
-                if (DialogResult.OK == dr1)
+                if (DialogResult.OK == dialogResult)
                 {
                     btnSearch_Click(sender, e);
                 }
