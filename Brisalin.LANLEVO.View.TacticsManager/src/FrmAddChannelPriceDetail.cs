@@ -159,8 +159,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // left with an error closes without asking or saving.
                     if (string.IsNullOrEmpty(dgvChannelDetailPrice.CurrentRow.ErrorText))
                     {
-                        DialogResult dResult = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                        if (dResult == DialogResult.Yes)
+                        DialogResult saveChoice = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                        if (saveChoice == DialogResult.Yes)
                         {
                             // Saves the whole grid table. On a failed save (result <= 0) the close
                             // is cancelled so the data is kept.
@@ -179,7 +179,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             }
                         }
                         // Cancel keeps the form open, and No closes without saving.
-                        if (dResult == DialogResult.Cancel)
+                        if (saveChoice == DialogResult.Cancel)
                         {
                             e.Cancel = true;
                             return;
@@ -411,9 +411,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             // example, 25 on a base of 2.5 gives 1000, which is rejected. The test
                             // uses >=, so exactly 999.99 is refused while editing, whereas
                             // generation at 1046 uses > and accepts it.
-                            decimal dValue = Convert.ToDecimal(cellValue.ToString()) * 100 / Convert.ToDecimal(dgvRow.Cells["StandardPrice"].EditedFormattedValue.ToString());
+                            decimal percentage = Convert.ToDecimal(cellValue.ToString()) * 100 / Convert.ToDecimal(dgvRow.Cells["StandardPrice"].EditedFormattedValue.ToString());
                             //渠道标价比例要小于999.99%
-                            if (dValue >= Convert.ToDecimal("999.99"))
+                            if (percentage >= Convert.ToDecimal("999.99"))
                             {
                                 dgvChannelDetailPrice.CurrentRow.ErrorText = string.Format(Messages.MESSAGE_W010, "渠道标价", "百分比", "不大于999.99%");
                                 e.Cancel = true;
@@ -992,17 +992,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                     }
                                     else
                                     {
-                                        decimal channelPrice = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["StandardPrice"].Value);
-                                        decimal standardPrice = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["ChannelPrice"].Value);
-                                        if (channelPrice != 0)
+                                        decimal standardPrice = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["StandardPrice"].Value);
+                                        decimal channelPrice = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["ChannelPrice"].Value);
+                                        if (standardPrice != 0)
                                         {
                                             // The percentage is channel price / base price * 100.
                                             // For example, 80 on a base of 200 gives 40, shown as
-                                            // "40.00". Here the local named channelPrice holds the
-                                            // StandardPrice cell and standardPrice holds the
-                                            // ChannelPrice cell.
-                                            decimal dValue = standardPrice / channelPrice * 100;
-                                            dgvChannelDetailPrice.Rows[i].Cells["Percentage"].Value = dValue.ToString("F2");
+                                            // "40.00".
+                                            decimal percentage = channelPrice / standardPrice * 100;
+                                            dgvChannelDetailPrice.Rows[i].Cells["Percentage"].Value = percentage.ToString("F2");
                                         }
                                     }
                                 }
@@ -1183,11 +1181,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             dgvChannelDetailPrice.Rows[i].Cells["ChannelPrice"].Value = Convert.ToDecimal(txtPrice.Text).ToString(pricedecimalcount);
                             // The percentage comes from the typed price. For example, a price of
                             // 90 on a base of 60 gives 150.00.
-                            decimal dValue = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["ChannelPrice"].Value) * 100 /
+                            decimal percentage = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["ChannelPrice"].Value) * 100 /
                                              Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["StandardPrice"].Value);
                             // A ratio over 999.99 clears the whole grid, disables save and stops
                             // the loop, so no rows from that generation are kept.
-                            if (dValue > Convert.ToDecimal("999.99"))
+                            if (percentage > Convert.ToDecimal("999.99"))
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W010, "渠道标价", "百分比", "不大于999.99%"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 txtPrice.Focus();
@@ -1195,7 +1193,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                 btnSave.Enabled = false;
                                 break;
                             }
-                            dgvChannelDetailPrice.Rows[i].Cells["Percentage"].Value = dValue.ToString("F2");
+                            dgvChannelDetailPrice.Rows[i].Cells["Percentage"].Value = percentage.ToString("F2");
                         }
                         //只有输入了百分比  且  选择百分比单选按钮      的情况下执行下列代码 改变渠道标价的值
                         if (!string.IsNullOrEmpty(txtPercentage.Text.Trim())
