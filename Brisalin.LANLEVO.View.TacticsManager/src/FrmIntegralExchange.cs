@@ -251,19 +251,19 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // Binding a new DataSource can move the current cell and fire CellEnter,
                         // which overwrites _selectedRow. The index is saved first so the same row
                         // position can be selected again after a refresh.
-                        int temp = _selectedRow;
+                        int savedRowIndex = _selectedRow;
                         dgvIntegralExchange.DataSource = ds.Tables[0];
                         
                         tsbtnEdit.Enabled = true;
                         tsbtnDetail.Enabled = true;
 
-                        if (dgvIntegralExchange.Rows.Count > temp)
+                        if (dgvIntegralExchange.Rows.Count > savedRowIndex)
                         {
-                            _selectedRow = temp;
-                            dgvIntegralExchange.Rows[temp].Selected = true;
-                            dgvIntegralExchange.CurrentCell = dgvIntegralExchange.Rows[temp].Cells["IntegralExchangeName"];
+                            _selectedRow = savedRowIndex;
+                            dgvIntegralExchange.Rows[savedRowIndex].Selected = true;
+                            dgvIntegralExchange.CurrentCell = dgvIntegralExchange.Rows[savedRowIndex].Cells["IntegralExchangeName"];
                         }
-                        else if (dgvIntegralExchange.Rows.Count <= temp)
+                        else if (dgvIntegralExchange.Rows.Count <= savedRowIndex)
                         {
                             dgvIntegralExchange.Rows[dgvIntegralExchange.Rows.Count - 1].Selected = true;
                             dgvIntegralExchange.CurrentCell = dgvIntegralExchange.Rows[dgvIntegralExchange.Rows.Count - 1].Cells["IntegralExchangeName"];
