@@ -256,10 +256,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // Restores the row that was current before the search if that index still
                         // exists. For example, if row 5 was current and the new result has 3 rows,
                         // nothing is selected.
-                        int count = _selectedRow;
-                        if (count >= 0 && ds.Tables[0].Rows.Count > count)
+                        int savedRowIndex = _selectedRow;
+                        if (savedRowIndex >= 0 && ds.Tables[0].Rows.Count > savedRowIndex)
                         {
-                            dgvChannelDetailPrice.Rows[count].Selected = true;
+                            dgvChannelDetailPrice.Rows[savedRowIndex].Selected = true;
                         }
                     }
                     else
