@@ -568,18 +568,18 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         // Copied before binding because binding the grid and moving the current
                         // cell can fire CellEnter, which overwrites _selectedRow.
-                        int selecteRow = _selectedRow;
+                        int savedRowIndex = _selectedRow;
                         dgvIntegral.DataSource = valuediccfg.Tables[0];
                         tsbtnEdit.Enabled = true;
                         // After a search the cursor goes back to the row index it was on before,
                         // e.g. after editing row 3 the refreshed grid selects row 3 again.
-                        if (dgvIntegral.Rows.Count > selecteRow)
+                        if (dgvIntegral.Rows.Count > savedRowIndex)
                         {
-                            _selectedRow = selecteRow;
-                            dgvIntegral.Rows[selecteRow].Selected = true;
-                            dgvIntegral.CurrentCell = dgvIntegral.Rows[selecteRow].Cells["IntegralName"];
+                            _selectedRow = savedRowIndex;
+                            dgvIntegral.Rows[savedRowIndex].Selected = true;
+                            dgvIntegral.CurrentCell = dgvIntegral.Rows[savedRowIndex].Cells["IntegralName"];
                         }
-                        else if (dgvIntegral.Rows.Count <= selecteRow)
+                        else if (dgvIntegral.Rows.Count <= savedRowIndex)
                         {
                             dgvIntegral.Rows[dgvIntegral.Rows.Count - 1].Selected = true;
                             dgvIntegral.CurrentCell = dgvIntegral.Rows[dgvIntegral.Rows.Count - 1].Cells["IntegralName"];
