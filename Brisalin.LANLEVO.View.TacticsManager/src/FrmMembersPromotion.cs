@@ -254,7 +254,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // Read the saved row index before rebinding, because assigning DataSource
                         // can raise CellEnter, which overwrites _selectedRow with the newly current
                         // row.
-                        int number = _selectedRow;
+                        int savedRowIndex = _selectedRow;
                         dgvPointsFor.DataSource = ds.Tables[0];
                         tsbtnEdit.Enabled = true;
                         tsbtnDetail.Enabled = true;
@@ -262,15 +262,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // back to the last row. For example, if row 7 was selected and the new
                         // result has 5 rows, row 4 is selected. Rows.Count is at least 1 here, so
                         // Count - 1 is never negative.
-                        if (dgvPointsFor.Rows.Count > number)
+                        if (dgvPointsFor.Rows.Count > savedRowIndex)
                         {
                             // Write the index back, since rebinding may have changed it through
                             // CellEnter.
-                            _selectedRow = number;
-                            dgvPointsFor.Rows[number].Selected = true;
-                            dgvPointsFor.CurrentCell = dgvPointsFor.Rows[number].Cells["MemberPromotionName"];
+                            _selectedRow = savedRowIndex;
+                            dgvPointsFor.Rows[savedRowIndex].Selected = true;
+                            dgvPointsFor.CurrentCell = dgvPointsFor.Rows[savedRowIndex].Cells["MemberPromotionName"];
                         }
-                        else if (dgvPointsFor.Rows.Count <= number)
+                        else if (dgvPointsFor.Rows.Count <= savedRowIndex)
                         {
                             dgvPointsFor.Rows[dgvPointsFor.Rows.Count - 1].Selected = true;
                             dgvPointsFor.CurrentCell = dgvPointsFor.Rows[dgvPointsFor.Rows.Count - 1].Cells["MemberPromotionName"];
