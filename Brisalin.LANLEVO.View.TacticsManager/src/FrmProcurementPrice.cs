@@ -465,20 +465,20 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // raise CellEnter and overwrite _selectedRow. For example, if row 7 was
                     // selected and the new result has 5 rows, the else branch selects the last
                     // row, index 4.
-                    int _selecedRowNow = _selectedRow;
+                    int savedRowIndex = _selectedRow;
                     dgvTactics.DataSource = _dsResult.Tables[0];
                     tsbtnEdit.Enabled = true;
                     tsbtnDetail.Enabled = true;
 
-                    if (dgvTactics.Rows.Count > _selecedRowNow)
+                    if (dgvTactics.Rows.Count > savedRowIndex)
                     {
-                        _selectedRow = _selecedRowNow;
-                        dgvTactics.Rows[_selecedRowNow].Selected = true;
+                        _selectedRow = savedRowIndex;
+                        dgvTactics.Rows[savedRowIndex].Selected = true;
                         // The current cell is set on SupplierName, the first column, so CurrentRow
                         // and the Edit/Detail buttons follow the restored row.
-                        dgvTactics.CurrentCell = dgvTactics.Rows[_selecedRowNow].Cells["SupplierName"];
+                        dgvTactics.CurrentCell = dgvTactics.Rows[savedRowIndex].Cells["SupplierName"];
                     }
-                    else if (dgvTactics.Rows.Count <= _selecedRowNow)
+                    else if (dgvTactics.Rows.Count <= savedRowIndex)
                     {
                         dgvTactics.Rows[dgvTactics.Rows.Count - 1].Selected = true;
                         dgvTactics.CurrentCell = dgvTactics.Rows[dgvTactics.Rows.Count - 1].Cells["SupplierName"];
