@@ -172,8 +172,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 DataTable dt = (DataTable)dgvStandardPrice.DataSource;
                 if (dt.Rows.Count > 0)
                 {
-                    DialogResult dr = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    if (dr == DialogResult.Yes)
+                    DialogResult saveChoice = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                    if (saveChoice == DialogResult.Yes)
                     {
                         DataTable dtSave = (DataTable)dgvStandardPrice.DataSource;
                         if (dtSave != null && dtSave.Rows.Count > 0)
@@ -215,7 +215,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                         }
                     }
-                    else if (dr == DialogResult.Cancel)
+                    else if (saveChoice == DialogResult.Cancel)
                     {
                         // Cancel in the Yes/No/Cancel prompt aborts the close. No keeps closing
                         // and discards the rows.
@@ -697,7 +697,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // Opens the spreadsheet import dialog set up for the standard-price layout.
                 S_CMN_032 frmImport = new S_CMN_032(Constant.StringValue(Constant.ImportExcelForm.IMPORT_STANDARDPRICE));
 
-                DialogResult dr = frmImport.ShowDialog();
+                DialogResult importResult = frmImport.ShowDialog();
 
                 // ReturnTableEn is used for the duplicate check. ReturnTable is passed to
                 // CheckDataTable for conversion.
@@ -705,21 +705,21 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 DataTable dtImport = frmImport.ReturnTable;
                 frmImport.Dispose();
 
-                if (dr.Equals(DialogResult.OK))
+                if (importResult.Equals(DialogResult.OK))
                 {
-                    string tempMsg = "";
+                    string checkMsg = "";
 
                     string filterString = "";
-                    List<string> tempList = new List<string>();
-                    DataTable tempdt = null;
+                    List<string> checkedKeys = new List<string>();
+                    DataTable sameKeyRows = null;
                     // Every OnlyCode + GradeName pair must occur only once in the file. Example:
                     // rows 3 and 7 both holding "A01:一等" produce a message for row 3, the first
                     // occurrence.
                     for (int i = 0; i < dtImportEn.Rows.Count; i++)
                     {
-                        // tempList holds pairs already confirmed unique, so each pair is filtered
+                        // checkedKeys holds pairs already confirmed unique, so each pair is filtered
                         // only once.
-                        if (!tempList.Contains(string.Concat(dtImportEn.Rows[i]["OnlyCode"] + ":" + dtImportEn.Rows[i]["GradeName"])))
+                        if (!checkedKeys.Contains(string.Concat(dtImportEn.Rows[i]["OnlyCode"] + ":" + dtImportEn.Rows[i]["GradeName"])))
                         {
 
                             // Values pass through Utility.SelectFilterLike before being placed
@@ -727,10 +727,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             filterString = "OnlyCode = '" + Utility.SelectFilterLike(string.Concat(dtImportEn.Rows[i]["OnlyCode"])) +
                                         "'AND GradeName = '" + Utility.SelectFilterLike(string.Concat(dtImportEn.Rows[i]["GradeName"])) + "'";
                             dtImportEn.DefaultView.RowFilter = filterString;
-                            tempdt = dtImportEn.DefaultView.ToTable();
-                            if (tempdt.Rows.Count > 1)
+                            sameKeyRows = dtImportEn.DefaultView.ToTable();
+                            if (sameKeyRows.Rows.Count > 1)
                             {
-                                tempMsg = tempMsg + "第[" + dtImportEn.Rows[i]["Num"] + "]行[唯一编码:" +
+                                checkMsg = checkMsg + "第[" + dtImportEn.Rows[i]["Num"] + "]行[唯一编码:" +
                                              dtImportEn.Rows[i]["OnlyCode"] + "&等级:" + dtImportEn.Rows[i]["GradeName"] + "]数据重复！";
                                 // The scan stops at the first duplicate pair, so only one
                                 // duplicate is reported per import.
@@ -738,18 +738,18 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             }
                             else
                             {
-                                tempList.Add(dtImportEn.Rows[i]["OnlyCode"] + ":" + dtImportEn.Rows[i]["GradeName"]);
+                                checkedKeys.Add(dtImportEn.Rows[i]["OnlyCode"] + ":" + dtImportEn.Rows[i]["GradeName"]);
                             }
 
                         }
                     }
-                    if (!string.IsNullOrEmpty(tempMsg))
+                    if (!string.IsNullOrEmpty(checkMsg))
                     {
                         // Each message ends with '！'. Adding a line break after each one lists the
                         // errors one per line.
-                        tempMsg = tempMsg.Replace("！", "！\r\n");
+                        checkMsg = checkMsg.Replace("！", "！\r\n");
                         S_CMN_041 frmFail = S_CMN_041.Instance();
-                        frmFail.ErrorMsg = tempMsg;
+                        frmFail.ErrorMsg = checkMsg;
                         if (!S_CMN_041.IsFormOpened)
                         {
                             frmFail.Show();
@@ -767,13 +767,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     List<StandardPriceEntityImport> standardPriceList = new List<StandardPriceEntityImport>();
                     // Converts and validates every import row into StandardPriceEntityImport. Any
                     // message aborts the whole import, and nothing is bound.
-                    tempMsg = CommonLogic.Instance.CheckDataTable<StandardPriceEntityImport>(dtImport, dsBase.Tables[0], out standardPriceList);
+                    checkMsg = CommonLogic.Instance.CheckDataTable<StandardPriceEntityImport>(dtImport, dsBase.Tables[0], out standardPriceList);
 
-                    if (!string.IsNullOrEmpty(tempMsg))
+                    if (!string.IsNullOrEmpty(checkMsg))
                     {
-                        tempMsg = tempMsg.Replace("！", "！\r\n");
+                        checkMsg = checkMsg.Replace("！", "！\r\n");
                         S_CMN_041 frmFail = S_CMN_041.Instance();
-                        frmFail.ErrorMsg = tempMsg;
+                        frmFail.ErrorMsg = checkMsg;
                         if (!S_CMN_041.IsFormOpened)
                         {
                             frmFail.Show();
