@@ -144,8 +144,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // trigger this prompt, while imported rows do.
                 if (DataJudge.IsChange((DataTable)dgvStandardProcurementPrice.DataSource))
                 {
-                    DialogResult dr = MessageBox.Show(Messages.MESSAGE_Q001, Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    if (dr == DialogResult.Yes)
+                    DialogResult saveChoice = MessageBox.Show(Messages.MESSAGE_Q001, Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                    if (saveChoice == DialogResult.Yes)
                     {
                         // This saves synchronously inside FormClosing. If the save fails, the grid
                         // stays bound and the close is cancelled so the edits are kept.
@@ -155,7 +155,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             e.Cancel = true;
                         }
                     }
-                    else if (dr == DialogResult.Cancel)
+                    else if (saveChoice == DialogResult.Cancel)
                     {
                         e.Cancel = true;
                     }
@@ -349,9 +349,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // 未修改行，不需要做任何判断，直接跳过
                 if (!dgvStandardProcurementPrice.IsCurrentRowDirty) return;
 
-                DataGridViewRow dr = this.dgvStandardProcurementPrice.CurrentRow;
+                DataGridViewRow currentRow = this.dgvStandardProcurementPrice.CurrentRow;
                 // 行校验：采购价必须输入
-                if (dr.Cells["StandardProcurementPrice"].Value == null || string.IsNullOrEmpty(dr.Cells["StandardProcurementPrice"].Value.ToString().Trim()))
+                if (currentRow.Cells["StandardProcurementPrice"].Value == null || string.IsNullOrEmpty(currentRow.Cells["StandardProcurementPrice"].Value.ToString().Trim()))
                 {
                     this.dgvStandardProcurementPrice.CurrentRow.ErrorText = string.Format(Messages.MESSAGE_W001, "商品基准采购价");
                     e.Cancel = true;
@@ -361,8 +361,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // Trimming writes the values back into the bound row. A Remarks value of DBNull
                 // becomes an empty string here; a true null would throw, and that exception is
                 // only reported.
-                dr.Cells["StandardProcurementPrice"].Value = dr.Cells["StandardProcurementPrice"].Value.ToString().Trim();
-                dr.Cells["Remarks"].Value = dr.Cells["Remarks"].Value.ToString().Trim();
+                currentRow.Cells["StandardProcurementPrice"].Value = currentRow.Cells["StandardProcurementPrice"].Value.ToString().Trim();
+                currentRow.Cells["Remarks"].Value = currentRow.Cells["Remarks"].Value.ToString().Trim();
                 this.dgvStandardProcurementPrice.CurrentRow.ErrorText = string.Empty;
             }
             catch (Exception exp)
@@ -859,7 +859,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// </summary>
         private StandardProcurementPriceEntity GetSearchCondition()
         {
-            StandardProcurementPriceEntity obj = new StandardProcurementPriceEntity();
+            StandardProcurementPriceEntity searchCondition = new StandardProcurementPriceEntity();
             //商品编码查询条件
 
             GoodsCode gc = new GoodsCode();
@@ -900,47 +900,47 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             gc.Specification = this.txtSpecification.Text.Trim();
 
             //等级
-            obj.Grade = this.chklGrade.SelectedValues;
+            searchCondition.Grade = this.chklGrade.SelectedValues;
 
             // A blank price generates rows priced at 0.
             if (!string.IsNullOrEmpty(this.txtPrice.Text.Trim()))
             {
-                obj.StandardProcurementPrice = Convert.ToDecimal(this.txtPrice.Text.Trim());
+                searchCondition.StandardProcurementPrice = Convert.ToDecimal(this.txtPrice.Text.Trim());
             }
             else
             {
-                obj.StandardProcurementPrice = new decimal(0);
+                searchCondition.StandardProcurementPrice = 0m;
             }
             if (_settingValues > 0)
             {
-                obj.AuditFlag = 0;
+                searchCondition.AuditFlag = 0;
             }
             else
             {
-                obj.AuditFlag = 1;
+                searchCondition.AuditFlag = 1;
             }
-            obj.OriginalStandardProcurementPrice = new decimal(0);
-            obj.GoodsCode = gc;
+            searchCondition.OriginalStandardProcurementPrice = 0m;
+            searchCondition.GoodsCode = gc;
             // Two checked load types map to 3. A single value of 1 maps to 1 and 0 maps to 2; with
             // none checked LoadType keeps the entity's default, although btnCreate_Click never
             // calls this with none checked.
             if (this.cbxLoadType.SelectedValues.Length == 2)
             {
-                obj.LoadType = 3;
+                searchCondition.LoadType = 3;
             }
             else if (this.cbxLoadType.SelectedValues.Length == 1)
             {
                 object[] arrValue = this.cbxLoadType.SelectedValues;
                 if (Convert.ToInt32(arrValue[0]) == 1)
                 {
-                    obj.LoadType = 1;
+                    searchCondition.LoadType = 1;
                 }
                 else if (Convert.ToInt32(arrValue[0]) == 0)
                 {
-                    obj.LoadType = 2;
+                    searchCondition.LoadType = 2;
                 }
             }
-            return obj;
+            return searchCondition;
         }
 
         /// <summary>
