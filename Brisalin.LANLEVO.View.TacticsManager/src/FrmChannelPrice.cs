@@ -287,8 +287,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 //弹出新建页面
                 FrmAddEditChannelPrice addForm = new FrmAddEditChannelPrice();
-                DialogResult dr = addForm.ShowDialog();
-                if (dr.Equals(DialogResult.OK))
+                DialogResult addResult = addForm.ShowDialog();
+                if (addResult.Equals(DialogResult.OK))
                 {
                     // The result filter here is only the IDs returned by the add dialog, so the
                     // grid shows just the new strategies. The typed conditions are ignored until
@@ -332,15 +332,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 //获取当前点击行
-                DataGridViewRow dgvrows = this.dgvChannelPrice.CurrentRow;
-                if (dgvrows != null)
+                DataGridViewRow currentRow = this.dgvChannelPrice.CurrentRow;
+                if (currentRow != null)
                 {
                     // The key comes from the hidden ChannelPriceID column, so that column must
                     // stay in the grid even though it is not shown.
-                    FrmAddEditChannelPrice addEditFrame = new FrmAddEditChannelPrice(Constant.EditStatus.EDIT, Convert.ToInt32(dgvrows.Cells["ChannelPriceID"].Value));
-                    DialogResult dr = addEditFrame.ShowDialog();
+                    FrmAddEditChannelPrice addEditFrame = new FrmAddEditChannelPrice(Constant.EditStatus.EDIT, Convert.ToInt32(currentRow.Cells["ChannelPriceID"].Value));
+                    DialogResult editResult = addEditFrame.ShowDialog();
                     addEditFrame.Dispose();
-                    if (dr.Equals(DialogResult.OK))
+                    if (editResult.Equals(DialogResult.OK))
                     {
                         // Refreshing reuses the normal search, so it uses the condition controls
                         // as they are now. If they fail validation, the grid is cleared instead of
@@ -364,12 +364,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 //获取当前点击行
-                DataGridViewRow dgvrows = this.dgvChannelPrice.CurrentRow;
-                if (dgvrows != null)
+                DataGridViewRow currentRow = this.dgvChannelPrice.CurrentRow;
+                if (currentRow != null)
                 {
-                    FrmChannelPriceDetail addEditFrame = new FrmChannelPriceDetail(Convert.ToInt32(dgvrows.Cells["ChannelPriceID"].Value), dgvrows.Cells["ChannelPriceName"].Value.ToString());
+                    FrmChannelPriceDetail detailForm = new FrmChannelPriceDetail(Convert.ToInt32(currentRow.Cells["ChannelPriceID"].Value), currentRow.Cells["ChannelPriceName"].Value.ToString());
                     // The detail window is modeless, so the list stays usable while it is open.
-                    addEditFrame.Show();
+                    detailForm.Show();
                 }
             }
             catch (Exception ex)
@@ -457,12 +457,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // All channels of every department type are loaded. Only the first table is passed
                 // to the binding dialog.
                 DataSet ds = SystemManageLogic.Instance.GetChannelData((byte)Constant.ChannelBelongDeptTypeID.All);
-                S_CMN_061 val = new S_CMN_061();
-                val._ChannelPriceID = Convert.ToInt32(dgvChannelPrice.CurrentRow.Cells["ChannelPriceID"].Value);
-                val._DataSource = ds.Tables[0];
-                DialogResult dr = val.ShowDialog();
-                val.Dispose();
-                if (dr == DialogResult.OK)
+                S_CMN_061 bindForm = new S_CMN_061();
+                bindForm._ChannelPriceID = Convert.ToInt32(dgvChannelPrice.CurrentRow.Cells["ChannelPriceID"].Value);
+                bindForm._DataSource = ds.Tables[0];
+                DialogResult bindResult = bindForm.ShowDialog();
+                bindForm.Dispose();
+                if (bindResult == DialogResult.OK)
                 {
                     // The binding dialog returning OK triggers the same re-query as an edit.
                     this.btnSearch_Click(sender, e);//重新查询
