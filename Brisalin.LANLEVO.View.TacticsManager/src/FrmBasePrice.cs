@@ -326,10 +326,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dr = dgvBasePrice.CurrentRow;
-                if (dr != null)
+                DataGridViewRow currentRow = dgvBasePrice.CurrentRow;
+                if (currentRow != null)
                 {
-                    FrmAddEditBasePrice frm = new FrmAddEditBasePrice(Constant.EditStatus.EDIT, Convert.ToInt32(dr.Cells["BasePriceID"].Value));
+                    FrmAddEditBasePrice frm = new FrmAddEditBasePrice(Constant.EditStatus.EDIT, Convert.ToInt32(currentRow.Cells["BasePriceID"].Value));
                     frm.ShowDialog();
                     if (frm.DialogResult == DialogResult.OK)
                     {
@@ -356,11 +356,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dr = dgvBasePrice.CurrentRow;
-                if (dr != null)
+                DataGridViewRow currentRow = dgvBasePrice.CurrentRow;
+                if (currentRow != null)
                 {
                     // The direct cast needs the cell value to be held as an int.
-                    var frm = new FrmBasePriceDetail((int)dr.Cells["BasePriceID"].Value);
+                    var frm = new FrmBasePriceDetail((int)currentRow.Cells["BasePriceID"].Value);
                     frm.ShowDialog();
                     frm.Dispose();
                 }
