@@ -189,12 +189,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dr = dgvIntegralExchangeDetail.CurrentRow;
-                if (dr != null)
+                DataGridViewRow currentRow = dgvIntegralExchangeDetail.CurrentRow;
+                if (currentRow != null)
                 {
                     // The hidden DetailID column supplies the key of the entry to edit. The form's
                     // strategy ID is passed along with it.
-                    FrmAddEditIntegralExchangeDetail frm = new FrmAddEditIntegralExchangeDetail(Constant.EditStatus.EDIT, _integralExchangeID, Convert.ToInt32(dr.Cells[DetailID.Name].Value));
+                    FrmAddEditIntegralExchangeDetail frm = new FrmAddEditIntegralExchangeDetail(Constant.EditStatus.EDIT, _integralExchangeID, Convert.ToInt32(currentRow.Cells[DetailID.Name].Value));
                     frm.ShowDialog();
                     if (frm.DialogResult == DialogResult.OK)
                     {
