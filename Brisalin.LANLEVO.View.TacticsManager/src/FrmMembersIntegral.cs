@@ -470,11 +470,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dr = dgvIntegral.CurrentRow;
-                if (dr != null)
+                DataGridViewRow currentRow = dgvIntegral.CurrentRow;
+                if (currentRow != null)
                 {
                     // The rule is identified by the hidden IntegralID column of the current row.
-                    using (FrmAddEditMembersIntegral frmAddEditMembersIntegral = new FrmAddEditMembersIntegral(Constant.EditStatus.EDIT, Convert.ToInt32(dr.Cells["IntegralID"].Value)))
+                    using (FrmAddEditMembersIntegral frmAddEditMembersIntegral = new FrmAddEditMembersIntegral(Constant.EditStatus.EDIT, Convert.ToInt32(currentRow.Cells["IntegralID"].Value)))
                     {
                         DialogResult dialogResult = frmAddEditMembersIntegral.ShowDialog();
                         if (dialogResult.Equals(DialogResult.OK))
