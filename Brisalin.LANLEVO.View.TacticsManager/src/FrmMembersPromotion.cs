@@ -146,11 +146,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dr = dgvPointsFor.CurrentRow;
-                if (dr != null)
+                DataGridViewRow currentRow = dgvPointsFor.CurrentRow;
+                if (currentRow != null)
                 {
                     // The ID comes from the hidden MemberPromotionID column.
-                    using (var dialog = new FrmAddEditMembersPromotion(Constant.EditStatus.EDIT, Convert.ToInt32(dr.Cells["MemberPromotionID"].Value)))
+                    using (var dialog = new FrmAddEditMembersPromotion(Constant.EditStatus.EDIT, Convert.ToInt32(currentRow.Cells["MemberPromotionID"].Value)))
                     {
                         DialogResult result = dialog.ShowDialog();
                         if (result.Equals(DialogResult.OK))
@@ -370,12 +370,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dr = dgvPointsFor.CurrentRow;
-                if (dr != null)
+                DataGridViewRow currentRow = dgvPointsFor.CurrentRow;
+                if (currentRow != null)
                 {
                     // The detail dialog is modal and read-only from this form's view, so no
                     // refresh follows.
-                    using (var dialog = new FrmMembersPromotionDetail((int)dr.Cells["MemberPromotionID"].Value))
+                    using (var dialog = new FrmMembersPromotionDetail((int)currentRow.Cells["MemberPromotionID"].Value))
                     {
                         dialog.ShowDialog();
                     }
