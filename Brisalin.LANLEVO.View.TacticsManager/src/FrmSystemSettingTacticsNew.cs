@@ -108,26 +108,26 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dr = dgvSystemSetting.CurrentRow;
-                if (dr != null)
+                DataGridViewRow currentRow = dgvSystemSetting.CurrentRow;
+                if (currentRow != null)
                 {
                     FrmEditSystemSetting editSystemSetting = new FrmEditSystemSetting();
 
                     // Appending "" turns null or DBNull cell values into an empty string before
                     // they reach the dialog.
-                    editSystemSetting.Remarks = dr.Cells["Remarks"].Value + "";
-                    editSystemSetting.SettingDefaultValues = dr.Cells["SettingDefaultValues"].Value + "";
-                    editSystemSetting.SettingName = dr.Cells["SettingName"].Value + "";
-                    editSystemSetting.SettingType = dr.Cells["SettingType"].Value + "";
-                    editSystemSetting.SettingValues = dr.Cells["SettingValues"].Value + "";
+                    editSystemSetting.Remarks = currentRow.Cells["Remarks"].Value + "";
+                    editSystemSetting.SettingDefaultValues = currentRow.Cells["SettingDefaultValues"].Value + "";
+                    editSystemSetting.SettingName = currentRow.Cells["SettingName"].Value + "";
+                    editSystemSetting.SettingType = currentRow.Cells["SettingType"].Value + "";
+                    editSystemSetting.SettingValues = currentRow.Cells["SettingValues"].Value + "";
 
 
                     DialogResult dlgResult = editSystemSetting.ShowDialog();
                     if (dlgResult == DialogResult.OK)
                     {
                         // The grid changes only on OK. Cancel leaves the row as it was.
-                        dr.Cells["SettingValues"].Value = editSystemSetting.SettingValues;
-                        dr.Cells["SettingValuesName"].Value = editSystemSetting.SettingValuesDisplay;
+                        currentRow.Cells["SettingValues"].Value = editSystemSetting.SettingValues;
+                        currentRow.Cells["SettingValuesName"].Value = editSystemSetting.SettingValuesDisplay;
                     }
                     editSystemSetting.Dispose();
                 }
