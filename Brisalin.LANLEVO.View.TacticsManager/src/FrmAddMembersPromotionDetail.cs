@@ -165,11 +165,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
           _memberPromotionEntity.GoodsCode = new GalreDor.GoodsCode();
           _memberPromotionEntity.DetailID = _detailID;
           EnableControls(false);
-          var obj = DoAsync(GetMembersPromotionDetailData);
+          var detailResult = DoAsync(GetMembersPromotionDetailData);
           EnableControls(true);
-          if (obj != null)
+          if (detailResult != null)
           {
-            DataSet ds = (DataSet)obj;
+            DataSet ds = (DataSet)detailResult;
             if (ds != null && ds.Tables.Count > 0)
             {
               DataTable table = ds.Tables[0];
