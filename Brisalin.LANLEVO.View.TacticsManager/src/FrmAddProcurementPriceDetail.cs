@@ -1334,12 +1334,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                   procurementPriceDetail.SupplierID = this.SupplierID;
 
                   //获取等级
-                  object[] obj = chklGrade.SelectedValues;
+                  object[] gradeIds = chklGrade.SelectedValues;
                   // An empty grade selection leaves GradeIdList unset instead of sending an empty
                   // array.
-                  if (obj.Length > 0)
+                  if (gradeIds.Length > 0)
                   {
-                      procurementPriceDetail.GradeIdList = obj;
+                      procurementPriceDetail.GradeIdList = gradeIds;
                   }
                   // LoadType: both boxes ticked gives 3, only value 1 gives 1, only value 0 gives
                   // 2. btnCreate calls this only after making sure at least one box is ticked.
