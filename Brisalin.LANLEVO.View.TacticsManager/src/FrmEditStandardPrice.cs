@@ -869,12 +869,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             else if (this.cbxLoadType.SelectedValues.Length == 1)
             {
-                Object[] obj = this.cbxLoadType.SelectedValues;
-                if (Convert.ToInt32(obj[0]) == 1)
+                Object[] selectedLoadTypes = this.cbxLoadType.SelectedValues;
+                if (Convert.ToInt32(selectedLoadTypes[0]) == 1)
                 {
                     entity.LoadType = 1;
                 }
-                else if (Convert.ToInt32(obj[0]) == 0)
+                else if (Convert.ToInt32(selectedLoadTypes[0]) == 0)
                 {
                     entity.LoadType = 2;
                 }
