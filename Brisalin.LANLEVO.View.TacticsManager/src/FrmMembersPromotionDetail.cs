@@ -151,7 +151,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.EnableControls(false);
                 // The detail query runs through DoAsync with the controls disabled, and the
                 // controls are enabled again once it returns.
-                DataSet ds1 = (DataSet)DoAsync(new AsyncMethod(this.GetPromotionDetailData));
+                DataSet detailData = (DataSet)DoAsync(new AsyncMethod(this.GetPromotionDetailData));
                 this.EnableControls(true);
 
                 // The grid and the kind box are made read-only again after each load. Rows change
@@ -159,9 +159,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 sbxKind.ReadOnly = true;
                 this.dgvPromotionDetail.ReadOnly = true;
                 //判断明细数据是为空
-                if (ds1 != null && ds1.Tables.Count > 0)
+                if (detailData != null && detailData.Tables.Count > 0)
                 {
-                    this.dgvPromotionDetail.DataSource = ds1.Tables[0];
+                    this.dgvPromotionDetail.DataSource = detailData.Tables[0];
 
                 }
             }
