@@ -305,7 +305,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // DoAsync runs GetStandardProcurementPrice, which takes no argument and reads the
                 // _standardProcurementPrice field. The call returns a result here, so the buttons
                 // and controls are re-enabled only after the query has returned.
-                object obj = DoAsync(new Framework.DockPanel.AsyncMethod(GetStandardProcurementPrice));
+                object searchResult = DoAsync(new Framework.DockPanel.AsyncMethod(GetStandardProcurementPrice));
                 EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
@@ -314,9 +314,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.sbxKind.ReadOnly = true;
                 dgvStandardProcurementPrice.ReadOnly = true;
                 // A null result shows nothing and leaves the grid empty.
-                if (obj != null)
+                if (searchResult != null)
                 {
-                    DataSet ds = (DataSet)obj;
+                    DataSet ds = (DataSet)searchResult;
                     if (ds != null && ds.Tables.Count > 0)
                     {
                         // After binding, the row at _selectedRow is selected, but only when that
