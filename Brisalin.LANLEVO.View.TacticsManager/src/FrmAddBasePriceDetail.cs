@@ -166,8 +166,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // close go on if the save succeeded, No discards, and Cancel keeps the form open.
                 if (DataJudge.IsChange(dgvAddBasePriceDetail.DataSource as DataTable))
                 {
-                    DialogResult ress = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    if (ress == DialogResult.Yes)
+                    DialogResult saveChoice = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                    if (saveChoice == DialogResult.Yes)
                     {
                         // The save runs on the UI thread inside FormClosing. A successful save
                         // empties the grid; if changes are left, the save failed and the close is
@@ -178,7 +178,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             e.Cancel = true;
                         }
                     }
-                    else if (ress == DialogResult.Cancel)
+                    else if (saveChoice == DialogResult.Cancel)
                     {
                         e.Cancel = true;
                     }
@@ -1381,9 +1381,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
            try
            {
                //设置商品编码的初始化时候AuditFlag为已被审核的商品
-               object[] fags = new object[] { (int)Constant.AuditFlagStatus.审批成功 };
+               object[] valueFlags = new object[] { (int)Constant.AuditFlagStatus.审批成功 };
                WebServiceClient.GalreDor.GoodsCode goodsCode = new WebServiceClient.GalreDor.GoodsCode();
-               goodsCode.ValueFlags = fags;
+               goodsCode.ValueFlags = valueFlags;
 
                //根据查询条件查询出Code商品资料
                DataSet ds = GoodsBaseDataLogic.Instance.GetGoodsCodeByCondition(goodsCode);
