@@ -636,7 +636,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "商品基准标价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     _isChanged = true;
-                    ClearDataGirdViewRow();
+                    ClearDataGridViewRow();
                 }
                 else if (flg == Constant.RETURN_IS_EXIST)
                 {
@@ -1083,12 +1083,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             else if (cbxLoadType.SelectedValues.Length == 1)
             {
-                object[] valueFalg = cbxLoadType.SelectedValues;
-                if (Convert.ToInt32(valueFalg[0]) == 1)
+                object[] selectedLoadTypes = cbxLoadType.SelectedValues;
+                if (Convert.ToInt32(selectedLoadTypes[0]) == 1)
                 {
                     condition.LoadType = 1;
                 }
-                else if (Convert.ToInt32(valueFalg[0]) == 0)
+                else if (Convert.ToInt32(selectedLoadTypes[0]) == 0)
                 {
                     condition.LoadType = 2;
                 }
@@ -1100,7 +1100,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 清空数据
         /// </summary>
-        private void ClearDataGirdViewRow()
+        private void ClearDataGridViewRow()
         {
             try
             {
@@ -1207,9 +1207,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                object[] valueFalg = { 1 };
+                object[] valueFlags = { 1 };
                 GalreDor.GoodsCode goodscode = new GalreDor.GoodsCode();
-                goodscode.ValueFlags = valueFalg;
+                goodscode.ValueFlags = valueFlags;
                 goodscode.IsTacticsUse = true;
                 //获取商品基础资料
                 DataSet dsInfo = GoodsBaseDataLogic.Instance.GetGoodsCodeByCondition(goodscode, new GalreDor.Page[] { });
