@@ -368,12 +368,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                               for (int j = 0; j < listPDI.Count; j++)
                               {
                                   strFilter = "OnlyCode = '" + Utility.SelectFilterLike(listPDI[j].OnlyCode) + "' AND GradeID = '" + listPDI[j].GradeID + "'";
-                                  DataRow[] rowss = dataSet.Tables[0].Select(strFilter, "OnlyCode ASC");
-                                  if (rowss.Length > 0)
+                                  DataRow[] matchedRows = dataSet.Tables[0].Select(strFilter, "OnlyCode ASC");
+                                  if (matchedRows.Length > 0)
                                   {
                                       // ImportRow appends at the end of dt, so the values go to
                                       // the last row.
-                                      dt.ImportRow(rowss[0]);
+                                      dt.ImportRow(matchedRows[0]);
                                       DataRow impRow = dt.Rows[dt.Rows.Count - 1];
                                       impRow["GradeName"] = listPDI[j].GradeName;
                                       impRow["ProcurementCategory"] = listPDI[j].ProcurementCategoryID;
@@ -1103,9 +1103,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     this.EnableControls(false);
 
                     // The grid's DataTable is handed over as-is and saved together with
-                    // _procurementPriceID. SaveProcumentPriceDetail fills _strMsg by ref, and that
+                    // _procurementPriceID. SaveProcurementPriceDetail fills _strMsg by ref, and that
                     // text is shown when the result is RETURN_IS_EXIST.
-                    int result = (int)DoAsync(SaveProcumentPriceDetail);
+                    int result = (int)DoAsync(SaveProcurementPriceDetail);
                     this.EnableControls(true);
                     this.btnCreate.Enabled = true;
                     this.btnClear.Enabled = true;
@@ -1497,7 +1497,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// 保存采购明细
         /// </summary>
         /// <returns></returns>
-        private object SaveProcumentPriceDetail()
+        private object SaveProcurementPriceDetail()
         {
             try
             {
