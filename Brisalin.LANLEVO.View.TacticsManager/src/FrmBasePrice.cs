@@ -21,7 +21,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
     {
         #region 字段
 
-        private int _selectRow = 0;
+        private int _selectedRow = 0;
 
         private static FrmBasePrice _instance;
 
@@ -117,7 +117,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             // Keeps the last entered row index so a later search can select it again.
             if (dgvBasePrice.CurrentCell != null)
             {
-                _selectRow = dgvBasePrice.CurrentCell.RowIndex;
+                _selectedRow = dgvBasePrice.CurrentCell.RowIndex;
             }
         }
 
@@ -169,9 +169,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (ds != null && ds.Tables.Count > 0)
                 {
                     // Binding a new source can move the current cell and raise CellEnter, which
-                    // overwrites _selectRow, so the row to restore is read before the grid is
+                    // overwrites _selectedRow, so the row to restore is read before the grid is
                     // rebound.
-                    int seletedRow = _selectRow;
+                    int savedRowIndex = _selectedRow;
                     dgvBasePrice.DataSource = ds.Tables[0];
                     if (ds.Tables[0].Rows.Count > 0)
                     {
@@ -179,12 +179,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // If the old row index still exists it is selected again. Otherwise, if it
                         // lies past the new end, the last row is taken. Example: row 7 was current
                         // and the new result has 5 rows, so row 4 is selected.
-                        if (seletedRow >= 0 && ds.Tables[0].Rows.Count > seletedRow)
+                        if (savedRowIndex >= 0 && ds.Tables[0].Rows.Count > savedRowIndex)
                         {
-                            dgvBasePrice.Rows[seletedRow].Selected = true;
-                            dgvBasePrice.CurrentCell = dgvBasePrice.Rows[seletedRow].Cells["BasePriceName"];
+                            dgvBasePrice.Rows[savedRowIndex].Selected = true;
+                            dgvBasePrice.CurrentCell = dgvBasePrice.Rows[savedRowIndex].Cells["BasePriceName"];
                         }
-                        if (seletedRow > 0 && ds.Tables[0].Rows.Count <= seletedRow)
+                        if (savedRowIndex > 0 && ds.Tables[0].Rows.Count <= savedRowIndex)
                         {
                             dgvBasePrice.Rows[dgvBasePrice.Rows.Count - 1].Selected = true;
                             dgvBasePrice.CurrentCell = dgvBasePrice.Rows[dgvBasePrice.Rows.Count - 1].Cells["BasePriceName"];
