@@ -26,7 +26,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// DataGridView选择行索引
         /// </summary>
-        private int _selectRow;
+        private int _selectedRow;
 
         /// <summary>
         /// 构造方法
@@ -207,9 +207,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (dataset != null && dataset.Tables.Count > 0)
                 {
                     // The selected row index is copied before the data source is replaced, because
-                    // rebinding can raise CellEnter and overwrite _selectRow with the new current
+                    // rebinding can raise CellEnter and overwrite _selectedRow with the new current
                     // row.
-                    int selectRow = _selectRow;
+                    int savedRowIndex = _selectedRow;
 
                     dgvBasePriceDetail.DataSource = dataset.Tables[0];
 
@@ -217,13 +217,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     if (dataset.Tables[0].Rows.Count > 0)
                     {
                         //如果SelectRow存在，且grdDetail有足够行，选中grdDetail对应的行
-                        if (selectRow >= 0 && dgvBasePriceDetail.Rows.Count > selectRow)
+                        if (savedRowIndex >= 0 && dgvBasePriceDetail.Rows.Count > savedRowIndex)
                         {
-                            dgvBasePriceDetail.Rows[selectRow].Selected = true;
+                            dgvBasePriceDetail.Rows[savedRowIndex].Selected = true;
                         }
 
                         //如果SelectRow大于0，且grdDetail行数小于selectRow，grdDetail定位到最后行
-                        if (selectRow > 0 && dgvBasePriceDetail.Rows.Count <= selectRow)
+                        if (savedRowIndex > 0 && dgvBasePriceDetail.Rows.Count <= savedRowIndex)
                         {
                             dgvBasePriceDetail.Rows[dgvBasePriceDetail.Rows.Count - 1].Selected = true;
                         }
@@ -488,7 +488,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             if (dgvBasePriceDetail.CurrentCell != null)
             {
                 // The row index is remembered so a later search can reselect the same position.
-                _selectRow = dgvBasePriceDetail.CurrentCell.RowIndex;
+                _selectedRow = dgvBasePriceDetail.CurrentCell.RowIndex;
             }
         }
 
