@@ -618,19 +618,19 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         // Binding a new DataSource can raise CellEnter, which overwrites
                         // _selectedRow, so the earlier row index is saved here and restored below.
-                        int selecedRow = this._selectedRow;
+                        int savedRowIndex = this._selectedRow;
                         this.dgvIntegralToPay.DataSource = ds.Tables[0];
                         this.tsbtnEdit.Enabled = true;
                         // Puts the cursor back on the same row index after a refresh. If the list
                         // has shrunk, the last row is used instead. For example, a previous row 7
                         // with 5 rows returned selects index 4.
-                        if (this.dgvIntegralToPay.Rows.Count > selecedRow)
+                        if (this.dgvIntegralToPay.Rows.Count > savedRowIndex)
                         {
-                            this._selectedRow = selecedRow;
-                            this.dgvIntegralToPay.Rows[selecedRow].Selected = true;
-                            this.dgvIntegralToPay.CurrentCell = this.dgvIntegralToPay.Rows[selecedRow].Cells["IntegralPaymentlName"];
+                            this._selectedRow = savedRowIndex;
+                            this.dgvIntegralToPay.Rows[savedRowIndex].Selected = true;
+                            this.dgvIntegralToPay.CurrentCell = this.dgvIntegralToPay.Rows[savedRowIndex].Cells["IntegralPaymentlName"];
                         }
-                        else if (this.dgvIntegralToPay.Rows.Count <= selecedRow)
+                        else if (this.dgvIntegralToPay.Rows.Count <= savedRowIndex)
                         {
                             this.dgvIntegralToPay.Rows[this.dgvIntegralToPay.Rows.Count - 1].Selected = true;
                             this.dgvIntegralToPay.CurrentCell = this.dgvIntegralToPay.Rows[this.dgvIntegralToPay.Rows.Count - 1].Cells["IntegralPaymentlName"];
