@@ -158,9 +158,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             #endregion
             #region Catch
-            catch (Exception ex_dafa)
+            catch (Exception ex)
             {
-                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex_dafa);
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
             #endregion
         }
@@ -229,7 +229,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                 // Only when validation passes is a fresh condition snapshot taken, so a rejected
                 // search keeps the previous condition object.
-                if (IsValideData())
+                if (IsValidData())
                 {
                     _channelPriceDetailData = GetSearchCondition();
 
@@ -274,7 +274,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             #endregion
             #region Catch
-            catch (Exception ex_dafa)
+            catch (Exception ex)
             {
                 //搜索按钮和清空条件按钮可用
                 this.EnableControls(true);
@@ -283,7 +283,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 dgvChannelDetailPrice.ReadOnly = true;
                 btnSearch.Enabled = true;
                 btnClearCondition.Enabled = true;
-                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex_dafa);
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
             #endregion
         }
@@ -323,9 +323,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             #endregion
             #region Catch
-            catch (Exception ex_dafa)
+            catch (Exception ex)
             {
-                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex_dafa);
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
             #endregion
         }
@@ -356,9 +356,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             #endregion
             #region Catch
-            catch (Exception ex_dafa)
+            catch (Exception ex)
             {
-                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex_dafa);
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
             #endregion
         }
@@ -380,9 +380,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             #endregion
             #region Catch
-            catch (Exception ex_dafa)
+            catch (Exception ex)
             {
-                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex_dafa);
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
             #endregion
         }
@@ -418,9 +418,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             #endregion
             #region Catch
-            catch (Exception ex_dafa)
+            catch (Exception ex)
             {
-                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex_dafa);
+                ExceptionManager.HandleEventException(this.ToString(), System.Reflection.MethodBase.GetCurrentMethod().Name, this.Text, ex);
             }
             #endregion
         }
@@ -495,7 +495,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
             if (!string.IsNullOrEmpty(this.txtPriceFrom.Text))
             {
-                // These conversions can only run after IsValideData has already checked both
+                // These conversions can only run after IsValidData has already checked both
                 // values, so malformed text fails there first.
                 channelPriceDetail.ChannelPriceFrom = Convert.ToDecimal(this.txtPriceFrom.Text.Trim());
             }
@@ -514,7 +514,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             channelPriceDetail.OnlyCode = this.txtOnlyCode.Text.Trim().ToString();
 
             // Two checked load types means both; one checked value means goods (1) or BOM (0).
-            // With none checked, LoadType keeps the class default, but IsValideData rejects that
+            // With none checked, LoadType keeps the class default, but IsValidData rejects that
             // case before this point.
             if (((Object[])cbxLoadType.SelectedValues).Length == 2)                 //两个都选中
             {
@@ -559,7 +559,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 查询前数据合法性检查
         /// </summary>
-        private bool IsValideData()
+        private bool IsValidData()
         {
             #region Try
             try
