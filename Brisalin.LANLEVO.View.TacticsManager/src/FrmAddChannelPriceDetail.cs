@@ -662,7 +662,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 // With no load type ticked, validation clears the grid and nothing is generated.
-                bool result = IsValideData();
+                bool result = IsValidData();
                 if (result)
                 {
                     GetSearchCondition();
@@ -1117,7 +1117,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                 object[] valueFlag = cbxLoadType.SelectedValues;
                 // Both load types ticked gives 3. Only value 1 gives 1 and only value 0 gives 2.
-                // The empty case was already rejected by IsValideData.
+                // The empty case was already rejected by IsValidData.
                 if (valueFlag.Length == 2)
                 {
                     _channelPriceDetail.LoadType = 3;
@@ -1231,7 +1231,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
         }
 
-        private bool IsValideData()
+        private bool IsValidData()
         {
             try
             {
