@@ -172,8 +172,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 //验证必输项输入
-                bool isInputVaild = IsInputVaild();
-                if (isInputVaild)
+                if (IsInputValid())
                 {
                     _basePrice = CreateBasePrice();
                     btnSaveAdd.Enabled = false;
@@ -248,7 +247,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                // Blank names skip the duplicate lookup; IsInputVaild reports them on save
+                // Blank names skip the duplicate lookup; IsInputValid reports them on save
                 // instead.
                 if (!string.IsNullOrEmpty(txtBasePriceName.Text.Trim()))
                 {
@@ -363,7 +362,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// 验证必输项的值是否输入完整
         /// </summary>
         /// <returns>标价策略保存输入验证</returns>
-        private bool IsInputVaild()
+        private bool IsInputValid()
         {
             try
             {
