@@ -135,8 +135,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                bool isInPut = isInPutValied();
-                if (isInPut)
+                if (IsInputValid())
                 {
 
                     _procurementPrice = GetProcurementPrice();
@@ -268,7 +267,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// that field. The date order is checked first, and only when an end date is in use. Start
         /// and end on the same day is allowed.
         /// </summary>
-        private bool isInPutValied()
+        private bool IsInputValid()
         {
             if (chkEndDate.Checked)
             {
