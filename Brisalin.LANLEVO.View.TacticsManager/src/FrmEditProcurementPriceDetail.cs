@@ -583,10 +583,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             // Thousands separators from the "N" display format are stripped before
                             // the number is checked. Otherwise a value such as 1,234.50 would not
                             // parse.
-                            string invaildMsg = Utility.IsValidNumber(formattedValue.ToString().Replace(",", ""), "百分比", 4);
-                            if (!string.IsNullOrEmpty(invaildMsg))
+                            string invalidMsg = Utility.IsValidNumber(formattedValue.ToString().Replace(",", ""), "百分比", 4);
+                            if (!string.IsNullOrEmpty(invalidMsg))
                             {
-                                dgvProcurementPriceDetail.CurrentRow.ErrorText = invaildMsg;
+                                dgvProcurementPriceDetail.CurrentRow.ErrorText = invalidMsg;
                                 e.Cancel = true;
                                 btnSave.Enabled = false;
                                 return;
@@ -608,10 +608,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         }
                         if (formattedValue != null || !string.IsNullOrEmpty(formattedValue.ToString().Trim()))
                         {
-                            string invaildMsg = Utility.IsValidNumber(formattedValue.ToString().Replace(",", ""), "采购价", 1);
-                            if (!string.IsNullOrEmpty(invaildMsg))
+                            string invalidMsg = Utility.IsValidNumber(formattedValue.ToString().Replace(",", ""), "采购价", 1);
+                            if (!string.IsNullOrEmpty(invalidMsg))
                             {
-                                dgvProcurementPriceDetail.CurrentRow.ErrorText = invaildMsg;
+                                dgvProcurementPriceDetail.CurrentRow.ErrorText = invalidMsg;
                                 e.Cancel = true;
                                 btnSave.Enabled = false;
                                 return;
