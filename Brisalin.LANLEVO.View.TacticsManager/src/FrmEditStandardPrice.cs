@@ -340,12 +340,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 if (e.Control is DataGridViewTextBoxEditingControl)
                 {
-                    DataGridViewTextBoxEditingControl dataGridViewXXX = (DataGridViewTextBoxEditingControl)e.Control;
+                    DataGridViewTextBoxEditingControl editingControl = (DataGridViewTextBoxEditingControl)e.Control;
                     // Hooking the editing control lets the digit filter act while a cell is in
                     // edit mode. The handler checks the column itself, so other text columns such
                     // as Remarks accept any key.
-                    dataGridViewXXX.KeyPress -= new KeyPressEventHandler(dgvStandardPrice_KeyPress);
-                    dataGridViewXXX.KeyPress += new KeyPressEventHandler(dgvStandardPrice_KeyPress);
+                    editingControl.KeyPress -= new KeyPressEventHandler(dgvStandardPrice_KeyPress);
+                    editingControl.KeyPress += new KeyPressEventHandler(dgvStandardPrice_KeyPress);
                 }
             }
             catch (System.Exception ex)
