@@ -169,9 +169,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (ret.Equals(DialogResult.OK))
                 {
                     //查询画面的赋值
-                    int[] strIntegralUpgrateIDList = frmAddEditIntegralUpgrade.IntegralUpgradeIDList.ToArray();
+                    int[] integralUpgradeIDs = frmAddEditIntegralUpgrade.IntegralUpgradeIDList.ToArray();
                     _integralUpgradeEntity = new IntegralUpgradeEntity();
-                    _integralUpgradeEntity.IntegralUpgradeIDList = strIntegralUpgrateIDList;
+                    _integralUpgradeEntity.IntegralUpgradeIDList = integralUpgradeIDs;
 
                     //查询
                     dgvIntegral.DataSource = null;
