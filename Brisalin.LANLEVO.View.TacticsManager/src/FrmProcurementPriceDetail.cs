@@ -171,12 +171,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     this.cbxLoadType.AllItemCheck();
 
                     //本地设置
-                    DataTable dtLocalSeting = ds.Tables[CacheKey.LocalSetting.ToString()].Copy();
+                    DataTable localSettingTable = ds.Tables[CacheKey.LocalSetting.ToString()].Copy();
                     // The first SS_CMN_01 local setting gives the number of decimal places for
                     // both price columns, e.g. a value of 2 yields format "N2" and shows 1234.5 as
                     // "1,234.50". If the setting is absent, the columns keep the designer format
                     // and _settingValues stays 0.
-                    DataRow[] localRows = dtLocalSeting.Select("SettingType = 'SS_CMN_01'");
+                    DataRow[] localRows = localSettingTable.Select("SettingType = 'SS_CMN_01'");
                     if (localRows != null && localRows.Length > 0)
                     {
                         this._settingValues = Convert.ToInt32(localRows[0]["SettingValues"]);
@@ -428,10 +428,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     priceDetail.ValueFlagList = values;
                 }
-                object[] gradeVaues = this.chklGrade.SelectedValues;
-                if (gradeVaues.Length > 0)//等级
+                object[] gradeIds = this.chklGrade.SelectedValues;
+                if (gradeIds.Length > 0)//等级
                 {
-                    priceDetail.GradeIdList = gradeVaues;
+                    priceDetail.GradeIdList = gradeIds;
                 }
                 object[] auditValues = this.chklAuditStatus.SelectedValues;
                 if (auditValues.Length > 0)//审批状态
