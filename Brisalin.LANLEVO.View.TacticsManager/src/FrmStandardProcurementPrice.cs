@@ -271,11 +271,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (chklAuditStatus.SelectedValues.Length <= 0 || this.chklValueFlag.SelectedValues.Length <= 0)
                 {
                     //清空查询结果
-                    DataTable dtResut = (DataTable)this.dgvStandardProcurementPrice.DataSource;
-                    if (dtResut != null && dtResut.Rows.Count > 0)
+                    DataTable resultTable = (DataTable)this.dgvStandardProcurementPrice.DataSource;
+                    if (resultTable != null && resultTable.Rows.Count > 0)
                     {
-                        dtResut.Rows.Clear();
-                        this.dgvStandardProcurementPrice.DataSource = dtResut;
+                        resultTable.Rows.Clear();
+                        this.dgvStandardProcurementPrice.DataSource = resultTable;
                     }
 
                     MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
