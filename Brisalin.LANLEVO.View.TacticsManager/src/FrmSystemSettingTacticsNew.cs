@@ -194,8 +194,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (this.dgvSystemSetting.CurrentCell != null)
                 {
                     //允许修改的参数才可以编辑
-                    Boolean usetFlag = Convert.ToBoolean(dgvSystemSetting.CurrentRow.Cells["UserFlag"].EditedFormattedValue);
-                    if (usetFlag)
+                    Boolean userFlag = Convert.ToBoolean(dgvSystemSetting.CurrentRow.Cells["UserFlag"].EditedFormattedValue);
+                    if (userFlag)
                     {
                         this.tsbtnEdit.Enabled = true;
                     }
