@@ -517,7 +517,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.sbxKind.ReadOnly = true;
                 // The grid's editable columns are only price, percentage, remarks and the valid
                 // flag. Every column is reset after each query and save.
-                SetColoumnReadOnly();
+                SetColumnReadOnly();
 
                 if (queryResult == null || queryResult.Tables.Count == 0 || queryResult.Tables[0].Rows.Count == 0)
                 {
@@ -772,7 +772,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.btnCancel.Enabled = true;
                 this.sbxKind.ReadOnly = true;
 
-                SetColoumnReadOnly();
+                SetColumnReadOnly();
 
                 // A positive result means saved. RETURN_IS_TAT_EXITS is the result used when an
                 // identical enabled strategy already exists. Any other value is reported as a
@@ -1064,7 +1064,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 设置单元格只读属性
         /// </summary>
-        private void SetColoumnReadOnly()
+        private void SetColumnReadOnly()
         {
             try
             {
