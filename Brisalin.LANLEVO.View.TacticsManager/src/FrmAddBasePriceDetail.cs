@@ -110,13 +110,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                     this.chklGradeList.DataSource = cacheDS.Tables[CacheKey.GRADE_ALL.ToString()].Copy();
                     this.chklGradeList.AllItemCheck();
-                   DataTable debt = cacheDS.Tables[CacheKey.SYSTEM_SETTING.ToString()].Copy();
-                   DataRow[] dataRow = debt.Select("SettingType = 'SS_PST_01'");
-                    if (dataRow != null && dataRow.Length > 0)
+                   DataTable settingTable = cacheDS.Tables[CacheKey.SYSTEM_SETTING.ToString()].Copy();
+                   DataRow[] settingRows = settingTable.Select("SettingType = 'SS_PST_01'");
+                    if (settingRows != null && settingRows.Length > 0)
                     {
                         // SS_PST_01 controls the AuditFlag written to generated rows; see
                         // SetPriceAndPercentage.
-                        _settingValues = Convert.ToInt32(dataRow[0]["SettingValues"]);
+                        _settingValues = Convert.ToInt32(settingRows[0]["SettingValues"]);
                     }
                     // The money setting gives the decimal count, e.g. 2 gives the format "F2".
                     _priceDecimalcount = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SYSTEM_SETTING_MEMU_MONEY);
