@@ -169,12 +169,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                           this.dgvProcurementPriceDetail.Columns["ProcurementPrice"].DefaultCellStyle.Format = _priceDecimalcount;
                       }
 
-                      DataRow[] rows2 = systemSettingTable.Select("SettingType = 'SS_PST_01'");
-                      if (rows2 != null && rows2.Length > 0)
+                      DataRow[] settingRows = systemSettingTable.Select("SettingType = 'SS_PST_01'");
+                      if (settingRows != null && settingRows.Length > 0)
                       {
                           // SS_PST_01 drives the AuditFlag given to generated rows: 0 here gives
                           // each row 1, and any other value gives 0.
-                          _auditFlag = System.Convert.ToInt32(rows2[0]["SettingValues"]);
+                          _auditFlag = System.Convert.ToInt32(settingRows[0]["SettingValues"]);
                       }
 
                   }
