@@ -78,27 +78,27 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     ProcurementPrice procurementPrice = new ProcurementPrice();
                     procurementPrice.ProcurementPriceID = _procurementPriceID;
-                    DataSet dstNInfo = TacticsManageLogic.Instance.GetTacticsDate(procurementPrice);
-                    if (null != dstNInfo && dstNInfo.Tables.Count > 0)
+                    DataSet tacticsData = TacticsManageLogic.Instance.GetTacticsDate(procurementPrice);
+                    if (null != tacticsData && tacticsData.Tables.Count > 0)
                     {
-                        DataTable dtbNInfo = dstNInfo.Tables[0];
+                        DataTable tacticsTable = tacticsData.Tables[0];
                         // This reads Rows[0] without checking the row count. An empty first table
                         // would throw here, and the catch below would handle it.
-                        DataRow drTNInfo = dtbNInfo.Rows[0];
-                        txtTacticsName.Text = drTNInfo["ProcurementPriceName"].ToString();
-                        chkValueFlag.Checked = Convert.ToBoolean(drTNInfo["ValueFlag"]);
-                        sbxSupplier.SuppliersID = Convert.ToInt32(drTNInfo["SupplierID"].ToString());
-                        sbxSupplier.Text = drTNInfo["SupplierName"].ToString();
+                        DataRow tacticsRow = tacticsTable.Rows[0];
+                        txtTacticsName.Text = tacticsRow["ProcurementPriceName"].ToString();
+                        chkValueFlag.Checked = Convert.ToBoolean(tacticsRow["ValueFlag"]);
+                        sbxSupplier.SuppliersID = Convert.ToInt32(tacticsRow["SupplierID"].ToString());
+                        sbxSupplier.Text = tacticsRow["SupplierName"].ToString();
                         // The dates go in as values: Mono's DateTimePicker reads Text by its own format only.
-                        dtpStartDate.Value = Convert.ToDateTime(drTNInfo["StartDate"]);
+                        dtpStartDate.Value = Convert.ToDateTime(tacticsRow["StartDate"]);
                         // An empty EndDate in the row means the policy is open-ended, so the check
                         // box is left unchecked and the picker stays disabled.
-                        if (!string.IsNullOrEmpty(drTNInfo["EndDate"].ToString()))
+                        if (!string.IsNullOrEmpty(tacticsRow["EndDate"].ToString()))
                         {
                             chkEndDate.Checked = true;
-                            dtpEndDate.Value = Convert.ToDateTime(drTNInfo["EndDate"]);
+                            dtpEndDate.Value = Convert.ToDateTime(tacticsRow["EndDate"]);
                         }
-                        txtRemarks.Text = drTNInfo["Remarks"].ToString();
+                        txtRemarks.Text = tacticsRow["Remarks"].ToString();
                     }
                 }
             }
