@@ -154,13 +154,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.btnCancel.Focus();
                 if (DataJudge.IsChange((DataTable)dgvStandardPrice.DataSource))
                 {
-                    DialogResult eConfirm = MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_Q001,
+                    DialogResult saveChoice = MessageBox.Show(Framework.VelnoMex.Messages.MESSAGE_Q001,
                                                                                  this.Text,
                                                                                  MessageBoxButtons.YesNoCancel,
                                                                                  MessageBoxIcon.Question);
                     // Yes saves before closing, No closes without saving, and Cancel keeps the
                     // form open. If the save returns 0 or less, closing is cancelled as well.
-                    if (eConfirm == DialogResult.Yes)
+                    if (saveChoice == DialogResult.Yes)
                     {
                         this.EnableControls(false);
                         int intResult = (Int32)DoAsync(new AsyncMethod(this.ModifiedStandardPrice));
@@ -182,7 +182,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             MessageBox.Show(string.Format(Framework.VelnoMex.Messages.MESSAGE_I001, "编辑商品基准价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
-                    else if (eConfirm == DialogResult.Cancel)
+                    else if (saveChoice == DialogResult.Cancel)
                     {
                         e.Cancel = true;
                         return;
@@ -366,15 +366,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 if (!this.dgvStandardPrice.CurrentRow.IsNewRow)
                 {
-                    DataGridViewRow drSel = this.dgvStandardPrice.Rows[e.RowIndex];       //当前行
-                    DataGridViewColumn dcCol = this.dgvStandardPrice.Columns[e.ColumnIndex];          //当前处理列
+                    DataGridViewRow currentRow = this.dgvStandardPrice.Rows[e.RowIndex];       //当前行
+                    DataGridViewColumn currentColumn = this.dgvStandardPrice.Columns[e.ColumnIndex];          //当前处理列
                     // EditedFormattedValue is the text still being typed, which is checked before
                     // it is committed.
-                    object objValue = drSel.Cells[dcCol.Name].EditedFormattedValue;                   //当前值
-                    if ("StandardPrice".Equals(dcCol.Name))        //商品基准价
+                    object editedValue = currentRow.Cells[currentColumn.Name].EditedFormattedValue;                   //当前值
+                    if ("StandardPrice".Equals(currentColumn.Name))        //商品基准价
                     {
                         //必须输入
-                        if (objValue== null || string.IsNullOrEmpty(objValue.ToString().Trim()))
+                        if (editedValue== null || string.IsNullOrEmpty(editedValue.ToString().Trim()))
                         {
                             this.dgvStandardPrice.CurrentRow.ErrorText = String.Format(Framework.VelnoMex.Messages.MESSAGE_W001, "商品基准价");
                             // Cancelling keeps focus in the cell until a valid price is entered.
@@ -384,11 +384,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             return;
                         }
 
-                        if (objValue != null && !string.IsNullOrEmpty(objValue.ToString().Trim()))
+                        if (editedValue != null && !string.IsNullOrEmpty(editedValue.ToString().Trim()))
                         {
                             // The third argument 1 is passed to the shared number check in the
                             // same way the price range boxes use it.
-                            string strResult = Framework.Library.Utility.IsValidNumber(objValue.ToString(), "商品基准价", 1);
+                            string strResult = Framework.Library.Utility.IsValidNumber(editedValue.ToString(), "商品基准价", 1);
                             if (!string.IsNullOrEmpty(strResult))
                             {
                                 this.dgvStandardPrice.CurrentRow.ErrorText = strResult;
@@ -423,10 +423,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     return;
                 }
-                DataGridViewRow drSel = this.dgvStandardPrice.CurrentRow;
+                DataGridViewRow currentRow = this.dgvStandardPrice.CurrentRow;
                 // The committed price is stored trimmed, so surrounding spaces never reach the
                 // table.
-                drSel.Cells["StandardPrice"].Value = drSel.Cells["StandardPrice"].Value.ToString().Trim();
+                currentRow.Cells["StandardPrice"].Value = currentRow.Cells["StandardPrice"].Value.ToString().Trim();
             }
             catch (System.Exception ex)
             {
@@ -892,8 +892,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 // The whole bound table is passed to the save call, not just the changed rows.
                 DataTable dtable = (DataTable)this.dgvStandardPrice.DataSource;
-                Object intResult = TacticsManageLogic.Instance.ModifiedStandardPrice(dtable);
-                return intResult;
+                return TacticsManageLogic.Instance.ModifiedStandardPrice(dtable);
             }
             catch (System.Exception ex)
             {
