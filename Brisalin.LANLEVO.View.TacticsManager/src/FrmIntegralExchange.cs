@@ -137,13 +137,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dgvr = dgvIntegralExchange.CurrentRow;
-                if (dgvr != null)
+                DataGridViewRow currentRow = dgvIntegralExchange.CurrentRow;
+                if (currentRow != null)
                 {
                     // The ID comes from the hidden IntegralExchangeID column, which must stay in
                     // the grid even though it is not visible.
                     FrmAddEditIntegralExchange frmAddEditIntegralExchange =
-                        new FrmAddEditIntegralExchange(Constant.EditStatus.IsEdit, Convert.ToInt32(dgvr.Cells["IntegralExchangeID"].Value));
+                        new FrmAddEditIntegralExchange(Constant.EditStatus.IsEdit, Convert.ToInt32(currentRow.Cells["IntegralExchangeID"].Value));
                     DialogResult result = frmAddEditIntegralExchange.ShowDialog();
                     frmAddEditIntegralExchange.Dispose();
 
@@ -362,11 +362,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dgvr = dgvIntegralExchange.CurrentRow;
-                if (dgvr != null)
+                DataGridViewRow currentRow = dgvIntegralExchange.CurrentRow;
+                if (currentRow != null)
                 {
                     FrmIntegralExchangeDetail frmIntegralExchangeDetail =
-                        new FrmIntegralExchangeDetail((int)dgvr.Cells["IntegralExchangeID"].Value);
+                        new FrmIntegralExchangeDetail((int)currentRow.Cells["IntegralExchangeID"].Value);
                     frmIntegralExchangeDetail.ShowDialog();
                     frmIntegralExchangeDetail.Dispose();
                 }
