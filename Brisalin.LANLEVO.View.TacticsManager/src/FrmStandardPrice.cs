@@ -226,10 +226,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 FrmAddStandardPrice frmAddStandardPrice = new FrmAddStandardPrice();
-                DialogResult dRet = frmAddStandardPrice.ShowDialog();
+                DialogResult addResult = frmAddStandardPrice.ShowDialog();
                 frmAddStandardPrice.Dispose();
                 // The grid is re-queried with the current filters only when the dialog returns OK.
-                if (dRet == DialogResult.OK)
+                if (addResult == DialogResult.OK)
                 {
                     btnSearch_Click(sender, e);
                 }
@@ -248,10 +248,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                FrmEditStandardPrice frmAddStandardPrice = new FrmEditStandardPrice();
-                DialogResult dRet = frmAddStandardPrice.ShowDialog();
-                frmAddStandardPrice.Dispose();
-                if (dRet == DialogResult.OK)
+                FrmEditStandardPrice frmEditStandardPrice = new FrmEditStandardPrice();
+                DialogResult editResult = frmEditStandardPrice.ShowDialog();
+                frmEditStandardPrice.Dispose();
+                if (editResult == DialogResult.OK)
                 {
                     btnSearch_Click(sender, e);
                 }
