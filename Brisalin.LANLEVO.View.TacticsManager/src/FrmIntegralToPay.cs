@@ -305,9 +305,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     // The rule ID comes from the hidden IntegralPaymentlID column, so that column
                     // must stay in the grid even though it is not shown.
-                    FrmAddEditIntegralToPay frmAddIntegralToPay = new FrmAddEditIntegralToPay(Constant.EditStatus.EDIT, Convert.ToInt32(row.Cells["IntegralPaymentlID"].Value));
-                    DialogResult result = frmAddIntegralToPay.ShowDialog();
-                    frmAddIntegralToPay.Dispose();
+                    FrmAddEditIntegralToPay frmEditIntegralToPay = new FrmAddEditIntegralToPay(Constant.EditStatus.EDIT, Convert.ToInt32(row.Cells["IntegralPaymentlID"].Value));
+                    DialogResult result = frmEditIntegralToPay.ShowDialog();
+                    frmEditIntegralToPay.Dispose();
 
                     if (result.Equals(DialogResult.OK))
                     {
@@ -353,13 +353,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                FrmAddEditIntegralToPay frmAddIntegralToPayEntity = new FrmAddEditIntegralToPay();
-                DialogResult result = frmAddIntegralToPayEntity.ShowDialog();
+                FrmAddEditIntegralToPay frmAddIntegralToPay = new FrmAddEditIntegralToPay();
+                DialogResult result = frmAddIntegralToPay.ShowDialog();
                 if (result.Equals(DialogResult.OK))
                 {
                     // After an add, the list is reloaded by the IDs the dialog returns, not by the
                     // on-screen filter. The grid then shows just the rules that were saved.
-                    int[] ruleIDs = frmAddIntegralToPayEntity.IntegralToPayIDList.ToArray();
+                    int[] ruleIDs = frmAddIntegralToPay.IntegralToPayIDList.ToArray();
                     this._integralToPayEntity = new IntegralToPayEntity();
                     this._integralToPayEntity.IDList = ruleIDs;
                     this.dgvIntegralToPay.DataSource = null;
@@ -387,7 +387,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     }
                 }
 
-                frmAddIntegralToPayEntity.Dispose();
+                frmAddIntegralToPay.Dispose();
             }
             catch (Exception ex)
             {
