@@ -1090,7 +1090,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         }
                         else
                         {
-                            dgvAddBasePriceDetail.Rows[index].Cells["BasePrice"].Value = Convert.ToDecimal("0").ToString(_priceDecimalcount);
+                            dgvAddBasePriceDetail.Rows[index].Cells["BasePrice"].Value = 0m.ToString(_priceDecimalcount);
                         }
 
                         //商品标价更新百分比
@@ -1136,7 +1136,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         {
                             // An empty percentage box means 100 percent, so the price equals the
                             // standard price.
-                            dgvAddBasePriceDetail.Rows[index].Cells["Percentage"].Value = Convert.ToDecimal("100").ToString("F2");
+                            dgvAddBasePriceDetail.Rows[index].Cells["Percentage"].Value = 100m.ToString("F2");
                         }
 
                         if (dgvAddBasePriceDetail.Rows[index].Cells["StandardPrice"].Value != DBNull.Value)
