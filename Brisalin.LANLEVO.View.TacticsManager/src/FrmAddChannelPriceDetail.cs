@@ -1110,7 +1110,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
                 else
                 {
-                    _channelPriceDetail.ChannelPrice = new decimal(0);
+                    _channelPriceDetail.ChannelPrice = 0m;
                 }
                 _channelPriceDetail.ChannelPriceName = _channelPriceName;
                 _channelPriceDetail.GradeID = chklGrade.SelectedValues;
@@ -1157,7 +1157,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // A zero base price makes the percentage read-only at 100. The price then
                     // comes from the price box, or 0 when the box is empty, whichever mode is
                     // selected.
-                    if (new decimal(0) == Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["StandardPrice"].Value))
+                    if (0m == Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["StandardPrice"].Value))
                     {
                         dgvChannelDetailPrice.Rows[i].Cells["Percentage"].ReadOnly = true;
                         dgvChannelDetailPrice.Rows[i].Cells["Percentage"].Value = 100.ToString("F2");//如果基准标价为0 百分比强制为100
