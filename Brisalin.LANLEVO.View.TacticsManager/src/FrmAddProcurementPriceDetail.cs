@@ -784,13 +784,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         // Percentage = price × 100 / base. A price of 30 on a base of 40 gives 75.
                         // Rows with a missing or zero base price are skipped by the check above.
-                        row.Cells["Percentage"].Value = (Convert.ToDecimal(row.Cells["ProcurementPrice"].Value) * (decimal)100) / (Convert.ToDecimal(row.Cells["StandardProcurementPrice"].Value));
+                        row.Cells["Percentage"].Value = (Convert.ToDecimal(row.Cells["ProcurementPrice"].Value) * 100m) / (Convert.ToDecimal(row.Cells["StandardProcurementPrice"].Value));
                     }
 
                     if (this.dgvProcurementPriceDetail.CurrentCell.OwningColumn.Name.Equals("Percentage"))
                     {
                         // Price = base × percentage / 100. A base of 40 at 80% gives 32.
-                        row.Cells["ProcurementPrice"].Value = (Convert.ToDecimal(row.Cells["StandardProcurementPrice"].Value) * Convert.ToDecimal(row.Cells["Percentage"].Value)) / (decimal)100;
+                        row.Cells["ProcurementPrice"].Value = (Convert.ToDecimal(row.Cells["StandardProcurementPrice"].Value) * Convert.ToDecimal(row.Cells["Percentage"].Value)) / 100m;
                     }
                 }
             }
