@@ -104,14 +104,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // SS_PST_01 overrides the settingValues passed to the constructor. The value
                     // only matters through its sign: GetSearchCondition sends AuditFlag 0 when it
                     // is above zero and 1 otherwise.
-                    DataRow[] dataRow = systemSettingTable.Select("SettingType = 'SS_PST_01'");
-                    if (dataRow != null && dataRow.Length > 0)
+                    DataRow[] auditSettingRows = systemSettingTable.Select("SettingType = 'SS_PST_01'");
+                    if (auditSettingRows != null && auditSettingRows.Length > 0)
                     {
-                        this._settingValues = Convert.ToInt32(dataRow[0]["SettingValues"]);
+                        this._settingValues = Convert.ToInt32(auditSettingRows[0]["SettingValues"]);
                     }
 
-                    DataRow[] dataRowTemp = systemSettingTable.Select("SettingType = 'SS_CMN_10'");
-                    if (dataRowTemp != null && dataRowTemp.Length > 0)
+                    DataRow[] decimalSettingRows = systemSettingTable.Select("SettingType = 'SS_CMN_10'");
+                    if (decimalSettingRows != null && decimalSettingRows.Length > 0)
                     {
                         // The digit count is read through a separate lookup and prefixed with "F",
                         // so a setting of 2 gives the format "F2" and a price of 12.5 shows as
