@@ -98,19 +98,19 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     DataTable dataTable = dataSet.Tables[CacheKey.CACHE_KEY_ISVALUEFLAG.ToString()].Copy();
                     //从字典表中选值标识为1的选项
                     DataRow[] dataRows = dataTable.Select("DictionaryType = 'PUR002' AND ValueFlag = 1");
-                    DataTable dt_ValueFlag = new DataTable("Table1");
+                    DataTable categoryTable = new DataTable("Table1");
                     DataColumn dc_code = new DataColumn("DictionaryID", typeof(int));
                     DataColumn dc_name = new DataColumn("DictionaryValue", typeof(string));
-                    dt_ValueFlag.Columns.AddRange(new DataColumn[] { dc_code, dc_name });
+                    categoryTable.Columns.AddRange(new DataColumn[] { dc_code, dc_name });
                     foreach (DataRow dr in dataRows)
                     {
-                        DataRow drow = dt_ValueFlag.NewRow();
-                        drow["DictionaryID"] = dr["DictionaryID"];
-                        drow["DictionaryValue"] = dr["DictionaryValue"];
-                        dt_ValueFlag.Rows.Add(drow);
+                        DataRow categoryRow = categoryTable.NewRow();
+                        categoryRow["DictionaryID"] = dr["DictionaryID"];
+                        categoryRow["DictionaryValue"] = dr["DictionaryValue"];
+                        categoryTable.Rows.Add(categoryRow);
                     }
                     //绑定值标识为1的选项的下拉框
-                    cboProcurementCategory.DataSource = dt_ValueFlag;
+                    cboProcurementCategory.DataSource = categoryTable;
                     cboProcurementCategory.ValueMember = "DictionaryID";
                     cboProcurementCategory.DisplayMember = "DictionaryValue";
                     // No category is selected at first. An empty category text then means "no
