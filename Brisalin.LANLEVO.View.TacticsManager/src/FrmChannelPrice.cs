@@ -191,7 +191,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         // Capture the row before binding, because assigning DataSource can raise
                         // CellEnter and overwrite _selectedRow with the new grid's first row.
-                        int preRow = this._selectedRow;
+                        int savedRowIndex = this._selectedRow;
                         this.dgvChannelPrice.DataSource = ds.Tables[0];
                         this.dgvChannelPrice.ReadOnly = true;
                         tsbtnEdit.Enabled = true;
@@ -202,12 +202,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // the last row. For example, if row 7 was focused and the new result has 5
                         // rows, row 4 is selected. Rows.Count is at least 1 here, so Count - 1 is
                         // a valid index.
-                        if (this.dgvChannelPrice.Rows.Count > preRow)
+                        if (this.dgvChannelPrice.Rows.Count > savedRowIndex)
                         {
-                            this.dgvChannelPrice.Rows[preRow].Selected = true;
+                            this.dgvChannelPrice.Rows[savedRowIndex].Selected = true;
                             // The cell is looked up by column Name, which must match the designer
                             // column "ChannelPriceName".
-                            this.dgvChannelPrice.CurrentCell = this.dgvChannelPrice.Rows[preRow].Cells["ChannelPriceName"];
+                            this.dgvChannelPrice.CurrentCell = this.dgvChannelPrice.Rows[savedRowIndex].Cells["ChannelPriceName"];
                         }
                         else
                         {
