@@ -196,10 +196,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
                 else
                 {
-                    string tempRealTime = txtSaleFrom.Text.Trim();
+                    string typedText = txtSaleFrom.Text.Trim();
                     // Only one decimal point is allowed: with "12." already typed, a second '.' is
                     // dropped. Only the current text is checked, not the caret position.
-                    if (tempRealTime.IndexOf('.') != -1
+                    if (typedText.IndexOf('.') != -1
                         && e.KeyChar == '.')
                         {
                         e.Handled = true;
@@ -227,8 +227,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
                 else
                 {
-                    string tempRealTime = txtSaleTo.Text.Trim();
-                    if (tempRealTime.IndexOf('.') != -1
+                    string typedText = txtSaleTo.Text.Trim();
+                    if (typedText.IndexOf('.') != -1
                         && e.KeyChar == '.')
                     {
                         e.Handled = true;
