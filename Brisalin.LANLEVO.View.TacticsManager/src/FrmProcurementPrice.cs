@@ -249,21 +249,21 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                using (FrmAddEditProcurementPrice _frmAddProcurementPrice = new FrmAddEditProcurementPrice(Constant.EditStatus.ADD))
-                if (_frmAddProcurementPrice.ShowDialog().Equals(DialogResult.OK))
+                using (FrmAddEditProcurementPrice frmAddProcurementPrice = new FrmAddEditProcurementPrice(Constant.EditStatus.ADD))
+                if (frmAddProcurementPrice.ShowDialog().Equals(DialogResult.OK))
                 {
-                    List<int> _procurementPriceIDList = _frmAddProcurementPrice.ProcurementPriceIDList;
-                    int[] _intArrayOrderID = new int[_procurementPriceIDList.Count];
-                    for (int i = 0; i < _procurementPriceIDList.Count; i++)
+                    List<int> procurementPriceIDList = frmAddProcurementPrice.ProcurementPriceIDList;
+                    int[] procurementPriceIDs = new int[procurementPriceIDList.Count];
+                    for (int i = 0; i < procurementPriceIDList.Count; i++)
                     {
-                        _intArrayOrderID[i] = _procurementPriceIDList[i];
+                        procurementPriceIDs[i] = procurementPriceIDList[i];
                     }
                     // A fresh entity holding only IDList replaces the search conditions.
                     // GetProcurementPrice reads this field when DoAsync runs it, so the field must
                     // be set first. The grid then shows only the strategies the dialog just
                     // created.
                     _procurementPrice =new ProcurementPrice();
-                    _procurementPrice.IDList = _intArrayOrderID;
+                    _procurementPrice.IDList = procurementPriceIDs;
 
                     dgvTactics.DataSource = null;
                     //获取需要展示的数据
@@ -299,10 +299,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     // ProcurementPriceID is a hidden column. It must stay in the grid's Columns
                     // collection even though it is not shown, or this lookup fails.
-                    int _procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
-                    using (FrmAddEditProcurementPrice _frmEditProcurementPrice =
-                                      new FrmAddEditProcurementPrice(Constant.EditStatus.EDIT, _procurementPriceID))
-                    if (_frmEditProcurementPrice.ShowDialog().Equals(DialogResult.OK))
+                    int procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
+                    using (FrmAddEditProcurementPrice frmEditProcurementPrice =
+                                      new FrmAddEditProcurementPrice(Constant.EditStatus.EDIT, procurementPriceID))
+                    if (frmEditProcurementPrice.ShowDialog().Equals(DialogResult.OK))
                     {
                         // This re-runs the search with the current conditions, so the same date
                         // check can stop the refresh.
@@ -325,12 +325,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 if (dgvTactics.CurrentRow != null)
                 {
-                    Int32 _procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
-                    Int32 _supplierID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["SupplierID"].Value);
-                    using (FrmProcurementPriceDetail _frmEditProcurementPrice = new FrmProcurementPriceDetail(_procurementPriceID))
+                    Int32 procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
+                    Int32 supplierID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["SupplierID"].Value);
+                    using (FrmProcurementPriceDetail frmProcurementPriceDetail = new FrmProcurementPriceDetail(procurementPriceID))
                     {
-                        _frmEditProcurementPrice.SupplierID = _supplierID;
-                        _frmEditProcurementPrice.ShowDialog();
+                        frmProcurementPriceDetail.SupplierID = supplierID;
+                        frmProcurementPriceDetail.ShowDialog();
                     }
                 }
             }
@@ -432,17 +432,17 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 _procurementPrice.EndDateLatest = dtpEndDateTo.Value;
 
                 //获取有效性
-                Object[] _objValueFlagIndex = chklValueFlag.SelectedValues;
+                Object[] selectedValueFlags = chklValueFlag.SelectedValues;
                 // If no validity value is ticked, a warning is shown and no query runs. The grid
                 // stays empty because the search click already cleared it.
-                if (_objValueFlagIndex.Length > 0)
+                if (selectedValueFlags.Length > 0)
                 {
-                    int[] _intArrayValueFlag = new int[_objValueFlagIndex.Length];
-                    for (int i = 0; i < _objValueFlagIndex.Length; i++)
+                    int[] valueFlags = new int[selectedValueFlags.Length];
+                    for (int i = 0; i < selectedValueFlags.Length; i++)
                     {
-                        _intArrayValueFlag[i] = Convert.ToInt32(_objValueFlagIndex[i]);
+                        valueFlags[i] = Convert.ToInt32(selectedValueFlags[i]);
                     }
-                    _procurementPrice.ValueFlagList = _intArrayValueFlag;
+                    _procurementPrice.ValueFlagList = valueFlags;
                 }
                 else
                 {
