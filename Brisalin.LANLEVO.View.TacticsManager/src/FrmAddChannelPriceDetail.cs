@@ -934,14 +934,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             DataTable imptable = dSetContent.Tables[0].Clone();
                             imptable.Columns.Add("OriginalChannelPrice");   // 增加原始价格
                             //导入需要审核 其他方式都是不需要审核的 故代码如下
-                            byte _allowBlankChannelDetailValue = Convert.ToByte(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.AllowBlankChannelPriceDetail));
-                            int _auditFlag = 0;
+                            byte allowBlankChannelDetailValue = Convert.ToByte(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.AllowBlankChannelPriceDetail));
+                            int auditFlag = 0;
                             // Imported rows start as waiting for audit only when the allow-blank
                             // setting is 0. Otherwise they keep flag 0, and all imported rows
                             // share one flag.
-                            if (_allowBlankChannelDetailValue == 0)
+                            if (allowBlankChannelDetailValue == 0)
                             {   // 审批标识默认为未审批
-                                _auditFlag = Convert.ToInt32(Constant.AuditFlagStatus.WAITAUDIT);
+                                auditFlag = Convert.ToInt32(Constant.AuditFlagStatus.WAITAUDIT);
                             }
                             for (int i = 0; i < listimport.Count; i++)
                             {
@@ -961,7 +961,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                     impRow["OrganizationName"] = listimport[i].OrganizationName;
                                     impRow["OriginalChannelPrice"] = listimport[i].OriginalChannelPrice; // 原始渠道价格
                                     impRow["ChannelPrice"] = listimport[i].ChannelPrice;
-                                    impRow["AuditFlag"] = _auditFlag;
+                                    impRow["AuditFlag"] = auditFlag;
                                     if (imptable.Columns.Contains("Remarks"))
                                         impRow["Remarks"] = DBNull.Value;
                                 }
@@ -1101,8 +1101,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
                 else
                 {
-                    int _percentage = 100;
-                    _channelPriceDetail.Percentage = _percentage;
+                    _channelPriceDetail.Percentage = 100;
                 }
                 if (!string.IsNullOrEmpty(txtPrice.Text.Trim()) && rbtnPrice.Checked == true)
                 {
