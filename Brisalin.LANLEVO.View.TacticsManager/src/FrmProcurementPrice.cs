@@ -83,12 +83,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 tsbtnEdit.Enabled = false;
                 tsbtnDetail.Enabled = false;
 
-                DataSet _dsDic = CacheManager.GetCacheData(CacheKey.SYS_BASEPROPERTY);
+                DataSet cacheData = CacheManager.GetCacheData(CacheKey.SYS_BASEPROPERTY);
 
                 // If the cache has no tables, the validity list keeps no data source.
-                if (_dsDic != null && _dsDic.Tables.Count > 0)
+                if (cacheData != null && cacheData.Tables.Count > 0)
                 {
-                    chklValueFlag.DataSource = _dsDic.Tables[CacheKey.SYS_BASEPROPERTY.ToString()].Copy();
+                    chklValueFlag.DataSource = cacheData.Tables[CacheKey.SYS_BASEPROPERTY.ToString()].Copy();
                 }
                 // By default only validity value 1 is ticked. Clear restores the same default.
                 chklValueFlag.SelectedValues = new object[] { 1 };
@@ -268,14 +268,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     dgvTactics.DataSource = null;
                     //获取需要展示的数据
                     EnableControls(false);
-                    DataSet _dsResult = (DataSet)DoAsync(new AsyncMethod(GetProcurementPrice));
+                    DataSet searchResult = (DataSet)DoAsync(new AsyncMethod(GetProcurementPrice));
                     EnableControls(true);
                     dgvTactics.ReadOnly = true;
 
                     // If the result has no rows, the grid stays empty and no message is shown.
-                    if (_dsResult != null && _dsResult.Tables.Count > 0 && _dsResult.Tables[0].Rows.Count > 0)
+                    if (searchResult != null && searchResult.Tables.Count > 0 && searchResult.Tables[0].Rows.Count > 0)
                     {
-                        dgvTactics.DataSource = _dsResult.Tables[0];
+                        dgvTactics.DataSource = searchResult.Tables[0];
                     }
                 }
             }
@@ -452,21 +452,21 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                 //获取搜索结果
                 EnableControls(false);
-                DataSet _dsResult = (DataSet)DoAsync(new AsyncMethod(GetProcurementPrice));
+                DataSet searchResult = (DataSet)DoAsync(new AsyncMethod(GetProcurementPrice));
                 EnableControls(true);
                 dgvTactics.ReadOnly = true;
                 // This runs after the entity has been built, so resetting unchecked pickers to now
                 // does not affect the query just sent.
                 SetControlsStatus();
 
-                if (_dsResult != null && _dsResult.Tables.Count > 0 && _dsResult.Tables[0].Rows.Count > 0)
+                if (searchResult != null && searchResult.Tables.Count > 0 && searchResult.Tables[0].Rows.Count > 0)
                 {
                     // The saved index is copied before the grid is rebound, because rebinding can
                     // raise CellEnter and overwrite _selectedRow. For example, if row 7 was
                     // selected and the new result has 5 rows, the else branch selects the last
                     // row, index 4.
                     int savedRowIndex = _selectedRow;
-                    dgvTactics.DataSource = _dsResult.Tables[0];
+                    dgvTactics.DataSource = searchResult.Tables[0];
                     tsbtnEdit.Enabled = true;
                     tsbtnDetail.Enabled = true;
 
@@ -527,8 +527,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 // This reads the _procurementPrice field rather than taking a parameter, so every
                 // caller assigns that field before handing this method to DoAsync.
-                DataSet _result = TacticsManageLogic.Instance.GetTacticsDate(_procurementPrice);
-                return _result;
+                return TacticsManageLogic.Instance.GetTacticsDate(_procurementPrice);
             }
             catch (Exception ex)
             {
