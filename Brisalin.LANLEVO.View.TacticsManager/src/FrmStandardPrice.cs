@@ -73,7 +73,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     ,CacheKey.dkIBOSYS_BasicProject_SystemSetting
                 };
                 DataSet dsTypeData = CacheManager.GetCacheData(cacheKeys);
-                DataTable _dtbSystemSetting = new DataTable();
+                DataTable systemSettingTable = new DataTable();
 
                 // The combos and lists are bound only when the cache returns at least one table
                 // per requested key; otherwise they stay unbound and only the price format and
@@ -83,7 +83,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                     // Each control gets its own copy, so binding or selecting in one control never
                     // changes the shared cached DataSet or another control's data.
-                    _dtbSystemSetting =  dsTypeData.Tables[CacheKey.dkIBOSYS_BasicProject_SystemSetting.ToString()].Copy();
+                    systemSettingTable =  dsTypeData.Tables[CacheKey.dkIBOSYS_BasicProject_SystemSetting.ToString()].Copy();
 
                     cboGoodsBrand.DisplayMember = "BrandName";
                     cboGoodsBrand.ValueMember = "BrandID";
@@ -117,7 +117,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                 // The price columns use fixed-point format with the configured number of decimal
                 // digits. For example, a setting of 2 gives "F2", so 12.5 shows as 12.50.
-                string strColumnFormat = "F" + Common.Instance.GetSystemSettingValues(_dtbSystemSetting, Constant.SettingType.PriceDecimalDigits);
+                string strColumnFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.PriceDecimalDigits);
 
                 dgvStandardPrice.Columns["StandardPrice"].DefaultCellStyle.Format = strColumnFormat;
                 dgvStandardPrice.Columns["OriginalStandardPrice"].DefaultCellStyle.Format = strColumnFormat;
