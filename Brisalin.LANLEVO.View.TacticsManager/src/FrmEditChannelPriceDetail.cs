@@ -341,13 +341,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         decimal percentage = 0;
                         decimal.TryParse(editRow.Cells["Percentage"].Value.ToString(), out percentage);
 
-                        decimal oPercentage = 0;
-                        decimal.TryParse(this._oldValue.ToString(), out oPercentage);
+                        decimal oldPercentage = 0;
+                        decimal.TryParse(this._oldValue.ToString(), out oldPercentage);
 
                         // When the percentage did not change, the channel price is left alone, so
                         // leaving a cell unedited never rounds a price through the percentage. The
                         // value compared against was saved in CellValidating before this event.
-                        if (Convert.ToDecimal(oPercentage) == percentage)
+                        if (oldPercentage == percentage)
                         {
                             if (percentage == 0)
                             {
