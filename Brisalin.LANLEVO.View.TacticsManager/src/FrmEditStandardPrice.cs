@@ -117,9 +117,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // The format string is "F" followed by the number of decimal places from the goods
                 // cost setting. For example, a setting of 2 gives "F2", so 12.5 is shown as 12.50
                 // in both price columns.
-                string strColstart = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.GOODS_COST_DOT_PLACES);
-                this.dgvStandardPrice.Columns["StandardPrice"].DefaultCellStyle.Format = strColstart;
-                this.dgvStandardPrice.Columns["OriginalStandardPrice"].DefaultCellStyle.Format = strColstart;
+                string priceFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.GOODS_COST_DOT_PLACES);
+                this.dgvStandardPrice.Columns["StandardPrice"].DefaultCellStyle.Format = priceFormat;
+                this.dgvStandardPrice.Columns["OriginalStandardPrice"].DefaultCellStyle.Format = priceFormat;
                 //初始化检索数据后，主表格中数据未经修改。保存按钮默认禁用
                 this.btnSave.Enabled = false;
                 //初始化检索数据后，禁用数据刷按钮
