@@ -788,10 +788,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     filterString = "";
                     // Clone copies only the schema of the goods table. The price and audit columns
                     // are then added so the grid has all the fields it binds.
-                    DataTable tempDataTable = dsBase.Tables[0].Clone();
-                    tempDataTable.Columns.Add("OriginalStandardPrice");
-                    tempDataTable.Columns.Add("StandardPrice");
-                    tempDataTable.Columns.Add("AuditFlag");
+                    DataTable importedTable = dsBase.Tables[0].Clone();
+                    importedTable.Columns.Add("OriginalStandardPrice");
+                    importedTable.Columns.Add("StandardPrice");
+                    importedTable.Columns.Add("AuditFlag");
 
                     //标价审批标识 
                     byte priceApprovalFlag = Convert.ToByte(Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.IS_STANDARD_PRICING_CHECK));
@@ -809,36 +809,36 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         DataRow[] dataRows = dsBase.Tables[0].Select(filterString, "OnlyCode ASC");
                         foreach (DataRow row in dataRows)
                         {
-                            tempDataTable.Rows.Add(row.ItemArray);
+                            importedTable.Rows.Add(row.ItemArray);
                             // Row j is written by position. This assumes each OnlyCode matches
                             // exactly one goods row, so the j-th added row belongs to the j-th
                             // import entry.
-                            tempDataTable.Rows[j]["GradeID"] = standardPriceList[j].GradeID;
-                            tempDataTable.Rows[j]["GradeName"] = standardPriceList[j].GradeName;
-                            tempDataTable.Rows[j]["OriginalStandardPrice"] = standardPriceList[j].OriginalStandardPrice;
-                            tempDataTable.Rows[j]["StandardPrice"] = standardPriceList[j].StandardPrice;
-                            tempDataTable.Rows[j]["AuditFlag"] = auditFlag;
-                            if (tempDataTable.Columns.Contains("Remarks"))
+                            importedTable.Rows[j]["GradeID"] = standardPriceList[j].GradeID;
+                            importedTable.Rows[j]["GradeName"] = standardPriceList[j].GradeName;
+                            importedTable.Rows[j]["OriginalStandardPrice"] = standardPriceList[j].OriginalStandardPrice;
+                            importedTable.Rows[j]["StandardPrice"] = standardPriceList[j].StandardPrice;
+                            importedTable.Rows[j]["AuditFlag"] = auditFlag;
+                            if (importedTable.Columns.Contains("Remarks"))
                             {
                                 // Imported rows always start with empty remarks, whatever the
                                 // goods table holds.
-                                tempDataTable.Rows[j]["Remarks"] = System.DBNull.Value;
+                                importedTable.Rows[j]["Remarks"] = System.DBNull.Value;
                             }
                         }
                     }
-                    if (tempDataTable.Rows.Count > 0)
+                    if (importedTable.Rows.Count > 0)
                     {
-                        foreach (DataRow row in tempDataTable.Rows)
+                        foreach (DataRow row in importedTable.Rows)
                         {
                             // Normalises each price to the configured number of decimals. Example:
                             // with setting 2, "12.5" is stored as "12.50".
                             string priceValue = Convert.ToDecimal(row["StandardPrice"]).ToString(_priceDecimalcount);
                             row["StandardPrice"] = priceValue;
                         }
-                        dgvStandardPrice.DataSource = tempDataTable;
+                        dgvStandardPrice.DataSource = importedTable;
 
                         DataSet ds = new DataSet();
-                        ds.Tables.Add(tempDataTable);
+                        ds.Tables.Add(importedTable);
                         // The rows are also placed in the form's base DataSource, wrapped in a new
                         // DataSet.
                         this.DataSource = ds;
