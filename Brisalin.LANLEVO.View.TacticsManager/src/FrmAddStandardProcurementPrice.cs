@@ -1006,10 +1006,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 int result = 0;
                 // The grid's DataSource is read from the worker started by DoAsync, so the grid
                 // must still be bound to a DataTable when the save runs.
-                DataTable dtBack = (DataTable)dgvStandardProcurementPrice.DataSource;
-                if (dtBack != null && dtBack.Rows.Count > 0)
+                DataTable priceTable = (DataTable)dgvStandardProcurementPrice.DataSource;
+                if (priceTable != null && priceTable.Rows.Count > 0)
                 {
-                    result = TacticsManageLogic.Instance.AddStandardProcurementPrice(dtBack, ref _strMsg);
+                    result = TacticsManageLogic.Instance.AddStandardProcurementPrice(priceTable, ref _strMsg);
                 }
                 return result;
             }
