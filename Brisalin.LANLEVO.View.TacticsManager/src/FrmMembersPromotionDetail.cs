@@ -488,14 +488,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 //弹出新建界面
-                using (FrmAddMembersPromotionDetail frmdetail = new FrmAddMembersPromotionDetail(Constant.EditStatus.NEW, _promotionID))
+                using (FrmAddMembersPromotionDetail detailForm = new FrmAddMembersPromotionDetail(Constant.EditStatus.NEW, _promotionID))
                 {
                     // The grid is refreshed only when the dialog returns OK. A cancelled dialog leaves
                     // the current results unchanged.
-                    frmdetail.ShowDialog();
+                    detailForm.ShowDialog();
 
                     //保存成功后在此查询最近更新的记录
-                    if (frmdetail.DialogResult == DialogResult.OK)
+                    if (detailForm.DialogResult == DialogResult.OK)
                     {
                         this.btnSearch_Click(sender, e);
                     }
@@ -522,11 +522,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (row != null)
                 {
                     //弹出编辑界面
-                    using (FrmAddMembersPromotionDetail frmdetail = new FrmAddMembersPromotionDetail(Constant.EditStatus.EDIT, _promotionID, Convert.ToInt32(row.Cells["DetailID"].Value)))
+                    using (FrmAddMembersPromotionDetail detailForm = new FrmAddMembersPromotionDetail(Constant.EditStatus.EDIT, _promotionID, Convert.ToInt32(row.Cells["DetailID"].Value)))
                     {
-                        frmdetail.ShowDialog();
+                        detailForm.ShowDialog();
                         //编辑成功后让界面的数据跟随着改变
-                        if (frmdetail.DialogResult == DialogResult.OK)
+                        if (detailForm.DialogResult == DialogResult.OK)
                         {
                             this.btnSearch_Click(sender, e);
                         }
