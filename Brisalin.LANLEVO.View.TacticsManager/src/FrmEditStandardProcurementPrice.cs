@@ -846,12 +846,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             else if (this.cbxLoadType.SelectedValues.Length == 1)
             {
-                object[] objValues = this.cbxLoadType.SelectedValues;
-                if (Convert.ToInt32(objValues[0]) == 1)
+                object[] selectedLoadTypes = this.cbxLoadType.SelectedValues;
+                if (Convert.ToInt32(selectedLoadTypes[0]) == 1)
                 {
                     standardProcurementPriceEntity.LoadType = 1;
                 }
-                else if (Convert.ToInt32(objValues[0]) == 0)
+                else if (Convert.ToInt32(selectedLoadTypes[0]) == 0)
                 {
                     standardProcurementPriceEntity.LoadType = 2;
                 }
