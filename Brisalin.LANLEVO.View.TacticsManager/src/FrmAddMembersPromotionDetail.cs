@@ -152,9 +152,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
           _memberPromotionEntity.GoodsCode = new GalreDor.GoodsCode();
           _memberPromotionEntity.DetailID = -1;
           EnableControls(false);
-          DataSet dtSet = (DataSet)DoAsync(GetMembersPromotionDetailData);
+          DataSet detailData = (DataSet)DoAsync(GetMembersPromotionDetailData);
           EnableControls(true);
-          dgvPromotionDetail.DataSource = dtSet.Tables[0];
+          dgvPromotionDetail.DataSource = detailData.Tables[0];
         }
         else
         {
@@ -254,7 +254,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         DataGridViewRow curRow = dgvPromotionDetail.Rows[e.RowIndex];
         Decimal standardPrice = 0;
         Decimal chosenPrice = 0;
-        Decimal discountTemp = 0;
+        Decimal discount = 0;
         // The standard price is read in every case, because both directions of the calculation
         // need it. An empty or unreadable cell leaves it at 0.
         Decimal.TryParse(curRow.Cells["StandardPrice"].Value + String.Empty, out standardPrice);
@@ -279,11 +279,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
         if ("Discount".Equals(column.Name))
         {
-          Decimal.TryParse(curRow.Cells["Discount"].Value + String.Empty, out discountTemp);
+          Decimal.TryParse(curRow.Cells["Discount"].Value + String.Empty, out discount);
           // This is the reverse of the discount rule: standard 200 at discount 75 gives 200 * 75 /
           // 100 = 150. With no standard price the result is always 0, whatever discount is
           // entered.
-          curRow.Cells["SalsePrice"].Value = (standardPrice * discountTemp / 100).ToString(this._priceAmountDecimal);
+          curRow.Cells["SalsePrice"].Value = (standardPrice * discount / 100).ToString(this._priceAmountDecimal);
         }
 
         dgvPromotionDetail.IsSetInputColumnsColor = true;
