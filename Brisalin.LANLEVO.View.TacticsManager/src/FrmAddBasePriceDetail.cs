@@ -110,13 +110,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                     this.chklGradeList.DataSource = cacheDS.Tables[CacheKey.GRADE_ALL.ToString()].Copy();
                     this.chklGradeList.AllItemCheck();
-                   DataTable debt = cacheDS.Tables[CacheKey.SYSTEM_SETTING.ToString()].Copy();
-                   DataRow[] dataRow = debt.Select("SettingType = 'SS_PST_01'");
-                    if (dataRow != null && dataRow.Length > 0)
+                   DataTable settingTable = cacheDS.Tables[CacheKey.SYSTEM_SETTING.ToString()].Copy();
+                   DataRow[] settingRows = settingTable.Select("SettingType = 'SS_PST_01'");
+                    if (settingRows != null && settingRows.Length > 0)
                     {
                         // SS_PST_01 controls the AuditFlag written to generated rows; see
                         // SetPriceAndPercentage.
-                        _settingValues = Convert.ToInt32(dataRow[0]["SettingValues"]);
+                        _settingValues = Convert.ToInt32(settingRows[0]["SettingValues"]);
                     }
                     // The money setting gives the decimal count, e.g. 2 gives the format "F2".
                     _priceDecimalcount = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SYSTEM_SETTING_MEMU_MONEY);
@@ -166,8 +166,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // close go on if the save succeeded, No discards, and Cancel keeps the form open.
                 if (DataJudge.IsChange(dgvAddBasePriceDetail.DataSource as DataTable))
                 {
-                    DialogResult ress = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    if (ress == DialogResult.Yes)
+                    DialogResult saveChoice = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                    if (saveChoice == DialogResult.Yes)
                     {
                         // The save runs on the UI thread inside FormClosing. A successful save
                         // empties the grid; if changes are left, the save failed and the close is
@@ -178,7 +178,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             e.Cancel = true;
                         }
                     }
-                    else if (ress == DialogResult.Cancel)
+                    else if (saveChoice == DialogResult.Cancel)
                     {
                         e.Cancel = true;
                     }
@@ -1090,7 +1090,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         }
                         else
                         {
-                            dgvAddBasePriceDetail.Rows[index].Cells["BasePrice"].Value = Convert.ToDecimal("0").ToString(_priceDecimalcount);
+                            dgvAddBasePriceDetail.Rows[index].Cells["BasePrice"].Value = 0m.ToString(_priceDecimalcount);
                         }
 
                         //商品标价更新百分比
@@ -1136,7 +1136,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         {
                             // An empty percentage box means 100 percent, so the price equals the
                             // standard price.
-                            dgvAddBasePriceDetail.Rows[index].Cells["Percentage"].Value = Convert.ToDecimal("100").ToString("F2");
+                            dgvAddBasePriceDetail.Rows[index].Cells["Percentage"].Value = 100m.ToString("F2");
                         }
 
                         if (dgvAddBasePriceDetail.Rows[index].Cells["StandardPrice"].Value != DBNull.Value)
@@ -1381,9 +1381,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
            try
            {
                //设置商品编码的初始化时候AuditFlag为已被审核的商品
-               object[] fags = new object[] { (int)Constant.AuditFlagStatus.审批成功 };
+               object[] valueFlags = new object[] { (int)Constant.AuditFlagStatus.审批成功 };
                WebServiceClient.GalreDor.GoodsCode goodsCode = new WebServiceClient.GalreDor.GoodsCode();
-               goodsCode.ValueFlags = fags;
+               goodsCode.ValueFlags = valueFlags;
 
                //根据查询条件查询出Code商品资料
                DataSet ds = GoodsBaseDataLogic.Instance.GetGoodsCodeByCondition(goodsCode);

@@ -159,8 +159,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // left with an error closes without asking or saving.
                     if (string.IsNullOrEmpty(dgvChannelDetailPrice.CurrentRow.ErrorText))
                     {
-                        DialogResult dResult = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                        if (dResult == DialogResult.Yes)
+                        DialogResult saveChoice = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                        if (saveChoice == DialogResult.Yes)
                         {
                             // Saves the whole grid table. On a failed save (result <= 0) the close
                             // is cancelled so the data is kept.
@@ -179,7 +179,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             }
                         }
                         // Cancel keeps the form open, and No closes without saving.
-                        if (dResult == DialogResult.Cancel)
+                        if (saveChoice == DialogResult.Cancel)
                         {
                             e.Cancel = true;
                             return;
@@ -411,9 +411,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             // example, 25 on a base of 2.5 gives 1000, which is rejected. The test
                             // uses >=, so exactly 999.99 is refused while editing, whereas
                             // generation at 1046 uses > and accepts it.
-                            decimal dValue = Convert.ToDecimal(cellValue.ToString()) * 100 / Convert.ToDecimal(dgvRow.Cells["StandardPrice"].EditedFormattedValue.ToString());
+                            decimal percentage = Convert.ToDecimal(cellValue.ToString()) * 100 / Convert.ToDecimal(dgvRow.Cells["StandardPrice"].EditedFormattedValue.ToString());
                             //渠道标价比例要小于999.99%
-                            if (dValue >= Convert.ToDecimal("999.99"))
+                            if (percentage >= Convert.ToDecimal("999.99"))
                             {
                                 dgvChannelDetailPrice.CurrentRow.ErrorText = string.Format(Messages.MESSAGE_W010, "渠道标价", "百分比", "不大于999.99%");
                                 e.Cancel = true;
@@ -662,7 +662,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             try
             {
                 // With no load type ticked, validation clears the grid and nothing is generated.
-                bool result = IsValideData();
+                bool result = IsValidData();
                 if (result)
                 {
                     GetSearchCondition();
@@ -934,14 +934,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             DataTable imptable = dSetContent.Tables[0].Clone();
                             imptable.Columns.Add("OriginalChannelPrice");   // 增加原始价格
                             //导入需要审核 其他方式都是不需要审核的 故代码如下
-                            byte _allowBlankChannelDetailValue = Convert.ToByte(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.AllowBlankChannelPriceDetail));
-                            int _auditFlag = 0;
+                            byte allowBlankChannelDetailValue = Convert.ToByte(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.AllowBlankChannelPriceDetail));
+                            int auditFlag = 0;
                             // Imported rows start as waiting for audit only when the allow-blank
                             // setting is 0. Otherwise they keep flag 0, and all imported rows
                             // share one flag.
-                            if (_allowBlankChannelDetailValue == 0)
+                            if (allowBlankChannelDetailValue == 0)
                             {   // 审批标识默认为未审批
-                                _auditFlag = Convert.ToInt32(Constant.AuditFlagStatus.WAITAUDIT);
+                                auditFlag = Convert.ToInt32(Constant.AuditFlagStatus.WAITAUDIT);
                             }
                             for (int i = 0; i < listimport.Count; i++)
                             {
@@ -961,7 +961,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                     impRow["OrganizationName"] = listimport[i].OrganizationName;
                                     impRow["OriginalChannelPrice"] = listimport[i].OriginalChannelPrice; // 原始渠道价格
                                     impRow["ChannelPrice"] = listimport[i].ChannelPrice;
-                                    impRow["AuditFlag"] = _auditFlag;
+                                    impRow["AuditFlag"] = auditFlag;
                                     if (imptable.Columns.Contains("Remarks"))
                                         impRow["Remarks"] = DBNull.Value;
                                 }
@@ -992,17 +992,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                     }
                                     else
                                     {
-                                        decimal channelPrice = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["StandardPrice"].Value);
-                                        decimal standardPrice = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["ChannelPrice"].Value);
-                                        if (channelPrice != 0)
+                                        decimal standardPrice = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["StandardPrice"].Value);
+                                        decimal channelPrice = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["ChannelPrice"].Value);
+                                        if (standardPrice != 0)
                                         {
                                             // The percentage is channel price / base price * 100.
                                             // For example, 80 on a base of 200 gives 40, shown as
-                                            // "40.00". Here the local named channelPrice holds the
-                                            // StandardPrice cell and standardPrice holds the
-                                            // ChannelPrice cell.
-                                            decimal dValue = standardPrice / channelPrice * 100;
-                                            dgvChannelDetailPrice.Rows[i].Cells["Percentage"].Value = dValue.ToString("F2");
+                                            // "40.00".
+                                            decimal percentage = channelPrice / standardPrice * 100;
+                                            dgvChannelDetailPrice.Rows[i].Cells["Percentage"].Value = percentage.ToString("F2");
                                         }
                                     }
                                 }
@@ -1103,8 +1101,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
                 else
                 {
-                    int _percentage = 100;
-                    _channelPriceDetail.Percentage = _percentage;
+                    _channelPriceDetail.Percentage = 100;
                 }
                 if (!string.IsNullOrEmpty(txtPrice.Text.Trim()) && rbtnPrice.Checked == true)
                 {
@@ -1112,14 +1109,14 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
                 else
                 {
-                    _channelPriceDetail.ChannelPrice = new decimal(0);
+                    _channelPriceDetail.ChannelPrice = 0m;
                 }
                 _channelPriceDetail.ChannelPriceName = _channelPriceName;
                 _channelPriceDetail.GradeID = chklGrade.SelectedValues;
 
                 object[] valueFlag = cbxLoadType.SelectedValues;
                 // Both load types ticked gives 3. Only value 1 gives 1 and only value 0 gives 2.
-                // The empty case was already rejected by IsValideData.
+                // The empty case was already rejected by IsValidData.
                 if (valueFlag.Length == 2)
                 {
                     _channelPriceDetail.LoadType = 3;
@@ -1159,7 +1156,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // A zero base price makes the percentage read-only at 100. The price then
                     // comes from the price box, or 0 when the box is empty, whichever mode is
                     // selected.
-                    if (new decimal(0) == Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["StandardPrice"].Value))
+                    if (0m == Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["StandardPrice"].Value))
                     {
                         dgvChannelDetailPrice.Rows[i].Cells["Percentage"].ReadOnly = true;
                         dgvChannelDetailPrice.Rows[i].Cells["Percentage"].Value = 100.ToString("F2");//如果基准标价为0 百分比强制为100
@@ -1183,11 +1180,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             dgvChannelDetailPrice.Rows[i].Cells["ChannelPrice"].Value = Convert.ToDecimal(txtPrice.Text).ToString(pricedecimalcount);
                             // The percentage comes from the typed price. For example, a price of
                             // 90 on a base of 60 gives 150.00.
-                            decimal dValue = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["ChannelPrice"].Value) * 100 /
+                            decimal percentage = Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["ChannelPrice"].Value) * 100 /
                                              Convert.ToDecimal(dgvChannelDetailPrice.Rows[i].Cells["StandardPrice"].Value);
                             // A ratio over 999.99 clears the whole grid, disables save and stops
                             // the loop, so no rows from that generation are kept.
-                            if (dValue > Convert.ToDecimal("999.99"))
+                            if (percentage > Convert.ToDecimal("999.99"))
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W010, "渠道标价", "百分比", "不大于999.99%"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 txtPrice.Focus();
@@ -1195,7 +1192,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                                 btnSave.Enabled = false;
                                 break;
                             }
-                            dgvChannelDetailPrice.Rows[i].Cells["Percentage"].Value = dValue.ToString("F2");
+                            dgvChannelDetailPrice.Rows[i].Cells["Percentage"].Value = percentage.ToString("F2");
                         }
                         //只有输入了百分比  且  选择百分比单选按钮      的情况下执行下列代码 改变渠道标价的值
                         if (!string.IsNullOrEmpty(txtPercentage.Text.Trim())
@@ -1233,7 +1230,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
         }
 
-        private bool IsValideData()
+        private bool IsValidData()
         {
             try
             {

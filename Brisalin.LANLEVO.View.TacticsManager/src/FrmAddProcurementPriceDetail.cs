@@ -169,12 +169,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                           this.dgvProcurementPriceDetail.Columns["ProcurementPrice"].DefaultCellStyle.Format = _priceDecimalcount;
                       }
 
-                      DataRow[] rows2 = systemSettingTable.Select("SettingType = 'SS_PST_01'");
-                      if (rows2 != null && rows2.Length > 0)
+                      DataRow[] settingRows = systemSettingTable.Select("SettingType = 'SS_PST_01'");
+                      if (settingRows != null && settingRows.Length > 0)
                       {
                           // SS_PST_01 drives the AuditFlag given to generated rows: 0 here gives
                           // each row 1, and any other value gives 0.
-                          _auditFlag = System.Convert.ToInt32(rows2[0]["SettingValues"]);
+                          _auditFlag = System.Convert.ToInt32(settingRows[0]["SettingValues"]);
                       }
 
                   }
@@ -368,12 +368,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                               for (int j = 0; j < listPDI.Count; j++)
                               {
                                   strFilter = "OnlyCode = '" + Utility.SelectFilterLike(listPDI[j].OnlyCode) + "' AND GradeID = '" + listPDI[j].GradeID + "'";
-                                  DataRow[] rowss = dataSet.Tables[0].Select(strFilter, "OnlyCode ASC");
-                                  if (rowss.Length > 0)
+                                  DataRow[] matchedRows = dataSet.Tables[0].Select(strFilter, "OnlyCode ASC");
+                                  if (matchedRows.Length > 0)
                                   {
                                       // ImportRow appends at the end of dt, so the values go to
                                       // the last row.
-                                      dt.ImportRow(rowss[0]);
+                                      dt.ImportRow(matchedRows[0]);
                                       DataRow impRow = dt.Rows[dt.Rows.Count - 1];
                                       impRow["GradeName"] = listPDI[j].GradeName;
                                       impRow["ProcurementCategory"] = listPDI[j].ProcurementCategoryID;
@@ -784,13 +784,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         // Percentage = price × 100 / base. A price of 30 on a base of 40 gives 75.
                         // Rows with a missing or zero base price are skipped by the check above.
-                        row.Cells["Percentage"].Value = (Convert.ToDecimal(row.Cells["ProcurementPrice"].Value) * (decimal)100) / (Convert.ToDecimal(row.Cells["StandardProcurementPrice"].Value));
+                        row.Cells["Percentage"].Value = (Convert.ToDecimal(row.Cells["ProcurementPrice"].Value) * 100m) / (Convert.ToDecimal(row.Cells["StandardProcurementPrice"].Value));
                     }
 
                     if (this.dgvProcurementPriceDetail.CurrentCell.OwningColumn.Name.Equals("Percentage"))
                     {
                         // Price = base × percentage / 100. A base of 40 at 80% gives 32.
-                        row.Cells["ProcurementPrice"].Value = (Convert.ToDecimal(row.Cells["StandardProcurementPrice"].Value) * Convert.ToDecimal(row.Cells["Percentage"].Value)) / (decimal)100;
+                        row.Cells["ProcurementPrice"].Value = (Convert.ToDecimal(row.Cells["StandardProcurementPrice"].Value) * Convert.ToDecimal(row.Cells["Percentage"].Value)) / 100m;
                     }
                 }
             }
@@ -1103,9 +1103,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     this.EnableControls(false);
 
                     // The grid's DataTable is handed over as-is and saved together with
-                    // _procurementPriceID. SaveProcumentPriceDetail fills _strMsg by ref, and that
+                    // _procurementPriceID. SaveProcurementPriceDetail fills _strMsg by ref, and that
                     // text is shown when the result is RETURN_IS_EXIST.
-                    int result = (int)DoAsync(SaveProcumentPriceDetail);
+                    int result = (int)DoAsync(SaveProcurementPriceDetail);
                     this.EnableControls(true);
                     this.btnCreate.Enabled = true;
                     this.btnClear.Enabled = true;
@@ -1334,12 +1334,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                   procurementPriceDetail.SupplierID = this.SupplierID;
 
                   //获取等级
-                  object[] obj = chklGrade.SelectedValues;
+                  object[] gradeIds = chklGrade.SelectedValues;
                   // An empty grade selection leaves GradeIdList unset instead of sending an empty
                   // array.
-                  if (obj.Length > 0)
+                  if (gradeIds.Length > 0)
                   {
-                      procurementPriceDetail.GradeIdList = obj;
+                      procurementPriceDetail.GradeIdList = gradeIds;
                   }
                   // LoadType: both boxes ticked gives 3, only value 1 gives 1, only value 0 gives
                   // 2. btnCreate calls this only after making sure at least one box is ticked.
@@ -1497,7 +1497,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// 保存采购明细
         /// </summary>
         /// <returns></returns>
-        private object SaveProcumentPriceDetail()
+        private object SaveProcurementPriceDetail()
         {
             try
             {

@@ -172,8 +172,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 DataTable dt = (DataTable)dgvStandardPrice.DataSource;
                 if (dt.Rows.Count > 0)
                 {
-                    DialogResult dr = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-                    if (dr == DialogResult.Yes)
+                    DialogResult saveChoice = MessageBox.Show(Messages.MESSAGE_Q001, this.Text, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
+                    if (saveChoice == DialogResult.Yes)
                     {
                         DataTable dtSave = (DataTable)dgvStandardPrice.DataSource;
                         if (dtSave != null && dtSave.Rows.Count > 0)
@@ -215,7 +215,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                         }
                     }
-                    else if (dr == DialogResult.Cancel)
+                    else if (saveChoice == DialogResult.Cancel)
                     {
                         // Cancel in the Yes/No/Cancel prompt aborts the close. No keeps closing
                         // and discards the rows.
@@ -636,7 +636,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "商品基准标价", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     _isChanged = true;
-                    ClearDataGirdViewRow();
+                    ClearDataGridViewRow();
                 }
                 else if (flg == Constant.RETURN_IS_EXIST)
                 {
@@ -697,7 +697,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // Opens the spreadsheet import dialog set up for the standard-price layout.
                 S_CMN_032 frmImport = new S_CMN_032(Constant.StringValue(Constant.ImportExcelForm.IMPORT_STANDARDPRICE));
 
-                DialogResult dr = frmImport.ShowDialog();
+                DialogResult importResult = frmImport.ShowDialog();
 
                 // ReturnTableEn is used for the duplicate check. ReturnTable is passed to
                 // CheckDataTable for conversion.
@@ -705,21 +705,21 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 DataTable dtImport = frmImport.ReturnTable;
                 frmImport.Dispose();
 
-                if (dr.Equals(DialogResult.OK))
+                if (importResult.Equals(DialogResult.OK))
                 {
-                    string tempMsg = "";
+                    string checkMsg = "";
 
                     string filterString = "";
-                    List<string> tempList = new List<string>();
-                    DataTable tempdt = null;
+                    List<string> checkedKeys = new List<string>();
+                    DataTable sameKeyRows = null;
                     // Every OnlyCode + GradeName pair must occur only once in the file. Example:
                     // rows 3 and 7 both holding "A01:一等" produce a message for row 3, the first
                     // occurrence.
                     for (int i = 0; i < dtImportEn.Rows.Count; i++)
                     {
-                        // tempList holds pairs already confirmed unique, so each pair is filtered
+                        // checkedKeys holds pairs already confirmed unique, so each pair is filtered
                         // only once.
-                        if (!tempList.Contains(string.Concat(dtImportEn.Rows[i]["OnlyCode"] + ":" + dtImportEn.Rows[i]["GradeName"])))
+                        if (!checkedKeys.Contains(string.Concat(dtImportEn.Rows[i]["OnlyCode"] + ":" + dtImportEn.Rows[i]["GradeName"])))
                         {
 
                             // Values pass through Utility.SelectFilterLike before being placed
@@ -727,10 +727,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             filterString = "OnlyCode = '" + Utility.SelectFilterLike(string.Concat(dtImportEn.Rows[i]["OnlyCode"])) +
                                         "'AND GradeName = '" + Utility.SelectFilterLike(string.Concat(dtImportEn.Rows[i]["GradeName"])) + "'";
                             dtImportEn.DefaultView.RowFilter = filterString;
-                            tempdt = dtImportEn.DefaultView.ToTable();
-                            if (tempdt.Rows.Count > 1)
+                            sameKeyRows = dtImportEn.DefaultView.ToTable();
+                            if (sameKeyRows.Rows.Count > 1)
                             {
-                                tempMsg = tempMsg + "第[" + dtImportEn.Rows[i]["Num"] + "]行[唯一编码:" +
+                                checkMsg = checkMsg + "第[" + dtImportEn.Rows[i]["Num"] + "]行[唯一编码:" +
                                              dtImportEn.Rows[i]["OnlyCode"] + "&等级:" + dtImportEn.Rows[i]["GradeName"] + "]数据重复！";
                                 // The scan stops at the first duplicate pair, so only one
                                 // duplicate is reported per import.
@@ -738,18 +738,18 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                             }
                             else
                             {
-                                tempList.Add(dtImportEn.Rows[i]["OnlyCode"] + ":" + dtImportEn.Rows[i]["GradeName"]);
+                                checkedKeys.Add(dtImportEn.Rows[i]["OnlyCode"] + ":" + dtImportEn.Rows[i]["GradeName"]);
                             }
 
                         }
                     }
-                    if (!string.IsNullOrEmpty(tempMsg))
+                    if (!string.IsNullOrEmpty(checkMsg))
                     {
                         // Each message ends with '！'. Adding a line break after each one lists the
                         // errors one per line.
-                        tempMsg = tempMsg.Replace("！", "！\r\n");
+                        checkMsg = checkMsg.Replace("！", "！\r\n");
                         S_CMN_041 frmFail = S_CMN_041.Instance();
-                        frmFail.ErrorMsg = tempMsg;
+                        frmFail.ErrorMsg = checkMsg;
                         if (!S_CMN_041.IsFormOpened)
                         {
                             frmFail.Show();
@@ -767,13 +767,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     List<StandardPriceEntityImport> standardPriceList = new List<StandardPriceEntityImport>();
                     // Converts and validates every import row into StandardPriceEntityImport. Any
                     // message aborts the whole import, and nothing is bound.
-                    tempMsg = CommonLogic.Instance.CheckDataTable<StandardPriceEntityImport>(dtImport, dsBase.Tables[0], out standardPriceList);
+                    checkMsg = CommonLogic.Instance.CheckDataTable<StandardPriceEntityImport>(dtImport, dsBase.Tables[0], out standardPriceList);
 
-                    if (!string.IsNullOrEmpty(tempMsg))
+                    if (!string.IsNullOrEmpty(checkMsg))
                     {
-                        tempMsg = tempMsg.Replace("！", "！\r\n");
+                        checkMsg = checkMsg.Replace("！", "！\r\n");
                         S_CMN_041 frmFail = S_CMN_041.Instance();
-                        frmFail.ErrorMsg = tempMsg;
+                        frmFail.ErrorMsg = checkMsg;
                         if (!S_CMN_041.IsFormOpened)
                         {
                             frmFail.Show();
@@ -788,10 +788,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     filterString = "";
                     // Clone copies only the schema of the goods table. The price and audit columns
                     // are then added so the grid has all the fields it binds.
-                    DataTable tempDataTable = dsBase.Tables[0].Clone();
-                    tempDataTable.Columns.Add("OriginalStandardPrice");
-                    tempDataTable.Columns.Add("StandardPrice");
-                    tempDataTable.Columns.Add("AuditFlag");
+                    DataTable importedTable = dsBase.Tables[0].Clone();
+                    importedTable.Columns.Add("OriginalStandardPrice");
+                    importedTable.Columns.Add("StandardPrice");
+                    importedTable.Columns.Add("AuditFlag");
 
                     //标价审批标识 
                     byte priceApprovalFlag = Convert.ToByte(Brisalin.LANLEVO.Framework.Controls.Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.IS_STANDARD_PRICING_CHECK));
@@ -809,36 +809,36 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         DataRow[] dataRows = dsBase.Tables[0].Select(filterString, "OnlyCode ASC");
                         foreach (DataRow row in dataRows)
                         {
-                            tempDataTable.Rows.Add(row.ItemArray);
+                            importedTable.Rows.Add(row.ItemArray);
                             // Row j is written by position. This assumes each OnlyCode matches
                             // exactly one goods row, so the j-th added row belongs to the j-th
                             // import entry.
-                            tempDataTable.Rows[j]["GradeID"] = standardPriceList[j].GradeID;
-                            tempDataTable.Rows[j]["GradeName"] = standardPriceList[j].GradeName;
-                            tempDataTable.Rows[j]["OriginalStandardPrice"] = standardPriceList[j].OriginalStandardPrice;
-                            tempDataTable.Rows[j]["StandardPrice"] = standardPriceList[j].StandardPrice;
-                            tempDataTable.Rows[j]["AuditFlag"] = auditFlag;
-                            if (tempDataTable.Columns.Contains("Remarks"))
+                            importedTable.Rows[j]["GradeID"] = standardPriceList[j].GradeID;
+                            importedTable.Rows[j]["GradeName"] = standardPriceList[j].GradeName;
+                            importedTable.Rows[j]["OriginalStandardPrice"] = standardPriceList[j].OriginalStandardPrice;
+                            importedTable.Rows[j]["StandardPrice"] = standardPriceList[j].StandardPrice;
+                            importedTable.Rows[j]["AuditFlag"] = auditFlag;
+                            if (importedTable.Columns.Contains("Remarks"))
                             {
                                 // Imported rows always start with empty remarks, whatever the
                                 // goods table holds.
-                                tempDataTable.Rows[j]["Remarks"] = System.DBNull.Value;
+                                importedTable.Rows[j]["Remarks"] = System.DBNull.Value;
                             }
                         }
                     }
-                    if (tempDataTable.Rows.Count > 0)
+                    if (importedTable.Rows.Count > 0)
                     {
-                        foreach (DataRow row in tempDataTable.Rows)
+                        foreach (DataRow row in importedTable.Rows)
                         {
                             // Normalises each price to the configured number of decimals. Example:
                             // with setting 2, "12.5" is stored as "12.50".
                             string priceValue = Convert.ToDecimal(row["StandardPrice"]).ToString(_priceDecimalcount);
                             row["StandardPrice"] = priceValue;
                         }
-                        dgvStandardPrice.DataSource = tempDataTable;
+                        dgvStandardPrice.DataSource = importedTable;
 
                         DataSet ds = new DataSet();
-                        ds.Tables.Add(tempDataTable);
+                        ds.Tables.Add(importedTable);
                         // The rows are also placed in the form's base DataSource, wrapped in a new
                         // DataSet.
                         this.DataSource = ds;
@@ -1083,12 +1083,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             }
             else if (cbxLoadType.SelectedValues.Length == 1)
             {
-                object[] valueFalg = cbxLoadType.SelectedValues;
-                if (Convert.ToInt32(valueFalg[0]) == 1)
+                object[] selectedLoadTypes = cbxLoadType.SelectedValues;
+                if (Convert.ToInt32(selectedLoadTypes[0]) == 1)
                 {
                     condition.LoadType = 1;
                 }
-                else if (Convert.ToInt32(valueFalg[0]) == 0)
+                else if (Convert.ToInt32(selectedLoadTypes[0]) == 0)
                 {
                     condition.LoadType = 2;
                 }
@@ -1100,7 +1100,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 清空数据
         /// </summary>
-        private void ClearDataGirdViewRow()
+        private void ClearDataGridViewRow()
         {
             try
             {
@@ -1207,9 +1207,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                object[] valueFalg = { 1 };
+                object[] valueFlags = { 1 };
                 GalreDor.GoodsCode goodscode = new GalreDor.GoodsCode();
-                goodscode.ValueFlags = valueFalg;
+                goodscode.ValueFlags = valueFlags;
                 goodscode.IsTacticsUse = true;
                 //获取商品基础资料
                 DataSet dsInfo = GoodsBaseDataLogic.Instance.GetGoodsCodeByCondition(goodscode, new GalreDor.Page[] { });

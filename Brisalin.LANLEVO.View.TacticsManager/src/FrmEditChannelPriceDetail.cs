@@ -341,13 +341,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         decimal percentage = 0;
                         decimal.TryParse(editRow.Cells["Percentage"].Value.ToString(), out percentage);
 
-                        decimal oPercentage = 0;
-                        decimal.TryParse(this._oldValue.ToString(), out oPercentage);
+                        decimal oldPercentage = 0;
+                        decimal.TryParse(this._oldValue.ToString(), out oldPercentage);
 
                         // When the percentage did not change, the channel price is left alone, so
                         // leaving a cell unedited never rounds a price through the percentage. The
                         // value compared against was saved in CellValidating before this event.
-                        if (Convert.ToDecimal(oPercentage) == percentage)
+                        if (oldPercentage == percentage)
                         {
                             if (percentage == 0)
                             {
@@ -517,7 +517,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.sbxKind.ReadOnly = true;
                 // The grid's editable columns are only price, percentage, remarks and the valid
                 // flag. Every column is reset after each query and save.
-                SetColoumnReadOnly();
+                SetColumnReadOnly();
 
                 if (queryResult == null || queryResult.Tables.Count == 0 || queryResult.Tables[0].Rows.Count == 0)
                 {
@@ -772,7 +772,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.btnCancel.Enabled = true;
                 this.sbxKind.ReadOnly = true;
 
-                SetColoumnReadOnly();
+                SetColumnReadOnly();
 
                 // A positive result means saved. RETURN_IS_TAT_EXITS is the result used when an
                 // identical enabled strategy already exists. Any other value is reported as a
@@ -1064,7 +1064,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         /// <summary>
         /// 设置单元格只读属性
         /// </summary>
-        private void SetColoumnReadOnly()
+        private void SetColumnReadOnly()
         {
             try
             {

@@ -137,13 +137,13 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dgvr = dgvIntegralExchange.CurrentRow;
-                if (dgvr != null)
+                DataGridViewRow currentRow = dgvIntegralExchange.CurrentRow;
+                if (currentRow != null)
                 {
                     // The ID comes from the hidden IntegralExchangeID column, which must stay in
                     // the grid even though it is not visible.
                     FrmAddEditIntegralExchange frmAddEditIntegralExchange =
-                        new FrmAddEditIntegralExchange(Constant.EditStatus.IsEdit, Convert.ToInt32(dgvr.Cells["IntegralExchangeID"].Value));
+                        new FrmAddEditIntegralExchange(Constant.EditStatus.IsEdit, Convert.ToInt32(currentRow.Cells["IntegralExchangeID"].Value));
                     DialogResult result = frmAddEditIntegralExchange.ShowDialog();
                     frmAddEditIntegralExchange.Dispose();
 
@@ -251,19 +251,19 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // Binding a new DataSource can move the current cell and fire CellEnter,
                         // which overwrites _selectedRow. The index is saved first so the same row
                         // position can be selected again after a refresh.
-                        int temp = _selectedRow;
+                        int savedRowIndex = _selectedRow;
                         dgvIntegralExchange.DataSource = ds.Tables[0];
                         
                         tsbtnEdit.Enabled = true;
                         tsbtnDetail.Enabled = true;
 
-                        if (dgvIntegralExchange.Rows.Count > temp)
+                        if (dgvIntegralExchange.Rows.Count > savedRowIndex)
                         {
-                            _selectedRow = temp;
-                            dgvIntegralExchange.Rows[temp].Selected = true;
-                            dgvIntegralExchange.CurrentCell = dgvIntegralExchange.Rows[temp].Cells["IntegralExchangeName"];
+                            _selectedRow = savedRowIndex;
+                            dgvIntegralExchange.Rows[savedRowIndex].Selected = true;
+                            dgvIntegralExchange.CurrentCell = dgvIntegralExchange.Rows[savedRowIndex].Cells["IntegralExchangeName"];
                         }
-                        else if (dgvIntegralExchange.Rows.Count <= temp)
+                        else if (dgvIntegralExchange.Rows.Count <= savedRowIndex)
                         {
                             dgvIntegralExchange.Rows[dgvIntegralExchange.Rows.Count - 1].Selected = true;
                             dgvIntegralExchange.CurrentCell = dgvIntegralExchange.Rows[dgvIntegralExchange.Rows.Count - 1].Cells["IntegralExchangeName"];
@@ -362,11 +362,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dgvr = dgvIntegralExchange.CurrentRow;
-                if (dgvr != null)
+                DataGridViewRow currentRow = dgvIntegralExchange.CurrentRow;
+                if (currentRow != null)
                 {
                     FrmIntegralExchangeDetail frmIntegralExchangeDetail =
-                        new FrmIntegralExchangeDetail((int)dgvr.Cells["IntegralExchangeID"].Value);
+                        new FrmIntegralExchangeDetail((int)currentRow.Cells["IntegralExchangeID"].Value);
                     frmIntegralExchangeDetail.ShowDialog();
                     frmIntegralExchangeDetail.Dispose();
                 }

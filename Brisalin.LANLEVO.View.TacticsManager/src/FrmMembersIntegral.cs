@@ -196,10 +196,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
                 else
                 {
-                    string tempRealTime = txtSaleFrom.Text.Trim();
+                    string typedText = txtSaleFrom.Text.Trim();
                     // Only one decimal point is allowed: with "12." already typed, a second '.' is
                     // dropped. Only the current text is checked, not the caret position.
-                    if (tempRealTime.IndexOf('.') != -1
+                    if (typedText.IndexOf('.') != -1
                         && e.KeyChar == '.')
                         {
                         e.Handled = true;
@@ -227,8 +227,8 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 }
                 else
                 {
-                    string tempRealTime = txtSaleTo.Text.Trim();
-                    if (tempRealTime.IndexOf('.') != -1
+                    string typedText = txtSaleTo.Text.Trim();
+                    if (typedText.IndexOf('.') != -1
                         && e.KeyChar == '.')
                     {
                         e.Handled = true;
@@ -470,11 +470,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dr = dgvIntegral.CurrentRow;
-                if (dr != null)
+                DataGridViewRow currentRow = dgvIntegral.CurrentRow;
+                if (currentRow != null)
                 {
                     // The rule is identified by the hidden IntegralID column of the current row.
-                    using (FrmAddEditMembersIntegral frmAddEditMembersIntegral = new FrmAddEditMembersIntegral(Constant.EditStatus.EDIT, Convert.ToInt32(dr.Cells["IntegralID"].Value)))
+                    using (FrmAddEditMembersIntegral frmAddEditMembersIntegral = new FrmAddEditMembersIntegral(Constant.EditStatus.EDIT, Convert.ToInt32(currentRow.Cells["IntegralID"].Value)))
                     {
                         DialogResult dialogResult = frmAddEditMembersIntegral.ShowDialog();
                         if (dialogResult.Equals(DialogResult.OK))
@@ -568,18 +568,18 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     {
                         // Copied before binding because binding the grid and moving the current
                         // cell can fire CellEnter, which overwrites _selectedRow.
-                        int selecteRow = _selectedRow;
+                        int savedRowIndex = _selectedRow;
                         dgvIntegral.DataSource = valuediccfg.Tables[0];
                         tsbtnEdit.Enabled = true;
                         // After a search the cursor goes back to the row index it was on before,
                         // e.g. after editing row 3 the refreshed grid selects row 3 again.
-                        if (dgvIntegral.Rows.Count > selecteRow)
+                        if (dgvIntegral.Rows.Count > savedRowIndex)
                         {
-                            _selectedRow = selecteRow;
-                            dgvIntegral.Rows[selecteRow].Selected = true;
-                            dgvIntegral.CurrentCell = dgvIntegral.Rows[selecteRow].Cells["IntegralName"];
+                            _selectedRow = savedRowIndex;
+                            dgvIntegral.Rows[savedRowIndex].Selected = true;
+                            dgvIntegral.CurrentCell = dgvIntegral.Rows[savedRowIndex].Cells["IntegralName"];
                         }
-                        else if (dgvIntegral.Rows.Count <= selecteRow)
+                        else if (dgvIntegral.Rows.Count <= savedRowIndex)
                         {
                             dgvIntegral.Rows[dgvIntegral.Rows.Count - 1].Selected = true;
                             dgvIntegral.CurrentCell = dgvIntegral.Rows[dgvIntegral.Rows.Count - 1].Cells["IntegralName"];

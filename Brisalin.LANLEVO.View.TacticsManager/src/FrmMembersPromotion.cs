@@ -146,11 +146,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dr = dgvPointsFor.CurrentRow;
-                if (dr != null)
+                DataGridViewRow currentRow = dgvPointsFor.CurrentRow;
+                if (currentRow != null)
                 {
                     // The ID comes from the hidden MemberPromotionID column.
-                    using (var dialog = new FrmAddEditMembersPromotion(Constant.EditStatus.EDIT, Convert.ToInt32(dr.Cells["MemberPromotionID"].Value)))
+                    using (var dialog = new FrmAddEditMembersPromotion(Constant.EditStatus.EDIT, Convert.ToInt32(currentRow.Cells["MemberPromotionID"].Value)))
                     {
                         DialogResult result = dialog.ShowDialog();
                         if (result.Equals(DialogResult.OK))
@@ -254,7 +254,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // Read the saved row index before rebinding, because assigning DataSource
                         // can raise CellEnter, which overwrites _selectedRow with the newly current
                         // row.
-                        int number = _selectedRow;
+                        int savedRowIndex = _selectedRow;
                         dgvPointsFor.DataSource = ds.Tables[0];
                         tsbtnEdit.Enabled = true;
                         tsbtnDetail.Enabled = true;
@@ -262,15 +262,15 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                         // back to the last row. For example, if row 7 was selected and the new
                         // result has 5 rows, row 4 is selected. Rows.Count is at least 1 here, so
                         // Count - 1 is never negative.
-                        if (dgvPointsFor.Rows.Count > number)
+                        if (dgvPointsFor.Rows.Count > savedRowIndex)
                         {
                             // Write the index back, since rebinding may have changed it through
                             // CellEnter.
-                            _selectedRow = number;
-                            dgvPointsFor.Rows[number].Selected = true;
-                            dgvPointsFor.CurrentCell = dgvPointsFor.Rows[number].Cells["MemberPromotionName"];
+                            _selectedRow = savedRowIndex;
+                            dgvPointsFor.Rows[savedRowIndex].Selected = true;
+                            dgvPointsFor.CurrentCell = dgvPointsFor.Rows[savedRowIndex].Cells["MemberPromotionName"];
                         }
-                        else if (dgvPointsFor.Rows.Count <= number)
+                        else if (dgvPointsFor.Rows.Count <= savedRowIndex)
                         {
                             dgvPointsFor.Rows[dgvPointsFor.Rows.Count - 1].Selected = true;
                             dgvPointsFor.CurrentCell = dgvPointsFor.Rows[dgvPointsFor.Rows.Count - 1].Cells["MemberPromotionName"];
@@ -370,12 +370,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                DataGridViewRow dr = dgvPointsFor.CurrentRow;
-                if (dr != null)
+                DataGridViewRow currentRow = dgvPointsFor.CurrentRow;
+                if (currentRow != null)
                 {
                     // The detail dialog is modal and read-only from this form's view, so no
                     // refresh follows.
-                    using (var dialog = new FrmMembersPromotionDetail((int)dr.Cells["MemberPromotionID"].Value))
+                    using (var dialog = new FrmMembersPromotionDetail((int)currentRow.Cells["MemberPromotionID"].Value))
                     {
                         dialog.ShowDialog();
                     }

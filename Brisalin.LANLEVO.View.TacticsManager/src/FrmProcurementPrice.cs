@@ -83,12 +83,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 tsbtnEdit.Enabled = false;
                 tsbtnDetail.Enabled = false;
 
-                DataSet _dsDic = CacheManager.GetCacheData(CacheKey.SYS_BASEPROPERTY);
+                DataSet cacheData = CacheManager.GetCacheData(CacheKey.SYS_BASEPROPERTY);
 
                 // If the cache has no tables, the validity list keeps no data source.
-                if (_dsDic != null && _dsDic.Tables.Count > 0)
+                if (cacheData != null && cacheData.Tables.Count > 0)
                 {
-                    chklValueFlag.DataSource = _dsDic.Tables[CacheKey.SYS_BASEPROPERTY.ToString()].Copy();
+                    chklValueFlag.DataSource = cacheData.Tables[CacheKey.SYS_BASEPROPERTY.ToString()].Copy();
                 }
                 // By default only validity value 1 is ticked. Clear restores the same default.
                 chklValueFlag.SelectedValues = new object[] { 1 };
@@ -249,33 +249,33 @@ namespace Brisalin.LANLEVO.View.TacticsManager
         {
             try
             {
-                using (FrmAddEditProcurementPrice _frmAddProcurementPrice = new FrmAddEditProcurementPrice(Constant.EditStatus.ADD))
-                if (_frmAddProcurementPrice.ShowDialog().Equals(DialogResult.OK))
+                using (FrmAddEditProcurementPrice frmAddProcurementPrice = new FrmAddEditProcurementPrice(Constant.EditStatus.ADD))
+                if (frmAddProcurementPrice.ShowDialog().Equals(DialogResult.OK))
                 {
-                    List<int> _procurementPriceIDList = _frmAddProcurementPrice.ProcurementPriceIDList;
-                    int[] _intArrayOrderID = new int[_procurementPriceIDList.Count];
-                    for (int i = 0; i < _procurementPriceIDList.Count; i++)
+                    List<int> procurementPriceIDList = frmAddProcurementPrice.ProcurementPriceIDList;
+                    int[] procurementPriceIDs = new int[procurementPriceIDList.Count];
+                    for (int i = 0; i < procurementPriceIDList.Count; i++)
                     {
-                        _intArrayOrderID[i] = _procurementPriceIDList[i];
+                        procurementPriceIDs[i] = procurementPriceIDList[i];
                     }
                     // A fresh entity holding only IDList replaces the search conditions.
                     // GetProcurementPrice reads this field when DoAsync runs it, so the field must
                     // be set first. The grid then shows only the strategies the dialog just
                     // created.
                     _procurementPrice =new ProcurementPrice();
-                    _procurementPrice.IDList = _intArrayOrderID;
+                    _procurementPrice.IDList = procurementPriceIDs;
 
                     dgvTactics.DataSource = null;
                     //获取需要展示的数据
                     EnableControls(false);
-                    DataSet _dsResult = (DataSet)DoAsync(new AsyncMethod(GetProcurementPrice));
+                    DataSet searchResult = (DataSet)DoAsync(new AsyncMethod(GetProcurementPrice));
                     EnableControls(true);
                     dgvTactics.ReadOnly = true;
 
                     // If the result has no rows, the grid stays empty and no message is shown.
-                    if (_dsResult != null && _dsResult.Tables.Count > 0 && _dsResult.Tables[0].Rows.Count > 0)
+                    if (searchResult != null && searchResult.Tables.Count > 0 && searchResult.Tables[0].Rows.Count > 0)
                     {
-                        dgvTactics.DataSource = _dsResult.Tables[0];
+                        dgvTactics.DataSource = searchResult.Tables[0];
                     }
                 }
             }
@@ -299,10 +299,10 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 {
                     // ProcurementPriceID is a hidden column. It must stay in the grid's Columns
                     // collection even though it is not shown, or this lookup fails.
-                    int _procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
-                    using (FrmAddEditProcurementPrice _frmEditProcurementPrice =
-                                      new FrmAddEditProcurementPrice(Constant.EditStatus.EDIT, _procurementPriceID))
-                    if (_frmEditProcurementPrice.ShowDialog().Equals(DialogResult.OK))
+                    int procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
+                    using (FrmAddEditProcurementPrice frmEditProcurementPrice =
+                                      new FrmAddEditProcurementPrice(Constant.EditStatus.EDIT, procurementPriceID))
+                    if (frmEditProcurementPrice.ShowDialog().Equals(DialogResult.OK))
                     {
                         // This re-runs the search with the current conditions, so the same date
                         // check can stop the refresh.
@@ -325,12 +325,12 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 if (dgvTactics.CurrentRow != null)
                 {
-                    Int32 _procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
-                    Int32 _supplierID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["SupplierID"].Value);
-                    using (FrmProcurementPriceDetail _frmEditProcurementPrice = new FrmProcurementPriceDetail(_procurementPriceID))
+                    Int32 procurementPriceID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["ProcurementPriceID"].Value);
+                    Int32 supplierID = Convert.ToInt32(dgvTactics.CurrentRow.Cells["SupplierID"].Value);
+                    using (FrmProcurementPriceDetail frmProcurementPriceDetail = new FrmProcurementPriceDetail(procurementPriceID))
                     {
-                        _frmEditProcurementPrice.SupplierID = _supplierID;
-                        _frmEditProcurementPrice.ShowDialog();
+                        frmProcurementPriceDetail.SupplierID = supplierID;
+                        frmProcurementPriceDetail.ShowDialog();
                     }
                 }
             }
@@ -432,17 +432,17 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 _procurementPrice.EndDateLatest = dtpEndDateTo.Value;
 
                 //获取有效性
-                Object[] _objValueFlagIndex = chklValueFlag.SelectedValues;
+                Object[] selectedValueFlags = chklValueFlag.SelectedValues;
                 // If no validity value is ticked, a warning is shown and no query runs. The grid
                 // stays empty because the search click already cleared it.
-                if (_objValueFlagIndex.Length > 0)
+                if (selectedValueFlags.Length > 0)
                 {
-                    int[] _intArrayValueFlag = new int[_objValueFlagIndex.Length];
-                    for (int i = 0; i < _objValueFlagIndex.Length; i++)
+                    int[] valueFlags = new int[selectedValueFlags.Length];
+                    for (int i = 0; i < selectedValueFlags.Length; i++)
                     {
-                        _intArrayValueFlag[i] = Convert.ToInt32(_objValueFlagIndex[i]);
+                        valueFlags[i] = Convert.ToInt32(selectedValueFlags[i]);
                     }
-                    _procurementPrice.ValueFlagList = _intArrayValueFlag;
+                    _procurementPrice.ValueFlagList = valueFlags;
                 }
                 else
                 {
@@ -452,33 +452,33 @@ namespace Brisalin.LANLEVO.View.TacticsManager
 
                 //获取搜索结果
                 EnableControls(false);
-                DataSet _dsResult = (DataSet)DoAsync(new AsyncMethod(GetProcurementPrice));
+                DataSet searchResult = (DataSet)DoAsync(new AsyncMethod(GetProcurementPrice));
                 EnableControls(true);
                 dgvTactics.ReadOnly = true;
                 // This runs after the entity has been built, so resetting unchecked pickers to now
                 // does not affect the query just sent.
                 SetControlsStatus();
 
-                if (_dsResult != null && _dsResult.Tables.Count > 0 && _dsResult.Tables[0].Rows.Count > 0)
+                if (searchResult != null && searchResult.Tables.Count > 0 && searchResult.Tables[0].Rows.Count > 0)
                 {
                     // The saved index is copied before the grid is rebound, because rebinding can
                     // raise CellEnter and overwrite _selectedRow. For example, if row 7 was
                     // selected and the new result has 5 rows, the else branch selects the last
                     // row, index 4.
-                    int _selecedRowNow = _selectedRow;
-                    dgvTactics.DataSource = _dsResult.Tables[0];
+                    int savedRowIndex = _selectedRow;
+                    dgvTactics.DataSource = searchResult.Tables[0];
                     tsbtnEdit.Enabled = true;
                     tsbtnDetail.Enabled = true;
 
-                    if (dgvTactics.Rows.Count > _selecedRowNow)
+                    if (dgvTactics.Rows.Count > savedRowIndex)
                     {
-                        _selectedRow = _selecedRowNow;
-                        dgvTactics.Rows[_selecedRowNow].Selected = true;
+                        _selectedRow = savedRowIndex;
+                        dgvTactics.Rows[savedRowIndex].Selected = true;
                         // The current cell is set on SupplierName, the first column, so CurrentRow
                         // and the Edit/Detail buttons follow the restored row.
-                        dgvTactics.CurrentCell = dgvTactics.Rows[_selecedRowNow].Cells["SupplierName"];
+                        dgvTactics.CurrentCell = dgvTactics.Rows[savedRowIndex].Cells["SupplierName"];
                     }
-                    else if (dgvTactics.Rows.Count <= _selecedRowNow)
+                    else if (dgvTactics.Rows.Count <= savedRowIndex)
                     {
                         dgvTactics.Rows[dgvTactics.Rows.Count - 1].Selected = true;
                         dgvTactics.CurrentCell = dgvTactics.Rows[dgvTactics.Rows.Count - 1].Cells["SupplierName"];
@@ -527,8 +527,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
             {
                 // This reads the _procurementPrice field rather than taking a parameter, so every
                 // caller assigns that field before handing this method to DoAsync.
-                DataSet _result = TacticsManageLogic.Instance.GetTacticsDate(_procurementPrice);
-                return _result;
+                return TacticsManageLogic.Instance.GetTacticsDate(_procurementPrice);
             }
             catch (Exception ex)
             {

@@ -271,11 +271,11 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 if (chklAuditStatus.SelectedValues.Length <= 0 || this.chklValueFlag.SelectedValues.Length <= 0)
                 {
                     //清空查询结果
-                    DataTable dtResut = (DataTable)this.dgvStandardProcurementPrice.DataSource;
-                    if (dtResut != null && dtResut.Rows.Count > 0)
+                    DataTable resultTable = (DataTable)this.dgvStandardProcurementPrice.DataSource;
+                    if (resultTable != null && resultTable.Rows.Count > 0)
                     {
-                        dtResut.Rows.Clear();
-                        this.dgvStandardProcurementPrice.DataSource = dtResut;
+                        resultTable.Rows.Clear();
+                        this.dgvStandardProcurementPrice.DataSource = resultTable;
                     }
 
                     MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -305,7 +305,7 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 // DoAsync runs GetStandardProcurementPrice, which takes no argument and reads the
                 // _standardProcurementPrice field. The call returns a result here, so the buttons
                 // and controls are re-enabled only after the query has returned.
-                object obj = DoAsync(new Framework.DockPanel.AsyncMethod(GetStandardProcurementPrice));
+                object searchResult = DoAsync(new Framework.DockPanel.AsyncMethod(GetStandardProcurementPrice));
                 EnableControls(true);
                 this.btnSearch.Enabled = true;
                 this.btnClearCondition.Enabled = true;
@@ -314,9 +314,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                 this.sbxKind.ReadOnly = true;
                 dgvStandardProcurementPrice.ReadOnly = true;
                 // A null result shows nothing and leaves the grid empty.
-                if (obj != null)
+                if (searchResult != null)
                 {
-                    DataSet ds = (DataSet)obj;
+                    DataSet ds = (DataSet)searchResult;
                     if (ds != null && ds.Tables.Count > 0)
                     {
                         // After binding, the row at _selectedRow is selected, but only when that
