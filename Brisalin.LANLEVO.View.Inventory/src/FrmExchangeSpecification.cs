@@ -203,7 +203,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         , this.Text
                         , MessageBoxButtons.OK
                         , MessageBoxIcon.Warning);
-                    this.SetControlIsVaild();
+                    this.SetControlIsValid();
                     return;
                 }
 
@@ -249,7 +249,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         this.dgvSpecification.Rows[this.dgvSpecification.Rows.Count - 1].Selected = true;
                         this.dgvSpecification.CurrentCell = this.dgvSpecification.Rows[this.dgvSpecification.Rows.Count - 1].Cells["ExchangeNo"];
                     }
-                    this.SetControlIsVaild();
+                    this.SetControlIsValid();
                 }
                 else
                 {
@@ -262,7 +262,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         , MessageBoxButtons.OK
                         , MessageBoxIcon.Warning);
                 }
-                this.SetControlIsVaild();
+                this.SetControlIsValid();
             }
             catch (Exception exc)
             {
@@ -389,7 +389,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         this.tsbtnToApproval.Enabled = false;
                         this.tsbtnPrint.Enabled = false;
                     }
-                    this.SetControlIsVaild();
+                    this.SetControlIsValid();
                 }
             }
             catch (Exception exc)
@@ -871,7 +871,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设置控件是否可用
         /// </summary>
-        private void SetControlIsVaild()
+        private void SetControlIsValid()
         {
             try
             {

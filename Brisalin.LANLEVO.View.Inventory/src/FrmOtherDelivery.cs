@@ -104,7 +104,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 dgvOtherDelivery.AutoGenerateColumns = false;
                 dgvOtherDeliveryDetail.AutoGenerateColumns = false;
                 dgvFee.AutoGenerateColumns = false;
-                // Stays disabled until SetControlIsVaild evaluates a selected row.
+                // Stays disabled until SetControlIsValid evaluates a selected row.
                 tsbtnReversed.Enabled = false;
                 tsbtnPrint.Enabled = false;
                 tsbtnReprintReceipt.Enabled = false;
@@ -224,7 +224,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     tsbtnReversed.Enabled = false;
                     MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    SetControlIsVaild();
+                    SetControlIsValid();
                     return;
                 }
 
@@ -286,7 +286,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
                 }
-                SetControlIsVaild();
+                SetControlIsValid();
             }
             catch (Exception ep)
             {
@@ -417,7 +417,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // Reruns the search with the current conditions to show the new
                             // reversal slip and the changed status, keeping the row position.
                             this.btnSearch_Click(sender, e);  // 刷新
-                            SetControlIsVaild();
+                            SetControlIsValid();
                         }
                         else
                         {
@@ -540,7 +540,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         this.tsbtnPrint.Enabled = false;
                     }
 
-                    this.SetControlIsVaild();
+                    this.SetControlIsValid();
                 }
             }
             catch (Exception ep)
@@ -791,7 +791,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 决定单据冲正及打印按钮是否可用。
         /// </summary>
-        private void SetControlIsVaild()
+        private void SetControlIsValid()
         {
             try
             {
@@ -909,7 +909,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         subMenuItem.Tag = invoiceLayoutInfo.Tables[0].Rows[i]["InvoiceLayoutID"];
                         this.tsbtnPrint.DropDown.Items.Add(subMenuItem);
                         // Print and Reprint share this handler and the same layouts. They differ
-                        // only in when SetControlIsVaild enables them.
+                        // only in when SetControlIsValid enables them.
                         subMenuItem.Click += new System.EventHandler(this.Submenu_Click);
 
                         subMenuItem = new System.Windows.Forms.ToolStripMenuItem();

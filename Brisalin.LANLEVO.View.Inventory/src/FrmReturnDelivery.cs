@@ -94,7 +94,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 this.tsbtnReversed.Enabled = false;
                 this.tsbtnPrint.Enabled = false;
                 this.tsbtnReprintReceipt.Enabled = false;
-                // Reverse, print and reprint stay disabled until SetControlIsVaild sees a current
+                // Reverse, print and reprint stay disabled until SetControlIsValid sees a current
                 // row.
                 CacheKey[] keys = { CacheKey.PRO_INVOICESTATUS, CacheKey.PRO_SYSTEMSETTING };
 
@@ -422,7 +422,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         this.tsbtnPrint.Enabled = false;
                     }
                     // 判断控件是否可用
-                    SetControlIsVaild();
+                    SetControlIsValid();
                 }
             }
             catch (Exception ex)
@@ -453,7 +453,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // The search stops when no status is checked, or when the date filter is on
                     // and its start is after its end. Only the date parts are compared.
                     MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    SetControlIsVaild();
+                    SetControlIsValid();
                     return;
                 }
                 // A fresh entity is built from the filter controls on every search. This also
@@ -507,7 +507,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 // 判断控件是否可用
-                SetControlIsVaild();
+                SetControlIsValid();
             }
             catch (Exception ex)
             {
@@ -819,7 +819,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 判断控件是否可用
         /// </summary>
-        private void SetControlIsVaild()
+        private void SetControlIsValid()
         {
             DataGridViewRow selectedRow = this.dgvReturnDelivery.CurrentRow;
             if (selectedRow != null)
@@ -888,7 +888,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// </summary>
         private void SetButtonVisible()
         {
-            // Permissions decide only visibility. Enabled is set separately by SetControlIsVaild.
+            // Permissions decide only visibility. Enabled is set separately by SetControlIsValid.
             this.tsbtnAdd.Visible = CommonLogic.Instance.IsHaveButtonRight("05020201");
             this.tsbtnReversed.Visible = CommonLogic.Instance.IsHaveButtonRight("05020202");
             this.tsbtnPrint.Visible = CommonLogic.Instance.IsHaveButtonRight("05020203");

@@ -2064,7 +2064,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// </summary>
         private void FrmSalesDelivery_Load(object sender, EventArgs e)
         {
-            // Runs once when the form loads. Buttons start disabled here, and SetControlIsVaild
+            // Runs once when the form loads. Buttons start disabled here, and SetControlIsValid
             // turns them on once a row is current.
             try
             {
@@ -2104,7 +2104,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 dgvSaleDeliveryDetail.AutoGenerateColumns = false;
                 dgvFee.AutoGenerateColumns = false;
 
-                // No row is current yet. These stay off until SetControlIsVaild runs for a
+                // No row is current yet. These stay off until SetControlIsValid runs for a
                 // selected row.
                 tsbtnReversed.Enabled = false;
                 tsbtnPrint.Enabled = false;
@@ -2493,7 +2493,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         tsbtnReversed.Enabled = false;
                         tsbtnPrint.Enabled = false;
                     }
-                    SetControlIsVaild();
+                    SetControlIsValid();
                 }
             }
             catch (Exception ex)
@@ -2532,7 +2532,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     MessageBox.Show(Messages.MESSAGE_W014, Text, MessageBoxButtons.OK,
                                     MessageBoxIcon.Warning);
-                    SetControlIsVaild();
+                    SetControlIsValid();
                     return;
                 }
                 // Rebuilt from the current filter boxes on every search.
@@ -2547,7 +2547,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 EnableControls(true);
                 btnSearch.Enabled = true;
                 btnClear.Enabled = true;
-                // These are turned on after any finished search. SetControlIsVaild then sets the
+                // These are turned on after any finished search. SetControlIsValid then sets the
                 // final state for the current row.
                 tsbtnAttachment.Enabled = true;
                 tsbtnDocker.Enabled = true;
@@ -2595,7 +2595,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     MessageBox.Show(Messages.MESSAGE_W014, Text, MessageBoxButtons.OK,
                                     MessageBoxIcon.Warning);
                 }
-                SetControlIsVaild();
+                SetControlIsValid();
             }
             catch (Exception ex)
             {
@@ -3011,7 +3011,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 按钮可用性
         /// </summary>
-        private void SetControlIsVaild()
+        private void SetControlIsValid()
         {
             try
             {
