@@ -172,7 +172,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     this.EnableControls(true);
                     this.dgvExchangeWarehouseDetail.ReadOnly = true;
                     this.dgvExchangeWareHouse.ReadOnly = true;
-                    SetDateTimeSatus();
+                    SetDateTimeStatus();
                     if (dataSet != null && dataSet.Tables.Count > 0)
                     {
                         DataTable dt = dataSet.Tables[0];
@@ -224,7 +224,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <param name="e"></param>
         private void chkAccountDate_CheckedChanged(object sender, EventArgs e)
         {
-            this.SetDateTimeSatus();
+            this.SetDateTimeStatus();
         }
         
         /// <summary>
@@ -377,7 +377,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 this.dgvExchangeWarehouseDetail.ReadOnly = true;
                 this.dgvExchangeWareHouse.ReadOnly = true;
                 this.sbxKind.ReadOnly = true;
-                SetDateTimeSatus();                
+                SetDateTimeStatus();                
                 
                 if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
                 {
@@ -875,7 +875,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         ///  设置时间选择控件
         /// </summary>
-        private void SetDateTimeSatus()
+        private void SetDateTimeStatus()
         {
             // Called after each query. The search boxes become read-only, and the account pickers
             // follow the checkbox.

@@ -309,7 +309,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                                 DataSet DataList = InventoryLogic.Instance.GetExChangeWareHouseData(this._exChangeWareHouseData);
                                 SetDataGridViewStatus();
-                                this.SetDateTimeSatus();
+                                this.SetDateTimeStatus();
 
                                 if (DataList != null && DataList.Tables.Count > 1)
                                 {
@@ -403,7 +403,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// </summary>
         private void chkAccountDate_CheckedChanged(object sender, EventArgs e)
         {
-            SetDateTimeSatus();
+            SetDateTimeStatus();
         }
 
         #endregion 画面处理
@@ -674,7 +674,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 btnClear.Enabled = true;
 
                 SetDataGridViewStatus();
-                this.SetDateTimeSatus();
+                this.SetDateTimeStatus();
 
                 if (DateList != null
                     && DateList.Tables.Count > 0
@@ -1115,7 +1115,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
         }
 
-        private void SetDateTimeSatus()
+        private void SetDateTimeStatus()
         {
             // The date pickers follow the check box. This runs on CheckedChanged and after each
             // rebind.
