@@ -316,7 +316,7 @@ namespace Brisalin.LANLEVO.View.Inventory
 
         /// <summary>
         /// Clears the row error once TargetColorNumber or ExchangeQuantity holds text. It does not
-        /// block leaving the cell; the real checks run in VaildateColorNumberDetail on save.
+        /// block leaving the cell; the real checks run in ValidateColorNumberDetail on save.
         /// </summary>
         private void dgvColorNumberDetail_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
@@ -458,7 +458,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
 
                 //保存之前验证填写数据
-                if (this.VaildateColorNumberDetail())
+                if (this.ValidateColorNumberDetail())
                 {
                     _exchangeColor = this.GetExchangeColor();
                     // The whole bound table is sent, including rows without a CodeID.
@@ -855,7 +855,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 验证调色明细输入合法性
         /// </summary>
-        private bool VaildateColorNumberDetail()
+        private bool ValidateColorNumberDetail()
         {
             try
             {
