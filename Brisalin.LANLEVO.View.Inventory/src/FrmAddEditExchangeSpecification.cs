@@ -369,7 +369,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     this.dgvSpecificationDetail.Focus();
                     return;
                 }
-                if (!this.VaildateSepcifiationDetail())
+                if (!this.ValidateSpecificationDetail())
                 {
                     return;
                 }
@@ -750,7 +750,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
         }
 
-        private bool VaildateSepcifiationDetail()
+        private bool ValidateSpecificationDetail()
         {
             try
             {
