@@ -394,7 +394,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 } 
                 // Validation runs on every grid row, including rows without a CodeID, and it stops
                 // at the first failing row.
-                if (!VaildateUnFreezeData())
+                if (!ValidateUnFreezeData())
                 {
                     return;
                 }
@@ -1043,7 +1043,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// 验证解冻单数据
         /// </summary>
         /// <returns></returns>
-        private bool VaildateUnFreezeData()
+        private bool ValidateUnFreezeData()
         {
             try
             {
