@@ -474,7 +474,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     return;
                 }
-                if (!this.VaildateAllocateData())
+                if (!this.ValidateAllocateData())
                 {
                     return;
                 }
@@ -985,7 +985,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// 在保存单据数据前验证需要的数据项
         /// </summary>
         /// <returns>true 通过验证 false 未通过验证</returns>
-        private bool VaildateAllocateData()
+        private bool ValidateAllocateData()
         {
             try
             {
