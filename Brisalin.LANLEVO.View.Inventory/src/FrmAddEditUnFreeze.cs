@@ -128,14 +128,14 @@ namespace Brisalin.LANLEVO.View.Inventory
                     _unFreezeEntity.IsLoadUnFreezeDetail = true;
                     this.EnableControls(false);//禁用控件
 
-                    DataSet ds1 = (DataSet)base.DoAsync(GetUnFreezeData);
+                    DataSet unFreezeData = (DataSet)base.DoAsync(GetUnFreezeData);
                     this.EnableControls(true);//启用控件
 
                     //初使化表格显示格式
                     SetGridViewControlsStatus();
-                    if (ds1 != null)
+                    if (unFreezeData != null)
                     {
-                        dgvUnFreezeDetail.DataSource = ds1.Tables[0];
+                        dgvUnFreezeDetail.DataSource = unFreezeData.Tables[0];
                     }
 
                 }
