@@ -453,7 +453,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     return;
                 }               
-                if (VaildateRecoverData())
+                if (ValidateRecoverData())
                 {
                     // The entity is rebuilt from the form immediately before saving, so edits made
                     // after the order was chosen are included.
@@ -1197,7 +1197,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// Returns false at the first problem. It marks the row's ErrorText and moves the current
         /// cell there. The checks run row by row, in grid column order.
         /// </summary>
-        private bool VaildateRecoverData()
+        private bool ValidateRecoverData()
         {
             try
             {
@@ -1211,7 +1211,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         _checkColumns.Add(checkColumn[key], checkColumnName[key]);
                     }
-                    string vaildateValue = string.Empty;
+                    string errorMessage = string.Empty;
                     for (int i = 0; i < dgvRecoverDetail.Rows.Count; i++)
                     {
                         for (int j = 0; j < dgvRecoverDetail.Columns.Count; j++)
@@ -1236,10 +1236,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 }
                                 if ("OKRecoverQuantity".Equals(columnName))
                                 {
-                                    vaildateValue = Utility.IsValidNumber((dgvRecoverDetail.Rows[i].Cells[columnName].Value + ""), "退货回收数量", (byte)Constant.InputDataType.IsNumberType);
-                                    if (!string.IsNullOrEmpty(vaildateValue))
+                                    errorMessage = Utility.IsValidNumber((dgvRecoverDetail.Rows[i].Cells[columnName].Value + ""), "退货回收数量", (byte)Constant.InputDataType.IsNumberType);
+                                    if (!string.IsNullOrEmpty(errorMessage))
                                     {
-                                        dgvRecoverDetail.Rows[i].ErrorText = vaildateValue;
+                                        dgvRecoverDetail.Rows[i].ErrorText = errorMessage;
                                         dgvRecoverDetail.CurrentCell = dgvRecoverDetail.Rows[i].Cells[columnName];
                                         return false;
                                     }
