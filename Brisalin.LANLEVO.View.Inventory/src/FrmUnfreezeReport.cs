@@ -864,8 +864,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                 // export on or off for both grids together.
                 this.tsbtnSearch.Visible = CommonLogic.Instance.IsHaveButtonRight("05061203");
 
-                bool flag = CommonLogic.Instance.IsHaveButtonRight("05061201");
-                if (!flag)
+                bool hasExportRight = CommonLogic.Instance.IsHaveButtonRight("05061201");
+                if (!hasExportRight)
                 {
                     this.dgvUnFreeze.IsExportFlag = false;
                     this.dgvUnFreezeDetail.IsExportFlag = false;
