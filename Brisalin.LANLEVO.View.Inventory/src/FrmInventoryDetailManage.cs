@@ -723,12 +723,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 EnableControls(false);
                 // UpdateDetailRemarks sends every checked ID with the single target flag left by
-                // the last checkbox click in CellContentClick. A flag greater than 0 counts as
+                // the last checkbox click in CellContentClick. A result greater than 0 counts as
                 // success, and the grid is then reloaded.
-                int flag = (int)this.DoAsync(new AsyncMethod(UpdateDetailRemarks));
+                int updateResult = (int)this.DoAsync(new AsyncMethod(UpdateDetailRemarks));
                 EnableControls(true);
                 SetControlStatus();
-                if (flag > 0)
+                if (updateResult > 0)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "修改有效标识", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.btnSearch_Click(sender, e);
