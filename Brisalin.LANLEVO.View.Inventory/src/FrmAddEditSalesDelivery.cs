@@ -729,10 +729,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                         if (resultDataSet != null && resultDataSet.Tables.Count > 1 && resultDataSet.Tables[0].Rows.Count>0)
                         {
                             string[] amountDecimals = new string[] { "FeeSum", "DeliveryPrice", "DeliverySum", "FeeAmount", "FeeAmountCapital", "FeeAmountDetail" };
-                            string[] digitalDecimals = new string[] { "Weight", "TotalWeight" };
-                            string[] numerDecimals = new string[]{"AllocateQuantity","DeliveryQuantity","SendQuantity"};
-                            string numericDigit = "3";
-                            Common.Instance.FormatAmountDecimalplaces(amountDecimals, digitalDecimals, numerDecimals, ref resultDataSet, numericDigit);
+                            string[] weightDecimals = new string[] { "Weight", "TotalWeight" };
+                            string[] quantityDecimals = new string[]{"AllocateQuantity","DeliveryQuantity","SendQuantity"};
+                            string decimalPlaces = "3";
+                            Common.Instance.FormatAmountDecimalplaces(amountDecimals, weightDecimals, quantityDecimals, ref resultDataSet, decimalPlaces);
                             FrmInvoicePrint form = FrmInvoicePrint.Instance();
                             form.InvoiceLayoutID = Convert.ToInt32(cbxInvoice.SelectedValue);
                             form.BusinessType = Convert.ToString(Constant.LetterMarket.DELIVERY);
@@ -1042,7 +1042,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     DataTable gridTable = (DataTable)dgvSaleDeliveryDetail.DataSource;
                     for (int i = 0; i < dataTable.Rows.Count; i++)
                     {
-                        bool flag = true;
+                        bool isNewLine = true;
                         if (gridTable != null)
                         {
                             for (int j = 0; j < gridTable.Rows.Count; j++)
@@ -1053,12 +1053,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 // values and not DBNull.
                                 if ((int)dataTable.Rows[i]["DetailID"] == (int)gridTable.Rows[j]["SourceDetailID"])//记录可能重复则退出
                                 {
-                                    flag = false;
+                                    isNewLine = false;
                                     break;
                                 }
                             }
                         }
-                        if (flag == true)
+                        if (isNewLine == true)
                         {
                             //思路:sales->delivery字段挨个对比，相同挨个赋值给销售出库中新建的那行数据
                             DataRow dataRow = ((DataTable)(dgvSaleDeliveryDetail.DataSource)).NewRow();
