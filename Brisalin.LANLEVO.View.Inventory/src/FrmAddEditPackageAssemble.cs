@@ -907,8 +907,8 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 // Nothing is sent to the server unless every coded row passes the required-field
                 // and quantity checks.
-                bool flag = ValidatePackageDetailDetail();
-                if (flag)
+                bool isValid = ValidatePackageDetailDetail();
+                if (isValid)
                 {
                     //初始化
                     _assembleSplit = GetAssembleSplit();
