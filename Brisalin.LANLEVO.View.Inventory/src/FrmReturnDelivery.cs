@@ -973,11 +973,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                         {
                             string[] moneyFieldsList = { "FeeSum", "FeeAmount", "DeliveryPrice", "DeliverySum", "FeeAmountCapital", "FeeAmountCapital" };
                             string[] weightFieldsList = { "Weight", "TotalWeight" };
-                            string[] volumeFieldsList = { "AllocateQuantity", "DeliveryQuantity", "SendQuantity" };
-                            string flag = "3";
+                            string[] quantityFieldsList = { "AllocateQuantity", "DeliveryQuantity", "SendQuantity" };
+                            string decimalPlaces = "3";
                             // The listed money, weight and quantity fields are reformatted in
                             // printDataSet before it reaches the print form.
-                            Common.Instance.FormatAmountDecimalplaces(moneyFieldsList, weightFieldsList, volumeFieldsList, ref printDataSet, flag);
+                            Common.Instance.FormatAmountDecimalplaces(moneyFieldsList, weightFieldsList, quantityFieldsList, ref printDataSet, decimalPlaces);
                             FrmInvoicePrint frm = FrmInvoicePrint.Instance();
                             frm.InvoiceLayoutID = invoiceLayoutID;
                             frm.BusinessType = Constant.LetterMarket.D05020201.ToString(); 
