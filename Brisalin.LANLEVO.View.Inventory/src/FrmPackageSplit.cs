@@ -1022,13 +1022,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                             //对数据小数位数据格式化
                             string[] _amountArray = new string[] 
                             { "FeeAmount", "FeeAmountCapital"};//金额
-                            string[] _quanityArray = new string[]{"Weight"};//重量
+                            string[] _weightArray = new string[]{"Weight"};//重量
                             //数量字符串集合
                             string[] _counts = new string[]{"AssembleSplitQuantity", "ComponentQuantity"};//数量
                             //小数位设置
                             string _quantityForSetting = ((byte)Constant.SettingType.SALESQUANTITYPRECISION).ToString();   //数量异常设置
                             //数据小数位数据格式化
-                            Common.Instance.FormatAmountDecimalplaces(_amountArray, _quanityArray, _counts, ref _packageSplitData, _quantityForSetting);
+                            Common.Instance.FormatAmountDecimalplaces(_amountArray, _weightArray, _counts, ref _packageSplitData, _quantityForSetting);
 
 
                             FrmInvoicePrint _frmPrint = FrmInvoicePrint.Instance();
