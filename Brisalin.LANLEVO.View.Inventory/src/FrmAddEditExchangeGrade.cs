@@ -272,8 +272,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 SetBoxAndPiece(rowItem);
                             }
                             dgvExchangeGradeFee.DataSource = Ds.Tables[2];
-                            DataTable temp = Ds.Tables[0];
-                                DataRow dataRow = temp.Rows[0];
+                            DataTable headerTable = Ds.Tables[0];
+                                DataRow dataRow = headerTable.Rows[0];
                                 txtExchangeNo.Text = dataRow["ExchangeNo"].ToString();
                                 txtRemark.Text = dataRow["Remarks"].ToString();
                                 this.cbxInvoice.SelectedValue = dataRow["InvoiceLayoutID"];
@@ -1141,22 +1141,22 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     if (package > 0 && acreage > 0)
                     {
-                        long temp = 0;
+                        long pieceCount = 0;
                         if (exchangeQuantity >= 0)
                         {
-                            temp = Convert.ToInt64(Math.Ceiling(exchangeQuantity / acreage));
-                            // temp / package is long division and happens before
+                            pieceCount = Convert.ToInt64(Math.Ceiling(exchangeQuantity / acreage));
+                            // pieceCount / package is long division and happens before
                             // Convert.ToDecimal, so Floor and Ceiling receive an integer that is
                             // already truncated toward zero.
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(temp / package)));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            temp = Convert.ToInt64(Math.Floor(exchangeQuantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(temp / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(exchangeQuantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        piece = Convert.ToInt64(temp % package);
-                        exchangeQuantity = temp * acreage;
+                        piece = Convert.ToInt64(pieceCount % package);
+                        exchangeQuantity = pieceCount * acreage;
                     }
                     rowItem.Cells["M2"].Value = exchangeQuantity.ToString("F6");
                 }
