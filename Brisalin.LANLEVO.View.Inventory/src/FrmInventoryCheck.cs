@@ -205,8 +205,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                     _checkID = Convert.ToInt32(dr.Cells["ChecksID"].Value);
                     _status = Convert.ToByte(dr.Cells["Status"].Value);
                     FrmAddEditInventoryCheck frm = new FrmAddEditInventoryCheck(Framework.Library.Constant.EditStatus.EditStatusModefiy, _checkID, _status);
-                    DialogResult dr2 = frm.ShowDialog();
-                    if (dr2.Equals(DialogResult.OK))
+                    DialogResult dialogResult = frm.ShowDialog();
+                    if (dialogResult.Equals(DialogResult.OK))
                     {
                         //修改后数据刷新
                         btnSearch_Click(sender, e);
@@ -986,24 +986,24 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // M2 is still written.
                     if (package > 0 && acreage > 0)
                     {
-                        long temp = 0;
+                        long pieceCount = 0;
                         if (checkQuantity >= 0)
                         {
                             // For cut goods, quantity is an area. Dividing by unit area and
                             // rounding up gives whole pieces. For example, 10 / 0.36 = 27.78,
                             // which rounds up to 28 pieces; with a package of 10 that is box 2,
                             // piece 8.
-                            temp = Convert.ToInt64(Math.Ceiling(checkQuantity / acreage));
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(temp / package)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(checkQuantity / acreage));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
                             // A negative area rounds away from zero as well. For example, -10 /
                             // 0.36 rounds down to -28, giving box -2, piece -8.
-                            temp = Convert.ToInt64(Math.Floor(checkQuantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(temp / package)));
+                            pieceCount = Convert.ToInt64(Math.Floor(checkQuantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
-                        piece = Convert.ToInt64(temp % package);
+                        piece = Convert.ToInt64(pieceCount % package);
                     }
                     // The quantity is already an area here, so it is shown as is.
                     rowItem.Cells["M2"].Value = checkQuantity.ToString("F6");
