@@ -258,18 +258,18 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     // Kept aside because binding the grid can move the current cell and fire
                     // CellEnter, which overwrites _rowIndex.
-                    int temp = this._rowIndex;
+                    int savedRowIndex = this._rowIndex;
                     dgvExchangeGrade.DataSource = exchangeGradeData.Tables[0];
                     this.Tag = true;
 
                     // The earlier row position is restored when it still exists. If the new result
                     // is shorter, the last row is selected instead. Setting CurrentCell with Tag
                     // already true lets SelectionChanged load that row's details.
-                    if (dgvExchangeGrade.Rows.Count > temp)
+                    if (dgvExchangeGrade.Rows.Count > savedRowIndex)
                     {
-                        this._rowIndex = temp;
-                        dgvExchangeGrade.Rows[temp].Selected = true;
-                        dgvExchangeGrade.CurrentCell = dgvExchangeGrade.Rows[temp].Cells["ExchangeNo"];
+                        this._rowIndex = savedRowIndex;
+                        dgvExchangeGrade.Rows[savedRowIndex].Selected = true;
+                        dgvExchangeGrade.CurrentCell = dgvExchangeGrade.Rows[savedRowIndex].Cells["ExchangeNo"];
                     }
                     else
                     {
