@@ -441,9 +441,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                     string str = string.Empty;
                     for (int i = 0; i < errorStr.Length; i++)
                     {
-                        string[] temp2 = errorStr[i].Split(new string[] { "|^|" }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] errorParts = errorStr[i].Split(new string[] { "|^|" }, StringSplitOptions.RemoveEmptyEntries);
 
-                        str += "唯一编码:" + temp2[0] + ",规格:" + temp2[1] + "," + temp + ":" + temp2[2] + ",等级:" + temp2[3] + ",库区:" + temp2[4] + "\n";
+                        str += "唯一编码:" + errorParts[0] + ",规格:" + errorParts[1] + "," + temp + ":" + errorParts[2] + ",等级:" + errorParts[3] + ",库区:" + errorParts[4] + "\n";
                     }
                     // This drops the trailing newline. It assumes at least one record was parsed.
                     str = str.Substring(0, str.Length - 1);
