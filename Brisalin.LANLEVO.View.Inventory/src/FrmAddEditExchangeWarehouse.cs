@@ -1002,8 +1002,8 @@ namespace Brisalin.LANLEVO.View.Inventory {
                         // rows reuse them without reloading.
                         _warehouseData = s_CMN_013.DataSource;
                         if (s_CMN_013.PositionNumberTable != null && s_CMN_013.PositionNumberTable.Rows.Count > 0) {
-                            DataTable temp = ((DataGridViewDropDownListColumn)dgvExchangeWarehouseDetail.Columns["PositionNumber"]).PositionNumberTable;
-                            temp.Merge(s_CMN_013.PositionNumberTable, true);
+                            DataTable positionNumberTable = ((DataGridViewDropDownListColumn)dgvExchangeWarehouseDetail.Columns["PositionNumber"]).PositionNumberTable;
+                            positionNumberTable.Merge(s_CMN_013.PositionNumberTable, true);
                         }
                     }
                 } else {
