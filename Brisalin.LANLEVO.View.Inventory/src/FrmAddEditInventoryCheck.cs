@@ -340,13 +340,13 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 DataGridViewRow rowItem = dgvCheckDetail.Rows[e.RowIndex];
                 DataGridViewColumn column = dgvCheckDetail.Columns[e.ColumnIndex];
-                object obj = rowItem.Cells[column.Name].EditedFormattedValue;
+                object cellValue = rowItem.Cells[column.Name].EditedFormattedValue;
                 if ("CheckQuantity".Equals(column.Name))
                 {
                     // The reason cell is reopened first so that a count lowered below stock can
                     // take a reason again after an earlier surplus locked it.
                     dgvCheckDetail.Rows[e.RowIndex].Cells["ShortageReason"].ReadOnly = false;
-                    if (obj != null && !String.IsNullOrEmpty(obj.ToString().Trim()))
+                    if (cellValue != null && !String.IsNullOrEmpty(cellValue.ToString().Trim()))
                     {
                         decimal BalanceQuantity = Convert.ToDecimal(rowItem.Cells["BalanceQuantity"].Value);
                         decimal InventoryQuantity = Convert.ToDecimal(rowItem.Cells["InventoryQuantity"].Value);
@@ -358,7 +358,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // stock minus available quantity. Example: inventory 100 and available
                             // 30 mean 70 are in use, so a count of 60 is reset to 0. With any
                             // other setting, only negative counts are refused.
-                            if (Convert.ToDecimal(obj) < InventoryQuantity - BalanceQuantity)
+                            if (Convert.ToDecimal(cellValue) < InventoryQuantity - BalanceQuantity)
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W012, "库存盘点的数量小于库里已使用数量！"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 rowItem.Cells["CheckQuantity"].Value = 0;
@@ -366,7 +366,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         }
                     else
                     {
-                            if (Convert.ToDecimal(obj) < 0)
+                            if (Convert.ToDecimal(cellValue) < 0)
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W012, "库存盘点的数量小于零！"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 rowItem.Cells["CheckQuantity"].Value = 0;
@@ -376,7 +376,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // A count above stock is a surplus, so the shortage reason is cleared and
                         // locked. Equal or lower counts leave it editable, since this handler
                         // reopened it at the start.
-                        if (Convert.ToDecimal(obj) > InventoryQuantity)
+                        if (Convert.ToDecimal(cellValue) > InventoryQuantity)
                         {
                             dgvCheckDetail.Rows[e.RowIndex].Cells["ShortageReason"].ReadOnly = true;
                             dgvCheckDetail.Rows[e.RowIndex].Cells["ShortageReason"].Value = DBNull.Value;
@@ -397,8 +397,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // The count is read back after SetOrderQuantityByBoxOrPiece has rebuilt it
                     // from boxes and pieces. The checks below then run against the derived value,
                     // not the typed cell.
-                    obj = rowItem.Cells["CheckQuantity"].Value;
-                    if (obj != null && !String.IsNullOrEmpty(obj.ToString().Trim()))
+                    cellValue = rowItem.Cells["CheckQuantity"].Value;
+                    if (cellValue != null && !String.IsNullOrEmpty(cellValue.ToString().Trim()))
                     {
                         decimal BalanceQuantity = Convert.ToDecimal(rowItem.Cells["BalanceQuantity"].Value);
                         decimal InventoryQuantity = Convert.ToDecimal(rowItem.Cells["InventoryQuantity"].Value);
@@ -406,7 +406,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         //获取系统配置表中商品盘点差异数的值
                         if (string.IsNullOrEmpty(_systemSettingValues) || _systemSettingValues.Equals("0"))
                         {
-                            if (Convert.ToDecimal(obj) < InventoryQuantity - BalanceQuantity)
+                            if (Convert.ToDecimal(cellValue) < InventoryQuantity - BalanceQuantity)
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W012, "库存盘点的数量小于库里已使用数量！"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 rowItem.Cells["CheckQuantity"].Value = 0;
@@ -418,16 +418,16 @@ namespace Brisalin.LANLEVO.View.Inventory
                         }
                         else
                         {
-                            if (Convert.ToDecimal(obj) < 0)
+                            if (Convert.ToDecimal(cellValue) < 0)
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W012, "库存盘点的数量小于零！"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                 rowItem.Cells["CheckQuantity"].Value = 0;
                             }
                         }
 
-                        // obj still holds the count read before any reset to 0. A refused count
+                        // cellValue still holds the count read before any reset to 0. A refused count
                         // above stock still clears the reason.
-                        if (Convert.ToDecimal(obj) > InventoryQuantity)
+                        if (Convert.ToDecimal(cellValue) > InventoryQuantity)
                         {
                             dgvCheckDetail.Rows[e.RowIndex].Cells["ShortageReason"].ReadOnly = true;
                             dgvCheckDetail.Rows[e.RowIndex].Cells["ShortageReason"].Value = DBNull.Value;
@@ -879,17 +879,17 @@ namespace Brisalin.LANLEVO.View.Inventory
                         // this ignores the difference-quantity setting.
                         if (!string.IsNullOrEmpty(dgvCheckDetail.CurrentRow.Cells["CheckQuantity"].Value + string.Empty))
                         {
-                            object obj = dgvCheckDetail.CurrentRow.Cells["CheckQuantity"].EditedFormattedValue;
+                            object checkQuantityValue = dgvCheckDetail.CurrentRow.Cells["CheckQuantity"].EditedFormattedValue;
                             decimal inventoryQuantity = Convert.ToDecimal(dgvCheckDetail.CurrentRow.Cells["InventoryQuantity"].Value);
                             decimal balanceQuantity = Convert.ToDecimal(dgvCheckDetail.CurrentRow.Cells["BalanceQuantity"].Value);
-                            if (Convert.ToDecimal(obj) < inventoryQuantity - balanceQuantity)
+                            if (Convert.ToDecimal(checkQuantityValue) < inventoryQuantity - balanceQuantity)
                             {
                                 dgvCheckDetail.CurrentRow.Cells["CheckQuantity"].Value = 0;
                             }
 
-                            // obj was read before the reset above, so a row reset to 0 is still
+                            // checkQuantityValue was read before the reset above, so a row reset to 0 is still
                             // judged by its old count.
-                            if (Convert.ToDecimal(obj) >= inventoryQuantity)
+                            if (Convert.ToDecimal(checkQuantityValue) >= inventoryQuantity)
                             {
                                 dgvCheckDetail.Rows[cell.RowIndex].Cells["ShortageReason"].ReadOnly = true;
                                 dgvCheckDetail.Rows[cell.RowIndex].Cells["ShortageReason"].Value = DBNull.Value;
