@@ -246,7 +246,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // off, and that empty value is what SendSmsMsg receives.
                         sendTime = this.dtpSendTime.Value.ToString("yyyy-MM-dd HH:mm:ss");
                     }
-                    int flag = 0;
+                    int sendResult = 0;
                     // A null or empty name list is passed as an empty array, so SendSmsMsg always
                     // receives a non-null array.
                     if (CustomerName != null && CustomerName.Length > 0)
@@ -254,68 +254,68 @@ namespace Brisalin.LANLEVO.View.SystemManager
                      // Signature is appended in 【】 brackets after the trimmed content, so "Hi"
                      // with signature "ABC" is sent as "Hi【ABC】". The signature's characters and
                      // the brackets count towards the service's length limit.
-                     flag = CommonLogic.Instance.SendSmsMsg(this.txtSendTo.Text.Trim(), this.txtSendContent.Text.Trim() + "【" + this.txtSignature.Text.Trim() + "】", sendTime,CustomerName);
+                     sendResult = CommonLogic.Instance.SendSmsMsg(this.txtSendTo.Text.Trim(), this.txtSendContent.Text.Trim() + "【" + this.txtSignature.Text.Trim() + "】", sendTime,CustomerName);
                     }
                     else
                     {
-                        flag = CommonLogic.Instance.SendSmsMsg(this.txtSendTo.Text.Trim(), this.txtSendContent.Text.Trim() + "【" + this.txtSignature.Text.Trim() + "】", sendTime, new string[0]);
+                        sendResult = CommonLogic.Instance.SendSmsMsg(this.txtSendTo.Text.Trim(), this.txtSendContent.Text.Trim() + "【" + this.txtSignature.Text.Trim() + "】", sendTime, new string[0]);
                     }
 
                     // Result codes come from SendSmsMsg. 0 is success and is the only case that
                     // resets the form. -1 to -10 each have their own message, and -5 and -10 show
                     // the same text. Any other value shows the generic failure.
-                    if (flag == 0)
+                    if (sendResult == 0)
                     {
                         // 短信发送成功
                         MessageBox.Show("发送短信完毕", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                         this.ResetFormData();
                     }
-                    else if (flag == -1)
+                    else if (sendResult == -1)
                     {
                         // 请求发生异常
                         MessageBox.Show("请求发生异常,系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);                        
                     }
-                    else if (flag == -2)
+                    else if (sendResult == -2)
                     {
                         // 帐户已停用
                         MessageBox.Show("帐户已停用,系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
-                    else if (flag == -3)
+                    else if (sendResult == -3)
                     {
                         // 扩展号错误
                         MessageBox.Show("扩展号错误,系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
-                    else if (flag == -4)
+                    else if (sendResult == -4)
                     {
                         // 内容太长
                         MessageBox.Show("内容太长,系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
-                    else if (flag == -5)
+                    else if (sendResult == -5)
                     {
                         // 短信中含有敏感词汇
                         MessageBox.Show("短信中含有敏感词汇,系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
-                    else if (flag == -6)
+                    else if (sendResult == -6)
                     {
                         // 联系电话不是一个合法的手机号码
                         MessageBox.Show("联系电话不是一个合法的手机号码,系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
-                    else if (flag == -7)
+                    else if (sendResult == -7)
                     {
                         // 短信的余额条数不够
                         MessageBox.Show("短信的余额条数不够,系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
-                    else if (flag == -8)
+                    else if (sendResult == -8)
                     {
                         // 短信需要签名
                         MessageBox.Show("短信需要签名,系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
-                    else if (flag == -9)
+                    else if (sendResult == -9)
                     {
                         // 短信的签名错误
                         MessageBox.Show("短信的签名错误,系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
-                    else if (flag == -10)
+                    else if (sendResult == -10)
                     {
                         // 短信中含有敏感词汇
                         MessageBox.Show("短信中含有敏感词汇,系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
