@@ -231,7 +231,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     this.btnCancel.Enabled = false;
 
                     EnableControls(false);
-                    int flag = (int)DoAsync(new AsyncMethod(this.SaveFundsSMSFormatContent));
+                    int saveResult = (int)DoAsync(new AsyncMethod(this.SaveFundsSMSFormatContent));
                     EnableControls(true);
 
                     this.btnSave.Enabled = true;
@@ -239,12 +239,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     this.dgvSMSItem.ReadOnly = true;
 
                     // 代表更新成功
-                    if (flag > 0)
+                    if (saveResult > 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "短信息格式", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
 
-                    else if (flag == Constant.RETURN_IS_EXIST)
+                    else if (saveResult == Constant.RETURN_IS_EXIST)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该组织机构已经设置了短信息格式"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
@@ -362,8 +362,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                int flag = SystemManageLogic.Instance.SaveFundsSMSFormatContent(this._sMSFormatContent);
-                return flag;
+                return SystemManageLogic.Instance.SaveFundsSMSFormatContent(this._sMSFormatContent);
             }
             catch (Exception ex)
             {
