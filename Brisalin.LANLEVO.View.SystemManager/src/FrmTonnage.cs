@@ -103,9 +103,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     if (dr == DialogResult.Yes)
                     {
                         EnableControls(false);
-                        object obj = DoAsync(new AsyncMethod(SaveTonnageData));
+                        object saveResult = DoAsync(new AsyncMethod(SaveTonnageData));
                         EnableControls(true);
-                        if (Convert.ToInt32(obj) > 0)
+                        if (Convert.ToInt32(saveResult) > 0)
                         {
                             // A successful save started from closing lets the close go ahead;
                             // a failed one cancels it. No closes without saving, and
@@ -113,7 +113,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                             e.Cancel = false;
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "吨位管理", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
-                        else if (Convert.ToInt32(obj) == Constant.RETURN_IS_EXIST)
+                        else if (Convert.ToInt32(saveResult) == Constant.RETURN_IS_EXIST)
                         {
                             e.Cancel = true;
                             MessageBox.Show(string.Format(Messages.MESSAGE_W006, "吨位名称"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
