@@ -207,14 +207,14 @@ namespace Brisalin.LANLEVO.View.SystemManager {
             // in place and the user is not told.
             try {
                 //wvc用户权限范围获取
-                var obj = this.DoAsync(() => { return SystemManageLogic.Instance.GetUserPurview(); }
+                var userPurview = this.DoAsync(() => { return SystemManageLogic.Instance.GetUserPurview(); }
                    );
                 // A null result or a DataSet with no tables leaves the stored scope unchanged.
                 // Only the first table is kept.
-                if (obj != null) {
-                    if (((DataSet)obj).Tables.Count > 0) {
+                if (userPurview != null) {
+                    if (((DataSet)userPurview).Tables.Count > 0) {
                         //获取了权限范围后,静态保存起来
-                        StaticEntity.UserEntity.UserRangeRightData = ((DataSet)obj).Tables[0];
+                        StaticEntity.UserEntity.UserRangeRightData = ((DataSet)userPurview).Tables[0];
                     }
 
                 }
