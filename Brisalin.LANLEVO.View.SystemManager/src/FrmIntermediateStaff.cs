@@ -473,7 +473,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     // The index is copied before binding because binding can move the current cell
                     // and raise CellEnter, which overwrites _selectedRowIndex.
-                    int tmp = _selectedRowIndex;
+                    int savedRowIndex = _selectedRowIndex;
                     this.dgvIntermediateStaff.DataSource = this.DataSource.Tables[0];
 
                     this.tsbtnEdit.Enabled = true;
@@ -482,12 +482,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // Reselect the row the user was on. If the new result is shorter, fall back to
                     // the last row. For example, a previous row 7 with a 5-row result selects row
                     // 4. At least one row exists on this path.
-                    if (dgvIntermediateStaff.Rows.Count > tmp)
+                    if (dgvIntermediateStaff.Rows.Count > savedRowIndex)
                     {
-                        this.dgvIntermediateStaff.Rows[tmp].Selected = true;
+                        this.dgvIntermediateStaff.Rows[savedRowIndex].Selected = true;
                         // CurrentCell must point at a visible cell or the grid throws, so
                         // StaffName has to stay visible.
-                        this.dgvIntermediateStaff.CurrentCell = dgvIntermediateStaff.Rows[tmp].Cells["StaffName"];
+                        this.dgvIntermediateStaff.CurrentCell = dgvIntermediateStaff.Rows[savedRowIndex].Cells["StaffName"];
                     }
                     else
                     {
