@@ -184,16 +184,16 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     DataGridViewRow dr = this.dgvRole.Rows[e.RowIndex];
                     DataGridViewColumn dgvc = this.dgvRole.Columns[e.ColumnIndex];
 
-                    object obj = dr.Cells[dgvc.Name].EditedFormattedValue;
+                    object cellValue = dr.Cells[dgvc.Name].EditedFormattedValue;
                     
                         if (dgvc.Name.Equals(RoleName.Name)
-                            && obj != null 
-                            && !string.IsNullOrEmpty(obj.ToString().Trim()) )
+                            && cellValue != null 
+                            && !string.IsNullOrEmpty(cellValue.ToString().Trim()) )
                         {
                             // The name is compared with the other rows, skipping the current row's
                             // own index. While a duplicate is shown, e.Cancel keeps focus in the
                             // cell.
-                            if (!Utility.IsUnique(obj.ToString(), this.dgvRole.CurrentRow.Index, this.dgvRole, RoleName.Name))
+                            if (!Utility.IsUnique(cellValue.ToString(), this.dgvRole.CurrentRow.Index, this.dgvRole, RoleName.Name))
                             {
                                 this.dgvRole.CurrentRow.ErrorText = string.Format(Messages.MESSAGE_W001, RoleName.HeaderText);
                                 e.Cancel = true;
@@ -205,7 +205,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     this.dgvRole.CurrentRow.ErrorText = string.Empty;
                     // An emptied DisplayNo becomes 0. RefreshEdit pushes the 0 into the open
                     // editing control so the cell does not keep showing blank.
-                    if (dgvc.Name.Equals(DisplayNo.Name) && String.IsNullOrEmpty(obj.ToString()))
+                    if (dgvc.Name.Equals(DisplayNo.Name) && String.IsNullOrEmpty(cellValue.ToString()))
                     {
                         this.dgvRole.CurrentCell.Value = 0;
                         this.dgvRole.RefreshEdit();
@@ -333,7 +333,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 this.btnJurisdiction.Enabled = false;
 
                 this.EnableControls(false);
-                object obj = base.DoAsync(new AsyncMethod(this.SaveRoleInfo));
+                object saveResult = base.DoAsync(new AsyncMethod(this.SaveRoleInfo));
                 this.EnableControls(true);
 
                 this.btnSave.Enabled = true;
@@ -341,7 +341,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 this.btnJurisdiction.Enabled = this.dgvRole.CurrentRow != null && this.dgvRole.CurrentRow.Cells[RoleID.Name].Value is int;
                 // Any positive result counts as success. AcceptChanges clears the change state
                 // before the reload, so IsChange reports false and Save stays disabled.
-                if (Convert.ToInt32(obj) > 0)
+                if (Convert.ToInt32(saveResult) > 0)
                 {
                     this.DataSource.Tables[0].AcceptChanges();
                     this.btnSave.Enabled = false;
@@ -420,8 +420,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                         // Saving runs synchronously here, not through DoAsync. A result of 0 or
                         // less cancels the close so the edits are kept.
                         e.Cancel = true;
-                        object obj = this.SaveRoleInfo();
-                        if (Convert.ToInt32(obj) <= 0)
+                        object saveResult = this.SaveRoleInfo();
+                        if (Convert.ToInt32(saveResult) <= 0)
                         {
                             e.Cancel=true;
                             MessageBox.Show(string.Format(Messages.MESSAGE_W003, "角色信息", "保存"), this.Text, MessageBoxButtons.OK,
@@ -460,19 +460,19 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                int flag = 1;// 正常
+                int valueFlag = 1;// 正常
                 // An unchecked box requests flag 1. A checked box requests -1 so that disabled
                 // roles are included.
                 if (!this.chkDisplayDisabledData.Checked)
                 {
-                    flag = 1;
+                    valueFlag = 1;
                 }
                 else
                 {
-                    flag = -1;// 停用
+                    valueFlag = -1;// 停用
                 }
 
-                this.DataSource = SystemManageLogic.Instance.GetRoleData(flag);
+                this.DataSource = SystemManageLogic.Instance.GetRoleData(valueFlag);
                 if (this.DataSource != null && this.DataSource.Tables.Count > 0)
                 {
                     // The handler is attached to each freshly loaded table, so every row added
