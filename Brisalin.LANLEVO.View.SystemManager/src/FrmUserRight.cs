@@ -989,12 +989,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// <summary>
         /// 选择树的所有节点
         /// </summary>
-        private void CheckTreeview(TreeView treeView, bool flag)
+        private void CheckTreeview(TreeView treeView, bool nodeChecked)
         {
             TreeNodeCollection roots = treeView.Nodes;
             foreach (TreeNode node in roots)
             {
-                CheckSubNodes(node, flag);
+                CheckSubNodes(node, nodeChecked);
             }
         }
 
@@ -1002,12 +1002,12 @@ namespace Brisalin.LANLEVO.View.SystemManager
         /// Sets the node and every descendant. Each assignment raises AfterCheck with action
         /// Unknown, so the handler updates RightFlag row by row without cascading.
         /// </summary>
-        private void CheckSubNodes(TreeNode treeNode, bool flag)
+        private void CheckSubNodes(TreeNode treeNode, bool nodeChecked)
         {
-            treeNode.Checked = flag;
+            treeNode.Checked = nodeChecked;
             foreach (TreeNode tNode in treeNode.Nodes)
             {
-                CheckSubNodes(tNode, flag);
+                CheckSubNodes(tNode, nodeChecked);
             }
         }
 
@@ -1085,23 +1085,23 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 {
                     if(c is dkCheckBox)
                     {
-                        dkCheckBox frmc = (dkCheckBox)c;
-                        if (frmc.Text.ToString().StartsWith("全选"))
+                        dkCheckBox checkBox = (dkCheckBox)c;
+                        if (checkBox.Text.ToString().StartsWith("全选"))
                         {
-                            frmc.Checked = isChecked;
+                            checkBox.Checked = isChecked;
                         }
                     }
                     if(c is Panel)
                     {
                         Panel pa = (Panel)c;
-                        foreach (Control cc in pa.Controls)
+                        foreach (Control panelControl in pa.Controls)
                         {
-                            if (cc is dkCheckBox)
+                            if (panelControl is dkCheckBox)
                             {
-                                dkCheckBox frmc = (dkCheckBox)cc;
-                                if (frmc.Text.ToString().StartsWith("全选"))
+                                dkCheckBox checkBox = (dkCheckBox)panelControl;
+                                if (checkBox.Text.ToString().StartsWith("全选"))
                                 {
-                                    frmc.Checked = isChecked;
+                                    checkBox.Checked = isChecked;
                                 }
                             }
                         }
