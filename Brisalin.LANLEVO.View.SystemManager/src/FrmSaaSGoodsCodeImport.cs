@@ -455,19 +455,19 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     // 0.360000. Any other text leaves area and volume unchanged.
                     if (Regex.IsMatch(theSpecification, "^[0-9]+\\*[0-9]+$"))
                     {
-                        var tmp = theSpecification.Split(new[] { '*' });
+                        var sides = theSpecification.Split(new[] { '*' });
                         // Each side is divided by 1000 before multiplying. For example, "1200*600"
                         // gives 1.2 × 0.6 = 0.720000.
-                        dgvGoodsCode.Rows[i].Cells["Acreage"].Value = (Convert.ToDecimal(tmp[0]) / 1000 * (Convert.ToDecimal(tmp[1]) / 1000)).ToString("F6");
+                        dgvGoodsCode.Rows[i].Cells["Acreage"].Value = (Convert.ToDecimal(sides[0]) / 1000 * (Convert.ToDecimal(sides[1]) / 1000)).ToString("F6");
                     }
                     else if (Regex.IsMatch(theSpecification, "^[0-9]+\\*[0-9]+\\*[0-9]+$"))
                     {
-                        var tmp = theSpecification.Split(new[] { '*' });
+                        var sides = theSpecification.Split(new[] { '*' });
                         // For "600*300*10", area uses the first two sides: 0.6 × 0.3 = 0.180000.
-                        dgvGoodsCode.Rows[i].Cells["Acreage"].Value = (Convert.ToDecimal(tmp[0]) / 1000 * (Convert.ToDecimal(tmp[1]) / 1000)).ToString("F6");
+                        dgvGoodsCode.Rows[i].Cells["Acreage"].Value = (Convert.ToDecimal(sides[0]) / 1000 * (Convert.ToDecimal(sides[1]) / 1000)).ToString("F6");
                         // Volume uses all three sides: 0.6 × 0.3 × 0.01 = 0.001800. A third side
                         // is needed for volume, so two-part sizes leave volume as it was.
-                        dgvGoodsCode.Rows[i].Cells["Volume"].Value = (Convert.ToDecimal(tmp[0]) / 1000 * (Convert.ToDecimal(tmp[1]) / 1000) * (Convert.ToDecimal(tmp[2]) / 1000)).ToString("F6");
+                        dgvGoodsCode.Rows[i].Cells["Volume"].Value = (Convert.ToDecimal(sides[0]) / 1000 * (Convert.ToDecimal(sides[1]) / 1000) * (Convert.ToDecimal(sides[2]) / 1000)).ToString("F6");
                     }
                 }
             }
@@ -700,8 +700,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                                 {
                                     // The length limits keep the digit strings short enough to fit
                                     // in Int32 when the lists are kept as they are now.
-                                    int tmp = Convert.ToInt32(theValue);
-                                    if (tmp > Convert.ToInt32(scale) || tmp < Convert.ToInt32(precision))
+                                    int intValue = Convert.ToInt32(theValue);
+                                    if (intValue > Convert.ToInt32(scale) || intValue < Convert.ToInt32(precision))
                                     {
                                         theDataGridView.Rows[j].Cells[i].Style.BackColor = Color.Red;
 
