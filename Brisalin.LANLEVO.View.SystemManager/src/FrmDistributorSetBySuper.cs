@@ -354,8 +354,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
             distributorSet.UserCode = Convert.ToString(row["UserCode"]).Trim();
             distributorSet.Password = Convert.ToString(row["Password"]).Trim();
             distributorSet.Remarks = Convert.ToString(row["Remarks"]).Trim();
-            object flag = row["ValueFlag"];
-            distributorSet.ValueFlag = (byte)(flag is bool ? ((bool)flag ? 1 : 0) : (flag == DBNull.Value ? 0 : Convert.ToInt32(flag)));
+            object valueFlag = row["ValueFlag"];
+            distributorSet.ValueFlag = (byte)(valueFlag is bool ? ((bool)valueFlag ? 1 : 0) : (valueFlag == DBNull.Value ? 0 : Convert.ToInt32(valueFlag)));
             return distributorSet;
         }
 
