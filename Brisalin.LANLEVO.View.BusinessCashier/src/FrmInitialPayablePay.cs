@@ -564,7 +564,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
           _pay = new InitialPay();
           _pay.PayID = payID;
           EnableControls(false);
-          int flag = (int)DoAsync(new AsyncMethod(SaveInitialPayablePayReversed));
+          int reverseResult = (int)DoAsync(new AsyncMethod(SaveInitialPayablePayReversed));
 
           EnableControls(true);
           dgvRoastedPay.ReadOnly = true;
@@ -578,18 +578,18 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
           // A positive return means the reversal was saved, and the list is reloaded with the
           // current conditions. Two known codes get specific warnings and anything else gets the
           // general failure message.
-          if (flag > 0)
+          if (reverseResult > 0)
           {
             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "初始应付支付单", "冲正"), Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
               //刷新数据
             btnSearch_Click(sender, e);
 
           }
-          else if (Constant.RETURN_IS_FUNCTION_CANNOTOPERATE == flag)
+          else if (Constant.RETURN_IS_FUNCTION_CANNOTOPERATE == reverseResult)
           {
             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该单据数据已经改变，不能操作当前功能"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
           }
-          else if (Constant.RETURN_IS_USER_FIRSTORGANIZATION == flag) 
+          else if (Constant.RETURN_IS_USER_FIRSTORGANIZATION == reverseResult) 
           {
             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
           }
