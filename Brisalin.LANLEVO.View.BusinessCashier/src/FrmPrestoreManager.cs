@@ -746,10 +746,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                             this._nonBusinessAccount.GetPrestore = false;
                             return;
                         }
-                        object obj = this.dgvPrestoreManager.CurrentRow.Cells["CheckFlag"].Value;
+                        object checkFlag = this.dgvPrestoreManager.CurrentRow.Cells["CheckFlag"].Value;
                         // Delete is enabled only when CheckFlag has a value and that value is
                         // false.
-                        this.tsbtnDelete.Enabled = obj != null && !Convert.ToBoolean(obj);
+                        this.tsbtnDelete.Enabled = checkFlag != null && !Convert.ToBoolean(checkFlag);
                         dgvPrestoreManagerDetail.DataSource = null;
                         // Replaces the search entity with one that carries only the selected
                         // PrestoreID. btnSearch_Click rebuilds the entity from the filter fields
@@ -790,10 +790,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
                 if (this.dgvPrestoreManager.CurrentCell != null && this.dgvPrestoreManager.SelectedRows.Count > 0)
                 {
-                    object obj = this.dgvPrestoreManager.CurrentRow.Cells["CheckFlag"].Value;
+                    object checkFlag = this.dgvPrestoreManager.CurrentRow.Cells["CheckFlag"].Value;
                     // Re-checks the audit flag at click time, so a row whose CheckFlag is true or
                     // empty cannot be deleted.
-                    this.tsbtnDelete.Enabled = obj != null && !Convert.ToBoolean(obj);
+                    this.tsbtnDelete.Enabled = checkFlag != null && !Convert.ToBoolean(checkFlag);
                     DataRowView dr = this.dgvPrestoreManager.CurrentRow.DataBoundItem as DataRowView;
                     if (tsbtnDelete.Enabled && dr != null)
                     {
