@@ -68,11 +68,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 dgvReceivableSum.Columns["WaitSetPrestore"].DefaultCellStyle.Format = displayFormat;
                 dgvReceivableSum.Columns["WaitAuditSum"].DefaultCellStyle.Format = displayFormat;
 
-                DataTable temp = _tmpTable;
+                DataTable receivableSumTable = _tmpTable;
 
                 _allowUseDepositAmount = 0;
 
-                foreach (DataRow dr in temp.Rows)
+                foreach (DataRow dr in receivableSumTable.Rows)
                 {
                     // Rows with an empty UnusedEarnest are left out of the load-time total.
                     if (!string.IsNullOrEmpty(dr["UnusedEarnest"] + ""))
@@ -81,7 +81,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     }
                 }
                 
-                dgvReceivableSum.DataSource = temp;
+                dgvReceivableSum.DataSource = receivableSumTable;
 
                 //加载结算方式名下拉框
                 DataSet settlementDS = SystemManageLogic.Instance.GetSettlementTypeDataByCondition(
@@ -233,8 +233,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                bool flag = IsInputValidity();
-                if (flag)
+                bool isValid = IsInputValidity();
+                if (isValid)
                 {
                     (dgvReceivableSum.DataSource as DataTable).AcceptChanges();
                     DataTable useDepositTable = (dgvReceivableSum.DataSource as DataTable).Copy();
@@ -309,11 +309,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
                 // This is the same table passed to the constructor, so grid edits have already
                 // been written into the caller's table.
-                DataTable temp = (DataTable)dgvReceivableSum.DataSource;   //把datagridview1的数据集给临时集合
+                DataTable receivableSumTable = (DataTable)dgvReceivableSum.DataSource;   //把datagridview1的数据集给临时集合
                 decimal sumValue = 0;
                 decimal freezeSum = 0;
                 decimal waitAuditSum = 0;
-               var earnestSumResult=temp.Compute("SUM([EarnestSum])", "EarnestSum IS NOT NULL ");
+               var earnestSumResult=receivableSumTable.Compute("SUM([EarnestSum])", "EarnestSum IS NOT NULL ");
                // When no row matches the filter, SUM returns DBNull, which prints as an empty
                // string. TryParse then fails and sets the sum to 0, so blank columns count as
                // zero.
@@ -321,11 +321,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 // The entered total must be stored before sumValue is reused for the UnusedEarnest
                 // sum on the next lines.
                 _nowUseDepositAmount=sumValue;
-                var unusedEarnestResult = temp.Compute("SUM([UnusedEarnest])", "UnusedEarnest IS NOT NULL ");
+                var unusedEarnestResult = receivableSumTable.Compute("SUM([UnusedEarnest])", "UnusedEarnest IS NOT NULL ");
                 decimal.TryParse(unusedEarnestResult.ToString(), out sumValue);
-                var freezeSumResult = temp.Compute("SUM([FreezeSum])", "FreezeSum IS NOT NULL ");//冻结总额
+                var freezeSumResult = receivableSumTable.Compute("SUM([FreezeSum])", "FreezeSum IS NOT NULL ");//冻结总额
                 decimal.TryParse(freezeSumResult.ToString(), out freezeSum);
-                var waitAuditSumResult = temp.Compute("SUM([WaitAuditSum])", "WaitAuditSum IS NOT NULL ");//待审
+                var waitAuditSumResult = receivableSumTable.Compute("SUM([WaitAuditSum])", "WaitAuditSum IS NOT NULL ");//待审
                 decimal.TryParse(waitAuditSumResult.ToString(), out waitAuditSum);
 
                 // Usable deposit is the sum of UnusedEarnest minus the sums of FreezeSum and
