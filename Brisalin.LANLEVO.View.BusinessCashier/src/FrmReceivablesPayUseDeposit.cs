@@ -490,10 +490,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     {
                         // A non-empty result is the error text, and an empty result means the
                         // number is valid.
-                        String temp = Utility.IsValidNumber(value.ToString(), "金额", 1);
-                        if (!String.IsNullOrEmpty(temp))
+                        String errorMessage = Utility.IsValidNumber(value.ToString(), "金额", 1);
+                        if (!String.IsNullOrEmpty(errorMessage))
                         {
-                            this.dgvReceivableSum.CurrentRow.ErrorText = temp;
+                            this.dgvReceivableSum.CurrentRow.ErrorText = errorMessage;
                             // Cancelling keeps focus in the cell until the value passes.
                             e.Cancel = true;
                             return;
@@ -644,8 +644,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 _nowUseDepositAmount = sumValue;
                 val = dt.Compute("SUM([" + this.UnusedEarnest.DataPropertyName + "])", this.UnusedEarnest.DataPropertyName + " IS NOT NULL ");
                 decimal.TryParse(val.ToString(), out sumValue);
-                object obj = dt.Compute("SUM([" + this.FreezeSum.DataPropertyName + "])", this.FreezeSum.DataPropertyName + " IS NOT NULL ");
-                decimal.TryParse(obj.ToString(), out sumValue1);
+                object freezeSumResult = dt.Compute("SUM([" + this.FreezeSum.DataPropertyName + "])", this.FreezeSum.DataPropertyName + " IS NOT NULL ");
+                decimal.TryParse(freezeSumResult.ToString(), out sumValue1);
                 object wait = dt.Compute("SUM([" + this.WaitAuditSum.DataPropertyName + "])", this.WaitAuditSum.DataPropertyName + " IS NOT NULL ");
                 decimal.TryParse(wait.ToString(), out sumValue2);
                 // sumValue now holds the UnusedEarnest total, not the entered total. Available =
