@@ -213,11 +213,11 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // The add dialog reports the ids it created. The grid is then reloaded with
                     // just those entries.
                     List<int> intList = fr.IDList;
-                    int[] temp = intList.ToArray();
+                    int[] createdIDs = intList.ToArray();
 
                     dgvInitial.DataSource = null;
                     _initialData = new InitialData();
-                    _initialData.IDList = temp;
+                    _initialData.IDList = createdIDs;
 
                     //查询结果集
                     EnableControls(false);
