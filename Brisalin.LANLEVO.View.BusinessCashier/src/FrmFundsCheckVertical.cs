@@ -895,9 +895,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 // Only sales organizations with the valid flag are loaded. Staff are loaded with
                 // no filter.
                 object[] salesFlag = new object[1] { (int)Constant.OrganizationSalesFlag.IsSales };
-                object[] flag = new object[1] { (int)Constant.StaffValidityFlag.Validity };
+                object[] validityFlags = new object[1] { (int)Constant.StaffValidityFlag.Validity };
                 organizationEntity.SalesFlags = salesFlag;
-                organizationEntity.ValueFlags = flag;
+                organizationEntity.ValueFlags = validityFlags;
               
                 objDS[0] = SystemManageLogic.Instance.GetOrganizationByCondition(organizationEntity);
                 Staff staffEntity = new Staff();
