@@ -1100,12 +1100,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         /// <summary>
         /// 统计付款本期和
         /// </summary>
-        /// <param name="tmp">待付款等列表</param>
-        private void CountPayAccount(DataTable tmp)
+        /// <param name="payableTable">待付款等列表</param>
+        private void CountPayAccount(DataTable payableTable)
         {
-            if (tmp != null && tmp.Rows.Count > 0)
+            if (payableTable != null && payableTable.Rows.Count > 0)
             {
-                foreach (DataRow dr in tmp.Rows)
+                foreach (DataRow dr in payableTable.Rows)
                 {
                     this._payAccountSum = this._payAccountSum + Convert.ToDecimal(dr["AccountPayable"]) - Convert.ToDecimal(dr["PayedAccountPayable"]);
                 }
