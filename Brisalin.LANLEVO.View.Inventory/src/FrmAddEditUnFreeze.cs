@@ -465,7 +465,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 string[] quantitys = new string[] { "FreezeQuantity", "ALLUnFreezeQuantity", "UnFreezeQuantity" };
                                 // The printed voucher always shows weight with 3 decimals,
                                 // independent of the grid's weight setting.
-                                string weightdecimalPlaces = ((byte)3).ToString();
+                                string weightdecimalPlaces = "3";
                                 Common.Instance.FormatAmountDecimalplaces(amountNames, weightNames, quantitys,
                                     ref resultDs, weightdecimalPlaces);
 
