@@ -425,7 +425,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             string[] weightColumns = new string[] { "Weight" };
                             string[] quantityColumns = new string[] { "ExchangeQuantity" };
                             // 3 is passed as the amount-decimal type that the formatter expects.
-                            string amountDecimalType = ((byte)3).ToString();
+                            string amountDecimalType = "3";
                             Common.Instance.FormatAmountDecimalplaces(amountColumns, weightColumns, quantityColumns, ref printData, amountDecimalType);
                             FrmInvoicePrint invoicePrint = FrmInvoicePrint.Instance();
                             invoicePrint.InvoiceLayoutID = Convert.ToInt32(this.cbxInvoice.SelectedValue);
