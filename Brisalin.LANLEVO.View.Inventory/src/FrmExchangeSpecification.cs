@@ -565,7 +565,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             //重量保留小数位数
                             string[] decimalPlacesWeight = { "Weight" };
                             string[] decimalPlacesQuantity = { "ExchangeQuantity" };
-                            string valueMarket = ((byte)3).ToString();
+                            string valueMarket = "3";
                             Common.Instance.FormatAmountDecimalplaces(decimalPlacesMoney, decimalPlacesWeight, decimalPlacesQuantity, ref dsInvoicePrint, valueMarket);
 
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
@@ -1083,7 +1083,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             //重量保留小数位数
                             string[] decimalPlacesWeight = { "Weight" };
                             string[] decimalPlacesQuantity = { "ExchangeQuantity" };
-                            string valueMarket = ((byte)3).ToString();
+                            string valueMarket = "3";
                             Common.Instance.FormatAmountDecimalplaces(decimalPlacesMoney, decimalPlacesWeight, decimalPlacesQuantity, ref dsInvoicePrint, valueMarket);
 
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
