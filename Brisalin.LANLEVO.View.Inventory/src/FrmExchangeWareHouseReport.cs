@@ -957,16 +957,16 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // Floor for non-negative and Ceiling for negative both round toward
                             // zero, so box and piece share the quantity's sign. Example: 23 pieces
                             // with package 10 give 2 boxes and 3 pieces; -23 gives -2 and -3.
-                            totalBox = (long)Math.Floor(exchangeQuantity / (decimal)package);
+                            totalBox = (long)Math.Floor(exchangeQuantity / package);
                         }
                         else
                         {
-                            totalBox = (long)Math.Ceiling(exchangeQuantity / (decimal)package);
+                            totalBox = (long)Math.Ceiling(exchangeQuantity / package);
                         }
                         // Decimal % keeps the dividend's sign. Convert.ToInt64 rounds a fractional
                         // remainder to the nearest even whole number: 23.5 with package 10 leaves
                         // 3.5, which becomes 4 pieces.
-                        totalPiece = Convert.ToInt64(exchangeQuantity % (decimal)package);
+                        totalPiece = Convert.ToInt64(exchangeQuantity % package);
                         // M2 below uses this rebuilt box * package + piece value, so a fractional
                         // quantity can differ from the raw one (23.5 becomes 24).
                         exchangeQuantity = (decimal)(totalBox * package + totalPiece);
