@@ -344,11 +344,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         // The value 1 matches the column's TrueValue and the "Sel = 1" row
                         // filters.
-                        this.dgvExchangeWareHouseDetail.CurrentRow.Cells[columnName].Value = (int)1;
+                        this.dgvExchangeWareHouseDetail.CurrentRow.Cells[columnName].Value = 1;
                     }
                     else
                     {
-                        this.dgvExchangeWareHouseDetail.CurrentRow.Cells[columnName].Value = (int)0;
+                        this.dgvExchangeWareHouseDetail.CurrentRow.Cells[columnName].Value = 0;
                     }
                 }
                 else if (e.KeyData == Keys.Enter)
