@@ -1774,8 +1774,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // Only the organization ID from _organization is used, so callers set just that
                 // field.
                 staff.OrganizationID = _organization.OrganizationID;
-                DataSet ret = SystemManageLogic.Instance.GetStaffByCondition(staff, new Page[0]);
-                return ret;
+                return SystemManageLogic.Instance.GetStaffByCondition(staff, new Page[0]);
             }
             catch (Exception ex)
             {
@@ -1788,8 +1787,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                DataSet ds = SystemManageLogic.Instance.GetUserByOrganizationID( _organization.OrganizationID);                
-                return ds;
+                return SystemManageLogic.Instance.GetUserByOrganizationID( _organization.OrganizationID);
             }
             catch (Exception ex)
             {
@@ -1801,8 +1799,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                DataSet ds = SystemManageLogic.Instance.GetOrganizationByCondition(_organization);
-                return ds;
+                return SystemManageLogic.Instance.GetOrganizationByCondition(_organization);
             }
             catch (Exception ex)
             {
