@@ -369,7 +369,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     this.dgvSpecificationDetail.Focus();
                     return;
                 }
-                if (!this.VaildateSepcifiationDetail())
+                if (!this.ValidateSpecificationDetail())
                 {
                     return;
                 }
@@ -425,7 +425,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             string[] weightColumns = new string[] { "Weight" };
                             string[] quantityColumns = new string[] { "ExchangeQuantity" };
                             // 3 is passed as the amount-decimal type that the formatter expects.
-                            string amountDecimalType = ((byte)3).ToString();
+                            string amountDecimalType = "3";
                             Common.Instance.FormatAmountDecimalplaces(amountColumns, weightColumns, quantityColumns, ref printData, amountDecimalType);
                             FrmInvoicePrint invoicePrint = FrmInvoicePrint.Instance();
                             invoicePrint.InvoiceLayoutID = Convert.ToInt32(this.cbxInvoice.SelectedValue);
@@ -750,7 +750,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
         }
 
-        private bool VaildateSepcifiationDetail()
+        private bool ValidateSpecificationDetail()
         {
             try
             {

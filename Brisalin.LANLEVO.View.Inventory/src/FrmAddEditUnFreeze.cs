@@ -128,14 +128,14 @@ namespace Brisalin.LANLEVO.View.Inventory
                     _unFreezeEntity.IsLoadUnFreezeDetail = true;
                     this.EnableControls(false);//禁用控件
 
-                    DataSet ds1 = (DataSet)base.DoAsync(GetUnFreezeData);
+                    DataSet unFreezeData = (DataSet)base.DoAsync(GetUnFreezeData);
                     this.EnableControls(true);//启用控件
 
                     //初使化表格显示格式
                     SetGridViewControlsStatus();
-                    if (ds1 != null)
+                    if (unFreezeData != null)
                     {
-                        dgvUnFreezeDetail.DataSource = ds1.Tables[0];
+                        dgvUnFreezeDetail.DataSource = unFreezeData.Tables[0];
                     }
 
                 }
@@ -394,7 +394,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 } 
                 // Validation runs on every grid row, including rows without a CodeID, and it stops
                 // at the first failing row.
-                if (!VaildateUnFreezeData())
+                if (!ValidateUnFreezeData())
                 {
                     return;
                 }
@@ -465,7 +465,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 string[] quantitys = new string[] { "FreezeQuantity", "ALLUnFreezeQuantity", "UnFreezeQuantity" };
                                 // The printed voucher always shows weight with 3 decimals,
                                 // independent of the grid's weight setting.
-                                string weightdecimalPlaces = ((byte)3).ToString();
+                                string weightdecimalPlaces = "3";
                                 Common.Instance.FormatAmountDecimalplaces(amountNames, weightNames, quantitys,
                                     ref resultDs, weightdecimalPlaces);
 
@@ -1043,7 +1043,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// 验证解冻单数据
         /// </summary>
         /// <returns></returns>
-        private bool VaildateUnFreezeData()
+        private bool ValidateUnFreezeData()
         {
             try
             {

@@ -203,7 +203,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         , this.Text
                         , MessageBoxButtons.OK
                         , MessageBoxIcon.Warning);
-                    this.SetControlIsVaild();
+                    this.SetControlIsValid();
                     return;
                 }
 
@@ -249,7 +249,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         this.dgvSpecification.Rows[this.dgvSpecification.Rows.Count - 1].Selected = true;
                         this.dgvSpecification.CurrentCell = this.dgvSpecification.Rows[this.dgvSpecification.Rows.Count - 1].Cells["ExchangeNo"];
                     }
-                    this.SetControlIsVaild();
+                    this.SetControlIsValid();
                 }
                 else
                 {
@@ -262,7 +262,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         , MessageBoxButtons.OK
                         , MessageBoxIcon.Warning);
                 }
-                this.SetControlIsVaild();
+                this.SetControlIsValid();
             }
             catch (Exception exc)
             {
@@ -389,7 +389,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                         this.tsbtnToApproval.Enabled = false;
                         this.tsbtnPrint.Enabled = false;
                     }
-                    this.SetControlIsVaild();
+                    this.SetControlIsValid();
                 }
             }
             catch (Exception exc)
@@ -565,7 +565,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             //重量保留小数位数
                             string[] decimalPlacesWeight = { "Weight" };
                             string[] decimalPlacesQuantity = { "ExchangeQuantity" };
-                            string valueMarket = ((byte)3).ToString();
+                            string valueMarket = "3";
                             Common.Instance.FormatAmountDecimalplaces(decimalPlacesMoney, decimalPlacesWeight, decimalPlacesQuantity, ref dsInvoicePrint, valueMarket);
 
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
@@ -871,7 +871,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设置控件是否可用
         /// </summary>
-        private void SetControlIsVaild()
+        private void SetControlIsValid()
         {
             try
             {
@@ -1083,7 +1083,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                             //重量保留小数位数
                             string[] decimalPlacesWeight = { "Weight" };
                             string[] decimalPlacesQuantity = { "ExchangeQuantity" };
-                            string valueMarket = ((byte)3).ToString();
+                            string valueMarket = "3";
                             Common.Instance.FormatAmountDecimalplaces(decimalPlacesMoney, decimalPlacesWeight, decimalPlacesQuantity, ref dsInvoicePrint, valueMarket);
 
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();

@@ -172,7 +172,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     this.EnableControls(true);
                     this.dgvExchangeWarehouseDetail.ReadOnly = true;
                     this.dgvExchangeWareHouse.ReadOnly = true;
-                    SetDateTimeSatus();
+                    SetDateTimeStatus();
                     if (dataSet != null && dataSet.Tables.Count > 0)
                     {
                         DataTable dt = dataSet.Tables[0];
@@ -224,7 +224,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <param name="e"></param>
         private void chkAccountDate_CheckedChanged(object sender, EventArgs e)
         {
-            this.SetDateTimeSatus();
+            this.SetDateTimeStatus();
         }
         
         /// <summary>
@@ -377,7 +377,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 this.dgvExchangeWarehouseDetail.ReadOnly = true;
                 this.dgvExchangeWareHouse.ReadOnly = true;
                 this.sbxKind.ReadOnly = true;
-                SetDateTimeSatus();                
+                SetDateTimeStatus();                
                 
                 if (dataSet != null && dataSet.Tables.Count > 0 && dataSet.Tables[0].Rows.Count > 0)
                 {
@@ -875,7 +875,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         ///  设置时间选择控件
         /// </summary>
-        private void SetDateTimeSatus()
+        private void SetDateTimeStatus()
         {
             // Called after each query. The search boxes become read-only, and the account pickers
             // follow the checkbox.
@@ -957,16 +957,16 @@ namespace Brisalin.LANLEVO.View.Inventory
                             // Floor for non-negative and Ceiling for negative both round toward
                             // zero, so box and piece share the quantity's sign. Example: 23 pieces
                             // with package 10 give 2 boxes and 3 pieces; -23 gives -2 and -3.
-                            totalBox = (long)Math.Floor(exchangeQuantity / (decimal)package);
+                            totalBox = (long)Math.Floor(exchangeQuantity / package);
                         }
                         else
                         {
-                            totalBox = (long)Math.Ceiling(exchangeQuantity / (decimal)package);
+                            totalBox = (long)Math.Ceiling(exchangeQuantity / package);
                         }
                         // Decimal % keeps the dividend's sign. Convert.ToInt64 rounds a fractional
                         // remainder to the nearest even whole number: 23.5 with package 10 leaves
                         // 3.5, which becomes 4 pieces.
-                        totalPiece = Convert.ToInt64(exchangeQuantity % (decimal)package);
+                        totalPiece = Convert.ToInt64(exchangeQuantity % package);
                         // M2 below uses this rebuilt box * package + piece value, so a fractional
                         // quantity can differ from the raw one (23.5 becomes 24).
                         exchangeQuantity = (decimal)(totalBox * package + totalPiece);
