@@ -126,8 +126,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // ToTable copies the filtered rows, so each grid owns its own table. Changing
                     // the shared view's filter for the next grid does not alter a grid already
                     // bound.
-                    DataTable dt1 = dtDetail.DefaultView.ToTable();
-                    dgvSaleDetail.DataSource = dt1;
+                    DataTable filteredTable = dtDetail.DefaultView.ToTable();
+                    dgvSaleDetail.DataSource = filteredTable;
 
                     foreach (DataGridViewRow row in dgvSaleDetail.Rows)
                     {
@@ -148,8 +148,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     filter = "SalesDetailType = " + (byte)Brisalin.LANLEVO.Framework.Library.Constant.SalesDetailType.BathProduct;//入库单类型：卫浴
                     dtDetail.DefaultView.RowFilter = filter;
-                    dt1 = dtDetail.DefaultView.ToTable();
-                    dgvSaleDetailC.DataSource = dt1;
+                    filteredTable = dtDetail.DefaultView.ToTable();
+                    dgvSaleDetailC.DataSource = filteredTable;
                     foreach (DataGridViewRow row in dgvSaleDetailC.Rows)
                     {
                         // The bathroom grid uses Supplier as its stop marker, not a code column.
@@ -168,8 +168,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     filter = "SalesDetailType = " + (byte)Brisalin.LANLEVO.Framework.Library.Constant.SalesDetailType.Homemade; //DIY
                     dtDetail.DefaultView.RowFilter = filter;
-                    dt1 = dtDetail.DefaultView.ToTable();
-                    dgvSaleDetailG.DataSource = dt1;
+                    filteredTable = dtDetail.DefaultView.ToTable();
+                    dgvSaleDetailG.DataSource = filteredTable;
                     foreach (DataGridViewRow row in dgvSaleDetailG.Rows)
                     {
                         // Custom goods use CodeIDG as their stop marker.
@@ -321,11 +321,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // 10 shipped and 10 returned it is hidden.
                     String filter = "SalesDetailType = " + (byte)Brisalin.LANLEVO.Framework.Library.Constant.SalesDetailType.FIG + " AND OutQuantity - ReturnQuantity> 0";//入库单类型：瓷砖
                     dtDetail.DefaultView.RowFilter = filter;
-                    DataTable dt1 = dtDetail.DefaultView.ToTable();
-                    dgvSaleDetail.DataSource = dt1;
+                    DataTable filteredTable = dtDetail.DefaultView.ToTable();
+                    dgvSaleDetail.DataSource = filteredTable;
                     // These two columns are re-rendered with each line's own decimal places after
                     // loading.
-                    string[] all = "SalesQuantity,AllowToReturnQuantity".Split(',');
+                    string[] quantityColumns = "SalesQuantity,AllowToReturnQuantity".Split(',');
                     foreach (DataGridViewRow row in dgvSaleDetail.Rows)
                     {
                         if (string.IsNullOrEmpty("" + row.Cells["CodeID"].Value))
@@ -346,13 +346,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // The format string comes from each row's DecimalPlaces. A value of 3
                         // gives "F3", so 2.5 shows as "2.500".
                         string decimalFormat = "F" + row.Cells["DecimalPlaces"].Value;
-                        for (int i = 0; i < all.Length; i++)
+                        for (int i = 0; i < quantityColumns.Length; i++)
                         {
                             // Empty cells are skipped because Convert.ToDecimal("") throws a
                             // FormatException.
-                            if (!string.IsNullOrEmpty("" + row.Cells[all[i]].Value))
+                            if (!string.IsNullOrEmpty("" + row.Cells[quantityColumns[i]].Value))
                             {
-                                row.Cells[all[i]].Value = (Convert.ToDecimal("" + row.Cells[all[i]].Value)).ToString(decimalFormat);
+                                row.Cells[quantityColumns[i]].Value = (Convert.ToDecimal("" + row.Cells[quantityColumns[i]].Value)).ToString(decimalFormat);
                             }
                         }
                     }
@@ -362,8 +362,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // outbound quantity as tiles and custom goods are.
                     filter = "SalesDetailType = " + (byte)Brisalin.LANLEVO.Framework.Library.Constant.SalesDetailType.BathProduct + " AND SalesQuantity-ReturnQuantity> 0";//入库单类型：卫浴
                     dtDetail.DefaultView.RowFilter = filter;
-                    dt1 = dtDetail.DefaultView.ToTable();
-                    dgvSaleDetailC.DataSource = dt1;
+                    filteredTable = dtDetail.DefaultView.ToTable();
+                    dgvSaleDetailC.DataSource = filteredTable;
                     foreach (DataGridViewRow row in dgvSaleDetailC.Rows)
                     {
                         if (string.IsNullOrEmpty("" + row.Cells["Supplier"].Value))
@@ -386,8 +386,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // Custom goods use the same outbound-minus-returned filter as tiles.
                     filter = "SalesDetailType = " + (byte)Brisalin.LANLEVO.Framework.Library.Constant.SalesDetailType.Homemade + " AND OutQuantity - ReturnQuantity> 0";//DIY
                     dtDetail.DefaultView.RowFilter = filter;
-                    dt1 = dtDetail.DefaultView.ToTable();
-                    dgvSaleDetailG.DataSource = dt1;
+                    filteredTable = dtDetail.DefaultView.ToTable();
+                    dgvSaleDetailG.DataSource = filteredTable;
                     foreach (DataGridViewRow row in dgvSaleDetailG.Rows)
                     {
                         if (string.IsNullOrEmpty("" + row.Cells["CodeIDG"].Value))
