@@ -415,7 +415,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         dsInventoryReturnData.Tables[0].Rows.Count > 0)
                     {
                         DataTable dt = dsInventoryReturnData.Tables[0];
-                        string[] qutityColumns = {"SalesQuantity", "ReturnQuantity", "RecoverQuantity"};
+                        string[] quantityColumns = {"SalesQuantity", "ReturnQuantity", "RecoverQuantity"};
 
                         for (int i = 0; i < dt.Rows.Count; i++)
                         {
@@ -423,16 +423,16 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             // quantities in the same grid can show different numbers of places.
                             // For example, DecimalPlaces 3 turns 2 into "2.000".
                             string formatStr = "F" + dt.Rows[i]["DecimalPlaces"];
-                            for(int j = 0; j < qutityColumns.Length; j++)
+                            for(int j = 0; j < quantityColumns.Length; j++)
                             {
                                 // Empty quantity cells are skipped, because Convert.ToDecimal
                                 // would throw on an empty string.
-                                if (!String.IsNullOrEmpty(dt.Rows[i][qutityColumns[j]].ToString()))
+                                if (!String.IsNullOrEmpty(dt.Rows[i][quantityColumns[j]].ToString()))
                                 {
                                     // The formatted text is written back into the DataTable. That
                                     // table is the one Commit hands to the caller, so the caller
                                     // receives the rounded values.
-                                    dt.Rows[i][qutityColumns[j]] = Convert.ToDecimal(dt.Rows[i][qutityColumns[j]].ToString()).ToString(formatStr);
+                                    dt.Rows[i][quantityColumns[j]] = Convert.ToDecimal(dt.Rows[i][quantityColumns[j]].ToString()).ToString(formatStr);
                                 }
                             }
                             
