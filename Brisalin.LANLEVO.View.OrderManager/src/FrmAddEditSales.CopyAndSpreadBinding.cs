@@ -189,7 +189,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         this.dgvSaleDetail.Columns["BomQuantity"].Visible = true;
                         this.dgvSaleDetail.Columns["BOMPrice"].Visible = true;
                     }
-                    string[] decimaColumns = { "SalesQuantity" };
+                    string[] quantityColumns = { "SalesQuantity" };
                     // The loop stops at the first row whose CodeID is empty. With
                     // AllowUserToAddRows on, the trailing new-row placeholder has an empty CodeID,
                     // so only rows above the first empty one are formatted.
@@ -224,11 +224,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // Each goods row carries its own quantity precision. For example,
                         // DecimalPlaces 3 gives format F3, so 2 is shown as 2.000.
                         string decimalFormat = "F" + dr.Cells["DecimalPlaces"].Value;
-                        for (int i = 0; i < decimaColumns.Length; i++)
+                        for (int i = 0; i < quantityColumns.Length; i++)
                         {
-                            if (!string.IsNullOrEmpty(dr.Cells[decimaColumns[i]].Value.ToString()))
+                            if (!string.IsNullOrEmpty(dr.Cells[quantityColumns[i]].Value.ToString()))
                             {
-                                dr.Cells[decimaColumns[i]].Value = Convert.ToDecimal(dr.Cells[decimaColumns[i]].Value.ToString()).ToString(decimalFormat);
+                                dr.Cells[quantityColumns[i]].Value = Convert.ToDecimal(dr.Cells[quantityColumns[i]].Value.ToString()).ToString(decimalFormat);
                             }
                         }
                     }
@@ -452,7 +452,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     dtSalesDetail.DefaultView.RowFilter = "SalesDetailType = " + 1;
                     DataTable dt = dtSalesDetail.DefaultView.ToTable();
                     this.dgvSaleDetail.DataSource = dt;
-                    string[] decimaColumns = { "SalesQuantity" };
+                    string[] quantityColumns = { "SalesQuantity" };
                     foreach (DataGridViewRow dr in dgvSaleDetail.Rows)
                     {
                         if (string.IsNullOrEmpty(dr.Cells["CodeID"].Value.ToString()))
@@ -466,11 +466,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         dr.Cells["Discount"].Value = System.DBNull.Value;
                         this.SetBoxAndPiece(dr, string.Empty);
                         string decimalFormat = "F" + dr.Cells["DecimalPlaces"].Value;
-                        for (int i = 0; i < decimaColumns.Length; i++)
+                        for (int i = 0; i < quantityColumns.Length; i++)
                         {
-                            if (!string.IsNullOrEmpty(dr.Cells[decimaColumns[i]].Value.ToString()))
+                            if (!string.IsNullOrEmpty(dr.Cells[quantityColumns[i]].Value.ToString()))
                             {
-                                dr.Cells[decimaColumns[i]].Value = Convert.ToDecimal(dr.Cells[decimaColumns[i]].Value.ToString()).ToString(decimalFormat);
+                                dr.Cells[quantityColumns[i]].Value = Convert.ToDecimal(dr.Cells[quantityColumns[i]].Value.ToString()).ToString(decimalFormat);
                             }
                         }
                     }
