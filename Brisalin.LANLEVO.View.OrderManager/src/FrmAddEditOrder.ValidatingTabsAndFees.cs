@@ -73,14 +73,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             // without this check.
                             if (orderQuantity < 0 && IsEditAll)
                             {
-                                decimal oldFactQuantiy = 0;//以前累计发货数量
+                                decimal oldFactQuantity = 0;//以前累计发货数量
                                 decimal oldFactOrderQuantity = 0;//以前累计订货量
 
                                 // An empty shipped or ordered total counts as zero, so a row with
                                 // no history allows no return at all.
                                 if (!string.IsNullOrEmpty(dr.Cells["FactToSalesQuantity"].EditedFormattedValue + ""))
                                 {
-                                    oldFactQuantiy = Convert.ToDecimal(dr.Cells["FactToSalesQuantity"].EditedFormattedValue);
+                                    oldFactQuantity = Convert.ToDecimal(dr.Cells["FactToSalesQuantity"].EditedFormattedValue);
                                 }
                                 if (!string.IsNullOrEmpty(dr.Cells["FactOrderQuantity"].EditedFormattedValue + ""))
                                 {
@@ -91,9 +91,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                 // shipped. For example, with 10 ordered and 4 shipped, entering -7
                                 // gives 10 - 7 = 3, which is below 4. The warning then reports 6
                                 // (10 - 4) as the allowed return.
-                                if (oldFactOrderQuantity + orderQuantity < oldFactQuantiy)
+                                if (oldFactOrderQuantity + orderQuantity < oldFactQuantity)
                                 {
-                                    decimal dDetailAllowQuantity = oldFactOrderQuantity - oldFactQuantiy;
+                                    decimal dDetailAllowQuantity = oldFactOrderQuantity - oldFactQuantity;
                                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该商品只允许跟单退" + dDetailAllowQuantity), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                     // The rejected quantity is cleared rather than kept.
                                     // AcceptChanges commits the whole table, so the cleared row
