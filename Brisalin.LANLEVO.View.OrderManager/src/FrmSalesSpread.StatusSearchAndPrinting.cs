@@ -164,14 +164,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // Each non-empty quantity is replaced by its formatted text. Example: with "F0",
                 // 12.345 becomes "12". Empty and DBNull cells are skipped, since their text is
                 // empty.
-                string[] QuantityColumns = new string[] { "SalesQuantity", "OutQuantity", "DeliveryQuantity", "ReturnQuantity" };// 格式化的列
+                string[] quantityColumns = new string[] { "SalesQuantity", "OutQuantity", "DeliveryQuantity", "ReturnQuantity" };// 格式化的列
 
-                for (int i = 0; i < QuantityColumns.Length; i++)
+                for (int i = 0; i < quantityColumns.Length; i++)
                 {
-                    string temp = rowItem[QuantityColumns[i]].ToString();
-                    if (!string.IsNullOrEmpty(temp))
+                    string quantityText = rowItem[quantityColumns[i]].ToString();
+                    if (!string.IsNullOrEmpty(quantityText))
                     {
-                        rowItem[QuantityColumns[i]] = Convert.ToDecimal(temp).ToString(decimalPlaces);
+                        rowItem[quantityColumns[i]] = Convert.ToDecimal(quantityText).ToString(decimalPlaces);
                     }
                 }
             }
@@ -612,7 +612,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         if (resultSet != null && resultSet.Tables.Count > 1 && resultSet.Tables[0].Rows.Count > 0)
                         {
                             //金额
-                            string[] moenyColumns = new string[13] { "GoodsAmount", "DiscountAmount", "MarkedPriceAmount", "FeeAmount", "EarnestAmount", "DepositReceivedAmount", "ReceivableAmount", "TotalAmount", "AccountReceivableAmount", "SalesPrice", "MarkedPrice", "SalesSum", "MarkedSum" };
+                            string[] amountColumns = new string[13] { "GoodsAmount", "DiscountAmount", "MarkedPriceAmount", "FeeAmount", "EarnestAmount", "DepositReceivedAmount", "ReceivableAmount", "TotalAmount", "AccountReceivableAmount", "SalesPrice", "MarkedPrice", "SalesSum", "MarkedSum" };
                             //重量
                             string[] weightColumns = new string[1] { "Weight" };
                             //整数
@@ -620,7 +620,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             //小数位
                             string decimalPlaces = "2";
                             //格式化
-                            Common.Instance.FormatAmountDecimalplaces(moenyColumns, weightColumns, quantityColumns, ref resultSet, decimalPlaces);
+                            Common.Instance.FormatAmountDecimalplaces(amountColumns, weightColumns, quantityColumns, ref resultSet, decimalPlaces);
 
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
                             frmInvoicePrint.InvoiceLayoutID = layoutID;
