@@ -390,13 +390,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 string[] quantityColumns = new string[] { "SalesQuantity", "OutQuantity", "DeliveryQuantity", "ReturnQuantity" };
                 for (int i = 0; i < quantityColumns.Length; i++)
                 {
-                    string temp = rowItem[quantityColumns[i]] + "";
+                    string quantityText = rowItem[quantityColumns[i]] + "";
 
-                    if (!string.IsNullOrEmpty(temp))
+                    if (!string.IsNullOrEmpty(quantityText))
                     {
                         // The quantity is written back into the row as formatted text. Empty or
                         // DBNull values are left as they are.
-                        rowItem[quantityColumns[i]] = Convert.ToDecimal(temp).ToString(decimalPlaces);
+                        rowItem[quantityColumns[i]] = Convert.ToDecimal(quantityText).ToString(decimalPlaces);
                     }
                 }
             }
