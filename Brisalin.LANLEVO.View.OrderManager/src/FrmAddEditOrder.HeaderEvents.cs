@@ -447,8 +447,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // checked nor used.
                     if (!txtTelephone.Text.Trim().EndsWith("-"))
                     {
-                        bool flag = Utility.IsValidTelephone(txtTelephone.Text.Trim());
-                        if (flag)
+                        bool isValidTelephone = Utility.IsValidTelephone(txtTelephone.Text.Trim());
+                        if (isValidTelephone)
                         {
                             // This tells the code-box handler to keep the typed telephone when it
                             // clears fields.

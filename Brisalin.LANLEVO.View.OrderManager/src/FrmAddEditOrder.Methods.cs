@@ -196,11 +196,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
         /// <param name="isGiftFlag">赠品标志</param>
         private void SetGridViewCellReadOnlyByPromotion(DataGridView datagridview, bool isGiftFlag)
         {
-            string flag = isGiftFlag ? "G" : string.Empty;
+            string columnSuffix = isGiftFlag ? "G" : string.Empty;
             for (int i = 0; i < datagridview.Rows.Count; i++)
             {
                 DataGridViewRow row = datagridview.Rows[i];
-                string promotionTypeID = row.Cells["PromotionsTypeID" + flag].Value + "";
+                string promotionTypeID = row.Cells["PromotionsTypeID" + columnSuffix].Value + "";
                 if (row.IsNewRow || string.IsNullOrEmpty(promotionTypeID))
                 {
                     continue;
@@ -209,11 +209,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 List<string> editable = new List<string>();
                 if (Convert.ToByte(promotionTypeID) == Convert.ToByte(global::Brisalin.LANLEVO.View.OrderManager.PromotionsType.ExcludingOfferings))
                 {
-                    editable.AddRange(new[] { "Remarks" + flag, "UsePosition" + flag, "DeliveryFlag" + flag, "InstallationFlag" + flag });
+                    editable.AddRange(new[] { "Remarks" + columnSuffix, "UsePosition" + columnSuffix, "DeliveryFlag" + columnSuffix, "InstallationFlag" + columnSuffix });
                 }
                 else if (Convert.ToByte(promotionTypeID) == Convert.ToByte(global::Brisalin.LANLEVO.View.OrderManager.PromotionsType.optionalAddingProduct))
                 {
-                    editable.AddRange(new[] { "Remarks" + flag, "UsePosition" + flag, "DeliveryFlag" + flag, "InstallationFlag" + flag, "OrderQuantity" + flag, "Box" + flag, "Piece" + flag });
+                    editable.AddRange(new[] { "Remarks" + columnSuffix, "UsePosition" + columnSuffix, "DeliveryFlag" + columnSuffix, "InstallationFlag" + columnSuffix, "OrderQuantity" + columnSuffix, "Box" + columnSuffix, "Piece" + columnSuffix });
                 }
                 for (int j = 0; j < datagridview.Columns.Count; j++)
                 {
@@ -238,13 +238,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     return;
                 }
-                string flag = isGiftFlag ? "G" : string.Empty;
-                string promotionTypeID = row.Cells["PromotionsTypeID" + flag].Value + "";
+                string columnSuffix = isGiftFlag ? "G" : string.Empty;
+                string promotionTypeID = row.Cells["PromotionsTypeID" + columnSuffix].Value + "";
                 if (string.IsNullOrEmpty(promotionTypeID) || Convert.ToByte(promotionTypeID) != Convert.ToByte(global::Brisalin.LANLEVO.View.OrderManager.PromotionsType.SalesPromotion))
                 {
                     return;
                 }
-                string detailIDText = row.Cells["PromotionDetailID" + flag].Value + "";
+                string detailIDText = row.Cells["PromotionDetailID" + columnSuffix].Value + "";
                 int promotionDetailID = string.IsNullOrEmpty(detailIDText) ? 0 : Convert.ToInt32(detailIDText);
                 if (promotionDetailID == 0)
                 {

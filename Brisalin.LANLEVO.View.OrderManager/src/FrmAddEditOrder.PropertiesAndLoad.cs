@@ -337,14 +337,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     IsEditAll = true;
                     sbxOrganization.IsAdd = true;
-                    var setting10 = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.ORD02);
-                    double num = 0;
-                    if (!string.IsNullOrEmpty(setting10))
+                    var deliveryLeadDaysSetting = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.ORD02);
+                    double deliveryLeadDays = 0;
+                    if (!string.IsNullOrEmpty(deliveryLeadDaysSetting))
                     {
-                        num = Convert.ToDouble(setting10);
+                        deliveryLeadDays = Convert.ToDouble(deliveryLeadDaysSetting);
                     }
-                    dtpEstimateDeliveryDate.Value = DateTime.Now.AddDays(num);
-                    dtpEstimateInstallationDate.Value = DateTime.Now.AddDays(num);
+                    dtpEstimateDeliveryDate.Value = DateTime.Now.AddDays(deliveryLeadDays);
+                    dtpEstimateInstallationDate.Value = DateTime.Now.AddDays(deliveryLeadDays);
                     Order order = new Order();
                     order.IsOnlySearchDetailStructure = true;
                     orderData = OrderManageLogic.Instance.GetOrderData(order);
@@ -363,14 +363,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 }
                 else if (_formStatus == Constant.EditStatus.UPDATE)
                 {
-                    var setting10 = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.ORD02);
-                    double num = 0;
-                    if (!string.IsNullOrEmpty(setting10))
+                    var deliveryLeadDaysSetting = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.ORD02);
+                    double deliveryLeadDays = 0;
+                    if (!string.IsNullOrEmpty(deliveryLeadDaysSetting))
                     {
-                        num = Convert.ToDouble(setting10);
+                        deliveryLeadDays = Convert.ToDouble(deliveryLeadDaysSetting);
                     }
-                    dtpEstimateDeliveryDate.Value = DateTime.Now.AddDays(num);
-                    dtpEstimateInstallationDate.Value = DateTime.Now.AddDays(num);
+                    dtpEstimateDeliveryDate.Value = DateTime.Now.AddDays(deliveryLeadDays);
+                    dtpEstimateInstallationDate.Value = DateTime.Now.AddDays(deliveryLeadDays);
                     Order order = new Order();
                     order.OrderID = _orderID;
                     orderData = OrderManageLogic.Instance.GetOrderData(order);
@@ -382,14 +382,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 }
                 else if (_formStatus == Constant.EditStatus.COPY)
                 {
-                    var setting10 = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.ORD02);
-                    double num = 0;
-                    if (!string.IsNullOrEmpty(setting10))
+                    var deliveryLeadDaysSetting = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.ORD02);
+                    double deliveryLeadDays = 0;
+                    if (!string.IsNullOrEmpty(deliveryLeadDaysSetting))
                     {
-                        num = Convert.ToDouble(setting10);
+                        deliveryLeadDays = Convert.ToDouble(deliveryLeadDaysSetting);
                     }
-                    dtpEstimateDeliveryDate.Value = DateTime.Now.AddDays(num);
-                    dtpEstimateInstallationDate.Value = DateTime.Now.AddDays(num);
+                    dtpEstimateDeliveryDate.Value = DateTime.Now.AddDays(deliveryLeadDays);
+                    dtpEstimateInstallationDate.Value = DateTime.Now.AddDays(deliveryLeadDays);
                     IsEditAll = true;
                     sbxOrganization.IsAdd = true;
                     Order order = new Order();
@@ -449,14 +449,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 }
                 else
                 {
-                    var setting10 = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.ORD02);
-                    double num = 0;
-                    if (!string.IsNullOrEmpty(setting10))
+                    var deliveryLeadDaysSetting = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.ORD02);
+                    double deliveryLeadDays = 0;
+                    if (!string.IsNullOrEmpty(deliveryLeadDaysSetting))
                     {
-                        num = Convert.ToDouble(setting10);
+                        deliveryLeadDays = Convert.ToDouble(deliveryLeadDaysSetting);
                     }
-                    dtpEstimateDeliveryDate.Value = DateTime.Now.AddDays(num);
-                    dtpEstimateInstallationDate.Value = DateTime.Now.AddDays(num);
+                    dtpEstimateDeliveryDate.Value = DateTime.Now.AddDays(deliveryLeadDays);
+                    dtpEstimateInstallationDate.Value = DateTime.Now.AddDays(deliveryLeadDays);
                     //判断来源于随动配置界面
                     if (IsApplyFollow)
                     {

@@ -273,8 +273,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // Both tables are passed by ref and may be replaced with the rows whose
                         // colour is not the best match. The saved detail data then comes from the
                         // replaced orderDetailData.
-                        bool flag = GetSalesDataOrOrderData(ref orderDetailData, ref giftData, true); //获取非最匹配颜色的数据
-                        if (flag)
+                        bool hasOtherColorData = GetSalesDataOrOrderData(ref orderDetailData, ref giftData, true); //获取非最匹配颜色的数据
+                        if (hasOtherColorData)
                         {
                             string msg = string.Empty;
                             //循环提示用户
@@ -599,10 +599,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     //循环获取没有足够可售量的商品条码
                     for (int i = 0; i < snArray.Length; i++)
                     {
-                        string str = snArray[i];
-                        string[] s = str.Split(new string[] { "|^|" }, StringSplitOptions.None);
+                        string item = snArray[i];
+                        string[] fields = item.Split(new string[] { "|^|" }, StringSplitOptions.None);
 
-                        msg += "唯一编码:" + s[0] + ",规格:" + s[1] + "," + colorNumberStr + ":" + s[2] + ",等级:" + s[3] + ",库区:" + s[4] + ",可售量：" + s[5] + "\n";
+                        msg += "唯一编码:" + fields[0] + ",规格:" + fields[1] + "," + colorNumberStr + ":" + fields[2] + ",等级:" + fields[3] + ",库区:" + fields[4] + ",可售量：" + fields[5] + "\n";
                     }
                     msg = msg.Substring(0, msg.Length - 1);
 

@@ -737,7 +737,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             }
                         }
                         #region 修改订单  对价格 进行控制
-                        var flag = true;
+                        var isPriceEditable = true;
                         // When editing an existing order, a line's price stays editable only while
                         // nothing has been applied or sold against it; any non-zero ApplyQuantity
                         // or FactToSalesQuantity locks it.
@@ -754,7 +754,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                     r.Cells["OrderPrice"].ReadOnly = true;
                                     continue;
                                 }
-                                flag = true;
+                                isPriceEditable = true;
                                 int factOccupyquantity = 0;
                                 if (!string.IsNullOrEmpty(r.Cells["FactOccupyQuantity"].Value + ""))
                                 {
@@ -764,15 +764,15 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                 if (!string.IsNullOrEmpty(r.Cells["ApplyQuantity"].Value + "") &&
                                     Convert.ToInt32(r.Cells["ApplyQuantity"].Value) != 0)
                                 {
-                                    flag = false;
+                                    isPriceEditable = false;
                                 }
 
                                 if (!string.IsNullOrEmpty(r.Cells["FactToSalesQuantity"].Value + "") &&
                                     Convert.ToInt32(r.Cells["FactToSalesQuantity"].Value) != 0)
                                 {
-                                    flag = false;
+                                    isPriceEditable = false;
                                 }
-                                r.Cells["OrderPrice"].ReadOnly = !flag;
+                                r.Cells["OrderPrice"].ReadOnly = !isPriceEditable;
                             }
                         }
                         #endregion
