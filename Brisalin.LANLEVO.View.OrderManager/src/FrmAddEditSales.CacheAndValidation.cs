@@ -481,8 +481,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     decimal sumUnusedEarnest = 0;
                     // Compute returns DBNull for an empty table. TryParse then fails and leaves
                     // sumUnusedEarnest at 0.
-                    object obj= editEarnestAmount.Compute("Sum(UnusedEarnest)", "");
-                    decimal.TryParse(obj + "", out sumUnusedEarnest);
+                    object computedSum= editEarnestAmount.Compute("Sum(UnusedEarnest)", "");
+                    decimal.TryParse(computedSum + "", out sumUnusedEarnest);
                     decimal editUnusedEarnest = 0;
                     // The usable earnest is the unused earnest minus the first cell of _amountMNF.
                     // For example, 1000 - 400 = 600, so entering 700 is rejected. An empty cell

@@ -277,7 +277,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             dgvSaleDetail.Columns["BOMPrice"].Visible = true;
                             dgvSaleDetail.Columns[BOMMarkedPrice.Name].Visible = true;
                         }
-                        string[] str = { SalesQuantity.Name };
+                        string[] quantityColumns = { SalesQuantity.Name };
                         // The grid may show a trailing blank new-row line while adding rows is
                         // allowed. The empty CodeID check stops the loop there, because converting
                         // its empty cells would fail.
@@ -326,11 +326,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             string strDecimalPlaces = "F" + dataGridViewRow.Cells[DecimalPlaces.Name].Value;
                             // This list of quantity-like columns is formatted per row; it
                             // currently holds only SalesQuantity.
-                            for (int i = 0; i < str.Length; i++)
+                            for (int i = 0; i < quantityColumns.Length; i++)
                             {
-                                if (!string.IsNullOrEmpty(dataGridViewRow.Cells[str[i]].Value + ""))
-                                    dataGridViewRow.Cells[str[i]].Value = Convert.ToDecimal(
-                                                dataGridViewRow.Cells[str[i]].Value + "").ToString(strDecimalPlaces);
+                                if (!string.IsNullOrEmpty(dataGridViewRow.Cells[quantityColumns[i]].Value + ""))
+                                    dataGridViewRow.Cells[quantityColumns[i]].Value = Convert.ToDecimal(
+                                                dataGridViewRow.Cells[quantityColumns[i]].Value + "").ToString(strDecimalPlaces);
                             }
                         }
 

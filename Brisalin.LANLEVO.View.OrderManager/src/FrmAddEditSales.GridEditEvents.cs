@@ -326,9 +326,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         // The edited text, not the committed value, is read so that a point typed
                         // earlier in this same edit is seen; this keeps a price to a single
                         // decimal point.
-                        var val = this.dgvSaleDetail.CurrentRow.Cells["BOMPrice"].EditedFormattedValue.ToString();
+                        var bomPriceText = this.dgvSaleDetail.CurrentRow.Cells["BOMPrice"].EditedFormattedValue.ToString();
 
-                        if (val.IndexOf('.') != -1 && e.KeyChar == '.')
+                        if (bomPriceText.IndexOf('.') != -1 && e.KeyChar == '.')
                         {
                             e.Handled = true;
                         }

@@ -412,45 +412,45 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                         // specific failures shown. Any other value is reported as
                                         // a general failure. Only a successful send updates the
                                         // send count.
-                                        int flag = CommonLogic.Instance.SendSmsMsg( teleNumber, msg, "" );
-                                        if( flag == 0 )
+                                        int sendResult = CommonLogic.Instance.SendSmsMsg( teleNumber, msg, "" );
+                                        if( sendResult == 0 )
                                         {
                                             MessageBox.Show( "发送短信完毕", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk );
                                             UpdateSALSendMessageTimes();
                                         }
-                                        else if( -1 == flag )
+                                        else if( -1 == sendResult )
                                         {
                                             MessageBox.Show( "请求发生异常，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -2 == flag )
+                                        else if( -2 == sendResult )
                                         {
                                             MessageBox.Show( "帐户已停用，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -3 == flag )
+                                        else if( -3 == sendResult )
                                         {
                                             MessageBox.Show( "扩展号错误，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -4 == flag )
+                                        else if( -4 == sendResult )
                                         {
                                             MessageBox.Show( "内容太长，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -5 == flag )
+                                        else if( -5 == sendResult )
                                         {
                                             MessageBox.Show( "短信中含有敏感词汇，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -6 == flag )
+                                        else if( -6 == sendResult )
                                         {
                                             MessageBox.Show( "联系电话不是一个合法的手机号码，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -7 == flag )
+                                        else if( -7 == sendResult )
                                         {
                                             MessageBox.Show( "短信的余额条数不够，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -8 == flag )
+                                        else if( -8 == sendResult )
                                         {
                                             MessageBox.Show( "短信需要签名，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -9 == flag )
+                                        else if( -9 == sendResult )
                                         {
                                             MessageBox.Show( "短信的签名错误，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
@@ -527,44 +527,44 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                     string msg = CommonLogic.Instance.GetSmsContent( row, Convert.ToString( LetterMarket.Sales ), 0 );
                                     if( !string.IsNullOrEmpty( msg ) )
                                     {
-                                        int flag = CommonLogic.Instance.SendSmsMsg( teleNumber, msg, "" );
-                                        if( flag == 0 )
+                                        int sendResult = CommonLogic.Instance.SendSmsMsg( teleNumber, msg, "" );
+                                        if( sendResult == 0 )
                                         {
                                             MessageBox.Show( "发送短信完毕", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk );
                                         }
-                                        else if( -1 == flag )
+                                        else if( -1 == sendResult )
                                         {
                                             MessageBox.Show( "请求发生异常，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -2 == flag )
+                                        else if( -2 == sendResult )
                                         {
                                             MessageBox.Show( "帐户已停用，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -3 == flag )
+                                        else if( -3 == sendResult )
                                         {
                                             MessageBox.Show( "扩展号错误，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -4 == flag )
+                                        else if( -4 == sendResult )
                                         {
                                             MessageBox.Show( "内容太长，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -5 == flag )
+                                        else if( -5 == sendResult )
                                         {
                                             MessageBox.Show( "短信中含有敏感词汇，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -6 == flag )
+                                        else if( -6 == sendResult )
                                         {
                                             MessageBox.Show( "联系电话不是一个合法的手机号码，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -7 == flag )
+                                        else if( -7 == sendResult )
                                         {
                                             MessageBox.Show( "短信的余额条数不够，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -8 == flag )
+                                        else if( -8 == sendResult )
                                         {
                                             MessageBox.Show( "短信需要签名，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }
-                                        else if( -9 == flag )
+                                        else if( -9 == sendResult )
                                         {
                                             MessageBox.Show( "短信的签名错误，系统未能发送短信", this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning );
                                         }

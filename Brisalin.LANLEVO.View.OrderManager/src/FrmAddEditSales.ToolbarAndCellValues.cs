@@ -664,10 +664,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     var systemValue = (int)Constant.PurviewType.Sale;
                     // The earlier code is passed along with the cached sale-type settings.
-                    DataTable dt = Common.Instance.BindInventoryDataSource(dgvSaleDetail, e.RowIndex, toDgvCol.Name, _codeValue,
+                    DataTable inventoryTable = Common.Instance.BindInventoryDataSource(dgvSaleDetail, e.RowIndex, toDgvCol.Name, _codeValue,
                         Convert.ToByte(systemValue), _systemSettingValues,
                         _usePosition, 1, 1, 1, 1);
-                    if (dt != null && dt.Rows.Count > 0)
+                    if (inventoryTable != null && inventoryTable.Rows.Count > 0)
                     {
                         var order = new Order();
                         // The channel is sent only when the combo shows text, so an empty combo
@@ -678,12 +678,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
 
                         order.OrganizationCode = sbxOrganization.OrganizationCode;
-                        order.OrderDetail = dt;
+                        order.OrderDetail = inventoryTable;
                         // Both the marked price and the order price are fetched for the sales
                         // grid.
-                        var ds = GetMarkedPrice(order);
-                        var ds2 = GetOrderPrice(order);
-                        SetOrderPriceAndMarkedPrice(dgvSaleDetail, ds, ds2, dt, false);
+                        var markedPriceSet = GetMarkedPrice(order);
+                        var orderPriceSet = GetOrderPrice(order);
+                        SetOrderPriceAndMarkedPrice(dgvSaleDetail, markedPriceSet, orderPriceSet, inventoryTable, false);
                     }
 
                     // An empty earlier code means a newly entered line, so cell editability is
@@ -740,9 +740,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // edit, not from the cached values.
                     var systemSettingValues = Common.Instance.GetSystemSettingValues(systemSettingTable,
                         Constant.SettingType.SaleInventoryType);
-                    DataTable dt = Common.Instance.BindInventoryDataSource(dgvSaleDetailG, e.RowIndex, toDgvCol.Name, _codeValue,
+                    DataTable inventoryTable = Common.Instance.BindInventoryDataSource(dgvSaleDetailG, e.RowIndex, toDgvCol.Name, _codeValue,
                         Convert.ToByte(Constant.PurviewType.Sale), systemSettingValues, _usePosition, 1);
-                    if (dt != null && dt.Rows.Count > 0)
+                    if (inventoryTable != null && inventoryTable.Rows.Count > 0)
                     {
                         var order = new Order();
                         if (!string.IsNullOrEmpty(cboChannelID.Text))
@@ -751,10 +751,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         }
 
                         order.OrganizationCode = sbxOrganization.OrganizationCode;
-                        order.OrderDetail = dt;
-                        var ds = GetMarkedPrice(order);
+                        order.OrderDetail = inventoryTable;
+                        var markedPriceSet = GetMarkedPrice(order);
                         // Gifts only get a marked price; no order price is passed.
-                        SetOrderPriceAndMarkedPrice(dgvSaleDetailG, ds, null, dt, false);
+                        SetOrderPriceAndMarkedPrice(dgvSaleDetailG, markedPriceSet, null, inventoryTable, false);
                     }
 
                     if (string.IsNullOrEmpty(_codeValue))
