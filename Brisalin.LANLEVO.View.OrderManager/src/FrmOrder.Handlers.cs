@@ -793,8 +793,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "没有设置订单的短信模板"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                int flag = CommonLogic.Instance.SendSmsMsg(row.Cells["Telephone"].Value + string.Empty, content, string.Empty);
-                if (flag == 0)
+                int sendResult = CommonLogic.Instance.SendSmsMsg(row.Cells["Telephone"].Value + string.Empty, content, string.Empty);
+                if (sendResult == 0)
                 {
                     UpdateOrderSendMessageTimes();
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "短信", "发送"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
