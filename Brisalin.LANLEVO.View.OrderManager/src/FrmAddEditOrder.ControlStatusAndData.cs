@@ -226,8 +226,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet printData = InvoiceManagerLogic.Instance.GetInvoicePrintData(_orderID, LetterMarket.InvoicePrintCenter_CN.ToString());
-                return printData;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_orderID, LetterMarket.InvoicePrintCenter_CN.ToString());
             }
             catch (Exception ex)
             {
@@ -261,8 +260,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // Order ID, error message, order number and remarks are passed by ref, so after
                 // the call these fields hold whatever the business layer wrote back.
-                object result = OrderManageLogic.Instance.SaveOrder(_order, ref _orderID, ref _errorMsg, ref _orderNo,ref _remarks);
-                return result;
+                return OrderManageLogic.Instance.SaveOrder(_order, ref _orderID, ref _errorMsg, ref _orderNo,ref _remarks);
             }
             catch (Exception ex)
             {
@@ -692,8 +690,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet result = CustomerManagerLogic.Instance.GetCustomersFilingByCondition(_customersFiling);
-                return result;
+                return CustomerManagerLogic.Instance.GetCustomersFilingByCondition(_customersFiling);
             }
             catch (Exception ex)
             {

@@ -702,8 +702,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet result = OrderManageLogic.Instance.GetOrderGoodsMarkedPrice(order);
-                return result;
+                return OrderManageLogic.Instance.GetOrderGoodsMarkedPrice(order);
             }
             catch (Exception ex)
             {
@@ -746,8 +745,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     order.ParentCustomerID = _customer.ParentCustomerID;
                 }
-                DataSet result = OrderManageLogic.Instance.GetOrderGoodsOrderPrice(order);
-                return result;
+                return OrderManageLogic.Instance.GetOrderGoodsOrderPrice(order);
             }
             catch (Exception ex)
             {
