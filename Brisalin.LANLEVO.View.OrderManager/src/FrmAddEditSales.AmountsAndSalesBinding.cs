@@ -472,8 +472,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                var returnData = OrderManageLogic.Instance.GetOrderGoodsMarkedPrice(order);
-                return returnData;
+                return OrderManageLogic.Instance.GetOrderGoodsMarkedPrice(order);
             }
             catch (Exception ex)
             {
@@ -512,8 +511,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     order.CustomerID = 0;
                 }
 
-                var returnData = OrderManageLogic.Instance.GetOrderGoodsOrderPrice(order);
-                return returnData;
+                return OrderManageLogic.Instance.GetOrderGoodsOrderPrice(order);
             }
             catch (Exception ex)
             {
