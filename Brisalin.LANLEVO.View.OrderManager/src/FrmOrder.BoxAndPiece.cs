@@ -240,8 +240,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             try
             {
                 // The print data always belongs to the order currently open in this form.
-                DataSet ds = InvoiceManagerLogic.Instance.GetInvoicePrintData(_orderID, Constant.LetterMarket.Invoice.ToString());
-                return ds;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_orderID, Constant.LetterMarket.Invoice.ToString());
             }
             catch (Exception execption)
             {
@@ -298,8 +297,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet ds = OrderManageLogic.Instance.GetOrderCreateUser(orderID);
-                return ds;
+                return OrderManageLogic.Instance.GetOrderCreateUser(orderID);
             }
             catch (Exception execption)
             {
