@@ -630,8 +630,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // An empty Staff and an empty Page array are passed, so no staff criteria and no
                 // paging are given.
-                DataSet dsRet = SystemManageLogic.Instance.GetStaffByCondition(new Staff(),new Page[0]);
-                return dsRet;
+                return SystemManageLogic.Instance.GetStaffByCondition(new Staff(),new Page[0]);
             }
             catch (Exception ex)
             {
@@ -647,8 +646,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet dsRet = SystemManageLogic.Instance.GetCustomers(null);
-                return dsRet;
+                return SystemManageLogic.Instance.GetCustomers(null);
             }
             catch (Exception ex)
             {
@@ -664,8 +662,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // This reads the _order field, which must be set before the call, typically from
                 // GetSearchCondition.
-                DataSet dsRet = OrderManageLogic.Instance.GetOrderReport(_order);
-                return dsRet;
+                return OrderManageLogic.Instance.GetOrderReport(_order);
             }
             catch (Exception ex)
             {
