@@ -616,8 +616,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet ds = SystemManageLogic.Instance.GetStaffByCondition(new Staff(), new Page[0]);
-                return ds;
+                return SystemManageLogic.Instance.GetStaffByCondition(new Staff(), new Page[0]);
             }
             catch (Exception ex)
             {
@@ -687,8 +686,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet ds = Brisalin.LANLEVO.Framework.BusinessLogic.InventoryLogic.Instance.GetInventoryReturnDataSeach(_inventoryReturn);
-                return ds;
+                return Brisalin.LANLEVO.Framework.BusinessLogic.InventoryLogic.Instance.GetInventoryReturnDataSeach(_inventoryReturn);
             }
             catch (Exception ex)
             {
