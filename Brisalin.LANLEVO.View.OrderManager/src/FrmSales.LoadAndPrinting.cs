@@ -400,8 +400,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet ds = OrderManageLogic.Instance.GetCreateUser(salesID);
-                return ds;
+                return OrderManageLogic.Instance.GetCreateUser(salesID);
             }
             catch (Exception ex)
             {
