@@ -43,8 +43,7 @@ namespace Brisalin.LANLEVO.View.OrderManager {
     /// <returns></returns>
     private object GetStaffByCondition() {
       try {
-        DataSet ds = SystemManageLogic.Instance.GetStaffByCondition(new Staff(), new Page[] { });
-        return ds;
+        return SystemManageLogic.Instance.GetStaffByCondition(new Staff(), new Page[] { });
       }
       catch (Exception ex) {
         throw ex;
@@ -58,9 +57,7 @@ namespace Brisalin.LANLEVO.View.OrderManager {
     /// <returns></returns>
     public object GetCustomers() {
       try {
-        DataSet ds = SystemManageLogic.Instance.GetCustomers(null);
-
-        return ds;
+        return SystemManageLogic.Instance.GetCustomers(null);
       }
       catch (Exception ex) {
         throw ex;

@@ -99,7 +99,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // ValueFlag filter, so the string returned must begin with its own connector
                     // (such as " AND ...") or be empty; otherwise the row filter is malformed and
                     // throws.
-                    string purviewFilterChannel = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", (byte)12);
+                    string purviewFilterChannel = SystemManageLogic.Instance.GetPurviewDataByUser("ChannelID", 12);
                     dtOption.DefaultView.RowFilter = filter + purviewFilterChannel;
                     dtOption = dtOption.DefaultView.ToTable();
                     cboChannelID.IsBlankable = true;
@@ -468,7 +468,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 }
                 _sales.GradeID = this.chklGrade.SelectedValues;
                 _sales.IsOnlySearchDetail = true;
-                _sales.SearchType = (byte)1;
+                _sales.SearchType = 1;
 
                 // An empty discount bound is sent as -1, which stands for no bound on that side.
                 if (!string.IsNullOrEmpty(this.txtDiscountFrom.Text.Trim()))
@@ -508,13 +508,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 if (tabDetail.SelectedIndex == 2)
                 {
                     _sales.IsOnlySearchSales = true;
-                    _sales.SearchType = (byte)2;
+                    _sales.SearchType = 2;
                     return;
                 }
                 else
                 {
                     _sales.IsOnlySearchSales = true;
-                    _sales.SearchType = (byte)0;
+                    _sales.SearchType = 0;
                 }
             }
         }
@@ -566,8 +566,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // The search uses the _sales filters from the last call to GetSearchCondition, so
                 // that call must come first.
-                DataSet ds = OrderManageLogic.Instance.GetSalesReport(_sales);
-                return ds;
+                return OrderManageLogic.Instance.GetSalesReport(_sales);
             }
             catch (Exception ex)
             {
