@@ -562,8 +562,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet ds = OrderManageLogic.Instance.GetSalesReport_C(_sales);
-                return ds;
+                return OrderManageLogic.Instance.GetSalesReport_C(_sales);
             }
             catch (Exception ex)
             {
@@ -599,8 +598,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet ds = SystemManageLogic.Instance.GetStaffByCondition(new Staff(), new Page[] { });
-                return ds;
+                return SystemManageLogic.Instance.GetStaffByCondition(new Staff(), new Page[] { });
             }
             catch (Exception ex)
             {
@@ -616,8 +614,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet ds = SystemManageLogic.Instance.GetCustomers(null);
-                return ds;
+                return SystemManageLogic.Instance.GetCustomers(null);
             }
             catch (Exception ex)
             {
