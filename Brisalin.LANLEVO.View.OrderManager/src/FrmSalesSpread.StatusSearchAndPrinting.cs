@@ -370,8 +370,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet resultSet = OrderManageLogic.Instance.GetSalesData(_sales);
-                return resultSet;
+                return OrderManageLogic.Instance.GetSalesData(_sales);
             }
             catch (Exception ex)
             {
