@@ -512,9 +512,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet ds = OrderManageLogic.Instance.GetSalesData(_sales);
-
-                return ds;
+                return OrderManageLogic.Instance.GetSalesData(_sales);
             }
             catch (Exception ecp)
             {
