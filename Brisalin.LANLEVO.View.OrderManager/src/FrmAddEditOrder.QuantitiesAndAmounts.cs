@@ -497,7 +497,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 decimal weight = 0m;
                 decimal volume = 0m;
                 decimal orderQuantityDecimal = 0m;
-                decimal markedPriceDecimal1 = 0m;
+                decimal markedPriceDecimal = 0m;
 
                 for (int i = 0; i < dgvOrderDetail.Rows.Count; i++)
                 {
@@ -516,10 +516,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     string quantity = Convert.ToString(dgvOrderDetail.Rows[i].Cells["OrderQuantity"].EditedFormattedValue);
                     if (_isCountQuantityAgain) quantity = Convert.ToString(dgvOrderDetail.Rows[i].Cells["OrderQuantity"].Value);
                     decimal.TryParse(quantity, out orderQuantityDecimal);
-                    decimal.TryParse(Convert.ToString(dgvOrderDetail.Rows[i].Cells["MarkedPrice"].EditedFormattedValue), out markedPriceDecimal1);
+                    decimal.TryParse(Convert.ToString(dgvOrderDetail.Rows[i].Cells["MarkedPrice"].EditedFormattedValue), out markedPriceDecimal);
                     string decimalAlign = "F" + dgvOrderDetail.Rows[i].Cells["DecimalPlaces"].EditedFormattedValue;
                     orderQuantityDecimal = Convert.ToDecimal(orderQuantityDecimal.ToString(decimalAlign));
-                    markedPriceAmountDecimal += orderQuantityDecimal * markedPriceDecimal1;
+                    markedPriceAmountDecimal += orderQuantityDecimal * markedPriceDecimal;
 
                     decimal.TryParse(Convert.ToString(dgvOrderDetail.Rows[i].Cells["Weight"].EditedFormattedValue), out weight);
                     decimal.TryParse(Convert.ToString(dgvOrderDetail.Rows[i].Cells["Volume"].EditedFormattedValue), out volume);
@@ -545,13 +545,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // are filled; without the reset a skipped row would not add the previous row's
                     // value, but clearing makes the zero explicit.
                     orderQuantityDecimal = 0m;
-                    markedPriceDecimal1 = 0m;
+                    markedPriceDecimal = 0m;
                     if (!string.IsNullOrEmpty(Convert.ToString(dgvOrderDetailC.Rows[i].Cells["OrderQuantityC"].EditedFormattedValue))
                         && !string.IsNullOrEmpty(Convert.ToString(dgvOrderDetailC.Rows[i].Cells["MarkedPriceC"].EditedFormattedValue)))
                     {
                         decimal.TryParse(Convert.ToString(dgvOrderDetailC.Rows[i].Cells["OrderQuantityC"].EditedFormattedValue), out orderQuantityDecimal);
-                        decimal.TryParse(Convert.ToString(dgvOrderDetailC.Rows[i].Cells["MarkedPriceC"].EditedFormattedValue), out markedPriceDecimal1);
-                        markedPriceAmountDecimal += orderQuantityDecimal * markedPriceDecimal1;
+                        decimal.TryParse(Convert.ToString(dgvOrderDetailC.Rows[i].Cells["MarkedPriceC"].EditedFormattedValue), out markedPriceDecimal);
+                        markedPriceAmountDecimal += orderQuantityDecimal * markedPriceDecimal;
                     }
                 }
 
@@ -560,17 +560,17 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 for (int i = 0; i < dgvOrderDetailG.Rows.Count; i++)
                 {
                     orderQuantityDecimal = 0m;
-                    markedPriceDecimal1 = 0m;
+                    markedPriceDecimal = 0m;
 
                     string quantity = Convert.ToString(dgvOrderDetailG.Rows[i].Cells["OrderQuantityG"].EditedFormattedValue);
                     if (_isCountQuantityAgain) quantity = Convert.ToString(dgvOrderDetailG.Rows[i].Cells["OrderQuantityG"].Value);
                     decimal.TryParse(quantity, out orderQuantityDecimal);
-                    decimal.TryParse(Convert.ToString(dgvOrderDetailG.Rows[i].Cells["MarkedPriceG"].EditedFormattedValue), out markedPriceDecimal1);
+                    decimal.TryParse(Convert.ToString(dgvOrderDetailG.Rows[i].Cells["MarkedPriceG"].EditedFormattedValue), out markedPriceDecimal);
                     decimal.TryParse(Convert.ToString(dgvOrderDetailG.Rows[i].Cells["WeightG"].EditedFormattedValue), out weight);
                     decimal.TryParse(Convert.ToString(dgvOrderDetailG.Rows[i].Cells["VolumeG"].EditedFormattedValue), out volume);
                     string decimalAlign = "F" + dgvOrderDetailG.Rows[i].Cells["DecimalPlacesG"].EditedFormattedValue;
                     orderQuantityDecimal = Convert.ToDecimal(orderQuantityDecimal.ToString(decimalAlign));
-                    markedPriceAmountDecimal += orderQuantityDecimal * markedPriceDecimal1;
+                    markedPriceAmountDecimal += orderQuantityDecimal * markedPriceDecimal;
 
                     weightAmountDecimal += Math.Abs(orderQuantityDecimal) * weight;
                     volumeAmountDecimal += Math.Abs(orderQuantityDecimal) * volume;
