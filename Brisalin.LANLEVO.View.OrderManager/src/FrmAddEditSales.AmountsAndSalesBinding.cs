@@ -628,25 +628,25 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     var orderGoods = returnData.Tables[3];
                     filterStr = "SalesDetailType = 1";
                     orderGoods.DefaultView.RowFilter = filterStr;
-                    var orderGoods1 = orderGoods.DefaultView.ToTable();
+                    var tileGoods = orderGoods.DefaultView.ToTable();
 
                     // The filter "1 = 1" keeps every row, so this second ToTable only copies
-                    // orderGoods1.
+                    // tileGoods.
                     filterStr = " 1 = 1";
-                    orderGoods1.DefaultView.RowFilter = filterStr;
-                    var orderGoods2 = orderGoods1.DefaultView.ToTable();
+                    tileGoods.DefaultView.RowFilter = filterStr;
+                    var gridGoods = tileGoods.DefaultView.ToTable();
                     // SalesDetailType 1, 2 and 3 feed the main, C and G grids in that order.
-                    SetSaleDetailByToSale(dgvSaleDetail, orderGoods2, _priceDecimalcount, weightPattern);
+                    SetSaleDetailByToSale(dgvSaleDetail, gridGoods, _priceDecimalcount, weightPattern);
 
                     filterStr = "SalesDetailType = 2";
                     orderGoods.DefaultView.RowFilter = filterStr;
-                    orderGoods2 = orderGoods.DefaultView.ToTable();
-                    SetSaleDetailByToSale(dgvSaleDetailC, orderGoods2, _priceDecimalcount, weightPattern);
+                    gridGoods = orderGoods.DefaultView.ToTable();
+                    SetSaleDetailByToSale(dgvSaleDetailC, gridGoods, _priceDecimalcount, weightPattern);
 
                     filterStr = "SalesDetailType = 3";
                     orderGoods.DefaultView.RowFilter = filterStr;
-                    orderGoods2 = orderGoods.DefaultView.ToTable();
-                    SetSaleDetailByToSale(dgvSaleDetailG, orderGoods2, _priceDecimalcount, weightPattern);
+                    gridGoods = orderGoods.DefaultView.ToTable();
+                    SetSaleDetailByToSale(dgvSaleDetailG, gridGoods, _priceDecimalcount, weightPattern);
 
                     // Each grid keeps one row for entry when it has no goods. The first tab whose
                     // count is not 1 is opened, and G is the fallback.
