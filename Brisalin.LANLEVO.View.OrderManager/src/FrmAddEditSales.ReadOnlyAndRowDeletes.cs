@@ -88,37 +88,37 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         txtContacts.ReadOnly = true;
                     }
                     #region 商品明细控件的状态
-                    for (int index0 = 0; index0 < dgvSaleDetail.Columns.Count; index0++)
+                    for (int columnIndex = 0; columnIndex < dgvSaleDetail.Columns.Count; columnIndex++)
                     {
                         // Finished orders lock every product column. Returns open only the
                         // quantity. All other limited edits open only the position and remarks.
                         if (IsEditFinishStatus)
                         {
-                            dgvSaleDetail.Columns[index0].ReadOnly = true;
+                            dgvSaleDetail.Columns[columnIndex].ReadOnly = true;
                         }
                         else
                         {
-                            string columnName = dgvSaleDetail.Columns[index0].Name;
+                            string columnName = dgvSaleDetail.Columns[columnIndex].Name;
                             if (IsEditReturn)
                             {
                                 if ("SalesQuantity".Equals(columnName))
                                 {
-                                    dgvSaleDetail.Columns[index0].ReadOnly = false;
+                                    dgvSaleDetail.Columns[columnIndex].ReadOnly = false;
                                 }
                                 else
                                 {
-                                    dgvSaleDetail.Columns[index0].ReadOnly = true;
+                                    dgvSaleDetail.Columns[columnIndex].ReadOnly = true;
                                 }
                             }
                             else
                             {
                                 if ("UsePosition".Equals(columnName) || "Remarks".Equals(columnName))
                                 {
-                                    dgvSaleDetail.Columns[index0].ReadOnly = false;
+                                    dgvSaleDetail.Columns[columnIndex].ReadOnly = false;
                                 }
                                 else
                                 {
-                                    dgvSaleDetail.Columns[index0].ReadOnly = true;
+                                    dgvSaleDetail.Columns[columnIndex].ReadOnly = true;
                                 }
                             }
 
@@ -164,24 +164,24 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         #region 新增订单明细场景类（配套类无场景）
 
-                        for (int index0 = 0; index0 < dgvSaleDetailC.Columns.Count; index0++)
+                        for (int columnIndex = 0; columnIndex < dgvSaleDetailC.Columns.Count; columnIndex++)
                         {
                             if (IsEditFinishStatus)
                             {
-                                dgvSaleDetailC.Columns[index0].ReadOnly = true;
+                                dgvSaleDetailC.Columns[columnIndex].ReadOnly = true;
                             }
                             else
                             {
-                                string columnName = dgvSaleDetailC.Columns[index0].Name;
+                                string columnName = dgvSaleDetailC.Columns[columnIndex].Name;
                                 if (IsEditReturn)
                                 {
                                     if ("SalesQuantityC".Equals(columnName))
                                     {
-                                        dgvSaleDetailC.Columns[index0].ReadOnly = false;
+                                        dgvSaleDetailC.Columns[columnIndex].ReadOnly = false;
                                     }
                                     else
                                     {
-                                        dgvSaleDetailC.Columns[index0].ReadOnly = true;
+                                        dgvSaleDetailC.Columns[columnIndex].ReadOnly = true;
                                     }
                                 }
                                 else
@@ -191,11 +191,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                                "AmountC".Equals(columnName) || "DiscountC".Equals(columnName) ||
                                                "DeliveryFlagC".Equals(columnName) || "InstallationFlagC".Equals(columnName))
                                     {
-                                        dgvSaleDetailC.Columns[index0].ReadOnly = true;
+                                        dgvSaleDetailC.Columns[columnIndex].ReadOnly = true;
                                     }
                                     else
                                     {
-                                        dgvSaleDetailC.Columns[index0].ReadOnly = false;
+                                        dgvSaleDetailC.Columns[columnIndex].ReadOnly = false;
                                     }
                                 }
                             }
@@ -206,27 +206,27 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         #region
 
-                        for (int index0 = 0; index0 < dgvSaleDetailC.Columns.Count; index0++)
+                        for (int columnIndex = 0; columnIndex < dgvSaleDetailC.Columns.Count; columnIndex++)
                         {
                             if (IsEditFinishStatus)
                             {
-                                dgvSaleDetailC.Columns[index0].ReadOnly = true;
+                                dgvSaleDetailC.Columns[columnIndex].ReadOnly = true;
                             }
                             else if (IsEditReturn)
                             {
-                                string columnName = dgvSaleDetailC.Columns[index0].Name;
+                                string columnName = dgvSaleDetailC.Columns[columnIndex].Name;
                                 if ("SalesQuantityC".Equals(columnName))
                                 {
-                                    dgvSaleDetailC.Columns[index0].ReadOnly = false;
+                                    dgvSaleDetailC.Columns[columnIndex].ReadOnly = false;
                                 }
                                 else
                                 {
-                                    dgvSaleDetailC.Columns[index0].ReadOnly = true;
+                                    dgvSaleDetailC.Columns[columnIndex].ReadOnly = true;
                                 }
                             }
                             else
                             {
-                                string columnName = dgvSaleDetailC.Columns[index0].Name;
+                                string columnName = dgvSaleDetailC.Columns[columnIndex].Name;
                                 // 获取首行场景明细ID
                                 string orderDetailIDC = dgvSaleDetailC.Rows[0].Cells["OrderDetailIDC"].Value.ToString();
                                 // Only the first scene row's OrderDetailIDC is checked, and it
@@ -240,71 +240,71 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                                "AmountC".Equals(columnName) || "DiscountC".Equals(columnName) ||
                                                "DeliveryFlagC".Equals(columnName) || "InstallationFlagC".Equals(columnName))
                                     {
-                                        dgvSaleDetailC.Columns[index0].ReadOnly = true;
+                                        dgvSaleDetailC.Columns[columnIndex].ReadOnly = true;
                                     }
                                     else
                                     {
-                                        dgvSaleDetailC.Columns[index0].ReadOnly = false;
+                                        dgvSaleDetailC.Columns[columnIndex].ReadOnly = false;
                                     }
                                 }
                                 else if ("RemarksC".Equals(columnName) || "DeliveryFlagC".Equals(columnName) || "InstallationFlagC".Equals(columnName))
                                 {
-                                    dgvSaleDetailC.Columns[index0].ReadOnly = false;
+                                    dgvSaleDetailC.Columns[columnIndex].ReadOnly = false;
                                 }
                                 else
                                 {
-                                    dgvSaleDetailC.Columns[index0].ReadOnly = true;
+                                    dgvSaleDetailC.Columns[columnIndex].ReadOnly = true;
                                 }
                             }
                         }
 
                         #endregion
                     }
-                    DataTable dataTable = (DataTable)dgvSaleDetail.DataSource;
-                    DataTable dataTable2 = (DataTable)dgvSaleDetailC.DataSource;
-                    DataTable dataTable1 = (DataTable)dgvSaleDetailG.DataSource;
+                    DataTable detailTable = (DataTable)dgvSaleDetail.DataSource;
+                    DataTable detailTableC = (DataTable)dgvSaleDetailC.DataSource;
+                    DataTable detailTableG = (DataTable)dgvSaleDetailG.DataSource;
                     // The flag is set when any grid has a row with a non-zero DeliveryQuantity.
                     // The product grid is checked first, then scenes, then gifts, and the checks
                     // stop at the first hit. A grid with no data source counts as having nothing
                     // delivered.
-                    bool flag = false;
-                    if (dataTable != null)
+                    bool hasDelivered = false;
+                    if (detailTable != null)
                     {
                         // The table is copied before RowFilter is set, because filtering the bound
                         // table's DefaultView would also hide rows in the grid.
-                        dataTable = dataTable.Copy();
+                        detailTable = detailTable.Copy();
                         // 设置数据过滤条件
-                        dataTable.DefaultView.RowFilter = "DeliveryQuantity <> 0";
-                        dataTable = dataTable.DefaultView.ToTable();
-                        if (dataTable.Rows.Count > 0)
+                        detailTable.DefaultView.RowFilter = "DeliveryQuantity <> 0";
+                        detailTable = detailTable.DefaultView.ToTable();
+                        if (detailTable.Rows.Count > 0)
                         {
-                            flag = true;
+                            hasDelivered = true;
                         }
                     }
-                    if (!flag)
+                    if (!hasDelivered)
                     {
-                        if (dataTable2 != null)
+                        if (detailTableC != null)
                         {
-                            dataTable2 = dataTable2.Copy();
+                            detailTableC = detailTableC.Copy();
                             // 设置数据过滤条件
-                            dataTable2.DefaultView.RowFilter = "DeliveryQuantity <> 0";
-                            dataTable2 = dataTable2.DefaultView.ToTable();
-                            if (dataTable2.Rows.Count > 0)
+                            detailTableC.DefaultView.RowFilter = "DeliveryQuantity <> 0";
+                            detailTableC = detailTableC.DefaultView.ToTable();
+                            if (detailTableC.Rows.Count > 0)
                             {
-                                flag = true;
+                                hasDelivered = true;
                             }
                         }
-                        if (!flag)
+                        if (!hasDelivered)
                         {
-                            if (dataTable1 != null)
+                            if (detailTableG != null)
                             {
-                                dataTable1 = dataTable1.Copy();
+                                detailTableG = detailTableG.Copy();
                                 // 设置数据过滤条件
-                                dataTable1.DefaultView.RowFilter = "DeliveryQuantity <> 0";
-                                dataTable1 = dataTable1.DefaultView.ToTable();
-                                if (dataTable1.Rows.Count > 0)
+                                detailTableG.DefaultView.RowFilter = "DeliveryQuantity <> 0";
+                                detailTableG = detailTableG.DefaultView.ToTable();
+                                if (detailTableG.Rows.Count > 0)
                                 {
-                                    flag = true;
+                                    hasDelivered = true;
                                 }
                             }
                         }
@@ -312,7 +312,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // The delivery flags are editable only when nothing has been delivered yet and
                     // the sales type is one of the listed types. The installation flags are made
                     // editable in both branches.
-                    if (!flag && (SalesType == Convert.ToByte(Brisalin.LANLEVO.Framework.Library.Constant.SalesType.Direct) || SalesType == Convert.ToByte(Brisalin.LANLEVO.Framework.Library.Constant.SalesType.Cash) ||
+                    if (!hasDelivered && (SalesType == Convert.ToByte(Brisalin.LANLEVO.Framework.Library.Constant.SalesType.Direct) || SalesType == Convert.ToByte(Brisalin.LANLEVO.Framework.Library.Constant.SalesType.Cash) ||
                         SalesType == Convert.ToByte(Brisalin.LANLEVO.Framework.Library.Constant.SalesType.TaxDiscount) || SalesType == Convert.ToByte(Brisalin.LANLEVO.Framework.Library.Constant.SalesType.PresentReturnWorth) ||
                         SalesType == Convert.ToByte(Brisalin.LANLEVO.Framework.Library.Constant.SalesType.Rebates) || SalesType == Convert.ToByte(Brisalin.LANLEVO.Framework.Library.Constant.SalesType.Return)))
                     {
@@ -636,10 +636,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
             {
                 // The suffix picks the gift grid's column names. For example, "CodeID" becomes
                 // "CodeIDG".
-                string flag = string.Empty;
+                string columnSuffix = string.Empty;
                 if (isGiftFlag)
                 {
-                    flag = "G";
+                    columnSuffix = "G";
                 }
                 // While a return is being chosen, no per-row overrides are applied and the rows
                 // keep their column-level state.
@@ -651,14 +651,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 {
                     // Rows with a CodeID get cell-level ReadOnly = false. This overrides a
                     // read-only column for that row only.
-                    if (!string.IsNullOrEmpty($"{datagridview.Rows[i].Cells["CodeID" + flag].Value}"))
+                    if (!string.IsNullOrEmpty($"{datagridview.Rows[i].Cells["CodeID" + columnSuffix].Value}"))
                     {
                         // 将商品名称、编码、保价、匹配以及销售数量，箱数，片数设置为可编辑
-                        datagridview.Rows[i].Cells["Code" + flag].ReadOnly = false;
-                        datagridview.Rows[i].Cells["OnlyCode" + flag].ReadOnly = false;
-                        datagridview.Rows[i].Cells["SalesQuantity" + flag].ReadOnly = false;
-                        datagridview.Rows[i].Cells["Box" + flag].ReadOnly = false;
-                        datagridview.Rows[i].Cells["Piece" + flag].ReadOnly = false;
+                        datagridview.Rows[i].Cells["Code" + columnSuffix].ReadOnly = false;
+                        datagridview.Rows[i].Cells["OnlyCode" + columnSuffix].ReadOnly = false;
+                        datagridview.Rows[i].Cells["SalesQuantity" + columnSuffix].ReadOnly = false;
+                        datagridview.Rows[i].Cells["Box" + columnSuffix].ReadOnly = false;
+                        datagridview.Rows[i].Cells["Piece" + columnSuffix].ReadOnly = false;
                         if (!isGiftFlag)
                         {
                             // 将单价、折扣可编辑，即只有赠品不能编辑                            
@@ -682,36 +682,36 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         // A PromotionsTypeID that is not numeric makes Convert.ToByte throw. The
                         // exception is rethrown, and rows after it keep their earlier state.
-                        string promotionTypeID = $"{datagridview.Rows[i].Cells["PromotionsTypeID" + flag].Value}";
+                        string promotionTypeID = $"{datagridview.Rows[i].Cells["PromotionsTypeID" + columnSuffix].Value}";
                         if (!string.IsNullOrEmpty(promotionTypeID))
                         {
-                            List<string> l_Str = new List<string>();
+                            List<string> editableColumns = new List<string>();
                             // 判断.如果促销类型为赠送时，则将备注、用途、免送货、免安装设置为可以编辑
                             if (Convert.ToByte(promotionTypeID) == Convert.ToByte(PromotionsType.ExcludingOfferings))
                             {
-                                l_Str.Add("Remarks" + flag);
-                                l_Str.Add("UsePosition" + flag);
-                                l_Str.Add("DeliveryFlag" + flag);
-                                l_Str.Add("InstallationFlag" + flag);
+                                editableColumns.Add("Remarks" + columnSuffix);
+                                editableColumns.Add("UsePosition" + columnSuffix);
+                                editableColumns.Add("DeliveryFlag" + columnSuffix);
+                                editableColumns.Add("InstallationFlag" + columnSuffix);
                             }
                             // 如果促销类型为配送时，将备注、用途、免送货、免安装、销售数量、箱数、片数设置为可以编辑
                             else if (Convert.ToByte(promotionTypeID) == Convert.ToByte(PromotionsType.optionalAddingProduct))
                             {
-                                l_Str.Add("Remarks" + flag);
-                                l_Str.Add("UsePosition" + flag);
-                                l_Str.Add("DeliveryFlag" + flag);
-                                l_Str.Add("InstallationFlag" + flag);
-                                l_Str.Add("SalesQuantity" + flag);
-                                l_Str.Add("Box" + flag);
-                                l_Str.Add("Piece" + flag);
+                                editableColumns.Add("Remarks" + columnSuffix);
+                                editableColumns.Add("UsePosition" + columnSuffix);
+                                editableColumns.Add("DeliveryFlag" + columnSuffix);
+                                editableColumns.Add("InstallationFlag" + columnSuffix);
+                                editableColumns.Add("SalesQuantity" + columnSuffix);
+                                editableColumns.Add("Box" + columnSuffix);
+                                editableColumns.Add("Piece" + columnSuffix);
                             }
                             // For any other promotion type the list is empty, so every cell in
                             // that row becomes read-only.
-                            if (l_Str != null)
+                            if (editableColumns != null)
                             {
                                 for (int j = 0; j < datagridview.Columns.Count; j++)
                                 {
-                                    if (l_Str.Contains(datagridview.Columns[j].Name))
+                                    if (editableColumns.Contains(datagridview.Columns[j].Name))
                                     {
                                         datagridview.Rows[i].Cells[datagridview.Columns[j].Name].ReadOnly = false;
                                     }
