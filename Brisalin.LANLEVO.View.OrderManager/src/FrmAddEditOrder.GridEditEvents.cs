@@ -143,9 +143,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                     //combination product discount
                                     if (!string.IsNullOrEmpty(Convert.ToString(dgvOrderDetail.Rows[i].Cells["OrderPrice"].Value)) && Convert.ToDecimal(dgvOrderDetail.Rows[i].Cells["OrderPrice"].Value) != 0 && !string.IsNullOrEmpty(Convert.ToString(dgvOrderDetail.Rows[i].Cells["MarkedPrice"].Value)) && Convert.ToDecimal(dgvOrderDetail.Rows[i].Cells["MarkedPrice"].Value) != 0)
                                     {
-                                        decimal price2 = Convert.ToDecimal(dgvOrderDetail.Rows[i].Cells["OrderPrice"].Value);
+                                        decimal orderPrice = Convert.ToDecimal(dgvOrderDetail.Rows[i].Cells["OrderPrice"].Value);
                                         decimal marketprice = Convert.ToDecimal(dgvOrderDetail.Rows[i].Cells["MarkedPrice"].Value);
-                                        dgvOrderDetail.Rows[i].Cells["Discount"].Value = (price2 * 100 / marketprice).ToString(this._priceAmountDecimal);
+                                        dgvOrderDetail.Rows[i].Cells["Discount"].Value = (orderPrice * 100 / marketprice).ToString(this._priceAmountDecimal);
                                     }
                                 }
                             }

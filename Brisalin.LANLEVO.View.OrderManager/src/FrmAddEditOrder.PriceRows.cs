@@ -58,16 +58,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
         }
         private string GetStrCodeID(DataTable dt)
         {
-            string strRet = string.Empty;
-            string strTemp = string.Empty;
+            string codeIDs = string.Empty;
             foreach (DataRow item in dt.Rows)
             {
-                strTemp = strTemp + ',' + item["CodeID"];
+                codeIDs = codeIDs + ',' + item["CodeID"];
             }
             // Every entry was written with a leading comma, so dropping the first character leaves
             // a comma-separated list. An empty table gives an empty string.
-            strRet = strTemp.Length > 0 ? strTemp.Substring(1, strTemp.Length - 1) : string.Empty;
-            return strRet;
+            return codeIDs.Length > 0 ? codeIDs.Substring(1, codeIDs.Length - 1) : string.Empty;
         }
         /// <summary>
         /// 1.取得和行物料，等级相同的市场均价
