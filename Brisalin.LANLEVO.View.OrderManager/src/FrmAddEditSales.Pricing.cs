@@ -248,17 +248,17 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                         if (orderDetailTable != null)
                         {
-                            DataTable dtOrderDetailTemp = new DataTable();
+                            DataTable matchingTable = new DataTable();
 
                             // A row with a BOMID is priced as part of its bundle, using every
                             // CodeID that shares that BOMID in the order detail table.
                             if (!string.IsNullOrEmpty("" + row["BOMID"]))
                             {
                                 orderDetailTable.DefaultView.RowFilter = "BOMID = " + row["BOMID"] + " AND BOMID IS NOT NULL";
-                                dtOrderDetailTemp = orderDetailTable.DefaultView.ToTable();
-                                if (dtOrderDetailTemp.Rows.Count > 0)
+                                matchingTable = orderDetailTable.DefaultView.ToTable();
+                                if (matchingTable.Rows.Count > 0)
                                 {
-                                    string strCodeID = GetStrCodeID(dtOrderDetailTemp);
+                                    string strCodeID = GetStrCodeID(matchingTable);
 
                                     isSelectBom = true;
                                     isBomRow = true;
@@ -271,8 +271,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             if (!isBomRow && !string.IsNullOrEmpty("" + row["CodeID"]) && !string.IsNullOrEmpty("" + row["GradeID"]))
                             {
                                 orderDetailTable.DefaultView.RowFilter = "CodeID = " + row["CodeID"] + " AND GradeID = " + row["GradeID"];
-                                dtOrderDetailTemp = orderDetailTable.DefaultView.ToTable();
-                                if (dtOrderDetailTemp.Rows.Count > 0)
+                                matchingTable = orderDetailTable.DefaultView.ToTable();
+                                if (matchingTable.Rows.Count > 0)
                                 {
                                     SetOrderPriceAndMarkedPriceRow(row, markedPriceDataSet, salePriceDataSet, isSelAll);
                                 }
@@ -281,9 +281,9 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         else if (orderDetailTable == null && !string.IsNullOrEmpty("" + row["BOMID"]))
                         {
                             dtMarked.DefaultView.RowFilter = "BOMID = " + row["BOMID"] + " AND BOMID IS NOT NULL";
-                            DataTable dtOrderDetail1 = dtMarked.DefaultView.ToTable();
+                            DataTable bomTable = dtMarked.DefaultView.ToTable();
 
-                            string strCodeID = GetStrCodeID(dtOrderDetail1);
+                            string strCodeID = GetStrCodeID(bomTable);
 
                             isSelectBom = true;
                             SetBomPriceRow(row, markedPriceDataSet, salePriceDataSet, ref bomMarkedPrice, strCodeID);
@@ -459,8 +459,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     {
                         row["BOMPrice"] = row["BOMMarkedPrice"];
 
-                        decimal decBomPriceTemp = Convert.ToDecimal(row["BOMPrice"] + "");
-                        row["SalesPrice"] = (decBomQuantity * decBomPriceTemp * percentage / (decSalesQuantity * 100));
+                        decimal decBomPrice = Convert.ToDecimal(row["BOMPrice"] + "");
+                        row["SalesPrice"] = (decBomQuantity * decBomPrice * percentage / (decSalesQuantity * 100));
                         
                     }
                     else
@@ -555,19 +555,16 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
         private string GetStrCodeID(DataTable dt)
         {
-            string strCodeID = string.Empty;
-            string strIn = string.Empty;
+            string codeIDs = string.Empty;
 
             foreach (DataRow row in dt.Rows)
             {
-                strIn += "," + row["CodeID"];
+                codeIDs += "," + row["CodeID"];
             }
 
             // Drops the leading comma, so CodeIDs 5 and 7 give "5,7" for an IN filter. The table
             // must have at least one row.
-            strCodeID = strIn.Substring(1, strIn.Length - 1);
-
-            return strCodeID;
+            return codeIDs.Substring(1, codeIDs.Length - 1);
         }
 
         /// <summary>
@@ -931,7 +928,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 string decimalPlaces = "F" + rowItem.Cells["DecimalPlaces" + commonName].EditedFormattedValue;
                 salesQuantity = Convert.ToDecimal(salesQuantity.ToString(decimalPlaces));
 
-                decimal tempSalesQuantity = salesQuantity;
+                decimal signedSalesQuantity = salesQuantity;
                 if (!string.IsNullOrEmpty(commonName))
                 {
                     // Parsed numbers are written back so that the cells hold decimals rather than
@@ -951,16 +948,16 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                 if (_formStatus == EditStatus.UnApprove)
                 {
-                    if (tempSalesQuantity > 0)
+                    if (signedSalesQuantity > 0)
                     {
-                        tempSalesQuantity = -1 * tempSalesQuantity;
+                        signedSalesQuantity = -1 * signedSalesQuantity;
                     }
                 }
 
-                rowItem.Cells["SalesQuantity" + commonName].Value = tempSalesQuantity; //decimal
+                rowItem.Cells["SalesQuantity" + commonName].Value = signedSalesQuantity; //decimal
                 // The amount uses the quantity after its sign has been applied, so in UnApprove
                 // status the amount is negative.
-                rowItem.Cells["Amount" + commonName].Value = tempSalesQuantity * salesPrice;
+                rowItem.Cells["Amount" + commonName].Value = signedSalesQuantity * salesPrice;
 
                 // A copied order has its discount cleared instead of being recalculated.
                 if (_formStatus == EditStatus.Copy)
