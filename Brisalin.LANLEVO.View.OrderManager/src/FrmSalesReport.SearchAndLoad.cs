@@ -216,38 +216,38 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // The amount format is "F" plus the configured invoice amount decimal places, e.g.
                 // a setting of 2 gives "F2" and shows 12.5 as 12.50. The setting is read from
                 // dtSetting, which is empty when the cache check above failed.
-                string floatVauleFormatString = "F" + Common.Instance.GetSystemSettingValues(dtSetting, Constant.SettingType.开票金额小数位数);
+                string amountFormat = "F" + Common.Instance.GetSystemSettingValues(dtSetting, Constant.SettingType.开票金额小数位数);
                 // Each column name must exist in the grid; an unknown name makes the Columns
                 // indexer throw and stops the rest of loading.
-                this.dgvSales.Columns["GoodsAmount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["DiscountAmount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["MarkedPriceAmount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["Discount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["FeeAmount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["EarnestAmount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["DepositReceivedAmount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["ReceivableAmount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["TotalAmount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["AccountReceivableAmount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["SalesPrice"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["PriceMarginSalesPrice"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["Amount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["MinusePrice"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["MarkedPrice"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["TotalAmountDetail"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["ReceivableSum"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSales.Columns["ActualAmountReceivable"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["GoodsSettlementPrice"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["PriceMargin"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["GoodsSettlementPrice2"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["GoodsSettlementAmount"].DefaultCellStyle.Format = floatVauleFormatString;
-                this.dgvSalesDetail.Columns["GoodsSettlementAmount2"].DefaultCellStyle.Format = floatVauleFormatString;
+                this.dgvSales.Columns["GoodsAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["DiscountAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["MarkedPriceAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["Discount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["FeeAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["EarnestAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["DepositReceivedAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["ReceivableAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["TotalAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["AccountReceivableAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["SalesPrice"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["PriceMarginSalesPrice"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["Amount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["MinusePrice"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["MarkedPrice"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["TotalAmountDetail"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["ReceivableSum"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSales.Columns["ActualAmountReceivable"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["GoodsSettlementPrice"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["PriceMargin"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["GoodsSettlementPrice2"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["GoodsSettlementAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvSalesDetail.Columns["GoodsSettlementAmount2"].DefaultCellStyle.Format = amountFormat;
 
                 // Weight columns follow their own decimal setting, e.g. a setting of 3 gives "F3"
                 // and shows 1.5 as 1.500.
-                string floatVauleFormatString1 = "F" + Common.Instance.GetSystemSettingValues(dtSetting, Constant.SettingType.商品重量小数位数);
-                this.dgvSales.Columns["Weight"].DefaultCellStyle.Format = floatVauleFormatString1;
-                this.dgvSalesDetail.Columns["DetailWeight"].DefaultCellStyle.Format = floatVauleFormatString1;
+                string weightFormat = "F" + Common.Instance.GetSystemSettingValues(dtSetting, Constant.SettingType.商品重量小数位数);
+                this.dgvSales.Columns["Weight"].DefaultCellStyle.Format = weightFormat;
+                this.dgvSalesDetail.Columns["DetailWeight"].DefaultCellStyle.Format = weightFormat;
 
 
                 #endregion
