@@ -235,13 +235,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // Printing is allowed only while the print count is below the configured limit.
                 // Example: with a limit of 3, a row printed 2 times can print, and one printed 3
                 // times cannot.
-                int configValue1 = Convert.ToInt32(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.S10_InvoiceTimesLimit));
-                int configValue2 = Convert.ToInt32(Convert.ToString(row.Cells["PrintTimes"].Value));
+                int printTimesLimit = Convert.ToInt32(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.S10_InvoiceTimesLimit));
+                int printTimes = Convert.ToInt32(Convert.ToString(row.Cells["PrintTimes"].Value));
                 // Both print buttons need a sales number. A row without one keeps both off,
                 // whatever its print count.
                 if (!string.IsNullOrEmpty(Convert.ToString(row.Cells["SalesNo"].Value)))
                 {
-                    if (configValue1 > configValue2)
+                    if (printTimesLimit > printTimes)
                     {
                         tsbtnPrint.Enabled = true;
                     }
