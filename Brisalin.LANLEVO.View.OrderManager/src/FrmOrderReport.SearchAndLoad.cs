@@ -299,16 +299,16 @@ namespace Brisalin.LANLEVO.View.OrderManager
                                   , CacheKey.invo_InvoicePerformanceSettledFlag
                                   , CacheKey.sys_SystemSetting};
                 #region "对缓存中出货单状态过滤后绑定到前台"
-                DataSet dsTmpCache = CacheManager.GetCacheData(loadCacheKey);
+                DataSet cacheData = CacheManager.GetCacheData(loadCacheKey);
                 // The count check compares against the number of keys requested, so every table
                 // indexed below is expected to be present; if fewer tables come back, none of the
                 // cached filter lists are bound.
-                if (dsTmpCache != null && dsTmpCache.Tables.Count >= loadCacheKey.Length)
+                if (cacheData != null && cacheData.Tables.Count >= loadCacheKey.Length)
                 {
                     //系统设置表
-                    systemSettingTable = dsTmpCache.Tables[CacheKey.sys_SystemSetting.ToString()].Copy(); 
+                    systemSettingTable = cacheData.Tables[CacheKey.sys_SystemSetting.ToString()].Copy(); 
 
-                    DataTable dataTable = dsTmpCache.Tables[CacheKey.sal_InvoiceStatus.ToString()].Copy();
+                    DataTable dataTable = cacheData.Tables[CacheKey.sal_InvoiceStatus.ToString()].Copy();
                     // Only these five invoice states (2: an order saved, waiting for 送审批) are offered in
                     // the status list. They are joined with OR so that a row matching any one of them stays in the view.
                     string filterString = " InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.Approved) + " OR InvoiceStatusID = " + Convert.ToByte(Constant.InvoiceStatus.AlreadyStartProduced) + 
@@ -330,7 +330,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     #region "货品品牌绑定到ComboBox"
 
-                    dataTable = dsTmpCache.Tables[CacheKey.ctm_GoodsBrand.ToString()].Copy();
+                    dataTable = cacheData.Tables[CacheKey.ctm_GoodsBrand.ToString()].Copy();
                     this.cboGoodsBrand.DisplayMember = "BrandName";
                     this.cboGoodsBrand.ValueMember = "BrandID";
                     // This filter string is reused below for kinds, varieties, series and grades.
@@ -343,7 +343,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #endregion
 
                     #region "货品类目绑定到ComboBox"
-                    dataTable = dsTmpCache.Tables[CacheKey.ctm_GoodsKind.ToString()].Copy();
+                    dataTable = cacheData.Tables[CacheKey.ctm_GoodsKind.ToString()].Copy();
 
                     // This reuses the "ValueFlag = 1" filter set for brands, so only rows flagged
                     // 1 are offered.
@@ -354,7 +354,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     this.cboGoodsVariety.DisplayMember = "VarietyName";
                     this.cboGoodsVariety.ValueMember = "VarietyID";
-                    dataTable = dsTmpCache.Tables[CacheKey.ctm_GoodsVariety.ToString()].Copy();
+                    dataTable = cacheData.Tables[CacheKey.ctm_GoodsVariety.ToString()].Copy();
 
                     dataTable.DefaultView.RowFilter = filterString;
 
@@ -365,7 +365,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #region "货品系列绑定到ComboBox"
                     this.cboGoodsSeries.DisplayMember = "SeriesName";
                     this.cboGoodsSeries.ValueMember = "SeriesID";
-                    dataTable = dsTmpCache.Tables[CacheKey.ctm_GoodsSeries.ToString()].Copy();
+                    dataTable = cacheData.Tables[CacheKey.ctm_GoodsSeries.ToString()].Copy();
                     dataTable.DefaultView.RowFilter = filterString;
 
                     dataTable = dataTable.DefaultView.ToTable();
@@ -374,7 +374,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     #region "货品等级"
                     //货品等级
-                    dataTable = dsTmpCache.Tables[CacheKey.ctm_GoodsCode.ToString()].Copy();
+                    dataTable = cacheData.Tables[CacheKey.ctm_GoodsCode.ToString()].Copy();
                     // The grade list is built from the goods code cache, using the same ValueFlag
                     // filter as the other goods lists.
                     dataTable.DefaultView.RowFilter = filterString;
@@ -386,7 +386,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #endregion
 
                     #region "客户资料类型"
-                    dataTable = dsTmpCache.Tables[CacheKey.sal_InvoiceType.ToString()].Copy();
+                    dataTable = cacheData.Tables[CacheKey.sal_InvoiceType.ToString()].Copy();
                     this.cboChannelID.IsBlankable = true;
                     this.cboChannelID.DisplayMember = "ChannelName";
                     this.cboChannelID.ValueMember = "ChannelID";
@@ -402,12 +402,12 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #endregion
 
                     #region "客户类型"
-                    DataTable dtTemp = dsTmpCache.Tables[CacheKey.dtm_BasicDictionary.ToString()].Copy();
+                    DataTable dictionaryTable = cacheData.Tables[CacheKey.dtm_BasicDictionary.ToString()].Copy();
                     // The rows that end up bound are only those of dictionary type SAL002 with
                     // ValueFlag 1.
                     filterString = "DictionaryType ='SAL002' and ValueFlag = 1";
-                    dtTemp.DefaultView.RowFilter = filterString;
-                    DataTable CustomerTypeTable = dtTemp.DefaultView.ToTable();
+                    dictionaryTable.DefaultView.RowFilter = filterString;
+                    DataTable CustomerTypeTable = dictionaryTable.DefaultView.ToTable();
 
                     this.cboCustomerType.IsBlankable = true;
                     this.cboCustomerType.DisplayMember = "DictionaryValue";
@@ -421,10 +421,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // by the pave style, decoration process and use position lists. Each list sets
                     // its own RowFilter and takes a snapshot with ToTable before the filter is
                     // changed, so the steps must stay in this order.
-                    dtTemp = dsTmpCache.Tables[CacheKey.dtm_BasicDictionary.ToString()].Copy();
+                    dictionaryTable = cacheData.Tables[CacheKey.dtm_BasicDictionary.ToString()].Copy();
                     filterString = "DictionaryType ='SAL007' and ValueFlag = 1";
-                    dtTemp.DefaultView.RowFilter = filterString;
-                    DataTable PaveStyleTable = dtTemp.DefaultView.ToTable();
+                    dictionaryTable.DefaultView.RowFilter = filterString;
+                    DataTable PaveStyleTable = dictionaryTable.DefaultView.ToTable();
 
                     this.cboPaveStyle.IsBlankable = true;
                     this.cboPaveStyle.DisplayMember = "DictionaryValue";
@@ -436,8 +436,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     filterString = "DictionaryType ='SAL004' and ValueFlag = 1";
                     // Setting a new RowFilter replaces the SAL007 filter on the same view. The
                     // pave style table above is already a separate copy, so it is not affected.
-                    dtTemp.DefaultView.RowFilter = filterString;
-                    DataTable DecorationProcessTable = dtTemp.DefaultView.ToTable();
+                    dictionaryTable.DefaultView.RowFilter = filterString;
+                    DataTable DecorationProcessTable = dictionaryTable.DefaultView.ToTable();
 
                     this.cboDecorationProcess.IsBlankable = true;
                     this.cboDecorationProcess.DisplayMember = "DictionaryValue";
@@ -447,8 +447,8 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     #region "用途部位"
                     filterString = "DictionaryType ='SAL003' and ValueFlag = 1";
-                    dtTemp.DefaultView.RowFilter = filterString;
-                    DataTable UsePositionTable = dtTemp.DefaultView.ToTable();
+                    dictionaryTable.DefaultView.RowFilter = filterString;
+                    DataTable UsePositionTable = dictionaryTable.DefaultView.ToTable();
 
                     this.cboUsePosition.IsBlankable = true;
                     this.cboUsePosition.DisplayMember = "DictionaryValue";
@@ -459,7 +459,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     #region "仓库"
 
-                    dataTable = dsTmpCache.Tables[CacheKey.wms_Warehouse.ToString()].Copy();
+                    dataTable = cacheData.Tables[CacheKey.wms_Warehouse.ToString()].Copy();
                     filterString = "ValueFlag = 1";
                     dataTable.DefaultView.RowFilter = filterString;
                     dataTable = dataTable.DefaultView.ToTable();
@@ -471,7 +471,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #endregion
 
                     #region "订单类型"
-                    dataTable = dsTmpCache.Tables[CacheKey.invo_OrderType.ToString()].Copy();
+                    dataTable = cacheData.Tables[CacheKey.invo_OrderType.ToString()].Copy();
 
                     this.cboOrderType.IsBlankable = true;
                     this.cboOrderType.DisplayMember = "OrderTypeName";
@@ -481,7 +481,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #endregion
 
                     #region "业绩付款状态"
-                    dataTable = dsTmpCache.Tables[CacheKey.invo_InvoicePerformancePayFlag.ToString()].Copy();
+                    dataTable = cacheData.Tables[CacheKey.invo_InvoicePerformancePayFlag.ToString()].Copy();
 
                     this.cboPerformancePayFlag.IsBlankable = true;
                     this.cboPerformancePayFlag.DisplayMember = "PayStatusName";
@@ -491,7 +491,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     #endregion
 
                     #region "业绩结算状态"
-                    dataTable = dsTmpCache.Tables[CacheKey.invo_InvoicePerformanceSettledFlag.ToString()].Copy();
+                    dataTable = cacheData.Tables[CacheKey.invo_InvoicePerformanceSettledFlag.ToString()].Copy();
 
                     this.cboPerformanceSettledFlag.IsBlankable = true;
                     this.cboPerformanceSettledFlag.DisplayMember = "SettlementStatusName";
