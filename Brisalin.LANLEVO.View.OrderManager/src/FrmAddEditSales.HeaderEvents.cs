@@ -192,16 +192,16 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     // The cast requires the grid to be bound to a DataTable. Repricing runs on a
                     // copy so the price lookups read a stable snapshot while the grid is
                     // rewritten.
-                    DataTable dtTemp = ((DataTable)dgvSaleDetail.DataSource).Copy();
-                    if (dtTemp != null && dtTemp.Rows.Count > 0)
+                    DataTable detailCopy = ((DataTable)dgvSaleDetail.DataSource).Copy();
+                    if (detailCopy != null && detailCopy.Rows.Count > 0)
                     {
                         Order order = new Order();
-                        order.OrderDetail = dtTemp;
+                        order.OrderDetail = detailCopy;
                         // Order prices and marked prices are both fetched before either is
                         // applied, because SetOrderPriceAndMarkedPrice needs both sets together.
                         DataSet orderPriceSet = GetOrderPrice(order);																		//获取订单价格
                         DataSet markedPriceSet = GetMarkedPrice(order);																	//获取牌价
-                        SetOrderPriceAndMarkedPrice(dgvSaleDetail, markedPriceSet, orderPriceSet, dtTemp, true);		//设置订单价格和牌价
+                        SetOrderPriceAndMarkedPrice(dgvSaleDetail, markedPriceSet, orderPriceSet, detailCopy, true);		//设置订单价格和牌价
                         // After repricing, the first detail tab is selected and cell editability
                         // is re-checked, because new prices can change which cells are editable.
                         tabDetail.SelectedIndex = 0;									//设置选中的明细项
@@ -574,14 +574,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                                     // Repricing is repeated here because this path sets the
                                     // customer without going through the click handler.
-                                    DataTable dtTemp = ((DataTable)dgvSaleDetail.DataSource).Copy();
-                                    if (dtTemp != null && dtTemp.Rows.Count > 0)
+                                    DataTable detailCopy = ((DataTable)dgvSaleDetail.DataSource).Copy();
+                                    if (detailCopy != null && detailCopy.Rows.Count > 0)
                                     {
                                         Order order = new Order();
-                                        order.OrderDetail = dtTemp;
+                                        order.OrderDetail = detailCopy;
                                         DataSet orderPriceSet = GetOrderPrice(order);																		//获取订单价格
                                         DataSet markedPriceSet = GetMarkedPrice(order);																	//获取牌价
-                                        SetOrderPriceAndMarkedPrice(dgvSaleDetail, markedPriceSet, orderPriceSet, dtTemp, true);		//设置订单价格和牌价
+                                        SetOrderPriceAndMarkedPrice(dgvSaleDetail, markedPriceSet, orderPriceSet, detailCopy, true);		//设置订单价格和牌价
                                     }
 
 
