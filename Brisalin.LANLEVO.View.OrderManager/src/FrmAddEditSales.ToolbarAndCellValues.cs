@@ -418,11 +418,11 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             dtSource.Columns.Add(new DataColumn("StaffID"));
                             dtSource.Columns.Add(new DataColumn("StaffName"));
                             dtSource.Columns.Add(new DataColumn("Commission"));
-                            var drTemp = dtSource.NewRow();
-                            drTemp["StaffID"] = dr["IntCustomerStaff"];
-                            drTemp["StaffName"] = dr["IntCustomerStaffName"];
-                            drTemp["Commission"] = 0; //给0，用于区分手动添加的数据
-                            dtSource.Rows.Add(drTemp);
+                            var staffRow = dtSource.NewRow();
+                            staffRow["StaffID"] = dr["IntCustomerStaff"];
+                            staffRow["StaffName"] = dr["IntCustomerStaffName"];
+                            staffRow["Commission"] = 0; //给0，用于区分手动添加的数据
+                            dtSource.Rows.Add(staffRow);
                             sbxIntermediateStaff.Staff = dtSource;
                         }
                         else if (sbxIntermediateStaff.Staff != null && sbxIntermediateStaff.Staff.Rows.Count > 0)
