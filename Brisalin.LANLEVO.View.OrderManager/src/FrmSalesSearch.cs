@@ -534,10 +534,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         DataTable dt = ((DataTable)this.dgvSalesDetail.DataSource).Copy();
                         string filter = "Sel = 1";
                         dt.DefaultView.RowFilter = filter;
-                        DataTable dv = dt.DefaultView.ToTable();
+                        DataTable tickedLines = dt.DefaultView.ToTable();
                         // A line counts as ticked when Sel equals 1. With none ticked, no entry is
                         // kept for the order.
-                        if (dv.Rows.Count > 0 && !_customerSearch.ContainsKey(salesID))
+                        if (tickedLines.Rows.Count > 0 && !_customerSearch.ContainsKey(salesID))
                         {
                             Sales sales = new Sales();
                             sales.CustomerID = Convert.ToInt32(selectedRow.Cells["Customer"].Value);
