@@ -164,14 +164,14 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // Each non-empty quantity is replaced by its formatted text. Example: with "F0",
                 // 12.345 becomes "12". Empty and DBNull cells are skipped, since their text is
                 // empty.
-                string[] QuantityColumns = new string[] { "SalesQuantity", "OutQuantity", "DeliveryQuantity", "ReturnQuantity" };// 格式化的列
+                string[] quantityColumns = new string[] { "SalesQuantity", "OutQuantity", "DeliveryQuantity", "ReturnQuantity" };// 格式化的列
 
-                for (int i = 0; i < QuantityColumns.Length; i++)
+                for (int i = 0; i < quantityColumns.Length; i++)
                 {
-                    string temp = rowItem[QuantityColumns[i]].ToString();
-                    if (!string.IsNullOrEmpty(temp))
+                    string quantityText = rowItem[quantityColumns[i]].ToString();
+                    if (!string.IsNullOrEmpty(quantityText))
                     {
-                        rowItem[QuantityColumns[i]] = Convert.ToDecimal(temp).ToString(decimalPlaces);
+                        rowItem[quantityColumns[i]] = Convert.ToDecimal(quantityText).ToString(decimalPlaces);
                     }
                 }
             }
@@ -235,13 +235,13 @@ namespace Brisalin.LANLEVO.View.OrderManager
                 // Printing is allowed only while the print count is below the configured limit.
                 // Example: with a limit of 3, a row printed 2 times can print, and one printed 3
                 // times cannot.
-                int configValue1 = Convert.ToInt32(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.S10_InvoiceTimesLimit));
-                int configValue2 = Convert.ToInt32(Convert.ToString(row.Cells["PrintTimes"].Value));
+                int printTimesLimit = Convert.ToInt32(Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.S10_InvoiceTimesLimit));
+                int printTimes = Convert.ToInt32(Convert.ToString(row.Cells["PrintTimes"].Value));
                 // Both print buttons need a sales number. A row without one keeps both off,
                 // whatever its print count.
                 if (!string.IsNullOrEmpty(Convert.ToString(row.Cells["SalesNo"].Value)))
                 {
-                    if (configValue1 > configValue2)
+                    if (printTimesLimit > printTimes)
                     {
                         tsbtnPrint.Enabled = true;
                     }
@@ -370,8 +370,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
         {
             try
             {
-                DataSet resultSet = OrderManageLogic.Instance.GetSalesData(_sales);
-                return resultSet;
+                return OrderManageLogic.Instance.GetSalesData(_sales);
             }
             catch (Exception ex)
             {
@@ -612,7 +611,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                         if (resultSet != null && resultSet.Tables.Count > 1 && resultSet.Tables[0].Rows.Count > 0)
                         {
                             //金额
-                            string[] moenyColumns = new string[13] { "GoodsAmount", "DiscountAmount", "MarkedPriceAmount", "FeeAmount", "EarnestAmount", "DepositReceivedAmount", "ReceivableAmount", "TotalAmount", "AccountReceivableAmount", "SalesPrice", "MarkedPrice", "SalesSum", "MarkedSum" };
+                            string[] amountColumns = new string[13] { "GoodsAmount", "DiscountAmount", "MarkedPriceAmount", "FeeAmount", "EarnestAmount", "DepositReceivedAmount", "ReceivableAmount", "TotalAmount", "AccountReceivableAmount", "SalesPrice", "MarkedPrice", "SalesSum", "MarkedSum" };
                             //重量
                             string[] weightColumns = new string[1] { "Weight" };
                             //整数
@@ -620,7 +619,7 @@ namespace Brisalin.LANLEVO.View.OrderManager
                             //小数位
                             string decimalPlaces = "2";
                             //格式化
-                            Common.Instance.FormatAmountDecimalplaces(moenyColumns, weightColumns, quantityColumns, ref resultSet, decimalPlaces);
+                            Common.Instance.FormatAmountDecimalplaces(amountColumns, weightColumns, quantityColumns, ref resultSet, decimalPlaces);
 
                             FrmInvoicePrint frmInvoicePrint = FrmInvoicePrint.Instance();
                             frmInvoicePrint.InvoiceLayoutID = layoutID;
