@@ -127,7 +127,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 // so it can be reselected after the refresh.
                 int rowIndex = _rowIndex;
                 EnableControls(false);
-                DataSet ds = (DataSet)DoAsync(GetDeliverPorfitReport);
+                DataSet ds = (DataSet)DoAsync(GetDeliveryProfitReport);
                 EnableControls(true);
                 // Runs after EnableControls(true), so the grid and kind box stay read-only and the
                 // date pickers again follow the date checkbox.
@@ -482,7 +482,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
         /// 异步查询出库利润报表数据
         /// </summary>
         /// <returns></returns>
-        private object GetDeliverPorfitReport()
+        private object GetDeliveryProfitReport()
         {
             try
             {
