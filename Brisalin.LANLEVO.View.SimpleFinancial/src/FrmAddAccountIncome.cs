@@ -249,7 +249,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         /// are also editable; with any other value they are read-only. Cells can still be unlocked
         /// one by one afterwards.
         /// </summary>
-        private void SetDridViewColumnsStatus(byte type)
+        private void SetGridViewColumnsStatus(byte type)
         {
             try
             {
@@ -701,7 +701,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             {
                 this.dgvAccountIncomeDetail.AutoGenerateColumns = false;
                 this.LoadDataSource();
-                this.SetDridViewColumnsStatus(2);
+                this.SetGridViewColumnsStatus(2);
                 this.SetCheckColumns();
                 // The setting holds the number of currency decimals. For example, "2" gives the
                 // format "F2" for both the amount column and the total.
@@ -732,7 +732,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     this.dgvAccountIncomeDetail.AllowUserToAddRows = false;
                     DataTable returnDataTable = accountOrderForm.ReturnDataTable;
                     this.BindDataTableToGridView(returnDataTable);
-                    this.SetDridViewColumnsStatus(0);
+                    this.SetGridViewColumnsStatus(0);
                     this.dgvAccountIncomeDetail.AllowUserToAddRows = true;
                     for (int i = 0; i < this.dgvAccountIncomeDetail.Rows.Count; i++)
                     {
@@ -842,7 +842,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "资金收入", "保存"), base.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             Common.Instance.GetSystemSettingValues(Constant.SettingType.TaxRate);
-                            this.SetDridViewColumnsStatus(2);
+                            this.SetGridViewColumnsStatus(2);
                             this._isCancel = true;
                             this._accountIncomeIDList.Add(this._newAccountIncomeID);
                             this.dgvAccountIncomeDetail.AllowUserToAddRows = true;
