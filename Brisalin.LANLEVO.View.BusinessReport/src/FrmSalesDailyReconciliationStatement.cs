@@ -294,7 +294,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvStatement, allColumn, currentHideColumn);
                         // Amount formats are applied again after the hidden-column change.
-                        FormateAmountColumn();
+                        FormatAmountColumn();
                     }
                     frmHiddenCoumns.Dispose();
                 }
@@ -631,7 +631,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
 
                 // Amount formats and the payment-method columns are set here, before the first
                 // search binds any data.
-                FormateAmountColumn();
+                FormatAmountColumn();
                 SetDataGridViewColumns();
                 EnableControls(true);
                 SetControlStatus();
@@ -1052,7 +1052,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
         /// <summary>
         /// 格式化金额列
         /// </summary>
-        private void FormateAmountColumn()
+        private void FormatAmountColumn()
         {
             try
             {
