@@ -382,7 +382,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                 // Taking focus off the quantity boxes first lets their Validated checks run before
                 // any value is read.
                 tsrOperate.Focus();
-                bool isValid = ValideInputData();
+                bool isValid = ValidateInputData();
                 if (!isValid)
                 {
                     return;
@@ -737,7 +737,7 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
         /// 数据有效性验证
         /// </summary>
         /// <returns></returns>
-        private bool ValideInputData()
+        private bool ValidateInputData()
         {
             // The order check applies only when both quantity bounds are filled; a single bound is
             // accepted.
