@@ -163,7 +163,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         {
             try
             {
-                if (IsInPutValidated())
+                if (IsInputValidated())
                 {
                     SimpleFeeItemEntity();
                     EnableControls(false);
@@ -329,7 +329,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         /// 输入数据的验证
         /// </summary>
         /// <returns></returns>
-        private bool IsInPutValidated()
+        private bool IsInputValidated()
         {
             try
             {
