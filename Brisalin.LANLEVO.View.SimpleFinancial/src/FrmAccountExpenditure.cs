@@ -22,7 +22,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         static FrmAccountExpenditure _instance;
         /// <summary>
         /// Shared parameter for the DoAsync delegates GetAccountExpenditureData and
-        /// ResersedAccountExpenditure. It must be assigned just before each DoAsync call, because
+        /// ReversedAccountExpenditure. It must be assigned just before each DoAsync call, because
         /// the delegates take no arguments.
         /// </summary>
         SimpleAccountExpenditure _accountExpenditure;
@@ -683,7 +683,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         // RETURN_IS_FUNCTION_CANNOTOPERATE means no right; any other value shows
                         // the failure message. On success the search is re-run with the current
                         // conditions.
-                        int result = (int)DoAsync(new AsyncMethod(ResersedAccountExpenditure));
+                        int result = (int)DoAsync(new AsyncMethod(ReversedAccountExpenditure));
                         EnableControls(true);
 
                         //列表只读
@@ -904,7 +904,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         /// 冲正资金支出
         /// </summary>
         /// <returns>int</returns>
-        private object ResersedAccountExpenditure()
+        private object ReversedAccountExpenditure()
         {
             try
             {
