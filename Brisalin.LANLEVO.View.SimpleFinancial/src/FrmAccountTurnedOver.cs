@@ -591,9 +591,9 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         {
                             this.EnableControls(false);
 
-                            // ResersedAccountTurnedOver reads _accountTurnedOver, which must be
+                            // ReversedAccountTurnedOver reads _accountTurnedOver, which must be
                             // filled before this call.
-                            int resultCode = (int)this.DoAsync(ResersedAccountTurnedOver);
+                            int resultCode = (int)this.DoAsync(ReversedAccountTurnedOver);
 
                             this.EnableControls(true);
 
@@ -810,7 +810,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         /// 冲正资金上缴单
         /// </summary>
         /// <returns>返回结果值</returns>
-        private object ResersedAccountTurnedOver()
+        private object ReversedAccountTurnedOver()
         {
             try
             {
