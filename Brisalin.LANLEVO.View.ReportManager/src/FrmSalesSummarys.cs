@@ -177,7 +177,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 // Tables[0] lists the grouping fields of the chosen template (ReportObjectName,
                 // ReportObjectCode), Tables[1] is the grouped summary bound to dgvSales, and
                 // Tables[2] is the line detail bound to dgvSalesDetail.
-                this.DataSource= (DataSet)base.DoAsync(new AsyncMethod(this.GetSalesSummarysata));
+                this.DataSource= (DataSet)base.DoAsync(new AsyncMethod(this.GetSalesSummarysData));
                 EnableControls(true);
                 SetControlStatus();
                 //动态定义总表列
@@ -603,7 +603,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
         /// <summary>
         /// 获取销售报表数据
         /// </summary>
-        private object GetSalesSummarysata()
+        private object GetSalesSummarysData()
         {
             try
             {
