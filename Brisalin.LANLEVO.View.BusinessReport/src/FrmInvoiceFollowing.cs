@@ -325,7 +325,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                                 int orderid = 0;
 
                                 // The order goes into a field because DoAsync takes a
-                                // parameterless method, and GetOrderCustomerFellowingReport reads
+                                // parameterless method, and GetOrderCustomerFollowingReport reads
                                 // _order from here.
                                 _order = new Order();
 
@@ -415,7 +415,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                                     _order.OrderID = orderid;
 
                                     this.EnableControls(false);
-                                    DataSet dsInventory = this.DoAsync(new AsyncMethod(this.GetOrderCustomerFellowingReport)) as DataSet;
+                                    DataSet dsInventory = this.DoAsync(new AsyncMethod(this.GetOrderCustomerFollowingReport)) as DataSet;
                                     this.EnableControls(true);
 
                                     // Both grids are set read-only after each history lookup.
@@ -840,7 +840,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
         /// 查询订单
         /// </summary>
         /// <returns>订单信息</returns>
-        private object GetOrderCustomerFellowingReport()
+        private object GetOrderCustomerFollowingReport()
         {
             try
             {
