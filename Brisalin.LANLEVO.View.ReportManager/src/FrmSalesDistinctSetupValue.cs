@@ -366,10 +366,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 {
                     // An empty box is skipped here and caught by ValidateData on save instead. A
                     // non-empty result from IsValidNumber is the message to show.
-                    string flag = Utility.IsValidNumber(this.txtOneTimeTo.Text.Trim(), "折扣", 4);
-                    if (!string.IsNullOrEmpty(flag))
+                    string validationMessage = Utility.IsValidNumber(this.txtOneTimeTo.Text.Trim(), "折扣", 4);
+                    if (!string.IsNullOrEmpty(validationMessage))
                     {
-                        MessageBox.Show(flag, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(validationMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         // WinForms raises Leave before Validated, so the invalid text has already
                         // been copied into txtTwoTimeFrom by now. Both boxes are cleared so no bad
                         // start value stays behind.
@@ -399,10 +399,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 //控制输入的数据为有效数字
                 if (!string.IsNullOrEmpty(this.txtTwoTimeTo.Text.Trim()))
                 {
-                    string flag = Utility.IsValidNumber(this.txtTwoTimeTo.Text.Trim(), "折扣", 4);
-                    if (!string.IsNullOrEmpty(flag))
+                    string validationMessage = Utility.IsValidNumber(this.txtTwoTimeTo.Text.Trim(), "折扣", 4);
+                    if (!string.IsNullOrEmpty(validationMessage))
                     {
-                        MessageBox.Show(flag, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(validationMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         // Leave has already copied this value into txtThreeTimeFrom, so that box
                         // is cleared too.
                         this.txtTwoTimeTo.Clear();
@@ -431,10 +431,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 //控制输入的数据为有效数字
                 if (!string.IsNullOrEmpty(this.txtThreeTimeTo.Text.Trim()))
                 {
-                    string flag = Utility.IsValidNumber(this.txtThreeTimeTo.Text.Trim(), "折扣", 4);
-                    if (!string.IsNullOrEmpty(flag))
+                    string validationMessage = Utility.IsValidNumber(this.txtThreeTimeTo.Text.Trim(), "折扣", 4);
+                    if (!string.IsNullOrEmpty(validationMessage))
                     {
-                        MessageBox.Show(flag, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(validationMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         // Leave has already copied this value into txtFourTimeFrom, so that box is
                         // cleared too.
                         this.txtThreeTimeTo.Clear();
@@ -463,10 +463,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 //控制输入的数据为有效数字
                 if (!string.IsNullOrEmpty(this.txtFourTimeTo.Text.Trim()))
                 {
-                    string flag = Utility.IsValidNumber(this.txtFourTimeTo.Text.Trim(), "折扣", 4);
-                    if (!string.IsNullOrEmpty(flag))
+                    string validationMessage = Utility.IsValidNumber(this.txtFourTimeTo.Text.Trim(), "折扣", 4);
+                    if (!string.IsNullOrEmpty(validationMessage))
                     {
-                        MessageBox.Show(flag, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(validationMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         // Leave has already copied this value into txtFiveTimeFrom, so that box is
                         // cleared too.
                         this.txtFourTimeTo.Clear();
@@ -492,10 +492,10 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 //控制输入的数据为有效数字
                 if (!string.IsNullOrEmpty(this.txtFiveTimeTo.Text.Trim()))
                 {
-                    string flag = Utility.IsValidNumber(this.txtFiveTimeTo.Text.Trim(), "折扣", 4);
-                    if (!string.IsNullOrEmpty(flag))
+                    string validationMessage = Utility.IsValidNumber(this.txtFiveTimeTo.Text.Trim(), "折扣", 4);
+                    if (!string.IsNullOrEmpty(validationMessage))
                     {
-                        MessageBox.Show(flag, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(validationMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         // The fifth range has no following start box, so only its own box is
                         // cleared.
                         this.txtFiveTimeTo.Clear();
