@@ -167,26 +167,26 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 // CanAccountSum becomes IncomeSum and AccountDetailType becomes SourceFrom.
                 string[] sourceColumns = new string[] { "AccountDetailID", "AccountDetailType", "AccountInvoiceTypeName", "InvoiceID", "InvoiceNo", "OperationTypeName", "OrganizationID", "OrganizationCode", "OrganizationName", "StaffID", "StaffName", "SettlementType", "CanAccountSum", "AccountDate", "CapitalAccountID" };
                 string[] targetColumns = new string[] { "AccountDetailID", "SourceFrom", "AccountInvoiceTypeName", "InvoiceID", "InvoiceNo", "OperationTypeName", "OrganizationID", "OrganizationCode", "OrganizationName", "StaffID", "StaffName", "SettlementTypeID", "IncomeSum", "AccountDate", "CapitalAccountID" };
-                DataTable tb = (DataTable)this.dgvAccountIncomeDetail.DataSource;
+                DataTable detailTable = (DataTable)this.dgvAccountIncomeDetail.DataSource;
                 for (int i = 0; i < dataTable.Rows.Count; i++)
                 {
-                    bool flag = false;
+                    bool isDuplicate = false;
                     if (this.dgvAccountIncomeDetail.Rows.Count > 0)
                     {
-                        for (int j = 0; j < tb.Rows.Count; j++)
+                        for (int j = 0; j < detailTable.Rows.Count; j++)
                         {
                             // Rows with an empty AccountDetailID were typed by hand. They never
                             // count as duplicates of a selected document.
-                            if (!string.IsNullOrEmpty(Convert.ToString(tb.Rows[j]["AccountDetailID"])) && (Convert.ToInt32(dataTable.Rows[i]["AccountDetailID"]) == Convert.ToInt32(tb.Rows[j]["AccountDetailID"])))
+                            if (!string.IsNullOrEmpty(Convert.ToString(detailTable.Rows[j]["AccountDetailID"])) && (Convert.ToInt32(dataTable.Rows[i]["AccountDetailID"]) == Convert.ToInt32(detailTable.Rows[j]["AccountDetailID"])))
                             {
-                                flag = true;
+                                isDuplicate = true;
                                 break;
                             }
                         }
                     }
-                    if (!flag)
+                    if (!isDuplicate)
                     {
-                        DataRow row = tb.NewRow();
+                        DataRow row = detailTable.NewRow();
                         int index = 0;
                         // Columns are matched by position, not by lookup. The returned table must
                         // list the sourceColumns names in this same order; extra columns may sit
@@ -203,10 +203,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         // Every row added from a document starts with income type 1.
                         row["IncomeType"] = 1;
                         row["IncomeTypeName"] = "销售收入";
-                        tb.Rows.Add(row);
+                        detailTable.Rows.Add(row);
                     }
                 }
-                this.dgvAccountIncomeDetail.DataSource = tb;
+                this.dgvAccountIncomeDetail.DataSource = detailTable;
             }
             catch (Exception exception)
             {
@@ -290,7 +290,6 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         {
             try
             {
-                bool flag = true;
                 if (this.dgvAccountIncomeDetail.Rows.Count > 0)
                 {
                     for (int i = 0; i < this.dgvAccountIncomeDetail.Rows.Count; i++)
@@ -304,11 +303,11 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                                 string name = this.dgvAccountIncomeDetail.Columns[j].Name;
                                 if (this._checkColumns.ContainsKey(name))
                                 {
-                                    string text = string.Empty;
-                                    this._checkColumns.TryGetValue(name, out text);
+                                    string columnText = string.Empty;
+                                    this._checkColumns.TryGetValue(name, out columnText);
                                     if (string.IsNullOrEmpty(Convert.ToString(this.dgvAccountIncomeDetail.Rows[i].Cells[name].Value)))
                                     {
-                                        this.dgvAccountIncomeDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W001, text);
+                                        this.dgvAccountIncomeDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W001, columnText);
                                         this.dgvAccountIncomeDetail.CurrentCell = this.dgvAccountIncomeDetail.Rows[i].Cells[name];
                                         return false;
                                     }
@@ -336,7 +335,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         }
                     }
                 }
-                return flag;
+                return true;
             }
             catch (Exception exception)
             {
@@ -385,18 +384,18 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
         /// </summary>
         private void CalculateIncomeSum()
         {
-            decimal num = 0M;
+            decimal incomeSum = 0M;
             if (this.dgvAccountIncomeDetail.Rows.Count > 0)
             {
                 for (int i = 0; i < this.dgvAccountIncomeDetail.Rows.Count; i++)
                 {
                     if (!string.IsNullOrEmpty(Convert.ToString(this.dgvAccountIncomeDetail.Rows[i].Cells["detailIncomeSum"].Value)))
                     {
-                        num += Convert.ToDecimal(this.dgvAccountIncomeDetail.Rows[i].Cells["detailIncomeSum"].Value);
+                        incomeSum += Convert.ToDecimal(this.dgvAccountIncomeDetail.Rows[i].Cells["detailIncomeSum"].Value);
                     }
                 }
             }
-            this.txtIncomeSum.Text = num.ToString(this._priceDecimalcount);
+            this.txtIncomeSum.Text = incomeSum.ToString(this._priceDecimalcount);
         }
 
         /// <summary>
@@ -436,21 +435,21 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 // If fewer than five tables come back, every lookup is left unbound.
                 if ((set != null) && (set.Tables.Count >= 5))
                 {
-                    string str = string.Empty;
+                    string settlementTypeIDs = string.Empty;
                     // Collects the settlement type IDs this user is permitted to use, as a comma
                     // list such as "3,7,". The trailing comma is trimmed below.
                     foreach (DataRow rightRow in Brisalin.LANLEVO.Framework.BusinessLogic.StaticEntity.UserEntity.UserRangeRightData.Rows)
                     {
                         if ((Convert.ToByte(rightRow["PurviewType"]) == Convert.ToByte(Constant.PurviewType.SettlementType)) && (Convert.ToInt32(rightRow["UserID"]) == Brisalin.LANLEVO.Framework.BusinessLogic.StaticEntity.UserEntity.UserID))
                         {
-                            str = str + rightRow["PurviewID"] + ",";
+                            settlementTypeIDs = settlementTypeIDs + rightRow["PurviewID"] + ",";
                         }
                     }
-                    if (!string.IsNullOrEmpty(str))
+                    if (!string.IsNullOrEmpty(settlementTypeIDs))
                     {
-                        str = str.Substring(0, str.Length - 1);
+                        settlementTypeIDs = settlementTypeIDs.Substring(0, settlementTypeIDs.Length - 1);
                     }
-                    string filter = string.IsNullOrEmpty(str) ? "1 = 0" : "SettlementTypeID IN (" + str + ")";
+                    string filter = string.IsNullOrEmpty(settlementTypeIDs) ? "1 = 0" : "SettlementTypeID IN (" + settlementTypeIDs + ")";
                     set.Tables[0].DefaultView.RowFilter = filter;
                     // ToTable copies the filtered rows, so the combo list no longer depends on the
                     // filter set on the source view.
@@ -470,9 +469,9 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 }
                 // The total is only ever computed from the rows and is never typed by the user.
                 this.txtIncomeSum.Enabled = false;
-                DataTable tb = new DataTable("dataTable");
-                tb.Columns.AddRange(new DataColumn[] { new DataColumn("AccountDetailID", typeof(int)), new DataColumn("SourceFrom", typeof(int)), new DataColumn("AccountInvoiceTypeName", typeof(string)), new DataColumn("InvoiceID", typeof(int)), new DataColumn("InvoiceNo", typeof(string)), new DataColumn("OperationTypeName", typeof(string)), new DataColumn("OrganizationID", typeof(int)), new DataColumn("OrganizationCode", typeof(string)), new DataColumn("OrganizationName", typeof(string)), new DataColumn("StaffID", typeof(int)), new DataColumn("StaffName", typeof(string)), new DataColumn("SettlementTypeID", typeof(int)), new DataColumn("IncomeSum", typeof(decimal)), new DataColumn("CapitalAccountID", typeof(int)), new DataColumn("IncomeTypeName", typeof(string)), new DataColumn("Remarks", typeof(string)), new DataColumn("IncomeType", typeof(byte)), new DataColumn("SummaryContent", typeof(string)), new DataColumn("AccountDate", typeof(string)) });
-                this.dgvAccountIncomeDetail.DataSource = tb;
+                DataTable detailTable = new DataTable("dataTable");
+                detailTable.Columns.AddRange(new DataColumn[] { new DataColumn("AccountDetailID", typeof(int)), new DataColumn("SourceFrom", typeof(int)), new DataColumn("AccountInvoiceTypeName", typeof(string)), new DataColumn("InvoiceID", typeof(int)), new DataColumn("InvoiceNo", typeof(string)), new DataColumn("OperationTypeName", typeof(string)), new DataColumn("OrganizationID", typeof(int)), new DataColumn("OrganizationCode", typeof(string)), new DataColumn("OrganizationName", typeof(string)), new DataColumn("StaffID", typeof(int)), new DataColumn("StaffName", typeof(string)), new DataColumn("SettlementTypeID", typeof(int)), new DataColumn("IncomeSum", typeof(decimal)), new DataColumn("CapitalAccountID", typeof(int)), new DataColumn("IncomeTypeName", typeof(string)), new DataColumn("Remarks", typeof(string)), new DataColumn("IncomeType", typeof(byte)), new DataColumn("SummaryContent", typeof(string)), new DataColumn("AccountDate", typeof(string)) });
+                this.dgvAccountIncomeDetail.DataSource = detailTable;
             }
             catch (Exception exception)
             {
@@ -526,13 +525,13 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
             DataGridViewRow row = this.dgvAccountIncomeDetail.Rows[e.RowIndex];
             if ("SettlementTypeID".Equals(name) && ((this._settlementAccount != null) && (this._settlementAccount.Rows.Count > 0)))
             {
-                int num = 0;
+                int settlementTypeID = 0;
                 if (!string.IsNullOrEmpty(Convert.ToString(row.Cells["SettlementTypeID"].Value)))
                 {
-                    num = Convert.ToInt16(row.Cells["SettlementTypeID"].Value);
-                    if (num != 0)
+                    settlementTypeID = Convert.ToInt16(row.Cells["SettlementTypeID"].Value);
+                    if (settlementTypeID != 0)
                     {
-                        DataRow[] rowArray = this._settlementAccount.Select("SettlementTypeID=" + num);
+                        DataRow[] rowArray = this._settlementAccount.Select("SettlementTypeID=" + settlementTypeID);
                         if (rowArray.Length > 0)
                         {
                             int capitalAccountID = Convert.ToInt16(rowArray[0]["CapitalAccountID"]);
@@ -803,16 +802,16 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 }
                 else if (this.ValidSimpleAccountIncome())
                 {
-                    DataTable tb = (DataTable)this.dgvAccountIncomeDetail.DataSource;
+                    DataTable detailTable = (DataTable)this.dgvAccountIncomeDetail.DataSource;
                     // Rows without an income type, including unused blank rows, are filtered out.
                     // The grid is rebound to the filtered copy, and the total is recalculated to
                     // match what will be saved. The filter works on a view of its own: the grid's
                     // view also holds the new row the grid is adding, whatever the filter.
-                    string str = "IncomeType IS NOT NULL ";
-                    tb = new DataView(tb, str, null, DataViewRowState.CurrentRows).ToTable();
-                    this.dgvAccountIncomeDetail.DataSource = tb;
+                    string rowFilter = "IncomeType IS NOT NULL ";
+                    detailTable = new DataView(detailTable, rowFilter, null, DataViewRowState.CurrentRows).ToTable();
+                    this.dgvAccountIncomeDetail.DataSource = detailTable;
                     this.CalculateIncomeSum();
-                    if (tb.Rows.Count <= 0)
+                    if (detailTable.Rows.Count <= 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_W001, "资金收入明细"), base.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         this.dgvAccountIncomeDetail.Focus();
@@ -823,13 +822,13 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     else
                     {
                         this.GetSimpleAccountIncome();
-                        this._simpleAccountIncome.AccountIncomeDetail = tb;
+                        this._simpleAccountIncome.AccountIncomeDetail = detailTable;
                         // Buttons and controls are disabled while DoAsync runs so the same record
                         // cannot be submitted twice.
                         this.btnSave.Enabled = false;
                         this.btnCancel.Enabled = false;
                         base.EnableControls(false);
-                        int num = (int)base.DoAsync(new AsyncMethod(this.SaveAccountIncomeData));
+                        int saveResult = (int)base.DoAsync(new AsyncMethod(this.SaveAccountIncomeData));
                         base.EnableControls(true);
                         this.btnSave.Enabled = true;
                         this.btnCancel.Enabled = true;
@@ -838,7 +837,7 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                         // after the current accounting date; -3 means the month's accounts are
                         // already closed; -4 means the month's capital accounts are already
                         // closed; any other value is a general failure.
-                        if (num > 0)
+                        if (saveResult > 0)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "资金收入", "保存"), base.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             Common.Instance.GetSystemSettingValues(Constant.SettingType.TaxRate);
@@ -851,17 +850,17 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                             this.dtpAccountDate.Value = this._curAccountDate;
                             this.ClearAccountIncomeData();
                         }
-                        else if (num == -1)
+                        else if (saveResult == -1)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "所选账务日期大于当前账务日期"), base.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             return;
                         }
-                        else if (num == -3)
+                        else if (saveResult == -3)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "所选账务日期所在账务月账务已进行结转"), base.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             return;
                         }
-                        else if (num == -4)
+                        else if (saveResult == -4)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "所选账务日期所在账务月资金账号已进行结转"), base.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             return;
