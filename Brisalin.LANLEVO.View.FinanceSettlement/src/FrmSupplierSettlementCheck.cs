@@ -142,11 +142,11 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
 
                 // The precision comes from the unit-price decimals setting. For example, a setting
                 // of "2" gives "F2", which shows 1234.5 as 1234.50 in all four amount columns.
-                string str = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.DANJIAXIAOSHU);
-                dgvFeeSettlement.Columns["AccountPayable"].DefaultCellStyle.Format = str;
-                dgvFeeSettlementDetail.Columns["DetailAccountPayable"].DefaultCellStyle.Format = str;
-                dgvFeeSettlement.Columns["PayAccountPayable"].DefaultCellStyle.Format = str;
-                dgvFeeSettlementDetail.Columns["DetailPayAccountPayable"].DefaultCellStyle.Format = str;
+                string amountFormat = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.DANJIAXIAOSHU);
+                dgvFeeSettlement.Columns["AccountPayable"].DefaultCellStyle.Format = amountFormat;
+                dgvFeeSettlementDetail.Columns["DetailAccountPayable"].DefaultCellStyle.Format = amountFormat;
+                dgvFeeSettlement.Columns["PayAccountPayable"].DefaultCellStyle.Format = amountFormat;
+                dgvFeeSettlementDetail.Columns["DetailPayAccountPayable"].DefaultCellStyle.Format = amountFormat;
 
                 EnableControls(false);
                 // Controls stay disabled while the supplier list loads. Its first table then feeds
