@@ -89,10 +89,10 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 LoadDataSource();
 
                 //系统配置
-                string str = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SEARCH_STOREGE_AMOUNT_PRECISION);
-                this.dgvInventoryTurnover.Columns["StartPeriodAmount"].DefaultCellStyle.Format = str;
-                this.dgvInventoryTurnover.Columns["EndPeriodAmount"].DefaultCellStyle.Format = str;
-                this.dgvInventoryTurnover.Columns["SalesCost"].DefaultCellStyle.Format = str;
+                string amountFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SEARCH_STOREGE_AMOUNT_PRECISION);
+                this.dgvInventoryTurnover.Columns["StartPeriodAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvInventoryTurnover.Columns["EndPeriodAmount"].DefaultCellStyle.Format = amountFormat;
+                this.dgvInventoryTurnover.Columns["SalesCost"].DefaultCellStyle.Format = amountFormat;
             }
             catch (Exception ex)
             {
@@ -351,10 +351,10 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     chklGrade.AllItemCheck();    //清除时等级全选状态
                 }
                 //库存表格数量金额列配置显示
-                string str = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SEARCH_STOREGE_COSTCOMPUTING_PRECISION);
-                this.dgvInventoryTurnover.Columns["StartPeriodAmount"].DefaultCellStyle.Format = str;
-                this.dgvInventoryTurnover.Columns["EndPeriodAmount"].DefaultCellStyle.Format = str;
-                this.dgvInventoryTurnover.Columns["SalesCost"].DefaultCellStyle.Format = str;
+                string costFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SEARCH_STOREGE_COSTCOMPUTING_PRECISION);
+                this.dgvInventoryTurnover.Columns["StartPeriodAmount"].DefaultCellStyle.Format = costFormat;
+                this.dgvInventoryTurnover.Columns["EndPeriodAmount"].DefaultCellStyle.Format = costFormat;
+                this.dgvInventoryTurnover.Columns["SalesCost"].DefaultCellStyle.Format = costFormat;
 
                 //取得小数位数
                 string strDigits = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SEARCH_UNITPRICE_PRECISION);
