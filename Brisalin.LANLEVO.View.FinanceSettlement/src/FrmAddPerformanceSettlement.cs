@@ -328,27 +328,27 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 DataGridViewRow row = this.dgvFeeSettlementDetail.Rows[e.RowIndex];
                 DataGridViewColumn column = this.dgvFeeSettlementDetail.Columns[e.ColumnIndex];
 
-                object obj = row.Cells[column.Name].EditedFormattedValue;
+                object editedValue = row.Cells[column.Name].EditedFormattedValue;
                 // The branch depends on the current cell's column, not e.ColumnIndex.
                 if ("Commission".Equals(dgvFeeSettlementDetail.Columns[dgvFeeSettlementDetail.CurrentCell.ColumnIndex].Name))
                 {
-                    if (obj == null || String.IsNullOrEmpty(obj.ToString().Trim()))
+                    if (editedValue == null || String.IsNullOrEmpty(editedValue.ToString().Trim()))
                     {
                         // An empty rate is refused before any calculation is done.
                         MessageBox.Show(String.Format(Messages.MESSAGE_W001, "提成比率"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    if (!string.IsNullOrEmpty(obj + ""))
+                    if (!string.IsNullOrEmpty(editedValue + ""))
                     {
 
                         // Editing a rate ticks the row, so the change is included in the total and
                         // in the save.
                         row.Cells["Sel"].Value = 1;
                     }
-                    if (obj != null || !String.IsNullOrEmpty(obj.ToString().Trim()))
+                    if (editedValue != null || !String.IsNullOrEmpty(editedValue.ToString().Trim()))
                     {
 
-                        string message = Utility.IsValidNumber(obj.ToString(), "提成比率", 4);
+                        string message = Utility.IsValidNumber(editedValue.ToString(), "提成比率", 4);
                         if (!String.IsNullOrEmpty(message))
                         {
                             MessageBox.Show(String.Format(Messages.MESSAGE_W012, message), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -362,7 +362,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                     // Settlement amount = rate / 100 × invoice amount. For example, a rate of 5 on
                     // an invoice of 2000 gives 100, shown as "100.00" under F2.
                     row.Cells["PerformanceSum"].Value = Convert.ToDecimal(Convert.ToDecimal(row.Cells["Commission"].Value) / 100 * Convert.ToDecimal(row.Cells["InvoiceAmount"].Value)).ToString(amountFormat);
-                    if (obj != null || !String.IsNullOrEmpty(obj.ToString().Trim()))
+                    if (editedValue != null || !String.IsNullOrEmpty(editedValue.ToString().Trim()))
                     {
                         string message = Utility.IsValidNumber(row.Cells["PerformanceSum"].Value.ToString(), "结算金额", 1);
                         if (!String.IsNullOrEmpty(message))
@@ -379,21 +379,21 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
 
                 if ("PerformanceSum".Equals(dgvFeeSettlementDetail.Columns[dgvFeeSettlementDetail.CurrentCell.ColumnIndex].Name))
                 {
-                    if (obj == null || String.IsNullOrEmpty(obj.ToString().Trim()))
+                    if (editedValue == null || String.IsNullOrEmpty(editedValue.ToString().Trim()))
                     {
                         MessageBox.Show(String.Format(Messages.MESSAGE_W001, "结算金额"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    if (!string.IsNullOrEmpty(obj + ""))
+                    if (!string.IsNullOrEmpty(editedValue + ""))
                     {
                         // Entering an amount ticks the row, as editing a rate does.
                         row.Cells["Sel"].Value = 1;
                     }
                     string amountDecimalCount = Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.SS_FRAT_AMT);
                     string amountFormat = "F" + amountDecimalCount;
-                    if (obj != null || !String.IsNullOrEmpty(obj.ToString().Trim()))
+                    if (editedValue != null || !String.IsNullOrEmpty(editedValue.ToString().Trim()))
                     {
-                        string message = Utility.IsValidNumber(obj.ToString(), "结算金额", 1);
+                        string message = Utility.IsValidNumber(editedValue.ToString(), "结算金额", 1);
                         if (!String.IsNullOrEmpty(message))
                         {
                             MessageBox.Show(String.Format(Messages.MESSAGE_W012, message), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -418,7 +418,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                         // A zero amount always sets the rate to 0.00.
                         row.Cells["Commission"].Value = Convert.ToDecimal(0).ToString("F2");
                     }
-                    if (obj != null || !String.IsNullOrEmpty(obj.ToString().Trim()))
+                    if (editedValue != null || !String.IsNullOrEmpty(editedValue.ToString().Trim()))
                     {
                         // The derived rate goes through the same check as a typed rate. An amount
                         // that implies an out-of-range rate is therefore refused.
@@ -1049,13 +1049,13 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                     return;
                 }
                 DataGridViewColumn column = this.dgvFeeSettlementDetail.Columns[e.ColumnIndex];
-                object obj = row.Cells[column.Name].EditedFormattedValue;
+                object editedValue = row.Cells[column.Name].EditedFormattedValue;
                 if (_isBrushIsOpen)
                 {
                     if ("Commission".Equals(this.dgvFeeSettlementDetail.Columns[cell.ColumnIndex].Name))
                     {
                         this.dgvFeeSettlementDetail.CurrentRow.Cells[cell.ColumnIndex].Value = _commissionobj;
-                        if (!string.IsNullOrEmpty(obj + ""))
+                        if (!string.IsNullOrEmpty(editedValue + ""))
                         {
                             // Brushing a value ticks the row so it counts toward the total.
                             row.Cells["Sel"].Value = 1;
@@ -1069,7 +1069,7 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                     else if ("PerformanceSum".Equals(this.dgvFeeSettlementDetail.Columns[cell.ColumnIndex].Name))
                     {
                         this.dgvFeeSettlementDetail.CurrentRow.Cells[cell.ColumnIndex].Value = _performanceSumobj;
-                        if (!string.IsNullOrEmpty(obj + ""))
+                        if (!string.IsNullOrEmpty(editedValue + ""))
                         {
                             row.Cells["Sel"].Value = 1;
                         }
