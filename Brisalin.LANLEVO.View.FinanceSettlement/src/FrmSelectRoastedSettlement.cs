@@ -315,37 +315,37 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 {
                     ((DataTable)dgvRoastedSettlement.DataSource).AcceptChanges();
                     string filter = " Sel = 1";
-                    DataTable seldt = new DataTable();
+                    DataTable selectedTable = new DataTable();
                     // Filter a copy so the grid's own view keeps showing every row. ToTable then
                     // gives a new table holding only the ticked rows.
-                    seldt = ((DataTable)dgvRoastedSettlement.DataSource).Copy();
-                    seldt.DefaultView.RowFilter = filter;
-                    seldt = seldt.DefaultView.ToTable();
-                    if (seldt != null && seldt.Rows.Count > 0)
+                    selectedTable = ((DataTable)dgvRoastedSettlement.DataSource).Copy();
+                    selectedTable.DefaultView.RowFilter = filter;
+                    selectedTable = selectedTable.DefaultView.ToTable();
+                    if (selectedTable != null && selectedTable.Rows.Count > 0)
                     {
                         #region 判断选择供应商是唯一的
 
                         // Every ticked row must belong to the same supplier, measured against the
                         // first ticked row. On a mismatch the dialog warns and stays open, and
                         // DataTables and PaySum keep their previous values.
-                        int SupplierID = Convert.ToInt32(seldt.Rows[0]["SupplierID"]);
-                        foreach (DataRow r in seldt.Rows)
+                        int firstSupplierID = Convert.ToInt32(selectedTable.Rows[0]["SupplierID"]);
+                        foreach (DataRow selectedRow in selectedTable.Rows)
                         {
-                            if (SupplierID != Convert.ToInt32(r["SupplierID"]))
+                            if (firstSupplierID != Convert.ToInt32(selectedRow["SupplierID"]))
                             {
                                 MessageBox.Show(string.Format(Messages.MESSAGE_W012, "只能选择同一供应商数据"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                                 return;
                             }
                         }
                         // The selection is only handed back once the supplier check has passed.
-                        _dataSource = seldt;
+                        _dataSource = selectedTable;
 
                         decimal sum = 0;
-                        // Compute returns DBNull when there is nothing to add. Then obj + "" is an
+                        // Compute returns DBNull when there is nothing to add. Then payableTotal + "" is an
                         // empty string, TryParse fails and sum stays 0. Example: ticked rows of
                         // 100.50 and 20 give 120.50.
-                        object obj = seldt.Compute("SUM(AccountPayable)", "");
-                        decimal.TryParse(obj + "", out sum);
+                        object payableTotal = selectedTable.Compute("SUM(AccountPayable)", "");
+                        decimal.TryParse(payableTotal + "", out sum);
                         _paySum = sum;
                         this.PaySum = _paySum;
 
