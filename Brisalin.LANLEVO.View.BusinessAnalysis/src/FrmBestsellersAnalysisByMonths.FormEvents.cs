@@ -334,8 +334,8 @@ namespace Brisalin.LANLEVO.View.BusinessAnalysis
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 dialog = new S_CMN_031(Constant.HiddenColumns.FrmBestsellersAnalysisByMonths.ToString());
-                    DialogResult Result = dialog.ShowDialog();
-                    if (Result == DialogResult.OK)
+                    DialogResult dialogResult = dialog.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string currentHideColumn = dialog.CurrentHideColumn;
                         string allColumn = dialog.AllColumn;
