@@ -320,10 +320,10 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     // columns apply to the same grid.
                     S_CMN_031 setHideColumns = new S_CMN_031(Constant.HiddenColumns.FormMainGridColumns + "");
 
-                    DialogResult reuslt = setHideColumns.ShowDialog();
+                    DialogResult dialogResult = setHideColumns.ShowDialog();
                     string strHideColumns;
                     string strAllColumnNames;
-                    if (reuslt == DialogResult.OK)
+                    if (dialogResult == DialogResult.OK)
                     {
                         strHideColumns = setHideColumns.CurrentHideColumn;
                         strAllColumnNames = setHideColumns.AllColumn;
@@ -389,10 +389,10 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     // The key matches the one used for dgvDetail at load.
                     S_CMN_031 setHideColumns = new S_CMN_031(Constant.HiddenColumns.FormDetailGridColumns + "");
 
-                    DialogResult reuslt = setHideColumns.ShowDialog();
+                    DialogResult dialogResult = setHideColumns.ShowDialog();
                     string strHideColumns;
                     string strAllColumnNames;
-                    if (reuslt == DialogResult.OK)
+                    if (dialogResult == DialogResult.OK)
                     {
                         strHideColumns = setHideColumns.CurrentHideColumn;
                         strAllColumnNames = setHideColumns.AllColumn;
