@@ -266,8 +266,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 {
                     //隐藏列按钮不需要显示的列
                     S_CMN_031 frmHiddenColumns = new S_CMN_031(Constant.HiddenColumns.InventoryAssetsLoss.ToString());
-                    DialogResult rs = frmHiddenColumns.ShowDialog();
-                    if (rs == DialogResult.OK)
+                    DialogResult dialogResult = frmHiddenColumns.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string CurrentHideColumnTable = frmHiddenColumns.CurrentHideColumn;
                         string AllColumnTable = frmHiddenColumns.AllColumn;
