@@ -249,8 +249,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     using (S_CMN_031 S_CMN_031 =
                       new S_CMN_031(string.Concat(Constant.HiddenColumns.GOODSORGANIZATIONCODE)))
                     {
-                    DialogResult sel = S_CMN_031.ShowDialog();
-                    if (sel == DialogResult.OK)
+                    DialogResult dialogResult = S_CMN_031.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string selColNam = S_CMN_031.CurrentHideColumn;
                         string allColNam = S_CMN_031.AllColumn;
