@@ -480,8 +480,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 {
                     S_CMN_031 form = new S_CMN_031(Constant.HiddenColumns.INVOICEFOLLOWING_INVOICE.ToString());
                     form.FormParamHideList = "DeliveryNo,DeliveryStatus,InstallationNo,InstallationStatus,RepairNo,RepairStatus,OrderApplyNo,OrderApplyStatus";
-                    DialogResult para = form.ShowDialog();
-                    if (para == DialogResult.OK)
+                    DialogResult dialogResult = form.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string excludingColumns = "DeliveryNo,DeliveryStatus,InstallationNo,InstallationStatus,RepairNo,RepairStatus,OrderApplyNo,OrderApplyStatus," + form.CurrentHideColumn;//排除的列，将以这些列为准，如果这些列不可见 会显示出来的
                         string allColumns = form.AllColumn;
