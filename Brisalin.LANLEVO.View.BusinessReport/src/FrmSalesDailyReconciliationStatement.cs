@@ -272,12 +272,12 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 }
                 else if (e.KeyData == (Keys.F12))
                 {
-                    S_CMN_031 frmHiddenCoumns = new S_CMN_031(Convert.ToString(Constant.HiddenColumns.SalesDailyReconciliationTable));
-                    DialogResult rsult = frmHiddenCoumns.ShowDialog();
-                    if (rsult == DialogResult.OK)
+                    S_CMN_031 frmHiddenColumns = new S_CMN_031(Convert.ToString(Constant.HiddenColumns.SalesDailyReconciliationTable));
+                    DialogResult dialogResult = frmHiddenColumns.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
-                        string currentHideColumn = frmHiddenCoumns.CurrentHideColumn;
-                        string allColumn = frmHiddenCoumns.AllColumn;
+                        string currentHideColumn = frmHiddenColumns.CurrentHideColumn;
+                        string allColumn = frmHiddenColumns.AllColumn;
 
                         // The Tag of each amount column names the group column whose designer
                         // HeaderText lists the group's members. The tags are set again before
@@ -296,7 +296,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                         // Amount formats are applied again after the hidden-column change.
                         FormatAmountColumn();
                     }
-                    frmHiddenCoumns.Dispose();
+                    frmHiddenColumns.Dispose();
                 }
             }
             catch (Exception err)
