@@ -345,8 +345,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 f = new S_CMN_031(Constant.HiddenColumns.销售毛利报表 + string.Empty);
-                    DialogResult r = f.ShowDialog();
-                    if (r == DialogResult.OK)
+                    DialogResult dialogResult = f.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string currentHideColumn = f.CurrentHideColumn;
                         string allColumn = f.AllColumn;
