@@ -380,8 +380,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 f = new S_CMN_031(Constant.HiddenColumns.FrmSalesVolumeRanking.ToString());
-                    var r = f.ShowDialog();
-                    if (r == DialogResult.OK)
+                    var dialogResult = f.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string currentHideColumn = f.CurrentHideColumn;
                         string allColumn = f.AllColumn;
