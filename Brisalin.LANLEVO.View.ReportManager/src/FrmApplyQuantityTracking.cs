@@ -293,8 +293,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     Brisalin.LANLEVO.Framework.Controls.S_CMN_031 fs = new Brisalin.LANLEVO.Framework.Controls.S_CMN_031("" + DKLib.Constant.HiddenColumns.TITLE_IOBSS_REPORTS_APPLYQUANTITYTRACKING);
                     //设置窗体变量
                     fs.FormParamHideList = "colApplyBOMQuantity,colOrderBOMQuantity";
-                    DialogResult NewResult = fs.ShowDialog();
-                    if (NewResult == DialogResult.OK)
+                    DialogResult dialogResult = fs.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         // The BOM columns are always put in front of the user's choice, so the
                         // dialog can never make them visible.
