@@ -370,8 +370,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 frm = new S_CMN_031(Constant.HiddenColumns.InventorySummary.ToString());
-                    DialogResult reuslt = frm.ShowDialog();
-                    if (reuslt == DialogResult.OK)
+                    DialogResult dialogResult = frm.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string showCols = frm.CurrentHideColumn;
                         string hideCols = frm.AllColumn;
@@ -418,8 +418,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // BreakageNoDeliveryQuantity is passed here, added to the list below, and also
                     // passed at load. This keeps that column handled the same way in both places.
                     frm.FormParamHideList = "BreakageNoDeliveryQuantity";
-                    DialogResult reuslt = frm.ShowDialog();
-                    if (reuslt == DialogResult.OK)
+                    DialogResult dialogResult = frm.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string showCols = "BreakageNoDeliveryQuantity," + frm.CurrentHideColumn;
                         string hideCols = frm.AllColumn;
