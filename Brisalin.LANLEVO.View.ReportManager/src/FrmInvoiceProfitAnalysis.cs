@@ -254,8 +254,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                      string allColumns = Constant.HiddenColumns.ProfitForm.ToString();
                      S_CMN_031 frm = new S_CMN_031(allColumns);
                      frm.FormParamHideList = "ServiceAmount,FeeAmount,SalesType";
-                     DialogResult dl = frm.ShowDialog();
-                    if (dl == DialogResult.OK)
+                     DialogResult dialogResult = frm.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {  
                         // The three fixed names are prepended so they stay hidden whatever the
                         // user picks. This list must match the one passed at load and to
