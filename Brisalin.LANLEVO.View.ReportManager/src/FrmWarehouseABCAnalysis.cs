@@ -297,7 +297,7 @@ namespace Brisalin.LANLEVO.View.ReportManager
             {
                 using (FrmSetupABC frmSetupABC = new FrmSetupABC())
                 {
-                    DialogResult drClosin = frmSetupABC.ShowDialog();
+                    DialogResult dialogResult = frmSetupABC.ShowDialog();
                 }
             }
             catch (Exception ex)
