@@ -217,8 +217,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     }
                     S_CMN_003 frmOrganization = new S_CMN_003();
                     frmOrganization.DataSource = _organizationDataSource.Tables[0];
-                    DialogResult dl = frmOrganization.ShowDialog();
-                    if (dl.Equals(DialogResult.OK) && frmOrganization.OrganizationRow != null)
+                    DialogResult dialogResult = frmOrganization.ShowDialog();
+                    if (dialogResult.Equals(DialogResult.OK) && frmOrganization.OrganizationRow != null)
                     {
                         dr.Cells["OrganizationID"].Value = Convert.ToInt32(frmOrganization.OrganizationRow["OrganizationID"]);
                         dr.Cells["OrganizationCode"].Value = frmOrganization.OrganizationRow["OrganizationCode"].ToString();
@@ -238,8 +238,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     // Limits the picker so only end-level fee items can be chosen.
                     frmFeeItemEnd.IsOnlyDisplayEnd = true;
                     frmFeeItemEnd.DataSource = _feeItemDataSource.Tables[0];
-                    DialogResult dl = frmFeeItemEnd.ShowDialog();
-                    if (dl.Equals(DialogResult.OK) && frmFeeItemEnd.FeeItemRow != null)
+                    DialogResult dialogResult = frmFeeItemEnd.ShowDialog();
+                    if (dialogResult.Equals(DialogResult.OK) && frmFeeItemEnd.FeeItemRow != null)
                     {
                         dr.Cells["FeeItemID"].Value = Convert.ToInt32(frmFeeItemEnd.FeeItemRow["FeeItemID"]);
                         dr.Cells["FeeItemName"].Value = frmFeeItemEnd.FeeItemRow["FeeItemName"].ToString();
