@@ -519,8 +519,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 if (dgvSimpleFeeItem.CurrentCell != null
                     && !string.IsNullOrEmpty(dgvSimpleFeeItem.CurrentRow.Cells["FeeItemID"].Value + string.Empty))
                 {
-                    DialogResult dres = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "删除费用项目"), Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                    if (dres == DialogResult.OK)
+                    DialogResult dialogResult = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "删除费用项目"), Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                    if (dialogResult == DialogResult.OK)
                     {
                         // The ID and code are kept in fields because the delegate given to DoAsync
                         // takes no arguments.
