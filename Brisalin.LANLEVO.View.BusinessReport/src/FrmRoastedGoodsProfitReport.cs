@@ -451,8 +451,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     // Uses the same hidden-column key as Load, so this dialog edits the column set
                     // that is restored on the next load.
                     S_CMN_031 ss = new S_CMN_031(Constant.HiddenColumns.Frm_BusinessReport_RoastedGoodsProfitReport.ToString());
-                    DialogResult dr = ss.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = ss.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
 
                         string hideColumn = ss.CurrentHideColumn;
