@@ -323,9 +323,9 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                     // F12 opens the column visibility dialog under this form's key.
                     S_CMN_031 s_CMN_031 = new S_CMN_031(Constant.HiddenColumns.FrmSaleDeliveryProfit + "");
 
-                    DialogResult dr = s_CMN_031.ShowDialog();
+                    DialogResult dialogResult = s_CMN_031.ShowDialog();
 
-                    if (dr == DialogResult.OK)
+                    if (dialogResult == DialogResult.OK)
                     {
                         String hideColumn = s_CMN_031.CurrentHideColumn;
                         String allColumn = s_CMN_031.AllColumn;
