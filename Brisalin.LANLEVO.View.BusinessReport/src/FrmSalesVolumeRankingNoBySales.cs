@@ -226,8 +226,8 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 {
                     S_CMN_031 f = new S_CMN_031(Constant.HiddenColumns.HIDE_COLUMNS_FrmSalesVolumeRankingNoBySales.ToString());
 
-                    DialogResult dr = f.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = f.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string str = f.CurrentHideColumn;
                         string strAllColumn = f.AllColumn;
