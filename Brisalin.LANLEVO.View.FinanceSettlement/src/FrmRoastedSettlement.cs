@@ -475,8 +475,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
             try
             {
                 FrmAddRoastedSettlement frmAdd = new FrmAddRoastedSettlement();
-                DialogResult dr = frmAdd.ShowDialog();
-                if (dr == DialogResult.OK)
+                DialogResult dialogResult = frmAdd.ShowDialog();
+                if (dialogResult == DialogResult.OK)
                 {
                     // The IDs of the new slips are copied into an array. The query then returns
                     // only the slips just created, not the current search result.
@@ -531,8 +531,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 {
                     return;
                 }
-                DialogResult dr = MessageBox.Show(string.Format(DKResources.Messages.MESSAGE_Q002, "冲正"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                if (dr.Equals(DialogResult.OK))
+                DialogResult dialogResult = MessageBox.Show(string.Format(DKResources.Messages.MESSAGE_Q002, "冲正"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                if (dialogResult.Equals(DialogResult.OK))
                 {
                     int SettlementId = Convert.ToInt32(row.Cells["SettlementID"].Value);
                     _settlement = new SupplierSettlement();
