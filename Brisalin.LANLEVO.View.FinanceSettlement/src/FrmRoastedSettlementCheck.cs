@@ -324,8 +324,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 frmF12 = new S_CMN_031(Constant.HiddenColumns.FrmRoastedSettlementCheck.ToString());
-                    DialogResult dr = frmF12.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = frmF12.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         //获取已隐藏的列
                         string currentHideColumns = frmF12.CurrentHideColumn;
@@ -397,8 +397,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 frmF12 = new S_CMN_031(Constant.HiddenColumns.FrmRoastedSettlementCheckDetail.ToString());
-                    DialogResult dr = frmF12.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = frmF12.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         //获取已隐藏的列
                         string currentHideColumns = frmF12.CurrentHideColumn;
