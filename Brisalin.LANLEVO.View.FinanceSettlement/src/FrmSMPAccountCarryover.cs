@@ -115,8 +115,8 @@ namespace Brisalin.LANLEVO.View.FinanceSettlement
         {
             try
             {
-                DialogResult dr = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "结转"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                if (!dr.Equals(DialogResult.OK))
+                DialogResult dialogResult = MessageBox.Show(string.Format(Messages.MESSAGE_Q002, "结转"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                if (!dialogResult.Equals(DialogResult.OK))
                 {
                     return;
                 }
