@@ -315,8 +315,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     // The dialog is keyed by the same HiddenColumns name used at load, so its
                     // choices apply to the same stored set.
                     S_CMN_031 dlg = new S_CMN_031(Constant.HiddenColumns.AmongCustomerCurrent.ToString());
-                    DialogResult dr = dlg.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = dlg.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string currentHideColumn = dlg.CurrentHideColumn;
                         string all = dlg.AllColumn;
@@ -378,8 +378,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 dlg = new S_CMN_031(Constant.HiddenColumns.AmongCustomerCurrentDetail.ToString());
-                    DialogResult dr = dlg.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = dlg.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string currentHideColumn = dlg.CurrentHideColumn;
                         string all = dlg.AllColumn;
