@@ -224,9 +224,9 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 frmScmn031 = new S_CMN_031(Constant.HiddenColumns.公司往来账表.ToString());
-                    DialogResult dr = frmScmn031.ShowDialog();
+                    DialogResult dialogResult = frmScmn031.ShowDialog();
 
-                    if (dr == System.Windows.Forms.DialogResult.OK)
+                    if (dialogResult == System.Windows.Forms.DialogResult.OK)
                     {
                         string currentHideColumn = frmScmn031.CurrentHideColumn;
                         string allColumn = frmScmn031.AllColumn;
