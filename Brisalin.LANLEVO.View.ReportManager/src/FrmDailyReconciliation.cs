@@ -302,8 +302,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 {
                     S_CMN_031 dig = new S_CMN_031(string.Format("{0}", Constant.HiddenColumns.ReportManager_FrmDailyReconciliation_dgvReportList));
                     dig.FormParamHideList = "FeeSettlementAmount";
-                    DialogResult dr = dig.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = dig.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         // FeeSettlementAmount is always prepended, so the user can never make that
                         // column visible through the dialog, whatever they select.
@@ -346,8 +346,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 {
                     // The summary grid has no forced hidden column.
                     S_CMN_031 dig = new S_CMN_031(string.Format("{0}", Constant.HiddenColumns.ReportManager_FrmDailyReconciliation_dgvReportListT));
-                    DialogResult dr = dig.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = dig.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string hideList = dig.CurrentHideColumn;
                         string allColumn = dig.AllColumn;
