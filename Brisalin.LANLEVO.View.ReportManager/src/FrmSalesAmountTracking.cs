@@ -195,8 +195,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                     string HiddenColumns = Constant.HiddenColumns.filtrateTypeForReturnedMoneyRate.ToString();
                     S_CMN_031 dlgHideCol = new S_CMN_031(HiddenColumns);
                     dlgHideCol.FormParamHideList = "ReturnedMoneyRate";
-                    DialogResult dr = dlgHideCol.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = dlgHideCol.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         // ReturnedMoneyRate stays hidden whatever the user picks in the dialog.
                         string hiddenColumnsName = "ReturnedMoneyRate" + ',' + dlgHideCol.CurrentHideColumn;
