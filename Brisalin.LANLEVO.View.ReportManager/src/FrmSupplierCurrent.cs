@@ -274,8 +274,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 if (e.KeyData == Keys.F12)
                 {
                     S_CMN_031 fch = new S_CMN_031(Constant.HiddenColumns.SupplierCurrentHideColumn.ToString());
-                    DialogResult dr = fch.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = fch.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string hideString = fch.CurrentHideColumn;
                         string visibleString = fch.AllColumn;
@@ -332,8 +332,8 @@ namespace Brisalin.LANLEVO.View.ReportManager
                 {
                     // No tree header is rebuilt here; the detail grid's ColumnTreeView is empty.
                     S_CMN_031 fch = new S_CMN_031(Constant.HiddenColumns.SupplierCurrentDetailHiddenColumn.ToString());
-                    DialogResult dr = fch.ShowDialog();
-                    if (dr == DialogResult.OK)
+                    DialogResult dialogResult = fch.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
                         string hideString = fch.CurrentHideColumn;
                         string visibleString = fch.AllColumn;
