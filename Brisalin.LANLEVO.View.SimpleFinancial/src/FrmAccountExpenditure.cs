@@ -675,8 +675,8 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                     // does nothing.
                     _accountExpenditure.ExpenditureID = Convert.ToInt32(selectedRow.Cells["ExpenditureID"].Value);
 
-                    DialogResult dr = MessageBox.Show(string.Format(Messages.MESSAGE_Q003, "资金支出", "冲正"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                    if (dr == DialogResult.OK)                              //弹出是否确认
+                    DialogResult dialogResult = MessageBox.Show(string.Format(Messages.MESSAGE_Q003, "资金支出", "冲正"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                    if (dialogResult == DialogResult.OK)                              //弹出是否确认
                     {
                         EnableControls(false);
                         // The result is unboxed to int. A positive value means success;
