@@ -582,9 +582,9 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 {
                     // The hidden-column key F571 is the same one applied to this grid in Load.
                     S_CMN_031 frmHideColumn = new S_CMN_031(Constant.HiddenColumns.F571.ToString());
-                    DialogResult dr = frmHideColumn.ShowDialog();
+                    DialogResult dialogResult = frmHideColumn.ShowDialog();
 
-                    if (dr == DialogResult.OK)
+                    if (dialogResult == DialogResult.OK)
                     {
                         string currentHideColumn = frmHideColumn.CurrentHideColumn;
                         string allColumn = frmHideColumn.AllColumn;
