@@ -444,10 +444,10 @@ namespace Brisalin.LANLEVO.View.SimpleFinancial
                 // Needs a current cell, because the TransferID is read from the current row.
                 if (dgvAccountTransfer.CurrentCell != null)
                 {
-                    DialogResult dr = MessageBox.Show(
+                    DialogResult dialogResult = MessageBox.Show(
                         string.Format(Messages.MESSAGE_Q002, "资金转账冲正"),
                         Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                    if (dr == DialogResult.Cancel)
+                    if (dialogResult == DialogResult.Cancel)
                     {
                         return;
                     }
