@@ -272,12 +272,12 @@ namespace Brisalin.LANLEVO.View.BusinessReport
                 }
                 else if (e.KeyData == (Keys.F12))
                 {
-                    S_CMN_031 frmHiddenCoumns = new S_CMN_031(Convert.ToString(Constant.HiddenColumns.SalesDailyReconciliationTable));
-                    DialogResult rsult = frmHiddenCoumns.ShowDialog();
-                    if (rsult == DialogResult.OK)
+                    S_CMN_031 frmHiddenColumns = new S_CMN_031(Convert.ToString(Constant.HiddenColumns.SalesDailyReconciliationTable));
+                    DialogResult dialogResult = frmHiddenColumns.ShowDialog();
+                    if (dialogResult == DialogResult.OK)
                     {
-                        string currentHideColumn = frmHiddenCoumns.CurrentHideColumn;
-                        string allColumn = frmHiddenCoumns.AllColumn;
+                        string currentHideColumn = frmHiddenColumns.CurrentHideColumn;
+                        string allColumn = frmHiddenColumns.AllColumn;
 
                         // The Tag of each amount column names the group column whose designer
                         // HeaderText lists the group's members. The tags are set again before
@@ -294,9 +294,9 @@ namespace Brisalin.LANLEVO.View.BusinessReport
 
                         CommonLogic.Instance.SetCurrentFormHideColumns(dgvStatement, allColumn, currentHideColumn);
                         // Amount formats are applied again after the hidden-column change.
-                        FormateAmountColumn();
+                        FormatAmountColumn();
                     }
-                    frmHiddenCoumns.Dispose();
+                    frmHiddenColumns.Dispose();
                 }
             }
             catch (Exception err)
@@ -631,7 +631,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
 
                 // Amount formats and the payment-method columns are set here, before the first
                 // search binds any data.
-                FormateAmountColumn();
+                FormatAmountColumn();
                 SetDataGridViewColumns();
                 EnableControls(true);
                 SetControlStatus();
@@ -1052,7 +1052,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
         /// <summary>
         /// 格式化金额列
         /// </summary>
-        private void FormateAmountColumn()
+        private void FormatAmountColumn()
         {
             try
             {
