@@ -230,7 +230,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
         {
             try
             {
-                bool result = IsValideData();
+                bool result = IsValidData();
 
                 if (result)
                 {
@@ -352,7 +352,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
         /// 验证页面数据
         /// </summary>
         /// <returns></returns>
-        private bool IsValideData()
+        private bool IsValidData()
         {
             try
             {
