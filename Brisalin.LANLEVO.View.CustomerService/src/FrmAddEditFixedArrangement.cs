@@ -115,7 +115,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         this.EnableControls(false);
                         DataSet tempds = (DataSet)DoAsync(new AsyncMethod(GetFixedArrangementData));
                         this.EnableControls(true);
-                        SetColoumnReadOnly();
+                        SetColumnReadOnly();
                         dgvFixedArrangementDetail.DataSource = tempds.Tables[0];
                     }
                 }
@@ -129,7 +129,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     this.EnableControls(false);
                     DataSet tempds = (DataSet)DoAsync(new AsyncMethod(GetFixedArrangementData));
                     this.EnableControls(true);
-                    SetColoumnReadOnly();
+                    SetColumnReadOnly();
                     // Needs at least two tables, detail and fee. With fewer, the grid and fee box
                     // stay unbound and _tempFeeTable stays null.
                     if (tempds != null && tempds.Tables.Count > 1)
@@ -321,7 +321,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // DoAsync's result is cast straight to int. A positive value is the saved
                     // arrangement ID, and the first-organization code gets its own message.
                     int returnValue = (int)DoAsync(new AsyncMethod(SaveFixedArrangementData));
-                    // This branch returns before SetColoumnReadOnly and before any reset, so the
+                    // This branch returns before SetColumnReadOnly and before any reset, so the
                     // user can fix the input and retry with the form unchanged.
                     if (returnValue == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
                     {
@@ -334,7 +334,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     this.EnableControls(true);
                     btnSave.Enabled = true;
                     btnCancel.Enabled = true;
-                    SetColoumnReadOnly();
+                    SetColumnReadOnly();
                     if (returnValue > 0)
                     {
                         MessageBox.Show(string.Format(Messages.MESSAGE_I001, "定制品售前安排单", "保存"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -422,7 +422,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 _fixedArrangement.IsSearchDetailFee = false;
                 DataSet tempds = (DataSet)DoAsync(new AsyncMethod(GetFixedArrangementData));
                 this.EnableControls(true);
-                SetColoumnReadOnly();
+                SetColumnReadOnly();
                 // Header values are taken only from the first row of the first table. An empty
                 // result leaves remarks, number, date and invoice layout at their designer
                 // defaults.
@@ -451,7 +451,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 this.EnableControls(false);
                 tempds = (DataSet)DoAsync(new AsyncMethod(GetFixedArrangementData));
                 this.EnableControls(true);
-                SetColoumnReadOnly();
+                SetColumnReadOnly();
                 // Edit-mode detail query must return at least three tables: detail rows, fee rows
                 // and assigned staff. With two or fewer, nothing here is bound and the grid, fee
                 // box and staff box keep their current contents.
@@ -524,7 +524,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
         /// <summary>
         /// 设置ReadOnly
         /// </summary>
-        private void SetColoumnReadOnly()
+        private void SetColumnReadOnly()
         {
             try
             {
