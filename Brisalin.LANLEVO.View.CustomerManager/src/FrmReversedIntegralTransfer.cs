@@ -253,7 +253,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 this.EnableControls(false);
                 // The cast assumes the background call always returns a boxed int; a null or other
                 // type throws and lands in the catch below.
-                int num = (int) base.DoAsync(new AsyncMethod(this.SaveIntegralTransfer));
+                int saveResult = (int) base.DoAsync(new AsyncMethod(this.SaveIntegralTransfer));
                 this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
@@ -261,15 +261,15 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // again here; they only display dates derived from the month.
                 this.dtpAccountDateFrom.Enabled = false;
                 this.dtpAccountDateTo.Enabled = false;
-                if (num == 0)
+                if (saveResult == 0)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "积分反结转", "保存"), base.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
-                else if (num == 11)
+                else if (saveResult == 11)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "该账务月还未结转，不可进行反结转。"), base.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
-                else if (num == 12)
+                else if (saveResult == 12)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "下一账务月数据已结转，不可进行反结转。"), base.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
@@ -302,7 +302,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 }
                 int year = this.dtpAccountMonth.Value.Year;
                 int month = this.dtpAccountMonth.Value.Month;
-                int num3 = 0x19;
+                int closingDay = 25;
                 // With no setting configured, both date pickers keep their previous values and the
                 // default closing day is not applied.
                 if (!string.IsNullOrEmpty(systemSettingValues))
@@ -316,11 +316,11 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     }
                     else
                     {
-                        num3 = Convert.ToInt16(systemSettingValues);
+                        closingDay = Convert.ToInt16(systemSettingValues);
                         // The setting must be a day number that exists in the selected month, or
                         // the DateTime constructor throws; that exception reaches the caller's
                         // handler.
-                        this.dtpAccountDateTo.Value = new DateTime(year, month, num3);
+                        this.dtpAccountDateTo.Value = new DateTime(year, month, closingDay);
                         // The period starts the day after the same closing day one month earlier,
                         // e.g. closing day 25 and month 2024-03 give 2024-02-26 to 2024-03-25.
                         this.dtpAccountDateFrom.Value = this.dtpAccountDateTo.Value.AddMonths(-1).AddDays(1.0);
@@ -335,7 +335,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
         private object SaveIntegralTransfer()
         {
-            object obj2;
+            object saveResult;
             // The inner call's result is passed back unchanged; btnSave_Click reads it as an int:
             // 0 success, 11 month not yet carried over, 12 next month already carried over,
             // anything else failure.
@@ -345,13 +345,13 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // format keeps single-digit months two digits wide.
                 string inYearMonth = this.dtpAccountMonth.Value.Year + this.dtpAccountMonth.Value.Month.ToString("00");
                 int inTransferScale = 2;
-                obj2 = CustomerManagerLogic.Instance.SaveIntegralTransfer(inYearMonth, inTransferScale);
+                saveResult = CustomerManagerLogic.Instance.SaveIntegralTransfer(inYearMonth, inTransferScale);
             }
             catch (Exception exception)
             {
                 throw exception;
             }
-            return obj2;
+            return saveResult;
         }
     }
 }
