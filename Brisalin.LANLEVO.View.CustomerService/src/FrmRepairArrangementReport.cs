@@ -1122,84 +1122,84 @@ namespace Brisalin.LANLEVO.View.CustomerService
             {
                 Int64 box = 0;
                 Int64 pieces = 0;
-                decimal num = 0;
-                byte cycleType = 0;
-                int pkg = 0;
-                decimal grd = 0;
+                decimal repairQuantity = 0;
+                byte circulateType = 0;
+                int package = 0;
+                decimal acreage = 0;
 
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["RepairQuantity"].Value)))
                 {
-                    num = Convert.ToDecimal(rowItem.Cells["RepairQuantity"].Value);
+                    repairQuantity = Convert.ToDecimal(rowItem.Cells["RepairQuantity"].Value);
                 }
 
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["CirculateType"].Value)))
                 {
-                    cycleType = Convert.ToByte(rowItem.Cells["CirculateType"].Value);
+                    circulateType = Convert.ToByte(rowItem.Cells["CirculateType"].Value);
                 }
 
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Package"].Value)))
                 {
-                    pkg = Convert.ToInt32(rowItem.Cells["Package"].Value);
+                    package = Convert.ToInt32(rowItem.Cells["Package"].Value);
                 }
 
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["Acreage"].Value)))
                 {
-                    grd = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
+                    acreage = Convert.ToDecimal(rowItem.Cells["Acreage"].Value);
                 }
-                Int64 m2int;
+                Int64 pieceCount;
                 // Type 1: quantity is in pieces. Box is the whole-box part rounded toward zero,
                 // and Piece is the signed remainder. Example: 23 with Package 10 gives 2 boxes and
                 // 3 pieces; -23 gives -2 and -3, because decimal % keeps the sign of the dividend.
-                if (cycleType == 1)//箱叶流通方式
+                if (circulateType == 1)//箱叶流通方式
                 {
-                    if (pkg > 0)
+                    if (package > 0)
                     {
-                        if (num >= 0)
+                        if (repairQuantity >= 0)
                         {
-                            box = Convert.ToInt64(Math.Floor(num / pkg));
+                            box = Convert.ToInt64(Math.Floor(repairQuantity / package));
                         }
                         else
                         {
-                            box = Convert.ToInt64(Math.Ceiling(num / pkg));
+                            box = Convert.ToInt64(Math.Ceiling(repairQuantity / package));
                         }
 
-                        pieces = Convert.ToInt64(num % pkg);
+                        pieces = Convert.ToInt64(repairQuantity % package);
                     }
                     // Area is pieces times Acreage per piece, with six decimals. Example: 23 ×
                     // 0.36 gives "8.280000". This runs even when Package is 0.
-                    rowItem.Cells["M2"].Value = (num * grd).ToString("F6");
+                    rowItem.Cells["M2"].Value = (repairQuantity * acreage).ToString("F6");
 
 
                 }
-                else if (cycleType == 2)//平米流通方式
+                else if (circulateType == 2)//平米流通方式
                 {
-                    if (pkg > 0 && grd > 0)
+                    if (package > 0 && acreage > 0)
                     {
-                        m2int = 0;
-                        if (num >= 0)
+                        pieceCount = 0;
+                        if (repairQuantity >= 0)
                         {
                             // Rounds up so a partial piece still counts as one. Example: 10 / 0.36
                             // = 27.78 becomes 28 pieces. Negative quantities round the other way
                             // in the else branch, giving -28.
-                            m2int = Convert.ToInt64(Math.Ceiling(num / grd));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(repairQuantity / acreage));
 
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(m2int / pkg)));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));
                         }
                         else
                         {
-                            m2int = Convert.ToInt64(Math.Floor(num / grd));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(m2int / pkg)));
+                            pieceCount = Convert.ToInt64(Math.Floor(repairQuantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));
                         }
 
-                        pieces = Convert.ToInt64(m2int % pkg);
+                        pieces = Convert.ToInt64(pieceCount % package);
                     }
-                    rowItem.Cells["M2"].Value = num.ToString("F6");
+                    rowItem.Cells["M2"].Value = repairQuantity.ToString("F6");
                 }
                 else //散装流通方式
                 {
                     box = 0;
                     pieces = 1;
-                    rowItem.Cells["M2"].Value = num.ToString("F6");
+                    rowItem.Cells["M2"].Value = repairQuantity.ToString("F6");
                 }
 
                 rowItem.Cells["Box"].Value = box;
