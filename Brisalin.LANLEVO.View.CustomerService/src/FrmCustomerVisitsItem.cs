@@ -317,15 +317,15 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // The delete result is cast to int. -1 means the delete failed or the item
                         // is already in use, a positive value means rows were deleted, and 0 means
                         // nothing was deleted.
-                        int num = (int)DoAsync(DeleteCustomerVisitsItem);
+                        int deleteResult = (int)DoAsync(DeleteCustomerVisitsItem);
                         EnableControls(true);
                         dgvCustomerVisitsItem.ReadOnly = true;
                         //成功后提示
-                        if (num == -1)
+                        if (deleteResult == -1)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "删除时报错或该回访项目已经被使用"), Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         }
-                        else if (num > 0)
+                        else if (deleteResult > 0)
                         {
 
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "回访项目", "删除"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
