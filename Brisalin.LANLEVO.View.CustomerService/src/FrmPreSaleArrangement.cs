@@ -529,10 +529,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         _arrangementID = Convert.ToInt32(drv.Cells["ArrangementID"].Value);
 
                         EnableControls(false);
-                        int num = (int) DoAsync(PreSaleArrangementReverse);
+                        int reverseResult = (int) DoAsync(PreSaleArrangementReverse);
 
                         // This result is checked before the <= 0 test so it gets its own message.
-                        if (num == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
+                        if (reverseResult == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
                         {
                             EnableControls(true);
                             MessageBox.Show(String.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), Text, MessageBoxButtons.OK,
@@ -543,7 +543,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         EnableControls(true);
                         // Zero or less means the reversal did not happen. A positive result means
                         // success, and the list is reloaded so the row shows its new status.
-                        if (num <= 0)
+                        if (reverseResult <= 0)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W003, "售前安排单","冲正"), Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
