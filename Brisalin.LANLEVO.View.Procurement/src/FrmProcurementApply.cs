@@ -1145,8 +1145,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // date, all grids are cleared and nothing is queried. Only the date part is
                 // compared, so a range that starts and ends on the same day passes.
                 if (1 > chklStatus.SelectedValues.Length ||
-                    (chkArrivalDate.Checked == true && Convert.ToDateTime(dtpArrivalDateFrom.Value.Date) > Convert.ToDateTime(dtpArrivalDateTo.Value.Date)) ||
-                    (chkAccountDate.Checked == true && Convert.ToDateTime(dtpAccountDateFrom.Value.Date) > Convert.ToDateTime(dtpAccountDateTo.Value.Date)))
+                    (chkArrivalDate.Checked == true && dtpArrivalDateFrom.Value.Date > dtpArrivalDateTo.Value.Date) ||
+                    (chkAccountDate.Checked == true && dtpAccountDateFrom.Value.Date > dtpAccountDateTo.Value.Date))
                 {
                     dgvApply.DataSource = null;
                     dgvApplyDetail.DataSource = null;
