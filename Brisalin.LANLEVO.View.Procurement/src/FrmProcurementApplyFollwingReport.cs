@@ -159,7 +159,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // like an empty result: the grid is cleared and the same W014 message is shown.
                 // Only the date parts are compared. The account range is checked only when its box
                 // is ticked.
-                if (chklStatus.SelectedValues.Length == 0 || chklGrade.SelectedValues.Length == 0  || Convert.ToDateTime(dtpCreateDateFrom.Value.Date) > Convert.ToDateTime(dtpCreateDateTo.Value.Date) || (chkAccountDate.Checked && (Convert.ToDateTime(dtpAccountDateFrom.Value.Date) > Convert.ToDateTime(dtpAccountDateTo.Value.Date))))
+                if (chklStatus.SelectedValues.Length == 0 || chklGrade.SelectedValues.Length == 0  || dtpCreateDateFrom.Value.Date > dtpCreateDateTo.Value.Date || (chkAccountDate.Checked && (dtpAccountDateFrom.Value.Date > dtpAccountDateTo.Value.Date)))
                 {
                     dgvFollowing.DataSource = null;
                     MessageBox.Show(Messages.MESSAGE_W014, Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
