@@ -156,9 +156,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // than 730 days remain before the picker's MaxDate, it moves to MaxDate instead.
                 if (this.dtpCreateDateTo.Value<this.dtpCreateDateFrom.Value)
                 {
-                    if ((Convert.ToDateTime(this.dtpCreateDateTo.MaxDate)-this.dtpCreateDateFrom.Value).Days<730)
+                    if ((this.dtpCreateDateTo.MaxDate-this.dtpCreateDateFrom.Value).Days<730)
                     {
-                        this.dtpCreateDateTo.Value = Convert.ToDateTime(this.dtpCreateDateTo.MaxDate);
+                        this.dtpCreateDateTo.Value = this.dtpCreateDateTo.MaxDate;
                     }
                     else
                     {
@@ -189,9 +189,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // 730 days of MinDate, the start goes to MinDate instead.
                 if (this.dtpCreateDateTo.Value < this.dtpCreateDateFrom.Value)
                 {
-                    if ((this.dtpCreateDateTo.Value - Convert.ToDateTime(this.dtpCreateDateFrom.MinDate)).Days<730)
+                    if ((this.dtpCreateDateTo.Value - this.dtpCreateDateFrom.MinDate).Days<730)
                     {
-                        this.dtpCreateDateFrom.Value = Convert.ToDateTime(this.dtpCreateDateFrom.MinDate);
+                        this.dtpCreateDateFrom.Value = this.dtpCreateDateFrom.MinDate;
                     }
                     else
                     {
@@ -226,11 +226,11 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // enabled date range in order, compared by date only. Otherwise the grid is
                     // cleared and the same warning as for an empty result is shown.
                     if (this.chklGrade.SelectedValues.Length == 0 || this.chklStatus.SelectedValues.Length == 0
-                        || (this.chkAccountDate.Checked && Convert.ToDateTime(this.dtpAccountDateFrom.Value.Date) 
-                        > Convert.ToDateTime(this.dtpAccountDateTo.Value.Date)) 
-                        || (this.chkArrivalDate.Checked && Convert.ToDateTime(this.dtpArrivalDateFrom.Value.Date) 
-                        > Convert.ToDateTime(this.dtpArrivalDateTo.Value.Date)) || Convert.ToDateTime(this.dtpCreateDateFrom.Value.Date) 
-                        > Convert.ToDateTime(this.dtpCreateDateTo.Value.Date))
+                        || (this.chkAccountDate.Checked && this.dtpAccountDateFrom.Value.Date 
+                        > this.dtpAccountDateTo.Value.Date) 
+                        || (this.chkArrivalDate.Checked && this.dtpArrivalDateFrom.Value.Date 
+                        > this.dtpArrivalDateTo.Value.Date) || this.dtpCreateDateFrom.Value.Date 
+                        > this.dtpCreateDateTo.Value.Date)
                     {
                         this.dgvApplyDetail.DataSource = null;
                         MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -313,10 +313,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     // The summary query checks status and date order but not grade selection.
                     if (chklStatus.SelectedValues.Length == 0
-                        || (this.chkAccountDate.Checked && Convert.ToDateTime(this.dtpAccountDateFrom.Value.Date) 
-                        > Convert.ToDateTime(this.dtpAccountDateTo.Value.Date)) || (this.chkArrivalDate.Checked && Convert.ToDateTime(this.dtpArrivalDateFrom.Value.Date) 
-                        > Convert.ToDateTime(this.dtpArrivalDateTo.Value.Date)) || Convert.ToDateTime(this.dtpCreateDateFrom.Value.Date) 
-                        > Convert.ToDateTime(this.dtpCreateDateTo.Value.Date))
+                        || (this.chkAccountDate.Checked && this.dtpAccountDateFrom.Value.Date 
+                        > this.dtpAccountDateTo.Value.Date) || (this.chkArrivalDate.Checked && this.dtpArrivalDateFrom.Value.Date 
+                        > this.dtpArrivalDateTo.Value.Date) || this.dtpCreateDateFrom.Value.Date 
+                        > this.dtpCreateDateTo.Value.Date)
                     {
                         this.dgvApply.DataSource = null;
                         MessageBox.Show(Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
