@@ -247,8 +247,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // Rejects the search when no status is ticked or a checked date range is reversed.
                 // Only the date parts are compared, so equal days pass.
                 if (chklStatus.SelectedValues.Length <= 0 || 
-                    (chkAccountDate.Checked && Convert.ToDateTime(dtpAccountDateFrom.Value.Date) > Convert.ToDateTime(dtpAccountDateTo.Value.Date))
-                    || (chkArrivalDate.Checked && Convert.ToDateTime(dtpArrivalDateFrom.Value.Date) > Convert.ToDateTime(dtpArrivalDateTo.Value.Date)))
+                    (chkAccountDate.Checked && dtpAccountDateFrom.Value.Date > dtpAccountDateTo.Value.Date)
+                    || (chkArrivalDate.Checked && dtpArrivalDateFrom.Value.Date > dtpArrivalDateTo.Value.Date))
                 {
                     MessageBox.Show(Brisalin.LANLEVO.Framework.VelnoMex.Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);    
                     return;
