@@ -52,9 +52,9 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // allowed.
                 if (0 >= chklStatus.SelectedValues.Length ||
                     (chkDeliveryDate.Checked &&
-                    (Convert.ToDateTime(dtpDeliveryDateFrom.Value.Date) > Convert.ToDateTime(dtpDeliveryDateTo.Value.Date))) ||
+                    (dtpDeliveryDateFrom.Value.Date > dtpDeliveryDateTo.Value.Date)) ||
                     (chkArrivalDate.Checked &&
-                    (Convert.ToDateTime(dtpArrivalDateFrom.Value.Date) > Convert.ToDateTime(dtpArrivalDateTo.Value.Date))))
+                    (dtpArrivalDateFrom.Value.Date > dtpArrivalDateTo.Value.Date)))
                 {
                     dgvDelivery.DataSource = null;
                     SetButtonEnableByClick();

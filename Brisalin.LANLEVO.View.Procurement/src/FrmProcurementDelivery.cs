@@ -561,15 +561,15 @@ namespace Brisalin.LANLEVO.View.Procurement
 
                 // Only the date parts are compared, so a range that starts and ends on the same
                 // day is accepted.
-                if (Convert.ToDateTime(dtpPurAccountDateFrom.Value.Date) > Convert.ToDateTime(dtpPurAccountDateTo.Value.Date))
+                if (dtpPurAccountDateFrom.Value.Date > dtpPurAccountDateTo.Value.Date)
                 {
                     System.Windows.Forms.MessageBox.Show(string.Format(Messages.MESSAGE_W012, "输入日期不正确"),
                     Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
                 argu.order = new ProcurementOrder();
-                argu.order.AccountDateFrom = Convert.ToDateTime(dtpPurAccountDateFrom.Value.Date);
-                argu.order.AccountDateTo = Convert.ToDateTime(dtpPurAccountDateTo.Value.Date);
+                argu.order.AccountDateFrom = dtpPurAccountDateFrom.Value.Date;
+                argu.order.AccountDateTo = dtpPurAccountDateTo.Value.Date;
                 // Blank boxes send empty strings, not null.
                 argu.order.OrderNo = txtOutNo.Text.Trim();
                 argu.order.ReversedOrderNo = txtBillOrderNo.Text.Trim();
