@@ -42,10 +42,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                     || chklGrade.SelectedValues.Length < 1
                     || chbxEnterStatus.SelectedValues.Length < 1
                     || chklPayableCheckFlag.SelectedValues.Length < 1
-                    || (chkAccountDate.Checked && Convert.ToDateTime(dtpAccountDateFrom.Value.Date) > Convert.ToDateTime(dtpAccountDateTo.Value.Date))
-                    || (chkDeliveryDate.Checked && Convert.ToDateTime(dtpDeliveryDateFrom.Value.Date) > Convert.ToDateTime(dtpDeliveryDateTo.Value.Date))
-                    || (chkArrivalDate.Checked && Convert.ToDateTime(dtpArrivalDateFrom.Value.Date) > Convert.ToDateTime(dtpArrivalDateTo.Value.Date))
-                    || Convert.ToDateTime(dtpCreateDateFrom.Value.Date) > Convert.ToDateTime(dtpCreateDateTo.Value.Date))
+                    || (chkAccountDate.Checked && dtpAccountDateFrom.Value.Date > dtpAccountDateTo.Value.Date)
+                    || (chkDeliveryDate.Checked && dtpDeliveryDateFrom.Value.Date > dtpDeliveryDateTo.Value.Date)
+                    || (chkArrivalDate.Checked && dtpArrivalDateFrom.Value.Date > dtpArrivalDateTo.Value.Date)
+                    || dtpCreateDateFrom.Value.Date > dtpCreateDateTo.Value.Date)
                 {
                     tsbtnPrint.Enabled = false;
                     tsbtnExport.Enabled = false;
