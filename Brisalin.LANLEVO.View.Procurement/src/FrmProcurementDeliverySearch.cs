@@ -523,8 +523,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // An empty status selection, or a from date later than its to date on an enabled
                 // range, is rejected before any query runs. Dates are compared by day only.
                 if (_delivery.InvoiceStatus.Length == 0
-                    || ((chkDeliveryDate.Checked && Convert.ToDateTime(dtpDeliveryDateFrom.Value.Date) > Convert.ToDateTime(dtpDeliveryDateTo.Value.Date))
-                    || (chkArrivalDate.Checked && Convert.ToDateTime(dtpArrivalDateFrom.Value.Date) > Convert.ToDateTime(dtpArrivalDateTo.Value.Date))))
+                    || ((chkDeliveryDate.Checked && dtpDeliveryDateFrom.Value.Date > dtpDeliveryDateTo.Value.Date)
+                    || (chkArrivalDate.Checked && dtpArrivalDateFrom.Value.Date > dtpArrivalDateTo.Value.Date)))
                 {
                     dgvDelivery.DataSource = null;
 
