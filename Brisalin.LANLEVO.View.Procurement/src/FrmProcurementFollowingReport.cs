@@ -115,7 +115,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // The search is refused when no status or grade is checked, or when any checked
                 // range has from later than to. The grid is cleared first so old rows are not
                 // mistaken for this query's result.
-                if (chklStatus.SelectedValues.Length == 0 || chklGrade.SelectedValues.Length == 0 || (chkArrivalDate.Checked && Convert.ToDateTime((dtpArrivalDateFrom.Value.Date)) > Convert.ToDateTime((dtpArrivalDateTo.Value.Date))) || (chkDeliveryDate.Checked && Convert.ToDateTime((dtpDeliveryDateFrom.Value.Date)) > Convert.ToDateTime((dtpDeliveryDateTo.Value.Date))) || (chkOrderDate.Checked && ((Convert.ToDateTime(dtpOrderDateFrom.Value.Date) > Convert.ToDateTime(dtpOrderDateTo.Value.Date)))))
+                if (chklStatus.SelectedValues.Length == 0 || chklGrade.SelectedValues.Length == 0 || (chkArrivalDate.Checked && dtpArrivalDateFrom.Value.Date > dtpArrivalDateTo.Value.Date) || (chkDeliveryDate.Checked && dtpDeliveryDateFrom.Value.Date > dtpDeliveryDateTo.Value.Date) || (chkOrderDate.Checked && ((dtpOrderDateFrom.Value.Date > dtpOrderDateTo.Value.Date))))
                 {
                     dgvFollowing.DataSource = null;
                     MessageBox.Show(Messages.MESSAGE_W014, Text,
