@@ -231,8 +231,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // search. Only the date parts are compared, so the time of day is ignored. The
                 // message is the same one shown for an empty result.
                 if (this.chklStatus.SelectedValues == null || this.chklStatus.SelectedValues.Length == 0
-                    || (this.chkAccountDate.Checked && Convert.ToDateTime(this.dtpAccountDateFrom.Value.Date) > Convert.ToDateTime(this.dtpAccountDateTo.Value.Date))
-                    || (this.chkOrderDate.Checked && Convert.ToDateTime(this.dtpOrderDateFrom.Value.Date) > Convert.ToDateTime(this.dtpOrderDateTo.Value.Date)))
+                    || (this.chkAccountDate.Checked && this.dtpAccountDateFrom.Value.Date > this.dtpAccountDateTo.Value.Date)
+                    || (this.chkOrderDate.Checked && this.dtpOrderDateFrom.Value.Date > this.dtpOrderDateTo.Value.Date))
                 {
                     this.SetButtonEnable(false);
                     this.SetButtonEnableByClick();
@@ -340,7 +340,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 this.plDelivery.Visible = true;
                 // Dates are compared without their time parts, so the same day for both ends is
                 // allowed.
-                if (Convert.ToDateTime(dtpPurAccountDateFrom.Value.Date) > Convert.ToDateTime(dtpPurAccountDateTo.Value.Date))
+                if (dtpPurAccountDateFrom.Value.Date > dtpPurAccountDateTo.Value.Date)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_W012, "输入日期不正确"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
