@@ -38,10 +38,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                          chklGrade.SelectedValues.Length == 0 ||
                          chklToDeliveryQuantity.SelectedValues.Length <= 0 ||
                         ( chkAccountDate.Checked &&
-                        Convert.ToDateTime( dtpAccountDateFrom.Value.Date ) > Convert.ToDateTime( dtpAccountDateTo.Value.Date ) ) ||
+                        dtpAccountDateFrom.Value.Date > dtpAccountDateTo.Value.Date ) ||
                         ( chkOrderDate.Checked &&
-                        Convert.ToDateTime( dtpOrderDateFrom.Value.Date ) > Convert.ToDateTime( dtpOrderDateTo.Value.Date ) ) ||
-                        Convert.ToDateTime( dtpCreateTimeFrom.Value.Date ) > Convert.ToDateTime( dtpCreateTimeTo.Value.Date ) )
+                        dtpOrderDateFrom.Value.Date > dtpOrderDateTo.Value.Date ) ||
+                        dtpCreateTimeFrom.Value.Date > dtpCreateTimeTo.Value.Date )
                     {
                         // The grid is cleared before the warning, so results from an earlier
                         // search are never left showing next to the rejected filter.
@@ -57,10 +57,10 @@ namespace Brisalin.LANLEVO.View.Procurement
                     if ( chklStatus.SelectedValues.Length == 0 ||
                         chklPayableCheckFlag.SelectedValues.Length == 0 ||
                         ( chkAccountDate.Checked &&
-                        Convert.ToDateTime( dtpAccountDateFrom.Value.Date ) > Convert.ToDateTime( dtpAccountDateTo.Value.Date ) ) ||
+                        dtpAccountDateFrom.Value.Date > dtpAccountDateTo.Value.Date ) ||
                         ( chkOrderDate.Checked &&
-                        Convert.ToDateTime( dtpOrderDateFrom.Value.Date ) > Convert.ToDateTime( dtpOrderDateTo.Value.Date ) ) ||
-                        Convert.ToDateTime( dtpCreateTimeFrom.Value.Date ) > Convert.ToDateTime( dtpCreateTimeTo.Value.Date ) )
+                        dtpOrderDateFrom.Value.Date > dtpOrderDateTo.Value.Date ) ||
+                        dtpCreateTimeFrom.Value.Date > dtpCreateTimeTo.Value.Date )
                     {
                         dgvOrder.DataSource = null;
                         MessageBox.Show( Messages.MESSAGE_W014, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation );
