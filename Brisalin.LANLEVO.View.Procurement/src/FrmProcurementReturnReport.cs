@@ -729,14 +729,14 @@ namespace Brisalin.LANLEVO.View.Procurement
 				// querying. The account date range is tested only when its checkbox is ticked.
 				if (tabDetail.SelectedIndex == 1)
 				{
-					if (chklPayableCheckFlag.SelectedValues.Length == 0 || chklStatus.SelectedValues.Length == 0 || chklGrade.SelectedValues.Length == 0 || ((chkAccountDate.Checked && Convert.ToDateTime(dtpAccountDateFrom.Value.Date) > Convert.ToDateTime(dtpAccountDateTo.Value.Date)) || Convert.ToDateTime(dtpCreateTimeFrom.Value.Date) > Convert.ToDateTime(dtpCreateTimeTo.Value.Date)))
+					if (chklPayableCheckFlag.SelectedValues.Length == 0 || chklStatus.SelectedValues.Length == 0 || chklGrade.SelectedValues.Length == 0 || ((chkAccountDate.Checked && dtpAccountDateFrom.Value.Date > dtpAccountDateTo.Value.Date) || dtpCreateTimeFrom.Value.Date > dtpCreateTimeTo.Value.Date))
 					{
 						dgvReturnDetail.DataSource = null;
 						MessageBox.Show(Messages.MESSAGE_W014, Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 						return;
 					}
 				}
-				else if (chklPayableCheckFlag.SelectedValues.Length == 0 || chklStatus.SelectedValues.Length == 0 || ((chkAccountDate.Checked && Convert.ToDateTime(dtpAccountDateFrom.Value.Date) > Convert.ToDateTime(dtpAccountDateTo.Value.Date)) || Convert.ToDateTime(dtpCreateTimeFrom.Value.Date) > Convert.ToDateTime(dtpCreateTimeTo.Value.Date)))
+				else if (chklPayableCheckFlag.SelectedValues.Length == 0 || chklStatus.SelectedValues.Length == 0 || ((chkAccountDate.Checked && dtpAccountDateFrom.Value.Date > dtpAccountDateTo.Value.Date) || dtpCreateTimeFrom.Value.Date > dtpCreateTimeTo.Value.Date))
 				{
 					dgvReturn.DataSource = null;
 					MessageBox.Show(Messages.MESSAGE_W014, Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
