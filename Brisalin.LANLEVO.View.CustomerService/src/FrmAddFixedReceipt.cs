@@ -343,8 +343,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             try
             {
                 if (this.dgvFixed.Rows.Count <= 0) { return; }
-                bool isValide = IsValideReceiptSpecation();
-                if (isValide)
+                bool isValid = IsValidReceiptSpecification();
+                if (isValid)
                 {
                     _fixedData = new Fixed();
                     // The saved details come from _fixedDetailTable, not from the grid. Only the
@@ -857,19 +857,19 @@ namespace Brisalin.LANLEVO.View.CustomerService
         /// 保存验证
         /// </summary>
         /// <returns></returns>
-        private bool IsValideReceiptSpecation()
+        private bool IsValidReceiptSpecification()
         {
             try
             {
                 int fixedID = 0;
-                Dictionary<int, DataTable> allDetailReceiptSpecation = new Dictionary<int, DataTable>();
+                Dictionary<int, DataTable> allDetailReceiptSpecifications = new Dictionary<int, DataTable>();
                 // TryGetValue leaves the entry null for an order without stored details.
                 foreach (DataGridViewRow dr in dgvFixed.Rows)
                 {
                     fixedID = Convert.ToInt32(dr.Cells["FixedID"].Value);
-                    DataTable selectDetailReceiptSpecation = new DataTable();
-                    this._fixedDetailTable.TryGetValue(fixedID, out selectDetailReceiptSpecation);
-                    allDetailReceiptSpecation.Add(fixedID, selectDetailReceiptSpecation);
+                    DataTable selectedDetailReceiptSpecifications = new DataTable();
+                    this._fixedDetailTable.TryGetValue(fixedID, out selectedDetailReceiptSpecifications);
+                    allDetailReceiptSpecifications.Add(fixedID, selectedDetailReceiptSpecifications);
                   
                 }
                 // Orders with receipt status 0 are dropped from the specification check. Every
@@ -881,12 +881,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         fixedID = Convert.ToInt32(dr.Cells["FixedID"].Value);
                         if (_fixedDetailTable.ContainsKey(fixedID))
                         {
-                            allDetailReceiptSpecation.Remove(fixedID);   
+                            allDetailReceiptSpecifications.Remove(fixedID);   
                         }
                     }                    
                 }
-                DataTable[] dtArray = new DataTable[allDetailReceiptSpecation.Keys.Count];
-                allDetailReceiptSpecation.Values.CopyTo(dtArray, 0);
+                DataTable[] dtArray = new DataTable[allDetailReceiptSpecifications.Keys.Count];
+                allDetailReceiptSpecifications.Values.CopyTo(dtArray, 0);
                 DataTable dt = ((DataTable)this.dgvFixedDetail.DataSource).Clone();
                 for (int i = 0; i < dtArray.Length; i++)
                 {
