@@ -225,7 +225,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     this._memberLevelID = dkMemberInfo.MemberLevelID;
                     this._memberIntegral = dkMemberInfo.Integral;
                     this._memberID = Convert.ToInt32(dkMemberInfo.MemberID);
-                    // This text is the available-points figure that IsVaildData later compares
+                    // This text is the available-points figure that IsValidData later compares
                     // with the points being used.
                     txtIntegral.Text = this._memberIntegral + "";
                     //更改会员限制表格数据源
@@ -561,7 +561,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             try
             {
                 //1. 检查输入信息
-                flag = this.IsVaildData();
+                flag = this.IsValidData();
                 //2. 是否检查成功
                 if (flag)
                 {
@@ -1012,7 +1012,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// 检验数据
         /// </summary>
         /// <returns></returns>
-        private bool IsVaildData()
+        private bool IsValidData()
         {
             try
             {
@@ -1283,7 +1283,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // instead of throwing.
                 totalIntegral += itemIntegral * itemQuantity;
             }
-            // The total is written to the read-only total box, and IsVaildData later reads it back
+            // The total is written to the read-only total box, and IsValidData later reads it back
             // from that text to compare with the member's available points.
             txtUseIntegral.Text = totalIntegral + "";
         }
