@@ -1209,7 +1209,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             try
             {
                 // 验证输入数据
-                bool result = IsVaildData();
+                bool result = IsValidData();
                 // Order matters: GetRepair runs before the async save because SaveRepair reads
                 // _repair from a background call.
                 if (result)
@@ -1397,7 +1397,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
         #region DataBinding
         //验证输入数据
-        private bool IsVaildData()
+        private bool IsValidData()
         {
             // Header fields are checked in a fixed order and each stops on the first failure with
             // its own focus. Detail-row failures break the loop instead, so only the first bad row
@@ -1677,7 +1677,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
             txtContractNumber.Clear();
             sbxBusinessOrganization.OrganizationID = 0;
             sbxBusinessOrganization.Text = "";
-            // The department and salesperson IDs are reset to 0, not null, and IsVaildData rejects
+            // The department and salesperson IDs are reset to 0, not null, and IsValidData rejects
             // 0 as empty.
             sbxSalesMan.StaffID = 0;
             sbxSalesMan.Text = "";
