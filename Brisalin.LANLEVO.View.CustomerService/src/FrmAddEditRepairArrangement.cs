@@ -342,7 +342,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
         {
             try
             {
-                bool flag = IsVaildData();
+                bool flag = IsValidData();
                 if (flag)
                 {
                     _arrangement = GetArrangement();
@@ -471,7 +471,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
         /// 检查数据是否有效
         /// </summary>
         /// <returns></returns>
-        private bool IsVaildData()
+        private bool IsValidData()
         {
             bool flag = true;
             // A service staff entry is required, and at least one detail row must be present
