@@ -842,7 +842,7 @@ namespace Brisalin.LANLEVO.View.CustomerService {
         /// <param name="e"></param>
         private void btnSave_Click(object sender, EventArgs e) {
             try {
-                bool bDataDirty = this.IsVaildData();
+                bool bDataDirty = this.IsValidData();
                 if (bDataDirty) {//验证有效性
                     // 获取回访结果数据
                     GetCustomerVisits();
@@ -976,7 +976,7 @@ namespace Brisalin.LANLEVO.View.CustomerService {
         /// 数据的验证：有效性验证
         /// </summary>
         /// <returns></returns>
-        private bool IsVaildData() {
+        private bool IsValidData() {
             // Checks run in this order: an arrangement is loaded, a receipt type is chosen,
             // amounts are within the outstanding balance, detail quantities match the receipt
             // type, and survey answers are complete. The first failure shows a message and stops
