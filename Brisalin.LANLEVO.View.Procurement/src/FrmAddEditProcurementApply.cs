@@ -874,8 +874,8 @@ namespace Brisalin.LANLEVO.View.Procurement
         {
             try
             {
-                bool vaildFlag = IsVaildData();
-                if (vaildFlag)
+                bool isValid = IsValidData();
+                if (isValid)
                 {
                     // _apply is replaced before saving because SaveApply reads it.
                     _apply = GetApply();
@@ -1151,7 +1151,7 @@ namespace Brisalin.LANLEVO.View.Procurement
         /// 数据校验
         /// </summary>
         /// <returns>校验结果</returns>
-        private bool IsVaildData()
+        private bool IsValidData()
         {
             try
             {
