@@ -355,41 +355,41 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // result, so the flag is read only after that has finished.
                 bool isAddNewFlag = false;
 
-                AsyncMethod t = delegate
+                AsyncMethod downloadTask = delegate
                 {
                     try
                     {
-                        int hr = 0;
-                        string[] hResponse;
-                        hr = ProcurementLogic.Instance.DownloadProcurement(order, out hResponse);
-                        // hResponse[1] is the text shown to the user. The icon is Information only
-                        // when hResponse[0] contains 成功.
-                        ThreadSafeMessageBox.Show(hResponse[1], this.Text, MessageBoxButtons.OK, hResponse[0].Contains("成功") ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
-                        // A code of -1 or -2 in hResponse[1] ends the download before anything is
+                        int result = 0;
+                        string[] response;
+                        result = ProcurementLogic.Instance.DownloadProcurement(order, out response);
+                        // response[1] is the text shown to the user. The icon is Information only
+                        // when response[0] contains 成功.
+                        ThreadSafeMessageBox.Show(response[1], this.Text, MessageBoxButtons.OK, response[0].Contains("成功") ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
+                        // A code of -1 or -2 in response[1] ends the download before anything is
                         // added.
-                        if ("-1".Equals(hResponse[1]))//未成功获取采购订单.
+                        if ("-1".Equals(response[1]))//未成功获取采购订单.
                         {
                             return -1;
                         }
-                        else if ("-2".Equals(hResponse[1]))//已成功获取采购订单,但采购失败
+                        else if ("-2".Equals(response[1]))//已成功获取采购订单,但采购失败
                         {
                             return -2;
                         }
-                        else if (hr == -3)//未成功获取采购订单,开始提示报错信息.
+                        else if (result == -3)//未成功获取采购订单,开始提示报错信息.
                         {
                             return -1;
                         }
-                        else if (hr < 0)
+                        else if (result < 0)
                         {
-                            ExceptionManager.WriteException(System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, Convert.ToString(hr), Messages.MESSAGE_E001);
+                            ExceptionManager.WriteException(System.Reflection.MethodInfo.GetCurrentMethod().Name, this.Text, Convert.ToString(result), Messages.MESSAGE_E001);
                         }
                         else
                         {
                             // Orders are added only after the download returned a non-negative
                             // code, and this call's result becomes the outcome.
-                            hr = ProcurementLogic.Instance.SynchronizationPurOrder(order, ref isAddNewFlag);
+                            result = ProcurementLogic.Instance.SynchronizationPurOrder(order, ref isAddNewFlag);
                         }
-                        return hr;
+                        return result;
                     }
                     catch (Exception hEx)
                     {
@@ -402,7 +402,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                 this.EnableControls(false);
                 this.btnSave.Enabled = false;
                 this.btnClose.Enabled = false;
-                int returnValue = (int)this.DoAsync(t); //建立一个异步任务
+                int returnValue = (int)this.DoAsync(downloadTask); //建立一个异步任务
                 this.EnableControls(true);
                 this.btnSave.Enabled = true;
                 this.btnClose.Enabled = true;
@@ -410,14 +410,14 @@ namespace Brisalin.LANLEVO.View.Procurement
                 // falls through to the generic import-failed message.
                 if (returnValue > 0)
                 {
-                    string hMessage = "采购订单导入成功了。";
+                    string message = "采购订单导入成功了。";
                     // The flag means at least one product was new, so the user is told to finish
                     // its attributes on the product code screen.
                     if (isAddNewFlag)
                     {
-                        hMessage = "采购订单导入成功了,其中有商品是新品，请到商品编码界面进行修改其属性";
+                        message = "采购订单导入成功了,其中有商品是新品，请到商品编码界面进行修改其属性";
                     }
-                    MessageBox.Show(hMessage, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                     this.plDelivery.Visible = false;
                 }
                 else if (returnValue == -100)
