@@ -431,8 +431,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         this.btnSave.Enabled = false;
                         this.btnCancel.Enabled = false;
                         this.EnableControls(false);
-                        int num;
-                        num = (int)DoAsync(new AsyncMethod(this.ReceiptFixed));
+                        int receiptResult;
+                        receiptResult = (int)DoAsync(new AsyncMethod(this.ReceiptFixed));
                         this.EnableControls(true);
                         this.btnSave.Enabled = true;
                         this.btnCancel.Enabled = true;
@@ -441,16 +441,16 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // The special return code is tested before the > 0 branch, so it wins even
                         // when it is positive. A positive result is the new ID; anything else
                         // counts as failure.
-                        if (num == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
+                        if (receiptResult == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
-                        else if (num > 0)
+                        else if (receiptResult > 0)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "定制品售前单", "回执"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             // The new ID is kept for the caller through NewIdList, one entry per
                             // successful save while the form is open.
-                            _addIdList.Add(num);
+                            _addIdList.Add(receiptResult);
                             this.SetColumnReadOnly();
                             this.ClearControlsValue();
                             // Marks that at least one save succeeded, so FormClosed reports OK to
