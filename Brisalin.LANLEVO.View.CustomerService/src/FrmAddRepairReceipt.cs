@@ -186,9 +186,9 @@ namespace Brisalin.LANLEVO.View.CustomerService {
 
                 // 绑定回访类型数据源
                 var cacheKeys = new CacheKey[] { CacheKey.VisitsType, CacheKey.DictionaryType };
-                DataSet hasH = CacheManager.GetCacheData(cacheKeys);
-                if (hasH != null && hasH.Tables.Count >= cacheKeys.Length) {
-                    var visitsTypeTable = hasH.Tables[CacheKey.VisitsType.ToString()].Copy();
+                DataSet cacheData = CacheManager.GetCacheData(cacheKeys);
+                if (cacheData != null && cacheData.Tables.Count >= cacheKeys.Length) {
+                    var visitsTypeTable = cacheData.Tables[CacheKey.VisitsType.ToString()].Copy();
                     this.cboVisitsType.IsBlankable = true;
                     this.cboVisitsType.DisplayMember = "VisitsTypeName";
                     this.cboVisitsType.ValueMember = "VisitsTypeID";
@@ -197,10 +197,10 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                     this.cboVisitsType.SelectedValue = 6;
 
                     // 绑定回访方式数据源
-                    var dicTable = hasH.Tables[CacheKey.DictionaryType.ToString()].Clone();
+                    var dicTable = cacheData.Tables[CacheKey.DictionaryType.ToString()].Clone();
                     // Visit methods are the dictionary rows of type CTS004, copied into a clone so
                     // the cached table is not filtered.
-                    var dicRows = hasH.Tables[CacheKey.DictionaryType.ToString()].Select("DictionaryType = 'CTS004'");
+                    var dicRows = cacheData.Tables[CacheKey.DictionaryType.ToString()].Select("DictionaryType = 'CTS004'");
                     for (int i = 0; i < dicRows.Length; i++) {
                         dicTable.ImportRow(dicRows[i]);
                     }
@@ -738,8 +738,8 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                         // The detail lines are split into one table per repair by filtering on
                         // RepairID. A repair ID already present is not added a second time.
                         foreach (DataRow r in ds.Tables[2].Rows) {
-                            string ss = "RepairID = " + (int)r["RepairID"];
-                            dt.DefaultView.RowFilter = ss;
+                            string repairFilter = "RepairID = " + (int)r["RepairID"];
+                            dt.DefaultView.RowFilter = repairFilter;
                             if (!_repairDic.ContainsKey((int)r["RepairID"])) {
                                 _repairDic.Add((int)r["RepairID"], dt.DefaultView.ToTable());
                             }
@@ -1369,12 +1369,12 @@ namespace Brisalin.LANLEVO.View.CustomerService {
         private void FormatGridViewColumnQuantityData(DataGridViewRow rowItem, string decimalPlaces) {
             try {
                 // Only non-blank cells are re-formatted, so empty quantities stay empty.
-                string[] ss = new string[] { "RepairQuantity", "ReceiptQuantity", "FinishQuantity" };
-                for (int i = 0; i < ss.Length; i++) {
-                    string text = rowItem.Cells[ss[i]].EditedFormattedValue + "";
+                string[] quantityColumns = new string[] { "RepairQuantity", "ReceiptQuantity", "FinishQuantity" };
+                for (int i = 0; i < quantityColumns.Length; i++) {
+                    string text = rowItem.Cells[quantityColumns[i]].EditedFormattedValue + "";
                     if (!string.IsNullOrEmpty(text)) {
                         //进行小数位数的格式化
-                        rowItem.Cells[ss[i]].Value = Convert.ToDecimal(text).ToString(decimalPlaces);
+                        rowItem.Cells[quantityColumns[i]].Value = Convert.ToDecimal(text).ToString(decimalPlaces);
                     }
                 }
             } catch (Exception ex) {
