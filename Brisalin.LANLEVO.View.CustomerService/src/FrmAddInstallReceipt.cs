@@ -730,11 +730,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         foreach (DataRow row in this._installReceipt.ReceiptDetailTable.Rows)
                         {
                             int detailID = Convert.ToInt32(row["SalesDetailID"]);
-                            int prem = (int)this.DoAsync(() =>
+                            int receiptFlag = (int)this.DoAsync(() =>
                             {
                                 return this.GetSalesDetailIDBYSalesReceiptFlag(detailID);
                             });
-                            if (1 == prem)
+                            if (1 == receiptFlag)
                             {
                                 this.DoAsync(() =>
                                 {
