@@ -890,20 +890,20 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 }
 
                 string markedPrice = Convert.ToString(rowItem.Cells["MarkedPrice" + commonName].EditedFormattedValue);
-                decimal nored = 0;
-                decimal norep = 0;
-                decimal nored2 = 0;
-                decimal.TryParse(orderNum, out nored);
-                decimal.TryParse(orderPrice, out norep);
-                decimal.TryParse(markedPrice, out nored2);
-                rowItem.Cells["OrderPrice" + commonName].Value = norep;
-                rowItem.Cells["MarkedPrice" + commonName].Value = nored2;
+                decimal applyQuantity = 0;
+                decimal orderPriceValue = 0;
+                decimal markedPriceValue = 0;
+                decimal.TryParse(orderNum, out applyQuantity);
+                decimal.TryParse(orderPrice, out orderPriceValue);
+                decimal.TryParse(markedPrice, out markedPriceValue);
+                rowItem.Cells["OrderPrice" + commonName].Value = orderPriceValue;
+                rowItem.Cells["MarkedPrice" + commonName].Value = markedPriceValue;
                 string decimalPlaces = "F" + rowItem.Cells["DecimalPlaces" + commonName].EditedFormattedValue;
                 // The quantity is rounded to the row's decimal places before pricing. For example,
                 // 2.3456 with F2 becomes 2.35, and at a price of 10 the amount is 23.5.
-                nored = Convert.ToDecimal(nored.ToString(decimalPlaces));
-                rowItem.Cells["ApplyQuantity" + commonName].Value = nored;
-                rowItem.Cells["Amount" + commonName].Value = (nored * norep);
+                applyQuantity = Convert.ToDecimal(applyQuantity.ToString(decimalPlaces));
+                rowItem.Cells["ApplyQuantity" + commonName].Value = applyQuantity;
+                rowItem.Cells["Amount" + commonName].Value = (applyQuantity * orderPriceValue);
                 decimal discount = 0;
                 if (!string.IsNullOrEmpty(Convert.ToString(rowItem.Cells["MarkedPrice" + commonName].EditedFormattedValue)))
                 {
@@ -915,7 +915,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 {
                     if (!string.IsNullOrEmpty(orderPrice))
                     {
-                        rowItem.Cells["Discount" + commonName].Value = (norep * 100 / discount).ToString("F2");
+                        rowItem.Cells["Discount" + commonName].Value = (orderPriceValue * 100 / discount).ToString("F2");
                     }
                 }
                 else
