@@ -799,10 +799,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 // Staff and organization lists are loaded before the slip data so the search boxes
                 // can show the saved salesperson and department.
-                object eStaff = base.DoAsync(new AsyncMethod(GetStaffByCondition));
-                if (eStaff != null)
+                object staffData = base.DoAsync(new AsyncMethod(GetStaffByCondition));
+                if (staffData != null)
                 {
-                    var ds = (DataSet)eStaff;
+                    var ds = (DataSet)staffData;
                     if (ds != null && ds.Tables.Count > 0)
                     {
                         sbxStaff.DataSource = ds.Tables[0];
@@ -829,10 +829,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // EditSearch marks this lookup as loading an existing slip. The result is
                     // expected to hold the header in table 0 and the details in table 1.
                     _integralExchange.EditSearch = true;
-                    object eExchange = base.DoAsync(new AsyncMethod(GetIntegralExchangeData));
-                    if (eExchange != null)
+                    object exchangeData = base.DoAsync(new AsyncMethod(GetIntegralExchangeData));
+                    if (exchangeData != null)
                     {
-                        var ds = (DataSet)eExchange;
+                        var ds = (DataSet)exchangeData;
                         // With fewer than two tables or no header row, the form stays empty and no
                         // details are bound.
                         if (ds != null && ds.Tables.Count >= 2)
@@ -880,10 +880,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // stock table used to enter a new slip.
                     _integralExchange = new IntegralExchange();
                     _integralExchange.ExchangeID = -1;
-                    object ePriduct = base.DoAsync(new AsyncMethod(() => { return CustomerManagerLogic.Instance.GetIntegralExchange(_integralExchange); }));
-                    if (ePriduct != null)
+                    object productData = base.DoAsync(new AsyncMethod(() => { return CustomerManagerLogic.Instance.GetIntegralExchange(_integralExchange); }));
+                    if (productData != null)
                     {
-                        var ds = (DataSet)ePriduct;
+                        var ds = (DataSet)productData;
                         if (ds != null && ds.Tables.Count > 0)
                         {
                             dgvExchangeDetail.DataSource = ds.Tables[0];//绑定之前唯一的物资库存表
