@@ -203,14 +203,14 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 if (!string.IsNullOrEmpty(this.txtPrintTimes.Text.Trim()))
                 {
                     string value = this.txtPrintTimes.Text.Trim();
-                    byte num = 0;
-                    // TryParse fails on anything that is not numeric or is above 255, leaving num
+                    byte printTimes = 0;
+                    // TryParse fails on anything that is not numeric or is above 255, leaving printTimes
                     // at 0. The text is kept only if it parsed to 1–255 or is exactly "0", so "00"
                     // and "300" are cleared.
-                    byte.TryParse(value, out num);
-                    if ("0".Equals(value) || num != 0)
+                    byte.TryParse(value, out printTimes);
+                    if ("0".Equals(value) || printTimes != 0)
                     {
-                        if (num > 255)//不能超过255，byte最大值为255
+                        if (printTimes > 255)//不能超过255，byte最大值为255
                         {
                             this.txtPrintTimes.Clear();
                         }
@@ -1197,21 +1197,21 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // Pack and area must both be positive. Otherwise box and piece stay 0.
                     if (pack > 0 && acreage > 0)
                     {
-                        Int64 m2 = 0;
+                        Int64 pieceCount = 0;
                         // The piece count is quantity divided by the area per piece, rounded away
                         // from zero. For example, 3.5 over 0.36 is 9.72, which gives 10 pieces;
                         // with pack 4 that is box 2 and piece 2.
                         if (quantity < 0)
                         {
-                            m2 = Convert.ToInt64(Math.Floor(quantity / acreage));
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(m2 / pack)));
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / pack)));
                         }
                         else
                         {
-                            m2 = Convert.ToInt64(Math.Ceiling(quantity / acreage));
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(m2 / pack)));
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / pack)));
                         }
-                        piece = Convert.ToInt64(m2 % pack);
+                        piece = Convert.ToInt64(pieceCount % pack);
                     }
                     // In this mode the quantity is already an area, so the area cell shows it
                     // unchanged.
