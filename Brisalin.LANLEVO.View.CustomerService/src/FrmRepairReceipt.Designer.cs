@@ -1646,18 +1646,18 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     case 2:
                         if (packageContent > 0 && acreage > 0)
                         {
-                            long num = 0;
+                            long pieceCount = 0;
                             if (quantity >= 0)
                             {
-                                num = Convert.ToInt64(Math.Ceiling(quantity / acreage));
-                                boxNumber = Convert.ToInt64(Math.Floor(Convert.ToDecimal(num / packageContent)));
+                                pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage));
+                                boxNumber = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / packageContent)));
                             }
                             else
                             {
-                                num = Convert.ToInt64(Math.Floor(quantity / acreage));
-                                boxNumber = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(num / packageContent)));
+                                pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage));
+                                boxNumber = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / packageContent)));
                             }
-                            pieceNumber = Convert.ToInt64(num % packageContent);
+                            pieceNumber = Convert.ToInt64(pieceCount % packageContent);
 
                         }
                         rowItem.Cells["M2"].Value = quantity.ToString("F6");
@@ -1808,11 +1808,11 @@ namespace Brisalin.LANLEVO.View.CustomerService
             {
                 if (!String.IsNullOrEmpty(this.txtPrintTimes.Text.Trim()))
                 {
-                    string num = this.txtPrintTimes.Text.Trim();
+                    string printTimesText = this.txtPrintTimes.Text.Trim();
                     byte result = 0;
-                    byte.TryParse(num, out result);
+                    byte.TryParse(printTimesText, out result);
 
-                    if (!"0".Equals(num) && result == 0)
+                    if (!"0".Equals(printTimesText) && result == 0)
                     {
                         this.txtPrintTimes.Clear();
                     }
