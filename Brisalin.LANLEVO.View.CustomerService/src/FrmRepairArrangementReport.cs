@@ -773,9 +773,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
 
                             // The literal 4 is passed as the decimal-place count for Weight and
                             // the two quantity columns in the print data.
-                            string dec = Convert.ToString((byte)4);
+                            string decimalPlaces = Convert.ToString((byte)4);
 
-                            Common.Instance.FormatAmountDecimalplaces(null, strOrgName, strNum, ref searchResult, dec);
+                            Common.Instance.FormatAmountDecimalplaces(null, strOrgName, strNum, ref searchResult, decimalPlaces);
 
                             FrmInvoicePrint frm = FrmInvoicePrint.Instance();
                             frm.InvoiceLayoutID = printStyleID;
