@@ -1054,9 +1054,9 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 // The search button is shown only with its button right. The second right decides
                 // whether both grids allow export.
                 this.tsbtnSearch.Visible = CommonLogic.Instance.IsHaveButtonRight("07060603");
-                bool bl = false;
-                bl = CommonLogic.Instance.IsHaveButtonRight("07060601");
-                if (bl == false)
+                bool canExport = false;
+                canExport = CommonLogic.Instance.IsHaveButtonRight("07060601");
+                if (canExport == false)
                 {
                     //excel导出
                     this.dgvFixedReceipt.IsExportFlag = false;
