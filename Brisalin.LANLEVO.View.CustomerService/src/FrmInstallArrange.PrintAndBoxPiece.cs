@@ -125,24 +125,24 @@ namespace Brisalin.LANLEVO.View.CustomerService
                     // piece stay 0 while M2 is still set.
                     if (package > 0 && acreage > 0)
                     {
-                        long nums = 0;
+                        long pieceCount = 0;
                         if (quantity >= 0)
                         {
-                            nums = Convert.ToInt64(Math.Ceiling(quantity / acreage)); //计算件数
+                            pieceCount = Convert.ToInt64(Math.Ceiling(quantity / acreage)); //计算件数
                             // Pieces are rounded away from zero before boxing. Example: quantity
                             // 10, acreage 0.3 gives 33.33, so 34 pieces; with package 12 that is 2
                             // boxes and 10 loose pieces.
-                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(nums / package)));  //计算箱数
+                            box = Convert.ToInt64(Math.Floor(Convert.ToDecimal(pieceCount / package)));  //计算箱数
                         }
                         else
                         {
                             // A negative quantity mirrors that: -10 gives -34 pieces, -2 boxes and
                             // -10 loose pieces.
-                            nums = Convert.ToInt64(Math.Floor(quantity / acreage)); //计算件数
-                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(nums / package)));   //计算箱数
+                            pieceCount = Convert.ToInt64(Math.Floor(quantity / acreage)); //计算件数
+                            box = Convert.ToInt64(Math.Ceiling(Convert.ToDecimal(pieceCount / package)));   //计算箱数
                         }
 
-                        piece = Convert.ToInt64(nums % package);  //剩余件数
+                        piece = Convert.ToInt64(pieceCount % package);  //剩余件数
                     }
 
                     // Here the quantity is already the area.
