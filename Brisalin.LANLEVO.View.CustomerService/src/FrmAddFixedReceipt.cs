@@ -128,10 +128,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 (this.dgvFixed.Columns["ReceiptTypeName"] as DataGridViewComboBoxColumn).DataSource = receiptStatus;
                 (this.dgvFixed.Columns["ReceiptTypeName"] as DataGridViewComboBoxColumn).DisplayMember = "ReceiptTypeName";
                 (this.dgvFixed.Columns["ReceiptTypeName"] as DataGridViewComboBoxColumn).ValueMember = "ReceiptStatus";
-                DataSet ids = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.FixedInvoiceLayout.ToString());
-                if (ids != null && ids.Tables.Count > 0)
+                DataSet invoiceLayouts = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.FixedInvoiceLayout.ToString());
+                if (invoiceLayouts != null && invoiceLayouts.Tables.Count > 0)
                 {
-                    this.cbxInvoice.DataSource = ids.Tables[0];
+                    this.cbxInvoice.DataSource = invoiceLayouts.Tables[0];
                 }
             }
             catch (Exception ex)
