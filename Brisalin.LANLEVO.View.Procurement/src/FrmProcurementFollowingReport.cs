@@ -751,21 +751,21 @@ namespace Brisalin.LANLEVO.View.Procurement
             try
             {
                 Int64 intBox = 0, intPiece = 0;
-                Decimal decTempResult = 0m;
+                Decimal quantity = 0m;
                 byte circulateType = 0;
                 int package = 0;
                 decimal acreage = 0;
-                string tmp = "";
+                string quantityColumn = "";
 
                 // Indexed by OrderType: 1 and 2 read ApplyQuantity, 3 OrderQuantity, 4
                 // DeliveryQuantity, 5 ReturnQuantity and 6 EnterQuantity. OrderType must be 1 to
                 // 6; any value outside 0 to 6 throws here.
-                string[] filed = { "", "ApplyQuantity", "ApplyQuantity", "OrderQuantity", "DeliveryQuantity", "ReturnQuantity", "EnterQuantity" };
-                int OrderType = Convert.ToInt32(rowItem["OrderType"]);
-                tmp = filed[OrderType];
-                if (!string.IsNullOrEmpty(rowItem[tmp].ToString()) && Convert.ToDecimal(rowItem[tmp]) != 0)
+                string[] quantityColumns = { "", "ApplyQuantity", "ApplyQuantity", "OrderQuantity", "DeliveryQuantity", "ReturnQuantity", "EnterQuantity" };
+                int orderType = Convert.ToInt32(rowItem["OrderType"]);
+                quantityColumn = quantityColumns[orderType];
+                if (!string.IsNullOrEmpty(rowItem[quantityColumn].ToString()) && Convert.ToDecimal(rowItem[quantityColumn]) != 0)
                 {
-                    decTempResult = Convert.ToDecimal(rowItem[tmp]);
+                    quantity = Convert.ToDecimal(rowItem[quantityColumn]);
                 }
 
                 if (!string.IsNullOrEmpty(rowItem["CirculateType"].ToString()))
@@ -791,50 +791,50 @@ namespace Brisalin.LANLEVO.View.Procurement
                     //计件单与件箱、CirculateType = 1
                     if (package > 0)
                     {
-                        if (decTempResult >= 0)
+                        if (quantity >= 0)
                         {
-                            intBox = Convert.ToInt64(Math.Floor(decTempResult / package));
+                            intBox = Convert.ToInt64(Math.Floor(quantity / package));
                         }
                         else
                         {
-                            intBox = Convert.ToInt64(Math.Ceiling(decTempResult / package));
+                            intBox = Convert.ToInt64(Math.Ceiling(quantity / package));
                         }
                         // Convert.ToInt64 rounds a fractional remainder to even. With package 10,
                         // 23.5 gives remainder 3.5, so 4 pieces, and the rebuilt quantity below
                         // becomes 24.
-                        intPiece = Convert.ToInt64(decTempResult % package);
-                        decTempResult = intBox * package + intPiece;
+                        intPiece = Convert.ToInt64(quantity % package);
+                        quantity = intBox * package + intPiece;
                     }
                     // This runs even when package is 0, so M2 is still quantity × acreage. For
                     // example, 24 × 0.36 gives 8.64.
-                    rowItem["M2"] = decTempResult * acreage;
+                    rowItem["M2"] = quantity * acreage;
                 }
                 else if (circulateType == 2)
                 {
                     //计片单与件箱、CirculateType = 2
                     if (package > 0 && acreage > 0)
                     {
-                        Int64 resultTemp = 0;
-                        if (decTempResult >= 0)
+                        Int64 pieceCount = 0;
+                        if (quantity >= 0)
                         {
                             //计算批数
-                            resultTemp = Convert.ToInt64((Math.Ceiling(decTempResult / acreage)));
+                            pieceCount = Convert.ToInt64((Math.Ceiling(quantity / acreage)));
                             //批数转化为箱
-                            intBox = Convert.ToInt64(Math.Floor(resultTemp / package / 1m));
+                            intBox = Convert.ToInt64(Math.Floor(pieceCount / package / 1m));
                         }
                         else
                         {
                             //计算批数
-                            resultTemp = Convert.ToInt64((Math.Floor(decTempResult / acreage)));
+                            pieceCount = Convert.ToInt64((Math.Floor(quantity / acreage)));
                             //批数转化为箱
-                            intBox = Convert.ToInt64(Math.Ceiling(resultTemp / package / 1m));
+                            intBox = Convert.ToInt64(Math.Ceiling(pieceCount / package / 1m));
                         }
-                        intPiece = Convert.ToInt64(resultTemp % package);
-                        decTempResult = resultTemp * acreage;
+                        intPiece = Convert.ToInt64(pieceCount % package);
+                        quantity = pieceCount * acreage;
                     }
                     // When package or acreage is 0 the split is skipped, and M2 is the raw
                     // quantity.
-                    rowItem["M2"] = decTempResult;
+                    rowItem["M2"] = quantity;
                 }
                 else
                 {
@@ -842,7 +842,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // the quantity.
                     intBox = 0;
                     intPiece = 1;
-                    rowItem["M2"] = decTempResult;
+                    rowItem["M2"] = quantity;
                 }
                 string strTempFormat = "F" + rowItem["DecimalPlaces"];
 
