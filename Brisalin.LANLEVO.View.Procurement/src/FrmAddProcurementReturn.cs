@@ -195,11 +195,11 @@ namespace Brisalin.LANLEVO.View.Procurement
             }
             else
             {
-                string temp = txtRevisionAmount.Text.Trim();
-                int dir = temp.IndexOf('.');
+                string amountText = txtRevisionAmount.Text.Trim();
+                int pointIndex = amountText.IndexOf('.');
                 // Only one decimal point is allowed. A second '.' is dropped when the trimmed text
                 // already holds one.
-                if (dir != -1 && e.KeyChar == '.')
+                if (pointIndex != -1 && e.KeyChar == '.')
                 {
                     e.Handled = true;
                 }
