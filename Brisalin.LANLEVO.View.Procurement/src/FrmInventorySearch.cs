@@ -418,8 +418,8 @@ namespace Brisalin.LANLEVO.View.Procurement
                 {
                     S_CMN_031 frmShowHideColumns =
                             new S_CMN_031(Constant.HiddenColumns.FrmInventorySearch.ToString());
-                    var ddr = frmShowHideColumns.ShowDialog();
-                    if (ddr == System.Windows.Forms.DialogResult.OK)
+                    var dialogResult = frmShowHideColumns.ShowDialog();
+                    if (dialogResult == System.Windows.Forms.DialogResult.OK)
                     {
                         var currentHideColumn = frmShowHideColumns.CurrentHideColumn;
                         var allHideColumn = frmShowHideColumns.AllColumn;
