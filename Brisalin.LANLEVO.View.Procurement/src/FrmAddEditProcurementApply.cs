@@ -1775,10 +1775,10 @@ namespace Brisalin.LANLEVO.View.Procurement
             {
                 DataTable applyDetailDt = (DataTable)(dgvApplyDetail.DataSource);
 
-                int flag = BusinessLogic.ProcurementLogic.Instance.SaveProcurementApply(_apply, applyDetailDt);
-                _applyID = flag;
+                int savedApplyID = BusinessLogic.ProcurementLogic.Instance.SaveProcurementApply(_apply, applyDetailDt);
+                _applyID = savedApplyID;
 
-                return flag;
+                return savedApplyID;
             }
             catch (Exception ex)
             {
