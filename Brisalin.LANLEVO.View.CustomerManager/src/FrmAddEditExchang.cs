@@ -225,7 +225,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     this._memberLevelID = dkMemberInfo.MemberLevelID;
                     this._memberIntegral = dkMemberInfo.Integral;
                     this._memberID = Convert.ToInt32(dkMemberInfo.MemberID);
-                    // This text is the available-points figure that IsVaildData later compares
+                    // This text is the available-points figure that IsValidData later compares
                     // with the points being used.
                     txtIntegral.Text = this._memberIntegral + "";
                     //更改会员限制表格数据源
@@ -561,7 +561,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
             try
             {
                 //1. 检查输入信息
-                flag = this.IsVaildData();
+                flag = this.IsValidData();
                 //2. 是否检查成功
                 if (flag)
                 {
@@ -799,10 +799,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
 
                 // Staff and organization lists are loaded before the slip data so the search boxes
                 // can show the saved salesperson and department.
-                object eStaff = base.DoAsync(new AsyncMethod(GetStaffByCondition));
-                if (eStaff != null)
+                object staffData = base.DoAsync(new AsyncMethod(GetStaffByCondition));
+                if (staffData != null)
                 {
-                    var ds = (DataSet)eStaff;
+                    var ds = (DataSet)staffData;
                     if (ds != null && ds.Tables.Count > 0)
                     {
                         sbxStaff.DataSource = ds.Tables[0];
@@ -829,10 +829,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // EditSearch marks this lookup as loading an existing slip. The result is
                     // expected to hold the header in table 0 and the details in table 1.
                     _integralExchange.EditSearch = true;
-                    object eExchange = base.DoAsync(new AsyncMethod(GetIntegralExchangeData));
-                    if (eExchange != null)
+                    object exchangeData = base.DoAsync(new AsyncMethod(GetIntegralExchangeData));
+                    if (exchangeData != null)
                     {
-                        var ds = (DataSet)eExchange;
+                        var ds = (DataSet)exchangeData;
                         // With fewer than two tables or no header row, the form stays empty and no
                         // details are bound.
                         if (ds != null && ds.Tables.Count >= 2)
@@ -880,10 +880,10 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                     // stock table used to enter a new slip.
                     _integralExchange = new IntegralExchange();
                     _integralExchange.ExchangeID = -1;
-                    object ePriduct = base.DoAsync(new AsyncMethod(() => { return CustomerManagerLogic.Instance.GetIntegralExchange(_integralExchange); }));
-                    if (ePriduct != null)
+                    object productData = base.DoAsync(new AsyncMethod(() => { return CustomerManagerLogic.Instance.GetIntegralExchange(_integralExchange); }));
+                    if (productData != null)
                     {
-                        var ds = (DataSet)ePriduct;
+                        var ds = (DataSet)productData;
                         if (ds != null && ds.Tables.Count > 0)
                         {
                             dgvExchangeDetail.DataSource = ds.Tables[0];//绑定之前唯一的物资库存表
@@ -1012,7 +1012,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
         /// 检验数据
         /// </summary>
         /// <returns></returns>
-        private bool IsVaildData()
+        private bool IsValidData()
         {
             try
             {
@@ -1283,7 +1283,7 @@ namespace Brisalin.LANLEVO.View.CustomerManager
                 // instead of throwing.
                 totalIntegral += itemIntegral * itemQuantity;
             }
-            // The total is written to the read-only total box, and IsVaildData later reads it back
+            // The total is written to the read-only total box, and IsValidData later reads it back
             // from that text to compare with the member's available points.
             txtUseIntegral.Text = totalIntegral + "";
         }

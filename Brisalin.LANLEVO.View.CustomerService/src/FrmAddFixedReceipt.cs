@@ -128,10 +128,10 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 (this.dgvFixed.Columns["ReceiptTypeName"] as DataGridViewComboBoxColumn).DataSource = receiptStatus;
                 (this.dgvFixed.Columns["ReceiptTypeName"] as DataGridViewComboBoxColumn).DisplayMember = "ReceiptTypeName";
                 (this.dgvFixed.Columns["ReceiptTypeName"] as DataGridViewComboBoxColumn).ValueMember = "ReceiptStatus";
-                DataSet ids = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.FixedInvoiceLayout.ToString());
-                if (ids != null && ids.Tables.Count > 0)
+                DataSet invoiceLayouts = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.FixedInvoiceLayout.ToString());
+                if (invoiceLayouts != null && invoiceLayouts.Tables.Count > 0)
                 {
-                    this.cbxInvoice.DataSource = ids.Tables[0];
+                    this.cbxInvoice.DataSource = invoiceLayouts.Tables[0];
                 }
             }
             catch (Exception ex)
@@ -343,8 +343,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
             try
             {
                 if (this.dgvFixed.Rows.Count <= 0) { return; }
-                bool isValide = IsValideReceiptSpecation();
-                if (isValide)
+                bool isValid = IsValidReceiptSpecification();
+                if (isValid)
                 {
                     _fixedData = new Fixed();
                     // The saved details come from _fixedDetailTable, not from the grid. Only the
@@ -431,8 +431,8 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         this.btnSave.Enabled = false;
                         this.btnCancel.Enabled = false;
                         this.EnableControls(false);
-                        int num;
-                        num = (int)DoAsync(new AsyncMethod(this.ReceiptFixed));
+                        int receiptResult;
+                        receiptResult = (int)DoAsync(new AsyncMethod(this.ReceiptFixed));
                         this.EnableControls(true);
                         this.btnSave.Enabled = true;
                         this.btnCancel.Enabled = true;
@@ -441,16 +441,16 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         // The special return code is tested before the > 0 branch, so it wins even
                         // when it is positive. A positive result is the new ID; anything else
                         // counts as failure.
-                        if (num == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
+                        if (receiptResult == Constant.RETURN_IS_USER_FIRSTORGANIZATION)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_W012, "操作人所属部门是一级部门"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         }
-                        else if (num > 0)
+                        else if (receiptResult > 0)
                         {
                             MessageBox.Show(string.Format(Messages.MESSAGE_I001, "定制品售前单", "回执"), this.Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
                             // The new ID is kept for the caller through NewIdList, one entry per
                             // successful save while the form is open.
-                            _addIdList.Add(num);
+                            _addIdList.Add(receiptResult);
                             this.SetColumnReadOnly();
                             this.ClearControlsValue();
                             // Marks that at least one save succeeded, so FormClosed reports OK to
@@ -857,19 +857,19 @@ namespace Brisalin.LANLEVO.View.CustomerService
         /// 保存验证
         /// </summary>
         /// <returns></returns>
-        private bool IsValideReceiptSpecation()
+        private bool IsValidReceiptSpecification()
         {
             try
             {
                 int fixedID = 0;
-                Dictionary<int, DataTable> allDetailReceiptSpecation = new Dictionary<int, DataTable>();
+                Dictionary<int, DataTable> allDetailReceiptSpecifications = new Dictionary<int, DataTable>();
                 // TryGetValue leaves the entry null for an order without stored details.
                 foreach (DataGridViewRow dr in dgvFixed.Rows)
                 {
                     fixedID = Convert.ToInt32(dr.Cells["FixedID"].Value);
-                    DataTable selectDetailReceiptSpecation = new DataTable();
-                    this._fixedDetailTable.TryGetValue(fixedID, out selectDetailReceiptSpecation);
-                    allDetailReceiptSpecation.Add(fixedID, selectDetailReceiptSpecation);
+                    DataTable selectedDetailReceiptSpecifications = new DataTable();
+                    this._fixedDetailTable.TryGetValue(fixedID, out selectedDetailReceiptSpecifications);
+                    allDetailReceiptSpecifications.Add(fixedID, selectedDetailReceiptSpecifications);
                   
                 }
                 // Orders with receipt status 0 are dropped from the specification check. Every
@@ -881,12 +881,12 @@ namespace Brisalin.LANLEVO.View.CustomerService
                         fixedID = Convert.ToInt32(dr.Cells["FixedID"].Value);
                         if (_fixedDetailTable.ContainsKey(fixedID))
                         {
-                            allDetailReceiptSpecation.Remove(fixedID);   
+                            allDetailReceiptSpecifications.Remove(fixedID);   
                         }
                     }                    
                 }
-                DataTable[] dtArray = new DataTable[allDetailReceiptSpecation.Keys.Count];
-                allDetailReceiptSpecation.Values.CopyTo(dtArray, 0);
+                DataTable[] dtArray = new DataTable[allDetailReceiptSpecifications.Keys.Count];
+                allDetailReceiptSpecifications.Values.CopyTo(dtArray, 0);
                 DataTable dt = ((DataTable)this.dgvFixedDetail.DataSource).Clone();
                 for (int i = 0; i < dtArray.Length; i++)
                 {
