@@ -37,7 +37,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     byte status = (byte)rowItem.Cells["Status"].Value;
                     byte feeSettledFlag = (byte)rowItem.Cells["FeeSettledFlag"].Value;
                     int payableCheckFlag = (int)rowItem.Cells["PayableCheckFlag"].Value;
-                    if (status == Convert.ToByte(DeliveryStatus.OrderCheck) && feeSettledFlag == Convert.ToByte(YesNoStatus.Yes))
+                    if (status == Convert.ToByte((int)DeliveryStatus.OrderCheck) && feeSettledFlag == Convert.ToByte(YesNoStatus.Yes))
                     {
                         tsbtnReversed.Enabled = true;
                     }
@@ -73,7 +73,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                         tsbtnReversed.Enabled = false;
                     }
                     // A ReversedChecked note can be neither edited nor reversed.
-                    if (status != Convert.ToByte(DeliveryStatus.DeliveryCheck) && status == Convert.ToByte(DeliveryStatus.ReversedChecked))
+                    if (status != Convert.ToByte((int)DeliveryStatus.DeliveryCheck) && status == Convert.ToByte((int)DeliveryStatus.ReversedChecked))
                     {
                         tsbtnEdit.Enabled = false;
                         tsbtnReversed.Enabled = false;
