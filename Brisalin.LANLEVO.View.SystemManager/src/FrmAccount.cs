@@ -682,9 +682,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 //获取要保存的帐套数据
                 DataTable dtAccount = (DataTable)this.dgvAccount.DataSource;
 
-                int[] count = SystemManageLogic.Instance.SaveAccountData(dtAccount,saPassword);
-
-                return count;
+                return SystemManageLogic.Instance.SaveAccountData(dtAccount,saPassword);
             }
             catch (Exception ex)
             {
