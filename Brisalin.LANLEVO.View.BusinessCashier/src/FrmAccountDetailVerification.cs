@@ -1536,8 +1536,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                object operationResult = BusinessCashierLogic.Instance.ReverseVerification(this._accountDetailTable);
-                return operationResult;
+                return BusinessCashierLogic.Instance.ReverseVerification(this._accountDetailTable);
             }
             catch (Exception per)
             {
