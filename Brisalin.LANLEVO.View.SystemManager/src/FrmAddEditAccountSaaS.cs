@@ -401,8 +401,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // creates the account's administrator with it.
                 defaultPassword = Encryption.GetMD5String(defaultPassword);
 
-                int newAccountID = SystemManageLogic.Instance.SaveAccount(_accountSaveEntity, defaultPassword);
-                return newAccountID;
+                return SystemManageLogic.Instance.SaveAccount(_accountSaveEntity, defaultPassword);
             }
             catch (Exception ex)
             {
