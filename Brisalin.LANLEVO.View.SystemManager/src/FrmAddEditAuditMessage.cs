@@ -503,9 +503,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 _sMSFormatContent.SMSFormatID = _sMSFormatID;
                 _sMSFormatContent.SMSFormatKind = 1;
-                DataSet ds = SystemManageLogic.Instance.GetSMSFormatContentByCondition(_sMSFormatContent);
-
-                return ds;
+                return SystemManageLogic.Instance.GetSMSFormatContentByCondition(_sMSFormatContent);
             }
             catch (Exception ex)
             {
@@ -517,9 +515,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                int result = SystemManageLogic.Instance.SaveSMSFormatContent(_sMSFormatContent);
-
-                return result;
+                return SystemManageLogic.Instance.SaveSMSFormatContent(_sMSFormatContent);
             }
             catch (Exception ex)
             {
