@@ -966,8 +966,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dtResult = InvoiceManagerLogic.Instance.GetInvoicePrintData(_breakageID, Constant.LetterMarket.Breakage.ToString());
-                return dtResult;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_breakageID, Constant.LetterMarket.Breakage.ToString());
             }
             catch (Exception ex)
             {
