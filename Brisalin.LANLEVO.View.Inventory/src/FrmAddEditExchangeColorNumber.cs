@@ -812,8 +812,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet ds = InventoryLogic.Instance.GetExchangeColorData(this._exchangeColor);
-                return ds;
+                return InventoryLogic.Instance.GetExchangeColorData(this._exchangeColor);
             }
             catch (Exception ex)
             {
@@ -1052,8 +1051,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dataSetInvoice = InvoiceManagerLogic.Instance.GetInvoicePrintData(this._newExchangeID, Constant.LetterMarket.Adjustment.ToString());
-                return dataSetInvoice;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(this._newExchangeID, Constant.LetterMarket.Adjustment.ToString());
             }
             catch (Exception ex)
             {
