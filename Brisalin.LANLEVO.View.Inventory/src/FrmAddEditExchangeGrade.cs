@@ -1052,8 +1052,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet resultDs = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newExchangeID, LetterMarket.ExchangeGradeMgr.ToString());
-                return resultDs;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newExchangeID, LetterMarket.ExchangeGradeMgr.ToString());
             }
             catch (Exception ex)
             {
