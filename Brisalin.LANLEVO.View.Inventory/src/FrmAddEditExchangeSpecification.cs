@@ -872,8 +872,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet printData = InvoiceManagerLogic.Instance.GetInvoicePrintData(this._newSpecificationID, Constant.LetterMarket.ExchangeSpecification.ToString());
-                return printData;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(this._newSpecificationID, Constant.LetterMarket.ExchangeSpecification.ToString());
             }
             catch (Exception ex)
             {
