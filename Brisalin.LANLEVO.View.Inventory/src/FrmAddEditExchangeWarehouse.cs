@@ -929,8 +929,7 @@ namespace Brisalin.LANLEVO.View.Inventory {
         /// <returns></returns>
         private DataSet GetExchangeWareHousePrintData() {
             try {
-                DataSet printDataSet = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newExChangeID, Constant.LetterMarket.ExChangeWareHouse.ToString());
-                return printDataSet;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newExChangeID, Constant.LetterMarket.ExChangeWareHouse.ToString());
             } catch (Exception e) {
                 throw e;
             }
@@ -1172,8 +1171,7 @@ namespace Brisalin.LANLEVO.View.Inventory {
         /// <returns></returns>
         private DataSet GetWarehousePosition() {
             try {
-                DataSet tempDs = SystemManageLogic.Instance.GetWarehousePosition(_warehouseID);
-                return tempDs;
+                return SystemManageLogic.Instance.GetWarehousePosition(_warehouseID);
             } catch (Exception e) {
                 throw e;
             }
