@@ -898,8 +898,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsTemp = InventoryLogic.Instance.GetFreezeData(_freeze);
-                return dsTemp;
+                return InventoryLogic.Instance.GetFreezeData(_freeze);
             }
             catch (Exception ex)
             {
@@ -1113,8 +1112,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsTemp = SystemManageLogic.Instance.GetCustomers(new CustomersEntity());
-                return dsTemp;
+                return SystemManageLogic.Instance.GetCustomers(new CustomersEntity());
             }
             catch (Exception ex)
             {
@@ -1130,9 +1128,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsTemp = SystemManageLogic.Instance.GetStaffByCondition(new Staff(), new Page[0]);
-
-                return dsTemp;
+                return SystemManageLogic.Instance.GetStaffByCondition(new Staff(), new Page[0]);
             }
             catch (Exception ex)
             {
@@ -1183,8 +1179,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 // The print data is requested with the UnFreeze letter type, while the print form
                 // is given the Freeze business type.
-                DataSet dsTemp = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newFreezeID, Constant.LetterMarket.UnFreeze.ToString());
-                return dsTemp;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newFreezeID, Constant.LetterMarket.UnFreeze.ToString());
             }
             catch (Exception ex)
             {
