@@ -1378,8 +1378,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsData = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newCheckID, LetterMarket.Check.ToString());
-                return dsData;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newCheckID, LetterMarket.Check.ToString());
             }
             catch (Exception ex)
             {
