@@ -1422,8 +1422,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet printData = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newReturnID,((LetterMarket)LetterMarket.INVENTORYRETURN).ToString());
-                return printData;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newReturnID,((LetterMarket)LetterMarket.INVENTORYRETURN).ToString());
             }
             catch (Exception ex)
             {
@@ -1780,8 +1779,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsPositionNumber = SystemManageLogic.Instance.GetWarehousePosition(_warehouseID);
-                return dsPositionNumber;
+                return SystemManageLogic.Instance.GetWarehousePosition(_warehouseID);
             }
             catch (Exception ex)
             {
