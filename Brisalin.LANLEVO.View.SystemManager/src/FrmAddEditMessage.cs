@@ -414,8 +414,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 this._sMSFormatContent.SMSFormatID = this._sMSFormatID;
                 // Matches the kind 0 filter used for the item list.
                 this._sMSFormatContent.SMSFormatKind = 0;
-                DataSet ds = SystemManageLogic.Instance.GetSMSFormatContentByCondition(this._sMSFormatContent);
-                return ds;
+                return SystemManageLogic.Instance.GetSMSFormatContentByCondition(this._sMSFormatContent);
             }
             catch (Exception ex)
             {
@@ -428,8 +427,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                int mSMSFormatID = SystemManageLogic.Instance.SaveSMSFormatContent(this._sMSFormatContent);
-                return mSMSFormatID;
+                return SystemManageLogic.Instance.SaveSMSFormatContent(this._sMSFormatContent);
             }
             catch (Exception ex)
             {
