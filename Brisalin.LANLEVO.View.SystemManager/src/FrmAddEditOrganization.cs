@@ -853,9 +853,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 Staff stf = new Staff();
                 stf.OrganizationID = _organization.OrganizationID;
-                DataSet dts = SystemManageLogic.Instance.GetStaffByCondition(stf);
-
-                return dts;
+                return SystemManageLogic.Instance.GetStaffByCondition(stf);
             }
             catch (Exception ex)
             {
@@ -871,8 +869,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                DataSet dts = SystemManageLogic.Instance.GetUserByOrganizationID(this._organization.OrganizationID);
-                return dts;
+                return SystemManageLogic.Instance.GetUserByOrganizationID(this._organization.OrganizationID);
             }
             catch (Exception ex)
             {
@@ -904,8 +901,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                DataSet dts = SystemManageLogic.Instance.GetOrganizationByCondition(_organization);
-                return dts;
+                return SystemManageLogic.Instance.GetOrganizationByCondition(_organization);
             }
             catch (Exception ex)
             {
