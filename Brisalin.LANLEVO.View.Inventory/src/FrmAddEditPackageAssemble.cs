@@ -1571,8 +1571,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsprint = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newAssembleSplitID, Constant.LetterMarket.PB.ToString());
-                return dsprint;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newAssembleSplitID, Constant.LetterMarket.PB.ToString());
             }
             catch (Exception exp)
             {
@@ -1675,8 +1674,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet _dsCodeInfo = SystemManageLogic.Instance.GetWarehousePosition(_warehouseID);
-                return _dsCodeInfo;
+                return SystemManageLogic.Instance.GetWarehousePosition(_warehouseID);
             }
             catch (Exception exp)
             {
