@@ -1312,9 +1312,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet ds = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newAssembleSplitID, LetterMarket.InventoryDismantling.ToString());
-
-                return ds;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newAssembleSplitID, LetterMarket.InventoryDismantling.ToString());
             }
             catch (Exception ex)
             {
