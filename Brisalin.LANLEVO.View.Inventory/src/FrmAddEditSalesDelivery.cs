@@ -1365,8 +1365,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet result = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newDeliveryID, Convert.ToString(Constant.LetterMarket.DELIVERY));
-                return result;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newDeliveryID, Convert.ToString(Constant.LetterMarket.DELIVERY));
             }
             catch (Exception ex)
             {
