@@ -1283,9 +1283,8 @@ namespace Brisalin.LANLEVO.View.SystemManager
                 // receives the server paths returned by UploadFile. If one upload throws, nothing
                 // is saved, and files uploaded before it are not removed here.
                 DataTable dataTable = UploadAttachments(_attachmentTable);
-                int staffID = SystemManageLogic.Instance.
+                return SystemManageLogic.Instance.
                     SaveStaffData(_staff,dataTable);
-                return staffID;
             }
             catch (Exception ex)
             {
