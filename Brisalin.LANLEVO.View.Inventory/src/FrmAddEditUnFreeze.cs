@@ -1121,9 +1121,8 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet resultDs = InvoiceManagerLogic.Instance.GetInvoicePrintData(
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(
                     _newUnfreezeID, Constant.LetterMarket.InventoryUnFreeze.ToString());
-                return resultDs;
             }
             catch (Exception e)
             {
