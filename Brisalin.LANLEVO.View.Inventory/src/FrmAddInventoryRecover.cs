@@ -1278,8 +1278,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dataSet = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newRecoverID, Constant.LetterMarket.InventoryRecover.ToString());
-                return dataSet;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newRecoverID, Constant.LetterMarket.InventoryRecover.ToString());
             }
             catch (Exception ex)
             {
@@ -1668,8 +1667,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             try
             {
                 // Uses whatever _warehouseID is current. At load time that is 0.
-                DataSet dataset = SystemManageLogic.Instance.GetWarehousePosition(_warehouseID);
-                return dataset;
+                return SystemManageLogic.Instance.GetWarehousePosition(_warehouseID);
             }
             catch (Exception ex)
             {
