@@ -1218,8 +1218,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet res = InvoiceManagerLogic.Instance.GetInvoicePrintData(this._newDeliveryID, Constant.LetterMarket.其他出库.ToString());
-                return res;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(this._newDeliveryID, Constant.LetterMarket.其他出库.ToString());
             }
             catch (Exception ex)
             {
