@@ -1383,8 +1383,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             {
                 // The print data is read for _checkID under the PE code, so this must run after a
                 // save has set the ID.
-                DataSet ds = InvoiceManagerLogic.Instance.GetInvoicePrintData(_checkID, Constant.LetterMarket.PE.ToString());
-                return ds;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_checkID, Constant.LetterMarket.PE.ToString());
             }
             catch (Exception ex)
             {
@@ -1426,8 +1425,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         {
             try
             {
-                DataSet ds = ProcurementLogic.Instance.GetProcurementDelivery(_deliveryData);
-                return ds;
+                return ProcurementLogic.Instance.GetProcurementDelivery(_deliveryData);
             }
             catch (Exception ex)
             {
@@ -1444,8 +1442,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         {
             try
             {
-                DataSet ds = ProcurementLogic.Instance.GetProcurementDeliveryDetail(_deliveryID);
-                return ds;
+                return ProcurementLogic.Instance.GetProcurementDeliveryDetail(_deliveryID);
             }
             catch (Exception ex)
             {
