@@ -1275,8 +1275,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         {
             try
             {
-                DataSet wResult = InventoryLogic.Instance.GetEnterData(_enter);
-                return wResult;
+                return InventoryLogic.Instance.GetEnterData(_enter);
             }
             catch (Exception ex)
             {
@@ -1523,8 +1522,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         {
             try
             {
-                DataSet dataResult = InvoiceManagerLogic.Instance.GetInvoicePrintData(this._checkID, ((int)Constant.LetterMarket.PurchaseEnter).ToString());
-                return dataResult;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(this._checkID, ((int)Constant.LetterMarket.PurchaseEnter).ToString());
             }
             catch (Exception ex)
             {
