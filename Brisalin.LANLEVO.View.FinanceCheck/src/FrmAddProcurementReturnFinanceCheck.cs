@@ -1630,8 +1630,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             {
                 // The print data is fetched for the check ID just saved, under the procurement
                 // business type.
-                DataSet printData = InvoiceManagerLogic.Instance.GetInvoicePrintData(_checkID, Constant.LetterMarket.PROCUREMENT.ToString());
-                return printData;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_checkID, Constant.LetterMarket.PROCUREMENT.ToString());
             }
             catch (Exception ex)
             {
