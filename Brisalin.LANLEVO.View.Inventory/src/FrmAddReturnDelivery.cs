@@ -997,8 +997,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet printDS = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newDeliveryID, Constant.LetterMarket.LETTER_RETUEN_DELIVERY.ToString());
-                return printDS;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newDeliveryID, Constant.LetterMarket.LETTER_RETUEN_DELIVERY.ToString());
             }
             catch (Exception exp)
             {
