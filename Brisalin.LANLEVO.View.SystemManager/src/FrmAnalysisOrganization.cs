@@ -607,8 +607,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                DataSet orgDataSet = SystemManageLogic.Instance.GetOrganizationByCondition(_organization);
-                return orgDataSet;
+                return SystemManageLogic.Instance.GetOrganizationByCondition(_organization);
             }
             catch (Exception ex)
             {
@@ -622,8 +621,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                object result = SystemManageLogic.Instance.SaveAnalysisOrganization(_organizationTable);
-                return result;
+                return SystemManageLogic.Instance.SaveAnalysisOrganization(_organizationTable);
             }
             catch (Exception ex)
             {
@@ -638,8 +636,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                object result = SystemManageLogic.Instance.InitAnalysisOrganization();
-                return result;
+                return SystemManageLogic.Instance.InitAnalysisOrganization();
             }
             catch (Exception ex)
             {
