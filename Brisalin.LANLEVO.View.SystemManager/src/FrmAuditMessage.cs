@@ -513,9 +513,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 // This runs through DoAsync. Any exception is rethrown to the event handler that
                 // started the query.
-                DataSet dataSet_Inner = SystemManageLogic.Instance.GetSMSFormatContentByCondition(_sMSFormatContent);
-
-                return dataSet_Inner;
+                return SystemManageLogic.Instance.GetSMSFormatContentByCondition(_sMSFormatContent);
             }
             catch (Exception ex)
             {
