@@ -741,8 +741,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet data = InventoryLogic.Instance.GetBreakageDataReport(_breakage);
-                return data;
+                return InventoryLogic.Instance.GetBreakageDataReport(_breakage);
             }
             catch (Exception ex)
             {
@@ -757,8 +756,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet data = InventoryLogic.Instance.GetBreakageDataReport(_breakage);
-                return data;
+                return InventoryLogic.Instance.GetBreakageDataReport(_breakage);
             }
             catch (Exception ex)
             {
