@@ -193,8 +193,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             // first for the current filters to apply.
             try
             {
-                DataSet deliveryReport = InventoryLogic.Instance.GetDeliveryReport(_deliveryEntity);
-                return deliveryReport;
+                return InventoryLogic.Instance.GetDeliveryReport(_deliveryEntity);
             }
             catch(Exception error)
             {
