@@ -1106,8 +1106,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
         {
             try
             {
-                DataSet dataSet = InventoryLogic.Instance.GetEnterReport(this._enter);              
-                return dataSet;
+                return InventoryLogic.Instance.GetEnterReport(this._enter);
             }
             catch (Exception ex)
             {
