@@ -865,8 +865,7 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
             try
             {
                 // Runs through DoAsync and reads _enter, which must be set before the call.
-                DataSet dsEnterData = InventoryLogic.Instance.GetEnterData(_enter);
-                return dsEnterData;
+                return InventoryLogic.Instance.GetEnterData(_enter);
             }
             catch (Exception ex)
             {
