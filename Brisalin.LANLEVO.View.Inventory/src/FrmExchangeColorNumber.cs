@@ -873,8 +873,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet returnValue = InventoryLogic.Instance.GetExchangeColorData(_exchangeColor);
-                return returnValue;
+                return InventoryLogic.Instance.GetExchangeColorData(_exchangeColor);
             }
             catch (Exception ex)
             {
@@ -1019,8 +1018,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                int returnValue = InventoryLogic.Instance.UpdateExchangeColorStatus(_exchangeColorID, _colorNumberTable);
-                return returnValue;
+                return InventoryLogic.Instance.UpdateExchangeColorStatus(_exchangeColorID, _colorNumberTable);
             }
             catch (Exception ex)
             {
