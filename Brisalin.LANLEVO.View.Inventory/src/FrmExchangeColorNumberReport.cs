@@ -805,8 +805,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet ds = InvoiceManagerLogic.Instance.GetInvoicePrintData(_exchangeColorID, Constant.LetterMarket.色号调剂单.ToString());
-                return ds;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_exchangeColorID, Constant.LetterMarket.色号调剂单.ToString());
             }
             catch (Exception ex)
             {
@@ -900,8 +899,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet ds = InventoryLogic.Instance.GetExchangeColorReport(_exchangeColor);
-                return ds;
+                return InventoryLogic.Instance.GetExchangeColorReport(_exchangeColor);
             }
             catch (Exception ex)
             {
