@@ -943,8 +943,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet source = InvoiceManagerLogic.Instance.GetInvoicePrintData(_exchangeGradeID, Constant.LetterMarket.等级调整.ToString());
-                return source;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_exchangeGradeID, Constant.LetterMarket.等级调整.ToString());
             }
             catch (Exception ex)
             {
