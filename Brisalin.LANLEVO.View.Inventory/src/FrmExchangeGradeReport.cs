@@ -785,8 +785,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsResult = InventoryLogic.Instance.GetExchangeGradeDataReport(_exchangeGrade);
-                return dsResult;
+                return InventoryLogic.Instance.GetExchangeGradeDataReport(_exchangeGrade);
             }
             catch (Exception ex)
             {
@@ -804,8 +803,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsResult = InventoryLogic.Instance.GetExchangeGradeDataReport(_exchangeGrade);
-                return dsResult;
+                return InventoryLogic.Instance.GetExchangeGradeDataReport(_exchangeGrade);
             }
             catch (Exception ex)
             {
