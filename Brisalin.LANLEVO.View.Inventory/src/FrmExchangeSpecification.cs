@@ -952,8 +952,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet ds = InvoiceManagerLogic.Instance.GetInvoicePrintData(this._specificationID, Constant.LetterMarket.Specification.ToString());
-                return ds;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(this._specificationID, Constant.LetterMarket.Specification.ToString());
             }
             catch (Exception exc)
             {
