@@ -1395,8 +1395,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
                 // The returned count is what the click handlers treat as success when it is above
                 // zero.
-                int result = BusinessCashierLogic.Instance.CheckFundsData(this._customersEntity);
-                return result;
+                return BusinessCashierLogic.Instance.CheckFundsData(this._customersEntity);
             }
             catch (Exception exp)
             {
