@@ -1051,8 +1051,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             try
             {
                 // The affected row count. The callers treat any value above 0 as success.
-                int checkResult = BusinessCashierLogic.Instance.CheckFundsData(this._customersEntity);
-                return checkResult;
+                return BusinessCashierLogic.Instance.CheckFundsData(this._customersEntity);
             }
             catch (Exception ex)
             {
