@@ -345,8 +345,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                DataSet data = SystemManageLogic.Instance.GetFundsSMSFormatContentByCondition(this._sMSFormatContent);
-                return data;
+                return SystemManageLogic.Instance.GetFundsSMSFormatContentByCondition(this._sMSFormatContent);
             }
             catch (Exception ex)
             {
