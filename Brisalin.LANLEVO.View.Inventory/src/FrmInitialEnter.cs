@@ -963,9 +963,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet inventoryDataSet = InventoryLogic.Instance.GetEnterData(this._enter);
-
-                return inventoryDataSet;
+                return InventoryLogic.Instance.GetEnterData(this._enter);
             }
             catch (Exception ex)
             {
@@ -977,8 +975,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                int result = InventoryLogic.Instance.SaveProcurementEnterReversed(this._enter);
-                return result;
+                return InventoryLogic.Instance.SaveProcurementEnterReversed(this._enter);
             }
             catch (Exception ex)
             {
