@@ -680,8 +680,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                object result = BusinessCashierLogic.Instance.ReverseInitialPayable(_initialData);
-                return result;
+                return BusinessCashierLogic.Instance.ReverseInitialPayable(_initialData);
             }
             catch (Exception ex)
             {
