@@ -636,8 +636,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                object userInfo = BusinessCashierLogic.Instance.ReverseInitialPrePaid(_initialData);
-                return userInfo;
+                return BusinessCashierLogic.Instance.ReverseInitialPrePaid(_initialData);
             }
             catch (Exception ex)
             {
