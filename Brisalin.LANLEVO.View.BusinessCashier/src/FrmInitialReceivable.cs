@@ -690,8 +690,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                object ri = BusinessCashierLogic.Instance.ReverseInitialReceivable(_initialData);
-                return ri;
+                return BusinessCashierLogic.Instance.ReverseInitialReceivable(_initialData);
             }
             catch (Exception ex)
             {
