@@ -745,8 +745,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 _check = new Check();
                 _check.CheckID = _checkID;
                 _check.Status = _status;
-                int result = Framework.BusinessLogic.InventoryLogic.Instance.ApprovalCheckStatus(_check);
-                return result;
+                return Framework.BusinessLogic.InventoryLogic.Instance.ApprovalCheckStatus(_check);
             }
             catch (Exception ex)
             {
