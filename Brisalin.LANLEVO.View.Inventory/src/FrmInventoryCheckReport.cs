@@ -341,8 +341,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             try
             {
                 //获取盘点单数据
-                DataSet dstCheck = InvoiceManagerLogic.Instance.GetInvoicePrintData(_checkID, Constant.LetterMarket.CheckReport.ToString());
-                return dstCheck;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_checkID, Constant.LetterMarket.CheckReport.ToString());
             }
             catch (Exception ex)
             {
