@@ -881,8 +881,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet ds = SystemManageLogic.Instance.GetCustomers(new CustomersEntity());
-                return ds;
+                return SystemManageLogic.Instance.GetCustomers(new CustomersEntity());
             }
             catch (Exception ex)
             {
@@ -898,8 +897,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsStaff = SystemManageLogic.Instance.GetStaffByCondition(new Staff(), new Page[0]);
-                return dsStaff;
+                return SystemManageLogic.Instance.GetStaffByCondition(new Staff(), new Page[0]);
             }
             catch (Exception ex)
             {
@@ -1099,8 +1097,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsPrintResults = InvoiceManagerLogic.Instance.GetInvoicePrintData(_freezeID, Constant.LetterMarket.Inventory.ToString());
-                return dsPrintResults;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_freezeID, Constant.LetterMarket.Inventory.ToString());
             }
             catch (Exception ex)
             {
@@ -1138,8 +1135,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 // The query is built from _freeze, which SetFreeze or the double-click handler
                 // must fill before this runs.
-                DataSet dsResult = InventoryLogic.Instance.GetFreezeReport(this._freeze);
-                return dsResult;
+                return InventoryLogic.Instance.GetFreezeReport(this._freeze);
             }
             catch (Exception ex)
             {
