@@ -1121,8 +1121,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                int result = InventoryLogic.Instance.SaveReturnReversed(_inventoryReturn);
-                return result;
+                return InventoryLogic.Instance.SaveReturnReversed(_inventoryReturn);
             }
             catch (Exception exp)
             {
@@ -1137,8 +1136,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                int result = InventoryLogic.Instance.ReturnApproval(_inventoryReturn);
-                return result;
+                return InventoryLogic.Instance.ReturnApproval(_inventoryReturn);
             }
             catch (Exception exp)
             {
