@@ -907,8 +907,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet ds = InvoiceManagerLogic.Instance.GetInvoicePrintData(this._returnID, Constant.LetterMarket.IR.ToString());
-                return ds;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(this._returnID, Constant.LetterMarket.IR.ToString());
             }
             catch (Exception ex)
             {
