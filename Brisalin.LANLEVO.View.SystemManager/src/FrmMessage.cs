@@ -404,8 +404,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                DataSet dateSet = SystemManageLogic.Instance.GetSMSFormatContentByCondition(_sMSFormatContent);
-                return dateSet;
+                return SystemManageLogic.Instance.GetSMSFormatContentByCondition(_sMSFormatContent);
             }
             catch (Exception exception)
             {
