@@ -1813,8 +1813,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             {
                 // The moved ID and the new parent ID both come from _organization, which the
                 // caller fills just before starting this.
-                sbyte ret = SystemManageLogic.Instance.MoveOrganization(_organization.OrganizationID, _organization.ParentOrganizationID);
-                return ret;
+                return SystemManageLogic.Instance.MoveOrganization(_organization.OrganizationID, _organization.ParentOrganizationID);
             }
             catch (Exception ex)
             {
