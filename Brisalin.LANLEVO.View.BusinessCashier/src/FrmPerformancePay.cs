@@ -782,8 +782,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                DataSet ds = BusinessCashierLogic.Instance.GetPerformancePay(this._performancePay);
-                return ds;
+                return BusinessCashierLogic.Instance.GetPerformancePay(this._performancePay);
             }
             catch (Exception ex)
             {
