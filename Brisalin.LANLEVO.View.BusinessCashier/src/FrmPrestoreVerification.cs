@@ -519,8 +519,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                DataSet source = BusinessCashierLogic.Instance.GetPrestoreVerificationData(_accountDetail);
-                return source;
+                return BusinessCashierLogic.Instance.GetPrestoreVerificationData(_accountDetail);
             }
             catch (Exception ex)
             {
@@ -588,8 +587,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                object count = BusinessCashierLogic.Instance.ReversePrestoreVerification(_accountDetailTable);
-                return count;
+                return BusinessCashierLogic.Instance.ReversePrestoreVerification(_accountDetailTable);
             }
             catch (Exception ex)
             {
