@@ -767,8 +767,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 // This reads the _enter field. Each caller must assign _enter before invoking this
                 // through DoAsync.
-                DataSet resultDS = InventoryLogic.Instance.GetEnterData(_enter);
-                return resultDS;
+                return InventoryLogic.Instance.GetEnterData(_enter);
             }
             catch (Exception ex)
             {
