@@ -530,8 +530,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 // Runs through DoAsync and reads the _sales built by GetSearchCondition.
-                DataSet ds = SystemManageLogic.Instance.GetFacSaleSummary(_sales);
-                return ds;
+                return SystemManageLogic.Instance.GetFacSaleSummary(_sales);
             }
             catch (Exception ex)
             {
