@@ -833,9 +833,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
             try
             {
                 // Reads the _staff and _page fields, so callers set both before calling DoAsync.
-                DataSet ds = SystemManageLogic.Instance.GetStaffByCondition(_staff, new Page[] {_page});
-
-                return ds;
+                return SystemManageLogic.Instance.GetStaffByCondition(_staff, new Page[] {_page});
             }
             catch(Exception ex)
             {
