@@ -843,8 +843,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet result = InventoryLogic.Instance.GetUnFreezeDataReport(this._unFreeze);
-                return result;
+                return InventoryLogic.Instance.GetUnFreezeDataReport(this._unFreeze);
             }
             catch (Exception ex)
             {
