@@ -626,8 +626,7 @@ namespace Brisalin.LANLEVO.View.SystemManager
         {
             try
             {
-                DataSet ds = SystemManageLogic.Instance.GetUserData(_userInfo);
-                return ds;
+                return SystemManageLogic.Instance.GetUserData(_userInfo);
             }
             catch (Exception ex)
             {
