@@ -19,7 +19,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
     /// </summary>
     public partial class FrmReceivablesPayUseDepositTwo : FormBaseA
     {
-        private DataTable _tmpTable;
+        private DataTable _receivableSumTable;
 
         private decimal _accountReceivableAmount;
 
@@ -34,7 +34,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             btnOK.Text = Constant.BUTTON_TEXT_OK;
             btnCancel.Text = Constant.BUTTON_TEXT_CANCEL;
             Text = DKResources.FormTitles.TITLE_LANLEVO_EARNESTSETTLEMENTTYPE;
-            _tmpTable = tmpTable;
+            _receivableSumTable = tmpTable;
             _accountReceivableAmount = accountReceivableAmount;           
         }
 
@@ -68,7 +68,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 dgvReceivableSum.Columns["WaitSetPrestore"].DefaultCellStyle.Format = displayFormat;
                 dgvReceivableSum.Columns["WaitAuditSum"].DefaultCellStyle.Format = displayFormat;
 
-                DataTable receivableSumTable = _tmpTable;
+                DataTable receivableSumTable = _receivableSumTable;
 
                 _allowUseDepositAmount = 0;
 
