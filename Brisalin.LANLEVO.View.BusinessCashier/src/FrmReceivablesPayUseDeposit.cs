@@ -33,7 +33,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
         DataTable systemSettingTable = new DataTable();
 
-        private DataTable _tmpTable;
+        private DataTable _receivableSumTable;
         private decimal _accountReceivableAmount;
         private decimal _allowUseDepositAmount;
         /// <summary>
@@ -336,7 +336,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             this.btnOK.Text = Constant.BUTTON_TEXT_OK;
             this.btnCancel.Text = Constant.BUTTON_TEXT_CANCEL;
             this.Text = FormTitles.TITLE_LANLEVO_EARNESTSETTLEMENTTYPE;
-            this._tmpTable = tmpTable;
+            this._receivableSumTable = tmpTable;
             // Upper bound for the total taken from deposits in this dialog.
             this._accountReceivableAmount = accountReceivableAmount;
         }
@@ -396,7 +396,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // rows, the filter stays empty and every row is shown.
                     filterText = filterText.Substring(0, filterText.Length - 4);
                 }
-                DataTable dt = _tmpTable;
+                DataTable dt = _receivableSumTable;
                 // The filter stays set on the caller's table's DefaultView after this dialog
                 // closes.
                 dt.DefaultView.RowFilter = filterText;
