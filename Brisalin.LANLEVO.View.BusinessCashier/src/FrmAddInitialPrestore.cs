@@ -102,12 +102,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 initialData.Object = sbxIntermediateCustomer.CustomerID.Value;
                 initialData.AccountSum = accountSum;
                 initialData.Remarks = txtRemarks.Text.Trim();
-                int finacialID = 0;
-                int result = BusinessCashierLogic.Instance.SaveInitialPreStore(initialData, ref finacialID);
+                int financialID = 0;
+                int result = BusinessCashierLogic.Instance.SaveInitialPreStore(initialData, ref financialID);
                 if (result > 0)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "初始预存", "保存"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    IDList.Add(finacialID);
+                    IDList.Add(financialID);
                     txtAccountSum.Text = string.Empty;
                     txtRemarks.Text = string.Empty;
                 }
