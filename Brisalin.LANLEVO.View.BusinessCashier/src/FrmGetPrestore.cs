@@ -125,8 +125,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     accounts.Add(account);
                 }
                 int prestoreID = 0;
-                string finacialID = string.Empty;
-                int result = BusinessCashierLogic.Instance.SaveGetPrestore(_entity, accounts, ref prestoreID, ref finacialID);
+                string financialID = string.Empty;
+                int result = BusinessCashierLogic.Instance.SaveGetPrestore(_entity, accounts, ref prestoreID, ref financialID);
                 if (result > 0)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "取预存", "保存"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
