@@ -424,10 +424,10 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 if (this.dgvPrestoreManager.DataSource != null && this.dgvPrestoreManager != null &&
                     this.dgvPrestoreManager.CurrentRow != null)
                 {
-                    int finacialID =
+                    int financialID =
                         Convert.ToInt32(this.dgvPrestoreManager.CurrentRow.Cells["PrestoreID"].Value);
                     S_CMN_050 form = new S_CMN_050(Constant.LetterMarket.RECEIPT_MANAGER,
-                                                   finacialID);
+                                                   financialID);
                     DialogResult result = form.ShowDialog();
                     if (result.Equals(DialogResult.OK))
                     {
