@@ -889,8 +889,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // Without a current row, nothing is printed and no message is shown.
                     if (dgvr != null)
                     {
-                        int finacialid = Convert.ToInt32(dgvr.Cells["FinacialID"].Value);
-                        DataSet printData = InvoiceManagerLogic.Instance.GetInvoicePrintData(finacialid, Constant.LetterMarket.InitialReceivable.ToString());
+                        int financialID = Convert.ToInt32(dgvr.Cells["FinacialID"].Value);
+                        DataSet printData = InvoiceManagerLogic.Instance.GetInvoicePrintData(financialID, Constant.LetterMarket.InitialReceivable.ToString());
 
                         if (printData != null && printData.Tables.Count > 0 && printData.Tables[0].Rows.Count > 0)
                         {
@@ -909,7 +909,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                             frm.InvoiceLayoutID = layoutid;
                             frm.BusinessType = Constant.LetterMarket.InitialReceivable.ToString();
                             frm.DataSource = printData;
-                            frm.InvoiceID = finacialid;
+                            frm.InvoiceID = financialID;
 
                             // 添加窗体关闭OK按钮进行操作
                             if (frm.ShowDialog() == DialogResult.OK)
