@@ -22,7 +22,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         /// Output of SaveInitialPayable, passed by ref; after a successful save it holds the new
         /// record's ID and is added to IDList.
         /// </summary>
-        private int _finacialID;                 //初始化应付ID
+        private int _financialID;                 //初始化应付ID
         /// <summary>
         /// Set once any save succeeds; FormClosed turns it into DialogResult.OK so the caller knows
         /// to refresh.
@@ -177,9 +177,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "初始应付", "保存"), Text,
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
                     _isRefresh = true;
-                    // _finacialID is only meaningful when result > 0, so it is recorded only in
+                    // _financialID is only meaningful when result > 0, so it is recorded only in
                     // this branch.
-                    IDList.Add(_finacialID);
+                    IDList.Add(_financialID);
                     // The form is cleared and kept open, so several payables can be entered in one
                     // session; each ID is collected in turn.
                     ClearFormData();
@@ -427,9 +427,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                // The logic layer fills _finacialID by ref; the form reads it only when the
+                // The logic layer fills _financialID by ref; the form reads it only when the
                 // returned code is positive.
-                return BusinessCashierLogic.Instance.SaveInitialPayable(_initialData, ref _finacialID);
+                return BusinessCashierLogic.Instance.SaveInitialPayable(_initialData, ref _financialID);
             }
             catch (Exception ex)
             {
