@@ -22,7 +22,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         private InitialData _initialData;
 
         // 财务ID
-        private int _finacialID;
+        private int _financialID;
 
         // 是否刷新数据
         private bool _isRefresh;
@@ -169,9 +169,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                     // Marks the session as changed so that closing the form reports OK to the
                     // caller.
                     _isRefresh = true;
-                    // _finacialID was filled by reference during the save; collecting it lets the
+                    // _financialID was filled by reference during the save; collecting it lets the
                     // caller see every entry saved while the form stayed open.
-                    IDList.Add(_finacialID);
+                    IDList.Add(_financialID);
                     //清空界面数据
                     ClearFormData();
                 }
@@ -393,8 +393,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                // _finacialID is passed by reference and receives the ID assigned by the service.
-                return BusinessCashierLogic.Instance.SaveInitialPrePaid(_initialData, ref _finacialID);
+                // _financialID is passed by reference and receives the ID assigned by the service.
+                return BusinessCashierLogic.Instance.SaveInitialPrePaid(_initialData, ref _financialID);
             }
             catch (Exception ex)
             {
