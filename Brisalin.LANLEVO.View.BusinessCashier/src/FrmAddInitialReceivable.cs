@@ -26,7 +26,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         /// Filled through the out parameter of the save call and added to IDList only when the save
         /// returns a positive ID.
         /// </summary>
-        private int _finacialID;
+        private int _financialID;
         /// <summary>
         /// Becomes true after the first successful save and stays true, so closing reports OK even
         /// if later saves fail.
@@ -189,9 +189,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 {
                     MessageBox.Show(string.Format(DKResources.Messages.MESSAGE_I001, "初始应收", "保存"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     _isRefresh = true;
-                    // _finacialID comes from the out parameter of SaveInitialReceivable, not from
+                    // _financialID comes from the out parameter of SaveInitialReceivable, not from
                     // returnID.
-                    IDList.Add(_finacialID);
+                    IDList.Add(_financialID);
                     // Clears the entry for the next one but keeps the chosen object type.
                     ClearFormData();
                 }
@@ -470,9 +470,9 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         {
             try
             {
-                // Runs through DoAsync from btnSave_Click. The out parameter sets _finacialID as a
+                // Runs through DoAsync from btnSave_Click. The out parameter sets _financialID as a
                 // side effect, and the return value is cast to int by the caller.
-                return BusinessCashierLogic.Instance.SaveInitialReceivable(_initialData, ref  _finacialID);
+                return BusinessCashierLogic.Instance.SaveInitialReceivable(_initialData, ref  _financialID);
             }
             catch (Exception ex)
             {
