@@ -22,7 +22,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
         private Button btnSave;
         private Button btnClose;
         private Constant.EditStatus _editStatus;
-        private int _finacialID;
+        private int _financialID;
 
         /// <summary>
         /// 本窗口保存的单据ID
@@ -39,7 +39,7 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             : this()
         {
             _editStatus = editStatus;
-            _finacialID = finacialID;
+            _financialID = finacialID;
             if (_editStatus == Constant.EditStatus.SELECTUNITTOGETPREPAY)
             {
                 Text = "取预付款";
@@ -115,14 +115,14 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 account.Object = sbxSupplier.SuppliersID.Value;
                 account.AccountSum = accountSum;
                 account.Remarks = txtRemarks.Text.Trim();
-                account.FinacialID = _finacialID;
+                account.FinacialID = _financialID;
                 account.IsGetPrepaid = _editStatus == Constant.EditStatus.SELECTUNITTOGETPREPAY;
-                int finacialID = 0;
-                int result = BusinessCashierLogic.Instance.SavePrepaidManagerData(account, ref finacialID);
+                int financialID = 0;
+                int result = BusinessCashierLogic.Instance.SavePrepaidManagerData(account, ref financialID);
                 if (result > 0)
                 {
                     MessageBox.Show(string.Format(Messages.MESSAGE_I001, "预付款", "保存"), Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    IDList.Add(finacialID);
+                    IDList.Add(financialID);
                     txtAccountSum.Text = string.Empty;
                     txtRemarks.Text = string.Empty;
                 }
