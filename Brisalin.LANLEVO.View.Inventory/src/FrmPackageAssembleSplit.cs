@@ -289,10 +289,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                     DialogResult dialogResult = s_CMN_031.ShowDialog();
                     if (dialogResult == DialogResult.OK)
                     {
-                        string currentHidenColumn = s_CMN_031.CurrentHideColumn;
-                        string allHidenColumn = s_CMN_031.AllColumn;
+                        string currentHideColumn = s_CMN_031.CurrentHideColumn;
+                        string allColumn = s_CMN_031.AllColumn;
                         //按钮设置当前显示隐藏
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvAssembleSplit, allHidenColumn, currentHidenColumn);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvAssembleSplit, allColumn, currentHideColumn);
                     }
                 }
             }
@@ -398,10 +398,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                     DialogResult dialogResult = s_CMN_031.ShowDialog();
                     if (dialogResult == DialogResult.OK)
                     {
-                        string currentHidenColumn = s_CMN_031.CurrentHideColumn;
-                        string allHidenColumn = s_CMN_031.AllColumn;
+                        string currentHideColumn = s_CMN_031.CurrentHideColumn;
+                        string allColumn = s_CMN_031.AllColumn;
                         //按钮设置当前显示隐藏
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvPackageDetail, allHidenColumn, currentHidenColumn);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvPackageDetail, allColumn, currentHideColumn);
                     }
                 }
             }
@@ -442,10 +442,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                     DialogResult dialogResult = s_CMN_031.ShowDialog();
                     if (dialogResult == DialogResult.OK)
                     {
-                        string currentHidenColumn = s_CMN_031.CurrentHideColumn;
-                        string allHidenColumn = s_CMN_031.AllColumn;
+                        string currentHideColumn = s_CMN_031.CurrentHideColumn;
+                        string allColumn = s_CMN_031.AllColumn;
                         //按钮设置当前显示隐藏
-                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvComponentDetail, allHidenColumn, currentHidenColumn);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(dgvComponentDetail, allColumn, currentHideColumn);
                     }
                 }
             }
