@@ -587,11 +587,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                     if (_result == DialogResult.OK)
                     {
                         //设置当前界面默认隐藏的列
-                        string _currentCurrentDefaultHideColumn = "StepNo,Reviewer" + "," + _s_cmn_031.CurrentHideColumn;
+                        string _currentHideColumn = "StepNo,Reviewer" + "," + _s_cmn_031.CurrentHideColumn;
                         //当前本界面数据中所有的字段
                         string _AllSelfColumn = _s_cmn_031.AllColumn;
                         //设置跟随UI界面
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvAssembleSplit, _AllSelfColumn, _currentCurrentDefaultHideColumn);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvAssembleSplit, _AllSelfColumn, _currentHideColumn);
                     }
                 }
                 #endregion
@@ -657,11 +657,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                     if (_result == DialogResult.OK)
                     {
                         //设置当前界面默认隐藏的列
-                        string _currentCurrentDefaultHideColumn = _s_cmn_031.CurrentHideColumn;
+                        string _currentHideColumn = _s_cmn_031.CurrentHideColumn;
                         //当前本界面数据中所有的字段
                         string _AllSelfColumn = _s_cmn_031.AllColumn;
                         //设置跟随UI界面
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvPackageDetail, _AllSelfColumn, _currentCurrentDefaultHideColumn);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvPackageDetail, _AllSelfColumn, _currentHideColumn);
                     }
                 }
                 #endregion
@@ -701,11 +701,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                     if (_result == DialogResult.OK)
                     {
                         //设置当前界面默认隐藏的列
-                        string _currentCurrentDefaultHideColumn = _s_cmn_031.CurrentHideColumn;
+                        string _currentHideColumn = _s_cmn_031.CurrentHideColumn;
                         //当前本界面数据中所有的字段
                         string _AllSelfColumn = _s_cmn_031.AllColumn;
                         //设置跟随UI界面
-                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvComponentDetail, _AllSelfColumn, _currentCurrentDefaultHideColumn);
+                        CommonLogic.Instance.SetCurrentFormHideColumns(this.dgvComponentDetail, _AllSelfColumn, _currentHideColumn);
                     }
                 }
                 #endregion
