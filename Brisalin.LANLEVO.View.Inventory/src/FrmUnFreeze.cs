@@ -119,9 +119,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 // Weight precision comes from the MEASUREMENTS setting, e.g. a value of 3 gives
                 // "F3".
-                string StatuValue = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable,
+                string weightFormat = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable,
                                             Constant.SettingType.MEASUREMENTS);
-                dgvUnFreezeDetail.Columns["Weight"].DefaultCellStyle.Format = StatuValue;
+                dgvUnFreezeDetail.Columns["Weight"].DefaultCellStyle.Format = weightFormat;
                 // Detaching the tab takes the approval page out of view while dgvAuditDetail still
                 // receives data.
                 tablAudit.Parent = null;
