@@ -1690,8 +1690,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                         _warehouseData = S_CMN_013.DataSource;
                         if (S_CMN_013.PositionNumberTable != null && S_CMN_013.PositionNumberTable.Rows.Count > 0)
                         {
-                            DataTable dtPostionNumber = (this.dgvReturnDetail.Columns["PositionNumber"] as DataGridViewDropDownListColumn).PositionNumberTable;
-                            dtPostionNumber.Merge(S_CMN_013.PositionNumberTable, true);
+                            DataTable positionNumberTable = (this.dgvReturnDetail.Columns["PositionNumber"] as DataGridViewDropDownListColumn).PositionNumberTable;
+                            positionNumberTable.Merge(S_CMN_013.PositionNumberTable, true);
                         }
                     }
                 }
