@@ -462,11 +462,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                             {
                                 string[] amountNames = new string[] { "FeeAmount" };
                                 string[] weightNames = new string[] { "Weight" };
-                                string[] quantitys = new string[] { "FreezeQuantity", "ALLUnFreezeQuantity", "UnFreezeQuantity" };
+                                string[] quantityNames = new string[] { "FreezeQuantity", "ALLUnFreezeQuantity", "UnFreezeQuantity" };
                                 // The printed voucher always shows weight with 3 decimals,
                                 // independent of the grid's weight setting.
                                 string weightdecimalPlaces = "3";
-                                Common.Instance.FormatAmountDecimalplaces(amountNames, weightNames, quantitys,
+                                Common.Instance.FormatAmountDecimalplaces(amountNames, weightNames, quantityNames,
                                     ref resultDs, weightdecimalPlaces);
 
                                 FrmInvoicePrint frmPrint = FrmInvoicePrint.Instance();
