@@ -959,13 +959,13 @@ namespace Brisalin.LANLEVO.View.Inventory
 							{
 								"Weight"
 							};
-							var quantitys = new[]
+							var quantities = new[]
 							{
 								"BreakageQuantity",
 								"DeliveryQuantity"
 							};
 							var decimalPlaceType = "3";
-							Common.Instance.FormatAmountDecimalplaces(amounts, weights, quantitys, ref invoicePrintData, decimalPlaceType);
+							Common.Instance.FormatAmountDecimalplaces(amounts, weights, quantities, ref invoicePrintData, decimalPlaceType);
 							var frmInvoicePrint = FrmInvoicePrint.Instance();
 							frmInvoicePrint.InvoiceLayoutID = invoiceLayoutID;
 							frmInvoicePrint.BusinessType = Constant.LetterMarket.Breakage.ToString();
