@@ -925,10 +925,10 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                             #region 金额小数位数
                             string[] amounts = { "GoodsAmountSum"};
                             string[] weights = { "Weight" };
-                            string[] quantitys ={"CheckQuantity" };
+                            string[] quantities ={"CheckQuantity" };
                             // Format GoodsAmountSum, Weight and CheckQuantity in the print data to
                             // the given decimal places before it reaches the layout.
-                            Common.Instance.FormatAmountDecimalplaces(amounts, weights,quantitys,ref dataSet, "4");
+                            Common.Instance.FormatAmountDecimalplaces(amounts, weights,quantities,ref dataSet, "4");
                             #endregion 金额小数位数
                             FrmInvoicePrint print = FrmInvoicePrint.Instance();
                             print.InvoiceLayoutID = invoiceLayoutID;
