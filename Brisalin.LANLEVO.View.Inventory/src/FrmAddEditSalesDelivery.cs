@@ -73,7 +73,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 刷新数据前的出库数量
         /// </summary>
-        private object         _deliveryQuantityobj;
+        private object         _deliveryQuantity;
 
         /// <summary>
         /// 刷新数据前的箱数量
@@ -898,7 +898,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     SetBrushNotEnable(true);
                     if ("DeliveryQuantity".Equals(dgvSaleDeliveryDetail.Columns[cell.ColumnIndex].Name))
                     {
-                        _deliveryQuantityobj = string.Concat(dgvSaleDeliveryDetail.CurrentRow.Cells[cell.ColumnIndex].Value);
+                        _deliveryQuantity = string.Concat(dgvSaleDeliveryDetail.CurrentRow.Cells[cell.ColumnIndex].Value);
                     }
                     else if ("Remarks".Equals(dgvSaleDeliveryDetail.Columns[cell.ColumnIndex].Name))
                     {
@@ -955,10 +955,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         // An empty source quantity is not pasted, which avoids Convert.ToDecimal
                         // on an empty string.
-                        if (!string.IsNullOrEmpty(string.Concat(_deliveryQuantityobj)))
+                        if (!string.IsNullOrEmpty(string.Concat(_deliveryQuantity)))
                         {
                             string decimalPlace = "F" + dgvSaleDeliveryDetail.CurrentRow.Cells["DecimalPlaces"].Value;
-                            dgvSaleDeliveryDetail.CurrentRow.Cells[cell.ColumnIndex].Value = Convert.ToDecimal(_deliveryQuantityobj).ToString(decimalPlace);
+                            dgvSaleDeliveryDetail.CurrentRow.Cells[cell.ColumnIndex].Value = Convert.ToDecimal(_deliveryQuantity).ToString(decimalPlace);
                             SetBoxAndPiece(dgvSaleDeliveryDetail.CurrentRow);
                         }
                     }
