@@ -83,7 +83,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 出库数量复制数据
         /// </summary>
-        private object _deliveryQuantityobj = null;
+        private object _deliveryQuantity = null;
         /// <summary>
         /// 箱复制数据
         /// </summary>
@@ -273,7 +273,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         // Appending string.Empty turns a null cell value into "", so a copied
                         // empty cell is later skipped by the null-or-empty check.
-                        this._deliveryQuantityobj = this.dgvOtherDeliveryDetail.CurrentRow.Cells[currentCell.ColumnIndex].Value + string.Empty;
+                        this._deliveryQuantity = this.dgvOtherDeliveryDetail.CurrentRow.Cells[currentCell.ColumnIndex].Value + string.Empty;
                     }
                     else if ("Remarks".Equals(this.dgvOtherDeliveryDetail.Columns[currentCell.ColumnIndex].Name))
                     {
@@ -680,12 +680,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                     //// 判断当前选中的列名，为指定列赋值
                     if ("DeliveryQuantity".Equals(this.dgvOtherDeliveryDetail.Columns[currentCell.ColumnIndex].Name))
                     {
-                        if (!string.IsNullOrEmpty(this._deliveryQuantityobj + string.Empty))
+                        if (!string.IsNullOrEmpty(this._deliveryQuantity + string.Empty))
                         {
                             // A brushed quantity is reformatted to the target row's own decimal
                             // places, and box and piece are then derived from it.
                             string strDeliveryDigit = "F" + this.dgvOtherDeliveryDetail.CurrentRow.Cells["DecimalPlaces"].Value;
-                            this.dgvOtherDeliveryDetail.CurrentRow.Cells[currentCell.ColumnIndex].Value = Convert.ToDecimal(this._deliveryQuantityobj).ToString(strDeliveryDigit);
+                            this.dgvOtherDeliveryDetail.CurrentRow.Cells[currentCell.ColumnIndex].Value = Convert.ToDecimal(this._deliveryQuantity).ToString(strDeliveryDigit);
                             //// 根据系数计算箱和片/个的数据
                             this.SetBoxAndPiece(this.dgvOtherDeliveryDetail.CurrentRow);
                         }
