@@ -27,7 +27,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         int _newDeliveryID = 0;
         int _columnIndex = -1;
         bool _isBrushIsOpen = false;
-        object _deliveryQuantityobj = null;
+        object _deliveryQuantity = null;
         object _box = null;
         object _piece = null;
         object _remarks = null;
@@ -555,7 +555,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     SetBrushNotEnable(true);
                     if ("DeliveryQuantity".Equals(dgvReturnDeliveryDetail.Columns[currentCell.ColumnIndex].Name))
                     {
-                        _deliveryQuantityobj = dgvReturnDeliveryDetail.CurrentRow.Cells[currentCell.ColumnIndex].Value + string.Empty;
+                        _deliveryQuantity = dgvReturnDeliveryDetail.CurrentRow.Cells[currentCell.ColumnIndex].Value + string.Empty;
                     }
                     else if ("Remarks".Equals(dgvReturnDeliveryDetail.Columns[currentCell.ColumnIndex].Name))
                     {
@@ -609,10 +609,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     if ("DeliveryQuantity".Equals(dgvReturnDeliveryDetail.Columns[currentCell.ColumnIndex].Name))
                     {
-                        if (!string.IsNullOrEmpty(_deliveryQuantityobj + ""))
+                        if (!string.IsNullOrEmpty(_deliveryQuantity + ""))
                         {
                             string dataFormat = "F" + dgvReturnDeliveryDetail.CurrentRow.Cells["DecimalPlaces"].Value;
-                            dgvReturnDeliveryDetail.CurrentRow.Cells[currentCell.ColumnIndex].Value = Convert.ToDecimal(_deliveryQuantityobj).ToString(dataFormat);
+                            dgvReturnDeliveryDetail.CurrentRow.Cells[currentCell.ColumnIndex].Value = Convert.ToDecimal(_deliveryQuantity).ToString(dataFormat);
                             SetBoxAndPiece(dgvReturnDeliveryDetail.CurrentRow);
                         }
                     }
