@@ -68,7 +68,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 出库数量是否只读 
         /// </summary>
-        private bool           _isDelieveryQuantityReadOnly;
+        private bool           _isDeliveryQuantityReadOnly;
 
         /// <summary>
         /// 刷新数据前的出库数量
@@ -227,14 +227,14 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     txtBarCode.Visible     = true;
                     lblBarCode.Visible     = true;
-                    _isDelieveryQuantityReadOnly = true;
+                    _isDeliveryQuantityReadOnly = true;
                     dgvSaleDeliveryDetail.Columns["DeliveryQuantity"].ReadOnly = true;
                 }
                 else
                 {
                     txtBarCode.Visible     = false;
                     lblBarCode.Visible     = false;
-                    _isDelieveryQuantityReadOnly = false;
+                    _isDeliveryQuantityReadOnly = false;
                     dgvSaleDeliveryDetail.Columns["DeliveryQuantity"].ReadOnly = false;
                 }
                 //设置销售客户信息是否只读
@@ -1073,7 +1073,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                     // In barcode mode the quantity starts at 0 and is built up by
                                     // scans. Otherwise it defaults to the whole unshipped
                                     // remainder, for example sales 10 minus out 4 gives 6.
-                                    if (_isDelieveryQuantityReadOnly)
+                                    if (_isDeliveryQuantityReadOnly)
                                     {
                                         dataRow["DeliveryQuantity"] = 0;
                                     }
@@ -1155,11 +1155,11 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             // All columns are locked first, then only the editable ones are reopened. Box and
             // Piece follow the scan-mode flag.
-            dgvSaleDeliveryDetail.Columns["DeliveryQuantity"].ReadOnly = _isDelieveryQuantityReadOnly;
+            dgvSaleDeliveryDetail.Columns["DeliveryQuantity"].ReadOnly = _isDeliveryQuantityReadOnly;
             dgvSaleDeliveryDetail.Columns["Remarks"].ReadOnly = false;
             dgvSaleDeliveryDetail.Columns["ColorNumber"].ReadOnly = false;
-            dgvSaleDeliveryDetail.Columns["Box"].ReadOnly = _isDelieveryQuantityReadOnly;
-            dgvSaleDeliveryDetail.Columns["Piece"].ReadOnly = _isDelieveryQuantityReadOnly;
+            dgvSaleDeliveryDetail.Columns["Box"].ReadOnly = _isDeliveryQuantityReadOnly;
+            dgvSaleDeliveryDetail.Columns["Piece"].ReadOnly = _isDeliveryQuantityReadOnly;
         }
 
         /// <summary>
