@@ -142,13 +142,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                                                                         CacheKey.Setting_List};
 
                 DataSet dsCache = CacheManager.GetCacheData(cacheKeys);
-                DataTable dtSystemSettings_List = new DataTable();
+                DataTable settingListTable = new DataTable();
                 // The cache lists are bound only when every requested table came back. Otherwise
                 // the selectors stay unbound and the decimal formats are read from an empty
                 // settings table.
                 if (dsCache != null && dsCache.Tables.Count >= cacheKeys.Length)
                 {
-                    dtSystemSettings_List = dsCache.Tables[CacheKey.Setting_List.ToString()].Copy();
+                    settingListTable = dsCache.Tables[CacheKey.Setting_List.ToString()].Copy();
                     DataTable dt;
                     // 单据状态
                     dt = dsCache.Tables[CacheKey.Dictionary_List.ToString()].Copy();
@@ -196,13 +196,13 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
 
                 //显示小数位
-                string strfield = "F" + Common.Instance.GetSystemSettingValues(dtSystemSettings_List, Constant.SettingType.CalculateAmount);
-                dgvCheckDetail.Columns["Weight"].DefaultCellStyle.Format = strfield;//Weight
+                string weightFormat = "F" + Common.Instance.GetSystemSettingValues(settingListTable, Constant.SettingType.CalculateAmount);
+                dgvCheckDetail.Columns["Weight"].DefaultCellStyle.Format = weightFormat;//Weight
 
-                string strfield1 = "F" + Common.Instance.GetSystemSettingValues(dtSystemSettings_List, Constant.SettingType.MoneyAmount);
-                dgvCheckDetail.Columns["CostPriceDifference"].DefaultCellStyle.Format = strfield1;//CostPriceDifference
-                dgvCheckDetail.Columns["CostPrice"].DefaultCellStyle.Format = strfield1;//CostPrice
-                dgvCheckDetail.Columns["CheckAmount"].DefaultCellStyle.Format = strfield1;//CheckAmount
+                string moneyFormat = "F" + Common.Instance.GetSystemSettingValues(settingListTable, Constant.SettingType.MoneyAmount);
+                dgvCheckDetail.Columns["CostPriceDifference"].DefaultCellStyle.Format = moneyFormat;//CostPriceDifference
+                dgvCheckDetail.Columns["CostPrice"].DefaultCellStyle.Format = moneyFormat;//CostPrice
+                dgvCheckDetail.Columns["CheckAmount"].DefaultCellStyle.Format = moneyFormat;//CheckAmount
 
 
                 // 加载默认库区信息
@@ -240,7 +240,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 设置check的值
         /// </summary>
-        private void SetCehck()
+        private void SetCheck()
         {
             try
             {
@@ -727,9 +727,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                         return;
                     }
                 }
-                // SetCehck reads tabDetail.SelectedIndex, so the goods filters go out only when
+                // SetCheck reads tabDetail.SelectedIndex, so the goods filters go out only when
                 // the detail tab is active.
-                SetCehck();
+                SetCheck();
                 this.EnableControls(false);
                 DataSet ds =( DataSet)this.DoAsync(GetCheckReport);
                 this.EnableControls(true);
@@ -842,15 +842,15 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         return;
                     }
-                    int int_CheckID = Convert.ToInt32(dgvCheck.CurrentRow.Cells["ChecksID"].Value);
-                    // The tab switch must come before SetCehck, so that the detail-tab goods
+                    int checkID = Convert.ToInt32(dgvCheck.CurrentRow.Cells["ChecksID"].Value);
+                    // The tab switch must come before SetCheck, so that the detail-tab goods
                     // filters go into the new Check.
                     tabDetail.SelectedIndex = 1;
 
-                    SetCehck();
-                    // SetCehck creates a new Check each time, so the row's ID has to be set after
+                    SetCheck();
+                    // SetCheck creates a new Check each time, so the row's ID has to be set after
                     // it. ChecksID is bound to the CheckID field.
-                    _check.CheckID = int_CheckID;
+                    _check.CheckID = checkID;
                     _check.IsOnlySearchDetail = true;
                     _check.IsCheckData = true;
                     this.EnableControls(false);
