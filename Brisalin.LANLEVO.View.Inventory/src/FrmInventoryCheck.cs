@@ -162,7 +162,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     }
                     dgvCheck.DataSource = null;
                     tsbtnEdit.Enabled = false;
-                    _check = SetCehck();
+                    _check = SetCheck();
                     _check.IDList = idList;
                     EnableControls(false);
                     DataSet ds = (DataSet)DoAsync(new Framework.DockPanel.AsyncMethod(GetCheckData));
@@ -453,7 +453,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     SetButtonEnables();
                     return;
                 }
-                _check = SetCehck();
+                _check = SetCheck();
                 btnSearch.Enabled = false;
                 btnClear.Enabled = false;
                 EnableControls(false);
@@ -686,7 +686,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// 设置搜索条件
         /// </summary>
         /// <returns>库存盘点实体类</returns>
-        private Framework.WebServiceClient.GalreDor.Check SetCehck()
+        private Framework.WebServiceClient.GalreDor.Check SetCheck()
         {
             try
             {
