@@ -617,10 +617,10 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     {
                         // The check is refused, and the flag reset to 0, if the goods amount is
                         // not a valid number.
-                        string mesText = Utility.IsValidNumber(Convert.ToString(dgvDelivery.CurrentRow.Cells["GoodsAmount"].EditedFormattedValue), "货物金额", (byte)1);
-                        if (!string.IsNullOrEmpty(mesText))
+                        string errorMessage = Utility.IsValidNumber(Convert.ToString(dgvDelivery.CurrentRow.Cells["GoodsAmount"].EditedFormattedValue), "货物金额", (byte)1);
+                        if (!string.IsNullOrEmpty(errorMessage))
                         {
-                            dgvDelivery.CurrentRow.ErrorText = mesText;
+                            dgvDelivery.CurrentRow.ErrorText = errorMessage;
                             dgvDelivery.CurrentRow.Cells["PayableCheckFlag"].Value = 0;
                             return;
                         }
@@ -636,10 +636,10 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                                 dgvDelivery.CurrentRow.Cells["PayableCheckFlag"].Value = 0;
                                 return;
                             }
-                            mesText = Utility.IsValidNumber(Convert.ToString(dgvDeliveryDetail.Rows[i].Cells["CheckOrderPrice"].EditedFormattedValue), "核对采购价", (byte)1);
-                            if (!string.IsNullOrEmpty(mesText))
+                            errorMessage = Utility.IsValidNumber(Convert.ToString(dgvDeliveryDetail.Rows[i].Cells["CheckOrderPrice"].EditedFormattedValue), "核对采购价", (byte)1);
+                            if (!string.IsNullOrEmpty(errorMessage))
                             {
-                                dgvDelivery.CurrentRow.ErrorText = mesText;
+                                dgvDelivery.CurrentRow.ErrorText = errorMessage;
                                 dgvDelivery.CurrentRow.Cells["PayableCheckFlag"].Value = 0;
                                 return;
                             }
@@ -715,14 +715,14 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                         // note.
                         if (!string.IsNullOrEmpty(Convert.ToString(row.Cells["ExChangeAmount"].Value)) && Convert.ToDecimal(row.Cells["ExChangeAmount"].Value) != 0)
                         {
-                            string mesText = Utility.IsValidNumber(Convert.ToString(row.Cells["ExChangeAmount"].Value), "调整金额", (byte)1);
-                            if (!string.IsNullOrEmpty(mesText))
+                            string errorMessage = Utility.IsValidNumber(Convert.ToString(row.Cells["ExChangeAmount"].Value), "调整金额", (byte)1);
+                            if (!string.IsNullOrEmpty(errorMessage))
                             {
                                 dgvDelivery.CurrentCell = row.Cells["ExChangeAmount"];
-                                row.ErrorText = mesText;
+                                row.ErrorText = errorMessage;
                                 return;
                             }
-                            mesText = string.Empty;
+                            errorMessage = string.Empty;
                             // The adjustment may not make the total negative. For example, with a
                             // goods amount of 100, -100 is accepted and -150 is rejected.
                             if (Convert.ToDecimal(Convert.ToString(row.Cells["ExChangeAmount"].Value)) < -1 * Convert.ToDecimal(Convert.ToString(row.Cells["GoodsAmount"].Value)))
@@ -836,24 +836,24 @@ namespace Brisalin.LANLEVO.View.FinanceCheck
                     if ("CheckOrderPrice".Equals(col.Name) && !string.IsNullOrEmpty(Convert.ToString(row.Cells["CheckOrderPrice"].Value)) && Convert.ToDecimal(row.Cells["CheckOrderPrice"].Value) > 0)
                     {
                         #region 采购价
-                        string mesText = Utility.IsValidNumber(Convert.ToString(row.Cells["CheckOrderPrice"].Value), "核对采购价", (byte)1);
-                        if (!string.IsNullOrEmpty(mesText))
+                        string errorMessage = Utility.IsValidNumber(Convert.ToString(row.Cells["CheckOrderPrice"].Value), "核对采购价", (byte)1);
+                        if (!string.IsNullOrEmpty(errorMessage))
                         {
                             dgvDeliveryDetail.CurrentCell = row.Cells["CheckOrderPrice"];
-                            row.ErrorText = mesText;
+                            row.ErrorText = errorMessage;
                             return;
                         }
                         #endregion
-                        mesText = string.Empty;
+                        errorMessage = string.Empty;
                         decimal amount = GetAmount();
                         // The goods amount is written with six decimals before it is validated.
                         // For example, 33 is stored as "33.000000".
                         dgvDelivery.CurrentRow.Cells["GoodsAmount"].Value = amount.ToString("F6");
-                        mesText = Utility.IsValidNumber(Convert.ToString(dgvDelivery.CurrentRow.Cells["GoodsAmount"].Value), "货物金额", (byte)1);
-                        if (!string.IsNullOrEmpty(mesText))
+                        errorMessage = Utility.IsValidNumber(Convert.ToString(dgvDelivery.CurrentRow.Cells["GoodsAmount"].Value), "货物金额", (byte)1);
+                        if (!string.IsNullOrEmpty(errorMessage))
                         {
                             dgvDeliveryDetail.CurrentCell = row.Cells["CheckOrderPrice"];
-                            row.ErrorText = mesText;
+                            row.ErrorText = errorMessage;
                             return;
                         }
                         dgvDelivery.CurrentRow.Cells["PayableCheckFlag"].Value = 1;
