@@ -104,12 +104,12 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
                 tsbtnReprintReceipt.Enabled = false;
 
                 //设置金额数据格式
-                string ParAmountAccuracy = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.ParAmountAccuracy);
+                string amountFormat = "F" + Common.Instance.GetSystemSettingValues(Constant.SettingType.ParAmountAccuracy);
                 // The setting is a digit count; a value of 2 gives "F2", which shows 1234.5 as
                 // 1234.50.
-                dgvRoastedPay.Columns["PayAccountPayable"].DefaultCellStyle.Format = ParAmountAccuracy;
-                dgvRoastedPayDetail.Columns["AccountPayable"].DefaultCellStyle.Format = ParAmountAccuracy;
-                dgvRoastedPayDetail.Columns["DetailPayAccountPayable"].DefaultCellStyle.Format = ParAmountAccuracy;
+                dgvRoastedPay.Columns["PayAccountPayable"].DefaultCellStyle.Format = amountFormat;
+                dgvRoastedPayDetail.Columns["AccountPayable"].DefaultCellStyle.Format = amountFormat;
+                dgvRoastedPayDetail.Columns["DetailPayAccountPayable"].DefaultCellStyle.Format = amountFormat;
 
                 //获取供应商信息
                 EnableControls(false);
