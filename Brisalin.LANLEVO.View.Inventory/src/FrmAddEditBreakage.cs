@@ -161,10 +161,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                 Object[] valueFlag = new Object[] { 1 };
                 org.SalesFlags = salesFlag;
                 org.ValueFlags = valueFlag;
-                DataSet orgds = SystemManageLogic.Instance.GetOrganizationByCondition(org);
+                DataSet organizationDataSet = SystemManageLogic.Instance.GetOrganizationByCondition(org);
                 this.sbxBusinessOrganization.PurviewType = Convert.ToByte(Constant.PurviewType.BusinessDepartment);
                 this.sbxBusinessOrganization.IsOnlyDisplayEnd = true;
-                this.sbxBusinessOrganization.DataSource = orgds.Tables[0];
+                this.sbxBusinessOrganization.DataSource = organizationDataSet.Tables[0];
                 this.sbxBusinessOrganization.ReadOnly = true;
 
                 // Passing INT_IS_NULL fetches the table shapes. Binding Clone() copies gives the
