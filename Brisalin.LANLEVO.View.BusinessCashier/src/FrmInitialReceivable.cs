@@ -815,17 +815,17 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
             {
                 // This runs once from Load, and items are only ever appended. Calling it again on
                 // the same instance would add a second copy of every menu entry.
-                DataSet dstable = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.InitialReceivable.ToString());
+                DataSet invoiceLayoutDataSet = CommonLogic.Instance.GetInvoiceLayout(Constant.LetterMarket.InitialReceivable.ToString());
 
-                if (dstable != null && dstable.Tables.Count > 0 && dstable.Tables[0].Rows.Count > 0)
+                if (invoiceLayoutDataSet != null && invoiceLayoutDataSet.Tables.Count > 0 && invoiceLayoutDataSet.Tables[0].Rows.Count > 0)
                 {
                     #region 显示票据样式
-                    for (int i = 0; i < dstable.Tables[0].Rows.Count; i++)
+                    for (int i = 0; i < invoiceLayoutDataSet.Tables[0].Rows.Count; i++)
                     {
                         //新建列表
                         ToolStripMenuItem tool = new ToolStripMenuItem();
-                        tool.Text = dstable.Tables[0].Rows[i]["InvoiceLayoutName"].ToString();
-                        tool.Tag = dstable.Tables[0].Rows[i]["InvoiceLayoutID"];
+                        tool.Text = invoiceLayoutDataSet.Tables[0].Rows[i]["InvoiceLayoutName"].ToString();
+                        tool.Tag = invoiceLayoutDataSet.Tables[0].Rows[i]["InvoiceLayoutID"];
                         // Each layout gets two separate menu items, one for each drop-down. A
                         // ToolStripItem can belong to only one owner collection, so adding the
                         // same item to the second menu would remove it from the first.
@@ -834,8 +834,8 @@ namespace Brisalin.LANLEVO.View.BusinessCashier
 
                         //新建列表
                         tool = new ToolStripMenuItem();
-                        tool.Text = dstable.Tables[0].Rows[i]["InvoiceLayoutName"].ToString();
-                        tool.Tag = dstable.Tables[0].Rows[i]["InvoiceLayoutID"];
+                        tool.Text = invoiceLayoutDataSet.Tables[0].Rows[i]["InvoiceLayoutName"].ToString();
+                        tool.Tag = invoiceLayoutDataSet.Tables[0].Rows[i]["InvoiceLayoutID"];
                         tsbtnReprintReceipt.DropDown.Items.Add(tool);
                         tool.Click += new System.EventHandler(Submenu_Click);
                     }
