@@ -617,8 +617,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                     dgvSpecification.Columns["FeeAmount"].DefaultCellStyle.Format = feeAmountformat;
 
                     // 明细重量小数位数
-                    string Weightformat = "F" + Common.Instance.GetSystemSettingValues(dtSettingValue, Constant.SettingType.SETTING_GOODSWEIGHTDECIMAL);
-                    dgvSpecificationDetail.Columns["Weight"].DefaultCellStyle.Format = Weightformat;
+                    string weightFormat = "F" + Common.Instance.GetSystemSettingValues(dtSettingValue, Constant.SettingType.SETTING_GOODSWEIGHTDECIMAL);
+                    dgvSpecificationDetail.Columns["Weight"].DefaultCellStyle.Format = weightFormat;
                 }
 
                 #endregion
