@@ -1422,8 +1422,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet printData = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newReturnID,((LetterMarket)LetterMarket.INVENTORYRETURN).ToString());
-                return printData;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newReturnID,((LetterMarket)LetterMarket.INVENTORYRETURN).ToString());
             }
             catch (Exception ex)
             {
@@ -1691,8 +1690,8 @@ namespace Brisalin.LANLEVO.View.Inventory
                         _warehouseData = S_CMN_013.DataSource;
                         if (S_CMN_013.PositionNumberTable != null && S_CMN_013.PositionNumberTable.Rows.Count > 0)
                         {
-                            DataTable dtPostionNumber = (this.dgvReturnDetail.Columns["PositionNumber"] as DataGridViewDropDownListColumn).PositionNumberTable;
-                            dtPostionNumber.Merge(S_CMN_013.PositionNumberTable, true);
+                            DataTable positionNumberTable = (this.dgvReturnDetail.Columns["PositionNumber"] as DataGridViewDropDownListColumn).PositionNumberTable;
+                            positionNumberTable.Merge(S_CMN_013.PositionNumberTable, true);
                         }
                     }
                 }
@@ -1780,8 +1779,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet dsPositionNumber = SystemManageLogic.Instance.GetWarehousePosition(_warehouseID);
-                return dsPositionNumber;
+                return SystemManageLogic.Instance.GetWarehousePosition(_warehouseID);
             }
             catch (Exception ex)
             {

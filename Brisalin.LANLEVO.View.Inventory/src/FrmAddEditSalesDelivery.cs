@@ -68,12 +68,12 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 出库数量是否只读 
         /// </summary>
-        private bool           _isDelieveryQuantityReadOnly;
+        private bool           _isDeliveryQuantityReadOnly;
 
         /// <summary>
         /// 刷新数据前的出库数量
         /// </summary>
-        private object         _deliveryQuantityobj;
+        private object         _deliveryQuantity;
 
         /// <summary>
         /// 刷新数据前的箱数量
@@ -227,14 +227,14 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     txtBarCode.Visible     = true;
                     lblBarCode.Visible     = true;
-                    _isDelieveryQuantityReadOnly = true;
+                    _isDeliveryQuantityReadOnly = true;
                     dgvSaleDeliveryDetail.Columns["DeliveryQuantity"].ReadOnly = true;
                 }
                 else
                 {
                     txtBarCode.Visible     = false;
                     lblBarCode.Visible     = false;
-                    _isDelieveryQuantityReadOnly = false;
+                    _isDeliveryQuantityReadOnly = false;
                     dgvSaleDeliveryDetail.Columns["DeliveryQuantity"].ReadOnly = false;
                 }
                 //设置销售客户信息是否只读
@@ -898,7 +898,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     SetBrushNotEnable(true);
                     if ("DeliveryQuantity".Equals(dgvSaleDeliveryDetail.Columns[cell.ColumnIndex].Name))
                     {
-                        _deliveryQuantityobj = string.Concat(dgvSaleDeliveryDetail.CurrentRow.Cells[cell.ColumnIndex].Value);
+                        _deliveryQuantity = string.Concat(dgvSaleDeliveryDetail.CurrentRow.Cells[cell.ColumnIndex].Value);
                     }
                     else if ("Remarks".Equals(dgvSaleDeliveryDetail.Columns[cell.ColumnIndex].Name))
                     {
@@ -955,10 +955,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                     {
                         // An empty source quantity is not pasted, which avoids Convert.ToDecimal
                         // on an empty string.
-                        if (!string.IsNullOrEmpty(string.Concat(_deliveryQuantityobj)))
+                        if (!string.IsNullOrEmpty(string.Concat(_deliveryQuantity)))
                         {
                             string decimalPlace = "F" + dgvSaleDeliveryDetail.CurrentRow.Cells["DecimalPlaces"].Value;
-                            dgvSaleDeliveryDetail.CurrentRow.Cells[cell.ColumnIndex].Value = Convert.ToDecimal(_deliveryQuantityobj).ToString(decimalPlace);
+                            dgvSaleDeliveryDetail.CurrentRow.Cells[cell.ColumnIndex].Value = Convert.ToDecimal(_deliveryQuantity).ToString(decimalPlace);
                             SetBoxAndPiece(dgvSaleDeliveryDetail.CurrentRow);
                         }
                     }
@@ -1073,7 +1073,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                                     // In barcode mode the quantity starts at 0 and is built up by
                                     // scans. Otherwise it defaults to the whole unshipped
                                     // remainder, for example sales 10 minus out 4 gives 6.
-                                    if (_isDelieveryQuantityReadOnly)
+                                    if (_isDeliveryQuantityReadOnly)
                                     {
                                         dataRow["DeliveryQuantity"] = 0;
                                     }
@@ -1155,11 +1155,11 @@ namespace Brisalin.LANLEVO.View.Inventory
             }
             // All columns are locked first, then only the editable ones are reopened. Box and
             // Piece follow the scan-mode flag.
-            dgvSaleDeliveryDetail.Columns["DeliveryQuantity"].ReadOnly = _isDelieveryQuantityReadOnly;
+            dgvSaleDeliveryDetail.Columns["DeliveryQuantity"].ReadOnly = _isDeliveryQuantityReadOnly;
             dgvSaleDeliveryDetail.Columns["Remarks"].ReadOnly = false;
             dgvSaleDeliveryDetail.Columns["ColorNumber"].ReadOnly = false;
-            dgvSaleDeliveryDetail.Columns["Box"].ReadOnly = _isDelieveryQuantityReadOnly;
-            dgvSaleDeliveryDetail.Columns["Piece"].ReadOnly = _isDelieveryQuantityReadOnly;
+            dgvSaleDeliveryDetail.Columns["Box"].ReadOnly = _isDeliveryQuantityReadOnly;
+            dgvSaleDeliveryDetail.Columns["Piece"].ReadOnly = _isDeliveryQuantityReadOnly;
         }
 
         /// <summary>
@@ -1365,8 +1365,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                DataSet result = InvoiceManagerLogic.Instance.GetInvoicePrintData(_newDeliveryID, Convert.ToString(Constant.LetterMarket.DELIVERY));
-                return result;
+                return InvoiceManagerLogic.Instance.GetInvoicePrintData(_newDeliveryID, Convert.ToString(Constant.LetterMarket.DELIVERY));
             }
             catch (Exception ex)
             {
