@@ -568,7 +568,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     this.cboCustomerType.DataSource = customerTypeDataTable;
 
                     //SAL007 饰面方式
-
                     filter = "DictionaryType ='SAL007' and ValueFlag = 1";
                     dictionaryDataTable.DefaultView.RowFilter = filter;
                     DataTable paveStyleTable = dictionaryDataTable.DefaultView.ToTable();
@@ -601,7 +600,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
 
                     //是否使用库存
                     //SAL003
-
                     filter = "DictionaryType ='SAL003' and ValueFlag = 1";
                     dictionaryDataTable.DefaultView.RowFilter = filter;
                     DataTable usePositionTable = dictionaryDataTable.DefaultView.ToTable();
@@ -628,7 +626,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     (this.dgvOrderDetailG.Columns["UsePositionG"] as DataGridViewComboBoxColumn).ValueMember = "DictionaryID";
 
                     //装饰工序 SAL004
-
                     filter = "DictionaryType ='SAL004' and ValueFlag = 1";
                     dictionaryDataTable.DefaultView.RowFilter = filter;
                     DataTable decorationProcessTable = dictionaryDataTable.DefaultView.ToTable();
@@ -637,7 +634,6 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     this.cboDecorationProcess.DisplayMember = "DictionaryValue";
                     this.cboDecorationProcess.ValueMember = "DictionaryID";
                     this.cboDecorationProcess.DataSource = decorationProcessTable;
-
 
 
                     filter = "DictionaryType ='LTC003' and ValueFlag = 1";
