@@ -1316,7 +1316,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
                 ExceptionManager.AuthenticateFailRequest(ex);
             }
             // Reached only when the service call throws, because the try block returns on success.
-            return -2;
+            return 0;
         }
         #endregion
 
