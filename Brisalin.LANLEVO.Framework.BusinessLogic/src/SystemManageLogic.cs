@@ -2865,7 +2865,7 @@ namespace Brisalin.LANLEVO.Framework.BusinessLogic
             catch (Exception ex)
             {
                 ExceptionManager.AuthenticateFailRequest(ex);
-                return true;
+                return false;
             }
         }
 
