@@ -18,7 +18,7 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
     /// <summary>
     /// Integral behind the login: an exchange slip entered in FrmAddEditExchang, sent for approval
     /// in FrmExchang, audited (FrmExchangeAudit) and checked (FrmExchangeCheck); a member's points
-    /// reset in FrmIntegralReset.
+    /// reset in FrmIntegralReset; a points range searched in FrmIntegralReport and FrmIntegralDetailReport.
     /// </summary>
     [Collection("WebServiceManager")]
     public class IntegralTests : IDisposable
@@ -201,6 +201,26 @@ namespace Brisalin.LANLEVO.Tests.CustomerManager
                 // The reset waits for its audit (080702) as a request of the member.
                 DataRow reset = _session.StoredTable("MemberAdjust").Rows.Cast<DataRow>().Single();
                 Assert.Equal(new[] { "5", "0" }, new[] { Convert.ToString(reset["MemberID"]), Convert.ToDecimal(reset["Integral"]).ToString("0") });
+            }
+        }
+
+        [Fact]
+        public void APointsRangeListsTheMembersBetweenItsBounds()
+        {
+            // Members 5 and 6 with 30 and 250 points, as FrmAddEditCard issues them.
+            string remark = string.Empty;
+            CustomerManagerLogic.Instance.SaveMemberICCard(new MemberCard { IsAddCard = true, MemberID = 5, MemberTypeID = 1, CustomerName = "张三", CardNumber = "VIP0005", Integral = 30m }, ref remark);
+            CustomerManagerLogic.Instance.SaveMemberICCard(new MemberCard { IsAddCard = true, MemberID = 6, MemberTypeID = 1, CustomerName = "王五", CardNumber = "VIP0006", Integral = 250m }, ref remark);
+            foreach (DockPanelBase screen in new DockPanelBase[] { FrmIntegralReport.Instance(), FrmIntegralDetailReport.Instance() })
+            {
+                Open(screen);
+                Find<TextBox>(screen, "txtIntegralFrom").Text = "20";
+                Find<TextBox>(screen, "txtIntegralTo").Text = "100";
+                Call(screen, "tsbtnSearch_Click", null, EventArgs.Empty);
+
+                DataTable listed = (DataTable)Find<dkDataGridView>(screen, "dgvCard").DataSource;
+                Assert.Equal(new[] { "5" }, listed.Rows.Cast<DataRow>().Select(r => Convert.ToString(r["MemberID"])));
+                screen.Close();
             }
         }
 
