@@ -1624,6 +1624,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
             else
             {
                 GetSelectedRange(out columns, out rowIndexMin, out rowIndexMax);
+                // Only the selected columns, kept in display order.
+                dataGridViewColumnInfos = Array.FindAll(GetDataGridViewColumnInfos(), info => columns.Contains(Columns[info.ColumnName].Index));
             }
 
             List<int> intColumns = new List<int>();
@@ -1631,8 +1633,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
             {
                 for (int i = 0; i < dataGridViewColumnInfos.Length; i++)
                 {
-                    // The export columns are the visible grid columns in display order. Each is
-                    // named by the grid column's Name, with the header path as its caption.
+                    // The export columns are the visible grid columns (for a copy, the selected
+                    // ones) in display order. Each is named by the grid column's Name, with the
+                    // header path as its caption.
                     DataColumn dc = new DataColumn(dataGridViewColumnInfos[i].ColumnName);
                     dc.Caption = dataGridViewColumnInfos[i].TreeColumnText;
 
@@ -1669,9 +1672,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
                             value = "\t" + value;
                         }
 
-                        // i is the position among visible columns in display order, not the grid
-                        // column index. A CsvConverting handler may replace e.Value before it is
-                        // stored.
+                        // i is the position among the export columns in display order, not the
+                        // grid column index. A CsvConverting handler may replace e.Value before it
+                        // is stored.
                         var e = new CsvConvertingEventArgs(i, value);
                         OnCsvCoverting(e);
                         writeRow[j] = e.Value;

@@ -106,6 +106,20 @@ namespace Brisalin.LANLEVO.Tests.Controls
         }
 
         [Fact]
+        public void CopyTakesTheSelectedCellsOnly()
+        {
+            _grid.DataSource = _table;
+            Application.DoEvents();
+            _grid.ClearSelection();
+            _grid.Rows[0].Cells["Amount"].Selected = true;
+            _grid.Rows[1].Cells["Qty"].Selected = true;
+
+            // The raw values IsCopyData puts on the clipboard for a paste: the bounding rows and
+            // the selected columns, tab-separated.
+            Assert.Equal("120\t5\r\n80\t3\r\n", _grid.ToCsvString(false, true, false, false));
+        }
+
+        [Fact]
         public void ExportWritesTheVisibleColumnsAndTheTotalsRow()
         {
             _grid.Columns["Price"].Visible = false;
