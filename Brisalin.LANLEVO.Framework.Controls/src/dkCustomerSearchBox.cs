@@ -304,15 +304,14 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         this.CustomerName = _frmCustomer.CustomerRow["CustomerName"].ToString();
                         this.Contacts = _frmCustomer.CustomerRow["Contacts"].ToString();
                         this.Telephone = _frmCustomer.CustomerRow["Telephone"].ToString();
-                        // Format turns DBNull into "", and Convert.ToInt32("") throws. ChannelID,
-                        // ReporterID and OrganizationID must therefore hold numbers, and a failure
-                        // is rethrown out of the click handler.
-                        this.ChannelID = Convert.ToInt32(String.Format("{0}", _frmCustomer.CustomerRow["ChannelID"]));
-                        this.ReporterID = Convert.ToInt32(String.Format("{0}", _frmCustomer.CustomerRow["ReporterID"]));
+                        // An empty ChannelID, ReporterID or OrganizationID becomes null, as
+                        // CustomerType does below, instead of throwing.
+                        this.ChannelID = String.IsNullOrEmpty(_frmCustomer.CustomerRow["ChannelID"] + "") ? (int?)null : Convert.ToInt32(String.Format("{0}", _frmCustomer.CustomerRow["ChannelID"]));
+                        this.ReporterID = String.IsNullOrEmpty(_frmCustomer.CustomerRow["ReporterID"] + "") ? (int?)null : Convert.ToInt32(String.Format("{0}", _frmCustomer.CustomerRow["ReporterID"]));
                         // A reporter "A" with position "B" gives "A[B]". A missing position gives
                         // "A[]".
                         this.Reporter = _frmCustomer.CustomerRow["Reporter"] + "[" + _frmCustomer.CustomerRow["PositionName"] + "]";
-                        this.OrganizationID = Convert.ToInt32(String.Format("{0}", _frmCustomer.CustomerRow["OrganizationID"]));
+                        this.OrganizationID = String.IsNullOrEmpty(_frmCustomer.CustomerRow["OrganizationID"] + "") ? (int?)null : Convert.ToInt32(String.Format("{0}", _frmCustomer.CustomerRow["OrganizationID"]));
                         this.OrganizationName = String.Format("{0}", _frmCustomer.CustomerRow["OrganizationName"]);
                         this.OrganizationCode = String.Format("{0}", _frmCustomer.CustomerRow["OrganizationCode"]);
                         this.Address = _frmCustomer.CustomerRow["Address"].ToString();

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
@@ -82,6 +83,53 @@ namespace Brisalin.LANLEVO.Tests.Controls
             Assert.Null(_box.OrganizationID);
             Assert.Equal(string.Empty, _box.OrganizationCode);
             Assert.Equal(string.Empty, _box.Text);
+        }
+
+        [Fact]
+        public void CustomerWithoutDepartmentIsPickedWithNoDepartment()
+        {
+            DataSet customers = new DataSet("NewDataSet");
+            DataTable table = customers.Tables.Add("Customers");
+            foreach (string name in new[] { "CustomerCode", "CustomerName", "Contacts", "Telephone", "Address", "OrganizationCode", "OrganizationName", "Reporter", "PositionName" })
+            {
+                table.Columns.Add(name, typeof(string));
+            }
+            foreach (string name in new[] { "CustomerID", "ChannelID", "CustomerType", "OrganizationID", "ReporterID", "District", "ValueFlag" })
+            {
+                table.Columns.Add(name, typeof(int));
+            }
+            // A customer filed with a channel and a reporter but no business department.
+            DataRow row = table.Rows.Add("C007", "王先生", "王先生", "13800000000", "中山路1号");
+            row["CustomerID"] = 7;
+            row["ChannelID"] = 2;
+            row["ReporterID"] = 5;
+            row["ValueFlag"] = 1;
+            string zipped = Convert.ToBase64String(DataSetZip.Compress(customers));
+            _server.Answer("GetCustomers", body => "<GetCustomersResult>" + zipped + "</GetCustomersResult>");
+
+            dkCustomerSearchBox customerBox = new dkCustomerSearchBox();
+            customerBox.Location = new Point(10, 90);
+            _form.Controls.Add(customerBox);
+            Timer pick = new Timer { Interval = 200 };
+            pick.Tick += delegate
+            {
+                S_CMN_006 dialog = Application.OpenForms.OfType<S_CMN_006>().FirstOrDefault(f => f.Visible);
+                DataGridView list = dialog == null ? null : (DataGridView)dialog.Controls["dgvList"];
+                if (list != null && list.CurrentRow != null)
+                {
+                    pick.Stop();
+                    dialog.BeginInvoke((MethodInvoker)delegate { ((Button)dialog.Controls["btnOK"]).PerformClick(); });
+                }
+            };
+            pick.Start();
+            ((Button)customerBox.Controls["btnSearch"]).PerformClick();
+            pick.Dispose();
+
+            Assert.Equal(7, customerBox.CustomerID);
+            Assert.Equal("C007", customerBox.Text);
+            Assert.Equal(2, customerBox.ChannelID);
+            Assert.Equal(5, customerBox.ReporterID);
+            Assert.Null(customerBox.OrganizationID);
         }
     }
 }
