@@ -45,7 +45,7 @@ namespace Brisalin.LANLEVO.Framework.DataModel
         /// <summary>
         /// 辅料类型名称
         /// </summary>
-        public int MaterialKindName { get; set; }
+        public string MaterialKindName { get; set; }
         /// <summary>
         /// 仓库ID
         /// </summary>
