@@ -589,7 +589,9 @@ namespace Brisalin.LANLEVO.View.SystemManager
                     object result =
                     DoAsync(()=>   SystemManageLogic.Instance.GetGoodsCirculateType(onlyCode));
                     var circulateType = (int)result;
-                    var circulateTypeCN = circulateType.ToString();
+                    // The server answers the circulate type as a number; 1 is circulation by whole
+                    // units (按整数流通), the one type whose quantity must have no fraction.
+                    var circulateTypeCN = circulateType == 1 ? Constant.CIRCULATETYPE_WHOLE : circulateType.ToString();
                     //验证按整数流通
                     decimal enterQuantity = Convert.ToDecimal(dgvInventory.Rows[i].Cells["EnterQuantity"].Value);
                     if ("按整数流通".Equals(circulateTypeCN)
