@@ -731,7 +731,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                             }
                             dgvReturnDetail.DataSource = ds.Tables[0];
                             dgvFee.DataSource = ds.Tables[1];
-                            dgvAuditDetail.DataSource = ds.Tables[2];
+                            // The approval steps come third; an answer without them still shows
+                            // the lines, fees and boxes and pieces.
+                            if (ds.Tables.Count > 2)
+                            {
+                                dgvAuditDetail.DataSource = ds.Tables[2];
+                            }
                             // Box, Piece and M2 are computed on the grid cells, so this must run
                             // after binding.
                             foreach (DataGridViewRow row in dgvReturnDetail.Rows)
