@@ -138,11 +138,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                     this.chklStatus.AllItemCheck();
                 }
                 #endregion
+                // LoadDataSource copies the system settings that the weight format reads.
+                this.LoadDataSource();
                 // Weight is shown with "F" plus the quantity decimal setting. For example, a
                 // setting of 3 gives "F3".
                 string value = "F" + Common.Instance.GetSystemSettingValues(this.systemSettingTable, Constant.SettingType.NumberSettings_QuantityDecimal);
                 this.dgvUnFreezeDetail.Columns["Weight"].DefaultCellStyle.Format = value;
-                this.LoadDataSource();
                 SetButtonVisible();
             }
             catch (Exception ex)

@@ -71,6 +71,25 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void UnfreezeReportShowsWeightWithTheQuantityDecimalSetting()
+        {
+            // 050612's 重量 follows the quantity decimal setting, here 3.
+            using (OrderManagerSession session = new OrderManagerSession(OrderManagerSession.Table("SystemSetting", new[] { "SettingType", "SettingValues" },
+                new object[] { Constant.SettingType.NumberSettings_QuantityDecimal.ToString(), "3" })))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmUnFreezeReport screen = FrmUnFreezeReport.Instance();
+                screen.Show();
+                Application.DoEvents();
+                string format = OrderManagerSession.Find<DataGridView>(screen, "dgvUnFreezeDetail").Columns["Weight"].DefaultCellStyle.Format;
+                screen.Close();
+
+                Assert.Empty(watcher.Messages);
+                Assert.Equal("F3", format);
+            }
+        }
+
+        [Fact]
         public void PackageReportListsAssembleAndSplitAtTheirSavedStatuses()
         {
             // An assemble (flag 0) and a split (flag 1) at the statuses their saves leave them (17, 2).
