@@ -1443,9 +1443,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                 {
                     if (dgvReturn.CurrentCell != null)
                     {
-                        // The row is read at the previous _selectedRowIndex before that index is
-                        // updated, so the detail load uses the row that was current before this
-                        // selection change.
+                        // The row is read at _selectedRowIndex, which a click's CellEnter, a
+                        // right-click or the search has already set to the chosen row; the index
+                        // then follows the current cell.
                         DataGridViewRow row = dgvReturn.Rows[_selectedRowIndex];
                         _selectedRowIndex = Convert.ToInt32(dgvReturn.CurrentCell.RowIndex);
                         // ReturnID is written into the shared search object. The next search
