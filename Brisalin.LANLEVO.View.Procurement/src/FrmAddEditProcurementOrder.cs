@@ -553,18 +553,16 @@ namespace Brisalin.LANLEVO.View.Procurement
                         // A copy is scanned so the checks do not touch the bound rows. RowState is
                         // tested first because reading a field of a deleted row throws.
                         DataTable dt = ((DataTable)dgvOrderDetail.DataSource).Copy();
+                        _flag = 0;
                         if (dt.Rows.Count != 0)
                         {
-                            // _flag is reset to 1 for each row. A row from SourceFrom "2", or a
-                            // product row whose BrandID is not in the new supplier's brand list,
+                            // _flag is set to 1 for each product row. A row from SourceFrom "2", or
+                            // a product row whose BrandID is not in the new supplier's brand list,
                             // stops the scan with 1. Deleted rows and rows without OnlyCode are
-                            // skipped, but they leave the reset 1 in place. So the result is 0
-                            // only when the last row examined is a product row whose brand the
-                            // supplier carries. With no rows, _flag keeps its value from the
-                            // previous call, which is 1 at first.
+                            // skipped and leave _flag as it was. So the result is 0 when every
+                            // product row has a brand the supplier carries, or there is none.
                             foreach (DataRow row in dt.Rows)
                             {
-                                _flag = 1;
                                 if (row.RowState != DataRowState.Deleted && !string.IsNullOrEmpty(row["OnlyCode"] + ""))
                                 {
                                     if (row["SourceFrom"] + "" == "2")
@@ -572,6 +570,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                                         _flag = 1;
                                         break;
                                     }
+                                    _flag = 1;
                                     foreach (DataRow dr in dttable.Rows)
                                     {
                                         if (row["BrandID"].Equals(dr["BrandID"]))

@@ -18,9 +18,10 @@ namespace Brisalin.LANLEVO.Tests.Procurement
     {
         private const string LineColumns = "BOMID:Int32,CodeID:Int32,Code,GradeID:Int32,DecimalPlaces:Int32,OrderQuantity:Decimal,OrderPrice:Decimal,TaxRate:Decimal,ApprovedQuantity:Decimal,ToDeliveryQuantity:Decimal,VerificationQuantity:Decimal,Amount:Decimal,NoTaxAmount:Decimal,SourceFrom:Byte";
 
-        // A new order's lines start empty.
+        // A new order's lines start empty; suppliers 1 and 2 both carry brand 1.
         private readonly ProcurementSession _session = new ProcurementSession(
-            ProcurementSession.Table("ProcurementOrderDetail", LineColumns));
+            ProcurementSession.Table("ProcurementOrderDetail", LineColumns),
+            ProcurementSession.Table("SupplierBrand", "SupplierID:Int32,BrandID:Int32", new object[] { 1, 1 }, new object[] { 2, 1 }));
 
         public void Dispose()
         {
@@ -118,6 +119,30 @@ namespace Brisalin.LANLEVO.Tests.Procurement
 
             Assert.Empty(_session.Messages);
             Assert.Equal(new object[] { 23m, 2L, 3L }, new[] { lines.Rows[0]["OrderQuantity"], lines.Rows[0]["Box"], lines.Rows[0]["Piece"] });
+        }
+
+        [Fact]
+        public void ChangedSupplierCarryingTheLinesBrandsRepricesTheLinesLeftAfterTheLastIsDeleted()
+        {
+            // Two saved lines of brand 1; the last is deleted, as 删除行 leaves a saved line.
+            DataTable lines = ProcurementSession.Table("ProcurementOrderDetail", LineColumns + ",OnlyCode,BrandID:Int32,ProcurementCategory:Int32,BaseOrderPrice:Decimal,NoTaxOrderPrice:Decimal,UseTaxRate:Int32",
+                new object[] { null, 1, "SX-001", 1, 2, 10m, 25.5m, 13m, null, null, null, null, null, null, "SX-001", 1, 1 },
+                new object[] { null, 2, "SX-002", 1, 2, 3m, 42m, 13m, null, null, null, null, null, null, "SX-002", 1, 1 });
+            lines.AcceptChanges();
+            lines.Rows[1].Delete();
+            FrmAddEditProcurementOrder screen = OpenNewOrder(lines);
+            dkSuppliersSearchBox supplier = ProcurementSession.Field<dkSuppliersSearchBox>(screen, "sbxSupplier");
+            supplier.SuppliersID = 1;
+            ProcurementSession.Call(screen, "sbxSupplier_Click", null, EventArgs.Empty);
+            // Supplier 2 is picked and the change confirmed.
+            supplier.SuppliersID = 2;
+            ProcurementSession.Call(screen, "sbxSupplier_Click", null, EventArgs.Empty);
+            object[] shown = ProcurementSession.Find<dkDataGridView>(screen, "dgvOrderDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells["Code"].Value).ToArray();
+            screen.Close();
+
+            Assert.Single(_session.Messages);
+            // The line left is priced again for supplier 2, not cleared.
+            Assert.Equal(new object[] { "SX-001" }, shown);
         }
 
         [Fact]
