@@ -509,7 +509,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                                     oPrint.InvoiceID = _breakageID;
                                     oPrint.ShowDialog();
                                 }
-
+                                // Back to the new-record ID, so the next save adds a breakage
+                                // instead of updating the one just printed.
+                                _breakageID = Constant.INT_IS_NULL;
                             }
                             // The form is cleared after saving, whether or not anything was
                             // printed, so the next breakage starts empty.

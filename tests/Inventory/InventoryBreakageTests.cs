@@ -40,6 +40,15 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             FrmAddEditBreakage screen = new FrmAddEditBreakage(Constant.EditStatus.AddNew);
             screen.Show();
             Application.DoEvents();
+            EnterLine(screen, breakageQuantity, reason, stock);
+            return screen;
+        }
+
+        /// <summary>
+        /// The screen's one line of goods, entered as OpenBreakage describes.
+        /// </summary>
+        private static void EnterLine(FrmAddEditBreakage screen, int breakageQuantity, object reason, DataRow stock)
+        {
             // The line in the lines the dialog reads for a new breakage (GetBreakageDetailData), bound
             // with it (Mono's grid does not show a first row added to an empty bound table).
             DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvBreakageDetail");
@@ -54,7 +63,6 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             lines.Rows.Add(line);
             grid.DataSource = lines;
             Application.DoEvents();
-            return screen;
         }
 
         [Fact]
@@ -92,6 +100,31 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(new[] { Convert.ToString(breakage["BreakageNo"]) }, listed);
                 Assert.Equal(new[] { "SX-001" }, codes);
                 Assert.Equal(string.Format(Messages.MESSAGE_I001, "库存破损", "保存"), watcher.Messages.Last());
+            }
+        }
+
+        [Fact]
+        public void SecondBreakageAfterAPrintedOneIsAddedAsItsOwn()
+        {
+            DataTable layouts = OrderManagerSession.Table("InvoiceLayout", new[] { "InvoiceLayoutID", "InvoiceLayoutName", "ValueFlag" },
+                new object[] { 1, "破损单", 1 }, new object[] { 2, "破损单二", 1 });
+            using (OrderManagerSession session = new OrderManagerSession(CacheTables().Concat(new[] { layouts }).ToArray()))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                DataRow stock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditBreakage screen = OpenBreakage(3, 31, stock);
+                // A layout is chosen, so the first save prints.
+                OrderManagerSession.Find<Framework.Controls.ComboBoxEx>(screen, "cbxInvoice").SelectedIndex = 1;
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                EnterLine(screen, 2, 31, stock);
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.BreakageIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(2, saved.Distinct().Count());
+                Assert.Equal(saved, session.StoredTable("Breakage").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["BreakageID"])));
             }
         }
 
