@@ -780,6 +780,9 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                                     }
                                 }
+                                // Back to the new-split ID, so the next save adds a split instead
+                                // of updating the one just printed.
+                                _assembleSplitID = INT_IS_NULL;
                             }
 
                             #endregion

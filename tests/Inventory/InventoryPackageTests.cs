@@ -143,6 +143,15 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             FrmAddEditPackageSplit screen = new FrmAddEditPackageSplit(Constant.EditStatus.Add);
             screen.Show();
             Application.DoEvents();
+            EnterSplit(screen, quantity);
+            return screen;
+        }
+
+        /// <summary>
+        /// The split's package line and its components, entered as OpenSplit describes.
+        /// </summary>
+        private static void EnterSplit(FrmAddEditPackageSplit screen, int quantity)
+        {
             DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvPackageDetail");
             grid.DataSource = OrderManagerSession.Table("PackageDetailTable",
                 new[] { "CodeID", "OnlyCode", "Code", "InventoryID", "GradeID", "GradeName", "ColorNumber", "WarehouseID", "PositionNumber", "BalanceQuantity", "AssembleSplitQuantity" },
@@ -155,7 +164,6 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             // The component rows it worked out are committed, as when the focus leaves that grid.
             object components = OrderManagerSession.Find<DataGridView>(screen, "dgvComponentDetail").DataSource;
             screen.BindingContext[components].EndCurrentEdit();
-            return screen;
         }
 
         [Fact]
@@ -178,6 +186,30 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 // Each component's quantity is the split quantity times its count in a package.
                 DataRow component = Assert.Single(session.StoredTable("ComponentDetailTable").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { 31m, 6m }, new[] { component["FittingsID"], component["ComponentQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void SecondSplitAfterAPrintedOneIsAddedAsItsOwn()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditPackageSplit screen = OpenSplit(1);
+                // A layout is chosen, so the first save prints.
+                ComboBoxEx layouts = OrderManagerSession.Find<ComboBoxEx>(screen, "cbxInvoice");
+                layouts.DataSource = OrderManagerSession.Table("InvoiceLayout", new[] { "InvoiceLayoutID", "InvoiceLayoutName" }, new object[] { 1, "拆分单" }, new object[] { 2, "拆分单二" });
+                layouts.SelectedIndex = 1;
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                EnterSplit(screen, 1);
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                int[] saved = screen.AssembleSplitIDList.ToArray();
+                screen.Close();
+
+                Assert.Equal(2, saved.Distinct().Count());
+                Assert.Equal(saved, session.StoredTable("AssembleSplit").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r["AssembleSplitID"])));
             }
         }
 
