@@ -722,9 +722,9 @@ namespace Brisalin.LANLEVO.View.Inventory
                     return;
                 }
                 EnableControls(false);
-                // UpdateDetailRemarks sends every checked ID with the single target flag left by
-                // the last checkbox click in CellContentClick. A result greater than 0 counts as
-                // success, and the grid is then reloaded.
+                // UpdateDetailRemarks sends every checked ID with the single target flag that
+                // CellContentClick set for the kind of rows left checked. A result greater than 0
+                // counts as success, and the grid is then reloaded.
                 int updateResult = (int)this.DoAsync(new AsyncMethod(UpdateDetailRemarks));
                 EnableControls(true);
                 SetControlStatus();
@@ -849,15 +849,18 @@ namespace Brisalin.LANLEVO.View.Inventory
                         }
                         else
                         {
-                            // Only invalid rows are checked, so the button becomes Enable. No
-                            // quantity test applies to re-enabling.
+                            // Only invalid rows are checked, so the button becomes Enable and the
+                            // target flag 1 (0 for only valid rows below, whichever row was
+                            // clicked last). No quantity test applies to re-enabling.
                             if (_valueFlagList.Count == 0 && _noValueFlagList.Count > 0)
                             {
+                                _valueFlag = 1;
                                 tsbtnStop.Text = Constant.TOOLBAR_BUTTON_TEXT_STARTUSE;
                                 tsbtnStop.Enabled = true;
                             }
                             if (_noValueFlagList.Count == 0 && _valueFlagList.Count > 0)
                             {
+                                _valueFlag = 0;
                                 DataTable tmpTable = ((DataTable)this.dgvInventoryDetail.DataSource).Copy();
                                 tmpTable.DefaultView.RowFilter = "sel = 1";
                                 tmpTable = tmpTable.DefaultView.ToTable();
@@ -1152,7 +1155,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         {
             try
             {
-                // _valueFlag holds the target state, 0 or 1, set by the last checkbox click.
+                // _valueFlag holds the target state, 0 or 1, set for the rows left checked.
                 return InventoryLogic.Instance.UpdateInvoentoryDetail(string.Empty, _inventoryIDs, _valueFlag);
             }
             catch (Exception exc)
