@@ -11,8 +11,8 @@ namespace Brisalin.LANLEVO.View.CustomerService {
 
         #region 全局变量
         /// <summary>
-        /// Index of the last entered arrangement row. It lets details load for that row and lets a
-        /// repeated search select the same position.
+        /// Index of the last entered or right-clicked arrangement row. It lets details load for
+        /// that row and lets a repeated search select the same position.
         /// </summary>
         private Int32 _selectedRowIndex;
         /// <summary>
@@ -447,10 +447,12 @@ namespace Brisalin.LANLEVO.View.CustomerService {
             if (e.Button == MouseButtons.Right && e.RowIndex > -1 && e.ColumnIndex > -1) {
                 // Tag is lowered only while the old row is deselected, so that deselection does
                 // not start a detail load. It is raised again before the right-clicked row is
-                // selected, so moving to that row does load its details.
+                // selected, so moving to that row does load its details. Selecting it raises
+                // SelectionChanged before CellEnter, so its index is recorded here first.
                 this.Tag = false;
                 dgvArrangement.CurrentRow.Selected = false;
                 this.Tag = true;
+                _selectedRowIndex = e.RowIndex;
                 // The right-clicked row is selected explicitly, so a right click changes the
                 // current arrangement as a left click does.
                 dgvArrangement.Rows[e.RowIndex].Selected = true;//多选,要求为单选,需要将所有行为非选择
@@ -468,9 +470,9 @@ namespace Brisalin.LANLEVO.View.CustomerService {
                 // selected. dgvArrangement.Tag is set to true in the designer and acts as a second
                 // gate.
                 if (Convert.ToBoolean(this.Tag) && dgvArrangement.CurrentCell != null && Convert.ToBoolean(dgvArrangement.Tag)) {
-                    // The ID is read from the row recorded by CellEnter, not from CurrentRow. Keep
-                    // _selectedRowIndex in step with the current cell, or the wrong arrangement's
-                    // details load.
+                    // The ID is read from the row recorded by CellEnter (or by a right click), not
+                    // from CurrentRow. Keep _selectedRowIndex in step with the current cell, or the
+                    // wrong arrangement's details load.
                     var arrangementID = Convert.ToInt32(dgvArrangement.Rows[_selectedRowIndex].Cells["ArrangementID"].Value);
                     // A zero or empty ID (Convert.ToInt32 turns DBNull into 0) skips the detail
                     // load and leaves the lower grids as they were.
