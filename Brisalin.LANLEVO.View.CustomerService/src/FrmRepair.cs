@@ -101,7 +101,7 @@ namespace Brisalin.LANLEVO.View.CustomerService
                 #region 设置列表格式(金额设置与进价售价小数位)
                 // The setting gives the number of decimals. For example, "2" yields "F2", which
                 // shows 1234.5 as "1234.50".
-                string format = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.ThousandthSign);
+                string format = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.DECIMAL_AMOUNT);
                 dgvRepair.Columns["Receivables"].DefaultCellStyle.Format = format;
                 dgvRepair.Columns["ReceiptAmount"].DefaultCellStyle.Format = format;
                 dgvRepairDetail.Columns["Weight"].DefaultCellStyle.Format = "F" + Common.Instance.GetSystemSettingValues(systemSettingTable, Constant.SettingType.WeightDecimalDigit);

@@ -100,6 +100,27 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
         }
 
         [Fact]
+        public void RepairAmountsAreListedWithTheAmountDecimals()
+        {
+            // An account whose amounts keep three decimals.
+            using (new CustomerServiceSession(Table("Staff", new[] { "StaffID", "StaffCode", "StaffName", "OrganizationID", "ValueFlag" }, new object[] { 2, "S002", "钱七", 1, 1 }),
+                Table("SystemSetting", new[] { "SystemSettingID", "AccountID", "SettingType", "SettingValues" }, new object[] { 1, 1, "DECIMAL_AMOUNT", "3" })))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                Call(FromSale(6m), "btnSave_Click", null, EventArgs.Empty);
+                FrmRepair list = new FrmRepair();
+                list.Show();
+                Application.DoEvents();
+                Call(list, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridViewRow listed = Find<DataGridView>(list, "dgvRepair").Rows[0];
+                object shown = listed.Cells["Receivables"].FormattedValue;
+                list.Close();
+
+                Assert.Equal("0.000", shown);
+            }
+        }
+
+        [Fact]
         public void RepairOfMoreThanWasInstalledIsNotSaved()
         {
             using (DialogWatcher watcher = new DialogWatcher())
