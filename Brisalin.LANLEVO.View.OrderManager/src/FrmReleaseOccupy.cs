@@ -282,11 +282,10 @@ namespace Brisalin.LANLEVO.View.OrderManager
                     }
 
                     txtReleaseQuantity.Enabled = true;
-                    // The target line's detail ID is saved for ToDetailID. The target's
-                    // InventoryID also replaces the one passed to the constructor, so a later save
-                    // sends the target row's inventory ID.
+                    // The target line's detail ID is saved for ToDetailID. The inventory ID stays
+                    // the source line's one passed to the constructor, which the save and any
+                    // later search send.
                     _todetailID = Convert.ToInt32(dr.Cells["DetailID"].Value);
-                    _inventoryID = Convert.ToInt32(dr.Cells["InventoryID"].Value);
                 }
                 else
                 {

@@ -639,5 +639,27 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
                 Assert.False(string.IsNullOrEmpty(value("单据编号", 0).ToString()));
             }
         }
+
+        [Fact]
+        public void ReleaseToInventoryAfterTickingATargetSendsTheSourceInventory()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // 释放占库 of order line 7, holding 5 of inventory 30; a line of another order ticked
+                // (as the search lists it), then 释放到库存 chosen again and saved.
+                FrmReleaseOccupy release = new FrmReleaseOccupy(7, 30, 5m, 2);
+                release.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<RadioButton>(release, "rbtnOtherDetailID").Checked = true;
+                DataGridView targets = OrderManagerSession.Find<DataGridView>(release, "dgvOrderDetail");
+                targets.DataSource = OrderManagerSession.Table("OrderDetail", new[] { "DetailID", "InventoryID", "NoOccupyQuantity" }, new object[] { 8, 31, 3m });
+                targets.Rows[0].Cells["Select"].Value = true;
+                OrderManagerSession.Find<RadioButton>(release, "rbtnInventory").Checked = true;
+                OrderManagerSession.Call(release, "btnSave_Click", null, EventArgs.Empty);
+
+                DataRow saved = _session.StoredTable("Order").Rows.Cast<DataRow>().Last();
+                Assert.Equal(new[] { "7", "30", "0" }, new[] { saved["DetailID"] + "", saved["InventoryID"] + "", saved["ToDetailID"] + "" });
+            }
+        }
     }
 }
