@@ -728,7 +728,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             // 
             // BrandName
             // 
-            this.BrandName.DataPropertyName = "BrandName";
+            this.BrandName.DataPropertyName = "BillNo";
             this.BrandName.HeaderText = "厂家票号";
             this.BrandName.Name = "BrandName";
             this.BrandName.Width = 80;
@@ -840,7 +840,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             // 
             // KindName
             // 
-            this.KindName.DataPropertyName = "KindName";
+            this.KindName.DataPropertyName = "OrderQuantity";
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.KindName.DefaultCellStyle = dataGridViewCellStyle5;
             this.KindName.HeaderText = "订货量";
@@ -849,7 +849,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             // 
             // SeriesName
             // 
-            this.SeriesName.DataPropertyName = "SeriesName";
+            this.SeriesName.DataPropertyName = "DeliveryQuantity";
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.SeriesName.DefaultCellStyle = dataGridViewCellStyle6;
             this.SeriesName.HeaderText = "发货量";
@@ -867,7 +867,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             // 
             // DetailRemarks
             // 
-            this.DetailRemarks.DataPropertyName = "Remarks";
+            this.DetailRemarks.DataPropertyName = "EnterQuantity";
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.DetailRemarks.DefaultCellStyle = dataGridViewCellStyle8;
             this.DetailRemarks.HeaderText = "入库量";
@@ -884,7 +884,7 @@ namespace Brisalin.LANLEVO.View.BusinessReport
             // 
             // DetailApplyID
             // 
-            this.DetailApplyID.DataPropertyName = "ApplyID";
+            this.DetailApplyID.DataPropertyName = "ReturnQuantity";
             dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.DetailApplyID.DefaultCellStyle = dataGridViewCellStyle10;
             this.DetailApplyID.HeaderText = "退回量";
