@@ -162,6 +162,9 @@ namespace Brisalin.LANLEVO.View.TacticsManager
                     // form open. If the save returns 0 or less, closing is cancelled as well.
                     if (saveChoice == DialogResult.Yes)
                     {
+                        // As with the Save button, AuditFlag and OriginalStandardPrice are set
+                        // before the table is sent.
+                        this.SetDataGridViewData();
                         this.EnableControls(false);
                         int intResult = (Int32)DoAsync(new AsyncMethod(this.ModifiedStandardPrice));
                         this.EnableControls(true);

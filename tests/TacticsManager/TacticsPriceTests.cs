@@ -275,6 +275,28 @@ namespace Brisalin.LANLEVO.Tests.TacticsManager
             Assert.Equal(new[] { 135m }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["StandardPrice"])));
         }
 
+        [Fact]
+        public void AStandardPriceSavedOnClosingItsEditScreenKeepsThePriceItReplaced()
+        {
+            GoodsBaseDataLogic.Instance.SaveGradeData(TacticsSession.Table("Grade", "GradeID:Int32,GradeName,ValueFlag:Int32", new object[] { 0, "优等品", 1 }));
+            GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "SX-001", GoodsName = "强化地板", BrandID = 1, ValueFlag = 1 });
+            FrmAddStandardPrice add = Open(new FrmAddStandardPrice());
+            TacticsSession.Control<TextBox>(add, "txtPrice").Text = "120";
+            TacticsSession.Click(add, "btnCreate");
+            TacticsSession.Click(add, "btnSave");
+            add.Close();
+
+            FrmEditStandardPrice edit = Open(new FrmEditStandardPrice());
+            TacticsSession.Click(edit, "btnSearch");
+            ((DataTable)TacticsSession.Control<DataGridView>(edit, "dgvStandardPrice").DataSource).Rows[0]["StandardPrice"] = 135m;
+            CloseAnsweringYes(edit);
+
+            DataRow saved = TacticsManageLogic.Instance.GetStandardPriceByCondition(new StandardPriceEntity()).Tables[0].Rows[0];
+
+            // As 保存 does: the price replaced is kept as the original one.
+            Assert.Equal("135 120", string.Format("{0:0} {1:0}", saved["StandardPrice"], saved["OriginalStandardPrice"]));
+        }
+
         /// <summary>
         /// Closes a dialog answering Yes to its save question (the session's answerer closes a
         /// message box, which is no Yes), its messages kept as the session keeps them.
