@@ -4237,10 +4237,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
             Keys key = keyData & Keys.KeyCode;
             switch (msg.Msg)
             {
-                case 0x101://WM_KEYUP
+                case 0x100://WM_KEYDOWN
                     {
-                        // Only the key-up message is handled here; the key-down message still
-                        // reaches the base grid unchanged.
+                        // ProcessCmdKey is called for key-down messages only, so the keys are
+                        // handled on WM_KEYDOWN.
                         if (key == Keys.Delete)
                         {
                             // A read-only or disabled grid swallows Delete.

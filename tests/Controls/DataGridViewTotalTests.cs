@@ -120,6 +120,24 @@ namespace Brisalin.LANLEVO.Tests.Controls
         }
 
         [Fact]
+        public void DeleteEmptiesTheCurrentCell()
+        {
+            _grid.DataSource = _table;
+            Application.DoEvents();
+            _grid.CurrentCell = _grid.Rows[0].Cells["GoodsName"];
+            _grid.Focus();
+
+            // A press of Delete as the message loop hands it to the focused grid.
+            foreach (int message in new[] { 0x100, 0x101 })
+            {
+                Message key = Message.Create(_grid.Handle, message, (IntPtr)Keys.Delete, IntPtr.Zero);
+                _grid.PreProcessControlMessage(ref key);
+            }
+
+            Assert.Equal(string.Empty, Convert.ToString(_table.Rows[0]["GoodsName"]));
+        }
+
+        [Fact]
         public void ExportWritesTheVisibleColumnsAndTheTotalsRow()
         {
             _grid.Columns["Price"].Visible = false;
