@@ -2105,8 +2105,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
                         this.CountTotalRow();
                     }
-                    base.OnColumnDisplayIndexChanged(e);
                 }
+                base.OnColumnDisplayIndexChanged(e);
             }
             catch (Exception ex)
             {

@@ -138,6 +138,18 @@ namespace Brisalin.LANLEVO.Tests.Controls
         }
 
         [Fact]
+        public void ReorderingAColumnWithoutTotalsIsReported()
+        {
+            _grid.DataSource = _table;
+            int reported = 0;
+            _grid.ColumnDisplayIndexChanged += delegate { reported++; };
+
+            _grid.Columns["Qty"].DisplayIndex = 0;
+
+            Assert.NotEqual(0, reported);
+        }
+
+        [Fact]
         public void ExportWritesTheVisibleColumnsAndTheTotalsRow()
         {
             _grid.Columns["Price"].Visible = false;
