@@ -4176,6 +4176,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 }
             }
 
+            // A column that is not listed gets no sort string, so the caller leaves the sort alone.
+            if (string.IsNullOrEmpty(newSortString))
+                return newSortString;
+
             string[] sortColumns = newSortString.Split(',');
             newSortString = sortColumns[0] + " " + sortDirection; //As the sort action is triggered by the column header clicked on, get the sort order from String sortDirection.
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework;
 using Brisalin.LANLEVO.Framework.Controls;
@@ -147,6 +148,20 @@ namespace Brisalin.LANLEVO.Tests.Controls
             _grid.Columns["Qty"].DisplayIndex = 0;
 
             Assert.NotEqual(0, reported);
+        }
+
+        [Fact]
+        public void ClickOnAColumnWithoutASortOrderDoesNotFail()
+        {
+            _grid.DataSource = _table;
+            _grid.SortOrderColumnName = "GoodsName:GoodsName,Qty";
+            Application.DoEvents();
+
+            // What the grid raises for a left click on the Amount header.
+            MethodInfo click = typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Exception error = Record.Exception(() => click.Invoke(_grid, new object[] { new DataGridViewCellMouseEventArgs(1, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) }));
+
+            Assert.Null(error);
         }
 
         [Fact]
