@@ -635,8 +635,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
             if (this.FeeValueChanged != null)
             {
                 // Clearing the box zeroes every item amount in DataSource. This only happens when
-                // a FeeValueChanged handler is attached.
-                if (string.IsNullOrEmpty(this.Text.Trim()))
+                // a FeeValueChanged handler is attached, and not when the items already total
+                // zero, as the box is then empty only to show that total.
+                if (string.IsNullOrEmpty(this.Text.Trim()) &&
+                    !(this.DataSource != null && 0m.Equals(this.DataSource.Compute("SUM(ReceivableSum)", null))))
                 {
                     this.InitDataSource();
                 }

@@ -3,8 +3,10 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.BusinessLogic;
 using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.Library;
+using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.BusinessLogic;
 using Xunit;
 
@@ -83,6 +85,32 @@ namespace Brisalin.LANLEVO.Tests.Controls
             Assert.Null(_box.OrganizationID);
             Assert.Equal(string.Empty, _box.OrganizationCode);
             Assert.Equal(string.Empty, _box.Text);
+        }
+
+        [Fact]
+        public void ReceivableItemsThatCancelOutKeepTheirAmounts()
+        {
+            // The box reads the amount decimals from the settings cache, where none are set.
+            StaticEntity.UserEntity = new UserEntity { AccountID = 12, AccountCode = "T" + Guid.NewGuid().ToString("N") };
+            CacheManager.CacheInfo = new DataTable("CacheInfo") { Columns = { "CacheKey" } };
+            _server.Answer("GetCacheLastUpdateDateTime", body => string.Empty);
+            dkSalReceivableSearchBox receivableBox = new dkSalReceivableSearchBox();
+            receivableBox.FeeValueChanged += delegate { };
+            _form.Controls.Add(receivableBox);
+            DataTable items = new DataTable();
+            items.Columns.Add("SettlementTypeName", typeof(string));
+            items.Columns.Add("ReceivableSum", typeof(decimal));
+            items.Rows.Add("现金", 100m);
+            receivableBox.DataSource = items;
+
+            // A second item takes the first one back: the total is zero and the box empty.
+            DataTable cancelling = items.Copy();
+            cancelling.Rows.Add("退款", -100m);
+            receivableBox.DataSource = cancelling;
+
+            Assert.Equal(string.Empty, receivableBox.Text);
+            Assert.Equal(100m, cancelling.Rows[0]["ReceivableSum"]);
+            Assert.Equal(-100m, cancelling.Rows[1]["ReceivableSum"]);
         }
 
         [Fact]
