@@ -2105,8 +2105,8 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
                         this.CountTotalRow();
                     }
-                    base.OnColumnDisplayIndexChanged(e);
                 }
+                base.OnColumnDisplayIndexChanged(e);
             }
             catch (Exception ex)
             {
@@ -4176,6 +4176,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 }
             }
 
+            // A column that is not listed gets no sort string, so the caller leaves the sort alone.
+            if (string.IsNullOrEmpty(newSortString))
+                return newSortString;
+
             string[] sortColumns = newSortString.Split(',');
             newSortString = sortColumns[0] + " " + sortDirection; //As the sort action is triggered by the column header clicked on, get the sort order from String sortDirection.
 
@@ -4237,10 +4241,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
             Keys key = keyData & Keys.KeyCode;
             switch (msg.Msg)
             {
-                case 0x101://WM_KEYUP
+                case 0x100://WM_KEYDOWN
                     {
-                        // Only the key-up message is handled here; the key-down message still
-                        // reaches the base grid unchanged.
+                        // ProcessCmdKey is called for key-down messages only, so the keys are
+                        // handled on WM_KEYDOWN.
                         if (key == Keys.Delete)
                         {
                             // A read-only or disabled grid swallows Delete.

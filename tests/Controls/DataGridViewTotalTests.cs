@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework;
 using Brisalin.LANLEVO.Framework.Controls;
@@ -117,6 +118,50 @@ namespace Brisalin.LANLEVO.Tests.Controls
             // The raw values IsCopyData puts on the clipboard for a paste: the bounding rows and
             // the selected columns, tab-separated.
             Assert.Equal("120\t5\r\n80\t3\r\n", _grid.ToCsvString(false, true, false, false));
+        }
+
+        [Fact]
+        public void DeleteEmptiesTheCurrentCell()
+        {
+            _grid.DataSource = _table;
+            Application.DoEvents();
+            _grid.CurrentCell = _grid.Rows[0].Cells["GoodsName"];
+            _grid.Focus();
+
+            // A press of Delete as the message loop hands it to the focused grid.
+            foreach (int message in new[] { 0x100, 0x101 })
+            {
+                Message key = Message.Create(_grid.Handle, message, (IntPtr)Keys.Delete, IntPtr.Zero);
+                _grid.PreProcessControlMessage(ref key);
+            }
+
+            Assert.Equal(string.Empty, Convert.ToString(_table.Rows[0]["GoodsName"]));
+        }
+
+        [Fact]
+        public void ReorderingAColumnWithoutTotalsIsReported()
+        {
+            _grid.DataSource = _table;
+            int reported = 0;
+            _grid.ColumnDisplayIndexChanged += delegate { reported++; };
+
+            _grid.Columns["Qty"].DisplayIndex = 0;
+
+            Assert.NotEqual(0, reported);
+        }
+
+        [Fact]
+        public void ClickOnAColumnWithoutASortOrderDoesNotFail()
+        {
+            _grid.DataSource = _table;
+            _grid.SortOrderColumnName = "GoodsName:GoodsName,Qty";
+            Application.DoEvents();
+
+            // What the grid raises for a left click on the Amount header.
+            MethodInfo click = typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Exception error = Record.Exception(() => click.Invoke(_grid, new object[] { new DataGridViewCellMouseEventArgs(1, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) }));
+
+            Assert.Null(error);
         }
 
         [Fact]
