@@ -250,7 +250,7 @@ namespace Brisalin.LANLEVO.View.Procurement
                     // line has a specification and its edit flag is true.
                     foreach (DataGridViewRow item in this.dgvOrderDetail.Rows)
                     {
-                        if (!string.IsNullOrEmpty(item.Cells["Specification"].Value.ToString()))
+                        if (!item.IsNewRow && !string.IsNullOrEmpty(item.Cells["Specification"].Value.ToString()))
                         {
                             if (Convert.ToBoolean(item.Cells["SpecificationEditFlag"].Value.ToString()))
                             {
