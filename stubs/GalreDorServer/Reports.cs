@@ -1589,7 +1589,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
 
         /// <summary>
         /// The movements of one object's account in the range (GetCustomerSupplierCurrentDetail,
-        /// GetCurrentAccountDetail, GetContactsAgingDetail): AccountObjectType (0 customers, 8 staff),
+        /// GetCurrentAccountDetail, GetContactsAgingDetail): AccountObjectType (0 or 1 customers, 8 staff),
         /// AccountObjectID (a customer's CustomerID, a staff's StaffID).
         /// </summary>
         private static DataTable CurrentDetail(DataStore store, Ask ask)
@@ -1600,7 +1600,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             answer.Columns.Add("CheckStatus", typeof(bool));
             Tuple<DateTime, DateTime> range = ask.Has("AgingFlag") || ask.Value("AccountMonth") is DateTime && !ask.Has("AccountMonthFrom")
                 ? Tuple.Create(DateTime.MinValue, ask.Date("AccountMonth") ?? DateTime.MaxValue) : Range(ask);
-            string type = ask.Int("AccountObjectType") == 0 ? CustomerObject : ask.Int("AccountObjectType") == 8 ? StaffObject : RequestValues.Normalize(ask.Value("AccountObjectType"));
+            string type = ask.Int("AccountObjectType") == 0 || ask.Int("AccountObjectType") == 1 ? CustomerObject : ask.Int("AccountObjectType") == 8 ? StaffObject : RequestValues.Normalize(ask.Value("AccountObjectType"));
             foreach (Entry e in Entries(store).Where(e => e.ObjectType == type && e.Date.Date >= range.Item1.Date && e.Date.Date <= range.Item2.Date
                 && (ask.Int("AccountObjectID") == 0 || Same(Cell(e.Object, e.ObjectType == StaffObject ? "StaffID" : "CustomerID"), ask.Value("AccountObjectID")))))
             {
