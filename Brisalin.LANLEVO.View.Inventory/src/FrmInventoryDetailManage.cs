@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Brisalin.LANLEVO.Framework.BusinessLogic;
@@ -652,11 +653,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                 DataTable selectTable = ((DataTable)this.dgvInventoryDetail.DataSource).Copy();
                 selectTable.DefaultView.RowFilter = "sel = 1";
                 selectTable = selectTable.DefaultView.ToTable();
-                // Exactly one checked row opens the single-row dialog, filled from the current
+                // Exactly one checked row opens the single-row dialog, filled from that checked
                 // row. Any other count opens the bulk dialog with the checked IDs.
                 if (selectTable.Rows.Count == 1)
                 {
-                    _inventoryID = Convert.ToInt32(this.dgvInventoryDetail.CurrentRow.Cells["InventoryID"].Value);
+                    _inventoryID = Convert.ToInt32(selectTable.Rows[0]["InventoryID"]);
                     GetUpdateData();
                     FrmUpdateInventoryRemarks ds = new FrmUpdateInventoryRemarks(_goodsCode, _inventoryID);
                     DialogResult dr = ds.ShowDialog();
@@ -1075,10 +1076,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                 DataGridViewRow dgr = new DataGridViewRow();
                 if (null != this.dgvInventoryDetail && this.dgvInventoryDetail.Rows.Count > 0)
                 {
-                    //获取当前行
-                    dgr = this.dgvInventoryDetail.CurrentRow;
+                    //获取勾选的行
+                    dgr = this.dgvInventoryDetail.Rows.Cast<DataGridViewRow>().First(row => Convert.ToString(row.Cells["InventoryID"].Value) == Convert.ToString(_inventoryID));
                 }
-                // This replaces the search criteria in _goodsCode with the current row's display
+                // This replaces the search criteria in _goodsCode with the checked row's display
                 // values, which is what FrmUpdateInventoryRemarks receives. The next search
                 // rebuilds the criteria through SetInventoryReport.
                 this._goodsCode = new GoodsCode();

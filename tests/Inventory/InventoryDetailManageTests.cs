@@ -57,6 +57,37 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void RemarkAfterClickingAnotherRowLandsOnTheTickedRow()
+        {
+            using (OrderManagerSession session = new OrderManagerSession(
+                OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 1, "优等品", 1 }),
+                OrderManagerSession.Table("Inventory",
+                new[] { "InventoryID", "CodeID", "OnlyCode", "Code", "GradeID", "WarehouseID", "WarehouseName", "DecimalPlaces", "InventoryQuantity", "OccupyQuantity", "FreezeQuantity", "NoDeliveryQuantity", "BalanceQuantity" },
+                new object[] { 9, 31, "U0031", "SX-031", 1, 1, "一号库", 2, 10m, 0m, 0m, 0m, 10m }, new object[] { 10, 32, "U0032", "SX-032", 1, 1, "一号库", 2, 10m, 0m, 0m, 0m, 10m })))
+            using (DialogWatcher watcher = new DialogWatcher(f =>
+            {
+                if (!(f is FrmUpdateInventoryRemarks)) return false;
+                OrderManagerSession.Find<TextBox>(f, "txtRemarks").Text = OrderManagerSession.Find<TextBox>(f, "txtGoods").Text.Split(' ')[0];
+                f.BeginInvoke((Action)OrderManagerSession.Find<Button>(f, "btnSave").PerformClick);
+                return true;
+            }))
+            {
+                FrmInventoryDetailManage screen = new FrmInventoryDetailManage();
+                screen.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(screen, "btnSearch_Click", null, EventArgs.Empty);
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvInventoryDetail");
+                // SX-031 ticked, then a cell of SX-032 clicked, then 修改备注.
+                ((DataRowView)grid.Rows[0].DataBoundItem)["Sel"] = true;
+                grid.CurrentCell = grid.Rows[1].Cells["Code"];
+                OrderManagerSession.Call(screen, "tabtnUpdateRemarks_Click", null, EventArgs.Empty);
+                screen.Close();
+
+                Assert.Equal(new[] { "SX-031|SX-031", "SX-032|" }, session.StoredTable("Inventory").Rows.Cast<DataRow>().Select(r => r["Code"] + "|" + r["Remarks"]));
+            }
+        }
+
+        [Fact]
         public void StopAfterAnUntickedStoppedRowStopsTheTickedRow()
         {
             // SX-031 in use and holding nothing, SX-032 stopped.
