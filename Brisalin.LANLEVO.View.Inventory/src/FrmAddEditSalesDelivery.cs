@@ -288,12 +288,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                 dgvSaleDeliveryDetail.Columns["DeliveryPrice"].DefaultCellStyle.Format = stampDecimalPlace;
                 dgvSaleDeliveryDetail.Columns["CostPrice"].DefaultCellStyle.Format = stampDecimalPlace;
 
-                // Only ADD mode loads a starting detail and fee table. The grid's DataSource comes
-                // from here, and later code casts it to DataTable.
-                if (_formStatus == Constant.EditStatus.ADD)
+                // ADD mode loads an empty starting detail and fee table, EDIT mode the slip's own.
+                // The grid's DataSource comes from here, and later code casts it to DataTable.
+                if (_formStatus == Constant.EditStatus.ADD || _formStatus == Constant.EditStatus.EDIT)
                 {
                     _deliveryEntity = new DeliveryEntity();
-                    _deliveryEntity.DeliveryID = 0;
+                    _deliveryEntity.DeliveryID = _deliveryID;
                     _deliveryEntity.IsDeliveryDetailData = true;
                     _deliveryEntity.BusinessFunction = Convert.ToString(Constant.BusinessFunction.SAL_REQUEST);
                     _deliveryEntity.DeliveryType = Convert.ToInt32(Constant.DeliveryType.SAL_REQUEST);

@@ -62,6 +62,30 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         /// <summary>
+        /// Opened to edit a saved slip, the delivery shows that slip's lines and takes a picked sales
+        /// order's lines beside them.
+        /// </summary>
+        [Fact]
+        public void EditShowsTheSlipsLinesAndTakesASalesOrdersLines()
+        {
+            using (OrderManagerSession session = new OrderManagerSession(
+                OrderManagerSession.Table("Delivery", new[] { "DeliveryID", "StrDeliveryType" }, new object[] { 5, "销售出库" }),
+                OrderManagerSession.Table("DeliveryDetailData", new[] { "DetailID", "DeliveryID", "CodeID", "Code", "SourceDetailID", "SalesQuantity", "OutQuantity", "DeliveryQuantity" }, new object[] { 1, 5, 11, "SX-001", 21, 2m, 0m, 2m })))
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                FrmAddEditSalesDelivery delivery = new FrmAddEditSalesDelivery(Constant.EditStatus.EDIT, 5);
+                delivery.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(delivery, "BindDataTableToGridView", OrderManagerSession.Table("SalesDetail",
+                    new[] { "DetailID", "CodeID", "Code", "SalesQuantity", "OutQuantity" }, new object[] { 22, 12, "SX-002", 3m, 0m }));
+                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(delivery, "dgvSaleDeliveryDetail").DataSource;
+                delivery.Close();
+
+                Assert.Equal(new[] { "SX-001|2", "SX-002|3" }, lines.Rows.Cast<DataRow>().Select(r => r["Code"] + "|" + Convert.ToDecimal(r["DeliveryQuantity"]).ToString("0")));
+            }
+        }
+
+        /// <summary>
         /// With the lines sorted by code, deleting the selected line removes that line, not the
         /// one at the same place in the unsorted table.
         /// </summary>
