@@ -16,7 +16,7 @@ namespace Brisalin.LANLEVO.View.Inventory
         /// <summary>
         /// 构造方法
         /// </summary>
-        /// <param name="goodsCode">库存明细的商品信息（FrmInventoryDetailManage 的当前行）</param>
+        /// <param name="goodsCode">库存明细的商品信息（FrmInventoryDetailManage 的勾选行）</param>
         /// <param name="inventoryID">库存ID</param>
         public FrmUpdateInventoryRemarks(GoodsCode goodsCode, int inventoryID)
             : base(new int[] { inventoryID })
