@@ -1369,8 +1369,6 @@ namespace Brisalin.LANLEVO.View.Inventory
                             }
                             dgvRecoverDetail.IsSetInputColumnsColor = true;
                         }
-                        // The picker's data replaces the cached warehouse table for later picks.
-                        _warehouseData = showWarehouseList.DataSource;
                         if (showWarehouseList.PositionNumberTable != null && showWarehouseList.PositionNumberTable.Rows.Count > 0)
                         {
                             DataTable dt = ((DataGridViewDropDownListColumn)dgvRecoverDetail.Columns["PositionNumber"]).PositionNumberTable;

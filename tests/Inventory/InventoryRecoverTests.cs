@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -46,6 +47,16 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         {
             DataRow stock = Assert.Single(InventoryEnteredStock.Stock());
             return new[] { stock["InventoryQuantity"], stock["BalanceQuantity"], stock["NoEnterQuantity"] }.Select(Convert.ToDecimal).ToArray();
+        }
+
+        /// <summary>
+        /// A sales return's line (5 pieces, 2 recovered before) as the 销售退货单 choice hands it over.
+        /// </summary>
+        private static DataTable SalesReturnLine(int detailID, int warehouseOrganizationID)
+        {
+            return OrderManagerSession.Table("SalesDetail",
+                new[] { "DetailID", "InvoiceDetailID", "CodeID", "OnlyCode", "Code", "GradeID", "InventoryID", "SalesQuantity", "OutQuantity", "CostPrice", "CirculateType", "Package", "DecimalPlaces", "SalesRemarks", "WarehouseID", "WarehouseOrganizationID" },
+                new object[] { detailID, 301, 11, "U0001", "SX-001", 1, 7, -5m, -2m, 45m, (byte)2, 8, (byte)0, "客户退货", 1, warehouseOrganizationID });
         }
 
         [Fact]
@@ -144,6 +155,52 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Empty(watcher.Messages);
                 Assert.Empty(screen.RecoverIDList);
                 Assert.Equal(0, session.StoredTable("InventoryRecover").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void AreaPickerOffersTheAreasOfEachLinesOrganization()
+        {
+            List<string[]> offered = new List<string[]>();
+            // 操作库区 (010203 范围权限) holds both areas: area 1 is the session's own, area 2 ticked.
+            using (OrderManagerSession session = new OrderManagerSession(OrderManagerSession.Table("UserRangeRight", new[] { "UserID", "PurviewType", "PurviewID" }, new object[] { 1, (byte)Constant.PurviewType.Warehouse, 2 })))
+            using (DialogWatcher watcher = new DialogWatcher(f =>
+            {
+                // The area picker: the user takes the first area offered, or cancels an empty list.
+                DataGridView list = f.Name == "S_CMN_013" && f.Visible ? OrderManagerSession.Find<DataGridView>(f, "dgvList") : null;
+                if (list == null) return false;
+                offered.Add(list.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["WarehouseName"].Value)).ToArray());
+                if (list.Rows.Count == 0) { f.Close(); return true; }
+                list.CurrentCell = list.Rows[0].Cells["WarehouseName"];
+                OrderManagerSession.Find<Button>(f, "btnOK").PerformClick();
+                return true;
+            }))
+            {
+                // Area 甲区 of 总部 (1) and area 乙区 of organization 2, saved with the call 010603 saves with.
+                foreach (object[] w in new[] { new object[] { "001001", "甲区", 1 }, new object[] { "002001", "乙区", 2 } })
+                {
+                    Assert.True(SystemManageLogic.Instance.SaveAddWareHouseData(new WareHouse { WarehouseCode = (string)w[0], WarehouseName = (string)w[1], WarehouseFullName = (string)w[1], OrganizationID = (int)w[2], AssetsFlag = 1, ValueFlag = 1 }, new DataTable("WarehousePosition"), false) > 0);
+                }
+                FrmAddInventoryRecover screen = new FrmAddInventoryRecover();
+                screen.Show();
+                Application.DoEvents();
+                // A sales return's two lines, from an area of organization 1 and one of 2; 库区名称 clicked on each.
+                DataTable lines = SalesReturnLine(31, 1);
+                lines.Merge(SalesReturnLine(32, 2));
+                OrderManagerSession.Call(screen, "BindDataTableToGridView", lines);
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvRecoverDetail");
+                for (int row = 0; row < 2; row++)
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells["WarehouseName"];
+                    OrderManagerSession.Call(screen, "dgvRecoverDetail_CellMouseClick", grid, new DataGridViewCellMouseEventArgs(grid.CurrentCell.ColumnIndex, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)));
+                    Application.DoEvents();
+                }
+                string[] chosen = grid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["WarehouseName"].Value)).ToArray();
+                screen.Close();
+
+                // The second line's picker offered organization 2's area (it offered none).
+                Assert.Equal(new[] { new[] { "甲区" }, new[] { "乙区" } }, offered);
+                Assert.Equal(new[] { "甲区", "乙区" }, chosen);
             }
         }
     }
