@@ -286,13 +286,15 @@ namespace Brisalin.LANLEVO.View.Inventory
                         _sourceOrderID = 0;
                     }
                     //退货回收单
+                    Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.InventoryRecover lastRecover = _recoverEntity;
                     _recoverEntity = new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.InventoryRecover();
                     // RecoverType must be set before BindDataTableToGridView, because the column
                     // mapping depends on it.
                     _recoverEntity.RecoverType = Convert.ToByte(Constant.RecoveryTypes.SaleReturnRecovery);
-                    // Lines from only one source order are kept. Choosing a different one asks the
-                    // user to replace the grid, and declining leaves the grid as it was.
-                    if (_sourceOrderID > 0 && _sourceOrderID != frmSalesSearch.SaleID)
+                    // Lines from only one source order are kept. Choosing a different one (a
+                    // warehouse return of the same ID is one too) asks the user to replace the
+                    // grid, and declining leaves the grid and its recover type as they were.
+                    if (_sourceOrderID > 0 && (_sourceOrderID != frmSalesSearch.SaleID || lastRecover.RecoverType != _recoverEntity.RecoverType))
                     {
                         DialogResult result = MessageBox.Show(string.Format("两次选择的单据不一致，" + Messages.MESSAGE_Q002, "替换原来数据重新加载"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                         if (result == DialogResult.OK)
@@ -305,6 +307,10 @@ namespace Brisalin.LANLEVO.View.Inventory
 
                             BindDataTableToGridView(newDataTable);
                         }
+                        else
+                        {
+                            _recoverEntity = lastRecover;
+                        }
                     }
                     else
                     {
@@ -313,7 +319,11 @@ namespace Brisalin.LANLEVO.View.Inventory
                         _sourceOrderID = frmSalesSearch.SaleID;
                         DataTable newDataTable = frmSalesSearch.SalesDetailTable;
                         BindDataTableToGridView(newDataTable);
-
+                    }
+                    // Unless the replace was declined, the grid now holds this order's lines, and
+                    // its customer, organization, staff and supplier go with them.
+                    if (_recoverEntity != lastRecover)
+                    {
                         //给相关选择参数赋值
                         if (frmSalesSearch.Sales.OrganizationID > 0)
                         {
@@ -381,11 +391,12 @@ namespace Brisalin.LANLEVO.View.Inventory
                         _sourceOrderID = 0;
                     }
                     //退货回收单
+                    Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.InventoryRecover lastRecover = _recoverEntity;
                     _recoverEntity = new Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor.InventoryRecover();
                     // The RecoverType must match the lines being bound, because
                     // BindDataTableToGridView maps columns by it.
                     _recoverEntity.RecoverType = Convert.ToByte(Constant.RecoveryTypes.StockReturnRecovery);
-                    if (_sourceOrderID > 0 && _sourceOrderID != frmReturnOrderSearch.SelectReturnID)
+                    if (_sourceOrderID > 0 && (_sourceOrderID != frmReturnOrderSearch.SelectReturnID || lastRecover.RecoverType != _recoverEntity.RecoverType))
                     {
                         DialogResult result = MessageBox.Show(string.Format("两次选择的单据不一致，" + Messages.MESSAGE_Q002, "替换原来数据重新加载"), this.Text, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                         if (result == DialogResult.OK)
@@ -394,6 +405,10 @@ namespace Brisalin.LANLEVO.View.Inventory
                             _sourceOrderID = frmReturnOrderSearch.SelectReturnID;
                             DataTable newDataTable = frmReturnOrderSearch.ReturnDetail;
                             BindDataTableToGridView(newDataTable);
+                        }
+                        else
+                        {
+                            _recoverEntity = lastRecover;
                         }
                     }
                     else

@@ -10,6 +10,7 @@ using Brisalin.LANLEVO.Framework.VelnoMex;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.Tests.OrderManager;
 using Brisalin.LANLEVO.View.Inventory;
+using FrmSalesSearch = Brisalin.LANLEVO.View.OrderManager.FrmSalesSearch;
 using Xunit;
 
 namespace Brisalin.LANLEVO.Tests.Inventory
@@ -57,6 +58,47 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             return OrderManagerSession.Table("SalesDetail",
                 new[] { "DetailID", "InvoiceDetailID", "CodeID", "OnlyCode", "Code", "GradeID", "InventoryID", "SalesQuantity", "OutQuantity", "CostPrice", "CirculateType", "Package", "DecimalPlaces", "SalesRemarks", "WarehouseID", "WarehouseOrganizationID" },
                 new object[] { detailID, 301, 11, "U0001", "SX-001", 1, 7, -5m, -2m, 45m, (byte)2, 8, (byte)0, "客户退货", 1, warehouseOrganizationID });
+        }
+
+        /// <summary>
+        /// Presses 选择销售退货单 (the sale's ID, header and line handed over) or 选择退货单 (the
+        /// warehouse return's ID and lines) and answers the replace question with replace.
+        /// </summary>
+        private static void Choose(FrmAddInventoryRecover screen, int id, Sales sale, DataTable lines, DialogResult replace, List<string> messages)
+        {
+            using (Timer user = new Timer { Interval = 50 })
+            {
+                Form handled = null;
+                user.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != screen && f != handled).ToList())
+                    {
+                        handled = form;
+                        if (form.GetType().Name == "MessageBoxForm")
+                        {
+                            messages.Add(Convert.ToString(form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)));
+                            Button[] buttons = (Button[])form.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                            (buttons.FirstOrDefault(b => b != null && b.DialogResult == replace) ?? buttons.First(b => b != null)).PerformClick();
+                        }
+                        else if (form is FrmSalesSearch)
+                        {
+                            typeof(FrmSalesSearch).GetProperty("SaleID").SetValue(form, id);
+                            ((FrmSalesSearch)form).Sales = sale;
+                            ((FrmSalesSearch)form).SalesDetailTable = lines;
+                            form.DialogResult = DialogResult.Yes;
+                        }
+                        else if (form is FrmReturnOrderSearch)
+                        {
+                            ((FrmReturnOrderSearch)form).SelectReturnID = id;
+                            ((FrmReturnOrderSearch)form).ReturnDetail = lines;
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                user.Start();
+                OrderManagerSession.Find<ToolStrip>(screen, "tsrApplyOperate").Items[sale != null ? "tsbtnSelectSalesOrder" : "tsbtnSelectReturnOrder"].PerformClick();
+                Application.DoEvents();
+            }
         }
 
         [Fact]
@@ -201,6 +243,80 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 // The second line's picker offered organization 2's area (it offered none).
                 Assert.Equal(new[] { new[] { "甲区" }, new[] { "乙区" } }, offered);
                 Assert.Equal(new[] { "甲区", "乙区" }, chosen);
+            }
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void DecliningToReplaceWarehouseReturnLinesSavesAWarehouseReturnRecovery(bool saleOfTheReturnsID)
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            {
+                FrmAddEditInventoryReturn returned;
+                using (new DialogWatcher())
+                {
+                    DataRow stock = InventoryEnteredStock.Enter(20m);
+                    returned = InventoryReturnTests.OpenReturn(new object[] { stock["CodeID"], "SX-001", stock["WarehouseID"], 20m, 5m });
+                    OrderManagerSession.Find<Button>(returned, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    returned.Close();
+                }
+                DataTable lines = InventoryLogic.Instance.GetInventoryReturnDataSeach(new InventoryReturn { ReturnID = returned.ReturnIDList[0], IsOnlySearchReturn = true }).Tables[0];
+                // 选择退货单 takes the warehouse return; 选择销售退货单 then picks a sales return (its ID may
+                // equal the return's, once taken for the same order with no question) and 取消 keeps the grid.
+                List<string> messages = new List<string>();
+                FrmAddInventoryRecover screen = new FrmAddInventoryRecover();
+                screen.Show();
+                Application.DoEvents();
+                Choose(screen, returned.ReturnIDList[0], null, lines, DialogResult.OK, messages);
+                Choose(screen, saleOfTheReturnsID ? returned.ReturnIDList[0] : 41, new Sales { OrganizationID = 1, CustomerID = 5, StaffID = 7 }, SalesReturnLine(31, 0), DialogResult.Cancel, messages);
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvRecoverDetail");
+                grid.Rows[0].Cells["PositionNumber"].Value = "A-01";
+                using (DialogWatcher watcher = new DialogWatcher())
+                {
+                    OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    messages.AddRange(watcher.Messages);
+                }
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format("两次选择的单据不一致，" + Messages.MESSAGE_Q002, "替换原来数据重新加载"), string.Format(Messages.MESSAGE_I001, "退货回收", "保存") }, messages);
+                // Saved as the warehouse return's recovery (it was saved a sales return's): its 5 awaiting are entered.
+                Assert.Equal((int)Constant.RecoveryTypes.StockReturnRecovery, Convert.ToInt32(Assert.Single(session.StoredTable("InventoryRecover").Rows.Cast<DataRow>())["RecoverType"]));
+                Assert.Equal(new[] { 25m, 25m, 0m }, StockAndAwaited());
+            }
+        }
+
+        [Fact]
+        public void ReplacingTheSalesReturnSavesTheNewOnesCustomerAndStaff()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            {
+                // 选择销售退货单 twice: sale 41 (customer 5, staff 7), then sale 42 (customer 6, staff 8) replacing it.
+                List<string> messages = new List<string>();
+                FrmAddInventoryRecover screen = new FrmAddInventoryRecover();
+                screen.Show();
+                Application.DoEvents();
+                Choose(screen, 41, new Sales { OrganizationID = 1, OrganizationCode = "001", CustomerID = 5, CustomerCode = "C5", StaffID = 7 }, SalesReturnLine(31, 0), DialogResult.OK, messages);
+                Choose(screen, 42, new Sales { OrganizationID = 2, OrganizationCode = "002", CustomerID = 6, CustomerCode = "C6", StaffID = 8 }, SalesReturnLine(32, 0), DialogResult.OK, messages);
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvRecoverDetail");
+                grid.Rows[0].Cells["WarehouseName"].Value = "一号库";
+                grid.Rows[0].Cells["PositionNumber"].Value = "A-01";
+                using (DialogWatcher watcher = new DialogWatcher())
+                {
+                    OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    messages.AddRange(watcher.Messages);
+                }
+                screen.Close();
+
+                Assert.Equal(new[] { string.Format("两次选择的单据不一致，" + Messages.MESSAGE_Q002, "替换原来数据重新加载"), string.Format(Messages.MESSAGE_I001, "退货回收", "保存") }, messages);
+                DataRow recover = Assert.Single(session.StoredTable("InventoryRecover").Rows.Cast<DataRow>());
+                Assert.Equal(42, Convert.ToInt32(recover["InvocieID"]));
+                // Sale 42's organization, customer and staff (they stayed sale 41's).
+                Assert.Equal(new object[] { 2, "002", 6, "C6", 8 }, new[] { recover["OrganizationID"], recover["OrganizationCode"], recover["CustomerID"], recover["CustomerCode"], recover["StaffID"] }.Select(v => v is string ? v : (object)Convert.ToInt32(v)));
+                Assert.Equal(new[] { 32m }, session.StoredTable("RecoverDetail").Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["InvoiceDetailID"])));
             }
         }
     }
