@@ -312,7 +312,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         // Only the first row carrying the gift flag is updated. With no such row,
                         // the amount is not applied, but Receivable and the total are still
                         // rebuilt.
-                        if (Convert.ToByte(dr["ValueFlag"]) == Constant.GIFTAMOUNTFLAG)
+                        if (dr.RowState != DataRowState.Deleted && Convert.ToByte(dr["ValueFlag"]) == Constant.GIFTAMOUNTFLAG)
                         {
                             string amountFormat = "F" + Framework.Controls.Common.Instance.GetSystemSettingValues(SettingType.Accuracy);
                             dr["ReceivableSum"] = value.ToString(amountFormat);
@@ -343,7 +343,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     {
                         for (int i = 0; i < this.DataSource.Rows.Count; i++)
                         {
-                            if (Convert.ToByte(this.DataSource.Rows[i]["ValueFlag"]) == Constant.GIFTAMOUNTFLAG)
+                            if (this.DataSource.Rows[i].RowState != DataRowState.Deleted && Convert.ToByte(this.DataSource.Rows[i]["ValueFlag"]) == Constant.GIFTAMOUNTFLAG)
                             {
                                 // The gift row is zeroed rather than removed, and the total is
                                 // recomputed from the whole table.
@@ -499,7 +499,10 @@ namespace Brisalin.LANLEVO.Framework.Controls
             {
                 for (int i = 0; i < this.DataSource.Rows.Count; i++)
                 {
-                    this.DataSource.Rows[i]["ReceivableSum"] = 0;
+                    if (this.DataSource.Rows[i].RowState != DataRowState.Deleted)
+                    {
+                        this.DataSource.Rows[i]["ReceivableSum"] = 0;
+                    }
                 }
             }
         }

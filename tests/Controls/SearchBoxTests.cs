@@ -114,6 +114,40 @@ namespace Brisalin.LANLEVO.Tests.Controls
         }
 
         [Fact]
+        public void GiftAmountAndClearingPassOverARemovedReceivableItem()
+        {
+            StaticEntity.UserEntity = new UserEntity { AccountID = 12, AccountCode = "T" + Guid.NewGuid().ToString("N") };
+            CacheManager.CacheInfo = new DataTable("CacheInfo") { Columns = { "CacheKey" } };
+            _server.Answer("GetCacheLastUpdateDateTime", body => string.Empty);
+            dkSalReceivableSearchBox receivableBox = new dkSalReceivableSearchBox();
+            receivableBox.FeeValueChanged += delegate { };
+            _form.Controls.Add(receivableBox);
+            DataTable items = new DataTable();
+            items.Columns.Add("SettlementTypeName", typeof(string));
+            items.Columns.Add("ReceivableSum", typeof(decimal));
+            items.Columns.Add("ValueFlag", typeof(byte));
+            items.Rows.Add("刷卡", 50m, (byte)1);
+            items.Rows.Add("现金", 100m, (byte)1);
+            items.Rows.Add("赠品", 0m, Constant.GIFTAMOUNTFLAG);
+            items.AcceptChanges();
+            // The card item is removed: its row stays in the table, marked Deleted.
+            items.Rows[0].Delete();
+            receivableBox.DataSource = items;
+
+            receivableBox.GiftAmount = 30m;
+            Assert.Equal(30m, items.Rows[2]["ReceivableSum"]);
+            Assert.Equal(130m, Convert.ToDecimal(receivableBox.Text));
+
+            receivableBox.IsDeleteGiftAmount = true;
+            Assert.Equal(0m, items.Rows[2]["ReceivableSum"]);
+            Assert.Equal(100m, Convert.ToDecimal(receivableBox.Text));
+
+            // Clearing the box, as the Delete key does, zeroes the items left.
+            receivableBox.Text = string.Empty;
+            Assert.Equal(0m, items.Rows[1]["ReceivableSum"]);
+        }
+
+        [Fact]
         public void CustomerWithoutDepartmentIsPickedWithNoDepartment()
         {
             DataSet customers = new DataSet("NewDataSet");
