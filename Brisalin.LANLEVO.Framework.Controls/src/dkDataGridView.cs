@@ -354,7 +354,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
         /// 行編集をリードオンリーに設定場合、こちらをFalseに設定してください。
         /// </remarks>
         [Browsable(true)]
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         [Description("设定或者获取可否允许用户编辑行。")]
         public bool AllowUserToModifyRows
         {
@@ -1398,7 +1398,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     this._isFrozen = true;
                 }
 
-                if (0 < intColumnIndex)
+                if (0 < this.Columns[intColumnIndex].DisplayIndex)
                 {
                     // With a multi-level header, a click on a grouped column freezes through the
                     // group's last column, so the whole group stays fixed.
@@ -1431,9 +1431,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     {
                         foreach (DataGridViewColumn gridViewColumn in this.Columns)
                         {
-                            if (intColumnIndex == gridViewColumn.Index)
+                            if (this.Columns[intColumnIndex].DisplayIndex - 1 == gridViewColumn.DisplayIndex)
                             {
-                                this.Columns[gridViewColumn.DisplayIndex - 1].Frozen = true;
+                                gridViewColumn.Frozen = true;
                                 break;
                             }
                         }
@@ -1481,7 +1481,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                 // Nothing is created when ToCsvString returns null or empty, even though a file
                 // name was chosen. The text is written as GB2312 with no byte order mark, so
                 // characters outside that encoding are replaced. Any exception, including a write
-                // failure, is swallowed.
+                // failure, shows its message.
                 if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     string strValue = ToCsvString(true, false, true, isAllCells);
@@ -1495,8 +1495,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -1542,9 +1543,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
                 Common.Instance.ExportExcel(this, columnTreeView, null, strName, strName, this.Font, "", this.Font, "", strControlsName, true, true);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2200,7 +2201,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
                                 //編集可能で表示している場合のみカレントセルを移動
                                 if (!this.Rows[i].Cells[dataGridViewColumnInfos[j].ColumnName].ReadOnly && this.Rows[i].Cells[dataGridViewColumnInfos[j].ColumnName].Visible)
                                 {
-                                    this.Rows[i].Cells[dataGridViewColumnInfos[j].ColumnName].Selected = true;
+                                    this.CurrentCell = this.Rows[i].Cells[dataGridViewColumnInfos[j].ColumnName];
                                     return true;
                                 }
                             }

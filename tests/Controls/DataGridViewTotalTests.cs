@@ -139,6 +139,61 @@ namespace Brisalin.LANLEVO.Tests.Controls
         }
 
         [Fact]
+        public void EnterMovesToTheNextEditableCellWithTheEdit()
+        {
+            _grid.DataSource = _table;
+            _grid.Columns["Amount"].ReadOnly = true;
+            Application.DoEvents();
+            _grid.CurrentCell = _grid.Rows[0].Cells["GoodsName"];
+            _grid.Focus();
+            _grid.BeginEdit(true);
+            _grid.EditingControl.Text = "瓷砖";
+
+            // A press of Enter as the message loop hands it to the cell's editing control.
+            Message key = Message.Create(_grid.EditingControl.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
+            _grid.EditingControl.PreProcessControlMessage(ref key);
+
+            Assert.Equal("Qty", _grid.CurrentCell.OwningColumn.Name);
+            Assert.Equal("瓷砖", _table.Rows[0]["GoodsName"]);
+        }
+
+        [Theory]
+        [InlineData("Price", 0, "Amount")]
+        [InlineData("GoodsName", 3, "GoodsName")]
+        public void FreezingAfterAReorderFreezesTheColumnsShownBeforeTheCell(string moved, int displayIndex, string at)
+        {
+            _grid.DataSource = _table;
+            _grid.Columns[moved].DisplayIndex = displayIndex;
+            Application.DoEvents();
+            DataGridViewColumn clicked = _grid.Columns[at];
+            DataGridViewColumn shownBefore = null;
+            foreach (DataGridViewColumn column in _grid.Columns)
+            {
+                if (column.DisplayIndex == clicked.DisplayIndex - 1)
+                {
+                    shownBefore = column;
+                }
+            }
+
+            // As a right-click on row 1's cell of that column leaves it for the freeze item.
+            typeof(dkDataGridView).GetField("_gridRowIndex", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(_grid, 1);
+            typeof(dkDataGridView).GetField("_gridColumnIndex", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(_grid, clicked.Index);
+            _grid.SetFrozen();
+
+            Assert.NotEqual(clicked.Index - 1, shownBefore.Index);
+            Assert.True(shownBefore.Frozen);
+            Assert.False(clicked.Frozen);
+        }
+
+        [Fact]
+        public void AllowUserToModifyRowsSetOffInTheDesignerIsWrittenOut()
+        {
+            _grid.AllowUserToModifyRows = false;
+
+            Assert.True(System.ComponentModel.TypeDescriptor.GetProperties(_grid)["AllowUserToModifyRows"].ShouldSerializeValue(_grid));
+        }
+
+        [Fact]
         public void ReorderingAColumnWithoutTotalsIsReported()
         {
             _grid.DataSource = _table;
