@@ -141,6 +141,34 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void ListShowsBoxesAndPiecesOfGoodsCountedByPiece()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by piece (流通方式 1), 10 to a box: 25 back are 2 boxes and 5 pieces.
+                FrmAddEditInventoryReturn screen = OpenReturn(new object[] { 11, "SX-001", 1, 30m, 25m });
+                DataRow line = ((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvReturnDetail").DataSource).Rows[0];
+                line["CirculateType"] = 1;
+                line["Package"] = 10;
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                FrmInventoryReturn list = FrmInventoryReturn.Instance();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                DataGridViewRow shown = Assert.Single(OrderManagerSession.Find<DataGridView>(list, "dgvReturnDetail").Rows.Cast<DataGridViewRow>());
+                object[] boxAndPiece = { shown.Cells["Box"].Value, shown.Cells["Piece"].Value };
+                list.Close();
+
+                Assert.Equal(new[] { 2m, 5m }, boxAndPiece.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
         public void ReturnWithoutGoodsShowsItsMessageAndSavesNothing()
         {
             using (OrderManagerSession session = new OrderManagerSession())
