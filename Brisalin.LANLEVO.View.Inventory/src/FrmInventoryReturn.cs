@@ -1302,7 +1302,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                 }
                 // For small-pack goods, quantity counts pieces and Package is the number of pieces
                 // per box.
-                if (circulateType == (byte)Constant.GoodsCirculateType.计件)//按小包流通
+                if (circulateType == (byte)Constant.GoodsCirculateType.IsPack)//按小包流通
                 {
                     // With Package at 0, box and piece both stay 0 and only M2 is set.
                     if (package > 0)
@@ -1326,7 +1326,7 @@ namespace Brisalin.LANLEVO.View.Inventory
                     // × 0.36 gives "9.000000".
                     rowItem.Cells["M2"].Value = (quantity * acreage).ToString("F6");
                 }
-                else if (circulateType == (byte)Constant.GoodsCirculateType.面积)//按片流通
+                else if (circulateType == (byte)Constant.GoodsCirculateType.IsSheet)//按片流通
                 {
                     // For sheet goods, quantity is an area. Both Package and Acreage must be
                     // positive, otherwise box and piece stay 0.
