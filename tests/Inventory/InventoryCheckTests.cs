@@ -96,6 +96,31 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void ListShowsBoxesAndPiecesOfGoodsCountedByPiece()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by piece (流通方式 1), 8 to a box: 103 counted are 12 boxes and 7 pieces.
+                FrmAddEditInventoryCheck screen = OpenCheck(100m, 103m);
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                FrmInventoryCheck list = new FrmInventoryCheck();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                OrderManagerSession.Call(list, "dgvCheck_SelectionChanged", list, EventArgs.Empty);
+                DataGridViewRow shown = Assert.Single(OrderManagerSession.Find<DataGridView>(list, "dgvCheckDetail").Rows.Cast<DataGridViewRow>());
+                object[] boxAndPiece = { shown.Cells["Box"].Value, shown.Cells["Piece"].Value };
+                list.Close();
+
+                Assert.Equal(new[] { 12m, 7m }, boxAndPiece.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
         public void CountBelowStockWithoutShortageReasonIsMarkedAndSavesNothing()
         {
             using (OrderManagerSession session = new OrderManagerSession())

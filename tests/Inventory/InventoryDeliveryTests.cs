@@ -89,6 +89,36 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void ListShowsBoxesAndPiecesOfGoodsCountedByPiece()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by piece (流通方式 1), 10 to a box: 25 delivered are 2 boxes and 5 pieces.
+                FrmAddEditSalesDelivery screen = OpenDelivery(25m);
+                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvSaleDeliveryDetail").DataSource;
+                lines.Columns.Add("CirculateType", typeof(byte));
+                lines.Columns.Add("Package", typeof(int));
+                lines.Rows[0]["CirculateType"] = 1;
+                lines.Rows[0]["Package"] = 10;
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                FrmSalesDelivery list = new FrmSalesDelivery();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                DataGridViewRow shown = Assert.Single(OrderManagerSession.Find<DataGridView>(list, "dgvSaleDeliveryDetail").Rows.Cast<DataGridViewRow>());
+                object[] boxAndPiece = { shown.Cells["Box"].Value, shown.Cells["Piece"].Value };
+                list.Close();
+
+                Assert.Equal(new[] { 2m, 5m }, boxAndPiece.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
         public void ZeroDeliveryQuantityIsMarkedAndSavesNothing()
         {
             using (OrderManagerSession session = new OrderManagerSession())

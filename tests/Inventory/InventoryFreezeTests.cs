@@ -315,6 +315,33 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void ListShowsBoxesAndPiecesOfGoodsCountedByArea()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by area (流通方式 2), 0.36 m2 a piece, 8 to a box: 3.6 m2 are 10 pieces, 1 box and 2 pieces.
+                FrmAddEditUnFreeze screen = OpenUnfreeze(3.6m);
+                ((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvUnFreezeDetail").DataSource).Rows[0]["CirculateType"] = 2;
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                FrmUnFreeze list = new FrmUnFreeze();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "dgvUnFreeze_SelectionChanged", list, EventArgs.Empty);
+                DataGridViewRow shown = Assert.Single(OrderManagerSession.Find<DataGridView>(list, "dgvUnFreezeDetail").Rows.Cast<DataGridViewRow>());
+                object[] boxAndPiece = { shown.Cells["Box"].Value, shown.Cells["Piece"].Value };
+                list.Close();
+
+                Assert.Equal(new[] { 1m, 2m }, boxAndPiece.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
         public void UnfreezeAboveWhatStaysFrozenIsMarkedAndSavesNothing()
         {
             using (OrderManagerSession session = new OrderManagerSession())

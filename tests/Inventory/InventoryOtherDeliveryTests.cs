@@ -76,6 +76,32 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void ListShowsBoxesAndPiecesOfGoodsCountedByPiece()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by piece (流通方式 1), 8 to a box: 12 delivered are 1 box and 4 pieces.
+                FrmAddOtherDelivery screen = OpenDelivery(12m);
+                ((DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvOtherDeliveryDetail").DataSource).Rows[0]["CirculateType"] = 1;
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                FrmOtherDelivery list = new FrmOtherDelivery();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                DataGridViewRow shown = Assert.Single(OrderManagerSession.Find<DataGridView>(list, "dgvOtherDeliveryDetail").Rows.Cast<DataGridViewRow>());
+                object[] boxAndPiece = { shown.Cells["Box"].Value, shown.Cells["Piece"].Value };
+                list.Close();
+
+                Assert.Equal(new[] { 1m, 4m }, boxAndPiece.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
         public void DeliveryAboveSellableStockIsMarkedAndSavesNothing()
         {
             using (OrderManagerSession session = new OrderManagerSession())

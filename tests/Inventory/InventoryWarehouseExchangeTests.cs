@@ -56,6 +56,55 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void ListAndReportShowBoxesAndPiecesOfGoodsCountedByArea()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by area (流通方式 2), 0.36 m2 a piece, 10 to a box: 9 m2 moved are 25 pieces, 2 boxes and 5 pieces.
+                DataRow inStock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditExchangeWarehouse screen = new FrmAddEditExchangeWarehouse();
+                screen.Show();
+                Application.DoEvents();
+                DataTable lines = (DataTable)OrderManagerSession.Find<DataGridView>(screen, "dgvExchangeWarehouseDetail").DataSource;
+                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "OnlyCode", "Code", "WarehouseID", "WarehouseName", "BalanceQuantity");
+                line["PositionNumber"] = "A-01";
+                line["NewWarehouseID"] = 2;
+                line["NewWarehouseName"] = "二号库";
+                line["NewPositionNumber"] = "B-01";
+                line["ExchangeQuantity"] = 9m;
+                line["CirculateType"] = 2;
+                line["Package"] = 10;
+                line["Acreage"] = 0.36m;
+                lines.Rows.Add(line);
+                Application.DoEvents();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                FrmExchangeWarehouse list = new FrmExchangeWarehouse();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                OrderManagerSession.Call(list, "dgvExchangeWareHouse_SelectionChanged", list, EventArgs.Empty);
+                DataGridViewRow listed = Assert.Single(OrderManagerSession.Find<DataGridView>(list, "dgvExchangeWarehouseDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                object[] boxAndPiece = { listed.Cells["Box"].Value, listed.Cells["Piece"].Value, null, null };
+                list.Close();
+                FrmExchangeWareHouseReport report = FrmExchangeWareHouseReport.Instance();
+                report.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(report, "tsbtnSearch_Click", null, EventArgs.Empty);
+                OrderManagerSession.Call(report, "dgvExchangeWareHouse_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 0));
+                DataGridViewRow reported = Assert.Single(OrderManagerSession.Find<DataGridView>(report, "dgvExchangeWarehouseDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                boxAndPiece[2] = reported.Cells["Box"].Value;
+                boxAndPiece[3] = reported.Cells["Piece"].Value;
+                report.Close();
+
+                Assert.Equal(new[] { 2m, 5m, 2m, 5m }, boxAndPiece.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
         public void AreaPickerOffersTheAreasGivenInTheUsersRanges()
         {
             using (OrderManagerSession session = new OrderManagerSession())
