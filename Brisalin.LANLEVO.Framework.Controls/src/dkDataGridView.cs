@@ -4944,8 +4944,7 @@ namespace Brisalin.LANLEVO.Framework.Controls
             if (this._isOpenTotalRow && IsAutoCountSum)
             {
                 // Only the edited column's total is recomputed, with F0 as the default format. The
-                // box is looked up by "txt" + column Name, while NewText names boxes by
-                // DataPropertyName, so the two have to be equal for this update to work.
+                // box is looked up by "txt" + DataPropertyName, as NewText names it.
                 if (this._totalData == null)
                 {
                     return;
@@ -4990,12 +4989,12 @@ namespace Brisalin.LANLEVO.Framework.Controls
                             }
                             if (this.IsSubTotalFlag)
                             {
-                                TextBox txt = this.findTextBox("txt" + Columns[e.ColumnIndex].Name.ToString());
+                                TextBox txt = this.findTextBox("txt" + Columns[e.ColumnIndex].DataPropertyName);
                                 txt.Text = (count / 2).ToString(strFormat);
                             }
                             else
                             {
-                                this.findTextBox("txt" + Columns[e.ColumnIndex].Name.ToString()).Text = count.ToString(strFormat);
+                                this.findTextBox("txt" + Columns[e.ColumnIndex].DataPropertyName).Text = count.ToString(strFormat);
                             }
                         }
                     }
@@ -5925,17 +5924,19 @@ namespace Brisalin.LANLEVO.Framework.Controls
 
                 var newRowFilter = string.Empty;
                 bool isLike = false;
+                // Mono leaves a bound column's ValueType unset, where .NET takes its field's type.
+                Type valueType = viewColumn.ValueType ?? CurrentDataTable.Columns[viewColumn.DataPropertyName].DataType;
 
                 if (!string.IsNullOrEmpty(filterText))
                 {
-                    // Decimal and Double columns accept a comparison or a range. ">100" gives
+                    // Decimal, Int32 and Double columns accept a comparison or a range. ">100" gives
                     // "Price>100", the operator and number appended to the DataPropertyName.
                     // "10-20" gives "Price > 10 AND Price < 20", which excludes both ends. A
                     // leading minus is not read as a range, because the dash must come after
                     // position 0.
-                    if ("Decimal".Equals(viewColumn.ValueType.Name) ||
-                        "Int".Equals(viewColumn.ValueType.Name) ||
-                        "Double".Equals(viewColumn.ValueType.Name))//数值类型时，支持比较运算符。
+                    if ("Decimal".Equals(valueType.Name) ||
+                        "Int32".Equals(valueType.Name) ||
+                        "Double".Equals(valueType.Name))//数值类型时，支持比较运算符。
                     {
                         if (filterText.StartsWith(">") || filterText.StartsWith("<") || filterText.StartsWith("="))
                         {
@@ -5980,9 +5981,9 @@ namespace Brisalin.LANLEVO.Framework.Controls
                         if (filterText.IndexOf(",") >= 0 || filterText.IndexOf("，") >= 0)
                         {
                             string[] attributes = filterText.Split(new char[] { ',', '，' });
-                            if ("Decimal".Equals(viewColumn.ValueType.Name) ||
-                                "Int".Equals(viewColumn.ValueType.Name) ||
-                                "Double".Equals(viewColumn.ValueType.Name))//区分数字和字符。
+                            if ("Decimal".Equals(valueType.Name) ||
+                                "Int32".Equals(valueType.Name) ||
+                                "Double".Equals(valueType.Name))//区分数字和字符。
                             {
                                 decimal d = 0;
                                 for (int i = 0; i < attributes.Length; i++)

@@ -107,6 +107,49 @@ namespace Brisalin.LANLEVO.Tests.Controls
         }
 
         [Fact]
+        public void EditUpdatesTheTotalOfAColumnNamedApartFromItsField()
+        {
+            _grid.Columns["Amount"].Name = "colAmount";
+            OpenTotals(null);
+            Application.DoEvents();
+
+            _grid.CurrentCell = _grid.Rows[0].Cells["colAmount"];
+            _grid.BeginEdit(true);
+            _grid.EditingControl.Text = "150";
+            _grid.EndEdit();
+
+            Assert.Equal("230", TotalBox("Amount").Text);
+        }
+
+        [Fact]
+        public void ComparisonFilterOnAnIntegerColumnKeepsTheGreaterRows()
+        {
+            DataTable table = _table.Clone();
+            table.Columns["Qty"].DataType = typeof(int);
+            table.Rows.Add("地砖", 120m, 5, 24m);
+            table.Rows.Add("墙砖", 80m, 30, 26m);
+            // As the report screens type their integer columns.
+            _grid.Columns["Qty"].ValueType = typeof(int);
+            _grid.DataSource = table;
+
+            _grid.FilterRow(_grid.Columns["Qty"].Index, FilterType.Like, ">9");
+
+            Assert.Equal(1, table.DefaultView.Count);
+            Assert.Equal("墙砖", table.DefaultView[0]["GoodsName"]);
+        }
+
+        [Fact]
+        public void FilterOnADesignedColumnKeepsTheMatchingRows()
+        {
+            _grid.DataSource = _table;
+
+            _grid.FilterRow(_grid.Columns["GoodsName"].Index, FilterType.Like, "地");
+
+            Assert.Equal(1, _table.DefaultView.Count);
+            Assert.Equal("地砖", _table.DefaultView[0]["GoodsName"]);
+        }
+
+        [Fact]
         public void CopyTakesTheSelectedCellsOnly()
         {
             _grid.DataSource = _table;
