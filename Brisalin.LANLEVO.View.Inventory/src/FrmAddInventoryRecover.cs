@@ -1236,6 +1236,20 @@ namespace Brisalin.LANLEVO.View.Inventory
                             {
                                 if (string.IsNullOrEmpty(dgvRecoverDetail.Rows[i].Cells[columnName].Value + ""))
                                 {
+                                    // A warehouse with no positions leaves the row's position
+                                    // blank and locked (CellEnter, BindWarehouseData), so none is
+                                    // asked for there.
+                                    if ("PositionNumber".Equals(columnName) && !string.IsNullOrEmpty(dgvRecoverDetail.Rows[i].Cells["WarehouseID"].Value + ""))
+                                    {
+                                        DataGridViewDropDownListColumn positionColumn = (DataGridViewDropDownListColumn)dgvRecoverDetail.Columns[columnName];
+                                        positionColumn.WarehouseID = Convert.ToInt32(dgvRecoverDetail.Rows[i].Cells["WarehouseID"].Value);
+                                        DataTable positions = positionColumn.DataSource;
+                                        positionColumn.WarehouseID = _warehouseID;
+                                        if (positions != null && positions.Rows.Count == 0)
+                                        {
+                                            continue;
+                                        }
+                                    }
                                     dgvRecoverDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W001, dgvRecoverDetail.Columns[columnName].HeaderText);
                                     // WarehouseID is hidden, so focus goes to the visible
                                     // WarehouseName cell instead.

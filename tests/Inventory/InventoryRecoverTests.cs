@@ -181,6 +181,47 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void RecoveryIntoAnAreaWithoutPositionsIsSavedWithNoPosition()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            {
+                FrmAddEditInventoryReturn returned;
+                using (new DialogWatcher())
+                {
+                    // 一号库 is saved with no positions.
+                    DataRow stock = InventoryEnteredStock.Enter(20m);
+                    returned = InventoryReturnTests.OpenReturn(new object[] { stock["CodeID"], "SX-001", stock["WarehouseID"], 20m, 5m });
+                    OrderManagerSession.Find<Button>(returned, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    returned.Close();
+                }
+                DataTable lines = InventoryLogic.Instance.GetInventoryReturnDataSeach(new InventoryReturn { ReturnID = returned.ReturnIDList[0], IsOnlySearchReturn = true }).Tables[0];
+                List<string> messages = new List<string>();
+                FrmAddInventoryRecover screen = new FrmAddInventoryRecover();
+                screen.Show();
+                Application.DoEvents();
+                Choose(screen, returned.ReturnIDList[0], null, lines, DialogResult.OK, messages);
+                // Entering the line blanks and locks its 仓位号.
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvRecoverDetail");
+                grid.CurrentCell = grid.Rows[0].Cells["OKRecoverQuantity"];
+                bool locked = grid.Rows[0].Cells["PositionNumber"].ReadOnly;
+                using (DialogWatcher watcher = new DialogWatcher())
+                {
+                    OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                    Application.DoEvents();
+                    messages.AddRange(watcher.Messages);
+                    messages.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => r.ErrorText));
+                }
+                screen.Close();
+
+                Assert.True(locked);
+                // Saved (it was marked 仓位号不能为空！ and never saved).
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "退货回收", "保存") }, messages);
+                Assert.Equal("", Convert.ToString(Assert.Single(session.StoredTable("RecoverDetail").Rows.Cast<DataRow>())["PositionNumber"]));
+            }
+        }
+
+        [Fact]
         public void RecoveryAboveWhatIsLeftToRecoverIsMarkedAndSavesNothing()
         {
             using (OrderManagerSession session = new OrderManagerSession())
