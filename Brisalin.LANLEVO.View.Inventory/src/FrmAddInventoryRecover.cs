@@ -1443,14 +1443,14 @@ namespace Brisalin.LANLEVO.View.Inventory
                     string colorNumberFilter = "";
                     for (int i = 0; i < dtColorNumber.Rows.Count; i++)
                     {
-                        bool noFlag = false;
+                        bool noFlag = true;
                         for (int j = 0; j < dtReturnInColorNumber.Rows.Count; j++)
                         {
-                            // A colour from the first table is added to the filter as soon as it
-                            // differs from any entry in the second table.
-                            if (dtColorNumber.Rows[i][0].ToString().CompareTo(dtReturnInColorNumber.Rows[j][0].ToString()) != 0)
+                            // A colour from the first table is added to the filter only when it
+                            // matches no entry in the second table.
+                            if (dtColorNumber.Rows[i][0].ToString().CompareTo(dtReturnInColorNumber.Rows[j][0].ToString()) == 0)
                             {
-                                noFlag = true;
+                                noFlag = false;
                             }
                         }
                         if (noFlag)
