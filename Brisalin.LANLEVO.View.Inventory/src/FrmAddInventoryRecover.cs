@@ -1236,6 +1236,20 @@ namespace Brisalin.LANLEVO.View.Inventory
                             {
                                 if (string.IsNullOrEmpty(dgvRecoverDetail.Rows[i].Cells[columnName].Value + ""))
                                 {
+                                    // A warehouse with no positions leaves the row's position
+                                    // blank and locked (CellEnter, BindWarehouseData), so none is
+                                    // asked for there.
+                                    if ("PositionNumber".Equals(columnName) && !string.IsNullOrEmpty(dgvRecoverDetail.Rows[i].Cells["WarehouseID"].Value + ""))
+                                    {
+                                        DataGridViewDropDownListColumn positionColumn = (DataGridViewDropDownListColumn)dgvRecoverDetail.Columns[columnName];
+                                        positionColumn.WarehouseID = Convert.ToInt32(dgvRecoverDetail.Rows[i].Cells["WarehouseID"].Value);
+                                        DataTable positions = positionColumn.DataSource;
+                                        positionColumn.WarehouseID = _warehouseID;
+                                        if (positions != null && positions.Rows.Count == 0)
+                                        {
+                                            continue;
+                                        }
+                                    }
                                     dgvRecoverDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W001, dgvRecoverDetail.Columns[columnName].HeaderText);
                                     // WarehouseID is hidden, so focus goes to the visible
                                     // WarehouseName cell instead.
@@ -1429,14 +1443,14 @@ namespace Brisalin.LANLEVO.View.Inventory
                     string colorNumberFilter = "";
                     for (int i = 0; i < dtColorNumber.Rows.Count; i++)
                     {
-                        bool noFlag = false;
+                        bool noFlag = true;
                         for (int j = 0; j < dtReturnInColorNumber.Rows.Count; j++)
                         {
-                            // A colour from the first table is added to the filter as soon as it
-                            // differs from any entry in the second table.
-                            if (dtColorNumber.Rows[i][0].ToString().CompareTo(dtReturnInColorNumber.Rows[j][0].ToString()) != 0)
+                            // A colour from the first table is added to the filter only when it
+                            // matches no entry in the second table.
+                            if (dtColorNumber.Rows[i][0].ToString().CompareTo(dtReturnInColorNumber.Rows[j][0].ToString()) == 0)
                             {
-                                noFlag = true;
+                                noFlag = false;
                             }
                         }
                         if (noFlag)
