@@ -1238,6 +1238,20 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 //如果为空，则提示输入
                                 if (string.IsNullOrEmpty(dgvPackageDetail.Rows[i].Cells[columnName].Value + string.Empty))
                                 {
+                                    // An area with no positions leaves the row's position blank
+                                    // and locked (CellEnter, BindWarehouseData), so none is asked
+                                    // for there.
+                                    if ("PositionNumber".Equals(columnName) && !string.IsNullOrEmpty(dgvPackageDetail.Rows[i].Cells["WarehouseID"].Value + string.Empty))
+                                    {
+                                        DataGridViewDropDownListColumn positionColumn = (DataGridViewDropDownListColumn)dgvPackageDetail.Columns[columnName];
+                                        positionColumn.WarehouseID = Convert.ToInt32(dgvPackageDetail.Rows[i].Cells["WarehouseID"].Value);
+                                        DataTable positions = positionColumn.DataSource;
+                                        positionColumn.WarehouseID = _warehouseID;
+                                        if (positions != null && positions.Rows.Count == 0)
+                                        {
+                                            continue;
+                                        }
+                                    }
                                     dgvPackageDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W001, chsColumnName);
                                     // The WarehouseID column is hidden, so focus moves to the
                                     // visible area button cell instead.

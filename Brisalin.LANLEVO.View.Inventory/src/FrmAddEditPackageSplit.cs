@@ -950,7 +950,7 @@ namespace Brisalin.LANLEVO.View.Inventory
             {
                 // Keys are grid column names and values are the captions used in "required"
                 // messages. The same dictionary serves both grids, so any listed column found in
-                // either grid is mandatory.
+                // either grid is mandatory (PositionNumber only where the row's area has positions).
                 string[] key = { "ComponentQuantity", "GradeIDSplit", "WarehouseIDSplit", "PositionNumber", "SpecificationSplit", "OnlyCode", "Code", "AssembleSplitQuantity" };
                 string[] value = { "拆分组件数量", "商品等级", "商品库区","仓位号", "商品规格", "唯一编码", "商品编码", "拆分数量" };
                 _checkColumns = new Dictionary<string, string>();
@@ -1217,6 +1217,20 @@ namespace Brisalin.LANLEVO.View.Inventory
                                 _checkColumns.TryGetValue(currentColumn, out value);
                                 if (string.IsNullOrEmpty(dgvComponentDetail.Rows[i].Cells[currentColumn].Value + ""))
                                 {
+                                    // An area with no positions leaves the row's position blank
+                                    // and locked (CellEnter, BindWarehouseData), so none is asked
+                                    // for there.
+                                    if ("PositionNumber".Equals(currentColumn) && !string.IsNullOrEmpty(dgvComponentDetail.Rows[i].Cells["WarehouseIDSplit"].Value + ""))
+                                    {
+                                        DataGridViewDropDownListColumn positionColumn = (DataGridViewDropDownListColumn)dgvComponentDetail.Columns[currentColumn];
+                                        positionColumn.WarehouseID = Convert.ToInt32(dgvComponentDetail.Rows[i].Cells["WarehouseIDSplit"].Value);
+                                        DataTable positions = positionColumn.DataSource;
+                                        positionColumn.WarehouseID = _warehouseID;
+                                        if (positions != null && positions.Rows.Count == 0)
+                                        {
+                                            continue;
+                                        }
+                                    }
                                     dgvComponentDetail.Rows[i].ErrorText = string.Format(Messages.MESSAGE_W001, value);
                                     // WarehouseIDSplit is hidden, so focus goes to the visible
                                     // area-name column instead.

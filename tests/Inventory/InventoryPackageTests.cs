@@ -108,6 +108,29 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void AssembleIntoAnAreaWithoutPositionsIsSavedWithNoPosition()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Area 2 has no positions: entering the line blanks and locks its 仓位号.
+                FrmAddEditPackageAssemble screen = OpenAssemble("2");
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvPackageDetail");
+                grid.Rows[0].Cells["WarehouseID"].Value = 2;
+                grid.CurrentCell = grid.Rows[0].Cells["AssembleSplitQuantity"];
+                bool locked = grid.Rows[0].Cells["PositionNumber"].ReadOnly;
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.True(locked);
+                // Saved (it was marked 仓位号不能为空！ and never saved).
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "套件组合", "保存") }, watcher.Messages);
+                Assert.Equal("", Convert.ToString(Assert.Single(session.StoredTable("PackageDetailTable").Rows.Cast<DataRow>())["PositionNumber"]));
+            }
+        }
+
+        [Fact]
         public void AssembleAndSplitMoveTheStoredComponentsStock()
         {
             using (OrderManagerSession session = Session())
@@ -186,6 +209,30 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 // Each component's quantity is the split quantity times its count in a package.
                 DataRow component = Assert.Single(session.StoredTable("ComponentDetailTable").Rows.Cast<DataRow>());
                 Assert.Equal(new[] { 31m, 6m }, new[] { component["FittingsID"], component["ComponentQuantity"] }.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void SplitIntoAnAreaWithoutPositionsIsSavedWithNoPosition()
+        {
+            using (OrderManagerSession session = Session())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // The boards go back to area 2, which has no positions: entering their line blanks and locks its 仓位号.
+                FrmAddEditPackageSplit screen = OpenSplit(1);
+                DataGridView components = OrderManagerSession.Find<DataGridView>(screen, "dgvComponentDetail");
+                components.Rows[0].Cells["WarehouseIDSplit"].Value = 2;
+                components.CurrentCell = components.Rows[0].Cells["WarehouseNameSplit"];
+                bool locked = components.Rows[0].Cells["PositionNumber"].ReadOnly;
+                screen.BindingContext[components.DataSource].EndCurrentEdit();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                Assert.True(locked);
+                // Saved (it was marked 仓位号不能为空！ and never saved).
+                Assert.Equal(new[] { string.Format(Messages.MESSAGE_I001, "套件拆分", "保存") }, watcher.Messages);
+                Assert.Equal("", Convert.ToString(Assert.Single(session.StoredTable("ComponentDetailTable").Rows.Cast<DataRow>())["PositionNumber"]));
             }
         }
 
