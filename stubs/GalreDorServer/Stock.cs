@@ -18,7 +18,8 @@
 // another. The stock is the store's "Inventory" table (what the goods pickers, GetInventoryData, and
 // the timely inventory report, GetInventoryTimely, read): one row per goods (CodeID), grade
 // (GradeID) and warehouse (WarehouseID), as far as the lines name them, found by the line's
-// InventoryID where it names a stock row; it holds the quantity in stock (InventoryQuantity), the
+// InventoryID where it names a stock row (a recovery's line by its goods, grade and area alone); it
+// holds the quantity in stock (InventoryQuantity), the
 // sellable quantity (BalanceQuantity), this period's movement (ThisInventoryQuantity) beside the
 // last period's stock (LastInventoryQuantity), and the goods' values the line carries (its codes
 // and those of the store's tables of its goods, warehouse and grade, the codes also under the
@@ -108,7 +109,8 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataColumn quantity = word == null ? null : lines.Columns[(word == "Recover" ? "OK" : string.Empty) + word + "Quantity"];
             DataTable stock = Awaited(store, lines);
             Tuple<string, int> package;
-            string[] lot = new string[0];
+            // A recovery's goods go to the stock row of the area chosen for them, not to the return's its InventoryID names.
+            string[] lot = word == "Recover" ? new[] { "WarehouseID" } : new string[0];
             if (Packages.TryGetValue(lines.TableName, out package) && lines.Columns.Contains(package.Item1) && store.Find("AssembleSplit") != null)
             {
                 DataRow line = lines.Rows.Cast<DataRow>().FirstOrDefault(r => r.RowState != DataRowState.Unchanged && r.RowState != DataRowState.Deleted);
@@ -362,7 +364,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
         /// <summary>
         /// The stock row a line names by its InventoryID (where no lot is asked), else the one of its goods, grade and
         /// warehouse (those of them the line names; an empty one and 0 name none alike) and of its lot
-        /// where asked (lot: an exchange's new row, a split's component, a column the stock lacks reads empty); null when none.
+        /// where asked (lot: an exchange's new row, a split's component, a recovery's area, a column the stock lacks reads empty); null when none.
         /// </summary>
         private static DataRow Find(DataTable stock, DataRow line, DataRowVersion version, params string[] lot)
         {
