@@ -109,7 +109,7 @@ namespace Brisalin.LANLEVO.Stubs.GalreDorServer
             DataColumn quantity = word == null ? null : lines.Columns[(word == "Recover" ? "OK" : string.Empty) + word + "Quantity"];
             DataTable stock = Awaited(store, lines);
             Tuple<string, int> package;
-            // A recovery's goods go to the stock row of the area chosen for them, not to the return's its InventoryID names.
+            // A recovery's goods go to the stock row of the area chosen for them, not to the one its InventoryID (the return's) names.
             string[] lot = word == "Recover" ? new[] { "WarehouseID" } : new string[0];
             if (Packages.TryGetValue(lines.TableName, out package) && lines.Columns.Contains(package.Item1) && store.Find("AssembleSplit") != null)
             {
