@@ -66,6 +66,37 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void ListShowsBoxesAndPiecesOfGoodsCountedByArea()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by area (流通方式 2), 0.36 m2 a piece, 8 to a box: 3.6 m2 are 10 pieces, 1 box and 2 pieces.
+                FrmAddEditExchangeGrade screen = new FrmAddEditExchangeGrade(Constant.EditStatus.添加);
+                screen.Show();
+                Application.DoEvents();
+                OrderManagerSession.Find<DataGridView>(screen, "dgvExchangeGradeDetail").DataSource = OrderManagerSession.Table("ExchangeGradeDetail",
+                    new[] { "CodeID", "Code", "InventoryID", "WarehouseID", "BalanceQuantity", "OriginalGradeID", "OriginalGradeName", "GradeID", "GradeName", "ExchangeQuantity", "CirculateType", "Package", "Acreage" },
+                    new object[] { 11, "SX-001", 7, 1, 20m, 1, "优等品", 2, "一等品", 3.6m, (byte)2, 8, 0.36m });
+                Application.DoEvents();
+                OrderManagerSession.Find<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+
+                FrmExchangeGrade list = new FrmExchangeGrade();
+                list.Show();
+                Application.DoEvents();
+                OrderManagerSession.Call(list, "btnSearch_Click", list, EventArgs.Empty);
+                Application.DoEvents();
+                DataGridViewRow shown = Assert.Single(OrderManagerSession.Find<DataGridView>(list, "dgvExchangeGradeDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                object[] boxAndPiece = { shown.Cells["Box"].Value, shown.Cells["Piece"].Value };
+                list.Close();
+
+                Assert.Equal(new[] { 1m, 2m }, boxAndPiece.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
         public void QuantityOverTheSellableStockIsClearedOnTheRowChecked()
         {
             using (OrderManagerSession session = new OrderManagerSession())

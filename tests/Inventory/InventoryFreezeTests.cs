@@ -35,9 +35,10 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         /// <summary>
-        /// A new freeze as FrmInventoryFreeze's 新建 opens it, saved with 6 of the stock for a customer.
+        /// A new freeze as FrmInventoryFreeze's 新建 opens it, saved with 6 of the stock for a customer
+        /// (goods of the given 流通方式, 8 to a box, 0.36 m2 a piece).
         /// </summary>
-        internal static int[] Freeze(DataRow inStock)
+        internal static int[] Freeze(DataRow inStock, int circulateType = 1)
         {
             FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.New);
             screen.Show();
@@ -48,7 +49,7 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "BalanceQuantity");
             line["OnlyCode"] = "SX-001";
             line["FreezeQuantity"] = 6m;
-            line["CirculateType"] = 1;
+            line["CirculateType"] = circulateType;
             line["Package"] = 8;
             line["Acreage"] = 0.36m;
             lines.Rows.Add(line);
@@ -338,6 +339,35 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 list.Close();
 
                 Assert.Equal(new[] { 1m, 2m }, boxAndPiece.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void FreezeQuantityTypedOfGoodsCountedByPieceIsSplitIntoBoxesAndPieces()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by piece (流通方式 1), 8 to a box, 0.36 m2 a piece: 20 typed are 2 boxes and 4 pieces, 7.2 m2.
+                DataRow inStock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditFreeze screen = new FrmAddEditFreeze(Constant.EditStatus.New);
+                screen.Show();
+                Application.DoEvents();
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvInventoryFreeze");
+                DataTable lines = ((DataTable)grid.DataSource).Clone();
+                DataRow line = InventoryEnteredStock.Line(lines, inStock, "InventoryID", "CodeID", "Code", "WarehouseID", "BalanceQuantity");
+                line["OnlyCode"] = "SX-001";
+                line["CirculateType"] = 1;
+                line["Package"] = 8;
+                line["Acreage"] = 0.36m;
+                lines.Rows.Add(line);
+                grid.DataSource = lines;
+                Application.DoEvents();
+                OrderManagerSession.Type(grid, 0, "FreezeQuantitys", "20");
+                object[] shown = { grid.Rows[0].Cells["FreezeQuantitys"].Value, grid.Rows[0].Cells["Box"].Value, grid.Rows[0].Cells["Piece"].Value, grid.Rows[0].Cells["M2"].Value };
+                screen.Close();
+
+                Assert.Equal(new[] { 20m, 2m, 4m, 7.2m }, shown.Select(Convert.ToDecimal));
             }
         }
 

@@ -196,6 +196,30 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void ReturnDeliveryQuantityTypedOfGoodsCountedByPieceIsSplitIntoBoxesAndPieces()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // A new return delivery (050202) with a procurement return's line of goods counted by piece (流通方式 1),
+                // 10 to a box, 0.36 m2 a piece, 30 returned: 23 typed are 2 boxes and 3 pieces, 8.28 m2.
+                FrmAddReturnDelivery screen = new FrmAddReturnDelivery();
+                screen.Show();
+                Application.DoEvents();
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvReturnDeliveryDetail");
+                grid.DataSource = OrderManagerSession.Table("DeliveryDetailData",
+                    new[] { "CodeID", "OnlyCode", "Code", "InventoryID", "WarehouseID", "ReturnQuantity", "OutQuantity", "DeliveryQuantity", "CirculateType", "Package", "Acreage", "DecimalPlaces" },
+                    new object[] { 11, "SX-001-A", "SX-001", 7, 1, 30m, 0m, null, (byte)1, 10, 0.36m, (byte)0 });
+                Application.DoEvents();
+                OrderManagerSession.Type(grid, 0, "DeliveryQuantity", "23");
+                object[] shown = { grid.Rows[0].Cells["Box"].Value, grid.Rows[0].Cells["Piece"].Value, grid.Rows[0].Cells["M2"].Value };
+                screen.Close();
+
+                Assert.Equal(new[] { 2m, 3m, 8.28m }, shown.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
         public void CodeOfNoStockTypedIsAnsweredAsNotFound()
         {
             using (OrderManagerSession session = new OrderManagerSession())

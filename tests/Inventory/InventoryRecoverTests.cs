@@ -201,6 +201,24 @@ namespace Brisalin.LANLEVO.Tests.Inventory
         }
 
         [Fact]
+        public void QuantityTypedOfGoodsCountedByAreaIsSplitIntoBoxesAndPieces()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // The line's goods are counted by area (流通方式 2), 8 to a box; 0.36 m2 a piece: 3 m2 typed are 9 pieces, 1 box and 1 piece.
+                FrmAddInventoryRecover screen = OpenRecover("3");
+                DataGridView grid = OrderManagerSession.Find<DataGridView>(screen, "dgvRecoverDetail");
+                grid.Rows[0].Cells["Acreage"].Value = 0.36m;
+                OrderManagerSession.Type(grid, 0, "OKRecoverQuantity", "3");
+                object[] boxAndPiece = { grid.Rows[0].Cells["Box"].Value, grid.Rows[0].Cells["Piece"].Value };
+                screen.Close();
+
+                Assert.Equal(new[] { 1m, 1m }, boxAndPiece.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
         public void AreaPickerOffersTheAreasOfEachLinesOrganization()
         {
             List<string[]> offered = new List<string[]>();

@@ -40,6 +40,23 @@ namespace Brisalin.LANLEVO.Tests.Inventory
             return shown;
         }
 
+        /// <summary>
+        /// Searches a report screen's detail tab; answers the boxes and pieces of its one line.
+        /// </summary>
+        public static decimal[] DetailBoxAndPiece(Form screen, string search, string grid)
+        {
+            screen.Show();
+            Application.DoEvents();
+            OrderManagerSession.Find<TabControl>(screen, "tabDetail").SelectedIndex = 1;
+            Application.DoEvents();
+            OrderManagerSession.Call(screen, search, null, EventArgs.Empty);
+            Application.DoEvents();
+            DataGridViewRow shown = Assert.Single(OrderManagerSession.Find<DataGridView>(screen, grid).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            decimal[] boxAndPiece = { Convert.ToDecimal(shown.Cells["Box"].Value), Convert.ToDecimal(shown.Cells["Piece"].Value) };
+            screen.Close();
+            return boxAndPiece;
+        }
+
         [Fact]
         public void EnterReportListsTheEnterThenItsLines()
         {
@@ -71,6 +88,20 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(2, watcher.Messages.Count);
                 Assert.Equal(new[] { Convert.ToString(session.StoredTable("Freeze").Rows[0]["FreezeNo"]) }, shown[0]);
                 Assert.Equal(new[] { "SX-001" }, shown[1]);
+            }
+        }
+
+        [Fact]
+        public void FreezeReportShowsBoxesAndPiecesOfGoodsCountedByArea()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by area (流通方式 2), 0.36 m2 a piece, 8 to a box: 6 m2 frozen are 17 pieces, 2 boxes and 1 piece.
+                Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
+                InventoryFreezeTests.Freeze(InventoryEnteredStock.Enter(20m), 2);
+
+                Assert.Equal(new[] { 2m, 1m }, DetailBoxAndPiece(FrmInventoryFreezeReport.Instance(), "tsbtnSearch_Click", "dgvFreezeDetail"));
             }
         }
 
@@ -112,6 +143,29 @@ namespace Brisalin.LANLEVO.Tests.Inventory
                 Assert.Equal(2, watcher.Messages.Count);
                 Assert.Equal(new[] { Convert.ToString(session.StoredTable("InventoryReturn").Rows[0]["ReturnNo"]) }, shown[0]);
                 Assert.Equal(new[] { "SX-001" }, shown[1]);
+            }
+        }
+
+        [Fact]
+        public void ReturnReportShowsBoxesAndPiecesOfGoodsCountedByArea()
+        {
+            using (OrderManagerSession session = new OrderManagerSession())
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by area (流通方式 2), 0.36 m2 a piece, 8 to a box: 5 m2 back are 14 pieces, 1 box and 6 pieces.
+                Assert.True(GoodsBaseDataLogic.Instance.SaveGradeData(OrderManagerSession.Table("Grade", new[] { "GradeID", "GradeName", "ValueFlag" }, new object[] { 0, "优等品", 1 })) > 0);
+                DataRow inStock = InventoryEnteredStock.Enter(20m);
+                FrmAddEditInventoryReturn inventoryReturn = InventoryReturnTests.OpenReturn(new object[] { inStock["CodeID"], "SX-001", inStock["WarehouseID"], 20m, 5m });
+                DataRow line = ((DataTable)OrderManagerSession.Find<DataGridView>(inventoryReturn, "dgvReturnDetail").DataSource).Rows[0];
+                line["OnlyCode"] = "SX-001";
+                line["CirculateType"] = 2;
+                line["Package"] = 8;
+                line["Acreage"] = 0.36m;
+                OrderManagerSession.Find<Button>(inventoryReturn, "btnSave").PerformClick();
+                Application.DoEvents();
+                inventoryReturn.Close();
+
+                Assert.Equal(new[] { 1m, 6m }, DetailBoxAndPiece(FrmInventoryReturnReport.Instance(), "bstnSearch_Click", "dgvReturnDetail"));
             }
         }
 

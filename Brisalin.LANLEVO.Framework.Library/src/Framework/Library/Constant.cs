@@ -731,15 +731,15 @@ namespace Brisalin.LANLEVO.Framework.Library
 		public enum CirculateType
 		{
 			Acreage = 0,
-			BagCirculate = 1,
+			BagCirculate = 2,
 			Box = 2,
-			BoxCirculate = 3,
+			BoxCirculate = 1,
 			BrickTiles = 4,
 			ByM2 = 1,
 			ByPiece = 2,
 			ByWeight = 7,
-			CIRCULATETYPE_AVERAGERULE = 8,
-			CIRCULATETYPE_WHOLECASE = 9,
+			CIRCULATETYPE_AVERAGERULE = 2,
+			CIRCULATETYPE_WHOLECASE = 1,
 			COUNTIN = 10,
 			FLAKING = 11,
 			Grade = 12,
@@ -749,7 +749,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 			M2 = 16,
 			MEASUREUNIT = 17,
 			NUMBER = 18,
-			Number = 19,
+			Number = 2,
 			NumberOfPieces = 20,
 			Other = 21,
 			PACKAGE = 22,
@@ -758,19 +758,19 @@ namespace Brisalin.LANLEVO.Framework.Library
 			PieceCirculate = 25,
 			PieceProduct = 26,
 			Purchase = 27,
-			Tile = 28,
+			Tile = 1,
 			UNPIECE = 29,
 			WEIGHT = 30,
 			order = 31,
 			other = 32,
 			Set = 33,
-			片 = 34,
-			箱 = 35
+			片 = 1,
+			箱 = 2
 		}
 
 		public enum CirculateTypeConstants
 		{
-			M2 = 0,
+			M2 = 2,
 			POS = 1
 		}
 
@@ -1110,9 +1110,9 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum GoodsAreaType
 		{
-			HalfRoll = 0,
+			HalfRoll = 2,
 			Piece = 1,
-			WholeRoll = 2
+			WholeRoll = 1
 		}
 
 		public enum GoodsCirculateType
@@ -1144,13 +1144,13 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum GoodsIsCirculationType
 		{
-			Measure = 0,
+			Measure = 2,
 			Rolling = 1
 		}
 
 		public enum GoodsNumberType
 		{
-			AREA = 0,
+			AREA = 2,
 			PIECE = 1
 		}
 
@@ -2008,7 +2008,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum MeasurementUnitType
 		{
-			length = 0,
+			length = 2,
 			pieces = 1,
 			width = 2
 		}
