@@ -198,6 +198,34 @@ namespace Brisalin.LANLEVO.Tests.BusinessReport
             Assert.Equal(new[] { 150m, 30m }, new[] { ranking.Rows[0]["Amount"], ranking.Rows[0]["ProfitAmount"] }.Select(Convert.ToDecimal));
         }
 
+        [Fact]
+        public void DeliveryProfitShowsBoxesAndPiecesOfGoodsCountedByPiece()
+        {
+            // Goods counted by piece (流通方式 1), 10 to a box: 23 delivered are 2 boxes and 3 pieces.
+            int floor = GoodsBaseDataLogic.Instance.SaveGoodsCode(new GoodsCode { Code = "G001", KindID = 1, ValueFlag = 1, CirculateType = 1, Package = 10, Acreage = 0.36m });
+            ReportSession.SaveEnter(new object[] { floor, 30m, 40m });
+            _session.SaveGrade();
+            DataTable lines = ReportSession.Table("DeliveryDetailData", new[] { "CodeID", "Code", "WarehouseID", "InventoryID", "DeliveryQuantity", "DeliveryPrice", "DeliverySum" },
+                new object[] { floor, "G001", 1, 1, 23m, 50m, 1150m });
+            int deliveryID = 0;
+            string error = string.Empty;
+            InventoryLogic.Instance.SaveDeliveryData(new DeliveryEntity
+            {
+                StrDeliveryType = "其他出库", DeliveryType = (int)Constant.DeliveryType.其他出库, BusinessFunction = Constant.BusinessFunction.其他出库.ToString(), StaffID = 1, DeliveryDetailData = lines,
+            }, ref deliveryID, ref error);
+
+            FrmDeliveryProfitReport screen = FrmDeliveryProfitReport.Instance();
+            screen.Show();
+            Application.DoEvents();
+            ReportSession.Click(screen, "tsrOperate", "tsbtnSearch");
+            DataGridViewRow shown = Assert.Single(ReportSession.Control<DataGridView>(screen, "dgvDeliveryProfit").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            object[] boxAndPiece = { shown.Cells["Box"].Value, shown.Cells["Piece"].Value };
+            screen.Close();
+
+            Assert.Empty(_session.Messages);
+            Assert.Equal(new[] { 2m, 3m }, boxAndPiece.Select(Convert.ToDecimal));
+        }
+
         /// <summary>
         /// 库存跟踪 (21030303) whose 查询 cannot reach the server: the error is shown, and its
         /// conditions and toolbar are usable again for the next 查询, the grid still read-only.

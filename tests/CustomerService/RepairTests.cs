@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Threading;
 using System.Linq;
 using System.Windows.Forms;
+using Brisalin.LANLEVO.Framework.Controls;
 using Brisalin.LANLEVO.Framework.WebServiceClient.GalreDor;
 using Brisalin.LANLEVO.View.CustomerService;
 using Brisalin.LANLEVO.View.OrderManager;
@@ -117,6 +118,93 @@ namespace Brisalin.LANLEVO.Tests.CustomerService
                 list.Close();
 
                 Assert.Equal("0.000", shown);
+            }
+        }
+
+        /// <summary>
+        /// A repair made from a sale whose line's goods are of the given 流通方式, 0.36 m2 a piece,
+        /// 8 to a box, 10 installed.
+        /// </summary>
+        private static FrmAddEditRepair FromSaleOf(byte circulateType, decimal quantity)
+        {
+            FrmAddEditRepair add = new FrmAddEditRepair(0, true);
+            add.Sales = new Sales { CustomerID = 5, CustomerCode = "C005", CustomerName = "王五", OrganizationID = 1, StaffID = 2 };
+            add.SalesDetailTable = Table("SalesDetail", new[] { "SalesDetailID", "SalesNo", "CodeID", "Code", "OnlyCode", "FinishQuantity", "RepairQuantity", "WarrantyDate", "CirculateType", "Package", "Acreage" },
+                new object[] { 11, "XS0001", 3, "A-100", "A-100", 10m, quantity, DateTime.Today.AddYears(1), circulateType, 8, 0.36m });
+            add.Show();
+            Application.DoEvents();
+            return add;
+        }
+
+        [Fact]
+        public void RepairOpenedByEditShowsBoxesAndPiecesOfGoodsCountedByPiece()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by piece (流通方式 1): 9 repaired are 1 box and 1 piece, 3.24 m2.
+                Call(FromSaleOf(1, 9m), "btnSave_Click", null, EventArgs.Empty);
+                FrmAddEditRepair edit = new FrmAddEditRepair(Convert.ToInt32(_session.StoredTable("Repair").Rows[0]["RepairID"]), false);
+                edit.Show();
+                Application.DoEvents();
+                DataGridViewRow line = Find<DataGridView>(edit, "dgvRepairDetail").Rows[0];
+                object[] shown = { line.Cells["Box"].Value, line.Cells["Piece"].Value, line.Cells["M2"].Value };
+                edit.Close();
+
+                Assert.Equal(new[] { 1m, 1m, 3.24m }, shown.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void ListShowsBoxesAndPiecesOfGoodsCountedByArea()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // Goods counted by area (流通方式 2): 3.6 m2 repaired are 10 pieces, 1 box and 2 pieces.
+                Call(FromSaleOf(2, 3.6m), "btnSave_Click", null, EventArgs.Empty);
+                FrmRepair list = new FrmRepair();
+                list.Show();
+                Application.DoEvents();
+                Call(list, "btnSearch_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                DataGridViewRow shown = Assert.Single(Find<DataGridView>(list, "dgvRepairDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                object[] boxAndPiece = { shown.Cells["Box"].Value, shown.Cells["Piece"].Value };
+                list.Close();
+
+                Assert.Equal(new[] { 1m, 2m }, boxAndPiece.Select(Convert.ToDecimal));
+            }
+        }
+
+        [Fact]
+        public void ArrangementListShowsBoxesAndPiecesOfTheRepairsGoodsCountedByPiece()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // A repair of goods counted by piece (流通方式 1), 8 to a box: 9 repaired are 1 box and 1 piece; arranged.
+                Call(FromSaleOf(1, 9m), "btnSave_Click", null, EventArgs.Empty);
+                DataRow repair = _session.StoredTable("Repair").Rows.Cast<DataRow>().Single();
+                FrmAddEditRepairArrangement add = new FrmAddEditRepairArrangement();
+                add.Show();
+                Application.DoEvents();
+                Find<DataGridView>(add, "dgvArrangementDetail").DataSource = Table("Repair", new[] { "RepairID", "RepairNo", "CustomerName" },
+                    new object[] { Convert.ToInt32(repair["RepairID"]), repair["RepairNo"].ToString(), "王五" });
+                Find<dkMutiIntermediateStaffSearchBox>(add, "sbxServiceStaff").Staff = Table("Staff", new[] { "StaffID", "StaffName" }, new object[] { 2, "李四" });
+                Call(add, "btnSave_Click", null, EventArgs.Empty);
+                add.Close();
+
+                // 070402's list: the arrangement, its repair, the repair's lines (维修单明细).
+                FrmRepairArrangement list = new FrmRepairArrangement();
+                list.Show();
+                Application.DoEvents();
+                Call(list, "btnSearch_Click", null, EventArgs.Empty);
+                Application.DoEvents();
+                TabControl tabs = Find<TabControl>(list, "tabRepair");
+                tabs.SelectedTab = tabs.TabPages["tpRepairDetail"];
+                Application.DoEvents();
+                DataGridViewRow shown = Assert.Single(Find<DataGridView>(list, "dgvRepairDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+                object[] boxAndPiece = { shown.Cells["Box"].Value, shown.Cells["Piece"].Value };
+                list.Close();
+
+                Assert.Equal(new[] { 1m, 1m }, boxAndPiece.Select(Convert.ToDecimal));
             }
         }
 

@@ -28,8 +28,9 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             ProcurementSession.Table("InvoiceLayout", "InvoiceLayoutID:Int32,InvoiceLayoutName,BusinessType"),
             ProcurementSession.Table("ProcurementReturn", "ReturnID:Int32,ReturnNo,SupplierID:Int32,SupplierName,Status:Byte,GoodsAmount:Decimal,ExChangeAmount:Decimal,PayableCheckFlag:Int32,PayableCheckFlagOriginal:Int32,Remarks",
                 new object[] { 1, "TH0001", 7, "圣象地板厂", (byte)Framework.Library.Constant.InvoiceStatus.COMMERCIALINVOICE, 120m, 0m, 0, 0, "" }),
-            ProcurementSession.Table("ReturnDetail", "DetailID:Int32,ReturnID:Int32,Code,OrderPrice:Decimal,CheckOrderPrice:Decimal,ReturnQuantity:Decimal,DecimalPlaces:Int32",
-                new object[] { 1, 1, "SX-001", 12m, 12m, 10m, 2 }),
+            // Its line: goods counted by piece (流通方式 1), 4 to a box.
+            ProcurementSession.Table("ReturnDetail", "DetailID:Int32,ReturnID:Int32,OnlyCode,Code,OrderPrice:Decimal,CheckOrderPrice:Decimal,ReturnQuantity:Decimal,DecimalPlaces:Int32,CirculateType:Int32,Package:Int32,Acreage:Decimal",
+                new object[] { 1, 1, "SX-001", "SX-001", 12m, 12m, 10m, 2, 1, 4, 0.36m }),
             ProcurementSession.Table("ReturnFee", "FeeID:Int32,ReturnID:Int32,FeeSum:Decimal"));
 
         public void Dispose()
@@ -76,6 +77,40 @@ namespace Brisalin.LANLEVO.Tests.FinanceCheck
             DataRow stored = Assert.Single(_session.StoredTable("ProcurementReturn").Rows.Cast<DataRow>());
             Assert.Equal(1, Convert.ToInt32(stored["PayableCheckFlag"]));
             Assert.Equal(120m, Convert.ToDecimal(stored["GoodsAmount"]));
+        }
+
+        [Fact]
+        public void CheckListShowsBoxesAndPiecesOfGoodsCountedByPiece()
+        {
+            FrmAddProcurementReturnFinanceCheck screen = new FrmAddProcurementReturnFinanceCheck();
+            screen.Show();
+            Application.DoEvents();
+            ProcurementSession.Find<ComboBox>(screen, "cboPayableCheckFlag").SelectedIndex = 1;
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            DataGridView grid = ProcurementSession.Find<DataGridView>(screen, "dgvReturn");
+            grid.CurrentCell = grid.Rows[0].Cells["PayableCheckFlag"];
+            Application.DoEvents();
+            grid.Rows[0].Cells["PayableCheckFlag"].Value = 1;
+            Timer sessionWatcher = ProcurementSession.Field<Timer>(_session, "_messageBoxes");
+            sessionWatcher.Stop();
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                ProcurementSession.Field<Button>(screen, "btnSave").PerformClick();
+                Application.DoEvents();
+                screen.Close();
+                sessionWatcher.Start();
+            }
+            // 140103's 查询: the check's line, 10 returned, is 2 boxes and 2 pieces.
+            FrmProcurementReturnFinanceCheck list = new FrmProcurementReturnFinanceCheck();
+            list.Show();
+            Application.DoEvents();
+            ProcurementSession.Call(list, "btnSearch_Click", null, EventArgs.Empty);
+            Application.DoEvents();
+            DataGridViewRow shown = Assert.Single(ProcurementSession.Find<DataGridView>(list, "dgvPurchaseCheckDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            object[] boxAndPiece = { shown.Cells["Box"].Value, shown.Cells["Piece"].Value };
+            list.Close();
+            Assert.Equal(new[] { 2m, 2m }, boxAndPiece.Select(Convert.ToDecimal));
         }
     }
 }

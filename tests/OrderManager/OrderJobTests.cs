@@ -459,6 +459,51 @@ namespace Brisalin.LANLEVO.Tests.OrderManager
             }
         }
 
+        /// <summary>
+        /// Saves a normal sale (a supplementary one where asked) of 3.6 m2 of goods counted by area
+        /// (流通方式 2), 0.36 m2 a piece, 8 to a box; lists it in the screen and answers the boxes and
+        /// pieces of its line.
+        /// </summary>
+        private decimal[] ListedBoxAndPieceOfAreaSale(DockPanelBase screen, bool supplement)
+        {
+            DataTable lines = OrderManagerSession.Table("SalesDetail", new[] { "Code", "GoodsName", "SalesQuantity", "SalesPrice", "MarkedPrice", "Amount", "CirculateType", "Package", "Acreage" },
+                new object[] { "G001", "瓷砖一", 3.6m, 100m, 100m, 360m, (byte)2, 8, 0.36m });
+            int salesID = 0;
+            string errorMsg = string.Empty, salesNo = string.Empty, remarks = string.Empty;
+            Assert.Equal(1, OrderManageLogic.Instance.SaveSales(new Sales
+            {
+                SalesType = (int)Constant.SalesType.normal, CustomerID = 1, CustomerCode = "C001", CustomerName = "张三", Telephone = "13800000000", ChannelID = 1,
+                OrganizationID = 1, StaffID = 1, GoodsAmount = 360m, TotalAmount = 360m, SalesDetail = lines, IsSupplement = supplement,
+            }, ref salesID, ref errorMsg, ref salesNo, ref remarks));
+            Show(screen);
+            OrderManagerSession.Call(screen, "btnSearch_Click", screen, EventArgs.Empty);
+            Application.DoEvents();
+            DataGridViewRow shown = Assert.Single(OrderManagerSession.Find<DataGridView>(screen, "dgvSalesDetail").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow));
+            decimal[] boxAndPiece = { Convert.ToDecimal(shown.Cells["Box"].Value), Convert.ToDecimal(shown.Cells["Piece"].Value) };
+            screen.Close();
+            return boxAndPiece;
+        }
+
+        [Fact]
+        public void SalesListShowsBoxesAndPiecesOfGoodsCountedByArea()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // 3.6 m2 are 10 pieces: 1 box and 2 pieces.
+                Assert.Equal(new[] { 1m, 2m }, ListedBoxAndPieceOfAreaSale(FrmSales.Instance(), false));
+            }
+        }
+
+        [Fact]
+        public void SalesSupplementShowsBoxesAndPiecesOfGoodsCountedByArea()
+        {
+            using (DialogWatcher watcher = new DialogWatcher())
+            {
+                // 3.6 m2 are 10 pieces: 1 box and 2 pieces.
+                Assert.Equal(new[] { 1m, 2m }, ListedBoxAndPieceOfAreaSale(FrmSalesSupplement.Instance(), true));
+            }
+        }
+
         [Fact]
         public void ReceivableWayEnteredInTheDataDictionaryIsOfferedByTheSalesScreen()
         {

@@ -34,9 +34,10 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         }
 
         /// <summary>
-        /// Saves an apply for SX-001 ×10 and SX-002 ×6 through FrmAddEditProcurementApply.
+        /// Saves an apply for SX-001 ×10 and SX-002 ×6 through FrmAddEditProcurementApply (of goods of
+        /// the given 流通方式, 4 to a box, 0.36 m2 a piece, where one is given).
         /// </summary>
-        internal static void SaveApply()
+        internal static void SaveApply(byte circulateType = 0)
         {
             // The goods and a grade, as their screens save them first.
             foreach (string code in new[] { "SX-001", "SX-002" })
@@ -72,6 +73,12 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 row["ApplyQuantity"] = line[2];
                 row["Applicant"] = 1;
                 row["StaffName"] = "张三";
+                if (circulateType > 0)
+                {
+                    row["CirculateType"] = circulateType;
+                    row["Package"] = 4;
+                    row["Acreage"] = 0.36m;
+                }
                 typed.Rows.Add(row);
             }
             ProcurementSession.Field<Button>(dialog, "btnSave").PerformClick();
@@ -147,9 +154,9 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         /// <summary>
         /// Saves an apply (SaveApply), then turns it into an order through 转采购订单 at 50 a piece.
         /// </summary>
-        internal static void SaveOrderFromApply()
+        internal static void SaveOrderFromApply(byte circulateType = 0)
         {
-            SaveApply();
+            SaveApply(circulateType);
             FrmProcurementApply screen = FrmProcurementApply.Instance();
             screen.Show();
             Application.DoEvents();
@@ -243,9 +250,9 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         /// Saves an order from an apply (SaveOrderFromApply), then delivers it through 030201's 转送货
         /// as the delivery dialog comes (10 and 6 pieces).
         /// </summary>
-        internal static void SaveDeliveryFromApply()
+        internal static void SaveDeliveryFromApply(byte circulateType = 0)
         {
-            SaveOrderFromApply();
+            SaveOrderFromApply(circulateType);
             FrmProcurementOrder orders = FrmProcurementOrder.Instance();
             orders.Show();
             Application.DoEvents();
@@ -337,6 +344,46 @@ namespace Brisalin.LANLEVO.Tests.Procurement
                 Assert.Equal(new object[] { "SX-001", 10m, "SX-002", 6m }, lines.Rows.Cast<DataRow>().SelectMany(r => new[] { r["Code"], r["OrderQuantity"] }));
                 // Nothing of the new delivery is entered into stock yet (转采购入库数量).
                 Assert.Equal(new object[] { 0m, 0m }, lines.Rows.Cast<DataRow>().Select(r => r["DeliveryQuantity"]));
+            }
+        }
+
+        /// <summary>
+        /// The boxes and pieces a list shows of the lines of its document chosen after 查询.
+        /// </summary>
+        internal static decimal[] ListedBoxesAndPieces(Form screen, string lines)
+        {
+            screen.Show();
+            Application.DoEvents();
+            ProcurementSession.Field<Button>(screen, "btnSearch").PerformClick();
+            Application.DoEvents();
+            decimal[] shown = ProcurementSession.Find<DataGridView>(screen, lines).Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .SelectMany(r => new[] { r.Cells["Box"].Value, r.Cells["Piece"].Value }).Select(System.Convert.ToDecimal).ToArray();
+            screen.Close();
+            return shown;
+        }
+
+        [Fact]
+        public void ApplyListShowsBoxesAndPiecesOfGoodsCountedByPiece()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                // Goods counted by piece (流通方式 1), 4 to a box: 10 are 2 boxes and 2 pieces, 6 are 1 box and 2 pieces.
+                SaveApply(1);
+
+                Assert.Equal(new[] { 2m, 2m, 1m, 2m }, ListedBoxesAndPieces(FrmProcurementApply.Instance(), "dgvApplyDetail"));
+            }
+        }
+
+        [Fact]
+        public void DeliveryListShowsBoxesAndPiecesOfGoodsCountedByArea()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                // Goods counted by area (流通方式 2), 0.36 m2 a piece, 4 to a box: 10 m2 are 28 pieces, 7 boxes;
+                // 6 m2 are 17 pieces, 4 boxes and 1 piece.
+                SaveDeliveryFromApply(2);
+
+                Assert.Equal(new[] { 7m, 0m, 4m, 1m }, ListedBoxesAndPieces(FrmProcurementDelivery.Instance(), "dgvDeliveryDetail"));
             }
         }
 

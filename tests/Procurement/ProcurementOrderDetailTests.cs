@@ -36,6 +36,18 @@ namespace Brisalin.LANLEVO.Tests.Procurement
         }
 
         [Fact]
+        public void OrderListShowsBoxesAndPiecesOfGoodsCountedByPiece()
+        {
+            using (ProcurementSession session = new ProcurementSession())
+            {
+                // Goods counted by piece (流通方式 1), 4 to a box: 10 are 2 boxes and 2 pieces, 6 are 1 box and 2 pieces.
+                ProcurementApplyTests.SaveOrderFromApply(1);
+
+                Assert.Equal(new[] { 2m, 2m, 1m, 2m }, ProcurementApplyTests.ListedBoxesAndPieces(FrmProcurementOrder.Instance(), "dgvOrderDetail"));
+            }
+        }
+
+        [Fact]
         public void ChosenOrderIsCopiedIntoANewOrderWithItsLines()
         {
             using (ProcurementSession session = new ProcurementSession())

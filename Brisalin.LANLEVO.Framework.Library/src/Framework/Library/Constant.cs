@@ -7,7 +7,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 	///     常量定义
 	/// </summary>
 	/// <remarks>
-	///     嵌套的枚举按名称使用（系统设置等以名称保存），值只在本程序内部比较。
+	///     嵌套的枚举按名称使用（系统设置等以名称保存），值只在本程序内部比较；
+	///     与商品流通方式比较的成员取商品数据 CirculateType 的值（1 计件，2 面积）。
 	///     ONLINE_* 等取自程序配置文件的 appSettings。
 	/// </remarks>
 	public static partial class Constant
@@ -730,40 +731,40 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum CirculateType
 		{
-			Acreage = 0,
+			Acreage = 2,
 			BagCirculate = 2,
-			Box = 2,
+			Box = 1,
 			BoxCirculate = 1,
-			BrickTiles = 4,
+			BrickTiles = 2,
 			ByM2 = 1,
 			ByPiece = 2,
 			ByWeight = 7,
 			CIRCULATETYPE_AVERAGERULE = 2,
 			CIRCULATETYPE_WHOLECASE = 1,
-			COUNTIN = 10,
-			FLAKING = 11,
+			COUNTIN = 1,
+			FLAKING = 2,
 			Grade = 12,
-			GroundTile = 13,
+			GroundTile = 1,
 			LOOSE = 14,
-			Logistics = 15,
-			M2 = 16,
-			MEASUREUNIT = 17,
-			NUMBER = 18,
+			Logistics = 1,
+			M2 = 2,
+			MEASUREUNIT = 2,
+			NUMBER = 1,
 			Number = 2,
-			NumberOfPieces = 20,
+			NumberOfPieces = 1,
 			Other = 21,
-			PACKAGE = 22,
-			Physical = 23,
-			Piece = 24,
+			PACKAGE = 1,
+			Physical = 2,
+			Piece = 2,
 			PieceCirculate = 25,
 			PieceProduct = 26,
 			Purchase = 27,
 			Tile = 1,
-			UNPIECE = 29,
-			WEIGHT = 30,
-			order = 31,
-			other = 32,
-			Set = 33,
+			UNPIECE = 1,
+			WEIGHT = 2,
+			order = 1,
+			other = 2,
+			Set = 1,
 			片 = 1,
 			箱 = 2
 		}
