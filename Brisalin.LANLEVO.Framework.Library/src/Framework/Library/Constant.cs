@@ -7,7 +7,8 @@ namespace Brisalin.LANLEVO.Framework.Library
 	///     常量定义
 	/// </summary>
 	/// <remarks>
-	///     嵌套的枚举按名称使用（系统设置等以名称保存），值只在本程序内部比较。
+	///     嵌套的枚举按名称使用（系统设置等以名称保存），值只在本程序内部比较；
+	///     与商品流通方式比较的成员取商品数据 CirculateType 的值（1 计件，2 面积）。
 	///     ONLINE_* 等取自程序配置文件的 appSettings。
 	/// </remarks>
 	public static partial class Constant
@@ -730,47 +731,47 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum CirculateType
 		{
-			Acreage = 0,
-			BagCirculate = 1,
-			Box = 2,
-			BoxCirculate = 3,
-			BrickTiles = 4,
+			Acreage = 2,
+			BagCirculate = 2,
+			Box = 1,
+			BoxCirculate = 1,
+			BrickTiles = 2,
 			ByM2 = 1,
 			ByPiece = 2,
 			ByWeight = 7,
-			CIRCULATETYPE_AVERAGERULE = 8,
-			CIRCULATETYPE_WHOLECASE = 9,
-			COUNTIN = 10,
-			FLAKING = 11,
+			CIRCULATETYPE_AVERAGERULE = 2,
+			CIRCULATETYPE_WHOLECASE = 1,
+			COUNTIN = 1,
+			FLAKING = 2,
 			Grade = 12,
-			GroundTile = 13,
+			GroundTile = 1,
 			LOOSE = 14,
-			Logistics = 15,
-			M2 = 16,
-			MEASUREUNIT = 17,
-			NUMBER = 18,
-			Number = 19,
-			NumberOfPieces = 20,
+			Logistics = 1,
+			M2 = 2,
+			MEASUREUNIT = 2,
+			NUMBER = 1,
+			Number = 2,
+			NumberOfPieces = 1,
 			Other = 21,
-			PACKAGE = 22,
-			Physical = 23,
-			Piece = 24,
+			PACKAGE = 1,
+			Physical = 2,
+			Piece = 2,
 			PieceCirculate = 25,
 			PieceProduct = 26,
 			Purchase = 27,
-			Tile = 28,
-			UNPIECE = 29,
-			WEIGHT = 30,
-			order = 31,
-			other = 32,
-			Set = 33,
-			片 = 34,
-			箱 = 35
+			Tile = 1,
+			UNPIECE = 1,
+			WEIGHT = 2,
+			order = 1,
+			other = 2,
+			Set = 1,
+			片 = 1,
+			箱 = 2
 		}
 
 		public enum CirculateTypeConstants
 		{
-			M2 = 0,
+			M2 = 2,
 			POS = 1
 		}
 
@@ -1110,9 +1111,9 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum GoodsAreaType
 		{
-			HalfRoll = 0,
+			HalfRoll = 2,
 			Piece = 1,
-			WholeRoll = 2
+			WholeRoll = 1
 		}
 
 		public enum GoodsCirculateType
@@ -1144,13 +1145,13 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum GoodsIsCirculationType
 		{
-			Measure = 0,
+			Measure = 2,
 			Rolling = 1
 		}
 
 		public enum GoodsNumberType
 		{
-			AREA = 0,
+			AREA = 2,
 			PIECE = 1
 		}
 
@@ -2008,7 +2009,7 @@ namespace Brisalin.LANLEVO.Framework.Library
 
 		public enum MeasurementUnitType
 		{
-			length = 0,
+			length = 2,
 			pieces = 1,
 			width = 2
 		}
